@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+
+using Zalmerex.DataBaseControlers.Class.F_LevelKala;
+
+namespace Zalmerex.DataBaseControlers.Class.F_Report.F_LevelKalaNotInGardesh
+{
+    public interface clsIDBLevelKalaNotInGardesh
+    {
+        /// <summary>
+        /// Returns the same view type as ClsIDBLevelKala.Select, but here the code list may be
+        /// omitted.
+        /// </summary>
+        List<clsViewLevelKala> Select(List<decimal> ListCode_Cala = null, int ID = 0, string NameLevelKala = "", string ProductionDate = "", string ExpiryDate = "", string AlarmDate = "");
+    }
+}

@@ -1,0 +1,15 @@
+using Zalmerex.Utilities.Classes;
+using System.Data.Linq;
+using System.Windows.Forms;
+using Zalmerex.ViewModel.Reports.F_ReportRFM;
+using Zalmerex.DataBaseControlers.LinqFiles;
+namespace Zalmerex.DataBaseControlers.Class.F_Report.F_ReportRFM
+{
+    /// <summary>
+    /// Declares no members, so instances carry no state or behavior.
+    /// </summary>
+    public class clsDBReportRFM
+    {
+    
+    }
+}

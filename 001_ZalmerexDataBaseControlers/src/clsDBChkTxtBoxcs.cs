@@ -1,0 +1,9 @@
+namespace Zalmerex.DataBaseControlers
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    public class clsDBChkTxtBoxcs
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace Zalmerex.Utilities
+{
+    /// <summary>
+    /// Zero, the default, leaves the display off.
+    /// </summary>
+    public enum EnTypeShowLevelKala
+    {
+        غیرفعال = 0,
+        نمایش_کد_شناور_کالا = 1,
+    }
+}

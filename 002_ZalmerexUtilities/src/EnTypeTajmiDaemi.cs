@@ -1,0 +1,12 @@
+namespace Zalmerex.Utilities
+{
+    /// <summary>
+    /// non at zero is the default. The only other member is 1.
+    /// </summary>
+    public enum EnTypeTajmiDaemi
+    {
+        non = 0,
+
+        مبلغ_کرایه_انعام_با_مبلغ_موجودی_تجمع_شود = 1
+    }
+}

@@ -1,0 +1,13 @@
+namespace Zalmerex.Utilities
+{
+    /// <summary>
+    /// Zero, the default, is none of the three value modes at 1 to 3.
+    /// </summary>
+    public enum EnTypeValueClienteleClubPrestigePatternDetail
+    {
+        هیچکدام = 0,
+        درصدی = 1,
+        ریالی_ثابت = 2,
+        امتیاز = 3,
+    }
+}

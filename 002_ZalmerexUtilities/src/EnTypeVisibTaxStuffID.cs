@@ -1,0 +1,11 @@
+namespace Zalmerex.Utilities
+{
+    /// <summary>
+    /// Zero, the default, is off.
+    /// </summary>
+    public enum EnTypeVisibTaxStuffID
+    {
+        غیرفعال = 0,
+        فعال = 1
+    }
+}

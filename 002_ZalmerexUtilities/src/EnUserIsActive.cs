@@ -1,0 +1,13 @@
+namespace Zalmerex.Utilities
+{
+    /// <summary>
+    /// False at 0 and True at 1 match Convert.ToInt32 of a bool. non at -1 is separate, yet
+    /// default(EnUserIsActive) is False, not non.
+    /// </summary>
+    public enum EnUserIsActive
+    {
+        non = -1,
+        False = 0,
+        True = 1
+    }
+}

@@ -1,0 +1,13 @@
+namespace Zalmerex.Utilities
+{
+    /// <summary>
+    /// Temporary is 1 and permanent is 2 here, whereas EnVazzSanad uses 1 and 0, so map between
+    /// them by member, not by number.
+    /// </summary>
+    public enum EnVoucherStatus
+    {
+        non = 0,
+        ثبت_موقت = 1,
+        ثبت_دائم = 2
+    }
+}

@@ -1,0 +1,12 @@
+namespace Zalmerex.Utilities
+{
+    /// <summary>
+    /// Zero, the default, is هیچکدام.
+    /// </summary>
+    public enum En_TypeSetrrFactor
+    {
+        هیچکدام = 0,
+        فاکتور = 1,
+        تنظیمات_چاپ = 2
+    }
+}

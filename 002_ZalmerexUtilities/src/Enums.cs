@@ -1,0 +1,1532 @@
+using System.ComponentModel;
+using System.Resources;
+
+namespace Zalmerex.Utilities
+{
+    /// <summary>
+    /// Values are 0, 1, 2 and 4, so each status has its own bit. Keep any new status a power of two
+    /// so it cannot collide with a bitwise combination of these.
+    /// </summary>
+    public enum EnAccountStatus
+    {
+        non = 0,
+        در_انتظار_تائید = 1,
+        تائید_شده = 2,
+        رد_شده = 4
+    }
+
+    /// <summary>
+    /// -1 means "not set" and 3 covers both states. A filter that reads 3 as "all" breaks if
+    /// another state is given the value 3.
+    /// </summary>
+    public enum EnActive
+    {
+        non = -1,
+        غیر_فعال = 0,
+        فعال = 1,
+        نیمه_فعال = 2,
+        هردو = 3,
+    }
+
+    public enum EnActiveHesabInCurrency
+    {
+        non = 0,
+        غیرفعال = 1,
+        فعال = 2
+    }
+
+    /// <summary>
+    /// شما gets the implicit value 2, one more than جدول. Inserting a member between them shifts
+    /// that value.
+    /// </summary>
+    public enum EnAdapterfillMode
+    {
+        جدول = 1,
+        شما,
+    }
+
+    public enum EnAlarmChangedDate
+    {
+        هشدار_ندهد = 0,
+        هشدار_دهد = 1,
+    }
+
+    /// <summary>
+    /// Permissions are bit flags (1, 2, 4), so a caller can hold several at once, e.g. ثبت | حذف =
+    /// 5. Test them with a bitwise AND, not with equality.
+    /// </summary>
+    public enum EnAmaliatCan
+    {
+        هیچکدام = 0,
+        ثبت = 1,
+        اصلاح = 2,
+        حذف = 4,
+    }
+
+    /// <summary>
+    /// Display text for this enum goes through LocalizedEnumConverter, so renaming a member changes
+    /// how that converter looks it up.
+    /// </summary>
+    [TypeConverter(typeof(LocalizedEnumConverter))]
+    public enum EnAmaliatChek
+    {
+        /// <summary>
+        /// The seven opening operations all share the value 0. A stored 0 therefore cannot tell
+        /// them apart, and converting 0 back to a name yields only one of them. Code that must tell
+        /// them apart has to compare names or use other context, not the numeric value.
+        /// </summary>
+        هیچکدام = -2,
+
+        دريافت_چک = 0,
+
+        پرداخت_چک = 0,
+
+        اقساط_دریافتی = 0,
+
+        اقساط_پرداختی = 0,
+
+        برگشت = 0,
+
+        دريافت_چک_انتظامی = 0,
+
+        پرداخت_چک_انتظامی = 0,
+
+        /// <summary>
+        /// From here on every operation has its own value, from 1 to 20. These are shared codes
+        /// across modules, so renumbering one changes the meaning of values that have already been
+        /// saved.
+        /// </summary>
+        وصول_چک_دریافتی = 1,
+
+        واگذاری_اسناد_دریافتی = 2,
+
+        برگشت_چک_دریافتی = 3,
+
+        پاس_چک_پرداختی = 4,
+
+        برگشت_چک_پرداختی = 5,
+
+        درجریان_وصول = 6,
+
+        مسدود = 7,
+
+        عودت_چک_واگذار_شده = 8,
+
+        عودت_چک_درجریان_وصول = 9,
+
+        ActiveChekInSanad = 10,
+
+        باطل_کردن_چک = 11,
+
+        عودت_چک_انتظامی_دریافتی = 12,
+
+        عودت_چک_انتظامی_پرداختی = 13,
+
+        ActiveGhestInSanad = 14,
+
+        وصول_اقساط = 15,
+
+        پرداخت_اقساط = 16,
+
+        موجود_است = 17,
+
+        تحویل_چک_برگشتی = 18,
+
+        عودت_چک_دریافتی = 19,
+
+        عودت_چک_پرداختی = 20,
+
+
+    }
+
+    /// <summary>
+    /// AnbarNadarad and SoalNaShavad are both 0, so they are the same value. Enum.ToString on 0
+    /// returns only one of the two names. The three "ask" modes are negative and can be told apart
+    /// from 0 with a sign test.
+    /// </summary>
+    public enum EnAnbarType
+    {
+        AnbarNadarad = 0,
+        SoalShavad = -1,
+        RadifiSoalShavad = -2,
+        RadifiSoalShavadEnteghal = -3,
+        SoalNaShavad = 0
+    }
+
+    public enum EnAutoTolidOrTarkib
+    {
+        None = 0,
+        AutoTolid = 1,
+        AutoTarkib = 2
+    }
+
+    public enum EnBIDateFromSarver
+    {
+        هیچکدام = 0,
+        تاریخ_دستیار_ویزیتور = 1,
+        تاریخ_دستیار_فروش = 2
+    }
+
+    /// <summary>
+    /// نال (254) serves as a "no value" marker that still fits in a byte. Keep real kinds below it.
+    /// </summary>
+    public enum EnBalanceTypeKala
+    {
+        وزنی = 0,
+        تعدادی = 1,
+        شمارشی = 2,
+        نال = 254,
+    }
+
+    public enum EnBarcodeAlarm
+    {
+        هیچکدام = 0,
+        هشدار_بدهد = 1,
+        هشدار_ندهد = 2
+    }
+
+    [TypeConverter(typeof(LocalizedEnumConverter))]
+    public enum EnBarcodeColumn
+    {
+        هیچکدام = 0,
+        تعداد = 1,
+        بسته = 2,
+    }
+
+    /// <summary>
+    /// Each part of the barcode pattern is a separate bit, so one pattern can combine several
+    /// parts. For example, کد_کالا | تعداد = 1 | 16 = 17.
+    /// </summary>
+    public enum EnBarcodePatternType
+    {
+        هیچکدام = 0,
+        کد_کالا = 1,
+        کد_انبار = 2,
+        کد_شناور_کالا = 4,
+        سریال_کالا = 8,
+        تعداد = 16,
+        بسته = 32,
+        قیمت_کل_کالا = 64,
+        قطر = 128,
+        طول = 256,
+        عرض = 512,
+        قیمت_کالا = 1024,
+        مشخصه_کالا_2 = 2048,
+        مشخصه_کالا_3 = 4096,
+        مشخصه_کالا_4 = 8192,
+        مشخصه_کالا_5 = 16348,
+    }
+
+    /// <summary>
+    /// Send channels are flags (1, 2, 4), so one basket can use email and SMS together (value 3).
+    /// </summary>
+    public enum EnBasketTypeUse
+    {
+        هیچکدام = 0,
+        ارسال_ایمیل = 1,
+        ارسال_پیامک = 2,
+        ارسال_فکس = 4
+    }
+
+    public enum EnBayganiDuplicateType
+    {
+        هیچکدام = 0,
+        هشدار_بدهد = 1,
+        اجازه_عبور_ندهد = 2
+    }
+
+    public enum EnBayganiStatus
+    {
+        فعال = 0,
+        غير_فعال = 1,
+        همه = 2
+    }
+
+    /// <summary>
+    /// non (0) and هیچکدام (3) are separate values, so a check for "neither debit nor credit" has
+    /// to cover both.
+    /// </summary>
+    public enum EnBedBes
+    {
+        non = 0,
+        Bedeh = 1,
+        Bestan = 2,
+        هیچکدام = 3,
+    }
+
+    public enum EnBuyFactorPriceMode
+    {
+        خرید = 0,
+        تولید_خرید = 1,
+        تولید = 2
+    }
+
+    public enum EnCRMAttachSendType
+    {
+        هیچکدام = 0,
+        فاکس = 1,
+        ایمیل = 2
+    }
+
+    /// <summary>
+    /// -1 (همه) is the "all" filter choice. 0 means no choice was made.
+    /// </summary>
+    public enum EnCRMCallStatus
+    {
+        هیچکدام = 0,
+        پاسخ_داده_شده = 1,
+        عدم_پاسخگویی = 2,
+        همه = -1
+    }
+
+    public enum EnCRMEmailStatus
+    {
+        هیچکدام = 0,
+        ارسال_شده = 1,
+        ارسال_نشده = 2,
+        همه = -1
+    }
+
+    public enum EnCRMInOut
+    {
+        هیچکدام = 0,
+        ورودی = 1,
+        خروجی = 2,
+        همه = -1
+    }
+
+    public enum EnCRMTodoStatus
+    {
+        هیچکدام = 0,
+        انجام_شده = 1,
+        در_حال_انجام = 2,
+        انجام_نشده = 3,
+        در_حال_انتظار = 4
+    }
+
+    public enum EnCRMTodoType
+    {
+        هیچکدام = 0,
+        انتقاد = 1,
+        پیشنهاد = 2,
+        سایر = 3,
+        پیگیری_بازاریابی = 4,
+        پیگیری_فروش = 5,
+        پیگیری_مالی = 6
+    }
+
+    /// <summary>
+    /// The levels are bit flags, so سطح_3 is 4, not 3. A combination such as سطح_1 | سطح_3 = 5
+    /// picks levels one and three. Do not compare a level number with these values directly.
+    /// </summary>
+    public enum EnCalculateLevels
+    {
+        هیچکدام = 0,
+        سطح_1 = 1,
+        سطح_2 = 2,
+        سطح_3 = 4,
+    }
+
+    public enum EnCalculateMojodi
+    {
+        هیچکدام = 0,
+        موجودی_محاسبه_شود = 1,
+        موجودی_محاسبه_نشود = 2
+    }
+
+    public enum EnCalculateMojodiye
+    {
+        non = 0,
+        معدل = 1,
+        اخرین = 2,
+        الگو = 3
+    }
+
+    public enum EnCalculateType
+    {
+        هیچکدام = 0,
+        قیمت = 1,
+        موجودی = 2
+    }
+
+    public enum EnCalendarType
+    {
+        non = 0,
+        میلادی = 1,
+        شمسی = 2,
+    }
+
+    /// <summary>
+    /// The caller kinds are flags starting at 2. A value like Sanad | Factor = 18 marks a call from
+    /// both.
+    /// </summary>
+    public enum EnCallAmaliatAs
+    {
+        non = 0,
+        Sanad = 2,
+        Menu = 4,
+        EditChek = 8,
+        Factor = 16,
+        DarParVam = 32
+    }
+
+    public enum EnCallAs
+    {
+        exp = 0,
+        report = 1,
+        sanad = 2,
+        factor = 3,
+        ID = 4,
+        Chek = 5,
+        Title = 6
+    }
+
+    public enum EnCallAsAghsat
+    {
+        هیچکدام = 0,
+        فاکتور = 1,
+        اقساط = 2,
+        وام = 3
+    }
+
+    public enum EnCallFactor
+    {
+        هیچکدام = 0,
+        فراخوانی_از_تولید = 1,
+        فراخوانی_از_فروش = 2,
+        فراخوانی_از_فاکتور_اول = 3,
+        فراخوانی_از_توازن = 4,
+        فراخوانی_از_مصرف = 5,
+        فراخوانی_از_رستوران_اندروید = 6,
+        فراخوانی_از_لیست_سفارش_درخواست_خرید = 7
+    }
+
+    public enum EnCallPrintMode
+    {
+        هیچکدام = 0,
+        ثبت = 1,
+        تسویه = 2
+    }
+
+    public enum EnCallSelectHesab
+    {
+        non = 0,
+        kartHesab = 1,
+        menuAll = 2,
+        menuKol = 3,
+        menuMoin = 4,
+        menuTafzil = 5
+    }
+
+    public enum EnCallSubstation
+    {
+        فاکتور = 0,
+        سند = 1,
+        چک = 2
+    }
+
+    public enum EnCardexType
+    {
+        None = 0,
+        Kala = 1,
+        Ashkhas = 2,
+        Amanati = 3,
+
+        Iron = 5,
+        Extended = 6,
+        KalaSang = 7,
+        AshkhasSang = 8,
+        IronGroup = 9,
+        Currency = 10,
+        CurrencySang = 11,
+    }
+
+    public enum EnChangeToCurrentDate
+    {
+        غیرفعال = 0,
+        فعال = 1
+    }
+
+    public enum EnChartType
+    {
+        ستونی = 0,
+        دایره_ای = 1,
+        خطی = 2
+    }
+
+    /// <summary>
+    /// Action and export permissions are bit flags up to 64. Several can be granted together and
+    /// each is tested with a bitwise AND.
+    /// </summary>
+    public enum EnCheckNamayeshi
+    {
+        هیچکدام = 0,
+        ثبت = 1,
+        اصلاح = 2,
+        حذف = 4,
+        کپی_سند = 8,
+        مشاهده_گزارش_در_Excel = 16,
+        مشاهده_گزارش_در_Word = 32,
+        مشاهده_گزارش_در_CSV = 64
+    }
+
+    public enum EnCheckSetrr
+    {
+        None = 0,
+        Insert = 1,
+        Show = 2,
+        Edit = 3,
+        Delete = 4
+    }
+
+    public enum EnCheckSituationInSayyad
+    {
+        هیچ_کدام = 0,
+        ثبت_در_سامانه = 1,
+        تایید_شده = 2
+    }
+
+    public enum EnCheckTavazon
+    {
+        هیچکدام = 0,
+        فعال = 1,
+        غیر_فعال = 2
+    }
+
+    public enum EnCheckTheBlankFactor
+    {
+        غیرفعال = 0,
+        فعال = 1
+    }
+
+    public enum EnChecked
+    {
+        non = 0,
+        Checked = 1,
+        EditChecked = 2
+    }
+
+    public enum EnCheckedSand
+    {
+        هیچکدام = 0,
+        بررسی_تنظیمات = 1,
+        سند_نخورد = 2
+    }
+
+    /// <summary>
+    /// This enum mixes constants used with the Win32 display-settings calls. The values overlap:
+    /// CDS_UPDATEREGISTRY and DISP_CHANGE_RESTART are both 1, CDS_TEST is 2, and
+    /// ENUM_CURRENT_SETTINGS and DISP_CHANGE_FAILED are both -1. Only pass each member where its
+    /// own Win32 meaning applies, and do not use ToString to name a result.
+    /// </summary>
+    public enum EnChengResulotionType
+    {
+        ENUM_CURRENT_SETTINGS = -1,
+        CDS_UPDATEREGISTRY = 0x00000001,
+        CDS_TEST = 0x00000002,
+        DISP_CHANGE_SUCCESSFUL = 0,
+        DISP_CHANGE_RESTART = 1,
+        DISP_CHANGE_FAILED = -1,
+    }
+
+    public enum EnCleanSearchAfterSelect
+    {
+        پاک_نشود = 0,
+        پاک_شود = 1
+    }
+
+    public enum EnClienteleClubFormType
+    {
+        هیچکدام = 0,
+        با_جزئیات = 1,
+        بدون_جزئیات = 2
+    }
+
+    /// <summary>
+    /// The @ prefix lets the C# keywords int, string and bool serve as member names.
+    /// </summary>
+    public enum EnColumnDataType
+    {
+        @int = 1,
+        @string = 2,
+        date = 3,
+        @bool = 4,
+    }
+
+    public enum EnColumnTotalOperation
+    {
+        None = 0,
+        Sum = 1,
+        Avg = 2,
+        Count = 3,
+    }
+
+    public enum EnCompulsoryAccountDetailR
+    {
+        هیچکدام = 0,
+        اجباری_نیست = 1,
+        ادرس_تلفن_اجباری = 2,
+    }
+
+    public enum EnComputeWeight
+    {
+        غیرفعال = 0,
+        فعال = 1
+    }
+
+    public enum EnConfigType
+    {
+        None = 0,
+        New = 1,
+        Load = 2,
+        Reset = 3,
+    }
+
+    public enum EnCorrelationLevel
+    {
+        non = 0,
+        check = 1,
+        Alarm = 2,
+    }
+
+    public enum EnCostRelationHesabTypeHazineh
+    {
+        دستمزد = 0,
+        سربار = 1,
+        مواد_مصرفی = 2,
+        اداری_و_فروش = 3,
+    }
+
+    public enum EnCostRelationHesabTypeHesab
+    {
+        کنترل = 0,
+        واقعی = 1,
+        ذخائر = 2,
+    }
+
+    public enum EnCostWorkStationShowLevel
+    {
+        همه = 0,
+        سطح_اول = 1,
+        سطح_آخر = 2,
+        فقط_زیرایستگاه_دارها = 3,
+    }
+
+    public enum EnCurrencyRelationTypeHesab
+    {
+        non = 0,
+        حساب_ریالی = 1,
+        حساب_ارزی = 2,
+    }
+
+    public enum EnCurrentDateInNewFactor
+    {
+        تاریخ_تغییر_نکند = 0,
+        تاریخ_بروز_شود = 1
+    }
+
+    public enum EnD_P
+    {
+        non = 0,
+        D = 1,
+        P = 2,
+        G = 3,
+        A = 4,
+        B = 5,
+        C = 6,
+        E = 7,
+    }
+
+    [TypeConverter(typeof(LocalizedEnumConverter))]
+    public enum EnDarParProfitType
+    {
+        non = 0,
+        درصد_کارمزد = 1,
+        مبلغ_کارمزد = 2
+    }
+
+    [TypeConverter(typeof(LocalizedEnumConverter))]
+    public enum EnDarParVam
+    {
+        هیچکدام = 0,
+        دریافت_وام = 1,
+        پرداخت_وام = 2,
+        اقساط_پرداختی = 3,
+        اقساط_دریافتی = 4,
+    }
+
+    public enum EnDarParVamRound
+    {
+        non = 0,
+        بالا = 1,
+        پایین = 2
+    }
+
+    public enum EnDataGridViewColumnType
+    {
+        هیچکدام = 0,
+        ComboBox = 1,
+        CheckBox = 2,
+    }
+
+    public enum EnDateModat
+    {
+        بدون_تاریخ_مدت = 0,
+        با_تاریخ_مدت = 1,
+    }
+
+    public enum EnDefaultBtn
+    {
+        هیچکدام = 0,
+        قبول = 1,
+        انصراف = 2,
+    }
+
+    public enum EnDeleteFactor
+    {
+        حذف_کردن = 1,
+        باطل_کردن = 2,
+    }
+
+    /// <summary>
+    /// The first three bases are 1, 2 and 4, but براساس_ثابت is 5, which equals 1 | 4. Treat these
+    /// values as single choices, not flags.
+    /// </summary>
+    public enum EnDetailTypeClienteleClubPrestigePatternDetail
+    {
+        هیچکدام = 0,
+        براساس_گروه_کالا = 1,
+        براساس_کد_کالا = 2,
+        براساس_جمع_ریال_خرید = 4,
+        براساس_ثابت = 5
+    }
+
+    public enum EnDirectType
+    {
+        هیچ_کدام = 0,
+        مستقیم = 1,
+        غیر_مستقیم = 2,
+    }
+
+    public enum EnDoNotSendRowsInGovTax
+    {
+        هیچکدام = 0,
+        ردیف_بدون_قیمت_و_شناسه_و_مالیات_ارسال_نشود = 1
+    }
+
+    public enum EnDskmType
+    {
+        non = 0,
+        جدول_اقلام_مشخصات_کارکنان = 6,
+        جدول_اقلام_حقوق_دستمزد_ریالی = 7,
+        جدول_اقلام_حقوق_دستمزد_ریالی_ارزی = 8,
+        جدول_اقلام_حقوق_دستمزد_ارزی = 9
+    }
+
+    public enum EnEShopSyncGroupKala
+    {
+        هیچکدام = 0,
+        ارسال_به_فروشگاه = 1,
+        ارسال_نشود_به_فروشگاه = 2
+    }
+
+    /// <summary>
+    /// Price kinds are flags up to 64, so several prices can be sent to the shop together, e.g. نقد
+    /// | مدت = 5.
+    /// </summary>
+    public enum EnEShopTransferPrice
+    {
+        هیچکدام = 0,
+        نقد = 1,
+        روال = 2,
+        مدت = 4,
+        دیگر = 8,
+
+        مصرف_کننده = 16,
+        مصرف_کننده_2 = 32,
+        مصرف_کننده_3 = 64
+    }
+
+    public enum EnEjbari
+    {
+        خیر = 0,
+        بله = 1
+    }
+
+    public enum EnEmptyGrid
+    {
+        None = 0,
+        همه = 1,
+        خالی = 2,
+    }
+
+    public enum EnEnCostWorkStationType
+    {
+        هیچکدام = 0,
+        ایستگاه_اول = 1,
+        ایستگاه_میانی = 2,
+        ایستگاه_آخر = 3
+    }
+
+    public enum EnEtebarChekType
+    {
+        non = 0,
+        بدون_چک = 1,
+        با_چک = 2
+    }
+
+    [TypeConverter(typeof(LocalizedEnumConverter))]
+    public enum EnEtebarType
+    {
+        non = -1,
+        بدون_محدودیت = 0,
+        تا_سقف = 1,
+        بدون_اعتبار = 2,
+    }
+
+    public enum EnExpenseTypeInCostDomain
+    {
+        non = 0,
+        هزینه_متغیر = 1,
+        هزینه_ثابت = 2
+    }
+
+    public enum EnExtraInPrint
+    {
+        بدون_اضافات = 0,
+        تخفيف_رديفي = 1,
+        شماره_فني = 2,
+        سطح_شناور_کالا = 3,
+        قيمت_مصرف_کننده = 4,
+        تخفيف_رديفي_و_شماره_فني = 5,
+        تخفيف_رديفي_و_سطح_شناور_کالا = 6,
+        تخفيف_رديفي_و_قيمت_مصرف_کننده = 7,
+    }
+
+    /// <summary>
+    /// Shape numbers are zero-based: شکل1 is 0 and شکل9 is 8. An index taken from a shape number
+    /// needs a minus one.
+    /// </summary>
+    public enum EnFactShapeInPrint
+    {
+        شکل1 = 0,
+        شکل2 = 1,
+        شکل3 = 2,
+        شکل4 = 3,
+        شکل5 = 4,
+        شکل6 = 5,
+        شکل7 = 6,
+        شکل8 = 7,
+        شکل9 = 8
+    }
+
+    public enum EnFactorRoozType
+    {
+        هیچکدام = 0,
+        روزانه = 1,
+        پشت_سر_هم = 2
+    }
+
+    public enum EnFactorStatus
+    {
+        تسویه_نشده = 1,
+        تسویه_شده = 2,
+        همه_فاکتور_ها = 3,
+        aaa = 4
+    }
+
+    public enum EnFilterCala
+    {
+        None = 0,
+        بدون_الگو = 1,
+        این_الگو = 2,
+    }
+
+    public enum EnFindLockResult
+    {
+        non = 0,
+        ExeBuildChekSumError = 1,
+        ExeBuildError = 2,
+        IsIndicatorLock = 3
+    }
+
+    public enum EnFixPrice
+    {
+        هیچکدام = 0,
+        قیمت_قابل_تغییر_باشد = 1,
+        قیمت_قابل_تغییر_نباشد = 2,
+    }
+
+    public enum EnForce
+    {
+        اجباری_نباشد = 0,
+        اجباری_باشد = 1
+    }
+
+    public enum EnFormulType
+    {
+        هیچکدام = 0,
+        فرمول_بر_روی_ستونها = 1,
+        فرمول_بر_روی_فیلدها = 2
+    }
+
+    public enum EnFrmShowMessage
+    {
+        WaitForBusy = 0,
+        WaitForKey = 1,
+        WaitForKeyAndTime = 2,
+        OkCancelButton = 3,
+        WaitForEscKey = 4
+    }
+
+    public enum EnGMapProviders
+    {
+        هیچکدام = 0,
+        نقشه_گوگل = 1,
+        نقشه_ماهواره_ای = 2
+    }
+
+    public enum EnGestChek
+    {
+        non = -1,
+        چک = 0,
+        قسط = 1
+    }
+
+    /// <summary>
+    /// As in EnCalculateLevels, سطح_3 is 4, so these values are bits, not level numbers.
+    /// </summary>
+    public enum EnGetLevelInStart
+    {
+        هیچکدام = 0,
+        سطح_1 = 1,
+        سطح_2 = 2,
+        سطح_3 = 4
+    }
+
+    public enum EnGetRelation
+    {
+        non = 0,
+        LFK = 2,
+        FK = 4
+    }
+
+    public enum EnGetTypeRadif
+    {
+        non = 0,
+        All = 1,
+        Bed = 2,
+        Bes = 3,
+        DarPar = 4,
+        Bank = 5,
+        DarParAz = 6,
+        DarParOnly = 7,
+        DarParTaraf = 8,
+        sanEft = 9,
+        DarParEf = 10,
+        TarafDarPar = 11
+    }
+
+    public enum EnGoodsUnitType
+    {
+        هیچکدام = 0,
+        اصلی = 1,
+        فرعی = 2
+    }
+
+    public enum EnGovTaxFactorState
+    {
+        هیچکدام = 0,
+        آماده_ارسال = 1,
+        ارسال_شده = 2,
+        آماده_اصلاح = 3,
+        آماده_ابطال = 4,
+        آماده_برگشت = 5,
+        انصراف_از_ارسال = 6
+    }
+
+    public enum EnGovTaxInsr
+    {
+        هیچکدام = 0,
+        ارسال_صورتحساب_موضوع_ماده_٩ = 1
+    }
+
+    public enum EnGovTaxPattern
+    {
+        هیچکدام = 0,
+        الگوی_اول_ùفروشú = 1,
+        الگوی_دوم_ùفروش_ارزیú,
+        الگوی_سوم_ùصورتحساب_طلا_جواهر_و_پالتینú,
+        الگوی_چهارم_ùقرارداد_پیمانکاریú,
+        الگوی_پنجم_ùقبوض_خدماتیú,
+        الگوی_ششم_ùبلیط_هواپیماú,
+        الگوی_هفتم_ùصادراتú
+    }
+
+    public enum EnGovTaxSendDescription
+    {
+        هیچکدام = 0,
+        ارسال_نام_کالا = 1,
+        ارسال_شرح_ستاره = 2
+    }
+
+    public enum EnGovTaxSubject
+    {
+        هیچکدام = 0,
+        صورتحساب_اصلی_فروش = 1,
+        صورتحساب_اصلاحی = 2,
+        صورتحساب_ابطالی = 3,
+        صورتحساب_برگشت_از_فروش = 4,
+        /// <summary>
+        /// non (240) sits well above the subject codes and marks "no subject". Keep real subject
+        /// codes below it.
+        /// </summary>
+        non = 240
+    }
+
+    public enum EnGovTaxTaxBillStatus
+    {
+        هیچکدام = 0,
+        SUCCESS = 1,
+        FAILED = 2,
+        PENDING = 3,
+        NOT_FOUND = 4,
+        IN_PROGRESS = 5
+    }
+
+    public enum EnGovTaxType
+    {
+        هیچکدام = 0,
+        صورتحساب_الکترونیکی_نوع_اول = 1,
+        صورتحساب_الکترونیکی_نوع_دوم = 2,
+        صورتحساب_الکترونیکی_نوع_سوم = 3
+    }
+
+    /// <summary>
+    /// The triggers are flags starting at 2, so one refresh can list several causes, e.g.
+    /// DataSourceChange | Filter = 10.
+    /// </summary>
+    public enum EnGridSummaryCall
+    {
+        None = 0,
+        DataSourceChange = 2,
+        SelectRow = 4,
+        Filter = 8
+    }
+
+    public enum EnHAxis_MandeHesab
+    {
+        کد_حساب = 1,
+    }
+
+    public enum EnHAxis_MandeHesab_Zaman
+    {
+        تاریخ = 1,
+    }
+
+    public enum EnHasLog
+    {
+        ندارد = 0,
+        دارد = 1
+    }
+
+    public enum EnHasSanadType
+    {
+        هیچکدام = 0,
+        بخورد = 1,
+        نخورد = 2,
+    }
+
+    public enum EnHesabCalaOperationType
+    {
+        هیچکدام = 0,
+        تخفیفات = 1,
+        بن = 2,
+        حق_سرویس = 4
+    }
+
+    /// <summary>
+    /// Hiden, Lock and UnLock are separate bits. Nothing here stops Lock and UnLock from being set
+    /// together, so code that reads the value decides which one wins.
+    /// </summary>
+    public enum EnHidenLock
+    {
+        non = 0,
+        Hiden = 1,
+        Lock = 2,
+        UnLock = 4
+    }
+
+    public enum EnHygieneStatus
+    {
+        هیچکدام = 0,
+        خوب = 1,
+        متوسط = 2,
+        بد = 3
+    }
+
+    public enum EnIDSettingLevelKala
+    {
+        non = 0,
+        سطح_1 = 1,
+        سطح_2 = 2,
+        سطح_3 = 3,
+        سطح_4 = 4,
+        سطح_5 = 5
+    }
+
+    public enum EnISOldChek
+    {
+        همه_چک_ها = -1,
+        فقط_چک_های_همین_دوره = 0,
+        فقط_چک_های_دوره_قبل = 1
+    }
+
+    public enum EnIsConsumer
+    {
+        non = 0,
+        غیرفعال = 1,
+        فعال = 2
+    }
+
+    public enum EnKalaShowType
+    {
+        هیچکدام = 0,
+        فقط_موجودی_دار = 1,
+        همه_کالاها = 2
+    }
+
+    /// <summary>
+    /// F2 maps to 0, so the index is the key number minus 2. -1 means no key.
+    /// </summary>
+    public enum EnKeyInPrint
+    {
+        non = -1,
+        F2 = 0,
+        F3 = 1,
+        F4 = 2
+    }
+
+    public enum EnLabelConverterType
+    {
+        متن = 1,
+        نام = 2
+    }
+
+    public enum EnLabelItemType
+    {
+        هیچکدام = 0,
+        کالا = 1,
+        شناور_کالا = 2,
+        سریال = 3,
+        قیمت = 4,
+    }
+
+    public enum EnLabelType
+    {
+        هیچکدام = 0,
+        برچسب = 1,
+        بارکد = 2,
+    }
+
+    /// <summary>
+    /// Languages are powers of two (1, 2, 4), so a set of languages fits into one value.
+    /// </summary>
+    public enum EnLanguage
+    {
+        non = 0,
+        Fa = 1,
+        En = 2,
+        Ar_IQ = 4,
+    }
+
+    public enum EnLavelAfloatOptional
+    {
+        هیچکدام = 0,
+        اختیاری = 1,
+        اجباری = 2
+    }
+
+    public enum EnLeveInAmaliatChekStatus
+    {
+        غیر_قابل_تغییر = 1,
+        قابل_تغییر = 2
+    }
+
+    public enum EnLevel
+    {
+        non = 0,
+        l1 = 1,
+        l2 = 2,
+        l3 = 3,
+        l4 = 4,
+    }
+
+    /// <summary>
+    /// The two negative values are relative choices (one level down, last level). The positive
+    /// values 1 to 6 name fixed states, and ShowAll is 6. Code that tests for a negative value to
+    /// spot the relative modes relies on this split.
+    /// </summary>
+    public enum EnLevelAfloatPresentState
+    {
+        ShowAll = 0x00000006,
+        SubOneLevel = -2,
+        LastLevel = -1,
+        TAfloat = 0x00000001,
+        CodeAfloat = 0x00000002,
+        Level1 = 0x00000003,
+        Level2 = 0x00000004,
+        Level3 = 0x00000005,
+    }
+
+    public enum EnListBedBesType
+    {
+        non = 0,
+        OnlyMoin = 1,
+        OnlyTafsil = 2
+    }
+
+    public enum EnLiveTile_AnimDir
+    {
+        Up = 1,
+        Right = 2,
+        Down = 3,
+        Left = 4
+    }
+
+    public enum EnLiveTile_Size
+    {
+        Small = 1,
+        Medium = 2,
+        Wide = 3,
+        Large = 4
+    }
+
+    public enum EnLiveTile_SubmitType
+    {
+        Default = 1,
+        UserShortcut = 2
+    }
+
+    public enum EnLogicalOperation
+    {
+        None = 0,
+        AND = 1,
+        OR = 2,
+    }
+
+    public enum EnMandeh3faresh
+    {
+        All = 0,
+        MandehZeroo = 1,
+        MandehNegation = 2,
+        MandehPositive = 3,
+        MandehNegationPositive = 4
+    }
+
+    public enum EnMandehLevelfloat
+    {
+        همه = 0,
+        فقط_مانده_دار = 1,
+        فقط_گردش_دار = 2
+    }
+
+    /// <summary>
+    /// Menu codes are zero-based and continuous from 0 to 35, with -1 for none. Inserting a member
+    /// in the middle shifts every later code.
+    /// </summary>
+    public enum EnMenuItem
+    {
+        non = -1,
+        sabt = 0,
+        eslah = 1,
+        delete = 2,
+        sabtMov = 3,
+        chekDar = 4,
+        ChekPar = 5,
+        chekDarVos = 6,
+        chekParPas = 7,
+        chekDarVag = 8,
+        chekDarOdate = 9,
+        chekDarDarjar = 10,
+        chekDarBar = 11,
+        chekParBar = 12,
+        chekDarOdateDarJar = 13,
+
+        Aghsat = 14,
+        AghsatDar = 15,
+        AghsatDarVos = 16,
+        AghsatPar = 17,
+        AghsatParPar = 18,
+
+        ChekEntezame = 19,
+        ChekEntezameDar = 20,
+        ChekEntezamePar = 21,
+        ChekEntezameDarOdate = 22,
+        ChekEntezameParOdate = 23,
+
+        List = 24,
+        ListAghsatDar = 25,
+        ListAghsatPar = 26,
+        ListAghsatDarVos = 27,
+        ListAghsatParPar = 28,
+
+        Emkanat = 29,
+        CopySanad = 30,
+        Moratab = 31,
+        FormatSanad = 32,
+        GhanoneAll = 33,
+        Ghanone = 34,
+        Theme = 35,
+    }
+
+    public enum EnMessage
+    {
+        الگوی_کالا_مشخص_نشده_است = 0,
+    }
+
+    public enum EnMojoudiTypeSang
+    {
+        هیچکدام = 0,
+        عرض_ثابت_و_طول_متغیر = 1,
+        عرض_و_طول_ثابت = 2
+    }
+
+    public enum EnMultiCodeType
+    {
+        None = 0,
+        POS = 1,
+        Bon = 2
+    }
+
+    public enum EnNameItems
+    {
+        هیچکدام = 0,
+
+    }
+
+    public enum EnNormalMachineryInteruptionReason
+    {
+        هیچکدام = 0,
+        عادی = 1,
+        غیرعادی = 2
+    }
+
+    public enum EnObjectType
+    {
+        None = 0,
+        FN = 1,
+        TR = 2
+    }
+    /// <summary>
+    /// -1 means no comparison was chosen. Values 0 to 6 follow the order of the English names in
+    /// the trailing comments.
+    /// </summary>
+    public enum EnOperation
+    {
+        هیچکدام = -1,
+        مساوی = 0,//Equal
+        نا_مساوی = 1,//NotEqual
+        بزرگتر_از = 2,//Greater
+        کوچکتر_از = 3,//Less
+        بزرگتر_مساوی = 4,
+        کوچکتر_مساوی = 5,
+        بین = 6,//Between
+    }
+
+    public enum EnOperationMath
+    {
+        ضرب = 1,
+        جمع = 2,
+        تفریق = 3,
+        تقسیم = 4,
+    }
+
+    public enum EnOperator
+    {
+        Contain = 1,
+        UnContain = 2,
+        Equals = 3,
+        EqualsGreaterThan = 4,
+        EqualsSmallerThan = 5,
+        GreaterThan = 6,
+        SmallerThan = 7,
+        Unequal = 8,
+        NULL = 9,
+        NotNULL = 10,
+    }
+
+    public enum EnOrderDirection
+    {
+        Ascending = 0,
+        Descending = 1
+    }
+
+    public enum EnOrderSendAs
+    {
+        هیچکدام = 0,
+        از_دستیار_فروش = 1,
+        از_دستیار_مدیر = 2,
+        از_دستیار_ویزیتور = 3,
+        از_دستیار_رستوران = 4,
+        از_موقعیت_یاب = 5,
+        از_فروشگاه_اینترنتی = 6,
+        از_دستیار_فروش_افلاین = 7,
+        /// <summary>
+        /// non is 255, the top of a byte range, and is kept apart from the source codes 0 to 7.
+        /// </summary>
+        non = 255
+    }
+
+    public enum EnPaperKind
+    {
+        سایر = 0,
+        A3 = 1,
+        A4 = 2,
+        A5 = 3,
+        B4 = 4,
+        B5 = 5
+    }
+
+    /// <summary>
+    /// The periodic choices use 1, 2, 4 and 8, but the other choices take 3, 5, 6, 7, 9 and 10,
+    /// which equal sums of those bits (3 = 1 | 2). Only one choice can be stored at a time, and the
+    /// value must be compared for equality, never tested bit by bit.
+    /// </summary>
+    public enum EnPatternTypeClienteleClubPrestigePattern
+    {
+        هیچکدام = 0,
+        برای_هر_فاکتور = 1,
+        در_هر_روز = 2,
+        در_هر_هفته = 4,
+        در_هر_ماه = 8,
+        تاریخ_تولد_عضو = 3,
+        تاریخ_ازدواج = 5,
+        تاریخ_تولد_همسر = 6,
+        تاریخ_تولد_فرزندان = 7,
+        هدایای_فصلی = 9,
+        شارژ_اعتباری = 10
+    }
+
+    /// <summary>
+    /// -1 (نال) means no value at all, and 0 means nothing was chosen. The two are read
+    /// differently.
+    /// </summary>
+    public enum EnPeriodType
+    {
+        نال = -1,
+        هیچکدام = 0,
+        بدون_بازه_زمانی = 1,
+        با_بازه_زمانی = 2,
+    }
+
+    public enum EnPorsantPatternType
+    {
+        هیچکدام = 0,
+        بر_اساس_کالا = 1,
+        بر_اساس_جمع_کلی_فروش = 2
+    }
+
+    /// <summary>
+    /// تعداد_ثابت is 4, not 3, which leaves room for bitwise tests against تعدادی and ریالی.
+    /// </summary>
+    public enum EnPorsantPatternTypeKala
+    {
+        هیچکدام = 0,
+        تعدادی = 1,
+        ریالی = 2,
+        تعداد_ثابت = 4
+    }
+
+    public enum EnPosTypeCommunication
+    {
+        TCPéIP = 0,
+        Serial = 1,
+        non = 2
+    }
+
+    public enum EnPresentStateSelectHesab
+    {
+        All = 0,
+        kol = 1,
+        moin = 2,
+        tafzil1 = 3,
+        tafzil2 = 4,
+        tafzil3 = 5,
+        tafzil4 = 6,
+        LastLevel = 7,
+        AsnadDar = 8,
+        AsnadPar = 9,
+        LastLevelAsnadDar = 10,
+        LastLevelAsnadPar = 11,
+        LastLevelBank = 12,
+        ChekEnetDar = 13,
+        ChekEnetPar = 14,
+        LastLevelNaghd = 15,
+        LastLevelPos = 16,
+        LastLevelCost = 17,
+        LastLevelRial = 18,
+        LastLevelCurrency = 19,
+    }
+
+    public enum EnPriceKala2_PriceType
+    {
+        هیچکدام = 0,
+        قیمت_کالا2 = 1,
+        لیست_قیمت = 2
+    }
+
+    public enum EnPriceList_ListType
+    {
+        هیچکدام = 0,
+        به_صورت_کلی = 1,
+        بازه_تاریخی = 2
+    }
+
+    /// <summary>
+    /// -1 means no pricing mode. میانگین_موزون is 0, so a default-initialized field already selects
+    /// it.
+    /// </summary>
+    public enum EnPriceMode
+    {
+        هیچکدام = -1,
+        میانگین_موزون = 0,
+        آخرین_خرید = 1,
+        الگو = 2,
+        آخرین_تولید = 3,
+        آخرین_خرید_یا_تولید = 4
+    }
+
+    public enum EnPricePatternHesabSabtType
+    {
+        None = 0,
+        LevelFloat = 1,
+        Anbar = 2
+    }
+
+    public enum EnPricePatternHesabType
+    {
+        None = 0,
+        موجودي_کالا = 1,
+        انحراف_خريد = 2,
+        انحراف_مصرف = 3
+    }
+
+    public enum EnPrintBarcodeListInFactor
+    {
+        غیرفعال = 0,
+        فعال = 1
+    }
+
+    public enum EnPrintState
+    {
+        دستی = 0,
+        خودکار = 1,
+        غیر_فعال = 2,
+        /// <summary>
+        /// هیچکدام is set far apart at 100, so the working modes 0 to 2 can grow without reaching
+        /// it.
+        /// </summary>
+        هیچکدام = 100
+    }
+}

@@ -1,0 +1,23 @@
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Utilities.F_Packaging
+{
+    public class clsUTPacking
+    {
+        #region Enums
+
+        //------
+        public enum En_PackSituation
+        {
+            /// <summary>
+            /// Zero means no filter on availability, so both states are included.
+            /// </summary>
+            Both = 0,
+            Available,
+            Not_Available
+        }
+        //-------
+
+        #endregion
+    }
+}

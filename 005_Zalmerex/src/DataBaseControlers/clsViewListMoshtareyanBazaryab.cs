@@ -1,0 +1,80 @@
+namespace Zalmerex.DataBaseControlers
+{
+    /// <summary>
+    /// Customer list row. Its fields are the same as those of clsViewMandehMoshtariBazaryab,
+    /// including Mandeh, so a change to one class usually needs the same change in the other.
+    /// </summary>
+    public class clsViewListMoshtareyanBazaryab 
+    {
+        private long radif = 0;
+        public long Radif
+        {
+            get { return this.radif; }
+            set { this.radif = value; }
+        }
+        private string codeVisitor = "";
+        public string CodeVisitor
+        {
+            get { return this.codeVisitor; }
+            set { this.codeVisitor = value; }
+        }
+        private string nameVisitor = "";
+        public string NameVisitor
+        {
+            get { return this.nameVisitor; }
+            set { this.nameVisitor = value; }
+        }
+        /// <summary>
+        /// The contact fields default to an empty string, so callers can concatenate or print them
+        /// without a null check.
+        /// </summary>
+        private string codeStreet = "";
+        public string CodeStreet
+        {
+            get { return this.codeStreet; }
+            set { this.codeStreet = value; }
+        }
+        private string nameStreet = "";
+        public string NameStreet
+        {
+            get { return this.nameStreet; }
+            set { this.nameStreet = value; }
+        }
+        private decimal codeHesab = 0;
+        public decimal CodeHesab
+        {
+            get { return this.codeHesab; }
+            set { this.codeHesab = value; }
+        }
+        private string onvanHesab = "";
+        public string OnvanHesab
+        {
+            get { return this.onvanHesab; }
+            set { this.onvanHesab = value; }
+        }
+        private string tel = "";
+        public string Tel
+        {
+            get { return this.tel; }
+            set { this.tel = value; }
+        }
+        private string mobile = "";
+        public string Mobile
+        {
+            get { return this.mobile; }
+            set { this.mobile = value; }
+        }
+        private string address = "";
+        public string Address
+        {
+            get { return this.address; }
+            set { this.address = value; }
+        }
+        private decimal mandeh = 0;
+        public decimal Mandeh
+        {
+            get { return this.mandeh; }
+            set { this.mandeh = value; }
+        }
+    }
+}

@@ -1,0 +1,306 @@
+namespace Zalmerex
+{
+    partial class BrowseListSalMali
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.dataGridView1 = new Fennotro9DataGridView(this.components);
+            this.lblSearch = new Zalmerex.UserControls.UCLabel();
+            this.fennotro8GroupPanel1 = new Zalmerex.UserControls.NewUCGroupPanel(this.components);
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.fennotro8BubbleBar1 = new Fennotro9BubbleBar(this.components);
+            this.bubbleBarTab1 = new DevComponents.DotNetBar.BubbleBarTab(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fennotro8GroupPanel1)).BeginInit();
+            this.fennotro8GroupPanel1.Panel2.SuspendLayout();
+            this.fennotro8GroupPanel1.SuspendLayout();
+            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fennotro8BubbleBar1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // dataGridView1
+            // 
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(225, 230, 240);
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("B Mitra", 12F, System.Drawing.FontStyle.Bold);
+            dataGridViewCellStyle1.ForeColor = System.Drawing.Color.Black;
+            this.dataGridView1.A_DefaultCellStyle = dataGridViewCellStyle1;
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.AllowUserToResizeRows = false;
+            this.dataGridView1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dataGridView1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.dataGridView1.AutoSelect = true;
+            this.dataGridView1.BackgroundColor = System.Drawing.Color.FromArgb(191, 208, 240);
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(180, 201, 238);
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            dataGridViewCellStyle2.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dataGridView1.CH_DefaultCellStyle = dataGridViewCellStyle2;
+            this.dataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dataGridView1.ColumnHeadersHeight = 40;
+            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dataGridView1.ColumnHeadersVisible = false;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.LightSteelBlue;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            dataGridViewCellStyle3.ForeColor = System.Drawing.Color.Navy;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dataGridView1.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dataGridView1.DefaultFilter = "";
+            this.dataGridView1.DoCtrlDown = true;
+            this.dataGridView1.DoCtrlEndKey = true;
+            this.dataGridView1.DoCtrlHomeKey = true;
+            this.dataGridView1.DoCtrlUp = true;
+            this.dataGridView1.DoEndHome = true;
+            this.dataGridView1.DoEnter = false;
+            this.dataGridView1.DoFilter = false;
+            this.dataGridView1.DoLastSelectedRows = false;
+            this.dataGridView1.DoLeave = false;
+            this.dataGridView1.DoSearch = false;
+            this.dataGridView1.DoSort = false;
+            this.dataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.None;
+            this.dataGridView1.FilterFields = null;
+            this.dataGridView1.GridColor = System.Drawing.Color.Black;
+            this.dataGridView1.Location = new System.Drawing.Point(12, 5);
+            this.dataGridView1.MultiSelect = false;
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.PressEnterGoToNextRow = true;
+            dataGridViewCellStyle4.BackColor = System.Drawing.Color.FromArgb(225, 232, 223);
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("B Mitra", 12F, System.Drawing.FontStyle.Bold);
+            dataGridViewCellStyle4.ForeColor = System.Drawing.Color.Black;
+            this.dataGridView1.R_DefaultCellStyle = dataGridViewCellStyle4;
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            dataGridViewCellStyle5.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle5.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            dataGridViewCellStyle5.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle5.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle5.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle5.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dataGridView1.RowHeadersDefaultCellStyle = dataGridViewCellStyle5;
+            this.dataGridView1.RowHeadersVisible = false;
+            this.dataGridView1.RowHeadersWidth = 35;
+            this.dataGridView1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            this.dataGridView1.RowsDefaultCellStyle = dataGridViewCellStyle4;
+            this.dataGridView1.RowTemplate.DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(225, 232, 223);
+            this.dataGridView1.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("B Mitra", 12F, System.Drawing.FontStyle.Bold);
+            this.dataGridView1.RowTemplate.DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
+            this.dataGridView1.RowTemplate.Height = 40;
+            this.dataGridView1.RT_DefaultCellStyle = this.dataGridView1.RowTemplate.DefaultCellStyle;
+            this.dataGridView1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.dataGridView1.searchExpr = "";
+            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle6.BackColor = System.Drawing.Color.FromArgb(253, 162, 151);
+            dataGridViewCellStyle6.Font = new System.Drawing.Font("B Mitra", 12F, System.Drawing.FontStyle.Bold);
+            dataGridViewCellStyle6.ForeColor = System.Drawing.Color.Black;
+            this.dataGridView1.selectCellStyle = dataGridViewCellStyle6;
+            this.dataGridView1.SelectedForColored = System.Drawing.Color.IndianRed;
+            this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView1.SetOldFilter = true;
+            this.dataGridView1.SetOldSearch = true;
+            this.dataGridView1.SetOldSort = true;
+            this.dataGridView1.showExport = true;
+            this.dataGridView1.Size = new System.Drawing.Size(375, 138);
+            this.dataGridView1.TabIndex = 17;
+            this.dataGridView1.TabStop = false;
+            this.dataGridView1.Tag = "";
+            this.dataGridView1.ZStyle = Fennotro9DataGridView.GridStyle.FennotroTheme;
+            this.dataGridView1.CurrentCellChanged += new System.EventHandler(this.dataGridView1_CurrentCellChanged);
+            // 
+            // lblSearch
+            // 
+            this.lblSearch.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.lblSearch.AsharNumber = 0;
+            this.lblSearch.BackColor = System.Drawing.Color.AliceBlue;
+            this.lblSearch.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
+            this.lblSearch.BlinkerForeColor = System.Drawing.Color.LightSteelBlue;
+            this.lblSearch.BodyTopBackColor = System.Drawing.Color.FromArgb(235, 251, 254);
+            this.lblSearch.BorderWidth = 0.3F;
+            this.lblSearch.BottomBackColor = System.Drawing.Color.FromArgb(185, 210, 245);
+            this.lblSearch.DrawGraphic = false;
+            this.lblSearch.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            this.lblSearch.ForeColor = System.Drawing.Color.Black;
+            this.lblSearch.Location = new System.Drawing.Point(12, 147);
+            this.lblSearch.Name = "lblSearch";
+            this.lblSearch.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lblSearch.Size = new System.Drawing.Size(375, 41);
+            this.lblSearch.TabIndex = 1022;
+            this.lblSearch.Tag = "";
+            this.lblSearch.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblSearch.TimeBlinker = 400;
+            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.SearchStyle;
+            // 
+            // fennotro8GroupPanel1
+            // 
+            this.fennotro8GroupPanel1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.fennotro8GroupPanel1.BackColor = System.Drawing.Color.Transparent;
+            this.fennotro8GroupPanel1.BodyBorderColor = System.Drawing.SystemColors.AppWorkspace;
+            this.fennotro8GroupPanel1.BodyButtomBackColor = System.Drawing.Color.FromArgb(203, 217, 245);
+            this.fennotro8GroupPanel1.BodyTopBackColor = System.Drawing.Color.FromArgb(203, 217, 245);
+            this.fennotro8GroupPanel1.BorderWidth = 0.2F;
+            this.fennotro8GroupPanel1.CornerRadius = 7;
+            this.fennotro8GroupPanel1.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            this.fennotro8GroupPanel1.ForeColor = System.Drawing.Color.Navy;
+            this.fennotro8GroupPanel1.HeaderBorderColor = System.Drawing.SystemColors.AppWorkspace;
+            this.fennotro8GroupPanel1.HeaderButtomBackColor = System.Drawing.Color.FromArgb(203, 217, 245);
+            this.fennotro8GroupPanel1.HeaderTopBackColor = System.Drawing.Color.FromArgb(203, 217, 245);
+            this.fennotro8GroupPanel1.IsSplitterFixed = true;
+            this.fennotro8GroupPanel1.lblColor = System.Drawing.Color.Navy;
+            this.fennotro8GroupPanel1.Location = new System.Drawing.Point(8, 9);
+            this.fennotro8GroupPanel1.Name = "fennotro8GroupPanel1";
+            this.fennotro8GroupPanel1.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.fennotro8GroupPanel1.Panel1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.fennotro8GroupPanel1.Panel2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.fennotro8GroupPanel1.Panel2.Controls.Add(this.panel1);
+            this.fennotro8GroupPanel1.Panel2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.fennotro8GroupPanel1.Size = new System.Drawing.Size(396, 235);
+            this.fennotro8GroupPanel1.SplitterDistance = 40;
+            this.fennotro8GroupPanel1.SplitterWidth = 1;
+            this.fennotro8GroupPanel1.TabIndex = 1023;
+            this.fennotro8GroupPanel1.TabStop = false;
+            this.fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
+            this.fennotro8GroupPanel1.TextHeader = "لیست دوره های مالی";
+            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Fennotro8Style;
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.dataGridView1);
+            this.panel1.Controls.Add(this.lblSearch);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(396, 194);
+            this.panel1.TabIndex = 1023;
+            // 
+            // fennotro8BubbleBar1
+            // 
+            this.fennotro8BubbleBar1.AddText = "ايجاد :Ctrl + Insert";
+            this.fennotro8BubbleBar1.Alignment = DevComponents.DotNetBar.eBubbleButtonAlignment.Bottom;
+            this.fennotro8BubbleBar1.AntiAlias = true;
+            this.fennotro8BubbleBar1.BrizText = "به ريز:";
+            this.fennotro8BubbleBar1.btab = this.bubbleBarTab1;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BackColor = System.Drawing.Color.FromArgb(66, 105, 105, 105);
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderBottomWidth = 1;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderColor = System.Drawing.Color.FromArgb(180, 245, 245, 245);
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderLeftWidth = 1;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderRightWidth = 1;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderTopWidth = 1;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.PaddingBottom = 3;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.PaddingLeft = 3;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.PaddingRight = 3;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.PaddingTop = 3;
+            this.fennotro8BubbleBar1.DeleteText = "حذف :Ctrl + Delete";
+            this.fennotro8BubbleBar1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.fennotro8BubbleBar1.DownArrowText = "جابجايي :Ctrl+Down";
+            this.fennotro8BubbleBar1.EditText = "ويرايش :Ctrl + Home";
+            this.fennotro8BubbleBar1.EndText = "انتها :End";
+            this.fennotro8BubbleBar1.EnterText = "ادامه :Enter";
+            this.fennotro8BubbleBar1.ExitText = "خروج :Esc";
+            this.fennotro8BubbleBar1.ExportToExcelText = "مشاهده گزارش در Excel:Ctrl+ E";
+            this.fennotro8BubbleBar1.ExportToWordText = "مشاهده گزارش در Word:Ctrl+ W";
+            this.fennotro8BubbleBar1.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.fennotro8BubbleBar1.GridSettingText = "تنظیمات نمایش:Alt+ S";
+            this.fennotro8BubbleBar1.HomeText = "ابتدا :Home";
+            this.fennotro8BubbleBar1.ImageSizeLarge = new System.Drawing.Size(60, 60);
+            this.fennotro8BubbleBar1.ImageSizeNormal = new System.Drawing.Size(35, 35);
+            this.fennotro8BubbleBar1.LeftArrowText = "جابجايي :Ctrl+ Left";
+            this.fennotro8BubbleBar1.Location = new System.Drawing.Point(0, 248);
+            this.fennotro8BubbleBar1.MouseOverTabColors.BorderColor = System.Drawing.SystemColors.Highlight;
+            this.fennotro8BubbleBar1.Name = "fennotro8BubbleBar1";
+            this.fennotro8BubbleBar1.PreviewText = "چاپ :Ctrl + F2,F2";
+            this.fennotro8BubbleBar1.PrintText = "چاپ :Ctrl + F2,F2";
+            this.fennotro8BubbleBar1.ReverseSelectText = "عکس انتخاب :Home";
+            this.fennotro8BubbleBar1.RightArrowText = "جابجايي :Ctrl+ Right";
+            this.fennotro8BubbleBar1.SaveText = "ذخيره :Ctrl+S";
+            this.fennotro8BubbleBar1.SearchText = "جستجو :F8";
+            this.fennotro8BubbleBar1.SelectAllText = "انتخاب همه :Home";
+            this.fennotro8BubbleBar1.SelectedTab = this.bubbleBarTab1;
+            this.fennotro8BubbleBar1.SelectedTabColors.BorderColor = System.Drawing.Color.Black;
+            this.fennotro8BubbleBar1.SelectForPrint = "انتخاب برای چاپ:insert";
+            this.fennotro8BubbleBar1.ShowAdd = false;
+            this.fennotro8BubbleBar1.ShowDelete = false;
+            this.fennotro8BubbleBar1.ShowEdit = false;
+            this.fennotro8BubbleBar1.ShowEnter = true;
+            this.fennotro8BubbleBar1.ShowGeneral = false;
+            this.fennotro8BubbleBar1.ShowLocal = true;
+            this.fennotro8BubbleBar1.ShowSearch = false;
+            this.fennotro8BubbleBar1.ShowSort = false;
+            this.fennotro8BubbleBar1.ShowUser = false;
+            this.fennotro8BubbleBar1.Size = new System.Drawing.Size(412, 77);
+            this.fennotro8BubbleBar1.SortText = "مرتب سازي :Tab";
+            this.fennotro8BubbleBar1.SpaceSelectText = "انتخاب :Space";
+            this.fennotro8BubbleBar1.TabIndex = 1020;
+            this.fennotro8BubbleBar1.Tabs.Add(this.bubbleBarTab1);
+            this.fennotro8BubbleBar1.Text = "fennotro8BubbleBar1";
+            this.fennotro8BubbleBar1.UpArrowText = "جابجايي :Ctrl+Up";
+            this.fennotro8BubbleBar1.ZStyle = BoubleBarStyle.Fennotro8Style;
+            this.fennotro8BubbleBar1.ButtonClick += new DevComponents.DotNetBar.ClickEventHandler(this.fennotro8BubbleBar1_ButtonClick);
+            // 
+            // bubbleBarTab1
+            // 
+            this.bubbleBarTab1.BackColor = System.Drawing.Color.FromArgb(221, 230, 247);
+            this.bubbleBarTab1.BackColor2 = System.Drawing.Color.FromArgb(138, 168, 228);
+            this.bubbleBarTab1.DarkBorderColor = System.Drawing.Color.FromArgb(190, 105, 105, 105);
+            this.bubbleBarTab1.LightBorderColor = System.Drawing.Color.FromArgb(128, 255, 255, 255);
+            this.bubbleBarTab1.Name = "bubbleBarTab1";
+            this.bubbleBarTab1.PredefinedColor = DevComponents.DotNetBar.eTabItemColor.Blue;
+            this.bubbleBarTab1.Text = "ميانبرهاي محلي";
+            this.bubbleBarTab1.TextColor = System.Drawing.Color.Black;
+            // 
+            // BrowseListSalMali
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 20F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(412, 325);
+            this.Controls.Add(this.fennotro8BubbleBar1);
+            this.Controls.Add(this.fennotro8GroupPanel1);
+            this.Font = new System.Drawing.Font("B Mitra", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
+            this.Margin = new System.Windows.Forms.Padding(4);
+            this.Name = "BrowseListSalMali";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "";
+            this.Load += new System.EventHandler(this.BrowseListSalMali_Load);
+            this.Shown += new System.EventHandler(this.BrowseListSalMali_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.fennotro8GroupPanel1.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.fennotro8GroupPanel1)).EndInit();
+            this.fennotro8GroupPanel1.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.fennotro8BubbleBar1)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private Fennotro9DataGridView dataGridView1;
+        public Zalmerex.UserControls.UCLabel lblSearch;
+        private Zalmerex.UserControls.NewUCGroupPanel fennotro8GroupPanel1;
+        private System.Windows.Forms.Panel panel1;
+        private Fennotro9BubbleBar fennotro8BubbleBar1;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab1;
+    }
+}

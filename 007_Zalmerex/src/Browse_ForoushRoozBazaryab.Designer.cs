@@ -1,0 +1,585 @@
+namespace Zalmerex
+{
+public partial class Browse_ForoushRoozBazaryab : Fennotro9Form
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle fennotro8DataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle fennotro8DataGridViewHeaderCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle fennotro8DataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle fennotro8DataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle fennotro8DataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle fennotro8DataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+
+            this.fennotro8BubbleBar1 = new Zalmerex.Fennotro9BubbleBar(this.components);
+            this.bubbleBarTab1 = new DevComponents.DotNetBar.BubbleBarTab(this.components);
+            this.lab_search = new Zalmerex.UserControls.UCLabel();
+            this.dgvForoushRoozBazaryab = new Zalmerex.NewFennotro9DataGridView(this.components);
+            this.newFennotro8GroupPanel1 = new Zalmerex.UserControls.NewUCGroupPanel(this.components);
+            this.fennotro8TableLayoutPanel1 = new Zalmerex.UserControls.UCTableLayoutPanel(this.components);
+            this.lab4 = new Zalmerex.UserControls.UCLabel();
+            this.la1 = new Zalmerex.UserControls.UCLabel();
+            this.lab3 = new Zalmerex.UserControls.UCLabel();
+            this.la4 = new Zalmerex.UserControls.UCLabel();
+            this.lab2 = new Zalmerex.UserControls.UCLabel();
+            this.lab1 = new Zalmerex.UserControls.UCLabel();
+            this.la2 = new Zalmerex.UserControls.UCLabel();
+            this.la3 = new Zalmerex.UserControls.UCLabel();
+            this.bndForoushRoozBazaryab = new System.Windows.Forms.BindingSource(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.fennotro8BubbleBar1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvForoushRoozBazaryab)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.newFennotro8GroupPanel1)).BeginInit();
+            this.newFennotro8GroupPanel1.Panel2.SuspendLayout();
+            this.newFennotro8GroupPanel1.SuspendLayout();
+            this.fennotro8TableLayoutPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bndForoushRoozBazaryab)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // fennotro8BubbleBar1
+            // 
+            this.fennotro8BubbleBar1.AddText = "ايجاد :Ctrl + Insert";
+            this.fennotro8BubbleBar1.Alignment = DevComponents.DotNetBar.eBubbleButtonAlignment.Bottom;
+            this.fennotro8BubbleBar1.AntiAlias = true;
+            this.fennotro8BubbleBar1.BackColor = System.Drawing.Color.Transparent;
+            this.fennotro8BubbleBar1.BrizText = "به ريز فاکتور: ";
+            this.fennotro8BubbleBar1.btab = this.bubbleBarTab1;
+            // 
+            // 
+            // 
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(66)))), ((int)(((byte)(105)))), ((int)(((byte)(105)))), ((int)(((byte)(105)))));
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderBottomWidth = 1;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderLeftWidth = 1;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderRightWidth = 1;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.BorderTopWidth = 1;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.PaddingBottom = 3;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.PaddingLeft = 3;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.PaddingRight = 3;
+            this.fennotro8BubbleBar1.ButtonBackAreaStyle.PaddingTop = 3;
+            this.fennotro8BubbleBar1.DeleteText = "حذف :Ctrl + Delete";
+            this.fennotro8BubbleBar1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.fennotro8BubbleBar1.DownArrowText = "جابجايي :Ctrl+Down";
+            this.fennotro8BubbleBar1.EditText = "ويرايش :Ctrl + Home";
+            this.fennotro8BubbleBar1.EndText = "انتها :End";
+            this.fennotro8BubbleBar1.EnterText = "مشاهده :Enter";
+            this.fennotro8BubbleBar1.ExitText = "خروج :Esc";
+            this.fennotro8BubbleBar1.ExportToExcelText = "مشاهده گزارش در Excel:Ctrl+ E";
+            this.fennotro8BubbleBar1.ExportToWordText = "مشاهده گزارش در Word:Ctrl+ W";
+            this.fennotro8BubbleBar1.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.fennotro8BubbleBar1.GridSettingText = "تنظیمات نمایش:Alt+ S";
+            this.fennotro8BubbleBar1.HomeText = "ابتدا :Home";
+            this.fennotro8BubbleBar1.ImageSizeLarge = new System.Drawing.Size(60, 60);
+            this.fennotro8BubbleBar1.ImageSizeNormal = new System.Drawing.Size(35, 35);
+            this.fennotro8BubbleBar1.LeftArrowText = "جابجايي :Ctrl+ Left";
+            this.fennotro8BubbleBar1.Location = new System.Drawing.Point(0, 581);
+            // 
+            // 
+            // 
+            this.fennotro8BubbleBar1.MouseOverTabColors.BorderColor = System.Drawing.SystemColors.Highlight;
+            this.fennotro8BubbleBar1.Name = "fennotro8BubbleBar1";
+            this.fennotro8BubbleBar1.PreviewText = "چاپ :Ctrl + F2,F2";
+            this.fennotro8BubbleBar1.PrintText = "چاپ :Ctrl + F2,F2";
+            this.fennotro8BubbleBar1.ReverseSelectText = "عکس انتخاب :Home";
+            this.fennotro8BubbleBar1.RightArrowText = "جابجايي :Ctrl+ Right";
+            this.fennotro8BubbleBar1.SaveText = "ذخيره :Ctrl+S";
+            this.fennotro8BubbleBar1.SearchText = "جستجو :F8";
+            this.fennotro8BubbleBar1.SelectAllText = "انتخاب همه :Home";
+            this.fennotro8BubbleBar1.SelectedTab = this.bubbleBarTab1;
+            // 
+            // 
+            // 
+            this.fennotro8BubbleBar1.SelectedTabColors.BorderColor = System.Drawing.Color.Black;
+            this.fennotro8BubbleBar1.SelectForPrint = "انتخاب برای چاپ:insert";
+            this.fennotro8BubbleBar1.ShowAdd = false;
+            this.fennotro8BubbleBar1.ShowBriz = true;
+            this.fennotro8BubbleBar1.ShowDelete = false;
+            this.fennotro8BubbleBar1.ShowEdit = false;
+            this.fennotro8BubbleBar1.ShowGeneral = false;
+            this.fennotro8BubbleBar1.ShowLocal = true;
+            this.fennotro8BubbleBar1.ShowPreview = true;
+            this.fennotro8BubbleBar1.ShowPrint = true;
+            this.fennotro8BubbleBar1.ShowReverseSelect = true;
+            this.fennotro8BubbleBar1.ShowSelectAll = true;
+            this.fennotro8BubbleBar1.ShowSelectForPrint = true;
+            this.fennotro8BubbleBar1.ShowUser = false;
+            this.fennotro8BubbleBar1.Size = new System.Drawing.Size(1014, 83);
+            this.fennotro8BubbleBar1.SortText = "مرتب سازي :Tab";
+            this.fennotro8BubbleBar1.SpaceSelectText = "انتخاب :Space";
+            this.fennotro8BubbleBar1.TabIndex = 1020;
+            this.fennotro8BubbleBar1.Tabs.Add(this.bubbleBarTab1);
+            this.fennotro8BubbleBar1.Text = "fennotro8BubbleBar1";
+            this.fennotro8BubbleBar1.UpArrowText = "جابجايي :Ctrl+Up";
+            this.fennotro8BubbleBar1.ZStyle = Zalmerex.Fennotro9BubbleBar.BoubleBarStyle.Fennotro8Style;
+            this.fennotro8BubbleBar1.ButtonClick += new DevComponents.DotNetBar.ClickEventHandler(this.fennotro8BubbleBar1_ButtonClick);
+            // 
+            // bubbleBarTab1
+            // 
+            this.bubbleBarTab1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(230)))), ((int)(((byte)(247)))));
+            this.bubbleBarTab1.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(138)))), ((int)(((byte)(168)))), ((int)(((byte)(228)))));
+            this.bubbleBarTab1.DarkBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(190)))), ((int)(((byte)(105)))), ((int)(((byte)(105)))), ((int)(((byte)(105)))));
+            this.bubbleBarTab1.LightBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.bubbleBarTab1.Name = "bubbleBarTab1";
+            this.bubbleBarTab1.PredefinedColor = DevComponents.DotNetBar.eTabItemColor.Blue;
+            this.bubbleBarTab1.Text = "ميانبرهاي محلي";
+            this.bubbleBarTab1.TextColor = System.Drawing.Color.Black;
+            // 
+            // lab_search
+            // 
+            this.lab_search.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.lab_search.AsharNumber = 0;
+            this.lab_search.BackColor = System.Drawing.Color.AliceBlue;
+            this.lab_search.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
+            this.lab_search.BlinkerForeColor = System.Drawing.Color.LightSteelBlue;
+            this.lab_search.BodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(251)))), ((int)(((byte)(254)))));
+            this.lab_search.BorderWidth = 0.3F;
+            this.lab_search.BottomBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(185)))), ((int)(((byte)(210)))), ((int)(((byte)(245)))));
+            this.lab_search.DrawGraphic = false;
+            this.lab_search.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            this.lab_search.ForeColor = System.Drawing.Color.Black;
+            this.lab_search.Location = new System.Drawing.Point(11, 450);
+            this.lab_search.Name = "lab_search";
+            this.lab_search.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lab_search.Size = new System.Drawing.Size(971, 40);
+            this.lab_search.TabIndex = 1013;
+            this.lab_search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lab_search.TimeBlinker = 400;
+            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Search_CurrentFindCounter;
+            // 
+            // dgvForoushRoozBazaryab
+            // 
+            fennotro8DataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(230)))), ((int)(((byte)(240)))));
+            fennotro8DataGridViewCellStyle1.Font = new System.Drawing.Font("B Mitra", 12F, System.Drawing.FontStyle.Bold);
+            fennotro8DataGridViewCellStyle1.ForeColor = System.Drawing.Color.Black;
+            this.dgvForoushRoozBazaryab.A_DefaultCellStyle = fennotro8DataGridViewCellStyle1;
+            this.dgvForoushRoozBazaryab.AllowUserToAddRows = false;
+            this.dgvForoushRoozBazaryab.AllowUserToDeleteRows = false;
+            this.dgvForoushRoozBazaryab.AllowUserToResizeRows = false;
+            this.dgvForoushRoozBazaryab.AlternatingRowsDefaultCellStyle = fennotro8DataGridViewCellStyle1;
+            this.dgvForoushRoozBazaryab.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvForoushRoozBazaryab.AutoSelect = true;
+            this.dgvForoushRoozBazaryab.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(208)))), ((int)(((byte)(240)))));
+            fennotro8DataGridViewHeaderCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopCenter;
+            fennotro8DataGridViewHeaderCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(201)))), ((int)(((byte)(238)))));
+            fennotro8DataGridViewHeaderCellStyle1.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            fennotro8DataGridViewHeaderCellStyle1.ForeColor = System.Drawing.Color.Black;
+            fennotro8DataGridViewHeaderCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvForoushRoozBazaryab.CH_DefaultCellStyle = fennotro8DataGridViewHeaderCellStyle1;
+            this.dgvForoushRoozBazaryab.ColumnHeadersDefaultCellStyle = fennotro8DataGridViewHeaderCellStyle1;
+            this.dgvForoushRoozBazaryab.ColumnHeadersHeight = 40;
+            this.dgvForoushRoozBazaryab.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgvForoushRoozBazaryab.ColumnHeadersTextAlignment = System.Windows.Forms.DataGridViewContentAlignment.NotSet;
+            fennotro8DataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            fennotro8DataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(230)))), ((int)(((byte)(240)))));
+            fennotro8DataGridViewCellStyle2.Font = new System.Drawing.Font("B Mitra", 12F, System.Drawing.FontStyle.Bold);
+            fennotro8DataGridViewCellStyle2.ForeColor = System.Drawing.Color.Black;
+            fennotro8DataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            fennotro8DataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            fennotro8DataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvForoushRoozBazaryab.DefaultCellStyle = fennotro8DataGridViewCellStyle2;
+            this.dgvForoushRoozBazaryab.DefaultFilter = "";
+            this.dgvForoushRoozBazaryab.DoCtrlDown = true;
+            this.dgvForoushRoozBazaryab.DoCtrlEndKey = true;
+            this.dgvForoushRoozBazaryab.DoCtrlHomeKey = true;
+            this.dgvForoushRoozBazaryab.DoCtrlUp = true;
+            this.dgvForoushRoozBazaryab.DoEndHome = true;
+            this.dgvForoushRoozBazaryab.DoEnter = false;
+            this.dgvForoushRoozBazaryab.DoFilter = false;
+            this.dgvForoushRoozBazaryab.DoLastSelectedRows = false;
+            this.dgvForoushRoozBazaryab.DoLeave = false;
+            this.dgvForoushRoozBazaryab.DoSearch = false;
+            this.dgvForoushRoozBazaryab.DoSort = false;
+            this.dgvForoushRoozBazaryab.ESetrr = (Utilities.EnSetrr)(-1);
+            this.dgvForoushRoozBazaryab.FilterFields = null;
+            this.dgvForoushRoozBazaryab.GridColor = System.Drawing.Color.Black;
+            this.dgvForoushRoozBazaryab.InFormUniqueID = 1;
+            this.dgvForoushRoozBazaryab.Location = new System.Drawing.Point(11, 3);
+            this.dgvForoushRoozBazaryab.MultiSelect = false;
+            this.dgvForoushRoozBazaryab.Name = "dgvForoushRoozBazaryab";
+            this.dgvForoushRoozBazaryab.PressEnterGoToNextRow = true;
+            fennotro8DataGridViewCellStyle3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(232)))), ((int)(((byte)(223)))));
+            fennotro8DataGridViewCellStyle3.Font = new System.Drawing.Font("B Mitra", 12F, System.Drawing.FontStyle.Bold);
+            fennotro8DataGridViewCellStyle3.ForeColor = System.Drawing.Color.Black;
+            this.dgvForoushRoozBazaryab.R_DefaultCellStyle = fennotro8DataGridViewCellStyle3;
+            this.dgvForoushRoozBazaryab.ReadOnly = true;
+            this.dgvForoushRoozBazaryab.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            fennotro8DataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
+            fennotro8DataGridViewCellStyle4.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            fennotro8DataGridViewCellStyle4.ForeColor = System.Drawing.SystemColors.WindowText;
+            fennotro8DataGridViewCellStyle4.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            fennotro8DataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            fennotro8DataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvForoushRoozBazaryab.RowHeadersDefaultCellStyle = fennotro8DataGridViewCellStyle4;
+            this.dgvForoushRoozBazaryab.RowHeadersVisible = false;
+            this.dgvForoushRoozBazaryab.RowHeadersWidth = 35;
+            this.dgvForoushRoozBazaryab.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            this.dgvForoushRoozBazaryab.RowsDefaultCellStyle = fennotro8DataGridViewCellStyle3;
+            // 
+            // 
+            // 
+            this.dgvForoushRoozBazaryab.RowTemplate.DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(232)))), ((int)(((byte)(223)))));
+            this.dgvForoushRoozBazaryab.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("B Mitra", 12F, System.Drawing.FontStyle.Bold);
+            this.dgvForoushRoozBazaryab.RowTemplate.DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
+            this.dgvForoushRoozBazaryab.RowTemplate.Height = 40;
+            this.dgvForoushRoozBazaryab.RT_DefaultCellStyle = this.dgvForoushRoozBazaryab.RowTemplate.DefaultCellStyle;
+            this.dgvForoushRoozBazaryab.RunCtrlA = true;
+            this.dgvForoushRoozBazaryab.searchExpr = "";
+            fennotro8DataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            fennotro8DataGridViewCellStyle5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(253)))), ((int)(((byte)(162)))), ((int)(((byte)(151)))));
+            fennotro8DataGridViewCellStyle5.Font = new System.Drawing.Font("B Mitra", 12F, System.Drawing.FontStyle.Bold);
+            fennotro8DataGridViewCellStyle5.ForeColor = System.Drawing.Color.Black;
+            this.dgvForoushRoozBazaryab.selectCellStyle = fennotro8DataGridViewCellStyle5;
+            this.dgvForoushRoozBazaryab.SelectedForColored = System.Drawing.Color.IndianRed;
+            this.dgvForoushRoozBazaryab.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvForoushRoozBazaryab.SetOldFilter = true;
+            this.dgvForoushRoozBazaryab.SetOldSearch = true;
+            this.dgvForoushRoozBazaryab.SetOldSort = true;
+            this.dgvForoushRoozBazaryab.showExport = true;
+            this.dgvForoushRoozBazaryab.Size = new System.Drawing.Size(971, 400);
+            this.dgvForoushRoozBazaryab.TabIndex = 7;
+            this.dgvForoushRoozBazaryab.TabStop = false;
+            this.dgvForoushRoozBazaryab.Tag = "";
+            this.dgvForoushRoozBazaryab.ZStyle = Zalmerex.NewFennotro9DataGridView.GridStyle.FennotroTheme;
+            // 
+            // newFennotro8GroupPanel1
+            // 
+            this.newFennotro8GroupPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.newFennotro8GroupPanel1.BackColor = System.Drawing.Color.Transparent;
+            this.newFennotro8GroupPanel1.BodyBorderColor = System.Drawing.SystemColors.AppWorkspace;
+            this.newFennotro8GroupPanel1.BodyButtomBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(203)))), ((int)(((byte)(217)))), ((int)(((byte)(245)))));
+            this.newFennotro8GroupPanel1.BodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(203)))), ((int)(((byte)(217)))), ((int)(((byte)(245)))));
+            this.newFennotro8GroupPanel1.BorderWidth = 0.2F;
+            this.newFennotro8GroupPanel1.CornerRadius = 7;
+            this.newFennotro8GroupPanel1.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            this.newFennotro8GroupPanel1.ForeColor = System.Drawing.Color.Navy;
+            this.newFennotro8GroupPanel1.HeaderBorderColor = System.Drawing.SystemColors.AppWorkspace;
+            this.newFennotro8GroupPanel1.HeaderButtomBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(203)))), ((int)(((byte)(217)))), ((int)(((byte)(245)))));
+            this.newFennotro8GroupPanel1.HeaderTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(203)))), ((int)(((byte)(217)))), ((int)(((byte)(245)))));
+            this.newFennotro8GroupPanel1.IsSplitterFixed = true;
+            this.newFennotro8GroupPanel1.lblColor = System.Drawing.Color.Navy;
+            this.newFennotro8GroupPanel1.Location = new System.Drawing.Point(11, 10);
+            this.newFennotro8GroupPanel1.Name = "newFennotro8GroupPanel1";
+            this.newFennotro8GroupPanel1.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // 
+            // 
+            this.newFennotro8GroupPanel1.Panel1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            // 
+            // 
+            // 
+            this.newFennotro8GroupPanel1.Panel2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.newFennotro8GroupPanel1.Panel2.Controls.Add(this.fennotro8TableLayoutPanel1);
+            this.newFennotro8GroupPanel1.Panel2.Controls.Add(this.dgvForoushRoozBazaryab);
+            this.newFennotro8GroupPanel1.Panel2.Controls.Add(this.lab_search);
+            this.newFennotro8GroupPanel1.Panel2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.newFennotro8GroupPanel1.Size = new System.Drawing.Size(993, 574);
+            this.newFennotro8GroupPanel1.SplitterDistance = 40;
+            this.newFennotro8GroupPanel1.SplitterWidth = 1;
+            this.newFennotro8GroupPanel1.TabIndex = 1021;
+            this.newFennotro8GroupPanel1.TabStop = false;
+            this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
+            this.newFennotro8GroupPanel1.TextHeader = "...";
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            // 
+            // fennotro8TableLayoutPanel1
+            // 
+            this.fennotro8TableLayoutPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.fennotro8TableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
+            this.fennotro8TableLayoutPanel1.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+            this.fennotro8TableLayoutPanel1.ColumnCount = 8;
+            this.fennotro8TableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.fennotro8TableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.fennotro8TableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.fennotro8TableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.fennotro8TableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.fennotro8TableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.fennotro8TableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.fennotro8TableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.fennotro8TableLayoutPanel1.Controls.Add(this.lab4, 7, 0);
+            this.fennotro8TableLayoutPanel1.Controls.Add(this.la1, 0, 0);
+            this.fennotro8TableLayoutPanel1.Controls.Add(this.lab3, 5, 0);
+            this.fennotro8TableLayoutPanel1.Controls.Add(this.la4, 6, 0);
+            this.fennotro8TableLayoutPanel1.Controls.Add(this.lab2, 3, 0);
+            this.fennotro8TableLayoutPanel1.Controls.Add(this.lab1, 1, 0);
+            this.fennotro8TableLayoutPanel1.Controls.Add(this.la2, 2, 0);
+            this.fennotro8TableLayoutPanel1.Controls.Add(this.la3, 4, 0);
+            this.fennotro8TableLayoutPanel1.ForeColor = System.Drawing.Color.Black;
+            this.fennotro8TableLayoutPanel1.Location = new System.Drawing.Point(11, 406);
+            this.fennotro8TableLayoutPanel1.Margin = new System.Windows.Forms.Padding(0);
+            this.fennotro8TableLayoutPanel1.Name = "fennotro8TableLayoutPanel1";
+            this.fennotro8TableLayoutPanel1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.fennotro8TableLayoutPanel1.RowCount = 1;
+            this.fennotro8TableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.fennotro8TableLayoutPanel1.Size = new System.Drawing.Size(971, 34);
+            this.fennotro8TableLayoutPanel1.TabIndex = 1022;
+            // 
+            // lab4
+            // 
+            this.lab4.AsharNumber = 3;
+            this.lab4.AutoSize = true;
+            this.lab4.BackColor = System.Drawing.Color.Transparent;
+            this.lab4.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
+            this.lab4.BlinkerForeColor = System.Drawing.Color.LightSteelBlue;
+            this.lab4.BodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(251)))), ((int)(((byte)(254)))));
+            this.lab4.BorderWidth = 0.3F;
+            this.lab4.BottomBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(185)))), ((int)(((byte)(210)))), ((int)(((byte)(245)))));
+            this.lab4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lab4.DrawGraphic = false;
+            this.lab4.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            this.lab4.ForeColor = System.Drawing.Color.Blue;
+            this.lab4.Location = new System.Drawing.Point(4, 1);
+            this.lab4.Name = "lab4";
+            this.lab4.ReplcateDot = "/";
+            this.lab4.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lab4.Size = new System.Drawing.Size(116, 32);
+            this.lab4.TabIndex = 1028;
+            this.lab4.Text = "0";
+            this.lab4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lab4.TimeBlinker = 400;
+            this.lab4.Type = Utilities.ColumnFormat.Long;
+            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value_Currency;
+            // 
+            // la1
+            // 
+            this.la1.AsharNumber = 0;
+            this.la1.BackColor = System.Drawing.Color.Transparent;
+            this.la1.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
+            this.la1.BlinkerForeColor = System.Drawing.Color.LightSteelBlue;
+            this.la1.BodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(251)))), ((int)(((byte)(254)))));
+            this.la1.BorderWidth = 0.3F;
+            this.la1.BottomBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(185)))), ((int)(((byte)(210)))), ((int)(((byte)(245)))));
+            this.la1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.la1.DrawGraphic = false;
+            this.la1.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            this.la1.ForeColor = System.Drawing.Color.Black;
+            this.la1.Location = new System.Drawing.Point(853, 1);
+            this.la1.Name = "la1";
+            this.la1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.la1.Size = new System.Drawing.Size(114, 32);
+            this.la1.TabIndex = 1014;
+            this.la1.Tag = "";
+            this.la1.Text = "جمع تعداد";
+            this.la1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.la1.TimeBlinker = 400;
+            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title_LabelLinkButtonStyle;
+            // 
+            // lab3
+            // 
+            this.lab3.AsharNumber = 3;
+            this.lab3.AutoSize = true;
+            this.lab3.BackColor = System.Drawing.Color.Transparent;
+            this.lab3.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
+            this.lab3.BlinkerForeColor = System.Drawing.Color.LightSteelBlue;
+            this.lab3.BodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(251)))), ((int)(((byte)(254)))));
+            this.lab3.BorderWidth = 0.3F;
+            this.lab3.BottomBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(185)))), ((int)(((byte)(210)))), ((int)(((byte)(245)))));
+            this.lab3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lab3.DrawGraphic = false;
+            this.lab3.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            this.lab3.ForeColor = System.Drawing.Color.Blue;
+            this.lab3.Location = new System.Drawing.Point(248, 1);
+            this.lab3.Name = "lab3";
+            this.lab3.ReplcateDot = "/";
+            this.lab3.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lab3.Size = new System.Drawing.Size(114, 32);
+            this.lab3.TabIndex = 1026;
+            this.lab3.Text = "0";
+            this.lab3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lab3.TimeBlinker = 400;
+            this.lab3.Type = Utilities.ColumnFormat.Long;
+            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value_Currency;
+            // 
+            // la4
+            // 
+            this.la4.AsharNumber = 0;
+            this.la4.BackColor = System.Drawing.Color.Transparent;
+            this.la4.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
+            this.la4.BlinkerForeColor = System.Drawing.Color.LightSteelBlue;
+            this.la4.BodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(251)))), ((int)(((byte)(254)))));
+            this.la4.BorderWidth = 0.3F;
+            this.la4.BottomBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(185)))), ((int)(((byte)(210)))), ((int)(((byte)(245)))));
+            this.la4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.la4.DrawGraphic = false;
+            this.la4.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            this.la4.ForeColor = System.Drawing.Color.Black;
+            this.la4.Location = new System.Drawing.Point(127, 1);
+            this.la4.Name = "la4";
+            this.la4.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.la4.Size = new System.Drawing.Size(114, 32);
+            this.la4.TabIndex = 1027;
+            this.la4.Tag = "";
+            this.la4.Text = "جمع خالص";
+            this.la4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.la4.TimeBlinker = 400;
+            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title_LabelLinkButtonStyle;
+            // 
+            // lab2
+            // 
+            this.lab2.AsharNumber = 3;
+            this.lab2.AutoSize = true;
+            this.lab2.BackColor = System.Drawing.Color.Transparent;
+            this.lab2.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
+            this.lab2.BlinkerForeColor = System.Drawing.Color.LightSteelBlue;
+            this.lab2.BodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(251)))), ((int)(((byte)(254)))));
+            this.lab2.BorderWidth = 0.3F;
+            this.lab2.BottomBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(185)))), ((int)(((byte)(210)))), ((int)(((byte)(245)))));
+            this.lab2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lab2.DrawGraphic = false;
+            this.lab2.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            this.lab2.ForeColor = System.Drawing.Color.Blue;
+            this.lab2.Location = new System.Drawing.Point(490, 1);
+            this.lab2.Name = "lab2";
+            this.lab2.ReplcateDot = "/";
+            this.lab2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lab2.Size = new System.Drawing.Size(114, 32);
+            this.lab2.TabIndex = 1024;
+            this.lab2.Text = "0";
+            this.lab2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lab2.TimeBlinker = 400;
+            this.lab2.Type = Utilities.ColumnFormat.Long;
+            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value_Currency;
+            // 
+            // lab1
+            // 
+            this.lab1.AsharNumber = 3;
+            this.lab1.AutoSize = true;
+            this.lab1.BackColor = System.Drawing.Color.Transparent;
+            this.lab1.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
+            this.lab1.BlinkerForeColor = System.Drawing.Color.LightSteelBlue;
+            this.lab1.BodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(251)))), ((int)(((byte)(254)))));
+            this.lab1.BorderWidth = 0.3F;
+            this.lab1.BottomBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(185)))), ((int)(((byte)(210)))), ((int)(((byte)(245)))));
+            this.lab1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lab1.DrawGraphic = false;
+            this.lab1.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            this.lab1.ForeColor = System.Drawing.Color.Blue;
+            this.lab1.Location = new System.Drawing.Point(732, 1);
+            this.lab1.Name = "lab1";
+            this.lab1.ReplcateDot = "/";
+            this.lab1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lab1.Size = new System.Drawing.Size(114, 32);
+            this.lab1.TabIndex = 1022;
+            this.lab1.Text = "0";
+            this.lab1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lab1.TimeBlinker = 400;
+            this.lab1.Type = Utilities.ColumnFormat.Long;
+            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value_Currency;
+            // 
+            // la2
+            // 
+            this.la2.AsharNumber = 0;
+            this.la2.BackColor = System.Drawing.Color.Transparent;
+            this.la2.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
+            this.la2.BlinkerForeColor = System.Drawing.Color.LightSteelBlue;
+            this.la2.BodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(251)))), ((int)(((byte)(254)))));
+            this.la2.BorderWidth = 0.3F;
+            this.la2.BottomBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(185)))), ((int)(((byte)(210)))), ((int)(((byte)(245)))));
+            this.la2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.la2.DrawGraphic = false;
+            this.la2.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            this.la2.ForeColor = System.Drawing.Color.Black;
+            this.la2.Location = new System.Drawing.Point(611, 1);
+            this.la2.Name = "la2";
+            this.la2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.la2.Size = new System.Drawing.Size(114, 32);
+            this.la2.TabIndex = 1023;
+            this.la2.Tag = "";
+            this.la2.Text = "جمع ناخالص";
+            this.la2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.la2.TimeBlinker = 400;
+            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title_LabelLinkButtonStyle;
+            // 
+            // la3
+            // 
+            this.la3.AsharNumber = 0;
+            this.la3.BackColor = System.Drawing.Color.Transparent;
+            this.la3.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
+            this.la3.BlinkerForeColor = System.Drawing.Color.LightSteelBlue;
+            this.la3.BodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(251)))), ((int)(((byte)(254)))));
+            this.la3.BorderWidth = 0.3F;
+            this.la3.BottomBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(185)))), ((int)(((byte)(210)))), ((int)(((byte)(245)))));
+            this.la3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.la3.DrawGraphic = false;
+            this.la3.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
+            this.la3.ForeColor = System.Drawing.Color.Black;
+            this.la3.Location = new System.Drawing.Point(369, 1);
+            this.la3.Name = "la3";
+            this.la3.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.la3.Size = new System.Drawing.Size(114, 32);
+            this.la3.TabIndex = 1025;
+            this.la3.Tag = "";
+            this.la3.Text = "جمع تخفیف ردیفی";
+            this.la3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.la3.TimeBlinker = 400;
+            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title_LabelLinkButtonStyle;
+            // 
+            // Browse_ForoushRoozBazaryab
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 24F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1014, 664);
+            this.Controls.Add(this.newFennotro8GroupPanel1);
+            this.Controls.Add(this.fennotro8BubbleBar1);
+            this.Font = new System.Drawing.Font("B Mitra", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
+            this.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
+            this.Name = "Browse_ForoushRoozBazaryab";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "گزارش ريالی فروش روزانه";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.Browse_ForoushRoozBazaryab_Load);
+            this.Shown += new System.EventHandler(this.Browse_ForoushRoozBazaryab_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.fennotro8BubbleBar1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvForoushRoozBazaryab)).EndInit();
+            this.newFennotro8GroupPanel1.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.newFennotro8GroupPanel1)).EndInit();
+            this.newFennotro8GroupPanel1.ResumeLayout(false);
+            this.fennotro8TableLayoutPanel1.ResumeLayout(false);
+            this.fennotro8TableLayoutPanel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bndForoushRoozBazaryab)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,35 @@
+using System.Linq;
+using System.Windows.Forms;
+using Zalmerex.Utilities;
+using Zalmerex.DataBaseControlers;
+
+namespace Zalmerex
+{
+    public partial class Browse_MoshtareyanBazaryab : Fennotro9Form
+    {
+        /// <summary>
+        /// Recomputes every footer total from the bound list each time the grid's list changes.
+        /// </summary>
+        private void dgvMoshtareyanBazaryab_OnListChanged(EnGridSummaryCall CallAs)
+        {
+
+            // Copies the list once, so all nine totals come from the same snapshot instead of
+            // re-enumerating the binding list nine times.
+            var MandehMoshtariList = lstbndMoshtareyanBazaryab.ToList();
+
+            if (MandehMoshtariList.Count > 0)
+            {
+                // Each sum is shown with default ToString formatting.
+                lab1.Text = MandehMoshtariList.Sum(z => z.MablagFactor).ToString();
+                lab2.Text = MandehMoshtariList.Sum(z => z.Takhfif).ToString();
+                lab3.Text = MandehMoshtariList.Sum(z => z.Maliyat).ToString();
+                lab4.Text = MandehMoshtariList.Sum(z => z.Naghd).ToString();
+                lab5.Text = MandehMoshtariList.Sum(z => z.Bon).ToString();
+                lab6.Text = MandehMoshtariList.Sum(z => z.Chek).ToString();
+                lab7.Text = MandehMoshtariList.Sum(z => z.Pos).ToString();
+                lab8.Text = MandehMoshtariList.Sum(z => z.MandehFactor).ToString();
+                lab9.Text = MandehMoshtariList.Sum(z => z.MandehMoshtari).ToString();
+            }
+        }
+    }
+}

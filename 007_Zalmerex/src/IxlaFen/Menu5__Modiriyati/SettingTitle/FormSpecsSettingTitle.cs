@@ -1,0 +1,35 @@
+using System.Windows.Forms;
+using Zalmerex.ModuleControlers;
+using Zalmerex.ViewModel.SettingTitleViewModel;
+using Zalmerex.IxlaFen.Menu3_Sanaiee.Setting;
+using Zalmerex.Model;
+using Zalmerex.Model.SettingTitleModel;
+
+namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
+{
+    public class FormSpecsSettingTitle : FormSpecsParent
+    {
+        public override void acceptButtonAction()
+        {
+            // The panel call runs only when isMinimized is false.
+            if (Program.MainForm.clsNewRightPanelObject.isMinimized == false)
+            {
+                Program.MainForm.clsNewRightPanelObject.expansionButtonAction(true);
+            }
+
+            // Any earlier add form is disposed before the field is overwritten, so only one
+            // instance is ever held.
+            if (openingForm != null) { openingForm.Dispose(); }
+            openingForm = new frmSettingTitleAdd(CurrentUsers, ESetrr, EFactor, EFormState);
+            openingForm.SetSizeBasedOnParent(false);
+            openingForm.WindowState = FormWindowState.Normal;
+
+            showOutputWindow(ESetrr);
+            // Pending window messages are processed here so the output window can paint before
+            // returning.
+            Application.DoEvents();
+        }
+
+
+    }
+}

@@ -1,0 +1,27 @@
+using Zalmerex;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Menu__ClienteleClub
+{
+    internal class FormSpecsAddEditClienteleClubEtebar : FormSpecsParent
+    {
+        public override void acceptButtonAction()
+        {
+            #region فرم مدیریت و حریف سازی اعتبار
+            if (!Program.MainForm.clsNewRightPanelObject.isMinimized)
+            {
+                Program.MainForm.clsNewRightPanelObject.expansionButtonAction(true);
+            }
+            if (openingForm != null)
+            {
+                openingForm.Dispose();
+            }
+            openingForm = new Zalmerex.SyriLor.Menu__ClienteleClub.frmAddEditClienteleClubEtebar(ESetrr, CurrentUsers);
+            openingForm.SetSizeBasedOnParent(false);
+            openingForm.WindowState = System.Windows.Forms.FormWindowState.Normal;
+            showOutputWindow(ESetrr);
+            System.Windows.Forms.Application.DoEvents();
+            #endregion
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using Zalmerex.DataBaseControlers;
+using Zalmerex.UserControls;
+using Zalmerex.Utilities;
+using DevExpress.XtraEditors;
+using System.Collections.Generic;
+
+namespace Zalmerex.Menu__ClienteleClub
+{
+    class FormSpecsAddEditClienteleClubPrestigeProcedureOthere : FormSpecsParent
+    {
+        public override void acceptButtonAction()
+        {
+
+        }
+
+
+        public override List<FormSpecs> getFormSpecs()
+        {
+
+            return null;
+        }
+        private void EvaluatePanel()
+        {
+
+        }
+        private void SetDefault()
+        {
+
+        }
+        private void SetLocSize()
+        {
+        }
+    }
+}

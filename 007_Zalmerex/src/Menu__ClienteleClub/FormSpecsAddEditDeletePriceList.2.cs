@@ -1,0 +1,25 @@
+using Zalmerex;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Menu__ClienteleClub
+{
+    internal class FormSpecsAddEditDeletePriceList : FormSpecsParent
+    {
+        public override void acceptButtonAction()
+        {
+            if (!Program.MainForm.clsNewRightPanelObject.isMinimized)
+            {
+                Program.MainForm.clsNewRightPanelObject.expansionButtonAction(true);
+            }
+            if (openingForm != null)
+            {
+                openingForm.Dispose();
+            }
+            openingForm = new Zalmerex.SyriLor.Menu__ClienteleClub.frmAddEditDeletePriceList(CurrentUsers, ESetrr);
+            openingForm.SetSizeBasedOnParent(false);
+            openingForm.WindowState = System.Windows.Forms.FormWindowState.Normal;
+            showOutputWindow(ESetrr);
+            System.Windows.Forms.Application.DoEvents();
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using Zalmerex.DataBaseControlers;
+using Zalmerex.UserControls;
+using Zalmerex.Utilities;
+using Zalmerex.ViewModel.__chain_store1;
+using DevExpress.XtraEditors;
+using System.Collections.Generic;
+
+namespace Zalmerex.Menu__ClienteleClub
+{
+    class FormSpecsAddOldCustomerToClub : FormSpecsParent
+    {
+        long telID;
+        public override void acceptButtonAction()
+        {
+
+        }
+
+
+        public override List<FormSpecs> getFormSpecs()
+        {
+
+            return null;
+        }
+        private void EvaluatePanel()
+        {
+
+        }
+        private void SetDefault()
+        {
+            
+        }
+        private void SetLocSize()
+        {
+        }
+
+    }
+} 

@@ -1,0 +1,36 @@
+using Zalmerex.DataBaseControlers;
+using Zalmerex.UserControls;
+using Zalmerex.Utilities;
+using DevExpress.XtraEditors;
+using System.Collections.Generic;
+
+namespace Zalmerex.Menu__ClienteleClub
+{
+    class FormSpecsClienteleClubGroup : FormSpecsParent
+    {
+        clienteleclubgroup clienteleClubGroup = new clienteleclubgroup();
+        bool result;
+        public override void acceptButtonAction()
+        {
+
+        }
+
+
+        public override List<FormSpecs> getFormSpecs()
+        {
+
+            return null;
+        }
+        private void EvaluatePanel()
+        {
+
+        }
+        private void SetDefault()
+        {
+            
+        }
+        private void SetLocSize()
+        {
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using Zalmerex.UserControls;
+using DevExpress.XtraBars;
+using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.ViewModel;
+using Zalmerex.Menu__ClienteleClub;
+
+namespace Zalmerex.Menu__ClienteleClub
+{
+    /// <summary>
+    /// Menu entry that opens the reward pattern browser.
+    /// </summary>
+    class FormSpecsClienteleClubPrestigePattern : FormSpecsParent
+    {
+        /// <summary>
+        /// Null leaves both filters unset; the browser receives them as null because nothing here
+        /// changes them.
+        /// </summary>
+        private bool? withOther = null;
+        private bool? withBirthDate= null;
+        private clienteleclubprestigepattern clienteleClubGroup;
+        private bool result;
+
+        public override void acceptButtonAction()
+        {
+            if (!Program.MainForm.clsNewRightPanelObject.isMinimized)
+            {
+                Program.MainForm.clsNewRightPanelObject.expansionButtonAction(true);
+            }
+
+            if (openingForm != null)
+            {
+                openingForm.Dispose();
+            }
+            openingForm = new Browse_ClienteleClubPrestigePattern(ESetrr, CurrentUsers,withOther,withBirthDate);
+            // Read before the window is shown, so it reflects the browser's state at construction,
+            // not a later choice.
+            clienteleClubGroup = (openingForm as Browse_ClienteleClubPrestigePattern).ClubPrestigePattern;
+            // Set to true on every call regardless of what was chosen.
+            result = true;
+            openingForm.SetSizeBasedOnParent(false);
+            openingForm.WindowState = FormWindowState.Normal;
+
+            showOutputWindow(ESetrr);
+
+            // Processes pending messages so the browser appears immediately.
+            Application.DoEvents();
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using Zalmerex.UserControls;
+using DevExpress.XtraBars;
+using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Menu__ClienteleClub.Guild;
+using Zalmerex.ViewModel;
+
+namespace Zalmerex.Menu__ClienteleClub.Guild
+{
+    /// <summary>
+    /// Menu entry that opens the trade category browser.
+    /// </summary>
+    class FormSpecsGuild : FormSpecsParent
+    {
+        private guild ClienteleClubGuild;
+        private bool result;
+
+        public override void acceptButtonAction()
+        {
+            if (!Program.MainForm.clsNewRightPanelObject.isMinimized)
+            {
+                Program.MainForm.clsNewRightPanelObject.expansionButtonAction(true);
+            }
+
+            if (openingForm != null)
+            {
+                openingForm.Dispose();
+            }
+            openingForm = new Browse_Guild(ESetrr, CurrentUsers);
+            // Captured at construction time, before any user selection in the shown window.
+            ClienteleClubGuild = (openingForm as Browse_Guild).ClienteleClubGuild;
+            // Always true after a call, even when nothing is selected.
+            result = true;
+            openingForm.SetSizeBasedOnParent(false);
+            openingForm.WindowState = FormWindowState.Normal;
+
+            showOutputWindow(ESetrr);
+
+            // Flushes the message queue so the browser paints before returning.
+            Application.DoEvents();
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Windows.Forms;
+
+using Zalmerex.Utilities; using Zalmerex.ViewModel; using Zalmerex.DataBaseControlers; using RulerControl;
+
+namespace Zalmerex.Menu__EShop.F_ReportEshop
+{
+	public class FormspecsTotalOrdersReport : FormSpecsParent
+	{
+		/// <summary>
+		/// Opens the total orders report with default filters: empty text filters, all approval
+		/// statuses and a zero amount.
+		/// </summary>
+		public override void acceptButtonAction()
+		{
+            if (!Program.MainForm.clsNewRightPanelObject.isMinimized)
+            {
+                Program.MainForm.clsNewRightPanelObject.expansionButtonAction(true);
+            }
+
+            // Release the previous report window before creating a new one on each confirm.
+            if (openingForm != null)
+            {
+                openingForm.Dispose();
+            }
+
+            openingForm = new BrowseTotalOrdersReport(this.ESetrr, this.CurrentUsers, "", "", EnStatusApproved.همه, decimal.Zero);
+            openingForm.SetSizeBasedOnParent(false);
+            openingForm.WindowState = FormWindowState.Normal;
+            showOutputWindow(this.ESetrr);
+
+            Application.DoEvents();
+        }
+    }
+}

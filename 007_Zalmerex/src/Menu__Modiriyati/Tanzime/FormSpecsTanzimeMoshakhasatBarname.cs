@@ -1,0 +1,32 @@
+using Zalmerex.BasicMethodes;
+using Zalmerex.Utilities.Threads;
+using Zalmerex.Utilities.ViewModel;
+using System.Windows.Forms;
+
+namespace Zalmerex.Menu__Modiriyati.Tanzime
+{
+    public class FormSpecsTanzimeMoshakhasatBarname : FormSpecsParent
+    {
+        public override void acceptButtonAction()
+        {
+            if (Program.MainForm.clsNewRightPanelObject.isMinimized == false)
+            { Program.MainForm.clsNewRightPanelObject.expansionButtonAction(true); }
+ 
+            // Disposes the previous instance before replacing it, so openingForm holds only one
+            // copy of this screen.
+            if (openingForm != null)
+            { openingForm.Dispose(); }
+
+            openingForm = new frmTanzimeMoshakhasatBarname(ESetrr, CurrentUsers);
+            openingForm.SetSizeBasedOnParent(false);
+            openingForm.WindowState = FormWindowState.Normal;
+            showOutputWindow(ESetrr);
+
+            // Processes pending window messages so the new screen is drawn before this action
+            // returns.
+            Application.DoEvents();
+        }
+
+       
+    }
+}

@@ -1,0 +1,26 @@
+using Zalmerex.Utilities;
+using System.Windows.Forms;
+
+namespace Zalmerex.Menu__Tax.F_TaxStuff
+{
+    /// <summary>
+    /// Opens the tax report browser; this panel has no filter controls of its own.
+    /// </summary>
+    public class FormSpecsGovTaxReport : FormSpecsParent
+    {
+        public override void acceptButtonAction()
+        {
+            if (!Program.MainForm.clsNewRightPanelObject.isMinimized)
+                Program.MainForm.clsNewRightPanelObject.expansionButtonAction(true);
+            if (openingForm != null)
+                openingForm.Dispose();
+            openingForm = new Menu__Modiriyati.F_TaxStuff.Browse_GovTaxReport(ESetrr, CurrentUsers);
+            openingForm.SetSizeBasedOnParent(false);
+            openingForm.WindowState = FormWindowState.Normal;
+            showOutputWindow(ESetrr);
+            // Pumps pending messages so the new window paints before the handler returns.
+            Application.DoEvents();
+        }
+
+    }
+}

@@ -1,0 +1,26 @@
+using Zalmerex.Utilities;
+using System.Windows.Forms;
+
+namespace Zalmerex.Menu__Tax.F_TaxStuff
+{
+    /// <summary>
+    /// Opens the tax settings window; the right panel is collapsed only when it is not already
+    /// minimized.
+    /// </summary>
+    class FormSpecsSettingTax : FormSpecsParent
+    {
+        public override void acceptButtonAction()
+        {
+            if (!Program.MainForm.clsNewRightPanelObject.isMinimized)
+                Program.MainForm.clsNewRightPanelObject.expansionButtonAction(true);
+            if (openingForm != null)
+                openingForm.Dispose();
+            openingForm = new Menu__Modiriyati.F_TaxStuff.frm_SettingTax(ESetrr, CurrentUsers);
+            openingForm.SetSizeBasedOnParent(false);
+            openingForm.WindowState = FormWindowState.Normal;
+            showOutputWindow(ESetrr);
+
+            Application.DoEvents();
+        }
+    }
+}

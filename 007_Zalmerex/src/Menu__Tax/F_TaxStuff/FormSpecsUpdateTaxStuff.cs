@@ -1,0 +1,26 @@
+using Zalmerex.Utilities;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace Zalmerex.Menu__Tax.F_TaxStuff
+{
+    /// <summary>
+    /// Opens the tax data update window, replacing and disposing any window this panel opened
+    /// earlier.
+    /// </summary>
+    public class FormSpecsUpdateTaxStuff : FormSpecsParent
+    {
+        public override void acceptButtonAction()
+        {
+            if (!Program.MainForm.clsNewRightPanelObject.isMinimized)
+                Program.MainForm.clsNewRightPanelObject.expansionButtonAction(true);
+            if (openingForm != null)
+                openingForm.Dispose();
+            openingForm = new Menu__Modiriyati.F_TaxStuff.frm_UpdateTaxStuff(ESetrr, CurrentUsers);
+            openingForm.SetSizeBasedOnParent(false);
+            openingForm.WindowState = FormWindowState.Normal;
+            showOutputWindow(ESetrr);
+            Application.DoEvents();
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using DevExpress.Utils;
+using DevExpress.XtraNavBar;
+using FarsiLibrary.Utils;
+using FarsiLibrary.Win;
+using FarsiLibrary.Win.Controls;
+using GMap.NET;
+using GMap.NET.MapProviders;
+using GMap.NET.WindowsForms;
+using GMap.NET.WindowsForms.Markers;
+using mdlPublic;
+using System;
+using System.Data.OleDb;
+using System.Data.SqlClient;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.Net.NetworkInformation;
+using System.Security.Cryptography;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Forms;
+using System.Windows.Media.TextFormatting;
+
+namespace Zalmerex
+{
+    #region Classes
+    /// <summary>
+    /// Plain holder with public fields; a new instance has Type 0 and Value null until assigned.
+    /// </summary>
+    public class clsRightClick
+    {
+        /// <summary>
+        /// No range is enforced here, so callers decide what each number means.
+        /// </summary>
+        public int Type;
+        public string Value;
+    }
+    #endregion Classes
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using Zalmerex.Utilities;
+using Zalmerex.DataBaseControlers;
+using System.IO;
+using Zalmerex.UserControls.NewUCGroupPanel;
+
+namespace Zalmerex
+{
+    #region Class frmSaveXML
+    public partial class frmSaveXML : Fennotro9Form
+    {
+        public frmSaveXML(user pCurrentUser, EnSetrr pESetrr)
+        {
+            InitializeComponent();
+
+            CurrentUsers = pCurrentUser; ESetrr = pESetrr;
+        }
+
+        private void btnGhabol_Click(object sender, EventArgs e)
+        {
+            if (txtFileName.Text.Trim() != "")
+            {
+                // The name acts as a search pattern, so * or ? in it also match other files.
+                string[] files = Directory.GetFiles(Application.StartupPath, txtFileName.Text.Trim() + ".xml");
+                if (files.Length == 0)
+                    Close();
+                else
+                    new clsShowMessage().WaitForKey("نام فایل تکراری است", "");
+            }
+        }
+
+        private void btnRad_Click(object sender, EventArgs e)
+        {
+            // An empty name marks cancelling, since Accept never closes with a blank name.
+            txtFileName.Text = "";
+            Close();
+        }
+    }
+    #endregion
+}
