@@ -1,0 +1,7 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnSMSSerialStatus
+    {
+        در_انتظار = 0
+    }
+}

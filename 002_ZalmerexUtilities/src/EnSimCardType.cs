@@ -1,0 +1,8 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnSimCardType
+    {
+        نامشخص = 0,
+        All = 1
+    }
+}

@@ -1,0 +1,8 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnStockHolderTypeHesab
+    {
+        thsbEtebar = 0,
+        صاحبان_سهام = 1
+    }
+}

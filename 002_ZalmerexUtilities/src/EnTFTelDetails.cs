@@ -1,0 +1,8 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnTFTelDetails
+    {
+        حقيقي = 0,
+        All = 1
+    }
+}

@@ -1,0 +1,8 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnTitleHesabRelType
+    {
+        Default = 0,
+        نرم_افزارصندوق = 1
+    }
+}

@@ -1,0 +1,10 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnTypeCodeDarParHesab
+    {
+        None = 0,
+        Vam = 1,
+        BedehkarPish2 = 2,
+        BestankarPish2 = 3
+    }
+}

@@ -1,0 +1,43 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnTypeHesab
+    {
+        non = 0,
+        nothing = non,
+        از_سطح_کل_تا_جزء = 1,
+        Personel_Dayer_Bestankar = 2,
+        Personel = 3,
+        Bestankar = 4,
+        ETypeHesabKol = 5,
+        ETypeHesabMoin = 6,
+        ETypeHesabTafzil1 = 7,
+        ETypeHesabTafzil2 = 8,
+        ETypeHesabTafzil3 = 9,
+        ETypeHesabTafzil4 = 10,
+        Kol = 11,
+        Moin = 12,
+        Tafzil1 = 13,
+        Tafzil2 = 14,
+        Tafzil3 = 15,
+        Tafzil4 = 16,
+        Tafsili = 17,
+        HesabHame = 18,
+        HesabBaHesabNady = 19,
+        HesabBaHesabGheyreNady = 20,
+        HesabBaHesabParvandeh = 21,
+        HesabBaHesabParvandeh_Mahaneh = 22,
+        HesabBaHesabBargozariNameh = 23,
+        Error = 24,
+        در_سطح_کل = 25,
+        تفصیلی = 26,
+        معین = 27,
+        کل = 28,
+        حقیقی = 29,
+        حقوقی = 30,
+        حسابهای_فعال = 31,
+        تفصیل1 = 32,
+        تفصیل2 = 33,
+        تفصیل3 = 34,
+        تفصیل4 = 35
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnTypeJuridical
+    {
+        None = 0,
+        حقیقی = 1,
+        Physically = 2
+    }
+}

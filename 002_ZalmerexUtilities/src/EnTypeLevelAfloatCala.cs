@@ -1,0 +1,9 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnTypeLevelAfloatCala
+    {
+        Level2 = 0,
+        Level5 = 1,
+        کالا = 2
+    }
+}

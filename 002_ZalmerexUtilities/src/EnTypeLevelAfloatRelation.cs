@@ -1,0 +1,8 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnTypeLevelAfloatRelation
+    {
+        VisitStreet = 0,
+        Hesab = 1
+    }
+}

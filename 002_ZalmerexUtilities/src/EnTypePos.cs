@@ -1,0 +1,8 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnTypePos
+    {
+        SCC = 0,
+        Pishgaman = 1
+    }
+}
