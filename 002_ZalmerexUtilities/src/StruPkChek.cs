@@ -1,0 +1,12 @@
+namespace Zalmerex.Utilities
+{
+    /// <summary>The key of one cheque row (period, receipt/payment, row numbers) and its note.</summary>
+    public struct StruPkChek
+    {
+        public decimal doreh;
+        public EnD_P TypeChek;
+        public int radif_ch;
+        public int radif_ag;
+        public string mem;
+    }
+}

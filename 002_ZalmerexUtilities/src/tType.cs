@@ -1,0 +1,43 @@
+namespace Zalmerex.Utilities
+{
+    public enum tType
+    {
+        Non = 0,
+        String = 1,
+        Date = 2,
+        date = Date,
+        Time = 3,
+        Numeric = 4,
+        Number = 5,
+        number = Number,
+        _Number = Number,
+        dbNumeric = 6,
+        dbPersianDate = 7,
+        EnNumber = 8,
+        AllEnabled = 9,
+        int64 = 10,
+        Int = 11,
+        Comman = 12,
+        empty = 13,
+        num = 14,
+        Integer = 15,
+        Nums_Pos = 16,
+        DateShamsi = 17,
+        typeDouble = 18,
+        typePersianDate = 19,
+        Currency = 20,
+        Numerical = 21,
+        Double = 22,
+        Decimal = 23,
+        Price = 24,
+        English = 25,
+        Normal = 26,
+        MaskDate = 27,
+        digit = 28,
+        Mtarikh = 29,
+        شمسی = 30,
+        یک = 31,
+        tDate = 32,
+        tInt = 33
+    }
+}
