@@ -8,11 +8,7 @@ using System.Linq.Expressions;
 using Zalmerex.ViewModel;
 using Zalmerex.Utilities;
 using System.Data.SqlClient;
-using Zalmerex.DataBaseControlers.MoshtariTableAdapters;
-using Zalmerex.DataBaseControlers.KalaTableAdapters;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.DataBaseControlers.VasTableAdapters;
-using Zalmerex.DataBaseControlers.DSMoshtariTableAdapters;
 
 
 namespace Zalmerex.DataBaseControlers

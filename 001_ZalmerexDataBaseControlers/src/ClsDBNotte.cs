@@ -6,9 +6,6 @@ namespace Zalmerex.DataBaseControlers
     using System.Linq;
 
     using Zalmerex.Utilities;
-    using Zalmerex.Utilities.Collection;
-    using Zalmerex.Utilities.DataTypeUtil;
-    using Zalmerex.Utilities.Extensions;
 
     public class ClsDBNotte
     {

@@ -1,14 +1,9 @@
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.BaseAccounting;
 using Zalmerex.ViewModel;
-using Zalmerex.ViewModel.FrmTasvieHesab;
 using System;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Transactions;
-using Zalmerex.ViewModel.FrmMali.Sanad;
-using Zalmerex.ViewModel.FrmMali.TasvieFaktor;
-using Zalmerex.Utilities.TasvieFaktor;
 
 namespace Zalmerex.DataBaseControlers
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.Class;
 
 
 namespace Zalmerex.DataBaseControlers

@@ -6,16 +6,7 @@ using System.Data;
 using System.Data.Linq;
 using System.Linq;
 using Zalmerex.DataBaseControlers.Class;
-using Zalmerex.DataBaseControlers.Class.F_Cnfs;
-using Zalmerex.DataBaseControlers.Class.F_Cnfs.F_Title;
-using Zalmerex.DataBaseControlers.Class.F_Cnfs.F_User.F_Crafticalry;
-using Zalmerex.DataBaseControlers.Class.F_Marketer;
-using Zalmerex.DataBaseControlers.Class.F_Sanad;
-using Zalmerex.DataBaseControlers.Class.F_Sanad.F_Cheks;
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.FUT_CnfLevel;
-using Zalmerex.Utilities.FUT_Orders;
-using Zalmerex.Utilities.FUT_Sabt;
 using Zalmerex.ViewModel;
 
 #endregion

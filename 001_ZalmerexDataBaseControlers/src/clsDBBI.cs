@@ -7,8 +7,6 @@ using System.Data.Linq;
 using System.Data;
 using System.Linq.Expressions;
 using Zalmerex.DataBaseControlers.Class;
-using Zalmerex.ViewModel.F_Factor.Utilities;
-using Zalmerex.DataBaseControlers.Class.F_Factor.F_Factor;
 using Zalmerex.DataBaseControlers.Class.F_GoodsAttribute;
 using Zalmerex.ViewModel.F_Report.F_BedehBestan;
 using Zalmerex.DataBaseControlers.Class.F_Report.F_BedehBestan;
@@ -19,13 +17,8 @@ using Zalmerex.DataBaseControlers.Class.F_Report.F_FactorYekAmaliat;
 using Zalmerex.DataBaseControlers.Class.F_Report.F_FactorKharidForosh;
 using System.ServiceProcess;
 using Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiKala;
-using Zalmerex.DataBaseControlers.Class.F_Supply;
-using Zalmerex.ViewModel.F_Activities.F_Chek;
-using Zalmerex.DataBaseControlers.Class.F_Sale.F_Premium;
 using Zalmerex.DataBaseControlers.Class.F_Cost;
 using Zalmerex.ViewModel.F_Cost;
-using Zalmerex.ViewModel.F_Sale.F_Premium;
-using Zalmerex.Utilities.UtilitiesDecorator;
 
 namespace Zalmerex.DataBaseControlers
 {

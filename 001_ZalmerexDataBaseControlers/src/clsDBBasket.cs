@@ -6,8 +6,6 @@ using System.Data.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.MainDefinitions;
-using Zalmerex.ViewModel.Reports;
 namespace Zalmerex.DataBaseControlers
 {
     /// <summary>

@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Zalmerex.Utilities;
 using System.Data;
-using Zalmerex.ViewModel.MainDefinitions;
-using Zalmerex.ViewModel.Reports;
-using Zalmerex.ViewModel.Transactions;
 namespace Zalmerex.DataBaseControlers
 {
     /// <summary>

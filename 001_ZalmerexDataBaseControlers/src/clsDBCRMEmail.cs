@@ -4,7 +4,6 @@ using System.Linq;
 //*********************************
 using System.Data.Linq;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.Reports;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 //*********************************

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Data;
 using Zalmerex.Utilities;
 using System.Collections;
-using DstFactorTableAdapters;
 using Zalmerex.ViewModel;
 using Zalmerex.DataBaseControlers;
 using System.Data.Linq;

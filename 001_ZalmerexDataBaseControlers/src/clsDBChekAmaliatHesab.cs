@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Data.Linq;
-using Zalmerex.BaseData;
 using Zalmerex.Utilities;
 using System.Data.SqlClient;
 namespace Zalmerex.DataBaseControlers

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.Models;
-using Zalmerex.DataTransferObject;
 using System.ComponentModel;
 using System.Windows.Forms;
 

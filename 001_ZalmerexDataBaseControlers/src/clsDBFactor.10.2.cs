@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModels;
 
 #endregion
 

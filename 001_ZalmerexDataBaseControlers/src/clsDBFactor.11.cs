@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Zalmerex.Utilities;
 using System.Linq;
 using Zalmerex.ViewModel;
-using Am9TransactionNameSpace;
 using System.Data;
 
 

@@ -7,9 +7,6 @@ using System.Linq;
 using Zalmerex.Utilities.FUT_Orders;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
-using Zalmerex.ViewModel.ProcSanad;
-using Zalmerex.DataBaseControlers.CheDaryaft;
-using Zalmerex.Utilities.CheckDate;
 
 namespace Zalmerex.DataBaseControlers
 {

@@ -9,15 +9,9 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Data.Linq;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.MigDatabase;
-using ARM;
 using Zalmerex.ViewModel;
-using Zalmerex.DataBaseControlers.Class.F_Factor.F_Factor;
 using Zalmerex.DataBaseControlers.Class.F_Factor;
 using Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala;
-using Zalmerex.DataBaseControlers.Class.F_Factor.F_FactorUnitTitle;
-using Zalmerex.DataBaseControlers.Class.F_Factor.F_FactorFactor;
-using Zalmerex.DataBaseControlers.Class.F_Document;
 using Zalmerex.DataBaseControlers.Class.F_Cost;
 
 #endregion

@@ -12,10 +12,8 @@ namespace Zalmerex.DataBaseControlers
     using System.Security.Cryptography;
     using System.Diagnostics.CodeAnalysis;
     using System.ServiceProcess;
-    using DstFactorTableAdapters;
     using Zalmerex.Utilities;
     using Zalmerex.ViewModel;
-    using ARM;
     using System.Transactions;
 
     public partial class clsDBFactor

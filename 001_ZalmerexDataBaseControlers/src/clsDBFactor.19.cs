@@ -9,7 +9,6 @@ using System.Data.Linq;
 using System.Linq.Expressions;
 using Zalmerex.DataBaseControlers.Class.F_Cost;
 using Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala;
-using Zalmerex.DataBaseControlers.Class.F_CnfMain;
 
 namespace Zalmerex.DataBaseControlers
 {

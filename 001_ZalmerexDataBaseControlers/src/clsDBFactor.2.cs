@@ -5,12 +5,9 @@ using Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiKala;
 using Zalmerex.Utilities;
 using System;
 using Zalmerex.ViewModel.F_Factor;
-using Zalmerex.ViewModel.Class.F_Packaging;
 using System.Data.SqlClient;
 using System.Data.Linq;
-using Zalmerex.DataBaseControlers.Class.F_Level.F_Level;
 using Newtonsoft.Json;
-using Zalmerex.DataBaseControlers.Class.F_KalaNot;
 using Zalmerex.DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax;
 using Zalmerex.DataBaseControlers.Class.F_Packaging;
 

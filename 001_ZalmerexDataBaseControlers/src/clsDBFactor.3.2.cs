@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Zalmerex.Utilities;
 using System.Windows.Forms;
-using Zalmerex.Utilities.Interfaces;
 using Zalmerex.ViewModel;
 using System.Data.SqlClient;
-using Zalmerex.Utilities.CustomCalendar;
 using System.Data.Linq;
 namespace Zalmerex.DataBaseControlers
 {

@@ -1,20 +1,14 @@
 namespace Zalmerex.DataBaseControlers
 {
-    using Class.F_Accounting;
-    using Class.F_Artical;
     using Class.F_ClienteleClub;
     using Class.F_Cost;
     using Class.F_Packaging;
-    using Class.F_Transport;
     using DstFactor;
-    using LinqDataBase.F_Factor;
     using Newtonsoft.Json;
     using System;
     using System.Collections.Generic;
     using System.Data;
     using System.Linq;
-    using Zalmerex.Templates.Order;
-    using Templates.Order;
     using Zalmerex.Utilities;
 
     public partial class clsDBFactor

@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
 using Zalmerex.DataBaseControlers.Class.F_Packaging;
-using Zalmerex.DataBaseControlers.Class.F_Account;
 using Zalmerex.DataBaseControlers.Class.F_Tel;
 using Zalmerex.DataBaseControlers.Class.F_Anbar;
-using Zalmerex.DataBaseControlers.Class.F_Printers;
 namespace Zalmerex.DataBaseControlers
 {
 	public partial class clsDBFactor

@@ -5,20 +5,9 @@ using System.Data.Linq;
 using System.Data.Linq.SqlClient;
 using System.Linq;
 using System.Transactions;
-using DstRooz.BRoozTableAdapters;
 using DstFactor;
-using DstFactor.BFactorTableAdapters;
-using DstRooz.BFactorHeaderTableAdapters;
-using DstRooz.BtitleTableAdapters;
-using DstRooz.BFactorChane;
-using DstRooz.BFactorChaneTableAdapters;
-using DstRooz.BFactorMaliatTableAdapters;
-using DstFactor.BFactorAvamelTableAdapters;
 using Zalmerex.DataBaseControlers.Class.F_Cost;
-using JewelleryProduction.Class.F_Cost;
-using Entity.B_Trade;
 using System.Data;
-using DstFactor.BFactorDataTableAdapters;
 
 namespace Zalmerex.DataBaseControlers
 {

@@ -7,10 +7,7 @@ using Zalmerex.ViewModel;
 using System.Data.Linq.SqlClient;
 using System.Data.Linq;
 using System.Transactions;
-using Zalmerex.Utilities.UTDBCode;
 using System.Drawing;
-using Zalmerex.Utilities.FXMLWorkflow;
-using Zalmerex.Utilities.UTMosghatGarbage;
 using Zalmerex.Utilities.FUT_Orders;
 
 namespace Zalmerex.DataBaseControlers

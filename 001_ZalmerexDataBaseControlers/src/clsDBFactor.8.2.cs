@@ -7,9 +7,7 @@ using System.Drawing;
 using System.Data;
 using Zalmerex.Utilities;
 using System.Data.SqlClient;
-using ViewModel;
 using Zalmerex.DataBaseControlers.Class.F_Factor.Price;
-using Arm.Base;
 using Zalmerex.DataBaseControlers.Class.F_Factor;
 
 

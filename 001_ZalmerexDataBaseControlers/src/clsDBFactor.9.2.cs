@@ -7,16 +7,9 @@ using System.Transactions;
 using Zalmerex.Utilities;
 using System.Data.SqlClient;
 using System.Data;
-using IRAN_CHART;
-using ARM_WeightBridgeData;
-using Zalmerex.Hamrah.BaseInformation.Ujin.ViewModel;
-using Zalmerex.Hamrah.BaseInformation.Ujin;
 
 using System.Data.Entity;
 using System.Transactions;
-using Bascol_Zalmerex.DataBaseControler.Mahdut;
-using Zalmerex.ViewModel.Ujin;
-using Zalmerex.Utilities.Ujin;
 using static Zalmerex.Utilities.clsMath;
 
 #endregion

@@ -8,7 +8,6 @@ using System.Data;
 using System.Data.Common;
 using System.Transactions;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.DataBaseControlers.Pattern;
 
 
 namespace Zalmerex.DataBaseControlers

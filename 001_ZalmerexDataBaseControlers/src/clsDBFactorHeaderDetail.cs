@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using zalmerex;
-using zalmerex.viewmodel;
 
 namespace Zalmerex.DataBaseControlers
 {

@@ -8,7 +8,6 @@ using System.Data.Linq;
 using Zalmerex.ViewModel;
 using Zalmerex.Utilities;
 using System.Transactions;
-using ARM;
 
 namespace Zalmerex.DataBaseControlers
 {

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Zalmerex.Utilities;
-using Zalmerex.Enums;
 using System.Linq.Expressions;
 using Zalmerex.ViewModel;
-using Zalmerex.Utilities.SystemLog;
 using System.Transactions;
 
 

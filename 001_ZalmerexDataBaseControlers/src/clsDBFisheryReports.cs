@@ -6,7 +6,6 @@ using System.Linq;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
-using Zalmerex.DataBaseControlers.Model;
 using System.ComponentModel;
 
 namespace Zalmerex.DataBaseControlers

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq.Expressions;
 using System.Data.Linq;
 using Zalmerex.Utilities;
-using righthelpTableAdapters;
 
 namespace Zalmerex.DataBaseControlers
 {

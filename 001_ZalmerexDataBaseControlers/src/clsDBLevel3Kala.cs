@@ -12,7 +12,6 @@ using System.Net.Sockets;
 using System.Collections.Concurrent;
 using System.Data.Linq;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModels;
 using Zalmerex.DataBaseControlers.Class.F_LevelKala;
 using DataBaseControlers.Class.F_WooCommerce._02.View;
 

@@ -6,7 +6,6 @@ namespace Zalmerex.DataBaseControlers
     using System.Linq;
 
     using Zalmerex.Utilities;
-    using Zalmerex.Utilities.Extensions;
 
     public class clsDBOrdersCheque
     {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.ServiceProcess;
 using System.Transactions;
 using Zalmerex.ViewModel;
-using SqlConnectionLayer2;
 
 namespace Zalmerex.DataBaseControlers
 {

@@ -6,10 +6,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModels;
 using System.Data.Linq;
 using System.Data.Sql;
-using Zalmerex.Utilities.Fonruntimefix;
 using System.Transactions;
 
 namespace Zalmerex.DataBaseControlers

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
 using Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher;
-using Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVouchersDocument;
-using Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVouchersItem;
 using Zalmerex.Utilities;
 
 #endregion

@@ -5,17 +5,12 @@ using System.Linq;
 using System.Data;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.Rooz;
-using Zalmerex.ViewModel.Currency;
-using Zalmerex.ViewModel.Currency.CurrencyVoucher;
 using DCurrencies = Zalmerex.DataBaseControlers.Class.F_Currency.F_Currencies;
 using DCurrencyVouchers = Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher;
 using DRooz = Zalmerex.DataBaseControlers.Class.F_Rooz;
 using System.Data.SqlClient;
 using System.Data.Linq.SqlClient;
-using Zalmerex.Utilities.Logics;
-using Zalmerex.ViewModel.CustomeClass;
 using Zalmerex.DataBaseControlers.Class;
-using Zalmerex.DataBaseControlers.Class.F_Tafsili;
 
 namespace Zalmerex.DataBaseControlers
 {

@@ -8,9 +8,7 @@ using System.ServiceProcess;
 using System.Transactions;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using ARM;
 using DataBaseControlers;
-using DataBaseControlers.Properties;
 using System.Drawing.Printing;
 
 #endregion

@@ -5,7 +5,6 @@ using System.Data.Linq.SqlClient;
 using System.Data.Linq;
 using System.Data;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModels;
 
 
 namespace Zalmerex.DataBaseControlers

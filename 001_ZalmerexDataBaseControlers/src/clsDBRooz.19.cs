@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Transactions;
 using Zalmerex.Utilities;
-using Zalmerex.NagareNarmafzar;
 using System.Xml.Linq;
 
 namespace Zalmerex.DataBaseControlers

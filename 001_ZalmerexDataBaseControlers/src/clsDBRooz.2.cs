@@ -4,8 +4,6 @@ using System.Linq;
 using Zalmerex.Utilities;
 using System.Data;
 using Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher;
-using Zalmerex.DataBaseControlers.Class.F_AcquireCommodityService;
-using Zalmerex.Utilities.F_CurrencyVoucher;
 
 namespace Zalmerex.DataBaseControlers
 {

@@ -13,13 +13,7 @@ using Zalmerex.ViewModel;
 using System.IO;
 
 using System.Linq.Expressions;
-using Zalmerex.Utilities.Export;
-using Zalmerex.Utilities.Linq;
 
-using Zalmerex.Utilities.Dic;
-using Zalmerex.Utilities.CalendarControl.Dates;
-using Zalmerex.Utilities.ItemQuery;
-using Zalmerex.Utilities.DynamicFilter.Expression;
 #endregion
 
 namespace Zalmerex.DataBaseControlers

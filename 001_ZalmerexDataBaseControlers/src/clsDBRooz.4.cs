@@ -3,13 +3,9 @@ using System.Linq;
 using System.Transactions;
 using System.Data;
 using Zalmerex.Utilities;
-using XmlModels;
-using Zalmerex.Utilities.GenericValueHash;
-using DataBaseControler;
 using Zalmerex.ViewModel;
 using System.Drawing.Printing;
 using System.Data.Linq;
-using ARM;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 namespace Zalmerex.DataBaseControlers

@@ -7,7 +7,6 @@ using System.Data.Common;
 using Zalmerex.DataBaseControlers.Class;
 using Zalmerex.DataBaseControlers.Class.F_Currency;
 using Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher;
-using Zalmerex.DataBaseControlers.Class.F_GroupKindHesab;
 
 namespace Zalmerex.DataBaseControlers
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Zalmerex.Utilities;
 using System.Windows.Forms;
 using System.Linq;
-using Zalmerex.DataBaseControlers.DstRoozTableAdapters;
 
 
 

@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using System.Transactions;
 using Zalmerex.Utilities;
 //Lot
-using Zalmerex.Utilities.Lot;
 using Zalmerex.ViewModel;
 //=============================================================
 namespace Zalmerex.DataBaseControlers

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
 using DstFactor;
-using srtSQL;
 using Zalmerex.Utilities;
 using System.Windows.Forms;
 using System.Linq.Expressions;

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Data.Linq.SqlClient;
 using System.Linq.Expressions;
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.ExtensionMethods;
 using Zalmerex.DataBaseControlers.Class.F_Tel;
 using Zalmerex.ViewModel.F_ClienteleClub;
 

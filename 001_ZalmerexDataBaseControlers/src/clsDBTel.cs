@@ -9,7 +9,6 @@ using System.Collections;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Report.F_BedehBestan;
 using System.Data.SqlClient;
-using Zalmerex.Utilities.Log;
 
 namespace Zalmerex.DataBaseControlers
 {

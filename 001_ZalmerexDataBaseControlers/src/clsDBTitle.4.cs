@@ -5,7 +5,6 @@ using Zalmerex.Utilities;
 using System.Windows.Forms;
 using System.ServiceProcess;
 using System.Data;
-using Zalmerex.DataBaseControlers.PrintCaller;
 using System.Drawing;
 
 namespace Zalmerex.DataBaseControlers

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Data;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModels;
-using Zalmerex.ViewModels.FClient;
 using System.Data.SqlClient;
 using Zalmerex.DataBaseControlers.Class.F_Cost;
 using Zalmerex.DataBaseControlers.Class.F_Balance;

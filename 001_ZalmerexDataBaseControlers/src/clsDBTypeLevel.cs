@@ -9,7 +9,6 @@ using System.Data;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Report.F_BedehBestan;
-using Zalmerex.Send;
 
 
 namespace Zalmerex.DataBaseControlers

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using Zalmerex.Send;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Report.F_BedehBestan;
 

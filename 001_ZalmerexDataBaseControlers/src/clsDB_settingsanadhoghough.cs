@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.ViewsAndAmins;
 
 #endregion
 

@@ -1,4 +1,3 @@
-using mCoreLib;
 using System.Collections.Generic;
 
 namespace Zalmerex.Utilities

@@ -1,4 +1,3 @@
-using mCoreLib;
 
 namespace Zalmerex.Utilities
 {

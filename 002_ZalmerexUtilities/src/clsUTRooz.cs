@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using mCore.Common.Enum;
-using Zalmerex.DLL;
 
 
 namespace Zalmerex.Utilities

@@ -1,6 +1,4 @@
 using System;
-using mCore.Common.Enum;
-using Zalmerex.DLL;
 
 namespace Zalmerex.Utilities
 {

@@ -1,13 +1,7 @@
-using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
-using mdbConfig;
-using mLinq;
-using mdbFilter;
-using mdbOrder;
-using mdbCondition;
 
 namespace Zalmerex.Utilities
 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.ViewModel.DAL;
 
 namespace Zalmerex.Facets
 {

@@ -6,7 +6,6 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 
 using Zalmerex.ViewModel;
-using Zalmerex.Utilities.VM;
 
 namespace Zalmerex.Facets
 {

@@ -4,7 +4,6 @@ using Zalmerex.DataBaseControlers;
 using System.Collections.Generic;
 using System.Linq;
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.Extension;
 using System.Data.SqlClient;
 
  

@@ -7,7 +7,6 @@ using Zalmerex.DataBaseControlers;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace Zalmerex.Facets
 {

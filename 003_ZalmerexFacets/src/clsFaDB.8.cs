@@ -3,9 +3,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using clsMessageBoxFennotro;
-using clsMessageForm;
-using clsExcel;
 using System.Data.OleDb;
 using System.Linq.Expressions;
 

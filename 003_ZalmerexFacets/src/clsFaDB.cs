@@ -1,6 +1,5 @@
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Data.SqlClient;
 using System.Data.Linq;
 using System.Windows.Forms;

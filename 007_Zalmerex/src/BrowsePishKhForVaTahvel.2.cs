@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using System.Linq;
-using Zalmerex.Properties;
 using Zalmerex.Utilities;
 using System.Linq.Expressions;
-using DevExpress.XtraEditors.Repository;
-using Janus.Windows.GridEX;
 
 
 namespace Zalmerex

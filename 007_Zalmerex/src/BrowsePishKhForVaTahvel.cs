@@ -5,12 +5,8 @@ using System.Data.Linq;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Services;
 using System.Data.Linq.SqlClient;
 using Zalmerex.Facets;
-using SSP.Utility.Classes.Business;
-using PosInterface.Core;
-using PosInterface.Interface;
 using System.Data.Common;
 
 namespace Zalmerex

@@ -2,14 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
-using DevExpress.XtraBars.Ribbon;
 using Zalmerex.Utilities;
-using Janus.Windows.GridEX;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors;
 using System.Linq.Expressions;
-using perst4net;
 
 
 namespace Zalmerex

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Janus.Windows.GridEX;
 using Zalmerex.Utilities;
 namespace Zalmerex
 {

@@ -7,13 +7,9 @@ using System.Windows.Forms;
 using Zalmerex.Utilities;
 using clsPublicFunction;
 using System.Linq.Expressions;
-using Janus.Windows.GridEX;
 using DevComponents.DotNetBar;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using Microsoft.Win32;
 using Zalmerex.ServiceControlers;
-using Zalmerex.DataBaseControlers.LocalService;
 using System.Data.SqlClient;
 using System.Data.Linq;
 namespace Zalmerex

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using CrystalDecisions.Shared;
 using System.Linq;
 using Zalmerex.DataBaseControlers;
 using System.Linq.Expressions;

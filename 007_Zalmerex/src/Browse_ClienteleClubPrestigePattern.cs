@@ -10,8 +10,6 @@ using Zalmerex.Utilities;
 using Zalmerex.UserControls;
 using System.Data.SqlClient;
 using System.Data.Linq;
-using Zalmerex.Properties;
-using CrystalDecisions.Shared;
 using Zalmerex.ViewModel;
 namespace Zalmerex
 {

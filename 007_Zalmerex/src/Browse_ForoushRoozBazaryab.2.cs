@@ -4,11 +4,6 @@ namespace Zalmerex
     using Zalmerex.Facets;
     using Zalmerex.UserControls;
     using Zalmerex.Utilities;
-    using DevExpress.Utils;
-    using DevExpress.XtraGrid;
-    using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -10,7 +10,6 @@ using System.Data.Linq;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Forms;
 #endregion
 
 namespace Zalmerex

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using CrystalDecisions.Shared;
 using Zalmerex.UserControls;
 using System.Linq.Expressions;
 using System.Data.Linq;

@@ -13,7 +13,6 @@ namespace Zalmerex
     using Zalmerex.UserControls;
 using System.Data.Linq;
 using System.Linq.Expressions;
-using DevExpress.XtraTab;
     #endregion
     public partial class Browse_KolVorodkhorojKala : Fennotro9Form
     {

@@ -5,11 +5,7 @@ using Zalmerex.Utilities;
 using Zalmerex.UserControls;
 using Zalmerex.ViewModel;
 using Zalmerex.DataBaseControlers;
-using DevExpress.XtraGrid.Columns;
-using Janus.Windows.GridEX;
 using System.Linq.Expressions;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace Zalmerex
 {

@@ -1,5 +1,4 @@
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.CRM;
 
 namespace Zalmerex {
     partial class Browse_MoshtareyanBazaryab {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Menu__Hesabdari._1_Menu_Rooznamh;
 using Zalmerex.Menu__Hesabdari.Annex;
 using Zalmerex.ViewModel;
 using System.Collections.Generic;

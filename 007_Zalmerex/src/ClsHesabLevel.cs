@@ -2,7 +2,6 @@ using System;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using Zalmerex.UserControls;
-using Janus.Windows.GridEX;
 using static Zalmerex.clsPublicFunction;
 
 // ReSharper disable once CheckNamespace

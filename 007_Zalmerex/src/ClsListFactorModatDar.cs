@@ -1,5 +1,4 @@
 using Zalmerex.DataBaseControlers;
-using Zalmerex.NewServices;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
 using Zalmerex.IxlaFen.Menu1__Kharid_Foroush;

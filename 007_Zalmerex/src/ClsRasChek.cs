@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.ViewModel;
-using Zalmerex.Menu__Hesabdari._1_Menu_Rooznamh;
 using Zalmerex.Menu__Hesabdari._5_Menu_Check.Ras_Chek;
 
 namespace Zalmerex

@@ -1,7 +1,6 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Menu__khzaneDari.VarizBeBank;
 using Zalmerex.Utilities;
-using Janus.Windows.GridEX;
 using System.Windows.Forms;
 
 namespace Zalmerex

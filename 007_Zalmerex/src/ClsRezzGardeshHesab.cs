@@ -1,7 +1,6 @@
 using Zalmerex.Utilities;
 using Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.DataBaseControlers._1_Menu_Hesabdari_Root._1_KartHesab;
 
 namespace Zalmerex
 {

@@ -1,5 +1,4 @@
 using Zalmerex.DataBaseControlers;
-using Zalmerex.DataBaseControlers._1_Menu_Hesabdari_Root._7_VajNagadVaChekAshkhas;
 using Zalmerex.Utilities;
 using System.Windows.Forms;
 

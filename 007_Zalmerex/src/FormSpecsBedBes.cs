@@ -1,16 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Zalmerex.ListBaseControls;
 using Zalmerex.UserControls;
-using Zalmerex.Messages;
 using System.Windows.Forms;
-using ManageClasses;
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.Editors;
-using Zalmerex.SearchControlers;
-using DevComponents.AdvTree;
-using DevComponents.DotNetBar.Controls;
 using Zalmerex.DataBaseControlers;
 
 namespace Zalmerex

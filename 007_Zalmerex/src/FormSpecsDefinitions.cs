@@ -1,4 +1,3 @@
-using Janus.Windows.GridEX;
 using System.Windows.Forms;
 
 namespace Zalmerex

@@ -9,11 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraTab;
 using Zalmerex.UserControls;
 using System.Drawing;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraBars.Alerter;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Columns;
 
 namespace Zalmerex
 {

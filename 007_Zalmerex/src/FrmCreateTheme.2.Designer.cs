@@ -1,21 +1,11 @@
 namespace Zalmerex {
     using System;
-    using RichTextBoxExtended;
     using System.Drawing;
     using System.Windows.Forms;
     using Zalmerex.Utilities;
     using Zalmerex.UserControls;
     using Zalmerex.DataBaseControlers;
-    using DevExpress.XtraBars;
-    using DevExpress.XtraEditors;
     using Zalmerex.ViewModel;
-    using Janus.Windows.GridEX;
-    using DevComponents.DotNetBar;
-    using Janus.Windows.UI;
-    using Microsoft.Reporting.WinForms;
-    using GMap.NET.WindowsForms;
-    using Janus.Windows.GridEX.EditControls;
-    using Janus.Windows.EditControls;
     using Zalmerex.Facets;
 
     public partial class FrmCreateTheme : Zalmerex.Fennotro9Form {

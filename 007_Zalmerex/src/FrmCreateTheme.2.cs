@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.UserControls;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Utilities.GlobalDeclare;
 #endregion
 
 

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.Framework.FrameworkUT;
 
 namespace Zalmerex
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
 
 using Zalmerex.ViewModel;
 using VM = Zalmerex.ViewModel;

@@ -1,7 +1,6 @@
 namespace Zalmerex
 {
     using Zalmerex.UserControls;
-    using mCore;
     using System;
     using System.Drawing;
     using System.Windows.Forms;

@@ -1,10 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Zalmerex.ServiceControlers.Utils;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using DevComponents.DotNetBar;
-using DevExpress.Utils;
 
 namespace Zalmerex
 {

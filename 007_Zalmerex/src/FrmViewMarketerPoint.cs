@@ -7,7 +7,6 @@ using System.Linq.Expressions;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
 using GMap.NET.WindowsForms.Markers;
-using DevComponents.DotNetBar;
 using GMap.NET.WindowsForms;
 using GMap.NET.WindowsForms.ToolTips;
 using GMap.NET.MapProviders;

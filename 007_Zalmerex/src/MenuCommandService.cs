@@ -1,7 +1,5 @@
 using System.ComponentModel.Design;
 using System.Windows.Forms.Design;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar;
 
 namespace Zalmerex
 {

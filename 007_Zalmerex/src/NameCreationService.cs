@@ -5,8 +5,6 @@ using System.ComponentModel.Design.Serialization;
 using System.Web.UI;
 using System.Windows.Forms.Design;
 using Zalmerex.UserControls;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar;
 
 namespace Zalmerex
 {

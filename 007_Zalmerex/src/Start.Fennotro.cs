@@ -1,23 +1,11 @@
 #region Using Directives
 
 using System;
-using Zalmerex.Reports;
-using Zalmerex.Reports.Customers;
-using Zalmerex.Reports.Daily;
-using Zalmerex.Reports.Omumi_Log;
-using Zalmerex.Reports.perp;
-using Zalmerex.UserControls.Customers;
-using Zalmerex.UserControls.manager;
-using Zalmerex.UserControls.Sanad;
 
-using Zalmerex.UserControls.tafzili;
 
 using Zalmerex.Utilities;
 
-using Zalmerex.Manegment;
-using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using Zalmerex.Reports.Daily.Dashboard;
 
 #endregion
 

@@ -2,8 +2,6 @@ using System.ComponentModel.Design;
 using System.Windows.Forms.Design;
 using System.Collections;
 using System.Drawing;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar;
 using System.Security.Cryptography;
 
 

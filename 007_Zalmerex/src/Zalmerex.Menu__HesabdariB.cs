@@ -5,7 +5,6 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using System.Data.Linq;
 using Zalmerex.ViewModel;
-using DevExpress.LookAndFeel;
 using Zalmerex.UserControls;
 
 namespace Zalmerex

@@ -7,11 +7,6 @@ using System.Drawing.Design;
 using System.Drawing;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
-using DevExpress.XtraCharts;
-using useful;
-using DevExpress.Utils.Drawing;
 
 namespace Zalmerex
 {

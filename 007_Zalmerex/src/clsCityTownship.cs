@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
 using System.Data.Linq;
 using System.Transactions;
 using Zalmerex;
@@ -10,12 +9,8 @@ using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 using System.Data.OleDb;
 using Zalmerex.ServiceControlers;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using Zalmerex.BussinesControlers;
 using Zalmerex.Facets;
 using Zalmerex.ViewModel;
-using ArmDLL.Framework.BaseFramework.BaseControlers;
 
 namespace Zalmerex
 {

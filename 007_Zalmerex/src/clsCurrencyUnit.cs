@@ -4,7 +4,6 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyUnit;
 using Zalmerex.ViewModel.F_Currency;
-using Zalmerex.Menu__Warehouse.F_CurrencyUnit;
 
 namespace Zalmerex
 {

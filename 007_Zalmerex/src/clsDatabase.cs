@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Windows.Forms;
-using Zalmerex.Utilities.EncodingClass;
 using Zalmerex.Utilities;
 
 using System.Data.SqlClient;

@@ -1,10 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraPrinting;
-using DevComponents.DotNetBar;
 
 using Zalmerex;
 using Zalmerex.Utilities;

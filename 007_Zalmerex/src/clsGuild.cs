@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using clsPublicFunction;
 using Zalmerex.Utilities;
-using Janus.Windows.GridEX;
 using System.Linq.Expressions;
-using Zalmerex.Utilities.Windows_API;
 
 namespace Zalmerex
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using DevExpress.XtraEditors.Repository;
 using Zalmerex.UserControls;
 namespace Zalmerex
 {

@@ -3,11 +3,8 @@ using Zalmerex.Utilities;
 using Zalmerex.ServiceControlers;
 using Zalmerex.DataBaseControlers;
 using System.Windows.Forms;
-using Neodynamic.WinControls.BarcodeProfessional;
 using Zalmerex.ViewModel.DataModels;
 using Zalmerex.ViewModel;
-using DevExpress.Utils;
-using DevExpress.XtraGrid.Columns;
 namespace Zalmerex {
     public partial class clsPublicFunction {
        public partial class Common : clsUTCommon {

@@ -1,13 +1,3 @@
-using DevExpress.Utils;
-using DevExpress.XtraNavBar;
-using FarsiLibrary.Utils;
-using FarsiLibrary.Win;
-using FarsiLibrary.Win.Controls;
-using GMap.NET;
-using GMap.NET.MapProviders;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-using mdlPublic;
 using System;
 using System.Data.OleDb;
 using System.Data.SqlClient;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
-using DevExpress.XtraEditors;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 

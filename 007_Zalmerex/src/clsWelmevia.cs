@@ -1,7 +1,6 @@
 namespace Zalmerex
 {
     using Zalmerex.DataBaseControlers;
-    using Zalmerex.Properties;
     using Zalmerex.Utilities;
     using Zalmerex.PriroTia;
     using Zalmerex.PriroTia.KholaseForoush;

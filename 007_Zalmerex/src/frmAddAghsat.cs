@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
 using Zalmerex.ViewModel;
-using Zalmerex.AVCControllers;
-using Zalmerex.AVCControllers.MasterAccountControllers;
-using DevComponents.DotNetBar.Controls;
 using Zalmerex.UserControls;
 namespace Zalmerex
 {

@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 
 namespace Zalmerex
 {

@@ -3,11 +3,6 @@ using System.Windows.Forms;
 using System.Data.Common;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using Zalmerex.DataBaseControlers.SubSystemUser;
-using Zalmerex.ShareObjects;
-using Zalmerex.DataBaseControlers.SubSystemStore;
-using Zalmerex.View;
-using Zalmerex.UserControls.UCListControl;
 
 namespace Zalmerex
 {

@@ -8,11 +8,8 @@ namespace Zalmerex
     using Zalmerex.DataBaseControlers;
     using Zalmerex.Facets;
     using Zalmerex.Utilities;
-    using DevComponents.DotNetBar;
-    using DevComponents.DotNetBar.Controls;
     using System.Data.Linq;
     using System.Data;
-    using DevComponents.Editors;
     
     public partial class frmChekDC : Fennotro9Form
     {

@@ -1,10 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.SuperGrid;
 using Zalmerex.DataBaseControlers;
-using DevComponents.DotNetBar;
-using Zalmerex.Repositories;
 using static Zalmerex.Utilities.clsConvert;
 using static Zalmerex.Utilities.clsMath;
 using static Zalmerex.Utilities.Fn;

@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Janus.Windows;
 using System.Data.SqlClient;
 using clsPublicFunction;
-using clsPublicFunction.Public;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 

@@ -1,15 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Zalmerex.Messages;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 using System.Data.Linq.SqlClient;
 using System.Drawing;
-using PosInterface;
-using PosInterface.Enums;
-using Zalmerex.Master.ObjectModel;
-using Zalmerex.Entities.DbSaham;
 
 namespace Zalmerex
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Properties;
 
 namespace Zalmerex
 {

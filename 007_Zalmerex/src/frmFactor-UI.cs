@@ -6,9 +6,6 @@ using System.Reflection.Emit;
 using System.Resources;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using POS_PC;
-using CrystalDecisions.CrystalReports.Engine;
-using Janus.Windows.GridEX;
 
 namespace Zalmerex
 {

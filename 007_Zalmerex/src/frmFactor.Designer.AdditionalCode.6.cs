@@ -1,9 +1,7 @@
 namespace Zalmerex
 {
     using Zalmerex.UserControls;
-    using DevComponents.DotNetBar;
     using Janus.Windows.EditControls;
-    using Janus.Windows.GridEX;
     using Neodynamic.WinControls.BarcodeProfessional;
     using System;
     using System.Drawing;

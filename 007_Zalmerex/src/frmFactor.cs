@@ -1,8 +1,6 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using Zalmerex.UserControls;
-using DevComponents.DotNetBar;
-using Janus.Windows.GridEX;
 using Neodynamic.WinControls.BarcodeProfessional;
 using System;
 using System.Data;

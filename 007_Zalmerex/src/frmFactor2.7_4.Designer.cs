@@ -1,4 +1,3 @@
-using Zalmerex.Properties;
 
 namespace Zalmerex
 {

@@ -1,4 +1,3 @@
-using Zalmerex.ControlerBase;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using System;
@@ -11,7 +10,6 @@ using System.Windows.Forms;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.ComponentModel;
-using Zalmerex.Function;
 
 namespace Zalmerex
 {

@@ -6,13 +6,9 @@ using clsPublicFunction;
 
 
 using System.Windows.Forms.DataVisualization.Charting;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Wizard;
 
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
-using Zalmerex.Windows.Print;
-using DevExpress.XtraPrinting;
 using Zalmerex.Utilities;
 
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Zalmerex.DataBaseControlers;
 using System.Linq.Expressions;
 

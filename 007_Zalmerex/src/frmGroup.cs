@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Zalmerex.ViewModel.Common;
 using System.Data;
 using Zalmerex.Utilities;
 namespace Zalmerex

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
-using POS_PC;
 using System.Data.SqlClient;
 using System.Drawing.Text;
 using System.Security.Cryptography;

@@ -6,14 +6,6 @@ using Zalmerex.Utilities;
 using Zalmerex.ServiceControlers;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.ViewModel;
-using Neodynamic.WinControls.BarcodeProfessional;
-using Zalmerex.ViewModel.Domain;
-using DevExpress.XtraCharts;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors.Repository;
 namespace Zalmerex
 {
     public partial class frmItemBody : Fennotro9Form

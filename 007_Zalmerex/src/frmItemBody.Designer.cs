@@ -1,5 +1,4 @@
 using Zalmerex.UserControls;
-using DevExpress.XtraBars;
 namespace Zalmerex
 {
     partial class frmItemBody

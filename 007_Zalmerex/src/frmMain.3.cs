@@ -1,10 +1,6 @@
-using DevExpress.XtraCharts;
-using DevExpress.XtraEditors;
-using RulerControl;
 using System.Windows.Forms;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using Janus.Windows.GridEX;
 namespace Zalmerex
 {
     public partial class frmMain : FoxPro

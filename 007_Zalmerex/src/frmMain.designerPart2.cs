@@ -1,7 +1,4 @@
-using Zalmerex.GhostReport;
-using Zalmerex.GhostReport.Dataset;
 using Zalmerex.Utilities;
-using RulerControl;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

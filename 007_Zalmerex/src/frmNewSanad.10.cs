@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors;
 using System.Linq;
 
 namespace Zalmerex

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Zalmerex.ViewModel;
-using DevComponents.DotNetBar;
 using Zalmerex.Utilities;
 
 namespace Zalmerex {

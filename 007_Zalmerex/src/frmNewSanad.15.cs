@@ -1,12 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
-using mCore.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex;
-using Zalmerex.Classes;
-using DevComponents.DotNetBar.Controls;
 using Zalmerex.UserControls;
 namespace Zalmerex
 {

@@ -1,22 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using Zalmerex.SubLevel;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.ServiceControlers;
 using Zalmerex.UserControls;
 using Zalmerex.ViewModel;
-using Zalmerex.Classes;
-using Zalmerex.Items;
 using Zalmerex.DataBaseControlers;
-using DevComponents.DotNetBar.Controls;
 using Zalmerex.Utilities;
 using System.Windows.Forms;
-using Zalmerex.Reporting;
 using Zalmerex.Facets;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors;
-using DevExpress.XtraBars;
 namespace Zalmerex
 {
     public partial class frmNewSanad : FoxPro

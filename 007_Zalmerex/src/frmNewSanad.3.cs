@@ -2,26 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Janus.Windows.GridEX;
 using System.Data.SqlClient;
-using Zalmerex.Reports;
 using Zalmerex.Utilities;
 using System.Data;
 using System.Data.Linq.SqlClient;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
-using Janus.Windows.UI.CommandBars;
-using Reports;
 using Zalmerex.ServiceControlers;
 using clsPublicFunction;
-using XMLProcess;
-using Core;
-using SSP.POS.Interface;
-using SSP.ToIrd.Printer;
-using Printer.ToIrd;
-using GEN.POS.Client;
 using System.Linq.Expressions;
-using Messages;
 
 namespace Zalmerex
 {

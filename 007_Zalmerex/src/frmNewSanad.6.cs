@@ -1,15 +1,11 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using PosInterface;
 using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using POS_PC;
-using DevExpress.XtraPrinting;
 using Zalmerex.ViewModel;
-using Zalmerex.DataBaseControlers.dst_sellTableAdapters;
 namespace Zalmerex
 {
     public partial class frmNewSanad : FoxPro

@@ -7,18 +7,10 @@ using System.Windows.Forms;
 
 using System.Data.SqlClient;
 using Zalmerex.DataBaseControlers;
-using DevExpress.XtraEditors;
-using DevExpress.XtraBars;
 
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.Facets;
-using Zalmerex.UserControls.UCDataGridView;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
 
 
 namespace Zalmerex

@@ -12,9 +12,6 @@ using Zalmerex;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
 using Zalmerex.UserControls;
-using Zalmerex.Enum;
-using Zalmerex.UserControls.sanad;
-using Zalmerex.UserControls.Factorate;
 
 using Zalmerex.DataBaseControlers;
 using System.Data.Linq;

@@ -1,15 +1,9 @@
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using Zalmerex.Facets;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.Utils;
-using POS_PC;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Microsoft.VisualBasic.FileIO;
 using Microsoft.VisualBasic.Logging;
-using NumLockDll;
 
 namespace Zalmerex
 {

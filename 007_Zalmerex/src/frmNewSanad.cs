@@ -1,11 +1,9 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using DevComponents.DotNetBar;
 using Zalmerex.UserControls;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.ViewModel;
-using Zalmerex.FacetForms;
 
 
 namespace Zalmerex

@@ -1,4 +1,3 @@
-using AnalogClockControl;
 using Zalmerex.Facets;
 using Zalmerex.Utilities;
 using Zalmerex.UserControls;

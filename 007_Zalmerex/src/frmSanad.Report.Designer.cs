@@ -1,5 +1,4 @@
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Properties;
 using Zalmerex.Utilities;
 using System;
 using System.Data.SqlClient;

@@ -3,21 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Zalmerex.DataBaseControlers.Codings;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using Zalmerex.DataBaseControlers.Hesab;
-using Zalmerex.Filters.Hesab;
-using Zalmerex.Utilities.FastStarter;
-using Zalmerex.DataBaseControlers.Sanad;
-using Zalmerex.DataBaseControlers.General;
-using Zalmerex.Filters.Sanad;
-using DataBaseWraper.Wraper_ADO.ADO_NET21.FennotroDataSetTableAdapters;
-using DataServiceLayer.Services;
-using Zalmerex.DataBaseControlers.Anbar;
-using Zalmerex.DataBaseControlers.Factor;
-using Zalmerex.DataBaseControlers.Gift;
-using Zalmerex.Utilities.Internet;
 
 
 namespace Zalmerex

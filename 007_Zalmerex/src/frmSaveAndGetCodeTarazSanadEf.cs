@@ -5,11 +5,6 @@ using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 using System.Linq.Expressions;
 using Zalmerex.ViewModel;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing.Text;
 
 

@@ -3,21 +3,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DevExpress.XtraBars;
 using Zalmerex.Utilities;
 using Zalmerex.UserControls;
-using POS_PC;
 using Zalmerex.ViewModel;
 using System.Windows.Input;
 using Zalmerex.Facets;
 using System.IO.Ports;
-using Sadad.PcPos.SSPPosApp.Process;
 using Zalmerex.DataBaseControlers;
-using Sadad.PcPos.Core.Process;
-using Sadad.PcPos.SSPPosApp;
-using SSP1126.PcPos;
-using PosInterface;
-using Zalmerex.Report;
 
 namespace Zalmerex
 {

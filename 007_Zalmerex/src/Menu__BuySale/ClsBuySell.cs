@@ -6,7 +6,6 @@ using Zalmerex.Menu__BuySale.ReportBuySell;
 using Zalmerex.Menu__BuySell.Kup;
 using Zalmerex.Menu__BuySell.Kup.daftarKup;
 using Zalmerex.Menu__BuySell.ReportBuySell;
-using Zalmerex.Menu__Warehouse.Serial;
 using Zalmerex.Menu__Warehouse.serial;
 using Zalmerex.Utilities;
 using Zalmerex.IxlaFen.Menu2__EtelatAnbar._3_Mojoudi_Riyali_Kala;

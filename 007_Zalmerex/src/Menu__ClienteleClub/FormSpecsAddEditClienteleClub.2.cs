@@ -1,5 +1,4 @@
 using Zalmerex.UserControls;
-using DevExpress.XtraBars;
 using System.Windows.Forms;
 using Zalmerex.ViewModel;
 using Zalmerex.DataBaseControlers;

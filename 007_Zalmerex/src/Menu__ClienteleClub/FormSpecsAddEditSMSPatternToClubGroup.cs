@@ -1,7 +1,6 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using DevExpress.XtraEditors;
 using System.Collections.Generic;
 
 namespace Zalmerex.Menu__ClienteleClub

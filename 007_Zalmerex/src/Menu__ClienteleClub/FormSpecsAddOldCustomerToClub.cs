@@ -1,8 +1,6 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.__chain_store1;
-using DevExpress.XtraEditors;
 using System.Collections.Generic;
 
 namespace Zalmerex.Menu__ClienteleClub

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Zalmerex.UserControls;
-using DevExpress.XtraBars;
 using System.Windows.Forms;
 using Zalmerex.ViewModel;
 using Zalmerex.SyriLor.Menu__ClienteleClub;

@@ -3,20 +3,10 @@
 using System;
 using System.Data.Common;
 using System.Linq;
-using Zalmerex.ControlHelper;
-using Zalmerex.DataBaseControlers.Zalmerex_2.Class2;
-using Zalmerex.DataBaseControlers.Zalmerex_2.DataSet1TableAdapters;
-using Zalmerex.DataBaseControlers.Zalmerex_2.PerstPreservedCodeDataBase;
-using Zalmerex.DataBaseControlers.Zalmerex_2.PramitersModel;
-using Zalmerex.DataBaseControlers.Zalmerex_2.XtraEntityServiceSource;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Report.F_AmaliatBRiz;
-using Zalmerex.ViewModel.F_Report.F_ReportReCalcPricingHistory;
 
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Columns;
 
 #endregion
 

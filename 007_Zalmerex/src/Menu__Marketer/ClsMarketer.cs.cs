@@ -2,11 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
-using Sadad.PcPos.Core;
-using Zalmerex.Menu__Marketer.Report.ReportSellVisitor.My_PrintClass;
 using Zalmerex.Utilities;
-using Zalmerex.Menu__Marketer.Report.ReportRequisitionSheet.My_PrintClass;
-using Zalmerex.Menu__Marketer.Report.ReportBargKhoroj.My_PrintClass;
 
 namespace Zalmerex.Menu__Marketer
 {

@@ -6,12 +6,7 @@ using Zalmerex.DataBaseControlers;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.UserControls;
-using DevExpress.XtraEditors;
-using Zalmerex.Z_TaltetraWelmevia;
-using Zalmerex.Z_HesabdariTaltetra.Welmevia;
-using DevExpress.XtraEditors.Repository;
 using System.Linq.Expressions;
-using Zalmerex.Z_RenlarioExecuted_WCF;
 
 namespace Zalmerex.PriroTia
 {

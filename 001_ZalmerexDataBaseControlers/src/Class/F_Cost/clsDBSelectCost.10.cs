@@ -4,9 +4,7 @@ using System.Linq;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.ViewModel.F_Cost;
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.FUT_Cost;
 using System.Data.Linq;
-using ARM;
 
 namespace Zalmerex.DataBaseControlers.Class.F_Cost
 {

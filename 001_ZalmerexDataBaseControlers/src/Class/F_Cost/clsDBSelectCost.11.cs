@@ -5,7 +5,6 @@ using System.Linq;
 using Zalmerex.ViewModel;
 using Zalmerex.ViewModel.F_Cost;
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.FUT_Cost;
 
 using Zalmerex.DataBaseControlers.Class;
 using System.Data.Linq;

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Zalmerex.DataBaseControlers.Class.A_Shared_Class;
-using Zalmerex.DataBaseControlers.Class.B_Product;
 using Zalmerex.ViewModel.F_Cost;
-using Zalmerex.DataBaseControlers.Class.TitleCommercail;
 using Zalmerex.Utilities;
 
 

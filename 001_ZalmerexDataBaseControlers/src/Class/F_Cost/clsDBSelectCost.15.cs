@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.FUT_Cost;
 
 using Zalmerex.DataBaseControlers.Class;
 

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 
 
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.Session;
 
 using Zalmerex.ViewModel.F_Cost;
 using Zalmerex.ViewModel;

@@ -6,7 +6,6 @@ using Zalmerex.Utilities;
 
 using Zalmerex.ViewModel;
 using Zalmerex.ViewModel.F_Cost;
-using Zalmerex.ViewModel.Cnf;
 
 namespace Zalmerex.DataBaseControlers.Class.F_Cost
 {

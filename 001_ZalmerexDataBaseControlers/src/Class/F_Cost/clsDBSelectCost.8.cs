@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.FUT_Cost;
 using Zalmerex.ViewModel.F_Cost;
 using System.Data.Linq;
 

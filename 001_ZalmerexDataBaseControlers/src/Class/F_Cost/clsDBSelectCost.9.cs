@@ -1,5 +1,4 @@
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.FUT_Cost;
 using Zalmerex.ViewModel.F_Cost;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.Class;
 using Zalmerex.ViewModel.F_Cost;
 
 namespace Zalmerex.DataBaseControlers.Class.F_Cost

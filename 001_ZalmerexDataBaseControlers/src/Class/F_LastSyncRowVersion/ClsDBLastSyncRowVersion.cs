@@ -1,6 +1,5 @@
 namespace Zalmerex.DataBaseControlers.Class.F_LastSyncRowVersion
 {
-    using Zalmerex.DataBaseControlers.DBTableClasses;
     using Zalmerex.Utilities;
     using System;
     using System.Collections.Generic;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Transactions;
 using Zalmerex.ViewModel.F_Report.F_Packaging;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.F_Base.F_Kala;
 
 namespace Zalmerex.DataBaseControlers.Class.F_Packaging
 {

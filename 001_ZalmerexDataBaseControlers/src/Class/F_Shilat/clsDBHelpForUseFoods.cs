@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Zalmerex.Utilities;
 using System.Data.Linq;
-using Zalmerex.Utilities.FUT_Shilat;
 
 #region helpforusefoods
 

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
-using Zalmerex.DataBaseControlers.DataClassConectorDataContext;
-using Zalmerex.Utilities.Class;
 using System.Data.SqlClient;
-using Zalmerex.Utilities.F_Shilat;
 using System.ComponentModel;
 
 namespace Zalmerex.DataBaseControlers.Class.F_Shilat

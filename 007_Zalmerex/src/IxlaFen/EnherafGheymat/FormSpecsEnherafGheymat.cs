@@ -8,7 +8,6 @@ using Microsoft.Reporting.WinForms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 
-using RizaWindowsFormsApplication1;
 
 namespace Zalmerex.IxlaFen.EnherafGheymat
 {

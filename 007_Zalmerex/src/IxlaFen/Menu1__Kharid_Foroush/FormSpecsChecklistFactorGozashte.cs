@@ -1,7 +1,4 @@
-using Zalmerex.Forms;
 using Zalmerex.UserControls;
-using Janus.Windows.GridEX;
-using Janus.Windows.UI.Dock;
 using System.Windows.Forms;
 using UtilitiesMessage = Zalmerex.Utilities.UtilitiesMessage;
 

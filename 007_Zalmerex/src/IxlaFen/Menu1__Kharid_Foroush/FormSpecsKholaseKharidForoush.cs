@@ -1,10 +1,6 @@
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Forms;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using DevExpress.XtraEditors.Controls;
-using Janus.Windows.GridEX;
-using Janus.Windows.UI.Dock;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,9 +1,6 @@
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Forms;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using Janus.Windows.GridEX;
-using Janus.Windows.UI.Dock;
 using System;
 using System.Collections.Generic;
 using System.Data;

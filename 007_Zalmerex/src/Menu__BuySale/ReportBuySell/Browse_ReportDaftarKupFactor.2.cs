@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.ViewModel;
-using Zalmerex.UserControls.VarController;
 using System.Data.Linq.SqlClient;
-using Zalmerex.Reports;
 #endregion
 
 namespace Zalmerex.Menu__BuySale.ReportBuySell

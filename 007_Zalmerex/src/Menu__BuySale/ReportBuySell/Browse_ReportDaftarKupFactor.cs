@@ -4,11 +4,8 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 
 
-using Zalmerex.Reports.Program;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Factor;
-using DevExpress.XtraEditors;
-using DevComponents.DotNetBar;
 
 
 

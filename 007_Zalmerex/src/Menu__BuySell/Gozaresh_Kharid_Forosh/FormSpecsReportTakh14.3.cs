@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Zalmerex.BlockInformation;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using clsDataBase = Zalmerex.DataBaseControlers.clsDataBase;

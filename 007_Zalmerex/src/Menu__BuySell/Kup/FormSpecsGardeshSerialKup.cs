@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DevComponents.DotNetBar;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using System.Windows.Forms;

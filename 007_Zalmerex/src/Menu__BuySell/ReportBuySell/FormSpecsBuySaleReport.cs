@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DevComponents.DotNetBar;
 using Zalmerex.Utilities;
 using System.Windows.Forms;
 using Zalmerex.UserControls;

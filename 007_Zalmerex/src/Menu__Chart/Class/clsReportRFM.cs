@@ -1,15 +1,9 @@
 using System;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Utilities.Exceptions;
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.Exception;
 using Zalmerex.Facets;
-using DevExpress.XtraTreeList.Nodes;
-using Janus.Windows.GridEX;
-using Zalmerex.Menu;
 using static clsPublicFunction;
-using DevExpress.XtraTreeList.Columns;
 
 namespace Zalmerex.Menu__Chart.Class
 {

@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using static clsPublicFunction;
-using DevExpress.XtraTreeList.Nodes;
 using Zalmerex;
 using Zalmerex.UserControls;
 using static Zalmerex.Utilities.StaticRecordData;
-using Janus.Windows.GridEX;
 
 namespace Zalmerex.Menu__Chart.ReportRFM
 {

@@ -1,7 +1,5 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;

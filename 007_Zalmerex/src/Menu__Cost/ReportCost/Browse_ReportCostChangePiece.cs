@@ -8,12 +8,8 @@ using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using System.Data;
 using Zalmerex.ViewModel;
-using Zalmerex.ViewModel.F_Store;
 using Zalmerex.DataBaseControlers.Class;
 using Zalmerex.DataBaseControlers.Class.F_Cost;
-using Zalmerex.DataBaseControlers.Class.SelectTable;
-using Zalmerex.DataBaseControlers.Fennotro8SelectTable;
-using Zalmerex.DataBaseControlers.Fennotro8SelectTable.F_Store;
 using Zalmerex.ViewModel.F_Cost;
 
 namespace Zalmerex.Menu__Cost.ReportCost

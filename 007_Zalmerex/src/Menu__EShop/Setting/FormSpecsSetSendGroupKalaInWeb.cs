@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using DataBaseControlers;
-using Send.Model;
 
 namespace Zalmerex.Menu__EShop.Setting
 {

@@ -1,7 +1,4 @@
-using Janus.Windows.GridEX;
 using Zalmerex.Utilities;
-using SysUt;
-using Zalmerex.Properties;
 using System.Windows.Forms;
 using DataClass = Zalmerex.DataBaseControlers.Eshop.clsEshopDataClass;
 namespace Zalmerex.Menu__EShop.Setting

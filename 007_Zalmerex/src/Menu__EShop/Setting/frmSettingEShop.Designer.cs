@@ -2,14 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Microsoft.VisualBasic;
-using DevComponents.DotNetBar;
 
 namespace Zalmerex.Menu__EShop.Setting
 {

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 
 
 namespace Zalmerex.Menu__Hesabdari.Etebar

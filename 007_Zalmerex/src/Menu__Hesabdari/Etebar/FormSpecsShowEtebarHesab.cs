@@ -4,7 +4,6 @@ using Zalmerex.Utilities;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using Zalmerex.Menu__Hesabdari.Etebar;
 
 namespace Zalmerex.Menu__Hesabdari.Etebar

@@ -6,14 +6,10 @@ using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Properties;
 using Zalmerex.ServiceControlers;
 using System.Data.SqlClient;
-using Zalmerex.Utilities.XmlClass ;
 
 
-using CrystalDecisions.Windows.Forms;
-using Microsoft.Reporting.WinForms;
 #endregion
 namespace Zalmerex.Menu__Hesabdari.Hesab
 {

@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 using clsPublicFunction;
-using Zalmerex._Menu_New._3_Menu_Hesabdari;
-using Zalmerex.ViewModel.Kala;
-using Zalmerex.Menu__Hesabdari._3_Menu_AmarMahane;
-using Zalmerex.DataBaseControlers.Keys;
 
 namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
 {

@@ -2,7 +2,6 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
 {
 
     using Zalmerex.DataBaseControlers;
-    using Zalmerex.DataBaseControlers.Class.F_Accounting;
     using Zalmerex.DataBaseControlers.Class.F_Cost;
     using Zalmerex.UserControls;
     using Zalmerex.Utilities;

@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Base;
 
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;

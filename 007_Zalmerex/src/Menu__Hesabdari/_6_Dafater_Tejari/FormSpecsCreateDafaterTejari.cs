@@ -1,7 +1,6 @@
 namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
 {
     using Zalmerex.Utilities;
-    using DevComponents.DotNetBar;
     using System;
     using System.Collections.Generic;
     using System.Data;

@@ -5,10 +5,7 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_DafaterTejari;
 using Zalmerex.Z_Z.Public_class;
-using CrystalDecisions.Shared;
 using System.Data;
-using Zalmerex.DataBaseControlers.Class.F_Hesab;
-using Zalmerex.Utilities.CSVReader;
 using System.IO;
 
 

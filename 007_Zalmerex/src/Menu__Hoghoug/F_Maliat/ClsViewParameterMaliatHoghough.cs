@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Zalmerex.Utilities;
 
 using Zalmerex.DataBaseControlers;
-using Zalmerex.DataBaseControlers.Class.F_Hoghough.F__DSKM;
 
 namespace Zalmerex.Menu__Hoghoug.F_Maliat
 {

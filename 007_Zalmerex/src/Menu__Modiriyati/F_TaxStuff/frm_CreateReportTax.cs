@@ -13,8 +13,6 @@ using System.Data.Linq;
 using Zalmerex.ServiceControlers;
 using Zalmerex.ViewModel.F_Tax;
 using Zalmerex.DataBaseControlers.Class.F_CnfTax;
-using Zalmerex.DataBaseControlers.Class.F_TaxStuff;
-using Zalmerex.DataBaseControlers.Class.F_InfoSystem;
 
 #endregion
 

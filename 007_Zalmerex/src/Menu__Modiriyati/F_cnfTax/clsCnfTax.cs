@@ -1,6 +1,4 @@
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Facets.sanad;
-using Zalmerex.ViewModel.Sanad;
 using Zalmerex.Utilities;
 using Zalmerex.ServiceControlers;
 using Zalmerex.UserControls;

@@ -1,6 +1,3 @@
-using Zalmerex.BasicMethodes;
-using Zalmerex.Utilities.Threads;
-using Zalmerex.Utilities.ViewModel;
 using System.Windows.Forms;
 
 namespace Zalmerex.Menu__Modiriyati.Tanzime

@@ -4,8 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using clsPublicFunction = Zalmerex.Utilities.clsPublicFunction;
 namespace Zalmerex.Menu__Modiriyati.Tanzime
 {

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Zalmerex;
-using Zalmerex.DataBaseControlers.HesabdariDB;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;

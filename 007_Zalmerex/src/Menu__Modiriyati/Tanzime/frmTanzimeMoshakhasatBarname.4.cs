@@ -5,13 +5,8 @@ using Zalmerex.DataBaseControlers;
 using System.Collections.Generic;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using Zalmerex.Error;
 using System.Data.SqlClient;
 using System.Drawing;
-using Zalmerex.Trigger;
-using Zalmerex.Properties;
-using Zalmerex.LangProvider;
-using Zalmerex.Log;
 using System.Data.OleDb;
 
 

@@ -8,7 +8,6 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.Facets;
 using Zalmerex.Utilities;
 
-using Janus.Windows.GridEX;
 
 using Zalmerex.UserControls;
 

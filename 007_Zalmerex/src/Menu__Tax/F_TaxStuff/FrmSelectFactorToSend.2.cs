@@ -1,16 +1,7 @@
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using Zalmerex.Menu__Tax.F_TaxStuff.Receipts.Report;
-using Zalmerex.Menu__Tax.F_TaxStuff.Receipts.Report.Class;
-using Zalmerex.Menu_PosMenu;
-using Zalmerex.Ordering;
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.FennotroDataSetTableAdapters;
 using Zalmerex.ViewModel;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using Janus.Windows.UI.Dock;
-using Janus.Windows.UI.Tab;
 
 namespace Zalmerex.Menu__Tax.F_TaxStuff
 {

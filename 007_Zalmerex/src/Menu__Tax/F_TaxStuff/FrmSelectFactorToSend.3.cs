@@ -1,9 +1,6 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax;
 using Zalmerex.Facets;
-using Zalmerex.Facets.F_Tax;
-using Zalmerex.Menu__Tax.Class;
-using Zalmerex.Printing._Tax.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Tax;
 using System;

@@ -1,6 +1,5 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
-using DevComponents.DotNetBar;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml.Serialization;

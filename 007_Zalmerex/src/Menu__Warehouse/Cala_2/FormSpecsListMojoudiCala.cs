@@ -2,7 +2,6 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.Menu__Warehouse.F_LevelKalaNotInGardesh;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.ClassFormSpecs.Admin_Base;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using Zalmerex.Menu__Warehouse.Cala_1;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 

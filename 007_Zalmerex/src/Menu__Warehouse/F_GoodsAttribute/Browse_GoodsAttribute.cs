@@ -7,11 +7,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
-using Zalmerex._Perst;
 using Zalmerex.DataBaseControlers.Class;
 using Zalmerex.DataBaseControlers.Class.F_GoodsAttribute;
 using Zalmerex.Utilities;
-using Zalmerex.DataBaseControlers.Class.F_Goods;
 namespace Zalmerex.Menu__Warehouse.F_GoodsAttribute
 {
     public class Browse_GoodsAttribute : Fennotro9Form

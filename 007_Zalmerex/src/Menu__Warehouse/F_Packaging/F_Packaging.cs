@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.Utilities.F_Packaging;
-using Zalmerex.Menu__Reports;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.DataBaseControlers.Class.F_Warehouse;
-using Zalmerex.ViewModel.F_Warehouse;
 using Zalmerex.ViewModel.F_Report.F_Packaging;
 using Zalmerex.DataBaseControlers.Class.F_Packaging;
 

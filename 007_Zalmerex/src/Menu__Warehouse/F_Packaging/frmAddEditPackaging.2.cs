@@ -9,13 +9,7 @@ using Zalmerex.ViewModel.F_Report.F_Packaging;
 using Zalmerex.DataBaseControlers.Class.F_Packaging;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using Zalmerex.DataBaseControlers.Class.F_Port;
-using Zalmerex.ViewModel.F_Accounting;
-using Zalmerex._Controlers.SettingControler;
 using System.Linq.Expressions;
-using Zalmerex.DataBaseControlers.Class.F_Violations;
-using Zalmerex.ViewModel.F_Labratory2.F_GridDefinition;
-using Zalmerex.Utilities.C_Message;
 
 namespace Zalmerex.Menu__Warehouse.F_Packaging
 {

@@ -6,10 +6,8 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.ViewModel.F_Report.F_Packaging;
 using Zalmerex.Utilities;
 using System.ComponentModel;
-using Zalmerex.DataBaseControlers.F_POSAndAccounting;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
-using Zalmerex.DataBaseControlers.F_Report.Packaging;
 
 namespace Zalmerex.Menu__Warehouse.F_Packaging
 {

@@ -1,5 +1,4 @@
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Properties;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Report.F_Packaging;

@@ -1,11 +1,8 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Facets;
-using Zalmerex.Menu__Warehouse.F_Product;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
 using Zalmerex.ViewModel.F_Report.F_Packaging;
-using Zalmerex.ViewModel.F_SaleInvoice;
-using DevComponents.DotNetBar;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -4,9 +4,6 @@ using System.Data;
 using System.Linq;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using RichTextBoxExtended;
 using System.Windows.Forms;
 using System.Resources;
 

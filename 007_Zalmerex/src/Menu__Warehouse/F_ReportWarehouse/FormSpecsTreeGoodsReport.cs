@@ -1,9 +1,5 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using RichTextBoxExtended;
-using Zalmerex.Reporting;
 using System.Windows.Forms;
 using System.Resources;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using Zalmerex.Connection;
 using Zalmerex.DataBaseControlers;
 using clsDataBase = Zalmerex.DataBaseControlers.clsDataBase;
 

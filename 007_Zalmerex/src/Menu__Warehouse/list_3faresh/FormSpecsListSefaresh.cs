@@ -1,9 +1,7 @@
 namespace Zalmerex.Menu__Warehouse.list_3faresh
 {
     using Zalmerex.DataBaseControlers;
-    using Zalmerex.Menu__Warehouse.Mantategh;
     using Zalmerex.Utilities;
-    using DevExpress.XtraEditors;
     using System;
     using System.Collections.Generic;
     using System.Data;

@@ -1,6 +1,5 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using Zalmerex.Menu__khzaneDari.AghsatWizard;
 
 namespace Zalmerex.Menu__khzaneDari.Aghsat
 {

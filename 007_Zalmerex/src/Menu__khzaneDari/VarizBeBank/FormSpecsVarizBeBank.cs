@@ -1,12 +1,7 @@
 using System.Windows.Forms;
 using Zalmerex.UserControls;
-using mFennotro.Data;
 using Zalmerex.Utilities;
-using mFennotro.Logic;
-using Janus.Windows.GridEX;
 using Zalmerex.DataBaseControlers;
-using mFennotro.Attachment;
-using mFennotro;
 
 namespace Zalmerex.Menu__khzaneDari.VarizBeBank
 {

@@ -2,12 +2,7 @@ using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Menu__khzaneDari._Naghdi;
 using Zalmerex.UserControls;
-using mFennotro.Data;
-using mFennotro.Logic;
-using Janus.Windows.GridEX;
 using Zalmerex.Utilities;
-using mFennotro.Attachment;
-using mFennotro;
 using Zalmerex.ViewModel;
 
 namespace Zalmerex.Menu__khzaneDari._Naghdi

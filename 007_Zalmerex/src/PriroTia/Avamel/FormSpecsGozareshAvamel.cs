@@ -1,6 +1,5 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using DevExpress.XtraBars;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using DevComponents.DotNetBar;
 
 namespace Zalmerex.PriroTia.Bazaryab
 {

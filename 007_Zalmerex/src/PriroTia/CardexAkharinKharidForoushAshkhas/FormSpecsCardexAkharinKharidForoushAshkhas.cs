@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using DevComponents.DotNetBar;
 using System.Collections.Generic;
 using Zalmerex.DataBaseControlers;
 using System;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using DevExpress.XtraEditors;
 using Zalmerex.UserControls;
 using System.Windows.Forms;
 

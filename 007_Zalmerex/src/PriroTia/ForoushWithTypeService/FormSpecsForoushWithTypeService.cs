@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using Zalmerex.UserControls;
 

@@ -4,11 +4,6 @@ using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using Zalmerex.UserControls;
-using Janus.Windows.GridEX;
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
-using DevExpress.XtraEditors;
-using DevExpress.Utils;
 
 namespace Zalmerex.PriroTia.MandehMojoudiPasAsKasrSefaresh
 {

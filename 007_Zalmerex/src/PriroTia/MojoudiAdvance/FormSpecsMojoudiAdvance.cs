@@ -1,7 +1,3 @@
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -11,7 +7,6 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using Zalmerex.UserControls;
 using Zalmerex.ViewModel;
-using Janus.Windows.GridEX;
 
 namespace Zalmerex.PriroTia.MojoudiAdvance
 {

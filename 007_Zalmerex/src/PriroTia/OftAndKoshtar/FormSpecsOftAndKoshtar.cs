@@ -1,9 +1,6 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
-using Zalmerex.PriroTia.PrintFactor;
-using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
 using System;
 using System.Collections.Generic;
 using System.Data;

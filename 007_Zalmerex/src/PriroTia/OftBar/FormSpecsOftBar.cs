@@ -1,7 +1,6 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
-using Zalmerex.PriroTia.PrintFactor;
 using System;
 using System.Collections.Generic;
 using System.Data;

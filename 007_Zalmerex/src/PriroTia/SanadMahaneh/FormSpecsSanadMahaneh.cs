@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraBars;
 
 
 namespace Zalmerex.PriroTia.SanadMahaneh

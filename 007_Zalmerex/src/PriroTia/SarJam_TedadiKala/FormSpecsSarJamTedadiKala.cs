@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using DevExpress.XtraEditors;
 
 namespace Zalmerex.PriroTia.SarJam_TedadiKala
 {

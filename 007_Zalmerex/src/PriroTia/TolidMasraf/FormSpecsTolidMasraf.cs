@@ -1,10 +1,6 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.Interfaces;
-using Zalmerex.ViewModel.Model;
 using clsDataBase;
-using DevExpress.XtraBars;
-using GMap.NET;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -8,7 +8,6 @@ using System.Linq;
 using Zalmerex.DataBaseControlers;
 using System.Data;
 using System.Drawing.Drawing2D;
-using CrystalDecisions.Shared;
 
 namespace Zalmerex.Start.BaresiyeInfo
 {

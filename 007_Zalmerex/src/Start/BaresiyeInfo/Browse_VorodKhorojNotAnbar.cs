@@ -10,8 +10,6 @@ using System.Linq.Expressions;
 using DevComponents.DotNetBar;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using CrystalDecisions.Shared;
-using Zalmerex.Properties;
 namespace Zalmerex.Start.BaresiyeInfo
 {
   public partial class Browse_VorodKhorojNotAnbar : Fennotro9Form

@@ -1,13 +1,9 @@
 using System;
-using Janus.Windows.GridEX;
 using Zalmerex.ServiceControlers;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.Api;
-using Zalmerex.ViewModel.OriginalData.Hesab.HesabViewModel;
 using System.Windows.Forms;
 using Zalmerex.ViewModel;
-using DevComponents.DotNetBar;
 using System.Data;
 using System.Data.SqlClient;
 

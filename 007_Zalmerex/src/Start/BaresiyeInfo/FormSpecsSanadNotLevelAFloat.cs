@@ -1,7 +1,5 @@
 using Zalmerex.ServiceControlers;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.Api;
-using Zalmerex.ViewModel.OriginalData.Hesab.HesabViewModel;
 using System.Windows.Forms;
 
 namespace Zalmerex.Start.BaresiyeInfo

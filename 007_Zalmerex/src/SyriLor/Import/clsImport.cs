@@ -2,7 +2,6 @@ using System;
 
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using Zalmerex.SyriLor.NewImportPOSUser;
 
 namespace Zalmerex.SyriLor.Import
 {

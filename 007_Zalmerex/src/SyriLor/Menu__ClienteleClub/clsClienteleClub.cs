@@ -10,25 +10,14 @@ using Zalmerex.UserControls;
 using Zalmerex.ViewModel;
 using Zalmerex.DataBaseControlers;
 
-using BLL.Menu__Customer;
-using Neodynamic.WinControls.BarcodeProfessional;
 
-using DevComponents.DotNetBar;
-using DevExpress.XtraEditors;
-using DevComponents.DotNetBar.Controls;
-using DevComponents.Editors;
 
 using System.Data.Sql;
 using System.Windows.Forms;
-using Janus.Windows.GridEX;
 using System.Data.SqlClient;
 
-using Microsoft.Reporting.WinForms;
 using System.Security.Cryptography;
 using System.Windows.Interop;
-using Zalmerex.Menu_Customer.Customer;
-using CrystalDecisions.Shared;
-using PosInterface;
 
 
 

@@ -1,8 +1,6 @@
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
-using DevExpress.XtraEditors;
-using Microsoft.Office.Interop.Word;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

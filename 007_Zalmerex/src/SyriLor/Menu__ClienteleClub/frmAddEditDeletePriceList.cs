@@ -2,7 +2,6 @@ using System;
 using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
 using Zalmerex.Utilities;
 using System.Linq.Expressions;
 using Zalmerex.DataBaseControlers;

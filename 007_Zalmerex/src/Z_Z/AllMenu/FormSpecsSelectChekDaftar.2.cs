@@ -7,9 +7,6 @@ using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
 
 using System.Timers;
-using DevComponents.DotNetBar;
-using DevComponents.Editors;
-using DevComponents.Editors.DateTimeAdv;
 
 
 

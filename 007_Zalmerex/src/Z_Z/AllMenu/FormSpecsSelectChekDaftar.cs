@@ -3,7 +3,6 @@ namespace Zalmerex.Z_Z.AllMenu
     using Zalmerex;
     using Zalmerex.DataBaseControlers;
     using Zalmerex.Utilities;
-    using DevComponents.DotNetBar;
     using System.Collections.Generic;
     using System.Windows.Forms;
 

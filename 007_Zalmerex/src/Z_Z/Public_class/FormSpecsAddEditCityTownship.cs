@@ -1,6 +1,5 @@
 using Zalmerex;
 using Zalmerex.Utilities;
-using Zalmerex.Z_Z.Public_function;
 using Zalmerex.Z_Z.Public_class;
 using System.Windows.Forms;
 

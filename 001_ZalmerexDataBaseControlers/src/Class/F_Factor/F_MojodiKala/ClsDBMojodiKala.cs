@@ -1,5 +1,4 @@
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.Stock;
 using System;
 using System.Collections.Generic;
 using System.Data;

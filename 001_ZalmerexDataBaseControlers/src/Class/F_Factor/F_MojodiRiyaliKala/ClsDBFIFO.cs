@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Data.OleDb;
-using Zalmerex.Dll.DataBaseConnection.Class.F_AlaseKala;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;

@@ -2,7 +2,6 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_AmaliatBRiz
 {
     #region Using
 
-    using Zalmerex.DataBaseControlers.Class.F_CF_ConfigAccounting;
     using Zalmerex.DataBaseControlers.Class.F_LevelKala;
     using Zalmerex.Utilities;
     using Zalmerex.ViewModel.F_Report.F_AmaliatBRiz;

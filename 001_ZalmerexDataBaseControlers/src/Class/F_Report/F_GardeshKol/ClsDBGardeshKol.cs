@@ -10,7 +10,6 @@ using System.Data.Linq.SqlClient;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Data;
-using Zalmerex.DataBaseControlers.Class.Search;
 namespace Zalmerex.DataBaseControlers.Class.F_Report.F_GardeshKol
 {
     public partial class clsDBGardeshKol

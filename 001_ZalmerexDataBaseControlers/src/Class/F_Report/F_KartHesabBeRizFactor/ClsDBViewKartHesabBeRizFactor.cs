@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Zalmerex.Sanad.ClassHesabSanad;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 using System.Data;
 using System.Data.Linq;
 using System.Data.SqlClient;
 using Zalmerex.DataBaseControlers.Class;
-using Zalmerex.DataBaseControlers.Class.Kala;
-using Zalmerex.DataBaseControlers.Class.FaktorSell;
-using Zalmerex.DataBaseControlers.Class.Search;
 namespace Zalmerex.DataBaseControlers.Class.F_Report.F_KartHesabBeRizFactor
 {
     public class ClsDBViewKartHesabBeRizFactor

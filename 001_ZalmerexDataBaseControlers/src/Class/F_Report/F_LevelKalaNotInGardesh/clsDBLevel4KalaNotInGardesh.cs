@@ -3,7 +3,6 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_LevelKalaNotInGardesh
     using Zalmerex.DataBaseControlers;
     using Zalmerex.DataBaseControlers.Class;
     using Zalmerex.DataBaseControlers.Class.F_LevelKala;
-    using Zalmerex.DataBaseControlers.Class.F_LevelKalaGardesh;
     using Zalmerex.Utilities;
     using System;
     using System.Collections.Generic;

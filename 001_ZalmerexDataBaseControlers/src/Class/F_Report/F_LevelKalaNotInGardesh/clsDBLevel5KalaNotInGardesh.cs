@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using Zalmerex.ViewModel.Properties;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using Zalmerex.DataBaseModel;
 using Zalmerex.DataBaseControlers.Class.F_LevelKala;
 
 namespace Zalmerex.DataBaseControlers.Class.F_Report.F_LevelKalaNotInGardesh

@@ -1,8 +1,5 @@
-using Zalmerex.Utilities.Classes;
 using System.Data.Linq;
 using System.Windows.Forms;
-using Zalmerex.ViewModel.Reports.F_ReportRFM;
-using Zalmerex.DataBaseControlers.LinqFiles;
 namespace Zalmerex.DataBaseControlers.Class.F_Report.F_ReportRFM
 {
     /// <summary>

@@ -2,8 +2,6 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.Facets;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.F_Kala;
-using RichTextBoxExtended;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -14,8 +12,6 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
 using Zalmerex.IxlaFen;
 using System.Linq;
-using Zalmerex.Ginpar___Addons.Toolbars.Checkbox.ComboBox;
-using DevComponents.DotNetBar;
 using Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor;
 
 namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor

@@ -1,10 +1,6 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using DevExpress.XtraBars;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Properties;
 
 namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.UserControls.Mojodi;
 using Zalmerex.UserControls;
 
 namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._2_Mojoudi_Kala

@@ -6,12 +6,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Zalmerex.IxlaFen.MainSaleForm;
-using Zalmerex.ViewModel.Letter.Construction;
-using Zalmerex.Utilities.Model;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors;
 using static clsPublicFunction;
 
 namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._6_Cardex_Kala

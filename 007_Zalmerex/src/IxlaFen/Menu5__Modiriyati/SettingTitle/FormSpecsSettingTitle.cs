@@ -1,9 +1,4 @@
 using System.Windows.Forms;
-using Zalmerex.ModuleControlers;
-using Zalmerex.ViewModel.SettingTitleViewModel;
-using Zalmerex.IxlaFen.Menu3_Sanaiee.Setting;
-using Zalmerex.Model;
-using Zalmerex.Model.SettingTitleModel;
 
 namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
 {

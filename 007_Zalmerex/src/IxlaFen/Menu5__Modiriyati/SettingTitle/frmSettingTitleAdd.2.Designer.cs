@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using Zalmerex.Zahar;
 using Zalmerex;
 namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
 {

@@ -5,7 +5,6 @@ using System.Data;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 using System.Collections.Generic;
-using Zalmerex.IxlaFen.XtraForms.Sanad;
 using Zalmerex.ViewModel;
 
 namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle

@@ -1,14 +1,12 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using Zalmerex.IxlaFen.DatabaseTableData;
 using System.Data.Linq;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using Zalmerex.Facets;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.ServiceControlers;
-using Zalmerex.IxlaFen.DatabaseTableData.Person;
 using Zalmerex.UserControls;
 
 namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle

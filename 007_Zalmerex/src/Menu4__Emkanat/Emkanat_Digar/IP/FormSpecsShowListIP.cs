@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Zalmerex.SyriLor.Menu4__Emkanat.Emkanat_Digar.IP;
 
 namespace Zalmerex.Menu4__Emkanat.Emkanat_Digar.IP
 {

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Zalmerex.BlockInformation;
-using Zalmerex.controllers;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Menu__BuySale.Kharid.ListKharid;
 using Zalmerex.Menu__BuySale.ReportBuySell;
-using Zalmerex.Menu__BuySell.Dialog_BuySell;
 using Zalmerex.Utilities;
 using clsDataBase = Zalmerex.DataBaseControlers.clsDataBase;
 

@@ -7,10 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.UserControls;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraGrid;
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
 
 namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
 {

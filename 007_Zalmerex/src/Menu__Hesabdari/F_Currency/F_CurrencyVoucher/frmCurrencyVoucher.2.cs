@@ -7,23 +7,10 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using Zalmerex.DataBaseControler.DbSqlDataEdit.Factor;
-using PosInterface;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors.ButtonPanel;
-using SadadController.lib;
 using System.Collections.Concurrent;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraEditors.ViewInfo;
-using mCoreLib.UserControls;
 using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
 
 namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher

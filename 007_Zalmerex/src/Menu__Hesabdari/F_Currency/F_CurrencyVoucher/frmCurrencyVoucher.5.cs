@@ -1,10 +1,5 @@
-using DevExpress.Utils.Win;
 using Zalmerex;         
-using Zalmerex.DataBaseControlers.AccDataSetTableAdapters;
-using Zalmerex.Lib;                  
 using Zalmerex.Utilities;                           
-using DevExpress.XtraGrid.Views.Base;       
-using DevExpress.XtraGrid.Views.BandedGrid;     
 using System;      
 using System.Linq;              
 using System.Windows.Forms;  

@@ -13,7 +13,6 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
     using DevExpress.XtraGrid.Views.BandedGrid;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
-    using Properties;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -7,8 +7,6 @@ using System.Data.Linq;
 using System.Xml.Linq;
 using System.IO;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Events;
-using DevComponents.DotNetBar.SuperGrid;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 

@@ -6,12 +6,9 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Linq;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.DataBaseControlers.Class.A_General.Users;
 using Zalmerex.DataBaseControlers.Class.F_Report.F_BedehBestan;
 using Zalmerex.ViewModel.F_Report.F_BedehBestan;
 using Zalmerex.Utilities;
-using Zalmerex.DataBaseControlers.Class.F_Report.F_Tafzili;
-using Zalmerex.Reports.Class;
 using Zalmerex.ServiceControlers;
 namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
 {

@@ -12,7 +12,6 @@ using Zalmerex.DataBaseControlers.Class.F_Report.F_ReportRasHesab;
 using Zalmerex.UserControls;
 using Zalmerex.ServiceControlers;
 using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.F_ReportRasHesab
 {

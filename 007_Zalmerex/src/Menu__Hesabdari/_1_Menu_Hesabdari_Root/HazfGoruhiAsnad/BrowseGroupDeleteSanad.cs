@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using DevComponents.DotNetBar;
 using System.Data;
 
 namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad

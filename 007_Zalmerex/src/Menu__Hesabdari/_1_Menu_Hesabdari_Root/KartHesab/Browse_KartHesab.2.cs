@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.TabaghatEtebarat.RPT;
 using Zalmerex.ServiceControlers;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;

@@ -1,18 +1,8 @@
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Managment.Classes;
-using Zalmerex.mPrint;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Report.F_KartHesab;
 using clsPublicFunction;
-using GMap.NET;
-using GMap.NET.MapProviders;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-using Janus.Windows.GridEX;
-using mCoreLib.Global;
-using mCoreLib.Report;
-using RulerControl;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -21,7 +11,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Zalmerex.Utilities.Threading;
 
 
 namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab

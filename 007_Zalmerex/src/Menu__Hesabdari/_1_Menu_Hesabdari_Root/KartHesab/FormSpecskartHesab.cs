@@ -5,7 +5,6 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using System.Windows.Forms;
 using clsDataBase;
-using DevExpress.XtraEditors;
 
 namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
 {

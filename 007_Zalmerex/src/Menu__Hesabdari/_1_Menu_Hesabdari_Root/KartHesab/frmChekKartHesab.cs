@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.Namayeshgahs;
-using Zalmerex.ViewModel.Darmans;
 
 
 namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab

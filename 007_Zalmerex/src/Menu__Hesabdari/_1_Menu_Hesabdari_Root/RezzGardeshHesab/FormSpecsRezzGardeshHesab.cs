@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using DevExpress.XtraEditors;
-using DevExpress.XtraBars;
 
 namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.RezzGardeshHesab
 {

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.UserControls;
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
 using Zalmerex.DataBaseControlers;
 
 namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.list_asnad

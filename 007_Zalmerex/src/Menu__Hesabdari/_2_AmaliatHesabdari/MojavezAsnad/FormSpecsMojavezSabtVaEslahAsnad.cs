@@ -4,9 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
-using DevExpress.XtraEditors;
 using Zalmerex.DataBaseControlers;
-using DevComponents.DotNetBar;
 
 namespace Zalmerex.Menu__Hesabdari._2_AmaliatHesabdari.MojavezAsnad
 {

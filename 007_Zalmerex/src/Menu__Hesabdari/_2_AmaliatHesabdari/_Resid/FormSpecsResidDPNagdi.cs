@@ -1,11 +1,8 @@
 using Zalmerex.Utilities;
 using Zalmerex.UserControls;
 using System.Windows.Forms;
-using DevExpress.XtraCharts;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Menu__Hesabdari._4_BrowseList;
 using Zalmerex.Menu__Hesabdari._3_Menu_Taraz;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace Zalmerex.Menu__Hesabdari._2_AmaliatHesabdari._Resid
 {

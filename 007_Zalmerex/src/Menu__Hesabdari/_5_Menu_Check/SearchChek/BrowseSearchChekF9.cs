@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using System.Linq;
-using DevExpress.XtraEditors;
 
 namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
 {

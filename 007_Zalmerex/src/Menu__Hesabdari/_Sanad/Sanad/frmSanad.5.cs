@@ -6,8 +6,6 @@ using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Menu__Hesabdari._Sanad.Sanad;
-using Zalmerex.Properties;
-using DevExpress.Utils;
 using System.Data.Linq;
 
 namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad {

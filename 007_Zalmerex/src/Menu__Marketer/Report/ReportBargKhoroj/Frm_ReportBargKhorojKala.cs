@@ -3,13 +3,8 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.ControlTools;
-using DevExpress.XtraCharts;
-using DevExpress.XtraEditors;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
-using POS_PC;
-using RichTextBoxExtended;
 
 namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
 {

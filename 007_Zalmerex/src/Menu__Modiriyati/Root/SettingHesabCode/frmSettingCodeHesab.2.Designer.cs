@@ -4,7 +4,6 @@ using System.Drawing;
 
 using System.Windows.Forms;
 
-using DevComponents.DotNetBar.Controls;
 
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;

@@ -8,8 +8,6 @@ using Zalmerex;
 using Zalmerex.Utilities;
 using Zalmerex.UserControls;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Report;
-using Zalmerex.ViewModel.General;
 
 namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
 {

@@ -1,7 +1,6 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.ViewModel;
 using System;
-using DevExpress.XtraEditors;
 
 namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 using System.Windows.Forms;
-using Zalmerex.Connection;
 
 namespace Zalmerex.Menu__Warehouse.Level_Afloat.HesabLevel
 {

@@ -9,7 +9,6 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Tax;
-using Zalmerex.IxlaFen._Factor.Form;
 using DevComponents.DotNetBar;
 
 namespace Zalmerex.IxlaFen._Factor._Detial_.Form

@@ -1,5 +1,4 @@
 using Zalmerex.Utilities;
-using Zalmerex.Utilities.ACoreUtilities;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Data.Linq;
