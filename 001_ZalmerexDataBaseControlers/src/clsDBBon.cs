@@ -5,7 +5,7 @@ using Zalmerex.Utilities;
 using System.Linq.Expressions;
 using System.Data.Linq;
 using System.Data;
-using DstFactor;
+using static Zalmerex.DataBaseControlers.DstFactor;
 
 namespace Zalmerex.DataBaseControlers
 {

@@ -5,7 +5,7 @@ using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using DstFactor;
+using static Zalmerex.DataBaseControlers.DstFactor;
 
 namespace Zalmerex.DataBaseControlers
 {

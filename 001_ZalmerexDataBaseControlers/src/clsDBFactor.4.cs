@@ -3,7 +3,6 @@ namespace Zalmerex.DataBaseControlers
     using Class.F_ClienteleClub;
     using Class.F_Cost;
     using Class.F_Packaging;
-    using DstFactor;
     using Newtonsoft.Json;
     using System;
     using System.Collections.Generic;

@@ -5,7 +5,7 @@ using System.Data.Linq;
 using System.Data.Linq.SqlClient;
 using System.Linq;
 using System.Transactions;
-using DstFactor;
+using static Zalmerex.DataBaseControlers.DstFactor;
 using Zalmerex.DataBaseControlers.Class.F_Cost;
 using System.Data;
 

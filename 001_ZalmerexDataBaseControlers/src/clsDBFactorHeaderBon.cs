@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using Zalmerex.Utilities;
 using System.Data;
 using System.Data.Linq;
-using DstFactor;
+using static Zalmerex.DataBaseControlers.DstFactor;
 
 namespace Zalmerex.DataBaseControlers
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using ClsDBcalendar;
+using static Zalmerex.DataBaseControlers.ClsDBcalendar;
 using Zalmerex.Utilities;
 
 namespace Zalmerex.DataBaseControlers

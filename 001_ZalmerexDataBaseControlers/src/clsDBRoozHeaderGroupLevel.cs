@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
-using DstFactor;
+using static Zalmerex.DataBaseControlers.DstFactor;
 using Zalmerex.Utilities;
 using System.Windows.Forms;
 using System.Linq.Expressions;

@@ -5,7 +5,6 @@ using Zalmerex.Utilities;
 using System.Linq.Expressions;
 using System.Data.Linq;
 using System.Data;
-using DstFactor;
 
 namespace Zalmerex.DataBaseControlers
 {

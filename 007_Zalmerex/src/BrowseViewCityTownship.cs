@@ -5,7 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 using System.Linq.Expressions;
 using DevComponents.DotNetBar;
 using Microsoft.Win32;

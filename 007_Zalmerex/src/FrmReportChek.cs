@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.IO;
 using Zalmerex.DataBaseControlers;
 using Zalmerex;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 namespace Zalmerex
 {
     public partial class FrmReportChek : Fennotro9Form

@@ -4,7 +4,7 @@ namespace Zalmerex
     using Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala;
     using Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiKala;
     using Zalmerex.Utilities;
-    using clsPublicFunction;
+    using static Zalmerex.clsPublicFunction;
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;

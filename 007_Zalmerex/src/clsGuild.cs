@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 using Zalmerex.Utilities;
 using System.Linq.Expressions;
 

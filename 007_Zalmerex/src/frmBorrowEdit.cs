@@ -5,7 +5,7 @@ using Zalmerex.UserControls;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 
 namespace Zalmerex
 {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 using Zalmerex.ViewModel;
 using System.Linq;
 

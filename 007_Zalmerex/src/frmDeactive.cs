@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using clsPublicFunction;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 

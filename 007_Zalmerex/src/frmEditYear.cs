@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 namespace Zalmerex

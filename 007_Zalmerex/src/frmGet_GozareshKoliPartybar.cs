@@ -2,7 +2,7 @@
 
 using System;
 using System.Windows.Forms;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 
 
 using System.Windows.Forms.DataVisualization.Charting;

@@ -7,8 +7,8 @@ using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.ViewModel;
 using Zalmerex.UserControls;
-using clsDataBase;
-using clsPublicFunction;
+using static Zalmerex.clsDataBase;
+using static Zalmerex.clsPublicFunction;
 
 namespace Zalmerex
 {

@@ -9,7 +9,6 @@ using System.Data.Linq.SqlClient;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
 using Zalmerex.ServiceControlers;
-using clsPublicFunction;
 using System.Linq.Expressions;
 
 namespace Zalmerex

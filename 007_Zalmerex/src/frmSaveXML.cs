@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 using System.IO;
-using Zalmerex.UserControls.NewUCGroupPanel;
 
 namespace Zalmerex
 {

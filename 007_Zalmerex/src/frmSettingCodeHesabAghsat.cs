@@ -5,9 +5,8 @@ using System;
 using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
-using clsDataBase;
 using System.Collections.Generic;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 
 namespace Zalmerex
 {

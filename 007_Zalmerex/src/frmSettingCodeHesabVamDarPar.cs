@@ -7,7 +7,7 @@ using System.Data.Linq;
 using Zalmerex.Utilities;
 using Zalmerex.UserControls;
 using Zalmerex.DataBaseControlers;
-using clsDataBase;
+using static Zalmerex.clsDataBase;
 
 namespace Zalmerex
 {

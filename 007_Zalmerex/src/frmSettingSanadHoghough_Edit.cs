@@ -1,11 +1,10 @@
 using Zalmerex.DataBaseControlers;
-using clsPublicFunction;
 using Zalmerex.Utilities;
 using System;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.UserControls;
-using clsDataBase;
+using static Zalmerex.clsDataBase;
 namespace Zalmerex
 {
     public partial class frmSettingSanadHoghough_Edit : Fennotro9Form

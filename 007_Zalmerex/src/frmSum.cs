@@ -5,7 +5,6 @@ using Zalmerex.Utilities;
 using Zalmerex.UserControls;
 using System.Data.SqlClient;
 using Zalmerex.DataBaseControlers;
-using clsPublicFunction;
 namespace Zalmerex
 {
 	public partial class frmSum : Fennotro9Form

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Facets;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 
 namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
 {

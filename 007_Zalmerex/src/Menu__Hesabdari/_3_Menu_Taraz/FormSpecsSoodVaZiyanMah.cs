@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using clsPublicFunction;
 
 namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using clsDataBase;
+using static Zalmerex.clsDataBase;
 namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
 {
     public partial class FormSpecsTaraz : FormSpecsParent

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.DataBaseControlers.Class.F_Anbar;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 
 namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice
 {

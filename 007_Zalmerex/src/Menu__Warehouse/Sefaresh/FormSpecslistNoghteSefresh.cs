@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using clsPublicFunction;
 
 namespace Zalmerex.Menu__Warehouse.Sefaresh
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using clsPublicFunction;
 using System.Linq;
 
 namespace Zalmerex.Menu__Warehouse.serial

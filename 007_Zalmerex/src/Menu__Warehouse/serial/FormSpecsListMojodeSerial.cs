@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 using System.Linq;
 
 namespace Zalmerex.Menu__Warehouse.serial

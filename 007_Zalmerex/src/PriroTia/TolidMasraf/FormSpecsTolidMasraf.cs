@@ -1,6 +1,5 @@
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using clsDataBase;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Facets;
 using Zalmerex.Facets.validation;

@@ -1,5 +1,5 @@
 using Zalmerex.Utilities;
-using DstFactor;
+using static Zalmerex.DataBaseControlers.DstFactor;
 using System.Linq;
 
 namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Data;
 using System.Data.Linq;
 using System.Collections.Generic;
-using DstFactor;
+using static Zalmerex.DataBaseControlers.DstFactor;
 
 namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher
 {

@@ -9,7 +9,6 @@ using System.Data.Linq.Mapping;
 using System.Data.Linq.SqlClient;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using Data;
 namespace Zalmerex.DataBaseControlers.Class.F_Report.F_GardeshKol
 {
     public partial class clsDBGardeshKol

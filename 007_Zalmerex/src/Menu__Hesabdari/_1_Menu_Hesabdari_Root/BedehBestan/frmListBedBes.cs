@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using Zalmerex.Utilities;
 using Zalmerex;
-using clsDataBase;
+using static Zalmerex.clsDataBase;
 using Zalmerex.UserControls;
 using Zalmerex.DataBaseControlers;
 

@@ -9,8 +9,8 @@ using Zalmerex.ServiceControlers;
 using Zalmerex.DataBaseControlers;
 using System.Data;
 using Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab;
-using clsDataBase;
-using clsPublicFunction;
+using static Zalmerex.clsDataBase;
+using static Zalmerex.clsPublicFunction;
 using Zalmerex.ViewModel.F_Report.F_ReportRasHesab;
 
 namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab

@@ -2,7 +2,7 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Report.F_KartHesab;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 using System;
 using System.Collections;
 using System.Collections.Generic;

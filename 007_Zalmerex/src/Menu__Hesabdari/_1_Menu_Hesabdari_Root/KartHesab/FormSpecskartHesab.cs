@@ -4,7 +4,6 @@ using System.Linq;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using System.Windows.Forms;
-using clsDataBase;
 
 namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
 {

@@ -3,8 +3,8 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
 	using Zalmerex.DataBaseControlers;
 	using Zalmerex.UserControls;
 	using Zalmerex.Utilities;
-	using clsDataBase;
-	using clsPublicFunction;
+	using static Zalmerex.clsDataBase;
+	using static Zalmerex.clsPublicFunction;
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;
