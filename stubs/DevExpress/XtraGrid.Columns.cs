@@ -1,0 +1,95 @@
+// Stand-in for DevExpress.XtraGrid.Columns: a grid column names the field it shows, its caption, width,
+// order and editor; the host grid builds a DataGridView column from it.
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith }
+
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool AllowFocus { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool ShowCaption { get; set; } = true;
+        public bool ShowInCustomizationForm { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; }
+    }
+
+    public class OptionsColumnFilter
+    {
+        public bool AllowAutoFilter { get; set; } = true;
+        public bool AllowFilter { get; set; } = true;
+        public AutoFilterCondition AutoFilterCondition { get; set; }
+    }
+
+    public class OptionsColumnEditForm
+    {
+        public bool StartNewRow { get; set; }
+        public int VisibleIndex { get; set; }
+    }
+
+    public class GridColumn : Component
+    {
+        private int visibleIndex = -1;
+        private bool visible;
+        public string Name { get; set; }
+        public string FieldName { get; set; } = "";
+        public string Caption { get; set; }
+        public int Width { get; set; } = 75;
+        public object Tag { get; set; }
+        public int VisibleIndex { get => visible ? visibleIndex : -1; set { visibleIndex = value; visible = value >= 0; } }
+        public bool Visible { get => visible; set => visible = value; }
+        public RepositoryItem ColumnEdit { get; set; }
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+        public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
+        public ColumnView View { get; internal set; }
+        internal DataGridViewColumn Shown;
+
+        internal DataGridViewColumn CreateGridColumn(ColumnView view)
+        {
+            View = view;
+            DataGridViewColumn c = ColumnEdit is RepositoryItemCheckEdit
+                ? new DataGridViewCheckBoxColumn()
+                : (DataGridViewColumn)new DataGridViewColumn(new GridEditorCell());
+            c.Name = string.IsNullOrEmpty(Name) ? FieldName : Name;
+            c.DataPropertyName = FieldName;
+            c.HeaderText = OptionsColumn.ShowCaption ? (Caption ?? FieldName) : "";
+            c.Width = Width;
+            c.Visible = Visible;
+            c.ReadOnly = !OptionsColumn.AllowEdit || OptionsColumn.ReadOnly || !view.Editable;
+            c.Tag = this;
+            if (AppearanceCell.Font != null) c.DefaultCellStyle.Font = AppearanceCell.Font;
+            if (!AppearanceCell.ForeColor.IsEmpty) c.DefaultCellStyle.ForeColor = AppearanceCell.ForeColor;
+            if (!AppearanceCell.BackColor.IsEmpty) c.DefaultCellStyle.BackColor = AppearanceCell.BackColor;
+            if (AppearanceHeader.Font != null) c.HeaderCell.Style.Font = AppearanceHeader.Font;
+            Shown = c;
+            return c;
+        }
+    }
+
+    public class GridColumnCollection : List<GridColumn>
+    {
+        public GridColumn this[string fieldName] => Find(c => c.FieldName == fieldName || c.Name == fieldName);
+        public GridColumn ColumnByFieldName(string fieldName) => this[fieldName];
+    }
+
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridColumn Column { get; }
+        public ColumnSortOrder SortOrder { get; }
+    }
+
+    public class GridColumnSortInfoCollection : List<GridColumnSortInfo> { }
+}
