@@ -7,9 +7,6 @@ namespace Zalmerex.Facets
 {
     public partial class clsFaDB
     { 
-        public System.Data.DataTable dtAdvancedManufactoringFormula;
-        public System.Data.DataTable dtAnbar;
-        public System.Data.DataTable dtAnbarLevelKala;
 
         #region FaDB
  
@@ -17,17 +14,17 @@ namespace Zalmerex.Facets
         {
             // This column and the key columns of the other two tables are the only ones given the
             // trailing "1, 1, true" arguments, so it is the column that identifies a formula row.
-            AddColumnToDT(dtAdvancedManufactoringFormula, "CodeFormul", EnSqlType.Long, 8, false, true, new FKey(), "((0))", false, "کد فرمول", string.Empty, false, EnSetrr.All, 1, 1, true);
-            AddColumnToDT(dtAdvancedManufactoringFormula, "NameFormul", EnSqlType.NChar, 100, false, false, new FKey(), "('')", false, UtilitiesMessage.نام_فرمول + "▓1", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAdvancedManufactoringFormula, "CodeFormul", EnSqlType.bigint, 8, false, true, new FKey(), "((0))", false, "کد فرمول", string.Empty, false, EnSetrr.All, 1, 1, true);
+            AddColumnToDT(dtAdvancedManufactoringFormula, "NameFormul", EnSqlType.nvarchar, 100, false, false, new FKey(), "('')", false, UtilitiesMessage.نام_فرمول + "▓1", string.Empty, true, EnSetrr.All);
             // The item code links back to anbar.code_cala by name, so renaming either column
             // breaks this link.
-            AddColumnToDT(dtAdvancedManufactoringFormula, "code_cala", EnSqlType.Money, 8, false, false, new FKey(false, "anbar", "code_cala", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Orange, string.Empty, string.Empty), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAdvancedManufactoringFormula, "code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Orange, string.Empty, string.Empty), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, true, EnSetrr.All);
             // The default is null, unlike the "((0))" used on the other numeric columns here.
-            AddColumnToDT(dtAdvancedManufactoringFormula, "DefaultFormul", EnSqlType.Bit, 1, false, false, new FKey(), null, true, UtilitiesMessage.فرمول_پیش_فرض, string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAdvancedManufactoringFormula, "DefaultFormul", EnSqlType.bit, 1, false, false, new FKey(), null, true, UtilitiesMessage.فرمول_پیش_فرض, string.Empty, false, EnSetrr.All);
             // LengthPrice is a const declared further down. C# allows that inside the class, so
             // price columns in every table share one size of 19.3.
-            AddColumnToDT(dtAdvancedManufactoringFormula, "mozd", EnSqlType.Money, LengthPrice, false, false, new FKey(), "((0))", false, "مزد" + "▓1", string.Empty, false, EnSetrr.All);
-            AddColumnToDT(dtAdvancedManufactoringFormula, "Sarbar", EnSqlType.Money, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.سربار + "▓1", string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAdvancedManufactoringFormula, "mozd", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "مزد" + "▓1", string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAdvancedManufactoringFormula, "Sarbar", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.سربار + "▓1", string.Empty, false, EnSetrr.All);
 
         }
         /// <summary>
@@ -36,114 +33,109 @@ namespace Zalmerex.Facets
         /// </summary>
         public void loadAnbar()
         {
-            AddColumnToDT(dtAnbar, "recIndex", EnSqlType.Long, 8, true, false, new FKey(), null, false, "شماره رکورد" + "▓0", string.Empty, false, EnSetrr.All);
-            AddColumnToDT(dtAnbar, "name", EnSqlType.NChar, 350, false, false, new FKey(), "('')", false, UtilitiesMessage.نام_کالا + "▓1", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "recIndex", EnSqlType.bigint, 8, true, false, new FKey(), null, false, "شماره رکورد" + "▓0", string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "name", EnSqlType.nvarchar, 350, false, false, new FKey(), "('')", false, UtilitiesMessage.نام_کالا + "▓1", string.Empty, true, EnSetrr.All);
             // Fractional sizes such as 12.3, 10.5, 5.2 and 9.3 are passed where other columns pass
             // whole byte lengths. They are the size argument for a Money column, not a byte count.
-            AddColumnToDT(dtAnbar, "tedad", EnSqlType.Money, 12.3, false, false, new FKey(), "((0))", false, UtilitiesMessage.تعداد + "▓1", string.Empty, false, EnSetrr.All);
-            AddColumnToDT(dtAnbar, "vahed", EnSqlType.NChar, 20, false, false, new FKey(), "('')", false, UtilitiesMessage.واحد + "▓1", string.Empty, true, EnSetrr.All);
-            AddColumnToDT(dtAnbar, "decimal", EnSqlType.Int, 4, false, false, new FKey(), "((0))", false, "تعداد رقم اعشار کالا" + "▓1", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "tedad", EnSqlType.numeric, 12.3, false, false, new FKey(), "((0))", false, UtilitiesMessage.تعداد + "▓1", string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "vahed", EnSqlType.nvarchar, 20, false, false, new FKey(), "('')", false, UtilitiesMessage.واحد + "▓1", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "decimal", EnSqlType.@int, 4, false, false, new FKey(), "((0))", false, "تعداد رقم اعشار کالا" + "▓1", string.Empty, true, EnSetrr.All);
             // A size of 4 is given here, while the item code and account codes on this table use 8
             // and 18.
-            AddColumnToDT(dtAnbar, "type_code", EnSqlType.Money, 4, false, false, new FKey(false, "type", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, string.Empty), "((0))", false, UtilitiesMessage.کد_گروه + "▓1", string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "type_code", EnSqlType.numeric, 4, false, false, new FKey(false, "type", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, string.Empty), "((0))", false, UtilitiesMessage.کد_گروه + "▓1", string.Empty, false, EnSetrr.All);
             // The item code carries the same trailing "1, 1, true" arguments as the formula and
             // level keys. AdvancedManufactoringFormula and AnbarLevelKala both point at this
             // column.
-            AddColumnToDT(dtAnbar, "code_cala", EnSqlType.Money, 8, false, true, new FKey(), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, true, EnSetrr.All, 1, 1, true);
-            AddColumnToDT(dtAnbar, "price_for", EnSqlType.Money, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_نقد + "▓1", string.Empty, true, EnSetrr.LCand2and3);
-            AddColumnToDT(dtAnbar, "price_for2", EnSqlType.Money, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_روال + "▓1", string.Empty, true, EnSetrr.LCand2and3);
-            AddColumnToDT(dtAnbar, "price_for3", EnSqlType.Money, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مدت + "▓1", string.Empty, true, EnSetrr.LCand2and3);
-            AddColumnToDT(dtAnbar, "price_for4", EnSqlType.Money, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_دیگر + "▓1", string.Empty, true, EnSetrr.LCand2and3);
-            AddColumnToDT(dtAnbar, "price_kh", EnSqlType.Money, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_خرید + "▓1", string.Empty, true, EnSetrr.LCand2and3);
+            AddColumnToDT(dtAnbar, "code_cala", EnSqlType.numeric, 8, false, true, new FKey(), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, true, EnSetrr.All, 1, 1, true);
+            AddColumnToDT(dtAnbar, "price_for", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_نقد + "▓1", string.Empty, true, EnSetrr.LCand2and3);
+            AddColumnToDT(dtAnbar, "price_for2", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_روال + "▓1", string.Empty, true, EnSetrr.LCand2and3);
+            AddColumnToDT(dtAnbar, "price_for3", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مدت + "▓1", string.Empty, true, EnSetrr.LCand2and3);
+            AddColumnToDT(dtAnbar, "price_for4", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_دیگر + "▓1", string.Empty, true, EnSetrr.LCand2and3);
+            AddColumnToDT(dtAnbar, "price_kh", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_خرید + "▓1", string.Empty, true, EnSetrr.LCand2and3);
             // The default is built from the enum, so changing the numeric value of
             // EnShowType.BaseGoods changes the default stored for new rows.
-            AddColumnToDT(dtAnbar, "TypeShow", EnSqlType.Tinyint, 1, false, false, new FKey(), "((" + Zalmerex.Utilities.clsMath.val_intEnum(EnShowType.BaseGoods).ToString() + "))", false, "نمایش" + "▓1");
+            AddColumnToDT(dtAnbar, "TypeShow", EnSqlType.tinyint, 1, false, false, new FKey(), "((" + Zalmerex.Utilities.clsMath.val_intEnum(EnShowType.BaseGoods).ToString() + "))", false, "نمایش" + "▓1");
             // The four account links (hes_codd, hes_codd2, CodeTamin, CodeHazenehKerayeh) all
             // target hesab.code. They differ only in the last FKey argument, "1" to "4", so each
             // needs its own distinct value.
-            AddColumnToDT(dtAnbar, "hes_codd", EnSqlType.Money, 18, false, false, new FKey(true, "hesab", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, "1"), "((0))", false, "کد مرتبط با حساب 1" + "▓1", string.Empty, false, EnSetrr.All);
-            AddColumnToDT(dtAnbar, "hes_codd2", EnSqlType.Money, 18, false, false, new FKey(true, "hesab", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, "2"), "((0))", false, "کد مرتبط با حساب 2" + "▓1", string.Empty, false, EnSetrr.All);
-            AddColumnToDT(dtAnbar, "in_baste", EnSqlType.Money, 10.5, false, false, new FKey(), "((0))", false, UtilitiesMessage.تعداد_در_بسته + "▓1", string.Empty, true, EnSetrr.AnbarRepairM_DisallowZeroPrice);
-            AddColumnToDT(dtAnbar, "fanni", EnSqlType.NChar, 35, false, false, new FKey(), "('')", false, UtilitiesMessage.شماره_فنی + "▓1", string.Empty, true, EnSetrr.FaceFois_EM_AddWarranty_Groupgoods_EM);
-            AddColumnToDT(dtAnbar, "khdm", EnSqlType.Money, 1, false, false, new FKey(), "((0))", false, "خدماتی" + "▓1", string.Empty, true, EnSetrr.All);
-            AddColumnToDT(dtAnbar, "dars_mal", EnSqlType.Money, 5.2, false, false, new FKey(), "((0))", true, UtilitiesMessage.درصد_مالیات + "▓1", string.Empty, true, EnSetrr.AnbarRepairM);
-            AddColumnToDT(dtAnbar, "dars_ava", EnSqlType.Money, 5.2, false, false, new FKey(), "((0))", true, UtilitiesMessage.درصد_عوارض + "▓1", string.Empty, true, EnSetrr.AnbarRepairM);
+            AddColumnToDT(dtAnbar, "hes_codd", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, "1"), "((0))", false, "کد مرتبط با حساب 1" + "▓1", string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "hes_codd2", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, "2"), "((0))", false, "کد مرتبط با حساب 2" + "▓1", string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "in_baste", EnSqlType.numeric, 10.5, false, false, new FKey(), "((0))", false, UtilitiesMessage.تعداد_در_بسته + "▓1", string.Empty, true, EnSetrr.AnbarRepairM_DisallowZeroPrice);
+            AddColumnToDT(dtAnbar, "fanni", EnSqlType.nvarchar, 35, false, false, new FKey(), "('')", false, UtilitiesMessage.شماره_فنی + "▓1", string.Empty, true, EnSetrr.FaceFois_EM_AddWarranty_Groupgoods_EM);
+            AddColumnToDT(dtAnbar, "khdm", EnSqlType.numeric, 1, false, false, new FKey(), "((0))", false, "خدماتی" + "▓1", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "dars_mal", EnSqlType.numeric, 5.2, false, false, new FKey(), "((0))", true, UtilitiesMessage.درصد_مالیات + "▓1", string.Empty, true, EnSetrr.AnbarRepairM);
+            AddColumnToDT(dtAnbar, "dars_ava", EnSqlType.numeric, 5.2, false, false, new FKey(), "((0))", true, UtilitiesMessage.درصد_عوارض + "▓1", string.Empty, true, EnSetrr.AnbarRepairM);
             // This column gets no default and no EnSetrr argument, so it uses whatever the omitted
             // parameters default to.
-            AddColumnToDT(dtAnbar, "BusyUser", EnSqlType.NChar, 50, false, false, new FKey(), null, true, "کاربر جاری" + "▓0", string.Empty, false);
-            AddColumnToDT(dtAnbar, "chegali", EnSqlType.Money, 7.2, false, false, new FKey(), "((0))", true, UtilitiesMessage.چگالی + "▓1", string.Empty, false);
-            AddColumnToDT(dtAnbar, "porsant", EnSqlType.Float, 8, false, false, new FKey(), "((0))", true, UtilitiesMessage.پورسانت + "▓1", string.Empty, false);
-            AddColumnToDT(dtAnbar, "porsantType", EnSqlType.Tinyint, 1, false, false, new FKey(), "((0))", false, UtilitiesMessage.نوع_پورسانت + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "BusyUser", EnSqlType.nvarchar, 50, false, false, new FKey(), null, true, "کاربر جاری" + "▓0", string.Empty, false);
+            AddColumnToDT(dtAnbar, "chegali", EnSqlType.numeric, 7.2, false, false, new FKey(), "((0))", true, UtilitiesMessage.چگالی + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "porsant", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", true, UtilitiesMessage.پورسانت + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "porsantType", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, UtilitiesMessage.نوع_پورسانت + "▓1", string.Empty, false);
             // Event_ID and Event_Row default to -1 rather than 0, so 0 stays a possible real value
             // while -1 marks a row with no event.
-            AddColumnToDT(dtAnbar, "Event_ID", EnSqlType.Long, 8, false, false, new FKey(), "((-1))", false, "شماره رخداد" + "▓0", string.Empty, false);
-            AddColumnToDT(dtAnbar, "Event_Row", EnSqlType.Int, 4, false, false, new FKey(), "((-1))", false, "سطر رخداد" + "▓0", string.Empty, false);
+            AddColumnToDT(dtAnbar, "Event_ID", EnSqlType.bigint, 8, false, false, new FKey(), "((-1))", false, "شماره رخداد" + "▓0", string.Empty, false);
+            AddColumnToDT(dtAnbar, "Event_Row", EnSqlType.@int, 4, false, false, new FKey(), "((-1))", false, "سطر رخداد" + "▓0", string.Empty, false);
             // Unlike mozd and Sarbar on the formula table, these two have a null default here.
-            AddColumnToDT(dtAnbar, "mozd", EnSqlType.Money, LengthPrice, false, false, new FKey(), null, true, "مزد" + "▓1", string.Empty, false);
-            AddColumnToDT(dtAnbar, "Sarbar", EnSqlType.Money, LengthPrice, false, false, new FKey(), null, true, UtilitiesMessage.سربار + "▓1", string.Empty, false);
-            AddColumnToDT(dtAnbar, "ModatTasvieh", EnSqlType.Int, 4, false, false, new FKey(), "((0))", false, UtilitiesMessage.مدت_تسویه + "▓1", string.Empty, false);
-            AddColumnToDT(dtAnbar, "CodeTamin", EnSqlType.Money, 18, false, false, new FKey(true, "hesab", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, "3"), "((0))", false, "تامین کننده" + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "mozd", EnSqlType.numeric, LengthPrice, false, false, new FKey(), null, true, "مزد" + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "Sarbar", EnSqlType.numeric, LengthPrice, false, false, new FKey(), null, true, UtilitiesMessage.سربار + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "ModatTasvieh", EnSqlType.@int, 4, false, false, new FKey(), "((0))", false, UtilitiesMessage.مدت_تسویه + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "CodeTamin", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, "3"), "((0))", false, "تامین کننده" + "▓1", string.Empty, false);
             // The default is the numeric value of default(EnTypeCalc), the enum member equal to
             // zero, turned into text inside "((...))".
-            AddColumnToDT(dtAnbar, "typecalc", EnSqlType.Tinyint, 1, false, false, new FKey(), "((" + Zalmerex.Utilities.clsMath.val_byteEnum(default(EnTypeCalc)).ToString() + "))", false, "", "");
+            AddColumnToDT(dtAnbar, "typecalc", EnSqlType.tinyint, 1, false, false, new FKey(), "((" + Zalmerex.Utilities.clsMath.val_byteEnum(default(EnTypeCalc)).ToString() + "))", false, "", "");
             // The default is the SQL Server newid() expression, so the database fills in the value
             // itself when an insert leaves it out.
-            AddColumnToDT(dtAnbar, "RecordID", EnSqlType.NewUniqueID, 0, false, false, new FKey(), "(newid())", false, "", string.Empty, false);
-            AddColumnToDT(dtAnbar, "ConsumerPrice", EnSqlType.Money, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مصرف_کننده + "▓0", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", string.Empty, false);
+            AddColumnToDT(dtAnbar, "ConsumerPrice", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مصرف_کننده + "▓0", string.Empty, true, EnSetrr.All);
             // A size of -1 is passed for this text column instead of a positive length.
-            AddColumnToDT(dtAnbar, "Description", EnSqlType.NChar, -1, false, false, new FKey(), "('')", false, "توضیحات" + "▓0", string.Empty, true, EnSetrr.All);
-            AddColumnToDT(dtAnbar, "MojoudiType", EnSqlType.Tinyint, 1, false, false, new FKey(), "((0))", false, "نوع محاسبه موجودی" + "▓1", string.Empty, false);
-            AddColumnToDT(dtAnbar, "weight", EnSqlType.Money, 9.3, false, false, new FKey(), "((0))", false, UtilitiesMessage.وزن + "▓1", string.Empty, false);
-            AddColumnToDT(dtAnbar, "ConsumerPrice2", EnSqlType.Money, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مصرف_کننده_2 + "▓0", string.Empty, true, EnSetrr.All);
-            AddColumnToDT(dtAnbar, "ConsumerPrice3", EnSqlType.Money, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مصرف_کننده_3 + "▓0", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "Description", EnSqlType.nvarchar, -1, false, false, new FKey(), "('')", false, "توضیحات" + "▓0", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "MojoudiType", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, "نوع محاسبه موجودی" + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "weight", EnSqlType.numeric, 9.3, false, false, new FKey(), "((0))", false, UtilitiesMessage.وزن + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "ConsumerPrice2", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مصرف_کننده_2 + "▓0", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "ConsumerPrice3", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مصرف_کننده_3 + "▓0", string.Empty, true, EnSetrr.All);
             // The empty-string default differs from the null passed elsewhere for columns without
             // a default. " 1=1 " is passed as an always-true condition text.
-            AddColumnToDT(dtAnbar, "GoodsUnit_ID", EnSqlType.Int, 0, false, false, new FKey(false, "GoodsUnit", "ID", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Orange, " 1=1 ", ""), "", true, string.Empty);
+            AddColumnToDT(dtAnbar, "GoodsUnit_ID", EnSqlType.@int, 0, false, false, new FKey(false, "GoodsUnit", "ID", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Orange, " 1=1 ", ""), "", true, string.Empty);
             // fanni through fanni5 share one caption. Only the suffix after ▓ (1 to 5) tells them
             // apart, so it should follow the column number.
-            AddColumnToDT(dtAnbar, "fanni2", EnSqlType.NChar, 35, false, false, new FKey(), "('')", false, UtilitiesMessage.شماره_فنی + "▓2", string.Empty, true, EnSetrr.FaceFois_EM_AddWarranty_Groupgoods_EM);
-            AddColumnToDT(dtAnbar, "fanni3", EnSqlType.NChar, 35, false, false, new FKey(), "('')", false, UtilitiesMessage.شماره_فنی + "▓3", string.Empty, true, EnSetrr.FaceFois_EM_AddWarranty_Groupgoods_EM);
-            AddColumnToDT(dtAnbar, "fanni4", EnSqlType.NChar, 35, false, false, new FKey(), "('')", false, UtilitiesMessage.شماره_فنی + "▓4", string.Empty, true, EnSetrr.FaceFois_EM_AddWarranty_Groupgoods_EM);
-            AddColumnToDT(dtAnbar, "fanni5", EnSqlType.NChar, 35, false, false, new FKey(), "('')", false, UtilitiesMessage.شماره_فنی + "▓5", string.Empty, true, EnSetrr.FaceFois_EM_AddWarranty_Groupgoods_EM);
-            AddColumnToDT(dtAnbar, "Guarantee", EnSqlType.Money, 6, false, false, new FKey(), "((0))", false, UtilitiesMessage.گارانتی + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "fanni2", EnSqlType.nvarchar, 35, false, false, new FKey(), "('')", false, UtilitiesMessage.شماره_فنی + "▓2", string.Empty, true, EnSetrr.FaceFois_EM_AddWarranty_Groupgoods_EM);
+            AddColumnToDT(dtAnbar, "fanni3", EnSqlType.nvarchar, 35, false, false, new FKey(), "('')", false, UtilitiesMessage.شماره_فنی + "▓3", string.Empty, true, EnSetrr.FaceFois_EM_AddWarranty_Groupgoods_EM);
+            AddColumnToDT(dtAnbar, "fanni4", EnSqlType.nvarchar, 35, false, false, new FKey(), "('')", false, UtilitiesMessage.شماره_فنی + "▓4", string.Empty, true, EnSetrr.FaceFois_EM_AddWarranty_Groupgoods_EM);
+            AddColumnToDT(dtAnbar, "fanni5", EnSqlType.nvarchar, 35, false, false, new FKey(), "('')", false, UtilitiesMessage.شماره_فنی + "▓5", string.Empty, true, EnSetrr.FaceFois_EM_AddWarranty_Groupgoods_EM);
+            AddColumnToDT(dtAnbar, "Guarantee", EnSqlType.numeric, 6, false, false, new FKey(), "((0))", false, UtilitiesMessage.گارانتی + "▓1", string.Empty, false);
             // The three sangFromKup columns share one caption as well and are told apart only by
             // ▓1 to ▓3.
-            AddColumnToDT(dtAnbar, "sangFromKup1", EnSqlType.Money, 9.3, false, false, new FKey(), "((0))", false, "برآورد میزان سنگ دهی هر تن کوپ" + "▓1", string.Empty, false);
-            AddColumnToDT(dtAnbar, "sangFromKup2", EnSqlType.Money, 9.3, false, false, new FKey(), "((0))", false, "برآورد میزان سنگ دهی هر تن کوپ" + "▓2", string.Empty, false);
-            AddColumnToDT(dtAnbar, "sangFromKup3", EnSqlType.Money, 9.3, false, false, new FKey(), "((0))", false, "برآورد میزان سنگ دهی هر تن کوپ" + "▓3", string.Empty, false);
-            AddColumnToDT(dtAnbar, "sangKhdmMohit", EnSqlType.Tinyint, 1, false, false, new FKey(), "((0))", false, "محاسبه محیط در کالای خدماتی" + "▓1", string.Empty, false);
-            AddColumnToDT(dtAnbar, "EstimateTolidWithKala", EnSqlType.Money, 9.3, false, false, new FKey(), "((0))", false, "برآورد متراژ تولیدی سنگ به ازاء یک واحد از این کالا" + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "sangFromKup1", EnSqlType.numeric, 9.3, false, false, new FKey(), "((0))", false, "برآورد میزان سنگ دهی هر تن کوپ" + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "sangFromKup2", EnSqlType.numeric, 9.3, false, false, new FKey(), "((0))", false, "برآورد میزان سنگ دهی هر تن کوپ" + "▓2", string.Empty, false);
+            AddColumnToDT(dtAnbar, "sangFromKup3", EnSqlType.numeric, 9.3, false, false, new FKey(), "((0))", false, "برآورد میزان سنگ دهی هر تن کوپ" + "▓3", string.Empty, false);
+            AddColumnToDT(dtAnbar, "sangKhdmMohit", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, "محاسبه محیط در کالای خدماتی" + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "EstimateTolidWithKala", EnSqlType.numeric, 9.3, false, false, new FKey(), "((0))", false, "برآورد متراژ تولیدی سنگ به ازاء یک واحد از این کالا" + "▓1", string.Empty, false);
             // The timestamp column type is filled in by the database on every update, so nothing
             // should write row_version directly.
-            AddColumnToDT(dtAnbar, "DTSendToWC", EnSqlType.NDateTime, 0, false, false, new FKey(), "", true, "تاریخ ساعت ارسال کامرس", string.Empty, false);
-            AddColumnToDT(dtAnbar, "row_version", EnSqlType.Timestamp, 0, false, false, new FKey(), "", true, "رو ورژن", string.Empty, false);
-            AddColumnToDT(dtAnbar, "checked", EnSqlType.Money, 1, false, false, new FKey(), "((0))", false, "بررسی شده", string.Empty, false);
+            AddColumnToDT(dtAnbar, "DTSendToWC", EnSqlType.datetime, 0, false, false, new FKey(), "", true, "تاریخ ساعت ارسال کامرس", string.Empty, false);
+            AddColumnToDT(dtAnbar, "row_version", EnSqlType.timestamp, 0, false, false, new FKey(), "", true, "رو ورژن", string.Empty, false);
+            AddColumnToDT(dtAnbar, "checked", EnSqlType.numeric, 1, false, false, new FKey(), "((0))", false, "بررسی شده", string.Empty, false);
 
             // The target table and column names come from the taxstuff type and its ID property
             // instead of literals, so renaming them in code keeps this link in step.
-            AddColumnToDT(dtAnbar, "TaxStuffID", EnSqlType.Money, 13, false, false, new FKey(false, typeof(taxstuff).Name, clsStaticFunction.GetPropertName(() => new taxstuff().ID), (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Green, " 1=1 ", ""), null, true);
-            AddColumnToDT(dtAnbar, "CodeHazenehKerayeh", EnSqlType.Money, 18, false, false, new FKey(true, "hesab", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, "4"), "((0))", false, "هزینه کرایه" + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "TaxStuffID", EnSqlType.numeric, 13, false, false, new FKey(false, typeof(taxstuff).Name, clsStaticFunction.GetPropertName(() => new taxstuff().ID), (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Green, " 1=1 ", ""), null, true);
+            AddColumnToDT(dtAnbar, "CodeHazenehKerayeh", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, "4"), "((0))", false, "هزینه کرایه" + "▓1", string.Empty, false);
             // This link passes EnSultCondition.NoSelect, where the other links pass SingleSelect.
-            AddColumnToDT(dtAnbar, "CurrencyUnitsID", EnSqlType.Int, 0, false, false, new FKey(false, "CurrencyUnits", "ID", (byte)EnSultCondition.NoSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, string.Empty), null, true, "نوع ارز خرید", "", false);
-            AddColumnToDT(dtAnbar, "CurrencyPrice", EnSqlType.Money, LengthPrice, false, false, new FKey(), "((0))", false, "فی ارزی", string.Empty, false);
-            AddColumnToDT(dtAnbar, "ProfitPercentage", EnSqlType.Money, 8, false, false, new FKey(), "((0))", false, "درصد سود", string.Empty, false);
+            AddColumnToDT(dtAnbar, "CurrencyUnitsID", EnSqlType.@int, 0, false, false, new FKey(false, "CurrencyUnits", "ID", (byte)EnSultCondition.NoSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, string.Empty), null, true, "نوع ارز خرید", "", false);
+            AddColumnToDT(dtAnbar, "CurrencyPrice", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "فی ارزی", string.Empty, false);
+            AddColumnToDT(dtAnbar, "ProfitPercentage", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "درصد سود", string.Empty, false);
             // ProfitPercentage through ProfitPercentagePr7 are seven parallel columns with
             // identical settings. Only the name and caption number change.
-            AddColumnToDT(dtAnbar, "ProfitPercentagePr2", EnSqlType.Money, 8, false, false, new FKey(), "((0))", false, "درصد سود 2", string.Empty, false);
-            AddColumnToDT(dtAnbar, "ProfitPercentagePr3", EnSqlType.Money, 8, false, false, new FKey(), "((0))", false, "درصد سود 3", string.Empty, false);
-            AddColumnToDT(dtAnbar, "ProfitPercentagePr4", EnSqlType.Money, 8, false, false, new FKey(), "((0))", false, "درصد سود 4", string.Empty, false);
-            AddColumnToDT(dtAnbar, "ProfitPercentagePr5", EnSqlType.Money, 8, false, false, new FKey(), "((0))", false, "درصد سود 5", string.Empty, false);
-            AddColumnToDT(dtAnbar, "ProfitPercentagePr6", EnSqlType.Money, 8, false, false, new FKey(), "((0))", false, "درصد سود 6", string.Empty, false);
-            AddColumnToDT(dtAnbar, "ProfitPercentagePr7", EnSqlType.Money, 8, false, false, new FKey(), "((0))", false, "درصد سود 7", string.Empty, false);
-            AddColumnToDT(dtAnbar, "expense", EnSqlType.Money, 8, false, false, new FKey(), "((0))", false, "هزینه ها", string.Empty, false);
-            AddColumnToDT(dtAnbar, "NumberOfRandPrice", EnSqlType.Int, 0, false, false, new FKey(), "((0))", false, "تعداد رقم رند قیمت", string.Empty, false);
-            AddColumnToDT(dtAnbar, "Currency", EnSqlType.Money, 12, false, false, new FKey(), "((0))", false, "قیمت ارز", string.Empty, false);
+            AddColumnToDT(dtAnbar, "ProfitPercentagePr2", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "درصد سود 2", string.Empty, false);
+            AddColumnToDT(dtAnbar, "ProfitPercentagePr3", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "درصد سود 3", string.Empty, false);
+            AddColumnToDT(dtAnbar, "ProfitPercentagePr4", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "درصد سود 4", string.Empty, false);
+            AddColumnToDT(dtAnbar, "ProfitPercentagePr5", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "درصد سود 5", string.Empty, false);
+            AddColumnToDT(dtAnbar, "ProfitPercentagePr6", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "درصد سود 6", string.Empty, false);
+            AddColumnToDT(dtAnbar, "ProfitPercentagePr7", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "درصد سود 7", string.Empty, false);
+            AddColumnToDT(dtAnbar, "expense", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "هزینه ها", string.Empty, false);
+            AddColumnToDT(dtAnbar, "NumberOfRandPrice", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "تعداد رقم رند قیمت", string.Empty, false);
+            AddColumnToDT(dtAnbar, "Currency", EnSqlType.numeric, 12, false, false, new FKey(), "((0))", false, "قیمت ارز", string.Empty, false);
         }
-        /// <summary>
-        /// Shared size for price columns in all three tables. Changing it changes every column that
-        /// uses it.
-        /// </summary>
-        public const double LengthPrice = 19.3;
         /// <summary>
         /// Defines attribute levels per item. Both IDSettingLevelKala and code_cala carry the
         /// trailing "1, 1, true" arguments, so a row is identified by the pair.
@@ -152,11 +144,11 @@ namespace Zalmerex.Facets
         {
             // The default comes from EnIDSettingLevelKala.NotSet, and the enum name is passed as
             // the last argument.
-            AddColumnToDT(dtAnbarLevelKala, "IDSettingLevelKala", EnSqlType.Tinyint, 0, false, true, new FKey(false, "settinglevelkala", "ID", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Orange, "", ""), "((" + Zalmerex.Utilities.clsMath.val_intEnum(EnIDSettingLevelKala.NotSet).ToString() + "))", false, "کد مشخصه کالا", string.Empty, false, EnSetrr.All, 1, 1, true, "EnIDSettingLevelKala");
+            AddColumnToDT(dtAnbarLevelKala, "IDSettingLevelKala", EnSqlType.tinyint, 0, false, true, new FKey(false, "settinglevelkala", "ID", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Orange, "", ""), "((" + Zalmerex.Utilities.clsMath.val_intEnum(EnIDSettingLevelKala.NotSet).ToString() + "))", false, "کد مشخصه کالا", string.Empty, false, EnSetrr.All, 1, 1, true, "EnIDSettingLevelKala");
             // The target is derived from the anbar type and its code_cala property, so it follows
             // a rename of that property.
-            AddColumnToDT(dtAnbarLevelKala, "code_cala", EnSqlType.Money, 8, false, true, new FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName(() => new anbar().code_cala), (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Orange, " 1=1 ", ""), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, false, EnSetrr.All, 1, 1, true);
-            AddColumnToDT(dtAnbarLevelKala, "RecordID", EnSqlType.NewUniqueID, 0, false, false, new FKey(), "(newid())", false, "", string.Empty, false);
+            AddColumnToDT(dtAnbarLevelKala, "code_cala", EnSqlType.numeric, 8, false, true, new FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName(() => new anbar().code_cala), (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Orange, " 1=1 ", ""), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, false, EnSetrr.All, 1, 1, true);
+            AddColumnToDT(dtAnbarLevelKala, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", string.Empty, false);
         }
 
         #endregion

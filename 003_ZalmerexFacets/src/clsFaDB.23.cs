@@ -12,7 +12,6 @@ namespace Zalmerex.Facets
         //****************************************************
         #region FactorHeaderGovTax
 
-        public DataTable dtFactorHeaderGovTax;
 
         /// <summary>
         /// Builds the column layout for the tax-authority submission state of a sales invoice.
@@ -24,7 +23,7 @@ namespace Zalmerex.Facets
             //ستون و کلید
             this.AddColumnToDT(this.dtFactorHeaderGovTax,
                     enTable.ID,
-                    EnSqlType.Integer,
+                    EnSqlType.@int,
                     0,
                     true,
                     true,
@@ -35,7 +34,7 @@ namespace Zalmerex.Facets
             // tax-submission row can name another row as its parent.
             this.AddColumnToDT(this.dtFactorHeaderGovTax,
                     enTable.ParentFactorHeaderGovTaxID,
-                    EnSqlType.Integer,
+                    EnSqlType.@int,
                     0,
                     false,
                     false,
@@ -45,7 +44,7 @@ namespace Zalmerex.Facets
             // کلید های خارجی جدول فاکتور سر برگ
             this.AddColumnToDT(dtFactorHeaderGovTax,
             enTable.kh_for,
-            EnSqlType.int8,
+            EnSqlType.numeric,
             4,
             false,
             false,
@@ -56,7 +55,7 @@ namespace Zalmerex.Facets
             // factorheader and both must be filled for the reference to resolve.
             this.AddColumnToDT(dtFactorHeaderGovTax,
             enTable.factor,
-            EnSqlType.int8,
+            EnSqlType.numeric,
             7,
             false,
             false,
@@ -167,7 +166,7 @@ namespace Zalmerex.Facets
             // one is written explicitly.
             this.AddColumnToDT(this.dtFactorHeaderGovTax,
                     enTable.DataTimeSend,
-                    EnSqlType.DateTime,
+                    EnSqlType.datetime,
                     1,
                     false,
                     false,
@@ -188,7 +187,7 @@ namespace Zalmerex.Facets
 
             this.AddColumnToDT(this.dtFactorHeaderGovTax,
                     enTable.TaxeSerial,
-                    EnSqlType.int8,
+                    EnSqlType.numeric,
                     10,
                     false,
                     false,
@@ -239,7 +238,6 @@ namespace Zalmerex.Facets
         //***************************************************
         #region FactorHeaderDetail
 
-        public DataTable dtFactorHeaderDetail;
 
         /// <summary>
         /// Holds the invoice image as a companion row keyed only by kh_for and factor. As the
@@ -255,7 +253,7 @@ namespace Zalmerex.Facets
             // به جدول افزایشی اضافه کنیم
             this.AddColumnToDT(this.dtFactorHeaderDetail,
             enTable.kh_for,
-            EnSqlType.int8,
+            EnSqlType.numeric,
             4,
             false,
             false,
@@ -264,7 +262,7 @@ namespace Zalmerex.Facets
 
             this.AddColumnToDT(this.dtFactorHeaderDetail,
             enTable.factor,
-            EnSqlType.int8,
+            EnSqlType.numeric,
             7,
             false,
             false,
@@ -276,7 +274,7 @@ namespace Zalmerex.Facets
             // must be matched wherever "Img" is read.
             this.AddColumnToDT(this.dtFactorHeaderDetail,
             "Img",
-                           EnSqlType.Image,
+                           EnSqlType.image,
                            -1,
                            false,
                            false,
@@ -290,7 +288,6 @@ namespace Zalmerex.Facets
 
         #region FactorHeaderBon
 
-        public DataTable dtFactorHeaderBon;
 
         /// <summary>
         /// Links an invoice header to a voucher (bon). Type records whether the invoice adds to or
@@ -301,7 +298,7 @@ namespace Zalmerex.Facets
             //ستون و کلید
             this.AddColumnToDT(this.dtFactorHeaderBon,
                     enTable.ID,
-                    EnSqlType.Integer,
+                    EnSqlType.@int,
                     4,
                     true,
                     true,
@@ -314,20 +311,20 @@ namespace Zalmerex.Facets
             // member column must keep the identical name.
             this.AddColumnToDT(this.dtFactorHeaderBon,
                    enTable.Bon_ID,
-                    EnSqlType.Integer,
+                    EnSqlType.@int,
                     4,
                     false,
                     false, new FKey(false, typeof(bon).Name, enTable.ID, 1, 1), null, false, UtilitiesMessage.Empty, "UQ_FactorheaderBon_BonKhforFactor");
 
             // کلید های خارجی جدول فاکتور سر برگ
             this.AddColumnToDT(dtFactorHeaderBon,
-            enTable.kh_for, EnSqlType.int8, 4
+            enTable.kh_for, EnSqlType.numeric, 4
             , false, false,
             new FKey(false, typeof(factorheader).Name, enTable.kh_for, 1, 1)
                         , null, false, UtilitiesMessage.عملیات, "UQ_FactorheaderBon_BonKhforFactor");
 
             this.AddColumnToDT(dtFactorHeaderBon,
-            enTable.factor, EnSqlType.int8, 7
+            enTable.factor, EnSqlType.numeric, 7
             , false, false,
             new FKey(false, typeof(factorheader).Name, enTable.factor, 1, 1), null, false, UtilitiesMessage.فاکتور, "UQ_FactorheaderBon_BonKhforFactor");
             //پایان کلید های خارجی
@@ -348,7 +345,6 @@ namespace Zalmerex.Facets
         //***************************************************
         #region FactorHeaderLevelAfloat
 
-        public DataTable dtFactorHeaderLevelAfloat;
 
         /// <summary>
         /// Same shape as FactorHeaderBon, but it links to a floating account level (Levelafloat)
@@ -359,7 +355,7 @@ namespace Zalmerex.Facets
             //ستون و کلید
             this.AddColumnToDT(this.dtFactorHeaderLevelAfloat,
                     enTable.ID,
-                    EnSqlType.Integer,
+                    EnSqlType.@int,
                     4,
                     true,
                     true,
@@ -380,13 +376,13 @@ namespace Zalmerex.Facets
 
             // کلید های خارجی جدول فاکتور سر برگ
             this.AddColumnToDT(dtFactorHeaderLevelAfloat,
-            enTable.kh_for, EnSqlType.int8, 4
+            enTable.kh_for, EnSqlType.numeric, 4
             , false, false,
             new FKey(false, typeof(factorheader).Name, enTable.kh_for, 1, 1)
                         , null, false, UtilitiesMessage.عملیات, "UQ_FactorHeaderLevelAfloat_LevelKhforFactor");
 
             this.AddColumnToDT(dtFactorHeaderLevelAfloat,
-            enTable.factor, EnSqlType.int8, 7
+            enTable.factor, EnSqlType.numeric, 7
             , false, false,
             new FKey(false, typeof(factorheader).Name, enTable.factor, 1, 1), null, false, UtilitiesMessage.فاکتور, "UQ_FactorHeaderLevelAfloat_LevelKhforFactor");
             //پایان کلید های خارجی
@@ -407,7 +403,6 @@ namespace Zalmerex.Facets
         //****************************************************
         #region FactorHeaderTel
 
-        public DataTable dtFactorHeaderTel;
 
         /// <summary>
         /// Links phone numbers to an invoice. It has no ID column. Tel_ID, kh_for and factor are
@@ -425,13 +420,13 @@ namespace Zalmerex.Facets
             new FKey(false, typeof(tel).Name, tel.EnumProperties.telId.ToString(), 1, 0), null, false, UtilitiesMessage.کد_تلفن);
 
             this.AddColumnToDT(dtFactorHeaderTel,
-            enTable.kh_for, EnSqlType.int8, 4
+            enTable.kh_for, EnSqlType.numeric, 4
             , false, true,
             new FKey(false, typeof(factorheader).Name, enTable.kh_for, 1, 0)
                         , null, false, UtilitiesMessage.عملیات);
 
             this.AddColumnToDT(dtFactorHeaderTel,
-            enTable.factor, EnSqlType.int8, 7
+            enTable.factor, EnSqlType.numeric, 7
             , false, true,
             new FKey(false, typeof(factorheader).Name, enTable.factor, 1, 0), null, false, UtilitiesMessage.فاکتور);
 
@@ -442,7 +437,6 @@ namespace Zalmerex.Facets
         //****************************************************
         #region FactorManufactoringformula
 
-        public DataTable dtFactorManufactoringformula;
 
         /// <summary>
         /// Links invoice lines to production formulas. Its keys point at factor, not factorheader,
@@ -458,7 +452,7 @@ namespace Zalmerex.Facets
             // به جدول افزایشی اضافه کنیم
             this.AddColumnToDT(this.dtFactorManufactoringformula,
             enTable.kh_for,
-            EnSqlType.int8,
+            EnSqlType.numeric,
             4,
             false,
             true,
@@ -467,7 +461,7 @@ namespace Zalmerex.Facets
 
             this.AddColumnToDT(this.dtFactorManufactoringformula,
             enTable.factor,
-            EnSqlType.int8,
+            EnSqlType.numeric,
             7,
             false,
             true,
@@ -476,7 +470,7 @@ namespace Zalmerex.Facets
 
             this.AddColumnToDT(this.dtFactorManufactoringformula,
             enTable.radif,
-            EnSqlType.int8,
+            EnSqlType.bigint,
             8,
             false,
             true,
@@ -498,7 +492,6 @@ namespace Zalmerex.Facets
         //****************************************************
         #region FactorPrint
 
-        public DataTable dtFactorPrint;
 
         /// <summary>
         /// Print history of an invoice: which event printed it, the page range, the number of
@@ -521,14 +514,14 @@ namespace Zalmerex.Facets
             // به جدول افزایشی اضافه کنیم
             this.AddColumnToDT(dtFactorPrint
             , enTable.kh_for
-            , EnSqlType.int8, 4
+            , EnSqlType.numeric, 4
             , false, true,
             new FKey(false, typeof(factorheader).Name, enTable.kh_for, 1, 1), null,false, UtilitiesMessage.عملیات);
 
 
             this.AddColumnToDT(dtFactorPrint
             , enTable.factor
-            , EnSqlType.int8, 7
+            , EnSqlType.numeric, 7
             , false, true,
             new FKey(false, typeof(factorheader).Name, enTable.factor, 1, 1), null, false, UtilitiesMessage.فاکتور);
 
@@ -543,19 +536,19 @@ namespace Zalmerex.Facets
             // The page range and copy count all default to 0.
             this.AddColumnToDT(dtFactorPrint
             , enTable.FromPage
-            , EnSqlType.Integer, 4
+            , EnSqlType.@int, 4
             , false, false,
             new FKey(), "((0))");
 
             this.AddColumnToDT(dtFactorPrint
             , enTable.ToPage
-            , EnSqlType.Integer, 4
+            , EnSqlType.@int, 4
             , false, false,
             new FKey(), "((0))");
 
             this.AddColumnToDT(dtFactorPrint
             , enTable.Copies
-            , EnSqlType.Integer, 4
+            , EnSqlType.@int, 4
             , false, false,
             new FKey(), "((0))");
 
@@ -570,7 +563,6 @@ namespace Zalmerex.Facets
         //****************************************************
         #region FactorRoozH
 
-        public DataTable dtFactorRoozH;
 
         /// <summary>
         /// Links an invoice header to an accounting document (roozheader) through san_no. Event_ID
@@ -585,7 +577,7 @@ namespace Zalmerex.Facets
             // به جدول افزایشی اضافه کنیم
             this.AddColumnToDT(this.dtFactorRoozH,
             enTable.kh_for,
-            EnSqlType.int8,
+            EnSqlType.numeric,
             4,
             false,
             true,
@@ -594,7 +586,7 @@ namespace Zalmerex.Facets
 
             this.AddColumnToDT(this.dtFactorRoozH,
             enTable.factor,
-            EnSqlType.int8,
+            EnSqlType.numeric,
             7,
             false,
             true,
@@ -603,7 +595,7 @@ namespace Zalmerex.Facets
 
             this.AddColumnToDT(this.dtFactorRoozH,
             enTable.san_no,
-            EnSqlType.int8,
+            EnSqlType.numeric,
             7,
             false,
             true,
@@ -621,7 +613,7 @@ namespace Zalmerex.Facets
 
             this.AddColumnToDT(this.dtFactorRoozH,
             enTable.Event_Row
-            , EnSqlType.Integer, 4
+            , EnSqlType.@int, 4
             , false, false, new FKey(), "((0))", false);
 
             // The default here is string.Empty, while other columns without a default pass null.
@@ -646,7 +638,6 @@ namespace Zalmerex.Facets
         //****************************************************
         #region FactorChane
 
-        public DataTable dtFactorChane;
         /// <summary>
         /// A single-column table holding only sh_ttl, whose value defaults to 0.
         /// </summary>
@@ -654,7 +645,7 @@ namespace Zalmerex.Facets
         {
             this.AddColumnToDT(this.dtFactorChane,
                     "sh_ttl",
-                    EnSqlType.int8,
+                    EnSqlType.numeric,
                     6,
                     false,
                     true,
@@ -666,7 +657,6 @@ namespace Zalmerex.Facets
         //****************************************************
         #region FactorChecked
 
-        public DataTable dtFactorChecked;
         /// <summary>
         /// Delivery check per invoice line. kh_for, factor and radif point at the factor line, and
         /// date and time record the delivery.
@@ -676,7 +666,7 @@ namespace Zalmerex.Facets
 
             this.AddColumnToDT(this.dtFactorChecked,
             enTable.kh_for,
-            EnSqlType.int8,
+            EnSqlType.numeric,
             4,
             false,
             true,
@@ -685,7 +675,7 @@ namespace Zalmerex.Facets
 
             this.AddColumnToDT(this.dtFactorChecked,
             enTable.factor,
-            EnSqlType.int8,
+            EnSqlType.numeric,
             7,
             false,
             true,
@@ -694,7 +684,7 @@ namespace Zalmerex.Facets
 
             this.AddColumnToDT(this.dtFactorChecked,
             enTable.radif,
-            EnSqlType.int8,
+            EnSqlType.bigint,
             8,
             false,
             true,

@@ -5,20 +5,13 @@ namespace Zalmerex.Facets
 {
     public partial class clsFaDB
     {
-        /// <summary>
-        /// Shared length for every money column built with it (mandehh, etebar and etebar2 in
-        /// hesab; Mandeh and MandehEtebar in HesabMandeh). A change here alters all of them at
-        /// once. The value is a double so it can carry a digits.scale pair, the same style as the
-        /// 12.3 passed for tedad.
-        /// </summary>
-        public const double LengthPrice = 19.3;
 
         /// <summary>
         /// Guild table: an ID column plus a 30-character name that defaults to an empty string.
         /// </summary>
         public void loadGuild()
         {
-            AddColumnToDT(dtGuild, "ID", EnSqlType.int_, 4, true, true, new FKey(), null, false, "آی دی صنف", "");
+            AddColumnToDT(dtGuild, "ID", EnSqlType.@int, 4, true, true, new FKey(), null, false, "آی دی صنف", "");
             AddColumnToDT(dtGuild, "GuildName", EnSqlType.nvarchar, 30, false, false, new FKey(), "('')", false, "نام واحد", "");
         }
         /// <summary>
@@ -40,12 +33,12 @@ namespace Zalmerex.Facets
         /// </summary>
         public void loadHelpForUseFoods()
         {
-            AddColumnToDT(dtHelpForUseFoods, "ID", EnSqlType.int_, 0, true, true, new FKey(), "", false, "شناسه", "", false, EnSetrr.T1111, 1, 1, true);
-            AddColumnToDT(dtHelpForUseFoods, "WaterHeat", EnSqlType.float_, 0, false, false, new FKey(), null, false, "دمای آب", "");
-            AddColumnToDT(dtHelpForUseFoods, "code_rang", EnSqlType.int_, 0, false, false, new FKey(false, "level1kala", "IDLevel1", 1, 1, "", ""), null, true, "کد سطح شناور کالا", "", false, EnSetrr.T1111, 1, 1, true);
-            AddColumnToDT(dtHelpForUseFoods, "feedingSize", EnSqlType.float_, 8, false, false, new FKey(), "((0))", false, "سایز خوراک", "");
-            AddColumnToDT(dtHelpForUseFoods, "FeedingCount", EnSqlType.float_, 8, false, false, new FKey(), "((0))", false, "دفعات خوراک دهی", "");
-            AddColumnToDT(dtHelpForUseFoods, "FCR1", EnSqlType.float_, 8, false, false, new FKey(), "((0))", false, "FCR", "");
+            AddColumnToDT(dtHelpForUseFoods, "ID", EnSqlType.@int, 0, true, true, new FKey(), "", false, "شناسه", "", false, EnSetrr.T1111, 1, 1, true);
+            AddColumnToDT(dtHelpForUseFoods, "WaterHeat", EnSqlType.@float, 0, false, false, new FKey(), null, false, "دمای آب", "");
+            AddColumnToDT(dtHelpForUseFoods, "code_rang", EnSqlType.@int, 0, false, false, new FKey(false, "level1kala", "IDLevel1", 1, 1, "", ""), null, true, "کد سطح شناور کالا", "", false, EnSetrr.T1111, 1, 1, true);
+            AddColumnToDT(dtHelpForUseFoods, "feedingSize", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "سایز خوراک", "");
+            AddColumnToDT(dtHelpForUseFoods, "FeedingCount", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "دفعات خوراک دهی", "");
+            AddColumnToDT(dtHelpForUseFoods, "FCR1", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "FCR", "");
         }
         /// <summary>
         /// Links guide rows to goods codes. HelpForUseFoodsID references HelpForUseFoods.ID, so the
@@ -53,8 +46,8 @@ namespace Zalmerex.Facets
         /// </summary>
         public void loadHelpForUseFoodsAnbar()
         {
-            AddColumnToDT(dtHelpForUseFoodsAnbar, "ID", EnSqlType.int_, 0, true, true, new FKey(), "", false, "");
-            AddColumnToDT(dtHelpForUseFoodsAnbar, "HelpForUseFoodsID", EnSqlType.int_, 0, false, true, new FKey(false, "HelpForUseFoods", "ID", 1, 1, "1=1", ""), "((0))", false, "شناسه راهنمای مصرف غذا و دارو", "", false, EnSetrr.T1111, 1, 1, true);
+            AddColumnToDT(dtHelpForUseFoodsAnbar, "ID", EnSqlType.@int, 0, true, true, new FKey(), "", false, "");
+            AddColumnToDT(dtHelpForUseFoodsAnbar, "HelpForUseFoodsID", EnSqlType.@int, 0, false, true, new FKey(false, "HelpForUseFoods", "ID", 1, 1, "1=1", ""), "((0))", false, "شناسه راهنمای مصرف غذا و دارو", "", false, EnSetrr.T1111, 1, 1, true);
             AddColumnToDT(dtHelpForUseFoodsAnbar, "code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", 1, 1, "", ""), "((0))", false, UtilitiesMessage.کد_کالا, "", false, EnSetrr.T1111, 1, 1, true);
             AddColumnToDT(dtHelpForUseFoodsAnbar, "TypeHelp", EnSqlType.tinyint, 0, false, false, new FKey(), null, false, UtilitiesMessage.نوع);
         }
@@ -102,7 +95,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtHesab, "SelModeLevel3", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnSelModeLevel.None).ToString() + "))", false, "مد شناور 3");
             // Event_ID and Event_Row default to -1 rather than 0.
             AddColumnToDT(dtHesab, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد");
-            AddColumnToDT(dtHesab, "Event_Row", EnSqlType.int_, 0, false, false, new FKey(), "((-1))", false, "");
+            AddColumnToDT(dtHesab, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "");
             AddColumnToDT(dtHesab, "DatePlight", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, UtilitiesMessage.تاریخ_تعهد);
             AddColumnToDT(dtHesab, "TypePlight", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypePlight.مستقل).ToString() + "))", false, "");
             AddColumnToDT(dtHesab, "TypeEtebar", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnEtebarType.فروشنده).ToString() + "))", false, "");
@@ -120,10 +113,10 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtHesab, "ActiveHesabInCurrency", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnActiveHesabInCurrency.Enabled).ToString() + "))", false, "فعال کردن عملیات ارزی ");
             // CurrencyUnitsID has no default text, unlike most columns here, so it stays empty
             // until an currency is chosen.
-            AddColumnToDT(dtHesab, "CurrencyUnitsID", EnSqlType.int_, 0, false, false, new FKey(false, "CurrencyUnits", "ID", 0, 0, "", ""), null, true, UtilitiesMessage.نوع_ارز);
+            AddColumnToDT(dtHesab, "CurrencyUnitsID", EnSqlType.@int, 0, false, false, new FKey(false, "CurrencyUnits", "ID", 0, 0, "", ""), null, true, UtilitiesMessage.نوع_ارز);
             AddColumnToDT(dtHesab, "IsEndConsumer", EnSqlType.bit, 0, false, false, new FKey(), "((0))", false, "مصرف کننده نهایی ", "", false);
             // paymentDueDays also has no default and is counted in days.
-            AddColumnToDT(dtHesab, "paymentDueDays", EnSqlType.int_, 0, false, false, new FKey(), null, true, "مهلت تسویه حساب (به روز)");
+            AddColumnToDT(dtHesab, "paymentDueDays", EnSqlType.@int, 0, false, false, new FKey(), null, true, "مهلت تسویه حساب (به روز)");
         }
         /// <summary>
         /// The log table is built from dtHesab's columns, so loadHesab must have run first. Any

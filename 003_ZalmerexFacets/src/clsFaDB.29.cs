@@ -5,11 +5,6 @@ namespace Zalmerex.Facets
 {
     public partial class clsFaDB
     {        
-        /// <summary>
-        /// Every money column (bedeh, bestan, Price) passes this constant as its length, so
-        /// changing it changes the declared size of all of them at once.
-        /// </summary>
-        public const double LengthPrice = 19.3;
 
         #region Make
         #region Orders
@@ -121,16 +116,16 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtOrdersPoint, "TypePoint", EnSqlType.tinyint, 0.0, false,false , new FKey(), "((" + clsMath.val_intEnum(FUT_Orders.clsUTOrdersPoint.EnPointType.GPS).ToString() + "))", false, "نوع", "", false, ~EnSetrr.DontCang, 1, 1, true, "EnPointType");
             // Lat, Lan, Accuracy, Distance and Speed are declared with EnSqlType.FormulaReport and
             // length 0, unlike the numeric columns elsewhere; each defaults to 0.
-            AddColumnToDT(dtOrdersPoint, "Lat", EnSqlType.FormulaReport, 0.0, false,false , new FKey(), "((0))", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
-            AddColumnToDT(dtOrdersPoint, "Lan", EnSqlType.FormulaReport, 0.0, false,false , new FKey(), "((0))", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
+            AddColumnToDT(dtOrdersPoint, "Lat", EnSqlType.@float, 0.0, false,false , new FKey(), "((0))", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
+            AddColumnToDT(dtOrdersPoint, "Lan", EnSqlType.@float, 0.0, false,false , new FKey(), "((0))", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
             AddColumnToDT(dtOrdersPoint, "DatePint", EnSqlType.nvarchar, 10.0, false,false , new FKey(), "('')", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
             // The time is a string of at most 8 characters, kept separate from the 10-character
             // date string.
             AddColumnToDT(dtOrdersPoint, "TimePint", EnSqlType.nvarchar, 8.0, false,false , new FKey(), "('')", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
             AddColumnToDT(dtOrdersPoint, "Provider", EnSqlType.nvarchar, 50.0, false,false , new FKey(), "('')", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
-            AddColumnToDT(dtOrdersPoint, "Accuracy", EnSqlType.FormulaReport, 0.0, false,false , new FKey(), "((0))", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
-            AddColumnToDT(dtOrdersPoint, "Distance", EnSqlType.FormulaReport, 0.0, false,false , new FKey(), "((0))", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
-            AddColumnToDT(dtOrdersPoint, "Speed", EnSqlType.FormulaReport, 0.0, false,false , new FKey(), "((0))", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
+            AddColumnToDT(dtOrdersPoint, "Accuracy", EnSqlType.@float, 0.0, false,false , new FKey(), "((0))", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
+            AddColumnToDT(dtOrdersPoint, "Distance", EnSqlType.@float, 0.0, false,false , new FKey(), "((0))", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
+            AddColumnToDT(dtOrdersPoint, "Speed", EnSqlType.@float, 0.0, false,false , new FKey(), "((0))", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
         } 
         #endregion
         #region Notte

@@ -8,17 +8,11 @@ namespace Zalmerex.Facets
     public partial class clsFaDB
     {
         #region Price
-        /// <summary>
-        /// Columns of the item side of a price pattern. Each row ties a PricePattern ID to an item
-        /// code.
-        /// </summary>
-        public DataTable dtPricePatternCala;
         public void loadPricePatternCala()
         {
             AddColumnToDT(this.dtPricePatternCala, "PricePattern_ID", (EnSqlType)2, 4, false, false, new clsFaDB.FKey(false, "PricePattern", "ID", (byte)1, (byte)0, "", ""), string.Empty, false, "کد الگوی تعیین بها", string.Empty, false, EnSetrr.None, 1, 1, true, "");
             AddColumnToDT(this.dtPricePatternCala, "Code_Cala", (EnSqlType)8, 8, false, true, new clsFaDB.FKey(false, "anbar", "code_cala", (byte)1, (byte)1, "", ""), "((0))", false, UtilitiesMessage.کد_کالا, string.Empty, false, EnSetrr.None, 1, 1, true, "");
         }
-        public DataTable dtPricePatternHesab;
         /// <summary>
         /// Columns of the account side of a price pattern. Each row sets which account, and
         /// optionally which store, a pattern posts to.
@@ -36,10 +30,6 @@ namespace Zalmerex.Facets
         #endregion Price
 
         #region Price Roozaneh
-        /// <summary>
-        /// Columns of the daily price list. Each row is one date and its unit price.
-        /// </summary>
-        public DataTable dtPriceRoozaneh;
         public void loadPriceRoozaneh()
         {
             AddColumnToDT(dtPriceRoozaneh, "ID", (EnSqlType)1, 0, true, true, new clsFaDB.FKey(), null, false, "کد جدول قیمت روزانه", string.Empty, false, EnSetrr.None, 1, 1, false, "");
@@ -48,7 +38,6 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtPriceRoozaneh, "date", (EnSqlType)7, 10, false, false, new clsFaDB.FKey(), "('')", false, UtilitiesMessage.تاریخ, string.Empty, false, EnSetrr.None, 1, 1, false, "");
             AddColumnToDT(dtPriceRoozaneh, "price", (EnSqlType)6, 8, false, false, new clsFaDB.FKey(), "((0))", false, UtilitiesMessage.قیمت_واحد, string.Empty, false, EnSetrr.None, 1, 1, false, "");
         }
-        public DataTable dtPriceRoozanehOlgo;
         /// <summary>
         /// Columns of the rules that derive a price for an account and item from the daily price,
         /// using a coefficient and a tolerance.
@@ -68,7 +57,6 @@ namespace Zalmerex.Facets
         #endregion
 
         #region PrintSetting
-        public DataTable dtPrintSetting;
         /// <summary>
         /// Columns of the per-operation print setup: which printer, how many copies, and how
         /// printing is decided.
@@ -91,7 +79,6 @@ namespace Zalmerex.Facets
             // changes, while stored rows keep the old numbers.
             AddColumnToDT(dtPrintSetting, "PrintState", (EnSqlType)4, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnPrintState.ByDatabaseSetting) + "))", false, "نحوه چاپ", string.Empty, false, EnSetrr.None, 1, 1, false, "");
         }
-        public DataTable dtPrintSettingDetail;
 
         /// <summary>
         /// Columns of the printed layout options for one PrintSetting row, which IDPS links to.
@@ -148,7 +135,6 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtPrintSettingDetail, "CloseAfterPrint", (EnSqlType)5, 0, false, false, new clsFaDB.FKey(), "((0))", false, "", "", false, EnSetrr.None, 1, 1, false, "");
             AddColumnToDT(dtPrintSettingDetail, "PRemoveVisitorMandeh", (EnSqlType)5, 0, false, false, new clsFaDB.FKey(), "((0))", false, "", "", false, EnSetrr.None, 1, 1, false, "");
         }
-        public DataTable dtPrintSettingDetailGoodsType;
         /// <summary>
         /// Columns of the link between a print-setting detail and item groups. Both columns point
         /// at other tables.
@@ -161,12 +147,11 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtPrintSettingDetailGoodsType, "IDPrintSettingDetail", (EnSqlType)2, 0, false, true, new FKey(false, typeof(printsettingdetail).Name, clsStaticFunction.GetPropertName<int>(() => new printsettingdetail().ID), (byte)1, (byte)1, "", ""), null, false, UtilitiesMessage.کد, string.Empty, false, EnSetrr.None, 1, 1, true, "");
             // The link target is read from the type entity's code property. The generic argument
             // must match that property's type, decimal here.
-            AddColumnToDT(dtPrintSettingDetailGoodsType, "codeType", EnSqlType.Decimal, 4, false, true, new FKey(false, typeof(type).Name, clsStaticFunction.GetPropertName<decimal>(() => new type().code), 1, 1, "", ""), "((0))", false, UtilitiesMessage.کد_گروه_کالا, string.Empty, false, EnSetrr.None, 1, 1, true, "");
+            AddColumnToDT(dtPrintSettingDetailGoodsType, "codeType", EnSqlType.numeric, 4, false, true, new FKey(false, typeof(type).Name, clsStaticFunction.GetPropertName<decimal>(() => new type().code), 1, 1, "", ""), "((0))", false, UtilitiesMessage.کد_گروه_کالا, string.Empty, false, EnSetrr.None, 1, 1, true, "");
         }
         #endregion
 
         #region POSSetting
-        public DataTable dtPOSSetting;
         /// <summary>
         /// Columns of a card-reader terminal and the computer it is paired with.
         /// </summary>
@@ -187,7 +172,6 @@ namespace Zalmerex.Facets
         }
         #endregion
         #region Porsant Calculate
-        public DataTable dtPorsantPattern;
         /// <summary>
         /// Columns of a sales-commission pattern and the period it covers.
         /// </summary>

@@ -8,26 +8,14 @@ namespace Zalmerex.Facets
 {
     public partial class clsFaDB
     {
-        /// <summary>
-        /// Passed as the Length of the Numeric money column Mablagh in dtRasChek. Every column
-        /// built with it changes size when this value changes, so existing data must still fit the
-        /// new size.
-        /// </summary>
-        public const double LengthPrice = 19.3;
 
-        /// <summary>
-        /// Each of these table fields is created outside this file. It must be assigned before its
-        /// load method runs, because every AddColumnToDT call adds columns to it in the order
-        /// written.
-        /// </summary>
-        public DataTable dtPorsantPatternDetail;
         public void loadPorsantPatternDetail()
         {
             // Int identity primary key. It has no foreign key and no default, because the database
             // assigns the value.
             AddColumnToDT(dtPorsantPatternDetail,
                 FieldName: "ID",
-                SqlType: EnSqlType.Int,
+                SqlType: EnSqlType.@int,
                 Length: 0,
                 IsPrimaryKey: true,
                 IsIdentity: true,
@@ -40,7 +28,7 @@ namespace Zalmerex.Facets
             // the default 0.
             AddColumnToDT(dtPorsantPatternDetail,
                 FieldName: "PorsantPattern_ID",
-                SqlType: EnSqlType.Int,
+                SqlType: EnSqlType.numeric,
                 Length: 2,
                 fKey: new FKey(false, "PorsantPattern", "ID"),
                 DefaultValue: "((0))",
@@ -51,7 +39,7 @@ namespace Zalmerex.Facets
             // table it references.
             AddColumnToDT(dtPorsantPatternDetail,
                 FieldName: "CodeHesab",
-                SqlType: EnSqlType.Numeric,
+                SqlType: EnSqlType.numeric,
                 Length: 18,
                 IsNull: true,
                 fKey: new FKey(false, "Hesab", "code"),
@@ -64,13 +52,13 @@ namespace Zalmerex.Facets
             // rows keep their old numbers.
             AddColumnToDT(dtPorsantPatternDetail,
                 FieldName: "PorsantType",
-                SqlType: EnSqlType.TinyInt,
+                SqlType: EnSqlType.tinyint,
                 Length: 1,
                 DefaultValue: ("((" + clsMath.val_byteEnum(PorsantType.SatrPorsant) + "))"));
 
             AddColumnToDT(dtPorsantPatternDetail,
                 FieldName: "PorsantValue",
-                SqlType: EnSqlType.Money,
+                SqlType: EnSqlType.numeric,
                 Length: 8,
                 DefaultValue: ("((0))"));
 
@@ -78,35 +66,34 @@ namespace Zalmerex.Facets
             // a row inserted without them covers an empty zero-to-zero range.
             AddColumnToDT(dtPorsantPatternDetail,
                 FieldName: "FromValue",
-                SqlType: EnSqlType.Money,
+                SqlType: EnSqlType.numeric,
                 Length: 8,
                 DefaultValue: ("((0))"));
 
             AddColumnToDT(dtPorsantPatternDetail,
                 FieldName: "ToValue",
-                SqlType: EnSqlType.Money,
+                SqlType: EnSqlType.numeric,
                 Length: 8,
                 DefaultValue: ("((0))"));
 
             AddColumnToDT(dtPorsantPatternDetail,
                 FieldName: "PorsantPatternType",
-                SqlType: EnSqlType.TinyInt,
+                SqlType: EnSqlType.tinyint,
                 Length: 1,
                 DefaultValue: ("((" + clsMath.val_byteEnum(EnPorsantPatternType.Cash) + "))"));
 
             AddColumnToDT(dtPorsantPatternDetail,
                 FieldName: "PorsantPatternTypeKala",
-                SqlType: EnSqlType.TinyInt,
+                SqlType: EnSqlType.tinyint,
                 Length: 1,
                 DefaultValue: ("((" + clsMath.val_byteEnum(EnPorsantPatternTypeKala.All) + "))"));
         }
 
-        public DataTable dtPorsantPatternDetailType;
         public void loadPorsantPatternDetailType()
         {
             AddColumnToDT(dtPorsantPatternDetailType,
                FieldName: "ID",
-               SqlType: EnSqlType.Int,
+               SqlType: EnSqlType.@int,
                Length: 0,
                IsPrimaryKey: true,
                IsIdentity: true,
@@ -120,7 +107,7 @@ namespace Zalmerex.Facets
             // code may appear under different details.
             AddColumnToDT(dtPorsantPatternDetailType,
                 FieldName: "PorsantPatternDetail_ID",
-                SqlType: EnSqlType.Int,
+                SqlType: EnSqlType.@int,
                 Length: 4,
                 UniqueKeyName: "UQ_PorsantPatternDetailType_UQ",
                 fKey: new FKey(false, "PorsantPatternDetail", "ID"),
@@ -130,7 +117,7 @@ namespace Zalmerex.Facets
 
             AddColumnToDT(dtPorsantPatternDetailType,
                 FieldName: "type_code",
-                SqlType: EnSqlType.Numeric,
+                SqlType: EnSqlType.numeric,
                 Length: 4,
                 UniqueKeyName: "UQ_PorsantPatternDetailType_UQ",
                 IsNull: true,
@@ -140,12 +127,11 @@ namespace Zalmerex.Facets
                 grdVis: true);
         }
 
-        public DataTable dtPorsantPatternDetailAnbar;
         public void loadPorsantPatternDetailAnbar()
         {
             AddColumnToDT(dtPorsantPatternDetailAnbar,
                FieldName: "ID",
-               SqlType: EnSqlType.Int,
+               SqlType: EnSqlType.@int,
                Length: 0,
                IsPrimaryKey: true,
                IsIdentity: true,
@@ -158,7 +144,7 @@ namespace Zalmerex.Facets
             // commission detail.
             AddColumnToDT(dtPorsantPatternDetailAnbar,
                 FieldName: "PorsantPatternDetail_ID",
-                SqlType: EnSqlType.Int,
+                SqlType: EnSqlType.@int,
                 Length: 4,
                 UniqueKeyName: "UQ_PorsantPatternDetailAnbar_UQ",
                 fKey: new FKey(false, "PorsantPatternDetail", "ID"),
@@ -168,7 +154,7 @@ namespace Zalmerex.Facets
 
             AddColumnToDT(dtPorsantPatternDetailAnbar,
                 FieldName: "Code_Cala",
-                SqlType: EnSqlType.Numeric,
+                SqlType: EnSqlType.numeric,
                 Length: 8,
                 UniqueKeyName: "UQ_PorsantPatternDetailAnbar_UQ",
                 IsNull: true,
@@ -178,12 +164,11 @@ namespace Zalmerex.Facets
                 grdVis: true);
         }
 
-        public DataTable dtPorsantPatternLevel;
         public void loadPorsantPatternLevel()
         {
             AddColumnToDT(dtPorsantPatternLevel,
                FieldName: "ID",
-               SqlType: EnSqlType.Int,
+               SqlType: EnSqlType.@int,
                Length: 0,
                IsPrimaryKey: true,
                IsIdentity: true,
@@ -196,7 +181,7 @@ namespace Zalmerex.Facets
             // pattern only once.
             AddColumnToDT(dtPorsantPatternLevel,
                 FieldName: "PorsantPattern_ID",
-                SqlType: EnSqlType.Int,
+                SqlType: EnSqlType.@int,
                 Length: 4,
                 UniqueKeyName: "UQ_PorsantPatternLevel_UQ",
                 fKey: new FKey(false, "PorsantPattern", "ID"),
@@ -206,7 +191,7 @@ namespace Zalmerex.Facets
 
             AddColumnToDT(dtPorsantPatternLevel,
                 FieldName: "IDVisitor",
-                SqlType: EnSqlType.Int,
+                SqlType: EnSqlType.@int,
                 Length: 4,
                 UniqueKeyName: "UQ_PorsantPatternLevel_UQ",
                 fKey: new FKey(false,"Visitor","ID"),
@@ -215,14 +200,13 @@ namespace Zalmerex.Facets
                 grdVis: true);
         }
         #region Ras Chek Table
-        public DataTable dtRasChek;
         public void loadRasChek()
         {
             // The identity key is Numeric(18) rather than Int, so identity values run past the Int
             // range.
             AddColumnToDT(dtRasChek,
                 FieldName: "PrimaryKey",
-                SqlType: EnSqlType.Numeric,
+                SqlType: EnSqlType.numeric,
                 Length: 18,
                 IsPrimaryKey: true,
                 IsIdentity: true,
@@ -231,7 +215,7 @@ namespace Zalmerex.Facets
 
             AddColumnToDT(dtRasChek,
                 FieldName: "RadifChek",
-                SqlType: EnSqlType.Numeric,
+                SqlType: EnSqlType.numeric,
                 Length: 6,
                 IsNull: true,
                 FieldTitr: "ردیف رسید"
@@ -241,56 +225,56 @@ namespace Zalmerex.Facets
             // every writer must use one fixed-width format.
             AddColumnToDT(dtRasChek,
                 FieldName: "Date_ch",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 Length: 10,
                 IsNull: true
                 );
 
             AddColumnToDT(dtRasChek,
                 FieldName: "Mablagh",
-                SqlType: EnSqlType.Numeric,
+                SqlType: EnSqlType.numeric,
                 Length: LengthPrice,
                 IsNull: true
                 );
 
             AddColumnToDT(dtRasChek,
                 FieldName: "NumberChek",
-                SqlType: EnSqlType.Numeric,
+                SqlType: EnSqlType.numeric,
                 Length: 15,
                 IsNull: true
                 );
 
             AddColumnToDT(dtRasChek,
                 FieldName: "Onvan",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 Length: 60,
                 IsNull: true
                 );
 
             AddColumnToDT(dtRasChek,
                 FieldName: "San_no",
-                SqlType: EnSqlType.Numeric,
+                SqlType: EnSqlType.numeric,
                 Length: 7,
                 IsNull: true
                 );
 
             AddColumnToDT(dtRasChek,
                 FieldName: "Day",
-                SqlType: EnSqlType.Numeric,
+                SqlType: EnSqlType.numeric,
                 Length: 6,
                 IsNull: true
                 );
 
             AddColumnToDT(dtRasChek,
                 FieldName: "Name",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 Length: 25,
                 IsNull: true
                 );
 
             AddColumnToDT(dtRasChek,
                 FieldName: "DateMabna",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 Length: 10,
                 IsNull: true
                 );
@@ -300,7 +284,7 @@ namespace Zalmerex.Facets
             // default.
             AddColumnToDT(dtRasChek,
                 FieldName: "shobe",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 Length: 60,
                 DefaultValue: "('')",
                 IsNull: true
@@ -308,7 +292,7 @@ namespace Zalmerex.Facets
 
             AddColumnToDT(dtRasChek,
                 FieldName: "sh_hesab",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 Length: 24,
                 DefaultValue: "('')",IsNull:false
                 );
@@ -316,12 +300,11 @@ namespace Zalmerex.Facets
         #endregion
 
         #region ReportBargKhorojKala Table
-        public DataTable dtReportBargKhorojKala;
         public void loadReportBargKhorojKala()
         {
             AddColumnToDT(dtReportBargKhorojKala,
                 FieldName: "ID",
-                SqlType: EnSqlType.Int,
+                SqlType: EnSqlType.@int,
                 Length: 0,
                 IsPrimaryKey: true,
                 IsIdentity: true,
@@ -336,7 +319,7 @@ namespace Zalmerex.Facets
             // string.
             AddColumnToDT(dtReportBargKhorojKala,
                 FieldName: "date",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 Length: 10,
                 fKey: new FKey(),
                 DefaultValue: "('')",IsNull:false
@@ -346,7 +329,7 @@ namespace Zalmerex.Facets
             // in hesab does not rewrite the codes already stored here.
             AddColumnToDT(dtReportBargKhorojKala,
                 FieldName: "codeHesab",
-                SqlType: EnSqlType.Numeric,
+                SqlType: EnSqlType.numeric,
                 Length: 18,
                 fKey: new FKey(false, "hesab", "code",childrenUpdate:EnUpdateRule.NONE),
                 DefaultValue: ("((0))"),
@@ -356,12 +339,11 @@ namespace Zalmerex.Facets
                 );
         }
 
-        public DataTable dtReportBargKhorojKalaDetails;
         public void loadReportBargKhorojKalaDetails()
         {
             AddColumnToDT(dtReportBargKhorojKalaDetails,
                 FieldName: "ID",
-                SqlType: EnSqlType.Int,
+                SqlType: EnSqlType.@int,
                 Length: 0,
                 IsPrimaryKey: true,
                 IsIdentity: true,
@@ -377,7 +359,7 @@ namespace Zalmerex.Facets
             // rule NONE a header key change does not carry over to its lines.
             AddColumnToDT(dtReportBargKhorojKalaDetails,
                 FieldName: "BargKhorojKalaID",
-                SqlType: EnSqlType.Int,
+                SqlType: EnSqlType.@int,
                 Length: 0,
                 fKey: new FKey(false,"ReportBargKhorojKala","ID",childrenUpdate:EnUpdateRule.NONE),
                 DefaultValue: null
@@ -387,7 +369,7 @@ namespace Zalmerex.Facets
             // refers to.
             AddColumnToDT(dtReportBargKhorojKalaDetails,
                 FieldName: "kh_for",
-                SqlType: EnSqlType.Numeric,
+                SqlType: EnSqlType.numeric,
                 Length: 4,
                 fKey: new FKey(false, "factorheader", "kh_for"),
                 DefaultValue: ("((0))"),
@@ -397,7 +379,7 @@ namespace Zalmerex.Facets
 
             AddColumnToDT(dtReportBargKhorojKalaDetails,
                 FieldName: "factor",
-                SqlType: EnSqlType.Numeric,
+                SqlType: EnSqlType.numeric,
                 Length: 7,
                 fKey: new FKey(false, "factorheader", "factor"),
                 DefaultValue: ("((0))"),
@@ -407,13 +389,12 @@ namespace Zalmerex.Facets
         }
         #endregion
 
-        public DataTable dtReportsSms;
         public void loadReportsSms()
         {
             AddColumnToDT(dtReportsSms,
                   FieldName: "recIndex",
                   FieldTitr: "شناسه",
-                  SqlType: EnSqlType.BigInt,
+                  SqlType: EnSqlType.bigint,
                   IsPrimaryKey: true,
                   IsIdentity: true,
                   grdVis: true
@@ -426,7 +407,7 @@ namespace Zalmerex.Facets
             // carry over to its children.
             AddColumnToDT(dtReportsSms,
              FieldName: "parentIndex",
-             SqlType: EnSqlType.BigInt,
+             SqlType: EnSqlType.bigint,
              IsNull: true,
              fKey: new FKey(false, "ReportsSms", clsStaticFunction.GetPropertName(() => new reportssm().recIndex), EnUpdateRule.NONE, EnUpdateRule.NONE, " 1=1 ", "")
 
@@ -438,7 +419,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtReportsSms,
                 FieldName: "date",
                 FieldTitr: "تاریخ",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 DefaultValue: "('')",
                 Length: 10,
                 grdVis: true
@@ -449,28 +430,28 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtReportsSms,
                 FieldName: "telId",
                 FieldTitr: "کد تلفن",
-                SqlType: EnSqlType.BigInt,
+                SqlType: EnSqlType.bigint,
                 IsNull: true,
                 DefaultValue: "(NULL)", fKey: new FKey(false, "telmobile", "tel_Id"), grdVis: true
 
                 );
             AddColumnToDT(dtReportsSms,
                 FieldName: "SentDate",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 DefaultValue: "('')",
                 Length: 10
                 );
 
             AddColumnToDT(dtReportsSms,
                 FieldName: "SentTime",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 DefaultValue: "('')",
                 Length: 10
                 );
 
             AddColumnToDT(dtReportsSms,
                 FieldName: "txtMes",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 DefaultValue: "('')",
                 Length: -1
                 );
@@ -478,49 +459,49 @@ namespace Zalmerex.Facets
 
             AddColumnToDT(dtReportsSms,
                 FieldName: "SentMesRef",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 DefaultValue: "((0))",
                 Length: -1
                 );
 
             AddColumnToDT(dtReportsSms,
                 FieldName: "DeliveryDate",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 DefaultValue: "('')",
                 Length: 10
                 );
 
             AddColumnToDT(dtReportsSms,
                 FieldName: "DeliveryTime",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 DefaultValue: "('')",
                 Length: 10
                 );
 
             AddColumnToDT(dtReportsSms,
                 FieldName: "SentErrorDes",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 DefaultValue: "('')",
                 Length: -1
                 );
 
             AddColumnToDT(dtReportsSms,
                 FieldName: "strKey",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 DefaultValue: "('')",
                 Length: 100
                 );
 
             AddColumnToDT(dtReportsSms,
                 FieldName: "SenclResult",
-                SqlType: EnSqlType.Bit,
+                SqlType: EnSqlType.bit,
                 DefaultValue: "((0))"
 
                 );
 
             AddColumnToDT(dtReportsSms,
                 FieldName: "SentErrorCode",
-                SqlType: EnSqlType.BigInt,
+                SqlType: EnSqlType.bigint,
                 DefaultValue: "('')"
 
                 );
@@ -529,14 +510,14 @@ namespace Zalmerex.Facets
             // without a delivery reference starts in that state.
             AddColumnToDT(dtReportsSms,
                 FieldName: "DeliveryMesRef",
-                SqlType: EnSqlType.Int,
+                SqlType: EnSqlType.@int,
                 DefaultValue: ("((" + clsMath.val_intEnum(EnSendSmsStatus.نامشخص) + "))")
 
                 );
 
             AddColumnToDT(dtReportsSms,
                 FieldName: "Status",
-                SqlType: EnSqlType.Bit,
+                SqlType: EnSqlType.bit,
                 DefaultValue: ("((0))")
 
                 );
@@ -545,7 +526,7 @@ namespace Zalmerex.Facets
             // A message to a number not in telmobile still records where it went.
             AddColumnToDT(dtReportsSms,
                 FieldName: "mobile",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 DefaultValue: "('')",
                 Length: 15
                 );
@@ -553,7 +534,7 @@ namespace Zalmerex.Facets
 
             AddColumnToDT(dtReportsSms,
               FieldName: "telmobile_ID",
-              SqlType: EnSqlType.Int,
+              SqlType: EnSqlType.@int,
               DefaultValue: "(Null)",
               IsNull: true,
               fKey: new FKey(false, "telmobile", "ID")
@@ -562,12 +543,12 @@ namespace Zalmerex.Facets
             // Rows inserted without a direction are recorded as EnCRMInOut.IN.
             AddColumnToDT(dtReportsSms,
                 FieldName: "InOut",
-                SqlType: EnSqlType.TinyInt,
+                SqlType: EnSqlType.tinyint,
                 DefaultValue: ("((" + clsMath.val_byteEnum(EnCRMInOut.IN) + "))"));
 
             AddColumnToDT(dtReportsSms,
                 FieldName: "SenderNumber",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 Length: 25,
                 DefaultValue: "('')",
                 FieldTitr: "شماره ارسال کننده"
@@ -576,7 +557,7 @@ namespace Zalmerex.Facets
             // New messages start as EnSMSReadStatus.خوانده_نشده unless the insert sets a value.
             AddColumnToDT(dtReportsSms,
                 FieldName: "ReadStatus",
-                SqlType: EnSqlType.TinyInt,
+                SqlType: EnSqlType.tinyint,
                 DefaultValue: ("((" + clsMath.val_byteEnum(EnSMSReadStatus.خوانده_نشده) + "))"),
                 FieldTitr: "خوانده شده/نشد"
                 );
@@ -584,7 +565,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtReportsSms,
                 FieldName: "futureTime",
                 FieldTitr: "زمان ارسال▓0",
-                SqlType: EnSqlType.BigInt,
+                SqlType: EnSqlType.bigint,
                 DefaultValue: "((0))"
                 );
 
@@ -593,7 +574,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtReportsSms,
                 FieldName: "Event_ID",
                 FieldTitr: "شماره رخداد▓0",
-                SqlType: EnSqlType.BigInt,
+                SqlType: EnSqlType.bigint,
                 DefaultValue: "((-1))"
                 );
 
@@ -601,13 +582,13 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtReportsSms,
                 FieldName: "Event_Row",
                 FieldTitr: "ردیف رخداد▓0",
-                SqlType: EnSqlType.Int,
+                SqlType: EnSqlType.@int,
                 DefaultValue: "((-1))"
                 );
 
             AddColumnToDT(dtReportsSms,
                 FieldName: "SMSService_ID",
-                SqlType: EnSqlType.Int,
+                SqlType: EnSqlType.@int,
                 DefaultValue: "(NULL)",
                 IsNull: true,
                 fKey: new FKey(false, "SMSService", "ID")
@@ -615,7 +596,7 @@ namespace Zalmerex.Facets
 
             AddColumnToDT(dtReportsSms,
                FieldName: "Barresi",
-               SqlType: EnSqlType.Bit,
+               SqlType: EnSqlType.bit,
                DefaultValue: "((0))"
                );
 
@@ -623,7 +604,7 @@ namespace Zalmerex.Facets
             // key has NONE update rules in both directions.
             AddColumnToDT(dtReportsSms,
               FieldName: "SMSPatternID",
-              SqlType: EnSqlType.Int,
+              SqlType: EnSqlType.@int,
               DefaultValue: "",
               IsNull: true,
               fKey: new FKey(false, typeof(smspattern).Name, clsStaticFunction.GetPropertName(() => new smspattern().ID), EnUpdateRule.NONE, EnUpdateRule.NONE, " 1=1 ", "")
@@ -634,7 +615,7 @@ namespace Zalmerex.Facets
             // Messages inserted without a type get EnSendSmsType.خودکار.
             AddColumnToDT(dtReportsSms,
                 FieldName: "SendSmsType",
-                SqlType: EnSqlType.TinyInt,
+                SqlType: EnSqlType.tinyint,
                 DefaultValue: ("((" + clsMath.val_byteEnum(EnSendSmsType.خودکار) + "))")
                  ,FieldTitr:"نوع پیامک");
 
@@ -643,19 +624,18 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtReportsSms,
                 FieldName: "UserID",
                 FieldTitr: "کاربر ارسال کننده",
-                SqlType: EnSqlType.BigInt,
+                SqlType: EnSqlType.bigint,
                 IsNull: true,
                 fKey: new FKey(false, "Users", "ID", childrenUpdate: EnUpdateRule.NONE)
                 );
         }
 
-        public DataTable dtReportsSmsSerial;
         public void loadReportsSmsSerial()
         {
             AddColumnToDT(dtReportsSmsSerial,
                FieldName: "ID",
                FieldTitr: "شناسه",
-               SqlType: EnSqlType.BigInt,
+               SqlType: EnSqlType.bigint,
                IsPrimaryKey: true,
                IsIdentity: true,
                grdVis: true
@@ -666,7 +646,7 @@ namespace Zalmerex.Facets
             // as the numbers 1 and 1 rather than EnUpdateRule values.
             AddColumnToDT(dtReportsSmsSerial,
                FieldName: "ReportsSmsID",
-               SqlType: EnSqlType.BigInt,
+               SqlType: EnSqlType.bigint,
                IsNull: true,
                fKey: new FKey(false, "ReportsSms", clsStaticFunction.GetPropertName(() => new reportssm().recIndex), 1, 1, " 1=1 ", ""),
                FieldTitr:"شناسه گزارش پیامک",
@@ -675,14 +655,14 @@ namespace Zalmerex.Facets
 
             AddColumnToDT(dtReportsSmsSerial,
                 FieldName: "Serial",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 DefaultValue: "('')",
                 Length: 100
                 );
 
             AddColumnToDT(dtReportsSmsSerial,
                 FieldName: "CarTag",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 DefaultValue: "('')",
                 Length: 7
                 );
@@ -691,20 +671,20 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtReportsSmsSerial,
                 FieldName: "Event_ID",
                 FieldTitr: "شماره رخداد▓0",
-                SqlType: EnSqlType.BigInt,
+                SqlType: EnSqlType.bigint,
                 DefaultValue: "((-1))"
                 );
 
             AddColumnToDT(dtReportsSmsSerial,
                 FieldName: "StartGuarantee",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 DefaultValue: "('')",
                 Length: 10
                 );
 
             AddColumnToDT(dtReportsSmsSerial,
                 FieldName: "EndGuarantee",
-                SqlType: EnSqlType.NChar,
+                SqlType: EnSqlType.nvarchar,
                 DefaultValue: "('')",
                 Length: 10
                 );
@@ -712,7 +692,7 @@ namespace Zalmerex.Facets
             // New serials start in EnSMSSerialStatus.در_انتظار.
             AddColumnToDT(dtReportsSmsSerial,
                FieldName: "SerialStatus",
-               SqlType: EnSqlType.TinyInt,
+               SqlType: EnSqlType.tinyint,
                DefaultValue: "(("+clsMath.val_byteEnum(EnSMSSerialStatus.در_انتظار)+"))"
                );
 
@@ -720,7 +700,7 @@ namespace Zalmerex.Facets
             // reportssmsserial type name, so it follows a rename of that type.
             AddColumnToDT(dtReportsSmsSerial,
                 FieldName: "parentID",
-                SqlType: EnSqlType.BigInt,
+                SqlType: EnSqlType.bigint,
                 IsNull: true,
                 fKey: new FKey(false, typeof(reportssmsserial).Name, "ID", EnUpdateRule.NONE, EnUpdateRule.NONE, " 1=1 ", "")
                 );

@@ -131,7 +131,7 @@ namespace Zalmerex.Facets
         public void loadRoozUser()
         {
 
-            AddColumnToDT(dtRoozUser, "recIndex", EnSqlType.bigInt, 0, true, false, new FKey(), null, false,
+            AddColumnToDT(dtRoozUser, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false,
                 UtilitiesMessage.شماره_رکورد, "", false,EnSetrr.هیچکدام,1,1);
 
             // The foreign key target and column are taken from the roozheader type and its San_no
@@ -152,9 +152,9 @@ namespace Zalmerex.Facets
             // one row for each registration type.
             AddColumnToDT(dtRoozUser, "TypeSabt", EnSqlType.numeric, 1, false, true,
                new FKey(), "((0))", false, "نوع ثبت", "", false,EnSetrr.هیچکدام,1,1);
-            AddColumnToDT(dtRoozUser, "Event_ID", EnSqlType.bigInt, 0, false, false,
+            AddColumnToDT(dtRoozUser, "Event_ID", EnSqlType.bigint, 0, false, false,
              new FKey(), "((-1))", false, "شماره رخداد", "", false,EnSetrr.هیچکدام,1,1);
-            AddColumnToDT(dtRoozUser, "Event_Row", EnSqlType.intType, 0, false, false,
+            AddColumnToDT(dtRoozUser, "Event_Row", EnSqlType.@int, 0, false, false,
             new FKey(), "((-1))", false, "ردیف رخداد", "", false,EnSetrr.هیچکدام,1,1);
 
         }
@@ -162,9 +162,9 @@ namespace Zalmerex.Facets
         public void loadSanad()
         {
             // recIndex is an identity that is not in the key; SetrrCode alone is the primary key.
-            AddColumnToDT(dtSanad, "recIndex", EnSqlType.bigInt, 0, true, false, new FKey(), null, false,
+            AddColumnToDT(dtSanad, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false,
                 "شماره رکورد", "", false,EnSetrr.هیچکدام,1,1);
-            AddColumnToDT(dtSanad, "SetrrCode", EnSqlType.bigInt, 0, false, true, new FKey(), "((0))",
+            AddColumnToDT(dtSanad, "SetrrCode", EnSqlType.bigint, 0, false, true, new FKey(), "((0))",
                  false, UtilitiesMessage.کد_عملیات, "", false,EnSetrr.هیچکدام,1,1);
             AddColumnToDT(dtSanad, "nameee", EnSqlType.nvarchar, 100, false, false, new FKey(), "('')",
                 false, UtilitiesMessage.نام_عمليات, "", false,EnSetrr.هیچکدام,1,1);
@@ -178,7 +178,7 @@ namespace Zalmerex.Facets
         {
             // The captions in this table end with the ▓ marker followed by 1, unlike the other
             // tables' captions.
-            AddColumnToDT(dtSanadTheme, "recIndex", EnSqlType.bigInt, 0, true, false, new FKey(), null, false,
+            AddColumnToDT(dtSanadTheme, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false,
                 "شماره رکورد"+"▓"+"1", string.Empty, false, EnSetrr.هیچکدام, 1, 1);
             // Number and codeItem together form the key, so each theme holds at most one colour
             // value per part.
@@ -194,7 +194,7 @@ namespace Zalmerex.Facets
         {
 
             // ID here is both identity and primary key, unlike recIndex in the tables above.
-            AddColumnToDT(dtSerialImage, "ID", EnSqlType.intType, 0, true, true, new FKey(), null, false,
+            AddColumnToDT(dtSerialImage, "ID", EnSqlType.@int, 0, true, true, new FKey(), null, false,
                 "رکورد ای دی", string.Empty, false,EnSetrr.هیچکدام,1,1,true);
 
             // Unlike the other foreign keys in this file, this one is built with true as the first
@@ -213,11 +213,11 @@ namespace Zalmerex.Facets
             // ID is the whole key but has no identity; its default comes from an enum value turned
             // into an integer inside the (( )) default syntax, so renumbering that enum member
             // changes the default written to the database.
-            AddColumnToDT(dtSettingLevelKala, "ID", EnSqlType.tinyInt, 0, false, true, new FKey(), "((" + clsMath.val_intEnum(EnIDSettingLevelKala.فرمت_فعلی_ارسال_و_دریافت) + "))",
+            AddColumnToDT(dtSettingLevelKala, "ID", EnSqlType.tinyint, 0, false, true, new FKey(), "((" + clsMath.val_intEnum(EnIDSettingLevelKala.فرمت_فعلی_ارسال_و_دریافت) + "))",
                 false, "آی دی نوع شناور", string.Empty, false,EnSetrr.هیچکدام,1,1);
             AddColumnToDT(dtSettingLevelKala, "OnvanLevelKala", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')",
                 false, UtilitiesMessage.نام_نوع_شناور, string.Empty, false,EnSetrr.هیچکدام,1,1);
-            AddColumnToDT(dtSettingLevelKala, "TypeLevelKala", EnSqlType.tinyInt, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeLevelAfloatCala.کالا) + "))",
+            AddColumnToDT(dtSettingLevelKala, "TypeLevelKala", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeLevelAfloatCala.کالا) + "))",
                  false, "نوع شناور", string.Empty, false,EnSetrr.هیچکدام,1,1);
             AddColumnToDT(dtSettingLevelKala, "IsActive", EnSqlType.bit, 0, false, false, new FKey(), "((0))",
                 false, string.Empty, string.Empty, false,EnSetrr.هیچکدام,1,1);
@@ -229,7 +229,7 @@ namespace Zalmerex.Facets
 
         public void loadSequenceList()
         {
-            AddColumnToDT(dtSequenceList, "ID", EnSqlType.intType, 0, true, true, new FKey(), null, false,
+            AddColumnToDT(dtSequenceList, "ID", EnSqlType.@int, 0, true, true, new FKey(), null, false,
                 UtilitiesMessage.شناسه_رکورد, string.Empty, false,EnSetrr.هیچکدام,1,1);
             AddColumnToDT(dtSequenceList, "Name", EnSqlType.nvarchar, 60, false, false, new FKey(), "('')",
                 false, UtilitiesMessage.نام, string.Empty, false,EnSetrr.هیچکدام,1,1);
@@ -248,23 +248,23 @@ namespace Zalmerex.Facets
 
             // ID is the key without identity and defaults to 0, so callers have to supply distinct
             // IDs or a second insert that omits it will collide with the first.
-            AddColumnToDT(dtSMSPattern, "ID", EnSqlType.intType, 0, false, true, new FKey(), "((0))",
+            AddColumnToDT(dtSMSPattern, "ID", EnSqlType.@int, 0, false, true, new FKey(), "((0))",
                false, UtilitiesMessage.شناسه_رکورد, string.Empty, false,EnSetrr.هیچکدام,1,1);
             AddColumnToDT(dtSMSPattern, "Name", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')",
                 false, UtilitiesMessage.نام, string.Empty, false,EnSetrr.هیچکدام,1,1);
             // PatternType is tinyint, so the enum value read by val_byteEnum must stay within 0 to
             // 255 for the default to be valid.
-            AddColumnToDT(dtSMSPattern, "PatternType", EnSqlType.tinyInt, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnSMSPatternType.فاکتور) + "))",
+            AddColumnToDT(dtSMSPattern, "PatternType", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnSMSPatternType.فاکتور) + "))",
                 false, "نوع الگو", string.Empty, false,EnSetrr.هیچکدام,1,1);
             // SchedulingItem is an int column, yet its default is produced with val_byteEnum like
             // the tinyint columns.
-            AddColumnToDT(dtSMSPattern, "SchedulingItem", EnSqlType.intType, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnSMSPatternItemType.زمان_اجرا) + "))",
+            AddColumnToDT(dtSMSPattern, "SchedulingItem", EnSqlType.@int, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnSMSPatternItemType.زمان_اجرا) + "))",
                 false, "ایتم زمانبندی", string.Empty, false,EnSetrr.هیچکدام,1,1);
             // BeforeDayCount and AfterDayCount have no default and are marked nullable, so a
             // pattern may leave either day count unset.
-            AddColumnToDT(dtSMSPattern, "BeforeDayCount", EnSqlType.tinyInt, 0, false, false, new FKey(), "",
+            AddColumnToDT(dtSMSPattern, "BeforeDayCount", EnSqlType.tinyint, 0, false, false, new FKey(), "",
                 true, "روز قبل", string.Empty, false,EnSetrr.هیچکدام,1,1);
-            AddColumnToDT(dtSMSPattern, "AfterDayCount", EnSqlType.tinyInt, 0, false, false, new FKey(), "",
+            AddColumnToDT(dtSMSPattern, "AfterDayCount", EnSqlType.tinyint, 0, false, false, new FKey(), "",
                 true, "روز بعد", string.Empty, false,EnSetrr.هیچکدام,1,1);
 
         }
@@ -272,10 +272,10 @@ namespace Zalmerex.Facets
         public void loadSMSPatternItem()
         {
 
-            AddColumnToDT(dtSMSPatternItem, "ID", EnSqlType.intType, 0, false, true, new FKey(), "((0))",
+            AddColumnToDT(dtSMSPatternItem, "ID", EnSqlType.@int, 0, false, true, new FKey(), "((0))",
                 false, UtilitiesMessage.شناسه_رکورد, string.Empty, false,EnSetrr.هیچکدام,1,1 ,true);
             // IDPattern links each item to SMSPattern.ID, which is the key of that table.
-            AddColumnToDT(dtSMSPatternItem, "IDPattern", EnSqlType.intType, 0, false, false, new FKey(false,
+            AddColumnToDT(dtSMSPatternItem, "IDPattern", EnSqlType.@int, 0, false, false, new FKey(false,
                "SMSPattern", "ID", 1, 1), "((0))",
                 false, UtilitiesMessage.شناسه_الگو, string.Empty, false,EnSetrr.هیچکدام,1,1,true);
             // Length -1 asks for an unbounded nvarchar for the item text.
@@ -288,25 +288,25 @@ namespace Zalmerex.Facets
         public void loadSMSService()
         {
 
-            AddColumnToDT(dtSMSService, "ID", EnSqlType.intType, 4, true, true, new FKey(), null,
+            AddColumnToDT(dtSMSService, "ID", EnSqlType.@int, 4, true, true, new FKey(), null,
                 false, UtilitiesMessage.شناسه_رکورد, string.Empty, false,EnSetrr.هیچکدام,1,1);
             AddColumnToDT(dtSMSService, "Name", EnSqlType.nvarchar, 150, false, false, new FKey(), "('')",
                 false, UtilitiesMessage.عنوان, string.Empty, false,EnSetrr.هیچکدام,1,1,true);
-            AddColumnToDT(dtSMSService, "SendType", EnSqlType.tinyInt, 1, false, false, new FKey(), "((" +
+            AddColumnToDT(dtSMSService, "SendType", EnSqlType.tinyint, 1, false, false, new FKey(), "((" +
                 clsMath.val_byteEnum(ENTypeSensSMSService.ارسال_سبد_سند)
                 + "))", false, "نوع ارسال", string.Empty, false,EnSetrr.هیچکدام,1,1);
-            AddColumnToDT(dtSMSService, "BayganiType", EnSqlType.tinyInt, 1, false, false, new FKey(),
+            AddColumnToDT(dtSMSService, "BayganiType", EnSqlType.tinyint, 1, false, false, new FKey(),
                 "((" + clsMath.val_byteEnum(ENTypeBayganiSMSService.لیست_انتخاب_شده) + "))",
                 false, "نوع انتخاب", string.Empty, false,EnSetrr.هیچکدام,1,1);
-            AddColumnToDT(dtSMSService, "EnableType", EnSqlType.tinyInt, 1, false, false, new FKey(),
+            AddColumnToDT(dtSMSService, "EnableType", EnSqlType.tinyint, 1, false, false, new FKey(),
                 "((" + clsMath.val_byteEnum(ENTypeEnableSMSService.خدمات_فعال) + "))",
                 false, UtilitiesMessage.وضعیت, string.Empty, false,EnSetrr.هیچکدام,1,1);
-            AddColumnToDT(dtSMSService, "DateAdd", EnSqlType.intType, 4, false, false, new FKey(), "((0))",
+            AddColumnToDT(dtSMSService, "DateAdd", EnSqlType.@int, 4, false, false, new FKey(), "((0))",
                 false, UtilitiesMessage.تعداد_روز, string.Empty, false,EnSetrr.هیچکدام,1,1);
 
             // ChkTemplate_ID passes 0 as the fourth FKey argument where the other foreign keys
             // here pass 1.
-            AddColumnToDT(dtSMSService, "ChkTemplate_ID", EnSqlType.intType, 4, false, false, new FKey(false
+            AddColumnToDT(dtSMSService, "ChkTemplate_ID", EnSqlType.@int, 4, false, false, new FKey(false
                 , "tblchktemplate", "ChkTemplate_ID", 0, 0), "((0))",
                 false, "قالب پیامک", string.Empty, false,EnSetrr.هیچکدام,1,1,true);
 
@@ -315,17 +315,17 @@ namespace Zalmerex.Facets
 
             // Basket_ID and Calendar_ID are nullable foreign keys, so a service may be tied to
             // neither a basket nor a calendar occasion, although each still has a default of 0.
-            AddColumnToDT(dtSMSService, "Basket_ID", EnSqlType.intType, 4, false, false, new FKey(false,
+            AddColumnToDT(dtSMSService, "Basket_ID", EnSqlType.@int, 4, false, false, new FKey(false,
                 "basket", "Basket_ID", 1, 1), "((0))",
                 true, "سبد انتخاب", string.Empty, false,EnSetrr.هیچکدام,1,1,true);
 
-            AddColumnToDT(dtSMSService, "Calendar_ID", EnSqlType.bigInt, 8, false, false, new FKey(false
+            AddColumnToDT(dtSMSService, "Calendar_ID", EnSqlType.bigint, 8, false, false, new FKey(false
                 , "Calendar", "ID", 1, 1), "((0))",
                 true, "مناسبت", string.Empty, false,EnSetrr.هیچکدام,1,1,true);
 
-            AddColumnToDT(dtSMSService, "Event_ID", EnSqlType.bigInt, 8, false, false, new FKey(),
+            AddColumnToDT(dtSMSService, "Event_ID", EnSqlType.bigint, 8, false, false, new FKey(),
                 "((-1))", false, "", string.Empty, false,EnSetrr.هیچکدام,1,1);
-            AddColumnToDT(dtSMSService, "Event_Row", EnSqlType.intType, 4, false, false, new FKey(),
+            AddColumnToDT(dtSMSService, "Event_Row", EnSqlType.@int, 4, false, false, new FKey(),
                 "((-1))", false, "", string.Empty, false,EnSetrr.هیچکدام,1,1);
 
         }
@@ -336,13 +336,13 @@ namespace Zalmerex.Facets
             // The two foreign keys together form the primary key, so each service is linked to a
             // given archive list at most once; neither has a default, so both must be supplied on
             // insert.
-            AddColumnToDT(dtSMSServiceBaygani, "SMSService_ID", EnSqlType.intType, 4, false, true, new FKey(false,"SMSService", "ID", 1, 1), null,
+            AddColumnToDT(dtSMSServiceBaygani, "SMSService_ID", EnSqlType.@int, 4, false, true, new FKey(false,"SMSService", "ID", 1, 1), null,
                 false, "شناسه خدمات پیامک", string.Empty, false,EnSetrr.هیچکدام,1,1,true);
-            AddColumnToDT(dtSMSServiceBaygani, "BayganiList_ID", EnSqlType.intType, 4, false, true, new FKey(false,"BayganiList", "ID", 1, 1), null,
+            AddColumnToDT(dtSMSServiceBaygani, "BayganiList_ID", EnSqlType.@int, 4, false, true, new FKey(false,"BayganiList", "ID", 1, 1), null,
                 false, "شناسه لیست بایگانی", string.Empty, false,EnSetrr.هیچکدام,1,1,true);
-            AddColumnToDT(dtSMSServiceBaygani, "Event_ID", EnSqlType.bigInt, 0, false, false, new FKey(), "((-1))",
+            AddColumnToDT(dtSMSServiceBaygani, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), "((-1))",
                 false, "", string.Empty, false,EnSetrr.هیچکدام,1,1);
-            AddColumnToDT(dtSMSServiceBaygani, "Event_Row", EnSqlType.intType, 0, false, false, new FKey(), "((-1))",
+            AddColumnToDT(dtSMSServiceBaygani, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))",
                 false, "", string.Empty, false,EnSetrr.هیچکدام,1,1);
 
         }
@@ -350,13 +350,13 @@ namespace Zalmerex.Facets
         public void loadSMSServiceNumbers()
         {
 
-            AddColumnToDT(dtSMSServiceNumbers, "ID", EnSqlType.intType, 0, true, true, new FKey(), null, false,
+            AddColumnToDT(dtSMSServiceNumbers, "ID", EnSqlType.@int, 0, true, true, new FKey(), null, false,
               "", "", false,EnSetrr.هیچکدام,1,1);
 
             AddColumnToDT(dtSMSServiceNumbers, "Number", EnSqlType.nvarchar, 20, false, false, new FKey(), "('')",
                false, UtilitiesMessage.شماره_همراه, "", false,EnSetrr.هیچکدام,1,1);			
 			// SimCardType defaults to 0 when no line type is given.
-			AddColumnToDT(dtSMSServiceNumbers, "SimCardType", EnSqlType.tinyInt, 0, false, false, new FKey(), "((0))",
+			AddColumnToDT(dtSMSServiceNumbers, "SimCardType", EnSqlType.tinyint, 0, false, false, new FKey(), "((0))",
 			 false, "نوع خط", "", false,EnSetrr.هیچکدام,1,1);
 
         }

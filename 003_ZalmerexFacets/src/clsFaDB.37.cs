@@ -23,24 +23,24 @@ namespace Zalmerex.Facets
             // the positional arguments after the type are size, two key flags, a foreign key, a
             // SQL default expression, a nullability flag and a caption, so keep the argument order
             // when adding columns.
-            AddColumnToDT(this.dtTelPhone, "recIndex", EnSqlType.Int, 0, true, false, new FKey(), null, false, "شماره رکورد", "");
+            AddColumnToDT(this.dtTelPhone, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", "");
             // tel_Id and ID are both flagged as key columns here, so a phone row is identified by
             // the pair; the foreign key points at tel.telID.
-            AddColumnToDT(this.dtTelPhone, "tel_Id", EnSqlType.Int, 0, false, true, new FKey(false, "tel", "telID", 1, 1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(this.dtTelPhone, "Type", EnSqlType.TinyInt , 0, false, true, new FKey(), "((0))", false, "");
+            AddColumnToDT(this.dtTelPhone, "tel_Id", EnSqlType.@int, 0, false, true, new FKey(false, "tel", "telID", 1, 1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtTelPhone, "Type", EnSqlType.tinyint , 0, false, true, new FKey(), "((0))", false, "");
             // ID is a SmallInt, so per-tel phone numbering is limited to 32767 rows.
-            AddColumnToDT(this.dtTelPhone, "ID", EnSqlType.SmallInt, 0, false, true, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtTelPhone, "ID", EnSqlType.smallint, 0, false, true, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
             // City code is capped at four characters and defaults to an empty string rather than
             // NULL.
-            AddColumnToDT(this.dtTelPhone, "CodeCity", EnSqlType.VarChar, 4, false, false, new FKey(), "('')", false, UtilitiesMessage.کد_شهر, "", true);
-            AddColumnToDT(this.dtTelPhone, "Phone", EnSqlType.VarChar, 50, false, false, new FKey(), "('')", false, UtilitiesMessage.تلفن, "", true, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtTelPhone, "CodeCity", EnSqlType.nvarchar, 4, false, false, new FKey(), "('')", false, UtilitiesMessage.کد_شهر, "", true);
+            AddColumnToDT(this.dtTelPhone, "Phone", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, UtilitiesMessage.تلفن, "", true, EnSetrr.None, 1, 1, true);
             // RecordID defaults to newid() so every row gets a GUID even when the insert does not
             // supply one; the tracking and delete log tables also carry a RecordID column.
-            AddColumnToDT(this.dtTelPhone, "RecordID", EnSqlType.UniqueIdentifier, 0, false, false, new FKey(), "(newid())", false, "");
+            AddColumnToDT(this.dtTelPhone, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "");
             // Event_ID and Event_Row default to -1 rather than 0, so a row not tied to an event
             // can be told apart from one tied to event zero.
-            AddColumnToDT(this.dtTelPhone, "Event_ID", EnSqlType.Int, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", "");
-            AddColumnToDT(this.dtTelPhone, "Event_Row", EnSqlType.SmallInt , 0, false, false, new FKey(), "((-1))", false, "ردیف رخداد", "");
+            AddColumnToDT(this.dtTelPhone, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", "");
+            AddColumnToDT(this.dtTelPhone, "Event_Row", EnSqlType.smallint , 0, false, false, new FKey(), "((-1))", false, "ردیف رخداد", "");
         }
 
         public void loadTelPhone_Log()
@@ -52,42 +52,42 @@ namespace Zalmerex.Facets
 
         public void loadTelRelation()
         {
-            AddColumnToDT(this.dtTelRelation, "ID", EnSqlType.Int, 0, false, true, new FKey(), "((0))", false, UtilitiesMessage.آی_دی, "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtTelRelation, "ID", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, UtilitiesMessage.آی_دی, "", false, EnSetrr.None, 1, 1, true);
             // parentID refers back to TelRelation.ID in the same table and is the only nullable
             // column here, so a root relation has a NULL parent.
-            AddColumnToDT(this.dtTelRelation, "parentID", EnSqlType.Int, 0, false, false, new FKey(false, "TelRelation", "ID", 0, 0), null, true, "پرنت فیلد");
-            AddColumnToDT(this.dtTelRelation, "tel_Id", EnSqlType.Int, 0, false, false, new FKey(false, "tel", "telID", 1, 1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtTelRelation, "parentID", EnSqlType.@int, 0, false, false, new FKey(false, "TelRelation", "ID", 0, 0), null, true, "پرنت فیلد");
+            AddColumnToDT(this.dtTelRelation, "tel_Id", EnSqlType.@int, 0, false, false, new FKey(false, "tel", "telID", 1, 1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.None, 1, 1, true);
         }
         public void loadTempClienteleClubHesabRemain()
         {
-            AddColumnToDT(dttempClienteleClubHesabRemain, "CustomerID", EnSqlType.Int, 0, false, false, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dttempClienteleClubHesabRemain, "CustomerID", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
             // Unlike the other foreign keys in this file, this one passes true as its first
             // argument; the target table name comes from typeof(hesab).Name, so renaming that
             // class changes the referenced table.
-            AddColumnToDT(dttempClienteleClubHesabRemain, "CodeHesab", EnSqlType.BigInt, 18, false, true, new FKey(true, typeof(hesab).Name, "code", 1, 1), "((0))", false, UtilitiesMessage.کـــد_حساب, "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dttempClienteleClubHesabRemain, "onvanHesab", EnSqlType.VarChar, 60, false, false, new FKey(), "('')", false, UtilitiesMessage.عنوان_حساب, "", true, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dttempClienteleClubHesabRemain, "CodeHesab", EnSqlType.numeric, 18, false, true, new FKey(true, typeof(hesab).Name, "code", 1, 1), "((0))", false, UtilitiesMessage.کـــد_حساب, "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dttempClienteleClubHesabRemain, "onvanHesab", EnSqlType.nvarchar, 60, false, false, new FKey(), "('')", false, UtilitiesMessage.عنوان_حساب, "", true, EnSetrr.None, 1, 1, true);
             // The remaining balance is stored as BigInt, so it holds whole amounts only.
-            AddColumnToDT(dttempClienteleClubHesabRemain, "HesabRemain", EnSqlType.BigInt, 18, false, false, new FKey(), "((0))", false, "");
-            AddColumnToDT(dttempClienteleClubHesabRemain, "RecordID", EnSqlType.UniqueIdentifier, 0, false, false, new FKey(), "(newid())", false, "");
+            AddColumnToDT(dttempClienteleClubHesabRemain, "HesabRemain", EnSqlType.numeric, 18, false, false, new FKey(), "((0))", false, "");
+            AddColumnToDT(dttempClienteleClubHesabRemain, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "");
             // The default is built from the integer value of an enum member, so reordering or
             // renumbering EnWebPayType silently changes the column default in newly built
             // databases.
-            AddColumnToDT(dttempClienteleClubHesabRemain, "WebPayType", EnSqlType.TinyInt, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnWebPayType.تسویه_در_محل) + "))", false, "نحوه پرداخت در فروشگاه");
+            AddColumnToDT(dttempClienteleClubHesabRemain, "WebPayType", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnWebPayType.تسویه_در_محل) + "))", false, "نحوه پرداخت در فروشگاه");
             // Same rule as above: the default follows the numeric value of EnWebReportStatus, not
             // its name.
-            AddColumnToDT(dttempClienteleClubHesabRemain, "WebReportStatus", EnSqlType.TinyInt, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnWebReportStatus.مشاهده_محدود) + "))", false, "مشاهد اصلاعات در فروشگاه");
+            AddColumnToDT(dttempClienteleClubHesabRemain, "WebReportStatus", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnWebReportStatus.مشاهده_محدود) + "))", false, "مشاهد اصلاعات در فروشگاه");
         }
 
         public void loadTempClienteleClubRemain()
         {
             // CustomerID is the key and defaults to 0; the column carries no foreign key to a
             // customer table.
-            AddColumnToDT(dttempClienteleClubRemain, "CustomerID", EnSqlType.Int, 0, false, true, new FKey(), "((0))", false);
+            AddColumnToDT(dttempClienteleClubRemain, "CustomerID", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false);
             // This Float column takes its default from the integer value of an enum member, so
             // changing the numbering of EnTypeGroupClienteleClubGroup changes the stored default
             // remain.
-            AddColumnToDT(dttempClienteleClubRemain, "ClubRemain", EnSqlType.Float, 8, false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeGroupClienteleClubGroup.بر_اساس_اجمالی_خرید_کالا) + "))", false);
-            AddColumnToDT(dttempClienteleClubRemain, "RecordID", EnSqlType.UniqueIdentifier, 0, false, false, new FKey(), "(newid())", false);
+            AddColumnToDT(dttempClienteleClubRemain, "ClubRemain", EnSqlType.numeric, 8, false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeGroupClienteleClubGroup.بر_اساس_اجمالی_خرید_کالا) + "))", false);
+            AddColumnToDT(dttempClienteleClubRemain, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false);
         }
 
         public void loadTraking_AccountDetail()
@@ -145,21 +145,21 @@ namespace Zalmerex.Facets
         {
             // TrakingID is a SmallInt and is passed true for both key flags, so the
             // deleted-records log can hold at most 32767 distinct ids.
-            AddColumnToDT(this.dtTraking_Deleted, "TrakingID", EnSqlType.SmallInt, 0, true, true);
-            AddColumnToDT(this.dtTraking_Deleted, "RecordID", EnSqlType.UniqueIdentifier, 0, false, false);
+            AddColumnToDT(this.dtTraking_Deleted, "TrakingID", EnSqlType.smallint, 0, true, true);
+            AddColumnToDT(this.dtTraking_Deleted, "RecordID", EnSqlType.uniqueidentifier, 0, false, false);
             // DateTraking defaults to getdate(), so the deletion time is taken from the database
             // server clock.
-            AddColumnToDT(this.dtTraking_Deleted, "DateTraking", EnSqlType.SmallDateTime, 1, false, false, new FKey(), "(getdate())");
-            AddColumnToDT(this.dtTraking_Deleted, "TrakingNumber", EnSqlType.Int, 0, false, false, new FKey(), "((0))");
+            AddColumnToDT(this.dtTraking_Deleted, "DateTraking", EnSqlType.smalldatetime, 1, false, false, new FKey(), "(getdate())");
+            AddColumnToDT(this.dtTraking_Deleted, "TrakingNumber", EnSqlType.@int, 0, false, false, new FKey(), "((0))");
             // TableName is VarChar but its default is the numeric literal 0, which SQL Server
             // stores as the text "0" when no name is supplied.
-            AddColumnToDT(this.dtTraking_Deleted, "TableName", EnSqlType.VarChar, 50, false, false, new FKey(), "((0))");
+            AddColumnToDT(this.dtTraking_Deleted, "TableName", EnSqlType.nvarchar, 50, false, false, new FKey(), "((0))");
             // An empty string is passed as the default for this column, unlike the NULL passed for
             // columns with no default elsewhere.
-            AddColumnToDT(this.dtTraking_Deleted, "PK_WC", EnSqlType.SmallInt, 0, false, false, new FKey(), "", true, "ادی وکامرس");
+            AddColumnToDT(this.dtTraking_Deleted, "PK_WC", EnSqlType.smallint, 0, false, false, new FKey(), "", true, "ادی وکامرس");
             // A timestamp column is filled in by the server on every insert and update, so no
             // value is written to row_version.
-            AddColumnToDT(this.dtTraking_Deleted, "row_version", EnSqlType.TimeStamp, 0, false, false, new FKey(), "", true, "رو ورژن");
+            AddColumnToDT(this.dtTraking_Deleted, "row_version", EnSqlType.timestamp, 0, false, false, new FKey(), "", true, "رو ورژن");
         }
 
         public void loadTraking_type()
@@ -378,17 +378,17 @@ namespace Zalmerex.Facets
         {
             // Both telId and ID_Level are key columns, so a person row is identified by its phone
             // entry together with its floating account level.
-            AddColumnToDT(this.dtAshkhas, "telId", EnSqlType.Int, 0, false, true, new FKey(false, "tel", "telId", 1, 0), "((0))", false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(this.dtAshkhas, "ID_Level", EnSqlType.Int, 0, false, true, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1), "((0))", false, "شناسه شناور حساب", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtAshkhas, "telId", EnSqlType.@int, 0, false, true, new FKey(false, "tel", "telId", 1, 0), "((0))", false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtAshkhas, "ID_Level", EnSqlType.@int, 0, false, true, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1), "((0))", false, "شناسه شناور حساب", "", false, EnSetrr.None, 1, 1, true);
         }
 
         public void loadThrongHesab()
         {
             // tCode is a BigInt with size 3 and is the only key column; the default code is 0.
-            AddColumnToDT(dtThrongHesab, "tCode", EnSqlType.BigInt, 3, false, true, new FKey(), "((0))", false);
-            AddColumnToDT(dtThrongHesab, "tOnvan", EnSqlType.VarChar, 50, false, false, new FKey(), "('')", false);
+            AddColumnToDT(dtThrongHesab, "tCode", EnSqlType.numeric, 3, false, true, new FKey(), "((0))", false);
+            AddColumnToDT(dtThrongHesab, "tOnvan", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false);
             // Corps is limited to five characters and defaults to an empty string.
-            AddColumnToDT(dtThrongHesab, "Corps", EnSqlType.VarChar, 5, false, false, new FKey(), "('')", false);
+            AddColumnToDT(dtThrongHesab, "Corps", EnSqlType.nvarchar, 5, false, false, new FKey(), "('')", false);
 
         }
         #endregion

@@ -24,60 +24,60 @@ namespace Zalmerex.Facets
 		AddColumnToDT(dtTitle, "recIndex", EnSqlType.bigint, ((double)0), true, false, new FKey(), null, false, "شماره رکورد", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// Name and Code pass a true last flag, which no other column does. Their captions come
 		// from UtilitiesMessage, so they follow the resource text rather than a fixed literal.
-		AddColumnToDT(dtTitle, "Name", EnSqlType.@char, ((double)50), false, false, new FKey(), "('')", false, UtilitiesMessage.نام_عمليات, string.Empty, false, EnSetrr.none, 1, 1, true, "");
+		AddColumnToDT(dtTitle, "Name", EnSqlType.nvarchar, ((double)50), false, false, new FKey(), "('')", false, UtilitiesMessage.نام_عمليات, string.Empty, false, EnSetrr.none, 1, 1, true, "");
 		// Code is the only column whose second flag after the size is true. Of all the columns,
 		// only it and Name carry the two special flags above.
-		AddColumnToDT(dtTitle, "Code", EnSqlType.smallint, ((double)4), false, true, new FKey(), "((0))", false, UtilitiesMessage.کد_عملیات, string.Empty, false, EnSetrr.none, 1, 1, true, "");
-		AddColumnToDT(dtTitle, "Code_ser", EnSqlType.smallint, ((double)4), false, false, new FKey(), "((0))", false, "کد عملیات مرتبط", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "Code", EnSqlType.numeric, ((double)4), false, true, new FKey(), "((0))", false, UtilitiesMessage.کد_عملیات, string.Empty, false, EnSetrr.none, 1, 1, true, "");
+		AddColumnToDT(dtTitle, "Code_ser", EnSqlType.numeric, ((double)4), false, false, new FKey(), "((0))", false, "کد عملیات مرتبط", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// The warehouse code defaults to 0. The second and consumption warehouses further down
 		// default to -1 instead, so the two kinds of warehouse column cannot share one "unset"
 		// check.
-		AddColumnToDT(dtTitle, "Cc_anb", EnSqlType.smallint, ((double)3), false, false, new FKey(), "((0))", false, UtilitiesMessage.کد_انبار, string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "Nn_anb", EnSqlType.@char, ((double)35), false, false, new FKey(), "('')", false, UtilitiesMessage.نام_انبار, string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "Vo_kh", EnSqlType.smallint, ((double)1), false, false, new FKey(), "((0))", false, "ورود/ خروج", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "Bargg", EnSqlType.smallint, ((double)1), false, false, new FKey(), "((0))", false, "خرید/ فروش", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "Cc_anb", EnSqlType.numeric, ((double)3), false, false, new FKey(), "((0))", false, UtilitiesMessage.کد_انبار, string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "Nn_anb", EnSqlType.nvarchar, ((double)35), false, false, new FKey(), "('')", false, UtilitiesMessage.نام_انبار, string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "Vo_kh", EnSqlType.numeric, ((double)1), false, false, new FKey(), "((0))", false, "ورود/ خروج", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "Bargg", EnSqlType.numeric, ((double)1), false, false, new FKey(), "((0))", false, "خرید/ فروش", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// This is the first of the account links to the hesab table's code column. Every such link
 		// passes the same arguments except the last string. That string is numbered "1" through
 		// "11" in the order the links appear: C_bbb, C_sss, C_che, C_san, C_maliat, C_avarez,
 		// C_takh, C_mojKala, RoundHesabUp, RoundHesabDown and ServiceHesab. A new account link
 		// would otherwise repeat a number already in use.
-		AddColumnToDT(dtTitle, "C_bbb", EnSqlType.smallint, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "1"), "((0))", false, "طرف اول فاکتور", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "C_sss", EnSqlType.smallint, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "2"), "((0))", false, "طرف دوم فاکتور", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "C_che", EnSqlType.smallint, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "3"), "((0))", false, "کد چک", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "C_san", EnSqlType.smallint, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "4"), "((0))", false, "کد صندوق", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "C_bbb", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "1"), "((0))", false, "طرف اول فاکتور", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "C_sss", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "2"), "((0))", false, "طرف دوم فاکتور", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "C_che", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "3"), "((0))", false, "کد چک", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "C_san", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "4"), "((0))", false, "کد صندوق", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "Pricc", EnSqlType.smallint, ((double)2), false, false, new FKey(), "((0))", false, "نوع قیمت", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "Ttoll", EnSqlType.smallint, ((double)2), false, false, new FKey(), "((0))", false, "تولید/ مصرف", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// Ssett and Txtt are fixed-width char fields of 80 and 60 characters. Any setting packed
 		// into them must fit that width.
-		AddColumnToDT(dtTitle, "Ssett", EnSqlType.@char, ((double)80), false, false, new FKey(), "('')", false, "تنظیمات فاکتور", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "N_factor", EnSqlType.@char, ((double)10), false, false, new FKey(), "('')", false, UtilitiesMessage.نوع_فاکتور, string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "Ssett", EnSqlType.nvarchar, ((double)80), false, false, new FKey(), "('')", false, "تنظیمات فاکتور", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "N_factor", EnSqlType.nvarchar, ((double)10), false, false, new FKey(), "('')", false, UtilitiesMessage.نوع_فاکتور, string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// Opn is declared with size -1, as are NameTedad, NameBaste, NameShomareDovom, NameGatee,
 		// NameTedadInOut, NameGotr, NameTul, NameArz and NameSharhRadifi. These differ from the
 		// char columns that pass an explicit width.
-		AddColumnToDT(dtTitle, "Opn", EnSqlType.@char, ((double)-1), false, false, new FKey(), "('')", false, "مخفی نمودن", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "Txtt", EnSqlType.@char, ((double)60), false, false, new FKey(), "('')", false, "تنظیمات کلی فاکتور", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "amat", EnSqlType.smallint, ((double)1), false, false, new FKey(), "((0))", false, "امانتی", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "Opn", EnSqlType.nvarchar, ((double)-1), false, false, new FKey(), "('')", false, "مخفی نمودن", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "Txtt", EnSqlType.nvarchar, ((double)60), false, false, new FKey(), "('')", false, "تنظیمات کلی فاکتور", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "amat", EnSqlType.numeric, ((double)1), false, false, new FKey(), "((0))", false, "امانتی", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// The three print-setting columns, Fifi1 to Fifi3, pair by caption with F2, F3 and F4
 		// below: f2, f3 and f4. Keep the order of the pairs aligned if you add or remove one.
-		AddColumnToDT(dtTitle, "Fifi1", EnSqlType.@char, ((double)50), false, false, new FKey(), "('')", false, "تنظیمات چاپ f2", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "Fifi2", EnSqlType.@char, ((double)50), false, false, new FKey(), "('')", false, "تنظیمات چاپ f3", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "Fifi3", EnSqlType.@char, ((double)50), false, false, new FKey(), "('')", false, "تنظیمات چاپ f4", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "F2", EnSqlType.@char, ((double)25), false, false, new FKey(), "('')", false, "چاپ f2", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "F3", EnSqlType.@char, ((double)25), false, false, new FKey(), "('')", false, "چاپ f3", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "F4", EnSqlType.@char, ((double)25), false, false, new FKey(), "('')", false, "چاپ f4", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "Fifi1", EnSqlType.nvarchar, ((double)50), false, false, new FKey(), "('')", false, "تنظیمات چاپ f2", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "Fifi2", EnSqlType.nvarchar, ((double)50), false, false, new FKey(), "('')", false, "تنظیمات چاپ f3", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "Fifi3", EnSqlType.nvarchar, ((double)50), false, false, new FKey(), "('')", false, "تنظیمات چاپ f4", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "F2", EnSqlType.nvarchar, ((double)25), false, false, new FKey(), "('')", false, "چاپ f2", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "F3", EnSqlType.nvarchar, ((double)25), false, false, new FKey(), "('')", false, "چاپ f3", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "F4", EnSqlType.nvarchar, ((double)25), false, false, new FKey(), "('')", false, "چاپ f4", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// BackColor passes null as its default instead of an expression. Its flag after the
 		// default is true, a value shared only by SanadHazinehTolid, SanadMasraf and SMSTemplate.
-		AddColumnToDT(dtTitle, "BackColor", EnSqlType.smallint, ((double)8), false, false, new FKey(), null, true, "رنگ پس زمینه فاکتور", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "C_maliat", EnSqlType.smallint, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "5"), "((0))", false, "کد مالیات", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "C_avarez", EnSqlType.smallint, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "6"), "((0))", false, "کد عوارض", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "Tasir", EnSqlType.smallint, ((double)1), false, false, new FKey(), "((0))", false, "تاثیر در معدل", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "C_takh", EnSqlType.smallint, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "7"), "((0))", false, "کد تخفیف", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "BackColor", EnSqlType.bigint, ((double)8), false, false, new FKey(), null, true, "رنگ پس زمینه فاکتور", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "C_maliat", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "5"), "((0))", false, "کد مالیات", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "C_avarez", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "6"), "((0))", false, "کد عوارض", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "Tasir", EnSqlType.numeric, ((double)1), false, false, new FKey(), "((0))", false, "تاثیر در معدل", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "C_takh", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "7"), "((0))", false, "کد تخفیف", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// SanadHazinehTolid and SanadMasraf default to 0 but also set the flag after the default
 		// to true, unlike the other 0-default smallint columns.
-		AddColumnToDT(dtTitle, "SanadHazinehTolid", EnSqlType.smallint, ((double)1), false, false, new FKey(), "((0))", true, "سند هزینه", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "SanadHazinehTolid", EnSqlType.numeric, ((double)1), false, false, new FKey(), "((0))", true, "سند هزینه", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// The second warehouse defaults to -1, while Cc_anb defaults to 0.
-		AddColumnToDT(dtTitle, "anbar2", EnSqlType.smallint, ((double)3), false, false, new FKey(), "((-1))", false, "انبار دوم فاکتور", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "C_mojKala", EnSqlType.smallint, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "8"), "((0))", false, "کد موجودی کالا", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "anbar2", EnSqlType.numeric, ((double)3), false, false, new FKey(), "((-1))", false, "انبار دوم فاکتور", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "C_mojKala", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "8"), "((0))", false, "کد موجودی کالا", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// Event_ID (bigint) and Event_Row (int) both default to -1 and share the same caption
 		// text. Only their names and SQL types tell them apart.
 		AddColumnToDT(dtTitle, "Event_ID", EnSqlType.bigint, ((double)0), false, false, new FKey(), "((-1))", false, "شماره سطر رخداد", string.Empty, false, EnSetrr.none, 1, 1, false, "");
@@ -90,7 +90,7 @@ namespace Zalmerex.Facets
 		AddColumnToDT(dtTitle, "SelModeLevel1", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((" + clsMath.val_byteEnum(EnSelModeLevel.AllCode) + "))", false, "انتخاب شناور 1", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "SelModeLevel2", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((" + clsMath.val_byteEnum(EnSelModeLevel.AllCode) + "))", false, "انتخاب شناور 2", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "SelModeLevel3", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((" + clsMath.val_byteEnum(EnSelModeLevel.AllCode) + "))", false, "انتخاب شناور 3", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "SanadMasraf", EnSqlType.smallint, ((double)1), false, false, new FKey(), "((0))", true, "سند مصرف", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "SanadMasraf", EnSqlType.numeric, ((double)1), false, false, new FKey(), "((0))", true, "سند مصرف", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// RadifiLevel and the flag columns that follow are tinyint with a plain 0 default, except
 		// where an enum value is concatenated.
 		AddColumnToDT(dtTitle, "RadifiLevel", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((0))", false, "سطح شناور ردیفی", string.Empty, false, EnSetrr.none, 1, 1, false, "");
@@ -98,16 +98,16 @@ namespace Zalmerex.Facets
 		AddColumnToDT(dtTitle, "TypeUse", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((0))", false, "فاکتور سریع", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "MizCount", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((0))", false, "تعداد میز", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// The consumption warehouse defaults to -1, like anbar2, rather than to 0 like Cc_anb.
-		AddColumnToDT(dtTitle, "AnbarMasraf", EnSqlType.smallint, ((double)3), false, false, new FKey(), "((-1))", false, "انبار مصرف", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "AnbarMasraf", EnSqlType.numeric, ((double)3), false, false, new FKey(), "((-1))", false, "انبار مصرف", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "AutoTolid", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((0))", false, "صدور فاکتور اتوماتیک تولید", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "KalaShowType", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((" + clsMath.val_byteEnum(EnKalaShowType.KalaName) + "))", false, "نوع نمایش کالاها", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// RoundNumber holds a count of digits, and its caption names the number of digits to
 		// round. It defaults to 0. The two hesab links after it are the accounts named in their
 		// captions for rounding up and rounding down.
 		AddColumnToDT(dtTitle, "RoundNumber", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((0))", false, "تعداد ارقام گرد شدن", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "RoundHesabUp", EnSqlType.smallint, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "9"), "((0))", false, "کد حساب گرد به بالا", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "RoundHesabDown", EnSqlType.smallint, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "10"), "((0))", false, "کد حساب گرد به پائین", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "ServiceHesab", EnSqlType.smallint, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "11"), "((0))", false, "کد حساب حق سرویس", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "RoundHesabUp", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "9"), "((0))", false, "کد حساب گرد به بالا", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "RoundHesabDown", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "10"), "((0))", false, "کد حساب گرد به پائین", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "ServiceHesab", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "11"), "((0))", false, "کد حساب حق سرویس", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "ReserveType", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((" + clsMath.val_byteEnum(EnReservedType.None) + "))", false, "نوع رزرو", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "HasSanadType", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((" + clsMath.val_byteEnum(EnReservedType.None) + "))", false, "نوع سند خوردن", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "FactorRoozType", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((" + clsMath.val_byteEnum(EnFactorRoozType.FactorRoozReset) + "))", false, "نوع ثبت فاکتور روزانه", string.Empty, false, EnSetrr.none, 1, 1, false, "");
@@ -151,7 +151,7 @@ namespace Zalmerex.Facets
 		// NameTedad and the other Name… text columns hold captions for invoice columns. Most
 		// default to an empty string. NameGotr, NameTul and NameArz default to Persian captions
 		// instead, so a new row gets a caption without being set.
-		AddColumnToDT(dtTitle, "NameTedad", EnSqlType.@char, ((double)-1), false, false, new FKey(), "('')", false, "نام ستون تعداد", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "NameTedad", EnSqlType.nvarchar, ((double)-1), false, false, new FKey(), "('')", false, "نام ستون تعداد", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "AutoOpenFactor", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((" + clsMath.val_byteEnum(EnTypeFirstSecond.Faktory_FirstSecond) + "))", false, "باز شدن اتوماتیک فاکتور", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "CalculateMojodi", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((" + clsMath.val_byteEnum(EnCalculateMojodi.Factor) + "))", false, "محاسبه موجودی کالاها", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "CalculateLevels", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((" + clsMath.val_byteEnum(EnCalculateLevels.Code) + "))", false, "محاسبه شناور در قیمت پیش فرض", string.Empty, false, EnSetrr.none, 1, 1, false, "");
@@ -170,13 +170,13 @@ namespace Zalmerex.Facets
 		AddColumnToDT(dtTitle, "TypeModat", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((" + clsMath.val_byteEnum(EnTypeModatFactor.Factor) + "))", false, "نوع فعال شدن مدت فاکتور", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// From here on, many columns pass string.Empty as the caption, so these columns have no
 		// caption text in the definition.
-		AddColumnToDT(dtTitle, "NameBaste", EnSqlType.@char, ((double)-1), false, false, new FKey(), "('')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "NameBaste", EnSqlType.nvarchar, ((double)-1), false, false, new FKey(), "('')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// These three columns, and TypeActivePremium further down, use val_intEnum with a size of
 		// 1. The TypeTajmi group after them passes size -1 instead.
 		AddColumnToDT(dtTitle, "TypeActivePriceKol", EnSqlType.tinyint, ((double)1), false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeActivePriceKol.Name) + "))", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "TypeActiveLevelKala", EnSqlType.tinyint, ((double)1), false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeActiveLevelKala.Auto) + "))", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "StatusCodeHesabChek", EnSqlType.tinyint, ((double)1), false, false, new FKey(), "((" + clsMath.val_intEnum(EnStatusCodeHesabChek.Current) + "))", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "NameShomareDovom", EnSqlType.@char, ((double)-1), false, false, new FKey(), "('')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "NameShomareDovom", EnSqlType.nvarchar, ((double)-1), false, false, new FKey(), "('')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// The TypeTajmi to TypeShowLevel columns are tinyint with size -1, and their defaults come
 		// from val_intEnum.
 		AddColumnToDT(dtTitle, "TypeTajmi", EnSqlType.tinyint, ((double)-1), false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeTajmi.Tabsare_Baste) + "))", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
@@ -186,8 +186,8 @@ namespace Zalmerex.Facets
 		AddColumnToDT(dtTitle, "TypeAutoBaste", EnSqlType.tinyint, ((double)-1), false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeAutoBaste.None) + "))", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "TypeGotr", EnSqlType.tinyint, ((double)-1), false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeGotr.Gotr_None) + "))", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "TypeBarcodeTajmi", EnSqlType.tinyint, ((double)-1), false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeBarcodeTajmi.None) + "))", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "NameGatee", EnSqlType.@char, ((double)-1), false, false, new FKey(), "('')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "NameTedadInOut", EnSqlType.@char, ((double)-1), false, false, new FKey(), "('')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "NameGatee", EnSqlType.nvarchar, ((double)-1), false, false, new FKey(), "('')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "NameTedadInOut", EnSqlType.nvarchar, ((double)-1), false, false, new FKey(), "('')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "TypeBarcodeCheckDetail", EnSqlType.tinyint, ((double)-1), false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeBarcodeCheckDetail.None) + "))", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// The three TypeShowLevel columns match SelModeLevel1 to SelModeLevel3 and
 		// ForceLevelAfloat1 to ForceLevelAfloat3 by their trailing number. Add or remove levels in
@@ -206,7 +206,7 @@ namespace Zalmerex.Facets
 		AddColumnToDT(dtTitle, "TypeActivePremium", EnSqlType.tinyint, ((double)1), false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeActivePremium.Current) + "))", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// DifTime is char(8) and defaults to '00:00:00'. That value is hh:mm:ss, which fills
 		// exactly 8 characters, so any value stored here must keep that length to fit.
-		AddColumnToDT(dtTitle, "DifTime", EnSqlType.@char, ((double)8), false, false, new FKey(), "('00:00:00')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "DifTime", EnSqlType.nvarchar, ((double)8), false, false, new FKey(), "('00:00:00')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// newid() runs on each insert, so every row gets its own GUID by default, independent of
 		// recIndex.
 		AddColumnToDT(dtTitle, "RecordID", EnSqlType.uniqueidentifier, ((double)0), false, false, new FKey(), "(newid())", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
@@ -215,11 +215,11 @@ namespace Zalmerex.Facets
 		AddColumnToDT(dtTitle, "TypeMasrafTajmi", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((0))", false, "نوع فعال شدن تجمیع اقلام فاکتور مصرف", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// These three defaults are Persian literals, quoted as SQL strings, so new rows start with
 		// those captions.
-		AddColumnToDT(dtTitle, "NameGotr", EnSqlType.@char, ((double)-1), false, false, new FKey(), "('قطر')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "NameTul", EnSqlType.@char, ((double)-1), false, false, new FKey(), "('طول')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "NameArz", EnSqlType.@char, ((double)-1), false, false, new FKey(), "('عرض')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "NameGotr", EnSqlType.nvarchar, ((double)-1), false, false, new FKey(), "('قطر')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "NameTul", EnSqlType.nvarchar, ((double)-1), false, false, new FKey(), "('طول')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "NameArz", EnSqlType.nvarchar, ((double)-1), false, false, new FKey(), "('عرض')", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "TypeVisibleSharhRadifi", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((" + clsMath.val_byteEnum(EnTypeColumnVisible.Currency) + "))", false, "فعال کردن ستون شرح ردیفی", string.Empty, false, EnSetrr.none, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "NameSharhRadifi", EnSqlType.@char, ((double)-1), false, false, new FKey(), "('')", false, "نام ستون شرح ردیفی", string.Empty, false, EnSetrr.none, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "NameSharhRadifi", EnSqlType.nvarchar, ((double)-1), false, false, new FKey(), "('')", false, "نام ستون شرح ردیفی", string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "DefualtSabtMablage", EnSqlType.tinyint, ((double)-1), false, false, new FKey(), "((" + clsMath.val_intEnum(ENDefualtSabtMablage.Sum) + "))", false, string.Empty, string.Empty, false, EnSetrr.none, 1, 1, false, "");
 		// Fanni defaults to EnTypeShowFanni.ShowInAll rather than to an EnTypeColumnVisible value.
 		AddColumnToDT(dtTitle, "TypeVisibleFanni", EnSqlType.tinyint, ((double)0), false, false, new FKey(), "((" + clsMath.val_byteEnum(EnTypeShowFanni.ShowInAll) + "))", false, "فعال کردن شماره فنی", string.Empty, false, EnSetrr.none, 1, 1, false, "");

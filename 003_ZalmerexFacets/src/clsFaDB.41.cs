@@ -12,46 +12,46 @@ namespace Zalmerex.Facets
 
         public void loadWorkflowTask()
         { 
-            this.AddColumnToDT(dtWorkflowTask, "ID", EnSqlType.صحیح, 0, true, true, new FKey(), null, false, UtilitiesMessage.کد.ToString(), "");
-            this.AddColumnToDT(dtWorkflowTask, "Workflow_ID", EnSqlType.صحیح, 0, false, false, new FKey(false, "Workflow", "ID", 1, 1, "", ""), "((0))", false, "کد فرآیند", "", IsDesColum: true);
-            this.AddColumnToDT(dtWorkflowTask, "Code", EnSqlType.صحیح, 15, false, false, new FKey(), "((0))", false, "کد وظیفه", "");
-            this.AddColumnToDT(dtWorkflowTask, "Name", EnSqlType.مجموعه_نویسه, 100, false, false, new FKey(), "('')", false, "نام وظیفه", "");
-            this.AddColumnToDT(dtWorkflowTask, "Description", EnSqlType.مجموعه_نویسه, 1000, false, false, new FKey(), "('')", false, "شرح وظیفه", "");
+            this.AddColumnToDT(dtWorkflowTask, "ID", EnSqlType.@int, 0, true, true, new FKey(), null, false, UtilitiesMessage.کد.ToString(), "");
+            this.AddColumnToDT(dtWorkflowTask, "Workflow_ID", EnSqlType.@int, 0, false, false, new FKey(false, "Workflow", "ID", 1, 1, "", ""), "((0))", false, "کد فرآیند", "", IsDesColum: true);
+            this.AddColumnToDT(dtWorkflowTask, "Code", EnSqlType.numeric, 15, false, false, new FKey(), "((0))", false, "کد وظیفه", "");
+            this.AddColumnToDT(dtWorkflowTask, "Name", EnSqlType.nvarchar, 100, false, false, new FKey(), "('')", false, "نام وظیفه", "");
+            this.AddColumnToDT(dtWorkflowTask, "Description", EnSqlType.nvarchar, 1000, false, false, new FKey(), "('')", false, "شرح وظیفه", "");
             // The last FKey argument numbers this column among the references to the users table.
             // The values 1 to 4 are used here, and they must stay different between columns
             // pointing at the same parent table.
-            this.AddColumnToDT(dtWorkflowTask, "ReceiverUser_ID", EnSqlType.بزرگ, 8, false, false, new FKey(false, "users", "ID", 0, 0, "","1"), null, true, UtilitiesMessage.کد_کاربر.ToString(), "", IsDesColum: true);
-            this.AddColumnToDT(dtWorkflowTask, "OtherUser", EnSqlType.بایت, 1, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnWorkflowTaskUser.کاربر_ثابت).ToString() + "))", false, "کاربر دیگر", "");
-            this.AddColumnToDT(dtWorkflowTask, "Receiver2User_ID", EnSqlType.بزرگ, 8, false, false, new FKey(false, "users", "ID", 0, 0, "","2"), null, true, "کد کاربر جایگزین", "");
-            this.AddColumnToDT(dtWorkflowTask, "SendSmsUser", EnSqlType.بایت, 1, false, false, new FKey(), "((0))", true, "", "");
-            this.AddColumnToDT(dtWorkflowTask, "SendSmsCustomer", EnSqlType.بایت, 1, false, false, new FKey(), "((0))", true, "", "");
-            this.AddColumnToDT(dtWorkflowTask, "SendVoiceUser", EnSqlType.بایت, 1, false, false, new FKey(), "((0))", true, "", "");
-            this.AddColumnToDT(dtWorkflowTask, "TemplateSendSmsUser", EnSqlType.صحیح, 0, false, false, new FKey(false, "smspattern", "ID", 0, 0, "","1"), null, true, "", "");
-            this.AddColumnToDT(dtWorkflowTask, "TemplateSendSmsCustomer", EnSqlType.صحیح, 0, false, false, new FKey(false, "smspattern", "ID", 0, 0, "","2"), null, true, "", "");
-            this.AddColumnToDT(dtWorkflowTask, "FileSendVoiceUser", EnSqlType.صحیح, 0, false, false, new FKey(), "((0))", true, "", "");
-            this.AddColumnToDT(dtWorkflowTask, "SelectUserSendSmsUser", EnSqlType.بزرگ, 8, false, false, new FKey(false, "users", "ID", 0, 0, "","3"), null, true, "کد کاربر دریافت کننده پیام", "");
-            this.AddColumnToDT(dtWorkflowTask, "SelectUserSendVoiceUser", EnSqlType.بزرگ, 8, false, false, new FKey(false, "users", "ID", 0, 0, "","4"), null, true, "کد کاربر دریافت کننده پیام صوتی", "");
-            this.AddColumnToDT(dtWorkflowTask, "DelayDay", EnSqlType.صحیح, 0, false, false, new FKey(), "((0))", false, "", "");
-            this.AddColumnToDT(dtWorkflowTask, "DelayHour", EnSqlType.صحیح, 0, false, false, new FKey(), "((0))", false, "", "");
-            this.AddColumnToDT(dtWorkflowTask, "DelayMinute", EnSqlType.صحیح, 0, false, false, new FKey(), "((0))", false, "", "");
-            this.AddColumnToDT(dtWorkflowTask, "TypeTask", EnSqlType.بایت, 1, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnTypeTask.بدون_حالت).ToString() + "))", false, "", "");
-            this.AddColumnToDT(dtWorkflowTask, "NameState1", EnSqlType.مجموعه_نویسه, 50, false, false, new FKey(), "('')", false, "نام حالت1", "");
-            this.AddColumnToDT(dtWorkflowTask, "NameState2", EnSqlType.مجموعه_نویسه, 50, false, false, new FKey(), "('')", false, "نام حالت2", "");
-            this.AddColumnToDT(dtWorkflowTask, "NameState3", EnSqlType.مجموعه_نویسه, 50, false, false, new FKey(), "('')", false, "نام حالت3", "");
-            this.AddColumnToDT(dtWorkflowTask, "NameState4", EnSqlType.مجموعه_نویسه, 50, false, false, new FKey(), "('')", false, "نام حالت4", "");
-            this.AddColumnToDT(dtWorkflowTask, "NameState5", EnSqlType.مجموعه_نویسه, 50, false, false, new FKey(), "('')", false, "نام حالت5", "");
+            this.AddColumnToDT(dtWorkflowTask, "ReceiverUser_ID", EnSqlType.bigint, 8, false, false, new FKey(false, "users", "ID", 0, 0, "","1"), null, true, UtilitiesMessage.کد_کاربر.ToString(), "", IsDesColum: true);
+            this.AddColumnToDT(dtWorkflowTask, "OtherUser", EnSqlType.tinyint, 1, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnWorkflowTaskUser.کاربر_ثابت).ToString() + "))", false, "کاربر دیگر", "");
+            this.AddColumnToDT(dtWorkflowTask, "Receiver2User_ID", EnSqlType.bigint, 8, false, false, new FKey(false, "users", "ID", 0, 0, "","2"), null, true, "کد کاربر جایگزین", "");
+            this.AddColumnToDT(dtWorkflowTask, "SendSmsUser", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", true, "", "");
+            this.AddColumnToDT(dtWorkflowTask, "SendSmsCustomer", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", true, "", "");
+            this.AddColumnToDT(dtWorkflowTask, "SendVoiceUser", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", true, "", "");
+            this.AddColumnToDT(dtWorkflowTask, "TemplateSendSmsUser", EnSqlType.@int, 0, false, false, new FKey(false, "smspattern", "ID", 0, 0, "","1"), null, true, "", "");
+            this.AddColumnToDT(dtWorkflowTask, "TemplateSendSmsCustomer", EnSqlType.@int, 0, false, false, new FKey(false, "smspattern", "ID", 0, 0, "","2"), null, true, "", "");
+            this.AddColumnToDT(dtWorkflowTask, "FileSendVoiceUser", EnSqlType.@int, 0, false, false, new FKey(), "((0))", true, "", "");
+            this.AddColumnToDT(dtWorkflowTask, "SelectUserSendSmsUser", EnSqlType.bigint, 8, false, false, new FKey(false, "users", "ID", 0, 0, "","3"), null, true, "کد کاربر دریافت کننده پیام", "");
+            this.AddColumnToDT(dtWorkflowTask, "SelectUserSendVoiceUser", EnSqlType.bigint, 8, false, false, new FKey(false, "users", "ID", 0, 0, "","4"), null, true, "کد کاربر دریافت کننده پیام صوتی", "");
+            this.AddColumnToDT(dtWorkflowTask, "DelayDay", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "", "");
+            this.AddColumnToDT(dtWorkflowTask, "DelayHour", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "", "");
+            this.AddColumnToDT(dtWorkflowTask, "DelayMinute", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "", "");
+            this.AddColumnToDT(dtWorkflowTask, "TypeTask", EnSqlType.tinyint, 1, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnTypeTask.بدون_حالت).ToString() + "))", false, "", "");
+            this.AddColumnToDT(dtWorkflowTask, "NameState1", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, "نام حالت1", "");
+            this.AddColumnToDT(dtWorkflowTask, "NameState2", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, "نام حالت2", "");
+            this.AddColumnToDT(dtWorkflowTask, "NameState3", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, "نام حالت3", "");
+            this.AddColumnToDT(dtWorkflowTask, "NameState4", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, "نام حالت4", "");
+            this.AddColumnToDT(dtWorkflowTask, "NameState5", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, "نام حالت5", "");
             // These integer columns are given an empty-string default, unlike the "((0))" used for
             // the other integer columns.
-            this.AddColumnToDT(dtWorkflowTask, "NextStep1", EnSqlType.صحیح, 15, false, false, new FKey(), "('')", false, "مرحله بعدی1", "");
-            this.AddColumnToDT(dtWorkflowTask, "NextStep2", EnSqlType.صحیح, 15, false, false, new FKey(), "('')", false, "مرحله بعدی2", "");
-            this.AddColumnToDT(dtWorkflowTask, "NextStep3", EnSqlType.صحیح, 15, false, false, new FKey(), "('')", false, "مرحله بعدی3", "");
-            this.AddColumnToDT(dtWorkflowTask, "NextStep4", EnSqlType.صحیح, 15, false, false, new FKey(), "('')", false, "مرحله بعدی4", "");
-            this.AddColumnToDT(dtWorkflowTask, "NextStep5", EnSqlType.صحیح, 15, false, false, new FKey(), "('')", false, "مرحله بعدی5", "");
-            this.AddColumnToDT(dtWorkflowTask, "End1", EnSqlType.بایت, 1, false, false, new FKey(), "((0))", false, "پایان1", "");
-            this.AddColumnToDT(dtWorkflowTask, "End2", EnSqlType.بایت, 1, false, false, new FKey(), "((0))", false, "پایان2", "");
-            this.AddColumnToDT(dtWorkflowTask, "End3", EnSqlType.بایت, 1, false, false, new FKey(), "((0))", false, "پایان3", "");
-            this.AddColumnToDT(dtWorkflowTask, "End4", EnSqlType.بایت, 1, false, false, new FKey(), "((0))", false, "پایان4", "");
-            this.AddColumnToDT(dtWorkflowTask, "End5", EnSqlType.بایت, 1, false, false, new FKey(), "((0))", false, "پایان5", ""); 
+            this.AddColumnToDT(dtWorkflowTask, "NextStep1", EnSqlType.numeric, 15, false, false, new FKey(), "('')", false, "مرحله بعدی1", "");
+            this.AddColumnToDT(dtWorkflowTask, "NextStep2", EnSqlType.numeric, 15, false, false, new FKey(), "('')", false, "مرحله بعدی2", "");
+            this.AddColumnToDT(dtWorkflowTask, "NextStep3", EnSqlType.numeric, 15, false, false, new FKey(), "('')", false, "مرحله بعدی3", "");
+            this.AddColumnToDT(dtWorkflowTask, "NextStep4", EnSqlType.numeric, 15, false, false, new FKey(), "('')", false, "مرحله بعدی4", "");
+            this.AddColumnToDT(dtWorkflowTask, "NextStep5", EnSqlType.numeric, 15, false, false, new FKey(), "('')", false, "مرحله بعدی5", "");
+            this.AddColumnToDT(dtWorkflowTask, "End1", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, "پایان1", "");
+            this.AddColumnToDT(dtWorkflowTask, "End2", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, "پایان2", "");
+            this.AddColumnToDT(dtWorkflowTask, "End3", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, "پایان3", "");
+            this.AddColumnToDT(dtWorkflowTask, "End4", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, "پایان4", "");
+            this.AddColumnToDT(dtWorkflowTask, "End5", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, "پایان5", ""); 
         }
 
         public void loadZtemp()
@@ -69,17 +69,35 @@ namespace Zalmerex.Facets
             dtZtemp.Rows[0]["anul"] = "0";
         }
 
-        public void AddColumnToDT(DataTable dt, string ColumnName, EnSqlType ESqlType, double len, bool IsIdentity, bool IsPKey, FKey FKey, object defaultval, bool AllowNull, string description, string uniqKey, bool InImport = false, EnSetrr ESetrr = EnSetrr.هیچکدام, int IdentitySeed = 1, int IdentityIncrement = 1, bool IsDesColum = false, string enumName = "")
+        /// <summary>
+        /// Adds one column description to dt. Every argument after the type may be left out; the
+        /// second names (length, dv, defaultVal, isnull, nullKey, fkey, isFk, isPk, autoInc,
+        /// caption, captionPersian, uqGroupName, showMember) are the ones some callers use for the
+        /// same values, and win when given. inDataGrid, grdVis and IsGroupByField are accepted and
+        /// not kept: the description holds no grid setting.
+        /// </summary>
+        public void AddColumnToDT(DataTable dt, string FieldName, EnSqlType SqlType, double Length = 0, bool IsIdentity = false, bool IsPrimaryKey = false, FKey fKey = null, object DefaultValue = null, bool IsNull = false, string FieldTitr = "", string UniqueKeyName = "", bool InImport = false, EnSetrr ESetrr = EnSetrr.هیچکدام, int IdentitySeed = 1, int IdentityIncrement = 1, bool IsDesColum = false, string enumName = "",
+            double? length = null, object dv = null, object defaultVal = null, bool? isnull = null, bool? nullKey = null, FKey fkey = null, FKey isFk = null, bool? isPk = null, bool? autoInc = null,
+            string caption = null, string captionPersian = null, string uqGroupName = null, string showMember = null, bool inDataGrid = false, bool grdVis = false, bool IsGroupByField = false)
         {
+            double len = length ?? Length;
+            bool IsPKey = isPk ?? IsPrimaryKey;
+            IsIdentity = autoInc ?? IsIdentity;
+            FKey FKey = fkey ?? isFk ?? fKey ?? new FKey();
+            object defaultval = dv ?? defaultVal ?? DefaultValue;
+            bool AllowNull = isnull ?? nullKey ?? IsNull;
+            string description = captionPersian ?? caption ?? FieldTitr;
+            string uniqKey = uqGroupName ?? UniqueKeyName;
+            enumName = showMember ?? enumName;
             DataRow r = dt.NewRow();
-            r["name"] = ColumnName;
-            r["type"] = clsUTSanad.GetNameESetrr(ESqlType).Trim();
-            r["len"] = getLenEnSqlType(ESqlType, len);
+            r["name"] = FieldName;
+            r["type"] = clsUTSanad.GetNameESetrr(SqlType).Trim();
+            r["len"] = getLenEnSqlType(SqlType, len);
             r["other"] = IsIdentity ? "identity" : "";
             r["pkey"] = IsPKey ? "1" : "";
             // setParent must run before ToString so that the serialized foreign key carries this
             // table and column as its parent.
-            FKey.setParent(dt.TableName, ColumnName);//complete foreign key value
+            FKey.setParent(dt.TableName, FieldName);//complete foreign key value
             r["fkey"] = FKey.ToString();
             // A null default becomes an empty string, meaning no default. Callers pass SQL literal
             // text already wrapped in brackets, such as "((0))".
@@ -88,7 +106,7 @@ namespace Zalmerex.Facets
             r["description"] = clsStaticFunction.ToStringNull(description);
             r["uniq"] = clsStaticFunction.ToStringNull(uniqKey);
             r["InImport"] = clsMath.val_intBool(InImport);
-            r["EType"] = clsMath.val_intEnum(ESqlType);
+            r["EType"] = clsMath.val_intEnum(SqlType);
             r["ESetrrCode"] = clsMath.val_intEnum(ESetrr);
             r["IdentitySeed"] = IdentitySeed;
             r["IdentityIncrement"] = IdentityIncrement;
@@ -102,9 +120,9 @@ namespace Zalmerex.Facets
             // RecordID is the only primary-key column of a tracking table, and its length is
             // always fixed at 16 whatever len is passed, because getLenEnSqlType ignores len for
             // this type.
-            AddColumnToDT(dtTraking, "RecordID", EnSqlType.متن_یونیکدی, 0, false, true, new FKey(), null, false, "", "");
-            AddColumnToDT(dtTraking, "DateTraking", EnSqlType.زمان, 1, false, false, new FKey(), "(getdate())", false, "", "");
-            AddColumnToDT(dtTraking, "TrakingNumber", EnSqlType.بزرگ, 0, false, false, new FKey(), "((0))", false, "", "");
+            AddColumnToDT(dtTraking, "RecordID", EnSqlType.uniqueidentifier, 0, false, true, new FKey(), null, false, "", "");
+            AddColumnToDT(dtTraking, "DateTraking", EnSqlType.datetime, 1, false, false, new FKey(), "(getdate())", false, "", "");
+            AddColumnToDT(dtTraking, "TrakingNumber", EnSqlType.bigint, 0, false, false, new FKey(), "((0))", false, "", "");
         }
 
 
@@ -136,57 +154,51 @@ namespace Zalmerex.Facets
             string _returnvalue = "";
             switch (ESqlType)
             {
-                case EnSqlType.بزرگ:
+                case EnSqlType.bigint:
                     _returnvalue = "8";
                     break;
-                case EnSqlType.صحیح:
+                case EnSqlType.@int:
                     _returnvalue = "4";
                     break;
-                case EnSqlType.کوچک:
+                case EnSqlType.smallint:
                     _returnvalue = "2";
                     break;
-                case EnSqlType.بایت:
+                case EnSqlType.tinyint:
                     _returnvalue = "1";
                     break;
-                case EnSqlType.بیت:
+                case EnSqlType.bit:
                     _returnvalue = "1";
                     break;
-                case EnSqlType.تمام:
-
+                case EnSqlType.@float:
+                case EnSqlType.money:
                     _returnvalue = "8";
                     break;
-                case EnSqlType.مجموعه_نویسه:
+                case EnSqlType.real:
+                case EnSqlType.smalldatetime:
+                    _returnvalue = "4";
+                    break;
+                case EnSqlType.nvarchar:
+                case EnSqlType.numeric:
+                case EnSqlType.@decimal:
                     _returnvalue = len.ToString();
                     break;
-                case EnSqlType.نویسه:
-
-                    _returnvalue = len.ToString();
-                    break;
-                case EnSqlType.نویسه_ثابت:
-                    _returnvalue = len.ToString();
-                    break;
-                case EnSqlType.متن:
-
-                    _returnvalue = "-1";// max;
-                    break;
-                case EnSqlType.متن_یونیکدی:
-
+                case EnSqlType.uniqueidentifier:
+                case EnSqlType.image:
                     _returnvalue = "16";
                     break;
-
-                case EnSqlType.زمان:
+                case EnSqlType.datetime:
                     _returnvalue = "8";
                     break;
-
-                case EnSqlType.دودویی_دلخواه:
+                case EnSqlType.date:
+                    _returnvalue = "3";
+                    break;
+                case EnSqlType.time:
+                    _returnvalue = "5";
+                    break;
+                case EnSqlType.varbinary:
                     _returnvalue = len.ToString();
                     break;
-                case EnSqlType.دودویی:
-
-                    _returnvalue = len.ToString();
-                    break;
-
-                case EnSqlType.علامت_زمانی:
+                case EnSqlType.timestamp:
                     _returnvalue = "8";
                     break;
 
@@ -272,12 +284,11 @@ namespace Zalmerex.Facets
                 else
                     r["pkey"] = string.Empty;
 
-                // The comparison is against the enum member name, not the SQL type name that
-                // AddColumnToDT stored. It matches only rows whose type column holds that name.
-                // Matching rows get the bigint-sized member name.
-                if (r["type"].ToString() == EnSqlType.علامت_زمانی.ToString())
+                // EnSqlType members are named as the SQL types, so a timestamp column of the
+                // source table becomes a bigint column in the log.
+                if (r["type"].ToString() == EnSqlType.timestamp.ToString())
                 {
-                    r["type"] = EnSqlType.بزرگ.ToString();
+                    r["type"] = EnSqlType.bigint.ToString();
                 }
 
             }

@@ -13,7 +13,7 @@ namespace Zalmerex.Facets
     /// Builds the CREATE VIEW text for one named view. It only returns the script and never runs
     /// it, so the caller decides when and where it is executed.
     /// </summary>
-    public class clsFaDB
+    public partial class clsFaDB
     {
         /// <summary>
         /// The name is matched without regard to case, because both sides are lowered before

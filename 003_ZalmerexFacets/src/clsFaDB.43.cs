@@ -12,7 +12,7 @@ namespace Zalmerex.Facets
     /// <summary>
     /// Holds the SQL scripts for the stored procedures this program creates in its database.
     /// </summary>
-    public class clsFaDB
+    public partial class clsFaDB
     {
         /// <summary>
         /// Returns only the CREATE PROCEDURE text and does not run it. Each call is meant for a

@@ -260,7 +260,7 @@ namespace Zalmerex.Facets
                 }
                 foreach (clsSQLObject item in arrProcedure)
                 {
-                    if (item.SQLObjectType == EnSQLObjectType.Procedure)
+                    if (item.SQLObjectType == EnSQLObjectType.StoreProcedure)
                     {
                         string script4 = scriptCreateProcedure(item.Name);
                         command2 = new SqlCommand("use " + LogicalDBName, khaliCon);

@@ -11,9 +11,8 @@ using System.Security.AccessControl;
 using System.Security.Principal;
 namespace Zalmerex.Facets
 {
-    public class clsFaDB
+    public partial class clsFaDB
     {
-        public DataSet dsTable;
         #region DetachAttach
         /// <summary>
         /// Reports whether the data file or the log file of a period already sits in pathDB; either

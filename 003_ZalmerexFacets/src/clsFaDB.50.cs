@@ -236,30 +236,30 @@ namespace Zalmerex.Facets
         {
             switch (objImportColumnSetting.ColumnType)
             {
-                case Zalmerex.Utilities.EnSqlType.TYPE_BIGINT:
+                case Zalmerex.Utilities.EnSqlType.bigint:
                     objValue = Zalmerex.Utilities.clsMath.val_long(objValue);
                     break;
-                case Zalmerex.Utilities.EnSqlType.TYPE_INT:
+                case Zalmerex.Utilities.EnSqlType.@int:
                     objValue = Zalmerex.Utilities.clsMath.val_int(objValue);
                     break;
-                case Zalmerex.Utilities.EnSqlType.TYPE_SMALLINT:
+                case Zalmerex.Utilities.EnSqlType.smallint:
                     // SMALLINT is converted to int, the same as INT. No narrowing to short happens
                     // here.
                     objValue = Zalmerex.Utilities.clsMath.val_int(objValue);
                     break;
-                case Zalmerex.Utilities.EnSqlType.TYPE_TINYINT:
+                case Zalmerex.Utilities.EnSqlType.tinyint:
                     objValue = Zalmerex.Utilities.clsMath.val_Byte(objValue);
                     break;
-                case Zalmerex.Utilities.EnSqlType.TYPE_BIT:
+                case Zalmerex.Utilities.EnSqlType.bit:
                     objValue = Zalmerex.Utilities.clsMath.val_bool(objValue);
                     break;
-                case Zalmerex.Utilities.EnSqlType.TYPE_DEC:
+                case Zalmerex.Utilities.EnSqlType.numeric:
                     objValue = Zalmerex.Utilities.clsMath.val_double(objValue);
                     break;
-                case Zalmerex.Utilities.EnSqlType.TYPE_VARCHAR:
+                case Zalmerex.Utilities.EnSqlType.nvarchar:
                     objValue = Zalmerex.Utilities.clsStaticFunction.ToStringNull(objValue, true);
                     break;
-                case Zalmerex.Utilities.EnSqlType.TYPE_MONEY:
+                case Zalmerex.Utilities.EnSqlType.money:
                     // MONEY with a whole-number Len is converted to decimal. A fractional Len
                     // gives a double instead. Len from the per-table loader is always whole, so
                     // the decimal path is the one normally taken there.
@@ -279,21 +279,21 @@ namespace Zalmerex.Facets
                     else
                         objValue = Zalmerex.Utilities.clsMath.val_double(objValue);
                     break;
-                case Zalmerex.Utilities.EnSqlType.TYPE_DATE:
+                case Zalmerex.Utilities.EnSqlType.date:
                     break;
-                case Zalmerex.Utilities.EnSqlType.TYPE_DATETIME:
+                case Zalmerex.Utilities.EnSqlType.datetime:
                     break;
 
-                case Zalmerex.Utilities.EnSqlType.TYPE_TIME:
+                case Zalmerex.Utilities.EnSqlType.time:
                     break;
-                case Zalmerex.Utilities.EnSqlType.TYPE_SMALLDATETIME:
+                case Zalmerex.Utilities.EnSqlType.smalldatetime:
                     break;
                 // Binary and image values are passed on as strings. No byte conversion is done at
                 // this point.
-                case Zalmerex.Utilities.EnSqlType.TYPE_VARBAINERY:
+                case Zalmerex.Utilities.EnSqlType.varbinary:
                     objValue = Zalmerex.Utilities.clsStaticFunction.ToStringNull(objValue, true);
                     break;
-                case Zalmerex.Utilities.EnSqlType.TYPE_Image:
+                case Zalmerex.Utilities.EnSqlType.image:
                     objValue = Zalmerex.Utilities.clsStaticFunction.ToStringNull(objValue, true);
                     break;
             }
@@ -308,7 +308,7 @@ namespace Zalmerex.Facets
             System.Collections.Generic.List<string> Columns = (from pTableColumnSetting in this.dsTable.Tables[tableName].AsEnumerable()
                     where
                     (identityInsertON || Zalmerex.Utilities.clsStaticFunction.ToStringNull(pTableColumnSetting["other"], true).ToLower() != "identity".ToLower())
-                    && (WithTimeStamp || Zalmerex.Utilities.clsMath.val_int(pTableColumnSetting["Etype"]) != (int)Zalmerex.Utilities.EnSqlType.TYPE_TimeStamp)
+                    && (WithTimeStamp || Zalmerex.Utilities.clsMath.val_int(pTableColumnSetting["Etype"]) != (int)Zalmerex.Utilities.EnSqlType.timestamp)
                    select Zalmerex.Utilities.clsStaticFunction.ToStringNull(pTableColumnSetting["name"], true).ToLower()).ToList();
             return Columns;
         }

@@ -7,7 +7,7 @@ using Zalmerex.Utilities;
 
 namespace Zalmerex.Facets
 {
-    public class clsFaDB
+    public partial class clsFaDB
     {
         #region nfactorsetting
         public void fullNfactorSetting()
@@ -36,7 +36,6 @@ namespace Zalmerex.Facets
             }
         } 
         #endregion
-        public DataTable dtDataHotkey;
 
         /// <summary>
         /// Escapes text for a single-quoted SQL literal. Null becomes an empty string.

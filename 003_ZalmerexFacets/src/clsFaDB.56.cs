@@ -12,7 +12,7 @@ namespace Zalmerex.Facets
     /// Holds the update steps that seed the dynamic chart tables; each method returns its error
     /// entries followed by one closing message.
     /// </summary>
-    public class clsFaDB
+    public partial class clsFaDB
     {
         /// <summary>
             /// مقدار دهی اولیه جدول نمودار پویا

@@ -28,16 +28,28 @@ namespace Zalmerex.Facets
             string condition = "";
             string ExtendName = "";
 
-            public FKey(bool LFK, string TableRelationParent,
-                string columnRelationParent, byte canUpdate, byte canDelete, string condition, string ExtendName = "")
+            /// <summary>
+            /// canUpdate and canDelete are the ON UPDATE / ON DELETE actions (0 no action, 1
+            /// cascade, 2 set null, 3 set default); left out they are 0. The second names
+            /// (fkey, t2, NameC2, TypeField, TypeForeignKeyWithCode, referential, cascade,
+            /// eUpdateDependency, eDeleteDependency, childrenUpdate) are those some callers use.
+            /// </summary>
+            public FKey(bool fkey, string t2,
+                string NameC2, byte TypeField = 0, byte TypeForeignKeyWithCode = 0, string condition = "", string ExtendName = "",
+                byte? referential = null, byte? cascade = null, byte? eUpdateDependency = null, byte? eDeleteDependency = null, EnUpdateRule? childrenUpdate = null)
             {
-                this.LFK = LFK;
-                this.TableRelationParent = TableRelationParent;
-                this.columnRelationParent = columnRelationParent;
-                this.canUpdate = canUpdate;
-                this.canDelete = canDelete;
+                this.LFK = fkey;
+                this.TableRelationParent = t2;
+                this.columnRelationParent = NameC2;
+                this.canUpdate = childrenUpdate.HasValue ? (byte)childrenUpdate.Value : referential ?? eUpdateDependency ?? TypeField;
+                this.canDelete = cascade ?? eDeleteDependency ?? TypeForeignKeyWithCode;
                 this.condition = condition;
                 this.ExtendName = ExtendName;
+            }
+
+            public FKey(bool LFK, string TableRelationParent, string columnRelationParent, EnUpdateRule canUpdate, EnUpdateRule canDelete, string condition, string ExtendName = "")
+                : this(LFK, TableRelationParent, columnRelationParent, (byte)canUpdate, (byte)canDelete, condition, ExtendName)
+            {
             }
 
             public FKey() { }

@@ -13,22 +13,10 @@ namespace Zalmerex.Facets
     /// DataTable fields below supply only table names, so each must be assigned before loadIndex
     /// runs.
     /// </summary>
-    public class clsFaDB
+    public partial class clsFaDB
     {
-        /// <summary>
-        /// This list is never created in this class, so it must be assigned before loadFunction is
-        /// called or the first Add throws.
-        /// </summary>
-        public List<clsSQLObject> arrProcedure;
-        public List<clsIndex> ListIndex;
 
         //جدول هایی که می خواهیم ایندکس بسازیم
-        public DataTable dtChekRooz;
-        public DataTable dtFactorHeader;
-        public DataTable dtFactorRoozH;
-        public DataTable dtHesabBankAccount;
-        public DataTable dtLevelAfloat;
-        public DataTable dtTel;
         /// <summary>
         /// Rebuilds ListIndex from scratch on every call, so calling it again replaces the earlier
         /// entries instead of adding duplicates. Every dt field used here must be non-null, because

@@ -54,7 +54,7 @@ namespace Zalmerex.Facets
         {
             // recIndex is not part of the key, so duplicate rows are decided by Sal, Mah, Rooz,
             // CodeKar and CodePara.
-            AddColumnToDT(dt_PersonalDay,"recIndex",EnSqlType.Int,8,true,isnull:false);
+            AddColumnToDT(dt_PersonalDay,"recIndex",EnSqlType.bigint,8,true,isnull:false);
 
             // The referenced table and column names come from _parameter, so renaming its
             // properties moves this key with them.

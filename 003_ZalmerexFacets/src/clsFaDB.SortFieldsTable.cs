@@ -5,7 +5,6 @@ namespace Zalmerex.Facets
 
     partial class clsFaDB
     {
-        public System.Data.DataTable dtPackaging;
         /// <summary>
         /// Builds the column layout of dtPackaging. The table is tied to a factor through the
         /// kh_for and factor pair and to an event through Event_ID and Event_Row.
@@ -19,22 +18,22 @@ namespace Zalmerex.Facets
             null, false,
             "ایندکس", "", false);
             AddColumnToDT(dtPackaging,
-            "ID", EnSqlType.int_, 4, false, true,
+            "ID", EnSqlType.@int, 4, false, true,
             new FKey(),
              null, false,
             "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtPackaging,
-            "Name", EnSqlType.varchar, 50, false, false,
+            "Name", EnSqlType.nvarchar, 50, false, false,
             new FKey(),
             "('')", false,
             "عنوان");
             AddColumnToDT(dtPackaging,
-            "Date", EnSqlType.varchar, 10, false, false,
+            "Date", EnSqlType.nvarchar, 10, false, false,
             new FKey(),
             "('')", false,
             "تاریخ");
             AddColumnToDT(dtPackaging,
-            "Makan", EnSqlType.varchar, 200, false, false,
+            "Makan", EnSqlType.nvarchar, 200, false, false,
             new FKey(),
             "('')", false,
             "مکان بارگیری");
@@ -58,7 +57,7 @@ namespace Zalmerex.Facets
             "((-1))", false,
             "شماره رخداد");
             AddColumnToDT(dtPackaging,
-            "Event_Row", EnSqlType.int_, 0, false, false,
+            "Event_Row", EnSqlType.@int, 0, false, false,
             new FKey(),
             "((-1))", false,
             "شماره سطر رخداد");
@@ -67,7 +66,6 @@ namespace Zalmerex.Facets
 
 
         }
-        public System.Data.DataTable dtPalette;
         /// <summary>
         /// Builds the column layout of dtPalette. Each row links a pallet to a packaging record, a
         /// stone code and an item, and holds its dimensions and count.
@@ -86,19 +84,19 @@ namespace Zalmerex.Facets
             null, false,
             "شناسه پالت", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtPalette,
-            "PaletteNo", EnSqlType.varchar, 50, false, false,
+            "PaletteNo", EnSqlType.nvarchar, 50, false, false,
             new FKey(),
             null, false,
             "شماره پالت", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtPalette,
-            "PaletteCode", EnSqlType.varchar, 50, false, false,
+            "PaletteCode", EnSqlType.nvarchar, 50, false, false,
             new FKey(),
             null, false,
             "کد پالت");
             // References packaging.ID, so a pallet row points at a dtPackaging row by its ID, not
             // by recIndex.
             AddColumnToDT(dtPalette,
-            "PackID", EnSqlType.int_, 4, false, false,
+            "PackID", EnSqlType.@int, 4, false, false,
             new FKey(false, "packaging", "ID", 1, 1, "", ""),
             null, true,
             "شناسه پکیج");
@@ -108,7 +106,7 @@ namespace Zalmerex.Facets
             null, false,
             "شناسه آیتم پالت", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtPalette,
-            "CodeSang", EnSqlType.varchar, 50, false, false,
+            "CodeSang", EnSqlType.nvarchar, 50, false, false,
             new FKey(),
             null, false,
             "کد سنگ");
@@ -122,27 +120,27 @@ namespace Zalmerex.Facets
             // The five level columns reference level1kala to level5kala in order and are all
             // nullable. They share the same EnSetrr.گروه_کالا setting.
             AddColumnToDT(dtPalette,
-            "IDLevel1Kala", EnSqlType.int_, 4, false, false,
+            "IDLevel1Kala", EnSqlType.@int, 4, false, false,
             new FKey(false, "level1kala", "IDLevel1", 1, 0, "", ""),
             null, true,
             "کد سطح1 شناور کالا", "", true, EnSetrr.گروه_کالا);
             AddColumnToDT(dtPalette,
-            "IDLevel2Kala", EnSqlType.int_, 4, false, false,
+            "IDLevel2Kala", EnSqlType.@int, 4, false, false,
             new FKey(false, "level2kala", "IDLevel2", 1, 0, "", ""),
             null, true,
             "کد سطح2 شناور کالا", "", true, EnSetrr.گروه_کالا);
             AddColumnToDT(dtPalette,
-            "IDLevel3Kala", EnSqlType.int_, 4, false, false,
+            "IDLevel3Kala", EnSqlType.@int, 4, false, false,
             new FKey(false, "level3kala", "IDLevel3", 1, 0, "", ""),
             null, true,
             "کد سطح3 شناور کالا", "", true, EnSetrr.گروه_کالا);
             AddColumnToDT(dtPalette,
-            "IDLevel4Kala", EnSqlType.int_, 4, false, false,
+            "IDLevel4Kala", EnSqlType.@int, 4, false, false,
             new FKey(false, "level4kala", "IDLevel4", 1, 0, "", ""),
             null, true,
             "کد سطح4 شناور کالا", "", true, EnSetrr.گروه_کالا);
             AddColumnToDT(dtPalette,
-            "IDLevel5Kala", EnSqlType.int_, 4, false, false,
+            "IDLevel5Kala", EnSqlType.@int, 4, false, false,
             new FKey(false, "level5kala", "IDLevel5", 1, 0, "", ""),
             null, true,
             "کد سطح5 شناور کالا", "", true, EnSetrr.گروه_کالا);
@@ -182,7 +180,7 @@ namespace Zalmerex.Facets
             "((-1))", false,
             "شماره رخداد");
             AddColumnToDT(dtPalette,
-            "Event_Row", EnSqlType.int_, 4, false, false,
+            "Event_Row", EnSqlType.@int, 4, false, false,
             new FKey(),
             "((-1))", false,
             "شماره سطر رخداد");
@@ -191,7 +189,6 @@ namespace Zalmerex.Facets
 
 
         }
-        public System.Data.DataTable dtPeshbeniSang;
         /// <summary>
         /// Builds the column layout of dtPeshbeniSang. codeHesab references hesab.code, and
         /// typeHesab is a single character.
@@ -205,13 +202,13 @@ namespace Zalmerex.Facets
             "((0))", false,
             UtilitiesMessage.کـــد_حساب, "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtPeshbeniSang,
-            "typeHesab", EnSqlType.varchar, 1, false, false,
+            "typeHesab", EnSqlType.nvarchar, 1, false, false,
             new FKey(),
             "('')", false,
             "نوع حساب", "", false, EnSetrr.هیچکدام, 1, 1, true);
 
             AddColumnToDT(dtPeshbeniSang,
-            "type", EnSqlType.varchar, 1, false, false,
+            "type", EnSqlType.nvarchar, 1, false, false,
             new FKey(),
             "('')", false,
             "نوع");
@@ -227,7 +224,6 @@ namespace Zalmerex.Facets
 
 
         }
-        public System.Data.DataTable dtPremium;
         /// <summary>
         /// Builds the column layout of dtPremium. FromValue and ToValue, and FromDate and ToDate,
         /// give the ranges a premium covers. Both ranges default to 0 and an empty string.
@@ -236,7 +232,7 @@ namespace Zalmerex.Facets
         {
             #region
             AddColumnToDT(dtPremium,
-            "ID", EnSqlType.int_, 4, true, true,
+            "ID", EnSqlType.@int, 4, true, true,
             new FKey(),
             string.Empty, false,
             "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
@@ -266,24 +262,24 @@ namespace Zalmerex.Facets
             "");
 
             AddColumnToDT(dtPremium,
-            "FromValue", EnSqlType.float_, 8, false, false,
+            "FromValue", EnSqlType.numeric, 8, false, false,
             new FKey(),
             "((0))", false,
             "");
             AddColumnToDT(dtPremium,
-            "ToValue", EnSqlType.float_, 8, false, false,
+            "ToValue", EnSqlType.numeric, 8, false, false,
             new FKey(),
             "((0))", false,
             "");
             // Dates are held as 10-character strings, not a date type, so any range comparison
             // works on text.
             AddColumnToDT(dtPremium,
-            "FromDate", EnSqlType.varchar, 10, false, false,
+            "FromDate", EnSqlType.nvarchar, 10, false, false,
             new FKey(),
             "('')", false,
             "");
             AddColumnToDT(dtPremium,
-            "ToDate", EnSqlType.varchar, 10, false, false,
+            "ToDate", EnSqlType.nvarchar, 10, false, false,
             new FKey(),
             "('')", false,
             "");
@@ -297,7 +293,6 @@ namespace Zalmerex.Facets
 
             #endregion
         }
-        public System.Data.DataTable dtPremiumAnbar;
         /// <summary>
         /// Builds the column layout of dtPremiumAnbar, the item rows of a premium. Premium_ID
         /// references Premium.ID.
@@ -306,14 +301,14 @@ namespace Zalmerex.Facets
         {
             #region
             AddColumnToDT(dtPremiumAnbar,
-            "ID", EnSqlType.int_, 4, true, true,
+            "ID", EnSqlType.@int, 4, true, true,
             new FKey(),
             string.Empty, false,
             "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // Defaults to 0 rather than null, so an item row saved without a premium carries 0 in
             // this key.
             AddColumnToDT(dtPremiumAnbar,
-            "Premium_ID", EnSqlType.int_, 4, false, false,
+            "Premium_ID", EnSqlType.@int, 4, false, false,
             new FKey(false, "Premium", "ID", 1, 1, "", ""),
             "((0))", false,
             "شناسه جایزه", "", false, EnSetrr.هیچکدام, 1, 1, true);
@@ -330,7 +325,7 @@ namespace Zalmerex.Facets
             "((" + ENTypeRelPremium.عملیات_ریالی.val_byteEnum().ToString() + "))", false,
             "");
             AddColumnToDT(dtPremiumAnbar,
-            "Value", EnSqlType.float_, 8, false, false,
+            "Value", EnSqlType.numeric, 8, false, false,
             new FKey(),
             "((0))", false,
             "");
@@ -342,7 +337,6 @@ namespace Zalmerex.Facets
             "");
             #endregion
         }
-        public System.Data.DataTable dtPriceAnbardari;
         /// <summary>
         /// Builds the column layout of dtPriceAnbardari. kh_for, factor, Radif and code_cala
         /// together identify one item line of a factor.
@@ -382,18 +376,17 @@ namespace Zalmerex.Facets
 
 
             AddColumnToDT(dtPriceAnbardari,
-            "price1", EnSqlType.float_, 8, false, false,
+            "price1", EnSqlType.numeric, 8, false, false,
             new FKey(),
             "((0))", false,
             UtilitiesMessage.قیمت_واحد + "▓1");
             AddColumnToDT(dtPriceAnbardari,
-            "price2", EnSqlType.float_, 8, false, false,
+            "price2", EnSqlType.numeric, 8, false, false,
             new FKey(),
             "((0))", false,
             UtilitiesMessage.قیمت_واحد + "▓1");
             #endregion
         }
-        public System.Data.DataTable dtPriceFormul;
         /// <summary>
         /// Builds the column layout of dtPriceFormul. Each row reads ColBase, applies ColOperation
         /// with Value, and writes ColOut.
@@ -430,7 +423,6 @@ namespace Zalmerex.Facets
               "ستون خروجی");
             #endregion
         }
-        public System.Data.DataTable dtPriceList;
         /// <summary>
         /// Builds the column layout of dtPriceList. PriceList.ID is the target of PriceList_ID in
         /// dtPriceKala2.
@@ -439,7 +431,7 @@ namespace Zalmerex.Facets
         {
             #region
             AddColumnToDT(dtPriceList,
-            "ID", EnSqlType.int_, 0, false, true,
+            "ID", EnSqlType.@int, 0, false, true,
             new FKey(),
             "((0))", false,
             UtilitiesMessage.شناسه);
@@ -448,7 +440,7 @@ namespace Zalmerex.Facets
 
 
             AddColumnToDT(dtPriceList,
-        "ListName", EnSqlType.varchar, 50, false, false,
+        "ListName", EnSqlType.nvarchar, 50, false, false,
         new FKey(),
         "('')", false,
         "");
@@ -462,12 +454,12 @@ namespace Zalmerex.Facets
             // FromDate and ToDate are 10-character strings here too, but they default to 0 rather
             // than an empty string.
             AddColumnToDT(dtPriceList,
-        "FromDate", EnSqlType.varchar, 10, false, false,
+        "FromDate", EnSqlType.nvarchar, 10, false, false,
         new FKey(),
         "((0))", false,
         "");
             AddColumnToDT(dtPriceList,
-        "ToDate", EnSqlType.varchar, 10, false, false,
+        "ToDate", EnSqlType.nvarchar, 10, false, false,
         new FKey(),
         "((0))", false,
         "");
@@ -479,12 +471,6 @@ namespace Zalmerex.Facets
         "");
             #endregion
         }
-        public System.Data.DataTable dtPriceKala2;
-        /// <summary>
-        /// Shared size for every price column in dtPriceKala2, so changing it resizes all seven
-        /// price columns together.
-        /// </summary>
-        public const double LengthPrice = 19.3;
         /// <summary>
         /// Builds the column layout of dtPriceKala2. A row prices either an item through code_cala
         /// or the five floating level columns, and may belong to a price list.
@@ -504,27 +490,27 @@ namespace Zalmerex.Facets
             null, true,
             UtilitiesMessage.کد_کالا, "", true, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtPriceKala2,
-            "IDLevel1Kala", EnSqlType.int_, 0, false, false,
+            "IDLevel1Kala", EnSqlType.@int, 0, false, false,
             new FKey(false, "level1kala", "IDLevel1", 1, 0, "", ""),
             null, true,
             "کد سطح1 شناور کالا");
             AddColumnToDT(dtPriceKala2,
-            "IDLevel2Kala", EnSqlType.int_, 0, false, false,
+            "IDLevel2Kala", EnSqlType.@int, 0, false, false,
             new FKey(false, "level2kala", "IDLevel2", 1, 0, "", ""),
             null, true,
             "کد سطح2 شناور کالا");
             AddColumnToDT(dtPriceKala2,
-            "IDLevel3Kala", EnSqlType.int_, 0, false, false,
+            "IDLevel3Kala", EnSqlType.@int, 0, false, false,
             new FKey(false, "level3kala", "IDLevel3", 1, 0, "", ""),
             null, true,
             "کد سطح3 شناور کالا");
             AddColumnToDT(dtPriceKala2,
-            "IDLevel4Kala", EnSqlType.int_, 0, false, false,
+            "IDLevel4Kala", EnSqlType.@int, 0, false, false,
             new FKey(false, "level4kala", "IDLevel4", 1, 0, "", ""),
             null, true,
             "کد سطح4 شناور کالا");
             AddColumnToDT(dtPriceKala2,
-            "IDLevel5Kala", EnSqlType.int_, 0, false, false,
+            "IDLevel5Kala", EnSqlType.@int, 0, false, false,
             new FKey(false, "level5kala", "IDLevel5", 1, 0, "", ""),
             null, true,
             "کد سطح5 شناور کالا");
@@ -580,7 +566,7 @@ namespace Zalmerex.Facets
             // Nullable, so a price row need not belong to any price list. The FKey passes " 1=1 "
             // as its filter argument.
             AddColumnToDT(dtPriceKala2,
-        "PriceList_ID", EnSqlType.int_, 0, false, false,
+        "PriceList_ID", EnSqlType.@int, 0, false, false,
         new FKey(false, "PriceList", "ID", 1, 0, " 1=1 ", ""),
         null, true,
         "", "", true);
@@ -593,7 +579,6 @@ namespace Zalmerex.Facets
             #endregion
         }
 
-        public System.Data.DataTable dtPricePattern;
         /// <summary>
         /// Builds the column layout of dtPricePattern. BahaType and IsStandard are tinyint flags
         /// that both default to 0.
@@ -602,12 +587,12 @@ namespace Zalmerex.Facets
         {
             #region
             AddColumnToDT(dtPricePattern,
-            "ID", EnSqlType.int_, 4, false, true,
+            "ID", EnSqlType.@int, 4, false, true,
             new FKey(),
             string.Empty,
             false, "کد الگو");
             AddColumnToDT(dtPricePattern,
-            "Title", EnSqlType.varchar, 50, false, false,
+            "Title", EnSqlType.nvarchar, 50, false, false,
             new FKey(),
             "('')",
             false, UtilitiesMessage.نام_الگو);
