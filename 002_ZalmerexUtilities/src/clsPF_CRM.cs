@@ -26,7 +26,10 @@ namespace Zalmerex.Utilities
     {
         True = 0,
         False,
-        Conditional
+        Conditional,
+        Antegal,
+        BedoonEjaz,
+        Na
     }
     //-------
     public enum EFennotro8Theme
@@ -50,7 +53,10 @@ namespace Zalmerex.Utilities
     {
         True = 0,
         False,
-        Conditional
+        Conditional,
+        BedoonEjaz,
+        Na,
+        Sarz
     }
     //-----
     public enum ControlType : int
@@ -299,7 +305,12 @@ namespace Zalmerex.Utilities
         UserDelete,
         UserDeleteAndConditional,
         Conditional,
-        noDelete
+        noDelete,
+        BedoonDostresi_ejazeEdam,
+        BedoonEjazeSabt,
+        BedoonEjazeSabt__Spresti,
+        NaTaAkharinSatr,
+        NaTaAkharinSatrDasti
         
     }
     //------

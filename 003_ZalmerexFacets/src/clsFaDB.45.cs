@@ -526,21 +526,21 @@ namespace Zalmerex.Facets
 
         /// <summary>
         /// A table is picked up only when its HasLog or HasTraking extended property holds
-        /// EnHasLog.True. Tracking triggers also need AddTrakingTriggers to be set. If log creation
+        /// EnHasLog.دارد. Tracking triggers also need AddTrakingTriggers to be set. If log creation
         /// fails, all of the table's results, including successful ones, are added to the list.
         /// </summary>
         private void CreateTriggers(bool AddTrakingTriggers, List<clsViewMessage> ListVMessage, SqlConnection con = null)
         {
             foreach (DataTable dt in dsTable.Tables)
             {
-                if (dt.ExtendedProperties["HasLog"].ToString() == EnHasLog.True.ToString())
+                if (dt.ExtendedProperties["HasLog"].ToString() == EnHasLog.دارد.ToString())
                 {
                     List<UpdateDataBaseStruct> Ut = CreateLogTriggers(dt.TableName, con);
 
                     if (Ut.Any(z => z.type == UpdateMessageType.Excption))
                         ListVMessage.AddRange(Ut.Select(z => new clsViewMessage() { ExceptionMessage = z.Exp, ListMessage = new List<string>() { z.Message } }).ToList());
                 }
-                if (AddTrakingTriggers && dt.ExtendedProperties["HasTraking"].ToString() == EnHasLog.True.ToString())
+                if (AddTrakingTriggers && dt.ExtendedProperties["HasTraking"].ToString() == EnHasLog.دارد.ToString())
                 {
                     UpdateDataBaseStruct _Ut = CreateTrakingTriggers(dt.TableName, con);
                     if (_Ut.type == UpdateMessageType.Excption)
