@@ -949,11 +949,11 @@ namespace Zalmerex.DataBaseControlers
             
         }
         /// <summary>
-        /// ETypeSerach defaults to Equa only through this constructor. The parameterless
+        /// ETypeSerach defaults to Equal only through this constructor. The parameterless
         /// constructor leaves it at the enum's zero value.
         /// </summary>
         public clsViewSMSPatternItemProperties(string pName, string pSampleValue, EnSMSPatternItemType pItemType
-            ,int pIndex, EnTypeSerach ETypeSerach = EnTypeSerach.Equa)
+            ,int pIndex, EnTypeSerach ETypeSerach = EnTypeSerach.Equal)
         {
             Index = pIndex;
             ItemType = pItemType;
@@ -998,7 +998,7 @@ namespace Zalmerex.DataBaseControlers
     {
         /// <summary>
         /// This runs the parameterless base constructor. Index stays 0 and ETypeSerach stays at the
-        /// enum's zero value, not at the Equa default of the other constructor.
+        /// enum's zero value, not at the Equal default of the other constructor.
         /// </summary>
         public clsViewTagPosition(string pName, string pSampleValue, EnSMSPatternItemType pItemType
             , int posY, int pPosTagStart, int pPosTagEnd)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.F_Account;
 namespace Zalmerex.ViewModel.F_Cost
 {
     #region <<== clsViewAnalyzeEstimatedKalaMasrafi ==>>

@@ -1,6 +1,5 @@
 using System;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.F_Account;
 
 namespace Zalmerex.ViewModel.F_Currency
 {
