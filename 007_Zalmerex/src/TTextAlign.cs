@@ -1,0 +1,12 @@
+namespace Zalmerex
+{
+    /// <summary>
+    /// تراز افقی متن یک کنترل طرح: راست - میان - چپ
+    /// </summary>
+    public enum TTextAlign
+    {
+        راست,
+        میان,
+        چپ
+    }
+}
