@@ -50,17 +50,25 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn kh_forColumn {
+            public global::System.Data.DataColumn FactorColumn {
                 get {
-                    return this.columnkh_for;
+                    return this.columnFactor;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn factorColumn {
+            public global::System.Data.DataColumn Kh_forColumn {
                 get {
-                    return this.columnfactor;
+                    return this.columnKh_for;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn RadifColumn {
+                get {
+                    return this.columnRadif;
                 }
             }
             
@@ -69,14 +77,6 @@ namespace Zalmerex.DataBaseControlers {
             public global::System.Data.DataColumn Code_calaColumn {
                 get {
                     return this.columnCode_cala;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn radifColumn {
-                get {
-                    return this.columnradif;
                 }
             }
             
@@ -114,25 +114,25 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn FactorColumn {
+            public global::System.Data.DataColumn kh_forColumn {
                 get {
-                    return this.columnFactor;
+                    return this.columnkh_for;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn Kh_forColumn {
+            public global::System.Data.DataColumn factorColumn {
                 get {
-                    return this.columnKh_for;
+                    return this.columnfactor;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn RadifColumn {
+            public global::System.Data.DataColumn radifColumn {
                 get {
-                    return this.columnRadif;
+                    return this.columnradif;
                 }
             }
             
@@ -173,20 +173,20 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public CostFactorMozdSarbarRow AddCostFactorMozdSarbarRow(decimal kh_for, decimal factor, decimal Code_cala, decimal radif, decimal CodeHesab, decimal Mablag, byte Type, string Date, decimal Factor, decimal Kh_for, decimal Radif) {
+            public CostFactorMozdSarbarRow AddCostFactorMozdSarbarRow(decimal Factor, decimal Kh_for, decimal Radif, decimal Code_cala, decimal CodeHesab, decimal Mablag, byte Type, string Date, decimal kh_for, decimal factor, decimal radif) {
                 CostFactorMozdSarbarRow rowCostFactorMozdSarbarRow = ((CostFactorMozdSarbarRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
-                        kh_for,
-                        factor,
+                        Factor,
+                        Kh_for,
+                        Radif,
                         Code_cala,
-                        radif,
                         CodeHesab,
                         Mablag,
                         Type,
                         Date,
-                        Factor,
-                        Kh_for,
-                        Radif};
+                        kh_for,
+                        factor,
+                        radif};
                 rowCostFactorMozdSarbarRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowCostFactorMozdSarbarRow);
                 return rowCostFactorMozdSarbarRow;
@@ -209,30 +209,30 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal void InitVars() {
-                this.columnkh_for = base.Columns["kh_for"];
-                this.columnfactor = base.Columns["factor"];
+                this.columnFactor = base.Columns["Factor"];
+                this.columnKh_for = base.Columns["Kh_for"];
+                this.columnRadif = base.Columns["Radif"];
                 this.columnCode_cala = base.Columns["Code_cala"];
-                this.columnradif = base.Columns["radif"];
                 this.columnCodeHesab = base.Columns["CodeHesab"];
                 this.columnMablag = base.Columns["Mablag"];
                 this.columnType = base.Columns["Type"];
                 this.columnDate = base.Columns["Date"];
-                this.columnFactor = base.Columns["Factor"];
-                this.columnKh_for = base.Columns["Kh_for"];
-                this.columnRadif = base.Columns["Radif"];
+                this.columnkh_for = base.Columns["kh_for"];
+                this.columnfactor = base.Columns["factor"];
+                this.columnradif = base.Columns["radif"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
-                this.columnkh_for = new global::System.Data.DataColumn("kh_for", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnkh_for);
-                this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnfactor);
+                this.columnFactor = new global::System.Data.DataColumn("Factor", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFactor);
+                this.columnKh_for = new global::System.Data.DataColumn("Kh_for", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKh_for);
+                this.columnRadif = new global::System.Data.DataColumn("Radif", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRadif);
                 this.columnCode_cala = new global::System.Data.DataColumn("Code_cala", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCode_cala);
-                this.columnradif = new global::System.Data.DataColumn("radif", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnradif);
                 this.columnCodeHesab = new global::System.Data.DataColumn("CodeHesab", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCodeHesab);
                 this.columnMablag = new global::System.Data.DataColumn("Mablag", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -241,12 +241,12 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnType);
                 this.columnDate = new global::System.Data.DataColumn("Date", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDate);
-                this.columnFactor = new global::System.Data.DataColumn("Factor", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFactor);
-                this.columnKh_for = new global::System.Data.DataColumn("Kh_for", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKh_for);
-                this.columnRadif = new global::System.Data.DataColumn("Radif", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRadif);
+                this.columnkh_for = new global::System.Data.DataColumn("kh_for", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkh_for);
+                this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfactor);
+                this.columnradif = new global::System.Data.DataColumn("radif", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnradif);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -348,33 +348,49 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal kh_for {
+            public decimal Factor {
                 get {
                     try {
-                        return ((decimal)(this[this.tableCostFactorMozdSarbar.kh_forColumn]));
+                        return ((decimal)(this[this.tableCostFactorMozdSarbar.FactorColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'kh_for\' in table \'CostFactorMozdSarbar\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'Factor\' in table \'CostFactorMozdSarbar\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableCostFactorMozdSarbar.kh_forColumn] = value;
+                    this[this.tableCostFactorMozdSarbar.FactorColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal factor {
+            public decimal Kh_for {
                 get {
                     try {
-                        return ((decimal)(this[this.tableCostFactorMozdSarbar.factorColumn]));
+                        return ((decimal)(this[this.tableCostFactorMozdSarbar.Kh_forColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'factor\' in table \'CostFactorMozdSarbar\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'Kh_for\' in table \'CostFactorMozdSarbar\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableCostFactorMozdSarbar.factorColumn] = value;
+                    this[this.tableCostFactorMozdSarbar.Kh_forColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal Radif {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableCostFactorMozdSarbar.RadifColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Radif\' in table \'CostFactorMozdSarbar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCostFactorMozdSarbar.RadifColumn] = value;
                 }
             }
             
@@ -391,22 +407,6 @@ namespace Zalmerex.DataBaseControlers {
                 }
                 set {
                     this[this.tableCostFactorMozdSarbar.Code_calaColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal radif {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableCostFactorMozdSarbar.radifColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'radif\' in table \'CostFactorMozdSarbar\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCostFactorMozdSarbar.radifColumn] = value;
                 }
             }
             
@@ -476,74 +476,86 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal Factor {
+            public decimal kh_for {
                 get {
                     try {
-                        return ((decimal)(this[this.tableCostFactorMozdSarbar.FactorColumn]));
+                        return ((decimal)(this[this.tableCostFactorMozdSarbar.kh_forColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Factor\' in table \'CostFactorMozdSarbar\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'kh_for\' in table \'CostFactorMozdSarbar\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableCostFactorMozdSarbar.FactorColumn] = value;
+                    this[this.tableCostFactorMozdSarbar.kh_forColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal Kh_for {
+            public decimal factor {
                 get {
                     try {
-                        return ((decimal)(this[this.tableCostFactorMozdSarbar.Kh_forColumn]));
+                        return ((decimal)(this[this.tableCostFactorMozdSarbar.factorColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Kh_for\' in table \'CostFactorMozdSarbar\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'factor\' in table \'CostFactorMozdSarbar\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableCostFactorMozdSarbar.Kh_forColumn] = value;
+                    this[this.tableCostFactorMozdSarbar.factorColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal Radif {
+            public decimal radif {
                 get {
                     try {
-                        return ((decimal)(this[this.tableCostFactorMozdSarbar.RadifColumn]));
+                        return ((decimal)(this[this.tableCostFactorMozdSarbar.radifColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Radif\' in table \'CostFactorMozdSarbar\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'radif\' in table \'CostFactorMozdSarbar\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableCostFactorMozdSarbar.RadifColumn] = value;
+                    this[this.tableCostFactorMozdSarbar.radifColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool Iskh_forNull() {
-                return this.IsNull(this.tableCostFactorMozdSarbar.kh_forColumn);
+            public bool IsFactorNull() {
+                return this.IsNull(this.tableCostFactorMozdSarbar.FactorColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void Setkh_forNull() {
-                this[this.tableCostFactorMozdSarbar.kh_forColumn] = global::System.Convert.DBNull;
+            public void SetFactorNull() {
+                this[this.tableCostFactorMozdSarbar.FactorColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool IsfactorNull() {
-                return this.IsNull(this.tableCostFactorMozdSarbar.factorColumn);
+            public bool IsKh_forNull() {
+                return this.IsNull(this.tableCostFactorMozdSarbar.Kh_forColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void SetfactorNull() {
-                this[this.tableCostFactorMozdSarbar.factorColumn] = global::System.Convert.DBNull;
+            public void SetKh_forNull() {
+                this[this.tableCostFactorMozdSarbar.Kh_forColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsRadifNull() {
+                return this.IsNull(this.tableCostFactorMozdSarbar.RadifColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetRadifNull() {
+                this[this.tableCostFactorMozdSarbar.RadifColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -556,18 +568,6 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void SetCode_calaNull() {
                 this[this.tableCostFactorMozdSarbar.Code_calaColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool IsradifNull() {
-                return this.IsNull(this.tableCostFactorMozdSarbar.radifColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void SetradifNull() {
-                this[this.tableCostFactorMozdSarbar.radifColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -620,38 +620,38 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool IsFactorNull() {
-                return this.IsNull(this.tableCostFactorMozdSarbar.FactorColumn);
+            public bool Iskh_forNull() {
+                return this.IsNull(this.tableCostFactorMozdSarbar.kh_forColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void SetFactorNull() {
-                this[this.tableCostFactorMozdSarbar.FactorColumn] = global::System.Convert.DBNull;
+            public void Setkh_forNull() {
+                this[this.tableCostFactorMozdSarbar.kh_forColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool IsKh_forNull() {
-                return this.IsNull(this.tableCostFactorMozdSarbar.Kh_forColumn);
+            public bool IsfactorNull() {
+                return this.IsNull(this.tableCostFactorMozdSarbar.factorColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void SetKh_forNull() {
-                this[this.tableCostFactorMozdSarbar.Kh_forColumn] = global::System.Convert.DBNull;
+            public void SetfactorNull() {
+                this[this.tableCostFactorMozdSarbar.factorColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool IsRadifNull() {
-                return this.IsNull(this.tableCostFactorMozdSarbar.RadifColumn);
+            public bool IsradifNull() {
+                return this.IsNull(this.tableCostFactorMozdSarbar.radifColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void SetRadifNull() {
-                this[this.tableCostFactorMozdSarbar.RadifColumn] = global::System.Convert.DBNull;
+            public void SetradifNull() {
+                this[this.tableCostFactorMozdSarbar.radifColumn] = global::System.Convert.DBNull;
             }
         }
         

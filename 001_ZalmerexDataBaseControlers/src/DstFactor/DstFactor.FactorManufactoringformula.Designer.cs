@@ -20,6 +20,12 @@ namespace Zalmerex.DataBaseControlers {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class FactorManufactoringformulaDataTable : global::System.Data.TypedTableBase<FactorManufactoringformulaRow> {
             
+            private global::System.Data.DataColumn columnkh_for;
+            
+            private global::System.Data.DataColumn columnfactor;
+            
+            private global::System.Data.DataColumn columnradif;
+            
             private global::System.Data.DataColumn columnCodeFormul;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -53,6 +59,30 @@ namespace Zalmerex.DataBaseControlers {
             protected FactorManufactoringformulaDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn kh_forColumn {
+                get {
+                    return this.columnkh_for;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn factorColumn {
+                get {
+                    return this.columnfactor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn radifColumn {
+                get {
+                    return this.columnradif;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -100,9 +130,12 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public FactorManufactoringformulaRow AddFactorManufactoringformulaRow(decimal CodeFormul) {
+            public FactorManufactoringformulaRow AddFactorManufactoringformulaRow(decimal kh_for, decimal factor, long radif, long CodeFormul) {
                 FactorManufactoringformulaRow rowFactorManufactoringformulaRow = ((FactorManufactoringformulaRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
+                        kh_for,
+                        factor,
+                        radif,
                         CodeFormul};
                 rowFactorManufactoringformulaRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowFactorManufactoringformulaRow);
@@ -126,13 +159,22 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal void InitVars() {
+                this.columnkh_for = base.Columns["kh_for"];
+                this.columnfactor = base.Columns["factor"];
+                this.columnradif = base.Columns["radif"];
                 this.columnCodeFormul = base.Columns["CodeFormul"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
-                this.columnCodeFormul = new global::System.Data.DataColumn("CodeFormul", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnkh_for = new global::System.Data.DataColumn("kh_for", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkh_for);
+                this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfactor);
+                this.columnradif = new global::System.Data.DataColumn("radif", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnradif);
+                this.columnCodeFormul = new global::System.Data.DataColumn("CodeFormul", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCodeFormul);
             }
             
@@ -235,10 +277,58 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal CodeFormul {
+            public decimal kh_for {
                 get {
                     try {
-                        return ((decimal)(this[this.tableFactorManufactoringformula.CodeFormulColumn]));
+                        return ((decimal)(this[this.tableFactorManufactoringformula.kh_forColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'kh_for\' in table \'FactorManufactoringformula\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFactorManufactoringformula.kh_forColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal factor {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableFactorManufactoringformula.factorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'factor\' in table \'FactorManufactoringformula\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFactorManufactoringformula.factorColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public long radif {
+                get {
+                    try {
+                        return ((long)(this[this.tableFactorManufactoringformula.radifColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'radif\' in table \'FactorManufactoringformula\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFactorManufactoringformula.radifColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public long CodeFormul {
+                get {
+                    try {
+                        return ((long)(this[this.tableFactorManufactoringformula.CodeFormulColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CodeFormul\' in table \'FactorManufactoringformula\' is DBNull.", e);
@@ -247,6 +337,42 @@ namespace Zalmerex.DataBaseControlers {
                 set {
                     this[this.tableFactorManufactoringformula.CodeFormulColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Iskh_forNull() {
+                return this.IsNull(this.tableFactorManufactoringformula.kh_forColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setkh_forNull() {
+                this[this.tableFactorManufactoringformula.kh_forColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsfactorNull() {
+                return this.IsNull(this.tableFactorManufactoringformula.factorColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetfactorNull() {
+                this[this.tableFactorManufactoringformula.factorColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsradifNull() {
+                return this.IsNull(this.tableFactorManufactoringformula.radifColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetradifNull() {
+                this[this.tableFactorManufactoringformula.radifColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

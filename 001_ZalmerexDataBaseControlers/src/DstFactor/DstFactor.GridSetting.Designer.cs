@@ -20,6 +20,30 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn FieldNameColumn {
+                get {
+                    return this.columnFieldName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn FieldWithColumn {
+                get {
+                    return this.columnFieldWith;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn ColSpanColumn {
+                get {
+                    return this.columnColSpan;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -55,10 +79,12 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public GridSettingRow AddGridSettingRow() {
+            public GridSettingRow AddGridSettingRow(string FieldName, decimal FieldWith, decimal ColSpan) {
                 GridSettingRow rowGridSettingRow = ((GridSettingRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
-                        };
+                        FieldName,
+                        FieldWith,
+                        ColSpan};
                 rowGridSettingRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowGridSettingRow);
                 return rowGridSettingRow;
@@ -81,11 +107,20 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal void InitVars() {
+                this.columnFieldName = base.Columns["FieldName"];
+                this.columnFieldWith = base.Columns["FieldWith"];
+                this.columnColSpan = base.Columns["ColSpan"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
+                this.columnFieldName = new global::System.Data.DataColumn("FieldName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFieldName);
+                this.columnFieldWith = new global::System.Data.DataColumn("FieldWith", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFieldWith);
+                this.columnColSpan = new global::System.Data.DataColumn("ColSpan", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnColSpan);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -185,6 +220,89 @@ namespace Zalmerex.DataBaseControlers {
                 this.tableGridSetting = ((GridSettingDataTable)(this.Table));
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string FieldName {
+                get {
+                    try {
+                        return ((string)(this[this.tableGridSetting.FieldNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FieldName\' in table \'GridSetting\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGridSetting.FieldNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal FieldWith {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableGridSetting.FieldWithColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FieldWith\' in table \'GridSetting\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGridSetting.FieldWithColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal ColSpan {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableGridSetting.ColSpanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ColSpan\' in table \'GridSetting\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGridSetting.ColSpanColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsFieldNameNull() {
+                return this.IsNull(this.tableGridSetting.FieldNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetFieldNameNull() {
+                this[this.tableGridSetting.FieldNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsFieldWithNull() {
+                return this.IsNull(this.tableGridSetting.FieldWithColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetFieldWithNull() {
+                this[this.tableGridSetting.FieldWithColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsColSpanNull() {
+                return this.IsNull(this.tableGridSetting.ColSpanColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetColSpanNull() {
+                this[this.tableGridSetting.ColSpanColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>

@@ -20,15 +20,15 @@ namespace Zalmerex.DataBaseControlers {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class factorheaderbonDataTable : global::System.Data.TypedTableBase<factorheaderbonRow> {
             
-            private global::System.Data.DataColumn columnBon_ID;
-            
             private global::System.Data.DataColumn columnID;
             
-            private global::System.Data.DataColumn columnType;
+            private global::System.Data.DataColumn columnBon_ID;
+            
+            private global::System.Data.DataColumn columnkh_for;
             
             private global::System.Data.DataColumn columnfactor;
             
-            private global::System.Data.DataColumn columnkh_for;
+            private global::System.Data.DataColumn columnType;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -65,14 +65,6 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn Bon_IDColumn {
-                get {
-                    return this.columnBon_ID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public global::System.Data.DataColumn IDColumn {
                 get {
                     return this.columnID;
@@ -81,9 +73,17 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn TypeColumn {
+            public global::System.Data.DataColumn Bon_IDColumn {
                 get {
-                    return this.columnType;
+                    return this.columnBon_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn kh_forColumn {
+                get {
+                    return this.columnkh_for;
                 }
             }
             
@@ -97,9 +97,9 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn kh_forColumn {
+            public global::System.Data.DataColumn TypeColumn {
                 get {
-                    return this.columnkh_for;
+                    return this.columnType;
                 }
             }
             
@@ -140,14 +140,14 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public factorheaderbonRow AddfactorheaderbonRow(long Bon_ID, long ID, decimal Type, decimal factor, decimal kh_for) {
+            public factorheaderbonRow AddfactorheaderbonRow(int ID, int Bon_ID, decimal kh_for, decimal factor, byte Type) {
                 factorheaderbonRow rowfactorheaderbonRow = ((factorheaderbonRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
-                        Bon_ID,
                         ID,
-                        Type,
+                        Bon_ID,
+                        kh_for,
                         factor,
-                        kh_for};
+                        Type};
                 rowfactorheaderbonRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowfactorheaderbonRow);
                 return rowfactorheaderbonRow;
@@ -170,26 +170,26 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal void InitVars() {
-                this.columnBon_ID = base.Columns["Bon_ID"];
                 this.columnID = base.Columns["ID"];
-                this.columnType = base.Columns["Type"];
-                this.columnfactor = base.Columns["factor"];
+                this.columnBon_ID = base.Columns["Bon_ID"];
                 this.columnkh_for = base.Columns["kh_for"];
+                this.columnfactor = base.Columns["factor"];
+                this.columnType = base.Columns["Type"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
-                this.columnBon_ID = new global::System.Data.DataColumn("Bon_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBon_ID);
-                this.columnID = new global::System.Data.DataColumn("ID", typeof(long), null, global::System.Data.MappingType.Element);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnType = new global::System.Data.DataColumn("Type", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnType);
-                this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnfactor);
+                this.columnBon_ID = new global::System.Data.DataColumn("Bon_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBon_ID);
                 this.columnkh_for = new global::System.Data.DataColumn("kh_for", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkh_for);
+                this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfactor);
+                this.columnType = new global::System.Data.DataColumn("Type", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnType);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -291,26 +291,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public long Bon_ID {
+            public int ID {
                 get {
                     try {
-                        return ((long)(this[this.tablefactorheaderbon.Bon_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Bon_ID\' in table \'factorheaderbon\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablefactorheaderbon.Bon_IDColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public long ID {
-                get {
-                    try {
-                        return ((long)(this[this.tablefactorheaderbon.IDColumn]));
+                        return ((int)(this[this.tablefactorheaderbon.IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'factorheaderbon\' is DBNull.", e);
@@ -323,33 +307,17 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal Type {
+            public int Bon_ID {
                 get {
                     try {
-                        return ((decimal)(this[this.tablefactorheaderbon.TypeColumn]));
+                        return ((int)(this[this.tablefactorheaderbon.Bon_IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Type\' in table \'factorheaderbon\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'Bon_ID\' in table \'factorheaderbon\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tablefactorheaderbon.TypeColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal factor {
-                get {
-                    try {
-                        return ((decimal)(this[this.tablefactorheaderbon.factorColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'factor\' in table \'factorheaderbon\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablefactorheaderbon.factorColumn] = value;
+                    this[this.tablefactorheaderbon.Bon_IDColumn] = value;
                 }
             }
             
@@ -371,14 +339,34 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool IsBon_IDNull() {
-                return this.IsNull(this.tablefactorheaderbon.Bon_IDColumn);
+            public decimal factor {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablefactorheaderbon.factorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'factor\' in table \'factorheaderbon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablefactorheaderbon.factorColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void SetBon_IDNull() {
-                this[this.tablefactorheaderbon.Bon_IDColumn] = global::System.Convert.DBNull;
+            public byte Type {
+                get {
+                    try {
+                        return ((byte)(this[this.tablefactorheaderbon.TypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Type\' in table \'factorheaderbon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablefactorheaderbon.TypeColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -395,14 +383,26 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool IsTypeNull() {
-                return this.IsNull(this.tablefactorheaderbon.TypeColumn);
+            public bool IsBon_IDNull() {
+                return this.IsNull(this.tablefactorheaderbon.Bon_IDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void SetTypeNull() {
-                this[this.tablefactorheaderbon.TypeColumn] = global::System.Convert.DBNull;
+            public void SetBon_IDNull() {
+                this[this.tablefactorheaderbon.Bon_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Iskh_forNull() {
+                return this.IsNull(this.tablefactorheaderbon.kh_forColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setkh_forNull() {
+                this[this.tablefactorheaderbon.kh_forColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -419,14 +419,14 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool Iskh_forNull() {
-                return this.IsNull(this.tablefactorheaderbon.kh_forColumn);
+            public bool IsTypeNull() {
+                return this.IsNull(this.tablefactorheaderbon.TypeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void Setkh_forNull() {
-                this[this.tablefactorheaderbon.kh_forColumn] = global::System.Convert.DBNull;
+            public void SetTypeNull() {
+                this[this.tablefactorheaderbon.TypeColumn] = global::System.Convert.DBNull;
             }
         }
         

@@ -20,11 +20,13 @@ namespace Zalmerex.DataBaseControlers {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class factorheaderdetailDataTable : global::System.Data.TypedTableBase<factorheaderdetailRow> {
             
+            private global::System.Data.DataColumn columnkh_for;
+            
             private global::System.Data.DataColumn columnfactor;
             
-            private global::System.Data.DataColumn columnimg;
+            private global::System.Data.DataColumn columnImg;
             
-            private global::System.Data.DataColumn columnkh_for;
+            private global::System.Data.DataColumn columnimg;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -61,6 +63,14 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn kh_forColumn {
+                get {
+                    return this.columnkh_for;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public global::System.Data.DataColumn factorColumn {
                 get {
                     return this.columnfactor;
@@ -69,17 +79,17 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn imgColumn {
+            public global::System.Data.DataColumn ImgColumn {
                 get {
-                    return this.columnimg;
+                    return this.columnImg;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn kh_forColumn {
+            public global::System.Data.DataColumn imgColumn {
                 get {
-                    return this.columnkh_for;
+                    return this.columnimg;
                 }
             }
             
@@ -120,12 +130,13 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public factorheaderdetailRow AddfactorheaderdetailRow(decimal factor, decimal img, decimal kh_for) {
+            public factorheaderdetailRow AddfactorheaderdetailRow(decimal kh_for, decimal factor, byte[] Img, byte[] img) {
                 factorheaderdetailRow rowfactorheaderdetailRow = ((factorheaderdetailRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
+                        kh_for,
                         factor,
-                        img,
-                        kh_for};
+                        Img,
+                        img};
                 rowfactorheaderdetailRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowfactorheaderdetailRow);
                 return rowfactorheaderdetailRow;
@@ -148,20 +159,23 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal void InitVars() {
-                this.columnfactor = base.Columns["factor"];
-                this.columnimg = base.Columns["img"];
                 this.columnkh_for = base.Columns["kh_for"];
+                this.columnfactor = base.Columns["factor"];
+                this.columnImg = base.Columns["Img"];
+                this.columnimg = base.Columns["img"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
-                this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnfactor);
-                this.columnimg = new global::System.Data.DataColumn("img", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnimg);
                 this.columnkh_for = new global::System.Data.DataColumn("kh_for", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkh_for);
+                this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfactor);
+                this.columnImg = new global::System.Data.DataColumn("Img", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImg);
+                this.columnimg = new global::System.Data.DataColumn("img", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnimg);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -263,38 +277,6 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal factor {
-                get {
-                    try {
-                        return ((decimal)(this[this.tablefactorheaderdetail.factorColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'factor\' in table \'factorheaderdetail\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablefactorheaderdetail.factorColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal img {
-                get {
-                    try {
-                        return ((decimal)(this[this.tablefactorheaderdetail.imgColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'img\' in table \'factorheaderdetail\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablefactorheaderdetail.imgColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public decimal kh_for {
                 get {
                     try {
@@ -311,26 +293,50 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool IsfactorNull() {
-                return this.IsNull(this.tablefactorheaderdetail.factorColumn);
+            public decimal factor {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablefactorheaderdetail.factorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'factor\' in table \'factorheaderdetail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablefactorheaderdetail.factorColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void SetfactorNull() {
-                this[this.tablefactorheaderdetail.factorColumn] = global::System.Convert.DBNull;
+            public byte[] Img {
+                get {
+                    try {
+                        return ((byte[])(this[this.tablefactorheaderdetail.ImgColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Img\' in table \'factorheaderdetail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablefactorheaderdetail.ImgColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool IsimgNull() {
-                return this.IsNull(this.tablefactorheaderdetail.imgColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void SetimgNull() {
-                this[this.tablefactorheaderdetail.imgColumn] = global::System.Convert.DBNull;
+            public byte[] img {
+                get {
+                    try {
+                        return ((byte[])(this[this.tablefactorheaderdetail.imgColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'img\' in table \'factorheaderdetail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablefactorheaderdetail.imgColumn] = value;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -343,6 +349,42 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void Setkh_forNull() {
                 this[this.tablefactorheaderdetail.kh_forColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsfactorNull() {
+                return this.IsNull(this.tablefactorheaderdetail.factorColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetfactorNull() {
+                this[this.tablefactorheaderdetail.factorColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsImgNull() {
+                return this.IsNull(this.tablefactorheaderdetail.ImgColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetImgNull() {
+                this[this.tablefactorheaderdetail.ImgColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsimgNull() {
+                return this.IsNull(this.tablefactorheaderdetail.imgColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetimgNull() {
+                this[this.tablefactorheaderdetail.imgColumn] = global::System.Convert.DBNull;
             }
         }
         

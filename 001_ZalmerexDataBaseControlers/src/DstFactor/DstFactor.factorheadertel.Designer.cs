@@ -22,9 +22,9 @@ namespace Zalmerex.DataBaseControlers {
             
             private global::System.Data.DataColumn columnTel_ID;
             
-            private global::System.Data.DataColumn columnfactor;
-            
             private global::System.Data.DataColumn columnkh_for;
+            
+            private global::System.Data.DataColumn columnfactor;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -69,17 +69,17 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn factorColumn {
+            public global::System.Data.DataColumn kh_forColumn {
                 get {
-                    return this.columnfactor;
+                    return this.columnkh_for;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn kh_forColumn {
+            public global::System.Data.DataColumn factorColumn {
                 get {
-                    return this.columnkh_for;
+                    return this.columnfactor;
                 }
             }
             
@@ -120,12 +120,12 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public factorheadertelRow AddfactorheadertelRow(string Tel_ID, decimal factor, decimal kh_for) {
+            public factorheadertelRow AddfactorheadertelRow(byte Tel_ID, decimal kh_for, decimal factor) {
                 factorheadertelRow rowfactorheadertelRow = ((factorheadertelRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         Tel_ID,
-                        factor,
-                        kh_for};
+                        kh_for,
+                        factor};
                 rowfactorheadertelRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowfactorheadertelRow);
                 return rowfactorheadertelRow;
@@ -149,19 +149,19 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal void InitVars() {
                 this.columnTel_ID = base.Columns["Tel_ID"];
-                this.columnfactor = base.Columns["factor"];
                 this.columnkh_for = base.Columns["kh_for"];
+                this.columnfactor = base.Columns["factor"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
-                this.columnTel_ID = new global::System.Data.DataColumn("Tel_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTel_ID = new global::System.Data.DataColumn("Tel_ID", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTel_ID);
-                this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnfactor);
                 this.columnkh_for = new global::System.Data.DataColumn("kh_for", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkh_for);
+                this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfactor);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -263,10 +263,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string Tel_ID {
+            public byte Tel_ID {
                 get {
                     try {
-                        return ((string)(this[this.tablefactorheadertel.Tel_IDColumn]));
+                        return ((byte)(this[this.tablefactorheadertel.Tel_IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Tel_ID\' in table \'factorheadertel\' is DBNull.", e);
@@ -274,22 +274,6 @@ namespace Zalmerex.DataBaseControlers {
                 }
                 set {
                     this[this.tablefactorheadertel.Tel_IDColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal factor {
-                get {
-                    try {
-                        return ((decimal)(this[this.tablefactorheadertel.factorColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'factor\' in table \'factorheadertel\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablefactorheadertel.factorColumn] = value;
                 }
             }
             
@@ -311,6 +295,22 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal factor {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablefactorheadertel.factorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'factor\' in table \'factorheadertel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablefactorheadertel.factorColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public bool IsTel_IDNull() {
                 return this.IsNull(this.tablefactorheadertel.Tel_IDColumn);
             }
@@ -323,18 +323,6 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool IsfactorNull() {
-                return this.IsNull(this.tablefactorheadertel.factorColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void SetfactorNull() {
-                this[this.tablefactorheadertel.factorColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public bool Iskh_forNull() {
                 return this.IsNull(this.tablefactorheadertel.kh_forColumn);
             }
@@ -343,6 +331,18 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void Setkh_forNull() {
                 this[this.tablefactorheadertel.kh_forColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsfactorNull() {
+                return this.IsNull(this.tablefactorheadertel.factorColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetfactorNull() {
+                this[this.tablefactorheadertel.factorColumn] = global::System.Convert.DBNull;
             }
         }
         

@@ -20,15 +20,19 @@ namespace Zalmerex.DataBaseControlers {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class factorroozhDataTable : global::System.Data.TypedTableBase<factorroozhRow> {
             
+            private global::System.Data.DataColumn columnkh_for;
+            
+            private global::System.Data.DataColumn columnfactor;
+            
+            private global::System.Data.DataColumn columnsan_no;
+            
             private global::System.Data.DataColumn columnEvent_ID;
             
             private global::System.Data.DataColumn columnEvent_Row;
             
-            private global::System.Data.DataColumn columnfactor;
+            private global::System.Data.DataColumn columnrecIndex;
             
-            private global::System.Data.DataColumn columnkh_for;
-            
-            private global::System.Data.DataColumn columnsan_no;
+            private global::System.Data.DataColumn columnRecordID;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -65,6 +69,30 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn kh_forColumn {
+                get {
+                    return this.columnkh_for;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn factorColumn {
+                get {
+                    return this.columnfactor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn san_noColumn {
+                get {
+                    return this.columnsan_no;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public global::System.Data.DataColumn Event_IDColumn {
                 get {
                     return this.columnEvent_ID;
@@ -81,25 +109,17 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn factorColumn {
+            public global::System.Data.DataColumn recIndexColumn {
                 get {
-                    return this.columnfactor;
+                    return this.columnrecIndex;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn kh_forColumn {
+            public global::System.Data.DataColumn RecordIDColumn {
                 get {
-                    return this.columnkh_for;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public global::System.Data.DataColumn san_noColumn {
-                get {
-                    return this.columnsan_no;
+                    return this.columnRecordID;
                 }
             }
             
@@ -140,14 +160,16 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public factorroozhRow AddfactorroozhRow(long Event_ID, decimal Event_Row, decimal factor, decimal kh_for, decimal san_no) {
+            public factorroozhRow AddfactorroozhRow(decimal kh_for, decimal factor, decimal san_no, long Event_ID, int Event_Row, long recIndex, global::System.Guid RecordID) {
                 factorroozhRow rowfactorroozhRow = ((factorroozhRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
+                        kh_for,
+                        factor,
+                        san_no,
                         Event_ID,
                         Event_Row,
-                        factor,
-                        kh_for,
-                        san_no};
+                        recIndex,
+                        RecordID};
                 rowfactorroozhRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowfactorroozhRow);
                 return rowfactorroozhRow;
@@ -170,26 +192,32 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal void InitVars() {
+                this.columnkh_for = base.Columns["kh_for"];
+                this.columnfactor = base.Columns["factor"];
+                this.columnsan_no = base.Columns["san_no"];
                 this.columnEvent_ID = base.Columns["Event_ID"];
                 this.columnEvent_Row = base.Columns["Event_Row"];
-                this.columnfactor = base.Columns["factor"];
-                this.columnkh_for = base.Columns["kh_for"];
-                this.columnsan_no = base.Columns["san_no"];
+                this.columnrecIndex = base.Columns["recIndex"];
+                this.columnRecordID = base.Columns["RecordID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
-                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEvent_Row);
-                this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnfactor);
                 this.columnkh_for = new global::System.Data.DataColumn("kh_for", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkh_for);
+                this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfactor);
                 this.columnsan_no = new global::System.Data.DataColumn("san_no", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsan_no);
+                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEvent_ID);
+                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEvent_Row);
+                this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrecIndex);
+                this.columnRecordID = new global::System.Data.DataColumn("RecordID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecordID);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -291,33 +319,17 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public long Event_ID {
+            public decimal kh_for {
                 get {
                     try {
-                        return ((long)(this[this.tablefactorroozh.Event_IDColumn]));
+                        return ((decimal)(this[this.tablefactorroozh.kh_forColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Event_ID\' in table \'factorroozh\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'kh_for\' in table \'factorroozh\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tablefactorroozh.Event_IDColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal Event_Row {
-                get {
-                    try {
-                        return ((decimal)(this[this.tablefactorroozh.Event_RowColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Event_Row\' in table \'factorroozh\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablefactorroozh.Event_RowColumn] = value;
+                    this[this.tablefactorroozh.kh_forColumn] = value;
                 }
             }
             
@@ -339,22 +351,6 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal kh_for {
-                get {
-                    try {
-                        return ((decimal)(this[this.tablefactorroozh.kh_forColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'kh_for\' in table \'factorroozh\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablefactorroozh.kh_forColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public decimal san_no {
                 get {
                     try {
@@ -367,6 +363,106 @@ namespace Zalmerex.DataBaseControlers {
                 set {
                     this[this.tablefactorroozh.san_noColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public long Event_ID {
+                get {
+                    try {
+                        return ((long)(this[this.tablefactorroozh.Event_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Event_ID\' in table \'factorroozh\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablefactorroozh.Event_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int Event_Row {
+                get {
+                    try {
+                        return ((int)(this[this.tablefactorroozh.Event_RowColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Event_Row\' in table \'factorroozh\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablefactorroozh.Event_RowColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public long recIndex {
+                get {
+                    try {
+                        return ((long)(this[this.tablefactorroozh.recIndexColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'recIndex\' in table \'factorroozh\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablefactorroozh.recIndexColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Guid RecordID {
+                get {
+                    try {
+                        return ((global::System.Guid)(this[this.tablefactorroozh.RecordIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecordID\' in table \'factorroozh\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablefactorroozh.RecordIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Iskh_forNull() {
+                return this.IsNull(this.tablefactorroozh.kh_forColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setkh_forNull() {
+                this[this.tablefactorroozh.kh_forColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsfactorNull() {
+                return this.IsNull(this.tablefactorroozh.factorColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetfactorNull() {
+                this[this.tablefactorroozh.factorColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Issan_noNull() {
+                return this.IsNull(this.tablefactorroozh.san_noColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setsan_noNull() {
+                this[this.tablefactorroozh.san_noColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -395,38 +491,26 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool IsfactorNull() {
-                return this.IsNull(this.tablefactorroozh.factorColumn);
+            public bool IsrecIndexNull() {
+                return this.IsNull(this.tablefactorroozh.recIndexColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void SetfactorNull() {
-                this[this.tablefactorroozh.factorColumn] = global::System.Convert.DBNull;
+            public void SetrecIndexNull() {
+                this[this.tablefactorroozh.recIndexColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool Iskh_forNull() {
-                return this.IsNull(this.tablefactorroozh.kh_forColumn);
+            public bool IsRecordIDNull() {
+                return this.IsNull(this.tablefactorroozh.RecordIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void Setkh_forNull() {
-                this[this.tablefactorroozh.kh_forColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool Issan_noNull() {
-                return this.IsNull(this.tablefactorroozh.san_noColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public void Setsan_noNull() {
-                this[this.tablefactorroozh.san_noColumn] = global::System.Convert.DBNull;
+            public void SetRecordIDNull() {
+                this[this.tablefactorroozh.RecordIDColumn] = global::System.Convert.DBNull;
             }
         }
         
