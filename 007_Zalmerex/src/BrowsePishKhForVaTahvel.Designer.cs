@@ -692,5 +692,27 @@ namespace Zalmerex
             this.ResumeLayout(false);
 
         }
+        private System.ComponentModel.IContainer components;
+        private Zalmerex.UserControls.NewUCGroupPanel newFennotro8GroupPanel1;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private NewFennotro9DataGridView DGViewPishForVaTahvel;
+        private System.Windows.Forms.Panel panel1;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPanelTel;
+        private Zalmerex.UserControls.UCLabel ucLabel1;
+        private Zalmerex.UserControls.UCLabel labMem;
+        private Zalmerex.UserControls.UCLabel ucLabel3;
+        private Zalmerex.UserControls.UCLabel labTel;
+        private Zalmerex.UserControls.UCTableLayoutPanel tLPanelTelLevel;
+        private Zalmerex.UserControls.UCLabel label1;
+        private Zalmerex.UserControls.UCLabel labMemLevel;
+        private Zalmerex.UserControls.UCLabel label3;
+        private Zalmerex.UserControls.UCLabel labTelLevel;
+        private Zalmerex.UserControls.UCLabel fennotro8Label1;
+        private Zalmerex.UserControls.UCLabel LabCodeMeliLevel;
+        private NewFennotro9DataGridView DGViewPishForVaTahvelBRez;
+        private Fennotro9BubbleBar fennotro8BubbleBar1;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab1;
+        private DevComponents.DotNetBar.BubbleButton mbtnPrintF3;
+        private DevComponents.DotNetBar.BubbleButton mbtnPreviewF3;
     }
 }

@@ -270,5 +270,12 @@ namespace Zalmerex
             this.ResumeLayout(false);
 
         }
+        private System.ComponentModel.IContainer components;
+        private Zalmerex.Fennotro9BubbleBar fennotro8BubbleBar1;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab1;
+        private Zalmerex.UserControls.UCLabel lab_search;
+        private Zalmerex.NewFennotro9DataGridView dgvBRizForoushRoozBazaryab;
+        private Zalmerex.UserControls.NewUCGroupPanel newFennotro8GroupPanel1;
+        private System.Windows.Forms.BindingSource bndBRizForoushRoozBazaryab;
     }
 }

@@ -6,6 +6,21 @@ public partial class Browse_ForoushRoozBazaryab : Fennotro9Form
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
+        private Zalmerex.Fennotro9BubbleBar fennotro8BubbleBar1;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab1;
+        private Zalmerex.UserControls.UCLabel lab_search;
+        private Zalmerex.NewFennotro9DataGridView dgvForoushRoozBazaryab;
+        private Zalmerex.UserControls.NewUCGroupPanel newFennotro8GroupPanel1;
+        private Zalmerex.UserControls.UCTableLayoutPanel fennotro8TableLayoutPanel1;
+        private Zalmerex.UserControls.UCLabel lab4;
+        private Zalmerex.UserControls.UCLabel la1;
+        private Zalmerex.UserControls.UCLabel lab3;
+        private Zalmerex.UserControls.UCLabel la4;
+        private Zalmerex.UserControls.UCLabel lab2;
+        private Zalmerex.UserControls.UCLabel lab1;
+        private Zalmerex.UserControls.UCLabel la2;
+        private Zalmerex.UserControls.UCLabel la3;
+        private System.Windows.Forms.BindingSource bndForoushRoozBazaryab;
 
         /// <summary>
         /// Clean up any resources being used.

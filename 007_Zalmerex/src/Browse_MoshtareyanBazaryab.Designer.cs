@@ -920,5 +920,35 @@ namespace Zalmerex {
 
         }
 
+        private System.ComponentModel.IContainer components;
+        private Fennotro9BubbleBar fennotro8BubbleBar1;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab1;
+        private Zalmerex.UserControls.UCLabel la1;
+        private Zalmerex.UserControls.UCLabel lab_search;
+        private Zalmerex.NewFennotro9DataGridView dgvMoshtareyanBazaryab;
+        private Zalmerex.UserControls.NewUCGroupPanel newFennotro8GroupPanel1;
+        private Zalmerex.UserControls.UCTableLayoutPanel fennotro8TableLayoutPanel2;
+        private Zalmerex.UserControls.UCLabel lab_Tel;
+        private Zalmerex.UserControls.UCLabel lab_Mobile;
+        private Zalmerex.UserControls.UCLabel lab_Address;
+        private Zalmerex.UserControls.UCTableLayoutPanel fennotro8TableLayoutPanel1;
+        private Zalmerex.UserControls.UCLabel lab8;
+        private Zalmerex.UserControls.UCLabel la5;
+        private Zalmerex.UserControls.UCLabel la2;
+        private Zalmerex.UserControls.UCLabel la3;
+        private Zalmerex.UserControls.UCLabel la4;
+        private Zalmerex.UserControls.UCLabel lab1;
+        private Zalmerex.UserControls.UCLabel lab2;
+        private Zalmerex.UserControls.UCLabel lab3;
+        private Zalmerex.UserControls.UCLabel lab4;
+        private Zalmerex.UserControls.UCLabel lab5;
+        private Zalmerex.UserControls.UCLabel lab6;
+        private Zalmerex.UserControls.UCLabel lab7;
+        private Zalmerex.UserControls.UCLabel la8;
+        private Zalmerex.UserControls.UCLabel la7;
+        private Zalmerex.UserControls.UCLabel la6;
+        private Zalmerex.UserControls.UCLabel la9;
+        private Zalmerex.UserControls.UCLabel lab9;
+        private System.Windows.Forms.BindingSource bndMoshtareyanBazaryab;
     }
 }

@@ -1085,5 +1085,42 @@ namespace Zalmerex
             this.ResumeLayout(false);
 
         }
+        private System.ComponentModel.IContainer components;
+        private Zalmerex.UserControls.NewUCGroupPanel grpAll;
+        private System.Windows.Forms.SplitContainer splGrids;
+        private Zalmerex.NewFennotro9DataGridView grdOrders;
+        private Zalmerex.UserControls.UCLabel lblSearchOrder;
+        private Zalmerex.UserControls.UCTableLayoutPanel tableLayoutPanel1;
+        private Zalmerex.UserControls.UCLabel labSumPriceNew;
+        private Zalmerex.UserControls.UCLabel laSumPriceNew;
+        private Zalmerex.UserControls.UCLabel labSumPriceKol;
+        private Zalmerex.UserControls.UCLabel laSumPriceKol;
+        private Zalmerex.UserControls.UCLabel ucLabel1;
+        private Zalmerex.UserControls.UCLabel labSumOtherPrice;
+        private Zalmerex.UserControls.UCLabel labRowCount;
+        private Zalmerex.UserControls.UCLabel laRowCount;
+        private Zalmerex.NewFennotro9DataGridView grdOrderItem;
+        private System.Windows.Forms.Panel paFooter;
+        private Zalmerex.UserControls.UCButton btnHesabFactor;
+        private Zalmerex.UserControls.Fennotro9TextBox TxtTitleCode;
+        private Zalmerex.UserControls.UCLabel labCodeKFOnvan;
+        private Zalmerex.UserControls.UCButton btnAddHesab;
+        private Zalmerex.UserControls.UCButton btnSelectHesab;
+        private Zalmerex.UserControls.UCButton btnClearHesab;
+        private Zalmerex.UserControls.UCLabel lblTopicTitleCode;
+        private Zalmerex.UserControls.MyComboBox chbSetStatusApprovedTo;
+        private Zalmerex.UserControls.UCLabel lblTitleName;
+        private Zalmerex.UserControls.UCLabel fennotro8Label7;
+        private System.Windows.Forms.GroupBox gbTaeid;
+        private Zalmerex.UserControls.UCButton btnPosRegister;
+        private Zalmerex.UserControls.UCButton btnPayRegisterP;
+        private Zalmerex.UserControls.UCButton btnPayRegisterD;
+        private Zalmerex.UserControls.UCButton btnChequeRegisterP;
+        private Zalmerex.UserControls.UCButton btnChequeRegisterD;
+        private Zalmerex.UserControls.UCLabel labCodeKF;
+        private System.Windows.Forms.BindingSource bndOrders;
+        private Zalmerex.UserControls.UCButton btnCancel;
+        private Zalmerex.UserControls.UCButton btnRegister;
+        private System.Windows.Forms.BindingSource bndOrderItem;
     }
 }

@@ -921,5 +921,48 @@ namespace Zalmerex
 
         }
         #endregion
+        private System.ComponentModel.IContainer components;
+        private Zalmerex.UserControls.NewUCGroupPanel gp;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private NewFennotro9DataGridView dataGridView1;
+        private Zalmerex.UserControls.UCButton BtnShowPicInNewForm;
+        private Zalmerex.UserControls.UCListView fennotro8ListView1;
+        private System.Windows.Forms.SplitContainer splitContainer2;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel3;
+        private Zalmerex.UserControls.UCLabel laTedad;
+        private Zalmerex.UserControls.UCLabel labTedad;
+        private Zalmerex.UserControls.UCLabel laMojoudiBaste;
+        private Zalmerex.UserControls.UCLabel labMojoudiBaste;
+        private Zalmerex.UserControls.UCLabel laPrice_Kh;
+        private Zalmerex.UserControls.UCLabel labPrice_Kh;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel4;
+        private Zalmerex.UserControls.UCLabel lblLastPriceChangeDateTimeTitle;
+        private Zalmerex.UserControls.UCLabel lblLastPriceChangeDateTimeValue;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
+        private Zalmerex.UserControls.UCLabel laPrice_For;
+        private Zalmerex.UserControls.UCLabel labPrice_For;
+        private Zalmerex.UserControls.UCLabel laPrice_For2;
+        private Zalmerex.UserControls.UCLabel labPrice_For2;
+        private Zalmerex.UserControls.UCLabel laConsumerPrice;
+        private Zalmerex.UserControls.UCLabel labConsumerPrice;
+        private Zalmerex.UserControls.UCLabel lblSearch;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
+        private Zalmerex.UserControls.UCLabel laTedadAnbar;
+        private Zalmerex.UserControls.UCLabel labTedadAnbar;
+        private Zalmerex.UserControls.UCLabel laLastPrice;
+        private Zalmerex.UserControls.UCLabel labLastPrice;
+        private Zalmerex.UserControls.UCLabel laLastDate;
+        private Zalmerex.UserControls.UCLabel labLastDate;
+        private Zalmerex.UserControls.UCLabel laVahedKala;
+        private Zalmerex.UserControls.UCLabel labVahedKala;
+        private Zalmerex.UserControls.UCLabel laInBaste;
+        private Zalmerex.UserControls.UCLabel labInBaste;
+        private NewFennotro9DataGridView newFennotro8DataGridView1;
+        private System.Windows.Forms.BindingSource bndViewKala;
+        private Fennotro9BubbleBar fennotro8BubbleBar1;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab1;
+        private DevComponents.DotNetBar.BubbleButton mbtnMojodi;
+        private DevComponents.DotNetBar.BubbleButton mbtnPriceKala;
+        private System.Windows.Forms.BindingSource bndViewMojodi;
     }
 }

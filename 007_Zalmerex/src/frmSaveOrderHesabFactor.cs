@@ -1396,5 +1396,55 @@ namespace Zalmerex
         }
 
         #endregion
+        private System.ComponentModel.IContainer components;
+        private UCLabel laMablaghKol;
+        private UCLabel laMablaghKolFactor;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel pnlTafafot;
+        private UCLabel txtTafavot;
+        private UCButton btnSabt;
+        private UCLabel laTafavot;
+        private System.Windows.Forms.Panel pnlTakhfif;
+        private UCLabel fennotro8Label3;
+        private UCLabel txtKolTakhfif;
+        private UCLabel txtDarsadKolTakhfif;
+        private UCLabel txtTakhfifRadifi;
+        private UCLabel txtDarsadTakhfifRadifi;
+        private Fennotro9TextBox txtDarsadMablaghTakhfif;
+        private UCLabel laTakhfifRadifi;
+        private Fennotro9TextBox txtMablaghTakhfif;
+        private UCLabel laKolTakhfif;
+        private UCLabel laMablaghTakhfif;
+        private UCButton btnTakhfif;
+        private System.Windows.Forms.Panel pnlBedBes;
+        private Fennotro9TextBox txtBed_Bes;
+        private UCLabel laBed_Bes;
+        private UCButton btnBed_Bes;
+        private System.Windows.Forms.Panel pnlCheck;
+        private UCLabel labTedadChek;
+        private UCLabel labMablaghChek;
+        private UCButton btnMoshahedehChek;
+        private UCLabel laMablaghChek;
+        private UCLabel laTedadChek;
+        private UCButton btnChek;
+        private System.Windows.Forms.Panel pnlPOS;
+        private UCButton btnSelectPOS;
+        private UCLabel labNameHesabPos;
+        private UCLabel fennotro8Label6;
+        private UCLabel LabKolPOS;
+        private Fennotro9TextBox txtHesabPos;
+        private UCLabel label13;
+        private Fennotro9TextBox txtMablagPos;
+        private UCLabel label11;
+        private UCButton btnSendToPOS;
+        private UCButton btnPos;
+        private System.Windows.Forms.Panel pnlNaghd;
+        private UCLabel laSandoghTitle;
+        private Fennotro9TextBox txtSandoghCode;
+        private UCLabel laSandogh;
+        private Fennotro9TextBox txtNaghd;
+        private UCLabel laNaghd;
+        private UCButton btnNaghd;
+        private NewUCGroupPanel newUCGroupPanel1;
     }
 }

@@ -815,5 +815,44 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.ResumeLayout(false);
 
         }
+        private System.ComponentModel.IContainer components;
+        private Zalmerex.UserControls.NewUCGroupPanel fennotro8GroupPanel1;
+        private System.Windows.Forms.Panel panel1;
+        private Zalmerex.UserControls.UCTableLayoutPanel tableLayoutPanelOnvan;
+        private Zalmerex.UserControls.UCLabel labKhaFo;
+        private Zalmerex.UserControls.UCLabel labCode_kf;
+        private Zalmerex.UserControls.UCLabel labOnvan;
+        private Zalmerex.UserControls.UCTableLayoutPanel tableLayoutPanel4;
+        private Zalmerex.UserControls.UCLabel label11;
+        private Zalmerex.UserControls.UCLabel labNameKala;
+        private Zalmerex.UserControls.UCLabel label14;
+        private Zalmerex.UserControls.UCLabel labRann;
+        private Zalmerex.UserControls.UCTableLayoutPanel ucTableLayoutPanel1;
+        private Zalmerex.UserControls.UCLabel ucLabel1;
+        private Zalmerex.UserControls.UCLabel LabMem4;
+        private Zalmerex.UserControls.UCTableLayoutPanel tableLayoutPanel1;
+        private Zalmerex.UserControls.UCLabel label10;
+        private Zalmerex.UserControls.UCLabel labSumMablag;
+        private Zalmerex.UserControls.UCLabel labSumGatee;
+        private Zalmerex.UserControls.UCLabel label3;
+        private Zalmerex.UserControls.UCLabel label5;
+        private Zalmerex.UserControls.UCLabel labCount;
+        private Zalmerex.UserControls.UCLabel labSumTedad;
+        private Zalmerex.UserControls.UCLabel label1;
+        private Zalmerex.UserControls.UCTableLayoutPanel tableLayoutPanel2;
+        private Zalmerex.UserControls.UCLabel label8;
+        private Zalmerex.UserControls.UCLabel labBarname;
+        private Zalmerex.UserControls.UCLabel label7;
+        private Zalmerex.UserControls.UCLabel labBaskul;
+        private Zalmerex.UserControls.UCLabel label2;
+        private Zalmerex.UserControls.UCLabel labKamun;
+        private Zalmerex.UserControls.UCLabel labGATEE;
+        private Zalmerex.UserControls.UCLabel label29;
+        private Zalmerex.UserControls.UCLabel lab_Search;
+        private Zalmerex.NewFennotro9DataGridView dataGridView1;
+        private System.Windows.Forms.BindingSource ds;
+        private Zalmerex.Fennotro9BubbleBar fennotro8BubbleBar1;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab1;
+        private DevComponents.DotNetBar.BubbleButton mbtnDeleteAll;
     }
 }

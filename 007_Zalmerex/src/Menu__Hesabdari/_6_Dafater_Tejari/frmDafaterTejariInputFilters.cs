@@ -40,6 +40,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
         private NewUCGroupPanel newUCGroupPanel5;
         private MyRadioButton RBtnWithOutEkh;
         private MyRadioButton RBtnWithEkh;
+        private System.ComponentModel.IContainer components;
 
         void btnOK_Click(object sender, EventArgs e)
         {

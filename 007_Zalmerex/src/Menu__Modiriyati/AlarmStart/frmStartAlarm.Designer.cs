@@ -1332,5 +1332,6 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
         private Zalmerex.UserControls.Fennotro9TextBox TxtChekParFromDay;
         private Zalmerex.UserControls.Fennotro9TextBox TxtChekDarFromDay;
         private Zalmerex.UserControls.UCLabel ucLabel8;
+        private System.ComponentModel.IContainer components;
     }
 }

@@ -882,5 +882,38 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
             this.ResumeLayout(false);
 
         }
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.BindingSource dsHeader;
+        private Zalmerex.UserControls.UCLabel lab_Search;
+        private Zalmerex.NewFennotro9DataGridView DGViewHeader;
+        private Zalmerex.UserControls.NewUCGroupPanel fennotro8GroupPanel1;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.SplitContainer splitContainer2;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private Zalmerex.UserControls.UCLabel ucLabel2;
+        private Zalmerex.NewFennotro9DataGridView DGViewBody;
+        private Zalmerex.UserControls.UCLabel ucLabel1;
+        private Zalmerex.UserControls.UCTableLayoutPanel ucTableLayoutPanel1;
+        private Zalmerex.UserControls.UCTableLayoutPanel ucTableLayoutPanel2;
+        private Zalmerex.UserControls.MyRadioButton RBtn_Inty_1;
+        private Zalmerex.UserControls.MyRadioButton RBtn_Inty_2;
+        private Zalmerex.UserControls.MyRadioButton RBtn_Inty_3;
+        private Zalmerex.UserControls.UCTableLayoutPanel ucTableLayoutPanel3;
+        private Zalmerex.UserControls.MyRadioButton RBtn_Inty_1_inp_1;
+        private Zalmerex.UserControls.MyRadioButton RBtn_Inty_1_inp_2;
+        private Zalmerex.UserControls.MyRadioButton RBtn_Inty_1_inp_3;
+        private Zalmerex.UserControls.MyRadioButton RBtn_Inty_1_inp_4;
+        private Zalmerex.UserControls.MyRadioButton RBtn_Inty_1_inp_5;
+        private Zalmerex.UserControls.MyRadioButton RBtn_Inty_1_inp_6;
+        private Zalmerex.UserControls.MyRadioButton RBtn_Inty_1_inp_7;
+        private Zalmerex.UserControls.UCTableLayoutPanel ucTableLayoutPanel4;
+        private Zalmerex.UserControls.MyRadioButton RBtn_Inty_2_inp_1;
+        private Zalmerex.UserControls.MyRadioButton RBtn_Inty_2_inp_3;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private Zalmerex.UserControls.UCButton btnSave;
+        private Zalmerex.UserControls.UCButton BtnExit;
+        private Zalmerex.UserControls.MyCheckBox ChBoxSendDescription;
+        private Zalmerex.UserControls.MyCheckBox myCheckBox1;
+        private System.Windows.Forms.BindingSource dsBody;
     }
 }

@@ -779,5 +779,6 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
       private MyCheckBox ChBoxLastDateSaleBuy;
       private Panel panel2;
       private MyCheckBox ChBoxShowWithoutEndDoc;
+      private System.ComponentModel.IContainer components;
     }
 }

@@ -387,6 +387,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
         private UserControls.UCButton btnSabt;
         private UserControls.UCLabel lblProgressText;
         private System.Windows.Forms.ProgressBar prgNoOfdeleted;
+        private System.ComponentModel.IContainer components;
 
         void InitializeComponent()
         {

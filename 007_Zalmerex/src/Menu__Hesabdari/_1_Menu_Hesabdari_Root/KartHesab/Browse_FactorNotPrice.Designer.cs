@@ -320,6 +320,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab {
       private Zalmerex.UserControls.NewUCGroupPanel fennotro8GroupPanel1;
       private Fennotro9BubbleBar fennotro8BubbleBar1;
       private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab1;
+      private System.ComponentModel.IContainer components;
 
    }
 

@@ -383,5 +383,6 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
         private Zalmerex.UserControls.MyRadioButton rb2;
         private Zalmerex.UserControls.MyRadioButton rb1;
         private Zalmerex.UserControls.MyRadioButton rb3;
+        private System.ComponentModel.IContainer components;
     }
 }

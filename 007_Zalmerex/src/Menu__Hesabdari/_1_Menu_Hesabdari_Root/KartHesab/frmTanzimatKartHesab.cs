@@ -250,5 +250,6 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
         private System.Windows.Forms.Panel panel2;
         private Zalmerex.UserControls.UCButton btnCancel;
         private Zalmerex.UserControls.UCButton btnShow;
+        private System.ComponentModel.IContainer components;
     }
 }

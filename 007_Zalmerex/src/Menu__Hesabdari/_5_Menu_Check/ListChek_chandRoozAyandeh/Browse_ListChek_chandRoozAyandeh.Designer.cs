@@ -36,6 +36,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
         private BubbleBarTab bubbleBarTab1;
         private BubbleButton MBtnPrintF3;
         private BubbleButton mBtnPrintPreviewF3;
+        private System.ComponentModel.IContainer components;
 
         private void InitializeComponent()
         {

@@ -11,6 +11,7 @@ namespace Zalmerex.Menu__Warehouse.Level_Afloat.F_LastLevelAfloatNoUse
         NewFennotro9DataGridView dataGridView1;
         Zalmerex.UserControls.NewUCGroupPanel gp;
         public Zalmerex.UserControls.UCLabel lblSearch;
+        public System.ComponentModel.IContainer components;
         System.Windows.Forms.Panel panel1;
         Fennotro9BubbleBar fennotro8BubbleBar1;
         DevComponents.DotNetBar.BubbleBarTab bubbleBarTab1;

@@ -20,6 +20,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form.CopyOtherFactor
         internal Zalmerex.UserControls.MyCheckBox chBoxAddRadifWithTedad;
         private System.Windows.Forms.Panel panel1;
         private Zalmerex.UserControls.UCLabel LabFactor;
+        private System.ComponentModel.IContainer components;
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
