@@ -7,7 +7,7 @@ namespace Zalmerex.Utilities
     {
         public clsSearchField()
         {
-            Values = new List<object>();
+            ColumnValue = new List<object>();
         }
 
         public clsSearchField(string Caption, string ColumnName, string TableName, EnOperator Operator, List<object> Values, EnColumnDataType ColumnDataType)
@@ -15,16 +15,16 @@ namespace Zalmerex.Utilities
             this.Caption = Caption;
             this.ColumnName = ColumnName;
             this.TableName = TableName;
-            this.Operator = Operator;
-            this.Values = Values ?? new List<object>();
-            this.ColumnDataType = ColumnDataType;
+            this.EOperator = Operator;
+            this.ColumnValue = Values ?? new List<object>();
+            this.EColumnDataType = ColumnDataType;
         }
 
         public string Caption { get; set; }
         public string ColumnName { get; set; }
         public string TableName { get; set; }
-        public EnOperator Operator { get; set; }
-        public List<object> Values { get; set; }
-        public EnColumnDataType ColumnDataType { get; set; }
+        public EnOperator EOperator { get; set; }
+        public List<object> ColumnValue { get; set; }
+        public EnColumnDataType EColumnDataType { get; set; }
     }
 }

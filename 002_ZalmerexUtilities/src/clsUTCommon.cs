@@ -229,7 +229,7 @@ namespace Zalmerex.Utilities
         {
             clsZennoTia ocls_ZennoTia = new clsZennoTia();
             EnLevel EnClockLevel = ocls_ZennoTia.GetCountLevel();
-            if ((ELevel) <= EnClockLevel && ELevel < EnLevel.صنعت)
+            if ((ELevel) <= EnClockLevel && ELevel < EnLevel.l4)
                 return true;
             else
                 return false;
@@ -513,7 +513,7 @@ namespace Zalmerex.Utilities
         {
             string nameItem = "";
             //تنظیماتی که نام آیتم ها را مشخص می کنند
-            if (ENameItems == EnNameItems.non)
+            if (ENameItems == EnNameItems.هیچکدام)
             {
                 //تغییر نام های تغییر ایجاد شده در نسخه
                 if (ESetrr != EnSetrr.non)
@@ -547,7 +547,7 @@ namespace Zalmerex.Utilities
             clsZennoTia ocls_ZennoTia = new clsZennoTia();
             EnLevel EnClockLevel = ocls_ZennoTia.GetCountLevel();           
             // Levels up to the third user are used as the count. Higher levels give 1000.
-            return EnClockLevel <= EnLevel.کاربر_سوم ? clsMath.val_intEnum(EnClockLevel) : 1000;
+            return EnClockLevel <= EnLevel.l3 ? clsMath.val_intEnum(EnClockLevel) : 1000;
         }
         /// <summary>
         /// Rounds toward zero to a multiple of rang. For example, 1234 with 100 gives 1200. A rang
@@ -2255,7 +2255,7 @@ namespace Zalmerex.Utilities
         {
             string cmdTotal = "";
             foreach (clsColumnTotalOperation item in lstColumnTotalOperation
-                .Where(p => p.ColumnTotalOperation != EnColumnTotalOperation.non &&
+                .Where(p => p.ColumnTotalOperation != EnColumnTotalOperation.None &&
                             (withCount || p.ColumnTotalOperation != EnColumnTotalOperation.Count)))
             {
                 IEnumerable<PropertyInfo> inst_PropertyInfoEnumerable = typeof(T).GetProperties().Where(z => z.Name.ToLower() == item.ColumnName.ToLower());
@@ -2275,7 +2275,7 @@ namespace Zalmerex.Utilities
             }
             cmdTotal = string.Join(",", lstColumnTotalOperation
                .Where(p =>
-                   p.ColumnTotalOperation != EnColumnTotalOperation.non
+                   p.ColumnTotalOperation != EnColumnTotalOperation.None
                    && (withCount || p.ColumnTotalOperation != EnColumnTotalOperation.Count)
                ).Select(p => "" + clsUTSanad.GetNameESetrr(p.ColumnTotalOperation) + "(" + p.ColumnName + ") as " + p.AsName));
 

@@ -30,17 +30,17 @@ namespace Zalmerex.Utilities
 
         public EnOrderSendAs GetOrderSendAs(EnSetrr ESetrr)
         {
-            // Screens not listed map to ena.
+            // Screens not listed map to non.
             switch (ESetrr)
             {
-                case EnSetrr.ثبت_سفارشات_ویزیتور: return EnOrderSendAs.ویزیتور;
-                case EnSetrr.ثبت_دریافت_نقدی_ویزیتور: return EnOrderSendAs.ویزیتور;
-                case EnSetrr.ثبت_چک_های_ویزیتور: return EnOrderSendAs.ویزیتور;
-                case EnSetrr.ثبت_پوزéواریزی_ویزیتور: return EnOrderSendAs.ویزیتور;
-                case EnSetrr.ثبت_سفارشات_فروشگاه_اینترنتی: return EnOrderSendAs.فروشگاه_اینترنتی;
-                case EnSetrr.ثبت_پوزéواریزی_فروشگاه_اینترنتی: return EnOrderSendAs.فروشگاه_اینترنتی;
-                case EnSetrr.test: return EnOrderSendAs.فروشگاه_اینترنتی;
-                default: return EnOrderSendAs.ena;
+                case EnSetrr.ثبت_سفارشات_ویزیتور: return EnOrderSendAs.از_دستیار_ویزیتور;
+                case EnSetrr.ثبت_دریافت_نقدی_ویزیتور: return EnOrderSendAs.از_دستیار_ویزیتور;
+                case EnSetrr.ثبت_چک_های_ویزیتور: return EnOrderSendAs.از_دستیار_ویزیتور;
+                case EnSetrr.ثبت_پوزéواریزی_ویزیتور: return EnOrderSendAs.از_دستیار_ویزیتور;
+                case EnSetrr.ثبت_سفارشات_فروشگاه_اینترنتی: return EnOrderSendAs.از_فروشگاه_اینترنتی;
+                case EnSetrr.ثبت_پوزéواریزی_فروشگاه_اینترنتی: return EnOrderSendAs.از_فروشگاه_اینترنتی;
+                case EnSetrr.test: return EnOrderSendAs.از_فروشگاه_اینترنتی;
+                default: return EnOrderSendAs.non;
             }
         }
 
