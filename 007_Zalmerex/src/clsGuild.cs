@@ -2,11 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 using Zalmerex.Utilities;
-using Janus.Windows.GridEX;
 using System.Linq.Expressions;
-using Zalmerex.Utilities.Windows_API;
 
 namespace Zalmerex
 {

@@ -2,17 +2,13 @@
 
 using System;
 using System.Windows.Forms;
-using clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 
 
 using System.Windows.Forms.DataVisualization.Charting;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Wizard;
 
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
-using Zalmerex.Windows.Print;
-using DevExpress.XtraPrinting;
 using Zalmerex.Utilities;
 
 
