@@ -251,7 +251,7 @@ namespace Zalmerex.DataBaseControlers
             }
             clsPublicUtilityVariable.passwordSQL = new clsUtUsers().CreateSaPassword();
             clsPublicUtilityVariable.DictLockItems = objZennoTia.GetListRemoveItem(clsPublicUtilityVariable.objLockValues);
-            objZennoTia.GetListRemoveItem(ref clsPublicUtilityVariable.LRemoveItems, clsPublicUtilityVariable.objLockValues, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true);
+            objZennoTia.GetListRemoveItem(out clsPublicUtilityVariable.LRemoveItems, clsPublicUtilityVariable.objLockValues, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true);
             if (objLockValues.Commercial == clsLockValues.EnCommercialStone.Limited)
             {
                 EFindLockResult = EnFindLockResult.NotVersion;

@@ -104,7 +104,7 @@ namespace Zalmerex.Utilities
             // EnSetrr values missing from the table, use the resource-based name.
             if(ESetrr is EnSetrr)
             {
-                var dicNames = new clsZennoTia().GetNameItemsInVersion(Zalmerex.Linq.Menu.clsPublicUtilityVariable.objLockValues);
+                var dicNames = new clsZennoTia().GetNameItemsInVersion(clsPublicUtilityVariable.objLockValues);
 
                 if(dicNames.ContainsKey((EnSetrr)ESetrr))
                 {
