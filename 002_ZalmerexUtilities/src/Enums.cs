@@ -1153,6 +1153,10 @@ namespace Zalmerex.Utilities
         قابل_تغییر = 2
     }
 
+    /// <summary>
+    /// Callers name the levels in several ways (Level1, سطح_1, First, one, L1, ...); those names
+    /// share the value of l1 to l4. همه_سطوح_چک (all levels) and Level0 are separate values.
+    /// </summary>
     public enum EnLevel
     {
         non = 0,
@@ -1160,6 +1164,57 @@ namespace Zalmerex.Utilities
         l2 = 2,
         l3 = 3,
         l4 = 4,
+        None = non,
+        none = non,
+        NONE = non,
+        no = non,
+        _0 = non,
+        Level1 = l1,
+        سطح_1 = l1,
+        سطح1 = l1,
+        First = l1,
+        تفصیلی_اول = l1,
+        _001 = l1,
+        one = l1,
+        L1 = l1,
+        Level_1 = l1,
+        first = l1,
+        level1 = l1,
+        سطح_اول = l1,
+        HesabKol = l1,
+        تفصیل = l1,
+        Level2 = l2,
+        سطح_2 = l2,
+        سطح2 = l2,
+        Second = l2,
+        تفصیلی_دوم = l2,
+        _002 = l2,
+        two = l2,
+        L2 = l2,
+        Level_2 = l2,
+        level2 = l2,
+        سطح_دوم = l2,
+        HesabMoein = l2,
+        تفصیل_2 = l2,
+        Level3 = l3,
+        سطح_3 = l3,
+        سطح3 = l3,
+        Third = l3,
+        تفصیلی_سوم = l3,
+        _003 = l3,
+        three = l3,
+        L3 = l3,
+        Level_3 = l3,
+        level3 = l3,
+        سطح_سوم = l3,
+        HesabTafsili = l3,
+        تفصیل_3 = l3,
+        four = l4,
+        همه_سطوح_چک = 5,
+        All = همه_سطوح_چک,
+        ALL = همه_سطوح_چک,
+        Level0 = 6,
+        L0 = Level0,
     }
 
     /// <summary>
