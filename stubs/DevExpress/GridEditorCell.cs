@@ -1,6 +1,7 @@
 // Part of the DevExpress grid stand-in: the in-place editor of a grid cell is a TextEdit, so the view's
 // ActiveEditor, EditingValue and the column's repository item (mask length, key and value events) work on it.
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -8,9 +9,28 @@ using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid
 {
-    internal class GridEditorCell : DataGridViewTextBoxCell
+    /// <summary>A text cell whose editor is a <see cref="GridEditor"/>; it paints its formatted text itself.</summary>
+    internal class GridEditorCell : DataGridViewCell
     {
         public override Type EditType => typeof(GridEditor);
+        public override Type FormattedValueType => typeof(string);
+
+        protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex,
+            DataGridViewElementStates cellState, object value, object formattedValue, string errorText,
+            DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+        {
+            bool selected = (cellState & DataGridViewElementStates.Selected) != 0;
+            using (var back = new SolidBrush(selected ? cellStyle.SelectionBackColor : cellStyle.BackColor))
+                graphics.FillRectangle(back, cellBounds);
+            PaintBorder(graphics, clipBounds, cellBounds, cellStyle, advancedBorderStyle);
+            var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine
+                | (cellStyle.Alignment.ToString().EndsWith("Right") ? TextFormatFlags.Right : cellStyle.Alignment.ToString().EndsWith("Center") ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);
+            if (DataGridView != null && DataGridView.RightToLeft == RightToLeft.Yes) flags |= TextFormatFlags.RightToLeft;
+            var text = new Rectangle(cellBounds.X + 2, cellBounds.Y, cellBounds.Width - 4, cellBounds.Height - 1);
+            TextRenderer.DrawText(graphics, formattedValue as string ?? "", cellStyle.Font, text, selected ? cellStyle.SelectionForeColor : cellStyle.ForeColor, flags);
+            if (!string.IsNullOrEmpty(errorText) && (paintParts & DataGridViewPaintParts.ErrorIcon) != 0)
+                graphics.DrawString("!", cellStyle.Font, Brushes.Red, cellBounds.Right - 10, cellBounds.Y);
+        }
     }
 
     internal class GridEditor : TextEdit, IDataGridViewEditingControl

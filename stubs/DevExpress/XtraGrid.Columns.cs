@@ -44,8 +44,14 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption { get; set; }
         public int Width { get; set; } = 75;
         public object Tag { get; set; }
-        public int VisibleIndex { get => visible ? visibleIndex : -1; set { visibleIndex = value; visible = value >= 0; } }
-        public bool Visible { get => visible; set => visible = value; }
+        /// <summary>Position among the view's visible columns (-1 when hidden).</summary>
+        public int VisibleIndex
+        {
+            get => !Visible ? -1 : View != null && Shown?.DataGridView != null ? View.VisibleColumns.IndexOf(this) : visibleIndex;
+            set { visibleIndex = value; visible = value >= 0; }
+        }
+        internal int StoredVisibleIndex => Visible ? visibleIndex : -1;
+        public virtual bool Visible { get => visible; set => visible = value; }
         public RepositoryItem ColumnEdit { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();

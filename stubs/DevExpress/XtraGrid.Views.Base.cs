@@ -111,6 +111,8 @@ namespace DevExpress.XtraGrid.Views.Base
             AttachMore(g);
         }
 
+        /// <summary>The order in which the columns are shown.</summary>
+        internal virtual IEnumerable<GridColumn> DisplayOrder() => Columns.OrderBy(c => c.StoredVisibleIndex < 0 ? int.MaxValue : c.StoredVisibleIndex);
         internal virtual void ApplyOptions(DataGridView g) { }
         internal virtual void AttachMore(DataGridView g) { }
         internal virtual void OnCellFormatting(DataGridViewCellFormattingEventArgs e, GridColumn col) { }

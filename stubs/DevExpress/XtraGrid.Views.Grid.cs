@@ -194,6 +194,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public int RowIndex { get; set; }
         public GridBand OwnerBand { get; internal set; }
+        /// <summary>A column of a hidden band is hidden.</summary>
+        public override bool Visible { get => base.Visible && (OwnerBand == null || OwnerBand.Visible); set => base.Visible = value; }
     }
 
     public class BandedGridColumnCollection : List<BandedGridColumn>
@@ -220,6 +222,22 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class BandedGridView : Grid.GridView
     {
         public GridBandCollection Bands { get; } = new GridBandCollection();
+
+        /// <summary>Columns follow their bands: in band order, a band's children before the next band.</summary>
+        internal override IEnumerable<GridColumn> DisplayOrder()
+        {
+            var ordered = new List<GridColumn>();
+            void Walk(IEnumerable<GridBand> bands)
+            {
+                foreach (var b in bands.OrderBy(b => b.VisibleIndex))
+                {
+                    ordered.AddRange(b.Columns.OrderBy(c => c.RowIndex));
+                    Walk(b.Children);
+                }
+            }
+            Walk(Bands);
+            return ordered.Concat(base.DisplayOrder().Where(c => !ordered.Contains(c))).ToList();
+        }
     }
 
     public class AdvBandedGridView : BandedGridView { }

@@ -73,7 +73,7 @@ namespace DevExpress.XtraGrid
             else
             {
                 Grid.AutoGenerateColumns = false;
-                foreach (var c in view.Columns.OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex))
+                foreach (var c in view.DisplayOrder())
                     Grid.Columns.Add(c.CreateGridColumn(view));
             }
             Grid.DataSource = dataSource;
