@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Base;
 
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using clsDataBase;
+using static Zalmerex.clsDataBase;
 namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
 {
     public partial class FormSpecsTaraz : FormSpecsParent

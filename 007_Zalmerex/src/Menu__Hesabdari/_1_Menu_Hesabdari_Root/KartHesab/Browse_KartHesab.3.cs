@@ -3,17 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.UserControls;
-using Zalmerex.Menu__Hesabdari.ForSearch._6__Search_KartHesab;
-using Zalmerex.Menu__Hesabdari.ForSearch;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
 using Zalmerex.ServiceControlers;
 using Zalmerex.DataBaseControlers;
 using System.Data;
 using Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab;
-using CrystalDecisions.Shared;
-using clsDataBase;
-using clsPublicFunction;
+using static Zalmerex.clsDataBase;
+using static Zalmerex.clsPublicFunction;
 using Zalmerex.ViewModel.F_Report.F_ReportRasHesab;
 
 namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
