@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.ViewHesabRemain")]
+	public partial class ViewHesabRemain
+	{
+
+		public ViewHesabRemain()
+		{
+		}
+	}
+}

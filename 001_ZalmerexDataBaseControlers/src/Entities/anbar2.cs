@@ -1,0 +1,278 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.anbar2")]
+	public partial class anbar2 : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _recIndex;
+
+		private long _cod_a;
+
+		private long _cod_b;
+
+		private decimal _ttedd;
+
+		private decimal _pprii;
+
+		private long _khdm;
+
+		private System.Nullable<long> _hazineh;
+
+		private int _IDLevelAfloat;
+
+		private byte _TypeTedad;
+
+		private byte _TypeFormul;
+
+		private decimal _wazn;
+
+		private System.Nullable<int> _CodeFormul;
+
+		public anbar2()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int recIndex
+		{
+			get
+			{
+				return this._recIndex;
+			}
+			set
+			{
+				if ((this._recIndex != value))
+				{
+					this.SendPropertyChanging();
+					this._recIndex = value;
+					this.SendPropertyChanged("recIndex");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cod_a", DbType="BigInt NOT NULL")]
+		public long cod_a
+		{
+			get
+			{
+				return this._cod_a;
+			}
+			set
+			{
+				if ((this._cod_a != value))
+				{
+					this.SendPropertyChanging();
+					this._cod_a = value;
+					this.SendPropertyChanged("cod_a");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cod_b", DbType="BigInt NOT NULL")]
+		public long cod_b
+		{
+			get
+			{
+				return this._cod_b;
+			}
+			set
+			{
+				if ((this._cod_b != value))
+				{
+					this.SendPropertyChanging();
+					this._cod_b = value;
+					this.SendPropertyChanged("cod_b");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ttedd", DbType="Decimal(8,0) NOT NULL")]
+		public decimal ttedd
+		{
+			get
+			{
+				return this._ttedd;
+			}
+			set
+			{
+				if ((this._ttedd != value))
+				{
+					this.SendPropertyChanging();
+					this._ttedd = value;
+					this.SendPropertyChanged("ttedd");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_pprii", DbType="Decimal(8,0) NOT NULL")]
+		public decimal pprii
+		{
+			get
+			{
+				return this._pprii;
+			}
+			set
+			{
+				if ((this._pprii != value))
+				{
+					this.SendPropertyChanging();
+					this._pprii = value;
+					this.SendPropertyChanged("pprii");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_khdm", DbType="BigInt NOT NULL")]
+		public long khdm
+		{
+			get
+			{
+				return this._khdm;
+			}
+			set
+			{
+				if ((this._khdm != value))
+				{
+					this.SendPropertyChanging();
+					this._khdm = value;
+					this.SendPropertyChanged("khdm");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_hazineh", DbType="BigInt")]
+		public System.Nullable<long> hazineh
+		{
+			get
+			{
+				return this._hazineh;
+			}
+			set
+			{
+				if ((this._hazineh != value))
+				{
+					this.SendPropertyChanging();
+					this._hazineh = value;
+					this.SendPropertyChanged("hazineh");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="Int NOT NULL")]
+		public int IDLevelAfloat
+		{
+			get
+			{
+				return this._IDLevelAfloat;
+			}
+			set
+			{
+				if ((this._IDLevelAfloat != value))
+				{
+					this.SendPropertyChanging();
+					this._IDLevelAfloat = value;
+					this.SendPropertyChanged("IDLevelAfloat");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeTedad", DbType="TinyInt NOT NULL")]
+		public byte TypeTedad
+		{
+			get
+			{
+				return this._TypeTedad;
+			}
+			set
+			{
+				if ((this._TypeTedad != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeTedad = value;
+					this.SendPropertyChanged("TypeTedad");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeFormul", DbType="TinyInt NOT NULL")]
+		public byte TypeFormul
+		{
+			get
+			{
+				return this._TypeFormul;
+			}
+			set
+			{
+				if ((this._TypeFormul != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeFormul = value;
+					this.SendPropertyChanged("TypeFormul");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_wazn", DbType="Decimal(8,0) NOT NULL")]
+		public decimal wazn
+		{
+			get
+			{
+				return this._wazn;
+			}
+			set
+			{
+				if ((this._wazn != value))
+				{
+					this.SendPropertyChanging();
+					this._wazn = value;
+					this.SendPropertyChanged("wazn");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeFormul", DbType="Int")]
+		public System.Nullable<int> CodeFormul
+		{
+			get
+			{
+				return this._CodeFormul;
+			}
+			set
+			{
+				if ((this._CodeFormul != value))
+				{
+					this.SendPropertyChanging();
+					this._CodeFormul = value;
+					this.SendPropertyChanged("CodeFormul");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

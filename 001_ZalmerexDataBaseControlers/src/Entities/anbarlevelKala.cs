@@ -1,0 +1,98 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.anbarlevelKala")]
+	public partial class anbarlevelKala : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private byte _IDSettingLevelKala;
+
+		private decimal _code_cala;
+
+		private System.Guid _RecordID;
+
+		public anbarlevelKala()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDSettingLevelKala", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte IDSettingLevelKala
+		{
+			get
+			{
+				return this._IDSettingLevelKala;
+			}
+			set
+			{
+				if ((this._IDSettingLevelKala != value))
+				{
+					this.SendPropertyChanging();
+					this._IDSettingLevelKala = value;
+					this.SendPropertyChanged("IDSettingLevelKala");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Decimal(8,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal code_cala
+		{
+			get
+			{
+				return this._code_cala;
+			}
+			set
+			{
+				if ((this._code_cala != value))
+				{
+					this.SendPropertyChanging();
+					this._code_cala = value;
+					this.SendPropertyChanged("code_cala");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid RecordID
+		{
+			get
+			{
+				return this._RecordID;
+			}
+			set
+			{
+				if ((this._RecordID != value))
+				{
+					this.SendPropertyChanging();
+					this._RecordID = value;
+					this.SendPropertyChanged("RecordID");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

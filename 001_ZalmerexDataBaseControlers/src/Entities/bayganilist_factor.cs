@@ -1,0 +1,98 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.bayganilist_factor")]
+	public partial class bayganilist_factor : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _BayganiList_ID;
+
+		private double _kh_for;
+
+		private double _factor;
+
+		public bayganilist_factor()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BayganiList_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int BayganiList_ID
+		{
+			get
+			{
+				return this._BayganiList_ID;
+			}
+			set
+			{
+				if ((this._BayganiList_ID != value))
+				{
+					this.SendPropertyChanging();
+					this._BayganiList_ID = value;
+					this.SendPropertyChanged("BayganiList_ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Float NOT NULL", IsPrimaryKey=true)]
+		public double kh_for
+		{
+			get
+			{
+				return this._kh_for;
+			}
+			set
+			{
+				if ((this._kh_for != value))
+				{
+					this.SendPropertyChanging();
+					this._kh_for = value;
+					this.SendPropertyChanged("kh_for");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Float NOT NULL", IsPrimaryKey=true)]
+		public double factor
+		{
+			get
+			{
+				return this._factor;
+			}
+			set
+			{
+				if ((this._factor != value))
+				{
+					this.SendPropertyChanging();
+					this._factor = value;
+					this.SendPropertyChanged("factor");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,278 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.chekamaliattypelog")]
+	public partial class chekamaliattypelog : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private long _Event_After;
+
+		private int _EventRow_After;
+
+		private int _Deleted;
+
+		private long _recIndex;
+
+		private short _radif_ch;
+
+		private string _d_p;
+
+		private int _doreh;
+
+		private int _Amaliat;
+
+		private int _RadifAmaliat;
+
+		private int _TypeRadif;
+
+		private long _Event_ID;
+
+		private short _Event_Row;
+
+		public chekamaliattypelog()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_After", DbType="BigInt NOT NULL")]
+		public long Event_After
+		{
+			get
+			{
+				return this._Event_After;
+			}
+			set
+			{
+				if ((this._Event_After != value))
+				{
+					this.SendPropertyChanging();
+					this._Event_After = value;
+					this.SendPropertyChanged("Event_After");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EventRow_After", DbType="Int NOT NULL")]
+		public int EventRow_After
+		{
+			get
+			{
+				return this._EventRow_After;
+			}
+			set
+			{
+				if ((this._EventRow_After != value))
+				{
+					this.SendPropertyChanging();
+					this._EventRow_After = value;
+					this.SendPropertyChanged("EventRow_After");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Deleted", DbType="Int NOT NULL")]
+		public int Deleted
+		{
+			get
+			{
+				return this._Deleted;
+			}
+			set
+			{
+				if ((this._Deleted != value))
+				{
+					this.SendPropertyChanging();
+					this._Deleted = value;
+					this.SendPropertyChanged("Deleted");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long recIndex
+		{
+			get
+			{
+				return this._recIndex;
+			}
+			set
+			{
+				if ((this._recIndex != value))
+				{
+					this.SendPropertyChanging();
+					this._recIndex = value;
+					this.SendPropertyChanged("recIndex");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="SmallInt NOT NULL")]
+		public short radif_ch
+		{
+			get
+			{
+				return this._radif_ch;
+			}
+			set
+			{
+				if ((this._radif_ch != value))
+				{
+					this.SendPropertyChanging();
+					this._radif_ch = value;
+					this.SendPropertyChanged("radif_ch");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_d_p", DbType="NVarChar(1) NOT NULL", CanBeNull=false)]
+		public string d_p
+		{
+			get
+			{
+				return this._d_p;
+			}
+			set
+			{
+				if ((this._d_p != value))
+				{
+					this.SendPropertyChanging();
+					this._d_p = value;
+					this.SendPropertyChanged("d_p");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_doreh", DbType="Int NOT NULL")]
+		public int doreh
+		{
+			get
+			{
+				return this._doreh;
+			}
+			set
+			{
+				if ((this._doreh != value))
+				{
+					this.SendPropertyChanging();
+					this._doreh = value;
+					this.SendPropertyChanged("doreh");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Amaliat", DbType="Int NOT NULL")]
+		public int Amaliat
+		{
+			get
+			{
+				return this._Amaliat;
+			}
+			set
+			{
+				if ((this._Amaliat != value))
+				{
+					this.SendPropertyChanging();
+					this._Amaliat = value;
+					this.SendPropertyChanged("Amaliat");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="Int NOT NULL")]
+		public int RadifAmaliat
+		{
+			get
+			{
+				return this._RadifAmaliat;
+			}
+			set
+			{
+				if ((this._RadifAmaliat != value))
+				{
+					this.SendPropertyChanging();
+					this._RadifAmaliat = value;
+					this.SendPropertyChanged("RadifAmaliat");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeRadif", DbType="Int NOT NULL")]
+		public int TypeRadif
+		{
+			get
+			{
+				return this._TypeRadif;
+			}
+			set
+			{
+				if ((this._TypeRadif != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeRadif = value;
+					this.SendPropertyChanged("TypeRadif");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long Event_ID
+		{
+			get
+			{
+				return this._Event_ID;
+			}
+			set
+			{
+				if ((this._Event_ID != value))
+				{
+					this.SendPropertyChanging();
+					this._Event_ID = value;
+					this.SendPropertyChanged("Event_ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
+		public short Event_Row
+		{
+			get
+			{
+				return this._Event_Row;
+			}
+			set
+			{
+				if ((this._Event_Row != value))
+				{
+					this.SendPropertyChanging();
+					this._Event_Row = value;
+					this.SendPropertyChanged("Event_Row");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

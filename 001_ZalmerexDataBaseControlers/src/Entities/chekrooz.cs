@@ -1,0 +1,278 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.chekrooz")]
+	public partial class chekrooz : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _recIndex;
+
+		private decimal _San_no;
+
+		private decimal _Radif;
+
+		private short _radif_ch;
+
+		private string _d_p;
+
+		private byte _doreh;
+
+		private byte _Amaliat;
+
+		private byte _RadifAmaliat;
+
+		private byte _TypeRadif;
+
+		private int _Event_ID;
+
+		private short _Event_Row;
+
+		private System.Guid _RecordID;
+
+		public chekrooz()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		public int recIndex
+		{
+			get
+			{
+				return this._recIndex;
+			}
+			set
+			{
+				if ((this._recIndex != value))
+				{
+					this.SendPropertyChanging();
+					this._recIndex = value;
+					this.SendPropertyChanged("recIndex");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_San_no", DbType="Decimal(7,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal San_no
+		{
+			get
+			{
+				return this._San_no;
+			}
+			set
+			{
+				if ((this._San_no != value))
+				{
+					this.SendPropertyChanging();
+					this._San_no = value;
+					this.SendPropertyChanged("San_no");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="Decimal(8,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Radif
+		{
+			get
+			{
+				return this._Radif;
+			}
+			set
+			{
+				if ((this._Radif != value))
+				{
+					this.SendPropertyChanging();
+					this._Radif = value;
+					this.SendPropertyChanged("Radif");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
+		public short radif_ch
+		{
+			get
+			{
+				return this._radif_ch;
+			}
+			set
+			{
+				if ((this._radif_ch != value))
+				{
+					this.SendPropertyChanging();
+					this._radif_ch = value;
+					this.SendPropertyChanged("radif_ch");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_d_p", DbType="NVarChar(1) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public string d_p
+		{
+			get
+			{
+				return this._d_p;
+			}
+			set
+			{
+				if ((this._d_p != value))
+				{
+					this.SendPropertyChanging();
+					this._d_p = value;
+					this.SendPropertyChanged("d_p");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_doreh", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte doreh
+		{
+			get
+			{
+				return this._doreh;
+			}
+			set
+			{
+				if ((this._doreh != value))
+				{
+					this.SendPropertyChanging();
+					this._doreh = value;
+					this.SendPropertyChanged("doreh");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Amaliat", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte Amaliat
+		{
+			get
+			{
+				return this._Amaliat;
+			}
+			set
+			{
+				if ((this._Amaliat != value))
+				{
+					this.SendPropertyChanging();
+					this._Amaliat = value;
+					this.SendPropertyChanged("Amaliat");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte RadifAmaliat
+		{
+			get
+			{
+				return this._RadifAmaliat;
+			}
+			set
+			{
+				if ((this._RadifAmaliat != value))
+				{
+					this.SendPropertyChanging();
+					this._RadifAmaliat = value;
+					this.SendPropertyChanged("RadifAmaliat");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeRadif", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte TypeRadif
+		{
+			get
+			{
+				return this._TypeRadif;
+			}
+			set
+			{
+				if ((this._TypeRadif != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeRadif = value;
+					this.SendPropertyChanged("TypeRadif");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
+		public int Event_ID
+		{
+			get
+			{
+				return this._Event_ID;
+			}
+			set
+			{
+				if ((this._Event_ID != value))
+				{
+					this.SendPropertyChanging();
+					this._Event_ID = value;
+					this.SendPropertyChanged("Event_ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
+		public short Event_Row
+		{
+			get
+			{
+				return this._Event_Row;
+			}
+			set
+			{
+				if ((this._Event_Row != value))
+				{
+					this.SendPropertyChanging();
+					this._Event_Row = value;
+					this.SendPropertyChanged("Event_Row");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid RecordID
+		{
+			get
+			{
+				return this._RecordID;
+			}
+			set
+			{
+				if ((this._RecordID != value))
+				{
+					this.SendPropertyChanging();
+					this._RecordID = value;
+					this.SendPropertyChanged("RecordID");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,158 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.clienteleclubprestige")]
+	public partial class clienteleclubprestige : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _ID;
+
+		private short _PatternID;
+
+		private int _tel_Id;
+
+		private string _DatePrestige;
+
+		private short _TypePrestige;
+
+		private decimal _valuePrestige;
+
+		public clienteleclubprestige()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PatternID", DbType="SmallInt NOT NULL")]
+		public short PatternID
+		{
+			get
+			{
+				return this._PatternID;
+			}
+			set
+			{
+				if ((this._PatternID != value))
+				{
+					this.SendPropertyChanging();
+					this._PatternID = value;
+					this.SendPropertyChanged("PatternID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tel_Id", DbType="Int NOT NULL")]
+		public int tel_Id
+		{
+			get
+			{
+				return this._tel_Id;
+			}
+			set
+			{
+				if ((this._tel_Id != value))
+				{
+					this.SendPropertyChanging();
+					this._tel_Id = value;
+					this.SendPropertyChanged("tel_Id");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DatePrestige", DbType="NVarChar(10) NOT NULL", CanBeNull=false)]
+		public string DatePrestige
+		{
+			get
+			{
+				return this._DatePrestige;
+			}
+			set
+			{
+				if ((this._DatePrestige != value))
+				{
+					this.SendPropertyChanging();
+					this._DatePrestige = value;
+					this.SendPropertyChanged("DatePrestige");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypePrestige", DbType="SmallInt NOT NULL")]
+		public short TypePrestige
+		{
+			get
+			{
+				return this._TypePrestige;
+			}
+			set
+			{
+				if ((this._TypePrestige != value))
+				{
+					this.SendPropertyChanging();
+					this._TypePrestige = value;
+					this.SendPropertyChanged("TypePrestige");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_valuePrestige", DbType="Decimal(8,0) NOT NULL")]
+		public decimal valuePrestige
+		{
+			get
+			{
+				return this._valuePrestige;
+			}
+			set
+			{
+				if ((this._valuePrestige != value))
+				{
+					this.SendPropertyChanging();
+					this._valuePrestige = value;
+					this.SendPropertyChanged("valuePrestige");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,178 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.clienteleclubprestigetozih")]
+	public partial class clienteleclubprestigetozih : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _ID;
+
+		private int _CCP_ID;
+
+		private byte _kh_for;
+
+		private decimal _factor;
+
+		private decimal _radif;
+
+		private string _seri;
+
+		private decimal _UsePrice;
+
+		public clienteleclubprestigetozih()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCP_ID", DbType="Int NOT NULL")]
+		public int CCP_ID
+		{
+			get
+			{
+				return this._CCP_ID;
+			}
+			set
+			{
+				if ((this._CCP_ID != value))
+				{
+					this.SendPropertyChanging();
+					this._CCP_ID = value;
+					this.SendPropertyChanged("CCP_ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="TinyInt NOT NULL")]
+		public byte kh_for
+		{
+			get
+			{
+				return this._kh_for;
+			}
+			set
+			{
+				if ((this._kh_for != value))
+				{
+					this.SendPropertyChanging();
+					this._kh_for = value;
+					this.SendPropertyChanged("kh_for");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Decimal(7,0) NOT NULL")]
+		public decimal factor
+		{
+			get
+			{
+				return this._factor;
+			}
+			set
+			{
+				if ((this._factor != value))
+				{
+					this.SendPropertyChanging();
+					this._factor = value;
+					this.SendPropertyChanged("factor");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif", DbType="Decimal(8,0) NOT NULL")]
+		public decimal radif
+		{
+			get
+			{
+				return this._radif;
+			}
+			set
+			{
+				if ((this._radif != value))
+				{
+					this.SendPropertyChanging();
+					this._radif = value;
+					this.SendPropertyChanged("radif");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_seri", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string seri
+		{
+			get
+			{
+				return this._seri;
+			}
+			set
+			{
+				if ((this._seri != value))
+				{
+					this.SendPropertyChanging();
+					this._seri = value;
+					this.SendPropertyChanged("seri");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UsePrice", DbType="Decimal(8,0) NOT NULL")]
+		public decimal UsePrice
+		{
+			get
+			{
+				return this._UsePrice;
+			}
+			set
+			{
+				if ((this._UsePrice != value))
+				{
+					this.SendPropertyChanging();
+					this._UsePrice = value;
+					this.SendPropertyChanged("UsePrice");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,158 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.costestimatesarbar")]
+	public partial class costestimatesarbar : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _CostProduct_ID;
+
+		private decimal _CodeHesabControl;
+
+		private System.Nullable<decimal> _YearPrice;
+
+		private System.Nullable<decimal> _DailyPrice;
+
+		private System.Nullable<decimal> _TimePrice;
+
+		private System.Nullable<byte> _directType;
+
+		public costestimatesarbar()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostProduct_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int CostProduct_ID
+		{
+			get
+			{
+				return this._CostProduct_ID;
+			}
+			set
+			{
+				if ((this._CostProduct_ID != value))
+				{
+					this.SendPropertyChanging();
+					this._CostProduct_ID = value;
+					this.SendPropertyChanged("CostProduct_ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeHesabControl", DbType="Decimal(18,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal CodeHesabControl
+		{
+			get
+			{
+				return this._CodeHesabControl;
+			}
+			set
+			{
+				if ((this._CodeHesabControl != value))
+				{
+					this.SendPropertyChanging();
+					this._CodeHesabControl = value;
+					this.SendPropertyChanged("CodeHesabControl");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_YearPrice", DbType="Decimal(19,3)")]
+		public System.Nullable<decimal> YearPrice
+		{
+			get
+			{
+				return this._YearPrice;
+			}
+			set
+			{
+				if ((this._YearPrice != value))
+				{
+					this.SendPropertyChanging();
+					this._YearPrice = value;
+					this.SendPropertyChanged("YearPrice");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DailyPrice", DbType="Decimal(19,3)")]
+		public System.Nullable<decimal> DailyPrice
+		{
+			get
+			{
+				return this._DailyPrice;
+			}
+			set
+			{
+				if ((this._DailyPrice != value))
+				{
+					this.SendPropertyChanging();
+					this._DailyPrice = value;
+					this.SendPropertyChanged("DailyPrice");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TimePrice", DbType="Decimal(19,3)")]
+		public System.Nullable<decimal> TimePrice
+		{
+			get
+			{
+				return this._TimePrice;
+			}
+			set
+			{
+				if ((this._TimePrice != value))
+				{
+					this.SendPropertyChanging();
+					this._TimePrice = value;
+					this.SendPropertyChanged("TimePrice");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_directType", DbType="TinyInt")]
+		public System.Nullable<byte> directType
+		{
+			get
+			{
+				return this._directType;
+			}
+			set
+			{
+				if ((this._directType != value))
+				{
+					this.SendPropertyChanging();
+					this._directType = value;
+					this.SendPropertyChanged("directType");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,138 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.costrelationhesab")]
+	public partial class costrelationhesab : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private double _CodeHesab;
+
+		private short _ID;
+
+		private System.Nullable<short> _parentID;
+
+		private byte _TypeHesab;
+
+		private byte _TypeHazineh;
+
+		public costrelationhesab()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeHesab", DbType="Float NOT NULL")]
+		public double CodeHesab
+		{
+			get
+			{
+				return this._CodeHesab;
+			}
+			set
+			{
+				if ((this._CodeHesab != value))
+				{
+					this.SendPropertyChanging();
+					this._CodeHesab = value;
+					this.SendPropertyChanged("CodeHesab");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
+		public short ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_parentID", DbType="SmallInt")]
+		public System.Nullable<short> parentID
+		{
+			get
+			{
+				return this._parentID;
+			}
+			set
+			{
+				if ((this._parentID != value))
+				{
+					this.SendPropertyChanging();
+					this._parentID = value;
+					this.SendPropertyChanged("parentID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeHesab", DbType="TinyInt NOT NULL")]
+		public byte TypeHesab
+		{
+			get
+			{
+				return this._TypeHesab;
+			}
+			set
+			{
+				if ((this._TypeHesab != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeHesab = value;
+					this.SendPropertyChanged("TypeHesab");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeHazineh", DbType="TinyInt NOT NULL")]
+		public byte TypeHazineh
+		{
+			get
+			{
+				return this._TypeHazineh;
+			}
+			set
+			{
+				if ((this._TypeHazineh != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeHazineh = value;
+					this.SendPropertyChanged("TypeHazineh");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,118 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.crmnoticeboardattach")]
+	public partial class crmnoticeboardattach : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _ID;
+
+		private System.Nullable<int> _CRMNoticeBoard_ID;
+
+		private string _FileName;
+
+		private System.Data.Linq.Binary _FileByte;
+
+		public crmnoticeboardattach()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CRMNoticeBoard_ID", DbType="Int")]
+		public System.Nullable<int> CRMNoticeBoard_ID
+		{
+			get
+			{
+				return this._CRMNoticeBoard_ID;
+			}
+			set
+			{
+				if ((this._CRMNoticeBoard_ID != value))
+				{
+					this.SendPropertyChanging();
+					this._CRMNoticeBoard_ID = value;
+					this.SendPropertyChanged("CRMNoticeBoard_ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FileName", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
+		public string FileName
+		{
+			get
+			{
+				return this._FileName;
+			}
+			set
+			{
+				if ((this._FileName != value))
+				{
+					this.SendPropertyChanging();
+					this._FileName = value;
+					this.SendPropertyChanged("FileName");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FileByte", DbType="VarBinary(MAX)")]
+		public System.Data.Linq.Binary FileByte
+		{
+			get
+			{
+				return this._FileByte;
+			}
+			set
+			{
+				if ((this._FileByte != value))
+				{
+					this.SendPropertyChanging();
+					this._FileByte = value;
+					this.SendPropertyChanged("FileByte");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,138 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.factorchecked")]
+	public partial class factorchecked : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private decimal _kh_for;
+
+		private decimal _factor;
+
+		private decimal _radif;
+
+		private string _date;
+
+		private string _time;
+
+		public factorchecked()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal kh_for
+		{
+			get
+			{
+				return this._kh_for;
+			}
+			set
+			{
+				if ((this._kh_for != value))
+				{
+					this.SendPropertyChanging();
+					this._kh_for = value;
+					this.SendPropertyChanged("kh_for");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Decimal(7,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal factor
+		{
+			get
+			{
+				return this._factor;
+			}
+			set
+			{
+				if ((this._factor != value))
+				{
+					this.SendPropertyChanging();
+					this._factor = value;
+					this.SendPropertyChanged("factor");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif", DbType="Decimal(8,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal radif
+		{
+			get
+			{
+				return this._radif;
+			}
+			set
+			{
+				if ((this._radif != value))
+				{
+					this.SendPropertyChanging();
+					this._radif = value;
+					this.SendPropertyChanged("radif");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_date", DbType="NVarChar(10) NOT NULL", CanBeNull=false)]
+		public string date
+		{
+			get
+			{
+				return this._date;
+			}
+			set
+			{
+				if ((this._date != value))
+				{
+					this.SendPropertyChanging();
+					this._date = value;
+					this.SendPropertyChanged("date");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_time", DbType="NVarChar(5) NOT NULL", CanBeNull=false)]
+		public string time
+		{
+			get
+			{
+				return this._time;
+			}
+			set
+			{
+				if ((this._time != value))
+				{
+					this.SendPropertyChanging();
+					this._time = value;
+					this.SendPropertyChanged("time");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,294 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.level1kala")]
+	public partial class level1kala : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _recIndex;
+
+		private int _IDLevel1;
+
+		private string _nameLevel1Kala;
+
+		private string _ProductionDateLevel1Kala;
+
+		private string _ExpiryDateLevel1Kala;
+
+		private string _AlarmDateLevel1Kala;
+
+		private double _WeightAverageLevel1Kala;
+
+		private int _Event_ID;
+
+		private int _Event_Row;
+
+		private System.Data.Linq.Binary _row_version;
+
+		private EntitySet<palette> _palettes;
+
+		private EntitySet<kalainputfloat> _kalainputfloats;
+
+		public level1kala()
+		{
+			this._palettes = new EntitySet<palette>(new Action<palette>(this.attach_palettes), new Action<palette>(this.detach_palettes));
+			this._kalainputfloats = new EntitySet<kalainputfloat>(new Action<kalainputfloat>(this.attach_kalainputfloats), new Action<kalainputfloat>(this.detach_kalainputfloats));
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		public int recIndex
+		{
+			get
+			{
+				return this._recIndex;
+			}
+			set
+			{
+				if ((this._recIndex != value))
+				{
+					this.SendPropertyChanging();
+					this._recIndex = value;
+					this.SendPropertyChanged("recIndex");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel1", DbType="Int NOT NULL", IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
+		public int IDLevel1
+		{
+			get
+			{
+				return this._IDLevel1;
+			}
+			set
+			{
+				if ((this._IDLevel1 != value))
+				{
+					this.SendPropertyChanging();
+					this._IDLevel1 = value;
+					this.SendPropertyChanged("IDLevel1");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_nameLevel1Kala", DbType="NVarChar(50) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		public string nameLevel1Kala
+		{
+			get
+			{
+				return this._nameLevel1Kala;
+			}
+			set
+			{
+				if ((this._nameLevel1Kala != value))
+				{
+					this.SendPropertyChanging();
+					this._nameLevel1Kala = value;
+					this.SendPropertyChanged("nameLevel1Kala");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductionDateLevel1Kala", DbType="NVarChar(10) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		public string ProductionDateLevel1Kala
+		{
+			get
+			{
+				return this._ProductionDateLevel1Kala;
+			}
+			set
+			{
+				if ((this._ProductionDateLevel1Kala != value))
+				{
+					this.SendPropertyChanging();
+					this._ProductionDateLevel1Kala = value;
+					this.SendPropertyChanged("ProductionDateLevel1Kala");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExpiryDateLevel1Kala", DbType="NVarChar(10) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		public string ExpiryDateLevel1Kala
+		{
+			get
+			{
+				return this._ExpiryDateLevel1Kala;
+			}
+			set
+			{
+				if ((this._ExpiryDateLevel1Kala != value))
+				{
+					this.SendPropertyChanging();
+					this._ExpiryDateLevel1Kala = value;
+					this.SendPropertyChanged("ExpiryDateLevel1Kala");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AlarmDateLevel1Kala", DbType="NVarChar(10) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		public string AlarmDateLevel1Kala
+		{
+			get
+			{
+				return this._AlarmDateLevel1Kala;
+			}
+			set
+			{
+				if ((this._AlarmDateLevel1Kala != value))
+				{
+					this.SendPropertyChanging();
+					this._AlarmDateLevel1Kala = value;
+					this.SendPropertyChanged("AlarmDateLevel1Kala");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_WeightAverageLevel1Kala", DbType="Float NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public double WeightAverageLevel1Kala
+		{
+			get
+			{
+				return this._WeightAverageLevel1Kala;
+			}
+			set
+			{
+				if ((this._WeightAverageLevel1Kala != value))
+				{
+					this.SendPropertyChanging();
+					this._WeightAverageLevel1Kala = value;
+					this.SendPropertyChanged("WeightAverageLevel1Kala");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public int Event_ID
+		{
+			get
+			{
+				return this._Event_ID;
+			}
+			set
+			{
+				if ((this._Event_ID != value))
+				{
+					this.SendPropertyChanging();
+					this._Event_ID = value;
+					this.SendPropertyChanged("Event_ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public int Event_Row
+		{
+			get
+			{
+				return this._Event_Row;
+			}
+			set
+			{
+				if ((this._Event_Row != value))
+				{
+					this.SendPropertyChanging();
+					this._Event_Row = value;
+					this.SendPropertyChanged("Event_Row");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_row_version", AutoSync=AutoSync.Always, DbType="rowversion", IsDbGenerated=true, IsVersion=true, UpdateCheck=UpdateCheck.Never)]
+		public System.Data.Linq.Binary row_version
+		{
+			get
+			{
+				return this._row_version;
+			}
+			set
+			{
+				if ((this._row_version != value))
+				{
+					this.SendPropertyChanging();
+					this._row_version = value;
+					this.SendPropertyChanged("row_version");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="level1kala_palette", Storage="_palettes", ThisKey="IDLevel1", OtherKey="IDLevel1Kala")]
+		public EntitySet<palette> palettes
+		{
+			get
+			{
+				return this._palettes;
+			}
+			set
+			{
+				this._palettes.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="level1kala_kalainputfloat", Storage="_kalainputfloats", ThisKey="IDLevel1", OtherKey="IDLevel1Kala")]
+		public EntitySet<kalainputfloat> kalainputfloats
+		{
+			get
+			{
+				return this._kalainputfloats;
+			}
+			set
+			{
+				this._kalainputfloats.Assign(value);
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+
+		private void attach_palettes(palette entity)
+		{
+			this.SendPropertyChanging();
+			entity.level1kala = this;
+		}
+
+		private void detach_palettes(palette entity)
+		{
+			this.SendPropertyChanging();
+			entity.level1kala = null;
+		}
+
+		private void attach_kalainputfloats(kalainputfloat entity)
+		{
+			this.SendPropertyChanging();
+			entity.level1kala = this;
+		}
+
+		private void detach_kalainputfloats(kalainputfloat entity)
+		{
+			this.SendPropertyChanging();
+			entity.level1kala = null;
+		}
+	}
+}

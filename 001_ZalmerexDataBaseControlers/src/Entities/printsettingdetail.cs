@@ -1,0 +1,858 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.printsettingdetail")]
+	public partial class printsettingdetail : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _ID;
+
+		private int _IDPS;
+
+		private int _FType;
+
+		private int _Psize;
+
+		private int _Add;
+
+		private int _FShape;
+
+		private int _Psan_no;
+
+		private int _PName;
+
+		private int _PAtlas;
+
+		private int _PAddress;
+
+		private int _PTel;
+
+		private int _PShSanF;
+
+		private int _PTelKh;
+
+		private int _PAddressKh;
+
+		private int _PMandeSh;
+
+		private int _PFanni;
+
+		private int _PSharhF;
+
+		private int _PAnbar;
+
+		private int _PTakh;
+
+		private int _PVisitor;
+
+		private int _PLevel;
+
+		private int _PTarafHes;
+
+		private int _PUser;
+
+		private int _RoundPrice;
+
+		private int _tullPage;
+
+		private string _header;
+
+		private string _Footer1;
+
+		private string _Footer2;
+
+		private string _Footer3;
+
+		private string _Footer4;
+
+		private int _PMobile1;
+
+		private System.Nullable<decimal> _orderItem;
+
+		private int _TypePrintInSabt;
+
+		private int _TypePrintInTasvieh;
+
+		private int _PDate;
+
+		private int _PFactorNo;
+
+		private int _PItemEditPrin;
+
+		private int _PrintCourier;
+
+		private int _PMandehMojoudiKala;
+
+		private int _CloseAfterPrint;
+
+		private int _PRemoveVisitorMandeh;
+
+		public printsettingdetail()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDPS", DbType="Int NOT NULL")]
+		public int IDPS
+		{
+			get
+			{
+				return this._IDPS;
+			}
+			set
+			{
+				if ((this._IDPS != value))
+				{
+					this.SendPropertyChanging();
+					this._IDPS = value;
+					this.SendPropertyChanged("IDPS");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FType", DbType="Int NOT NULL")]
+		public int FType
+		{
+			get
+			{
+				return this._FType;
+			}
+			set
+			{
+				if ((this._FType != value))
+				{
+					this.SendPropertyChanging();
+					this._FType = value;
+					this.SendPropertyChanged("FType");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Psize", DbType="Int NOT NULL")]
+		public int Psize
+		{
+			get
+			{
+				return this._Psize;
+			}
+			set
+			{
+				if ((this._Psize != value))
+				{
+					this.SendPropertyChanging();
+					this._Psize = value;
+					this.SendPropertyChanged("Psize");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Add", DbType="Int NOT NULL")]
+		public int Add
+		{
+			get
+			{
+				return this._Add;
+			}
+			set
+			{
+				if ((this._Add != value))
+				{
+					this.SendPropertyChanging();
+					this._Add = value;
+					this.SendPropertyChanged("Add");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FShape", DbType="Int NOT NULL")]
+		public int FShape
+		{
+			get
+			{
+				return this._FShape;
+			}
+			set
+			{
+				if ((this._FShape != value))
+				{
+					this.SendPropertyChanging();
+					this._FShape = value;
+					this.SendPropertyChanged("FShape");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Psan_no", DbType="Int NOT NULL")]
+		public int Psan_no
+		{
+			get
+			{
+				return this._Psan_no;
+			}
+			set
+			{
+				if ((this._Psan_no != value))
+				{
+					this.SendPropertyChanging();
+					this._Psan_no = value;
+					this.SendPropertyChanged("Psan_no");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PName", DbType="Int NOT NULL")]
+		public int PName
+		{
+			get
+			{
+				return this._PName;
+			}
+			set
+			{
+				if ((this._PName != value))
+				{
+					this.SendPropertyChanging();
+					this._PName = value;
+					this.SendPropertyChanged("PName");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PAtlas", DbType="Int NOT NULL")]
+		public int PAtlas
+		{
+			get
+			{
+				return this._PAtlas;
+			}
+			set
+			{
+				if ((this._PAtlas != value))
+				{
+					this.SendPropertyChanging();
+					this._PAtlas = value;
+					this.SendPropertyChanged("PAtlas");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PAddress", DbType="Int NOT NULL")]
+		public int PAddress
+		{
+			get
+			{
+				return this._PAddress;
+			}
+			set
+			{
+				if ((this._PAddress != value))
+				{
+					this.SendPropertyChanging();
+					this._PAddress = value;
+					this.SendPropertyChanged("PAddress");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTel", DbType="Int NOT NULL")]
+		public int PTel
+		{
+			get
+			{
+				return this._PTel;
+			}
+			set
+			{
+				if ((this._PTel != value))
+				{
+					this.SendPropertyChanging();
+					this._PTel = value;
+					this.SendPropertyChanged("PTel");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PShSanF", DbType="Int NOT NULL")]
+		public int PShSanF
+		{
+			get
+			{
+				return this._PShSanF;
+			}
+			set
+			{
+				if ((this._PShSanF != value))
+				{
+					this.SendPropertyChanging();
+					this._PShSanF = value;
+					this.SendPropertyChanged("PShSanF");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTelKh", DbType="Int NOT NULL")]
+		public int PTelKh
+		{
+			get
+			{
+				return this._PTelKh;
+			}
+			set
+			{
+				if ((this._PTelKh != value))
+				{
+					this.SendPropertyChanging();
+					this._PTelKh = value;
+					this.SendPropertyChanged("PTelKh");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PAddressKh", DbType="Int NOT NULL")]
+		public int PAddressKh
+		{
+			get
+			{
+				return this._PAddressKh;
+			}
+			set
+			{
+				if ((this._PAddressKh != value))
+				{
+					this.SendPropertyChanging();
+					this._PAddressKh = value;
+					this.SendPropertyChanged("PAddressKh");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PMandeSh", DbType="Int NOT NULL")]
+		public int PMandeSh
+		{
+			get
+			{
+				return this._PMandeSh;
+			}
+			set
+			{
+				if ((this._PMandeSh != value))
+				{
+					this.SendPropertyChanging();
+					this._PMandeSh = value;
+					this.SendPropertyChanged("PMandeSh");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PFanni", DbType="Int NOT NULL")]
+		public int PFanni
+		{
+			get
+			{
+				return this._PFanni;
+			}
+			set
+			{
+				if ((this._PFanni != value))
+				{
+					this.SendPropertyChanging();
+					this._PFanni = value;
+					this.SendPropertyChanged("PFanni");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PSharhF", DbType="Int NOT NULL")]
+		public int PSharhF
+		{
+			get
+			{
+				return this._PSharhF;
+			}
+			set
+			{
+				if ((this._PSharhF != value))
+				{
+					this.SendPropertyChanging();
+					this._PSharhF = value;
+					this.SendPropertyChanged("PSharhF");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PAnbar", DbType="Int NOT NULL")]
+		public int PAnbar
+		{
+			get
+			{
+				return this._PAnbar;
+			}
+			set
+			{
+				if ((this._PAnbar != value))
+				{
+					this.SendPropertyChanging();
+					this._PAnbar = value;
+					this.SendPropertyChanged("PAnbar");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTakh", DbType="Int NOT NULL")]
+		public int PTakh
+		{
+			get
+			{
+				return this._PTakh;
+			}
+			set
+			{
+				if ((this._PTakh != value))
+				{
+					this.SendPropertyChanging();
+					this._PTakh = value;
+					this.SendPropertyChanged("PTakh");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PVisitor", DbType="Int NOT NULL")]
+		public int PVisitor
+		{
+			get
+			{
+				return this._PVisitor;
+			}
+			set
+			{
+				if ((this._PVisitor != value))
+				{
+					this.SendPropertyChanging();
+					this._PVisitor = value;
+					this.SendPropertyChanged("PVisitor");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PLevel", DbType="Int NOT NULL")]
+		public int PLevel
+		{
+			get
+			{
+				return this._PLevel;
+			}
+			set
+			{
+				if ((this._PLevel != value))
+				{
+					this.SendPropertyChanging();
+					this._PLevel = value;
+					this.SendPropertyChanged("PLevel");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTarafHes", DbType="Int NOT NULL")]
+		public int PTarafHes
+		{
+			get
+			{
+				return this._PTarafHes;
+			}
+			set
+			{
+				if ((this._PTarafHes != value))
+				{
+					this.SendPropertyChanging();
+					this._PTarafHes = value;
+					this.SendPropertyChanged("PTarafHes");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PUser", DbType="Int NOT NULL")]
+		public int PUser
+		{
+			get
+			{
+				return this._PUser;
+			}
+			set
+			{
+				if ((this._PUser != value))
+				{
+					this.SendPropertyChanging();
+					this._PUser = value;
+					this.SendPropertyChanged("PUser");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RoundPrice", DbType="Int NOT NULL")]
+		public int RoundPrice
+		{
+			get
+			{
+				return this._RoundPrice;
+			}
+			set
+			{
+				if ((this._RoundPrice != value))
+				{
+					this.SendPropertyChanging();
+					this._RoundPrice = value;
+					this.SendPropertyChanged("RoundPrice");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tullPage", DbType="Int NOT NULL")]
+		public int tullPage
+		{
+			get
+			{
+				return this._tullPage;
+			}
+			set
+			{
+				if ((this._tullPage != value))
+				{
+					this.SendPropertyChanging();
+					this._tullPage = value;
+					this.SendPropertyChanged("tullPage");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_header", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
+		public string header
+		{
+			get
+			{
+				return this._header;
+			}
+			set
+			{
+				if ((this._header != value))
+				{
+					this.SendPropertyChanging();
+					this._header = value;
+					this.SendPropertyChanged("header");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Footer1", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
+		public string Footer1
+		{
+			get
+			{
+				return this._Footer1;
+			}
+			set
+			{
+				if ((this._Footer1 != value))
+				{
+					this.SendPropertyChanging();
+					this._Footer1 = value;
+					this.SendPropertyChanged("Footer1");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Footer2", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
+		public string Footer2
+		{
+			get
+			{
+				return this._Footer2;
+			}
+			set
+			{
+				if ((this._Footer2 != value))
+				{
+					this.SendPropertyChanging();
+					this._Footer2 = value;
+					this.SendPropertyChanged("Footer2");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Footer3", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
+		public string Footer3
+		{
+			get
+			{
+				return this._Footer3;
+			}
+			set
+			{
+				if ((this._Footer3 != value))
+				{
+					this.SendPropertyChanging();
+					this._Footer3 = value;
+					this.SendPropertyChanged("Footer3");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Footer4", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
+		public string Footer4
+		{
+			get
+			{
+				return this._Footer4;
+			}
+			set
+			{
+				if ((this._Footer4 != value))
+				{
+					this.SendPropertyChanging();
+					this._Footer4 = value;
+					this.SendPropertyChanged("Footer4");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PMobile1", DbType="Int NOT NULL")]
+		public int PMobile1
+		{
+			get
+			{
+				return this._PMobile1;
+			}
+			set
+			{
+				if ((this._PMobile1 != value))
+				{
+					this.SendPropertyChanging();
+					this._PMobile1 = value;
+					this.SendPropertyChanged("PMobile1");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_orderItem", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> orderItem
+		{
+			get
+			{
+				return this._orderItem;
+			}
+			set
+			{
+				if ((this._orderItem != value))
+				{
+					this.SendPropertyChanging();
+					this._orderItem = value;
+					this.SendPropertyChanged("orderItem");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypePrintInSabt", DbType="Int NOT NULL")]
+		public int TypePrintInSabt
+		{
+			get
+			{
+				return this._TypePrintInSabt;
+			}
+			set
+			{
+				if ((this._TypePrintInSabt != value))
+				{
+					this.SendPropertyChanging();
+					this._TypePrintInSabt = value;
+					this.SendPropertyChanged("TypePrintInSabt");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypePrintInTasvieh", DbType="Int NOT NULL")]
+		public int TypePrintInTasvieh
+		{
+			get
+			{
+				return this._TypePrintInTasvieh;
+			}
+			set
+			{
+				if ((this._TypePrintInTasvieh != value))
+				{
+					this.SendPropertyChanging();
+					this._TypePrintInTasvieh = value;
+					this.SendPropertyChanged("TypePrintInTasvieh");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PDate", DbType="Int NOT NULL")]
+		public int PDate
+		{
+			get
+			{
+				return this._PDate;
+			}
+			set
+			{
+				if ((this._PDate != value))
+				{
+					this.SendPropertyChanging();
+					this._PDate = value;
+					this.SendPropertyChanged("PDate");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PFactorNo", DbType="Int NOT NULL")]
+		public int PFactorNo
+		{
+			get
+			{
+				return this._PFactorNo;
+			}
+			set
+			{
+				if ((this._PFactorNo != value))
+				{
+					this.SendPropertyChanging();
+					this._PFactorNo = value;
+					this.SendPropertyChanged("PFactorNo");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PItemEditPrin", DbType="Int NOT NULL")]
+		public int PItemEditPrin
+		{
+			get
+			{
+				return this._PItemEditPrin;
+			}
+			set
+			{
+				if ((this._PItemEditPrin != value))
+				{
+					this.SendPropertyChanging();
+					this._PItemEditPrin = value;
+					this.SendPropertyChanged("PItemEditPrin");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PrintCourier", DbType="Int NOT NULL")]
+		public int PrintCourier
+		{
+			get
+			{
+				return this._PrintCourier;
+			}
+			set
+			{
+				if ((this._PrintCourier != value))
+				{
+					this.SendPropertyChanging();
+					this._PrintCourier = value;
+					this.SendPropertyChanged("PrintCourier");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PMandehMojoudiKala", DbType="Int NOT NULL")]
+		public int PMandehMojoudiKala
+		{
+			get
+			{
+				return this._PMandehMojoudiKala;
+			}
+			set
+			{
+				if ((this._PMandehMojoudiKala != value))
+				{
+					this.SendPropertyChanging();
+					this._PMandehMojoudiKala = value;
+					this.SendPropertyChanged("PMandehMojoudiKala");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CloseAfterPrint", DbType="Int NOT NULL")]
+		public int CloseAfterPrint
+		{
+			get
+			{
+				return this._CloseAfterPrint;
+			}
+			set
+			{
+				if ((this._CloseAfterPrint != value))
+				{
+					this.SendPropertyChanging();
+					this._CloseAfterPrint = value;
+					this.SendPropertyChanged("CloseAfterPrint");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PRemoveVisitorMandeh", DbType="Int NOT NULL")]
+		public int PRemoveVisitorMandeh
+		{
+			get
+			{
+				return this._PRemoveVisitorMandeh;
+			}
+			set
+			{
+				if ((this._PRemoveVisitorMandeh != value))
+				{
+					this.SendPropertyChanging();
+					this._PRemoveVisitorMandeh = value;
+					this.SendPropertyChanged("PRemoveVisitorMandeh");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,218 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.roozheadergrouplevel")]
+	public partial class roozheadergrouplevel : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private short _recIndex;
+
+		private int _IDLevelAfloat;
+
+		private System.Nullable<decimal> _San_no;
+
+		private long _Status;
+
+		private float _PerValue1;
+
+		private float _PerValue2;
+
+		private int _Event_ID;
+
+		private short _Event_Row;
+
+		private long _TypeGroupLevel;
+
+		public roozheadergrouplevel()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="SmallInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public short recIndex
+		{
+			get
+			{
+				return this._recIndex;
+			}
+			set
+			{
+				if ((this._recIndex != value))
+				{
+					this.SendPropertyChanging();
+					this._recIndex = value;
+					this.SendPropertyChanged("recIndex");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="Int NOT NULL")]
+		public int IDLevelAfloat
+		{
+			get
+			{
+				return this._IDLevelAfloat;
+			}
+			set
+			{
+				if ((this._IDLevelAfloat != value))
+				{
+					this.SendPropertyChanging();
+					this._IDLevelAfloat = value;
+					this.SendPropertyChanged("IDLevelAfloat");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_San_no", DbType="Decimal(7,0)")]
+		public System.Nullable<decimal> San_no
+		{
+			get
+			{
+				return this._San_no;
+			}
+			set
+			{
+				if ((this._San_no != value))
+				{
+					this.SendPropertyChanging();
+					this._San_no = value;
+					this.SendPropertyChanged("San_no");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Status", DbType="BigInt NOT NULL")]
+		public long Status
+		{
+			get
+			{
+				return this._Status;
+			}
+			set
+			{
+				if ((this._Status != value))
+				{
+					this.SendPropertyChanging();
+					this._Status = value;
+					this.SendPropertyChanged("Status");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PerValue1", DbType="Real NOT NULL")]
+		public float PerValue1
+		{
+			get
+			{
+				return this._PerValue1;
+			}
+			set
+			{
+				if ((this._PerValue1 != value))
+				{
+					this.SendPropertyChanging();
+					this._PerValue1 = value;
+					this.SendPropertyChanged("PerValue1");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PerValue2", DbType="Real NOT NULL")]
+		public float PerValue2
+		{
+			get
+			{
+				return this._PerValue2;
+			}
+			set
+			{
+				if ((this._PerValue2 != value))
+				{
+					this.SendPropertyChanging();
+					this._PerValue2 = value;
+					this.SendPropertyChanged("PerValue2");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
+		public int Event_ID
+		{
+			get
+			{
+				return this._Event_ID;
+			}
+			set
+			{
+				if ((this._Event_ID != value))
+				{
+					this.SendPropertyChanging();
+					this._Event_ID = value;
+					this.SendPropertyChanged("Event_ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
+		public short Event_Row
+		{
+			get
+			{
+				return this._Event_Row;
+			}
+			set
+			{
+				if ((this._Event_Row != value))
+				{
+					this.SendPropertyChanging();
+					this._Event_Row = value;
+					this.SendPropertyChanged("Event_Row");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeGroupLevel", DbType="BigInt NOT NULL")]
+		public long TypeGroupLevel
+		{
+			get
+			{
+				return this._TypeGroupLevel;
+			}
+			set
+			{
+				if ((this._TypeGroupLevel != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeGroupLevel = value;
+					this.SendPropertyChanged("TypeGroupLevel");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,118 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.titlecolumnlimited")]
+	public partial class titlecolumnlimited : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _User_ID;
+
+		private System.Data.Linq.Binary _Title_Code;
+
+		private short _columnID;
+
+		private byte _limit;
+
+		public titlecolumnlimited()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int User_ID
+		{
+			get
+			{
+				return this._User_ID;
+			}
+			set
+			{
+				if ((this._User_ID != value))
+				{
+					this.SendPropertyChanging();
+					this._User_ID = value;
+					this.SendPropertyChanged("User_ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title_Code", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public System.Data.Linq.Binary Title_Code
+		{
+			get
+			{
+				return this._Title_Code;
+			}
+			set
+			{
+				if ((this._Title_Code != value))
+				{
+					this.SendPropertyChanging();
+					this._Title_Code = value;
+					this.SendPropertyChanged("Title_Code");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_columnID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
+		public short columnID
+		{
+			get
+			{
+				return this._columnID;
+			}
+			set
+			{
+				if ((this._columnID != value))
+				{
+					this.SendPropertyChanging();
+					this._columnID = value;
+					this.SendPropertyChanged("columnID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_limit", DbType="TinyInt NOT NULL")]
+		public byte limit
+		{
+			get
+			{
+				return this._limit;
+			}
+			set
+			{
+				if ((this._limit != value))
+				{
+					this.SendPropertyChanging();
+					this._limit = value;
+					this.SendPropertyChanged("limit");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,138 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.titleolaviat")]
+	public partial class titleolaviat : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private System.Data.Linq.Binary _Hesab_Code;
+
+		private System.Data.Linq.Binary _Title_Code;
+
+		private byte _Type;
+
+		private byte _Olav;
+
+		private byte _RelType;
+
+		public titleolaviat()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Hesab_Code", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public System.Data.Linq.Binary Hesab_Code
+		{
+			get
+			{
+				return this._Hesab_Code;
+			}
+			set
+			{
+				if ((this._Hesab_Code != value))
+				{
+					this.SendPropertyChanging();
+					this._Hesab_Code = value;
+					this.SendPropertyChanged("Hesab_Code");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title_Code", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public System.Data.Linq.Binary Title_Code
+		{
+			get
+			{
+				return this._Title_Code;
+			}
+			set
+			{
+				if ((this._Title_Code != value))
+				{
+					this.SendPropertyChanging();
+					this._Title_Code = value;
+					this.SendPropertyChanged("Title_Code");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Type", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte Type
+		{
+			get
+			{
+				return this._Type;
+			}
+			set
+			{
+				if ((this._Type != value))
+				{
+					this.SendPropertyChanging();
+					this._Type = value;
+					this.SendPropertyChanged("Type");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Olav", DbType="TinyInt NOT NULL")]
+		public byte Olav
+		{
+			get
+			{
+				return this._Olav;
+			}
+			set
+			{
+				if ((this._Olav != value))
+				{
+					this.SendPropertyChanging();
+					this._Olav = value;
+					this.SendPropertyChanged("Olav");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RelType", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte RelType
+		{
+			get
+			{
+				return this._RelType;
+			}
+			set
+			{
+				if ((this._RelType != value))
+				{
+					this.SendPropertyChanging();
+					this._RelType = value;
+					this.SendPropertyChanged("RelType");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

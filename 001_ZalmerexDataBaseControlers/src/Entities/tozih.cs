@@ -1,0 +1,198 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tozih")]
+	public partial class tozih : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _recIndex;
+
+		private System.Data.Linq.Binary _kh_for;
+
+		private System.Data.Linq.Binary _factor;
+
+		private System.Data.Linq.Binary _Radif;
+
+		private string _seri;
+
+		private string _codeRahgiri;
+
+		private int _Event_ID;
+
+		private short _Event_Row;
+
+		public tozih()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		public int recIndex
+		{
+			get
+			{
+				return this._recIndex;
+			}
+			set
+			{
+				if ((this._recIndex != value))
+				{
+					this.SendPropertyChanging();
+					this._recIndex = value;
+					this.SendPropertyChanged("recIndex");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public System.Data.Linq.Binary kh_for
+		{
+			get
+			{
+				return this._kh_for;
+			}
+			set
+			{
+				if ((this._kh_for != value))
+				{
+					this.SendPropertyChanging();
+					this._kh_for = value;
+					this.SendPropertyChanged("kh_for");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public System.Data.Linq.Binary factor
+		{
+			get
+			{
+				return this._factor;
+			}
+			set
+			{
+				if ((this._factor != value))
+				{
+					this.SendPropertyChanging();
+					this._factor = value;
+					this.SendPropertyChanged("factor");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public System.Data.Linq.Binary Radif
+		{
+			get
+			{
+				return this._Radif;
+			}
+			set
+			{
+				if ((this._Radif != value))
+				{
+					this.SendPropertyChanging();
+					this._Radif = value;
+					this.SendPropertyChanged("Radif");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_seri", DbType="NVarChar(50) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public string seri
+		{
+			get
+			{
+				return this._seri;
+			}
+			set
+			{
+				if ((this._seri != value))
+				{
+					this.SendPropertyChanging();
+					this._seri = value;
+					this.SendPropertyChanged("seri");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codeRahgiri", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string codeRahgiri
+		{
+			get
+			{
+				return this._codeRahgiri;
+			}
+			set
+			{
+				if ((this._codeRahgiri != value))
+				{
+					this.SendPropertyChanging();
+					this._codeRahgiri = value;
+					this.SendPropertyChanged("codeRahgiri");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
+		public int Event_ID
+		{
+			get
+			{
+				return this._Event_ID;
+			}
+			set
+			{
+				if ((this._Event_ID != value))
+				{
+					this.SendPropertyChanging();
+					this._Event_ID = value;
+					this.SendPropertyChanged("Event_ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
+		public short Event_Row
+		{
+			get
+			{
+				return this._Event_Row;
+			}
+			set
+			{
+				if ((this._Event_Row != value))
+				{
+					this.SendPropertyChanging();
+					this._Event_Row = value;
+					this.SendPropertyChanged("Event_Row");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

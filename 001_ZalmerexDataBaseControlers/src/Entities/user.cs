@@ -1,0 +1,478 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace Zalmerex.DataBaseControlers
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.users")]
+	public partial class user : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _recIndex;
+
+		private int _ID;
+
+		private string _UserName;
+
+		private string _PassWord;
+
+		private string _menu;
+
+		private string _picture;
+
+		private string _scr_s;
+
+		private bool _Exit_with;
+
+		private string _PassWord2;
+
+		private int _Event_ID;
+
+		private short _Event_Row;
+
+		private System.Data.Linq.Binary _TypeSabt;
+
+		private bool _isActive;
+
+		private byte _themeID;
+
+		private byte _TypePer;
+
+		private System.Nullable<byte> _IDSubstation;
+
+		private byte _TypeInStation;
+
+		private bool _CanSeePriceKharid;
+
+		private string _UserMobile;
+
+		private byte _ManagerDataChartsInRightPanelShowType;
+
+		private bool _AmanatiWarning;
+
+		private bool _ShowDetaiPanleInSanad;
+
+		public user()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		public int recIndex
+		{
+			get
+			{
+				return this._recIndex;
+			}
+			set
+			{
+				if ((this._recIndex != value))
+				{
+					this.SendPropertyChanging();
+					this._recIndex = value;
+					this.SendPropertyChanged("recIndex");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserName", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string UserName
+		{
+			get
+			{
+				return this._UserName;
+			}
+			set
+			{
+				if ((this._UserName != value))
+				{
+					this.SendPropertyChanging();
+					this._UserName = value;
+					this.SendPropertyChanged("UserName");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PassWord", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string PassWord
+		{
+			get
+			{
+				return this._PassWord;
+			}
+			set
+			{
+				if ((this._PassWord != value))
+				{
+					this.SendPropertyChanging();
+					this._PassWord = value;
+					this.SendPropertyChanged("PassWord");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_menu", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
+		public string menu
+		{
+			get
+			{
+				return this._menu;
+			}
+			set
+			{
+				if ((this._menu != value))
+				{
+					this.SendPropertyChanging();
+					this._menu = value;
+					this.SendPropertyChanged("menu");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_picture", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
+		public string picture
+		{
+			get
+			{
+				return this._picture;
+			}
+			set
+			{
+				if ((this._picture != value))
+				{
+					this.SendPropertyChanging();
+					this._picture = value;
+					this.SendPropertyChanged("picture");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_scr_s", DbType="NVarChar(100) NOT NULL", CanBeNull=false)]
+		public string scr_s
+		{
+			get
+			{
+				return this._scr_s;
+			}
+			set
+			{
+				if ((this._scr_s != value))
+				{
+					this.SendPropertyChanging();
+					this._scr_s = value;
+					this.SendPropertyChanged("scr_s");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Exit_with", DbType="Bit NOT NULL")]
+		public bool Exit_with
+		{
+			get
+			{
+				return this._Exit_with;
+			}
+			set
+			{
+				if ((this._Exit_with != value))
+				{
+					this.SendPropertyChanging();
+					this._Exit_with = value;
+					this.SendPropertyChanged("Exit_with");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PassWord2", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string PassWord2
+		{
+			get
+			{
+				return this._PassWord2;
+			}
+			set
+			{
+				if ((this._PassWord2 != value))
+				{
+					this.SendPropertyChanging();
+					this._PassWord2 = value;
+					this.SendPropertyChanged("PassWord2");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
+		public int Event_ID
+		{
+			get
+			{
+				return this._Event_ID;
+			}
+			set
+			{
+				if ((this._Event_ID != value))
+				{
+					this.SendPropertyChanging();
+					this._Event_ID = value;
+					this.SendPropertyChanged("Event_ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
+		public short Event_Row
+		{
+			get
+			{
+				return this._Event_Row;
+			}
+			set
+			{
+				if ((this._Event_Row != value))
+				{
+					this.SendPropertyChanging();
+					this._Event_Row = value;
+					this.SendPropertyChanged("Event_Row");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeSabt", DbType="Image NOT NULL", CanBeNull=false)]
+		public System.Data.Linq.Binary TypeSabt
+		{
+			get
+			{
+				return this._TypeSabt;
+			}
+			set
+			{
+				if ((this._TypeSabt != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeSabt = value;
+					this.SendPropertyChanged("TypeSabt");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_isActive", DbType="Bit NOT NULL")]
+		public bool isActive
+		{
+			get
+			{
+				return this._isActive;
+			}
+			set
+			{
+				if ((this._isActive != value))
+				{
+					this.SendPropertyChanging();
+					this._isActive = value;
+					this.SendPropertyChanged("isActive");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_themeID", DbType="TinyInt NOT NULL")]
+		public byte themeID
+		{
+			get
+			{
+				return this._themeID;
+			}
+			set
+			{
+				if ((this._themeID != value))
+				{
+					this.SendPropertyChanging();
+					this._themeID = value;
+					this.SendPropertyChanged("themeID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypePer", DbType="TinyInt NOT NULL")]
+		public byte TypePer
+		{
+			get
+			{
+				return this._TypePer;
+			}
+			set
+			{
+				if ((this._TypePer != value))
+				{
+					this.SendPropertyChanging();
+					this._TypePer = value;
+					this.SendPropertyChanged("TypePer");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDSubstation", DbType="TinyInt")]
+		public System.Nullable<byte> IDSubstation
+		{
+			get
+			{
+				return this._IDSubstation;
+			}
+			set
+			{
+				if ((this._IDSubstation != value))
+				{
+					this.SendPropertyChanging();
+					this._IDSubstation = value;
+					this.SendPropertyChanged("IDSubstation");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeInStation", DbType="TinyInt NOT NULL")]
+		public byte TypeInStation
+		{
+			get
+			{
+				return this._TypeInStation;
+			}
+			set
+			{
+				if ((this._TypeInStation != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeInStation = value;
+					this.SendPropertyChanged("TypeInStation");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CanSeePriceKharid", DbType="Bit NOT NULL")]
+		public bool CanSeePriceKharid
+		{
+			get
+			{
+				return this._CanSeePriceKharid;
+			}
+			set
+			{
+				if ((this._CanSeePriceKharid != value))
+				{
+					this.SendPropertyChanging();
+					this._CanSeePriceKharid = value;
+					this.SendPropertyChanged("CanSeePriceKharid");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserMobile", DbType="NVarChar(11) NOT NULL", CanBeNull=false)]
+		public string UserMobile
+		{
+			get
+			{
+				return this._UserMobile;
+			}
+			set
+			{
+				if ((this._UserMobile != value))
+				{
+					this.SendPropertyChanging();
+					this._UserMobile = value;
+					this.SendPropertyChanged("UserMobile");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ManagerDataChartsInRightPanelShowType", DbType="TinyInt NOT NULL")]
+		public byte ManagerDataChartsInRightPanelShowType
+		{
+			get
+			{
+				return this._ManagerDataChartsInRightPanelShowType;
+			}
+			set
+			{
+				if ((this._ManagerDataChartsInRightPanelShowType != value))
+				{
+					this.SendPropertyChanging();
+					this._ManagerDataChartsInRightPanelShowType = value;
+					this.SendPropertyChanged("ManagerDataChartsInRightPanelShowType");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AmanatiWarning", DbType="Bit NOT NULL")]
+		public bool AmanatiWarning
+		{
+			get
+			{
+				return this._AmanatiWarning;
+			}
+			set
+			{
+				if ((this._AmanatiWarning != value))
+				{
+					this.SendPropertyChanging();
+					this._AmanatiWarning = value;
+					this.SendPropertyChanged("AmanatiWarning");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ShowDetaiPanleInSanad", DbType="Bit NOT NULL")]
+		public bool ShowDetaiPanleInSanad
+		{
+			get
+			{
+				return this._ShowDetaiPanleInSanad;
+			}
+			set
+			{
+				if ((this._ShowDetaiPanleInSanad != value))
+				{
+					this.SendPropertyChanging();
+					this._ShowDetaiPanleInSanad = value;
+					this.SendPropertyChanged("ShowDetaiPanleInSanad");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}
