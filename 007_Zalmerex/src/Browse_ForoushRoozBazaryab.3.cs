@@ -313,14 +313,5 @@ namespace Zalmerex
         }
         #endregion
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
     }
 }

@@ -141,7 +141,7 @@ public partial class Browse_ForoushRoozBazaryab : Fennotro9Form
             this.fennotro8BubbleBar1.Tabs.Add(this.bubbleBarTab1);
             this.fennotro8BubbleBar1.Text = "fennotro8BubbleBar1";
             this.fennotro8BubbleBar1.UpArrowText = "جابجايي :Ctrl+Up";
-            this.fennotro8BubbleBar1.ZStyle = Zalmerex.Fennotro9BubbleBar.BoubleBarStyle.Fennotro8Style;
+            this.fennotro8BubbleBar1.ZStyle = Zalmerex.BoubleBarStyle.Fennotro8Style;
             this.fennotro8BubbleBar1.ButtonClick += new DevComponents.DotNetBar.ClickEventHandler(this.fennotro8BubbleBar1_ButtonClick);
             // 
             // bubbleBarTab1

@@ -178,7 +178,7 @@ namespace Zalmerex
             {
                 clsPublicFunction.sanad objSanad = new clsPublicFunction.sanad();
 
-                DataBaseControlers.user objUser = DataBaseControlers.clsPublicVariable.ActiveUser;
+                DataBaseControlers.user objUser = clsPublicVariable.ActiveUser;
                 EnSetrr eset = EnSetrr._فرم_انتخاب_نوع_انبار;
                 // The edit is abandoned when the permission check fails.
                 if (!objSanad.set_rrr(ref objUser, eset, true, true, true))

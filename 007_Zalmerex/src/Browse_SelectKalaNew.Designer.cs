@@ -848,7 +848,7 @@ namespace Zalmerex
             this.fennotro8BubbleBar1.SpaceSelectText = "انتخاب :Ctrl+Space";
             this.fennotro8BubbleBar1.Tabs.Add(this.bubbleBarTab1);
             this.fennotro8BubbleBar1.UpArrowText = "جابجايي :Ctrl+Up";
-            this.fennotro8BubbleBar1.ZStyle = Fennotro9BubbleBar.BoubleBarStyle.Fennotro8Style;
+            this.fennotro8BubbleBar1.ZStyle = BoubleBarStyle.Fennotro8Style;
             this.fennotro8BubbleBar1.ButtonClick += new DevComponents.DotNetBar.ClickEventHandler(this.fennotro8BubbleBar1_ButtonClick);
             // 
             // bubbleBarTab1

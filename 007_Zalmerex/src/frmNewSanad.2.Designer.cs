@@ -4,10 +4,6 @@ namespace Zalmerex
 {
     partial class frmNewSanad
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
 

@@ -2,10 +2,6 @@ namespace Zalmerex
 {
     public partial class frmNewSanad
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
 
         #region Windows Form Designer generated code
 

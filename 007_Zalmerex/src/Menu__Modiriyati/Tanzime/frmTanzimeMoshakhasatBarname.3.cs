@@ -8,7 +8,7 @@ using Zalmerex.ViewModel;
 
 namespace Zalmerex.Menu__Modiriyati.Tanzime
 {
-    public partial class frmTanzimeMoshakhasatBarname : Zalmerex.UserControls.Fennotro9Form
+    public partial class frmTanzimeMoshakhasatBarname : Fennotro9Form
     {
         /// <summary>
         /// Validates one account-code level length box; the upper bound depends on which box is

@@ -15,7 +15,7 @@ namespace Zalmerex.Start.BaresiyeInfo
     /// read-only: the grid has ReadOnly set, and the insert, edit and delete buttons are hidden and
     /// ignored.
     /// </summary>
-    public class Browse_SanadNotLevelAFloat : Zalmerex.Utilities.Fennotro9Form
+    public class Browse_SanadNotLevelAFloat : Fennotro9Form
     {
         /// <summary>
         /// Created in fetch and null until then. DoPrint and the list-changed handler both read it,
@@ -171,7 +171,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             this.dgvSanadNotLevelAFloat.GridSetStyles(ESetrr, CurrentUsers, true);
             // This subscribes every time setGrid runs. It runs once today, through the
             // constructor's fetch, so a second call would make the handler fire twice.
-            this.dgvSanadNotLevelAFloat.OnListChanged += new Zalmerex.Utilities.NewFennotro9DataGridView.ListChanged(dgvSanadNotLevelAFloat_OnListChanged);
+            this.dgvSanadNotLevelAFloat.OnListChanged += new Zalmerex.NewFennotro9DataGridView.ListChanged(dgvSanadNotLevelAFloat_OnListChanged);
 
         }
 

@@ -8,7 +8,7 @@ using Zalmerex.ViewModel;
 
 namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
 {
-    public partial class frmSettingTitleAdd : Zalmerex.UserControls.Fennotro9Form
+    public partial class frmSettingTitleAdd : Fennotro9Form
     {
 
 

@@ -11,7 +11,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
     /// <summary>
     /// فرم تعریف جزئیات انتخاب شده
     /// </summary>
-    public partial class frmSettingTitleAdd : Zalmerex.UserControls.Fennotro9Form
+    public partial class frmSettingTitleAdd : Fennotro9Form
     {
         /// <summary>
         /// تنظیم کردن رنگ زمینه مشخصات فنی

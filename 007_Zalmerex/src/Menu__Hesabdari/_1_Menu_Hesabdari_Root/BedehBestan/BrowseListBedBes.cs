@@ -305,7 +305,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             // The level title, when present, is added on its own line after the header.
             this.newFennotro8GroupPanel1.TextHeader += " " + (TitleLevelAfloat != string.Empty ? TitleLevelAfloat + "\n" : string.Empty);
             clsShowMessage obj = new clsShowMessage();
-            fennotro8MessageBox.frmMessage WaitForm = obj.ShowWaitForBusy(null, "", EnTypeMessage.elsanex, ESetrr);
+            frmMessage WaitForm = obj.ShowWaitForBusy(null, "", EnTypeMessage.elsanex, ESetrr);
             //
             // Set Columns for Grid
             //
@@ -657,7 +657,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             {
                 clsPublicFunction.Common objC = new clsPublicFunction.Common();
                 clsShowMessage obj = new clsShowMessage();
-                fennotro8MessageBox.frmMessage WaitForm = obj.ShowWaitForBusy(null, "", EnTypeMessage.elsanex, ESetrr);
+                frmMessage WaitForm = obj.ShowWaitForBusy(null, "", EnTypeMessage.elsanex, ESetrr);
                 //
 
                 DataTable dt;
@@ -758,7 +758,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
         private void DoShowAllLastDateFactorAfterTasvi()
         {
             clsShowMessage objClsShowMessage = new clsShowMessage();
-            fennotro8MessageBox.frmMessage WaitForm = objClsShowMessage.ShowWaitForBusy(null, "", EnTypeMessage.elsanex, ESetrr);
+            frmMessage WaitForm = objClsShowMessage.ShowWaitForBusy(null, "", EnTypeMessage.elsanex, ESetrr);
             try
             {
                 for (int i = 0; i < this.fennotro8DataGridView1.Rows.Count; i++)

@@ -505,7 +505,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
 			this.ds = new System.Windows.Forms.BindingSource(this.components);
 			this.lab_Search = new Zalmerex.UserControls.UCLabel();
-			this.dataGridView1 = new Zalmerex.Utilities.NewFennotro9DataGridView(this.components);
+			this.dataGridView1 = new Zalmerex.NewFennotro9DataGridView(this.components);
 			this.fennotro8GroupPanel1 = new Zalmerex.UserControls.NewUCGroupPanel(this.components);
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.fennotro8BubbleBar1 = new Zalmerex.Utilities.Fennotro9BubbleBar(this.components);
@@ -610,7 +610,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form
 			this.dataGridView1.TabIndex = 0;
 			this.dataGridView1.TabStop = false;
 			this.dataGridView1.Tag = "";
-			this.dataGridView1.ZStyle = Zalmerex.Utilities.NewFennotro9DataGridView.GridStyle.FennotroTheme;
+			this.dataGridView1.ZStyle = Zalmerex.NewFennotro9DataGridView.GridStyle.FennotroTheme;
 			this.fennotro8GroupPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
 			| System.Windows.Forms.AnchorStyles.Left)
 			| System.Windows.Forms.AnchorStyles.Right)));
