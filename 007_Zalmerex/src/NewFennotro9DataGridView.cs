@@ -1,0 +1,9 @@
+namespace Zalmerex
+{
+    /// <summary>
+    /// جدول برنامه در فرم های تازه تر؛ همان Fennotro9DataGridView است.
+    /// </summary>
+    public class NewFennotro9DataGridView : Fennotro9DataGridView
+    {
+    }
+}
