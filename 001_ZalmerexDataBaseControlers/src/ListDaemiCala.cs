@@ -1,0 +1,27 @@
+namespace Zalmerex.DataBaseControlers
+{
+    /// <summary>
+    /// One goods line of a factor, summed per goods and floating level, for posting the
+    /// permanent-inventory document: the goods, its inventory account, its quantity and amounts.
+    /// </summary>
+    public class ListDaemiCala
+    {
+        public decimal code_cala { get; set; }
+
+        public string name { get; set; }
+
+        public string vahedKala { get; set; }
+
+        public long IDLevelAfloat { get; set; }
+
+        public decimal CodeMojodi { get; set; }
+
+        public double sumTedad { get; set; }
+
+        public decimal sumPricekol { get; set; }
+
+        public decimal sumPricekolAshari { get; set; }
+
+        public decimal SumKerayeAnam { get; set; }
+    }
+}
