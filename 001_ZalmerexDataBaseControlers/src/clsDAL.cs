@@ -710,11 +710,12 @@ namespace Zalmerex.DataBaseControlers
         public static bool _Connect(string databaseName, string userName, string password, int? Timeout=0, bool ShowException = true, bool ThrowException = true,string  NameServer="")
         {
             bool Result = false;
+            string ConStr = "";
             try
             {
                 string ServerName = (string.IsNullOrEmpty(NameServer) ? clsPublicUtilityVariable.serverIP : NameServer) + "\\" + objDBDB.GetInstanceName();
                 string DB = objDBDB.correctDBName(databaseName);
-                string ConStr = CreateConnectionString(ServerName, DB, userName, password, Timeout);
+                ConStr = CreateConnectionString(ServerName, DB, userName, password, Timeout);
 
                 // A new connection is built when none exists, when the connection string differs,
                 // or when the current database differs from the requested one. ChangeDatabase can
@@ -754,7 +755,7 @@ namespace Zalmerex.DataBaseControlers
                 clsUTCommon objUTC = new clsUTCommon();
                 // When the server does not answer a ping, the ping error replaces the SQL error
                 // and is rethrown.
-                if (!objUTC.ping(ref exp, clsPublicUtilityVariable.serverIP))
+                if (!objUTC.ping(out exp, clsPublicUtilityVariable.serverIP))
                 {
                     err = exp.Message;
                     Can_ThrowExp = true;

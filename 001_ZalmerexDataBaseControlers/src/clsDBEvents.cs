@@ -23,7 +23,7 @@ namespace Zalmerex.DataBaseControlers
                 + "[dbo].[tblevents](" + " [Event_ID] ,[Event_Type] ,[EventDate] ,[EventTime] ,[ErrType] ,[User_ID] ,[EventStatus] ,[Login_Name] ,[Host_Name])"
                      + " VALUES ( " + Event_ID.ToString() + "," + Event_Type.ToString()
                 + ",N'" + SqlText(EventDate) + "',N'" + SqlText(EventTime) + "'," + ErrType.ToString() + "," + User_ID.ToString() + "," + EventStatus.ToString()
-                 + ",N'" + SqlText(Login_Name) + "',N'" + SqlText(Host_Name) + "')",cn:pcn,tn:ptn);
+                 + ",N'" + SqlText(Login_Name) + "',N'" + SqlText(Host_Name) + "')",pcn:pcn,ptn:ptn);
         }
     }
 }
