@@ -217,7 +217,7 @@ namespace Zalmerex.DataBaseControlers
         /// <param name="ShowException"></param>
         /// <param name="ThrowException"></param>
         /// <returns></returns>
-        public static bool _Select(ref DataTable dt, string code, bool ShowException = false, bool ThrowException = true, SqlTransaction ptn = null, SqlConnection pcn = null, bool chekConnect = true, EnAdapterfillMode AdapterfillMode=EnAdapterfillMode.FillDataTable,SqlParameter[] pParameters=null)
+        public static bool _Select(ref DataTable dt, string code, bool ShowException = false, bool ThrowException = true, SqlTransaction ptn = null, SqlConnection pcn = null, bool chekConnect = true, EnAdapterfillMode AdapterfillMode=EnAdapterfillMode.جدول,SqlParameter[] pParameters=null)
         {
             CurrCode = code;
             // A new table replaces the caller's table and keeps only its name, so the caller's
@@ -244,7 +244,7 @@ namespace Zalmerex.DataBaseControlers
                     da.SelectCommand.Parameters.AddRange(pParameters);
                 
                 // The schema-only mode loads the columns and constraints without any rows.
-                if (AdapterfillMode==EnAdapterfillMode.FillDataTable)
+                if (AdapterfillMode==EnAdapterfillMode.جدول)
                     da.Fill(dt);
                 else
                     da.FillSchema(dt, SchemaType.Mapped);
@@ -765,7 +765,7 @@ namespace Zalmerex.DataBaseControlers
                     IPAddress ipAdd;
                     if (IPAddress.TryParse(clsPublicUtilityVariable.serverIP, out ipAdd))
                     {
-                        clsNetwork.MachineServices obj = new clsNetwork.MachineServices();
+                        Zalmerex.Utilities.clsNetwork.MachineServices obj = new Zalmerex.Utilities.clsNetwork.MachineServices();
 
                         EnTypeConect Cod=EnTypeConect._UnDefined;
                         // Deeper diagnosis runs only when serverIP is a literal IP address and a
@@ -1079,9 +1079,9 @@ namespace Zalmerex.DataBaseControlers
                         objUT.WriteTxt( true,"",exp.Message);
                         // readFennotroConfig writes straight into the shared serverIP and online
                         // IP through ref, so the retry after it uses the reread server.
-                        if ( CText.copyFennotroConfig( clsFennotroText.EnCopyTo.Software))
+                        if ( CText.copyFennotroConfig( clsFennotroText.EnCopyTo.fennotro_win))
                         {
-                            EnLanguage __Language=EnLanguage.NotDefined ;
+                            EnLanguage __Language=EnLanguage.non ;
                             CText.readFennotroConfig(ref clsPublicUtilityVariable.serverIP, ref SalMali, ref temp, ref clsFennotroText.BarcodeReaders, ref clsPublicUtilityVariable.serverIPOnline, ref __Language);
                         }
                         if (_Connect(SalMali, clsPublicUtilityVariable.usernameSQL, clsPublicUtilityVariable.passwordSQL, Timeout, false, false))
