@@ -126,7 +126,7 @@ namespace Zalmerex.DataBaseControlers
             return false;
         }
 
-        public List<user> SelectUser(EnUserIsActive EUserIsActive = EnUserIsActive.همه, long? ID = null, int? PageIndex = null, int? PageSize = null, List<clsSearchField> ListSearchField = null, List<clsOrderby> ArrclsOrderby = null, LinqDataBaseDataContext db = null, List<clsColumnTotalOperation> lstColumnTotalOperation = null){
+        public List<user> SelectUser(EnUserIsActive EUserIsActive = EnUserIsActive.non, long? ID = null, int? PageIndex = null, int? PageSize = null, List<clsSearchField> ListSearchField = null, List<clsOrderby> ArrclsOrderby = null, LinqDataBaseDataContext db = null, List<clsColumnTotalOperation> lstColumnTotalOperation = null){
             if(ArrclsOrderby == null)
                 ArrclsOrderby = new List<clsOrderby>();
             if(ListSearchField == null)
@@ -146,7 +146,7 @@ namespace Zalmerex.DataBaseControlers
 
             IQueryable<user> query1 = (from p in db.users
                                        where
-                                           (EUserIsActive != EnUserIsActive.همه ? p.isActive == clsMath.val_bool(EUserIsActive) : true) &&
+                                           (EUserIsActive != EnUserIsActive.non ? p.isActive == clsMath.val_bool(EUserIsActive) : true) &&
                                            (ID == null ? true : p.ID == ID)
                                        select p).Where(new FilterSearch<user>().GetWherePredicate(ListSearchField))
                                                 .OrderByDynamic(ArrclsOrderby).AsQueryable();
@@ -165,7 +165,7 @@ namespace Zalmerex.DataBaseControlers
 
         public bool GetSetingUser(out user User, long UserID, string userName = "" ){
             User = new user();
-            clsDAL._Connect(clsPublicUtilityVariable.salmali, clsPublicUtilityVariable.usernameSQL, clsPublicUtilityVariable.passwordSQL, transactional:true);
+            clsDAL._Connect(clsPublicUtilityVariable.salmali, clsPublicUtilityVariable.usernameSQL, clsPublicUtilityVariable.passwordSQL);
             DataTable dtUser = new DataTable();
             clsDAL._Select(ref dtUser, "select * from users where " + (userName != "" ? "UserName=N'" + EscapeSql(userName) + "'" : "ID=" + UserID));
             if(dtUser.Rows.Count == 1){
