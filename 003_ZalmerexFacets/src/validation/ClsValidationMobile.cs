@@ -139,7 +139,7 @@ namespace Zalmerex.Facets.validation
             // messages are appended to any existing text rather than replacing it.
             List<string> lst = new List<string>();
             if (objClsValidationMessage.HavMessage == false)
-                objUTTelMobile.IsValidMobileNunmber(ref  lst, Mobile, false);
+                objUTTelMobile.IsValidMobileNunmber(out lst, Mobile, false);
 
             // When the list is empty the join yields an empty string, so nothing is added and
             // HavMessage stays as the string rules left it.
