@@ -21,6 +21,7 @@ namespace Zalmerex.Utilities
         FishFactor = 16,
         NoeAmaliatVorodForPriceInfo = 17,
         SetDateMoadelForPriceInfo = 18,
-        Taxstate = 19
+        Taxstate = 19,
+        Production = 20
     }
 }

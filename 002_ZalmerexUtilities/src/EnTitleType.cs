@@ -86,6 +86,8 @@ namespace Zalmerex.Utilities
         OnlyVorood = 81,
         TaxStuff_Sent_Factor = 82,
         Normal_Factor_sales = 83,
-        TaxStuff_Factors_Have_Problem = 84
+        TaxStuff_Factors_Have_Problem = 84,
+        NumProductToday = 85,
+        SumProductInDate = 86
     }
 }

@@ -15,6 +15,7 @@ namespace Zalmerex.Utilities
         Bestankar_Mashhod = 10,
         Mojudi_Nazri = 11,
         Mojudi_Mashhod = 12,
-        Baqimandah = 13
+        Baqimandah = 13,
+        eTypeValueStandart = 14
     }
 }

@@ -12,6 +12,8 @@ namespace Zalmerex.Utilities
         AmaneyPardakhti = 6,
         Amaneyi = 7,
         PishFrosh = 8,
-        PishKharid = 9
+        PishKharid = 9,
+        Giranda = 10,
+        Dadahm = 11
     }
 }

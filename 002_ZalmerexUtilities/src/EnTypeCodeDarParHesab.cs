@@ -5,6 +5,8 @@ namespace Zalmerex.Utilities
         None = 0,
         Vam = 1,
         BedehkarPish2 = 2,
-        BestankarPish2 = 3
+        BestankarPish2 = 3,
+        Bed = 4,
+        Bes = 5
     }
 }

@@ -11,6 +11,7 @@ namespace Zalmerex.Utilities
         Cash = 5,
         نقدی = 6,
         پوزé_واریزی = 7,
-        تعیین_نشده = 8
+        تعیین_نشده = 8,
+        FishKHarid = 9
     }
 }

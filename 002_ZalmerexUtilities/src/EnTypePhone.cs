@@ -1,12 +1,17 @@
 namespace Zalmerex.Utilities
 {
+    /// <summary>Kind of a phone entry (stored as a byte); فکس and نمابر are two names of the fax.</summary>
     public enum EnTypePhone
     {
-        ایمیل = 0,
-        فکس = 1,
-        ندارد = 2,
-        موبایل = 3,
-        تلفن_ثابت = 4,
-        نمابر = 5
+        ندارد = 0,
+        تلفن_ثابت = 1,
+        موبایل = 2,
+        فکس = 3,
+        نمابر = فکس,
+        ایمیل = 4,
+        Fax = فکس,
+        Office = 5,
+        HomeOffice = 6,
+        HomeFax = 7
     }
 }

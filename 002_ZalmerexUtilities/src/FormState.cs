@@ -84,6 +84,10 @@ namespace Zalmerex.Utilities
         Delete = 72,
         Cancel = 73,
         Exit = 74,
-        Update = 75
+        Update = 75,
+        PlWriteDialog = 76,
+        InsertNew = 77,
+        Specs = 78,
+        ItemAdding = 79
     }
 }

@@ -86,6 +86,8 @@ namespace Zalmerex.Utilities
         Ezafi = 75,
         BForosh = 76,
         Bkharid = 77,
-        Kasri = 78
+        Kasri = 78,
+        ForoosSaleMofghat = 79,
+        KharidSalemoghat = 80
     }
 }
