@@ -11,5 +11,35 @@ namespace Zalmerex.Tests
         {
             Assert.Equal("1403/05-12", new clsUTConvert().toEnglishNumber("۱۴۰۳/۰۵-١٢"));
         }
+
+        // Invoice totals are rounded to a multiple of 10^n; the returned kind and the distance
+        // moved are what the invoice writes as its rounding line.
+        [Fact]
+        public void MathematicalRoundMovesToTheNearestMultipleAndReportsTheDistance()
+        {
+            double up = 1267, down = 1234, even = 1200, distance;
+            Assert.Equal(EnRoundType.گرد_به_بالا, clsMath.mathematicalRound(ref up, out distance, 2));
+            Assert.Equal(1300, up);
+            Assert.Equal(33, distance);
+            Assert.Equal(EnRoundType.گرد_به_پائین, clsMath.mathematicalRound(ref down, out distance, 2));
+            Assert.Equal(1200, down);
+            Assert.Equal(34, distance);
+            Assert.Equal(EnRoundType.هیچکدام, clsMath.mathematicalRound(ref even, out distance, 2));
+            Assert.Equal(1200, even);
+            Assert.Equal(1300, clsMath.Round(1267, 2));
+        }
+
+        // Account codes are kol + moin + tafzil digits; reports filter the split columns by the
+        // code's level.
+        [Fact]
+        public void AccountCodeFilterMatchesTheColumnsOfTheCodesLevel()
+        {
+            var hesab = new clsUtHesab();
+            Assert.Equal(12m, hesab.GetCodeHesabKol("1203005", 2));
+            Assert.Equal("03", hesab.GetStrCodeMoin("1203005", 2, 2));
+            Assert.Equal(" 1=1  and s.kol=12", hesab.GetWhereCode(12m, "s", 2, 2, 3));
+            Assert.Equal(" 1=1  and s.kol=12 and s.moin=3", hesab.GetWhereCode(1203m, "s", 2, 2, 3));
+            Assert.Equal(" 1=1  and 1=1 ", hesab.GetWhereCode(0m, "s", 2, 2, 3));
+        }
     }
 }
