@@ -135,38 +135,33 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
         internal float Angle(float value) => StartAngle + (EndAngle - StartAngle) * (value - MinValue) / Math.Max(1e-6f, MaxValue - MinValue);
     }
 
-    public class ArcScaleBackgroundLayerComponent : ISupportInitialize
+    /// <summary>A part of a circular gauge that belongs to a scale.</summary>
+    public abstract class ArcScalePart : ISupportInitialize
     {
         public string Name { get; set; }
         public ArcScaleComponent ArcScale { get; set; }
+        public int ZOrder { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class ArcScaleBackgroundLayerComponent : ArcScalePart
+    {
         public PointF2D ScaleCenterPos { get; set; }
         public BackgroundLayerShapeType ShapeType { get; set; }
         public SizeF Size { get; set; }
-        public int ZOrder { get; set; }
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
-    public class ArcScaleNeedleComponent : ISupportInitialize
+    public class ArcScaleNeedleComponent : ArcScalePart
     {
-        public string Name { get; set; }
-        public ArcScaleComponent ArcScale { get; set; }
         public float EndOffset { get; set; }
         public NeedleShapeType ShapeType { get; set; }
-        public int ZOrder { get; set; }
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
-    public class ArcScaleSpindleCapComponent : ISupportInitialize
+    public class ArcScaleSpindleCapComponent : ArcScalePart
     {
-        public string Name { get; set; }
-        public ArcScaleComponent ArcScale { get; set; }
         public SpindleCapShapeType ShapeType { get; set; }
         public SizeF Size { get; set; }
-        public int ZOrder { get; set; }
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
     public class CircularGauge : IGauge, ISupportInitialize
