@@ -36,7 +36,10 @@ namespace Zalmerex.Utilities
     {
         non = 0,
         Default,
-        NovinTaraz
+        NovinTaraz,
+        Classic,
+        Blue,
+        Green
     }
     //-------
     public enum EN_FactorMode

@@ -18,13 +18,13 @@ namespace Zalmerex.Facets
             // call of this method does depends on AddColumnToDT. Counting calls, the method adds 3
             // leading columns, 70 in the A group, 70 in the B group and 30 in the D group: 3 + 70
             // + 70 + 30 = 173 calls in all. recIndex is the only call that uses
-            // EnSqlType.sqlBigInt and passes true as the fifth argument. It is also the only one
+            // EnSqlType.bigint and passes true as the fifth argument. It is also the only one
             // that passes null rather than string.Empty as the eighth argument and gives a
             // non-empty caption string. Every other call passes false, string.Empty and "" in
             // those places, so code that relies on any of these arguments applies to this column
             // alone.
             AddColumnToDT(dt_NewPersonalMonth, "recIndex", EnSqlType.bigint, 8, true, false, new FKey(), null, false, "شماره رکورد", "", false, EnSetrr.NotSet, 1, 1, false, "");
-            // Sal and Mah are typed EnSqlType.sqlMoney, like the group columns, but pass sizes 4
+            // Sal and Mah are typed EnSqlType.nvarchar, like the group columns, but pass sizes 4
             // and 2 where every group column passes 50. They also pass false as the ninth
             // argument, as A1 does and unlike A2 onward. Keep these values together if either is
             // changed, since they differ from the group pattern on purpose or by rule of

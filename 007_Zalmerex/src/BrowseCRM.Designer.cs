@@ -339,7 +339,7 @@ namespace Zalmerex
             this.lblUserName.Tag = "";
             this.lblUserName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblUserName.TimeBlinker = 400;
-            this.lblUserName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblUserName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // paFilter
             // 
@@ -378,7 +378,7 @@ namespace Zalmerex
             this.labTedad.Text = "تعداد کل: ...";
             this.labTedad.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labTedad.TimeBlinker = 400;
-            this.labTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.JadValStyle;
+            this.labTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ckActive
             // 
@@ -465,7 +465,7 @@ namespace Zalmerex
             this.lblSearchAll.Tag = "";
             this.lblSearchAll.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchAll.TimeBlinker = 400;
-            this.lblSearchAll.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchAll.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbAll
             // 
@@ -696,7 +696,7 @@ namespace Zalmerex
             this.lblSearchFactor.Tag = "";
             this.lblSearchFactor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchFactor.TimeBlinker = 400;
-            this.lblSearchFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbFactor
             // 
@@ -883,7 +883,7 @@ namespace Zalmerex
             this.lblSearchAttach.Tag = "";
             this.lblSearchAttach.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchAttach.TimeBlinker = 400;
-            this.lblSearchAttach.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchAttach.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbAttach
             // 
@@ -1393,7 +1393,7 @@ namespace Zalmerex
             this.lblSearchCall.Tag = "";
             this.lblSearchCall.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchCall.TimeBlinker = 400;
-            this.lblSearchCall.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchCall.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbCall
             // 
@@ -1580,7 +1580,7 @@ namespace Zalmerex
             this.lblSearchSMS.Tag = "";
             this.lblSearchSMS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchSMS.TimeBlinker = 400;
-            this.lblSearchSMS.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchSMS.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbSMS
             // 
@@ -1776,7 +1776,7 @@ namespace Zalmerex
             this.lblSearchEmail.Tag = "";
             this.lblSearchEmail.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchEmail.TimeBlinker = 400;
-            this.lblSearchEmail.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchEmail.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbEmail
             // 
@@ -1964,7 +1964,7 @@ namespace Zalmerex
             this.lblSearchTodo.Tag = "";
             this.lblSearchTodo.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchTodo.TimeBlinker = 400;
-            this.lblSearchTodo.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchTodo.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbTodo
             // 
@@ -2161,7 +2161,7 @@ namespace Zalmerex
             this.lblSearchNote.Tag = "";
             this.lblSearchNote.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchNote.TimeBlinker = 400;
-            this.lblSearchNote.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchNote.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbNote
             // 
@@ -2347,7 +2347,7 @@ namespace Zalmerex
             this.lblSearchLink.Tag = "";
             this.lblSearchLink.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchLink.TimeBlinker = 400;
-            this.lblSearchLink.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchLink.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbLink
             // 
@@ -2533,7 +2533,7 @@ namespace Zalmerex
             this.lblSearchTicket.Tag = "";
             this.lblSearchTicket.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchTicket.TimeBlinker = 400;
-            this.lblSearchTicket.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchTicket.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbTicket
             // 

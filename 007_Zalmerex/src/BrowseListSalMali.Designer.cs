@@ -148,7 +148,7 @@ namespace Zalmerex
             this.lblSearch.Tag = "";
             this.lblSearch.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearch.TimeBlinker = 400;
-            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.SearchStyle;
+            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Search;
             // 
             // fennotro8GroupPanel1
             // 
@@ -180,7 +180,7 @@ namespace Zalmerex
             this.fennotro8GroupPanel1.TabStop = false;
             this.fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8GroupPanel1.TextHeader = "لیست دوره های مالی";
-            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Fennotro8Style;
+            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel1
             // 

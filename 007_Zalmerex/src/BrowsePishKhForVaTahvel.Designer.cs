@@ -81,7 +81,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "...";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.ZhinYab;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // splitContainer1
             // 
@@ -245,7 +245,7 @@ namespace Zalmerex
             this.ucLabel1.Text = "آدرس :";
             this.ucLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ostani;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMem
             // 
@@ -268,7 +268,7 @@ namespace Zalmerex
             this.labMem.Text = "0";
             this.labMem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labMem.TimeBlinker = 400;
-            this.labMem.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Hich;
+            this.labMem.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // ucLabel3
             // 
@@ -293,7 +293,7 @@ namespace Zalmerex
             this.ucLabel3.Text = "تلفن :";
             this.ucLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ostani;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labTel
             // 
@@ -316,7 +316,7 @@ namespace Zalmerex
             this.labTel.Text = " 0";
             this.labTel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labTel.TimeBlinker = 400;
-            this.labTel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Hich;
+            this.labTel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // tLPanelTelLevel
             // 
@@ -369,7 +369,7 @@ namespace Zalmerex
             this.label1.Text = "آدرس :";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ostani;
+            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMemLevel
             // 
@@ -393,7 +393,7 @@ namespace Zalmerex
             this.labMemLevel.Text = "0";
             this.labMemLevel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labMemLevel.TimeBlinker = 400;
-            this.labMemLevel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Hich;
+            this.labMemLevel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // label3
             // 
@@ -418,7 +418,7 @@ namespace Zalmerex
             this.label3.Text = "تلفن :";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label3.TimeBlinker = 400;
-            this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ostani;
+            this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labTelLevel
             // 
@@ -440,7 +440,7 @@ namespace Zalmerex
             this.labTelLevel.Text = " 0";
             this.labTelLevel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labTelLevel.TimeBlinker = 400;
-            this.labTelLevel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Hich;
+            this.labTelLevel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // fennotro8Label1
             // 
@@ -464,7 +464,7 @@ namespace Zalmerex
             this.fennotro8Label1.Text = "کد ملی :";
             this.fennotro8Label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ostani;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabCodeMeliLevel
             // 
@@ -486,7 +486,7 @@ namespace Zalmerex
             this.LabCodeMeliLevel.TabIndex = 1017;
             this.LabCodeMeliLevel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabCodeMeliLevel.TimeBlinker = 400;
-            this.LabCodeMeliLevel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Hich;
+            this.LabCodeMeliLevel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // DGViewPishForVaTahvelBRez
             // 

@@ -355,7 +355,7 @@ namespace Zalmerex
             this.label5.ReplcateDot = "/";
             this.label5.Tag = "";
             this.label5.TimeBlinker = 400;
-            this.label5.ZStyle = UCLabel.LabelStyle.FennotroTheme;
+            this.label5.ZStyle = UCLabel.LabelStyle.General;
             // 
             // btnSelectChecks
             // 
@@ -374,7 +374,7 @@ namespace Zalmerex
             this.btnSelectChecks.LeaveBodyTopBackColor = Color.FromArgb(177, 199, 235);
             this.btnSelectChecks.LeaveBottomBackColor = Color.White;
             this.btnSelectChecks.Name = "btnSelectChecks";
-            this.btnSelectChecks.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            this.btnSelectChecks.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectChecks.TimeBlinker = 400;
             this.btnSelectChecks.UseVisualStyleBackColor = true;
             this.btnSelectChecks.ZStyle = UCButton.ButtonStyle.FennotroTheme;
@@ -470,7 +470,7 @@ namespace Zalmerex
             this.btnExit.LeaveBodyTopBackColor = Color.FromArgb(177, 199, 235);
             this.btnExit.LeaveBottomBackColor = Color.White;
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            this.btnExit.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
             this.btnExit.ZStyle = UCButton.ButtonStyle.FennotroTheme;
@@ -493,7 +493,7 @@ namespace Zalmerex
             this.BtnSabt.LeaveBodyTopBackColor = Color.FromArgb(177, 199, 235);
             this.BtnSabt.LeaveBottomBackColor = Color.White;
             this.BtnSabt.Name = "BtnSabt";
-            this.BtnSabt.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            this.BtnSabt.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnSabt.TimeBlinker = 400;
             this.BtnSabt.UseVisualStyleBackColor = true;
             this.BtnSabt.ZStyle = UCButton.ButtonStyle.FennotroTheme;
@@ -516,7 +516,7 @@ namespace Zalmerex
             this.btnEdit.LeaveBodyTopBackColor = Color.FromArgb(177, 199, 235);
             this.btnEdit.LeaveBottomBackColor = Color.White;
             this.btnEdit.Name = "btnEdit";
-            this.btnEdit.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            this.btnEdit.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEdit.TimeBlinker = 400;
             this.btnEdit.UseVisualStyleBackColor = true;
             this.btnEdit.ZStyle = UCButton.ButtonStyle.FennotroTheme;

@@ -64,7 +64,7 @@ namespace Zalmerex
             this.lab_Search.Tag = "";
             this.lab_Search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_Search.TimeBlinker = 400;
-            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dataGridView1
             // 

@@ -62,7 +62,7 @@ namespace Zalmerex
             this.lblSearch.Tag = "";
             this.lblSearch.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearch.TimeBlinker = 400;
-            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LowHigh;
+            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dataGridView1
             // 
@@ -197,7 +197,7 @@ namespace Zalmerex
             this.gp.TabStop = false;
             this.gp.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gp.TextHeader = "لیست باربری ها";
-            this.gp.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Esfahan;
+            this.gp.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // fennotro8BubbleBar1
             // 

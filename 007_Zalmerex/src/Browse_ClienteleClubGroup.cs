@@ -366,7 +366,7 @@ namespace Zalmerex
             this.lab_Search.Tag = "";
             this.lab_Search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_Search.TimeBlinker = 400;
-            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.XpStyle;
+            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dataGridView1
             // 
@@ -499,7 +499,7 @@ namespace Zalmerex
             this.fennotro8GroupPanel1.TabStop = false;
             this.fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8GroupPanel1.TextHeader = "ليست شهرها";
-            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.RoundCornerStyle;
+            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel1
             // 

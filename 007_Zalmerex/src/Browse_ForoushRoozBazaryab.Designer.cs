@@ -191,7 +191,7 @@ public partial class Browse_ForoushRoozBazaryab : Fennotro9Form
             this.lab_search.TabIndex = 1013;
             this.lab_search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_search.TimeBlinker = 400;
-            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Search_CurrentFindCounter;
+            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Search;
             // 
             // dgvForoushRoozBazaryab
             // 
@@ -330,7 +330,7 @@ public partial class Browse_ForoushRoozBazaryab : Fennotro9Form
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "...";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // fennotro8TableLayoutPanel1
             // 
@@ -389,7 +389,7 @@ public partial class Browse_ForoushRoozBazaryab : Fennotro9Form
             this.lab4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab4.TimeBlinker = 400;
             this.lab4.Type = Utilities.ColumnFormat.Long;
-            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value_Currency;
+            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // la1
             // 
@@ -413,7 +413,7 @@ public partial class Browse_ForoushRoozBazaryab : Fennotro9Form
             this.la1.Text = "جمع تعداد";
             this.la1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.la1.TimeBlinker = 400;
-            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title_LabelLinkButtonStyle;
+            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // lab3
             // 
@@ -439,7 +439,7 @@ public partial class Browse_ForoushRoozBazaryab : Fennotro9Form
             this.lab3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab3.TimeBlinker = 400;
             this.lab3.Type = Utilities.ColumnFormat.Long;
-            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value_Currency;
+            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // la4
             // 
@@ -463,7 +463,7 @@ public partial class Browse_ForoushRoozBazaryab : Fennotro9Form
             this.la4.Text = "جمع خالص";
             this.la4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.la4.TimeBlinker = 400;
-            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title_LabelLinkButtonStyle;
+            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // lab2
             // 
@@ -489,7 +489,7 @@ public partial class Browse_ForoushRoozBazaryab : Fennotro9Form
             this.lab2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab2.TimeBlinker = 400;
             this.lab2.Type = Utilities.ColumnFormat.Long;
-            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value_Currency;
+            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lab1
             // 
@@ -515,7 +515,7 @@ public partial class Browse_ForoushRoozBazaryab : Fennotro9Form
             this.lab1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab1.TimeBlinker = 400;
             this.lab1.Type = Utilities.ColumnFormat.Long;
-            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value_Currency;
+            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // la2
             // 
@@ -539,7 +539,7 @@ public partial class Browse_ForoushRoozBazaryab : Fennotro9Form
             this.la2.Text = "جمع ناخالص";
             this.la2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.la2.TimeBlinker = 400;
-            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title_LabelLinkButtonStyle;
+            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // la3
             // 
@@ -563,7 +563,7 @@ public partial class Browse_ForoushRoozBazaryab : Fennotro9Form
             this.la3.Text = "جمع تخفیف ردیفی";
             this.la3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.la3.TimeBlinker = 400;
-            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title_LabelLinkButtonStyle;
+            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // Browse_ForoushRoozBazaryab
             // 

@@ -154,7 +154,7 @@ namespace Zalmerex
             this.la1.Text = "جمع تعداد";
             this.la1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la1.TimeBlinker = 400;
-            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleLabel;
+            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // lab_search
             // 
@@ -177,7 +177,7 @@ namespace Zalmerex
             this.lab_search.TabIndex = 1013;
             this.lab_search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_search.TimeBlinker = 400;
-            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.SearchLabel;
+            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Search;
             // 
             // dgvKalaForoushBazaryab
             // 
@@ -310,7 +310,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "گزارش بارگیری کالا و تحویل";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Fennotro8Style;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // fennotro8TableLayoutPanel1
             // 
@@ -374,7 +374,7 @@ namespace Zalmerex
             this.lab4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab4.TimeBlinker = 400;
             this.lab4.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueLabel;
+            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lab3
             // 
@@ -400,7 +400,7 @@ namespace Zalmerex
             this.lab3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab3.TimeBlinker = 400;
             this.lab3.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueLabel;
+            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // la4
             // 
@@ -424,7 +424,7 @@ namespace Zalmerex
             this.la4.Text = "جمع جوایز";
             this.la4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la4.TimeBlinker = 400;
-            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleLabel;
+            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // lab2
             // 
@@ -450,7 +450,7 @@ namespace Zalmerex
             this.lab2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab2.TimeBlinker = 400;
             this.lab2.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueLabel;
+            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lab1
             // 
@@ -476,7 +476,7 @@ namespace Zalmerex
             this.lab1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab1.TimeBlinker = 400;
             this.lab1.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueLabel;
+            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // la2
             // 
@@ -500,7 +500,7 @@ namespace Zalmerex
             this.la2.Text = "جمع ناخالص";
             this.la2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la2.TimeBlinker = 400;
-            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleLabel;
+            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // la3
             // 
@@ -524,7 +524,7 @@ namespace Zalmerex
             this.la3.Text = "جمع تخفیف ردیفی";
             this.la3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la3.TimeBlinker = 400;
-            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleLabel;
+            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // la5
             // 
@@ -548,7 +548,7 @@ namespace Zalmerex
             this.la5.Text = "جمع تخفیف حساب فاکتور";
             this.la5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la5.TimeBlinker = 400;
-            this.la5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleLabel;
+            this.la5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // la6
             // 
@@ -572,7 +572,7 @@ namespace Zalmerex
             this.la6.Text = "جمع خالص";
             this.la6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la6.TimeBlinker = 400;
-            this.la6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleLabel;
+            this.la6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // lab5
             // 
@@ -598,7 +598,7 @@ namespace Zalmerex
             this.lab5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab5.TimeBlinker = 400;
             this.lab5.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.lab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueLabel;
+            this.lab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lab6
             // 
@@ -624,7 +624,7 @@ namespace Zalmerex
             this.lab6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab6.TimeBlinker = 400;
             this.lab6.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.lab6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueLabel;
+            this.lab6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // Browse_KalaForoushBazaryab
             // 

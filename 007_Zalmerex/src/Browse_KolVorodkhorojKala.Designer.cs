@@ -80,7 +80,7 @@ namespace Zalmerex
             this.fennotro8GroupPanel1.TabStop = false;
             this.fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8GroupPanel1.TextHeader = ". . .";
-            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Fennotro8Style;
+            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel1
             // 
@@ -184,7 +184,7 @@ namespace Zalmerex
             this.labSumTedad.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labSumTedad.TimeBlinker = 400;
             this.labSumTedad.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.labSumTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labSumTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // labTopicSumBestan
             // 
@@ -264,7 +264,7 @@ namespace Zalmerex
             this.labCount.Text = "0";
             this.labCount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labCount.TimeBlinker = 400;
-            this.labCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // labSumPriceKol
             // 
@@ -292,7 +292,7 @@ namespace Zalmerex
             this.labSumPriceKol.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labSumPriceKol.TimeBlinker = 400;
             this.labSumPriceKol.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.labSumPriceKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labSumPriceKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lab_Search
             // 
@@ -531,7 +531,7 @@ namespace Zalmerex
             this.LabCountSelected.Text = "0";
             this.LabCountSelected.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabCountSelected.TimeBlinker = 400;
-            this.LabCountSelected.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.LabCountSelected.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // LaSumTedadSelected
             // 
@@ -585,7 +585,7 @@ namespace Zalmerex
             this.labSumTedadSelected.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labSumTedadSelected.TimeBlinker = 400;
             this.labSumTedadSelected.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.labSumTedadSelected.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labSumTedadSelected.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // laSumPriceKolSelected
             // 
@@ -640,7 +640,7 @@ namespace Zalmerex
             this.labSumPriceKolSelected.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labSumPriceKolSelected.TimeBlinker = 400;
             this.labSumPriceKolSelected.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.labSumPriceKolSelected.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labSumPriceKolSelected.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // Browse_KolVorodkhorojKala
             // 

@@ -252,7 +252,7 @@ namespace Zalmerex
             this.labSearchJamTedadFactor.TabIndex = 1018;
             this.labSearchJamTedadFactor.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labSearchJamTedadFactor.TimeBlinker = 400;
-            this.labSearchJamTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Label10;
+            this.labSearchJamTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSearchTedadFactor
             // 
@@ -275,7 +275,7 @@ namespace Zalmerex
             this.labSearchTedadFactor.TabIndex = 1015;
             this.labSearchTedadFactor.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labSearchTedadFactor.TimeBlinker = 400;
-            this.labSearchTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Label2;
+            this.labSearchTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSearchJamTakhfif
             // 
@@ -298,7 +298,7 @@ namespace Zalmerex
             this.labSearchJamTakhfif.TabIndex = 1019;
             this.labSearchJamTakhfif.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labSearchJamTakhfif.TimeBlinker = 400;
-            this.labSearchJamTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Label10;
+            this.labSearchJamTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSearch
             // 
@@ -322,7 +322,7 @@ namespace Zalmerex
             this.lblSearch.Tag = "";
             this.lblSearch.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearch.TimeBlinker = 400;
-            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Label6;
+            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSearchTedadFactor
             // 
@@ -349,7 +349,7 @@ namespace Zalmerex
             this.laSearchTedadFactor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laSearchTedadFactor.TimeBlinker = 400;
             this.laSearchTedadFactor.Visible = false;
-            this.laSearchTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Label7;
+            this.laSearchTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSearchJamTedadFactor
             // 
@@ -375,7 +375,7 @@ namespace Zalmerex
             this.laSearchJamTedadFactor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laSearchJamTedadFactor.TimeBlinker = 400;
             this.laSearchJamTedadFactor.Visible = false;
-            this.laSearchJamTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Label7;
+            this.laSearchJamTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSearchJamTakhfif
             // 
@@ -401,7 +401,7 @@ namespace Zalmerex
             this.laSearchJamTakhfif.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laSearchJamTakhfif.TimeBlinker = 400;
             this.laSearchJamTakhfif.Visible = false;
-            this.laSearchJamTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Label7;
+            this.laSearchJamTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labFooter
             // 
@@ -424,7 +424,7 @@ namespace Zalmerex
             this.labFooter.TabIndex = 1007;
             this.labFooter.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labFooter.TimeBlinker = 400;
-            this.labFooter.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Label10;
+            this.labFooter.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laTedadFactor
             // 
@@ -449,7 +449,7 @@ namespace Zalmerex
             this.laTedadFactor.Text = "تعداد فاکتور:";
             this.laTedadFactor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laTedadFactor.TimeBlinker = 400;
-            this.laTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Label7;
+            this.laTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laJamTedadFactor
             // 
@@ -474,7 +474,7 @@ namespace Zalmerex
             this.laJamTedadFactor.Text = "جمع فاکتور:";
             this.laJamTedadFactor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laJamTedadFactor.TimeBlinker = 400;
-            this.laJamTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Label7;
+            this.laJamTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labJamTedadFactor
             // 
@@ -497,7 +497,7 @@ namespace Zalmerex
             this.labJamTedadFactor.TabIndex = 1012;
             this.labJamTedadFactor.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labJamTedadFactor.TimeBlinker = 400;
-            this.labJamTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Label10;
+            this.labJamTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labTedadFactor
             // 
@@ -520,7 +520,7 @@ namespace Zalmerex
             this.labTedadFactor.TabIndex = 1007;
             this.labTedadFactor.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labTedadFactor.TimeBlinker = 400;
-            this.labTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Label10;
+            this.labTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laJamTakhfif
             // 
@@ -545,7 +545,7 @@ namespace Zalmerex
             this.laJamTakhfif.Text = "جمع تخفيف:";
             this.laJamTakhfif.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laJamTakhfif.TimeBlinker = 400;
-            this.laJamTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Label7;
+            this.laJamTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labJamTakhfif
             // 
@@ -568,7 +568,7 @@ namespace Zalmerex
             this.labJamTakhfif.TabIndex = 1013;
             this.labJamTakhfif.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labJamTakhfif.TimeBlinker = 400;
-            this.labJamTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Label10;
+            this.labJamTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // gp
             // 
@@ -622,7 +622,7 @@ namespace Zalmerex
             this.gp.TabStop = false;
             this.gp.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gp.TextHeader = "لیست فاکتورها";
-            this.gp.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style2;
+            this.gp.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // dataGridView1
             // 

@@ -157,7 +157,7 @@ namespace Zalmerex {
             this.la1.Text = "مبلغ";
             this.la1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la1.TimeBlinker = 400;
-            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BodyWhiteGradientAndButtomColor;
+            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab_search
             // 
@@ -180,7 +180,7 @@ namespace Zalmerex {
             this.lab_search.TabIndex = 1013;
             this.lab_search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_search.TimeBlinker = 400;
-            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewEditLabelColor;
+            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dgvMoshtareyanBazaryab
             // 
@@ -317,7 +317,7 @@ namespace Zalmerex {
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "...";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.B;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // fennotro8TableLayoutPanel2
             // 
@@ -368,7 +368,7 @@ namespace Zalmerex {
             this.lab_Tel.TabIndex = 1022;
             this.lab_Tel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab_Tel.TimeBlinker = 400;
-            this.lab_Tel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BottomColorAndButtomColor;
+            this.lab_Tel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab_Mobile
             // 
@@ -392,7 +392,7 @@ namespace Zalmerex {
             this.lab_Mobile.TabIndex = 1022;
             this.lab_Mobile.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab_Mobile.TimeBlinker = 400;
-            this.lab_Mobile.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BottomColorAndButtomColor;
+            this.lab_Mobile.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab_Address
             // 
@@ -416,7 +416,7 @@ namespace Zalmerex {
             this.lab_Address.TabIndex = 1022;
             this.lab_Address.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab_Address.TimeBlinker = 400;
-            this.lab_Address.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BottomColorAndButtomColor;
+            this.lab_Address.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8TableLayoutPanel1
             // 
@@ -487,7 +487,7 @@ namespace Zalmerex {
             this.lab8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab8.TimeBlinker = 400;
             this.lab8.Type = Zalmerex.Utilities.ColumnFormat.NotMoney;
-            this.lab8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BottomColorAndButtomColor;
+            this.lab8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la5
             // 
@@ -511,7 +511,7 @@ namespace Zalmerex {
             this.la5.Text = "بن";
             this.la5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la5.TimeBlinker = 400;
-            this.la5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BodyWhiteGradientAndButtomColor;
+            this.la5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la2
             // 
@@ -535,7 +535,7 @@ namespace Zalmerex {
             this.la2.Text = "تخفیف";
             this.la2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la2.TimeBlinker = 400;
-            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BodyWhiteGradientAndButtomColor;
+            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la3
             // 
@@ -559,7 +559,7 @@ namespace Zalmerex {
             this.la3.Text = "مالیات";
             this.la3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la3.TimeBlinker = 400;
-            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BodyWhiteGradientAndButtomColor;
+            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la4
             // 
@@ -583,7 +583,7 @@ namespace Zalmerex {
             this.la4.Text = "نقد";
             this.la4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la4.TimeBlinker = 400;
-            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BodyWhiteGradientAndButtomColor;
+            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab1
             // 
@@ -609,7 +609,7 @@ namespace Zalmerex {
             this.lab1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab1.TimeBlinker = 400;
             this.lab1.Type = Zalmerex.Utilities.ColumnFormat.NotMoney;
-            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BottomColorAndButtomColor;
+            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab2
             // 
@@ -635,7 +635,7 @@ namespace Zalmerex {
             this.lab2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab2.TimeBlinker = 400;
             this.lab2.Type = Zalmerex.Utilities.ColumnFormat.NotMoney;
-            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BottomColorAndButtomColor;
+            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab3
             // 
@@ -661,7 +661,7 @@ namespace Zalmerex {
             this.lab3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab3.TimeBlinker = 400;
             this.lab3.Type = Zalmerex.Utilities.ColumnFormat.NotMoney;
-            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BottomColorAndButtomColor;
+            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab4
             // 
@@ -687,7 +687,7 @@ namespace Zalmerex {
             this.lab4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab4.TimeBlinker = 400;
             this.lab4.Type = Zalmerex.Utilities.ColumnFormat.NotMoney;
-            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BottomColorAndButtomColor;
+            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab5
             // 
@@ -713,7 +713,7 @@ namespace Zalmerex {
             this.lab5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab5.TimeBlinker = 400;
             this.lab5.Type = Zalmerex.Utilities.ColumnFormat.NotMoney;
-            this.lab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BottomColorAndButtomColor;
+            this.lab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab6
             // 
@@ -739,7 +739,7 @@ namespace Zalmerex {
             this.lab6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab6.TimeBlinker = 400;
             this.lab6.Type = Zalmerex.Utilities.ColumnFormat.NotMoney;
-            this.lab6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BottomColorAndButtomColor;
+            this.lab6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab7
             // 
@@ -765,7 +765,7 @@ namespace Zalmerex {
             this.lab7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab7.TimeBlinker = 400;
             this.lab7.Type = Zalmerex.Utilities.ColumnFormat.NotMoney;
-            this.lab7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BottomColorAndButtomColor;
+            this.lab7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la8
             // 
@@ -789,7 +789,7 @@ namespace Zalmerex {
             this.la8.Text = "مانده فاکتور";
             this.la8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la8.TimeBlinker = 400;
-            this.la8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BodyWhiteGradientAndButtomColor;
+            this.la8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la7
             // 
@@ -813,7 +813,7 @@ namespace Zalmerex {
             this.la7.Text = "Pos";
             this.la7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la7.TimeBlinker = 400;
-            this.la7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BodyWhiteGradientAndButtomColor;
+            this.la7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la6
             // 
@@ -837,7 +837,7 @@ namespace Zalmerex {
             this.la6.Text = "چک";
             this.la6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la6.TimeBlinker = 400;
-            this.la6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BodyWhiteGradientAndButtomColor;
+            this.la6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la9
             // 
@@ -861,7 +861,7 @@ namespace Zalmerex {
             this.la9.Text = "مانده مشتری";
             this.la9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la9.TimeBlinker = 400;
-            this.la9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BodyWhiteGradientAndButtomColor;
+            this.la9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab9
             // 
@@ -887,7 +887,7 @@ namespace Zalmerex {
             this.lab9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab9.TimeBlinker = 400;
             this.lab9.Type = Zalmerex.Utilities.ColumnFormat.NotMoney;
-            this.lab9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BottomColorAndButtomColor;
+            this.lab9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Browse_MoshtareyanBazaryab
             // 

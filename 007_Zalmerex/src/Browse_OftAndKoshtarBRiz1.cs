@@ -226,7 +226,7 @@ namespace Zalmerex
             this.lab_search1.TabIndex = 1013;
             this.lab_search1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_search1.TimeBlinker = 400;
-            this.lab_search1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.SimpleStyle;
+            this.lab_search1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dgvOftAndKoshtarBRiz1
             // 
@@ -362,7 +362,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "...";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.wStyle;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel1
             // 
@@ -477,7 +477,7 @@ namespace Zalmerex
             this.lab20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab20.TimeBlinker = 400;
             this.lab20.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab19
             // 
@@ -503,7 +503,7 @@ namespace Zalmerex
             this.lab19.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab19.TimeBlinker = 400;
             this.lab19.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab18
             // 
@@ -529,7 +529,7 @@ namespace Zalmerex
             this.lab18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab18.TimeBlinker = 400;
             this.lab18.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la20
             // 
@@ -554,7 +554,7 @@ namespace Zalmerex
             this.la20.Text = "درصد افت کل";
             this.la20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la20.TimeBlinker = 400;
-            this.la20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la19
             // 
@@ -579,7 +579,7 @@ namespace Zalmerex
             this.la19.Text = "تفاوت وزن";
             this.la19.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la19.TimeBlinker = 400;
-            this.la19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la18
             // 
@@ -604,7 +604,7 @@ namespace Zalmerex
             this.la18.Text = "وزن کل فروش";
             this.la18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la18.TimeBlinker = 400;
-            this.la18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab17
             // 
@@ -630,7 +630,7 @@ namespace Zalmerex
             this.lab17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab17.TimeBlinker = 400;
             this.lab17.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab7
             // 
@@ -656,7 +656,7 @@ namespace Zalmerex
             this.lab7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab7.TimeBlinker = 400;
             this.lab7.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la17
             // 
@@ -681,7 +681,7 @@ namespace Zalmerex
             this.la17.Text = "وزن کل خرید";
             this.la17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la17.TimeBlinker = 400;
-            this.la17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la7
             // 
@@ -706,7 +706,7 @@ namespace Zalmerex
             this.la7.Text = "تفاوت";
             this.la7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la7.TimeBlinker = 400;
-            this.la7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la13
             // 
@@ -731,7 +731,7 @@ namespace Zalmerex
             this.la13.Text = "هزینه حمل";
             this.la13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la13.TimeBlinker = 400;
-            this.la13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab13
             // 
@@ -757,7 +757,7 @@ namespace Zalmerex
             this.lab13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab13.TimeBlinker = 400;
             this.lab13.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab9
             // 
@@ -783,7 +783,7 @@ namespace Zalmerex
             this.lab9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab9.TimeBlinker = 400;
             this.lab9.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la8
             // 
@@ -808,7 +808,7 @@ namespace Zalmerex
             this.la8.Text = "وزن گوشت خریده شده";
             this.la8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la8.TimeBlinker = 400;
-            this.la8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab8
             // 
@@ -834,7 +834,7 @@ namespace Zalmerex
             this.lab8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab8.TimeBlinker = 400;
             this.lab8.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la9
             // 
@@ -859,7 +859,7 @@ namespace Zalmerex
             this.la9.Text = "وزن گوشت کشتار شده";
             this.la9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la9.TimeBlinker = 400;
-            this.la9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la1
             // 
@@ -884,7 +884,7 @@ namespace Zalmerex
             this.la1.Text = "کل خرید مرغ زنده";
             this.la1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la1.TimeBlinker = 400;
-            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab1
             // 
@@ -910,7 +910,7 @@ namespace Zalmerex
             this.lab1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab1.TimeBlinker = 400;
             this.lab1.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la16
             // 
@@ -935,7 +935,7 @@ namespace Zalmerex
             this.la16.Text = "جمع کل هزینه ها";
             this.la16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la16.TimeBlinker = 400;
-            this.la16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab16
             // 
@@ -961,7 +961,7 @@ namespace Zalmerex
             this.lab16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab16.TimeBlinker = 400;
             this.lab16.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la15
             // 
@@ -986,7 +986,7 @@ namespace Zalmerex
             this.la15.Text = "تخفیفات";
             this.la15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la15.TimeBlinker = 400;
-            this.la15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab15
             // 
@@ -1012,7 +1012,7 @@ namespace Zalmerex
             this.lab15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab15.TimeBlinker = 400;
             this.lab15.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la14
             // 
@@ -1037,7 +1037,7 @@ namespace Zalmerex
             this.la14.Text = "هزینه انعام";
             this.la14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la14.TimeBlinker = 400;
-            this.la14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab14
             // 
@@ -1063,7 +1063,7 @@ namespace Zalmerex
             this.lab14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab14.TimeBlinker = 400;
             this.lab14.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab6
             // 
@@ -1089,7 +1089,7 @@ namespace Zalmerex
             this.lab6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab6.TimeBlinker = 400;
             this.lab6.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la6
             // 
@@ -1114,7 +1114,7 @@ namespace Zalmerex
             this.la6.Text = "جمع کل فروش ها";
             this.la6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la6.TimeBlinker = 400;
-            this.la6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la5
             // 
@@ -1139,7 +1139,7 @@ namespace Zalmerex
             this.la5.Text = "جمع قیمت تمام شده";
             this.la5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la5.TimeBlinker = 400;
-            this.la5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab5
             // 
@@ -1165,7 +1165,7 @@ namespace Zalmerex
             this.lab5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab5.TimeBlinker = 400;
             this.lab5.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la4
             // 
@@ -1190,7 +1190,7 @@ namespace Zalmerex
             this.la4.Text = "کل خرید گوشت (مرغ گرم)";
             this.la4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la4.TimeBlinker = 400;
-            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab4
             // 
@@ -1216,7 +1216,7 @@ namespace Zalmerex
             this.lab4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab4.TimeBlinker = 400;
             this.lab4.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la3
             // 
@@ -1241,7 +1241,7 @@ namespace Zalmerex
             this.la3.Text = "جمع";
             this.la3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la3.TimeBlinker = 400;
-            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la2
             // 
@@ -1266,7 +1266,7 @@ namespace Zalmerex
             this.la2.Text = "جمع هزینه حمل و انعام";
             this.la2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la2.TimeBlinker = 400;
-            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab3
             // 
@@ -1292,7 +1292,7 @@ namespace Zalmerex
             this.lab3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab3.TimeBlinker = 400;
             this.lab3.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab2
             // 
@@ -1318,7 +1318,7 @@ namespace Zalmerex
             this.lab2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab2.TimeBlinker = 400;
             this.lab2.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la45
             // 
@@ -1343,7 +1343,7 @@ namespace Zalmerex
             this.la45.Text = "کل ورود";
             this.la45.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la45.TimeBlinker = 400;
-            this.la45.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la45.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab45
             // 
@@ -1369,7 +1369,7 @@ namespace Zalmerex
             this.lab45.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab45.TimeBlinker = 400;
             this.lab45.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab45.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab45.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la12
             // 
@@ -1393,7 +1393,7 @@ namespace Zalmerex
             this.la12.Text = "درصد کشتار";
             this.la12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la12.TimeBlinker = 400;
-            this.la12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la11
             // 
@@ -1418,7 +1418,7 @@ namespace Zalmerex
             this.la11.Text = "تفاوت زنده و گوشت";
             this.la11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la11.TimeBlinker = 400;
-            this.la11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la10
             // 
@@ -1443,7 +1443,7 @@ namespace Zalmerex
             this.la10.Text = "وزن زنده خریده شده";
             this.la10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la10.TimeBlinker = 400;
-            this.la10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab12
             // 
@@ -1468,7 +1468,7 @@ namespace Zalmerex
             this.lab12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab12.TimeBlinker = 400;
             this.lab12.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab11
             // 
@@ -1494,7 +1494,7 @@ namespace Zalmerex
             this.lab11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab11.TimeBlinker = 400;
             this.lab11.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab10
             // 
@@ -1520,7 +1520,7 @@ namespace Zalmerex
             this.lab10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab10.TimeBlinker = 400;
             this.lab10.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la91
             // 
@@ -1545,7 +1545,7 @@ namespace Zalmerex
             this.la91.Text = "وزن گوشت ورودی";
             this.la91.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la91.TimeBlinker = 400;
-            this.la91.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la91.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la92
             // 
@@ -1570,7 +1570,7 @@ namespace Zalmerex
             this.la92.Text = "وزن کل گوشت";
             this.la92.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la92.TimeBlinker = 400;
-            this.la92.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la92.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab91
             // 
@@ -1596,7 +1596,7 @@ namespace Zalmerex
             this.lab91.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab91.TimeBlinker = 400;
             this.lab91.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab91.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab91.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab92
             // 
@@ -1622,7 +1622,7 @@ namespace Zalmerex
             this.lab92.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab92.TimeBlinker = 400;
             this.lab92.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab92.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab92.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la121
             // 
@@ -1647,7 +1647,7 @@ namespace Zalmerex
             this.la121.Text = "وزن فروش";
             this.la121.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la121.TimeBlinker = 400;
-            this.la121.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la121.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab121
             // 
@@ -1673,7 +1673,7 @@ namespace Zalmerex
             this.lab121.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab121.TimeBlinker = 400;
             this.lab121.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab121.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab121.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la71
             // 
@@ -1698,7 +1698,7 @@ namespace Zalmerex
             this.la71.Text = "هزینه کشتار";
             this.la71.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la71.TimeBlinker = 400;
-            this.la71.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la71.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la72
             // 
@@ -1723,7 +1723,7 @@ namespace Zalmerex
             this.la72.Text = "تخفیفات";
             this.la72.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la72.TimeBlinker = 400;
-            this.la72.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la72.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la73
             // 
@@ -1748,7 +1748,7 @@ namespace Zalmerex
             this.la73.Text = "تفاوت نهایی";
             this.la73.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.la73.TimeBlinker = 400;
-            this.la73.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.CrystalStyle;
+            this.la73.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab71
             // 
@@ -1774,7 +1774,7 @@ namespace Zalmerex
             this.lab71.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab71.TimeBlinker = 400;
             this.lab71.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab71.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab71.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab72
             // 
@@ -1800,7 +1800,7 @@ namespace Zalmerex
             this.lab72.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab72.TimeBlinker = 400;
             this.lab72.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab72.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab72.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab73
             // 
@@ -1826,7 +1826,7 @@ namespace Zalmerex
             this.lab73.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab73.TimeBlinker = 400;
             this.lab73.Type = Zalmerex.Utilities.ColumnFormat.Digits;
-            this.lab73.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ModernStyle;
+            this.lab73.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tc
             // 
@@ -1842,7 +1842,7 @@ namespace Zalmerex
             this.tc.SelectedIndex = 0;
             this.tc.Size = new System.Drawing.Size(971, 230);
             this.tc.TabIndex = 1024;
-            this.tc.ZStyle = Zalmerex.UserControls.TabStyle.Modern;
+            this.tc.ZStyle = Zalmerex.UserControls.TabStyle.FennotroTheme;
             // 
             // tabPage1
             // 
@@ -1889,7 +1889,7 @@ namespace Zalmerex
             this.lab_search2.TabIndex = 1014;
             this.lab_search2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_search2.TimeBlinker = 400;
-            this.lab_search2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.SimpleStyle;
+            this.lab_search2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dgvOftAndKoshtarBRiz2
             // 
@@ -2001,7 +2001,7 @@ namespace Zalmerex
             this.lab_search3.TabIndex = 1015;
             this.lab_search3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_search3.TimeBlinker = 400;
-            this.lab_search3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.SimpleStyle;
+            this.lab_search3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dgvOftAndKoshtarBRiz3
             // 

@@ -299,7 +299,7 @@ namespace Zalmerex
             grp.TabStop = false;
             grp.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             grp.TextHeader = "ليست ستونها";
-            grp.ZStyle = NewUCGroupPanel.GroupPanelStyle.Skin;
+            grp.ZStyle = NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 
             #endregion
 
@@ -376,7 +376,7 @@ namespace Zalmerex
             lblSearch.Tag = "";
             lblSearch.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             lblSearch.TimeBlinker = 400;
-            lblSearch.ZStyle = UCLabel.LabelStyle.Dark;
+            lblSearch.ZStyle = UCLabel.LabelStyle.General;
 
             #endregion
 

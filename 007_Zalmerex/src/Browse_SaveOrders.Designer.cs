@@ -95,7 +95,7 @@ namespace Zalmerex
             this.grpAll.TabStop = false;
             this.grpAll.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.grpAll.TextHeader = "لیست سفارشات";
-            this.grpAll.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.SaveOrders;
+            this.grpAll.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // splGrids
             // 
@@ -208,7 +208,7 @@ namespace Zalmerex
             this.lblSearchOrder.TabIndex = 1025;
             this.lblSearchOrder.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchOrder.TimeBlinker = 400;
-            this.lblSearchOrder.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MainHeader;
+            this.lblSearchOrder.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // tableLayoutPanel1
             // 
@@ -268,7 +268,7 @@ namespace Zalmerex
             this.labSumPriceNew.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labSumPriceNew.TimeBlinker = 400;
             this.labSumPriceNew.Type = Zalmerex.Utilities.ColumnFormat.thousand;
-            this.labSumPriceNew.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable2;
+            this.labSumPriceNew.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSumPriceNew
             // 
@@ -294,7 +294,7 @@ namespace Zalmerex
             this.laSumPriceNew.Text = "مبلغ براساس تعداد برای ثبت:";
             this.laSumPriceNew.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laSumPriceNew.TimeBlinker = 400;
-            this.laSumPriceNew.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable1;
+            this.laSumPriceNew.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumPriceKol
             // 
@@ -321,7 +321,7 @@ namespace Zalmerex
             this.labSumPriceKol.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labSumPriceKol.TimeBlinker = 400;
             this.labSumPriceKol.Type = Zalmerex.Utilities.ColumnFormat.thousand;
-            this.labSumPriceKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable2;
+            this.labSumPriceKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSumPriceKol
             // 
@@ -347,7 +347,7 @@ namespace Zalmerex
             this.laSumPriceKol.Text = "مبلغ کل سفارش:";
             this.laSumPriceKol.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laSumPriceKol.TimeBlinker = 400;
-            this.laSumPriceKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable1;
+            this.laSumPriceKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel1
             // 
@@ -373,7 +373,7 @@ namespace Zalmerex
             this.ucLabel1.Text = "سایر مبالغ سفارش:";
             this.ucLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable1;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumOtherPrice
             // 
@@ -401,7 +401,7 @@ namespace Zalmerex
             this.labSumOtherPrice.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labSumOtherPrice.TimeBlinker = 400;
             this.labSumOtherPrice.Type = Zalmerex.Utilities.ColumnFormat.thousand;
-            this.labSumOtherPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable2;
+            this.labSumOtherPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labRowCount
             // 
@@ -428,7 +428,7 @@ namespace Zalmerex
             this.labRowCount.Text = ".";
             this.labRowCount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labRowCount.TimeBlinker = 400;
-            this.labRowCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable2;
+            this.labRowCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laRowCount
             // 
@@ -454,7 +454,7 @@ namespace Zalmerex
             this.laRowCount.Text = "ردیف";
             this.laRowCount.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laRowCount.TimeBlinker = 400;
-            this.laRowCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable1;
+            this.laRowCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // grdOrderItem
             // 
@@ -559,13 +559,13 @@ namespace Zalmerex
             this.btnHesabFactor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnHesabFactor.Location = new System.Drawing.Point(512, 7);
             this.btnHesabFactor.Name = "btnHesabFactor";
-            this.btnHesabFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNextControl;
+            this.btnHesabFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnHesabFactor.Size = new System.Drawing.Size(108, 36);
             this.btnHesabFactor.TabIndex = 1107;
             this.btnHesabFactor.Text = "حساب مشتری";
             this.btnHesabFactor.TimeBlinker = 400;
             this.btnHesabFactor.UseVisualStyleBackColor = true;
-            this.btnHesabFactor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Btn1;
+            this.btnHesabFactor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnHesabFactor.Click += new System.EventHandler(this.btnHesabFactor_Click);
             // 
             // TxtTitleCode
@@ -598,7 +598,7 @@ namespace Zalmerex
             this.TxtTitleCode.TabIndex = 1103;
             this.TxtTitleCode.Tag = "1";
             this.TxtTitleCode.Type = Zalmerex.Utilities.tType.int64;
-            this.TxtTitleCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Txt1;
+            this.TxtTitleCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtTitleCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtTitleCode_KeyDown);
             this.TxtTitleCode.Leave += new System.EventHandler(this.TxtTitleCode_Leave);
             // 
@@ -625,7 +625,7 @@ namespace Zalmerex
             this.labCodeKFOnvan.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labCodeKFOnvan.TimeBlinker = 400;
             this.labCodeKFOnvan.Visible = false;
-            this.labCodeKFOnvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleLableSearch;
+            this.labCodeKFOnvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // btnAddHesab
             // 
@@ -648,13 +648,13 @@ namespace Zalmerex
             this.btnAddHesab.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnAddHesab.Location = new System.Drawing.Point(1026, 69);
             this.btnAddHesab.Name = "btnAddHesab";
-            this.btnAddHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNextControl;
+            this.btnAddHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnAddHesab.Size = new System.Drawing.Size(34, 33);
             this.btnAddHesab.TabIndex = 1105;
             this.btnAddHesab.TimeBlinker = 400;
             this.btnAddHesab.UseVisualStyleBackColor = true;
             this.btnAddHesab.Visible = false;
-            this.btnAddHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Btn1;
+            this.btnAddHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnAddHesab.Click += new System.EventHandler(this.btnAddHesab_Click);
             // 
             // btnSelectHesab
@@ -678,13 +678,13 @@ namespace Zalmerex
             this.btnSelectHesab.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectHesab.Location = new System.Drawing.Point(1061, 69);
             this.btnSelectHesab.Name = "btnSelectHesab";
-            this.btnSelectHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNextControl;
+            this.btnSelectHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectHesab.Size = new System.Drawing.Size(34, 33);
             this.btnSelectHesab.TabIndex = 1104;
             this.btnSelectHesab.TimeBlinker = 400;
             this.btnSelectHesab.UseVisualStyleBackColor = true;
             this.btnSelectHesab.Visible = false;
-            this.btnSelectHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Btn1;
+            this.btnSelectHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectHesab.Click += new System.EventHandler(this.btnSelectHesab_Click);
             // 
             // btnClearHesab
@@ -708,13 +708,13 @@ namespace Zalmerex
             this.btnClearHesab.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnClearHesab.Location = new System.Drawing.Point(1094, 70);
             this.btnClearHesab.Name = "btnClearHesab";
-            this.btnClearHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNextControl;
+            this.btnClearHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnClearHesab.Size = new System.Drawing.Size(35, 32);
             this.btnClearHesab.TabIndex = 1108;
             this.btnClearHesab.TimeBlinker = 400;
             this.btnClearHesab.UseVisualStyleBackColor = true;
             this.btnClearHesab.Visible = false;
-            this.btnClearHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Btn1;
+            this.btnClearHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnClearHesab.Click += new System.EventHandler(this.btnClearHesab_Click);
             // 
             // lblTopicTitleCode
@@ -739,13 +739,13 @@ namespace Zalmerex
             this.lblTopicTitleCode.Text = "نوع عملیات:";
             this.lblTopicTitleCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblTopicTitleCode.TimeBlinker = 400;
-            this.lblTopicTitleCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LableTitle;
+            this.lblTopicTitleCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // chbSetStatusApprovedTo
             // 
             this.chbSetStatusApprovedTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.chbSetStatusApprovedTo.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
-            this.chbSetStatusApprovedTo.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.chbSetStatusApprovedTo.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.chbSetStatusApprovedTo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.chbSetStatusApprovedTo.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.chbSetStatusApprovedTo.EneterForeColor = System.Drawing.Color.Black;
@@ -769,7 +769,7 @@ namespace Zalmerex
             this.chbSetStatusApprovedTo.Name = "chbSetStatusApprovedTo";
             this.chbSetStatusApprovedTo.Size = new System.Drawing.Size(120, 34);
             this.chbSetStatusApprovedTo.TabIndex = 51;
-            this.chbSetStatusApprovedTo.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style1;
+            this.chbSetStatusApprovedTo.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.chbSetStatusApprovedTo.SelectedValueChanged += new System.EventHandler(this.chbSetStatusApprovedTo_SelectedValueChanged);
             // 
             // lblTitleName
@@ -794,7 +794,7 @@ namespace Zalmerex
             this.lblTitleName.Text = "...";
             this.lblTitleName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblTitleName.TimeBlinker = 400;
-            this.lblTitleName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleLableSearch;
+            this.lblTitleName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // fennotro8Label7
             // 
@@ -818,7 +818,7 @@ namespace Zalmerex
             this.fennotro8Label7.Text = "تغییر وضعیت:";
             this.fennotro8Label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label7.TimeBlinker = 400;
-            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LableTitle;
+            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // gbTaeid
             // 
@@ -853,13 +853,13 @@ namespace Zalmerex
             this.btnPosRegister.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnPosRegister.Location = new System.Drawing.Point(214, 22);
             this.btnPosRegister.Name = "btnPosRegister";
-            this.btnPosRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNextControl;
+            this.btnPosRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnPosRegister.Size = new System.Drawing.Size(102, 36);
             this.btnPosRegister.TabIndex = 1106;
             this.btnPosRegister.Text = "pos / واریز";
             this.btnPosRegister.TimeBlinker = 400;
             this.btnPosRegister.UseVisualStyleBackColor = true;
-            this.btnPosRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Btn1;
+            this.btnPosRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnPosRegister.Click += new System.EventHandler(this.btnPosRegister_Click);
             // 
             // btnPayRegisterP
@@ -880,13 +880,13 @@ namespace Zalmerex
             this.btnPayRegisterP.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnPayRegisterP.Location = new System.Drawing.Point(106, 59);
             this.btnPayRegisterP.Name = "btnPayRegisterP";
-            this.btnPayRegisterP.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNextControl;
+            this.btnPayRegisterP.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnPayRegisterP.Size = new System.Drawing.Size(102, 36);
             this.btnPayRegisterP.TabIndex = 1104;
             this.btnPayRegisterP.Text = "پرداخت نقدی";
             this.btnPayRegisterP.TimeBlinker = 400;
             this.btnPayRegisterP.UseVisualStyleBackColor = true;
-            this.btnPayRegisterP.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Btn1;
+            this.btnPayRegisterP.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnPayRegisterP.Click += new System.EventHandler(this.btnPayRegisterP_Click);
             // 
             // btnPayRegisterD
@@ -907,13 +907,13 @@ namespace Zalmerex
             this.btnPayRegisterD.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnPayRegisterD.Location = new System.Drawing.Point(106, 22);
             this.btnPayRegisterD.Name = "btnPayRegisterD";
-            this.btnPayRegisterD.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNextControl;
+            this.btnPayRegisterD.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnPayRegisterD.Size = new System.Drawing.Size(102, 36);
             this.btnPayRegisterD.TabIndex = 1104;
             this.btnPayRegisterD.Text = "دریافت نقدی";
             this.btnPayRegisterD.TimeBlinker = 400;
             this.btnPayRegisterD.UseVisualStyleBackColor = true;
-            this.btnPayRegisterD.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Btn1;
+            this.btnPayRegisterD.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnPayRegisterD.Click += new System.EventHandler(this.btnPayRegisterD_Click);
             // 
             // btnChequeRegisterP
@@ -934,13 +934,13 @@ namespace Zalmerex
             this.btnChequeRegisterP.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnChequeRegisterP.Location = new System.Drawing.Point(6, 59);
             this.btnChequeRegisterP.Name = "btnChequeRegisterP";
-            this.btnChequeRegisterP.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNextControl;
+            this.btnChequeRegisterP.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnChequeRegisterP.Size = new System.Drawing.Size(99, 36);
             this.btnChequeRegisterP.TabIndex = 1105;
             this.btnChequeRegisterP.Text = "چک پرداختی";
             this.btnChequeRegisterP.TimeBlinker = 400;
             this.btnChequeRegisterP.UseVisualStyleBackColor = true;
-            this.btnChequeRegisterP.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Btn1;
+            this.btnChequeRegisterP.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnChequeRegisterP.Click += new System.EventHandler(this.btnChequeRegisterP_Click);
             // 
             // btnChequeRegisterD
@@ -961,13 +961,13 @@ namespace Zalmerex
             this.btnChequeRegisterD.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnChequeRegisterD.Location = new System.Drawing.Point(6, 22);
             this.btnChequeRegisterD.Name = "btnChequeRegisterD";
-            this.btnChequeRegisterD.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNextControl;
+            this.btnChequeRegisterD.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnChequeRegisterD.Size = new System.Drawing.Size(99, 36);
             this.btnChequeRegisterD.TabIndex = 1105;
             this.btnChequeRegisterD.Text = "چک دریافتی";
             this.btnChequeRegisterD.TimeBlinker = 400;
             this.btnChequeRegisterD.UseVisualStyleBackColor = true;
-            this.btnChequeRegisterD.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Btn1;
+            this.btnChequeRegisterD.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnChequeRegisterD.Click += new System.EventHandler(this.btnChequeRegisterD_Click);
             // 
             // labCodeKF
@@ -992,7 +992,7 @@ namespace Zalmerex
             this.labCodeKF.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labCodeKF.TimeBlinker = 400;
             this.labCodeKF.Visible = false;
-            this.labCodeKF.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleLableSearch;
+            this.labCodeKF.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // bndOrders
             // 
@@ -1017,13 +1017,13 @@ namespace Zalmerex
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(457, 679);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNextControl;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Size = new System.Drawing.Size(108, 36);
             this.btnCancel.TabIndex = 2;
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Btn1;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnRegister
@@ -1045,13 +1045,13 @@ namespace Zalmerex
             this.btnRegister.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRegister.Location = new System.Drawing.Point(577, 679);
             this.btnRegister.Name = "btnRegister";
-            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNextControl;
+            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRegister.Size = new System.Drawing.Size(108, 36);
             this.btnRegister.TabIndex = 1;
             this.btnRegister.Text = "ثبت ";
             this.btnRegister.TimeBlinker = 400;
             this.btnRegister.UseVisualStyleBackColor = true;
-            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Btn1;
+            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRegister.Click += new System.EventHandler(this.btnRegister_Click);
             // 
             // Browse_SaveOrders

@@ -633,7 +633,7 @@ private void InitializeComponent()
 	this.gp.Panel2.Controls.Add(this.dataGridView1);
 	this.gp.TabStop = false;
 	this.gp.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-	this.gp.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Fennotro8;
+	this.gp.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 	// 
 	// tvType
 	// 
@@ -643,7 +643,7 @@ private void InitializeComponent()
 	this.tvType.LeaveBackColor = System.Drawing.Color.White;
 	this.tvType.LeaveForeColor = System.Drawing.Color.Black;
 	this.tvType.Name = "tvType";
-	this.tvType.ZStyle = Zalmerex.UserControls.UCTreeView.TreeViewStyle.Fennotro8;
+	this.tvType.ZStyle = Zalmerex.UserControls.UCTreeView.TreeViewStyle.FennotroTheme;
 	this.tvType.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvType_AfterSelect);
 	// 
 	// lblSearch
@@ -662,7 +662,7 @@ private void InitializeComponent()
 	this.lblSearch.ReplcateDot = "/";
 	this.lblSearch.Tag = "";
 	this.lblSearch.TimeBlinker = 400;
-	this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+	this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 	// 
 	// dataGridView1
 	// 

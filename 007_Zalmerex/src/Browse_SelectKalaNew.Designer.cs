@@ -108,7 +108,7 @@ namespace Zalmerex
             this.gp.Panel2.Controls.Add(this.splitContainer2);
             this.gp.TabStop = false;
             this.gp.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gp.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Fennotro9Style;
+            this.gp.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // splitContainer1
             // 
@@ -212,10 +212,10 @@ namespace Zalmerex
             this.BtnShowPicInNewForm.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnShowPicInNewForm.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnShowPicInNewForm.Name = "BtnShowPicInNewForm";
-            this.BtnShowPicInNewForm.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Normal;
+            this.BtnShowPicInNewForm.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnShowPicInNewForm.TimeBlinker = 400;
             this.BtnShowPicInNewForm.UseVisualStyleBackColor = true;
-            this.BtnShowPicInNewForm.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fennotro9Style;
+            this.BtnShowPicInNewForm.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnShowPicInNewForm.Click += new System.EventHandler(this.BtnShowPicInNewForm_Click);
             // 
             // fennotro8ListView1
@@ -271,7 +271,7 @@ namespace Zalmerex
             this.laTedad.Name = "laTedad";
             this.laTedad.ReplcateDot = "/";
             this.laTedad.TimeBlinker = 400;
-            this.laTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.laTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labTedad
             // 
@@ -289,7 +289,7 @@ namespace Zalmerex
             this.labTedad.ReplcateDot = "/";
             this.labTedad.TimeBlinker = 400;
             this.labTedad.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.labTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.labTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laMojoudiBaste
             // 
@@ -306,7 +306,7 @@ namespace Zalmerex
             this.laMojoudiBaste.Name = "laMojoudiBaste";
             this.laMojoudiBaste.ReplcateDot = "/";
             this.laMojoudiBaste.TimeBlinker = 400;
-            this.laMojoudiBaste.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.laMojoudiBaste.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMojoudiBaste
             // 
@@ -324,7 +324,7 @@ namespace Zalmerex
             this.labMojoudiBaste.ReplcateDot = "/";
             this.labMojoudiBaste.TimeBlinker = 400;
             this.labMojoudiBaste.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.labMojoudiBaste.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.labMojoudiBaste.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laPrice_Kh
             // 
@@ -341,7 +341,7 @@ namespace Zalmerex
             this.laPrice_Kh.Name = "laPrice_Kh";
             this.laPrice_Kh.ReplcateDot = "/";
             this.laPrice_Kh.TimeBlinker = 400;
-            this.laPrice_Kh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.laPrice_Kh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labPrice_Kh
             // 
@@ -359,7 +359,7 @@ namespace Zalmerex
             this.labPrice_Kh.ReplcateDot = "/";
             this.labPrice_Kh.TimeBlinker = 400;
             this.labPrice_Kh.Type = Zalmerex.Utilities.ColumnFormat.Rial;
-            this.labPrice_Kh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Zalmerex0;
+            this.labPrice_Kh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // flowLayoutPanel4
             // 
@@ -383,7 +383,7 @@ namespace Zalmerex
             this.lblLastPriceChangeDateTimeTitle.Name = "lblLastPriceChangeDateTimeTitle";
             this.lblLastPriceChangeDateTimeTitle.ReplcateDot = "/";
             this.lblLastPriceChangeDateTimeTitle.TimeBlinker = 400;
-            this.lblLastPriceChangeDateTimeTitle.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.lblLastPriceChangeDateTimeTitle.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblLastPriceChangeDateTimeValue
             // 
@@ -400,7 +400,7 @@ namespace Zalmerex
             this.lblLastPriceChangeDateTimeValue.Name = "lblLastPriceChangeDateTimeValue";
             this.lblLastPriceChangeDateTimeValue.ReplcateDot = "/";
             this.lblLastPriceChangeDateTimeValue.TimeBlinker = 400;
-            this.lblLastPriceChangeDateTimeValue.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Zalmerex0;
+            this.lblLastPriceChangeDateTimeValue.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // flowLayoutPanel2
             // 
@@ -428,7 +428,7 @@ namespace Zalmerex
             this.laPrice_For.Name = "laPrice_For";
             this.laPrice_For.ReplcateDot = "/";
             this.laPrice_For.TimeBlinker = 400;
-            this.laPrice_For.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.laPrice_For.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labPrice_For
             // 
@@ -446,7 +446,7 @@ namespace Zalmerex
             this.labPrice_For.ReplcateDot = "/";
             this.labPrice_For.TimeBlinker = 400;
             this.labPrice_For.Type = Zalmerex.Utilities.ColumnFormat.Rial;
-            this.labPrice_For.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Zalmerex0;
+            this.labPrice_For.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laPrice_For2
             // 
@@ -463,7 +463,7 @@ namespace Zalmerex
             this.laPrice_For2.Name = "laPrice_For2";
             this.laPrice_For2.ReplcateDot = "/";
             this.laPrice_For2.TimeBlinker = 400;
-            this.laPrice_For2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.laPrice_For2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labPrice_For2
             // 
@@ -481,7 +481,7 @@ namespace Zalmerex
             this.labPrice_For2.ReplcateDot = "/";
             this.labPrice_For2.TimeBlinker = 400;
             this.labPrice_For2.Type = Zalmerex.Utilities.ColumnFormat.Rial;
-            this.labPrice_For2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Zalmerex0;
+            this.labPrice_For2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laConsumerPrice
             // 
@@ -498,7 +498,7 @@ namespace Zalmerex
             this.laConsumerPrice.Name = "laConsumerPrice";
             this.laConsumerPrice.ReplcateDot = "/";
             this.laConsumerPrice.TimeBlinker = 400;
-            this.laConsumerPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.laConsumerPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labConsumerPrice
             // 
@@ -516,7 +516,7 @@ namespace Zalmerex
             this.labConsumerPrice.ReplcateDot = "/";
             this.labConsumerPrice.TimeBlinker = 400;
             this.labConsumerPrice.Type = Zalmerex.Utilities.ColumnFormat.Rial;
-            this.labConsumerPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Zalmerex0;
+            this.labConsumerPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSearch
             // 
@@ -534,7 +534,7 @@ namespace Zalmerex
             this.lblSearch.ReplcateDot = "/";
             this.lblSearch.Tag = "";
             this.lblSearch.TimeBlinker = 400;
-            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Zalmerex00;
+            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // flowLayoutPanel1
             // 
@@ -566,7 +566,7 @@ namespace Zalmerex
             this.laTedadAnbar.Name = "laTedadAnbar";
             this.laTedadAnbar.ReplcateDot = "/";
             this.laTedadAnbar.TimeBlinker = 400;
-            this.laTedadAnbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.laTedadAnbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labTedadAnbar
             // 
@@ -583,7 +583,7 @@ namespace Zalmerex
             this.labTedadAnbar.Name = "labTedadAnbar";
             this.labTedadAnbar.ReplcateDot = "/";
             this.labTedadAnbar.TimeBlinker = 400;
-            this.labTedadAnbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.labTedadAnbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laLastPrice
             // 
@@ -600,7 +600,7 @@ namespace Zalmerex
             this.laLastPrice.Name = "laLastPrice";
             this.laLastPrice.ReplcateDot = "/";
             this.laLastPrice.TimeBlinker = 400;
-            this.laLastPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.laLastPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labLastPrice
             // 
@@ -618,7 +618,7 @@ namespace Zalmerex
             this.labLastPrice.ReplcateDot = "/";
             this.labLastPrice.TimeBlinker = 400;
             this.labLastPrice.Type = Zalmerex.Utilities.ColumnFormat.Rial;
-            this.labLastPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.labLastPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laLastDate
             // 
@@ -635,7 +635,7 @@ namespace Zalmerex
             this.laLastDate.Name = "laLastDate";
             this.laLastDate.ReplcateDot = "/";
             this.laLastDate.TimeBlinker = 400;
-            this.laLastDate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.laLastDate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labLastDate
             // 
@@ -652,7 +652,7 @@ namespace Zalmerex
             this.labLastDate.Name = "labLastDate";
             this.labLastDate.ReplcateDot = "/";
             this.labLastDate.TimeBlinker = 400;
-            this.labLastDate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.labLastDate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laVahedKala
             // 
@@ -669,7 +669,7 @@ namespace Zalmerex
             this.laVahedKala.Name = "laVahedKala";
             this.laVahedKala.ReplcateDot = "/";
             this.laVahedKala.TimeBlinker = 400;
-            this.laVahedKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.laVahedKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labVahedKala
             // 
@@ -686,7 +686,7 @@ namespace Zalmerex
             this.labVahedKala.Name = "labVahedKala";
             this.labVahedKala.ReplcateDot = "/";
             this.labVahedKala.TimeBlinker = 400;
-            this.labVahedKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.labVahedKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laInBaste
             // 
@@ -703,7 +703,7 @@ namespace Zalmerex
             this.laInBaste.Name = "laInBaste";
             this.laInBaste.ReplcateDot = "/";
             this.laInBaste.TimeBlinker = 400;
-            this.laInBaste.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.laInBaste.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labInBaste
             // 
@@ -721,7 +721,7 @@ namespace Zalmerex
             this.labInBaste.ReplcateDot = "/";
             this.labInBaste.TimeBlinker = 400;
             this.labInBaste.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.labInBaste.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro9Style;
+            this.labInBaste.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // newFennotro8DataGridView1
             // 

@@ -606,7 +606,7 @@ namespace Zalmerex
             this.lblSearch.ReplcateDot = "/";
             this.lblSearch.Tag = "";
             this.lblSearch.TimeBlinker = 400;
-            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8BubbleBar1
             // 

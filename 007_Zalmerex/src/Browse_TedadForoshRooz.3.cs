@@ -200,7 +200,7 @@ namespace Zalmerex
             this.lab_search.TabIndex = 1013;
             this.lab_search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_search.TimeBlinker = 400;
-            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8FilterStyle;
+            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dgvTedadForoshRooz
             // 
@@ -341,7 +341,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "...";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Fennotro8Style;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // fennotro8TableLayoutPanel1
             // 
@@ -477,7 +477,7 @@ namespace Zalmerex
             this.la1.Text = "1";
             this.la1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la1.TimeBlinker = 400;
-            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la2
             // 
@@ -501,7 +501,7 @@ namespace Zalmerex
             this.la2.Text = "2";
             this.la2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la2.TimeBlinker = 400;
-            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la3
             // 
@@ -525,7 +525,7 @@ namespace Zalmerex
             this.la3.Text = "3";
             this.la3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la3.TimeBlinker = 400;
-            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la4
             // 
@@ -549,7 +549,7 @@ namespace Zalmerex
             this.la4.Text = "4";
             this.la4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la4.TimeBlinker = 400;
-            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la5
             // 
@@ -573,7 +573,7 @@ namespace Zalmerex
             this.la5.Text = "5";
             this.la5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la5.TimeBlinker = 400;
-            this.la5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la6
             // 
@@ -597,7 +597,7 @@ namespace Zalmerex
             this.la6.Text = "6";
             this.la6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la6.TimeBlinker = 400;
-            this.la6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la7
             // 
@@ -621,7 +621,7 @@ namespace Zalmerex
             this.la7.Text = "7";
             this.la7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la7.TimeBlinker = 400;
-            this.la7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la8
             // 
@@ -645,7 +645,7 @@ namespace Zalmerex
             this.la8.Text = "8";
             this.la8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la8.TimeBlinker = 400;
-            this.la8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la9
             // 
@@ -669,7 +669,7 @@ namespace Zalmerex
             this.la9.Text = "9";
             this.la9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la9.TimeBlinker = 400;
-            this.la9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la10
             // 
@@ -693,7 +693,7 @@ namespace Zalmerex
             this.la10.Text = "10";
             this.la10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la10.TimeBlinker = 400;
-            this.la10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la11
             // 
@@ -717,7 +717,7 @@ namespace Zalmerex
             this.la11.Text = "11";
             this.la11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la11.TimeBlinker = 400;
-            this.la11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la12
             // 
@@ -741,7 +741,7 @@ namespace Zalmerex
             this.la12.Text = "12";
             this.la12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la12.TimeBlinker = 400;
-            this.la12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab1
             // 
@@ -767,7 +767,7 @@ namespace Zalmerex
             this.lab1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab1.TimeBlinker = 400;
             this.lab1.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab2
             // 
@@ -793,7 +793,7 @@ namespace Zalmerex
             this.lab2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab2.TimeBlinker = 400;
             this.lab2.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab3
             // 
@@ -819,7 +819,7 @@ namespace Zalmerex
             this.lab3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab3.TimeBlinker = 400;
             this.lab3.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab4
             // 
@@ -845,7 +845,7 @@ namespace Zalmerex
             this.lab4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab4.TimeBlinker = 400;
             this.lab4.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab5
             // 
@@ -871,7 +871,7 @@ namespace Zalmerex
             this.lab5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab5.TimeBlinker = 400;
             this.lab5.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab6
             // 
@@ -897,7 +897,7 @@ namespace Zalmerex
             this.lab6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab6.TimeBlinker = 400;
             this.lab6.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab7
             // 
@@ -923,7 +923,7 @@ namespace Zalmerex
             this.lab7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab7.TimeBlinker = 400;
             this.lab7.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab8
             // 
@@ -949,7 +949,7 @@ namespace Zalmerex
             this.lab8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab8.TimeBlinker = 400;
             this.lab8.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab9
             // 
@@ -975,7 +975,7 @@ namespace Zalmerex
             this.lab9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab9.TimeBlinker = 400;
             this.lab9.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab10
             // 
@@ -1001,7 +1001,7 @@ namespace Zalmerex
             this.lab10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab10.TimeBlinker = 400;
             this.lab10.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab11
             // 
@@ -1027,7 +1027,7 @@ namespace Zalmerex
             this.lab11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab11.TimeBlinker = 400;
             this.lab11.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab12
             // 
@@ -1053,7 +1053,7 @@ namespace Zalmerex
             this.lab12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab12.TimeBlinker = 400;
             this.lab12.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la13
             // 
@@ -1077,7 +1077,7 @@ namespace Zalmerex
             this.la13.Text = "13";
             this.la13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la13.TimeBlinker = 400;
-            this.la13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la14
             // 
@@ -1101,7 +1101,7 @@ namespace Zalmerex
             this.la14.Text = "14";
             this.la14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la14.TimeBlinker = 400;
-            this.la14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la15
             // 
@@ -1125,7 +1125,7 @@ namespace Zalmerex
             this.la15.Text = "15";
             this.la15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la15.TimeBlinker = 400;
-            this.la15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la16
             // 
@@ -1149,7 +1149,7 @@ namespace Zalmerex
             this.la16.Text = "16";
             this.la16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la16.TimeBlinker = 400;
-            this.la16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la17
             // 
@@ -1173,7 +1173,7 @@ namespace Zalmerex
             this.la17.Text = "17";
             this.la17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la17.TimeBlinker = 400;
-            this.la17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la18
             // 
@@ -1197,7 +1197,7 @@ namespace Zalmerex
             this.la18.Text = "18";
             this.la18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la18.TimeBlinker = 400;
-            this.la18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la19
             // 
@@ -1221,7 +1221,7 @@ namespace Zalmerex
             this.la19.Text = "19";
             this.la19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la19.TimeBlinker = 400;
-            this.la19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la20
             // 
@@ -1245,7 +1245,7 @@ namespace Zalmerex
             this.la20.Text = "20";
             this.la20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la20.TimeBlinker = 400;
-            this.la20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la21
             // 
@@ -1269,7 +1269,7 @@ namespace Zalmerex
             this.la21.Text = "21";
             this.la21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la21.TimeBlinker = 400;
-            this.la21.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la21.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la22
             // 
@@ -1293,7 +1293,7 @@ namespace Zalmerex
             this.la22.Text = "22";
             this.la22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la22.TimeBlinker = 400;
-            this.la22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la23
             // 
@@ -1317,7 +1317,7 @@ namespace Zalmerex
             this.la23.Text = "23";
             this.la23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la23.TimeBlinker = 400;
-            this.la23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la24
             // 
@@ -1341,7 +1341,7 @@ namespace Zalmerex
             this.la24.Text = "24";
             this.la24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la24.TimeBlinker = 400;
-            this.la24.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la24.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la25
             // 
@@ -1365,7 +1365,7 @@ namespace Zalmerex
             this.la25.Text = "25";
             this.la25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la25.TimeBlinker = 400;
-            this.la25.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la25.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la26
             // 
@@ -1389,7 +1389,7 @@ namespace Zalmerex
             this.la26.Text = "26";
             this.la26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la26.TimeBlinker = 400;
-            this.la26.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la26.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la27
             // 
@@ -1413,7 +1413,7 @@ namespace Zalmerex
             this.la27.Text = "27";
             this.la27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la27.TimeBlinker = 400;
-            this.la27.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la27.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la28
             // 
@@ -1437,7 +1437,7 @@ namespace Zalmerex
             this.la28.Text = "28";
             this.la28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la28.TimeBlinker = 400;
-            this.la28.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la28.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la29
             // 
@@ -1461,7 +1461,7 @@ namespace Zalmerex
             this.la29.Text = "29";
             this.la29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la29.TimeBlinker = 400;
-            this.la29.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la29.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la30
             // 
@@ -1485,7 +1485,7 @@ namespace Zalmerex
             this.la30.Text = "30";
             this.la30.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la30.TimeBlinker = 400;
-            this.la30.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la30.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la31
             // 
@@ -1509,7 +1509,7 @@ namespace Zalmerex
             this.la31.Text = "31";
             this.la31.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la31.TimeBlinker = 400;
-            this.la31.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StaticTableCell;
+            this.la31.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab13
             // 
@@ -1535,7 +1535,7 @@ namespace Zalmerex
             this.lab13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab13.TimeBlinker = 400;
             this.lab13.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab14
             // 
@@ -1561,7 +1561,7 @@ namespace Zalmerex
             this.lab14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab14.TimeBlinker = 400;
             this.lab14.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab15
             // 
@@ -1587,7 +1587,7 @@ namespace Zalmerex
             this.lab15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab15.TimeBlinker = 400;
             this.lab15.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab16
             // 
@@ -1613,7 +1613,7 @@ namespace Zalmerex
             this.lab16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab16.TimeBlinker = 400;
             this.lab16.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab17
             // 
@@ -1639,7 +1639,7 @@ namespace Zalmerex
             this.lab17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab17.TimeBlinker = 400;
             this.lab17.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab18
             // 
@@ -1665,7 +1665,7 @@ namespace Zalmerex
             this.lab18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab18.TimeBlinker = 400;
             this.lab18.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab19
             // 
@@ -1691,7 +1691,7 @@ namespace Zalmerex
             this.lab19.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab19.TimeBlinker = 400;
             this.lab19.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab20
             // 
@@ -1717,7 +1717,7 @@ namespace Zalmerex
             this.lab20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab20.TimeBlinker = 400;
             this.lab20.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab21
             // 
@@ -1743,7 +1743,7 @@ namespace Zalmerex
             this.lab21.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab21.TimeBlinker = 400;
             this.lab21.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab21.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab21.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab22
             // 
@@ -1769,7 +1769,7 @@ namespace Zalmerex
             this.lab22.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab22.TimeBlinker = 400;
             this.lab22.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab23
             // 
@@ -1795,7 +1795,7 @@ namespace Zalmerex
             this.lab23.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab23.TimeBlinker = 400;
             this.lab23.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab24
             // 
@@ -1821,7 +1821,7 @@ namespace Zalmerex
             this.lab24.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab24.TimeBlinker = 400;
             this.lab24.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab24.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab24.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab25
             // 
@@ -1847,7 +1847,7 @@ namespace Zalmerex
             this.lab25.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab25.TimeBlinker = 400;
             this.lab25.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab25.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab25.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab26
             // 
@@ -1873,7 +1873,7 @@ namespace Zalmerex
             this.lab26.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab26.TimeBlinker = 400;
             this.lab26.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab26.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab26.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab27
             // 
@@ -1899,7 +1899,7 @@ namespace Zalmerex
             this.lab27.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab27.TimeBlinker = 400;
             this.lab27.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab27.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab27.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab28
             // 
@@ -1925,7 +1925,7 @@ namespace Zalmerex
             this.lab28.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab28.TimeBlinker = 400;
             this.lab28.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab28.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab28.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab29
             // 
@@ -1951,7 +1951,7 @@ namespace Zalmerex
             this.lab29.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab29.TimeBlinker = 400;
             this.lab29.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab29.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab29.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab30
             // 
@@ -1977,7 +1977,7 @@ namespace Zalmerex
             this.lab30.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab30.TimeBlinker = 400;
             this.lab30.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab30.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab30.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab31
             // 
@@ -2003,7 +2003,7 @@ namespace Zalmerex
             this.lab31.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab31.TimeBlinker = 400;
             this.lab31.Type = Zalmerex.Utilities.ColumnFormat.Numbers;
-            this.lab31.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8ContentBox;
+            this.lab31.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Browse_TedadForoshRooz
             // 

@@ -94,7 +94,7 @@ namespace Zalmerex
             this.labNameLevel3.Text = "...";
             this.labNameLevel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameLevel3.TimeBlinker = 400;
-            this.labNameLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ReadOnly3;
+            this.labNameLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labLevel3
             // 
@@ -118,7 +118,7 @@ namespace Zalmerex
             this.labLevel3.Text = "......";
             this.labLevel3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labLevel3.TimeBlinker = 400;
-            this.labLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ReadOnly;
+            this.labLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameLevel2
             // 
@@ -142,7 +142,7 @@ namespace Zalmerex
             this.labNameLevel2.Text = "...";
             this.labNameLevel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameLevel2.TimeBlinker = 400;
-            this.labNameLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ReadOnly3;
+            this.labNameLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labLevel1
             // 
@@ -166,7 +166,7 @@ namespace Zalmerex
             this.labLevel1.Text = "......";
             this.labLevel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labLevel1.TimeBlinker = 400;
-            this.labLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ReadOnly;
+            this.labLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameLevel1
             // 
@@ -190,7 +190,7 @@ namespace Zalmerex
             this.labNameLevel1.Text = "...";
             this.labNameLevel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameLevel1.TimeBlinker = 400;
-            this.labNameLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ReadOnly3;
+            this.labNameLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtLevel2
             // 
@@ -213,7 +213,7 @@ namespace Zalmerex
             this.txtLevel2.TabIndex = 1;
             this.txtLevel2.Tag = "";
             this.txtLevel2.TimeBlinker = 400;
-            this.txtLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.txtLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labLevel2
             // 
@@ -237,7 +237,7 @@ namespace Zalmerex
             this.labLevel2.Text = "......";
             this.labLevel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labLevel2.TimeBlinker = 400;
-            this.labLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ReadOnly;
+            this.labLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtLevel1
             // 
@@ -260,7 +260,7 @@ namespace Zalmerex
             this.txtLevel1.TabIndex = 0;
             this.txtLevel1.Tag = "";
             this.txtLevel1.TimeBlinker = 400;
-            this.txtLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.txtLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtLevel3
             // 
@@ -283,7 +283,7 @@ namespace Zalmerex
             this.txtLevel3.TabIndex = 2;
             this.txtLevel3.Tag = "";
             this.txtLevel3.TimeBlinker = 400;
-            this.txtLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.txtLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Fennotro8ShowLevelAfloat
             // 

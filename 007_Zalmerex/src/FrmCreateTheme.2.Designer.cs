@@ -26,7 +26,7 @@ namespace Zalmerex {
             this.fennotro8Label64.TabIndex = 71;
             this.fennotro8Label64.Text = "رنگ زمینه سطر غیر فعال:";
             this.fennotro8Label64.TimeBlinker = 400;
-            this.fennotro8Label64.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._8_standard_white;
+            this.fennotro8Label64.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtFactorDeActiveRowForeColor
             // 
@@ -46,12 +46,12 @@ namespace Zalmerex {
             this.txtFactorDeActiveRowForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtFactorDeActiveRowForeColor.Location = new System.Drawing.Point(544, 76);
             this.txtFactorDeActiveRowForeColor.Name = "txtFactorDeActiveRowForeColor";
-            this.txtFactorDeActiveRowForeColor.NextBeahvior = UCButton.EnNextBeahvior.Next_Control;
+            this.txtFactorDeActiveRowForeColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtFactorDeActiveRowForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtFactorDeActiveRowForeColor.TabIndex = 70;
             this.txtFactorDeActiveRowForeColor.TimeBlinker = 400;
             this.txtFactorDeActiveRowForeColor.UseVisualStyleBackColor = true;
-            this.txtFactorDeActiveRowForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle._6_Strong;
+            this.txtFactorDeActiveRowForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtFactorDeActiveRowForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtFactorDeActiveRowForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtFactorDeActiveRowForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -73,7 +73,7 @@ namespace Zalmerex {
             this.fennotro8Label65.TabIndex = 69;
             this.fennotro8Label65.Text = "رنگ قلم سطر غیر فعال:";
             this.fennotro8Label65.TimeBlinker = 400;
-            this.fennotro8Label65.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._8_standard_white;
+            this.fennotro8Label65.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtFactorActiveRowBackColor
             // 
@@ -93,12 +93,12 @@ namespace Zalmerex {
             this.txtFactorActiveRowBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtFactorActiveRowBackColor.Location = new System.Drawing.Point(181, 24);
             this.txtFactorActiveRowBackColor.Name = "txtFactorActiveRowBackColor";
-            this.txtFactorActiveRowBackColor.NextBeahvior = UCButton.EnNextBeahvior.Next_Control;
+            this.txtFactorActiveRowBackColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtFactorActiveRowBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtFactorActiveRowBackColor.TabIndex = 68;
             this.txtFactorActiveRowBackColor.TimeBlinker = 400;
             this.txtFactorActiveRowBackColor.UseVisualStyleBackColor = true;
-            this.txtFactorActiveRowBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle._6_Strong;
+            this.txtFactorActiveRowBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtFactorActiveRowBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtFactorActiveRowBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtFactorActiveRowBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -120,7 +120,7 @@ namespace Zalmerex {
             this.fennotro8Label62.TabIndex = 67;
             this.fennotro8Label62.Text = "رنگ زمینه سطر فعال:";
             this.fennotro8Label62.TimeBlinker = 400;
-            this.fennotro8Label62.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._8_standard_white;
+            this.fennotro8Label62.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtFactorActiveRowForeColor
             // 
@@ -140,12 +140,12 @@ namespace Zalmerex {
             this.txtFactorActiveRowForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtFactorActiveRowForeColor.Location = new System.Drawing.Point(544, 24);
             this.txtFactorActiveRowForeColor.Name = "txtFactorActiveRowForeColor";
-            this.txtFactorActiveRowForeColor.NextBeahvior = UCButton.EnNextBeahvior.Next_Control;
+            this.txtFactorActiveRowForeColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtFactorActiveRowForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtFactorActiveRowForeColor.TabIndex = 66;
             this.txtFactorActiveRowForeColor.TimeBlinker = 400;
             this.txtFactorActiveRowForeColor.UseVisualStyleBackColor = true;
-            this.txtFactorActiveRowForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle._6_Strong;
+            this.txtFactorActiveRowForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtFactorActiveRowForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtFactorActiveRowForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtFactorActiveRowForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -167,7 +167,7 @@ namespace Zalmerex {
             this.fennotro8Label63.TabIndex = 65;
             this.fennotro8Label63.Text = "رنگ قلم سطر فعال:";
             this.fennotro8Label63.TimeBlinker = 400;
-            this.fennotro8Label63.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._8_standard_white;
+            this.fennotro8Label63.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tabPage2
             // 
@@ -262,12 +262,12 @@ namespace Zalmerex {
             this.txtSanCurRadifForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanCurRadifForeColor.Location = new System.Drawing.Point(466, 52);
             this.txtSanCurRadifForeColor.Name = "txtSanCurRadifForeColor";
-            this.txtSanCurRadifForeColor.NextBeahvior = UCButton.EnNextBeahvior.Next_Control;
+            this.txtSanCurRadifForeColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanCurRadifForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanCurRadifForeColor.TabIndex = 132;
             this.txtSanCurRadifForeColor.TimeBlinker = 400;
             this.txtSanCurRadifForeColor.UseVisualStyleBackColor = true;
-            this.txtSanCurRadifForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle._6_Strong;
+            this.txtSanCurRadifForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanCurRadifForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanCurRadifForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanCurRadifForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -289,7 +289,7 @@ namespace Zalmerex {
             this.fennotro8Label103.TabIndex = 131;
             this.fennotro8Label103.Text = "رنگ قلم شماره ردیف:";
             this.fennotro8Label103.TimeBlinker = 400;
-            this.fennotro8Label103.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._8_standard_white;
+            this.fennotro8Label103.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanCurRadifBackColor
             // 
@@ -309,12 +309,12 @@ namespace Zalmerex {
             this.txtSanCurRadifBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanCurRadifBackColor.Location = new System.Drawing.Point(215, 52);
             this.txtSanCurRadifBackColor.Name = "txtSanCurRadifBackColor";
-            this.txtSanCurRadifBackColor.NextBeahvior = UCButton.EnNextBeahvior.Next_Control;
+            this.txtSanCurRadifBackColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanCurRadifBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanCurRadifBackColor.TabIndex = 130;
             this.txtSanCurRadifBackColor.TimeBlinker = 400;
             this.txtSanCurRadifBackColor.UseVisualStyleBackColor = true;
-            this.txtSanCurRadifBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle._6_Strong;
+            this.txtSanCurRadifBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanCurRadifBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanCurRadifBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanCurRadifBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -336,7 +336,7 @@ namespace Zalmerex {
             this.fennotro8Label102.TabIndex = 129;
             this.fennotro8Label102.Text = "رنگ زمینه شماره ردیف:";
             this.fennotro8Label102.TimeBlinker = 400;
-            this.fennotro8Label102.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._8_standard_white;
+            this.fennotro8Label102.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanMandeForeColor
             // 
@@ -356,12 +356,12 @@ namespace Zalmerex {
             this.txtSanMandeForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanMandeForeColor.Location = new System.Drawing.Point(673, 52);
             this.txtSanMandeForeColor.Name = "txtSanMandeForeColor";
-            this.txtSanMandeForeColor.NextBeahvior = UCButton.EnNextBeahvior.Next_Control;
+            this.txtSanMandeForeColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanMandeForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanMandeForeColor.TabIndex = 128;
             this.txtSanMandeForeColor.TimeBlinker = 400;
             this.txtSanMandeForeColor.UseVisualStyleBackColor = true;
-            this.txtSanMandeForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle._6_Strong;
+            this.txtSanMandeForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanMandeForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanMandeForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanMandeForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -383,7 +383,7 @@ namespace Zalmerex {
             this.fennotro8Label101.TabIndex = 127;
             this.fennotro8Label101.Text = "رنگ قلم مانده سطر جاری";
             this.fennotro8Label101.TimeBlinker = 400;
-            this.fennotro8Label101.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._8_standard_white;
+            this.fennotro8Label101.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanActiveBackColor
             // 
@@ -403,12 +403,12 @@ namespace Zalmerex {
             this.txtSanActiveBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanActiveBackColor.Location = new System.Drawing.Point(215, 140);
             this.txtSanActiveBackColor.Name = "txtSanActiveBackColor";
-            this.txtSanActiveBackColor.NextBeahvior = UCButton.EnNextBeahvior.Next_Control;
+            this.txtSanActiveBackColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanActiveBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanActiveBackColor.TabIndex = 126;
             this.txtSanActiveBackColor.TimeBlinker = 400;
             this.txtSanActiveBackColor.UseVisualStyleBackColor = true;
-            this.txtSanActiveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle._6_Strong;
+            this.txtSanActiveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanActiveBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanActiveBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanActiveBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -430,7 +430,7 @@ namespace Zalmerex {
             this.fennotro8Label100.TabIndex = 125;
             this.fennotro8Label100.Text = "رنگ زمینه جعبه متن های فعال:";
             this.fennotro8Label100.TimeBlinker = 400;
-            this.fennotro8Label100.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._8_standard_white;
+            this.fennotro8Label100.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanActiveRowBackColor
             // 
@@ -450,12 +450,12 @@ namespace Zalmerex {
             this.txtSanActiveRowBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanActiveRowBackColor.Location = new System.Drawing.Point(12, 272);
             this.txtSanActiveRowBackColor.Name = "txtSanActiveRowBackColor";
-            this.txtSanActiveRowBackColor.NextBeahvior = UCButton.EnNextBeahvior.Next_Control;
+            this.txtSanActiveRowBackColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanActiveRowBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanActiveRowBackColor.TabIndex = 124;
             this.txtSanActiveRowBackColor.TimeBlinker = 400;
             this.txtSanActiveRowBackColor.UseVisualStyleBackColor = true;
-            this.txtSanActiveRowBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle._6_Strong;
+            this.txtSanActiveRowBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanActiveRowBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanActiveRowBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanActiveRowBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -477,7 +477,7 @@ namespace Zalmerex {
             this.fennotro8Label99.TabIndex = 123;
             this.fennotro8Label99.Text = "رنگ زمینه سطر جاری:";
             this.fennotro8Label99.TimeBlinker = 400;
-            this.fennotro8Label99.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._8_standard_white;
+            this.fennotro8Label99.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanAghsatBackColor
             // 
@@ -497,12 +497,12 @@ namespace Zalmerex {
             this.txtSanAghsatBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanAghsatBackColor.Location = new System.Drawing.Point(12, 228);
             this.txtSanAghsatBackColor.Name = "txtSanAghsatBackColor";
-            this.txtSanAghsatBackColor.NextBeahvior = UCButton.EnNextBeahvior.Next_Control;
+            this.txtSanAghsatBackColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanAghsatBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanAghsatBackColor.TabIndex = 122;
             this.txtSanAghsatBackColor.TimeBlinker = 400;
             this.txtSanAghsatBackColor.UseVisualStyleBackColor = true;
-            this.txtSanAghsatBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle._6_Strong;
+            this.txtSanAghsatBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanAghsatBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanAghsatBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanAghsatBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -524,7 +524,7 @@ namespace Zalmerex {
             this.fennotro8Label98.TabIndex = 121;
             this.fennotro8Label98.Text = "رنگ زمینه اقساط:";
             this.fennotro8Label98.TimeBlinker = 400;
-            this.fennotro8Label98.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._8_standard_white;
+            this.fennotro8Label98.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanAghsatForeColor
             // 
@@ -544,12 +544,12 @@ namespace Zalmerex {
             this.txtSanAghsatForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanAghsatForeColor.Location = new System.Drawing.Point(215, 228);
             this.txtSanAghsatForeColor.Name = "txtSanAghsatForeColor";
-            this.txtSanAghsatForeColor.NextBeahvior = UCButton.EnNextBeahvior.Next_Control;
+            this.txtSanAghsatForeColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanAghsatForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanAghsatForeColor.TabIndex = 120;
             this.txtSanAghsatForeColor.TimeBlinker = 400;
             this.txtSanAghsatForeColor.UseVisualStyleBackColor = true;
-            this.txtSanAghsatForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle._6_Strong;
+            this.txtSanAghsatForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanAghsatForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanAghsatForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanAghsatForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -571,7 +571,7 @@ namespace Zalmerex {
             this.fennotro8Label97.TabIndex = 119;
             this.fennotro8Label97.Text = "رنگ قلم اقساط:";
             this.fennotro8Label97.TimeBlinker = 400;
-            this.fennotro8Label97.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._8_standard_white;
+            this.fennotro8Label97.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanFoter2BackColor
             // 
@@ -591,12 +591,12 @@ namespace Zalmerex {
             this.txtSanFoter2BackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanFoter2BackColor.Location = new System.Drawing.Point(215, 272);
             this.txtSanFoter2BackColor.Name = "txtSanFoter2BackColor";
-            this.txtSanFoter2BackColor.NextBeahvior = UCButton.EnNextBeahvior.Next_Control;
+            this.txtSanFoter2BackColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanFoter2BackColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanFoter2BackColor.TabIndex = 118;
             this.txtSanFoter2BackColor.TimeBlinker = 400;
             this.txtSanFoter2BackColor.UseVisualStyleBackColor = true;
-            this.txtSanFoter2BackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle._6_Strong;
+            this.txtSanFoter2BackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanFoter2BackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanFoter2BackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanFoter2BackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -618,7 +618,7 @@ namespace Zalmerex {
             this.fennotro8Label96.TabIndex = 117;
             this.fennotro8Label96.Text = "رنگ زمینه فوتر 2:";
             this.fennotro8Label96.TimeBlinker = 400;
-            this.fennotro8Label96.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._8_standard_white;
+            this.fennotro8Label96.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanFoterValueForeColor
             // 
@@ -638,12 +638,12 @@ namespace Zalmerex {
             this.txtSanFoterValueForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanFoterValueForeColor.Location = new System.Drawing.Point(466, 272);
             this.txtSanFoterValueForeColor.Name = "txtSanFoterValueForeColor";
-            this.txtSanFoterValueForeColor.NextBeahvior = UCButton.EnNextBeahvior.Next_Control;
+            this.txtSanFoterValueForeColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanFoterValueForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanFoterValueForeColor.TabIndex = 116;
             this.txtSanFoterValueForeColor.TimeBlinker = 400;
             this.txtSanFoterValueForeColor.UseVisualStyleBackColor = true;
-            this.txtSanFoterValueForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle._6_Strong;
+            this.txtSanFoterValueForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanFoterValueForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanFoterValueForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanFoterValueForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -665,7 +665,7 @@ namespace Zalmerex {
             this.fennotro8Label94.TabIndex = 115;
             this.fennotro8Label94.Text = "رنگ قلم مقادیر فوتر 2:";
             this.fennotro8Label94.TimeBlinker = 400;
-            this.fennotro8Label94.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._8_standard_white;
+            this.fennotro8Label94.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanFoterTitleForeColor
             // 
@@ -685,12 +685,12 @@ namespace Zalmerex {
             this.txtSanFoterTitleForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanFoterTitleForeColor.Location = new System.Drawing.Point(673, 272);
             this.txtSanFoterTitleForeColor.Name = "txtSanFoterTitleForeColor";
-            this.txtSanFoterTitleForeColor.NextBeahvior = UCButton.EnNextBeahvior.Next_Control;
+            this.txtSanFoterTitleForeColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanFoterTitleForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanFoterTitleForeColor.TabIndex = 114;
             this.txtSanFoterTitleForeColor.TimeBlinker = 400;
             this.txtSanFoterTitleForeColor.UseVisualStyleBackColor = true;
-            this.txtSanFoterTitleForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle._6_Strong;
+            this.txtSanFoterTitleForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanFoterTitleForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanFoterTitleForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanFoterTitleForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -712,7 +712,7 @@ namespace Zalmerex {
             this.fennotro8Label95.TabIndex = 113;
             this.fennotro8Label95.Text = "رنگ قلم عناوین فوتر 2:";
             this.fennotro8Label95.TimeBlinker = 400;
-            this.fennotro8Label95.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._8_standard_white;
+            this.fennotro8Label95.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanSharhChekBackColor
             // 

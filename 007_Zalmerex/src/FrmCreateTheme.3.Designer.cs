@@ -6,12 +6,12 @@ namespace Zalmerex
     {
         private void InitializeComponentPart7()
         {
-            this.txtButtonBackColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtButtonBackColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtButtonBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtButtonBackColor.TabIndex = 60;
             this.txtButtonBackColor.TimeBlinker = 400;
             this.txtButtonBackColor.UseVisualStyleBackColor = true;
-            this.txtButtonBackColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtButtonBackColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtButtonBackColor.MouseDoubleClick += txtColorSet;
             this.txtButtonBackColor.Click += Color_Click;
             this.txtButtonBackColor.KeyDown += txtColorSet;
@@ -33,7 +33,7 @@ namespace Zalmerex
             this.fennotro8Label49.TabIndex = 59;
             this.fennotro8Label49.Text = "رنگ زمینه:";
             this.fennotro8Label49.TimeBlinker = 400;
-            this.fennotro8Label49.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label49.ZStyle = UCLabel.LabelStyle.General;
             // 
             // txtButtonForeColor
             // 
@@ -53,12 +53,12 @@ namespace Zalmerex
             this.txtButtonForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtButtonForeColor.Location = new System.Drawing.Point(695, 37);
             this.txtButtonForeColor.Name = "txtButtonForeColor";
-            this.txtButtonForeColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtButtonForeColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtButtonForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtButtonForeColor.TabIndex = 58;
             this.txtButtonForeColor.TimeBlinker = 400;
             this.txtButtonForeColor.UseVisualStyleBackColor = false;
-            this.txtButtonForeColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtButtonForeColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtButtonForeColor.MouseDoubleClick += txtColorSet;
             this.txtButtonForeColor.Click += Color_Click;
             this.txtButtonForeColor.KeyDown += txtColorSet;
@@ -80,7 +80,7 @@ namespace Zalmerex
             this.fennotro8Label50.TabIndex = 57;
             this.fennotro8Label50.Text = "رنگ قلم:";
             this.fennotro8Label50.TimeBlinker = 400;
-            this.fennotro8Label50.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label50.ZStyle = UCLabel.LabelStyle.General;
             this.tabPage10.Controls.Add(this.txtChekBoxLeaveBackColor);
             this.tabPage10.Controls.Add(this.fennotro8Label9);
             this.tabPage10.Controls.Add(this.txtChekBoxLeaveForColor);
@@ -118,12 +118,12 @@ namespace Zalmerex
             this.txtChekBoxLeaveBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtChekBoxLeaveBackColor.Location = new System.Drawing.Point(494, 88);
             this.txtChekBoxLeaveBackColor.Name = "txtChekBoxLeaveBackColor";
-            this.txtChekBoxLeaveBackColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtChekBoxLeaveBackColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtChekBoxLeaveBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtChekBoxLeaveBackColor.TabIndex = 20;
             this.txtChekBoxLeaveBackColor.TimeBlinker = 400;
             this.txtChekBoxLeaveBackColor.UseVisualStyleBackColor = true;
-            this.txtChekBoxLeaveBackColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtChekBoxLeaveBackColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtChekBoxLeaveBackColor.MouseDoubleClick += txtColorSet;
             this.txtChekBoxLeaveBackColor.Click += Color_Click;
             this.txtChekBoxLeaveBackColor.KeyDown += txtColorSet;
@@ -145,7 +145,7 @@ namespace Zalmerex
             this.fennotro8Label9.TabIndex = 19;
             this.fennotro8Label9.Text = "رنگ زمینه غیر فعال:";
             this.fennotro8Label9.TimeBlinker = 400;
-            this.fennotro8Label9.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label9.ZStyle = UCLabel.LabelStyle.General;
             // 
             // txtChekBoxLeaveForColor
             // 
@@ -165,12 +165,12 @@ namespace Zalmerex
             this.txtChekBoxLeaveForColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtChekBoxLeaveForColor.Location = new System.Drawing.Point(690, 88);
             this.txtChekBoxLeaveForColor.Name = "txtChekBoxLeaveForColor";
-            this.txtChekBoxLeaveForColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtChekBoxLeaveForColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtChekBoxLeaveForColor.Size = new System.Drawing.Size(48, 36);
             this.txtChekBoxLeaveForColor.TabIndex = 18;
             this.txtChekBoxLeaveForColor.TimeBlinker = 400;
             this.txtChekBoxLeaveForColor.UseVisualStyleBackColor = true;
-            this.txtChekBoxLeaveForColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtChekBoxLeaveForColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtChekBoxLeaveForColor.MouseDoubleClick += txtColorSet;
             this.txtChekBoxLeaveForColor.Click += Color_Click;
             this.txtChekBoxLeaveForColor.KeyDown += txtColorSet;
@@ -192,7 +192,7 @@ namespace Zalmerex
             this.fennotro8Label10.TabIndex = 17;
             this.fennotro8Label10.Text = "رنگ قلم غیر فعال:";
             this.fennotro8Label10.TimeBlinker = 400;
-            this.fennotro8Label10.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label10.ZStyle = UCLabel.LabelStyle.General;
             // 
             // txtChekBoxEnterBackColor
             // 
@@ -212,12 +212,12 @@ namespace Zalmerex
             this.txtChekBoxEnterBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtChekBoxEnterBackColor.Location = new System.Drawing.Point(80, 33);
             this.txtChekBoxEnterBackColor.Name = "txtChekBoxEnterBackColor";
-            this.txtChekBoxEnterBackColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtChekBoxEnterBackColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtChekBoxEnterBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtChekBoxEnterBackColor.TabIndex = 16;
             this.txtChekBoxEnterBackColor.TimeBlinker = 400;
             this.txtChekBoxEnterBackColor.UseVisualStyleBackColor = true;
-            this.txtChekBoxEnterBackColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtChekBoxEnterBackColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtChekBoxEnterBackColor.MouseDoubleClick += txtColorSet;
             this.txtChekBoxEnterBackColor.Click += Color_Click;
             this.txtChekBoxEnterBackColor.KeyDown += txtColorSet;
@@ -239,7 +239,7 @@ namespace Zalmerex
             this.fennotro8Label7.TabIndex = 15;
             this.fennotro8Label7.Text = "رنگ زمینه فعال:";
             this.fennotro8Label7.TimeBlinker = 400;
-            this.fennotro8Label7.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label7.ZStyle = UCLabel.LabelStyle.General;
             // 
             // txtChekBoxEnterForColor
             // 
@@ -259,12 +259,12 @@ namespace Zalmerex
             this.txtChekBoxEnterForColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtChekBoxEnterForColor.Location = new System.Drawing.Point(295, 33);
             this.txtChekBoxEnterForColor.Name = "txtChekBoxEnterForColor";
-            this.txtChekBoxEnterForColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtChekBoxEnterForColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtChekBoxEnterForColor.Size = new System.Drawing.Size(48, 36);
             this.txtChekBoxEnterForColor.TabIndex = 14;
             this.txtChekBoxEnterForColor.TimeBlinker = 400;
             this.txtChekBoxEnterForColor.UseVisualStyleBackColor = true;
-            this.txtChekBoxEnterForColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtChekBoxEnterForColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtChekBoxEnterForColor.MouseDoubleClick += txtColorSet;
             this.txtChekBoxEnterForColor.Click += Color_Click;
             this.txtChekBoxEnterForColor.KeyDown += txtColorSet;
@@ -286,7 +286,7 @@ namespace Zalmerex
             this.fennotro8Label8.TabIndex = 13;
             this.fennotro8Label8.Text = "رنگ قلم فعال:";
             this.fennotro8Label8.TimeBlinker = 400;
-            this.fennotro8Label8.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label8.ZStyle = UCLabel.LabelStyle.General;
             // 
             // txtChekBoxBackColor
             // 
@@ -306,12 +306,12 @@ namespace Zalmerex
             this.txtChekBoxBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtChekBoxBackColor.Location = new System.Drawing.Point(494, 33);
             this.txtChekBoxBackColor.Name = "txtChekBoxBackColor";
-            this.txtChekBoxBackColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtChekBoxBackColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtChekBoxBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtChekBoxBackColor.TabIndex = 12;
             this.txtChekBoxBackColor.TimeBlinker = 400;
             this.txtChekBoxBackColor.UseVisualStyleBackColor = true;
-            this.txtChekBoxBackColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtChekBoxBackColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtChekBoxBackColor.MouseDoubleClick += txtColorSet;
             this.txtChekBoxBackColor.Click += Color_Click;
             this.txtChekBoxBackColor.KeyDown += txtColorSet;
@@ -333,7 +333,7 @@ namespace Zalmerex
             this.fennotro8Label5.TabIndex = 11;
             this.fennotro8Label5.Text = "رنگ زمینه:";
             this.fennotro8Label5.TimeBlinker = 400;
-            this.fennotro8Label5.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label5.ZStyle = UCLabel.LabelStyle.General;
             // 
             // txtChekBoxForeColor
             // 
@@ -353,12 +353,12 @@ namespace Zalmerex
             this.txtChekBoxForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtChekBoxForeColor.Location = new System.Drawing.Point(690, 33);
             this.txtChekBoxForeColor.Name = "txtChekBoxForeColor";
-            this.txtChekBoxForeColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtChekBoxForeColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtChekBoxForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtChekBoxForeColor.TabIndex = 10;
             this.txtChekBoxForeColor.TimeBlinker = 400;
             this.txtChekBoxForeColor.UseVisualStyleBackColor = false;
-            this.txtChekBoxForeColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtChekBoxForeColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtChekBoxForeColor.MouseDoubleClick += txtColorSet;
             this.txtChekBoxForeColor.Click += Color_Click;
             this.txtChekBoxForeColor.KeyDown += txtColorSet;
@@ -380,7 +380,7 @@ namespace Zalmerex
             this.fennotro8Label6.TabIndex = 9;
             this.fennotro8Label6.Text = "رنگ قلم:";
             this.fennotro8Label6.TimeBlinker = 400;
-            this.fennotro8Label6.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label6.ZStyle = UCLabel.LabelStyle.General;
             this.tabPage11.Controls.Add(this.txtListBoxLeaveBackColor);
             this.tabPage11.Controls.Add(this.fennotro8Label13);
             this.tabPage11.Controls.Add(this.txtListBoxLeaveForColor);
@@ -418,12 +418,12 @@ namespace Zalmerex
             this.txtListBoxLeaveBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtListBoxLeaveBackColor.Location = new System.Drawing.Point(483, 82);
             this.txtListBoxLeaveBackColor.Name = "txtListBoxLeaveBackColor";
-            this.txtListBoxLeaveBackColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtListBoxLeaveBackColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtListBoxLeaveBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtListBoxLeaveBackColor.TabIndex = 28;
             this.txtListBoxLeaveBackColor.TimeBlinker = 400;
             this.txtListBoxLeaveBackColor.UseVisualStyleBackColor = true;
-            this.txtListBoxLeaveBackColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtListBoxLeaveBackColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtListBoxLeaveBackColor.MouseDoubleClick += txtColorSet;
             this.txtListBoxLeaveBackColor.Click += Color_Click;
             this.txtListBoxLeaveBackColor.KeyDown += txtColorSet;
@@ -445,7 +445,7 @@ namespace Zalmerex
             this.fennotro8Label13.TabIndex = 27;
             this.fennotro8Label13.Text = "رنگ زمینه غیر فعال:";
             this.fennotro8Label13.TimeBlinker = 400;
-            this.fennotro8Label13.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label13.ZStyle = UCLabel.LabelStyle.General;
             // 
             // txtListBoxLeaveForColor
             // 
@@ -465,12 +465,12 @@ namespace Zalmerex
             this.txtListBoxLeaveForColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtListBoxLeaveForColor.Location = new System.Drawing.Point(672, 82);
             this.txtListBoxLeaveForColor.Name = "txtListBoxLeaveForColor";
-            this.txtListBoxLeaveForColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtListBoxLeaveForColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtListBoxLeaveForColor.Size = new System.Drawing.Size(48, 36);
             this.txtListBoxLeaveForColor.TabIndex = 26;
             this.txtListBoxLeaveForColor.TimeBlinker = 400;
             this.txtListBoxLeaveForColor.UseVisualStyleBackColor = true;
-            this.txtListBoxLeaveForColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtListBoxLeaveForColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtListBoxLeaveForColor.MouseDoubleClick += txtColorSet;
             this.txtListBoxLeaveForColor.Click += Color_Click;
             this.txtListBoxLeaveForColor.KeyDown += txtColorSet;
@@ -492,7 +492,7 @@ namespace Zalmerex
             this.fennotro8Label14.TabIndex = 25;
             this.fennotro8Label14.Text = "رنگ قلم غیر فعال:";
             this.fennotro8Label14.TimeBlinker = 400;
-            this.fennotro8Label14.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label14.ZStyle = UCLabel.LabelStyle.General;
             // 
             // txtListBoxEnterBackColor
             // 
@@ -512,12 +512,12 @@ namespace Zalmerex
             this.txtListBoxEnterBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtListBoxEnterBackColor.Location = new System.Drawing.Point(61, 32);
             this.txtListBoxEnterBackColor.Name = "txtListBoxEnterBackColor";
-            this.txtListBoxEnterBackColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtListBoxEnterBackColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtListBoxEnterBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtListBoxEnterBackColor.TabIndex = 24;
             this.txtListBoxEnterBackColor.TimeBlinker = 400;
             this.txtListBoxEnterBackColor.UseVisualStyleBackColor = true;
-            this.txtListBoxEnterBackColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtListBoxEnterBackColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtListBoxEnterBackColor.MouseDoubleClick += txtColorSet;
             this.txtListBoxEnterBackColor.Click += Color_Click;
             this.txtListBoxEnterBackColor.KeyDown += txtColorSet;
@@ -539,7 +539,7 @@ namespace Zalmerex
             this.fennotro8Label15.TabIndex = 23;
             this.fennotro8Label15.Text = "رنگ زمینه فعال:";
             this.fennotro8Label15.TimeBlinker = 400;
-            this.fennotro8Label15.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label15.ZStyle = UCLabel.LabelStyle.General;
             // 
             // txtListBoxEnterForColor
             // 
@@ -559,12 +559,12 @@ namespace Zalmerex
             this.txtListBoxEnterForColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtListBoxEnterForColor.Location = new System.Drawing.Point(277, 32);
             this.txtListBoxEnterForColor.Name = "txtListBoxEnterForColor";
-            this.txtListBoxEnterForColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtListBoxEnterForColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtListBoxEnterForColor.Size = new System.Drawing.Size(48, 36);
             this.txtListBoxEnterForColor.TabIndex = 22;
             this.txtListBoxEnterForColor.TimeBlinker = 400;
             this.txtListBoxEnterForColor.UseVisualStyleBackColor = true;
-            this.txtListBoxEnterForColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtListBoxEnterForColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtListBoxEnterForColor.MouseDoubleClick += txtColorSet;
             this.txtListBoxEnterForColor.Click += Color_Click;
             this.txtListBoxEnterForColor.KeyDown += txtColorSet;
@@ -586,7 +586,7 @@ namespace Zalmerex
             this.fennotro8Label16.TabIndex = 21;
             this.fennotro8Label16.Text = "رنگ قلم فعال:";
             this.fennotro8Label16.TimeBlinker = 400;
-            this.fennotro8Label16.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label16.ZStyle = UCLabel.LabelStyle.General;
             // 
             // txtListBoxBackColor
             // 
@@ -606,12 +606,12 @@ namespace Zalmerex
             this.txtListBoxBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtListBoxBackColor.Location = new System.Drawing.Point(483, 32);
             this.txtListBoxBackColor.Name = "txtListBoxBackColor";
-            this.txtListBoxBackColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtListBoxBackColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtListBoxBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtListBoxBackColor.TabIndex = 16;
             this.txtListBoxBackColor.TimeBlinker = 400;
             this.txtListBoxBackColor.UseVisualStyleBackColor = true;
-            this.txtListBoxBackColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtListBoxBackColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtListBoxBackColor.MouseDoubleClick += txtColorSet;
             this.txtListBoxBackColor.Click += Color_Click;
             this.txtListBoxBackColor.KeyDown += txtColorSet;
@@ -633,7 +633,7 @@ namespace Zalmerex
             this.fennotro8Label11.TabIndex = 15;
             this.fennotro8Label11.Text = "رنگ زمینه:";
             this.fennotro8Label11.TimeBlinker = 400;
-            this.fennotro8Label11.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label11.ZStyle = UCLabel.LabelStyle.General;
             // 
             // txtListBoxForeColor
             // 
@@ -653,12 +653,12 @@ namespace Zalmerex
             this.txtListBoxForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtListBoxForeColor.Location = new System.Drawing.Point(672, 32);
             this.txtListBoxForeColor.Name = "txtListBoxForeColor";
-            this.txtListBoxForeColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtListBoxForeColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtListBoxForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtListBoxForeColor.TabIndex = 14;
             this.txtListBoxForeColor.TimeBlinker = 400;
             this.txtListBoxForeColor.UseVisualStyleBackColor = false;
-            this.txtListBoxForeColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtListBoxForeColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtListBoxForeColor.MouseDoubleClick += txtColorSet;
             this.txtListBoxForeColor.Click += Color_Click;
             this.txtListBoxForeColor.KeyDown += txtColorSet;
@@ -680,7 +680,7 @@ namespace Zalmerex
             this.fennotro8Label12.TabIndex = 13;
             this.fennotro8Label12.Text = "رنگ قلم:";
             this.fennotro8Label12.TimeBlinker = 400;
-            this.fennotro8Label12.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label12.ZStyle = UCLabel.LabelStyle.General;
             this.tabPage12.Controls.Add(this.txtFormBackColor);
             this.tabPage12.Controls.Add(this.fennotro8Label1);
             this.tabPage12.Location = new System.Drawing.Point(4, 72);
@@ -708,12 +708,12 @@ namespace Zalmerex
             this.txtFormBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtFormBackColor.Location = new System.Drawing.Point(720, 22);
             this.txtFormBackColor.Name = "txtFormBackColor";
-            this.txtFormBackColor.NextBeahvior = UCButton.EnNextBeahvior.SelectColorOne;
+            this.txtFormBackColor.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtFormBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtFormBackColor.TabIndex = 4;
             this.txtFormBackColor.TimeBlinker = 400;
             this.txtFormBackColor.UseVisualStyleBackColor = false;
-            this.txtFormBackColor.ZStyle = UCButton.ButtonStyle.Style2;
+            this.txtFormBackColor.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.txtFormBackColor.MouseDoubleClick += txtColorSet;
             this.txtFormBackColor.Click += Color_Click;
             this.txtFormBackColor.KeyDown += txtColorSet;
@@ -735,7 +735,7 @@ namespace Zalmerex
             this.fennotro8Label1.TabIndex = 2;
             this.fennotro8Label1.Text = "رنگ زمینه:";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = UCLabel.LabelStyle.Style2;
+            this.fennotro8Label1.ZStyle = UCLabel.LabelStyle.General;
             this.tabPage13.Controls.Add(this.txtGroupBorderColor);
             this.tabPage13.Controls.Add(this.fennotro8Label4);
             this.tabPage13.Controls.Add(this.txtGroupBackColor);

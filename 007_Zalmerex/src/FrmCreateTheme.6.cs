@@ -38,7 +38,7 @@ namespace Zalmerex
             this.fennotro8Label18.TabIndex = 13;
             this.fennotro8Label18.Text = "رنگ قلم:";
             this.fennotro8Label18.TimeBlinker = 400;
-            this.fennotro8Label18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  fennotro8Label17
@@ -58,7 +58,7 @@ namespace Zalmerex
             this.fennotro8Label17.TabIndex = 15;
             this.fennotro8Label17.Text = "رنگ زمینه:";
             this.fennotro8Label17.TimeBlinker = 400;
-            this.fennotro8Label17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  txtLabelForeColor
@@ -79,12 +79,12 @@ namespace Zalmerex
             this.txtLabelForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtLabelForeColor.Location = new System.Drawing.Point(686, 18);
             this.txtLabelForeColor.Name = "txtLabelForeColor";
-            this.txtLabelForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OverButton;
+            this.txtLabelForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtLabelForeColor.Size = new System.Drawing.Size(48, 32);
             this.txtLabelForeColor.TabIndex = 14;
             this.txtLabelForeColor.TimeBlinker = 400;
             this.txtLabelForeColor.UseVisualStyleBackColor = true;
-            this.txtLabelForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custome1;
+            this.txtLabelForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.txtLabelForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtLabelForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtLabelForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -130,12 +130,12 @@ namespace Zalmerex
             this.txtComboLeaveBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtComboLeaveBackColor.Location = new System.Drawing.Point(517, 83);
             this.txtComboLeaveBackColor.Name = "txtComboLeaveBackColor";
-            this.txtComboLeaveBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OverButton;
+            this.txtComboLeaveBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtComboLeaveBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtComboLeaveBackColor.TabIndex = 32;
             this.txtComboLeaveBackColor.TimeBlinker = 400;
             this.txtComboLeaveBackColor.UseVisualStyleBackColor = true;
-            this.txtComboLeaveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custome1;
+            this.txtComboLeaveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.txtComboLeaveBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtComboLeaveBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtComboLeaveBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -158,7 +158,7 @@ namespace Zalmerex
             this.fennotro8Label25.TabIndex = 31;
             this.fennotro8Label25.Text = "رنگ زمینه غیر فعال:";
             this.fennotro8Label25.TimeBlinker = 400;
-            this.fennotro8Label25.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label25.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  txtComboLeaveForColor
@@ -179,12 +179,12 @@ namespace Zalmerex
             this.txtComboLeaveForColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtComboLeaveForColor.Location = new System.Drawing.Point(715, 83);
             this.txtComboLeaveForColor.Name = "txtComboLeaveForColor";
-            this.txtComboLeaveForColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OverButton;
+            this.txtComboLeaveForColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtComboLeaveForColor.Size = new System.Drawing.Size(48, 36);
             this.txtComboLeaveForColor.TabIndex = 30;
             this.txtComboLeaveForColor.TimeBlinker = 400;
             this.txtComboLeaveForColor.UseVisualStyleBackColor = true;
-            this.txtComboLeaveForColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custome1;
+            this.txtComboLeaveForColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.txtComboLeaveForColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtComboLeaveForColor.Click += new System.EventHandler(this.Color_Click);
             this.txtComboLeaveForColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -207,7 +207,7 @@ namespace Zalmerex
             this.fennotro8Label26.TabIndex = 29;
             this.fennotro8Label26.Text = "رنگ قلم غیر فعال:";
             this.fennotro8Label26.TimeBlinker = 400;
-            this.fennotro8Label26.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label26.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  txtComboEnterBackColor
@@ -228,12 +228,12 @@ namespace Zalmerex
             this.txtComboEnterBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtComboEnterBackColor.Location = new System.Drawing.Point(74, 29);
             this.txtComboEnterBackColor.Name = "txtComboEnterBackColor";
-            this.txtComboEnterBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OverButton;
+            this.txtComboEnterBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtComboEnterBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtComboEnterBackColor.TabIndex = 28;
             this.txtComboEnterBackColor.TimeBlinker = 400;
             this.txtComboEnterBackColor.UseVisualStyleBackColor = true;
-            this.txtComboEnterBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custome1;
+            this.txtComboEnterBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.txtComboEnterBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtComboEnterBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtComboEnterBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -256,7 +256,7 @@ namespace Zalmerex
             this.fennotro8Label27.TabIndex = 27;
             this.fennotro8Label27.Text = "رنگ زمینه فعال:";
             this.fennotro8Label27.TimeBlinker = 400;
-            this.fennotro8Label27.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label27.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  txtComboEnterForColor
@@ -277,12 +277,12 @@ namespace Zalmerex
             this.txtComboEnterForColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtComboEnterForColor.Location = new System.Drawing.Point(294, 29);
             this.txtComboEnterForColor.Name = "txtComboEnterForColor";
-            this.txtComboEnterForColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OverButton;
+            this.txtComboEnterForColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtComboEnterForColor.Size = new System.Drawing.Size(48, 36);
             this.txtComboEnterForColor.TabIndex = 26;
             this.txtComboEnterForColor.TimeBlinker = 400;
             this.txtComboEnterForColor.UseVisualStyleBackColor = true;
-            this.txtComboEnterForColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custome1;
+            this.txtComboEnterForColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.txtComboEnterForColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtComboEnterForColor.Click += new System.EventHandler(this.Color_Click);
             this.txtComboEnterForColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -305,7 +305,7 @@ namespace Zalmerex
             this.fennotro8Label28.TabIndex = 25;
             this.fennotro8Label28.Text = "رنگ قلم فعال:";
             this.fennotro8Label28.TimeBlinker = 400;
-            this.fennotro8Label28.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label28.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  txtComboBackColor
@@ -326,12 +326,12 @@ namespace Zalmerex
             this.txtComboBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtComboBackColor.Location = new System.Drawing.Point(517, 29);
             this.txtComboBackColor.Name = "txtComboBackColor";
-            this.txtComboBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OverButton;
+            this.txtComboBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtComboBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtComboBackColor.TabIndex = 24;
             this.txtComboBackColor.TimeBlinker = 400;
             this.txtComboBackColor.UseVisualStyleBackColor = true;
-            this.txtComboBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custome1;
+            this.txtComboBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.txtComboBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtComboBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtComboBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -354,7 +354,7 @@ namespace Zalmerex
             this.fennotro8Label29.TabIndex = 23;
             this.fennotro8Label29.Text = "رنگ زمینه:";
             this.fennotro8Label29.TimeBlinker = 400;
-            this.fennotro8Label29.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label29.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  txtComboForeColor
@@ -375,12 +375,12 @@ namespace Zalmerex
             this.txtComboForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtComboForeColor.Location = new System.Drawing.Point(715, 29);
             this.txtComboForeColor.Name = "txtComboForeColor";
-            this.txtComboForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OverButton;
+            this.txtComboForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtComboForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtComboForeColor.TabIndex = 22;
             this.txtComboForeColor.TimeBlinker = 400;
             this.txtComboForeColor.UseVisualStyleBackColor = false;
-            this.txtComboForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custome1;
+            this.txtComboForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.txtComboForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtComboForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtComboForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -403,7 +403,7 @@ namespace Zalmerex
             this.fennotro8Label30.TabIndex = 21;
             this.fennotro8Label30.Text = "رنگ قلم:";
             this.fennotro8Label30.TimeBlinker = 400;
-            this.fennotro8Label30.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label30.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  tabPage8
@@ -446,12 +446,12 @@ namespace Zalmerex
             this.txtRadioLeaveBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtRadioLeaveBackColor.Location = new System.Drawing.Point(491, 76);
             this.txtRadioLeaveBackColor.Name = "txtRadioLeaveBackColor";
-            this.txtRadioLeaveBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OverButton;
+            this.txtRadioLeaveBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtRadioLeaveBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtRadioLeaveBackColor.TabIndex = 32;
             this.txtRadioLeaveBackColor.TimeBlinker = 400;
             this.txtRadioLeaveBackColor.UseVisualStyleBackColor = true;
-            this.txtRadioLeaveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custome1;
+            this.txtRadioLeaveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.txtRadioLeaveBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtRadioLeaveBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtRadioLeaveBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -474,7 +474,7 @@ namespace Zalmerex
             this.fennotro8Label19.TabIndex = 31;
             this.fennotro8Label19.Text = "رنگ زمینه غیر فعال:";
             this.fennotro8Label19.TimeBlinker = 400;
-            this.fennotro8Label19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  txtRadioLeaveForColor
@@ -495,12 +495,12 @@ namespace Zalmerex
             this.txtRadioLeaveForColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtRadioLeaveForColor.Location = new System.Drawing.Point(677, 76);
             this.txtRadioLeaveForColor.Name = "txtRadioLeaveForColor";
-            this.txtRadioLeaveForColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OverButton;
+            this.txtRadioLeaveForColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtRadioLeaveForColor.Size = new System.Drawing.Size(48, 36);
             this.txtRadioLeaveForColor.TabIndex = 30;
             this.txtRadioLeaveForColor.TimeBlinker = 400;
             this.txtRadioLeaveForColor.UseVisualStyleBackColor = true;
-            this.txtRadioLeaveForColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custome1;
+            this.txtRadioLeaveForColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.txtRadioLeaveForColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtRadioLeaveForColor.Click += new System.EventHandler(this.Color_Click);
             this.txtRadioLeaveForColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -523,7 +523,7 @@ namespace Zalmerex
             this.fennotro8Label20.TabIndex = 29;
             this.fennotro8Label20.Text = "رنگ قلم غیر فعال:";
             this.fennotro8Label20.TimeBlinker = 400;
-            this.fennotro8Label20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  txtRadioEnterBackColor
@@ -544,12 +544,12 @@ namespace Zalmerex
             this.txtRadioEnterBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtRadioEnterBackColor.Location = new System.Drawing.Point(84, 24);
             this.txtRadioEnterBackColor.Name = "txtRadioEnterBackColor";
-            this.txtRadioEnterBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OverButton;
+            this.txtRadioEnterBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtRadioEnterBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtRadioEnterBackColor.TabIndex = 28;
             this.txtRadioEnterBackColor.TimeBlinker = 400;
             this.txtRadioEnterBackColor.UseVisualStyleBackColor = true;
-            this.txtRadioEnterBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custome1;
+            this.txtRadioEnterBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.txtRadioEnterBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtRadioEnterBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtRadioEnterBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -572,7 +572,7 @@ namespace Zalmerex
             this.fennotro8Label21.TabIndex = 27;
             this.fennotro8Label21.Text = "رنگ زمینه فعال:";
             this.fennotro8Label21.TimeBlinker = 400;
-            this.fennotro8Label21.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label21.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  txtRadioEnterForColor
@@ -593,12 +593,12 @@ namespace Zalmerex
             this.txtRadioEnterForColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtRadioEnterForColor.Location = new System.Drawing.Point(280, 24);
             this.txtRadioEnterForColor.Name = "txtRadioEnterForColor";
-            this.txtRadioEnterForColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OverButton;
+            this.txtRadioEnterForColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtRadioEnterForColor.Size = new System.Drawing.Size(48, 36);
             this.txtRadioEnterForColor.TabIndex = 26;
             this.txtRadioEnterForColor.TimeBlinker = 400;
             this.txtRadioEnterForColor.UseVisualStyleBackColor = true;
-            this.txtRadioEnterForColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custome1;
+            this.txtRadioEnterForColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.txtRadioEnterForColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtRadioEnterForColor.Click += new System.EventHandler(this.Color_Click);
             this.txtRadioEnterForColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -621,7 +621,7 @@ namespace Zalmerex
             this.fennotro8Label22.TabIndex = 25;
             this.fennotro8Label22.Text = "رنگ قلم فعال:";
             this.fennotro8Label22.TimeBlinker = 400;
-            this.fennotro8Label22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  txtRadioBackColor
@@ -642,12 +642,12 @@ namespace Zalmerex
             this.txtRadioBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtRadioBackColor.Location = new System.Drawing.Point(491, 24);
             this.txtRadioBackColor.Name = "txtRadioBackColor";
-            this.txtRadioBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OverButton;
+            this.txtRadioBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtRadioBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtRadioBackColor.TabIndex = 24;
             this.txtRadioBackColor.TimeBlinker = 400;
             this.txtRadioBackColor.UseVisualStyleBackColor = true;
-            this.txtRadioBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custome1;
+            this.txtRadioBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.txtRadioBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtRadioBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtRadioBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -670,7 +670,7 @@ namespace Zalmerex
             this.fennotro8Label23.TabIndex = 23;
             this.fennotro8Label23.Text = "رنگ زمینه:";
             this.fennotro8Label23.TimeBlinker = 400;
-            this.fennotro8Label23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  txtRadioForeColor
@@ -691,12 +691,12 @@ namespace Zalmerex
             this.txtRadioForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtRadioForeColor.Location = new System.Drawing.Point(677, 24);
             this.txtRadioForeColor.Name = "txtRadioForeColor";
-            this.txtRadioForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OverButton;
+            this.txtRadioForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtRadioForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtRadioForeColor.TabIndex = 22;
             this.txtRadioForeColor.TimeBlinker = 400;
             this.txtRadioForeColor.UseVisualStyleBackColor = false;
-            this.txtRadioForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custome1;
+            this.txtRadioForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.txtRadioForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtRadioForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtRadioForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -719,7 +719,7 @@ namespace Zalmerex
             this.fennotro8Label24.TabIndex = 21;
             this.fennotro8Label24.Text = "رنگ قلم:";
             this.fennotro8Label24.TimeBlinker = 400;
-            this.fennotro8Label24.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label24.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  tabPage9
@@ -756,12 +756,12 @@ namespace Zalmerex
             this.txtButtonEnterBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtButtonEnterBackColor.Location = new System.Drawing.Point(609, 106);
             this.txtButtonEnterBackColor.Name = "txtButtonEnterBackColor";
-            this.txtButtonEnterBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OverButton;
+            this.txtButtonEnterBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtButtonEnterBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtButtonEnterBackColor.TabIndex = 62;
             this.txtButtonEnterBackColor.TimeBlinker = 400;
             this.txtButtonEnterBackColor.UseVisualStyleBackColor = true;
-            this.txtButtonEnterBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custome1;
+            this.txtButtonEnterBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             /*
              * 
              *  fennotro8Label109
@@ -781,7 +781,7 @@ namespace Zalmerex
             this.fennotro8Label109.TabIndex = 61;
             this.fennotro8Label109.Text = "رنگ زمینه در حالت ورود:";
             this.fennotro8Label109.TimeBlinker = 400;
-            this.fennotro8Label109.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custome1;
+            this.fennotro8Label109.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             /*
              * 
              *  txtButtonBackColor

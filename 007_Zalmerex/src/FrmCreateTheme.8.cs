@@ -29,7 +29,7 @@ namespace Zalmerex
             ((System.Windows.Forms.SplitContainer)this.fennotro8GroupPanel1).TabStop = false;
             this.fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8GroupPanel1.TextHeader = "جعبه متن جدید";
-            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             #endregion
 
             #region -------------------- fennotro8GroupPanel2
@@ -74,7 +74,7 @@ namespace Zalmerex
             ((System.Windows.Forms.SplitContainer)this.fennotro8GroupPanel2).TabStop = false;
             this.fennotro8GroupPanel2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8GroupPanel2.TextHeader = "جعبه متن قدیم";
-            this.fennotro8GroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.fennotro8GroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 
             #endregion
 
@@ -120,7 +120,7 @@ namespace Zalmerex
             ((System.Windows.Forms.SplitContainer)this.fennotro8GroupPanel3).TabStop = false;
             this.fennotro8GroupPanel3.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8GroupPanel3.TextHeader = "برچسب معمولی";
-            this.fennotro8GroupPanel3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.fennotro8GroupPanel3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 
             #endregion
 
@@ -166,7 +166,7 @@ namespace Zalmerex
             ((System.Windows.Forms.SplitContainer)this.fennotro8GroupPanel4).TabStop = false;
             this.fennotro8GroupPanel4.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8GroupPanel4.TextHeader = "برچسب رنگی";
-            this.fennotro8GroupPanel4.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.fennotro8GroupPanel4.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 
             #endregion
 

@@ -359,12 +359,12 @@ namespace Zalmerex
             this.txtFactorFooterPanelBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtFactorFooterPanelBackColor.Location = new System.Drawing.Point(544, 317);
             this.txtFactorFooterPanelBackColor.Name = "txtFactorFooterPanelBackColor";
-            this.txtFactorFooterPanelBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.KeyDownEnter;
+            this.txtFactorFooterPanelBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtFactorFooterPanelBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtFactorFooterPanelBackColor.TabIndex = 90;
             this.txtFactorFooterPanelBackColor.TimeBlinker = 400;
             this.txtFactorFooterPanelBackColor.UseVisualStyleBackColor = true;
-            this.txtFactorFooterPanelBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Include;
+            this.txtFactorFooterPanelBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtFactorFooterPanelBackColor.Click += new System.EventHandler(this.Color_Click);
             // 
             // fennotro8Label108
@@ -384,7 +384,7 @@ namespace Zalmerex
             this.fennotro8Label108.TabIndex = 89;
             this.fennotro8Label108.Text = "رنگ زمینه فوتر فاکتور:";
             this.fennotro8Label108.TimeBlinker = 400;
-            this.fennotro8Label108.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Include;
+            this.fennotro8Label108.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtFactorBodyPanelBackColor
             // 
@@ -404,12 +404,12 @@ namespace Zalmerex
             this.txtFactorBodyPanelBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtFactorBodyPanelBackColor.Location = new System.Drawing.Point(181, 272);
             this.txtFactorBodyPanelBackColor.Name = "txtFactorBodyPanelBackColor";
-            this.txtFactorBodyPanelBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.KeyDownEnter;
+            this.txtFactorBodyPanelBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtFactorBodyPanelBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtFactorBodyPanelBackColor.TabIndex = 88;
             this.txtFactorBodyPanelBackColor.TimeBlinker = 400;
             this.txtFactorBodyPanelBackColor.UseVisualStyleBackColor = true;
-            this.txtFactorBodyPanelBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Include;
+            this.txtFactorBodyPanelBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtFactorBodyPanelBackColor.Click += new System.EventHandler(this.Color_Click);
             // 
             // fennotro8Label107
@@ -429,7 +429,7 @@ namespace Zalmerex
             this.fennotro8Label107.TabIndex = 87;
             this.fennotro8Label107.Text = "رنگ زمینه بدنه فاکتور:";
             this.fennotro8Label107.TimeBlinker = 400;
-            this.fennotro8Label107.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Include;
+            this.fennotro8Label107.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtFactorHeaderPanelBackColor
             // 
@@ -449,12 +449,12 @@ namespace Zalmerex
             this.txtFactorHeaderPanelBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtFactorHeaderPanelBackColor.Location = new System.Drawing.Point(544, 271);
             this.txtFactorHeaderPanelBackColor.Name = "txtFactorHeaderPanelBackColor";
-            this.txtFactorHeaderPanelBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.KeyDownEnter;
+            this.txtFactorHeaderPanelBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtFactorHeaderPanelBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtFactorHeaderPanelBackColor.TabIndex = 86;
             this.txtFactorHeaderPanelBackColor.TimeBlinker = 400;
             this.txtFactorHeaderPanelBackColor.UseVisualStyleBackColor = true;
-            this.txtFactorHeaderPanelBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Include;
+            this.txtFactorHeaderPanelBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtFactorHeaderPanelBackColor.Click += new System.EventHandler(this.Color_Click);
             // 
             // fennotro8Label106
@@ -474,7 +474,7 @@ namespace Zalmerex
             this.fennotro8Label106.TabIndex = 85;
             this.fennotro8Label106.Text = "رنگ زمینه پنل عنوان ستونها:";
             this.fennotro8Label106.TimeBlinker = 400;
-            this.fennotro8Label106.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Include;
+            this.fennotro8Label106.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtFactorTopPanelBackColor
             // 
@@ -494,12 +494,12 @@ namespace Zalmerex
             this.txtFactorTopPanelBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtFactorTopPanelBackColor.Location = new System.Drawing.Point(181, 226);
             this.txtFactorTopPanelBackColor.Name = "txtFactorTopPanelBackColor";
-            this.txtFactorTopPanelBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.KeyDownEnter;
+            this.txtFactorTopPanelBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtFactorTopPanelBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtFactorTopPanelBackColor.TabIndex = 84;
             this.txtFactorTopPanelBackColor.TimeBlinker = 400;
             this.txtFactorTopPanelBackColor.UseVisualStyleBackColor = true;
-            this.txtFactorTopPanelBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Include;
+            this.txtFactorTopPanelBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtFactorTopPanelBackColor.Click += new System.EventHandler(this.Color_Click);
             // 
             // fennotro8Label105
@@ -519,7 +519,7 @@ namespace Zalmerex
             this.fennotro8Label105.TabIndex = 83;
             this.fennotro8Label105.Text = "رنگ زمینه پنل بالای فاکتور:";
             this.fennotro8Label105.TimeBlinker = 400;
-            this.fennotro8Label105.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Include;
+            this.fennotro8Label105.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtFactorTopBackColor
             // 
@@ -539,12 +539,12 @@ namespace Zalmerex
             this.txtFactorTopBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtFactorTopBackColor.Location = new System.Drawing.Point(544, 226);
             this.txtFactorTopBackColor.Name = "txtFactorTopBackColor";
-            this.txtFactorTopBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.KeyDownEnter;
+            this.txtFactorTopBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtFactorTopBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtFactorTopBackColor.TabIndex = 82;
             this.txtFactorTopBackColor.TimeBlinker = 400;
             this.txtFactorTopBackColor.UseVisualStyleBackColor = true;
-            this.txtFactorTopBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Include;
+            this.txtFactorTopBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtFactorTopBackColor.Click += new System.EventHandler(this.Color_Click);
             // 
             // fennotro8Label104
@@ -564,7 +564,7 @@ namespace Zalmerex
             this.fennotro8Label104.TabIndex = 81;
             this.fennotro8Label104.Text = "رنگ زمینه جعبه متن های فاکتور:";
             this.fennotro8Label104.TimeBlinker = 400;
-            this.fennotro8Label104.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Include;
+            this.fennotro8Label104.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtFactorBorderColor
             // 
@@ -584,12 +584,12 @@ namespace Zalmerex
             this.txtFactorBorderColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtFactorBorderColor.Location = new System.Drawing.Point(544, 180);
             this.txtFactorBorderColor.Name = "txtFactorBorderColor";
-            this.txtFactorBorderColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.KeyDownEnter;
+            this.txtFactorBorderColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtFactorBorderColor.Size = new System.Drawing.Size(48, 36);
             this.txtFactorBorderColor.TabIndex = 80;
             this.txtFactorBorderColor.TimeBlinker = 400;
             this.txtFactorBorderColor.UseVisualStyleBackColor = true;
-            this.txtFactorBorderColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Include;
+            this.txtFactorBorderColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtFactorBorderColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtFactorBorderColor.Click += new System.EventHandler(this.Color_Click);
             this.txtFactorBorderColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -611,7 +611,7 @@ namespace Zalmerex
             this.fennotro8Label69.TabIndex = 79;
             this.fennotro8Label69.Text = "رنگ حاشیه:";
             this.fennotro8Label69.TimeBlinker = 400;
-            this.fennotro8Label69.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Include;
+            this.fennotro8Label69.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtFactorBodyActiveBackColor
             // 
@@ -631,12 +631,12 @@ namespace Zalmerex
             this.txtFactorBodyActiveBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtFactorBodyActiveBackColor.Location = new System.Drawing.Point(181, 180);
             this.txtFactorBodyActiveBackColor.Name = "txtFactorBodyActiveBackColor";
-            this.txtFactorBodyActiveBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.KeyDownEnter;
+            this.txtFactorBodyActiveBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtFactorBodyActiveBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtFactorBodyActiveBackColor.TabIndex = 78;
             this.txtFactorBodyActiveBackColor.TimeBlinker = 400;
             this.txtFactorBodyActiveBackColor.UseVisualStyleBackColor = true;
-            this.txtFactorBodyActiveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Include;
+            this.txtFactorBodyActiveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtFactorBodyActiveBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtFactorBodyActiveBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtFactorBodyActiveBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -658,7 +658,7 @@ namespace Zalmerex
             this.fennotro8Label68.TabIndex = 77;
             this.fennotro8Label68.Text = "رنگ زمینه جعبه متن های فعال بدنه فاکتور:";
             this.fennotro8Label68.TimeBlinker = 400;
-            this.fennotro8Label68.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Include;
+            this.fennotro8Label68.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtFactorTopDeActiveBackColor
             // 
@@ -678,12 +678,12 @@ namespace Zalmerex
             this.txtFactorTopDeActiveBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtFactorTopDeActiveBackColor.Location = new System.Drawing.Point(181, 128);
             this.txtFactorTopDeActiveBackColor.Name = "txtFactorTopDeActiveBackColor";
-            this.txtFactorTopDeActiveBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.KeyDownEnter;
+            this.txtFactorTopDeActiveBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtFactorTopDeActiveBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtFactorTopDeActiveBackColor.TabIndex = 76;
             this.txtFactorTopDeActiveBackColor.TimeBlinker = 400;
             this.txtFactorTopDeActiveBackColor.UseVisualStyleBackColor = true;
-            this.txtFactorTopDeActiveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Include;
+            this.txtFactorTopDeActiveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtFactorTopDeActiveBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtFactorTopDeActiveBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtFactorTopDeActiveBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -705,7 +705,7 @@ namespace Zalmerex
             this.fennotro8Label67.TabIndex = 75;
             this.fennotro8Label67.Text = "رنگ زمینه جعبه متن های غیر فعال بالای فاکتور:";
             this.fennotro8Label67.TimeBlinker = 400;
-            this.fennotro8Label67.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Include;
+            this.fennotro8Label67.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtFactorTopActiveBackColor
             // 
@@ -725,12 +725,12 @@ namespace Zalmerex
             this.txtFactorTopActiveBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtFactorTopActiveBackColor.Location = new System.Drawing.Point(544, 128);
             this.txtFactorTopActiveBackColor.Name = "txtFactorTopActiveBackColor";
-            this.txtFactorTopActiveBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.KeyDownEnter;
+            this.txtFactorTopActiveBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtFactorTopActiveBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtFactorTopActiveBackColor.TabIndex = 74;
             this.txtFactorTopActiveBackColor.TimeBlinker = 400;
             this.txtFactorTopActiveBackColor.UseVisualStyleBackColor = true;
-            this.txtFactorTopActiveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Include;
+            this.txtFactorTopActiveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtFactorTopActiveBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtFactorTopActiveBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtFactorTopActiveBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -752,7 +752,7 @@ namespace Zalmerex
             this.fennotro8Label66.TabIndex = 73;
             this.fennotro8Label66.Text = "رنگ زمینه جعبه متن های فعال بالای فاکتور:";
             this.fennotro8Label66.TimeBlinker = 400;
-            this.fennotro8Label66.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Include;
+            this.fennotro8Label66.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtFactorDeActiveRowBackColor
             // 
@@ -772,12 +772,12 @@ namespace Zalmerex
             this.txtFactorDeActiveRowBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtFactorDeActiveRowBackColor.Location = new System.Drawing.Point(181, 76);
             this.txtFactorDeActiveRowBackColor.Name = "txtFactorDeActiveRowBackColor";
-            this.txtFactorDeActiveRowBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.KeyDownEnter;
+            this.txtFactorDeActiveRowBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtFactorDeActiveRowBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtFactorDeActiveRowBackColor.TabIndex = 72;
             this.txtFactorDeActiveRowBackColor.TimeBlinker = 400;
             this.txtFactorDeActiveRowBackColor.UseVisualStyleBackColor = true;
-            this.txtFactorDeActiveRowBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Include;
+            this.txtFactorDeActiveRowBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtFactorDeActiveRowBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtFactorDeActiveRowBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtFactorDeActiveRowBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);

@@ -27,7 +27,7 @@ namespace Zalmerex
         this.fennotro8Label54.TabIndex = 65;
         this.fennotro8Label54.Text = "رنگ قلم خطوط فرد:";
         this.fennotro8Label54.TimeBlinker = 400;
-        this.fennotro8Label54.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label54.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // txtGridEvenRowBackColor
         // 
@@ -47,12 +47,12 @@ namespace Zalmerex
         this.txtGridEvenRowBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtGridEvenRowBackColor.Location = new System.Drawing.Point(450, 40);
         this.txtGridEvenRowBackColor.Name = "txtGridEvenRowBackColor";
-        this.txtGridEvenRowBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtGridEvenRowBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtGridEvenRowBackColor.Size = new System.Drawing.Size(48, 36);
         this.txtGridEvenRowBackColor.TabIndex = 64;
         this.txtGridEvenRowBackColor.TimeBlinker = 400;
         this.txtGridEvenRowBackColor.UseVisualStyleBackColor = true;
-        this.txtGridEvenRowBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtGridEvenRowBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtGridEvenRowBackColor.MouseDoubleClick += txtColorSet;
         this.txtGridEvenRowBackColor.Click += Color_Click;
         this.txtGridEvenRowBackColor.KeyDown += txtColorSet;
@@ -74,7 +74,7 @@ namespace Zalmerex
         this.fennotro8Label51.TabIndex = 63;
         this.fennotro8Label51.Text = "رنگ زمینه خطوط زوج:";
         this.fennotro8Label51.TimeBlinker = 400;
-        this.fennotro8Label51.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label51.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // txtGridEvenRowForeColor
         // 
@@ -94,12 +94,12 @@ namespace Zalmerex
         this.txtGridEvenRowForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtGridEvenRowForeColor.Location = new System.Drawing.Point(650, 40);
         this.txtGridEvenRowForeColor.Name = "txtGridEvenRowForeColor";
-        this.txtGridEvenRowForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtGridEvenRowForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtGridEvenRowForeColor.Size = new System.Drawing.Size(48, 36);
         this.txtGridEvenRowForeColor.TabIndex = 62;
         this.txtGridEvenRowForeColor.TimeBlinker = 400;
         this.txtGridEvenRowForeColor.UseVisualStyleBackColor = false;
-        this.txtGridEvenRowForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtGridEvenRowForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtGridEvenRowForeColor.MouseDoubleClick += txtColorSet;
         this.txtGridEvenRowForeColor.Click += Color_Click;
         this.txtGridEvenRowForeColor.KeyDown += txtColorSet;
@@ -121,7 +121,7 @@ namespace Zalmerex
         this.fennotro8Label52.TabIndex = 61;
         this.fennotro8Label52.Text = "رنگ قلم خطوط زوج:";
         this.fennotro8Label52.TimeBlinker = 400;
-        this.fennotro8Label52.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label52.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // tabPage4
         // 
@@ -151,7 +151,7 @@ namespace Zalmerex
         this.fennotro8Label38.TabIndex = 45;
         this.fennotro8Label38.Text = "رنگ حاشیه فعال:";
         this.fennotro8Label38.TimeBlinker = 400;
-        this.fennotro8Label38.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label38.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // txtFoxTextBoxDeActiveBorderColor
         // 
@@ -171,12 +171,12 @@ namespace Zalmerex
         this.txtFoxTextBoxDeActiveBorderColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtFoxTextBoxDeActiveBorderColor.Location = new System.Drawing.Point(437, 19);
         this.txtFoxTextBoxDeActiveBorderColor.Name = "txtFoxTextBoxDeActiveBorderColor";
-        this.txtFoxTextBoxDeActiveBorderColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtFoxTextBoxDeActiveBorderColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtFoxTextBoxDeActiveBorderColor.Size = new System.Drawing.Size(48, 32);
         this.txtFoxTextBoxDeActiveBorderColor.TabIndex = 52;
         this.txtFoxTextBoxDeActiveBorderColor.TimeBlinker = 400;
         this.txtFoxTextBoxDeActiveBorderColor.UseVisualStyleBackColor = true;
-        this.txtFoxTextBoxDeActiveBorderColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtFoxTextBoxDeActiveBorderColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtFoxTextBoxDeActiveBorderColor.MouseDoubleClick += txtColorSet;
         this.txtFoxTextBoxDeActiveBorderColor.Click += Color_Click;
         this.txtFoxTextBoxDeActiveBorderColor.KeyDown += txtColorSet;
@@ -198,7 +198,7 @@ namespace Zalmerex
         this.fennotro8Label70.TabIndex = 51;
         this.fennotro8Label70.Text = "رنگ حاشیه غیر فعال:";
         this.fennotro8Label70.TimeBlinker = 400;
-        this.fennotro8Label70.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label70.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // txtFoxTextBoxActiveBorderColor
         // 
@@ -218,12 +218,12 @@ namespace Zalmerex
         this.txtFoxTextBoxActiveBorderColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtFoxTextBoxActiveBorderColor.Location = new System.Drawing.Point(648, 19);
         this.txtFoxTextBoxActiveBorderColor.Name = "txtFoxTextBoxActiveBorderColor";
-        this.txtFoxTextBoxActiveBorderColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtFoxTextBoxActiveBorderColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtFoxTextBoxActiveBorderColor.Size = new System.Drawing.Size(48, 32);
         this.txtFoxTextBoxActiveBorderColor.TabIndex = 46;
         this.txtFoxTextBoxActiveBorderColor.TimeBlinker = 400;
         this.txtFoxTextBoxActiveBorderColor.UseVisualStyleBackColor = true;
-        this.txtFoxTextBoxActiveBorderColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtFoxTextBoxActiveBorderColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtFoxTextBoxActiveBorderColor.MouseDoubleClick += txtColorSet;
         this.txtFoxTextBoxActiveBorderColor.Click += Color_Click;
         this.txtFoxTextBoxActiveBorderColor.KeyDown += txtColorSet;
@@ -245,7 +245,7 @@ namespace Zalmerex
         this.fennotro8Label71.TabIndex = 49;
         this.fennotro8Label71.Text = "رنگ حاشیه فعال:";
         this.fennotro8Label71.TimeBlinker = 400;
-        this.fennotro8Label71.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label71.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // txtTextBoxEnterBorderColor
         // 
@@ -265,12 +265,12 @@ namespace Zalmerex
         this.txtTextBoxEnterBorderColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtTextBoxEnterBorderColor.Location = new System.Drawing.Point(228, 50);
         this.txtTextBoxEnterBorderColor.Name = "txtTextBoxEnterBorderColor";
-        this.txtTextBoxEnterBorderColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtTextBoxEnterBorderColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtTextBoxEnterBorderColor.Size = new System.Drawing.Size(48, 32);
         this.txtTextBoxEnterBorderColor.TabIndex = 50;
         this.txtTextBoxEnterBorderColor.TimeBlinker = 400;
         this.txtTextBoxEnterBorderColor.UseVisualStyleBackColor = true;
-        this.txtTextBoxEnterBorderColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtTextBoxEnterBorderColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtTextBoxEnterBorderColor.MouseDoubleClick += txtColorSet;
         this.txtTextBoxEnterBorderColor.Click += Color_Click;
         this.txtTextBoxEnterBorderColor.KeyDown += txtColorSet;
@@ -293,12 +293,12 @@ namespace Zalmerex
         this.txtTextBoxLeaveBorderColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtTextBoxLeaveBorderColor.Location = new System.Drawing.Point(24, 50);
         this.txtTextBoxLeaveBorderColor.Name = "txtTextBoxLeaveBorderColor";
-        this.txtTextBoxLeaveBorderColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtTextBoxLeaveBorderColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtTextBoxLeaveBorderColor.Size = new System.Drawing.Size(48, 32);
         this.txtTextBoxLeaveBorderColor.TabIndex = 48;
         this.txtTextBoxLeaveBorderColor.TimeBlinker = 400;
         this.txtTextBoxLeaveBorderColor.UseVisualStyleBackColor = true;
-        this.txtTextBoxLeaveBorderColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtTextBoxLeaveBorderColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtTextBoxLeaveBorderColor.MouseDoubleClick += txtColorSet;
         this.txtTextBoxLeaveBorderColor.Click += Color_Click;
         this.txtTextBoxLeaveBorderColor.KeyDown += txtColorSet;
@@ -320,7 +320,7 @@ namespace Zalmerex
         this.fennotro8Label32.TabIndex = 41;
         this.fennotro8Label32.Text = "رنگ قلم غیر فعال:";
         this.fennotro8Label32.TimeBlinker = 400;
-        this.fennotro8Label32.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label32.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // fennotro8Label37
         // 
@@ -339,7 +339,7 @@ namespace Zalmerex
         this.fennotro8Label37.TabIndex = 47;
         this.fennotro8Label37.Text = "رنگ حاشیه غیر فعال:";
         this.fennotro8Label37.TimeBlinker = 400;
-        this.fennotro8Label37.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label37.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // fennotro8Label36
         // 
@@ -358,7 +358,7 @@ namespace Zalmerex
         this.fennotro8Label36.TabIndex = 33;
         this.fennotro8Label36.Text = "رنگ قلم:";
         this.fennotro8Label36.TimeBlinker = 400;
-        this.fennotro8Label36.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label36.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // txtTextBoxForeColor
         // 
@@ -378,12 +378,12 @@ namespace Zalmerex
         this.txtTextBoxForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtTextBoxForeColor.Location = new System.Drawing.Point(633, 6);
         this.txtTextBoxForeColor.Name = "txtTextBoxForeColor";
-        this.txtTextBoxForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtTextBoxForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtTextBoxForeColor.Size = new System.Drawing.Size(48, 32);
         this.txtTextBoxForeColor.TabIndex = 34;
         this.txtTextBoxForeColor.TimeBlinker = 400;
         this.txtTextBoxForeColor.UseVisualStyleBackColor = true;
-        this.txtTextBoxForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtTextBoxForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtTextBoxForeColor.MouseDoubleClick += txtColorSet;
         this.txtTextBoxForeColor.Click += Color_Click;
         this.txtTextBoxForeColor.KeyDown += txtColorSet;
@@ -405,7 +405,7 @@ namespace Zalmerex
         this.fennotro8Label35.TabIndex = 35;
         this.fennotro8Label35.Text = "رنگ زمینه:";
         this.fennotro8Label35.TimeBlinker = 400;
-        this.fennotro8Label35.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label35.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // txtTextBoxLeaveBackColor
         // 
@@ -425,12 +425,12 @@ namespace Zalmerex
         this.txtTextBoxLeaveBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtTextBoxLeaveBackColor.Location = new System.Drawing.Point(420, 50);
         this.txtTextBoxLeaveBackColor.Name = "txtTextBoxLeaveBackColor";
-        this.txtTextBoxLeaveBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtTextBoxLeaveBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtTextBoxLeaveBackColor.Size = new System.Drawing.Size(48, 32);
         this.txtTextBoxLeaveBackColor.TabIndex = 44;
         this.txtTextBoxLeaveBackColor.TimeBlinker = 400;
         this.txtTextBoxLeaveBackColor.UseVisualStyleBackColor = true;
-        this.txtTextBoxLeaveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtTextBoxLeaveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtTextBoxLeaveBackColor.MouseDoubleClick += txtColorSet;
         this.txtTextBoxLeaveBackColor.Click += Color_Click;
         this.txtTextBoxLeaveBackColor.KeyDown += txtColorSet;
@@ -453,12 +453,12 @@ namespace Zalmerex
         this.txtTextBoxBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtTextBoxBackColor.Location = new System.Drawing.Point(420, 8);
         this.txtTextBoxBackColor.Name = "txtTextBoxBackColor";
-        this.txtTextBoxBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtTextBoxBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtTextBoxBackColor.Size = new System.Drawing.Size(48, 32);
         this.txtTextBoxBackColor.TabIndex = 36;
         this.txtTextBoxBackColor.TimeBlinker = 400;
         this.txtTextBoxBackColor.UseVisualStyleBackColor = true;
-        this.txtTextBoxBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtTextBoxBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtTextBoxBackColor.MouseDoubleClick += txtColorSet;
         this.txtTextBoxBackColor.Click += Color_Click;
         this.txtTextBoxBackColor.KeyDown += txtColorSet;
@@ -480,7 +480,7 @@ namespace Zalmerex
         this.fennotro8Label31.TabIndex = 43;
         this.fennotro8Label31.Text = "رنگ زمینه غیر فعال:";
         this.fennotro8Label31.TimeBlinker = 400;
-        this.fennotro8Label31.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label31.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // fennotro8Label34
         // 
@@ -499,7 +499,7 @@ namespace Zalmerex
         this.fennotro8Label34.TabIndex = 37;
         this.fennotro8Label34.Text = "رنگ قلم فعال:";
         this.fennotro8Label34.TimeBlinker = 400;
-        this.fennotro8Label34.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label34.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // txtTextBoxLeaveForColor
         // 
@@ -519,12 +519,12 @@ namespace Zalmerex
         this.txtTextBoxLeaveForColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtTextBoxLeaveForColor.Location = new System.Drawing.Point(633, 50);
         this.txtTextBoxLeaveForColor.Name = "txtTextBoxLeaveForColor";
-        this.txtTextBoxLeaveForColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtTextBoxLeaveForColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtTextBoxLeaveForColor.Size = new System.Drawing.Size(48, 32);
         this.txtTextBoxLeaveForColor.TabIndex = 42;
         this.txtTextBoxLeaveForColor.TimeBlinker = 400;
         this.txtTextBoxLeaveForColor.UseVisualStyleBackColor = true;
-        this.txtTextBoxLeaveForColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtTextBoxLeaveForColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtTextBoxLeaveForColor.MouseDoubleClick += txtColorSet;
         this.txtTextBoxLeaveForColor.Click += Color_Click;
         this.txtTextBoxLeaveForColor.KeyDown += txtColorSet;
@@ -547,12 +547,12 @@ namespace Zalmerex
         this.txtTextBoxEnterForColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtTextBoxEnterForColor.Location = new System.Drawing.Point(228, 6);
         this.txtTextBoxEnterForColor.Name = "txtTextBoxEnterForColor";
-        this.txtTextBoxEnterForColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtTextBoxEnterForColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtTextBoxEnterForColor.Size = new System.Drawing.Size(48, 32);
         this.txtTextBoxEnterForColor.TabIndex = 38;
         this.txtTextBoxEnterForColor.TimeBlinker = 400;
         this.txtTextBoxEnterForColor.UseVisualStyleBackColor = true;
-        this.txtTextBoxEnterForColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtTextBoxEnterForColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtTextBoxEnterForColor.MouseDoubleClick += txtColorSet;
         this.txtTextBoxEnterForColor.Click += Color_Click;
         this.txtTextBoxEnterForColor.KeyDown += txtColorSet;
@@ -574,7 +574,7 @@ namespace Zalmerex
         this.fennotro8Label33.TabIndex = 39;
         this.fennotro8Label33.Text = "رنگ زمینه فعال:";
         this.fennotro8Label33.TimeBlinker = 400;
-        this.fennotro8Label33.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label33.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // txtTextBoxEnterBackColor
         // 
@@ -594,12 +594,12 @@ namespace Zalmerex
         this.txtTextBoxEnterBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtTextBoxEnterBackColor.Location = new System.Drawing.Point(24, 3);
         this.txtTextBoxEnterBackColor.Name = "txtTextBoxEnterBackColor";
-        this.txtTextBoxEnterBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtTextBoxEnterBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtTextBoxEnterBackColor.Size = new System.Drawing.Size(48, 32);
         this.txtTextBoxEnterBackColor.TabIndex = 40;
         this.txtTextBoxEnterBackColor.TimeBlinker = 400;
         this.txtTextBoxEnterBackColor.UseVisualStyleBackColor = true;
-        this.txtTextBoxEnterBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtTextBoxEnterBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtTextBoxEnterBackColor.MouseDoubleClick += txtColorSet;
         this.txtTextBoxEnterBackColor.Click += Color_Click;
         this.txtTextBoxEnterBackColor.KeyDown += txtColorSet;
@@ -633,12 +633,12 @@ namespace Zalmerex
         this.txtColorLabelBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtColorLabelBackColor.Location = new System.Drawing.Point(506, 25);
         this.txtColorLabelBackColor.Name = "txtColorLabelBackColor";
-        this.txtColorLabelBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtColorLabelBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtColorLabelBackColor.Size = new System.Drawing.Size(48, 32);
         this.txtColorLabelBackColor.TabIndex = 60;
         this.txtColorLabelBackColor.TimeBlinker = 400;
         this.txtColorLabelBackColor.UseVisualStyleBackColor = true;
-        this.txtColorLabelBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtColorLabelBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtColorLabelBackColor.MouseDoubleClick += txtColorSet;
         this.txtColorLabelBackColor.Click += Color_Click;
         this.txtColorLabelBackColor.KeyDown += txtColorSet;
@@ -660,7 +660,7 @@ namespace Zalmerex
         this.fennotro8Label47.TabIndex = 59;
         this.fennotro8Label47.Text = "رنگ زمینه:";
         this.fennotro8Label47.TimeBlinker = 400;
-        this.fennotro8Label47.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label47.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // txtColorLabelForeColor
         // 
@@ -680,12 +680,12 @@ namespace Zalmerex
         this.txtColorLabelForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtColorLabelForeColor.Location = new System.Drawing.Point(685, 25);
         this.txtColorLabelForeColor.Name = "txtColorLabelForeColor";
-        this.txtColorLabelForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtColorLabelForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtColorLabelForeColor.Size = new System.Drawing.Size(48, 32);
         this.txtColorLabelForeColor.TabIndex = 58;
         this.txtColorLabelForeColor.TimeBlinker = 400;
         this.txtColorLabelForeColor.UseVisualStyleBackColor = true;
-        this.txtColorLabelForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtColorLabelForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtColorLabelForeColor.MouseDoubleClick += txtColorSet;
         this.txtColorLabelForeColor.Click += Color_Click;
         this.txtColorLabelForeColor.KeyDown += txtColorSet;
@@ -707,7 +707,7 @@ namespace Zalmerex
         this.fennotro8Label48.TabIndex = 57;
         this.fennotro8Label48.Text = "رنگ قلم:";
         this.fennotro8Label48.TimeBlinker = 400;
-        this.fennotro8Label48.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+        this.fennotro8Label48.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
         // 
         // txtLabelBackColor
         // 
@@ -727,12 +727,12 @@ namespace Zalmerex
         this.txtLabelBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
         this.txtLabelBackColor.Location = new System.Drawing.Point(507, 18);
         this.txtLabelBackColor.Name = "txtLabelBackColor";
-        this.txtLabelBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MR;
+        this.txtLabelBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
         this.txtLabelBackColor.Size = new System.Drawing.Size(48, 32);
         this.txtLabelBackColor.TabIndex = 16;
         this.txtLabelBackColor.TimeBlinker = 400;
         this.txtLabelBackColor.UseVisualStyleBackColor = true;
-        this.txtLabelBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Modern;
+        this.txtLabelBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
         this.txtLabelBackColor.MouseDoubleClick += txtColorSet;
         this.txtLabelBackColor.Click += Color_Click;
         }

@@ -180,7 +180,7 @@ namespace Zalmerex
             LblManHesabWithFactor.TextAlign = ContentAlignment.MiddleLeft;
             LblManHesabWithFactor.TimeBlinker = 400;
             LblManHesabWithFactor.Type = ColumnFormat.Money;
-            LblManHesabWithFactor.ZStyle = UCLabel.LabelStyle.Value;
+            LblManHesabWithFactor.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // ucLabel3
             // 
@@ -205,7 +205,7 @@ namespace Zalmerex
             ucLabel3.Tag = "";
             ucLabel3.Text = "اخرین مانده حساب :";
             ucLabel3.TimeBlinker = 400;
-            ucLabel3.ZStyle = UCLabel.LabelStyle.Caption;
+            ucLabel3.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // LblManTashWithFactor
             // 
@@ -229,7 +229,7 @@ namespace Zalmerex
             LblManTashWithFactor.Tag = "";
             LblManTashWithFactor.TextAlign = ContentAlignment.MiddleLeft;
             LblManTashWithFactor.TimeBlinker = 400;
-            LblManTashWithFactor.ZStyle = UCLabel.LabelStyle.Value;
+            LblManTashWithFactor.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // LblManTashWithOutFactor
             // 
@@ -255,7 +255,7 @@ namespace Zalmerex
             LblManTashWithOutFactor.TextAlign = ContentAlignment.MiddleLeft;
             LblManTashWithOutFactor.TimeBlinker = 400;
             LblManTashWithOutFactor.Visible = false;
-            LblManTashWithOutFactor.ZStyle = UCLabel.LabelStyle.Value;
+            LblManTashWithOutFactor.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // ucLabel2
             // 
@@ -282,7 +282,7 @@ namespace Zalmerex
             ucLabel2.Text = "مانده حساب بدون :";
             ucLabel2.TimeBlinker = 400;
             ucLabel2.Visible = false;
-            ucLabel2.ZStyle = UCLabel.LabelStyle.Caption;
+            ucLabel2.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // LblManHesabWithOutFactor
             // 
@@ -309,7 +309,7 @@ namespace Zalmerex
             LblManHesabWithOutFactor.TimeBlinker = 400;
             LblManHesabWithOutFactor.Type = ColumnFormat.Money;
             LblManHesabWithOutFactor.Visible = false;
-            LblManHesabWithOutFactor.ZStyle = UCLabel.LabelStyle.Value;
+            LblManHesabWithOutFactor.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // pnlTafafot
             // 
@@ -346,7 +346,7 @@ namespace Zalmerex
             txtTafavot.TextAlign = ContentAlignment.MiddleLeft;
             txtTafavot.TimeBlinker = 400;
             txtTafavot.Type = ColumnFormat.Money;
-            txtTafavot.ZStyle = UCLabel.LabelStyle.Value;
+            txtTafavot.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // btnSabt
             // 
@@ -367,14 +367,14 @@ namespace Zalmerex
             btnSabt.LeaveBottomBackColor = Color.White;
             btnSabt.Location = new Point(627, 1);
             btnSabt.Name = "btnSabt";
-            btnSabt.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnSabt.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnSabt.Size = new Size(129, 35);
             btnSabt.TabIndex = 0;
             btnSabt.Tag = "";
             btnSabt.Text = "ثبت";
             btnSabt.TimeBlinker = 400;
             btnSabt.UseVisualStyleBackColor = true;
-            btnSabt.ZStyle = UCButton.ButtonStyle.Default;
+            btnSabt.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnSabt.Click += new EventHandler(btnSabt_Click);
             // 
             // laTafavot
@@ -400,7 +400,7 @@ namespace Zalmerex
             laTafavot.Tag = "";
             laTafavot.Text = "تفاوت:";
             laTafavot.TimeBlinker = 400;
-            laTafavot.ZStyle = UCLabel.LabelStyle.Caption;
+            laTafavot.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // pnlTakhfif
             // 
@@ -446,7 +446,7 @@ namespace Zalmerex
             laMablaghKolMenhaTakhRadifi.TextAlign = ContentAlignment.MiddleLeft;
             laMablaghKolMenhaTakhRadifi.TimeBlinker = 400;
             laMablaghKolMenhaTakhRadifi.Type = ColumnFormat.Money;
-            laMablaghKolMenhaTakhRadifi.ZStyle = UCLabel.LabelStyle.Value;
+            laMablaghKolMenhaTakhRadifi.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // fennotro8Label3
             // 
@@ -471,7 +471,7 @@ namespace Zalmerex
             fennotro8Label3.Tag = "";
             fennotro8Label3.Text = "مبلغ:";
             fennotro8Label3.TimeBlinker = 400;
-            fennotro8Label3.ZStyle = UCLabel.LabelStyle.Caption;
+            fennotro8Label3.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // txtKolTakhfif
             // 
@@ -496,7 +496,7 @@ namespace Zalmerex
             txtKolTakhfif.TextAlign = ContentAlignment.MiddleLeft;
             txtKolTakhfif.TimeBlinker = 400;
             txtKolTakhfif.Type = ColumnFormat.Money;
-            txtKolTakhfif.ZStyle = UCLabel.LabelStyle.Value;
+            txtKolTakhfif.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // txtTakhfifRadifi
             // 
@@ -521,7 +521,7 @@ namespace Zalmerex
             txtTakhfifRadifi.TextAlign = ContentAlignment.MiddleLeft;
             txtTakhfifRadifi.TimeBlinker = 400;
             txtTakhfifRadifi.Type = ColumnFormat.Money;
-            txtTakhfifRadifi.ZStyle = UCLabel.LabelStyle.Value;
+            txtTakhfifRadifi.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // txtDarsadMablaghTakhfif
             // 
@@ -548,7 +548,7 @@ namespace Zalmerex
             txtDarsadMablaghTakhfif.TabIndex = 1;
             txtDarsadMablaghTakhfif.Tag = "";
             txtDarsadMablaghTakhfif.Type = tType.Number;
-            txtDarsadMablaghTakhfif.ZStyle = Fennotro9TextBox.TextBoxStyle.Default;
+            txtDarsadMablaghTakhfif.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtDarsadMablaghTakhfif.KeyDown += new KeyEventHandler(txtDarsadMablaghTakhfif_KeyDown);
             txtDarsadMablaghTakhfif.Leave += new EventHandler(txtDarsadMablaghTakhfif_Leave);
             // 
@@ -575,7 +575,7 @@ namespace Zalmerex
             laTakhfifRadifi.Tag = "";
             laTakhfifRadifi.Text = "تخفيف رديفي:";
             laTakhfifRadifi.TimeBlinker = 400;
-            laTakhfifRadifi.ZStyle = UCLabel.LabelStyle.Caption;
+            laTakhfifRadifi.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // txtMablaghTakhfif
             // 
@@ -602,7 +602,7 @@ namespace Zalmerex
             txtMablaghTakhfif.TabIndex = 2;
             txtMablaghTakhfif.Tag = "";
             txtMablaghTakhfif.Type = tType.Number;
-            txtMablaghTakhfif.ZStyle = Fennotro9TextBox.TextBoxStyle.Default;
+            txtMablaghTakhfif.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtMablaghTakhfif.KeyDown += new KeyEventHandler(txtMablaghTakhfif_KeyDown);
             txtMablaghTakhfif.Leave += new EventHandler(txtMablaghTakhfif_Leave);
             // 
@@ -629,7 +629,7 @@ namespace Zalmerex
             laKolTakhfif.Tag = "";
             laKolTakhfif.Text = "کل تخفيف:";
             laKolTakhfif.TimeBlinker = 400;
-            laKolTakhfif.ZStyle = UCLabel.LabelStyle.Caption;
+            laKolTakhfif.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // laMablaghTakhfif
             // 
@@ -654,7 +654,7 @@ namespace Zalmerex
             laMablaghTakhfif.Tag = "";
             laMablaghTakhfif.Text = "درصد:";
             laMablaghTakhfif.TimeBlinker = 400;
-            laMablaghTakhfif.ZStyle = UCLabel.LabelStyle.Caption;
+            laMablaghTakhfif.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // btnTakhfif
             // 
@@ -675,14 +675,14 @@ namespace Zalmerex
             btnTakhfif.LeaveBottomBackColor = Color.White;
             btnTakhfif.Location = new Point(627, 32);
             btnTakhfif.Name = "btnTakhfif";
-            btnTakhfif.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnTakhfif.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnTakhfif.Size = new Size(129, 35);
             btnTakhfif.TabIndex = 0;
             btnTakhfif.Tag = "";
             btnTakhfif.Text = "تخفيف";
             btnTakhfif.TimeBlinker = 400;
             btnTakhfif.UseVisualStyleBackColor = true;
-            btnTakhfif.ZStyle = UCButton.ButtonStyle.Default;
+            btnTakhfif.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnTakhfif.Click += new EventHandler(btnTakhfif_Click);
             // 
             // txtDarsadKolTakhfif
@@ -709,7 +709,7 @@ namespace Zalmerex
             txtDarsadKolTakhfif.TextAlign = ContentAlignment.MiddleLeft;
             txtDarsadKolTakhfif.TimeBlinker = 400;
             txtDarsadKolTakhfif.Type = ColumnFormat.Number;
-            txtDarsadKolTakhfif.ZStyle = UCLabel.LabelStyle.Value;
+            txtDarsadKolTakhfif.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // txtDarsadTakhfifRadifi
             // 
@@ -735,7 +735,7 @@ namespace Zalmerex
             txtDarsadTakhfifRadifi.TextAlign = ContentAlignment.MiddleLeft;
             txtDarsadTakhfifRadifi.TimeBlinker = 400;
             txtDarsadTakhfifRadifi.Type = ColumnFormat.Number;
-            txtDarsadTakhfifRadifi.ZStyle = UCLabel.LabelStyle.Value;
+            txtDarsadTakhfifRadifi.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // pnlAghsat
             // 
@@ -772,14 +772,14 @@ namespace Zalmerex
             btnMoshahedehAghsat.LeaveBottomBackColor = Color.White;
             btnMoshahedehAghsat.Location = new Point(627, 35);
             btnMoshahedehAghsat.Name = "btnMoshahedehAghsat";
-            btnMoshahedehAghsat.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnMoshahedehAghsat.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnMoshahedehAghsat.Size = new Size(129, 35);
             btnMoshahedehAghsat.TabIndex = 1;
             btnMoshahedehAghsat.Tag = "";
             btnMoshahedehAghsat.Text = "مشاهده اقساط";
             btnMoshahedehAghsat.TimeBlinker = 400;
             btnMoshahedehAghsat.UseVisualStyleBackColor = true;
-            btnMoshahedehAghsat.ZStyle = UCButton.ButtonStyle.Default;
+            btnMoshahedehAghsat.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnMoshahedehAghsat.Click += new EventHandler(btnMoshahedehAghsat_Click);
             // 
             // txtMablaghAgsat
@@ -805,7 +805,7 @@ namespace Zalmerex
             txtMablaghAgsat.TextAlign = ContentAlignment.MiddleLeft;
             txtMablaghAgsat.TimeBlinker = 400;
             txtMablaghAgsat.Type = ColumnFormat.Money;
-            txtMablaghAgsat.ZStyle = UCLabel.LabelStyle.Value;
+            txtMablaghAgsat.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // txtTedadAgsat
             // 
@@ -831,7 +831,7 @@ namespace Zalmerex
             txtTedadAgsat.TextAlign = ContentAlignment.MiddleLeft;
             txtTedadAgsat.TimeBlinker = 400;
             txtTedadAgsat.Type = ColumnFormat.Number;
-            txtTedadAgsat.ZStyle = UCLabel.LabelStyle.Value;
+            txtTedadAgsat.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // laMablaghAgsat
             // 
@@ -856,7 +856,7 @@ namespace Zalmerex
             laMablaghAgsat.Tag = "";
             laMablaghAgsat.Text = "قسط به مبلغ:";
             laMablaghAgsat.TimeBlinker = 400;
-            laMablaghAgsat.ZStyle = UCLabel.LabelStyle.Caption;
+            laMablaghAgsat.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // laTedadAgsat
             // 
@@ -881,7 +881,7 @@ namespace Zalmerex
             laTedadAgsat.Tag = "";
             laTedadAgsat.Text = "تعداد";
             laTedadAgsat.TimeBlinker = 400;
-            laTedadAgsat.ZStyle = UCLabel.LabelStyle.Caption;
+            laTedadAgsat.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // btnAgsat
             // 
@@ -902,14 +902,14 @@ namespace Zalmerex
             btnAgsat.LeaveBottomBackColor = Color.White;
             btnAgsat.Location = new Point(627, 1);
             btnAgsat.Name = "btnAgsat";
-            btnAgsat.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnAgsat.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnAgsat.Size = new Size(129, 35);
             btnAgsat.TabIndex = 0;
             btnAgsat.Tag = "";
             btnAgsat.Text = "اقساط";
             btnAgsat.TimeBlinker = 400;
             btnAgsat.UseVisualStyleBackColor = true;
-            btnAgsat.ZStyle = UCButton.ButtonStyle.Default;
+            btnAgsat.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnAgsat.Click += new EventHandler(btnAgsat_Click);
             // 
             // pnlBedBes
@@ -950,7 +950,7 @@ namespace Zalmerex
             txtBed_Bes.TabIndex = 1;
             txtBed_Bes.Tag = "";
             txtBed_Bes.Type = tType.Number;
-            txtBed_Bes.ZStyle = Fennotro9TextBox.TextBoxStyle.Default;
+            txtBed_Bes.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtBed_Bes.Enter += new EventHandler(txtBed_Bes_Enter);
             txtBed_Bes.KeyDown += new KeyEventHandler(txtBed_Bes_KeyDown);
             txtBed_Bes.Leave += new EventHandler(txtBed_Bes_Leave);
@@ -978,7 +978,7 @@ namespace Zalmerex
             laBed_Bes.Tag = "";
             laBed_Bes.Text = "مبلغ بدهکاری:";
             laBed_Bes.TimeBlinker = 400;
-            laBed_Bes.ZStyle = UCLabel.LabelStyle.Caption;
+            laBed_Bes.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // btnBed_Bes
             // 
@@ -999,14 +999,14 @@ namespace Zalmerex
             btnBed_Bes.LeaveBottomBackColor = Color.White;
             btnBed_Bes.Location = new Point(627, 1);
             btnBed_Bes.Name = "btnBed_Bes";
-            btnBed_Bes.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnBed_Bes.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnBed_Bes.Size = new Size(129, 35);
             btnBed_Bes.TabIndex = 0;
             btnBed_Bes.Tag = "";
             btnBed_Bes.Text = "بدهکار";
             btnBed_Bes.TimeBlinker = 400;
             btnBed_Bes.UseVisualStyleBackColor = true;
-            btnBed_Bes.ZStyle = UCButton.ButtonStyle.Default;
+            btnBed_Bes.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnBed_Bes.Click += new EventHandler(btnBed_Bes_Click);
             // 
             // pnlUseEtbarClub
@@ -1044,7 +1044,7 @@ namespace Zalmerex
             laTotalEtbarClub.TabIndex = 1079;
             laTotalEtbarClub.Text = "اعتبار قابل استفاده:";
             laTotalEtbarClub.TimeBlinker = 400;
-            laTotalEtbarClub.ZStyle = UCLabel.LabelStyle.Caption;
+            laTotalEtbarClub.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // labTotalEtbarClub
             // 
@@ -1067,7 +1067,7 @@ namespace Zalmerex
             labTotalEtbarClub.TextAlign = ContentAlignment.MiddleCenter;
             labTotalEtbarClub.TimeBlinker = 400;
             labTotalEtbarClub.Type = ColumnFormat.Money;
-            labTotalEtbarClub.ZStyle = UCLabel.LabelStyle.Value;
+            labTotalEtbarClub.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // txtUseEtbarClub
             // 
@@ -1095,7 +1095,7 @@ namespace Zalmerex
             txtUseEtbarClub.TabIndex = 1;
             txtUseEtbarClub.Tag = "";
             txtUseEtbarClub.Type = tType.Number;
-            txtUseEtbarClub.ZStyle = Fennotro9TextBox.TextBoxStyle.Default;
+            txtUseEtbarClub.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtUseEtbarClub.Enter += new EventHandler(txtUseEtbarClub_Enter);
             txtUseEtbarClub.KeyDown += new KeyEventHandler(txtUseEtbarClub_KeyDown);
             txtUseEtbarClub.Leave += new EventHandler(txtUseEtbarClub_Leave);
@@ -1123,7 +1123,7 @@ namespace Zalmerex
             laUseEtbarClub.Tag = "";
             laUseEtbarClub.Text = "مبلغ استفاده:";
             laUseEtbarClub.TimeBlinker = 400;
-            laUseEtbarClub.ZStyle = UCLabel.LabelStyle.Caption;
+            laUseEtbarClub.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // btnUseEtbarClub
             // 
@@ -1144,14 +1144,14 @@ namespace Zalmerex
             btnUseEtbarClub.LeaveBottomBackColor = Color.White;
             btnUseEtbarClub.Location = new Point(627, 1);
             btnUseEtbarClub.Name = "btnUseEtbarClub";
-            btnUseEtbarClub.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnUseEtbarClub.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnUseEtbarClub.Size = new Size(129, 35);
             btnUseEtbarClub.TabIndex = 0;
             btnUseEtbarClub.Tag = "";
             btnUseEtbarClub.Text = "استفاده از اعتبار";
             btnUseEtbarClub.TimeBlinker = 400;
             btnUseEtbarClub.UseVisualStyleBackColor = true;
-            btnUseEtbarClub.ZStyle = UCButton.ButtonStyle.Default;
+            btnUseEtbarClub.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnUseEtbarClub.Click += new EventHandler(btnUseEtbarClub_Click);
             // 
             // pnlCheck
@@ -1193,7 +1193,7 @@ namespace Zalmerex
             labTedadChek.TextAlign = ContentAlignment.MiddleLeft;
             labTedadChek.TimeBlinker = 400;
             labTedadChek.Type = ColumnFormat.Number;
-            labTedadChek.ZStyle = UCLabel.LabelStyle.Value;
+            labTedadChek.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // labMablaghChek
             // 
@@ -1218,7 +1218,7 @@ namespace Zalmerex
             labMablaghChek.TextAlign = ContentAlignment.MiddleLeft;
             labMablaghChek.TimeBlinker = 400;
             labMablaghChek.Type = ColumnFormat.Money;
-            labMablaghChek.ZStyle = UCLabel.LabelStyle.Value;
+            labMablaghChek.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // btnMoshahedehChek
             // 
@@ -1240,14 +1240,14 @@ namespace Zalmerex
             btnMoshahedehChek.LeaveBottomBackColor = Color.White;
             btnMoshahedehChek.Location = new Point(627, 35);
             btnMoshahedehChek.Name = "btnMoshahedehChek";
-            btnMoshahedehChek.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnMoshahedehChek.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnMoshahedehChek.Size = new Size(129, 35);
             btnMoshahedehChek.TabIndex = 1;
             btnMoshahedehChek.Tag = "";
             btnMoshahedehChek.Text = "مشاهده چک";
             btnMoshahedehChek.TimeBlinker = 400;
             btnMoshahedehChek.UseVisualStyleBackColor = true;
-            btnMoshahedehChek.ZStyle = UCButton.ButtonStyle.Default;
+            btnMoshahedehChek.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnMoshahedehChek.Click += new EventHandler(btnMoshahedehChek_Click);
             // 
             // laMablaghChek
@@ -1273,7 +1273,7 @@ namespace Zalmerex
             laMablaghChek.Tag = "";
             laMablaghChek.Text = "چک به مبلغ:";
             laMablaghChek.TimeBlinker = 400;
-            laMablaghChek.ZStyle = UCLabel.LabelStyle.Caption;
+            laMablaghChek.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // laTedadChek
             // 
@@ -1298,7 +1298,7 @@ namespace Zalmerex
             laTedadChek.Tag = "";
             laTedadChek.Text = "تعداد";
             laTedadChek.TimeBlinker = 400;
-            laTedadChek.ZStyle = UCLabel.LabelStyle.Caption;
+            laTedadChek.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // btnChek
             // 
@@ -1319,14 +1319,14 @@ namespace Zalmerex
             btnChek.LeaveBottomBackColor = Color.White;
             btnChek.Location = new Point(627, 1);
             btnChek.Name = "btnChek";
-            btnChek.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnChek.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnChek.Size = new Size(129, 35);
             btnChek.TabIndex = 0;
             btnChek.Tag = "";
             btnChek.Text = "چک";
             btnChek.TimeBlinker = 400;
             btnChek.UseVisualStyleBackColor = true;
-            btnChek.ZStyle = UCButton.ButtonStyle.Default;
+            btnChek.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnChek.Click += new EventHandler(btnChek_Click);
             // 
             // pnlPOS
@@ -1367,14 +1367,14 @@ namespace Zalmerex
             btnSendToPOS.LeaveBottomBackColor = Color.White;
             btnSendToPOS.Location = new Point(627, 34);
             btnSendToPOS.Name = "btnSendToPOS";
-            btnSendToPOS.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnSendToPOS.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnSendToPOS.Size = new Size(129, 36);
             btnSendToPOS.TabIndex = 0;
             btnSendToPOS.Tag = "";
             btnSendToPOS.Text = "ارسال به کارتخوان";
             btnSendToPOS.TimeBlinker = 400;
             btnSendToPOS.UseVisualStyleBackColor = true;
-            btnSendToPOS.ZStyle = UCButton.ButtonStyle.Default;
+            btnSendToPOS.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnSendToPOS.Click += new EventHandler(btnSendToPOS_Click);
             // 
             // btnPos
@@ -1396,14 +1396,14 @@ namespace Zalmerex
             btnPos.LeaveBottomBackColor = Color.White;
             btnPos.Location = new Point(627, 0);
             btnPos.Name = "btnPos";
-            btnPos.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnPos.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnPos.Size = new Size(129, 35);
             btnPos.TabIndex = 0;
             btnPos.Tag = "";
             btnPos.Text = "واريز به بانک";
             btnPos.TimeBlinker = 400;
             btnPos.UseVisualStyleBackColor = true;
-            btnPos.ZStyle = UCButton.ButtonStyle.Default;
+            btnPos.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnPos.Click += new EventHandler(btnPos_Click);
             // 
             // btnSelectPOS
@@ -1427,12 +1427,12 @@ namespace Zalmerex
             btnSelectPOS.LeaveBottomBackColor = Color.White;
             btnSelectPOS.Location = new Point(276, 3);
             btnSelectPOS.Name = "btnSelectPOS";
-            btnSelectPOS.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnSelectPOS.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnSelectPOS.Size = new Size(35, 33);
             btnSelectPOS.TabIndex = 2;
             btnSelectPOS.TimeBlinker = 400;
             btnSelectPOS.UseVisualStyleBackColor = true;
-            btnSelectPOS.ZStyle = UCButton.ButtonStyle.Default;
+            btnSelectPOS.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnSelectPOS.Click += new EventHandler(btnSelectPOS_Click);
             // 
             // LabKolPOS
@@ -1458,7 +1458,7 @@ namespace Zalmerex
             LabKolPOS.TextAlign = ContentAlignment.MiddleLeft;
             LabKolPOS.TimeBlinker = 400;
             LabKolPOS.Type = ColumnFormat.Money;
-            LabKolPOS.ZStyle = UCLabel.LabelStyle.Value;
+            LabKolPOS.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // txtHesabPos
             // 
@@ -1483,7 +1483,7 @@ namespace Zalmerex
             txtHesabPos.Size = new Size(175, 34);
             txtHesabPos.TabIndex = 1;
             txtHesabPos.Tag = "";
-            txtHesabPos.ZStyle = Fennotro9TextBox.TextBoxStyle.Default;
+            txtHesabPos.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtHesabPos.KeyDown += new KeyEventHandler(txtHesabPos_KeyDown);
             txtHesabPos.Leave += new EventHandler(txtHesabPos_Leave);
             // 
@@ -1510,7 +1510,7 @@ namespace Zalmerex
             label13.Tag = "";
             label13.Text = "حساب متصل به pos:";
             label13.TimeBlinker = 400;
-            label13.ZStyle = UCLabel.LabelStyle.Caption;
+            label13.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // txtMablagPos
             // 
@@ -1538,7 +1538,7 @@ namespace Zalmerex
             txtMablagPos.TabIndex = 3;
             txtMablagPos.Tag = "";
             txtMablagPos.Type = tType.Number;
-            txtMablagPos.ZStyle = Fennotro9TextBox.TextBoxStyle.Default;
+            txtMablagPos.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtMablagPos.Enter += new EventHandler(txtMablagPos_Enter);
             txtMablagPos.KeyDown += new KeyEventHandler(txtMablagPos_KeyDown);
             txtMablagPos.Leave += new EventHandler(txtMablagPos_Leave);
@@ -1566,7 +1566,7 @@ namespace Zalmerex
             label11.Tag = "";
             label11.Text = "مبلغ pos:";
             label11.TimeBlinker = 400;
-            label11.ZStyle = UCLabel.LabelStyle.Caption;
+            label11.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // labNameHesabPos
             // 
@@ -1591,7 +1591,7 @@ namespace Zalmerex
             labNameHesabPos.Text = "...";
             labNameHesabPos.TextAlign = ContentAlignment.MiddleLeft;
             labNameHesabPos.TimeBlinker = 400;
-            labNameHesabPos.ZStyle = UCLabel.LabelStyle.Value;
+            labNameHesabPos.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // fennotro8Label6
             // 
@@ -1616,7 +1616,7 @@ namespace Zalmerex
             fennotro8Label6.Tag = "";
             fennotro8Label6.Text = "مبلغ کل حسابهای pos:";
             fennotro8Label6.TimeBlinker = 400;
-            fennotro8Label6.ZStyle = UCLabel.LabelStyle.Caption;
+            fennotro8Label6.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // pnlBon
             // 
@@ -1659,7 +1659,7 @@ namespace Zalmerex
             LabKolBon.TextAlign = ContentAlignment.MiddleLeft;
             LabKolBon.TimeBlinker = 400;
             LabKolBon.Type = ColumnFormat.Money;
-            LabKolBon.ZStyle = UCLabel.LabelStyle.Value;
+            LabKolBon.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // btnSelectBon
             // 
@@ -1682,12 +1682,12 @@ namespace Zalmerex
             btnSelectBon.LeaveBottomBackColor = Color.White;
             btnSelectBon.Location = new Point(276, 2);
             btnSelectBon.Name = "btnSelectBon";
-            btnSelectBon.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnSelectBon.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnSelectBon.Size = new Size(35, 33);
             btnSelectBon.TabIndex = 2;
             btnSelectBon.TimeBlinker = 400;
             btnSelectBon.UseVisualStyleBackColor = true;
-            btnSelectBon.ZStyle = UCButton.ButtonStyle.Default;
+            btnSelectBon.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnSelectBon.Click += new EventHandler(btnSelectBon_Click);
             // 
             // txtHesabBon
@@ -1713,7 +1713,7 @@ namespace Zalmerex
             txtHesabBon.Size = new Size(175, 34);
             txtHesabBon.TabIndex = 1;
             txtHesabBon.Tag = "";
-            txtHesabBon.ZStyle = Fennotro9TextBox.TextBoxStyle.Default;
+            txtHesabBon.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtHesabBon.KeyDown += new KeyEventHandler(txtHesabBon_KeyDown);
             txtHesabBon.Leave += new EventHandler(txtHesabBon_Leave);
             // 
@@ -1740,7 +1740,7 @@ namespace Zalmerex
             fennotro8Label2.Tag = "";
             fennotro8Label2.Text = "حساب متصل به بن:";
             fennotro8Label2.TimeBlinker = 400;
-            fennotro8Label2.ZStyle = UCLabel.LabelStyle.Caption;
+            fennotro8Label2.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // txtmablagBon
             // 
@@ -1768,7 +1768,7 @@ namespace Zalmerex
             txtmablagBon.TabIndex = 3;
             txtmablagBon.Tag = "";
             txtmablagBon.Type = tType.Number;
-            txtmablagBon.ZStyle = Fennotro9TextBox.TextBoxStyle.Default;
+            txtmablagBon.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtmablagBon.Enter += new EventHandler(txtmablagBon_Enter);
             txtmablagBon.KeyDown += new KeyEventHandler(txtmablagBon_KeyDown);
             txtmablagBon.Leave += new EventHandler(txtmablagBon_Leave);
@@ -1796,7 +1796,7 @@ namespace Zalmerex
             laBon.Tag = "";
             laBon.Text = "مبلغ بن:";
             laBon.TimeBlinker = 400;
-            laBon.ZStyle = UCLabel.LabelStyle.Caption;
+            laBon.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // btnBon
             // 
@@ -1817,14 +1817,14 @@ namespace Zalmerex
             btnBon.LeaveBottomBackColor = Color.White;
             btnBon.Location = new Point(627, 19);
             btnBon.Name = "btnBon";
-            btnBon.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnBon.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnBon.Size = new Size(129, 35);
             btnBon.TabIndex = 0;
             btnBon.Tag = "";
             btnBon.Text = "بن";
             btnBon.TimeBlinker = 400;
             btnBon.UseVisualStyleBackColor = true;
-            btnBon.ZStyle = UCButton.ButtonStyle.Default;
+            btnBon.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnBon.Click += new EventHandler(btnBon_Click);
             // 
             // fennotro8Label1
@@ -1850,7 +1850,7 @@ namespace Zalmerex
             fennotro8Label1.Tag = "";
             fennotro8Label1.Text = "مبلغ کل حسابهای بن:";
             fennotro8Label1.TimeBlinker = 400;
-            fennotro8Label1.ZStyle = UCLabel.LabelStyle.Caption;
+            fennotro8Label1.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // labNameHesabBon
             // 
@@ -1875,7 +1875,7 @@ namespace Zalmerex
             labNameHesabBon.Text = "...";
             labNameHesabBon.TextAlign = ContentAlignment.MiddleLeft;
             labNameHesabBon.TimeBlinker = 400;
-            labNameHesabBon.ZStyle = UCLabel.LabelStyle.Value;
+            labNameHesabBon.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // pnlNaghd
             // 
@@ -1915,7 +1915,7 @@ namespace Zalmerex
             txtSandoghCode.Size = new Size(175, 34);
             txtSandoghCode.TabIndex = 1;
             txtSandoghCode.Tag = "";
-            txtSandoghCode.ZStyle = Fennotro9TextBox.TextBoxStyle.Default;
+            txtSandoghCode.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtSandoghCode.KeyDown += new KeyEventHandler(txtSandoghCode_KeyDown);
             txtSandoghCode.Leave += new EventHandler(txtSandoghCode_Leave);
             // 
@@ -1942,7 +1942,7 @@ namespace Zalmerex
             laSandogh.Tag = "";
             laSandogh.Text = "حساب نقد:";
             laSandogh.TimeBlinker = 400;
-            laSandogh.ZStyle = UCLabel.LabelStyle.Caption;
+            laSandogh.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // txtNaghd
             // 
@@ -1970,7 +1970,7 @@ namespace Zalmerex
             txtNaghd.TabIndex = 2;
             txtNaghd.Tag = "";
             txtNaghd.Type = tType.Number;
-            txtNaghd.ZStyle = Fennotro9TextBox.TextBoxStyle.Default;
+            txtNaghd.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtNaghd.Enter += new EventHandler(txtNaghd_Enter);
             txtNaghd.KeyDown += new KeyEventHandler(txtNaghd_KeyDown);
             txtNaghd.Leave += new EventHandler(txtNaghd_Leave);
@@ -1998,7 +1998,7 @@ namespace Zalmerex
             laNaghd.Tag = "";
             laNaghd.Text = "مبلغ نقد:";
             laNaghd.TimeBlinker = 400;
-            laNaghd.ZStyle = UCLabel.LabelStyle.Caption;
+            laNaghd.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // btnNaghd
             // 
@@ -2019,14 +2019,14 @@ namespace Zalmerex
             btnNaghd.LeaveBottomBackColor = Color.White;
             btnNaghd.Location = new Point(627, 18);
             btnNaghd.Name = "btnNaghd";
-            btnNaghd.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnNaghd.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnNaghd.Size = new Size(129, 35);
             btnNaghd.TabIndex = 0;
             btnNaghd.Tag = "";
             btnNaghd.Text = "نقد";
             btnNaghd.TimeBlinker = 400;
             btnNaghd.UseVisualStyleBackColor = true;
-            btnNaghd.ZStyle = UCButton.ButtonStyle.Default;
+            btnNaghd.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnNaghd.Click += new EventHandler(btnNaghd_Click);
             // 
             // laSandoghTitle
@@ -2052,7 +2052,7 @@ namespace Zalmerex
             laSandoghTitle.Text = "...";
             laSandoghTitle.TextAlign = ContentAlignment.MiddleLeft;
             laSandoghTitle.TimeBlinker = 400;
-            laSandoghTitle.ZStyle = UCLabel.LabelStyle.Value;
+            laSandoghTitle.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // pnlAvamel
             // 
@@ -2088,7 +2088,7 @@ namespace Zalmerex
             labMablagAvamel.TextAlign = ContentAlignment.MiddleLeft;
             labMablagAvamel.TimeBlinker = 400;
             labMablagAvamel.Type = ColumnFormat.Money;
-            labMablagAvamel.ZStyle = UCLabel.LabelStyle.Value;
+            labMablagAvamel.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // btnAvamel
             // 
@@ -2109,14 +2109,14 @@ namespace Zalmerex
             btnAvamel.LeaveBottomBackColor = Color.White;
             btnAvamel.Location = new Point(627, 1);
             btnAvamel.Name = "btnAvamel";
-            btnAvamel.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            btnAvamel.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnAvamel.Size = new Size(129, 35);
             btnAvamel.TabIndex = 0;
             btnAvamel.Tag = "";
             btnAvamel.Text = "عوامل";
             btnAvamel.TimeBlinker = 400;
             btnAvamel.UseVisualStyleBackColor = true;
-            btnAvamel.ZStyle = UCButton.ButtonStyle.Default;
+            btnAvamel.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnAvamel.Click += new EventHandler(btnAvamel_Click);
             // 
             // pnlSummary
@@ -2157,7 +2157,7 @@ namespace Zalmerex
             labMalAvaBaTakh.TextAlign = ContentAlignment.MiddleLeft;
             labMalAvaBaTakh.TimeBlinker = 400;
             labMalAvaBaTakh.Type = ColumnFormat.Money;
-            labMalAvaBaTakh.ZStyle = UCLabel.LabelStyle.Value;
+            labMalAvaBaTakh.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // laMalAva
             // 
@@ -2182,7 +2182,7 @@ namespace Zalmerex
             laMalAva.Tag = "";
             laMalAva.Text = "ماليات و عوارض:";
             laMalAva.TimeBlinker = 400;
-            laMalAva.ZStyle = UCLabel.LabelStyle.Caption;
+            laMalAva.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // laMablaghKol
             // 
@@ -2207,7 +2207,7 @@ namespace Zalmerex
             laMablaghKol.TextAlign = ContentAlignment.MiddleLeft;
             laMablaghKol.TimeBlinker = 400;
             laMablaghKol.Type = ColumnFormat.Money;
-            laMablaghKol.ZStyle = UCLabel.LabelStyle.Value;
+            laMablaghKol.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // labSanad
             // 
@@ -2232,7 +2232,7 @@ namespace Zalmerex
             labSanad.TextAlign = ContentAlignment.MiddleLeft;
             labSanad.TimeBlinker = 400;
             labSanad.Type = ColumnFormat.Money;
-            labSanad.ZStyle = UCLabel.LabelStyle.Value;
+            labSanad.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // laMablaghKolFactor
             // 
@@ -2257,7 +2257,7 @@ namespace Zalmerex
             laMablaghKolFactor.Tag = "";
             laMablaghKolFactor.Text = "مبلغ کل فاکتور:";
             laMablaghKolFactor.TimeBlinker = 400;
-            laMablaghKolFactor.ZStyle = UCLabel.LabelStyle.Caption;
+            laMablaghKolFactor.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // laShomarhSanad
             // 
@@ -2283,7 +2283,7 @@ namespace Zalmerex
             laShomarhSanad.Text = "سند شماره:";
             laShomarhSanad.TextAlign = ContentAlignment.MiddleLeft;
             laShomarhSanad.TimeBlinker = 400;
-            laShomarhSanad.ZStyle = UCLabel.LabelStyle.Caption;
+            laShomarhSanad.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // hFactorBindingSource
             // 

@@ -445,7 +445,7 @@ namespace Zalmerex
             labLevel1_10.TabIndex = 355;
             labLevel1_10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel1_10.TimeBlinker = 400;
-            labLevel1_10.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel1_10.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel1_9.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel1_9.AsharNumber = 0;
@@ -464,7 +464,7 @@ namespace Zalmerex
             labLevel1_9.TabIndex = 354;
             labLevel1_9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel1_9.TimeBlinker = 400;
-            labLevel1_9.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel1_9.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel1_8.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel1_8.AsharNumber = 0;
@@ -483,7 +483,7 @@ namespace Zalmerex
             labLevel1_8.TabIndex = 353;
             labLevel1_8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel1_8.TimeBlinker = 400;
-            labLevel1_8.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel1_8.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel1_7.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel1_7.AsharNumber = 0;
@@ -502,7 +502,7 @@ namespace Zalmerex
             labLevel1_7.TabIndex = 352;
             labLevel1_7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel1_7.TimeBlinker = 400;
-            labLevel1_7.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel1_7.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel1_6.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel1_6.AsharNumber = 0;
@@ -521,7 +521,7 @@ namespace Zalmerex
             labLevel1_6.TabIndex = 351;
             labLevel1_6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel1_6.TimeBlinker = 400;
-            labLevel1_6.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel1_6.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel2_10.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel2_10.AsharNumber = 0;
@@ -540,7 +540,7 @@ namespace Zalmerex
             labLevel2_10.TabIndex = 379;
             labLevel2_10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel2_10.TimeBlinker = 400;
-            labLevel2_10.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel2_10.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel2_9.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel2_9.AsharNumber = 0;
@@ -559,7 +559,7 @@ namespace Zalmerex
             labLevel2_9.TabIndex = 378;
             labLevel2_9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel2_9.TimeBlinker = 400;
-            labLevel2_9.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel2_9.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel2_8.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel2_8.AsharNumber = 0;
@@ -578,7 +578,7 @@ namespace Zalmerex
             labLevel2_8.TabIndex = 377;
             labLevel2_8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel2_8.TimeBlinker = 400;
-            labLevel2_8.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel2_8.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel2_7.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel2_7.AsharNumber = 0;
@@ -597,7 +597,7 @@ namespace Zalmerex
             labLevel2_7.TabIndex = 376;
             labLevel2_7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel2_7.TimeBlinker = 400;
-            labLevel2_7.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel2_7.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel2_6.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel2_6.AsharNumber = 0;
@@ -616,7 +616,7 @@ namespace Zalmerex
             labLevel2_6.TabIndex = 375;
             labLevel2_6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel2_6.TimeBlinker = 400;
-            labLevel2_6.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel2_6.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel3_10.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel3_10.AsharNumber = 0;
@@ -635,7 +635,7 @@ namespace Zalmerex
             labLevel3_10.TabIndex = 403;
             labLevel3_10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel3_10.TimeBlinker = 400;
-            labLevel3_10.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel3_10.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel3_9.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel3_9.AsharNumber = 0;
@@ -654,7 +654,7 @@ namespace Zalmerex
             labLevel3_9.TabIndex = 402;
             labLevel3_9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel3_9.TimeBlinker = 400;
-            labLevel3_9.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel3_9.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel3_8.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel3_8.AsharNumber = 0;
@@ -673,7 +673,7 @@ namespace Zalmerex
             labLevel3_8.TabIndex = 401;
             labLevel3_8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel3_8.TimeBlinker = 400;
-            labLevel3_8.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel3_8.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel3_7.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel3_7.AsharNumber = 0;
@@ -692,7 +692,7 @@ namespace Zalmerex
             labLevel3_7.TabIndex = 400;
             labLevel3_7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel3_7.TimeBlinker = 400;
-            labLevel3_7.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel3_7.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel3_6.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel3_6.AsharNumber = 0;
@@ -711,7 +711,7 @@ namespace Zalmerex
             labLevel3_6.TabIndex = 399;
             labLevel3_6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel3_6.TimeBlinker = 400;
-            labLevel3_6.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel3_6.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel1_5.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel1_5.AsharNumber = 0;
@@ -730,7 +730,7 @@ namespace Zalmerex
             labLevel1_5.TabIndex = 350;
             labLevel1_5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel1_5.TimeBlinker = 400;
-            labLevel1_5.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel1_5.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel1_4.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel1_4.AsharNumber = 0;
@@ -749,7 +749,7 @@ namespace Zalmerex
             labLevel1_4.TabIndex = 349;
             labLevel1_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel1_4.TimeBlinker = 400;
-            labLevel1_4.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel1_4.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel1_3.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel1_3.AsharNumber = 0;
@@ -768,7 +768,7 @@ namespace Zalmerex
             labLevel1_3.TabIndex = 348;
             labLevel1_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labLevel1_3.TimeBlinker = 400;
-            labLevel1_3.ZStyle = UCLabel.LabelStyle.Flat;
+            labLevel1_3.ZStyle = UCLabel.LabelStyle.General;
 
             labLevel2_5.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             labLevel2_5.AsharNumber = 0;

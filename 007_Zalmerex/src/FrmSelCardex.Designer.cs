@@ -176,13 +176,13 @@ namespace Zalmerex
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(55, 193);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.None;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnCancel.Size = new System.Drawing.Size(76, 32);
             this.btnCancel.TabIndex = 4;
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.OrangeButton;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnShow
@@ -204,13 +204,13 @@ namespace Zalmerex
             this.btnShow.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnShow.Location = new System.Drawing.Point(154, 193);
             this.btnShow.Name = "btnShow";
-            this.btnShow.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.None;
+            this.btnShow.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnShow.Size = new System.Drawing.Size(76, 32);
             this.btnShow.TabIndex = 3;
             this.btnShow.Text = "نمايش";
             this.btnShow.TimeBlinker = 400;
             this.btnShow.UseVisualStyleBackColor = true;
-            this.btnShow.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.OrangeButton;
+            this.btnShow.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
             // 
             // groupBox1
@@ -243,7 +243,7 @@ namespace Zalmerex
             this.groupBox1.TabStop = false;
             this.groupBox1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox1.TextHeader = "انتخاب نوع کارکس";
-            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.groupboxStyle3;
+            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel1
             // 
@@ -288,7 +288,7 @@ namespace Zalmerex
             this.rdbCardexExtended.TabStop = true;
             this.rdbCardexExtended.Text = "کاردکس پیشرفته";
             this.rdbCardexExtended.UseVisualStyleBackColor = true;
-            this.rdbCardexExtended.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AquaBlue;
+            this.rdbCardexExtended.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // rdbCardexIron
             // 
@@ -310,7 +310,7 @@ namespace Zalmerex
             this.rdbCardexIron.TabStop = true;
             this.rdbCardexIron.Text = "کاردکس آهن آلات";
             this.rdbCardexIron.UseVisualStyleBackColor = true;
-            this.rdbCardexIron.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AquaBlue;
+            this.rdbCardexIron.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // rdbSang
             // 
@@ -332,7 +332,7 @@ namespace Zalmerex
             this.rdbSang.TabStop = true;
             this.rdbSang.Text = "کاردکس سنگ";
             this.rdbSang.UseVisualStyleBackColor = true;
-            this.rdbSang.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AquaBlue;
+            this.rdbSang.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // rdbKala
             // 
@@ -354,7 +354,7 @@ namespace Zalmerex
             this.rdbKala.TabStop = true;
             this.rdbKala.Text = "کاردکس کالا";
             this.rdbKala.UseVisualStyleBackColor = true;
-            this.rdbKala.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AquaBlue;
+            this.rdbKala.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // FrmSelCardex
             // 

@@ -13,12 +13,12 @@ namespace Zalmerex
             this.txtSanSharhChekBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanSharhChekBackColor.Location = new System.Drawing.Point(466, 228);
             this.txtSanSharhChekBackColor.Name = "txtSanSharhChekBackColor";
-            this.txtSanSharhChekBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanSharhChekBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanSharhChekBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanSharhChekBackColor.TabIndex = 112;
             this.txtSanSharhChekBackColor.TimeBlinker = 400;
             this.txtSanSharhChekBackColor.UseVisualStyleBackColor = true;
-            this.txtSanSharhChekBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanSharhChekBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanSharhChekBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanSharhChekBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanSharhChekBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -40,7 +40,7 @@ namespace Zalmerex
             this.fennotro8Label93.TabIndex = 111;
             this.fennotro8Label93.Text = "رنگ زمینه شرح چک:";
             this.fennotro8Label93.TimeBlinker = 400;
-            this.fennotro8Label93.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label93.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanSharhChekForeColor
             // 
@@ -60,12 +60,12 @@ namespace Zalmerex
             this.txtSanSharhChekForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanSharhChekForeColor.Location = new System.Drawing.Point(673, 228);
             this.txtSanSharhChekForeColor.Name = "txtSanSharhChekForeColor";
-            this.txtSanSharhChekForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanSharhChekForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanSharhChekForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanSharhChekForeColor.TabIndex = 110;
             this.txtSanSharhChekForeColor.TimeBlinker = 400;
             this.txtSanSharhChekForeColor.UseVisualStyleBackColor = true;
-            this.txtSanSharhChekForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanSharhChekForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanSharhChekForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanSharhChekForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanSharhChekForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -87,7 +87,7 @@ namespace Zalmerex
             this.fennotro8Label92.TabIndex = 109;
             this.fennotro8Label92.Text = "رنگ قلم شرح چک:";
             this.fennotro8Label92.TimeBlinker = 400;
-            this.fennotro8Label92.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label92.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanFoterBackColor
             // 
@@ -107,12 +107,12 @@ namespace Zalmerex
             this.txtSanFoterBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanFoterBackColor.Location = new System.Drawing.Point(466, 184);
             this.txtSanFoterBackColor.Name = "txtSanFoterBackColor";
-            this.txtSanFoterBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanFoterBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanFoterBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanFoterBackColor.TabIndex = 108;
             this.txtSanFoterBackColor.TimeBlinker = 400;
             this.txtSanFoterBackColor.UseVisualStyleBackColor = true;
-            this.txtSanFoterBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanFoterBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanFoterBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanFoterBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanFoterBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -134,7 +134,7 @@ namespace Zalmerex
             this.fennotro8Label91.TabIndex = 107;
             this.fennotro8Label91.Text = "رنگ زمینه فوتر:";
             this.fennotro8Label91.TimeBlinker = 400;
-            this.fennotro8Label91.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label91.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanFoterForeColor
             // 
@@ -154,12 +154,12 @@ namespace Zalmerex
             this.txtSanFoterForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanFoterForeColor.Location = new System.Drawing.Point(673, 184);
             this.txtSanFoterForeColor.Name = "txtSanFoterForeColor";
-            this.txtSanFoterForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanFoterForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanFoterForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanFoterForeColor.TabIndex = 106;
             this.txtSanFoterForeColor.TimeBlinker = 400;
             this.txtSanFoterForeColor.UseVisualStyleBackColor = true;
-            this.txtSanFoterForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanFoterForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanFoterForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanFoterForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanFoterForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -181,7 +181,7 @@ namespace Zalmerex
             this.fennotro8Label90.TabIndex = 105;
             this.fennotro8Label90.Text = "رنگ قلم فوتر:";
             this.fennotro8Label90.TimeBlinker = 400;
-            this.fennotro8Label90.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label90.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanSharhStarBackColor
             // 
@@ -201,12 +201,12 @@ namespace Zalmerex
             this.txtSanSharhStarBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanSharhStarBackColor.Location = new System.Drawing.Point(12, 96);
             this.txtSanSharhStarBackColor.Name = "txtSanSharhStarBackColor";
-            this.txtSanSharhStarBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanSharhStarBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanSharhStarBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanSharhStarBackColor.TabIndex = 104;
             this.txtSanSharhStarBackColor.TimeBlinker = 400;
             this.txtSanSharhStarBackColor.UseVisualStyleBackColor = true;
-            this.txtSanSharhStarBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanSharhStarBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanSharhStarBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanSharhStarBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanSharhStarBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -228,7 +228,7 @@ namespace Zalmerex
             this.fennotro8Label89.TabIndex = 103;
             this.fennotro8Label89.Text = "رنگ زمینه شرح ستاره:";
             this.fennotro8Label89.TimeBlinker = 400;
-            this.fennotro8Label89.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label89.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanSharhStarForeColor
             // 
@@ -248,12 +248,12 @@ namespace Zalmerex
             this.txtSanSharhStarForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanSharhStarForeColor.Location = new System.Drawing.Point(215, 96);
             this.txtSanSharhStarForeColor.Name = "txtSanSharhStarForeColor";
-            this.txtSanSharhStarForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanSharhStarForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanSharhStarForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanSharhStarForeColor.TabIndex = 102;
             this.txtSanSharhStarForeColor.TimeBlinker = 400;
             this.txtSanSharhStarForeColor.UseVisualStyleBackColor = true;
-            this.txtSanSharhStarForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanSharhStarForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanSharhStarForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanSharhStarForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanSharhStarForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -275,7 +275,7 @@ namespace Zalmerex
             this.fennotro8Label88.TabIndex = 101;
             this.fennotro8Label88.Text = "رنگ قلم شرح ستاره:";
             this.fennotro8Label88.TimeBlinker = 400;
-            this.fennotro8Label88.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label88.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanBestanForeColor
             // 
@@ -295,12 +295,12 @@ namespace Zalmerex
             this.txtSanBestanForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanBestanForeColor.Location = new System.Drawing.Point(12, 184);
             this.txtSanBestanForeColor.Name = "txtSanBestanForeColor";
-            this.txtSanBestanForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanBestanForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanBestanForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanBestanForeColor.TabIndex = 100;
             this.txtSanBestanForeColor.TimeBlinker = 400;
             this.txtSanBestanForeColor.UseVisualStyleBackColor = true;
-            this.txtSanBestanForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanBestanForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanBestanForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanBestanForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanBestanForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -322,7 +322,7 @@ namespace Zalmerex
             this.fennotro8Label87.TabIndex = 99;
             this.fennotro8Label87.Text = "رنگ قلم بستانکار:";
             this.fennotro8Label87.TimeBlinker = 400;
-            this.fennotro8Label87.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label87.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanBedehForeColor
             // 
@@ -342,12 +342,12 @@ namespace Zalmerex
             this.txtSanBedehForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanBedehForeColor.Location = new System.Drawing.Point(215, 184);
             this.txtSanBedehForeColor.Name = "txtSanBedehForeColor";
-            this.txtSanBedehForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanBedehForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanBedehForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanBedehForeColor.TabIndex = 98;
             this.txtSanBedehForeColor.TimeBlinker = 400;
             this.txtSanBedehForeColor.UseVisualStyleBackColor = true;
-            this.txtSanBedehForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanBedehForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanBedehForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanBedehForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanBedehForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -369,7 +369,7 @@ namespace Zalmerex
             this.fennotro8Label86.TabIndex = 97;
             this.fennotro8Label86.Text = "رنگ قلم بدهکار:";
             this.fennotro8Label86.TimeBlinker = 400;
-            this.fennotro8Label86.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label86.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanSharhForeColor
             // 
@@ -389,12 +389,12 @@ namespace Zalmerex
             this.txtSanSharhForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanSharhForeColor.Location = new System.Drawing.Point(12, 8);
             this.txtSanSharhForeColor.Name = "txtSanSharhForeColor";
-            this.txtSanSharhForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanSharhForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanSharhForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanSharhForeColor.TabIndex = 96;
             this.txtSanSharhForeColor.TimeBlinker = 400;
             this.txtSanSharhForeColor.UseVisualStyleBackColor = true;
-            this.txtSanSharhForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanSharhForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanSharhForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanSharhForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanSharhForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -416,7 +416,7 @@ namespace Zalmerex
             this.fennotro8Label85.TabIndex = 95;
             this.fennotro8Label85.Text = "رنگ قلم شرح:";
             this.fennotro8Label85.TimeBlinker = 400;
-            this.fennotro8Label85.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label85.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanOnvanForeColor
             // 
@@ -436,12 +436,12 @@ namespace Zalmerex
             this.txtSanOnvanForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanOnvanForeColor.Location = new System.Drawing.Point(12, 52);
             this.txtSanOnvanForeColor.Name = "txtSanOnvanForeColor";
-            this.txtSanOnvanForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanOnvanForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanOnvanForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanOnvanForeColor.TabIndex = 94;
             this.txtSanOnvanForeColor.TimeBlinker = 400;
             this.txtSanOnvanForeColor.UseVisualStyleBackColor = true;
-            this.txtSanOnvanForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanOnvanForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanOnvanForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanOnvanForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanOnvanForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -463,7 +463,7 @@ namespace Zalmerex
             this.fennotro8Label84.TabIndex = 93;
             this.fennotro8Label84.Text = "رنگ قلم عنوان:";
             this.fennotro8Label84.TimeBlinker = 400;
-            this.fennotro8Label84.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label84.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanLevelFloatForeColor
             // 
@@ -483,12 +483,12 @@ namespace Zalmerex
             this.txtSanLevelFloatForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanLevelFloatForeColor.Location = new System.Drawing.Point(12, 140);
             this.txtSanLevelFloatForeColor.Name = "txtSanLevelFloatForeColor";
-            this.txtSanLevelFloatForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanLevelFloatForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanLevelFloatForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanLevelFloatForeColor.TabIndex = 92;
             this.txtSanLevelFloatForeColor.TimeBlinker = 400;
             this.txtSanLevelFloatForeColor.UseVisualStyleBackColor = true;
-            this.txtSanLevelFloatForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanLevelFloatForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanLevelFloatForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanLevelFloatForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanLevelFloatForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -510,7 +510,7 @@ namespace Zalmerex
             this.fennotro8Label83.TabIndex = 91;
             this.fennotro8Label83.Text = "رنگ قلم سطوح شناور:";
             this.fennotro8Label83.TimeBlinker = 400;
-            this.fennotro8Label83.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label83.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanHesabForeColor
             // 
@@ -530,12 +530,12 @@ namespace Zalmerex
             this.txtSanHesabForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanHesabForeColor.Location = new System.Drawing.Point(466, 140);
             this.txtSanHesabForeColor.Name = "txtSanHesabForeColor";
-            this.txtSanHesabForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanHesabForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanHesabForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanHesabForeColor.TabIndex = 90;
             this.txtSanHesabForeColor.TimeBlinker = 400;
             this.txtSanHesabForeColor.UseVisualStyleBackColor = true;
-            this.txtSanHesabForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanHesabForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanHesabForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanHesabForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanHesabForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -557,7 +557,7 @@ namespace Zalmerex
             this.fennotro8Label82.TabIndex = 89;
             this.fennotro8Label82.Text = "رنگ قلم کد حساب:";
             this.fennotro8Label82.TimeBlinker = 400;
-            this.fennotro8Label82.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label82.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanRadifForeColor
             // 
@@ -577,12 +577,12 @@ namespace Zalmerex
             this.txtSanRadifForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanRadifForeColor.Location = new System.Drawing.Point(673, 140);
             this.txtSanRadifForeColor.Name = "txtSanRadifForeColor";
-            this.txtSanRadifForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanRadifForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanRadifForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanRadifForeColor.TabIndex = 88;
             this.txtSanRadifForeColor.TimeBlinker = 400;
             this.txtSanRadifForeColor.UseVisualStyleBackColor = true;
-            this.txtSanRadifForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanRadifForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanRadifForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanRadifForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanRadifForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -604,7 +604,7 @@ namespace Zalmerex
             this.fennotro8Label81.TabIndex = 87;
             this.fennotro8Label81.Text = "رنگ قلم ردیف:";
             this.fennotro8Label81.TimeBlinker = 400;
-            this.fennotro8Label81.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label81.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanColumnsBackColor
             // 
@@ -624,12 +624,12 @@ namespace Zalmerex
             this.txtSanColumnsBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanColumnsBackColor.Location = new System.Drawing.Point(466, 96);
             this.txtSanColumnsBackColor.Name = "txtSanColumnsBackColor";
-            this.txtSanColumnsBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanColumnsBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanColumnsBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanColumnsBackColor.TabIndex = 86;
             this.txtSanColumnsBackColor.TimeBlinker = 400;
             this.txtSanColumnsBackColor.UseVisualStyleBackColor = true;
-            this.txtSanColumnsBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanColumnsBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanColumnsBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanColumnsBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanColumnsBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -651,7 +651,7 @@ namespace Zalmerex
             this.fennotro8Label80.TabIndex = 85;
             this.fennotro8Label80.Text = "رنگ زمینه ستونها:";
             this.fennotro8Label80.TimeBlinker = 400;
-            this.fennotro8Label80.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label80.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanColumnsForeColor
             // 
@@ -671,12 +671,12 @@ namespace Zalmerex
             this.txtSanColumnsForeColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanColumnsForeColor.Location = new System.Drawing.Point(673, 96);
             this.txtSanColumnsForeColor.Name = "txtSanColumnsForeColor";
-            this.txtSanColumnsForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanColumnsForeColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanColumnsForeColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanColumnsForeColor.TabIndex = 84;
             this.txtSanColumnsForeColor.TimeBlinker = 400;
             this.txtSanColumnsForeColor.UseVisualStyleBackColor = true;
-            this.txtSanColumnsForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanColumnsForeColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanColumnsForeColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanColumnsForeColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanColumnsForeColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);
@@ -698,7 +698,7 @@ namespace Zalmerex
             this.fennotro8Label79.TabIndex = 83;
             this.fennotro8Label79.Text = "رنگ قلم ستونها:";
             this.fennotro8Label79.TimeBlinker = 400;
-            this.fennotro8Label79.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsClassic;
+            this.fennotro8Label79.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanTopDeActiveBackColor
             // 
@@ -718,12 +718,12 @@ namespace Zalmerex
             this.txtSanTopDeActiveBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.txtSanTopDeActiveBackColor.Location = new System.Drawing.Point(12, 360);
             this.txtSanTopDeActiveBackColor.Name = "txtSanTopDeActiveBackColor";
-            this.txtSanTopDeActiveBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.txtSanTopDeActiveBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.txtSanTopDeActiveBackColor.Size = new System.Drawing.Size(48, 36);
             this.txtSanTopDeActiveBackColor.TabIndex = 82;
             this.txtSanTopDeActiveBackColor.TimeBlinker = 400;
             this.txtSanTopDeActiveBackColor.UseVisualStyleBackColor = true;
-            this.txtSanTopDeActiveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.WindowsClassic;
+            this.txtSanTopDeActiveBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.txtSanTopDeActiveBackColor.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtColorSet);
             this.txtSanTopDeActiveBackColor.Click += new System.EventHandler(this.Color_Click);
             this.txtSanTopDeActiveBackColor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtColorSet);

@@ -86,7 +86,7 @@ namespace Zalmerex
             // 
             this.cmb_Date.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmb_Date.BackColor = System.Drawing.Color.AliceBlue;
-            this.cmb_Date.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.cmb_Date.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cmb_Date.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmb_Date.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cmb_Date.EneterForeColor = System.Drawing.Color.Black;
@@ -99,7 +99,7 @@ namespace Zalmerex
             this.cmb_Date.Name = "cmb_Date";
             this.cmb_Date.Size = new System.Drawing.Size(144, 34);
             this.cmb_Date.TabIndex = 2;
-            this.cmb_Date.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Blue;
+            this.cmb_Date.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // label1
             // 
@@ -120,7 +120,7 @@ namespace Zalmerex
             this.label1.TabIndex = 3;
             this.label1.Text = "تاریخ :";
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label3
             // 
@@ -141,7 +141,7 @@ namespace Zalmerex
             this.label3.TabIndex = 12;
             this.label3.Text = "از ساعت :";
             this.label3.TimeBlinker = 400;
-            this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label4
             // 
@@ -161,7 +161,7 @@ namespace Zalmerex
             this.label4.TabIndex = 14;
             this.label4.Text = "تا ساعت :";
             this.label4.TimeBlinker = 400;
-            this.label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label1
             // 
@@ -185,7 +185,7 @@ namespace Zalmerex
             this.fennotro8Label1.TabIndex = 17;
             this.fennotro8Label1.Text = "بازاریاب  : ";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabNameVisitor
             // 
@@ -209,7 +209,7 @@ namespace Zalmerex
             this.LabNameVisitor.TabIndex = 16;
             this.LabNameVisitor.Text = "...";
             this.LabNameVisitor.TimeBlinker = 400;
-            this.LabNameVisitor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Info;
+            this.LabNameVisitor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tableLayoutPanel1
             // 
@@ -247,13 +247,13 @@ namespace Zalmerex
             this.BtnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnExit.Location = new System.Drawing.Point(3, 45);
             this.BtnExit.Name = "BtnExit";
-            this.BtnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.BtnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnExit.Size = new System.Drawing.Size(98, 33);
             this.BtnExit.TabIndex = 1;
             this.BtnExit.Text = "انصراف";
             this.BtnExit.TimeBlinker = 400;
             this.BtnExit.UseVisualStyleBackColor = true;
-            this.BtnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.BtnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnExit.Click += new System.EventHandler(this.BtnExit_Click);
             // 
             // BtnShow
@@ -275,13 +275,13 @@ namespace Zalmerex
             this.BtnShow.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnShow.Location = new System.Drawing.Point(3, 4);
             this.BtnShow.Name = "BtnShow";
-            this.BtnShow.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.BtnShow.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnShow.Size = new System.Drawing.Size(98, 33);
             this.BtnShow.TabIndex = 0;
             this.BtnShow.Text = "نمایش";
             this.BtnShow.TimeBlinker = 400;
             this.BtnShow.UseVisualStyleBackColor = true;
-            this.BtnShow.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.BtnShow.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnShow.Click += new System.EventHandler(this.BtnShow_Click);
             // 
             // fennotro8GroupPanel3
@@ -325,7 +325,7 @@ namespace Zalmerex
             this.fennotro8GroupPanel3.TabStop = false;
             this.fennotro8GroupPanel3.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8GroupPanel3.TextHeader = "نوع شناور";
-            this.fennotro8GroupPanel3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.fennotro8GroupPanel3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel1
             // 
@@ -386,7 +386,7 @@ namespace Zalmerex
             this.ucLabel1.TabIndex = 14;
             this.ucLabel1.Text = "ثانیه";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtLoadeTime
             // 
@@ -419,7 +419,7 @@ namespace Zalmerex
             this.TxtLoadeTime.Size = new System.Drawing.Size(55, 34);
             this.TxtLoadeTime.TabIndex = 1;
             this.TxtLoadeTime.Type = Zalmerex.Utilities.tType.Number;
-            this.TxtLoadeTime.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.TxtLoadeTime.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtLoadeTime.Leave += new System.EventHandler(this.TxtLoadeTime_Leave);
             // 
             // ChBoxTimerLodeDate
@@ -439,7 +439,7 @@ namespace Zalmerex
             this.ChBoxTimerLodeDate.TabIndex = 0;
             this.ChBoxTimerLodeDate.Text = "نمایش اطلاعات به صورت خودکار هر";
             this.ChBoxTimerLodeDate.UseVisualStyleBackColor = false;
-            this.ChBoxTimerLodeDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Blue;
+            this.ChBoxTimerLodeDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxTimerLodeDate.CheckedChanged += new System.EventHandler(this.ChBoxTimerLodeDate_CheckedChanged);
             // 
             // ChBoxAll
@@ -459,7 +459,7 @@ namespace Zalmerex
             this.ChBoxAll.TabIndex = 5;
             this.ChBoxAll.Text = "نمایش همه بازاریاب ها";
             this.ChBoxAll.UseVisualStyleBackColor = false;
-            this.ChBoxAll.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Blue;
+            this.ChBoxAll.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxAll.CheckedChanged += new System.EventHandler(this.ChBoxAll_CheckedChanged);
             // 
             // ChBoxLastPoint
@@ -479,7 +479,7 @@ namespace Zalmerex
             this.ChBoxLastPoint.TabIndex = 6;
             this.ChBoxLastPoint.Text = "نمایش آخرین نقطه";
             this.ChBoxLastPoint.UseVisualStyleBackColor = false;
-            this.ChBoxLastPoint.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Blue;
+            this.ChBoxLastPoint.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxLastPoint.CheckedChanged += new System.EventHandler(this.ChBoxLastPoint_CheckedChanged);
             // 
             // txtStartTime
@@ -514,7 +514,7 @@ namespace Zalmerex
             this.txtStartTime.TabIndex = 3;
             this.txtStartTime.Text = "00:00";
             this.txtStartTime.Type = Zalmerex.Utilities.tType.Time;
-            this.txtStartTime.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txtStartTime.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtEndTime
             // 
@@ -547,7 +547,7 @@ namespace Zalmerex
             this.txtEndTime.TabIndex = 4;
             this.txtEndTime.Text = "00:00";
             this.txtEndTime.Type = Zalmerex.Utilities.tType.Time;
-            this.txtEndTime.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txtEndTime.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // fennotro8Label4
             // 
@@ -571,12 +571,12 @@ namespace Zalmerex
             this.fennotro8Label4.Text = "نوع نمایش نقشه";
             this.fennotro8Label4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // CmBoxMapProvider
             // 
             this.CmBoxMapProvider.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxMapProvider.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.CmBoxMapProvider.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxMapProvider.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxMapProvider.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxMapProvider.EneterForeColor = System.Drawing.Color.Black;
@@ -591,7 +591,7 @@ namespace Zalmerex
             this.CmBoxMapProvider.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.CmBoxMapProvider.Size = new System.Drawing.Size(129, 34);
             this.CmBoxMapProvider.TabIndex = 1;
-            this.CmBoxMapProvider.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Blue;
+            this.CmBoxMapProvider.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.CmBoxMapProvider.SelectedIndexChanged += new System.EventHandler(this.CmBoxMapProvider_SelectedIndexChanged);
             // 
             // txtVisitor
@@ -624,7 +624,7 @@ namespace Zalmerex
             this.txtVisitor.Size = new System.Drawing.Size(144, 34);
             this.txtVisitor.TabIndex = 0;
             this.txtVisitor.Type = Zalmerex.Utilities.tType.Number;
-            this.txtVisitor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txtVisitor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtVisitor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtVisitor_KeyDown);
             this.txtVisitor.Leave += new System.EventHandler(this.txtVisitor_Leave);
             // 
@@ -645,7 +645,7 @@ namespace Zalmerex
             this.ChBoxFixToolTipMode.TabIndex = 1;
             this.ChBoxFixToolTipMode.Text = "نمایش مشخصات نقاط";
             this.ChBoxFixToolTipMode.UseVisualStyleBackColor = false;
-            this.ChBoxFixToolTipMode.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Blue;
+            this.ChBoxFixToolTipMode.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxFixToolTipMode.CheckedChanged += new System.EventHandler(this.ChBoxFixToolTipMode_CheckedChanged);
             // 
             // timerLodeDate

@@ -86,7 +86,7 @@ namespace Zalmerex
             this.groupBox1.TabStop = false;
             this.groupBox1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox1.TextHeader = "ایجاد مناسبت";
-            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Three;
+            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // PanAll
             // 
@@ -153,7 +153,7 @@ namespace Zalmerex
             this.txtComment.Name = "txtComment";
             this.txtComment.Size = new System.Drawing.Size(403, 34);
             this.txtComment.TabIndex = 1;
-            this.txtComment.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Three;
+            this.txtComment.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // lblComment
             // 
@@ -176,7 +176,7 @@ namespace Zalmerex
             this.lblComment.Tag = "";
             this.lblComment.Text = "مناسبت :";
             this.lblComment.TimeBlinker = 400;
-            this.lblComment.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Three;
+            this.lblComment.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // rdbRasmi
             // 
@@ -197,7 +197,7 @@ namespace Zalmerex
             this.rdbRasmi.TabStop = true;
             this.rdbRasmi.Text = "مناسبت رسمی";
             this.rdbRasmi.UseVisualStyleBackColor = false;
-            this.rdbRasmi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Three;
+            this.rdbRasmi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // chkHoliday
             // 
@@ -216,7 +216,7 @@ namespace Zalmerex
             this.chkHoliday.TabIndex = 4;
             this.chkHoliday.Text = "تعطیل";
             this.chkHoliday.UseVisualStyleBackColor = false;
-            this.chkHoliday.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Three;
+            this.chkHoliday.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // rdbGheireRasmi
             // 
@@ -235,7 +235,7 @@ namespace Zalmerex
             this.rdbGheireRasmi.TabIndex = 3;
             this.rdbGheireRasmi.Text = "مناسبت غیر رسمی";
             this.rdbGheireRasmi.UseVisualStyleBackColor = false;
-            this.rdbGheireRasmi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Three;
+            this.rdbGheireRasmi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // panel1
             // 
@@ -266,13 +266,13 @@ namespace Zalmerex
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(140, 8);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.براي_همه_كنترلها;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Size = new System.Drawing.Size(95, 31);
             this.btnCancel.TabIndex = 1;
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Three;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnSave
@@ -294,13 +294,13 @@ namespace Zalmerex
             this.btnSave.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSave.Location = new System.Drawing.Point(243, 8);
             this.btnSave.Name = "btnSave";
-            this.btnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.براي_همه_كنترلها;
+            this.btnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSave.Size = new System.Drawing.Size(95, 31);
             this.btnSave.TabIndex = 0;
             this.btnSave.Text = "ذخیره";
             this.btnSave.TimeBlinker = 400;
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Three;
+            this.btnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // frmAddCalendarComment

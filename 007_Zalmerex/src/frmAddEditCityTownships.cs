@@ -507,7 +507,7 @@ namespace Zalmerex
             this.groupBox1.Panel2.Controls.Add(this.PanAll);
             this.groupBox1.TabStop = false;
             this.groupBox1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // PanAll
             // 
@@ -556,7 +556,7 @@ namespace Zalmerex
             this.ucLabel1.ForeColor = System.Drawing.Color.Black;
             this.ucLabel1.Name = "ucLabel1";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // LabCityName
             // 
@@ -572,7 +572,7 @@ namespace Zalmerex
             this.LabCityName.ForeColor = System.Drawing.Color.Navy;
             this.LabCityName.Name = "LabCityName";
             this.LabCityName.TimeBlinker = 400;
-            this.LabCityName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.LabCityName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // LabTownshipsName
             // 
@@ -588,7 +588,7 @@ namespace Zalmerex
             this.LabTownshipsName.ForeColor = System.Drawing.Color.Navy;
             this.LabTownshipsName.Name = "LabTownshipsName";
             this.LabTownshipsName.TimeBlinker = 400;
-            this.LabTownshipsName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.LabTownshipsName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // txtZone
             // 
@@ -605,7 +605,7 @@ namespace Zalmerex
             this.txtZone.LeaveForeColor = System.Drawing.Color.Black;
             this.txtZone.MaximumLength = 32765;
             this.txtZone.Name = "txtZone";
-            this.txtZone.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.txtZone.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // TxtTownship
             // 
@@ -622,7 +622,7 @@ namespace Zalmerex
             this.TxtTownship.MaximumLength = 32765;
             this.TxtTownship.Name = "TxtTownship";
             this.TxtTownship.Type = Zalmerex.Utilities.tType.Numeric;
-            this.TxtTownship.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.TxtTownship.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtTownship.Leave += new System.EventHandler(this.TxtTownship_Leave);
             // 
             // laAddress
@@ -640,7 +640,7 @@ namespace Zalmerex
             this.laAddress.Name = "laAddress";
             this.laAddress.Tag = "";
             this.laAddress.TimeBlinker = 400;
-            this.laAddress.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.laAddress.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // TxtCity
             // 
@@ -657,7 +657,7 @@ namespace Zalmerex
             this.TxtCity.MaximumLength = 32765;
             this.TxtCity.Name = "TxtCity";
             this.TxtCity.Type = Zalmerex.Utilities.tType.Numeric;
-            this.TxtCity.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.TxtCity.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtCity.Leave += new System.EventHandler(this.TxtCity_Leave);
             // 
             // ucLabel4
@@ -674,7 +674,7 @@ namespace Zalmerex
             this.ucLabel4.ForeColor = System.Drawing.Color.Black;
             this.ucLabel4.Name = "ucLabel4";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // LabOldName
             // 
@@ -690,7 +690,7 @@ namespace Zalmerex
             this.LabOldName.ForeColor = System.Drawing.Color.Navy;
             this.LabOldName.Name = "LabOldName";
             this.LabOldName.TimeBlinker = 400;
-            this.LabOldName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.LabOldName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // ucLabel3
             // 
@@ -707,7 +707,7 @@ namespace Zalmerex
             this.ucLabel3.Name = "ucLabel3";
             this.ucLabel3.Tag = "";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // TxtOldZoneID
             // 
@@ -724,7 +724,7 @@ namespace Zalmerex
             this.TxtOldZoneID.MaximumLength = 32765;
             this.TxtOldZoneID.Name = "TxtOldZoneID";
             this.TxtOldZoneID.Type = Zalmerex.Utilities.tType.Numeric;
-            this.TxtOldZoneID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.TxtOldZoneID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtOldZoneID.Leave += new System.EventHandler(this.TxtOldZoneID_Leave);
             // 
             // ucLabel2
@@ -742,7 +742,7 @@ namespace Zalmerex
             this.ucLabel2.Name = "ucLabel2";
             this.ucLabel2.Tag = "";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // TxtCost1
             // 
@@ -760,7 +760,7 @@ namespace Zalmerex
             this.TxtCost1.Name = "TxtCost1";
             this.TxtCost1.Numeric = Zalmerex.Utilities.tNumeric.Double;
             this.TxtCost1.Type = Zalmerex.Utilities.tType.Numeric;
-            this.TxtCost1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.TxtCost1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // TxtCost2
             // 
@@ -778,7 +778,7 @@ namespace Zalmerex
             this.TxtCost2.Name = "TxtCost2";
             this.TxtCost2.Numeric = Zalmerex.Utilities.tNumeric.Double;
             this.TxtCost2.Type = Zalmerex.Utilities.tType.Numeric;
-            this.TxtCost2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.TxtCost2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel6
             // 
@@ -795,7 +795,7 @@ namespace Zalmerex
             this.ucLabel6.Name = "ucLabel6";
             this.ucLabel6.Tag = "";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // ucLabel5
             // 
@@ -812,7 +812,7 @@ namespace Zalmerex
             this.ucLabel5.Name = "ucLabel5";
             this.ucLabel5.Tag = "";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // ucLabel7
             // 
@@ -829,7 +829,7 @@ namespace Zalmerex
             this.ucLabel7.Name = "ucLabel7";
             this.ucLabel7.Tag = "";
             this.ucLabel7.TimeBlinker = 400;
-            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // TxtCost4
             // 
@@ -847,7 +847,7 @@ namespace Zalmerex
             this.TxtCost4.Name = "TxtCost4";
             this.TxtCost4.Numeric = Zalmerex.Utilities.tNumeric.Double;
             this.TxtCost4.Type = Zalmerex.Utilities.tType.Numeric;
-            this.TxtCost4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.TxtCost4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // TxtCost3
             // 
@@ -865,7 +865,7 @@ namespace Zalmerex
             this.TxtCost3.Name = "TxtCost3";
             this.TxtCost3.Numeric = Zalmerex.Utilities.tNumeric.Double;
             this.TxtCost3.Type = Zalmerex.Utilities.tType.Numeric;
-            this.TxtCost3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.TxtCost3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel8
             // 
@@ -882,7 +882,7 @@ namespace Zalmerex
             this.ucLabel8.Name = "ucLabel8";
             this.ucLabel8.Tag = "";
             this.ucLabel8.TimeBlinker = 400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // TxtCost5
             // 
@@ -900,7 +900,7 @@ namespace Zalmerex
             this.TxtCost5.Name = "TxtCost5";
             this.TxtCost5.Numeric = Zalmerex.Utilities.tNumeric.Double;
             this.TxtCost5.Type = Zalmerex.Utilities.tType.Numeric;
-            this.TxtCost5.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.TxtCost5.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel9
             // 
@@ -917,7 +917,7 @@ namespace Zalmerex
             this.ucLabel9.Name = "ucLabel9";
             this.ucLabel9.Tag = "";
             this.ucLabel9.TimeBlinker = 400;
-            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // TxtCost6
             // 
@@ -935,7 +935,7 @@ namespace Zalmerex
             this.TxtCost6.Name = "TxtCost6";
             this.TxtCost6.Numeric = Zalmerex.Utilities.tNumeric.Double;
             this.TxtCost6.Type = Zalmerex.Utilities.tType.Numeric;
-            this.TxtCost6.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.TxtCost6.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel10
             // 
@@ -952,7 +952,7 @@ namespace Zalmerex
             this.ucLabel10.Name = "ucLabel10";
             this.ucLabel10.Tag = "";
             this.ucLabel10.TimeBlinker = 400;
-            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // ucLabel11
             // 
@@ -969,7 +969,7 @@ namespace Zalmerex
             this.ucLabel11.Name = "ucLabel11";
             this.ucLabel11.Tag = "";
             this.ucLabel11.TimeBlinker = 400;
-            this.ucLabel11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.ucLabel11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // ucLabel12
             // 
@@ -986,7 +986,7 @@ namespace Zalmerex
             this.ucLabel12.Name = "ucLabel12";
             this.ucLabel12.Tag = "";
             this.ucLabel12.TimeBlinker = 400;
-            this.ucLabel12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.ucLabel12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // ucLabel13
             // 
@@ -1003,7 +1003,7 @@ namespace Zalmerex
             this.ucLabel13.Name = "ucLabel13";
             this.ucLabel13.Tag = "";
             this.ucLabel13.TimeBlinker = 400;
-            this.ucLabel13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.ucLabel13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // TxtCost8
             // 
@@ -1021,7 +1021,7 @@ namespace Zalmerex
             this.TxtCost8.Name = "TxtCost8";
             this.TxtCost8.Numeric = Zalmerex.Utilities.tNumeric.Double;
             this.TxtCost8.Type = Zalmerex.Utilities.tType.Numeric;
-            this.TxtCost8.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.TxtCost8.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // TxtCost9
             // 
@@ -1039,7 +1039,7 @@ namespace Zalmerex
             this.TxtCost9.Name = "TxtCost9";
             this.TxtCost9.Numeric = Zalmerex.Utilities.tNumeric.Double;
             this.TxtCost9.Type = Zalmerex.Utilities.tType.Numeric;
-            this.TxtCost9.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.TxtCost9.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // TxtCost7
             // 
@@ -1057,7 +1057,7 @@ namespace Zalmerex
             this.TxtCost7.Name = "TxtCost7";
             this.TxtCost7.Numeric = Zalmerex.Utilities.tNumeric.Double;
             this.TxtCost7.Type = Zalmerex.Utilities.tType.Numeric;
-            this.TxtCost7.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.TxtCost7.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // TxtCost10
             // 
@@ -1075,7 +1075,7 @@ namespace Zalmerex
             this.TxtCost10.Name = "TxtCost10";
             this.TxtCost10.Numeric = Zalmerex.Utilities.tNumeric.Double;
             this.TxtCost10.Type = Zalmerex.Utilities.tType.Numeric;
-            this.TxtCost10.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.TxtCost10.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // btnEslah
             // 
@@ -1094,11 +1094,11 @@ namespace Zalmerex
             this.btnEslah.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Tag = "";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnCancel
@@ -1118,10 +1118,10 @@ namespace Zalmerex
             this.btnCancel.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnSave
@@ -1141,10 +1141,10 @@ namespace Zalmerex
             this.btnSave.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btnSave.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSave.Name = "btnSave";
-            this.btnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSave.TimeBlinker = 400;
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.btnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // ucTableLayoutPanel2
@@ -1174,11 +1174,11 @@ namespace Zalmerex
             this.BtnDelete.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.BtnDelete.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnDelete.Name = "BtnDelete";
-            this.BtnDelete.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.BtnDelete.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnDelete.Tag = "";
             this.BtnDelete.TimeBlinker = 400;
             this.BtnDelete.UseVisualStyleBackColor = true;
-            this.BtnDelete.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.BtnDelete.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnDelete.Click += new System.EventHandler(this.BtnDelete_Click);
             // 
             // pnlCost

@@ -144,13 +144,13 @@ namespace Zalmerex
             this.btnEdit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEdit.Location = new System.Drawing.Point(571, 3);
             this.btnEdit.Name = "btnEdit";
-            this.btnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEdit.Size = new System.Drawing.Size(81, 34);
             this.btnEdit.TabIndex = 1;
             this.btnEdit.Text = "اصلاح";
             this.btnEdit.TimeBlinker = 400;
             this.btnEdit.UseVisualStyleBackColor = true;
-            this.btnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // btnCancel
@@ -172,13 +172,13 @@ namespace Zalmerex
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(300, 3);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Size = new System.Drawing.Size(86, 34);
             this.btnCancel.TabIndex = 2;
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnDelete
@@ -200,13 +200,13 @@ namespace Zalmerex
             this.btnDelete.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDelete.Location = new System.Drawing.Point(392, 3);
             this.btnDelete.Name = "btnDelete";
-            this.btnDelete.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnDelete.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnDelete.Size = new System.Drawing.Size(81, 34);
             this.btnDelete.TabIndex = 3;
             this.btnDelete.Text = "حذف";
             this.btnDelete.TimeBlinker = 400;
             this.btnDelete.UseVisualStyleBackColor = true;
-            this.btnDelete.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnDelete.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // btnRegister
@@ -228,13 +228,13 @@ namespace Zalmerex
             this.btnRegister.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRegister.Location = new System.Drawing.Point(479, 3);
             this.btnRegister.Name = "btnRegister";
-            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRegister.Size = new System.Drawing.Size(86, 34);
             this.btnRegister.TabIndex = 0;
             this.btnRegister.Text = "ثبت";
             this.btnRegister.TimeBlinker = 400;
             this.btnRegister.UseVisualStyleBackColor = true;
-            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRegister.Click += new System.EventHandler(this.btnRegister_Click);
             // 
             // grpAll
@@ -275,7 +275,7 @@ namespace Zalmerex
             this.grpAll.TabStop = false;
             this.grpAll.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.grpAll.TextHeader = "فرآیند کاری";
-            this.grpAll.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.z2;
+            this.grpAll.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // paAll
             // 
@@ -343,7 +343,7 @@ namespace Zalmerex
             this.labUser.Text = "...";
             this.labUser.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labUser.TimeBlinker = 400;
-            this.labUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.labUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtWorkflowDescription
             // 
@@ -364,7 +364,7 @@ namespace Zalmerex
             this.txtWorkflowDescription.Name = "txtWorkflowDescription";
             this.txtWorkflowDescription.Size = new System.Drawing.Size(720, 168);
             this.txtWorkflowDescription.TabIndex = 2;
-            this.txtWorkflowDescription.ZStyle = Zalmerex.UserControls.UCMultilineTextBox.TextBoxStyle.z2;
+            this.txtWorkflowDescription.ZStyle = Zalmerex.UserControls.UCMultilineTextBox.TextBoxStyle.FennotroTheme;
             // 
             // laUser
             // 
@@ -388,7 +388,7 @@ namespace Zalmerex
             this.laUser.Text = "مالک فرآیند:";
             this.laUser.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laUser.TimeBlinker = 400;
-            this.laUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnNext2
             // 
@@ -409,13 +409,13 @@ namespace Zalmerex
             this.btnNext2.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnNext2.Location = new System.Drawing.Point(9, 449);
             this.btnNext2.Name = "btnNext2";
-            this.btnNext2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnNext2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnNext2.Size = new System.Drawing.Size(92, 36);
             this.btnNext2.TabIndex = 4;
             this.btnNext2.Text = "مرحله بعدی";
             this.btnNext2.TimeBlinker = 400;
             this.btnNext2.UseVisualStyleBackColor = true;
-            this.btnNext2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnNext2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnNext2.Click += new System.EventHandler(this.btnSabt1_Click);
             // 
             // laWorkflowDiscription
@@ -440,7 +440,7 @@ namespace Zalmerex
             this.laWorkflowDiscription.Text = "توصیف فرآیند:";
             this.laWorkflowDiscription.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laWorkflowDiscription.TimeBlinker = 400;
-            this.laWorkflowDiscription.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laWorkflowDiscription.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtWorkflowName
             // 
@@ -472,7 +472,7 @@ namespace Zalmerex
             this.txtWorkflowName.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtWorkflowName.Size = new System.Drawing.Size(720, 34);
             this.txtWorkflowName.TabIndex = 1;
-            this.txtWorkflowName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z2;
+            this.txtWorkflowName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laWorkflowName
             // 
@@ -496,7 +496,7 @@ namespace Zalmerex
             this.laWorkflowName.Text = "نام فرآیند:";
             this.laWorkflowName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laWorkflowName.TimeBlinker = 400;
-            this.laWorkflowName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laWorkflowName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laWorkflowCode
             // 
@@ -520,7 +520,7 @@ namespace Zalmerex
             this.laWorkflowCode.Tag = "";
             this.laWorkflowCode.Text = "کد فرآیند:";
             this.laWorkflowCode.TimeBlinker = 400;
-            this.laWorkflowCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laWorkflowCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtWorkflowCode
             // 
@@ -552,7 +552,7 @@ namespace Zalmerex
             this.txtWorkflowCode.TabIndex = 0;
             this.txtWorkflowCode.Tag = "1";
             this.txtWorkflowCode.Type = Zalmerex.Utilities.tType.Nums_Pos;
-            this.txtWorkflowCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z2;
+            this.txtWorkflowCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // tp2
             // 
@@ -601,7 +601,7 @@ namespace Zalmerex
             this.labTicketTaskDescription.Text = "...";
             this.labTicketTaskDescription.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labTicketTaskDescription.TimeBlinker = 400;
-            this.labTicketTaskDescription.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z3;
+            this.labTicketTaskDescription.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtTicketTaskDescription
             // 
@@ -634,7 +634,7 @@ namespace Zalmerex
             this.txtTicketTaskDescription.TabIndex = 1116;
             this.txtTicketTaskDescription.Tag = "1";
             this.txtTicketTaskDescription.Type = Zalmerex.Utilities.tType.Nums_Pos;
-            this.txtTicketTaskDescription.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z2;
+            this.txtTicketTaskDescription.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtTicketTaskDescription.Leave += new System.EventHandler(this.txtTicketTaskDescription_Leave);
             // 
             // laTicketTaskDescription
@@ -659,7 +659,7 @@ namespace Zalmerex
             this.laTicketTaskDescription.Tag = "";
             this.laTicketTaskDescription.Text = "نمایش شرح وظیفه:";
             this.laTicketTaskDescription.TimeBlinker = 400;
-            this.laTicketTaskDescription.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laTicketTaskDescription.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // cbTicket
             // 
@@ -679,7 +679,7 @@ namespace Zalmerex
             this.cbTicket.TabIndex = 1115;
             this.cbTicket.Text = "ثبت از طریق تیکت CRM";
             this.cbTicket.UseVisualStyleBackColor = false;
-            this.cbTicket.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.z2;
+            this.cbTicket.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.cbTicket.CheckedChanged += new System.EventHandler(this.cbTicket_CheckedChanged);
             this.cbTicket.EnabledChanged += new System.EventHandler(this.cbTicket_EnabledChanged);
             // 
@@ -702,13 +702,13 @@ namespace Zalmerex
             this.btnNext3.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnNext3.Location = new System.Drawing.Point(9, 449);
             this.btnNext3.Name = "btnNext3";
-            this.btnNext3.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnNext3.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnNext3.Size = new System.Drawing.Size(92, 36);
             this.btnNext3.TabIndex = 1;
             this.btnNext3.Text = "مرحله بعدی";
             this.btnNext3.TimeBlinker = 400;
             this.btnNext3.UseVisualStyleBackColor = true;
-            this.btnNext3.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnNext3.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnNext3.Click += new System.EventHandler(this.btnNext3_Click);
             // 
             // labChkTemplate_ID
@@ -733,7 +733,7 @@ namespace Zalmerex
             this.labChkTemplate_ID.Text = "...";
             this.labChkTemplate_ID.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labChkTemplate_ID.TimeBlinker = 400;
-            this.labChkTemplate_ID.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z3;
+            this.labChkTemplate_ID.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labTitle_Code
             // 
@@ -757,7 +757,7 @@ namespace Zalmerex
             this.labTitle_Code.Text = "...";
             this.labTitle_Code.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labTitle_Code.TimeBlinker = 400;
-            this.labTitle_Code.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z3;
+            this.labTitle_Code.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labChkTemplate_Name
             // 
@@ -781,7 +781,7 @@ namespace Zalmerex
             this.labChkTemplate_Name.Text = "...";
             this.labChkTemplate_Name.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labChkTemplate_Name.TimeBlinker = 400;
-            this.labChkTemplate_Name.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z3;
+            this.labChkTemplate_Name.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labTitle_Name
             // 
@@ -805,7 +805,7 @@ namespace Zalmerex
             this.labTitle_Name.Text = "...";
             this.labTitle_Name.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labTitle_Name.TimeBlinker = 400;
-            this.labTitle_Name.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z3;
+            this.labTitle_Name.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnChooseCRMTemplate
             // 
@@ -827,13 +827,13 @@ namespace Zalmerex
             this.btnChooseCRMTemplate.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnChooseCRMTemplate.Location = new System.Drawing.Point(710, 122);
             this.btnChooseCRMTemplate.Name = "btnChooseCRMTemplate";
-            this.btnChooseCRMTemplate.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnChooseCRMTemplate.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnChooseCRMTemplate.Size = new System.Drawing.Size(88, 36);
             this.btnChooseCRMTemplate.TabIndex = 0;
             this.btnChooseCRMTemplate.Text = "انتخاب";
             this.btnChooseCRMTemplate.TimeBlinker = 400;
             this.btnChooseCRMTemplate.UseVisualStyleBackColor = false;
-            this.btnChooseCRMTemplate.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnChooseCRMTemplate.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnChooseCRMTemplate.Click += new System.EventHandler(this.btnChooseCRMTemplate_Click);
             // 
             // btnChooseAmaliatFactor
@@ -855,13 +855,13 @@ namespace Zalmerex
             this.btnChooseAmaliatFactor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnChooseAmaliatFactor.Location = new System.Drawing.Point(710, 77);
             this.btnChooseAmaliatFactor.Name = "btnChooseAmaliatFactor";
-            this.btnChooseAmaliatFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnChooseAmaliatFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnChooseAmaliatFactor.Size = new System.Drawing.Size(88, 36);
             this.btnChooseAmaliatFactor.TabIndex = 0;
             this.btnChooseAmaliatFactor.Text = "انتخاب";
             this.btnChooseAmaliatFactor.TimeBlinker = 400;
             this.btnChooseAmaliatFactor.UseVisualStyleBackColor = true;
-            this.btnChooseAmaliatFactor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnChooseAmaliatFactor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnChooseAmaliatFactor.Click += new System.EventHandler(this.btnChooseAmaliatFactor_Click);
             // 
             // rbCRMTemplate
@@ -883,7 +883,7 @@ namespace Zalmerex
             this.rbCRMTemplate.TabStop = true;
             this.rbCRMTemplate.Text = "ثبت در CRM";
             this.rbCRMTemplate.UseVisualStyleBackColor = false;
-            this.rbCRMTemplate.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.z2;
+            this.rbCRMTemplate.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbCRMTemplate.CheckedChanged += new System.EventHandler(this.rb_CheckedChanged);
             // 
             // rbAmaliatFactor
@@ -906,7 +906,7 @@ namespace Zalmerex
             this.rbAmaliatFactor.TabStop = true;
             this.rbAmaliatFactor.Text = "ثبت عملیات فاکتور";
             this.rbAmaliatFactor.UseVisualStyleBackColor = false;
-            this.rbAmaliatFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.z2;
+            this.rbAmaliatFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbAmaliatFactor.CheckedChanged += new System.EventHandler(this.rb_CheckedChanged);
             // 
             // ucLabel2
@@ -931,7 +931,7 @@ namespace Zalmerex
                 "";
             this.ucLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tp3
             // 
@@ -965,13 +965,13 @@ namespace Zalmerex
             this.btnNext4.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnNext4.Location = new System.Drawing.Point(9, 449);
             this.btnNext4.Name = "btnNext4";
-            this.btnNext4.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnNext4.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnNext4.Size = new System.Drawing.Size(92, 36);
             this.btnNext4.TabIndex = 5;
             this.btnNext4.Text = "مرحله بعدی";
             this.btnNext4.TimeBlinker = 400;
             this.btnNext4.UseVisualStyleBackColor = true;
-            this.btnNext4.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnNext4.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnNext4.Click += new System.EventHandler(this.btnNext4_Click);
             // 
             // fennotro8TableLayoutPanel2
@@ -1017,13 +1017,13 @@ namespace Zalmerex
             this.btnAddDetail.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnAddDetail.Location = new System.Drawing.Point(191, 3);
             this.btnAddDetail.Name = "btnAddDetail";
-            this.btnAddDetail.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnAddDetail.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnAddDetail.Size = new System.Drawing.Size(81, 31);
             this.btnAddDetail.TabIndex = 1;
             this.btnAddDetail.Text = "ایجاد";
             this.btnAddDetail.TimeBlinker = 400;
             this.btnAddDetail.UseVisualStyleBackColor = true;
-            this.btnAddDetail.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnAddDetail.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnAddDetail.Click += new System.EventHandler(this.btnAddDetail_Click);
             // 
             // btnDeleteDetail
@@ -1045,13 +1045,13 @@ namespace Zalmerex
             this.btnDeleteDetail.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDeleteDetail.Location = new System.Drawing.Point(12, 3);
             this.btnDeleteDetail.Name = "btnDeleteDetail";
-            this.btnDeleteDetail.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnDeleteDetail.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnDeleteDetail.Size = new System.Drawing.Size(81, 31);
             this.btnDeleteDetail.TabIndex = 2;
             this.btnDeleteDetail.Text = "حذف";
             this.btnDeleteDetail.TimeBlinker = 400;
             this.btnDeleteDetail.UseVisualStyleBackColor = true;
-            this.btnDeleteDetail.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnDeleteDetail.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDeleteDetail.Click += new System.EventHandler(this.btnDeleteDetail_Click);
             // 
             // btnEditDetail
@@ -1073,13 +1073,13 @@ namespace Zalmerex
             this.btnEditDetail.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEditDetail.Location = new System.Drawing.Point(99, 3);
             this.btnEditDetail.Name = "btnEditDetail";
-            this.btnEditDetail.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnEditDetail.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEditDetail.Size = new System.Drawing.Size(86, 31);
             this.btnEditDetail.TabIndex = 0;
             this.btnEditDetail.Text = "اصلاح";
             this.btnEditDetail.TimeBlinker = 400;
             this.btnEditDetail.UseVisualStyleBackColor = true;
-            this.btnEditDetail.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnEditDetail.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEditDetail.Click += new System.EventHandler(this.btnEditDetail_Click);
             // 
             // dgvTask
@@ -1193,7 +1193,7 @@ namespace Zalmerex
             this.cbDeactive.TabIndex = 39;
             this.cbDeactive.Text = "غیرفعال";
             this.cbDeactive.UseVisualStyleBackColor = false;
-            this.cbDeactive.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.z2;
+            this.cbDeactive.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // tbl
             // 
@@ -1263,7 +1263,7 @@ namespace Zalmerex
             this.laSendSMS.Text = "ارسال پیامک";
             this.laSendSMS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laSendSMS.TimeBlinker = 400;
-            this.laSendSMS.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laSendSMS.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnUserSendSmsStart
             // 
@@ -1284,13 +1284,13 @@ namespace Zalmerex
             this.btnUserSendSmsStart.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnUserSendSmsStart.Location = new System.Drawing.Point(732, 32);
             this.btnUserSendSmsStart.Name = "btnUserSendSmsStart";
-            this.btnUserSendSmsStart.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnUserSendSmsStart.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnUserSendSmsStart.Size = new System.Drawing.Size(96, 33);
             this.btnUserSendSmsStart.TabIndex = 39;
             this.btnUserSendSmsStart.Text = "انتخاب کاربر";
             this.btnUserSendSmsStart.TimeBlinker = 400;
             this.btnUserSendSmsStart.UseVisualStyleBackColor = true;
-            this.btnUserSendSmsStart.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnUserSendSmsStart.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnUserSendSmsStart.Click += new System.EventHandler(this.btnUserSendSmsStart_Click);
             // 
             // btnUserSendSmsFinish
@@ -1312,13 +1312,13 @@ namespace Zalmerex
             this.btnUserSendSmsFinish.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnUserSendSmsFinish.Location = new System.Drawing.Point(732, 72);
             this.btnUserSendSmsFinish.Name = "btnUserSendSmsFinish";
-            this.btnUserSendSmsFinish.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnUserSendSmsFinish.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnUserSendSmsFinish.Size = new System.Drawing.Size(96, 33);
             this.btnUserSendSmsFinish.TabIndex = 39;
             this.btnUserSendSmsFinish.Text = "انتخاب کاربر";
             this.btnUserSendSmsFinish.TimeBlinker = 400;
             this.btnUserSendSmsFinish.UseVisualStyleBackColor = true;
-            this.btnUserSendSmsFinish.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnUserSendSmsFinish.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnUserSendSmsFinish.Click += new System.EventHandler(this.btnUserSendSmsFinish_Click);
             // 
             // btnUserSendSmsDelay
@@ -1340,13 +1340,13 @@ namespace Zalmerex
             this.btnUserSendSmsDelay.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnUserSendSmsDelay.Location = new System.Drawing.Point(732, 112);
             this.btnUserSendSmsDelay.Name = "btnUserSendSmsDelay";
-            this.btnUserSendSmsDelay.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnUserSendSmsDelay.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnUserSendSmsDelay.Size = new System.Drawing.Size(96, 33);
             this.btnUserSendSmsDelay.TabIndex = 39;
             this.btnUserSendSmsDelay.Text = "انتخاب کاربر";
             this.btnUserSendSmsDelay.TimeBlinker = 400;
             this.btnUserSendSmsDelay.UseVisualStyleBackColor = true;
-            this.btnUserSendSmsDelay.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnUserSendSmsDelay.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnUserSendSmsDelay.Click += new System.EventHandler(this.btnUserSendSmsDelay_Click);
             // 
             // laSendInfo
@@ -1370,7 +1370,7 @@ namespace Zalmerex
             this.laSendInfo.Text = "اطلاع رسانی:";
             this.laSendInfo.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laSendInfo.TimeBlinker = 400;
-            this.laSendInfo.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laSendInfo.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // cbWorkflowStart
             // 
@@ -1388,7 +1388,7 @@ namespace Zalmerex
             this.cbWorkflowStart.TabIndex = 38;
             this.cbWorkflowStart.Text = "شروع فرآیند";
             this.cbWorkflowStart.UseVisualStyleBackColor = false;
-            this.cbWorkflowStart.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.z2;
+            this.cbWorkflowStart.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.cbWorkflowStart.CheckedChanged += new System.EventHandler(this.cbWorkflowStart_CheckedChanged);
             // 
             // cbWorkflowFinish
@@ -1407,7 +1407,7 @@ namespace Zalmerex
             this.cbWorkflowFinish.TabIndex = 38;
             this.cbWorkflowFinish.Text = "خاتمه فرآیند";
             this.cbWorkflowFinish.UseVisualStyleBackColor = false;
-            this.cbWorkflowFinish.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.z2;
+            this.cbWorkflowFinish.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.cbWorkflowFinish.CheckedChanged += new System.EventHandler(this.cbWorkflowFinish_CheckedChanged);
             // 
             // cbWorkflowDelay
@@ -1426,7 +1426,7 @@ namespace Zalmerex
             this.cbWorkflowDelay.TabIndex = 38;
             this.cbWorkflowDelay.Text = "تاخیر هر مرحله";
             this.cbWorkflowDelay.UseVisualStyleBackColor = false;
-            this.cbWorkflowDelay.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.z2;
+            this.cbWorkflowDelay.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.cbWorkflowDelay.CheckedChanged += new System.EventHandler(this.cbWorkflowDelay_CheckedChanged);
             // 
             // laUserSendSmsStart
@@ -1449,7 +1449,7 @@ namespace Zalmerex
             this.laUserSendSmsStart.Text = "...";
             this.laUserSendSmsStart.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laUserSendSmsStart.TimeBlinker = 400;
-            this.laUserSendSmsStart.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laUserSendSmsStart.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laUserSendSmsDelay
             // 
@@ -1471,7 +1471,7 @@ namespace Zalmerex
             this.laUserSendSmsDelay.Text = "...";
             this.laUserSendSmsDelay.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laUserSendSmsDelay.TimeBlinker = 400;
-            this.laUserSendSmsDelay.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laUserSendSmsDelay.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laUserSendCartableStart
             // 
@@ -1493,7 +1493,7 @@ namespace Zalmerex
             this.laUserSendCartableStart.Text = "...";
             this.laUserSendCartableStart.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laUserSendCartableStart.TimeBlinker = 400;
-            this.laUserSendCartableStart.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laUserSendCartableStart.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnUserSendCartableStart
             // 
@@ -1514,13 +1514,13 @@ namespace Zalmerex
             this.btnUserSendCartableStart.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnUserSendCartableStart.Location = new System.Drawing.Point(476, 32);
             this.btnUserSendCartableStart.Name = "btnUserSendCartableStart";
-            this.btnUserSendCartableStart.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnUserSendCartableStart.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnUserSendCartableStart.Size = new System.Drawing.Size(96, 33);
             this.btnUserSendCartableStart.TabIndex = 39;
             this.btnUserSendCartableStart.Text = "انتخاب کاربر";
             this.btnUserSendCartableStart.TimeBlinker = 400;
             this.btnUserSendCartableStart.UseVisualStyleBackColor = true;
-            this.btnUserSendCartableStart.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnUserSendCartableStart.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnUserSendCartableStart.Click += new System.EventHandler(this.btnUserSendCartableStart_Click);
             // 
             // laSendCartable
@@ -1544,7 +1544,7 @@ namespace Zalmerex
             this.laSendCartable.Text = "ارسال به کارتابل";
             this.laSendCartable.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laSendCartable.TimeBlinker = 400;
-            this.laSendCartable.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laSendCartable.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laUserSendCartableFinish
             // 
@@ -1566,7 +1566,7 @@ namespace Zalmerex
             this.laUserSendCartableFinish.Text = "...";
             this.laUserSendCartableFinish.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laUserSendCartableFinish.TimeBlinker = 400;
-            this.laUserSendCartableFinish.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laUserSendCartableFinish.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnUserSendCartableFinish
             // 
@@ -1587,13 +1587,13 @@ namespace Zalmerex
             this.btnUserSendCartableFinish.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnUserSendCartableFinish.Location = new System.Drawing.Point(476, 72);
             this.btnUserSendCartableFinish.Name = "btnUserSendCartableFinish";
-            this.btnUserSendCartableFinish.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnUserSendCartableFinish.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnUserSendCartableFinish.Size = new System.Drawing.Size(96, 33);
             this.btnUserSendCartableFinish.TabIndex = 39;
             this.btnUserSendCartableFinish.Text = "انتخاب کاربر";
             this.btnUserSendCartableFinish.TimeBlinker = 400;
             this.btnUserSendCartableFinish.UseVisualStyleBackColor = true;
-            this.btnUserSendCartableFinish.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnUserSendCartableFinish.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnUserSendCartableFinish.Click += new System.EventHandler(this.btnUserSendCartableFinish_Click);
             // 
             // laUserSendCartableDelay
@@ -1616,7 +1616,7 @@ namespace Zalmerex
             this.laUserSendCartableDelay.Text = "...";
             this.laUserSendCartableDelay.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laUserSendCartableDelay.TimeBlinker = 400;
-            this.laUserSendCartableDelay.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laUserSendCartableDelay.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnUserSendCartableDelay
             // 
@@ -1637,13 +1637,13 @@ namespace Zalmerex
             this.btnUserSendCartableDelay.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnUserSendCartableDelay.Location = new System.Drawing.Point(476, 112);
             this.btnUserSendCartableDelay.Name = "btnUserSendCartableDelay";
-            this.btnUserSendCartableDelay.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnUserSendCartableDelay.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnUserSendCartableDelay.Size = new System.Drawing.Size(96, 33);
             this.btnUserSendCartableDelay.TabIndex = 39;
             this.btnUserSendCartableDelay.Text = "انتخاب کاربر";
             this.btnUserSendCartableDelay.TimeBlinker = 400;
             this.btnUserSendCartableDelay.UseVisualStyleBackColor = true;
-            this.btnUserSendCartableDelay.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnUserSendCartableDelay.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnUserSendCartableDelay.Click += new System.EventHandler(this.btnUserSendCartableDelay_Click);
             // 
             // laTemplateSendSmsStart
@@ -1666,7 +1666,7 @@ namespace Zalmerex
             this.laTemplateSendSmsStart.Text = "...";
             this.laTemplateSendSmsStart.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laTemplateSendSmsStart.TimeBlinker = 400;
-            this.laTemplateSendSmsStart.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laTemplateSendSmsStart.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnTemplateSendSmsStart
             // 
@@ -1687,13 +1687,13 @@ namespace Zalmerex
             this.btnTemplateSendSmsStart.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnTemplateSendSmsStart.Location = new System.Drawing.Point(604, 32);
             this.btnTemplateSendSmsStart.Name = "btnTemplateSendSmsStart";
-            this.btnTemplateSendSmsStart.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnTemplateSendSmsStart.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnTemplateSendSmsStart.Size = new System.Drawing.Size(96, 33);
             this.btnTemplateSendSmsStart.TabIndex = 39;
             this.btnTemplateSendSmsStart.Text = "انتخاب قالب";
             this.btnTemplateSendSmsStart.TimeBlinker = 400;
             this.btnTemplateSendSmsStart.UseVisualStyleBackColor = true;
-            this.btnTemplateSendSmsStart.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnTemplateSendSmsStart.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnTemplateSendSmsStart.Click += new System.EventHandler(this.btnTemplateSendSmsStart_Click);
             // 
             // laUserSendSmsFinish
@@ -1716,7 +1716,7 @@ namespace Zalmerex
             this.laUserSendSmsFinish.Text = "...";
             this.laUserSendSmsFinish.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laUserSendSmsFinish.TimeBlinker = 400;
-            this.laUserSendSmsFinish.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laUserSendSmsFinish.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laTemplateSendSmsFinish
             // 
@@ -1738,7 +1738,7 @@ namespace Zalmerex
             this.laTemplateSendSmsFinish.Text = "...";
             this.laTemplateSendSmsFinish.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laTemplateSendSmsFinish.TimeBlinker = 400;
-            this.laTemplateSendSmsFinish.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laTemplateSendSmsFinish.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnTemplateSendSmsFinish
             // 
@@ -1759,13 +1759,13 @@ namespace Zalmerex
             this.btnTemplateSendSmsFinish.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnTemplateSendSmsFinish.Location = new System.Drawing.Point(604, 72);
             this.btnTemplateSendSmsFinish.Name = "btnTemplateSendSmsFinish";
-            this.btnTemplateSendSmsFinish.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnTemplateSendSmsFinish.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnTemplateSendSmsFinish.Size = new System.Drawing.Size(96, 33);
             this.btnTemplateSendSmsFinish.TabIndex = 39;
             this.btnTemplateSendSmsFinish.Text = "انتخاب قالب";
             this.btnTemplateSendSmsFinish.TimeBlinker = 400;
             this.btnTemplateSendSmsFinish.UseVisualStyleBackColor = true;
-            this.btnTemplateSendSmsFinish.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnTemplateSendSmsFinish.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnTemplateSendSmsFinish.Click += new System.EventHandler(this.btnTemplateSendSmsFinish_Click);
             // 
             // laTemplateSendSmsDelay
@@ -1788,7 +1788,7 @@ namespace Zalmerex
             this.laTemplateSendSmsDelay.Text = "...";
             this.laTemplateSendSmsDelay.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laTemplateSendSmsDelay.TimeBlinker = 400;
-            this.laTemplateSendSmsDelay.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laTemplateSendSmsDelay.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnTemplateSendSmsDelay
             // 
@@ -1809,13 +1809,13 @@ namespace Zalmerex
             this.btnTemplateSendSmsDelay.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnTemplateSendSmsDelay.Location = new System.Drawing.Point(604, 112);
             this.btnTemplateSendSmsDelay.Name = "btnTemplateSendSmsDelay";
-            this.btnTemplateSendSmsDelay.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.RaiseCampo;
+            this.btnTemplateSendSmsDelay.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnTemplateSendSmsDelay.Size = new System.Drawing.Size(96, 33);
             this.btnTemplateSendSmsDelay.TabIndex = 39;
             this.btnTemplateSendSmsDelay.Text = "انتخاب قالب";
             this.btnTemplateSendSmsDelay.TimeBlinker = 400;
             this.btnTemplateSendSmsDelay.UseVisualStyleBackColor = true;
-            this.btnTemplateSendSmsDelay.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z2;
+            this.btnTemplateSendSmsDelay.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnTemplateSendSmsDelay.Click += new System.EventHandler(this.btnTemplateSendSmsDelay_Click);
             // 
             // pnlOld
@@ -1851,7 +1851,7 @@ namespace Zalmerex
             this.laOldWorkflowCode.Tag = "";
             this.laOldWorkflowCode.Text = "کد فرآیند:";
             this.laOldWorkflowCode.TimeBlinker = 400;
-            this.laOldWorkflowCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z2;
+            this.laOldWorkflowCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtOldWorkflowCode
             // 
@@ -1883,7 +1883,7 @@ namespace Zalmerex
             this.txtOldWorkflowCode.TabIndex = 1108;
             this.txtOldWorkflowCode.Tag = "1";
             this.txtOldWorkflowCode.Type = Zalmerex.Utilities.tType.Nums_Pos;
-            this.txtOldWorkflowCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z2;
+            this.txtOldWorkflowCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtOldWorkflowCode.Leave += new System.EventHandler(this.txtOldCode_Leave);
             // 
             // labOldWorkflowName
@@ -1907,7 +1907,7 @@ namespace Zalmerex
             this.labOldWorkflowName.Text = "...";
             this.labOldWorkflowName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labOldWorkflowName.TimeBlinker = 400;
-            this.labOldWorkflowName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z3;
+            this.labOldWorkflowName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmAddEditWorkflow
             // 

@@ -153,7 +153,7 @@ namespace Zalmerex
             this.grpAll.TabStop = false;
             this.grpAll.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.grpAll.TextHeader = "مراحل فرآیند کاری";
-            this.grpAll.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.grpAll.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // gpDelay
             // 
@@ -195,7 +195,7 @@ namespace Zalmerex
             this.laHour.Text = "ساعت";
             this.laHour.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laHour.TimeBlinker = 400;
-            this.laHour.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laHour.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtMinute
             // 
@@ -228,7 +228,7 @@ namespace Zalmerex
             this.txtMinute.Size = new System.Drawing.Size(30, 34);
             this.txtMinute.TabIndex = 4;
             this.txtMinute.Type = Zalmerex.Utilities.tType.Number;
-            this.txtMinute.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtMinute.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtDay
             // 
@@ -260,7 +260,7 @@ namespace Zalmerex
             this.txtDay.Size = new System.Drawing.Size(30, 34);
             this.txtDay.TabIndex = 2;
             this.txtDay.Type = Zalmerex.Utilities.tType.Number;
-            this.txtDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // la1
             // 
@@ -284,7 +284,7 @@ namespace Zalmerex
             this.la1.Text = "زمان مجاز جهت انجام این مرحله";
             this.la1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.la1.TimeBlinker = 400;
-            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laDay
             // 
@@ -308,7 +308,7 @@ namespace Zalmerex
             this.laDay.Text = "روز";
             this.laDay.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laDay.TimeBlinker = 400;
-            this.laDay.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laDay.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtHour
             // 
@@ -341,7 +341,7 @@ namespace Zalmerex
             this.txtHour.Size = new System.Drawing.Size(30, 34);
             this.txtHour.TabIndex = 3;
             this.txtHour.Type = Zalmerex.Utilities.tType.Number;
-            this.txtHour.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtHour.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laMinute
             // 
@@ -365,7 +365,7 @@ namespace Zalmerex
             this.laMinute.Text = "دقیقه";
             this.laMinute.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laMinute.TimeBlinker = 400;
-            this.laMinute.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laMinute.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tlpConditionMultiState
             // 
@@ -441,7 +441,7 @@ namespace Zalmerex
             this.txtConditionMultiStateNextStep5.Size = new System.Drawing.Size(50, 34);
             this.txtConditionMultiStateNextStep5.TabIndex = 9;
             this.txtConditionMultiStateNextStep5.Type = Zalmerex.Utilities.tType.Number;
-            this.txtConditionMultiStateNextStep5.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtConditionMultiStateNextStep5.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtConditionMultiStateNextStep5.Leave += new System.EventHandler(this.txtConditionMultiStateNextStep5_Leave);
             // 
             // txtConditionMultiStateNextStep4
@@ -474,7 +474,7 @@ namespace Zalmerex
             this.txtConditionMultiStateNextStep4.Size = new System.Drawing.Size(50, 34);
             this.txtConditionMultiStateNextStep4.TabIndex = 7;
             this.txtConditionMultiStateNextStep4.Type = Zalmerex.Utilities.tType.Number;
-            this.txtConditionMultiStateNextStep4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtConditionMultiStateNextStep4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtConditionMultiStateNextStep4.Leave += new System.EventHandler(this.txtConditionMultiStateNextStep4_Leave);
             // 
             // laConditionMultiState
@@ -498,7 +498,7 @@ namespace Zalmerex
             this.laConditionMultiState.TabIndex = 15;
             this.laConditionMultiState.Text = "نام حالت:";
             this.laConditionMultiState.TimeBlinker = 400;
-            this.laConditionMultiState.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laConditionMultiState.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtConditionMultiStateNextStep3
             // 
@@ -530,7 +530,7 @@ namespace Zalmerex
             this.txtConditionMultiStateNextStep3.Size = new System.Drawing.Size(50, 34);
             this.txtConditionMultiStateNextStep3.TabIndex = 5;
             this.txtConditionMultiStateNextStep3.Type = Zalmerex.Utilities.tType.Number;
-            this.txtConditionMultiStateNextStep3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtConditionMultiStateNextStep3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtConditionMultiStateNextStep3.Leave += new System.EventHandler(this.txtConditionMultiStateNextStep3_Leave);
             // 
             // labConditionMultiStateNextStep5
@@ -554,7 +554,7 @@ namespace Zalmerex
             this.labConditionMultiStateNextStep5.Text = "...";
             this.labConditionMultiStateNextStep5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labConditionMultiStateNextStep5.TimeBlinker = 400;
-            this.labConditionMultiStateNextStep5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labConditionMultiStateNextStep5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtConditionMultiStateNextStep2
             // 
@@ -586,7 +586,7 @@ namespace Zalmerex
             this.txtConditionMultiStateNextStep2.Size = new System.Drawing.Size(50, 34);
             this.txtConditionMultiStateNextStep2.TabIndex = 3;
             this.txtConditionMultiStateNextStep2.Type = Zalmerex.Utilities.tType.Number;
-            this.txtConditionMultiStateNextStep2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtConditionMultiStateNextStep2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtConditionMultiStateNextStep2.Leave += new System.EventHandler(this.txtConditionMultiStateNextStep2_Leave);
             // 
             // txtConditionMultiState1
@@ -618,7 +618,7 @@ namespace Zalmerex
             this.txtConditionMultiState1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtConditionMultiState1.Size = new System.Drawing.Size(119, 34);
             this.txtConditionMultiState1.TabIndex = 0;
-            this.txtConditionMultiState1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtConditionMultiState1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtConditionMultiStateNextStep1
             // 
@@ -650,7 +650,7 @@ namespace Zalmerex
             this.txtConditionMultiStateNextStep1.Size = new System.Drawing.Size(50, 34);
             this.txtConditionMultiStateNextStep1.TabIndex = 1;
             this.txtConditionMultiStateNextStep1.Type = Zalmerex.Utilities.tType.Number;
-            this.txtConditionMultiStateNextStep1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtConditionMultiStateNextStep1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtConditionMultiStateNextStep1.Leave += new System.EventHandler(this.txtConditionMultiStateNextStep1_Leave);
             // 
             // labConditionMultiStateNextStep4
@@ -674,7 +674,7 @@ namespace Zalmerex
             this.labConditionMultiStateNextStep4.Text = "...";
             this.labConditionMultiStateNextStep4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labConditionMultiStateNextStep4.TimeBlinker = 400;
-            this.labConditionMultiStateNextStep4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labConditionMultiStateNextStep4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtConditionMultiState2
             // 
@@ -705,7 +705,7 @@ namespace Zalmerex
             this.txtConditionMultiState2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtConditionMultiState2.Size = new System.Drawing.Size(119, 34);
             this.txtConditionMultiState2.TabIndex = 2;
-            this.txtConditionMultiState2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtConditionMultiState2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // labConditionMultiStateNextStep3
             // 
@@ -728,7 +728,7 @@ namespace Zalmerex
             this.labConditionMultiStateNextStep3.Text = "...";
             this.labConditionMultiStateNextStep3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labConditionMultiStateNextStep3.TimeBlinker = 400;
-            this.labConditionMultiStateNextStep3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labConditionMultiStateNextStep3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtConditionMultiState3
             // 
@@ -759,7 +759,7 @@ namespace Zalmerex
             this.txtConditionMultiState3.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtConditionMultiState3.Size = new System.Drawing.Size(119, 34);
             this.txtConditionMultiState3.TabIndex = 4;
-            this.txtConditionMultiState3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtConditionMultiState3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // labConditionMultiStateNextStep2
             // 
@@ -782,7 +782,7 @@ namespace Zalmerex
             this.labConditionMultiStateNextStep2.Text = "...";
             this.labConditionMultiStateNextStep2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labConditionMultiStateNextStep2.TimeBlinker = 400;
-            this.labConditionMultiStateNextStep2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labConditionMultiStateNextStep2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtConditionMultiState4
             // 
@@ -813,7 +813,7 @@ namespace Zalmerex
             this.txtConditionMultiState4.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtConditionMultiState4.Size = new System.Drawing.Size(119, 34);
             this.txtConditionMultiState4.TabIndex = 6;
-            this.txtConditionMultiState4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtConditionMultiState4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // labConditionMultiStateNextStep1
             // 
@@ -836,7 +836,7 @@ namespace Zalmerex
             this.labConditionMultiStateNextStep1.Text = "...";
             this.labConditionMultiStateNextStep1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labConditionMultiStateNextStep1.TimeBlinker = 400;
-            this.labConditionMultiStateNextStep1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labConditionMultiStateNextStep1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtConditionMultiState5
             // 
@@ -867,7 +867,7 @@ namespace Zalmerex
             this.txtConditionMultiState5.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtConditionMultiState5.Size = new System.Drawing.Size(119, 34);
             this.txtConditionMultiState5.TabIndex = 8;
-            this.txtConditionMultiState5.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtConditionMultiState5.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // cbEndConditionMultiState5
             // 
@@ -886,7 +886,7 @@ namespace Zalmerex
             this.cbEndConditionMultiState5.TabIndex = 14;
             this.cbEndConditionMultiState5.Text = "پایان";
             this.cbEndConditionMultiState5.UseVisualStyleBackColor = false;
-            this.cbEndConditionMultiState5.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.cbEndConditionMultiState5.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // cbEndConditionMultiState1
             // 
@@ -905,7 +905,7 @@ namespace Zalmerex
             this.cbEndConditionMultiState1.TabIndex = 10;
             this.cbEndConditionMultiState1.Text = "پایان";
             this.cbEndConditionMultiState1.UseVisualStyleBackColor = false;
-            this.cbEndConditionMultiState1.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.cbEndConditionMultiState1.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // cbEndConditionMultiState4
             // 
@@ -924,7 +924,7 @@ namespace Zalmerex
             this.cbEndConditionMultiState4.TabIndex = 13;
             this.cbEndConditionMultiState4.Text = "پایان";
             this.cbEndConditionMultiState4.UseVisualStyleBackColor = false;
-            this.cbEndConditionMultiState4.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.cbEndConditionMultiState4.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // cbEndConditionMultiState2
             // 
@@ -943,7 +943,7 @@ namespace Zalmerex
             this.cbEndConditionMultiState2.TabIndex = 11;
             this.cbEndConditionMultiState2.Text = "پایان";
             this.cbEndConditionMultiState2.UseVisualStyleBackColor = false;
-            this.cbEndConditionMultiState2.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.cbEndConditionMultiState2.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // cbEndConditionMultiState3
             // 
@@ -962,7 +962,7 @@ namespace Zalmerex
             this.cbEndConditionMultiState3.TabIndex = 12;
             this.cbEndConditionMultiState3.Text = "پایان";
             this.cbEndConditionMultiState3.UseVisualStyleBackColor = false;
-            this.cbEndConditionMultiState3.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.cbEndConditionMultiState3.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // laConditionMultiStateNextStep
             // 
@@ -986,7 +986,7 @@ namespace Zalmerex
             this.laConditionMultiStateNextStep.TabIndex = 16;
             this.laConditionMultiStateNextStep.Text = "مرحله بعدی:";
             this.laConditionMultiStateNextStep.TimeBlinker = 400;
-            this.laConditionMultiStateNextStep.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laConditionMultiStateNextStep.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tlpConditionEasy
             // 
@@ -1031,7 +1031,7 @@ namespace Zalmerex
             this.cbEndConditionEasyCancel.TabIndex = 3;
             this.cbEndConditionEasyCancel.Text = "پایان";
             this.cbEndConditionEasyCancel.UseVisualStyleBackColor = false;
-            this.cbEndConditionEasyCancel.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.cbEndConditionEasyCancel.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // labConditionEasyNextStepCancel
             // 
@@ -1054,7 +1054,7 @@ namespace Zalmerex
             this.labConditionEasyNextStepCancel.Text = "...";
             this.labConditionEasyNextStepCancel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labConditionEasyNextStepCancel.TimeBlinker = 400;
-            this.labConditionEasyNextStepCancel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labConditionEasyNextStepCancel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // cbEndConditionEasyOk
             // 
@@ -1073,7 +1073,7 @@ namespace Zalmerex
             this.cbEndConditionEasyOk.TabIndex = 1;
             this.cbEndConditionEasyOk.Text = "پایان";
             this.cbEndConditionEasyOk.UseVisualStyleBackColor = false;
-            this.cbEndConditionEasyOk.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.cbEndConditionEasyOk.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // laConditionEasyNextStepOk
             // 
@@ -1097,7 +1097,7 @@ namespace Zalmerex
             this.laConditionEasyNextStepOk.Text = "تأئید. مرحله بعدی:";
             this.laConditionEasyNextStepOk.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laConditionEasyNextStepOk.TimeBlinker = 400;
-            this.laConditionEasyNextStepOk.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laConditionEasyNextStepOk.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labConditionEasyNextStepOk
             // 
@@ -1120,7 +1120,7 @@ namespace Zalmerex
             this.labConditionEasyNextStepOk.Text = "...";
             this.labConditionEasyNextStepOk.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labConditionEasyNextStepOk.TimeBlinker = 400;
-            this.labConditionEasyNextStepOk.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labConditionEasyNextStepOk.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laConditionEasyNextStepCancel
             // 
@@ -1144,7 +1144,7 @@ namespace Zalmerex
             this.laConditionEasyNextStepCancel.Text = "عدم تأئید. مرحله بعدی:";
             this.laConditionEasyNextStepCancel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laConditionEasyNextStepCancel.TimeBlinker = 400;
-            this.laConditionEasyNextStepCancel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laConditionEasyNextStepCancel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtConditionEasyNextStepOk
             // 
@@ -1176,7 +1176,7 @@ namespace Zalmerex
             this.txtConditionEasyNextStepOk.Size = new System.Drawing.Size(50, 34);
             this.txtConditionEasyNextStepOk.TabIndex = 0;
             this.txtConditionEasyNextStepOk.Type = Zalmerex.Utilities.tType.Number;
-            this.txtConditionEasyNextStepOk.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtConditionEasyNextStepOk.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtConditionEasyNextStepOk.Leave += new System.EventHandler(this.txtConditionEasyNextStepOk_Leave);
             // 
             // txtConditionEasyNextStepCancel
@@ -1209,7 +1209,7 @@ namespace Zalmerex
             this.txtConditionEasyNextStepCancel.Size = new System.Drawing.Size(50, 34);
             this.txtConditionEasyNextStepCancel.TabIndex = 2;
             this.txtConditionEasyNextStepCancel.Type = Zalmerex.Utilities.tType.Number;
-            this.txtConditionEasyNextStepCancel.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtConditionEasyNextStepCancel.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtConditionEasyNextStepCancel.Leave += new System.EventHandler(this.txtConditionEasyNextStepCancel_Leave);
             // 
             // tlpEasy
@@ -1249,7 +1249,7 @@ namespace Zalmerex
             this.cbEndEasy.TabIndex = 1;
             this.cbEndEasy.Text = "پایان";
             this.cbEndEasy.UseVisualStyleBackColor = false;
-            this.cbEndEasy.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.cbEndEasy.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // labEasyNextStep
             // 
@@ -1272,7 +1272,7 @@ namespace Zalmerex
             this.labEasyNextStep.Text = "...";
             this.labEasyNextStep.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labEasyNextStep.TimeBlinker = 400;
-            this.labEasyNextStep.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labEasyNextStep.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laEasyNextStep
             // 
@@ -1296,7 +1296,7 @@ namespace Zalmerex
             this.laEasyNextStep.Text = "مرحله بعدی:";
             this.laEasyNextStep.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laEasyNextStep.TimeBlinker = 400;
-            this.laEasyNextStep.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laEasyNextStep.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtEasyNextStep
             // 
@@ -1328,7 +1328,7 @@ namespace Zalmerex
             this.txtEasyNextStep.Size = new System.Drawing.Size(50, 34);
             this.txtEasyNextStep.TabIndex = 0;
             this.txtEasyNextStep.Type = Zalmerex.Utilities.tType.Number;
-            this.txtEasyNextStep.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtEasyNextStep.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtEasyNextStep.Leave += new System.EventHandler(this.txtEasyNextStep_Leave);
             // 
             // rbConditionMultiState
@@ -1349,7 +1349,7 @@ namespace Zalmerex
             this.rbConditionMultiState.TabStop = true;
             this.rbConditionMultiState.Text = "شرطی چند حالته";
             this.rbConditionMultiState.UseVisualStyleBackColor = false;
-            this.rbConditionMultiState.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rbConditionMultiState.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbConditionMultiState.CheckedChanged += new System.EventHandler(this.rb_CheckedChanged);
             // 
             // rbConditionEasy
@@ -1370,7 +1370,7 @@ namespace Zalmerex
             this.rbConditionEasy.TabStop = true;
             this.rbConditionEasy.Text = "شرطی ساده";
             this.rbConditionEasy.UseVisualStyleBackColor = false;
-            this.rbConditionEasy.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rbConditionEasy.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbConditionEasy.CheckedChanged += new System.EventHandler(this.rb_CheckedChanged);
             // 
             // rbEasy
@@ -1392,7 +1392,7 @@ namespace Zalmerex
             this.rbEasy.TabStop = true;
             this.rbEasy.Text = "ساده";
             this.rbEasy.UseVisualStyleBackColor = false;
-            this.rbEasy.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rbEasy.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbEasy.CheckedChanged += new System.EventHandler(this.rb_CheckedChanged);
             // 
             // ucLabel1
@@ -1416,7 +1416,7 @@ namespace Zalmerex
             this.ucLabel1.Text = "(تعریف شده توسط کاربر)";
             this.ucLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pa2
             // 
@@ -1478,7 +1478,7 @@ namespace Zalmerex
             this.cbSendSmsUser.TabIndex = 0;
             this.cbSendSmsUser.Text = "ارسال پیام به کاربر";
             this.cbSendSmsUser.UseVisualStyleBackColor = false;
-            this.cbSendSmsUser.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.cbSendSmsUser.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.cbSendSmsUser.CheckedChanged += new System.EventHandler(this.cbSendSmsUser_CheckedChanged);
             // 
             // cbSendVoiceUser
@@ -1497,7 +1497,7 @@ namespace Zalmerex
             this.cbSendVoiceUser.TabIndex = 5;
             this.cbSendVoiceUser.Text = "ارسال پیام صوتی به کاربر";
             this.cbSendVoiceUser.UseVisualStyleBackColor = false;
-            this.cbSendVoiceUser.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.cbSendVoiceUser.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.cbSendVoiceUser.CheckedChanged += new System.EventHandler(this.cbSendVoiceUser_CheckedChanged);
             // 
             // cbSendSmsCustomer
@@ -1516,7 +1516,7 @@ namespace Zalmerex
             this.cbSendSmsCustomer.TabIndex = 3;
             this.cbSendSmsCustomer.Text = "ارسال پیام به مشتری";
             this.cbSendSmsCustomer.UseVisualStyleBackColor = false;
-            this.cbSendSmsCustomer.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.cbSendSmsCustomer.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.cbSendSmsCustomer.CheckedChanged += new System.EventHandler(this.cbSendSmsCustomer_CheckedChanged);
             // 
             // btnTemplateSendSmsUser
@@ -1538,13 +1538,13 @@ namespace Zalmerex
             this.btnTemplateSendSmsUser.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnTemplateSendSmsUser.Location = new System.Drawing.Point(655, 3);
             this.btnTemplateSendSmsUser.Name = "btnTemplateSendSmsUser";
-            this.btnTemplateSendSmsUser.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SetNextControlOnEnter;
+            this.btnTemplateSendSmsUser.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnTemplateSendSmsUser.Size = new System.Drawing.Size(94, 33);
             this.btnTemplateSendSmsUser.TabIndex = 1;
             this.btnTemplateSendSmsUser.Text = "انتخاب قالب";
             this.btnTemplateSendSmsUser.TimeBlinker = 400;
             this.btnTemplateSendSmsUser.UseVisualStyleBackColor = true;
-            this.btnTemplateSendSmsUser.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnTemplateSendSmsUser.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnTemplateSendSmsUser.Click += new System.EventHandler(this.btnTemplateSendSmsUser_Click);
             // 
             // laTemplateSendSmsUser
@@ -1567,7 +1567,7 @@ namespace Zalmerex
             this.laTemplateSendSmsUser.Text = "...";
             this.laTemplateSendSmsUser.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laTemplateSendSmsUser.TimeBlinker = 400;
-            this.laTemplateSendSmsUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laTemplateSendSmsUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnSelectUserSendSmsUser
             // 
@@ -1588,13 +1588,13 @@ namespace Zalmerex
             this.btnSelectUserSendSmsUser.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectUserSendSmsUser.Location = new System.Drawing.Point(529, 3);
             this.btnSelectUserSendSmsUser.Name = "btnSelectUserSendSmsUser";
-            this.btnSelectUserSendSmsUser.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SetNextControlOnEnter;
+            this.btnSelectUserSendSmsUser.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectUserSendSmsUser.Size = new System.Drawing.Size(96, 33);
             this.btnSelectUserSendSmsUser.TabIndex = 2;
             this.btnSelectUserSendSmsUser.Text = "انتخاب کاربر";
             this.btnSelectUserSendSmsUser.TimeBlinker = 400;
             this.btnSelectUserSendSmsUser.UseVisualStyleBackColor = true;
-            this.btnSelectUserSendSmsUser.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnSelectUserSendSmsUser.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectUserSendSmsUser.Click += new System.EventHandler(this.btnSelectUserSendSmsUser_Click);
             // 
             // laSelectUserSendSmsUser
@@ -1617,7 +1617,7 @@ namespace Zalmerex
             this.laSelectUserSendSmsUser.Text = "...";
             this.laSelectUserSendSmsUser.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laSelectUserSendSmsUser.TimeBlinker = 400;
-            this.laSelectUserSendSmsUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laSelectUserSendSmsUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnTemplateSendSmsCustomer
             // 
@@ -1638,13 +1638,13 @@ namespace Zalmerex
             this.btnTemplateSendSmsCustomer.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnTemplateSendSmsCustomer.Location = new System.Drawing.Point(655, 42);
             this.btnTemplateSendSmsCustomer.Name = "btnTemplateSendSmsCustomer";
-            this.btnTemplateSendSmsCustomer.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SetNextControlOnEnter;
+            this.btnTemplateSendSmsCustomer.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnTemplateSendSmsCustomer.Size = new System.Drawing.Size(94, 33);
             this.btnTemplateSendSmsCustomer.TabIndex = 4;
             this.btnTemplateSendSmsCustomer.Text = "انتخاب قالب";
             this.btnTemplateSendSmsCustomer.TimeBlinker = 400;
             this.btnTemplateSendSmsCustomer.UseVisualStyleBackColor = true;
-            this.btnTemplateSendSmsCustomer.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnTemplateSendSmsCustomer.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnTemplateSendSmsCustomer.Click += new System.EventHandler(this.btnTemplateSendSmsCustomer_Click);
             // 
             // laTemplateSendSmsCustomer
@@ -1667,7 +1667,7 @@ namespace Zalmerex
             this.laTemplateSendSmsCustomer.Text = "...";
             this.laTemplateSendSmsCustomer.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laTemplateSendSmsCustomer.TimeBlinker = 400;
-            this.laTemplateSendSmsCustomer.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laTemplateSendSmsCustomer.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnFileSendVoiceUser
             // 
@@ -1688,13 +1688,13 @@ namespace Zalmerex
             this.btnFileSendVoiceUser.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnFileSendVoiceUser.Location = new System.Drawing.Point(655, 84);
             this.btnFileSendVoiceUser.Name = "btnFileSendVoiceUser";
-            this.btnFileSendVoiceUser.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SetNextControlOnEnter;
+            this.btnFileSendVoiceUser.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnFileSendVoiceUser.Size = new System.Drawing.Size(94, 33);
             this.btnFileSendVoiceUser.TabIndex = 6;
             this.btnFileSendVoiceUser.Text = "انتخاب فایل";
             this.btnFileSendVoiceUser.TimeBlinker = 400;
             this.btnFileSendVoiceUser.UseVisualStyleBackColor = true;
-            this.btnFileSendVoiceUser.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnFileSendVoiceUser.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnFileSendVoiceUser.Click += new System.EventHandler(this.btnFileSendVoiceUser_Click);
             // 
             // laFileSendVoiceUser
@@ -1717,7 +1717,7 @@ namespace Zalmerex
             this.laFileSendVoiceUser.Text = "...";
             this.laFileSendVoiceUser.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laFileSendVoiceUser.TimeBlinker = 400;
-            this.laFileSendVoiceUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laFileSendVoiceUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnSelectUserSendVoiceUser
             // 
@@ -1738,13 +1738,13 @@ namespace Zalmerex
             this.btnSelectUserSendVoiceUser.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectUserSendVoiceUser.Location = new System.Drawing.Point(529, 84);
             this.btnSelectUserSendVoiceUser.Name = "btnSelectUserSendVoiceUser";
-            this.btnSelectUserSendVoiceUser.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SetNextControlOnEnter;
+            this.btnSelectUserSendVoiceUser.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectUserSendVoiceUser.Size = new System.Drawing.Size(96, 33);
             this.btnSelectUserSendVoiceUser.TabIndex = 7;
             this.btnSelectUserSendVoiceUser.Text = "انتخاب کاربر";
             this.btnSelectUserSendVoiceUser.TimeBlinker = 400;
             this.btnSelectUserSendVoiceUser.UseVisualStyleBackColor = true;
-            this.btnSelectUserSendVoiceUser.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnSelectUserSendVoiceUser.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectUserSendVoiceUser.Click += new System.EventHandler(this.btnSelectUserSendVoiceUser_Click);
             // 
             // laSelectUserSendVoiceUser
@@ -1767,7 +1767,7 @@ namespace Zalmerex
             this.laSelectUserSendVoiceUser.Text = "...";
             this.laSelectUserSendVoiceUser.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laSelectUserSendVoiceUser.TimeBlinker = 400;
-            this.laSelectUserSendVoiceUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laSelectUserSendVoiceUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laEndAction
             // 
@@ -1790,7 +1790,7 @@ namespace Zalmerex
             this.laEndAction.Text = "عملیات های اطلاع رسانی:";
             this.laEndAction.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laEndAction.TimeBlinker = 400;
-            this.laEndAction.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laEndAction.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pa1
             // 
@@ -1831,7 +1831,7 @@ namespace Zalmerex
             this.rbMojri.TabStop = true;
             this.rbMojri.Text = "کاربر مجری";
             this.rbMojri.UseVisualStyleBackColor = false;
-            this.rbMojri.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rbMojri.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbMojri.CheckedChanged += new System.EventHandler(this._CheckedChanged);
             // 
             // rbReceiverUser
@@ -1852,7 +1852,7 @@ namespace Zalmerex
             this.rbReceiverUser.TabIndex = 14;
             this.rbReceiverUser.Text = "کاربر انجام دهنده کار";
             this.rbReceiverUser.UseVisualStyleBackColor = false;
-            this.rbReceiverUser.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rbReceiverUser.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbReceiverUser.Click += new System.EventHandler(this.rbReceiverUser_Click);
             // 
             // rbOtherUser
@@ -1872,7 +1872,7 @@ namespace Zalmerex
             this.rbOtherUser.TabIndex = 14;
             this.rbOtherUser.Text = "انتخاب کاربر در فاز اجرا";
             this.rbOtherUser.UseVisualStyleBackColor = false;
-            this.rbOtherUser.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rbOtherUser.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbOtherUser.CheckedChanged += new System.EventHandler(this._CheckedChanged);
             // 
             // txtTaskCode
@@ -1904,7 +1904,7 @@ namespace Zalmerex
             this.txtTaskCode.TabIndex = 0;
             this.txtTaskCode.Tag = "1";
             this.txtTaskCode.Type = Zalmerex.Utilities.tType.Number;
-            this.txtTaskCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtTaskCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laTaskCode
             // 
@@ -1927,7 +1927,7 @@ namespace Zalmerex
             this.laTaskCode.Tag = "";
             this.laTaskCode.Text = "کد وظیفه:";
             this.laTaskCode.TimeBlinker = 400;
-            this.laTaskCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laTaskCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnReceiver2User
             // 
@@ -1947,13 +1947,13 @@ namespace Zalmerex
             this.btnReceiver2User.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnReceiver2User.Location = new System.Drawing.Point(255, 116);
             this.btnReceiver2User.Name = "btnReceiver2User";
-            this.btnReceiver2User.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SetNextControlOnEnter;
+            this.btnReceiver2User.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnReceiver2User.Size = new System.Drawing.Size(107, 33);
             this.btnReceiver2User.TabIndex = 4;
             this.btnReceiver2User.Text = "کاربر جایگزین";
             this.btnReceiver2User.TimeBlinker = 400;
             this.btnReceiver2User.UseVisualStyleBackColor = true;
-            this.btnReceiver2User.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnReceiver2User.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnReceiver2User.Click += new System.EventHandler(this.btnReceiver2User_Click);
             // 
             // laTaskName
@@ -1977,7 +1977,7 @@ namespace Zalmerex
             this.laTaskName.Text = "نام وظیفه:";
             this.laTaskName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laTaskName.TimeBlinker = 400;
-            this.laTaskName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laTaskName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtTaskDescription
             // 
@@ -1996,7 +1996,7 @@ namespace Zalmerex
             this.txtTaskDescription.Name = "txtTaskDescription";
             this.txtTaskDescription.Size = new System.Drawing.Size(488, 66);
             this.txtTaskDescription.TabIndex = 2;
-            this.txtTaskDescription.ZStyle = Zalmerex.UserControls.UCMultilineTextBox.TextBoxStyle.Style2;
+            this.txtTaskDescription.ZStyle = Zalmerex.UserControls.UCMultilineTextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtTaskName
             // 
@@ -2026,7 +2026,7 @@ namespace Zalmerex
             this.txtTaskName.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtTaskName.Size = new System.Drawing.Size(488, 34);
             this.txtTaskName.TabIndex = 1;
-            this.txtTaskName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtTaskName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laTaskDescription
             // 
@@ -2049,7 +2049,7 @@ namespace Zalmerex
             this.laTaskDescription.Text = "توصیف وظیفه:";
             this.laTaskDescription.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laTaskDescription.TimeBlinker = 400;
-            this.laTaskDescription.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laTaskDescription.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labReceiverUser
             // 
@@ -2070,7 +2070,7 @@ namespace Zalmerex
             this.labReceiverUser.Text = "...";
             this.labReceiverUser.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labReceiverUser.TimeBlinker = 400;
-            this.labReceiverUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labReceiverUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labReceiver2User
             // 
@@ -2091,7 +2091,7 @@ namespace Zalmerex
             this.labReceiver2User.Text = "...";
             this.labReceiver2User.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labReceiver2User.TimeBlinker = 400;
-            this.labReceiver2User.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labReceiver2User.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8TableLayoutPanel1
             // 
@@ -2136,13 +2136,13 @@ namespace Zalmerex
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(375, 3);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SetNextControlOnEnter;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Size = new System.Drawing.Size(86, 31);
             this.btnCancel.TabIndex = 1;
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnRegister
@@ -2164,13 +2164,13 @@ namespace Zalmerex
             this.btnRegister.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRegister.Location = new System.Drawing.Point(467, 3);
             this.btnRegister.Name = "btnRegister";
-            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SetNextControlOnEnter;
+            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRegister.Size = new System.Drawing.Size(86, 31);
             this.btnRegister.TabIndex = 0;
             this.btnRegister.Text = "ثبت";
             this.btnRegister.TimeBlinker = 400;
             this.btnRegister.UseVisualStyleBackColor = true;
-            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRegister.Click += new System.EventHandler(this.btnRegister_Click);
             // 
             // gpTypeTask
@@ -2216,7 +2216,7 @@ namespace Zalmerex
             this.gpTypeTask.TabStop = false;
             this.gpTypeTask.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gpTypeTask.TextHeader = "نوع Task";
-            this.gpTypeTask.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.gpTypeTask.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // frmAddEditWorkflowTask
             // 

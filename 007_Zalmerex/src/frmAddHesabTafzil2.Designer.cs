@@ -269,7 +269,7 @@ namespace Zalmerex
             this.ucLabel11.ReplcateDot = "/";
             this.ucLabel11.Tag = "";
             this.ucLabel11.TimeBlinker = 400;
-            this.ucLabel11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ChBoxIsEndConsumer
             // 
@@ -354,7 +354,7 @@ namespace Zalmerex
             this.lblCurrencyUnitName.ReplcateDot = "/";
             this.lblCurrencyUnitName.Tag = "";
             this.lblCurrencyUnitName.TimeBlinker = 400;
-            this.lblCurrencyUnitName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.lblCurrencyUnitName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCurrencyUnits
             // 
@@ -372,7 +372,7 @@ namespace Zalmerex
             this.laCurrencyUnits.ReplcateDot = "/";
             this.laCurrencyUnits.Tag = "";
             this.laCurrencyUnits.TimeBlinker = 400;
-            this.laCurrencyUnits.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laCurrencyUnits.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtContractID
             // 
@@ -417,7 +417,7 @@ namespace Zalmerex
             this.ucLabel8.ReplcateDot = "/";
             this.ucLabel8.Tag = "";
             this.ucLabel8.TimeBlinker = 400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel4
             // 
@@ -435,7 +435,7 @@ namespace Zalmerex
             this.ucLabel4.ReplcateDot = "/";
             this.ucLabel4.Tag = "";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabTafzil1
             // 
@@ -453,7 +453,7 @@ namespace Zalmerex
             this.LabTafzil1.ReplcateDot = "/";
             this.LabTafzil1.Tag = "";
             this.LabTafzil1.TimeBlinker = 400;
-            this.LabTafzil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.LabTafzil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // mtxtCodeTafzil1
             // 
@@ -527,7 +527,7 @@ namespace Zalmerex
             this.ucLabel1.ReplcateDot = "/";
             this.ucLabel1.Tag = "";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel3
             // 
@@ -560,7 +560,7 @@ namespace Zalmerex
             this.btnEslah.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Tag = "";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
@@ -584,7 +584,7 @@ namespace Zalmerex
             this.btnPhon.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnPhon.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnPhon.Name = "btnPhon";
-            this.btnPhon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnPhon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnPhon.Tag = "";
             this.btnPhon.TimeBlinker = 400;
             this.btnPhon.UseVisualStyleBackColor = true;
@@ -608,7 +608,7 @@ namespace Zalmerex
             this.btnGhabol.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnGhabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnGhabol.Name = "btnGhabol";
-            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnGhabol.Tag = "";
             this.btnGhabol.TimeBlinker = 400;
             this.btnGhabol.UseVisualStyleBackColor = true;
@@ -632,7 +632,7 @@ namespace Zalmerex
             this.btnRad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Tag = "";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
@@ -656,7 +656,7 @@ namespace Zalmerex
             this.BtnBankAccount.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnBankAccount.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnBankAccount.Name = "BtnBankAccount";
-            this.BtnBankAccount.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.BtnBankAccount.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnBankAccount.Tag = "";
             this.BtnBankAccount.TimeBlinker = 400;
             this.BtnBankAccount.UseVisualStyleBackColor = true;
@@ -680,7 +680,7 @@ namespace Zalmerex
             this.btnLevelAfloat.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnLevelAfloat.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnLevelAfloat.Name = "btnLevelAfloat";
-            this.btnLevelAfloat.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnLevelAfloat.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnLevelAfloat.Tag = "";
             this.btnLevelAfloat.TimeBlinker = 400;
             this.btnLevelAfloat.UseVisualStyleBackColor = true;
@@ -704,7 +704,7 @@ namespace Zalmerex
             this.btnHazfPicture.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnHazfPicture.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnHazfPicture.Name = "btnHazfPicture";
-            this.btnHazfPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnHazfPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnHazfPicture.Tag = "";
             this.btnHazfPicture.TimeBlinker = 400;
             this.btnHazfPicture.UseVisualStyleBackColor = true;
@@ -728,7 +728,7 @@ namespace Zalmerex
             this.btnSelectPicture.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectPicture.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectPicture.Name = "btnSelectPicture";
-            this.btnSelectPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnSelectPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectPicture.Tag = "";
             this.btnSelectPicture.TimeBlinker = 400;
             this.btnSelectPicture.UseVisualStyleBackColor = true;
@@ -747,7 +747,7 @@ namespace Zalmerex
             // 
             resources.ApplyResources(this.CmBoxSaghfEtbar, "CmBoxSaghfEtbar");
             this.CmBoxSaghfEtbar.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxSaghfEtbar.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Select;
+            this.CmBoxSaghfEtbar.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxSaghfEtbar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxSaghfEtbar.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxSaghfEtbar.EneterForeColor = System.Drawing.Color.Black;
@@ -774,7 +774,7 @@ namespace Zalmerex
             this.ucLabel5.ReplcateDot = "/";
             this.ucLabel5.Tag = "";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlSaghfEtbar
             // 
@@ -829,13 +829,13 @@ namespace Zalmerex
             this.laSaghfAtbar.ReplcateDot = "/";
             this.laSaghfAtbar.Tag = "";
             this.laSaghfAtbar.TimeBlinker = 400;
-            this.laSaghfAtbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laSaghfAtbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // CmBoxDefaultPricc
             // 
             resources.ApplyResources(this.CmBoxDefaultPricc, "CmBoxDefaultPricc");
             this.CmBoxDefaultPricc.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxDefaultPricc.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Select;
+            this.CmBoxDefaultPricc.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxDefaultPricc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxDefaultPricc.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxDefaultPricc.EneterForeColor = System.Drawing.Color.Black;
@@ -862,7 +862,7 @@ namespace Zalmerex
             this.ucLabel6.ReplcateDot = "/";
             this.ucLabel6.Tag = "";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtHesabRole
             // 
@@ -917,7 +917,7 @@ namespace Zalmerex
             this.LabTopicDatePlight.ReplcateDot = "/";
             this.LabTopicDatePlight.Tag = "";
             this.LabTopicDatePlight.TimeBlinker = 400;
-            this.LabTopicDatePlight.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.LabTopicDatePlight.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ChBoxPlight
             // 
@@ -979,7 +979,7 @@ namespace Zalmerex
             this.laMablagTavafogi.ReplcateDot = "/";
             this.laMablagTavafogi.Tag = "";
             this.laMablagTavafogi.TimeBlinker = 400;
-            this.laMablagTavafogi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laMablagTavafogi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel7
             // 
@@ -997,7 +997,7 @@ namespace Zalmerex
             this.ucLabel7.ReplcateDot = "/";
             this.ucLabel7.Tag = "";
             this.ucLabel7.TimeBlinker = 400;
-            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // mtxtMablagTavafogi
             // 
@@ -1072,7 +1072,7 @@ namespace Zalmerex
             this.laShSabt.ReplcateDot = "/";
             this.laShSabt.Tag = "";
             this.laShSabt.TimeBlinker = 400;
-            this.laShSabt.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laShSabt.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel2
             // 
@@ -1090,7 +1090,7 @@ namespace Zalmerex
             this.ucLabel2.ReplcateDot = "/";
             this.ucLabel2.Tag = "";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtFatherName
             // 
@@ -1137,7 +1137,7 @@ namespace Zalmerex
             // 
             resources.ApplyResources(this.CmBoxTypDude, "CmBoxTypDude");
             this.CmBoxTypDude.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxTypDude.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Select;
+            this.CmBoxTypDude.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxTypDude.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxTypDude.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxTypDude.EneterForeColor = System.Drawing.Color.Black;
@@ -1165,7 +1165,7 @@ namespace Zalmerex
             this.ucLabel3.ReplcateDot = "/";
             this.ucLabel3.Tag = "";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // newFennotro8GroupPanel4
             // 
@@ -1211,7 +1211,7 @@ namespace Zalmerex
             this.labDetailHesab.Name = "labDetailHesab";
             this.labDetailHesab.ReplcateDot = "/";
             this.labDetailHesab.TimeBlinker = 400;
-            this.labDetailHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labDetailHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeKol
             // 
@@ -1229,7 +1229,7 @@ namespace Zalmerex
             this.laCodeKol.ReplcateDot = "/";
             this.laCodeKol.Tag = "";
             this.laCodeKol.TimeBlinker = 400;
-            this.laCodeKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laCodeKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel10
             // 
@@ -1248,7 +1248,7 @@ namespace Zalmerex
             this.ucLabel10.ReplcateDot = "/";
             this.ucLabel10.Tag = "";
             this.ucLabel10.TimeBlinker = 400;
-            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroThemeSBorder;
+            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabMoin
             // 
@@ -1267,7 +1267,7 @@ namespace Zalmerex
             this.labMahHesabMoin.ReplcateDot = "/";
             this.labMahHesabMoin.Tag = "";
             this.labMahHesabMoin.TimeBlinker = 400;
-            this.labMahHesabMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroThemeSBorder;
+            this.labMahHesabMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameKol
             // 
@@ -1285,7 +1285,7 @@ namespace Zalmerex
             this.labNameKol.ReplcateDot = "/";
             this.labNameKol.Tag = "";
             this.labNameKol.TimeBlinker = 400;
-            this.labNameKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labNameKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel9
             // 
@@ -1303,7 +1303,7 @@ namespace Zalmerex
             this.ucLabel9.ReplcateDot = "/";
             this.ucLabel9.Tag = "";
             this.ucLabel9.TimeBlinker = 400;
-            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label3
             // 
@@ -1321,7 +1321,7 @@ namespace Zalmerex
             this.fennotro8Label3.ReplcateDot = "/";
             this.fennotro8Label3.Tag = "";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeMoin
             // 
@@ -1339,7 +1339,7 @@ namespace Zalmerex
             this.laCodeMoin.ReplcateDot = "/";
             this.laCodeMoin.Tag = "";
             this.laCodeMoin.TimeBlinker = 400;
-            this.laCodeMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laCodeMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabKol
             // 
@@ -1358,7 +1358,7 @@ namespace Zalmerex
             this.labMahHesabKol.ReplcateDot = "/";
             this.labMahHesabKol.Tag = "";
             this.labMahHesabKol.TimeBlinker = 400;
-            this.labMahHesabKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroThemeSBorder;
+            this.labMahHesabKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label1
             // 
@@ -1376,7 +1376,7 @@ namespace Zalmerex
             this.fennotro8Label1.ReplcateDot = "/";
             this.fennotro8Label1.Tag = "";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laNameTafzil
             // 
@@ -1394,13 +1394,13 @@ namespace Zalmerex
             this.laNameTafzil.ReplcateDot = "/";
             this.laNameTafzil.Tag = "";
             this.laNameTafzil.TimeBlinker = 400;
-            this.laNameTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laNameTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // comMahHesab
             // 
             resources.ApplyResources(this.comMahHesab, "comMahHesab");
             this.comMahHesab.BackColor = System.Drawing.Color.AliceBlue;
-            this.comMahHesab.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Select;
+            this.comMahHesab.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.comMahHesab.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comMahHesab.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.comMahHesab.EneterForeColor = System.Drawing.Color.Black;
@@ -1428,7 +1428,7 @@ namespace Zalmerex
             this.laCodeTafzil.ReplcateDot = "/";
             this.laCodeTafzil.Tag = "";
             this.laCodeTafzil.TimeBlinker = 400;
-            this.laCodeTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laCodeTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // mtxtCodeTafzil2
             // 
@@ -1475,7 +1475,7 @@ namespace Zalmerex
             this.labNameMoin.ReplcateDot = "/";
             this.labNameMoin.Tag = "";
             this.labNameMoin.TimeBlinker = 400;
-            this.labNameMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labNameMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // atxtNameTafzil2
             // 
@@ -1579,7 +1579,7 @@ namespace Zalmerex
             this.fennotro8Label4.ReplcateDot = "/";
             this.fennotro8Label4.Tag = "";
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pictureBox1
             // 

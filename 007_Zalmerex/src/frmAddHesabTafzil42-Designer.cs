@@ -197,7 +197,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel3.Panel2.Controls.Add(this.laCodeTafzil);
             this.newFennotro8GroupPanel3.TabStop = false;
             this.newFennotro8GroupPanel3.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.newFennotro8GroupPanel3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style5;
+            this.newFennotro8GroupPanel3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // AGroupPnlPaymentDueDays
             // 
@@ -228,7 +228,7 @@ namespace Zalmerex
             this.AGroupPnlPaymentDueDays.Panel2.Controls.Add(this.ucLabel14);
             this.AGroupPnlPaymentDueDays.TabStop = false;
             this.AGroupPnlPaymentDueDays.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.AGroupPnlPaymentDueDays.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style5;
+            this.AGroupPnlPaymentDueDays.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // TxtBoxPaymentDueDays
             // 
@@ -256,7 +256,7 @@ namespace Zalmerex
             this.TxtBoxPaymentDueDays.MaximumLength = 32765;
             this.TxtBoxPaymentDueDays.Name = "TxtBoxPaymentDueDays";
             this.TxtBoxPaymentDueDays.Type = Zalmerex.Utilities.tType.Time;
-            this.TxtBoxPaymentDueDays.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.TxtBoxPaymentDueDays.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ChBoxPaymentDueDays
             // 
@@ -270,7 +270,7 @@ namespace Zalmerex
             this.ChBoxPaymentDueDays.Name = "ChBoxPaymentDueDays";
             this.ChBoxPaymentDueDays.Tag = "";
             this.ChBoxPaymentDueDays.UseVisualStyleBackColor = false;
-            this.ChBoxPaymentDueDays.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.ChBoxPaymentDueDays.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxPaymentDueDays.CheckedChanged += new System.EventHandler(this.ChBoxPaymentDueDays_CheckedChanged);
             // 
             // ucLabel14
@@ -289,7 +289,7 @@ namespace Zalmerex
             this.ucLabel14.ReplcateDot = "/";
             this.ucLabel14.Tag = "";
             this.ucLabel14.TimeBlinker = 400;
-            this.ucLabel14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.ucLabel14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ChBoxIsEndConsumer
             // 
@@ -303,7 +303,7 @@ namespace Zalmerex
             this.ChBoxIsEndConsumer.Name = "ChBoxIsEndConsumer";
             this.ChBoxIsEndConsumer.Tag = "";
             this.ChBoxIsEndConsumer.UseVisualStyleBackColor = false;
-            this.ChBoxIsEndConsumer.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.ChBoxIsEndConsumer.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // pnlCurrency
             // 
@@ -340,7 +340,7 @@ namespace Zalmerex
             this.txtCurrencyUnitID.MaximumLength = 32765;
             this.txtCurrencyUnitID.Name = "txtCurrencyUnitID";
             this.txtCurrencyUnitID.Type = Zalmerex.Utilities.tType.Time;
-            this.txtCurrencyUnitID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.txtCurrencyUnitID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCurrencyUnitID.Leave += new System.EventHandler(this.TxtCurrencyUnitID_Leave);
             // 
             // lblCurrencyUnitName
@@ -359,7 +359,7 @@ namespace Zalmerex
             this.lblCurrencyUnitName.ReplcateDot = "/";
             this.lblCurrencyUnitName.Tag = "";
             this.lblCurrencyUnitName.TimeBlinker = 400;
-            this.lblCurrencyUnitName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.lblCurrencyUnitName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCurrencyUnits
             // 
@@ -377,7 +377,7 @@ namespace Zalmerex
             this.laCurrencyUnits.ReplcateDot = "/";
             this.laCurrencyUnits.Tag = "";
             this.laCurrencyUnits.TimeBlinker = 400;
-            this.laCurrencyUnits.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.laCurrencyUnits.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ChBoxActiveHesabInCurrency
             // 
@@ -391,7 +391,7 @@ namespace Zalmerex
             this.ChBoxActiveHesabInCurrency.Name = "ChBoxActiveHesabInCurrency";
             this.ChBoxActiveHesabInCurrency.Tag = "";
             this.ChBoxActiveHesabInCurrency.UseVisualStyleBackColor = false;
-            this.ChBoxActiveHesabInCurrency.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.ChBoxActiveHesabInCurrency.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxActiveHesabInCurrency.CheckedChanged += new System.EventHandler(this.ChBoxActiveHesabInCurrency_CheckedChanged);
             // 
             // TxtContractID
@@ -419,7 +419,7 @@ namespace Zalmerex
             this.TxtContractID.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtContractID.MaximumLength = 12;
             this.TxtContractID.Name = "TxtContractID";
-            this.TxtContractID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.TxtContractID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel8
             // 
@@ -437,7 +437,7 @@ namespace Zalmerex
             this.ucLabel8.ReplcateDot = "/";
             this.ucLabel8.Tag = "";
             this.ucLabel8.TimeBlinker = 400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabNameTafzil2
             // 
@@ -455,7 +455,7 @@ namespace Zalmerex
             this.LabNameTafzil2.ReplcateDot = "/";
             this.LabNameTafzil2.Tag = "";
             this.LabNameTafzil2.TimeBlinker = 400;
-            this.LabNameTafzil2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.LabNameTafzil2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabNameTafzil3
             // 
@@ -473,7 +473,7 @@ namespace Zalmerex
             this.LabNameTafzil3.ReplcateDot = "/";
             this.LabNameTafzil3.Tag = "";
             this.LabNameTafzil3.TimeBlinker = 400;
-            this.LabNameTafzil3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.LabNameTafzil3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabNameTafzil1
             // 
@@ -491,7 +491,7 @@ namespace Zalmerex
             this.LabNameTafzil1.ReplcateDot = "/";
             this.LabNameTafzil1.Tag = "";
             this.LabNameTafzil1.TimeBlinker = 400;
-            this.LabNameTafzil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.LabNameTafzil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // mtxtCodeTafzil2
             // 
@@ -519,7 +519,7 @@ namespace Zalmerex
             this.mtxtCodeTafzil2.MaximumLength = 15;
             this.mtxtCodeTafzil2.Name = "mtxtCodeTafzil2";
             this.mtxtCodeTafzil2.Type = Zalmerex.Utilities.tType.Time;
-            this.mtxtCodeTafzil2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.mtxtCodeTafzil2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.mtxtCodeTafzil2.Leave += new System.EventHandler(this.mtxtCodeTafzil2_Leave);
             // 
             // mtxtCodeTafzil3
@@ -548,7 +548,7 @@ namespace Zalmerex
             this.mtxtCodeTafzil3.MaximumLength = 15;
             this.mtxtCodeTafzil3.Name = "mtxtCodeTafzil3";
             this.mtxtCodeTafzil3.Type = Zalmerex.Utilities.tType.Time;
-            this.mtxtCodeTafzil3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.mtxtCodeTafzil3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.mtxtCodeTafzil3.Leave += new System.EventHandler(this.mtxtCodeTafzil3_Leave);
             // 
             // mtxtCodeTafzil1
@@ -577,7 +577,7 @@ namespace Zalmerex
             this.mtxtCodeTafzil1.MaximumLength = 15;
             this.mtxtCodeTafzil1.Name = "mtxtCodeTafzil1";
             this.mtxtCodeTafzil1.Type = Zalmerex.Utilities.tType.Time;
-            this.mtxtCodeTafzil1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.mtxtCodeTafzil1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.mtxtCodeTafzil1.Leave += new System.EventHandler(this.mtxtCodeTafzil1_Leave);
             // 
             // TxtDepartment
@@ -605,7 +605,7 @@ namespace Zalmerex
             this.TxtDepartment.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtDepartment.MaximumLength = 4;
             this.TxtDepartment.Name = "TxtDepartment";
-            this.TxtDepartment.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.TxtDepartment.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel1
             // 
@@ -623,7 +623,7 @@ namespace Zalmerex
             this.ucLabel1.ReplcateDot = "/";
             this.ucLabel1.Tag = "";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel3
             // 
@@ -656,11 +656,11 @@ namespace Zalmerex
             this.btnEslah.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Tag = "";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style8;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnPhon
@@ -680,11 +680,11 @@ namespace Zalmerex
             this.btnPhon.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnPhon.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnPhon.Name = "btnPhon";
-            this.btnPhon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.btnPhon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnPhon.Tag = "";
             this.btnPhon.TimeBlinker = 400;
             this.btnPhon.UseVisualStyleBackColor = true;
-            this.btnPhon.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style8;
+            this.btnPhon.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnPhon.Click += new System.EventHandler(this.btnPhon_Click);
             // 
             // btnGhabol
@@ -704,11 +704,11 @@ namespace Zalmerex
             this.btnGhabol.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnGhabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnGhabol.Name = "btnGhabol";
-            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnGhabol.Tag = "";
             this.btnGhabol.TimeBlinker = 400;
             this.btnGhabol.UseVisualStyleBackColor = true;
-            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style8;
+            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnGhabol.Click += new System.EventHandler(this.btnGhabol_Click);
             // 
             // btnRad
@@ -728,11 +728,11 @@ namespace Zalmerex
             this.btnRad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Tag = "";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style8;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // BtnBankAccount
@@ -752,11 +752,11 @@ namespace Zalmerex
             this.BtnBankAccount.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnBankAccount.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnBankAccount.Name = "BtnBankAccount";
-            this.BtnBankAccount.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.BtnBankAccount.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnBankAccount.Tag = "";
             this.BtnBankAccount.TimeBlinker = 400;
             this.BtnBankAccount.UseVisualStyleBackColor = true;
-            this.BtnBankAccount.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style8;
+            this.BtnBankAccount.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnBankAccount.Click += new System.EventHandler(this.BtnBankAccount_Click);
             // 
             // btnLevelAfloat
@@ -776,11 +776,11 @@ namespace Zalmerex
             this.btnLevelAfloat.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnLevelAfloat.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnLevelAfloat.Name = "btnLevelAfloat";
-            this.btnLevelAfloat.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.btnLevelAfloat.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnLevelAfloat.Tag = "";
             this.btnLevelAfloat.TimeBlinker = 400;
             this.btnLevelAfloat.UseVisualStyleBackColor = true;
-            this.btnLevelAfloat.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style8;
+            this.btnLevelAfloat.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnLevelAfloat.Click += new System.EventHandler(this.btnDetailHesab_Click);
             // 
             // btnHazfPicture
@@ -800,11 +800,11 @@ namespace Zalmerex
             this.btnHazfPicture.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnHazfPicture.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnHazfPicture.Name = "btnHazfPicture";
-            this.btnHazfPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.btnHazfPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnHazfPicture.Tag = "";
             this.btnHazfPicture.TimeBlinker = 400;
             this.btnHazfPicture.UseVisualStyleBackColor = true;
-            this.btnHazfPicture.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style8;
+            this.btnHazfPicture.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnHazfPicture.Click += new System.EventHandler(this.btnHazfPicture_Click);
             // 
             // btnSelectPicture
@@ -824,11 +824,11 @@ namespace Zalmerex
             this.btnSelectPicture.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectPicture.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectPicture.Name = "btnSelectPicture";
-            this.btnSelectPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.btnSelectPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectPicture.Tag = "";
             this.btnSelectPicture.TimeBlinker = 400;
             this.btnSelectPicture.UseVisualStyleBackColor = true;
-            this.btnSelectPicture.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style8;
+            this.btnSelectPicture.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectPicture.Click += new System.EventHandler(this.btnSelectPicture_Click);
             // 
             // panel6
@@ -843,7 +843,7 @@ namespace Zalmerex
             // 
             resources.ApplyResources(this.CmBoxSaghfEtbar, "CmBoxSaghfEtbar");
             this.CmBoxSaghfEtbar.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxSaghfEtbar.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.CmBoxSaghfEtbar.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxSaghfEtbar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxSaghfEtbar.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxSaghfEtbar.EneterForeColor = System.Drawing.Color.Black;
@@ -852,7 +852,7 @@ namespace Zalmerex
             this.CmBoxSaghfEtbar.LeaveBackColor = System.Drawing.Color.White;
             this.CmBoxSaghfEtbar.LeaveForeColor = System.Drawing.Color.Black;
             this.CmBoxSaghfEtbar.Name = "CmBoxSaghfEtbar";
-            this.CmBoxSaghfEtbar.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style2;
+            this.CmBoxSaghfEtbar.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // ucLabel5
             // 
@@ -870,7 +870,7 @@ namespace Zalmerex
             this.ucLabel5.ReplcateDot = "/";
             this.ucLabel5.Tag = "";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlSaghfEtbar
             // 
@@ -907,7 +907,7 @@ namespace Zalmerex
             this.mtxtSaghfEtbar.Name = "mtxtSaghfEtbar";
             this.mtxtSaghfEtbar.Numeric = Zalmerex.Utilities.tNumeric.MyNumeric;
             this.mtxtSaghfEtbar.Type = Zalmerex.Utilities.tType.Time;
-            this.mtxtSaghfEtbar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.mtxtSaghfEtbar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laSaghfAtbar
             // 
@@ -925,13 +925,13 @@ namespace Zalmerex
             this.laSaghfAtbar.ReplcateDot = "/";
             this.laSaghfAtbar.Tag = "";
             this.laSaghfAtbar.TimeBlinker = 400;
-            this.laSaghfAtbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.laSaghfAtbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // CmBoxDefaultPricc
             // 
             resources.ApplyResources(this.CmBoxDefaultPricc, "CmBoxDefaultPricc");
             this.CmBoxDefaultPricc.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxDefaultPricc.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.CmBoxDefaultPricc.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxDefaultPricc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxDefaultPricc.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxDefaultPricc.EneterForeColor = System.Drawing.Color.Black;
@@ -940,7 +940,7 @@ namespace Zalmerex
             this.CmBoxDefaultPricc.LeaveBackColor = System.Drawing.Color.White;
             this.CmBoxDefaultPricc.LeaveForeColor = System.Drawing.Color.Black;
             this.CmBoxDefaultPricc.Name = "CmBoxDefaultPricc";
-            this.CmBoxDefaultPricc.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style2;
+            this.CmBoxDefaultPricc.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // ucLabel6
             // 
@@ -958,7 +958,7 @@ namespace Zalmerex
             this.ucLabel6.ReplcateDot = "/";
             this.ucLabel6.Tag = "";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtHesabRole
             // 
@@ -987,7 +987,7 @@ namespace Zalmerex
             this.txtHesabRole.MaximumLength = 10;
             this.txtHesabRole.Name = "txtHesabRole";
             this.txtHesabRole.Type = Zalmerex.Utilities.tType.Time;
-            this.txtHesabRole.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.txtHesabRole.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // pnlPlight
             // 
@@ -1008,7 +1008,7 @@ namespace Zalmerex
             this.ChBoxPlight.LeaveForeColor = System.Drawing.Color.Black;
             this.ChBoxPlight.Name = "ChBoxPlight";
             this.ChBoxPlight.UseVisualStyleBackColor = false;
-            this.ChBoxPlight.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.ChBoxPlight.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // LabTopicDatePlight
             // 
@@ -1026,7 +1026,7 @@ namespace Zalmerex
             this.LabTopicDatePlight.ReplcateDot = "/";
             this.LabTopicDatePlight.Tag = "";
             this.LabTopicDatePlight.TimeBlinker = 400;
-            this.LabTopicDatePlight.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.LabTopicDatePlight.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtDatePlight
             // 
@@ -1057,7 +1057,7 @@ namespace Zalmerex
             this.txtDatePlight.MaximumLength = 10;
             this.txtDatePlight.Name = "txtDatePlight";
             this.txtDatePlight.Type = Zalmerex.Utilities.tType.Date;
-            this.txtDatePlight.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.txtDatePlight.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel7
             // 
@@ -1075,7 +1075,7 @@ namespace Zalmerex
             this.ucLabel7.ReplcateDot = "/";
             this.ucLabel7.Tag = "";
             this.ucLabel7.TimeBlinker = 400;
-            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // mtxtMablagTavafogi
             // 
@@ -1105,7 +1105,7 @@ namespace Zalmerex
             this.mtxtMablagTavafogi.Name = "mtxtMablagTavafogi";
             this.mtxtMablagTavafogi.Numeric = Zalmerex.Utilities.tNumeric.MyNumeric;
             this.mtxtMablagTavafogi.Type = Zalmerex.Utilities.tType.Time;
-            this.mtxtMablagTavafogi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.mtxtMablagTavafogi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // mtxtShSabt
             // 
@@ -1132,7 +1132,7 @@ namespace Zalmerex
             this.mtxtShSabt.LeaveForeColor = System.Drawing.Color.Black;
             this.mtxtShSabt.MaximumLength = 12;
             this.mtxtShSabt.Name = "mtxtShSabt";
-            this.mtxtShSabt.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.mtxtShSabt.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laShSabt
             // 
@@ -1150,7 +1150,7 @@ namespace Zalmerex
             this.laShSabt.ReplcateDot = "/";
             this.laShSabt.Tag = "";
             this.laShSabt.TimeBlinker = 400;
-            this.laShSabt.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.laShSabt.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtFatherName
             // 
@@ -1177,7 +1177,7 @@ namespace Zalmerex
             this.TxtFatherName.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtFatherName.MaximumLength = 40;
             this.TxtFatherName.Name = "TxtFatherName";
-            this.TxtFatherName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.TxtFatherName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ch2
             // 
@@ -1191,13 +1191,13 @@ namespace Zalmerex
             this.ch2.Name = "ch2";
             this.ch2.Tag = "";
             this.ch2.UseVisualStyleBackColor = false;
-            this.ch2.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.ch2.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // CmBoxTypDude
             // 
             resources.ApplyResources(this.CmBoxTypDude, "CmBoxTypDude");
             this.CmBoxTypDude.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxTypDude.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.CmBoxTypDude.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxTypDude.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxTypDude.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxTypDude.EneterForeColor = System.Drawing.Color.Black;
@@ -1206,7 +1206,7 @@ namespace Zalmerex
             this.CmBoxTypDude.LeaveBackColor = System.Drawing.Color.White;
             this.CmBoxTypDude.LeaveForeColor = System.Drawing.Color.Black;
             this.CmBoxTypDude.Name = "CmBoxTypDude";
-            this.CmBoxTypDude.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style2;
+            this.CmBoxTypDude.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.CmBoxTypDude.SelectedIndexChanged += new System.EventHandler(this.CmBoxTypDude_SelectedIndexChanged);
             // 
             // ucLabel3
@@ -1225,7 +1225,7 @@ namespace Zalmerex
             this.ucLabel3.ReplcateDot = "/";
             this.ucLabel3.Tag = "";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // newFennotro8GroupPanel4
             // 
@@ -1254,7 +1254,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel4.Panel2.Controls.Add(this.labDetailHesab);
             this.newFennotro8GroupPanel4.TabStop = false;
             this.newFennotro8GroupPanel4.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.newFennotro8GroupPanel4.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style5;
+            this.newFennotro8GroupPanel4.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // labDetailHesab
             // 
@@ -1271,7 +1271,7 @@ namespace Zalmerex
             this.labDetailHesab.Name = "labDetailHesab";
             this.labDetailHesab.ReplcateDot = "/";
             this.labDetailHesab.TimeBlinker = 400;
-            this.labDetailHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.labDetailHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabTafzil3
             // 
@@ -1290,7 +1290,7 @@ namespace Zalmerex
             this.labMahHesabTafzil3.ReplcateDot = "/";
             this.labMahHesabTafzil3.Tag = "";
             this.labMahHesabTafzil3.TimeBlinker = 400;
-            this.labMahHesabTafzil3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.labMahHesabTafzil3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabTafzil2
             // 
@@ -1309,7 +1309,7 @@ namespace Zalmerex
             this.labMahHesabTafzil2.ReplcateDot = "/";
             this.labMahHesabTafzil2.Tag = "";
             this.labMahHesabTafzil2.TimeBlinker = 400;
-            this.labMahHesabTafzil2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.labMahHesabTafzil2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabTafzil1
             // 
@@ -1328,7 +1328,7 @@ namespace Zalmerex
             this.labMahHesabTafzil1.ReplcateDot = "/";
             this.labMahHesabTafzil1.Tag = "";
             this.labMahHesabTafzil1.TimeBlinker = 400;
-            this.labMahHesabTafzil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.labMahHesabTafzil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabMoin
             // 
@@ -1347,7 +1347,7 @@ namespace Zalmerex
             this.labMahHesabMoin.ReplcateDot = "/";
             this.labMahHesabMoin.Tag = "";
             this.labMahHesabMoin.TimeBlinker = 400;
-            this.labMahHesabMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.labMahHesabMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameKol
             // 
@@ -1365,7 +1365,7 @@ namespace Zalmerex
             this.labNameKol.ReplcateDot = "/";
             this.labNameKol.Tag = "";
             this.labNameKol.TimeBlinker = 400;
-            this.labNameKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.labNameKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label3
             // 
@@ -1383,7 +1383,7 @@ namespace Zalmerex
             this.fennotro8Label3.ReplcateDot = "/";
             this.fennotro8Label3.Tag = "";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabKol
             // 
@@ -1402,7 +1402,7 @@ namespace Zalmerex
             this.labMahHesabKol.ReplcateDot = "/";
             this.labMahHesabKol.Tag = "";
             this.labMahHesabKol.TimeBlinker = 400;
-            this.labMahHesabKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.labMahHesabKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label1
             // 
@@ -1420,13 +1420,13 @@ namespace Zalmerex
             this.fennotro8Label1.ReplcateDot = "/";
             this.fennotro8Label1.Tag = "";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // comMahHesabCodeTafzil4
             // 
             resources.ApplyResources(this.comMahHesabCodeTafzil4, "comMahHesabCodeTafzil4");
             this.comMahHesabCodeTafzil4.BackColor = System.Drawing.Color.AliceBlue;
-            this.comMahHesabCodeTafzil4.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.comMahHesabCodeTafzil4.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.comMahHesabCodeTafzil4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comMahHesabCodeTafzil4.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.comMahHesabCodeTafzil4.EneterForeColor = System.Drawing.Color.Black;
@@ -1435,7 +1435,7 @@ namespace Zalmerex
             this.comMahHesabCodeTafzil4.LeaveBackColor = System.Drawing.Color.White;
             this.comMahHesabCodeTafzil4.LeaveForeColor = System.Drawing.Color.Black;
             this.comMahHesabCodeTafzil4.Name = "comMahHesabCodeTafzil4";
-            this.comMahHesabCodeTafzil4.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style2;
+            this.comMahHesabCodeTafzil4.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.comMahHesabCodeTafzil4.Leave += new System.EventHandler(this.comMahHesab_Leave);
             // 
             // mtxtCodeTafzil4
@@ -1464,7 +1464,7 @@ namespace Zalmerex
             this.mtxtCodeTafzil4.MaximumLength = 15;
             this.mtxtCodeTafzil4.Name = "mtxtCodeTafzil4";
             this.mtxtCodeTafzil4.Type = Zalmerex.Utilities.tType.Time;
-            this.mtxtCodeTafzil4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.mtxtCodeTafzil4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.mtxtCodeTafzil4.Leave += new System.EventHandler(this.mtxtCodeTafzil4_Leave);
             // 
             // labNameMoin
@@ -1483,7 +1483,7 @@ namespace Zalmerex
             this.labNameMoin.ReplcateDot = "/";
             this.labNameMoin.Tag = "";
             this.labNameMoin.TimeBlinker = 400;
-            this.labNameMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.labNameMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // atxtNameTafzil4
             // 
@@ -1510,7 +1510,7 @@ namespace Zalmerex
             this.atxtNameTafzil4.LeaveForeColor = System.Drawing.Color.Black;
             this.atxtNameTafzil4.MaximumLength = 60;
             this.atxtNameTafzil4.Name = "atxtNameTafzil4";
-            this.atxtNameTafzil4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.atxtNameTafzil4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.atxtNameTafzil4.TextChanged += new System.EventHandler(this.atxtNameTafzil_TextChanged);
             // 
             // mtxtCodeMoin
@@ -1539,7 +1539,7 @@ namespace Zalmerex
             this.mtxtCodeMoin.MaximumLength = 15;
             this.mtxtCodeMoin.Name = "mtxtCodeMoin";
             this.mtxtCodeMoin.Type = Zalmerex.Utilities.tType.Time;
-            this.mtxtCodeMoin.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.mtxtCodeMoin.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.mtxtCodeMoin.Leave += new System.EventHandler(this.mtxtCodeMoin_Leave);
             // 
             // mtxtCodeKol
@@ -1568,7 +1568,7 @@ namespace Zalmerex
             this.mtxtCodeKol.MaximumLength = 15;
             this.mtxtCodeKol.Name = "mtxtCodeKol";
             this.mtxtCodeKol.Type = Zalmerex.Utilities.tType.Time;
-            this.mtxtCodeKol.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style8;
+            this.mtxtCodeKol.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.mtxtCodeKol.Leave += new System.EventHandler(this.mtxtCodeKol_Leave);
             // 
             // ucLabel11
@@ -1587,7 +1587,7 @@ namespace Zalmerex
             this.ucLabel11.ReplcateDot = "/";
             this.ucLabel11.Tag = "";
             this.ucLabel11.TimeBlinker = 400;
-            this.ucLabel11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.ucLabel11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel10
             // 
@@ -1605,7 +1605,7 @@ namespace Zalmerex
             this.ucLabel10.ReplcateDot = "/";
             this.ucLabel10.Tag = "";
             this.ucLabel10.TimeBlinker = 400;
-            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel12
             // 
@@ -1623,7 +1623,7 @@ namespace Zalmerex
             this.ucLabel12.ReplcateDot = "/";
             this.ucLabel12.Tag = "";
             this.ucLabel12.TimeBlinker = 400;
-            this.ucLabel12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.ucLabel12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label4
             // 
@@ -1641,7 +1641,7 @@ namespace Zalmerex
             this.fennotro8Label4.ReplcateDot = "/";
             this.fennotro8Label4.Tag = "";
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pictureBox1
             // 
@@ -1666,7 +1666,7 @@ namespace Zalmerex
             this.ucLabel13.ReplcateDot = "/";
             this.ucLabel13.Tag = "";
             this.ucLabel13.TimeBlinker = 400;
-            this.ucLabel13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.ucLabel13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel9
             // 
@@ -1684,7 +1684,7 @@ namespace Zalmerex
             this.ucLabel9.ReplcateDot = "/";
             this.ucLabel9.Tag = "";
             this.ucLabel9.TimeBlinker = 400;
-            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel4
             // 
@@ -1702,7 +1702,7 @@ namespace Zalmerex
             this.ucLabel4.ReplcateDot = "/";
             this.ucLabel4.Tag = "";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laMablagTavafogi
             // 
@@ -1720,7 +1720,7 @@ namespace Zalmerex
             this.laMablagTavafogi.ReplcateDot = "/";
             this.laMablagTavafogi.Tag = "";
             this.laMablagTavafogi.TimeBlinker = 400;
-            this.laMablagTavafogi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.laMablagTavafogi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel2
             // 
@@ -1738,7 +1738,7 @@ namespace Zalmerex
             this.ucLabel2.ReplcateDot = "/";
             this.ucLabel2.Tag = "";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeKol
             // 
@@ -1756,7 +1756,7 @@ namespace Zalmerex
             this.laCodeKol.ReplcateDot = "/";
             this.laCodeKol.Tag = "";
             this.laCodeKol.TimeBlinker = 400;
-            this.laCodeKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.laCodeKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeMoin
             // 
@@ -1774,7 +1774,7 @@ namespace Zalmerex
             this.laCodeMoin.ReplcateDot = "/";
             this.laCodeMoin.Tag = "";
             this.laCodeMoin.TimeBlinker = 400;
-            this.laCodeMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.laCodeMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laNameTafzil
             // 
@@ -1792,7 +1792,7 @@ namespace Zalmerex
             this.laNameTafzil.ReplcateDot = "/";
             this.laNameTafzil.Tag = "";
             this.laNameTafzil.TimeBlinker = 400;
-            this.laNameTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.laNameTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeTafzil
             // 
@@ -1810,7 +1810,7 @@ namespace Zalmerex
             this.laCodeTafzil.ReplcateDot = "/";
             this.laCodeTafzil.Tag = "";
             this.laCodeTafzil.TimeBlinker = 400;
-            this.laCodeTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style13;
+            this.laCodeTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dgv
             // 

@@ -464,7 +464,7 @@ namespace Zalmerex
             this.label1.Text = "استفاده این پارامتر در فرم های:";
             this.label1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labUseIn
             // 
@@ -487,7 +487,7 @@ namespace Zalmerex
             this.labUseIn.Text = "افزودن پرسنل جديد  /  اصلاح مشخصات پرسنل";
             this.labUseIn.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.labUseIn.TimeBlinker = 400;
-            this.labUseIn.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style8;
+            this.labUseIn.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // gpTitle
             // 
@@ -510,7 +510,7 @@ namespace Zalmerex
             this.gpTitle.TabIndex = 0;
             this.gpTitle.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gpTitle.TextHeader = "افزودن پارامتر";
-            this.gpTitle.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.gpTitle.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tableLayoutPanel4
             // 
@@ -551,7 +551,7 @@ namespace Zalmerex
             this.labMonth.Text = "23 دی ماه سال 1386";
             this.labMonth.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labMonth.TimeBlinker = 400;
-            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // gbPublicType
             // 
@@ -575,7 +575,7 @@ namespace Zalmerex
             this.gbPublicType.TabIndex = 2;
             this.gbPublicType.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gbPublicType.TextHeader = "نوع:";
-            this.gbPublicType.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.gbPublicType.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tblLytTypeContainer
             // 
@@ -626,7 +626,7 @@ namespace Zalmerex
             this.rbNumeric.Tag = "0";
             this.rbNumeric.Text = "عددی ...";
             this.rbNumeric.UseVisualStyleBackColor = false;
-            this.rbNumeric.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rbNumeric.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbNumeric.Enter += new System.EventHandler(this.cEnter);
             this.rbNumeric.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbNumeric.Leave += new System.EventHandler(this.cLeave);
@@ -650,7 +650,7 @@ namespace Zalmerex
             this.rbUserDefineType.Tag = "5";
             this.rbUserDefineType.Text = "آيتم های اختياری ...";
             this.rbUserDefineType.UseVisualStyleBackColor = false;
-            this.rbUserDefineType.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rbUserDefineType.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbUserDefineType.Enter += new System.EventHandler(this.cEnter);
             this.rbUserDefineType.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbUserDefineType.Leave += new System.EventHandler(this.cLeave);
@@ -674,7 +674,7 @@ namespace Zalmerex
             this.rbString.Tag = "1";
             this.rbString.Text = "رشته ای ...";
             this.rbString.UseVisualStyleBackColor = false;
-            this.rbString.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rbString.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbString.Enter += new System.EventHandler(this.cEnter);
             this.rbString.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbString.Leave += new System.EventHandler(this.cLeave);
@@ -698,7 +698,7 @@ namespace Zalmerex
             this.rbMoney.Tag = "2";
             this.rbMoney.Text = "ريالی";
             this.rbMoney.UseVisualStyleBackColor = false;
-            this.rbMoney.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rbMoney.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbMoney.Enter += new System.EventHandler(this.cEnter);
             this.rbMoney.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbMoney.Leave += new System.EventHandler(this.cLeave);
@@ -722,7 +722,7 @@ namespace Zalmerex
             this.rbTimer.Tag = "4";
             this.rbTimer.Text = "ساعتی";
             this.rbTimer.UseVisualStyleBackColor = false;
-            this.rbTimer.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rbTimer.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbTimer.Enter += new System.EventHandler(this.cEnter);
             this.rbTimer.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbTimer.Leave += new System.EventHandler(this.cLeave);
@@ -746,7 +746,7 @@ namespace Zalmerex
             this.rbDate.Tag = "3";
             this.rbDate.Text = "تاريخی";
             this.rbDate.UseVisualStyleBackColor = false;
-            this.rbDate.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rbDate.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbDate.Enter += new System.EventHandler(this.cEnter);
             this.rbDate.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbDate.Leave += new System.EventHandler(this.cLeave);
@@ -790,12 +790,12 @@ namespace Zalmerex
             this.laLen.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laLen.TimeBlinker = 400;
             this.laLen.Visible = false;
-            this.laLen.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laLen.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // cb_UserDefineType
             // 
             this.cb_UserDefineType.BackColor = System.Drawing.Color.LightGray;
-            this.cb_UserDefineType.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.MouseLeave;
+            this.cb_UserDefineType.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cb_UserDefineType.Dock = System.Windows.Forms.DockStyle.Top;
             this.cb_UserDefineType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_UserDefineType.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
@@ -810,7 +810,7 @@ namespace Zalmerex
             this.cb_UserDefineType.Size = new System.Drawing.Size(374, 34);
             this.cb_UserDefineType.TabIndex = 2;
             this.cb_UserDefineType.Visible = false;
-            this.cb_UserDefineType.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style1;
+            this.cb_UserDefineType.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cb_UserDefineType.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cb_UserDefineType_KeyDown);
             // 
             // txtLen
@@ -842,7 +842,7 @@ namespace Zalmerex
             this.txtLen.TabIndex = 1;
             this.txtLen.Type = Zalmerex.Utilities.tType.Numeric;
             this.txtLen.Visible = false;
-            this.txtLen.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtLen.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtLen.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtLen_KeyDown);
             // 
             // rbWeekDays
@@ -865,7 +865,7 @@ namespace Zalmerex
             this.rbWeekDays.Text = "ایام هفته";
             this.rbWeekDays.UseVisualStyleBackColor = false;
             this.rbWeekDays.Visible = false;
-            this.rbWeekDays.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rbWeekDays.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbWeekDays.Enter += new System.EventHandler(this.cEnter);
             this.rbWeekDays.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbWeekDays.Leave += new System.EventHandler(this.cLeave);
@@ -890,7 +890,7 @@ namespace Zalmerex
             this.rbDayStatus.Text = "نوع روز";
             this.rbDayStatus.UseVisualStyleBackColor = false;
             this.rbDayStatus.Visible = false;
-            this.rbDayStatus.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rbDayStatus.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbDayStatus.Enter += new System.EventHandler(this.cEnter);
             this.rbDayStatus.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbDayStatus.Leave += new System.EventHandler(this.cLeave);
@@ -916,7 +916,7 @@ namespace Zalmerex
             this.gbCodeAndName.TabIndex = 1;
             this.gbCodeAndName.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gbCodeAndName.TextHeader = "کد و نام پارامتر";
-            this.gbCodeAndName.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.gbCodeAndName.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tableLayoutPanel3
             // 
@@ -956,7 +956,7 @@ namespace Zalmerex
             this.laCode.Text = "کد:";
             this.laCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laCode.TimeBlinker = 400;
-            this.laCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCode
             // 
@@ -978,7 +978,7 @@ namespace Zalmerex
             this.labCode.Text = "...";
             this.labCode.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labCode.TimeBlinker = 400;
-            this.labCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style0;
+            this.labCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laParaName
             // 
@@ -1000,7 +1000,7 @@ namespace Zalmerex
             this.laParaName.Text = "نام پارامتر:";
             this.laParaName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laParaName.TimeBlinker = 400;
-            this.laParaName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laParaName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtParaName
             // 
@@ -1030,7 +1030,7 @@ namespace Zalmerex
             this.txtParaName.Name = "txtParaName";
             this.txtParaName.Size = new System.Drawing.Size(465, 34);
             this.txtParaName.TabIndex = 3;
-            this.txtParaName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtParaName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtParaName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtParaName_KeyDown);
             this.txtParaName.Leave += new System.EventHandler(this.txtParaName_Leave);
             // 
@@ -1072,14 +1072,14 @@ namespace Zalmerex
             this.btnGhabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnGhabol.Location = new System.Drawing.Point(207, 3);
             this.btnGhabol.Name = "btnGhabol";
-            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.enabled;
+            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnGhabol.Size = new System.Drawing.Size(96, 35);
             this.btnGhabol.TabIndex = 0;
             this.btnGhabol.Tag = "";
             this.btnGhabol.Text = "قبول";
             this.btnGhabol.TimeBlinker = 400;
             this.btnGhabol.UseVisualStyleBackColor = true;
-            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnGhabol.Click += new System.EventHandler(this.btnGhabol_Click);
             // 
             // btnEslah
@@ -1100,14 +1100,14 @@ namespace Zalmerex
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Location = new System.Drawing.Point(105, 3);
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.enabled;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Size = new System.Drawing.Size(96, 35);
             this.btnEslah.TabIndex = 1;
             this.btnEslah.Tag = "";
             this.btnEslah.Text = "اصلاح";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnRad
@@ -1128,14 +1128,14 @@ namespace Zalmerex
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Location = new System.Drawing.Point(3, 3);
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.enabled;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Size = new System.Drawing.Size(96, 35);
             this.btnRad.TabIndex = 2;
             this.btnRad.Tag = "";
             this.btnRad.Text = "رد";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // tableLayoutPanel5
@@ -1193,7 +1193,7 @@ namespace Zalmerex
             this.laGroup.Text = "گروه حقوق:";
             this.laGroup.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laGroup.TimeBlinker = 400;
-            this.laGroup.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laGroup.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // clbGroup
             // 

@@ -426,7 +426,7 @@ namespace Zalmerex
             this.laNameFamily.Text = "...";
             this.laNameFamily.TextAlign = ContentAlignment.MiddleCenter;
             this.laNameFamily.TimeBlinker = 400;
-            this.laNameFamily.ZStyle = UCLabel.LabelStyle.FennotroTheme;
+            this.laNameFamily.ZStyle = UCLabel.LabelStyle.General;
             // 
             // txtCodeKar
             // 
@@ -461,7 +461,7 @@ namespace Zalmerex
             this.laCodeKar.Text = "شماره کارگزينی:";
             this.laCodeKar.TextAlign = ContentAlignment.MiddleCenter;
             this.laCodeKar.TimeBlinker = 400;
-            this.laCodeKar.ZStyle = UCLabel.LabelStyle.FennotroTheme;
+            this.laCodeKar.ZStyle = UCLabel.LabelStyle.General;
             // 
             // labMonth
             // 
@@ -484,7 +484,7 @@ namespace Zalmerex
             this.labMonth.Text = "23 دی ماه سال 1386";
             this.labMonth.TextAlign = ContentAlignment.MiddleCenter;
             this.labMonth.TimeBlinker = 400;
-            this.labMonth.ZStyle = UCLabel.LabelStyle.FennotroTheme;
+            this.labMonth.ZStyle = UCLabel.LabelStyle.General;
             // 
             // gbCodeAndName
             // 
@@ -550,7 +550,7 @@ namespace Zalmerex
             this.laMessage.TextAlign = ContentAlignment.MiddleCenter;
             this.laMessage.TimeBlinker = 400;
             this.laMessage.Visible = false;
-            this.laMessage.ZStyle = UCLabel.LabelStyle.FennotroTheme;
+            this.laMessage.ZStyle = UCLabel.LabelStyle.General;
             // 
             // dgv
             // 
@@ -676,7 +676,7 @@ namespace Zalmerex
             this.laBorrowNumber.TabIndex = 3;
             this.laBorrowNumber.Text = "شماره وام:";
             this.laBorrowNumber.TimeBlinker = 400;
-            this.laBorrowNumber.ZStyle = UCLabel.LabelStyle.FennotroTheme;
+            this.laBorrowNumber.ZStyle = UCLabel.LabelStyle.General;
             // 
             // txtBorrowValue
             // 
@@ -719,7 +719,7 @@ namespace Zalmerex
             this.laBorrowValue.TabIndex = 5;
             this.laBorrowValue.Text = "مبلغ وام:";
             this.laBorrowValue.TimeBlinker = 400;
-            this.laBorrowValue.ZStyle = UCLabel.LabelStyle.FennotroTheme;
+            this.laBorrowValue.ZStyle = UCLabel.LabelStyle.General;
             // 
             // btnEslah
             // 
@@ -740,7 +740,7 @@ namespace Zalmerex
             this.btnEslah.LeaveBottomBackColor = Color.White;
             this.btnEslah.Location = new Point(152, 8);
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = UCButton.EnNextBeahvior.Next;
+            this.btnEslah.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Size = new Size(96, 35);
             this.btnEslah.TabIndex = 1;
             this.btnEslah.Tag = "";
@@ -770,7 +770,7 @@ namespace Zalmerex
             this.btnGhabol.LeaveBottomBackColor = Color.White;
             this.btnGhabol.Location = new Point(272, 8);
             this.btnGhabol.Name = "btnGhabol";
-            this.btnGhabol.NextBeahvior = UCButton.EnNextBeahvior.Next;
+            this.btnGhabol.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnGhabol.Size = new Size(96, 35);
             this.btnGhabol.TabIndex = 2;
             this.btnGhabol.Tag = "";
@@ -800,7 +800,7 @@ namespace Zalmerex
             this.btnRad.LeaveBottomBackColor = Color.White;
             this.btnRad.Location = new Point(32, 8);
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = UCButton.EnNextBeahvior.Next;
+            this.btnRad.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Size = new Size(96, 35);
             this.btnRad.TabIndex = 0;
             this.btnRad.Tag = "";

@@ -82,7 +82,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "کارت باشگاه";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.G;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tableLayoutPanel1
             // 
@@ -140,7 +140,7 @@ namespace Zalmerex
             this.laOnvanHesab.Text = "اسم شخص:";
             this.laOnvanHesab.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laOnvanHesab.TimeBlinker = 400;
-            this.laOnvanHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.F;
+            this.laOnvanHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCardNumber
             // 
@@ -163,7 +163,7 @@ namespace Zalmerex
             this.labCardNumber.Text = "...";
             this.labCardNumber.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labCardNumber.TimeBlinker = 400;
-            this.labCardNumber.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.G;
+            this.labCardNumber.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCardNumber
             // 
@@ -186,7 +186,7 @@ namespace Zalmerex
             this.laCardNumber.Text = "شماره کارت باشگاه:";
             this.laCardNumber.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laCardNumber.TimeBlinker = 400;
-            this.laCardNumber.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.F;
+            this.laCardNumber.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labOnvanHesab
             // 
@@ -208,7 +208,7 @@ namespace Zalmerex
             this.labOnvanHesab.Text = "...";
             this.labOnvanHesab.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labOnvanHesab.TimeBlinker = 400;
-            this.labOnvanHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.G;
+            this.labOnvanHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laPrestigeFactorOld
             // 
@@ -231,7 +231,7 @@ namespace Zalmerex
             this.laPrestigeFactorOld.Text = "مانده اعتبار باشگاه قبلی:";
             this.laPrestigeFactorOld.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laPrestigeFactorOld.TimeBlinker = 400;
-            this.laPrestigeFactorOld.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.F;
+            this.laPrestigeFactorOld.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labPrestigeFactorOld
             // 
@@ -255,7 +255,7 @@ namespace Zalmerex
             this.labPrestigeFactorOld.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labPrestigeFactorOld.TimeBlinker = 400;
             this.labPrestigeFactorOld.Type = Zalmerex.Utilities.ColumnFormat.Int;
-            this.labPrestigeFactorOld.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.G;
+            this.labPrestigeFactorOld.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laClienteleClubGroupName
             // 
@@ -278,7 +278,7 @@ namespace Zalmerex
             this.laClienteleClubGroupName.Text = "گروه باشگاه:";
             this.laClienteleClubGroupName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laClienteleClubGroupName.TimeBlinker = 400;
-            this.laClienteleClubGroupName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.F;
+            this.laClienteleClubGroupName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laPrestigeFactor
             // 
@@ -301,7 +301,7 @@ namespace Zalmerex
             this.laPrestigeFactor.Text = "اعتبار باشگاه این فاکتور:";
             this.laPrestigeFactor.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laPrestigeFactor.TimeBlinker = 400;
-            this.laPrestigeFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.F;
+            this.laPrestigeFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labClienteleClubGroupName
             // 
@@ -324,7 +324,7 @@ namespace Zalmerex
             this.labClienteleClubGroupName.Text = "...";
             this.labClienteleClubGroupName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labClienteleClubGroupName.TimeBlinker = 400;
-            this.labClienteleClubGroupName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.G;
+            this.labClienteleClubGroupName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labPrestigeFactor
             // 
@@ -348,7 +348,7 @@ namespace Zalmerex
             this.labPrestigeFactor.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labPrestigeFactor.TimeBlinker = 400;
             this.labPrestigeFactor.Type = Zalmerex.Utilities.ColumnFormat.Int;
-            this.labPrestigeFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.G;
+            this.labPrestigeFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSumBuy
             // 
@@ -372,7 +372,7 @@ namespace Zalmerex
             this.laSumBuy.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laSumBuy.TimeBlinker = 400;
             this.laSumBuy.Visible = false;
-            this.laSumBuy.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.F;
+            this.laSumBuy.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumBuy
             // 
@@ -397,7 +397,7 @@ namespace Zalmerex
             this.labSumBuy.TimeBlinker = 400;
             this.labSumBuy.Type = Zalmerex.Utilities.ColumnFormat.Int;
             this.labSumBuy.Visible = false;
-            this.labSumBuy.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.G;
+            this.labSumBuy.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmCartClub
             // 

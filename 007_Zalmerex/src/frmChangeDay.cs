@@ -114,7 +114,7 @@ namespace Zalmerex
 			this.labMonthYear.Tag = "";
 			this.labMonthYear.Text = "تير سال 1387";
 			this.labMonthYear.TimeBlinker = 400;
-			this.labMonthYear.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style4;
+			this.labMonthYear.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			// 
 			// label1
 			// 
@@ -138,7 +138,7 @@ namespace Zalmerex
 			this.label1.Text = "روز";
 			this.label1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			this.label1.TimeBlinker = 400;
-			this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style4;
+			this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			// 
 			// numericUpDown1
 			// 
@@ -167,7 +167,7 @@ namespace Zalmerex
             0,
             0,
             0});
-			this.numericUpDown1.ZStyle = Zalmerex.UserControls.MyNumericUpDown.NumericUpDownStyle.Style4;
+			this.numericUpDown1.ZStyle = Zalmerex.UserControls.MyNumericUpDown.NumericUpDownStyle.FennotroTheme;
 			// 
 			// newFennotro8GroupPanel1
 			// 
@@ -211,7 +211,7 @@ namespace Zalmerex
 			this.newFennotro8GroupPanel1.TabStop = false;
 			this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
 			this.newFennotro8GroupPanel1.TextHeader = "";
-			this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+			this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 			// 
 			// myButton1
 			// 
@@ -238,7 +238,7 @@ namespace Zalmerex
 			this.myButton1.Text = "انصراف";
 			this.myButton1.TimeBlinker = 400;
 			this.myButton1.UseVisualStyleBackColor = true;
-			this.myButton1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style4;
+			this.myButton1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
 			this.myButton1.Click += new System.EventHandler(this.myButton1_Click);
 			// 
 			// btnNext
@@ -266,7 +266,7 @@ namespace Zalmerex
 			this.btnNext.Text = "قبول";
 			this.btnNext.TimeBlinker = 400;
 			this.btnNext.UseVisualStyleBackColor = true;
-			this.btnNext.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style4;
+			this.btnNext.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
 			this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
 			// 
 			// panel1

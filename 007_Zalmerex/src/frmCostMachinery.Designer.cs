@@ -71,14 +71,14 @@ namespace Zalmerex
             this.btnDelete.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDelete.Location = new System.Drawing.Point(144, 3);
             this.btnDelete.Name = "btnDelete";
-            this.btnDelete.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GoNext;
+            this.btnDelete.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnDelete.Size = new System.Drawing.Size(84, 33);
             this.btnDelete.TabIndex = 1;
             this.btnDelete.Tag = "";
             this.btnDelete.Text = "حذف";
             this.btnDelete.TimeBlinker = 400;
             this.btnDelete.UseVisualStyleBackColor = true;
-            this.btnDelete.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnDelete.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // btnExit
@@ -100,14 +100,14 @@ namespace Zalmerex
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Location = new System.Drawing.Point(52, 3);
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GoNext;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnExit.Size = new System.Drawing.Size(84, 33);
             this.btnExit.TabIndex = 2;
             this.btnExit.Tag = "";
             this.btnExit.Text = "انصراف";
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // btnOK
@@ -129,14 +129,14 @@ namespace Zalmerex
             this.btnOK.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnOK.Location = new System.Drawing.Point(236, 3);
             this.btnOK.Name = "btnOK";
-            this.btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GoNext;
+            this.btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnOK.Size = new System.Drawing.Size(84, 33);
             this.btnOK.TabIndex = 0;
             this.btnOK.Tag = "";
             this.btnOK.Text = "ثبت";
             this.btnOK.TimeBlinker = 400;
             this.btnOK.UseVisualStyleBackColor = true;
-            this.btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // gpMain
@@ -176,7 +176,7 @@ namespace Zalmerex
             this.gpMain.TabStop = false;
             this.gpMain.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gpMain.TextHeader = "ثبت مبلغ";
-            this.gpMain.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.gpMain.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // paAll
             // 
@@ -240,7 +240,7 @@ namespace Zalmerex
             this.ucTableLayoutPanel1.SetRowSpan(this.txtExp, 3);
             this.txtExp.Size = new System.Drawing.Size(510, 102);
             this.txtExp.TabIndex = 3;
-            this.txtExp.ZStyle = Zalmerex.UserControls.UCMultilineTextBox.TextBoxStyle.Style1;
+            this.txtExp.ZStyle = Zalmerex.UserControls.UCMultilineTextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtName
             // 
@@ -262,7 +262,7 @@ namespace Zalmerex
             this.txtName.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtName.Size = new System.Drawing.Size(510, 34);
             this.txtName.TabIndex = 2;
-            this.txtName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtCode
             // 
@@ -285,7 +285,7 @@ namespace Zalmerex
             this.txtCode.Size = new System.Drawing.Size(87, 34);
             this.txtCode.TabIndex = 1;
             this.txtCode.Type = Zalmerex.Utilities.tType.Integer;
-            this.txtCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laHoghough
             // 
@@ -310,7 +310,7 @@ namespace Zalmerex
             this.laHoghough.Text = "کد:";
             this.laHoghough.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laHoghough.TimeBlinker = 400;
-            this.laHoghough.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laHoghough.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laAydiPadash
             // 
@@ -335,7 +335,7 @@ namespace Zalmerex
             this.laAydiPadash.Text = "توضیحات:";
             this.laAydiPadash.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laAydiPadash.TimeBlinker = 400;
-            this.laAydiPadash.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laAydiPadash.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSanavat
             // 
@@ -360,7 +360,7 @@ namespace Zalmerex
             this.laSanavat.Text = "نام:";
             this.laSanavat.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laSanavat.TimeBlinker = 400;
-            this.laSanavat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laSanavat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblEditCode
             // 
@@ -385,7 +385,7 @@ namespace Zalmerex
             this.lblEditCode.Text = "کد:";
             this.lblEditCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblEditCode.TimeBlinker = 400;
-            this.lblEditCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.lblEditCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtEditCode
             // 
@@ -408,7 +408,7 @@ namespace Zalmerex
             this.txtEditCode.Size = new System.Drawing.Size(87, 34);
             this.txtEditCode.TabIndex = 0;
             this.txtEditCode.Type = Zalmerex.Utilities.tType.Integer;
-            this.txtEditCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtEditCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtEditCode.Leave += new System.EventHandler(this.txtEditCode_Leave);
             // 
             // frmCostMachinery

@@ -80,7 +80,7 @@ namespace Zalmerex
             btnDelete.LeaveBottomBackColor = System.Drawing.Color.White;
             btnDelete.Location = new System.Drawing.Point(144, 3);
             btnDelete.Name = "btnDelete";
-            btnDelete.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EndOfTabOrder;
+            btnDelete.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             btnDelete.Size = new System.Drawing.Size(84, 33);
             btnDelete.TabIndex = 1;
             btnDelete.Tag = "";
@@ -88,7 +88,7 @@ namespace Zalmerex
             btnDelete.TimeBlinker = 400;
             btnDelete.UseVisualStyleBackColor = true;
             btnDelete.Visible = false;
-            btnDelete.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.City;
+            btnDelete.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             btnDelete.Click += new System.EventHandler(btnDelete_Click);
             // 
             // btnExit
@@ -110,14 +110,14 @@ namespace Zalmerex
             btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             btnExit.Location = new System.Drawing.Point(52, 3);
             btnExit.Name = "btnExit";
-            btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EndOfTabOrder;
+            btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             btnExit.Size = new System.Drawing.Size(84, 33);
             btnExit.TabIndex = 2;
             btnExit.Tag = "";
             btnExit.Text = "انصراف";
             btnExit.TimeBlinker = 400;
             btnExit.UseVisualStyleBackColor = true;
-            btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.City;
+            btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             btnExit.Click += new System.EventHandler(btnExit_Click);
             // 
             // btnOK
@@ -139,14 +139,14 @@ namespace Zalmerex
             btnOK.LeaveBottomBackColor = System.Drawing.Color.White;
             btnOK.Location = new System.Drawing.Point(236, 3);
             btnOK.Name = "btnOK";
-            btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EndOfTabOrder;
+            btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             btnOK.Size = new System.Drawing.Size(84, 33);
             btnOK.TabIndex = 0;
             btnOK.Tag = "";
             btnOK.Text = "ثبت";
             btnOK.TimeBlinker = 400;
             btnOK.UseVisualStyleBackColor = true;
-            btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.City;
+            btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             btnOK.Click += new System.EventHandler(btnOK_Click);
             // 
             // gpMain
@@ -186,7 +186,7 @@ namespace Zalmerex
             gpMain.TabStop = false;
             gpMain.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             gpMain.TextHeader = "ثبت مبلغ";
-            gpMain.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Office2007;
+            gpMain.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel1
             // 
@@ -242,7 +242,7 @@ namespace Zalmerex
             ucLabel1.Text = "نوع توقف:";
             ucLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             ucLabel1.TimeBlinker = 400;
-            ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.City;
+            ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtDescription
             // 
@@ -266,7 +266,7 @@ namespace Zalmerex
             ucTableLayoutPanel1.SetRowSpan(txtDescription, 3);
             txtDescription.Size = new System.Drawing.Size(529, 120);
             txtDescription.TabIndex = 5;
-            txtDescription.ZStyle = Zalmerex.UserControls.UCMultilineTextBox.TextBoxStyle.City;
+            txtDescription.ZStyle = Zalmerex.UserControls.UCMultilineTextBox.TextBoxStyle.FennotroTheme;
             // 
             // chbNormal
             // 
@@ -285,7 +285,7 @@ namespace Zalmerex
             chbNormal.TabIndex = 2;
             chbNormal.Text = "عادی";
             chbNormal.UseVisualStyleBackColor = false;
-            chbNormal.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.City;
+            chbNormal.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             chbNormal.CheckedChanged += new System.EventHandler(chbNormal_CheckedChanged);
             // 
             // chbUnormal
@@ -305,7 +305,7 @@ namespace Zalmerex
             chbUnormal.TabIndex = 3;
             chbUnormal.Text = "غیرعادی";
             chbUnormal.UseVisualStyleBackColor = false;
-            chbUnormal.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.City;
+            chbUnormal.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             chbUnormal.CheckedChanged += new System.EventHandler(chbUnormal_CheckedChanged);
             // 
             // chbBlameMachinery
@@ -326,7 +326,7 @@ namespace Zalmerex
             chbBlameMachinery.TabIndex = 4;
             chbBlameMachinery.Text = "توقف مربوط به ماشین آلات";
             chbBlameMachinery.UseVisualStyleBackColor = false;
-            chbBlameMachinery.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.City;
+            chbBlameMachinery.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // laAydiPadash
             // 
@@ -351,7 +351,7 @@ namespace Zalmerex
             laAydiPadash.Text = "توضیحات:";
             laAydiPadash.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             laAydiPadash.TimeBlinker = 400;
-            laAydiPadash.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.City;
+            laAydiPadash.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblEditCode
             // 
@@ -376,7 +376,7 @@ namespace Zalmerex
             lblEditCode.Text = "کد:";
             lblEditCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             lblEditCode.TimeBlinker = 400;
-            lblEditCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.City;
+            lblEditCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtEditCode
             // 
@@ -398,7 +398,7 @@ namespace Zalmerex
             txtEditCode.Size = new System.Drawing.Size(96, 34);
             txtEditCode.TabIndex = 0;
             txtEditCode.Type = Zalmerex.Utilities.tType.EnNumber;
-            txtEditCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.City;
+            txtEditCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtEditCode.Leave += new System.EventHandler(txtEditCode_Leave);
             // 
             // frmCostMachineryInteruptionReason

@@ -71,7 +71,7 @@ namespace Zalmerex {
             this.myPanel1.TabIndex = 1;
             this.myPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.myPanel1.TextHeader = "...";
-            this.myPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Color;
+            this.myPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // labMonth
             // 
@@ -95,7 +95,7 @@ namespace Zalmerex {
             this.labMonth.Text = "23 دی ماه سال 1386";
             this.labMonth.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labMonth.TimeBlinker = 400;
-            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.cover;
+            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // groupBox1
             // 
@@ -117,7 +117,7 @@ namespace Zalmerex {
             this.groupBox1.TabIndex = 0;
             this.groupBox1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox1.TextHeader = "";
-            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Color;
+            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // fennotro8TableLayoutPanel1
             // 
@@ -166,14 +166,14 @@ namespace Zalmerex {
             this.btnFormul1.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnFormul1.Location = new System.Drawing.Point(386, 13);
             this.btnFormul1.Name = "btnFormul1";
-            this.btnFormul1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.None;
+            this.btnFormul1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnFormul1.Size = new System.Drawing.Size(118, 35);
             this.btnFormul1.TabIndex = 3;
             this.btnFormul1.Tag = "";
             this.btnFormul1.Text = "فرمول";
             this.btnFormul1.TimeBlinker = 400;
             this.btnFormul1.UseVisualStyleBackColor = true;
-            this.btnFormul1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.cover;
+            this.btnFormul1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnFormul1.Click += new System.EventHandler(this.btnFormul1_Click);
             // 
             // lstFormul
@@ -193,7 +193,7 @@ namespace Zalmerex {
             this.lstFormul.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.lstFormul.Size = new System.Drawing.Size(491, 213);
             this.lstFormul.TabIndex = 4;
-            this.lstFormul.ZStyle = Zalmerex.UserControls.MyListBox.ListBoxStyle.cover;
+            this.lstFormul.ZStyle = Zalmerex.UserControls.MyListBox.ListBoxStyle.FennotroTheme;
             // 
             // btnFormul2
             // 
@@ -214,14 +214,14 @@ namespace Zalmerex {
             this.btnFormul2.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnFormul2.Location = new System.Drawing.Point(262, 13);
             this.btnFormul2.Name = "btnFormul2";
-            this.btnFormul2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.None;
+            this.btnFormul2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnFormul2.Size = new System.Drawing.Size(118, 35);
             this.btnFormul2.TabIndex = 2;
             this.btnFormul2.Tag = "";
             this.btnFormul2.Text = "فرمول شرطی";
             this.btnFormul2.TimeBlinker = 400;
             this.btnFormul2.UseVisualStyleBackColor = true;
-            this.btnFormul2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.cover;
+            this.btnFormul2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnFormul2.Click += new System.EventHandler(this.btnFormul2_Click);
             // 
             // btnSum
@@ -243,14 +243,14 @@ namespace Zalmerex {
             this.btnSum.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSum.Location = new System.Drawing.Point(138, 13);
             this.btnSum.Name = "btnSum";
-            this.btnSum.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.None;
+            this.btnSum.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnSum.Size = new System.Drawing.Size(118, 35);
             this.btnSum.TabIndex = 1;
             this.btnSum.Tag = "";
             this.btnSum.Text = "تعداد روز";
             this.btnSum.TimeBlinker = 400;
             this.btnSum.UseVisualStyleBackColor = true;
-            this.btnSum.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.cover;
+            this.btnSum.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSum.Click += new System.EventHandler(this.btnSum_Click);
             // 
             // btnDelete
@@ -272,14 +272,14 @@ namespace Zalmerex {
             this.btnDelete.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDelete.Location = new System.Drawing.Point(13, 13);
             this.btnDelete.Name = "btnDelete";
-            this.btnDelete.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.None;
+            this.btnDelete.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnDelete.Size = new System.Drawing.Size(119, 35);
             this.btnDelete.TabIndex = 0;
             this.btnDelete.Tag = "";
             this.btnDelete.Text = "حذف فرمول";
             this.btnDelete.TimeBlinker = 400;
             this.btnDelete.UseVisualStyleBackColor = true;
-            this.btnDelete.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.cover;
+            this.btnDelete.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // label1
@@ -303,7 +303,7 @@ namespace Zalmerex {
             this.label1.Text = "تعيين فرمول برای ";
             this.label1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.cover;
+            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmCreateFormul
             // 

@@ -274,7 +274,7 @@ namespace Zalmerex
             this.labMonth.Text = "23 دی ماه سال 1386";
             this.labMonth.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labMonth.TimeBlinker = 400;
-            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // groupBox3
             // 
@@ -319,7 +319,7 @@ namespace Zalmerex
             this.laCodeKar.Text = "...";
             this.laCodeKar.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laCodeKar.TimeBlinker = 400;
-            this.laCodeKar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laCodeKar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laFamily
             // 
@@ -340,7 +340,7 @@ namespace Zalmerex
             this.laFamily.Text = "...";
             this.laFamily.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laFamily.TimeBlinker = 400;
-            this.laFamily.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laFamily.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laName
             // 
@@ -361,7 +361,7 @@ namespace Zalmerex
             this.laName.Text = "...";
             this.laName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laName.TimeBlinker = 400;
-            this.laName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // groupBox2
             // 

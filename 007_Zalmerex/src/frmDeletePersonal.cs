@@ -196,7 +196,7 @@ namespace Zalmerex
             this.myPanel1.TabIndex = 37;
             this.myPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.myPanel1.TextHeader = "حذف پرسنل";
-            this.myPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Office2007;
+            this.myPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // label1
             // 
@@ -217,7 +217,7 @@ namespace Zalmerex
             this.label1.TabIndex = 53;
             this.label1.Text = "آيا حذف شود؟";
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2007;
+            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laFamily
             // 
@@ -238,7 +238,7 @@ namespace Zalmerex
             this.laFamily.Text = "...";
             this.laFamily.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laFamily.TimeBlinker = 400;
-            this.laFamily.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2007;
+            this.laFamily.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMonth
             // 
@@ -261,7 +261,7 @@ namespace Zalmerex
             this.labMonth.Text = "23 دی ماه سال 1386";
             this.labMonth.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labMonth.TimeBlinker = 400;
-            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2007;
+            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laName
             // 
@@ -282,7 +282,7 @@ namespace Zalmerex
             this.laName.Text = "...";
             this.laName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laName.TimeBlinker = 400;
-            this.laName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2007;
+            this.laName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeKar
             // 
@@ -311,7 +311,7 @@ namespace Zalmerex
             this.txtCodeKar.Size = new System.Drawing.Size(66, 34);
             this.txtCodeKar.TabIndex = 49;
             this.txtCodeKar.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtCodeKar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Office2007;
+            this.txtCodeKar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeKar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodeKar_KeyDown);
             // 
             // laCodeKar
@@ -333,7 +333,7 @@ namespace Zalmerex
             this.laCodeKar.TabIndex = 50;
             this.laCodeKar.Text = "شماره کارگزينی:";
             this.laCodeKar.TimeBlinker = 400;
-            this.laCodeKar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2007;
+            this.laCodeKar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnGhabol
             // 
@@ -360,7 +360,7 @@ namespace Zalmerex
             this.btnGhabol.Text = "بله";
             this.btnGhabol.TimeBlinker = 400;
             this.btnGhabol.UseVisualStyleBackColor = true;
-            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Office2007;
+            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnGhabol.Click += new System.EventHandler(this.btnGhabol_Click);
             // 
             // btnRad
@@ -388,7 +388,7 @@ namespace Zalmerex
             this.btnRad.Text = "خير";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Office2007;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // panel1

@@ -205,7 +205,7 @@ namespace Zalmerex
             this.gb.Panel2.Controls.Add(this.panel1);
             this.gb.TabStop = false;
             this.gb.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gb.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Default;
+            this.gb.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel1
             // 
@@ -229,7 +229,7 @@ namespace Zalmerex
             resources.ApplyResources(this.ucTabControl1, "ucTabControl1");
             this.ucTabControl1.Name = "ucTabControl1";
             this.ucTabControl1.SelectedIndex = 0;
-            this.ucTabControl1.ZStyle = Zalmerex.UserControls.TabStyle.NormalStyle;
+            this.ucTabControl1.ZStyle = Zalmerex.UserControls.TabStyle.FennotroTheme;
             // 
             // tabPage1
             // 
@@ -278,7 +278,7 @@ namespace Zalmerex
             this.ucLabel7.Name = "ucLabel7";
             this.ucLabel7.Tag = "";
             this.ucLabel7.TimeBlinker = 400;
-            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laGuarantee
             // 
@@ -295,7 +295,7 @@ namespace Zalmerex
             this.laGuarantee.Name = "laGuarantee";
             this.laGuarantee.Tag = "";
             this.laGuarantee.TimeBlinker = 400;
-            this.laGuarantee.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laGuarantee.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtGuarantee
             // 
@@ -325,7 +325,7 @@ namespace Zalmerex
             this.txtGuarantee.MaximumLength = 3;
             this.txtGuarantee.Name = "txtGuarantee";
             this.txtGuarantee.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtGuarantee.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtGuarantee.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtAddress
             // 
@@ -351,7 +351,7 @@ namespace Zalmerex
             this.txtAddress.LeaveForeColor = System.Drawing.Color.Black;
             this.txtAddress.MaximumLength = 32765;
             this.txtAddress.Name = "txtAddress";
-            this.txtAddress.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtAddress.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel4
             // 
@@ -368,7 +368,7 @@ namespace Zalmerex
             this.ucLabel4.Name = "ucLabel4";
             this.ucLabel4.Tag = "";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel5
             // 
@@ -385,7 +385,7 @@ namespace Zalmerex
             this.ucLabel5.Name = "ucLabel5";
             this.ucLabel5.Tag = "";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel6
             // 
@@ -402,7 +402,7 @@ namespace Zalmerex
             this.ucLabel6.Name = "ucLabel6";
             this.ucLabel6.Tag = "";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laDarsadMali
             // 
@@ -419,7 +419,7 @@ namespace Zalmerex
             this.laDarsadMali.Name = "laDarsadMali";
             this.laDarsadMali.Tag = "";
             this.laDarsadMali.TimeBlinker = 400;
-            this.laDarsadMali.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laDarsadMali.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laDarsadAva
             // 
@@ -436,7 +436,7 @@ namespace Zalmerex
             this.laDarsadAva.Name = "laDarsadAva";
             this.laDarsadAva.Tag = "";
             this.laDarsadAva.TimeBlinker = 400;
-            this.laDarsadAva.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laDarsadAva.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtDescription
             // 
@@ -452,7 +452,7 @@ namespace Zalmerex
             this.txtDescription.LeaveBorderColor = System.Drawing.SystemColors.ControlDark;
             this.txtDescription.LeaveForeColor = System.Drawing.Color.Black;
             this.txtDescription.Name = "txtDescription";
-            this.txtDescription.ZStyle = Zalmerex.UserControls.UCMultilineTextBox.TextBoxStyle.Default;
+            this.txtDescription.ZStyle = Zalmerex.UserControls.UCMultilineTextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel1
             // 
@@ -469,7 +469,7 @@ namespace Zalmerex
             this.ucLabel1.Name = "ucLabel1";
             this.ucLabel1.Tag = "";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laTedadBasteh
             // 
@@ -486,7 +486,7 @@ namespace Zalmerex
             this.laTedadBasteh.Name = "laTedadBasteh";
             this.laTedadBasteh.Tag = "";
             this.laTedadBasteh.TimeBlinker = 400;
-            this.laTedadBasteh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laTedadBasteh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laWeight
             // 
@@ -503,7 +503,7 @@ namespace Zalmerex
             this.laWeight.Name = "laWeight";
             this.laWeight.Tag = "";
             this.laWeight.TimeBlinker = 400;
-            this.laWeight.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laWeight.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ntxtDarsadMali
             // 
@@ -535,7 +535,7 @@ namespace Zalmerex
             this.ntxtDarsadMali.Name = "ntxtDarsadMali";
             this.ntxtDarsadMali.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Decimals));
             this.ntxtDarsadMali.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.ntxtDarsadMali.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.ntxtDarsadMali.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // btnKalaImages
             // 
@@ -554,11 +554,11 @@ namespace Zalmerex
             this.btnKalaImages.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnKalaImages.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnKalaImages.Name = "btnKalaImages";
-            this.btnKalaImages.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.DoNothing;
+            this.btnKalaImages.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnKalaImages.Tag = "";
             this.btnKalaImages.TimeBlinker = 400;
             this.btnKalaImages.UseVisualStyleBackColor = true;
-            this.btnKalaImages.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Default;
+            this.btnKalaImages.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnKalaImages.Click += new System.EventHandler(this.btnKalaImages_Click);
             // 
             // txtCodeTamin
@@ -587,7 +587,7 @@ namespace Zalmerex
             this.txtCodeTamin.MaximumLength = 10;
             this.txtCodeTamin.Name = "txtCodeTamin";
             this.txtCodeTamin.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtCodeTamin.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtCodeTamin.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeTamin.Leave += new System.EventHandler(this.txtCodeTamin_Leave);
             // 
             // chKhadamati
@@ -602,7 +602,7 @@ namespace Zalmerex
             this.chKhadamati.Name = "chKhadamati";
             this.chKhadamati.Tag = "";
             this.chKhadamati.UseVisualStyleBackColor = false;
-            this.chKhadamati.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Default;
+            this.chKhadamati.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chKhadamati.CheckedChanged += new System.EventHandler(this.chKhadamati_CheckedChanged);
             // 
             // labNameTamin
@@ -620,7 +620,7 @@ namespace Zalmerex
             this.labNameTamin.Name = "labNameTamin";
             this.labNameTamin.Tag = "";
             this.labNameTamin.TimeBlinker = 400;
-            this.labNameTamin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Coloring;
+            this.labNameTamin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ntxtDarsadAva
             // 
@@ -652,7 +652,7 @@ namespace Zalmerex
             this.ntxtDarsadAva.Name = "ntxtDarsadAva";
             this.ntxtDarsadAva.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Decimals));
             this.ntxtDarsadAva.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.ntxtDarsadAva.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.ntxtDarsadAva.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // fennotro8Label4
             // 
@@ -669,7 +669,7 @@ namespace Zalmerex
             this.fennotro8Label4.Name = "fennotro8Label4";
             this.fennotro8Label4.Tag = "";
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ntxtTedadBasteh
             // 
@@ -701,7 +701,7 @@ namespace Zalmerex
             this.ntxtTedadBasteh.Name = "ntxtTedadBasteh";
             this.ntxtTedadBasteh.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Decimals));
             this.ntxtTedadBasteh.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.ntxtTedadBasteh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.ntxtTedadBasteh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ntxtWeight
             // 
@@ -733,7 +733,7 @@ namespace Zalmerex
             this.ntxtWeight.Name = "ntxtWeight";
             this.ntxtWeight.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Decimals));
             this.ntxtWeight.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.ntxtWeight.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.ntxtWeight.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // fennotro8Label2
             // 
@@ -751,7 +751,7 @@ namespace Zalmerex
             this.fennotro8Label2.Name = "fennotro8Label2";
             this.fennotro8Label2.Tag = "";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label1
             // 
@@ -768,7 +768,7 @@ namespace Zalmerex
             this.fennotro8Label1.Name = "fennotro8Label1";
             this.fennotro8Label1.Tag = "";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtModatTasvieh
             // 
@@ -798,7 +798,7 @@ namespace Zalmerex
             this.txtModatTasvieh.MaximumLength = 3;
             this.txtModatTasvieh.Name = "txtModatTasvieh";
             this.txtModatTasvieh.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtModatTasvieh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtModatTasvieh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // tabPage2
             // 
@@ -833,7 +833,7 @@ namespace Zalmerex
             this.pnlPrice.Panel2.Controls.Add(this.tableLayoutPanel1);
             this.pnlPrice.TabStop = false;
             this.pnlPrice.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.pnlPrice.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Default;
+            this.pnlPrice.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tableLayoutPanel1
             // 
@@ -882,7 +882,7 @@ namespace Zalmerex
             this.txtPriceForNaghd.Name = "txtPriceForNaghd";
             this.txtPriceForNaghd.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Real));
             this.txtPriceForNaghd.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtPriceForNaghd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtPriceForNaghd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laPriceForModat
             // 
@@ -899,7 +899,7 @@ namespace Zalmerex
             this.laPriceForModat.Name = "laPriceForModat";
             this.laPriceForModat.Tag = "";
             this.laPriceForModat.TimeBlinker = 400;
-            this.laPriceForModat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laPriceForModat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtPriceForOther
             // 
@@ -929,7 +929,7 @@ namespace Zalmerex
             this.txtPriceForOther.Name = "txtPriceForOther";
             this.txtPriceForOther.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Real));
             this.txtPriceForOther.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtPriceForOther.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtPriceForOther.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laPriceForOther
             // 
@@ -946,7 +946,7 @@ namespace Zalmerex
             this.laPriceForOther.Name = "laPriceForOther";
             this.laPriceForOther.Tag = "";
             this.laPriceForOther.TimeBlinker = 400;
-            this.laPriceForOther.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laPriceForOther.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtPriceForModat
             // 
@@ -976,7 +976,7 @@ namespace Zalmerex
             this.txtPriceForModat.Name = "txtPriceForModat";
             this.txtPriceForModat.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Real));
             this.txtPriceForModat.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtPriceForModat.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtPriceForModat.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laPriceForNaghd
             // 
@@ -993,7 +993,7 @@ namespace Zalmerex
             this.laPriceForNaghd.Name = "laPriceForNaghd";
             this.laPriceForNaghd.Tag = "";
             this.laPriceForNaghd.TimeBlinker = 400;
-            this.laPriceForNaghd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laPriceForNaghd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laPriceForReval
             // 
@@ -1010,7 +1010,7 @@ namespace Zalmerex
             this.laPriceForReval.Name = "laPriceForReval";
             this.laPriceForReval.Tag = "";
             this.laPriceForReval.TimeBlinker = 400;
-            this.laPriceForReval.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laPriceForReval.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtPriceForReval
             // 
@@ -1040,7 +1040,7 @@ namespace Zalmerex
             this.txtPriceForReval.Name = "txtPriceForReval";
             this.txtPriceForReval.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Real));
             this.txtPriceForReval.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtPriceForReval.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtPriceForReval.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laPriceForMasrafkonnandeh
             // 
@@ -1058,7 +1058,7 @@ namespace Zalmerex
             this.laPriceForMasrafkonnandeh.Name = "laPriceForMasrafkonnandeh";
             this.laPriceForMasrafkonnandeh.Tag = "";
             this.laPriceForMasrafkonnandeh.TimeBlinker = 400;
-            this.laPriceForMasrafkonnandeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laPriceForMasrafkonnandeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laPriceForMasrafkonnandeh2
             // 
@@ -1076,7 +1076,7 @@ namespace Zalmerex
             this.laPriceForMasrafkonnandeh2.Name = "laPriceForMasrafkonnandeh2";
             this.laPriceForMasrafkonnandeh2.Tag = "";
             this.laPriceForMasrafkonnandeh2.TimeBlinker = 400;
-            this.laPriceForMasrafkonnandeh2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laPriceForMasrafkonnandeh2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laPriceForMasrafkonnandeh3
             // 
@@ -1094,7 +1094,7 @@ namespace Zalmerex
             this.laPriceForMasrafkonnandeh3.Name = "laPriceForMasrafkonnandeh3";
             this.laPriceForMasrafkonnandeh3.Tag = "";
             this.laPriceForMasrafkonnandeh3.TimeBlinker = 400;
-            this.laPriceForMasrafkonnandeh3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laPriceForMasrafkonnandeh3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtPriceForMasrafkonnandeh
             // 
@@ -1124,7 +1124,7 @@ namespace Zalmerex
             this.txtPriceForMasrafkonnandeh.Name = "txtPriceForMasrafkonnandeh";
             this.txtPriceForMasrafkonnandeh.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Real));
             this.txtPriceForMasrafkonnandeh.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtPriceForMasrafkonnandeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtPriceForMasrafkonnandeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtPriceForMasrafkonnandeh2
             // 
@@ -1154,7 +1154,7 @@ namespace Zalmerex
             this.txtPriceForMasrafkonnandeh2.Name = "txtPriceForMasrafkonnandeh2";
             this.txtPriceForMasrafkonnandeh2.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Real));
             this.txtPriceForMasrafkonnandeh2.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtPriceForMasrafkonnandeh2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtPriceForMasrafkonnandeh2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtPriceForMasrafkonnandeh3
             // 
@@ -1184,7 +1184,7 @@ namespace Zalmerex
             this.txtPriceForMasrafkonnandeh3.Name = "txtPriceForMasrafkonnandeh3";
             this.txtPriceForMasrafkonnandeh3.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Real));
             this.txtPriceForMasrafkonnandeh3.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtPriceForMasrafkonnandeh3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtPriceForMasrafkonnandeh3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // tabPage3
             // 
@@ -1220,7 +1220,7 @@ namespace Zalmerex
             this.newUCGroupPanel1.Panel2.Controls.Add(this.panel5);
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Default;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel4
             // 
@@ -1305,11 +1305,11 @@ namespace Zalmerex
             this.btnDeleteBarcode.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnDeleteBarcode.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDeleteBarcode.Name = "btnDeleteBarcode";
-            this.btnDeleteBarcode.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.DoNothing;
+            this.btnDeleteBarcode.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnDeleteBarcode.Tag = "";
             this.btnDeleteBarcode.TimeBlinker = 400;
             this.btnDeleteBarcode.UseVisualStyleBackColor = true;
-            this.btnDeleteBarcode.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Default;
+            this.btnDeleteBarcode.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDeleteBarcode.Click += new System.EventHandler(this.btnDeleteBarcode_Click);
             // 
             // btnEditBarcode
@@ -1329,11 +1329,11 @@ namespace Zalmerex
             this.btnEditBarcode.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnEditBarcode.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEditBarcode.Name = "btnEditBarcode";
-            this.btnEditBarcode.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.DoNothing;
+            this.btnEditBarcode.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnEditBarcode.Tag = "";
             this.btnEditBarcode.TimeBlinker = 400;
             this.btnEditBarcode.UseVisualStyleBackColor = true;
-            this.btnEditBarcode.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Default;
+            this.btnEditBarcode.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEditBarcode.Click += new System.EventHandler(this.btnEditBarcode_Click);
             // 
             // btnAddBarcode
@@ -1353,11 +1353,11 @@ namespace Zalmerex
             this.btnAddBarcode.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnAddBarcode.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnAddBarcode.Name = "btnAddBarcode";
-            this.btnAddBarcode.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.DoNothing;
+            this.btnAddBarcode.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnAddBarcode.Tag = "";
             this.btnAddBarcode.TimeBlinker = 400;
             this.btnAddBarcode.UseVisualStyleBackColor = true;
-            this.btnAddBarcode.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Default;
+            this.btnAddBarcode.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnAddBarcode.Click += new System.EventHandler(this.btnAddBarcode_Click);
             // 
             // panel5
@@ -1398,7 +1398,7 @@ namespace Zalmerex
             this.pnlPorsant.Panel2.Controls.Add(this.panel2);
             this.pnlPorsant.TabStop = false;
             this.pnlPorsant.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.pnlPorsant.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Default;
+            this.pnlPorsant.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel2
             // 
@@ -1423,7 +1423,7 @@ namespace Zalmerex
             this.rdbMablag.Name = "rdbMablag";
             this.rdbMablag.TabStop = true;
             this.rdbMablag.UseVisualStyleBackColor = false;
-            this.rdbMablag.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Default;
+            this.rdbMablag.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbMablag.CheckedChanged += new System.EventHandler(this.rdbNoPorsant_CheckedChanged);
             this.rdbMablag.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rdbMablag_KeyDown);
             // 
@@ -1458,7 +1458,7 @@ namespace Zalmerex
             this.txtDarsadPorsant.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Decimals));
             this.txtDarsadPorsant.TabStop = false;
             this.txtDarsadPorsant.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtDarsadPorsant.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtDarsadPorsant.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtDarsadPorsant.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDarsadPorsant_KeyDown);
             this.txtDarsadPorsant.Leave += new System.EventHandler(this.txtDarsadPorsant_Leave);
             // 
@@ -1475,7 +1475,7 @@ namespace Zalmerex
             this.rdbDarsad.Name = "rdbDarsad";
             this.rdbDarsad.TabStop = true;
             this.rdbDarsad.UseVisualStyleBackColor = false;
-            this.rdbDarsad.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Default;
+            this.rdbDarsad.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbDarsad.CheckedChanged += new System.EventHandler(this.rdbNoPorsant_CheckedChanged);
             this.rdbDarsad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rdbDarsad_KeyDown);
             // 
@@ -1508,7 +1508,7 @@ namespace Zalmerex
             this.txtMablagPorsant.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Real));
             this.txtMablagPorsant.TabStop = false;
             this.txtMablagPorsant.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtMablagPorsant.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtMablagPorsant.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtMablagPorsant.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMablagPorsant_KeyDown);
             this.txtMablagPorsant.Leave += new System.EventHandler(this.txtMablagPorsant_Leave);
             // 
@@ -1525,7 +1525,7 @@ namespace Zalmerex
             this.rdbNoPorsant.Name = "rdbNoPorsant";
             this.rdbNoPorsant.TabStop = true;
             this.rdbNoPorsant.UseVisualStyleBackColor = false;
-            this.rdbNoPorsant.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Default;
+            this.rdbNoPorsant.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbNoPorsant.CheckedChanged += new System.EventHandler(this.rdbNoPorsant_CheckedChanged);
             // 
             // tabPage5
@@ -1561,7 +1561,7 @@ namespace Zalmerex
             this.newUCGroupPanel2.Panel2.Controls.Add(this.panel6);
             this.newUCGroupPanel2.TabStop = false;
             this.newUCGroupPanel2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.newUCGroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Default;
+            this.newUCGroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel6
             // 
@@ -1592,7 +1592,7 @@ namespace Zalmerex
             this.laCodeHazenehKerayeh.Name = "laCodeHazenehKerayeh";
             this.laCodeHazenehKerayeh.Tag = "";
             this.laCodeHazenehKerayeh.TimeBlinker = 400;
-            this.laCodeHazenehKerayeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laCodeHazenehKerayeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameHazenehKerayeh
             // 
@@ -1609,7 +1609,7 @@ namespace Zalmerex
             this.labNameHazenehKerayeh.Name = "labNameHazenehKerayeh";
             this.labNameHazenehKerayeh.Tag = "";
             this.labNameHazenehKerayeh.TimeBlinker = 400;
-            this.labNameHazenehKerayeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Coloring;
+            this.labNameHazenehKerayeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // itxtHazenehKerayeh
             // 
@@ -1637,7 +1637,7 @@ namespace Zalmerex
             this.itxtHazenehKerayeh.MaximumLength = 10;
             this.itxtHazenehKerayeh.Name = "itxtHazenehKerayeh";
             this.itxtHazenehKerayeh.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.itxtHazenehKerayeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.itxtHazenehKerayeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.itxtHazenehKerayeh.Leave += new System.EventHandler(this.itxtHazenehKerayeh_Leave);
             // 
             // labNameHesab1
@@ -1655,7 +1655,7 @@ namespace Zalmerex
             this.labNameHesab1.Name = "labNameHesab1";
             this.labNameHesab1.Tag = "";
             this.labNameHesab1.TimeBlinker = 400;
-            this.labNameHesab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Coloring;
+            this.labNameHesab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeHesab1
             // 
@@ -1672,7 +1672,7 @@ namespace Zalmerex
             this.laCodeHesab1.Name = "laCodeHesab1";
             this.laCodeHesab1.Tag = "";
             this.laCodeHesab1.TimeBlinker = 400;
-            this.laCodeHesab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laCodeHesab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // itxtCodeHesab1
             // 
@@ -1700,7 +1700,7 @@ namespace Zalmerex
             this.itxtCodeHesab1.MaximumLength = 10;
             this.itxtCodeHesab1.Name = "itxtCodeHesab1";
             this.itxtCodeHesab1.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.itxtCodeHesab1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.itxtCodeHesab1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.itxtCodeHesab1.Leave += new System.EventHandler(this.itxtCodeHesab_Leave);
             // 
             // laCodeHesab2
@@ -1718,7 +1718,7 @@ namespace Zalmerex
             this.laCodeHesab2.Name = "laCodeHesab2";
             this.laCodeHesab2.Tag = "";
             this.laCodeHesab2.TimeBlinker = 400;
-            this.laCodeHesab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laCodeHesab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameHesab2
             // 
@@ -1735,7 +1735,7 @@ namespace Zalmerex
             this.labNameHesab2.Name = "labNameHesab2";
             this.labNameHesab2.Tag = "";
             this.labNameHesab2.TimeBlinker = 400;
-            this.labNameHesab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Coloring;
+            this.labNameHesab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // itxtCodeHesab2
             // 
@@ -1763,7 +1763,7 @@ namespace Zalmerex
             this.itxtCodeHesab2.MaximumLength = 10;
             this.itxtCodeHesab2.Name = "itxtCodeHesab2";
             this.itxtCodeHesab2.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.itxtCodeHesab2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.itxtCodeHesab2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.itxtCodeHesab2.Leave += new System.EventHandler(this.itxtCodeHesab2_Leave);
             // 
             // tabPage6
@@ -1797,7 +1797,7 @@ namespace Zalmerex
             this.atxtShomareFani5.LeaveForeColor = System.Drawing.Color.Black;
             this.atxtShomareFani5.MaximumLength = 35;
             this.atxtShomareFani5.Name = "atxtShomareFani5";
-            this.atxtShomareFani5.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.atxtShomareFani5.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.atxtShomareFani5.Enter += new System.EventHandler(this.atxtShomareFani_Enter);
             this.atxtShomareFani5.Leave += new System.EventHandler(this.atxtShomareFani_Leave);
             // 
@@ -1816,7 +1816,7 @@ namespace Zalmerex
             this.laShomareFani5.Name = "laShomareFani5";
             this.laShomareFani5.Tag = "";
             this.laShomareFani5.TimeBlinker = 400;
-            this.laShomareFani5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laShomareFani5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // atxtShomareFani4
             // 
@@ -1833,7 +1833,7 @@ namespace Zalmerex
             this.atxtShomareFani4.LeaveForeColor = System.Drawing.Color.Black;
             this.atxtShomareFani4.MaximumLength = 35;
             this.atxtShomareFani4.Name = "atxtShomareFani4";
-            this.atxtShomareFani4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.atxtShomareFani4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.atxtShomareFani4.Enter += new System.EventHandler(this.atxtShomareFani_Enter);
             this.atxtShomareFani4.Leave += new System.EventHandler(this.atxtShomareFani_Leave);
             // 
@@ -1852,7 +1852,7 @@ namespace Zalmerex
             this.laShomareFani4.Name = "laShomareFani4";
             this.laShomareFani4.Tag = "";
             this.laShomareFani4.TimeBlinker = 400;
-            this.laShomareFani4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laShomareFani4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // atxtShomareFani3
             // 
@@ -1869,7 +1869,7 @@ namespace Zalmerex
             this.atxtShomareFani3.LeaveForeColor = System.Drawing.Color.Black;
             this.atxtShomareFani3.MaximumLength = 35;
             this.atxtShomareFani3.Name = "atxtShomareFani3";
-            this.atxtShomareFani3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.atxtShomareFani3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.atxtShomareFani3.Enter += new System.EventHandler(this.atxtShomareFani_Enter);
             this.atxtShomareFani3.Leave += new System.EventHandler(this.atxtShomareFani_Leave);
             // 
@@ -1888,7 +1888,7 @@ namespace Zalmerex
             this.laShomareFani3.Name = "laShomareFani3";
             this.laShomareFani3.Tag = "";
             this.laShomareFani3.TimeBlinker = 400;
-            this.laShomareFani3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laShomareFani3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // atxtShomareFani2
             // 
@@ -1905,7 +1905,7 @@ namespace Zalmerex
             this.atxtShomareFani2.LeaveForeColor = System.Drawing.Color.Black;
             this.atxtShomareFani2.MaximumLength = 35;
             this.atxtShomareFani2.Name = "atxtShomareFani2";
-            this.atxtShomareFani2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.atxtShomareFani2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.atxtShomareFani2.Enter += new System.EventHandler(this.atxtShomareFani_Enter);
             this.atxtShomareFani2.Leave += new System.EventHandler(this.atxtShomareFani_Leave);
             // 
@@ -1924,7 +1924,7 @@ namespace Zalmerex
             this.laShomareFani2.Name = "laShomareFani2";
             this.laShomareFani2.Tag = "";
             this.laShomareFani2.TimeBlinker = 400;
-            this.laShomareFani2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laShomareFani2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // atxtShomareFani1
             // 
@@ -1941,7 +1941,7 @@ namespace Zalmerex
             this.atxtShomareFani1.LeaveForeColor = System.Drawing.Color.Black;
             this.atxtShomareFani1.MaximumLength = 35;
             this.atxtShomareFani1.Name = "atxtShomareFani1";
-            this.atxtShomareFani1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.atxtShomareFani1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.atxtShomareFani1.Enter += new System.EventHandler(this.atxtShomareFani_Enter);
             this.atxtShomareFani1.Leave += new System.EventHandler(this.atxtShomareFani_Leave);
             // 
@@ -1960,7 +1960,7 @@ namespace Zalmerex
             this.laShomareFani1.Name = "laShomareFani1";
             this.laShomareFani1.Tag = "";
             this.laShomareFani1.TimeBlinker = 400;
-            this.laShomareFani1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laShomareFani1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tabPage7
             // 
@@ -2009,7 +2009,7 @@ namespace Zalmerex
             this.ucLabel8.Name = "ucLabel8";
             this.ucLabel8.Tag = "";
             this.ucLabel8.TimeBlinker = 400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laEstimateTolidWithKala
             // 
@@ -2026,7 +2026,7 @@ namespace Zalmerex
             this.laEstimateTolidWithKala.Name = "laEstimateTolidWithKala";
             this.laEstimateTolidWithKala.Tag = "";
             this.laEstimateTolidWithKala.TimeBlinker = 400;
-            this.laEstimateTolidWithKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laEstimateTolidWithKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtEstimateTolidWithKala
             // 
@@ -2057,7 +2057,7 @@ namespace Zalmerex
             this.txtEstimateTolidWithKala.Name = "txtEstimateTolidWithKala";
             this.txtEstimateTolidWithKala.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Decimals));
             this.txtEstimateTolidWithKala.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtEstimateTolidWithKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtEstimateTolidWithKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // chSangKhdmMohit
             // 
@@ -2071,7 +2071,7 @@ namespace Zalmerex
             this.chSangKhdmMohit.Name = "chSangKhdmMohit";
             this.chSangKhdmMohit.Tag = "";
             this.chSangKhdmMohit.UseVisualStyleBackColor = false;
-            this.chSangKhdmMohit.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Default;
+            this.chSangKhdmMohit.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // paSangFromKup
             // 
@@ -2102,7 +2102,7 @@ namespace Zalmerex
             this.laSangFromKup3.Name = "laSangFromKup3";
             this.laSangFromKup3.Tag = "";
             this.laSangFromKup3.TimeBlinker = 400;
-            this.laSangFromKup3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laSangFromKup3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSangFromKup2
             // 
@@ -2119,7 +2119,7 @@ namespace Zalmerex
             this.laSangFromKup2.Name = "laSangFromKup2";
             this.laSangFromKup2.Tag = "";
             this.laSangFromKup2.TimeBlinker = 400;
-            this.laSangFromKup2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laSangFromKup2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSangFromKup1
             // 
@@ -2136,7 +2136,7 @@ namespace Zalmerex
             this.laSangFromKup1.Name = "laSangFromKup1";
             this.laSangFromKup1.Tag = "";
             this.laSangFromKup1.TimeBlinker = 400;
-            this.laSangFromKup1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laSangFromKup1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSangFromKup3
             // 
@@ -2167,7 +2167,7 @@ namespace Zalmerex
             this.txtSangFromKup3.Name = "txtSangFromKup3";
             this.txtSangFromKup3.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Decimals));
             this.txtSangFromKup3.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtSangFromKup3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtSangFromKup3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // labSangFromKup3
             // 
@@ -2184,7 +2184,7 @@ namespace Zalmerex
             this.labSangFromKup3.Name = "labSangFromKup3";
             this.labSangFromKup3.Tag = "";
             this.labSangFromKup3.TimeBlinker = 400;
-            this.labSangFromKup3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.labSangFromKup3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSangFromKup2
             // 
@@ -2215,7 +2215,7 @@ namespace Zalmerex
             this.txtSangFromKup2.Name = "txtSangFromKup2";
             this.txtSangFromKup2.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Decimals));
             this.txtSangFromKup2.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtSangFromKup2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtSangFromKup2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // labSangFromKup2
             // 
@@ -2232,7 +2232,7 @@ namespace Zalmerex
             this.labSangFromKup2.Name = "labSangFromKup2";
             this.labSangFromKup2.Tag = "";
             this.labSangFromKup2.TimeBlinker = 400;
-            this.labSangFromKup2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.labSangFromKup2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSangFromKup1
             // 
@@ -2263,7 +2263,7 @@ namespace Zalmerex
             this.txtSangFromKup1.Name = "txtSangFromKup1";
             this.txtSangFromKup1.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Decimals));
             this.txtSangFromKup1.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.txtSangFromKup1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtSangFromKup1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // labSangFromKup1
             // 
@@ -2280,7 +2280,7 @@ namespace Zalmerex
             this.labSangFromKup1.Name = "labSangFromKup1";
             this.labSangFromKup1.Tag = "";
             this.labSangFromKup1.TimeBlinker = 400;
-            this.labSangFromKup1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.labSangFromKup1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodingSang
             // 
@@ -2297,7 +2297,7 @@ namespace Zalmerex
             this.laCodingSang.Name = "laCodingSang";
             this.laCodingSang.Tag = "";
             this.laCodingSang.TimeBlinker = 400;
-            this.laCodingSang.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laCodingSang.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laGotr
             // 
@@ -2314,7 +2314,7 @@ namespace Zalmerex
             this.laGotr.Name = "laGotr";
             this.laGotr.Tag = "";
             this.laGotr.TimeBlinker = 400;
-            this.laGotr.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laGotr.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laType
             // 
@@ -2331,7 +2331,7 @@ namespace Zalmerex
             this.laType.Name = "laType";
             this.laType.Tag = "";
             this.laType.TimeBlinker = 400;
-            this.laType.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laType.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laDarag
             // 
@@ -2348,7 +2348,7 @@ namespace Zalmerex
             this.laDarag.Name = "laDarag";
             this.laDarag.Tag = "";
             this.laDarag.TimeBlinker = 400;
-            this.laDarag.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laDarag.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlcmbTypeCalc
             // 
@@ -2371,13 +2371,13 @@ namespace Zalmerex
             this.fennotro8Label3.ForeColor = System.Drawing.Color.Black;
             this.fennotro8Label3.Name = "fennotro8Label3";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // cmbTypeCalc
             // 
             resources.ApplyResources(this.cmbTypeCalc, "cmbTypeCalc");
             this.cmbTypeCalc.BackColor = System.Drawing.Color.AliceBlue;
-            this.cmbTypeCalc.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Always;
+            this.cmbTypeCalc.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cmbTypeCalc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbTypeCalc.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cmbTypeCalc.EneterForeColor = System.Drawing.Color.Black;
@@ -2396,7 +2396,7 @@ namespace Zalmerex
             this.cmbTypeCalc.LeaveBackColor = System.Drawing.Color.White;
             this.cmbTypeCalc.LeaveForeColor = System.Drawing.Color.Black;
             this.cmbTypeCalc.Name = "cmbTypeCalc";
-            this.cmbTypeCalc.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Default;
+            this.cmbTypeCalc.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // laTull
             // 
@@ -2413,7 +2413,7 @@ namespace Zalmerex
             this.laTull.Name = "laTull";
             this.laTull.Tag = "";
             this.laTull.TimeBlinker = 400;
-            this.laTull.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laTull.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laArzz
             // 
@@ -2430,7 +2430,7 @@ namespace Zalmerex
             this.laArzz.Name = "laArzz";
             this.laArzz.Tag = "";
             this.laArzz.TimeBlinker = 400;
-            this.laArzz.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laArzz.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlChegali
             // 
@@ -2455,7 +2455,7 @@ namespace Zalmerex
             this.laChegali.Name = "laChegali";
             this.laChegali.Tag = "";
             this.laChegali.TimeBlinker = 400;
-            this.laChegali.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laChegali.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ntxtChegali
             // 
@@ -2486,7 +2486,7 @@ namespace Zalmerex
             this.ntxtChegali.Name = "ntxtChegali";
             this.ntxtChegali.Numeric = ((Zalmerex.Utilities.tNumeric)(tNumeric.Decimals));
             this.ntxtChegali.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.ntxtChegali.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.ntxtChegali.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel2
             // 
@@ -2503,7 +2503,7 @@ namespace Zalmerex
             this.ucLabel2.Name = "ucLabel2";
             this.ucLabel2.Tag = "";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // paMojoudiType
             // 
@@ -2516,7 +2516,7 @@ namespace Zalmerex
             // 
             resources.ApplyResources(this.cmbMojoudiType, "cmbMojoudiType");
             this.cmbMojoudiType.BackColor = System.Drawing.Color.AliceBlue;
-            this.cmbMojoudiType.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Always;
+            this.cmbMojoudiType.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cmbMojoudiType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbMojoudiType.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cmbMojoudiType.EneterForeColor = System.Drawing.Color.Black;
@@ -2528,7 +2528,7 @@ namespace Zalmerex
             this.cmbMojoudiType.LeaveBackColor = System.Drawing.Color.White;
             this.cmbMojoudiType.LeaveForeColor = System.Drawing.Color.Black;
             this.cmbMojoudiType.Name = "cmbMojoudiType";
-            this.cmbMojoudiType.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Default;
+            this.cmbMojoudiType.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // ucLabel3
             // 
@@ -2545,7 +2545,7 @@ namespace Zalmerex
             this.ucLabel3.Name = "ucLabel3";
             this.ucLabel3.Tag = "";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ntxtTull
             // 
@@ -2573,7 +2573,7 @@ namespace Zalmerex
             this.ntxtTull.MaximumLength = 32765;
             this.ntxtTull.Name = "ntxtTull";
             this.ntxtTull.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.ntxtTull.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.ntxtTull.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ntxtGotr
             // 
@@ -2601,7 +2601,7 @@ namespace Zalmerex
             this.ntxtGotr.MaximumLength = 32765;
             this.ntxtGotr.Name = "ntxtGotr";
             this.ntxtGotr.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.ntxtGotr.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.ntxtGotr.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ntxtArzz
             // 
@@ -2630,7 +2630,7 @@ namespace Zalmerex
             this.ntxtArzz.MaximumLength = 32765;
             this.ntxtArzz.Name = "ntxtArzz";
             this.ntxtArzz.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.ntxtArzz.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.ntxtArzz.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ntxtDarag
             // 
@@ -2658,7 +2658,7 @@ namespace Zalmerex
             this.ntxtDarag.MaximumLength = 32765;
             this.ntxtDarag.Name = "ntxtDarag";
             this.ntxtDarag.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.ntxtDarag.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.ntxtDarag.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ntxtType
             // 
@@ -2686,7 +2686,7 @@ namespace Zalmerex
             this.ntxtType.MaximumLength = 32765;
             this.ntxtType.Name = "ntxtType";
             this.ntxtType.Type = ((Zalmerex.Utilities.tType)(tType.number));
-            this.ntxtType.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.ntxtType.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // labKala
             // 
@@ -2703,7 +2703,7 @@ namespace Zalmerex
             this.labKala.Name = "labKala";
             this.labKala.Tag = "";
             this.labKala.TimeBlinker = 400;
-            this.labKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Coloring;
+            this.labKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labGorouh
             // 
@@ -2720,7 +2720,7 @@ namespace Zalmerex
             this.labGorouh.Name = "labGorouh";
             this.labGorouh.Tag = "";
             this.labGorouh.TimeBlinker = 400;
-            this.labGorouh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Coloring;
+            this.labGorouh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laKala
             // 
@@ -2737,7 +2737,7 @@ namespace Zalmerex
             this.laKala.Name = "laKala";
             this.laKala.Tag = "";
             this.laKala.TimeBlinker = 400;
-            this.laKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laGorouh
             // 
@@ -2754,7 +2754,7 @@ namespace Zalmerex
             this.laGorouh.Name = "laGorouh";
             this.laGorouh.Tag = "";
             this.laGorouh.TimeBlinker = 400;
-            this.laGorouh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laGorouh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel3
             // 
@@ -2781,11 +2781,11 @@ namespace Zalmerex
             this.btnEslah.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Click;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Tag = "";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Default;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnRad
@@ -2805,11 +2805,11 @@ namespace Zalmerex
             this.btnRad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Click;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Tag = "";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Default;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // btnGhabol
@@ -2829,11 +2829,11 @@ namespace Zalmerex
             this.btnGhabol.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnGhabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnGhabol.Name = "btnGhabol";
-            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Click;
+            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnGhabol.Tag = "";
             this.btnGhabol.TimeBlinker = 400;
             this.btnGhabol.UseVisualStyleBackColor = true;
-            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Default;
+            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnGhabol.Click += new System.EventHandler(this.btnGhabol_Click);
             // 
             // frmDetailKala

@@ -83,7 +83,7 @@ namespace Zalmerex
             // 
             this.cbAllParameter2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbAllParameter2.BackColor = System.Drawing.Color.LightGray;
-            this.cbAllParameter2.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbAllParameter2.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbAllParameter2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAllParameter2.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbAllParameter2.EneterForeColor = System.Drawing.Color.Black;
@@ -97,7 +97,7 @@ namespace Zalmerex
             this.cbAllParameter2.Size = new System.Drawing.Size(241, 34);
             this.cbAllParameter2.TabIndex = 3;
             this.cbAllParameter2.Tag = "1";
-            this.cbAllParameter2.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbAllParameter2.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbAllParameter2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbAllParameter00_KeyDown);
             // 
             // tableLayoutPanel1
@@ -159,7 +159,7 @@ namespace Zalmerex
             // 
             this.cbSign10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbSign10.BackColor = System.Drawing.Color.LightGray;
-            this.cbSign10.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbSign10.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbSign10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSign10.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbSign10.EneterForeColor = System.Drawing.Color.Black;
@@ -180,14 +180,14 @@ namespace Zalmerex
             this.cbSign10.Size = new System.Drawing.Size(49, 34);
             this.cbSign10.TabIndex = 28;
             this.cbSign10.Tag = "9";
-            this.cbSign10.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbSign10.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbSign10.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbSign00_KeyDown);
             // 
             // cbSign9
             // 
             this.cbSign9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbSign9.BackColor = System.Drawing.Color.LightGray;
-            this.cbSign9.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbSign9.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbSign9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSign9.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbSign9.EneterForeColor = System.Drawing.Color.Black;
@@ -208,14 +208,14 @@ namespace Zalmerex
             this.cbSign9.Size = new System.Drawing.Size(49, 34);
             this.cbSign9.TabIndex = 25;
             this.cbSign9.Tag = "8";
-            this.cbSign9.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbSign9.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbSign9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbSign00_KeyDown);
             // 
             // cbSign8
             // 
             this.cbSign8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbSign8.BackColor = System.Drawing.Color.LightGray;
-            this.cbSign8.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbSign8.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbSign8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSign8.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbSign8.EneterForeColor = System.Drawing.Color.Black;
@@ -236,14 +236,14 @@ namespace Zalmerex
             this.cbSign8.Size = new System.Drawing.Size(49, 34);
             this.cbSign8.TabIndex = 22;
             this.cbSign8.Tag = "7";
-            this.cbSign8.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbSign8.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbSign8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbSign00_KeyDown);
             // 
             // cbSign7
             // 
             this.cbSign7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbSign7.BackColor = System.Drawing.Color.LightGray;
-            this.cbSign7.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbSign7.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbSign7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSign7.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbSign7.EneterForeColor = System.Drawing.Color.Black;
@@ -264,14 +264,14 @@ namespace Zalmerex
             this.cbSign7.Size = new System.Drawing.Size(49, 34);
             this.cbSign7.TabIndex = 19;
             this.cbSign7.Tag = "6";
-            this.cbSign7.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbSign7.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbSign7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbSign00_KeyDown);
             // 
             // cbSign6
             // 
             this.cbSign6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbSign6.BackColor = System.Drawing.Color.LightGray;
-            this.cbSign6.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbSign6.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbSign6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSign6.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbSign6.EneterForeColor = System.Drawing.Color.Black;
@@ -292,14 +292,14 @@ namespace Zalmerex
             this.cbSign6.Size = new System.Drawing.Size(49, 34);
             this.cbSign6.TabIndex = 16;
             this.cbSign6.Tag = "5";
-            this.cbSign6.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbSign6.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbSign6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbSign00_KeyDown);
             // 
             // cbSign5
             // 
             this.cbSign5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbSign5.BackColor = System.Drawing.Color.LightGray;
-            this.cbSign5.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbSign5.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbSign5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSign5.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbSign5.EneterForeColor = System.Drawing.Color.Black;
@@ -320,14 +320,14 @@ namespace Zalmerex
             this.cbSign5.Size = new System.Drawing.Size(49, 34);
             this.cbSign5.TabIndex = 13;
             this.cbSign5.Tag = "4";
-            this.cbSign5.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbSign5.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbSign5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbSign00_KeyDown);
             // 
             // cbSign4
             // 
             this.cbSign4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbSign4.BackColor = System.Drawing.Color.LightGray;
-            this.cbSign4.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbSign4.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbSign4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSign4.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbSign4.EneterForeColor = System.Drawing.Color.Black;
@@ -348,14 +348,14 @@ namespace Zalmerex
             this.cbSign4.Size = new System.Drawing.Size(49, 34);
             this.cbSign4.TabIndex = 10;
             this.cbSign4.Tag = "3";
-            this.cbSign4.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbSign4.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbSign4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbSign00_KeyDown);
             // 
             // cbSign3
             // 
             this.cbSign3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbSign3.BackColor = System.Drawing.Color.LightGray;
-            this.cbSign3.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbSign3.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbSign3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSign3.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbSign3.EneterForeColor = System.Drawing.Color.Black;
@@ -376,14 +376,14 @@ namespace Zalmerex
             this.cbSign3.Size = new System.Drawing.Size(49, 34);
             this.cbSign3.TabIndex = 7;
             this.cbSign3.Tag = "2";
-            this.cbSign3.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbSign3.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbSign3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbSign00_KeyDown);
             // 
             // cbSign2
             // 
             this.cbSign2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbSign2.BackColor = System.Drawing.Color.LightGray;
-            this.cbSign2.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbSign2.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbSign2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSign2.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbSign2.EneterForeColor = System.Drawing.Color.Black;
@@ -404,14 +404,14 @@ namespace Zalmerex
             this.cbSign2.Size = new System.Drawing.Size(49, 34);
             this.cbSign2.TabIndex = 4;
             this.cbSign2.Tag = "1";
-            this.cbSign2.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbSign2.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbSign2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbSign00_KeyDown);
             // 
             // cbSign1
             // 
             this.cbSign1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbSign1.BackColor = System.Drawing.Color.LightGray;
-            this.cbSign1.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbSign1.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbSign1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSign1.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbSign1.EneterForeColor = System.Drawing.Color.Black;
@@ -432,14 +432,14 @@ namespace Zalmerex
             this.cbSign1.Size = new System.Drawing.Size(49, 34);
             this.cbSign1.TabIndex = 1;
             this.cbSign1.Tag = "0";
-            this.cbSign1.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbSign1.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbSign1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbSign00_KeyDown);
             // 
             // cbAllParameter1
             // 
             this.cbAllParameter1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbAllParameter1.BackColor = System.Drawing.Color.LightGray;
-            this.cbAllParameter1.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbAllParameter1.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbAllParameter1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAllParameter1.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbAllParameter1.EneterForeColor = System.Drawing.Color.Black;
@@ -453,14 +453,14 @@ namespace Zalmerex
             this.cbAllParameter1.Size = new System.Drawing.Size(241, 34);
             this.cbAllParameter1.TabIndex = 0;
             this.cbAllParameter1.Tag = "0";
-            this.cbAllParameter1.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbAllParameter1.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbAllParameter1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbAllParameter00_KeyDown);
             // 
             // cbAllParameter3
             // 
             this.cbAllParameter3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbAllParameter3.BackColor = System.Drawing.Color.LightGray;
-            this.cbAllParameter3.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbAllParameter3.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbAllParameter3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAllParameter3.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbAllParameter3.EneterForeColor = System.Drawing.Color.Black;
@@ -474,14 +474,14 @@ namespace Zalmerex
             this.cbAllParameter3.Size = new System.Drawing.Size(241, 34);
             this.cbAllParameter3.TabIndex = 6;
             this.cbAllParameter3.Tag = "2";
-            this.cbAllParameter3.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbAllParameter3.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbAllParameter3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbAllParameter00_KeyDown);
             // 
             // cbAllParameter4
             // 
             this.cbAllParameter4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbAllParameter4.BackColor = System.Drawing.Color.LightGray;
-            this.cbAllParameter4.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbAllParameter4.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbAllParameter4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAllParameter4.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbAllParameter4.EneterForeColor = System.Drawing.Color.Black;
@@ -495,14 +495,14 @@ namespace Zalmerex
             this.cbAllParameter4.Size = new System.Drawing.Size(241, 34);
             this.cbAllParameter4.TabIndex = 9;
             this.cbAllParameter4.Tag = "3";
-            this.cbAllParameter4.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbAllParameter4.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbAllParameter4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbAllParameter00_KeyDown);
             // 
             // cbAllParameter5
             // 
             this.cbAllParameter5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbAllParameter5.BackColor = System.Drawing.Color.LightGray;
-            this.cbAllParameter5.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbAllParameter5.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbAllParameter5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAllParameter5.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbAllParameter5.EneterForeColor = System.Drawing.Color.Black;
@@ -516,14 +516,14 @@ namespace Zalmerex
             this.cbAllParameter5.Size = new System.Drawing.Size(241, 34);
             this.cbAllParameter5.TabIndex = 12;
             this.cbAllParameter5.Tag = "4";
-            this.cbAllParameter5.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbAllParameter5.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbAllParameter5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbAllParameter00_KeyDown);
             // 
             // cbAllParameter6
             // 
             this.cbAllParameter6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbAllParameter6.BackColor = System.Drawing.Color.LightGray;
-            this.cbAllParameter6.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbAllParameter6.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbAllParameter6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAllParameter6.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbAllParameter6.EneterForeColor = System.Drawing.Color.Black;
@@ -537,14 +537,14 @@ namespace Zalmerex
             this.cbAllParameter6.Size = new System.Drawing.Size(241, 34);
             this.cbAllParameter6.TabIndex = 15;
             this.cbAllParameter6.Tag = "5";
-            this.cbAllParameter6.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbAllParameter6.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbAllParameter6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbAllParameter00_KeyDown);
             // 
             // cbAllParameter7
             // 
             this.cbAllParameter7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbAllParameter7.BackColor = System.Drawing.Color.LightGray;
-            this.cbAllParameter7.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbAllParameter7.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbAllParameter7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAllParameter7.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbAllParameter7.EneterForeColor = System.Drawing.Color.Black;
@@ -558,14 +558,14 @@ namespace Zalmerex
             this.cbAllParameter7.Size = new System.Drawing.Size(241, 34);
             this.cbAllParameter7.TabIndex = 18;
             this.cbAllParameter7.Tag = "6";
-            this.cbAllParameter7.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbAllParameter7.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbAllParameter7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbAllParameter00_KeyDown);
             // 
             // cbAllParameter8
             // 
             this.cbAllParameter8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbAllParameter8.BackColor = System.Drawing.Color.LightGray;
-            this.cbAllParameter8.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbAllParameter8.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbAllParameter8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAllParameter8.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbAllParameter8.EneterForeColor = System.Drawing.Color.Black;
@@ -579,14 +579,14 @@ namespace Zalmerex
             this.cbAllParameter8.Size = new System.Drawing.Size(241, 34);
             this.cbAllParameter8.TabIndex = 21;
             this.cbAllParameter8.Tag = "7";
-            this.cbAllParameter8.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbAllParameter8.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbAllParameter8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbAllParameter00_KeyDown);
             // 
             // cbAllParameter9
             // 
             this.cbAllParameter9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbAllParameter9.BackColor = System.Drawing.Color.LightGray;
-            this.cbAllParameter9.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbAllParameter9.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbAllParameter9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAllParameter9.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbAllParameter9.EneterForeColor = System.Drawing.Color.Black;
@@ -600,14 +600,14 @@ namespace Zalmerex
             this.cbAllParameter9.Size = new System.Drawing.Size(241, 34);
             this.cbAllParameter9.TabIndex = 24;
             this.cbAllParameter9.Tag = "8";
-            this.cbAllParameter9.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbAllParameter9.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbAllParameter9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbAllParameter00_KeyDown);
             // 
             // cbAllParameter10
             // 
             this.cbAllParameter10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cbAllParameter10.BackColor = System.Drawing.Color.LightGray;
-            this.cbAllParameter10.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbAllParameter10.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbAllParameter10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAllParameter10.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbAllParameter10.EneterForeColor = System.Drawing.Color.Black;
@@ -621,7 +621,7 @@ namespace Zalmerex
             this.cbAllParameter10.Size = new System.Drawing.Size(241, 34);
             this.cbAllParameter10.TabIndex = 27;
             this.cbAllParameter10.Tag = "9";
-            this.cbAllParameter10.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbAllParameter10.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbAllParameter10.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbAllParameter00_KeyDown);
             // 
             // txtValue1
@@ -652,7 +652,7 @@ namespace Zalmerex
             this.txtValue1.Size = new System.Drawing.Size(242, 34);
             this.txtValue1.TabIndex = 2;
             this.txtValue1.Tag = "0";
-            this.txtValue1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Justlikestyle2;
+            this.txtValue1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtValue1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ckValue00_KeyDown);
             // 
             // txtValue2
@@ -683,7 +683,7 @@ namespace Zalmerex
             this.txtValue2.Size = new System.Drawing.Size(242, 34);
             this.txtValue2.TabIndex = 5;
             this.txtValue2.Tag = "1";
-            this.txtValue2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Justlikestyle2;
+            this.txtValue2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtValue2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ckValue00_KeyDown);
             // 
             // txtValue3
@@ -714,7 +714,7 @@ namespace Zalmerex
             this.txtValue3.Size = new System.Drawing.Size(242, 34);
             this.txtValue3.TabIndex = 8;
             this.txtValue3.Tag = "2";
-            this.txtValue3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Justlikestyle2;
+            this.txtValue3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtValue3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ckValue00_KeyDown);
             // 
             // txtValue4
@@ -745,7 +745,7 @@ namespace Zalmerex
             this.txtValue4.Size = new System.Drawing.Size(242, 34);
             this.txtValue4.TabIndex = 11;
             this.txtValue4.Tag = "3";
-            this.txtValue4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Justlikestyle2;
+            this.txtValue4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtValue4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ckValue00_KeyDown);
             // 
             // txtValue5
@@ -776,7 +776,7 @@ namespace Zalmerex
             this.txtValue5.Size = new System.Drawing.Size(242, 34);
             this.txtValue5.TabIndex = 14;
             this.txtValue5.Tag = "4";
-            this.txtValue5.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Justlikestyle2;
+            this.txtValue5.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtValue5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ckValue00_KeyDown);
             // 
             // txtValue6
@@ -807,7 +807,7 @@ namespace Zalmerex
             this.txtValue6.Size = new System.Drawing.Size(242, 34);
             this.txtValue6.TabIndex = 17;
             this.txtValue6.Tag = "5";
-            this.txtValue6.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Justlikestyle2;
+            this.txtValue6.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtValue6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ckValue00_KeyDown);
             // 
             // txtValue7
@@ -838,7 +838,7 @@ namespace Zalmerex
             this.txtValue7.Size = new System.Drawing.Size(242, 34);
             this.txtValue7.TabIndex = 20;
             this.txtValue7.Tag = "6";
-            this.txtValue7.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Justlikestyle2;
+            this.txtValue7.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtValue7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ckValue00_KeyDown);
             // 
             // txtValue8
@@ -869,7 +869,7 @@ namespace Zalmerex
             this.txtValue8.Size = new System.Drawing.Size(242, 34);
             this.txtValue8.TabIndex = 23;
             this.txtValue8.Tag = "7";
-            this.txtValue8.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Justlikestyle2;
+            this.txtValue8.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtValue8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ckValue00_KeyDown);
             // 
             // txtValue9
@@ -900,7 +900,7 @@ namespace Zalmerex
             this.txtValue9.Size = new System.Drawing.Size(242, 34);
             this.txtValue9.TabIndex = 26;
             this.txtValue9.Tag = "8";
-            this.txtValue9.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Justlikestyle2;
+            this.txtValue9.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtValue9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ckValue00_KeyDown);
             // 
             // txtValue10
@@ -931,7 +931,7 @@ namespace Zalmerex
             this.txtValue10.Size = new System.Drawing.Size(242, 34);
             this.txtValue10.TabIndex = 29;
             this.txtValue10.Tag = "9";
-            this.txtValue10.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Justlikestyle2;
+            this.txtValue10.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtValue10.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ckValue00_KeyDown);
             // 
             // laAllParameter
@@ -950,7 +950,7 @@ namespace Zalmerex
             this.laAllParameter.TabIndex = 1;
             this.laAllParameter.Text = "پارامتر";
             this.laAllParameter.TimeBlinker = 400;
-            this.laAllParameter.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Justlikestyle3;
+            this.laAllParameter.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSign
             // 
@@ -968,7 +968,7 @@ namespace Zalmerex
             this.laSign.TabIndex = 2;
             this.laSign.Text = "علامت";
             this.laSign.TimeBlinker = 400;
-            this.laSign.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Justlikestyle3;
+            this.laSign.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laNameHesabdari
             // 
@@ -986,7 +986,7 @@ namespace Zalmerex
             this.laNameHesabdari.TabIndex = 3;
             this.laNameHesabdari.Text = "مقدار";
             this.laNameHesabdari.TimeBlinker = 400;
-            this.laNameHesabdari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Justlikestyle3;
+            this.laNameHesabdari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnEslah
             // 
@@ -1006,14 +1006,14 @@ namespace Zalmerex
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Location = new System.Drawing.Point(241, 613);
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ByEnterKey;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Size = new System.Drawing.Size(96, 35);
             this.btnEslah.TabIndex = 3;
             this.btnEslah.Tag = "";
             this.btnEslah.Text = "اصلاح";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Justlikestyle2;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnGhabol
@@ -1034,14 +1034,14 @@ namespace Zalmerex
             this.btnGhabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnGhabol.Location = new System.Drawing.Point(361, 613);
             this.btnGhabol.Name = "btnGhabol";
-            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ByEnterKey;
+            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnGhabol.Size = new System.Drawing.Size(96, 35);
             this.btnGhabol.TabIndex = 4;
             this.btnGhabol.Tag = "";
             this.btnGhabol.Text = "قبول";
             this.btnGhabol.TimeBlinker = 400;
             this.btnGhabol.UseVisualStyleBackColor = true;
-            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Justlikestyle2;
+            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnGhabol.Click += new System.EventHandler(this.btnGhabol_Click);
             // 
             // btnRad
@@ -1062,14 +1062,14 @@ namespace Zalmerex
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Location = new System.Drawing.Point(121, 613);
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ByEnterKey;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Size = new System.Drawing.Size(96, 35);
             this.btnRad.TabIndex = 2;
             this.btnRad.Tag = "";
             this.btnRad.Text = "رد";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Justlikestyle2;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // groupBox3
@@ -1115,7 +1115,7 @@ namespace Zalmerex
             this.label2.TabIndex = 3;
             this.label2.Text = "برابر شود با";
             this.label2.TimeBlinker = 400;
-            this.label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Justlikestyle3;
+            this.label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeKar
             // 
@@ -1134,13 +1134,13 @@ namespace Zalmerex
             this.laCodeKar.TabIndex = 2;
             this.laCodeKar.Text = "مقدار پارمتر";
             this.laCodeKar.TimeBlinker = 400;
-            this.laCodeKar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Justlikestyle3;
+            this.laCodeKar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // cbAllParameter
             // 
             this.cbAllParameter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cbAllParameter.BackColor = System.Drawing.Color.LightGray;
-            this.cbAllParameter.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.DoritNadarad;
+            this.cbAllParameter.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbAllParameter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAllParameter.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbAllParameter.EneterForeColor = System.Drawing.Color.Black;
@@ -1154,7 +1154,7 @@ namespace Zalmerex
             this.cbAllParameter.Size = new System.Drawing.Size(158, 34);
             this.cbAllParameter.TabIndex = 0;
             this.cbAllParameter.Tag = "0";
-            this.cbAllParameter.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Justlikestyle3;
+            this.cbAllParameter.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbAllParameter.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbAllParameter_KeyDown);
             // 
             // groupBox1
@@ -1192,7 +1192,7 @@ namespace Zalmerex
             this.labMonth.Text = "23 دی ماه سال 1386";
             this.labMonth.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labMonth.TimeBlinker = 400;
-            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Justlikestyle3;
+            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la_Title
             // 
@@ -1213,7 +1213,7 @@ namespace Zalmerex
             this.la_Title.Text = "تغيير مقدار گروهی پارامترها";
             this.la_Title.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la_Title.TimeBlinker = 400;
-            this.la_Title.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Justlikestyle3;
+            this.la_Title.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmEditAllValue
             // 

@@ -94,7 +94,7 @@ namespace Zalmerex
             this.gp2.TabStop = false;
             this.gp2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gp2.TextHeader = "اصلاح / حذف گروه ";
-            this.gp2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.green;
+            this.gp2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // labOnvanCode
             // 
@@ -115,7 +115,7 @@ namespace Zalmerex
             this.labOnvanCode.TabIndex = 25;
             this.labOnvanCode.Text = ".....";
             this.labOnvanCode.TimeBlinker = 400;
-            this.labOnvanCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Naqsh;
+            this.labOnvanCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtOldCode
             // 
@@ -147,7 +147,7 @@ namespace Zalmerex
             this.txtOldCode.Size = new System.Drawing.Size(58, 34);
             this.txtOldCode.TabIndex = 0;
             this.txtOldCode.Text = "0";
-            this.txtOldCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FarsiTelType;
+            this.txtOldCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtOldCode.Leave += new System.EventHandler(this.txtOldCode_Leave);
             // 
             // fennotro8Label1
@@ -170,7 +170,7 @@ namespace Zalmerex
             this.fennotro8Label1.TabIndex = 24;
             this.fennotro8Label1.Text = "کد گروه :";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FilledText;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8GroupPanel1
             // 
@@ -214,7 +214,7 @@ namespace Zalmerex
             this.fennotro8GroupPanel1.TabStop = false;
             this.fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8GroupPanel1.TextHeader = "";
-            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.green;
+            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // txtName
             // 
@@ -245,7 +245,7 @@ namespace Zalmerex
             this.txtName.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtName.Size = new System.Drawing.Size(206, 34);
             this.txtName.TabIndex = 1;
-            this.txtName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FarsiTelType;
+            this.txtName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // labelX2
             // 
@@ -268,7 +268,7 @@ namespace Zalmerex
             this.labelX2.TabIndex = 22;
             this.labelX2.Text = "عنوان گروه :";
             this.labelX2.TimeBlinker = 400;
-            this.labelX2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FilledText;
+            this.labelX2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCode
             // 
@@ -301,7 +301,7 @@ namespace Zalmerex
             this.txtCode.Size = new System.Drawing.Size(58, 34);
             this.txtCode.TabIndex = 0;
             this.txtCode.Text = "0";
-            this.txtCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FarsiTelType;
+            this.txtCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // labelX1
             // 
@@ -323,7 +323,7 @@ namespace Zalmerex
             this.labelX1.TabIndex = 20;
             this.labelX1.Text = "کد گروه :";
             this.labelX1.TimeBlinker = 400;
-            this.labelX1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FilledText;
+            this.labelX1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnExit
             // 
@@ -344,13 +344,13 @@ namespace Zalmerex
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Location = new System.Drawing.Point(1, 9);
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Transparent;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnExit.Size = new System.Drawing.Size(94, 34);
             this.btnExit.TabIndex = 1;
             this.btnExit.Text = "انصراف";
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FilledText;
+            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // BtnEdit
@@ -372,13 +372,13 @@ namespace Zalmerex
             this.BtnEdit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnEdit.Location = new System.Drawing.Point(255, 9);
             this.BtnEdit.Name = "BtnEdit";
-            this.BtnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Transparent;
+            this.BtnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnEdit.Size = new System.Drawing.Size(94, 34);
             this.BtnEdit.TabIndex = 3;
             this.BtnEdit.Text = "ثبت تغییرات";
             this.BtnEdit.TimeBlinker = 400;
             this.BtnEdit.UseVisualStyleBackColor = true;
-            this.BtnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FilledText;
+            this.BtnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // fennotro8Button1
@@ -400,13 +400,13 @@ namespace Zalmerex
             this.fennotro8Button1.LeaveBottomBackColor = System.Drawing.Color.White;
             this.fennotro8Button1.Location = new System.Drawing.Point(381, 9);
             this.fennotro8Button1.Name = "fennotro8Button1";
-            this.fennotro8Button1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Transparent;
+            this.fennotro8Button1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.fennotro8Button1.Size = new System.Drawing.Size(94, 34);
             this.fennotro8Button1.TabIndex = 2;
             this.fennotro8Button1.Text = "حذف";
             this.fennotro8Button1.TimeBlinker = 400;
             this.fennotro8Button1.UseVisualStyleBackColor = true;
-            this.fennotro8Button1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FilledText;
+            this.fennotro8Button1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.fennotro8Button1.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // fennotro8Button2
@@ -428,13 +428,13 @@ namespace Zalmerex
             this.fennotro8Button2.LeaveBottomBackColor = System.Drawing.Color.White;
             this.fennotro8Button2.Location = new System.Drawing.Point(131, 9);
             this.fennotro8Button2.Name = "fennotro8Button2";
-            this.fennotro8Button2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Transparent;
+            this.fennotro8Button2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.fennotro8Button2.Size = new System.Drawing.Size(94, 34);
             this.fennotro8Button2.TabIndex = 0;
             this.fennotro8Button2.Text = "اصلاح";
             this.fennotro8Button2.TimeBlinker = 400;
             this.fennotro8Button2.UseVisualStyleBackColor = true;
-            this.fennotro8Button2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FilledText;
+            this.fennotro8Button2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             // 
             // panel1
             // 

@@ -119,7 +119,7 @@ namespace Zalmerex
             this.lblSearch.Tag = "";
             this.lblSearch.Text = "لطفا تعداد کاراکترهاي , را اصلاح نمائيد";
             this.lblSearch.TimeBlinker = 400;
-            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtText
             // 
@@ -171,7 +171,7 @@ namespace Zalmerex
             this.btnOk.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnOk.Location = new System.Drawing.Point(274, 404);
             this.btnOk.Name = "btnOk";
-            this.btnOk.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SelectNextControl;
+            this.btnOk.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnOk.Size = new System.Drawing.Size(100, 33);
             this.btnOk.TabIndex = 2;
             this.btnOk.Text = "ثبت";
@@ -199,7 +199,7 @@ namespace Zalmerex
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(159, 404);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SelectNextControl;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Size = new System.Drawing.Size(100, 33);
             this.btnCancel.TabIndex = 3;
             this.btnCancel.Text = "انصراف";
@@ -227,7 +227,7 @@ namespace Zalmerex
             this.btnShowChange.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnShowChange.Location = new System.Drawing.Point(390, 404);
             this.btnShowChange.Name = "btnShowChange";
-            this.btnShowChange.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SelectNextControl;
+            this.btnShowChange.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnShowChange.Size = new System.Drawing.Size(100, 33);
             this.btnShowChange.TabIndex = 1;
             this.btnShowChange.Text = "مشاهده تغييرات";

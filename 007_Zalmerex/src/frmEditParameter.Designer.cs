@@ -92,7 +92,7 @@ namespace Zalmerex {
             this.gpTitle.TabIndex = 0;
             this.gpTitle.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gpTitle.TextHeader = "اصلاح پارامتر";
-            this.gpTitle.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.System;
+            this.gpTitle.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tableLayoutPanel4
             // 
@@ -133,7 +133,7 @@ namespace Zalmerex {
             this.labMonth.Text = "23 دی ماه سال 1386";
             this.labMonth.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labMonth.TimeBlinker = 400;
-            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.System;
+            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // gbPublicType
             // 
@@ -157,7 +157,7 @@ namespace Zalmerex {
             this.gbPublicType.TabIndex = 2;
             this.gbPublicType.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gbPublicType.TextHeader = "نوع:";
-            this.gbPublicType.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.System;
+            this.gbPublicType.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tblLytTypeContainer
             // 
@@ -207,7 +207,7 @@ namespace Zalmerex {
             this.rbDayStatus.Text = "نوع روز";
             this.rbDayStatus.UseVisualStyleBackColor = false;
             this.rbDayStatus.Visible = false;
-            this.rbDayStatus.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.System;
+            this.rbDayStatus.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbDayStatus.Enter += new System.EventHandler(this.cEnter);
             this.rbDayStatus.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbDayStatus.Leave += new System.EventHandler(this.cLeave);
@@ -233,7 +233,7 @@ namespace Zalmerex {
             this.rbNumeric.Tag = "0";
             this.rbNumeric.Text = "عددی ...";
             this.rbNumeric.UseVisualStyleBackColor = false;
-            this.rbNumeric.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.System;
+            this.rbNumeric.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbNumeric.Enter += new System.EventHandler(this.cEnter);
             this.rbNumeric.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbNumeric.Leave += new System.EventHandler(this.cLeave);
@@ -257,7 +257,7 @@ namespace Zalmerex {
             this.rbUserDefineType.Tag = "5";
             this.rbUserDefineType.Text = "آيتم های اختياری ...";
             this.rbUserDefineType.UseVisualStyleBackColor = false;
-            this.rbUserDefineType.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.System;
+            this.rbUserDefineType.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbUserDefineType.Enter += new System.EventHandler(this.cEnter);
             this.rbUserDefineType.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbUserDefineType.Leave += new System.EventHandler(this.cLeave);
@@ -281,7 +281,7 @@ namespace Zalmerex {
             this.rbString.Tag = "1";
             this.rbString.Text = "رشته ای ...";
             this.rbString.UseVisualStyleBackColor = false;
-            this.rbString.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.System;
+            this.rbString.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbString.Enter += new System.EventHandler(this.cEnter);
             this.rbString.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbString.Leave += new System.EventHandler(this.cLeave);
@@ -305,7 +305,7 @@ namespace Zalmerex {
             this.rbMoney.Tag = "2";
             this.rbMoney.Text = "ريالی";
             this.rbMoney.UseVisualStyleBackColor = false;
-            this.rbMoney.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.System;
+            this.rbMoney.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbMoney.Enter += new System.EventHandler(this.cEnter);
             this.rbMoney.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbMoney.Leave += new System.EventHandler(this.cLeave);
@@ -329,7 +329,7 @@ namespace Zalmerex {
             this.rbTimer.Tag = "4";
             this.rbTimer.Text = "ساعتی";
             this.rbTimer.UseVisualStyleBackColor = false;
-            this.rbTimer.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.System;
+            this.rbTimer.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbTimer.Enter += new System.EventHandler(this.cEnter);
             this.rbTimer.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbTimer.Leave += new System.EventHandler(this.cLeave);
@@ -353,7 +353,7 @@ namespace Zalmerex {
             this.rbDate.Tag = "3";
             this.rbDate.Text = "تاريخی";
             this.rbDate.UseVisualStyleBackColor = false;
-            this.rbDate.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.System;
+            this.rbDate.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbDate.Enter += new System.EventHandler(this.cEnter);
             this.rbDate.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbDate.Leave += new System.EventHandler(this.cLeave);
@@ -397,12 +397,12 @@ namespace Zalmerex {
             this.laLen.Text = "به طول:";
             this.laLen.TimeBlinker = 400;
             this.laLen.Visible = false;
-            this.laLen.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.System;
+            this.laLen.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // cb_UserDefineType
             // 
             this.cb_UserDefineType.BackColor = System.Drawing.Color.LightGray;
-            this.cb_UserDefineType.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Empty;
+            this.cb_UserDefineType.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cb_UserDefineType.Dock = System.Windows.Forms.DockStyle.Top;
             this.cb_UserDefineType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_UserDefineType.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
@@ -417,7 +417,7 @@ namespace Zalmerex {
             this.cb_UserDefineType.Size = new System.Drawing.Size(374, 34);
             this.cb_UserDefineType.TabIndex = 2;
             this.cb_UserDefineType.Visible = false;
-            this.cb_UserDefineType.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.System;
+            this.cb_UserDefineType.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cb_UserDefineType.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cb_UserDefineType_KeyDown);
             // 
             // txtLen
@@ -449,7 +449,7 @@ namespace Zalmerex {
             this.txtLen.TabIndex = 1;
             this.txtLen.Type = Zalmerex.Utilities.tType.Int;
             this.txtLen.Visible = false;
-            this.txtLen.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.System;
+            this.txtLen.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtLen.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtLen_KeyDown);
             // 
             // rbWeekDays
@@ -472,7 +472,7 @@ namespace Zalmerex {
             this.rbWeekDays.Text = "ایام هفته";
             this.rbWeekDays.UseVisualStyleBackColor = false;
             this.rbWeekDays.Visible = false;
-            this.rbWeekDays.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.System;
+            this.rbWeekDays.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbWeekDays.Enter += new System.EventHandler(this.cEnter);
             this.rbWeekDays.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbWeekDays.Leave += new System.EventHandler(this.cLeave);
@@ -498,7 +498,7 @@ namespace Zalmerex {
             this.gbCodeAndName.TabIndex = 1;
             this.gbCodeAndName.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gbCodeAndName.TextHeader = "کد و نام پارامتر";
-            this.gbCodeAndName.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.System;
+            this.gbCodeAndName.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tableLayoutPanel3
             // 
@@ -538,7 +538,7 @@ namespace Zalmerex {
             this.labCode.Text = "...";
             this.labCode.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labCode.TimeBlinker = 400;
-            this.labCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ShadowMode;
+            this.labCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCode
             // 
@@ -560,7 +560,7 @@ namespace Zalmerex {
             this.laCode.Text = "کد:";
             this.laCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laCode.TimeBlinker = 400;
-            this.laCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.System;
+            this.laCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laParaName
             // 
@@ -583,7 +583,7 @@ namespace Zalmerex {
             this.laParaName.Text = "نام پارامتر:";
             this.laParaName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laParaName.TimeBlinker = 400;
-            this.laParaName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.System;
+            this.laParaName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtParaName
             // 
@@ -612,7 +612,7 @@ namespace Zalmerex {
             this.txtParaName.Name = "txtParaName";
             this.txtParaName.Size = new System.Drawing.Size(465, 34);
             this.txtParaName.TabIndex = 2;
-            this.txtParaName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.System;
+            this.txtParaName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtParaName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtParaName_KeyDown);
             this.txtParaName.Leave += new System.EventHandler(this.txtParaName_Leave);
             // 
@@ -638,7 +638,7 @@ namespace Zalmerex {
             this.labUseIn.Text = "افزودن پرسنل جديد  /  اصلاح مشخصات پرسنل";
             this.labUseIn.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.labUseIn.TimeBlinker = 400;
-            this.labUseIn.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ShadowMode;
+            this.labUseIn.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label1
             // 
@@ -663,7 +663,7 @@ namespace Zalmerex {
             this.label1.Text = "استفاده این پارامتر در فرم های:";
             this.label1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ShadowBoxes;
+            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnEslah
             // 
@@ -683,14 +683,14 @@ namespace Zalmerex {
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Location = new System.Drawing.Point(105, 3);
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTab;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Size = new System.Drawing.Size(96, 35);
             this.btnEslah.TabIndex = 1;
             this.btnEslah.Tag = "";
             this.btnEslah.Text = "اصلاح";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.System;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnGhabol
@@ -711,14 +711,14 @@ namespace Zalmerex {
             this.btnGhabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnGhabol.Location = new System.Drawing.Point(207, 3);
             this.btnGhabol.Name = "btnGhabol";
-            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTab;
+            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnGhabol.Size = new System.Drawing.Size(96, 35);
             this.btnGhabol.TabIndex = 0;
             this.btnGhabol.Tag = "";
             this.btnGhabol.Text = "قبول";
             this.btnGhabol.TimeBlinker = 400;
             this.btnGhabol.UseVisualStyleBackColor = true;
-            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.System;
+            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnGhabol.Click += new System.EventHandler(this.btnGhabol_Click);
             // 
             // btnRad
@@ -739,14 +739,14 @@ namespace Zalmerex {
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Location = new System.Drawing.Point(3, 3);
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTab;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Size = new System.Drawing.Size(96, 35);
             this.btnRad.TabIndex = 2;
             this.btnRad.Tag = "";
             this.btnRad.Text = "رد";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.System;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // tableLayoutPanel1
@@ -850,7 +850,7 @@ namespace Zalmerex {
             this.laGroup.Text = "گروه حقوق:";
             this.laGroup.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laGroup.TimeBlinker = 400;
-            this.laGroup.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.System;
+            this.laGroup.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmEditParameter
             // 

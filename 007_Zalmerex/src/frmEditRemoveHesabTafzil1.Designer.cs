@@ -140,7 +140,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.groupBox1.Panel2.Controls.Add(this.panel3);
             this.groupBox1.TabStop = false;
             this.groupBox1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.groupBox1.ZStyle = UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.groupBox1.ZStyle = UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel3
             // 
@@ -216,7 +216,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.AGroupPnlPaymentDueDays.Panel2.Controls.Add(this.ucLabel6);
             this.AGroupPnlPaymentDueDays.TabStop = false;
             this.AGroupPnlPaymentDueDays.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.AGroupPnlPaymentDueDays.ZStyle = UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.AGroupPnlPaymentDueDays.ZStyle = UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // TxtBoxPaymentDueDays
             // 
@@ -244,7 +244,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.TxtBoxPaymentDueDays.MaximumLength = 32765;
             this.TxtBoxPaymentDueDays.Name = "TxtBoxPaymentDueDays";
             this.TxtBoxPaymentDueDays.Type = Zalmerex.Utilities.tType.Number;
-            this.TxtBoxPaymentDueDays.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.TxtBoxPaymentDueDays.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ChBoxPaymentDueDays
             // 
@@ -258,7 +258,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.ChBoxPaymentDueDays.Name = "ChBoxPaymentDueDays";
             this.ChBoxPaymentDueDays.Tag = "";
             this.ChBoxPaymentDueDays.UseVisualStyleBackColor = false;
-            this.ChBoxPaymentDueDays.ZStyle = UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.ChBoxPaymentDueDays.ZStyle = UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxPaymentDueDays.CheckedChanged += new System.EventHandler(this.ChBoxPaymentDueDays_CheckedChanged);
             // 
             // ucLabel6
@@ -277,7 +277,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.ucLabel6.ReplcateDot = "/";
             this.ucLabel6.Tag = "";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel6.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // ChBoxIsEndConsumer
             // 
@@ -291,7 +291,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.ChBoxIsEndConsumer.Name = "ChBoxIsEndConsumer";
             this.ChBoxIsEndConsumer.Tag = "";
             this.ChBoxIsEndConsumer.UseVisualStyleBackColor = false;
-            this.ChBoxIsEndConsumer.ZStyle = UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.ChBoxIsEndConsumer.ZStyle = UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // pnlCurrency
             // 
@@ -328,7 +328,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.txtCurrencyUnitID.MaximumLength = 32765;
             this.txtCurrencyUnitID.Name = "txtCurrencyUnitID";
             this.txtCurrencyUnitID.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCurrencyUnitID.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCurrencyUnitID.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCurrencyUnitID.Leave += new System.EventHandler(this.TxtCurrencyUnitID_Leave);
             // 
             // ChBoxActiveHesabInCurrency
@@ -343,7 +343,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.ChBoxActiveHesabInCurrency.Name = "ChBoxActiveHesabInCurrency";
             this.ChBoxActiveHesabInCurrency.Tag = "";
             this.ChBoxActiveHesabInCurrency.UseVisualStyleBackColor = false;
-            this.ChBoxActiveHesabInCurrency.ZStyle = UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.ChBoxActiveHesabInCurrency.ZStyle = UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxActiveHesabInCurrency.CheckedChanged += new System.EventHandler(this.ChBoxActiveHesabInCurrency_CheckedChanged);
             // 
             // lblCurrencyUnitName
@@ -362,7 +362,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.lblCurrencyUnitName.ReplcateDot = "/";
             this.lblCurrencyUnitName.Tag = "";
             this.lblCurrencyUnitName.TimeBlinker = 400;
-            this.lblCurrencyUnitName.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.lblCurrencyUnitName.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // laCurrencyUnits
             // 
@@ -380,7 +380,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.laCurrencyUnits.ReplcateDot = "/";
             this.laCurrencyUnits.Tag = "";
             this.laCurrencyUnits.TimeBlinker = 400;
-            this.laCurrencyUnits.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.laCurrencyUnits.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtContractID
             // 
@@ -407,7 +407,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.TxtContractID.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtContractID.MaximumLength = 12;
             this.TxtContractID.Name = "TxtContractID";
-            this.TxtContractID.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.TxtContractID.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // TxtDepartment
             // 
@@ -434,7 +434,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.TxtDepartment.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtDepartment.MaximumLength = 4;
             this.TxtDepartment.Name = "TxtDepartment";
-            this.TxtDepartment.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.TxtDepartment.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel8
             // 
@@ -452,7 +452,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.ucLabel8.ReplcateDot = "/";
             this.ucLabel8.Tag = "";
             this.ucLabel8.TimeBlinker = 400;
-            this.ucLabel8.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel8.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel5
             // 
@@ -470,7 +470,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.ucLabel5.ReplcateDot = "/";
             this.ucLabel5.Tag = "";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel5.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // panel6
             // 
@@ -484,7 +484,7 @@ public partial class frmEditRemoveHesabTafzil1
             // 
             resources.ApplyResources(this.CmBoxSaghfEtbar, "CmBoxSaghfEtbar");
             this.CmBoxSaghfEtbar.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxSaghfEtbar.ComboBoxState = UserControls.MyComboBox.EnComboBoxState.LeaveWithNoSelect;
+            this.CmBoxSaghfEtbar.ComboBoxState = UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxSaghfEtbar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxSaghfEtbar.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxSaghfEtbar.EneterForeColor = System.Drawing.Color.Black;
@@ -493,7 +493,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.CmBoxSaghfEtbar.LeaveBackColor = System.Drawing.Color.White;
             this.CmBoxSaghfEtbar.LeaveForeColor = System.Drawing.Color.Black;
             this.CmBoxSaghfEtbar.Name = "CmBoxSaghfEtbar";
-            this.CmBoxSaghfEtbar.ZStyle = UserControls.MyComboBox.ComboBoxStyle.Style1;
+            this.CmBoxSaghfEtbar.ZStyle = UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // fennotro8Label2
             // 
@@ -511,7 +511,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.fennotro8Label2.ReplcateDot = "/";
             this.fennotro8Label2.Tag = "";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.fennotro8Label2.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlSaghfEtbar
             // 
@@ -548,7 +548,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.mtxtSaghfEtbar.Name = "mtxtSaghfEtbar";
             this.mtxtSaghfEtbar.Numeric = Zalmerex.Utilities.tNumeric.Int;
             this.mtxtSaghfEtbar.Type = Zalmerex.Utilities.tType.Number;
-            this.mtxtSaghfEtbar.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.mtxtSaghfEtbar.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laSaghfAtbar
             // 
@@ -566,13 +566,13 @@ public partial class frmEditRemoveHesabTafzil1
             this.laSaghfAtbar.ReplcateDot = "/";
             this.laSaghfAtbar.Tag = "";
             this.laSaghfAtbar.TimeBlinker = 400;
-            this.laSaghfAtbar.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.laSaghfAtbar.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // CmBoxDefaultPricc
             // 
             resources.ApplyResources(this.CmBoxDefaultPricc, "CmBoxDefaultPricc");
             this.CmBoxDefaultPricc.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxDefaultPricc.ComboBoxState = UserControls.MyComboBox.EnComboBoxState.LeaveWithNoSelect;
+            this.CmBoxDefaultPricc.ComboBoxState = UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxDefaultPricc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxDefaultPricc.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxDefaultPricc.EneterForeColor = System.Drawing.Color.Black;
@@ -581,7 +581,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.CmBoxDefaultPricc.LeaveBackColor = System.Drawing.Color.White;
             this.CmBoxDefaultPricc.LeaveForeColor = System.Drawing.Color.Black;
             this.CmBoxDefaultPricc.Name = "CmBoxDefaultPricc";
-            this.CmBoxDefaultPricc.ZStyle = UserControls.MyComboBox.ComboBoxStyle.Style1;
+            this.CmBoxDefaultPricc.ZStyle = UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // ucLabel1
             // 
@@ -599,7 +599,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.ucLabel1.ReplcateDot = "/";
             this.ucLabel1.Tag = "";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel1.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // pictureBox1
             // 
@@ -635,7 +635,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.txtHesabRole.MaximumLength = 10;
             this.txtHesabRole.Name = "txtHesabRole";
             this.txtHesabRole.Type = Zalmerex.Utilities.tType.Number;
-            this.txtHesabRole.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtHesabRole.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // pnlPlight
             // 
@@ -656,7 +656,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.ChBoxPlight.LeaveForeColor = System.Drawing.Color.Black;
             this.ChBoxPlight.Name = "ChBoxPlight";
             this.ChBoxPlight.UseVisualStyleBackColor = false;
-            this.ChBoxPlight.ZStyle = UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.ChBoxPlight.ZStyle = UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // LabTopicDatePlight
             // 
@@ -675,7 +675,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.LabTopicDatePlight.ReplcateDot = "/";
             this.LabTopicDatePlight.Tag = "";
             this.LabTopicDatePlight.TimeBlinker = 400;
-            this.LabTopicDatePlight.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.LabTopicDatePlight.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // txtDatePlight
             // 
@@ -706,7 +706,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.txtDatePlight.MaximumLength = 10;
             this.txtDatePlight.Name = "txtDatePlight";
             this.txtDatePlight.Type = Zalmerex.Utilities.tType.Date;
-            this.txtDatePlight.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtDatePlight.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laMablagTavafogi
             // 
@@ -724,7 +724,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.laMablagTavafogi.ReplcateDot = "/";
             this.laMablagTavafogi.Tag = "";
             this.laMablagTavafogi.TimeBlinker = 400;
-            this.laMablagTavafogi.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.laMablagTavafogi.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel4
             // 
@@ -742,7 +742,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.ucLabel4.ReplcateDot = "/";
             this.ucLabel4.Tag = "";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel4.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // mtxtMablagTavafogi
             // 
@@ -772,7 +772,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.mtxtMablagTavafogi.Name = "mtxtMablagTavafogi";
             this.mtxtMablagTavafogi.Numeric = Zalmerex.Utilities.tNumeric.Int;
             this.mtxtMablagTavafogi.Type = Zalmerex.Utilities.tType.Number;
-            this.mtxtMablagTavafogi.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.mtxtMablagTavafogi.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // mtxtShSabt
             // 
@@ -799,7 +799,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.mtxtShSabt.LeaveForeColor = System.Drawing.Color.Black;
             this.mtxtShSabt.MaximumLength = 12;
             this.mtxtShSabt.Name = "mtxtShSabt";
-            this.mtxtShSabt.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.mtxtShSabt.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laShSabt
             // 
@@ -817,7 +817,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.laShSabt.ReplcateDot = "/";
             this.laShSabt.Tag = "";
             this.laShSabt.TimeBlinker = 400;
-            this.laShSabt.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.laShSabt.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel2
             // 
@@ -835,7 +835,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.ucLabel2.ReplcateDot = "/";
             this.ucLabel2.Tag = "";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel2.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtFatherName
             // 
@@ -862,13 +862,13 @@ public partial class frmEditRemoveHesabTafzil1
             this.TxtFatherName.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtFatherName.MaximumLength = 60;
             this.TxtFatherName.Name = "TxtFatherName";
-            this.TxtFatherName.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.TxtFatherName.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // CmBoxTypDude
             // 
             resources.ApplyResources(this.CmBoxTypDude, "CmBoxTypDude");
             this.CmBoxTypDude.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxTypDude.ComboBoxState = UserControls.MyComboBox.EnComboBoxState.LeaveWithNoSelect;
+            this.CmBoxTypDude.ComboBoxState = UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxTypDude.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxTypDude.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxTypDude.EneterForeColor = System.Drawing.Color.Black;
@@ -877,7 +877,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.CmBoxTypDude.LeaveBackColor = System.Drawing.Color.White;
             this.CmBoxTypDude.LeaveForeColor = System.Drawing.Color.Black;
             this.CmBoxTypDude.Name = "CmBoxTypDude";
-            this.CmBoxTypDude.ZStyle = UserControls.MyComboBox.ComboBoxStyle.Style1;
+            this.CmBoxTypDude.ZStyle = UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.CmBoxTypDude.SelectedIndexChanged += new System.EventHandler(this.CmBoxTypDude_SelectedIndexChanged);
             // 
             // ucLabel3
@@ -896,7 +896,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.ucLabel3.ReplcateDot = "/";
             this.ucLabel3.Tag = "";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel3.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // panel5
             // 
@@ -926,7 +926,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.label2.ReplcateDot = "/";
             this.label2.Tag = "";
             this.label2.TimeBlinker = 400;
-            this.label2.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.label2.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // BtnBankAccount
             // 
@@ -945,11 +945,11 @@ public partial class frmEditRemoveHesabTafzil1
             this.BtnBankAccount.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnBankAccount.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnBankAccount.Name = "BtnBankAccount";
-            this.BtnBankAccount.NextBeahvior = UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.BtnBankAccount.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnBankAccount.Tag = "";
             this.BtnBankAccount.TimeBlinker = 400;
             this.BtnBankAccount.UseVisualStyleBackColor = true;
-            this.BtnBankAccount.ZStyle = UserControls.UCButton.ButtonStyle.Style1;
+            this.BtnBankAccount.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnBankAccount.Click += new System.EventHandler(this.BtnBankAccount_Click);
             // 
             // btnHazfPicture
@@ -969,11 +969,11 @@ public partial class frmEditRemoveHesabTafzil1
             this.btnHazfPicture.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnHazfPicture.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnHazfPicture.Name = "btnHazfPicture";
-            this.btnHazfPicture.NextBeahvior = UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnHazfPicture.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnHazfPicture.Tag = "";
             this.btnHazfPicture.TimeBlinker = 400;
             this.btnHazfPicture.UseVisualStyleBackColor = true;
-            this.btnHazfPicture.ZStyle = UserControls.UCButton.ButtonStyle.Style1;
+            this.btnHazfPicture.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnHazfPicture.Click += new System.EventHandler(this.btnHazfPicture_Click);
             // 
             // btnSelectPicture
@@ -993,11 +993,11 @@ public partial class frmEditRemoveHesabTafzil1
             this.btnSelectPicture.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectPicture.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectPicture.Name = "btnSelectPicture";
-            this.btnSelectPicture.NextBeahvior = UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnSelectPicture.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectPicture.Tag = "";
             this.btnSelectPicture.TimeBlinker = 400;
             this.btnSelectPicture.UseVisualStyleBackColor = true;
-            this.btnSelectPicture.ZStyle = UserControls.UCButton.ButtonStyle.Style1;
+            this.btnSelectPicture.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectPicture.Click += new System.EventHandler(this.btnSelectPicture_Click);
             // 
             // btnPhon
@@ -1017,11 +1017,11 @@ public partial class frmEditRemoveHesabTafzil1
             this.btnPhon.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnPhon.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnPhon.Name = "btnPhon";
-            this.btnPhon.NextBeahvior = UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnPhon.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnPhon.Tag = "";
             this.btnPhon.TimeBlinker = 400;
             this.btnPhon.UseVisualStyleBackColor = true;
-            this.btnPhon.ZStyle = UserControls.UCButton.ButtonStyle.Style1;
+            this.btnPhon.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnPhon.Click += new System.EventHandler(this.btnPhon_Click);
             // 
             // label5
@@ -1040,7 +1040,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.label5.ReplcateDot = "/";
             this.label5.Tag = "";
             this.label5.TimeBlinker = 400;
-            this.label5.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.label5.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // btnDetailHesab
             // 
@@ -1059,11 +1059,11 @@ public partial class frmEditRemoveHesabTafzil1
             this.btnDetailHesab.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnDetailHesab.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDetailHesab.Name = "btnDetailHesab";
-            this.btnDetailHesab.NextBeahvior = UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnDetailHesab.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnDetailHesab.Tag = "";
             this.btnDetailHesab.TimeBlinker = 400;
             this.btnDetailHesab.UseVisualStyleBackColor = true;
-            this.btnDetailHesab.ZStyle = UserControls.UCButton.ButtonStyle.Style1;
+            this.btnDetailHesab.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDetailHesab.Click += new System.EventHandler(this.btnDetailHesab_Click);
             // 
             // labMahHesabMoin
@@ -1083,7 +1083,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.labMahHesabMoin.ReplcateDot = "/";
             this.labMahHesabMoin.Tag = "";
             this.labMahHesabMoin.TimeBlinker = 400;
-            this.labMahHesabMoin.ZStyle = UserControls.UCLabel.LabelStyle.Style4;
+            this.labMahHesabMoin.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label3
             // 
@@ -1101,7 +1101,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.fennotro8Label3.ReplcateDot = "/";
             this.fennotro8Label3.Tag = "";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.fennotro8Label3.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabKol
             // 
@@ -1120,7 +1120,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.labMahHesabKol.ReplcateDot = "/";
             this.labMahHesabKol.Tag = "";
             this.labMahHesabKol.TimeBlinker = 400;
-            this.labMahHesabKol.ZStyle = UserControls.UCLabel.LabelStyle.Style4;
+            this.labMahHesabKol.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label1
             // 
@@ -1138,7 +1138,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.fennotro8Label1.ReplcateDot = "/";
             this.fennotro8Label1.Tag = "";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.fennotro8Label1.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // gb1
             // 
@@ -1167,7 +1167,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.gb1.Panel2.Controls.Add(this.panel4);
             this.gb1.TabStop = false;
             this.gb1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gb1.ZStyle = UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.gb1.ZStyle = UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel4
             // 
@@ -1190,13 +1190,13 @@ public partial class frmEditRemoveHesabTafzil1
             this.labDetailHesab.Name = "labDetailHesab";
             this.labDetailHesab.ReplcateDot = "/";
             this.labDetailHesab.TimeBlinker = 400;
-            this.labDetailHesab.ZStyle = UserControls.UCLabel.LabelStyle.Style2;
+            this.labDetailHesab.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // comMahHesab
             // 
             resources.ApplyResources(this.comMahHesab, "comMahHesab");
             this.comMahHesab.BackColor = System.Drawing.Color.White;
-            this.comMahHesab.ComboBoxState = UserControls.MyComboBox.EnComboBoxState.LeaveWithNoSelect;
+            this.comMahHesab.ComboBoxState = UserControls.MyComboBox.EnComboBoxState.non;
             this.comMahHesab.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comMahHesab.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.comMahHesab.EneterForeColor = System.Drawing.Color.Black;
@@ -1205,7 +1205,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.comMahHesab.LeaveBackColor = System.Drawing.Color.White;
             this.comMahHesab.LeaveForeColor = System.Drawing.Color.Black;
             this.comMahHesab.Name = "comMahHesab";
-            this.comMahHesab.ZStyle = UserControls.MyComboBox.ComboBoxStyle.Style1;
+            this.comMahHesab.ZStyle = UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.comMahHesab.Leave += new System.EventHandler(this.comMahHesab_Leave);
             // 
             // fennotro8Label4
@@ -1224,7 +1224,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.fennotro8Label4.ReplcateDot = "/";
             this.fennotro8Label4.Tag = "";
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.fennotro8Label4.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameMoin
             // 
@@ -1242,7 +1242,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.labNameMoin.ReplcateDot = "/";
             this.labNameMoin.Tag = "";
             this.labNameMoin.TimeBlinker = 400;
-            this.labNameMoin.ZStyle = UserControls.UCLabel.LabelStyle.Style2;
+            this.labNameMoin.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeHesabTafzil1
             // 
@@ -1270,7 +1270,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.txtCodeHesabTafzil1.MaximumLength = 15;
             this.txtCodeHesabTafzil1.Name = "txtCodeHesabTafzil1";
             this.txtCodeHesabTafzil1.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeHesabTafzil1.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCodeHesabTafzil1.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabTafzil1.Leave += new System.EventHandler(this.txtCodeTafzil_Leave);
             // 
             // laCodeTafzil
@@ -1289,7 +1289,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.laCodeTafzil.ReplcateDot = "/";
             this.laCodeTafzil.Tag = "";
             this.laCodeTafzil.TimeBlinker = 400;
-            this.laCodeTafzil.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.laCodeTafzil.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // txtNameTafzil1
             // 
@@ -1316,7 +1316,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.txtNameTafzil1.LeaveForeColor = System.Drawing.Color.Black;
             this.txtNameTafzil1.MaximumLength = 60;
             this.txtNameTafzil1.Name = "txtNameTafzil1";
-            this.txtNameTafzil1.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtNameTafzil1.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laNameTafzil
             // 
@@ -1334,7 +1334,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.laNameTafzil.ReplcateDot = "/";
             this.laNameTafzil.Tag = "";
             this.laNameTafzil.TimeBlinker = 400;
-            this.laNameTafzil.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.laNameTafzil.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeHesabMoin
             // 
@@ -1362,7 +1362,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.txtCodeHesabMoin.MaximumLength = 15;
             this.txtCodeHesabMoin.Name = "txtCodeHesabMoin";
             this.txtCodeHesabMoin.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeHesabMoin.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCodeHesabMoin.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabMoin.Leave += new System.EventHandler(this.txtCodeMoin_Leave);
             // 
             // laCodeMoin
@@ -1381,7 +1381,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.laCodeMoin.ReplcateDot = "/";
             this.laCodeMoin.Tag = "";
             this.laCodeMoin.TimeBlinker = 400;
-            this.laCodeMoin.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.laCodeMoin.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeHesabKol
             // 
@@ -1409,7 +1409,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.txtCodeHesabKol.MaximumLength = 15;
             this.txtCodeHesabKol.Name = "txtCodeHesabKol";
             this.txtCodeHesabKol.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeHesabKol.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCodeHesabKol.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabKol.Leave += new System.EventHandler(this.txtCodeKol_Leave);
             // 
             // laCodeKol
@@ -1428,7 +1428,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.laCodeKol.ReplcateDot = "/";
             this.laCodeKol.Tag = "";
             this.laCodeKol.TimeBlinker = 400;
-            this.laCodeKol.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.laCodeKol.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameKol
             // 
@@ -1446,7 +1446,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.labNameKol.ReplcateDot = "/";
             this.labNameKol.Tag = "";
             this.labNameKol.TimeBlinker = 400;
-            this.labNameKol.ZStyle = UserControls.UCLabel.LabelStyle.Style2;
+            this.labNameKol.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // gb2
             // 
@@ -1475,7 +1475,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.gb2.Panel2.Controls.Add(this.panel2);
             this.gb2.TabStop = false;
             this.gb2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gb2.ZStyle = UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.gb2.ZStyle = UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel2
             // 
@@ -1501,7 +1501,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.label1.ReplcateDot = "/";
             this.label1.Tag = "";
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = UserControls.UCLabel.LabelStyle.Style1;
+            this.label1.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // labER_NameTafzil
             // 
@@ -1519,7 +1519,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.labER_NameTafzil.ReplcateDot = "/";
             this.labER_NameTafzil.Tag = "";
             this.labER_NameTafzil.TimeBlinker = 400;
-            this.labER_NameTafzil.ZStyle = UserControls.UCLabel.LabelStyle.Style2;
+            this.labER_NameTafzil.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // txtERCodeHesabTafzil1
             // 
@@ -1546,7 +1546,7 @@ public partial class frmEditRemoveHesabTafzil1
             this.txtERCodeHesabTafzil1.LeaveForeColor = System.Drawing.Color.Black;
             this.txtERCodeHesabTafzil1.MaximumLength = 10;
             this.txtERCodeHesabTafzil1.Name = "txtERCodeHesabTafzil1";
-            this.txtERCodeHesabTafzil1.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtERCodeHesabTafzil1.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtERCodeHesabTafzil1.Leave += new System.EventHandler(this.txtER_CodeTafzil_Leave);
             // 
             // btnHazf
@@ -1566,11 +1566,11 @@ public partial class frmEditRemoveHesabTafzil1
             this.btnHazf.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnHazf.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnHazf.Name = "btnHazf";
-            this.btnHazf.NextBeahvior = UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnHazf.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnHazf.Tag = "";
             this.btnHazf.TimeBlinker = 400;
             this.btnHazf.UseVisualStyleBackColor = true;
-            this.btnHazf.ZStyle = UserControls.UCButton.ButtonStyle.Style1;
+            this.btnHazf.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnHazf.Click += new System.EventHandler(this.btnHazf_Click);
             // 
             // btnSabt
@@ -1590,11 +1590,11 @@ public partial class frmEditRemoveHesabTafzil1
             this.btnSabt.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnSabt.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.Tag = "";
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = UserControls.UCButton.ButtonStyle.Style1;
+            this.btnSabt.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // btnEslah
@@ -1614,11 +1614,11 @@ public partial class frmEditRemoveHesabTafzil1
             this.btnEslah.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnEslah.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Tag = "";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = UserControls.UCButton.ButtonStyle.Style1;
+            this.btnEslah.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnRad
@@ -1638,11 +1638,11 @@ public partial class frmEditRemoveHesabTafzil1
             this.btnRad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.btnRad.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Tag = "";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = UserControls.UCButton.ButtonStyle.Style1;
+            this.btnRad.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // openFileDialog1

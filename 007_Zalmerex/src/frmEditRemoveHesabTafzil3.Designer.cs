@@ -164,7 +164,7 @@ namespace Zalmerex
             this.groupBox1.Panel2.Controls.Add(this.panel3);
             this.groupBox1.TabStop = false;
             this.groupBox1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel3
             // 
@@ -250,7 +250,7 @@ namespace Zalmerex
             this.AGroupPnlPaymentDueDays.Panel2.Controls.Add(this.ucLabel9);
             this.AGroupPnlPaymentDueDays.TabStop = false;
             this.AGroupPnlPaymentDueDays.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.AGroupPnlPaymentDueDays.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.AGroupPnlPaymentDueDays.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // TxtBoxPaymentDueDays
             // 
@@ -278,7 +278,7 @@ namespace Zalmerex
             this.TxtBoxPaymentDueDays.MaximumLength = 32765;
             this.TxtBoxPaymentDueDays.Name = "TxtBoxPaymentDueDays";
             this.TxtBoxPaymentDueDays.Type = Zalmerex.Utilities.tType.Number;
-            this.TxtBoxPaymentDueDays.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.TxtBoxPaymentDueDays.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ChBoxPaymentDueDays
             // 
@@ -292,7 +292,7 @@ namespace Zalmerex
             this.ChBoxPaymentDueDays.Name = "ChBoxPaymentDueDays";
             this.ChBoxPaymentDueDays.Tag = "";
             this.ChBoxPaymentDueDays.UseVisualStyleBackColor = false;
-            this.ChBoxPaymentDueDays.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.ChBoxPaymentDueDays.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxPaymentDueDays.CheckedChanged += new System.EventHandler(this.ChBoxPaymentDueDays_CheckedChanged);
             // 
             // ucLabel9
@@ -311,7 +311,7 @@ namespace Zalmerex
             this.ucLabel9.ReplcateDot = "/";
             this.ucLabel9.Tag = "";
             this.ucLabel9.TimeBlinker = 400;
-            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ChBoxIsEndConsumer
             // 
@@ -325,7 +325,7 @@ namespace Zalmerex
             this.ChBoxIsEndConsumer.Name = "ChBoxIsEndConsumer";
             this.ChBoxIsEndConsumer.Tag = "";
             this.ChBoxIsEndConsumer.UseVisualStyleBackColor = false;
-            this.ChBoxIsEndConsumer.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.ChBoxIsEndConsumer.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // pnlCurrency
             // 
@@ -362,7 +362,7 @@ namespace Zalmerex
             this.txtCurrencyUnitID.MaximumLength = 32765;
             this.txtCurrencyUnitID.Name = "txtCurrencyUnitID";
             this.txtCurrencyUnitID.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCurrencyUnitID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCurrencyUnitID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCurrencyUnitID.Leave += new System.EventHandler(this.TxtCurrencyUnitID_Leave);
             // 
             // ChBoxActiveHesabInCurrency
@@ -377,7 +377,7 @@ namespace Zalmerex
             this.ChBoxActiveHesabInCurrency.Name = "ChBoxActiveHesabInCurrency";
             this.ChBoxActiveHesabInCurrency.Tag = "";
             this.ChBoxActiveHesabInCurrency.UseVisualStyleBackColor = false;
-            this.ChBoxActiveHesabInCurrency.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.ChBoxActiveHesabInCurrency.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxActiveHesabInCurrency.CheckedChanged += new System.EventHandler(this.ChBoxActiveHesabInCurrency_CheckedChanged);
             // 
             // lblCurrencyUnitName
@@ -396,7 +396,7 @@ namespace Zalmerex
             this.lblCurrencyUnitName.ReplcateDot = "/";
             this.lblCurrencyUnitName.Tag = "";
             this.lblCurrencyUnitName.TimeBlinker = 400;
-            this.lblCurrencyUnitName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.lblCurrencyUnitName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCurrencyUnits
             // 
@@ -414,7 +414,7 @@ namespace Zalmerex
             this.laCurrencyUnits.ReplcateDot = "/";
             this.laCurrencyUnits.Tag = "";
             this.laCurrencyUnits.TimeBlinker = 400;
-            this.laCurrencyUnits.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laCurrencyUnits.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabTafzil1
             // 
@@ -433,7 +433,7 @@ namespace Zalmerex
             this.labMahHesabTafzil1.ReplcateDot = "/";
             this.labMahHesabTafzil1.Tag = "";
             this.labMahHesabTafzil1.TimeBlinker = 400;
-            this.labMahHesabTafzil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.labMahHesabTafzil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeHesabTafzil1
             // 
@@ -461,7 +461,7 @@ namespace Zalmerex
             this.txtCodeHesabTafzil1.MaximumLength = 15;
             this.txtCodeHesabTafzil1.Name = "txtCodeHesabTafzil1";
             this.txtCodeHesabTafzil1.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeHesabTafzil1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCodeHesabTafzil1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabTafzil1.Leave += new System.EventHandler(this.txtCodeHesabTafzil1_Leave);
             // 
             // labNameCodeHesabTafzil1
@@ -480,7 +480,7 @@ namespace Zalmerex
             this.labNameCodeHesabTafzil1.ReplcateDot = "/";
             this.labNameCodeHesabTafzil1.Tag = "";
             this.labNameCodeHesabTafzil1.TimeBlinker = 400;
-            this.labNameCodeHesabTafzil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labNameCodeHesabTafzil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel12
             // 
@@ -498,7 +498,7 @@ namespace Zalmerex
             this.ucLabel12.ReplcateDot = "/";
             this.ucLabel12.Tag = "";
             this.ucLabel12.TimeBlinker = 400;
-            this.ucLabel12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtContractID
             // 
@@ -525,7 +525,7 @@ namespace Zalmerex
             this.TxtContractID.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtContractID.MaximumLength = 12;
             this.TxtContractID.Name = "TxtContractID";
-            this.TxtContractID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.TxtContractID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel8
             // 
@@ -543,7 +543,7 @@ namespace Zalmerex
             this.ucLabel8.ReplcateDot = "/";
             this.ucLabel8.Tag = "";
             this.ucLabel8.TimeBlinker = 400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtDepartment
             // 
@@ -570,7 +570,7 @@ namespace Zalmerex
             this.TxtDepartment.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtDepartment.MaximumLength = 4;
             this.TxtDepartment.Name = "TxtDepartment";
-            this.TxtDepartment.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.TxtDepartment.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel5
             // 
@@ -588,7 +588,7 @@ namespace Zalmerex
             this.ucLabel5.ReplcateDot = "/";
             this.ucLabel5.Tag = "";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel6
             // 
@@ -602,7 +602,7 @@ namespace Zalmerex
             // 
             resources.ApplyResources(this.CmBoxSaghfEtbar, "CmBoxSaghfEtbar");
             this.CmBoxSaghfEtbar.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxSaghfEtbar.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Empty;
+            this.CmBoxSaghfEtbar.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxSaghfEtbar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxSaghfEtbar.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxSaghfEtbar.EneterForeColor = System.Drawing.Color.Black;
@@ -611,7 +611,7 @@ namespace Zalmerex
             this.CmBoxSaghfEtbar.LeaveBackColor = System.Drawing.Color.White;
             this.CmBoxSaghfEtbar.LeaveForeColor = System.Drawing.Color.Black;
             this.CmBoxSaghfEtbar.Name = "CmBoxSaghfEtbar";
-            this.CmBoxSaghfEtbar.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style1;
+            this.CmBoxSaghfEtbar.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // fennotro8Label2
             // 
@@ -629,7 +629,7 @@ namespace Zalmerex
             this.fennotro8Label2.ReplcateDot = "/";
             this.fennotro8Label2.Tag = "";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlSaghfEtbar
             // 
@@ -666,7 +666,7 @@ namespace Zalmerex
             this.mtxtSaghfEtbar.Name = "mtxtSaghfEtbar";
             this.mtxtSaghfEtbar.Numeric = Zalmerex.Utilities.tNumeric.Numeric;
             this.mtxtSaghfEtbar.Type = Zalmerex.Utilities.tType.Number;
-            this.mtxtSaghfEtbar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.mtxtSaghfEtbar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laSaghfAtbar
             // 
@@ -684,13 +684,13 @@ namespace Zalmerex
             this.laSaghfAtbar.ReplcateDot = "/";
             this.laSaghfAtbar.Tag = "";
             this.laSaghfAtbar.TimeBlinker = 400;
-            this.laSaghfAtbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laSaghfAtbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // CmBoxDefaultPricc
             // 
             resources.ApplyResources(this.CmBoxDefaultPricc, "CmBoxDefaultPricc");
             this.CmBoxDefaultPricc.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxDefaultPricc.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Empty;
+            this.CmBoxDefaultPricc.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxDefaultPricc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxDefaultPricc.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxDefaultPricc.EneterForeColor = System.Drawing.Color.Black;
@@ -699,7 +699,7 @@ namespace Zalmerex
             this.CmBoxDefaultPricc.LeaveBackColor = System.Drawing.Color.White;
             this.CmBoxDefaultPricc.LeaveForeColor = System.Drawing.Color.Black;
             this.CmBoxDefaultPricc.Name = "CmBoxDefaultPricc";
-            this.CmBoxDefaultPricc.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style1;
+            this.CmBoxDefaultPricc.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // pictureBox1
             // 
@@ -735,7 +735,7 @@ namespace Zalmerex
             this.txtHesabRole.MaximumLength = 10;
             this.txtHesabRole.Name = "txtHesabRole";
             this.txtHesabRole.Type = Zalmerex.Utilities.tType.Number;
-            this.txtHesabRole.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtHesabRole.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // pnlPlight
             // 
@@ -761,7 +761,7 @@ namespace Zalmerex
             this.LabTopicDatePlight.ReplcateDot = "/";
             this.LabTopicDatePlight.Tag = "";
             this.LabTopicDatePlight.TimeBlinker = 400;
-            this.LabTopicDatePlight.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.LabTopicDatePlight.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ChBoxPlight
             // 
@@ -774,7 +774,7 @@ namespace Zalmerex
             this.ChBoxPlight.LeaveForeColor = System.Drawing.Color.Black;
             this.ChBoxPlight.Name = "ChBoxPlight";
             this.ChBoxPlight.UseVisualStyleBackColor = false;
-            this.ChBoxPlight.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.ChBoxPlight.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // txtDatePlight
             // 
@@ -805,7 +805,7 @@ namespace Zalmerex
             this.txtDatePlight.MaximumLength = 10;
             this.txtDatePlight.Name = "txtDatePlight";
             this.txtDatePlight.Type = Zalmerex.Utilities.tType.Numerical;
-            this.txtDatePlight.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtDatePlight.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel4
             // 
@@ -823,7 +823,7 @@ namespace Zalmerex
             this.ucLabel4.ReplcateDot = "/";
             this.ucLabel4.Tag = "";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // mtxtMablagTavafogi
             // 
@@ -853,7 +853,7 @@ namespace Zalmerex
             this.mtxtMablagTavafogi.Name = "mtxtMablagTavafogi";
             this.mtxtMablagTavafogi.Numeric = Zalmerex.Utilities.tNumeric.Numeric;
             this.mtxtMablagTavafogi.Type = Zalmerex.Utilities.tType.Number;
-            this.mtxtMablagTavafogi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.mtxtMablagTavafogi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // mtxtShSabt
             // 
@@ -880,7 +880,7 @@ namespace Zalmerex
             this.mtxtShSabt.LeaveForeColor = System.Drawing.Color.Black;
             this.mtxtShSabt.MaximumLength = 12;
             this.mtxtShSabt.Name = "mtxtShSabt";
-            this.mtxtShSabt.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.mtxtShSabt.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laShSabt
             // 
@@ -898,7 +898,7 @@ namespace Zalmerex
             this.laShSabt.ReplcateDot = "/";
             this.laShSabt.Tag = "";
             this.laShSabt.TimeBlinker = 400;
-            this.laShSabt.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laShSabt.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtFatherName
             // 
@@ -925,13 +925,13 @@ namespace Zalmerex
             this.TxtFatherName.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtFatherName.MaximumLength = 60;
             this.TxtFatherName.Name = "TxtFatherName";
-            this.TxtFatherName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.TxtFatherName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // CmBoxTypDude
             // 
             resources.ApplyResources(this.CmBoxTypDude, "CmBoxTypDude");
             this.CmBoxTypDude.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxTypDude.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Empty;
+            this.CmBoxTypDude.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxTypDude.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxTypDude.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxTypDude.EneterForeColor = System.Drawing.Color.Black;
@@ -940,7 +940,7 @@ namespace Zalmerex
             this.CmBoxTypDude.LeaveBackColor = System.Drawing.Color.White;
             this.CmBoxTypDude.LeaveForeColor = System.Drawing.Color.Black;
             this.CmBoxTypDude.Name = "CmBoxTypDude";
-            this.CmBoxTypDude.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style1;
+            this.CmBoxTypDude.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.CmBoxTypDude.SelectedIndexChanged += new System.EventHandler(this.CmBoxTypDude_SelectedIndexChanged);
             // 
             // panel5
@@ -974,11 +974,11 @@ namespace Zalmerex
             this.btnEslah.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.JustForEnterKey;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Tag = "";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // BtnBankAccount
@@ -998,11 +998,11 @@ namespace Zalmerex
             this.BtnBankAccount.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnBankAccount.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnBankAccount.Name = "BtnBankAccount";
-            this.BtnBankAccount.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.JustForEnterKey;
+            this.BtnBankAccount.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnBankAccount.Tag = "";
             this.BtnBankAccount.TimeBlinker = 400;
             this.BtnBankAccount.UseVisualStyleBackColor = true;
-            this.BtnBankAccount.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.BtnBankAccount.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnBankAccount.Click += new System.EventHandler(this.BtnBankAccount_Click);
             // 
             // btnSabt
@@ -1022,11 +1022,11 @@ namespace Zalmerex
             this.btnSabt.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.JustForEnterKey;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.Tag = "";
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // btnRad
@@ -1046,11 +1046,11 @@ namespace Zalmerex
             this.btnRad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.JustForEnterKey;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Tag = "";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // btnHazfPicture
@@ -1070,11 +1070,11 @@ namespace Zalmerex
             this.btnHazfPicture.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnHazfPicture.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnHazfPicture.Name = "btnHazfPicture";
-            this.btnHazfPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.JustForEnterKey;
+            this.btnHazfPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnHazfPicture.Tag = "";
             this.btnHazfPicture.TimeBlinker = 400;
             this.btnHazfPicture.UseVisualStyleBackColor = true;
-            this.btnHazfPicture.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnHazfPicture.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnHazfPicture.Click += new System.EventHandler(this.btnHazfPicture_Click);
             // 
             // btnHazf
@@ -1094,11 +1094,11 @@ namespace Zalmerex
             this.btnHazf.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnHazf.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnHazf.Name = "btnHazf";
-            this.btnHazf.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.JustForEnterKey;
+            this.btnHazf.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnHazf.Tag = "";
             this.btnHazf.TimeBlinker = 400;
             this.btnHazf.UseVisualStyleBackColor = true;
-            this.btnHazf.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnHazf.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnHazf.Click += new System.EventHandler(this.btnHazf_Click);
             // 
             // btnSelectPicture
@@ -1118,11 +1118,11 @@ namespace Zalmerex
             this.btnSelectPicture.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectPicture.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectPicture.Name = "btnSelectPicture";
-            this.btnSelectPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.JustForEnterKey;
+            this.btnSelectPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectPicture.Tag = "";
             this.btnSelectPicture.TimeBlinker = 400;
             this.btnSelectPicture.UseVisualStyleBackColor = true;
-            this.btnSelectPicture.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnSelectPicture.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectPicture.Click += new System.EventHandler(this.btnSelectPicture_Click);
             // 
             // btnPhon
@@ -1142,11 +1142,11 @@ namespace Zalmerex
             this.btnPhon.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnPhon.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnPhon.Name = "btnPhon";
-            this.btnPhon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.JustForEnterKey;
+            this.btnPhon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnPhon.Tag = "";
             this.btnPhon.TimeBlinker = 400;
             this.btnPhon.UseVisualStyleBackColor = true;
-            this.btnPhon.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnPhon.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnPhon.Click += new System.EventHandler(this.btnPhon_Click);
             // 
             // btnDetailHesab
@@ -1166,11 +1166,11 @@ namespace Zalmerex
             this.btnDetailHesab.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnDetailHesab.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDetailHesab.Name = "btnDetailHesab";
-            this.btnDetailHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.JustForEnterKey;
+            this.btnDetailHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnDetailHesab.Tag = "";
             this.btnDetailHesab.TimeBlinker = 400;
             this.btnDetailHesab.UseVisualStyleBackColor = true;
-            this.btnDetailHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnDetailHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDetailHesab.Click += new System.EventHandler(this.btnDetailHesab_Click);
             // 
             // labMahHesabTafzil2
@@ -1190,7 +1190,7 @@ namespace Zalmerex
             this.labMahHesabTafzil2.ReplcateDot = "/";
             this.labMahHesabTafzil2.Tag = "";
             this.labMahHesabTafzil2.TimeBlinker = 400;
-            this.labMahHesabTafzil2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.labMahHesabTafzil2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabMoin
             // 
@@ -1209,7 +1209,7 @@ namespace Zalmerex
             this.labMahHesabMoin.ReplcateDot = "/";
             this.labMahHesabMoin.Tag = "";
             this.labMahHesabMoin.TimeBlinker = 400;
-            this.labMahHesabMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.labMahHesabMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabKol
             // 
@@ -1228,7 +1228,7 @@ namespace Zalmerex
             this.labMahHesabKol.ReplcateDot = "/";
             this.labMahHesabKol.Tag = "";
             this.labMahHesabKol.TimeBlinker = 400;
-            this.labMahHesabKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.labMahHesabKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // gb1
             // 
@@ -1257,7 +1257,7 @@ namespace Zalmerex
             this.gb1.Panel2.Controls.Add(this.panel4);
             this.gb1.TabStop = false;
             this.gb1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gb1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.gb1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel4
             // 
@@ -1280,13 +1280,13 @@ namespace Zalmerex
             this.labDetailHesab.Name = "labDetailHesab";
             this.labDetailHesab.ReplcateDot = "/";
             this.labDetailHesab.TimeBlinker = 400;
-            this.labDetailHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labDetailHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // comMahHesab
             // 
             resources.ApplyResources(this.comMahHesab, "comMahHesab");
             this.comMahHesab.BackColor = System.Drawing.Color.White;
-            this.comMahHesab.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Empty;
+            this.comMahHesab.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.comMahHesab.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comMahHesab.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.comMahHesab.EneterForeColor = System.Drawing.Color.Black;
@@ -1295,7 +1295,7 @@ namespace Zalmerex
             this.comMahHesab.LeaveBackColor = System.Drawing.Color.White;
             this.comMahHesab.LeaveForeColor = System.Drawing.Color.Black;
             this.comMahHesab.Name = "comMahHesab";
-            this.comMahHesab.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style1;
+            this.comMahHesab.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.comMahHesab.Leave += new System.EventHandler(this.comMahHesab_Leave);
             // 
             // txtCodeHesabTafzil2
@@ -1324,7 +1324,7 @@ namespace Zalmerex
             this.txtCodeHesabTafzil2.MaximumLength = 15;
             this.txtCodeHesabTafzil2.Name = "txtCodeHesabTafzil2";
             this.txtCodeHesabTafzil2.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeHesabTafzil2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCodeHesabTafzil2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabTafzil2.Leave += new System.EventHandler(this.txtCodeHesabTafzil2_Leave);
             // 
             // labNameCodeHesabTafzil2
@@ -1343,7 +1343,7 @@ namespace Zalmerex
             this.labNameCodeHesabTafzil2.ReplcateDot = "/";
             this.labNameCodeHesabTafzil2.Tag = "";
             this.labNameCodeHesabTafzil2.TimeBlinker = 400;
-            this.labNameCodeHesabTafzil2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labNameCodeHesabTafzil2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameCodeHesabMoin
             // 
@@ -1361,7 +1361,7 @@ namespace Zalmerex
             this.labNameCodeHesabMoin.ReplcateDot = "/";
             this.labNameCodeHesabMoin.Tag = "";
             this.labNameCodeHesabMoin.TimeBlinker = 400;
-            this.labNameCodeHesabMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labNameCodeHesabMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeHesabTafzil3
             // 
@@ -1389,7 +1389,7 @@ namespace Zalmerex
             this.txtCodeHesabTafzil3.MaximumLength = 15;
             this.txtCodeHesabTafzil3.Name = "txtCodeHesabTafzil3";
             this.txtCodeHesabTafzil3.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeHesabTafzil3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCodeHesabTafzil3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabTafzil3.Leave += new System.EventHandler(this.txtCodeHesabTafzil3_Leave);
             // 
             // txtNameTafzil3
@@ -1417,7 +1417,7 @@ namespace Zalmerex
             this.txtNameTafzil3.LeaveForeColor = System.Drawing.Color.Black;
             this.txtNameTafzil3.MaximumLength = 60;
             this.txtNameTafzil3.Name = "txtNameTafzil3";
-            this.txtNameTafzil3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtNameTafzil3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtCodeHesabMoin
             // 
@@ -1445,7 +1445,7 @@ namespace Zalmerex
             this.txtCodeHesabMoin.MaximumLength = 15;
             this.txtCodeHesabMoin.Name = "txtCodeHesabMoin";
             this.txtCodeHesabMoin.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeHesabMoin.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCodeHesabMoin.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabMoin.Leave += new System.EventHandler(this.txtCodeMoin_Leave);
             // 
             // txtCodeHesabKol
@@ -1474,7 +1474,7 @@ namespace Zalmerex
             this.txtCodeHesabKol.MaximumLength = 15;
             this.txtCodeHesabKol.Name = "txtCodeHesabKol";
             this.txtCodeHesabKol.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeHesabKol.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCodeHesabKol.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabKol.Leave += new System.EventHandler(this.txtCodeKol_Leave);
             // 
             // labNameCodeHesabKol
@@ -1493,7 +1493,7 @@ namespace Zalmerex
             this.labNameCodeHesabKol.ReplcateDot = "/";
             this.labNameCodeHesabKol.Tag = "";
             this.labNameCodeHesabKol.TimeBlinker = 400;
-            this.labNameCodeHesabKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labNameCodeHesabKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laMablagTavafogi
             // 
@@ -1511,7 +1511,7 @@ namespace Zalmerex
             this.laMablagTavafogi.ReplcateDot = "/";
             this.laMablagTavafogi.Tag = "";
             this.laMablagTavafogi.TimeBlinker = 400;
-            this.laMablagTavafogi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laMablagTavafogi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel2
             // 
@@ -1529,7 +1529,7 @@ namespace Zalmerex
             this.ucLabel2.ReplcateDot = "/";
             this.ucLabel2.Tag = "";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel6
             // 
@@ -1547,7 +1547,7 @@ namespace Zalmerex
             this.ucLabel6.ReplcateDot = "/";
             this.ucLabel6.Tag = "";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeTafzil
             // 
@@ -1565,7 +1565,7 @@ namespace Zalmerex
             this.laCodeTafzil.ReplcateDot = "/";
             this.laCodeTafzil.Tag = "";
             this.laCodeTafzil.TimeBlinker = 400;
-            this.laCodeTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laCodeTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laNameTafzil
             // 
@@ -1583,7 +1583,7 @@ namespace Zalmerex
             this.laNameTafzil.ReplcateDot = "/";
             this.laNameTafzil.Tag = "";
             this.laNameTafzil.TimeBlinker = 400;
-            this.laNameTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laNameTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeMoin
             // 
@@ -1601,7 +1601,7 @@ namespace Zalmerex
             this.laCodeMoin.ReplcateDot = "/";
             this.laCodeMoin.Tag = "";
             this.laCodeMoin.TimeBlinker = 400;
-            this.laCodeMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laCodeMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeKol
             // 
@@ -1619,7 +1619,7 @@ namespace Zalmerex
             this.laCodeKol.ReplcateDot = "/";
             this.laCodeKol.Tag = "";
             this.laCodeKol.TimeBlinker = 400;
-            this.laCodeKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laCodeKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel10
             // 
@@ -1637,7 +1637,7 @@ namespace Zalmerex
             this.ucLabel10.ReplcateDot = "/";
             this.ucLabel10.Tag = "";
             this.ucLabel10.TimeBlinker = 400;
-            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel1
             // 
@@ -1655,7 +1655,7 @@ namespace Zalmerex
             this.ucLabel1.ReplcateDot = "/";
             this.ucLabel1.Tag = "";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel3
             // 
@@ -1673,7 +1673,7 @@ namespace Zalmerex
             this.ucLabel3.ReplcateDot = "/";
             this.ucLabel3.Tag = "";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label3
             // 
@@ -1691,7 +1691,7 @@ namespace Zalmerex
             this.fennotro8Label3.ReplcateDot = "/";
             this.fennotro8Label3.Tag = "";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label1
             // 
@@ -1709,7 +1709,7 @@ namespace Zalmerex
             this.fennotro8Label1.ReplcateDot = "/";
             this.fennotro8Label1.Tag = "";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel7
             // 
@@ -1727,7 +1727,7 @@ namespace Zalmerex
             this.ucLabel7.ReplcateDot = "/";
             this.ucLabel7.Tag = "";
             this.ucLabel7.TimeBlinker = 400;
-            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label4
             // 
@@ -1745,7 +1745,7 @@ namespace Zalmerex
             this.fennotro8Label4.ReplcateDot = "/";
             this.fennotro8Label4.Tag = "";
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // gb2
             // 
@@ -1774,7 +1774,7 @@ namespace Zalmerex
             this.gb2.Panel2.Controls.Add(this.panel2);
             this.gb2.TabStop = false;
             this.gb2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gb2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.gb2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel2
             // 
@@ -1800,7 +1800,7 @@ namespace Zalmerex
             this.label1.ReplcateDot = "/";
             this.label1.Tag = "";
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labER_NameTafzil3
             // 
@@ -1818,7 +1818,7 @@ namespace Zalmerex
             this.labER_NameTafzil3.ReplcateDot = "/";
             this.labER_NameTafzil3.Tag = "";
             this.labER_NameTafzil3.TimeBlinker = 400;
-            this.labER_NameTafzil3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labER_NameTafzil3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtERCodeHesabTafzil3
             // 
@@ -1845,7 +1845,7 @@ namespace Zalmerex
             this.txtERCodeHesabTafzil3.LeaveForeColor = System.Drawing.Color.Black;
             this.txtERCodeHesabTafzil3.MaximumLength = 10;
             this.txtERCodeHesabTafzil3.Name = "txtERCodeHesabTafzil3";
-            this.txtERCodeHesabTafzil3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtERCodeHesabTafzil3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtERCodeHesabTafzil3.Leave += new System.EventHandler(this.txtER_CodeHesabTafzil3_Leave);
             // 
             // openFileDialog1

@@ -243,7 +243,7 @@ namespace Zalmerex
             this.groupBox1.Panel2.Controls.Add(this.panel3);
             this.groupBox1.TabStop = false;
             this.groupBox1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style4;
+            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel3
             // 
@@ -332,7 +332,7 @@ namespace Zalmerex
             this.AGroupPnlPaymentDueDays.Panel2.Controls.Add(this.ucLabel9);
             this.AGroupPnlPaymentDueDays.TabStop = false;
             this.AGroupPnlPaymentDueDays.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.AGroupPnlPaymentDueDays.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style4;
+            this.AGroupPnlPaymentDueDays.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // TxtBoxPaymentDueDays
             // 
@@ -360,7 +360,7 @@ namespace Zalmerex
             this.TxtBoxPaymentDueDays.MaximumLength = 32765;
             this.TxtBoxPaymentDueDays.Name = "TxtBoxPaymentDueDays";
             this.TxtBoxPaymentDueDays.Type = Zalmerex.Utilities.tType.Numeric;
-            this.TxtBoxPaymentDueDays.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.TxtBoxPaymentDueDays.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ChBoxPaymentDueDays
             // 
@@ -374,7 +374,7 @@ namespace Zalmerex
             this.ChBoxPaymentDueDays.Name = "ChBoxPaymentDueDays";
             this.ChBoxPaymentDueDays.Tag = "";
             this.ChBoxPaymentDueDays.UseVisualStyleBackColor = false;
-            this.ChBoxPaymentDueDays.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.ChBoxPaymentDueDays.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxPaymentDueDays.CheckedChanged += new System.EventHandler(this.ChBoxPaymentDueDays_CheckedChanged);
             // 
             // ucLabel9
@@ -393,7 +393,7 @@ namespace Zalmerex
             this.ucLabel9.ReplcateDot = "/";
             this.ucLabel9.Tag = "";
             this.ucLabel9.TimeBlinker = 400;
-            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ChBoxIsEndConsumer
             // 
@@ -407,7 +407,7 @@ namespace Zalmerex
             this.ChBoxIsEndConsumer.Name = "ChBoxIsEndConsumer";
             this.ChBoxIsEndConsumer.Tag = "";
             this.ChBoxIsEndConsumer.UseVisualStyleBackColor = false;
-            this.ChBoxIsEndConsumer.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.ChBoxIsEndConsumer.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // pnlCurrency
             // 
@@ -444,7 +444,7 @@ namespace Zalmerex
             this.txtCurrencyUnitID.MaximumLength = 32765;
             this.txtCurrencyUnitID.Name = "txtCurrencyUnitID";
             this.txtCurrencyUnitID.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtCurrencyUnitID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.txtCurrencyUnitID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCurrencyUnitID.Leave += new System.EventHandler(this.TxtCurrencyUnitID_Leave);
             // 
             // ChBoxActiveHesabInCurrency
@@ -459,7 +459,7 @@ namespace Zalmerex
             this.ChBoxActiveHesabInCurrency.Name = "ChBoxActiveHesabInCurrency";
             this.ChBoxActiveHesabInCurrency.Tag = "";
             this.ChBoxActiveHesabInCurrency.UseVisualStyleBackColor = false;
-            this.ChBoxActiveHesabInCurrency.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.ChBoxActiveHesabInCurrency.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxActiveHesabInCurrency.CheckedChanged += new System.EventHandler(this.ChBoxActiveHesabInCurrency_CheckedChanged);
             // 
             // lblCurrencyUnitName
@@ -478,7 +478,7 @@ namespace Zalmerex
             this.lblCurrencyUnitName.ReplcateDot = "/";
             this.lblCurrencyUnitName.Tag = "";
             this.lblCurrencyUnitName.TimeBlinker = 400;
-            this.lblCurrencyUnitName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.lblCurrencyUnitName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCurrencyUnits
             // 
@@ -496,7 +496,7 @@ namespace Zalmerex
             this.laCurrencyUnits.ReplcateDot = "/";
             this.laCurrencyUnits.Tag = "";
             this.laCurrencyUnits.TimeBlinker = 400;
-            this.laCurrencyUnits.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.laCurrencyUnits.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabTafzil2
             // 
@@ -515,7 +515,7 @@ namespace Zalmerex
             this.labMahHesabTafzil2.ReplcateDot = "/";
             this.labMahHesabTafzil2.Tag = "";
             this.labMahHesabTafzil2.TimeBlinker = 400;
-            this.labMahHesabTafzil2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style6;
+            this.labMahHesabTafzil2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeHesabTafzil2
             // 
@@ -543,7 +543,7 @@ namespace Zalmerex
             this.txtCodeHesabTafzil2.MaximumLength = 15;
             this.txtCodeHesabTafzil2.Name = "txtCodeHesabTafzil2";
             this.txtCodeHesabTafzil2.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtCodeHesabTafzil2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.txtCodeHesabTafzil2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabTafzil2.Leave += new System.EventHandler(this.txtCodeHesabTafzil2_Leave);
             // 
             // ucLabel13
@@ -562,7 +562,7 @@ namespace Zalmerex
             this.ucLabel13.ReplcateDot = "/";
             this.ucLabel13.Tag = "";
             this.ucLabel13.TimeBlinker = 400;
-            this.ucLabel13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.ucLabel13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel14
             // 
@@ -580,7 +580,7 @@ namespace Zalmerex
             this.ucLabel14.ReplcateDot = "/";
             this.ucLabel14.Tag = "";
             this.ucLabel14.TimeBlinker = 400;
-            this.ucLabel14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.ucLabel14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabTafzil1
             // 
@@ -599,7 +599,7 @@ namespace Zalmerex
             this.labMahHesabTafzil1.ReplcateDot = "/";
             this.labMahHesabTafzil1.Tag = "";
             this.labMahHesabTafzil1.TimeBlinker = 400;
-            this.labMahHesabTafzil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style6;
+            this.labMahHesabTafzil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeHesabTafzil1
             // 
@@ -627,7 +627,7 @@ namespace Zalmerex
             this.txtCodeHesabTafzil1.MaximumLength = 15;
             this.txtCodeHesabTafzil1.Name = "txtCodeHesabTafzil1";
             this.txtCodeHesabTafzil1.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtCodeHesabTafzil1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.txtCodeHesabTafzil1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabTafzil1.Leave += new System.EventHandler(this.txtCodeHesabTafzil1_Leave);
             // 
             // ucLabel12
@@ -646,7 +646,7 @@ namespace Zalmerex
             this.ucLabel12.ReplcateDot = "/";
             this.ucLabel12.Tag = "";
             this.ucLabel12.TimeBlinker = 400;
-            this.ucLabel12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.ucLabel12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtContractID
             // 
@@ -673,7 +673,7 @@ namespace Zalmerex
             this.TxtContractID.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtContractID.MaximumLength = 12;
             this.TxtContractID.Name = "TxtContractID";
-            this.TxtContractID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.TxtContractID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel8
             // 
@@ -691,7 +691,7 @@ namespace Zalmerex
             this.ucLabel8.ReplcateDot = "/";
             this.ucLabel8.Tag = "";
             this.ucLabel8.TimeBlinker = 400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtDepartment
             // 
@@ -718,7 +718,7 @@ namespace Zalmerex
             this.TxtDepartment.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtDepartment.MaximumLength = 4;
             this.TxtDepartment.Name = "TxtDepartment";
-            this.TxtDepartment.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.TxtDepartment.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel5
             // 
@@ -736,7 +736,7 @@ namespace Zalmerex
             this.ucLabel5.ReplcateDot = "/";
             this.ucLabel5.Tag = "";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel6
             // 
@@ -750,7 +750,7 @@ namespace Zalmerex
             // 
             resources.ApplyResources(this.CmBoxSaghfEtbar, "CmBoxSaghfEtbar");
             this.CmBoxSaghfEtbar.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxSaghfEtbar.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Editable;
+            this.CmBoxSaghfEtbar.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxSaghfEtbar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxSaghfEtbar.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxSaghfEtbar.EneterForeColor = System.Drawing.Color.Black;
@@ -759,7 +759,7 @@ namespace Zalmerex
             this.CmBoxSaghfEtbar.LeaveBackColor = System.Drawing.Color.White;
             this.CmBoxSaghfEtbar.LeaveForeColor = System.Drawing.Color.Black;
             this.CmBoxSaghfEtbar.Name = "CmBoxSaghfEtbar";
-            this.CmBoxSaghfEtbar.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style4;
+            this.CmBoxSaghfEtbar.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // fennotro8Label2
             // 
@@ -777,7 +777,7 @@ namespace Zalmerex
             this.fennotro8Label2.ReplcateDot = "/";
             this.fennotro8Label2.Tag = "";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlSaghfEtbar
             // 
@@ -814,7 +814,7 @@ namespace Zalmerex
             this.mtxtSaghfEtbar.Name = "mtxtSaghfEtbar";
             this.mtxtSaghfEtbar.Numeric = Zalmerex.Utilities.tNumeric.tDecNeg;
             this.mtxtSaghfEtbar.Type = Zalmerex.Utilities.tType.Numeric;
-            this.mtxtSaghfEtbar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.mtxtSaghfEtbar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laSaghfAtbar
             // 
@@ -832,13 +832,13 @@ namespace Zalmerex
             this.laSaghfAtbar.ReplcateDot = "/";
             this.laSaghfAtbar.Tag = "";
             this.laSaghfAtbar.TimeBlinker = 400;
-            this.laSaghfAtbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.laSaghfAtbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // CmBoxDefaultPricc
             // 
             resources.ApplyResources(this.CmBoxDefaultPricc, "CmBoxDefaultPricc");
             this.CmBoxDefaultPricc.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxDefaultPricc.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Editable;
+            this.CmBoxDefaultPricc.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxDefaultPricc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxDefaultPricc.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxDefaultPricc.EneterForeColor = System.Drawing.Color.Black;
@@ -847,7 +847,7 @@ namespace Zalmerex
             this.CmBoxDefaultPricc.LeaveBackColor = System.Drawing.Color.White;
             this.CmBoxDefaultPricc.LeaveForeColor = System.Drawing.Color.Black;
             this.CmBoxDefaultPricc.Name = "CmBoxDefaultPricc";
-            this.CmBoxDefaultPricc.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style4;
+            this.CmBoxDefaultPricc.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // pictureBox1
             // 
@@ -883,7 +883,7 @@ namespace Zalmerex
             this.txtHesabRole.MaximumLength = 10;
             this.txtHesabRole.Name = "txtHesabRole";
             this.txtHesabRole.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtHesabRole.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.txtHesabRole.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // pnlPlight
             // 
@@ -904,7 +904,7 @@ namespace Zalmerex
             this.ChBoxPlight.LeaveForeColor = System.Drawing.Color.Black;
             this.ChBoxPlight.Name = "ChBoxPlight";
             this.ChBoxPlight.UseVisualStyleBackColor = false;
-            this.ChBoxPlight.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.ChBoxPlight.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // txtDatePlight
             // 
@@ -935,7 +935,7 @@ namespace Zalmerex
             this.txtDatePlight.MaximumLength = 10;
             this.txtDatePlight.Name = "txtDatePlight";
             this.txtDatePlight.Type = Zalmerex.Utilities.tType.Date;
-            this.txtDatePlight.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.txtDatePlight.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // LabTopicDatePlight
             // 
@@ -953,7 +953,7 @@ namespace Zalmerex
             this.LabTopicDatePlight.ReplcateDot = "/";
             this.LabTopicDatePlight.Tag = "";
             this.LabTopicDatePlight.TimeBlinker = 400;
-            this.LabTopicDatePlight.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.LabTopicDatePlight.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel4
             // 
@@ -971,7 +971,7 @@ namespace Zalmerex
             this.ucLabel4.ReplcateDot = "/";
             this.ucLabel4.Tag = "";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // mtxtMablagTavafogi
             // 
@@ -1001,7 +1001,7 @@ namespace Zalmerex
             this.mtxtMablagTavafogi.Name = "mtxtMablagTavafogi";
             this.mtxtMablagTavafogi.Numeric = Zalmerex.Utilities.tNumeric.tDecNeg;
             this.mtxtMablagTavafogi.Type = Zalmerex.Utilities.tType.Numeric;
-            this.mtxtMablagTavafogi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.mtxtMablagTavafogi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // mtxtShSabt
             // 
@@ -1028,7 +1028,7 @@ namespace Zalmerex
             this.mtxtShSabt.LeaveForeColor = System.Drawing.Color.Black;
             this.mtxtShSabt.MaximumLength = 12;
             this.mtxtShSabt.Name = "mtxtShSabt";
-            this.mtxtShSabt.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.mtxtShSabt.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laShSabt
             // 
@@ -1046,7 +1046,7 @@ namespace Zalmerex
             this.laShSabt.ReplcateDot = "/";
             this.laShSabt.Tag = "";
             this.laShSabt.TimeBlinker = 400;
-            this.laShSabt.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.laShSabt.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtFatherName
             // 
@@ -1073,13 +1073,13 @@ namespace Zalmerex
             this.TxtFatherName.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtFatherName.MaximumLength = 60;
             this.TxtFatherName.Name = "TxtFatherName";
-            this.TxtFatherName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.TxtFatherName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // CmBoxTypDude
             // 
             resources.ApplyResources(this.CmBoxTypDude, "CmBoxTypDude");
             this.CmBoxTypDude.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxTypDude.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Editable;
+            this.CmBoxTypDude.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxTypDude.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxTypDude.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxTypDude.EneterForeColor = System.Drawing.Color.Black;
@@ -1088,7 +1088,7 @@ namespace Zalmerex
             this.CmBoxTypDude.LeaveBackColor = System.Drawing.Color.White;
             this.CmBoxTypDude.LeaveForeColor = System.Drawing.Color.Black;
             this.CmBoxTypDude.Name = "CmBoxTypDude";
-            this.CmBoxTypDude.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style4;
+            this.CmBoxTypDude.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.CmBoxTypDude.SelectedIndexChanged += new System.EventHandler(this.CmBoxTypDude_SelectedIndexChanged);
             // 
             // panel5
@@ -1122,11 +1122,11 @@ namespace Zalmerex
             this.btnRad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.LeaveToFourthControl;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Tag = "";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style5;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // btnEslah
@@ -1146,11 +1146,11 @@ namespace Zalmerex
             this.btnEslah.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.LeaveToFourthControl;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Tag = "";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style5;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnSabt
@@ -1170,11 +1170,11 @@ namespace Zalmerex
             this.btnSabt.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.LeaveToFourthControl;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.Tag = "";
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style5;
+            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // BtnBankAccount
@@ -1194,11 +1194,11 @@ namespace Zalmerex
             this.BtnBankAccount.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnBankAccount.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnBankAccount.Name = "BtnBankAccount";
-            this.BtnBankAccount.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.LeaveToFourthControl;
+            this.BtnBankAccount.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnBankAccount.Tag = "";
             this.BtnBankAccount.TimeBlinker = 400;
             this.BtnBankAccount.UseVisualStyleBackColor = true;
-            this.BtnBankAccount.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style5;
+            this.BtnBankAccount.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnBankAccount.Click += new System.EventHandler(this.BtnBankAccount_Click);
             // 
             // btnHazfPicture
@@ -1218,11 +1218,11 @@ namespace Zalmerex
             this.btnHazfPicture.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnHazfPicture.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnHazfPicture.Name = "btnHazfPicture";
-            this.btnHazfPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.LeaveToFourthControl;
+            this.btnHazfPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnHazfPicture.Tag = "";
             this.btnHazfPicture.TimeBlinker = 400;
             this.btnHazfPicture.UseVisualStyleBackColor = true;
-            this.btnHazfPicture.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style5;
+            this.btnHazfPicture.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnHazfPicture.Click += new System.EventHandler(this.btnHazfPicture_Click);
             // 
             // btnHazf
@@ -1242,11 +1242,11 @@ namespace Zalmerex
             this.btnHazf.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnHazf.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnHazf.Name = "btnHazf";
-            this.btnHazf.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.LeaveToFourthControl;
+            this.btnHazf.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnHazf.Tag = "";
             this.btnHazf.TimeBlinker = 400;
             this.btnHazf.UseVisualStyleBackColor = true;
-            this.btnHazf.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style5;
+            this.btnHazf.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnHazf.Click += new System.EventHandler(this.btnHazf_Click);
             // 
             // btnSelectPicture
@@ -1266,11 +1266,11 @@ namespace Zalmerex
             this.btnSelectPicture.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectPicture.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectPicture.Name = "btnSelectPicture";
-            this.btnSelectPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.LeaveToFourthControl;
+            this.btnSelectPicture.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectPicture.Tag = "";
             this.btnSelectPicture.TimeBlinker = 400;
             this.btnSelectPicture.UseVisualStyleBackColor = true;
-            this.btnSelectPicture.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style5;
+            this.btnSelectPicture.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectPicture.Click += new System.EventHandler(this.btnSelectPicture_Click);
             // 
             // btnPhon
@@ -1290,11 +1290,11 @@ namespace Zalmerex
             this.btnPhon.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnPhon.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnPhon.Name = "btnPhon";
-            this.btnPhon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.LeaveToFourthControl;
+            this.btnPhon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnPhon.Tag = "";
             this.btnPhon.TimeBlinker = 400;
             this.btnPhon.UseVisualStyleBackColor = true;
-            this.btnPhon.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style5;
+            this.btnPhon.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnPhon.Click += new System.EventHandler(this.btnPhon_Click);
             // 
             // btnDetailHesab
@@ -1314,11 +1314,11 @@ namespace Zalmerex
             this.btnDetailHesab.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnDetailHesab.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDetailHesab.Name = "btnDetailHesab";
-            this.btnDetailHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.LeaveToFourthControl;
+            this.btnDetailHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnDetailHesab.Tag = "";
             this.btnDetailHesab.TimeBlinker = 400;
             this.btnDetailHesab.UseVisualStyleBackColor = true;
-            this.btnDetailHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style5;
+            this.btnDetailHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDetailHesab.Click += new System.EventHandler(this.btnDetailHesab_Click);
             // 
             // labMahHesabTafzil3
@@ -1338,7 +1338,7 @@ namespace Zalmerex
             this.labMahHesabTafzil3.ReplcateDot = "/";
             this.labMahHesabTafzil3.Tag = "";
             this.labMahHesabTafzil3.TimeBlinker = 400;
-            this.labMahHesabTafzil3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style6;
+            this.labMahHesabTafzil3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabMoin
             // 
@@ -1357,7 +1357,7 @@ namespace Zalmerex
             this.labMahHesabMoin.ReplcateDot = "/";
             this.labMahHesabMoin.Tag = "";
             this.labMahHesabMoin.TimeBlinker = 400;
-            this.labMahHesabMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style6;
+            this.labMahHesabMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMahHesabKol
             // 
@@ -1376,7 +1376,7 @@ namespace Zalmerex
             this.labMahHesabKol.ReplcateDot = "/";
             this.labMahHesabKol.Tag = "";
             this.labMahHesabKol.TimeBlinker = 400;
-            this.labMahHesabKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style6;
+            this.labMahHesabKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // gb1
             // 
@@ -1403,7 +1403,7 @@ namespace Zalmerex
             this.gb1.Panel2.Controls.Add(this.panel4);
             this.gb1.TabStop = false;
             this.gb1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gb1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style4;
+            this.gb1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel4
             // 
@@ -1426,13 +1426,13 @@ namespace Zalmerex
             this.labDetailHesab.Name = "labDetailHesab";
             this.labDetailHesab.ReplcateDot = "/";
             this.labDetailHesab.TimeBlinker = 400;
-            this.labDetailHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labDetailHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // comMahHesab
             // 
             resources.ApplyResources(this.comMahHesab, "comMahHesab");
             this.comMahHesab.BackColor = System.Drawing.Color.White;
-            this.comMahHesab.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Editable;
+            this.comMahHesab.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.comMahHesab.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comMahHesab.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.comMahHesab.EneterForeColor = System.Drawing.Color.Black;
@@ -1441,7 +1441,7 @@ namespace Zalmerex
             this.comMahHesab.LeaveBackColor = System.Drawing.Color.White;
             this.comMahHesab.LeaveForeColor = System.Drawing.Color.Black;
             this.comMahHesab.Name = "comMahHesab";
-            this.comMahHesab.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style4;
+            this.comMahHesab.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.comMahHesab.Leave += new System.EventHandler(this.comMahHesab_Leave);
             // 
             // txtCodeHesabTafzil3
@@ -1470,7 +1470,7 @@ namespace Zalmerex
             this.txtCodeHesabTafzil3.MaximumLength = 15;
             this.txtCodeHesabTafzil3.Name = "txtCodeHesabTafzil3";
             this.txtCodeHesabTafzil3.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtCodeHesabTafzil3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.txtCodeHesabTafzil3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabTafzil3.Leave += new System.EventHandler(this.txtCodeHesabTafzil3_Leave);
             // 
             // txtCodeHesabTafzil4
@@ -1499,7 +1499,7 @@ namespace Zalmerex
             this.txtCodeHesabTafzil4.MaximumLength = 15;
             this.txtCodeHesabTafzil4.Name = "txtCodeHesabTafzil4";
             this.txtCodeHesabTafzil4.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtCodeHesabTafzil4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.txtCodeHesabTafzil4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabTafzil4.Leave += new System.EventHandler(this.txtCodeHesabTafzil4_Leave);
             // 
             // txtNameTafzil4
@@ -1527,7 +1527,7 @@ namespace Zalmerex
             this.txtNameTafzil4.LeaveForeColor = System.Drawing.Color.Black;
             this.txtNameTafzil4.MaximumLength = 60;
             this.txtNameTafzil4.Name = "txtNameTafzil4";
-            this.txtNameTafzil4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.txtNameTafzil4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtCodeHesabMoin
             // 
@@ -1555,7 +1555,7 @@ namespace Zalmerex
             this.txtCodeHesabMoin.MaximumLength = 15;
             this.txtCodeHesabMoin.Name = "txtCodeHesabMoin";
             this.txtCodeHesabMoin.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtCodeHesabMoin.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.txtCodeHesabMoin.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabMoin.Leave += new System.EventHandler(this.txtCodeMoin_Leave);
             // 
             // txtCodeHesabKol
@@ -1584,7 +1584,7 @@ namespace Zalmerex
             this.txtCodeHesabKol.MaximumLength = 15;
             this.txtCodeHesabKol.Name = "txtCodeHesabKol";
             this.txtCodeHesabKol.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtCodeHesabKol.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.txtCodeHesabKol.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabKol.Leave += new System.EventHandler(this.txtCodeKol_Leave);
             // 
             // laMablagTavafogi
@@ -1603,7 +1603,7 @@ namespace Zalmerex
             this.laMablagTavafogi.ReplcateDot = "/";
             this.laMablagTavafogi.Tag = "";
             this.laMablagTavafogi.TimeBlinker = 400;
-            this.laMablagTavafogi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.laMablagTavafogi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel2
             // 
@@ -1621,7 +1621,7 @@ namespace Zalmerex
             this.ucLabel2.ReplcateDot = "/";
             this.ucLabel2.Tag = "";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel6
             // 
@@ -1639,7 +1639,7 @@ namespace Zalmerex
             this.ucLabel6.ReplcateDot = "/";
             this.ucLabel6.Tag = "";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeTafzil
             // 
@@ -1657,7 +1657,7 @@ namespace Zalmerex
             this.laCodeTafzil.ReplcateDot = "/";
             this.laCodeTafzil.Tag = "";
             this.laCodeTafzil.TimeBlinker = 400;
-            this.laCodeTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.laCodeTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laNameTafzil
             // 
@@ -1675,7 +1675,7 @@ namespace Zalmerex
             this.laNameTafzil.ReplcateDot = "/";
             this.laNameTafzil.Tag = "";
             this.laNameTafzil.TimeBlinker = 400;
-            this.laNameTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.laNameTafzil.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeMoin
             // 
@@ -1693,7 +1693,7 @@ namespace Zalmerex
             this.laCodeMoin.ReplcateDot = "/";
             this.laCodeMoin.Tag = "";
             this.laCodeMoin.TimeBlinker = 400;
-            this.laCodeMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.laCodeMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeKol
             // 
@@ -1711,7 +1711,7 @@ namespace Zalmerex
             this.laCodeKol.ReplcateDot = "/";
             this.laCodeKol.Tag = "";
             this.laCodeKol.TimeBlinker = 400;
-            this.laCodeKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.laCodeKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel10
             // 
@@ -1729,7 +1729,7 @@ namespace Zalmerex
             this.ucLabel10.ReplcateDot = "/";
             this.ucLabel10.Tag = "";
             this.ucLabel10.TimeBlinker = 400;
-            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel1
             // 
@@ -1747,7 +1747,7 @@ namespace Zalmerex
             this.ucLabel1.ReplcateDot = "/";
             this.ucLabel1.Tag = "";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel3
             // 
@@ -1765,7 +1765,7 @@ namespace Zalmerex
             this.ucLabel3.ReplcateDot = "/";
             this.ucLabel3.Tag = "";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label3
             // 
@@ -1783,7 +1783,7 @@ namespace Zalmerex
             this.fennotro8Label3.ReplcateDot = "/";
             this.fennotro8Label3.Tag = "";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label1
             // 
@@ -1801,7 +1801,7 @@ namespace Zalmerex
             this.fennotro8Label1.ReplcateDot = "/";
             this.fennotro8Label1.Tag = "";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel7
             // 
@@ -1819,7 +1819,7 @@ namespace Zalmerex
             this.ucLabel7.ReplcateDot = "/";
             this.ucLabel7.Tag = "";
             this.ucLabel7.TimeBlinker = 400;
-            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label4
             // 
@@ -1837,7 +1837,7 @@ namespace Zalmerex
             this.fennotro8Label4.ReplcateDot = "/";
             this.fennotro8Label4.Tag = "";
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameCodeHesabTafzil2
             // 
@@ -1855,7 +1855,7 @@ namespace Zalmerex
             this.labNameCodeHesabTafzil2.ReplcateDot = "/";
             this.labNameCodeHesabTafzil2.Tag = "";
             this.labNameCodeHesabTafzil2.TimeBlinker = 400;
-            this.labNameCodeHesabTafzil2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labNameCodeHesabTafzil2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameCodeHesabTafzil1
             // 
@@ -1873,7 +1873,7 @@ namespace Zalmerex
             this.labNameCodeHesabTafzil1.ReplcateDot = "/";
             this.labNameCodeHesabTafzil1.Tag = "";
             this.labNameCodeHesabTafzil1.TimeBlinker = 400;
-            this.labNameCodeHesabTafzil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labNameCodeHesabTafzil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameCodeHesabTafzil3
             // 
@@ -1891,7 +1891,7 @@ namespace Zalmerex
             this.labNameCodeHesabTafzil3.ReplcateDot = "/";
             this.labNameCodeHesabTafzil3.Tag = "";
             this.labNameCodeHesabTafzil3.TimeBlinker = 400;
-            this.labNameCodeHesabTafzil3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labNameCodeHesabTafzil3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameCodeHesabMoin
             // 
@@ -1909,7 +1909,7 @@ namespace Zalmerex
             this.labNameCodeHesabMoin.ReplcateDot = "/";
             this.labNameCodeHesabMoin.Tag = "";
             this.labNameCodeHesabMoin.TimeBlinker = 400;
-            this.labNameCodeHesabMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labNameCodeHesabMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameCodeHesabKol
             // 
@@ -1927,7 +1927,7 @@ namespace Zalmerex
             this.labNameCodeHesabKol.ReplcateDot = "/";
             this.labNameCodeHesabKol.Tag = "";
             this.labNameCodeHesabKol.TimeBlinker = 400;
-            this.labNameCodeHesabKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labNameCodeHesabKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // gb2
             // 
@@ -1954,7 +1954,7 @@ namespace Zalmerex
             this.gb2.Panel2.Controls.Add(this.panel2);
             this.gb2.TabStop = false;
             this.gb2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gb2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style4;
+            this.gb2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel2
             // 
@@ -1980,7 +1980,7 @@ namespace Zalmerex
             this.label1.ReplcateDot = "/";
             this.label1.Tag = "";
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labER_NameTafzil4
             // 
@@ -1998,7 +1998,7 @@ namespace Zalmerex
             this.labER_NameTafzil4.ReplcateDot = "/";
             this.labER_NameTafzil4.Tag = "";
             this.labER_NameTafzil4.TimeBlinker = 400;
-            this.labER_NameTafzil4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labER_NameTafzil4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtERCodeHesabTafzil4
             // 
@@ -2025,7 +2025,7 @@ namespace Zalmerex
             this.txtERCodeHesabTafzil4.LeaveForeColor = System.Drawing.Color.Black;
             this.txtERCodeHesabTafzil4.MaximumLength = 10;
             this.txtERCodeHesabTafzil4.Name = "txtERCodeHesabTafzil4";
-            this.txtERCodeHesabTafzil4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style4;
+            this.txtERCodeHesabTafzil4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtERCodeHesabTafzil4.Leave += new System.EventHandler(this.txtER_CodeHesabTafzil4_Leave);
             // 
             // openFileDialog1

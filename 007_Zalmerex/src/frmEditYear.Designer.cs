@@ -64,7 +64,7 @@ namespace Zalmerex
             this.btnEslah.Text = "اصلاح";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnGhabol
@@ -91,7 +91,7 @@ namespace Zalmerex
             this.btnGhabol.Text = "قبول";
             this.btnGhabol.TimeBlinker = 400;
             this.btnGhabol.UseVisualStyleBackColor = true;
-            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnGhabol.Click += new System.EventHandler(this.btnGhabol_Click);
             // 
             // btnRad
@@ -118,7 +118,7 @@ namespace Zalmerex
             this.btnRad.Text = "رد";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // myPanel1
@@ -144,7 +144,7 @@ namespace Zalmerex
             this.myPanel1.TabIndex = 1034;
             this.myPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.myPanel1.TextHeader = "ورود/اصلاح کارکرد سالانه";
-            this.myPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.myPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tableLayoutPanel3
             // 
@@ -188,7 +188,7 @@ namespace Zalmerex
             this.labMonth.Text = "23 دی ماه سال 1386";
             this.labMonth.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labMonth.TimeBlinker = 400;
-            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pParameter
             // 
@@ -251,7 +251,7 @@ namespace Zalmerex
             this.laCodeKar.TabIndex = 1105;
             this.laCodeKar.Text = "شماره کارگزينی:";
             this.laCodeKar.TimeBlinker = 400;
-            this.laCodeKar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laCodeKar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCodeKar
             // 
@@ -272,7 +272,7 @@ namespace Zalmerex
             this.labCodeKar.Text = "...";
             this.labCodeKar.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labCodeKar.TimeBlinker = 400;
-            this.labCodeKar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.labCodeKar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tableLayoutPanel2
             // 
@@ -311,7 +311,7 @@ namespace Zalmerex
             this.laFamily.Text = "...";
             this.laFamily.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laFamily.TimeBlinker = 400;
-            this.laFamily.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laFamily.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laName
             // 
@@ -333,7 +333,7 @@ namespace Zalmerex
             this.laName.Text = "...";
             this.laName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.laName.TimeBlinker = 400;
-            this.laName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tableLayoutPanel4
             // 

@@ -132,7 +132,7 @@ namespace Zalmerex
                     la = new Zalmerex.UserControls.UCLabel();
                     la.BackColor = System.Drawing.Color.Transparent;
                     la.Text = "  " + dr["paraName"].ToString() + " : ";
-                    la.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+                    la.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
                     la.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                     la.AutoSize = true;
                     la.Dock = DockStyle.Right;

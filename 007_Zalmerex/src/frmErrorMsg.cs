@@ -249,13 +249,13 @@ namespace Zalmerex
             this.btnOK.Location = new System.Drawing.Point(407, 603);
             this.btnOK.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.btnOK.Name = "btnOK";
-            this.btnOK.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            this.btnOK.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnOK.Size = new System.Drawing.Size(96, 35);
             this.btnOK.TabIndex = 2;
             this.btnOK.Text = "انصراف";
             this.btnOK.TimeBlinker = 400;
             this.btnOK.UseVisualStyleBackColor = true;
-            this.btnOK.ZStyle = UCButton.ButtonStyle.Style1;
+            this.btnOK.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             //
             // btnPrint
@@ -278,13 +278,13 @@ namespace Zalmerex
             this.btnPrint.Location = new System.Drawing.Point(291, 603);
             this.btnPrint.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.btnPrint.Name = "btnPrint";
-            this.btnPrint.NextBeahvior = UCButton.EnNextBeahvior.NextControl;
+            this.btnPrint.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnPrint.Size = new System.Drawing.Size(96, 35);
             this.btnPrint.TabIndex = 2;
             this.btnPrint.Text = "چاپ خطا";
             this.btnPrint.TimeBlinker = 400;
             this.btnPrint.UseVisualStyleBackColor = true;
-            this.btnPrint.ZStyle = UCButton.ButtonStyle.Style1;
+            this.btnPrint.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             //
             // reportViewer1
@@ -330,7 +330,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "اشکال در اجراي برنامه.در صورت نیاز از پیغام خطا چاپ بگیرید.";
-            this.newFennotro8GroupPanel1.ZStyle = NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.newFennotro8GroupPanel1.ZStyle = NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             //
             // label1
             //

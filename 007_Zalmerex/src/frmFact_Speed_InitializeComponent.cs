@@ -269,7 +269,7 @@ namespace Zalmerex
             this.txtSharhStarFactor.LeaveForeColor = System.Drawing.Color.Black;
             this.txtSharhStarFactor.MaximumLength = 32765;
             this.txtSharhStarFactor.Name = "txtSharhStarFactor";
-            this.txtSharhStarFactor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtSharhStarFactor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laSharhStarFactor
             // 
@@ -287,7 +287,7 @@ namespace Zalmerex
             this.laSharhStarFactor.Name = "laSharhStarFactor";
 
             this.laSharhStarFactor.TimeBlinker = 400;
-            this.laSharhStarFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laSharhStarFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // flowLayoutPanel2
             // 
@@ -319,7 +319,7 @@ namespace Zalmerex
             this.ucLabel3.Name = "ucLabel3";
 
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BackgraundTop;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSumMaliatAvarez
             // 
@@ -338,7 +338,7 @@ namespace Zalmerex
 
             this.lblSumMaliatAvarez.TimeBlinker = 400;
             this.lblSumMaliatAvarez.Type = ColumnFormat.Money;
-            this.lblSumMaliatAvarez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3DDataBaseView;
+            this.lblSumMaliatAvarez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label4
             // 
@@ -356,7 +356,7 @@ namespace Zalmerex
             this.fennotro8Label4.Name = "fennotro8Label4";
 
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BackgraundTop;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSumTakhfif
             // 
@@ -375,7 +375,7 @@ namespace Zalmerex
 
             this.lblSumTakhfif.TimeBlinker = 400;
             this.lblSumTakhfif.Type = ColumnFormat.Money;
-            this.lblSumTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3DDataBaseView;
+            this.lblSumTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label1
             // 
@@ -393,7 +393,7 @@ namespace Zalmerex
             this.fennotro8Label1.Name = "fennotro8Label1";
 
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BackgraundTop;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblCountKala
             // 
@@ -412,7 +412,7 @@ namespace Zalmerex
 
             this.lblCountKala.TimeBlinker = 400;
             this.lblCountKala.Type = ColumnFormat.Month;
-            this.lblCountKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3DDataBaseView;
+            this.lblCountKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label2
             // 
@@ -430,7 +430,7 @@ namespace Zalmerex
             this.fennotro8Label2.Name = "fennotro8Label2";
 
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BackgraundTop;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSumMablagKol
             // 
@@ -449,7 +449,7 @@ namespace Zalmerex
 
             this.lblSumMablagKol.TimeBlinker = 400;
             this.lblSumMablagKol.Type = ColumnFormat.Money;
-            this.lblSumMablagKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3DDataBaseView;
+            this.lblSumMablagKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lblSumMablagKol.TextChanged += new System.EventHandler(this.lblSumMablagKol_TextChanged);
             // 
             // paKeyboard
@@ -660,10 +660,10 @@ namespace Zalmerex
             this.btnSequence.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSequence.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSequence.Name = "btnSequence";
-            this.btnSequence.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnSequence.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSequence.TimeBlinker = 400;
             this.btnSequence.UseVisualStyleBackColor = true;
-            this.btnSequence.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnSequence.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSequence.Click += new System.EventHandler(this.btnSequence_Click);
             // 
             // btnCartClub
@@ -683,10 +683,10 @@ namespace Zalmerex
             this.btnCartClub.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnCartClub.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCartClub.Name = "btnCartClub";
-            this.btnCartClub.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnCartClub.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCartClub.TimeBlinker = 400;
             this.btnCartClub.UseVisualStyleBackColor = true;
-            this.btnCartClub.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnCartClub.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCartClub.Click += new System.EventHandler(this.btnCartClub_Click);
             // 
             // txtSharh
@@ -715,7 +715,7 @@ namespace Zalmerex
             this.txtSharh.LeaveForeColor = System.Drawing.Color.Black;
             this.txtSharh.MaximumLength = 32765;
             this.txtSharh.Name = "txtSharh";
-            this.txtSharh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtSharh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // hFactorBindingSource
             // 
@@ -753,7 +753,7 @@ namespace Zalmerex
             this.txtAddress.LeaveForeColor = System.Drawing.Color.Black;
             this.txtAddress.MaximumLength = 32765;
             this.txtAddress.Name = "txtAddress";
-            this.txtAddress.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtAddress.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtAddress.Leave += new System.EventHandler(this.txtAddress_Leave);
             // 
             // txtMobile
@@ -781,7 +781,7 @@ namespace Zalmerex
             this.txtMobile.LeaveForeColor = System.Drawing.Color.Black;
             this.txtMobile.MaximumLength = 32765;
             this.txtMobile.Name = "txtMobile";
-            this.txtMobile.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtMobile.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtMobile.Leave += new System.EventHandler(this.txtMobile_Leave);
             // 
             // txtTel
@@ -810,14 +810,14 @@ namespace Zalmerex
             this.txtTel.LeaveForeColor = System.Drawing.Color.Black;
             this.txtTel.MaximumLength = 32765;
             this.txtTel.Name = "txtTel";
-            this.txtTel.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtTel.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtTel.TextChanged += new System.EventHandler(this.txtTel_TextChanged);
             this.txtTel.Leave += new System.EventHandler(this.txtTel_Leave);
             // 
             // cbAnbarMasraf
             // 
             this.cbAnbarMasraf.BackColor = System.Drawing.Color.AliceBlue;
-            this.cbAnbarMasraf.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Active;
+            this.cbAnbarMasraf.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbAnbarMasraf.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hFactorBindingSource, "anbarMasraf", true));
             this.cbAnbarMasraf.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAnbarMasraf.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
@@ -832,7 +832,7 @@ namespace Zalmerex
             this.cbAnbarMasraf.LeaveBackColor = System.Drawing.Color.White;
             this.cbAnbarMasraf.LeaveForeColor = System.Drawing.Color.Black;
             this.cbAnbarMasraf.Name = "cbAnbarMasraf";
-            this.cbAnbarMasraf.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Fixed3D;
+            this.cbAnbarMasraf.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbAnbarMasraf.Leave += new System.EventHandler(this.cbAnbarMasraf_Leave);
             // 
             // txtDate
@@ -863,7 +863,7 @@ namespace Zalmerex
             this.txtDate.MaximumLength = 10;
             this.txtDate.Name = "txtDate";
             this.txtDate.Type = Zalmerex.Utilities.tType.DateShamsi;
-            this.txtDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtDate.Leave += new System.EventHandler(this.txtDate_Leave);
             // 
             // txtModat
@@ -894,7 +894,7 @@ namespace Zalmerex
             this.txtModat.MaximumLength = 32765;
             this.txtModat.Name = "txtModat";
             this.txtModat.Type = Zalmerex.Utilities.tType.Int;
-            this.txtModat.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtModat.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtModat.Leave += new System.EventHandler(this.txtModat_Leave);
             // 
             // laModat
@@ -913,13 +913,13 @@ namespace Zalmerex
             this.laModat.Name = "laModat";
 
             this.laModat.TimeBlinker = 400;
-            this.laModat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laModat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // cbAnbar1
             // 
             resources.ApplyResources(this.cbAnbar1, "cbAnbar1");
             this.cbAnbar1.BackColor = System.Drawing.Color.AliceBlue;
-            this.cbAnbar1.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Active;
+            this.cbAnbar1.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbAnbar1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hFactorBindingSource, "anbar1", true));
             this.cbAnbar1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAnbar1.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
@@ -933,7 +933,7 @@ namespace Zalmerex
             this.cbAnbar1.LeaveBackColor = System.Drawing.Color.White;
             this.cbAnbar1.LeaveForeColor = System.Drawing.Color.Black;
             this.cbAnbar1.Name = "cbAnbar1";
-            this.cbAnbar1.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Fixed3D;
+            this.cbAnbar1.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cbAnbar1.SelectedIndexChanged += new System.EventHandler(this.cbAnbar1_SelectedIndexChanged);
             this.cbAnbar1.Leave += new System.EventHandler(this.cbAnbar1_Leave);
             // 
@@ -953,7 +953,7 @@ namespace Zalmerex
             this.ucLabel4.Name = "ucLabel4";
 
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblAnbarMasraf
             // 
@@ -972,7 +972,7 @@ namespace Zalmerex
             this.lblAnbarMasraf.Name = "lblAnbarMasraf";
 
             this.lblAnbarMasraf.TimeBlinker = 400;
-            this.lblAnbarMasraf.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.lblAnbarMasraf.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laTel
             // 
@@ -990,7 +990,7 @@ namespace Zalmerex
             this.laTel.Name = "laTel";
 
             this.laTel.TimeBlinker = 400;
-            this.laTel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laTel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblAnbar1
             // 
@@ -1009,7 +1009,7 @@ namespace Zalmerex
             this.lblAnbar1.Name = "lblAnbar1";
 
             this.lblAnbar1.TimeBlinker = 400;
-            this.lblAnbar1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.lblAnbar1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSharh
             // 
@@ -1027,7 +1027,7 @@ namespace Zalmerex
             this.laSharh.Name = "laSharh";
 
             this.laSharh.TimeBlinker = 400;
-            this.laSharh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laSharh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laAddress
             // 
@@ -1045,7 +1045,7 @@ namespace Zalmerex
             this.laAddress.Name = "laAddress";
 
             this.laAddress.TimeBlinker = 400;
-            this.laAddress.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laAddress.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laDate
             // 
@@ -1063,7 +1063,7 @@ namespace Zalmerex
             this.laDate.Name = "laDate";
 
             this.laDate.TimeBlinker = 400;
-            this.laDate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laDate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // grdTemp
             // 
@@ -1295,7 +1295,7 @@ namespace Zalmerex
 
             this.lblRound.TimeBlinker = 400;
             this.lblRound.Type = Zalmerex.Utilities.ColumnFormat.Split;
-            this.lblRound.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3DDataBaseView;
+            this.lblRound.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlPOS
             // 
@@ -1310,14 +1310,14 @@ namespace Zalmerex
             // 
             resources.ApplyResources(this.cmbPOS, "cmbPOS");
             this.cmbPOS.BackColor = System.Drawing.Color.AliceBlue;
-            this.cmbPOS.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Active;
+            this.cmbPOS.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cmbPOS.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbPOS.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cmbPOS.EneterForeColor = System.Drawing.Color.Black;
             this.cmbPOS.LeaveBackColor = System.Drawing.Color.White;
             this.cmbPOS.LeaveForeColor = System.Drawing.Color.Black;
             this.cmbPOS.Name = "cmbPOS";
-            this.cmbPOS.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Fixed3D;
+            this.cmbPOS.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cmbPOS.SelectedIndexChanged += new System.EventHandler(this.cmbPOS_SelectedIndexChanged);
             // 
             // btnSendToPOS
@@ -1338,10 +1338,10 @@ namespace Zalmerex
             this.btnSendToPOS.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSendToPOS.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSendToPOS.Name = "btnSendToPOS";
-            this.btnSendToPOS.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnSendToPOS.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSendToPOS.TimeBlinker = 400;
             this.btnSendToPOS.UseVisualStyleBackColor = true;
-            this.btnSendToPOS.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnSendToPOS.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSendToPOS.Click += new System.EventHandler(this.btnSendToPOS_Click);
             // 
             // laPOS
@@ -1360,7 +1360,7 @@ namespace Zalmerex
             this.laPOS.Name = "laPOS";
 
             this.laPOS.TimeBlinker = 400;
-            this.laPOS.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laPOS.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.laPOS.Click += new System.EventHandler(this.laPOS_Click);
             // 
             // txtPOS
@@ -1392,7 +1392,7 @@ namespace Zalmerex
             this.txtPOS.Name = "txtPOS";
             this.txtPOS.Numeric = Zalmerex.Utilities.tNumeric.Split;
             this.txtPOS.Type = Zalmerex.Utilities.tType.Int;
-            this.txtPOS.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtPOS.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtPOS.TextChanged += new System.EventHandler(this.txtPOS_TextChanged);
             this.txtPOS.Leave += new System.EventHandler(this.txtPOS_Leave);
             // 
@@ -1412,7 +1412,7 @@ namespace Zalmerex
             this.laRound.Name = "laRound";
 
             this.laRound.TimeBlinker = 400;
-            this.laRound.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laRound.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlAvamel
             // 
@@ -1451,7 +1451,7 @@ namespace Zalmerex
             this.txtAvamel.Name = "txtAvamel";
             this.txtAvamel.Numeric = Zalmerex.Utilities.tNumeric.Split;
             this.txtAvamel.Type = Zalmerex.Utilities.tType.Int;
-            this.txtAvamel.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtAvamel.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtAvamel.Leave += new System.EventHandler(this.txtAvamel_Leave);
             // 
             // btnAvamel
@@ -1472,10 +1472,10 @@ namespace Zalmerex
             this.btnAvamel.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnAvamel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnAvamel.Name = "btnAvamel";
-            this.btnAvamel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnAvamel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnAvamel.TimeBlinker = 400;
             this.btnAvamel.UseVisualStyleBackColor = true;
-            this.btnAvamel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnAvamel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnAvamel.Click += new System.EventHandler(this.btnAvamel_Click);
             // 
             // laAvamel
@@ -1494,7 +1494,7 @@ namespace Zalmerex
             this.laAvamel.Name = "laAvamel";
 
             this.laAvamel.TimeBlinker = 400;
-            this.laAvamel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laAvamel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlBon
             // 
@@ -1534,7 +1534,7 @@ namespace Zalmerex
             this.txtBon.Name = "txtBon";
             this.txtBon.Numeric = Zalmerex.Utilities.tNumeric.Split;
             this.txtBon.Type = Zalmerex.Utilities.tType.Int;
-            this.txtBon.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtBon.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtBon.Leave += new System.EventHandler(this.txtBon_Leave);
             // 
             // laBon
@@ -1553,7 +1553,7 @@ namespace Zalmerex
             this.laBon.Name = "laBon";
 
             this.laBon.TimeBlinker = 400;
-            this.laBon.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laBon.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnBon
             // 
@@ -1573,10 +1573,10 @@ namespace Zalmerex
             this.btnBon.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnBon.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnBon.Name = "btnBon";
-            this.btnBon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnBon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnBon.TimeBlinker = 400;
             this.btnBon.UseVisualStyleBackColor = true;
-            this.btnBon.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnBon.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnBon.Click += new System.EventHandler(this.btnBon_Click);
             // 
             // pnlTakhfif
@@ -1616,7 +1616,7 @@ namespace Zalmerex
             this.txtDarsadTakhfif.Name = "txtDarsadTakhfif";
             this.txtDarsadTakhfif.Numeric = Zalmerex.Utilities.tNumeric.Integer | Zalmerex.Utilities.tNumeric.Split;
             this.txtDarsadTakhfif.Type = Zalmerex.Utilities.tType.Int;
-            this.txtDarsadTakhfif.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtDarsadTakhfif.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtDarsadTakhfif.Leave += new System.EventHandler(this.txtDarsadTakhfif_Leave);
             // 
             // txtTakhfif
@@ -1648,7 +1648,7 @@ namespace Zalmerex
             this.txtTakhfif.Name = "txtTakhfif";
             this.txtTakhfif.Numeric = Zalmerex.Utilities.tNumeric.Split;
             this.txtTakhfif.Type = Zalmerex.Utilities.tType.Int;
-            this.txtTakhfif.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtTakhfif.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtTakhfif.Leave += new System.EventHandler(this.txtTakhfif_Leave);
             // 
             // laTakhfif
@@ -1667,7 +1667,7 @@ namespace Zalmerex
             this.laTakhfif.Name = "laTakhfif";
 
             this.laTakhfif.TimeBlinker = 400;
-            this.laTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlBedBes
             // 
@@ -1692,7 +1692,7 @@ namespace Zalmerex
             this.laBed.Name = "laBed";
 
             this.laBed.TimeBlinker = 400;
-            this.laBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.laBed.Click += new System.EventHandler(this.laBed_Click);
             // 
             // txtBed
@@ -1724,7 +1724,7 @@ namespace Zalmerex
             this.txtBed.Name = "txtBed";
             this.txtBed.Numeric = Zalmerex.Utilities.tNumeric.Split;
             this.txtBed.Type = Zalmerex.Utilities.tType.Int;
-            this.txtBed.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtBed.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtBed.Leave += new System.EventHandler(this.txtBed_Leave);
             // 
             // pnlService
@@ -1764,7 +1764,7 @@ namespace Zalmerex
             this.txtService.Name = "txtService";
             this.txtService.Numeric = Zalmerex.Utilities.tNumeric.Split;
             this.txtService.Type = Zalmerex.Utilities.tType.Int;
-            this.txtService.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtService.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtService.Leave += new System.EventHandler(this.txtService_Leave);
             // 
             // laService
@@ -1783,7 +1783,7 @@ namespace Zalmerex
             this.laService.Name = "laService";
 
             this.laService.TimeBlinker = 400;
-            this.laService.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laService.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tblBonMandeh
             // 
@@ -1822,7 +1822,7 @@ namespace Zalmerex
             this.txtBonMandeh.Name = "txtBonMandeh";
             this.txtBonMandeh.Numeric = Zalmerex.Utilities.tNumeric.Split;
             this.txtBonMandeh.Type = Zalmerex.Utilities.tType.Int;
-            this.txtBonMandeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtBonMandeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtBonMandeh.Leave += new System.EventHandler(this.txtBonMandeh_Leave);
             // 
             // ucLabel2
@@ -1841,7 +1841,7 @@ namespace Zalmerex
             this.ucLabel2.Name = "ucLabel2";
 
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlPeyk
             // 
@@ -1880,7 +1880,7 @@ namespace Zalmerex
             this.txtPeyk.Name = "txtPeyk";
             this.txtPeyk.Numeric = Zalmerex.Utilities.tNumeric.Split;
             this.txtPeyk.Type = Zalmerex.Utilities.tType.Int;
-            this.txtPeyk.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtPeyk.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtPeyk.Leave += new System.EventHandler(this.txtPeyk_Leave);
             // 
             // laPeyk
@@ -1899,7 +1899,7 @@ namespace Zalmerex
             this.laPeyk.Name = "laPeyk";
 
             this.laPeyk.TimeBlinker = 400;
-            this.laPeyk.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laPeyk.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tblResidBon
             // 
@@ -1930,10 +1930,10 @@ namespace Zalmerex
             this.btnDeleteResidBon.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnDeleteResidBon.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDeleteResidBon.Name = "btnDeleteResidBon";
-            this.btnDeleteResidBon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnDeleteResidBon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnDeleteResidBon.TimeBlinker = 400;
             this.btnDeleteResidBon.UseVisualStyleBackColor = true;
-            this.btnDeleteResidBon.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnDeleteResidBon.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDeleteResidBon.Click += new System.EventHandler(this.btnDeleteResidBon_Click);
             // 
             // ucLabel1
@@ -1952,7 +1952,7 @@ namespace Zalmerex
             this.ucLabel1.Name = "ucLabel1";
 
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labResidBon
             // 
@@ -1971,7 +1971,7 @@ namespace Zalmerex
 
             this.labResidBon.TimeBlinker = 400;
             this.labResidBon.Type = Zalmerex.Utilities.ColumnFormat.Split;
-            this.labResidBon.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3DDataBaseView;
+            this.labResidBon.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnSelectResidBon
             // 
@@ -1992,10 +1992,10 @@ namespace Zalmerex
             this.btnSelectResidBon.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectResidBon.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectResidBon.Name = "btnSelectResidBon";
-            this.btnSelectResidBon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnSelectResidBon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectResidBon.TimeBlinker = 400;
             this.btnSelectResidBon.UseVisualStyleBackColor = true;
-            this.btnSelectResidBon.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnSelectResidBon.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectResidBon.Click += new System.EventHandler(this.btnSelectResidBon_Click);
             // 
             // pnlNaghd
@@ -2035,7 +2035,7 @@ namespace Zalmerex
             this.txtNaghd.Name = "txtNaghd";
             this.txtNaghd.Numeric = Zalmerex.Utilities.tNumeric.Split;
             this.txtNaghd.Type = Zalmerex.Utilities.tType.Int;
-            this.txtNaghd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtNaghd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtNaghd.Leave += new System.EventHandler(this.txtNaghd_Leave);
             // 
             // laNaghd
@@ -2054,7 +2054,7 @@ namespace Zalmerex
             this.laNaghd.Name = "laNaghd";
 
             this.laNaghd.TimeBlinker = 400;
-            this.laNaghd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laNaghd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.laNaghd.Click += new System.EventHandler(this.laNaghd_Click);
             // 
             // lblTafavot
@@ -2075,7 +2075,7 @@ namespace Zalmerex
 
             this.lblTafavot.TimeBlinker = 400;
             this.lblTafavot.Type = Zalmerex.Utilities.ColumnFormat.Split;
-            this.lblTafavot.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3DDataBaseView;
+            this.lblTafavot.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labThisEtbarClub
             // 
@@ -2095,7 +2095,7 @@ namespace Zalmerex
 
             this.labThisEtbarClub.TimeBlinker = 400;
             this.labThisEtbarClub.Type = Zalmerex.Utilities.ColumnFormat.Split;
-            this.labThisEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3DDataBaseView;
+            this.labThisEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laThisEtbarClub
             // 
@@ -2113,7 +2113,7 @@ namespace Zalmerex
             this.laThisEtbarClub.Name = "laThisEtbarClub";
 
             this.laThisEtbarClub.TimeBlinker = 400;
-            this.laThisEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laThisEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel4
             // 
@@ -2152,7 +2152,7 @@ namespace Zalmerex
             this.txtUseEtbarClub.Name = "txtUseEtbarClub";
             this.txtUseEtbarClub.Numeric = Zalmerex.Utilities.tNumeric.Split;
             this.txtUseEtbarClub.Type = Zalmerex.Utilities.tType.Int;
-            this.txtUseEtbarClub.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtUseEtbarClub.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtUseEtbarClub.Leave += new System.EventHandler(this.txtUseEtbarClub_Leave);
             // 
             // laUseEtbarClub
@@ -2171,7 +2171,7 @@ namespace Zalmerex
             this.laUseEtbarClub.Name = "laUseEtbarClub";
 
             this.laUseEtbarClub.TimeBlinker = 400;
-            this.laUseEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laUseEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laTafavot
             // 
@@ -2189,7 +2189,7 @@ namespace Zalmerex
             this.laTafavot.Name = "laTafavot";
 
             this.laTafavot.TimeBlinker = 400;
-            this.laTafavot.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laTafavot.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // paHead1
             // 
@@ -2242,7 +2242,7 @@ namespace Zalmerex
             this.txtSharhHeader.LeaveForeColor = System.Drawing.Color.Black;
             this.txtSharhHeader.MaximumLength = 32765;
             this.txtSharhHeader.Name = "txtSharhHeader";
-            this.txtSharhHeader.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtSharhHeader.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtSharhHeader.Leave += new System.EventHandler(this.txtSharhHeader_Leave);
             // 
             // laSharhHeader
@@ -2261,7 +2261,7 @@ namespace Zalmerex
             this.laSharhHeader.Name = "laSharhHeader";
 
             this.laSharhHeader.TimeBlinker = 400;
-            this.laSharhHeader.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laSharhHeader.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnSequenceList
             // 
@@ -2281,10 +2281,10 @@ namespace Zalmerex
             this.btnSequenceList.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSequenceList.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSequenceList.Name = "btnSequenceList";
-            this.btnSequenceList.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnSequenceList.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSequenceList.TimeBlinker = 400;
             this.btnSequenceList.UseVisualStyleBackColor = true;
-            this.btnSequenceList.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnSequenceList.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSequenceList.Click += new System.EventHandler(this.btnSequenceList_Click);
             // 
             // txtTimeOutput
@@ -2316,14 +2316,14 @@ namespace Zalmerex
             this.txtTimeOutput.MaximumLength = 5;
             this.txtTimeOutput.Name = "txtTimeOutput";
             this.txtTimeOutput.Type = Zalmerex.Utilities.tType.Time;
-            this.txtTimeOutput.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtTimeOutput.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtTimeOutput.Leave += new System.EventHandler(this.txtModat_Leave);
             // 
             // cmbMiz
             // 
             resources.ApplyResources(this.cmbMiz, "cmbMiz");
             this.cmbMiz.BackColor = System.Drawing.Color.AliceBlue;
-            this.cmbMiz.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Active;
+            this.cmbMiz.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cmbMiz.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbMiz.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cmbMiz.EneterForeColor = System.Drawing.Color.Black;
@@ -2332,7 +2332,7 @@ namespace Zalmerex
             this.cmbMiz.LeaveBackColor = System.Drawing.Color.White;
             this.cmbMiz.LeaveForeColor = System.Drawing.Color.Black;
             this.cmbMiz.Name = "cmbMiz";
-            this.cmbMiz.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Fixed3D;
+            this.cmbMiz.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cmbMiz.SelectedIndexChanged += new System.EventHandler(this.cmbMiz_SelectedIndexChanged);
             this.cmbMiz.SelectionChangeCommitted += new System.EventHandler(this.cmbMiz_SelectionChangeCommitted);
             // 
@@ -2355,10 +2355,10 @@ namespace Zalmerex
             this.btnSelectFactor.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectFactor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectFactor.Name = "btnSelectFactor";
-            this.btnSelectFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnSelectFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectFactor.TimeBlinker = 400;
             this.btnSelectFactor.UseVisualStyleBackColor = true;
-            this.btnSelectFactor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnSelectFactor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectFactor.Click += new System.EventHandler(this.btnSelectFactor_Click);
             // 
             // txtNo
@@ -2389,7 +2389,7 @@ namespace Zalmerex
             this.txtNo.MaximumLength = 32765;
             this.txtNo.Name = "txtNo";
             this.txtNo.Type = Zalmerex.Utilities.tType.Int;
-            this.txtNo.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtNo.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtNo.Leave += new System.EventHandler(this.txtNo_Leave);
             // 
             // lblShomare
@@ -2408,7 +2408,7 @@ namespace Zalmerex
             this.lblShomare.Name = "lblShomare";
 
             this.lblShomare.TimeBlinker = 400;
-            this.lblShomare.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.lblShomare.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnAddHesab
             // 
@@ -2428,10 +2428,10 @@ namespace Zalmerex
             this.btnAddHesab.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnAddHesab.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnAddHesab.Name = "btnAddHesab";
-            this.btnAddHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnAddHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnAddHesab.TimeBlinker = 400;
             this.btnAddHesab.UseVisualStyleBackColor = true;
-            this.btnAddHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnAddHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnAddHesab.Click += new System.EventHandler(this.btnAddHesab_Click);
             // 
             // laCodeKF
@@ -2450,7 +2450,7 @@ namespace Zalmerex
             this.laCodeKF.Name = "laCodeKF";
 
             this.laCodeKF.TimeBlinker = 400;
-            this.laCodeKF.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laCodeKF.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnSelectLevel1
             // 
@@ -2471,10 +2471,10 @@ namespace Zalmerex
             this.btnSelectLevel1.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectLevel1.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectLevel1.Name = "btnSelectLevel1";
-            this.btnSelectLevel1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnSelectLevel1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectLevel1.TimeBlinker = 400;
             this.btnSelectLevel1.UseVisualStyleBackColor = true;
-            this.btnSelectLevel1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnSelectLevel1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectLevel1.Click += new System.EventHandler(this.btnSelectLevel1_Click);
             // 
             // txtCodeKFOnvan
@@ -2503,7 +2503,7 @@ namespace Zalmerex
             this.txtCodeKFOnvan.LeaveForeColor = System.Drawing.Color.Black;
             this.txtCodeKFOnvan.MaximumLength = 32765;
             this.txtCodeKFOnvan.Name = "txtCodeKFOnvan";
-            this.txtCodeKFOnvan.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtCodeKFOnvan.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeKFOnvan.Leave += new System.EventHandler(this.txtCodeKFOnvan_Leave);
             // 
             // btnSelectHesab
@@ -2524,10 +2524,10 @@ namespace Zalmerex
             this.btnSelectHesab.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectHesab.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectHesab.Name = "btnSelectHesab";
-            this.btnSelectHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnSelectHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectHesab.TimeBlinker = 400;
             this.btnSelectHesab.UseVisualStyleBackColor = true;
-            this.btnSelectHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnSelectHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectHesab.Click += new System.EventHandler(this.btnSelectHesab_Click);
             // 
             // txtFloatLevel1
@@ -2558,7 +2558,7 @@ namespace Zalmerex
             this.txtFloatLevel1.MaximumLength = 32765;
             this.txtFloatLevel1.Name = "txtFloatLevel1";
             this.txtFloatLevel1.Type = Zalmerex.Utilities.tType.Int;
-            this.txtFloatLevel1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtFloatLevel1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtFloatLevel1.Leave += new System.EventHandler(this.txtFloatLevel1_Leave);
             // 
             // txtCodeKF
@@ -2589,7 +2589,7 @@ namespace Zalmerex
             this.txtCodeKF.MaximumLength = 32765;
             this.txtCodeKF.Name = "txtCodeKF";
             this.txtCodeKF.Type = Zalmerex.Utilities.tType.Int;
-            this.txtCodeKF.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtCodeKF.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeKF.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodeKF_KeyDown);
             this.txtCodeKF.Leave += new System.EventHandler(this.txtCodeKF_Leave);
             // 
@@ -2611,7 +2611,7 @@ namespace Zalmerex
             this.laFloatLevel1.Name = "laFloatLevel1";
 
             this.laFloatLevel1.TimeBlinker = 400;
-            this.laFloatLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laFloatLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labFloatLevel1Onvan
             // 
@@ -2631,7 +2631,7 @@ namespace Zalmerex
             this.labFloatLevel1Onvan.Name = "labFloatLevel1Onvan";
 
             this.labFloatLevel1Onvan.TimeBlinker = 400;
-            this.labFloatLevel1Onvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BackgraundBeauty_Left;
+            this.labFloatLevel1Onvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblTimeOutput
             // 
@@ -2650,7 +2650,7 @@ namespace Zalmerex
             this.lblTimeOutput.Name = "lblTimeOutput";
 
             this.lblTimeOutput.TimeBlinker = 400;
-            this.lblTimeOutput.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.lblTimeOutput.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laMiz
             // 
@@ -2668,7 +2668,7 @@ namespace Zalmerex
             this.laMiz.Name = "laMiz";
 
             this.laMiz.TimeBlinker = 400;
-            this.laMiz.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laMiz.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // splitContainer2
             // 
@@ -2773,10 +2773,10 @@ namespace Zalmerex
             this.btnSelectReserve.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectReserve.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectReserve.Name = "btnSelectReserve";
-            this.btnSelectReserve.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnSelectReserve.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectReserve.TimeBlinker = 400;
             this.btnSelectReserve.UseVisualStyleBackColor = true;
-            this.btnSelectReserve.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnSelectReserve.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectReserve.Click += new System.EventHandler(this.btnSelectReserve_Click);
             // 
             // btnChangeFactor
@@ -2797,10 +2797,10 @@ namespace Zalmerex
             this.btnChangeFactor.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnChangeFactor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnChangeFactor.Name = "btnChangeFactor";
-            this.btnChangeFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnChangeFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnChangeFactor.TimeBlinker = 400;
             this.btnChangeFactor.UseVisualStyleBackColor = true;
-            this.btnChangeFactor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnChangeFactor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnChangeFactor.Click += new System.EventHandler(this.btnChangeFactor_Click);
             // 
             // btnReserve
@@ -2821,10 +2821,10 @@ namespace Zalmerex
             this.btnReserve.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnReserve.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnReserve.Name = "btnReserve";
-            this.btnReserve.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.STab;
+            this.btnReserve.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnReserve.TimeBlinker = 400;
             this.btnReserve.UseVisualStyleBackColor = true;
-            this.btnReserve.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BodyButton;
+            this.btnReserve.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnReserve.Click += new System.EventHandler(this.btnReserve_Click);
             // 
             // ShowSharhCala
@@ -2878,7 +2878,7 @@ namespace Zalmerex
             this.txtBarcode.LeaveForeColor = System.Drawing.Color.Black;
             this.txtBarcode.MaximumLength = 32765;
             this.txtBarcode.Name = "txtBarcode";
-            this.txtBarcode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fixed3D;
+            this.txtBarcode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtBarcode.TextChanged += new System.EventHandler(this.txtBarcode_TextChanged);
             this.txtBarcode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBarcode_KeyDown);
             // 
@@ -2898,7 +2898,7 @@ namespace Zalmerex
             this.laBarcode.Name = "laBarcode";
 
             this.laBarcode.TimeBlinker = 400;
-            this.laBarcode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laBarcode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSearch
             // 
@@ -2917,7 +2917,7 @@ namespace Zalmerex
             this.lblSearch.Name = "lblSearch";
 
             this.lblSearch.TimeBlinker = 400;
-            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BackgraundBeauty_Right;
+            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lblSearch.Click += new System.EventHandler(this.lblSearch_Click);
             this.lblSearch.Enter += new System.EventHandler(this.lblSearch_Enter);
             this.lblSearch.Leave += new System.EventHandler(this.lblSearch_Leave);
@@ -2955,7 +2955,7 @@ namespace Zalmerex
             this.lblUser.Name = "lblUser";
 
             this.lblUser.TimeBlinker = 400;
-            this.lblUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3DDataBaseView;
+            this.lblUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laUser
             // 
@@ -2974,7 +2974,7 @@ namespace Zalmerex
             this.laUser.Name = "laUser";
 
             this.laUser.TimeBlinker = 400;
-            this.laUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laMande
             // 
@@ -2993,7 +2993,7 @@ namespace Zalmerex
             this.laMande.Name = "laMande";
 
             this.laMande.TimeBlinker = 400;
-            this.laMande.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laMande.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblMande
             // 
@@ -3012,7 +3012,7 @@ namespace Zalmerex
 
             this.lblMande.TimeBlinker = 400;
             this.lblMande.Type = Zalmerex.Utilities.ColumnFormat.Split;
-            this.lblMande.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3DDataBaseView;
+            this.lblMande.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblTash
             // 
@@ -3032,7 +3032,7 @@ namespace Zalmerex
             this.lblTash.Name = "lblTash";
 
             this.lblTash.TimeBlinker = 400;
-            this.lblTash.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.lblTash.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel2
             // 
@@ -3064,7 +3064,7 @@ namespace Zalmerex
             this.laTotalEtbarClub.Name = "laTotalEtbarClub";
 
             this.laTotalEtbarClub.TimeBlinker = 400;
-            this.laTotalEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laTotalEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labTotalEtbarClub
             // 
@@ -3084,7 +3084,7 @@ namespace Zalmerex
 
             this.labTotalEtbarClub.TimeBlinker = 400;
             this.labTotalEtbarClub.Type = Zalmerex.Utilities.ColumnFormat.Split;
-            this.labTotalEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3DDataBaseView;
+            this.labTotalEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // flowLayoutPanel1
             // 
@@ -3113,7 +3113,7 @@ namespace Zalmerex
             this.laPrint.Name = "laPrint";
 
             this.laPrint.TimeBlinker = 400;
-            this.laPrint.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.laPrint.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labPrintSetting
             // 
@@ -3132,7 +3132,7 @@ namespace Zalmerex
             this.labPrintSetting.Name = "labPrintSetting";
 
             this.labPrintSetting.TimeBlinker = 400;
-            this.labPrintSetting.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.labPrintSetting.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labPrintSetting.Click += new System.EventHandler(this.labPrintSetting_Click);
             // 
             // labPrintF2
@@ -3152,7 +3152,7 @@ namespace Zalmerex
             this.labPrintF2.Name = "labPrintF2";
 
             this.labPrintF2.TimeBlinker = 400;
-            this.labPrintF2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.labPrintF2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labPrintF2.Click += new System.EventHandler(this.labPrintF2_Click);
             // 
             // labPrintF3
@@ -3172,7 +3172,7 @@ namespace Zalmerex
             this.labPrintF3.Name = "labPrintF3";
 
             this.labPrintF3.TimeBlinker = 400;
-            this.labPrintF3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.labPrintF3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labPrintF3.Click += new System.EventHandler(this.labPrintF3_Click);
             // 
             // labPrintF4
@@ -3192,7 +3192,7 @@ namespace Zalmerex
             this.labPrintF4.Name = "labPrintF4";
 
             this.labPrintF4.TimeBlinker = 400;
-            this.labPrintF4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.labPrintF4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labPrintF4.Click += new System.EventHandler(this.labPrintF4_Click);
             // 
             // labResetFactorRooz
@@ -3212,7 +3212,7 @@ namespace Zalmerex
             this.labResetFactorRooz.Name = "labResetFactorRooz";
 
             this.labResetFactorRooz.TimeBlinker = 400;
-            this.labResetFactorRooz.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fixed3D;
+            this.labResetFactorRooz.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labResetFactorRooz.Click += new System.EventHandler(this.labResetFactorRooz_Click);
             // 
             // frmFact_Speed

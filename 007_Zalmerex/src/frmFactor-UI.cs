@@ -20,7 +20,7 @@ namespace Zalmerex
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFactor));
             this.fennotro8Button1.TimeBlinker = 400;
             this.fennotro8Button1.UseVisualStyleBackColor = true;
-            this.fennotro8Button1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BTN2_MediumCyan;
+            this.fennotro8Button1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             resources.ApplyResources(this.fennotro8TextBox1, "fennotro8TextBox1");
             this.fennotro8TextBox1.BackColor = System.Drawing.Color.White;
             this.fennotro8TextBox1.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -47,7 +47,7 @@ namespace Zalmerex
             this.fennotro8TextBox1.Maximum = -1F;
             this.fennotro8TextBox1.MaximumLength = 32765;
             this.fennotro8TextBox1.Name = "fennotro8TextBox1";
-            this.fennotro8TextBox1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Tb1_Normal_BorderBlueLight;
+            this.fennotro8TextBox1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             resources.ApplyResources(this.fennotro8Label7, "fennotro8Label7");
             this.fennotro8Label7.AsharNumber = 0;
             this.fennotro8Label7.BackColor = System.Drawing.Color.Transparent;
@@ -60,7 +60,7 @@ namespace Zalmerex
             this.fennotro8Label7.Name = "fennotro8Label7";
             this.fennotro8Label7.ReplcateDot = "/";
             this.fennotro8Label7.TimeBlinker = 400;
-            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label13, "fennotro8Label13");
             this.fennotro8Label13.AsharNumber = 0;
             this.fennotro8Label13.BackColor = System.Drawing.Color.Transparent;
@@ -76,7 +76,7 @@ namespace Zalmerex
             this.fennotro8Label13.ReplcateDot = "/";
             this.fennotro8Label13.Tag = "";
             this.fennotro8Label13.TimeBlinker = 400;
-            this.fennotro8Label13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.fennotro8Label13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.tblSharh.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblSharh, "tblSharh");
             this.tblSharh.Controls.Add(this.txtMem, 1, 0);
@@ -100,7 +100,7 @@ namespace Zalmerex
             this.txtMem.Maximum = -1F;
             this.txtMem.MaximumLength = 1000;
             this.txtMem.Name = "txtMem";
-            this.txtMem.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Tb1_Normal_BorderBlueLight;
+            this.txtMem.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtMem.Leave += new System.EventHandler(this.txtMem_Leave);
             resources.ApplyResources(this.fennotro8Label17, "fennotro8Label17");
             this.fennotro8Label17.AsharNumber = 0;
@@ -113,7 +113,7 @@ namespace Zalmerex
             this.fennotro8Label17.Name = "fennotro8Label17";
             this.fennotro8Label17.ReplcateDot = "/";
             this.fennotro8Label17.TimeBlinker = 400;
-            this.fennotro8Label17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.fennotro8Label17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.tblOnvan1.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblOnvan1, "tblOnvan1");
             this.tblOnvan1.Controls.Add(this.txtOnvan1, 1, 0);
@@ -137,7 +137,7 @@ namespace Zalmerex
             this.txtOnvan1.Maximum = -1F;
             this.txtOnvan1.MaximumLength = 600;
             this.txtOnvan1.Name = "txtOnvan1";
-            this.txtOnvan1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Tb1_Normal_BorderBlueLight;
+            this.txtOnvan1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtOnvan1.Leave += new System.EventHandler(this.txtOnvan1_Leave);
             resources.ApplyResources(this.fennotro8Label18, "fennotro8Label18");
             this.fennotro8Label18.AsharNumber = 0;
@@ -150,7 +150,7 @@ namespace Zalmerex
             this.fennotro8Label18.Name = "fennotro8Label18";
             this.fennotro8Label18.ReplcateDot = "/";
             this.fennotro8Label18.TimeBlinker = 400;
-            this.fennotro8Label18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.fennotro8Label18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.tblOnvan2.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblOnvan2, "tblOnvan2");
             this.tblOnvan2.Controls.Add(this.txtOnvan2, 1, 0);
@@ -174,7 +174,7 @@ namespace Zalmerex
             this.txtOnvan2.Maximum = -1F;
             this.txtOnvan2.MaximumLength = 600;
             this.txtOnvan2.Name = "txtOnvan2";
-            this.txtOnvan2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Tb1_Normal_BorderBlueLight;
+            this.txtOnvan2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtOnvan2.Leave += new System.EventHandler(this.txtOnvan2_Leave);
             resources.ApplyResources(this.fennotro8Label20, "fennotro8Label20");
             this.fennotro8Label20.AsharNumber = 0;
@@ -187,7 +187,7 @@ namespace Zalmerex
             this.fennotro8Label20.Name = "fennotro8Label20";
             this.fennotro8Label20.ReplcateDot = "/";
             this.fennotro8Label20.TimeBlinker = 400;
-            this.fennotro8Label20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.fennotro8Label20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.chbCapillaryShow, "chbCapillaryShow");
             this.chbCapillaryShow.BackColor = System.Drawing.Color.Transparent;
             this.chbCapillaryShow.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.hFactorBindingSource, "CapillaryShow", true));
@@ -200,7 +200,7 @@ namespace Zalmerex
             this.chbCapillaryShow.Name = "chbCapillaryShow";
             this.chbCapillaryShow.Tag = "";
             this.chbCapillaryShow.UseVisualStyleBackColor = false;
-            this.chbCapillaryShow.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.CkBox1_Normal;
+            this.chbCapillaryShow.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.tblDayCount, "tblDayCount");
             this.tblDayCount.BackColor = System.Drawing.Color.Transparent;
             this.tblDayCount.Controls.Add(this.laDayCount, 0, 0);
@@ -217,7 +217,7 @@ namespace Zalmerex
             this.laDayCount.Name = "laDayCount";
             this.laDayCount.ReplcateDot = "/";
             this.laDayCount.TimeBlinker = 400;
-            this.laDayCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.laDayCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txtDayCount, "txtDayCount");
             this.txtDayCount.BackColor = System.Drawing.Color.White;
             this.txtDayCount.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -242,7 +242,7 @@ namespace Zalmerex
             this.txtDayCount.LeaveForeColor = System.Drawing.Color.Black;
             this.txtDayCount.MaximumLength = 32765;
             this.txtDayCount.Name = "txtDayCount";
-            this.txtDayCount.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Tb1_Normal_BorderBlueLight;
+            this.txtDayCount.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtDayCount.Leave += new System.EventHandler(this.txtDayCount_Leave);
             resources.ApplyResources(this.tblTimeCount, "tblTimeCount");
             this.tblTimeCount.BackColor = System.Drawing.Color.Transparent;
@@ -260,7 +260,7 @@ namespace Zalmerex
             this.laTimeCount.Name = "laTimeCount";
             this.laTimeCount.ReplcateDot = "/";
             this.laTimeCount.TimeBlinker = 400;
-            this.laTimeCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.laTimeCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txtTimeCount, "txtTimeCount");
             this.txtTimeCount.BackColor = System.Drawing.Color.White;
             this.txtTimeCount.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -289,7 +289,7 @@ namespace Zalmerex
             this.txtTimeCount.Name = "txtTimeCount";
             this.txtTimeCount.Numeric = Zalmerex.Utilities.tNumeric.miGeneral;
             this.txtTimeCount.Type = Zalmerex.Utilities.tType.dbNumeric;
-            this.txtTimeCount.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Tb1_Normal_BorderBlueLight;
+            this.txtTimeCount.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             resources.ApplyResources(this.tblCostDomain_ID, "tblCostDomain_ID");
             this.tblCostDomain_ID.BackColor = System.Drawing.Color.Transparent;
             this.tblCostDomain_ID.Controls.Add(this.laCostDomain_ID, 0, 0);
@@ -307,7 +307,7 @@ namespace Zalmerex
             this.laCostDomain_ID.Name = "laCostDomain_ID";
             this.laCostDomain_ID.ReplcateDot = "/";
             this.laCostDomain_ID.TimeBlinker = 400;
-            this.laCostDomain_ID.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.laCostDomain_ID.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txtCostDomain_ID, "txtCostDomain_ID");
             this.txtCostDomain_ID.BackColor = System.Drawing.Color.White;
             this.txtCostDomain_ID.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -332,7 +332,7 @@ namespace Zalmerex
             this.txtCostDomain_ID.LeaveForeColor = System.Drawing.Color.Black;
             this.txtCostDomain_ID.MaximumLength = 32765;
             this.txtCostDomain_ID.Name = "txtCostDomain_ID";
-            this.txtCostDomain_ID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Tb1_Normal_BorderBlueLight;
+            this.txtCostDomain_ID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCostDomain_ID.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCostDomain_ID_KeyDown);
             this.txtCostDomain_ID.Leave += new System.EventHandler(this.txtCostDomain_ID_Leave);
             resources.ApplyResources(this.labCostDomain, "labCostDomain");
@@ -350,7 +350,7 @@ namespace Zalmerex
             this.labCostDomain.ReplcateDot = "/";
             this.labCostDomain.Tag = "";
             this.labCostDomain.TimeBlinker = 400;
-            this.labCostDomain.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.labCostDomain.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(tblRelationFactor, "tblRelationFactor");
             tblRelationFactor.BackColor = System.Drawing.Color.Transparent;
             tblRelationFactor.Controls.Add(this.laFactorRelation, 0, 0);
@@ -369,7 +369,7 @@ namespace Zalmerex
             this.laFactorRelation.Name = "laFactorRelation";
             this.laFactorRelation.ReplcateDot = "/";
             this.laFactorRelation.TimeBlinker = 400;
-            this.laFactorRelation.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.laFactorRelation.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.labNameKhforRelation, "labNameKhforRelation");
             this.labNameKhforRelation.AsharNumber = 0;
             this.labNameKhforRelation.BackColor = System.Drawing.Color.Transparent;
@@ -384,7 +384,7 @@ namespace Zalmerex
             this.labNameKhforRelation.ReplcateDot = "/";
             this.labNameKhforRelation.Tag = "";
             this.labNameKhforRelation.TimeBlinker = 400;
-            this.labNameKhforRelation.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.labNameKhforRelation.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.laNameKhforRelation, "laNameKhforRelation");
             this.laNameKhforRelation.AsharNumber = 0;
             this.laNameKhforRelation.BackColor = System.Drawing.Color.Transparent;
@@ -396,7 +396,7 @@ namespace Zalmerex
             this.laNameKhforRelation.Name = "laNameKhforRelation";
             this.laNameKhforRelation.ReplcateDot = "/";
             this.laNameKhforRelation.TimeBlinker = 400;
-            this.laNameKhforRelation.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.laNameKhforRelation.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.labFactorRelation, "labFactorRelation");
             this.labFactorRelation.AsharNumber = 0;
             this.labFactorRelation.BackColor = System.Drawing.Color.Transparent;
@@ -411,7 +411,7 @@ namespace Zalmerex
             this.labFactorRelation.ReplcateDot = "/";
             this.labFactorRelation.Tag = "";
             this.labFactorRelation.TimeBlinker = 400;
-            this.labFactorRelation.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.labFactorRelation.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.tblCurrency, "tblCurrency");
             this.tblCurrency.BackColor = System.Drawing.Color.Transparent;
             this.tblCurrency.Controls.Add(this.ucLabel2, 0, 0);
@@ -428,7 +428,7 @@ namespace Zalmerex
             this.ucLabel2.Name = "ucLabel2";
             this.ucLabel2.ReplcateDot = "/";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txtCurrency, "txtCurrency");
             this.txtCurrency.BackColor = System.Drawing.Color.White;
             this.txtCurrency.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -455,7 +455,7 @@ namespace Zalmerex
             this.txtCurrency.Name = "txtCurrency";
             this.txtCurrency.Numeric = Zalmerex.Utilities.tNumeric.miIranCard;
             this.txtCurrency.Type = Zalmerex.Utilities.tType.dbNumeric;
-            this.txtCurrency.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Tb1_Normal_BorderBlueLight;
+            this.txtCurrency.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             resources.ApplyResources(this.tblCurrencyUnits, "tblCurrencyUnits");
             this.tblCurrencyUnits.BackColor = System.Drawing.Color.Transparent;
             this.tblCurrencyUnits.Controls.Add(this.txtCurrencyUnits, 1, 0);
@@ -490,7 +490,7 @@ namespace Zalmerex
             this.txtCurrencyUnits.MaximumLength = 3;
             this.txtCurrencyUnits.Name = "txtCurrencyUnits";
             this.txtCurrencyUnits.Type = Zalmerex.Utilities.tType.dbNumeric;
-            this.txtCurrencyUnits.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Tb1_Normal_BorderBlueLight;
+            this.txtCurrencyUnits.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCurrencyUnits.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCurrencyUnits_KeyDown);
             this.txtCurrencyUnits.Leave += new System.EventHandler(this.txtCurrencyUnits_Leave);
             resources.ApplyResources(this.laCurrencyUnits, "laCurrencyUnits");
@@ -504,7 +504,7 @@ namespace Zalmerex
             this.laCurrencyUnits.Name = "laCurrencyUnits";
             this.laCurrencyUnits.ReplcateDot = "/";
             this.laCurrencyUnits.TimeBlinker = 400;
-            this.laCurrencyUnits.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.laCurrencyUnits.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.btnSelectCurrencyUnits, "btnSelectCurrencyUnits");
             this.btnSelectCurrencyUnits.BackColor = System.Drawing.SystemColors.Control;
             this.btnSelectCurrencyUnits.BackgroundImage = global::Zalmerex.Properties.Resources.DownList;
@@ -521,10 +521,10 @@ namespace Zalmerex
             this.btnSelectCurrencyUnits.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectCurrencyUnits.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectCurrencyUnits.Name = "btnSelectCurrencyUnits";
-            this.btnSelectCurrencyUnits.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SetFocus;
+            this.btnSelectCurrencyUnits.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectCurrencyUnits.TimeBlinker = 400;
             this.btnSelectCurrencyUnits.UseVisualStyleBackColor = true;
-            this.btnSelectCurrencyUnits.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.BTN2_MediumCyan;
+            this.btnSelectCurrencyUnits.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             resources.ApplyResources(this.labCurrencyUnits, "labCurrencyUnits");
             this.labCurrencyUnits.AsharNumber = 0;
             this.labCurrencyUnits.BackColor = System.Drawing.Color.Transparent;
@@ -540,7 +540,7 @@ namespace Zalmerex
             this.labCurrencyUnits.ReplcateDot = "/";
             this.labCurrencyUnits.Tag = "";
             this.labCurrencyUnits.TimeBlinker = 400;
-            this.labCurrencyUnits.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.labCurrencyUnits.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.tblExchangeRate, "tblExchangeRate");
             this.tblExchangeRate.BackColor = System.Drawing.Color.Transparent;
             this.tblExchangeRate.Controls.Add(this.laExchangeRate, 0, 0);
@@ -557,7 +557,7 @@ namespace Zalmerex
             this.laExchangeRate.Name = "laExchangeRate";
             this.laExchangeRate.ReplcateDot = "/";
             this.laExchangeRate.TimeBlinker = 400;
-            this.laExchangeRate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.laExchangeRate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txtExchangeRate, "txtExchangeRate");
             this.txtExchangeRate.BackColor = System.Drawing.Color.White;
             this.txtExchangeRate.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -584,7 +584,7 @@ namespace Zalmerex
             this.txtExchangeRate.Name = "txtExchangeRate";
             this.txtExchangeRate.Numeric = Zalmerex.Utilities.tNumeric.miIranNumberPos;
             this.txtExchangeRate.Type = Zalmerex.Utilities.tType.dbNumeric;
-            this.txtExchangeRate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Tb1_Normal_BorderBlueLight;
+            this.txtExchangeRate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtExchangeRate.Leave += new System.EventHandler(this.txtExchangeRate_Leave);
             resources.ApplyResources(this.tblNumberKotaz, "tblNumberKotaz");
             this.tblNumberKotaz.BackColor = System.Drawing.Color.Transparent;
@@ -602,7 +602,7 @@ namespace Zalmerex
             this.laNumberKotaz.Name = "laNumberKotaz";
             this.laNumberKotaz.ReplcateDot = "/";
             this.laNumberKotaz.TimeBlinker = 400;
-            this.laNumberKotaz.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.laNumberKotaz.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txtNumberKotaz, "txtNumberKotaz");
             this.txtNumberKotaz.BackColor = System.Drawing.Color.White;
             this.txtNumberKotaz.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -627,7 +627,7 @@ namespace Zalmerex
             this.txtNumberKotaz.LeaveForeColor = System.Drawing.Color.Black;
             this.txtNumberKotaz.MaximumLength = 32765;
             this.txtNumberKotaz.Name = "txtNumberKotaz";
-            this.txtNumberKotaz.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Tb1_Normal_BorderBlueLight;
+            this.txtNumberKotaz.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.tblDateKotaz.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblDateKotaz, "tblDateKotaz");
             this.tblDateKotaz.Controls.Add(this.laDateKotaz, 0, 0);
@@ -644,7 +644,7 @@ namespace Zalmerex
             this.laDateKotaz.Name = "laDateKotaz";
             this.laDateKotaz.ReplcateDot = "/";
             this.laDateKotaz.TimeBlinker = 400;
-            this.laDateKotaz.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldLightPurple;
+            this.laDateKotaz.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txtDateKotaz, "txtDateKotaz");
             this.txtDateKotaz.BackColor = System.Drawing.Color.White;
             this.txtDateKotaz.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -670,7 +670,7 @@ namespace Zalmerex
             this.txtDateKotaz.MaximumLength = 10;
             this.txtDateKotaz.Name = "txtDateKotaz";
             this.txtDateKotaz.Type = Zalmerex.Utilities.tType.dbPersianDate;
-            this.txtDateKotaz.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Tb1_Normal_BorderBlueLight;
+            this.txtDateKotaz.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.splitSecond.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             resources.ApplyResources(this.splitSecond, "splitSecond");
             this.splitSecond.Name = "splitSecond";
@@ -711,7 +711,7 @@ namespace Zalmerex
             this.lblSumBaste.ReplcateDot = "/";
             this.lblSumBaste.TimeBlinker = 400;
             this.lblSumBaste.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.lblSumBaste.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldYellow;
+            this.lblSumBaste.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lalSumBaste.AsharNumber = 0;
             resources.ApplyResources(this.lalSumBaste, "lalSumBaste");
             this.lalSumBaste.BackColor = System.Drawing.Color.Transparent;
@@ -723,7 +723,7 @@ namespace Zalmerex
             this.lalSumBaste.Name = "lalSumBaste";
             this.lalSumBaste.ReplcateDot = "/";
             this.lalSumBaste.TimeBlinker = 400;
-            this.lalSumBaste.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldDeepYellow;
+            this.lalSumBaste.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lblSumWeight.AsharNumber = 0;
             resources.ApplyResources(this.lblSumWeight, "lblSumWeight");
             this.lblSumWeight.BackColor = System.Drawing.Color.Transparent;
@@ -735,7 +735,7 @@ namespace Zalmerex
             this.lblSumWeight.Name = "lblSumWeight";
             this.lblSumWeight.ReplcateDot = "/";
             this.lblSumWeight.TimeBlinker = 400;
-            this.lblSumWeight.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldYellow;
+            this.lblSumWeight.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.fennotro8Label10.AsharNumber = 0;
             resources.ApplyResources(this.fennotro8Label10, "fennotro8Label10");
             this.fennotro8Label10.BackColor = System.Drawing.Color.Transparent;
@@ -747,7 +747,7 @@ namespace Zalmerex
             this.fennotro8Label10.Name = "fennotro8Label10";
             this.fennotro8Label10.ReplcateDot = "/";
             this.fennotro8Label10.TimeBlinker = 400;
-            this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldDeepYellow;
+            this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lblCountKala.AsharNumber = 0;
             resources.ApplyResources(this.lblCountKala, "lblCountKala");
             this.lblCountKala.BackColor = System.Drawing.Color.Transparent;
@@ -760,7 +760,7 @@ namespace Zalmerex
             this.lblCountKala.ReplcateDot = "/";
             this.lblCountKala.TimeBlinker = 400;
             this.lblCountKala.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.lblCountKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldYellow;
+            this.lblCountKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lalSumTedad.AsharNumber = 0;
             resources.ApplyResources(this.lalSumTedad, "lalSumTedad");
             this.lalSumTedad.BackColor = System.Drawing.Color.Transparent;
@@ -772,7 +772,7 @@ namespace Zalmerex
             this.lalSumTedad.Name = "lalSumTedad";
             this.lalSumTedad.ReplcateDot = "/";
             this.lalSumTedad.TimeBlinker = 400;
-            this.lalSumTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldDeepYellow;
+            this.lalSumTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lblSumMablagKol.AsharNumber = 0;
             resources.ApplyResources(this.lblSumMablagKol, "lblSumMablagKol");
             this.lblSumMablagKol.BackColor = System.Drawing.Color.Transparent;
@@ -785,7 +785,7 @@ namespace Zalmerex
             this.lblSumMablagKol.ReplcateDot = "/";
             this.lblSumMablagKol.TimeBlinker = 400;
             this.lblSumMablagKol.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.lblSumMablagKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldYellow;
+            this.lblSumMablagKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.fennotro8Label9.AsharNumber = 0;
             resources.ApplyResources(this.fennotro8Label9, "fennotro8Label9");
             this.fennotro8Label9.BackColor = System.Drawing.Color.Transparent;
@@ -797,7 +797,7 @@ namespace Zalmerex
             this.fennotro8Label9.Name = "fennotro8Label9";
             this.fennotro8Label9.ReplcateDot = "/";
             this.fennotro8Label9.TimeBlinker = 400;
-            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldDeepYellow;
+            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lblSumMaliatAvarez.AsharNumber = 0;
             resources.ApplyResources(this.lblSumMaliatAvarez, "lblSumMaliatAvarez");
             this.lblSumMaliatAvarez.BackColor = System.Drawing.Color.Transparent;
@@ -810,7 +810,7 @@ namespace Zalmerex
             this.lblSumMaliatAvarez.ReplcateDot = "/";
             this.lblSumMaliatAvarez.TimeBlinker = 400;
             this.lblSumMaliatAvarez.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.lblSumMaliatAvarez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldYellow;
+            this.lblSumMaliatAvarez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.laSumMaliatAvarez.AsharNumber = 0;
             resources.ApplyResources(this.laSumMaliatAvarez, "laSumMaliatAvarez");
             this.laSumMaliatAvarez.BackColor = System.Drawing.Color.Transparent;
@@ -822,7 +822,7 @@ namespace Zalmerex
             this.laSumMaliatAvarez.Name = "laSumMaliatAvarez";
             this.laSumMaliatAvarez.ReplcateDot = "/";
             this.laSumMaliatAvarez.TimeBlinker = 400;
-            this.laSumMaliatAvarez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldDeepYellow;
+            this.laSumMaliatAvarez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lblSumTakhfif.AsharNumber = 0;
             resources.ApplyResources(this.lblSumTakhfif, "lblSumTakhfif");
             this.lblSumTakhfif.BackColor = System.Drawing.Color.Transparent;
@@ -835,7 +835,7 @@ namespace Zalmerex
             this.lblSumTakhfif.ReplcateDot = "/";
             this.lblSumTakhfif.TimeBlinker = 400;
             this.lblSumTakhfif.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.lblSumTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldYellow;
+            this.lblSumTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.fennotro8Label8.AsharNumber = 0;
             resources.ApplyResources(this.fennotro8Label8, "fennotro8Label8");
             this.fennotro8Label8.BackColor = System.Drawing.Color.Transparent;
@@ -847,7 +847,7 @@ namespace Zalmerex
             this.fennotro8Label8.Name = "fennotro8Label8";
             this.fennotro8Label8.ReplcateDot = "/";
             this.fennotro8Label8.TimeBlinker = 400;
-            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldDeepYellow;
+            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lalSumMasahat.AsharNumber = 0;
             resources.ApplyResources(this.lalSumMasahat, "lalSumMasahat");
             this.lalSumMasahat.BackColor = System.Drawing.Color.Transparent;
@@ -859,7 +859,7 @@ namespace Zalmerex
             this.lalSumMasahat.Name = "lalSumMasahat";
             this.lalSumMasahat.ReplcateDot = "/";
             this.lalSumMasahat.TimeBlinker = 400;
-            this.lalSumMasahat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BoldDeepYellow;
+            this.lalSumMasahat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lblSumMasahat.AsharNumber = 0;
             resources.ApplyResources(this.lblSumMasahat, "lblSumMasahat");
         }

@@ -17,7 +17,7 @@ namespace Zalmerex
             this.lblSumMasahat.Name = "lblSumMasahat";
             this.lblSumMasahat.ReplcateDot = "/";
             this.lblSumMasahat.TimeBlinker = 400;
-            this.lblSumMasahat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style9;
+            this.lblSumMasahat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lblSumCurrencyTotalPrice.AsharNumber = 0;
             resources.ApplyResources(this.lblSumCurrencyTotalPrice, "lblSumCurrencyTotalPrice");
             this.lblSumCurrencyTotalPrice.BackColor = System.Drawing.Color.Transparent;
@@ -30,7 +30,7 @@ namespace Zalmerex
             this.lblSumCurrencyTotalPrice.ReplcateDot = "/";
             this.lblSumCurrencyTotalPrice.TimeBlinker = 400;
             this.lblSumCurrencyTotalPrice.Type = Zalmerex.Utilities.ColumnFormat.Currency;
-            this.lblSumCurrencyTotalPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style9;
+            this.lblSumCurrencyTotalPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.laSumCurrencyTotalPrice.AsharNumber = 0;
             resources.ApplyResources(this.laSumCurrencyTotalPrice, "laSumCurrencyTotalPrice");
             this.laSumCurrencyTotalPrice.BackColor = System.Drawing.Color.Transparent;
@@ -42,7 +42,7 @@ namespace Zalmerex
             this.laSumCurrencyTotalPrice.Name = "laSumCurrencyTotalPrice";
             this.laSumCurrencyTotalPrice.ReplcateDot = "/";
             this.laSumCurrencyTotalPrice.TimeBlinker = 400;
-            this.laSumCurrencyTotalPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style8;
+            this.laSumCurrencyTotalPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.gridEX.AcceptsEscape = false;
             this.gridEX.AllowAddNew = Janus.Windows.GridEX.InheritableBoolean.True;
             this.gridEX.AllowColumnDrag = false;
@@ -116,7 +116,7 @@ namespace Zalmerex
             this.labTotalEtbarClub.ReplcateDot = "/";
             this.labTotalEtbarClub.TimeBlinker = 400;
             this.labTotalEtbarClub.Type = Zalmerex.Utilities.ColumnFormat.Currency;
-            this.labTotalEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style9;
+            this.labTotalEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.tblButton.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblButton, "tblButton");
             this.ucTableLayoutPanel1.SetColumnSpan(this.tblButton, 6);
@@ -143,10 +143,10 @@ namespace Zalmerex
             this.btnPrintBarcode.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnPrintBarcode.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnPrintBarcode.Name = "btnPrintBarcode";
-            this.btnPrintBarcode.NextBeahvior = UserControls.UCButton.EnNextBeahvior.RefreshControl;
+            this.btnPrintBarcode.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnPrintBarcode.TimeBlinker = 400;
             this.btnPrintBarcode.UseVisualStyleBackColor = true;
-            this.btnPrintBarcode.ZStyle = UserControls.UCButton.ButtonStyle.Style2;
+            this.btnPrintBarcode.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnPrintBarcode.Click += new System.EventHandler(this.btnPrintBarcode_Click);
             resources.ApplyResources(this.btnHesabFactor, "btnHesabFactor");
             this.btnHesabFactor.BackColor = System.Drawing.SystemColors.Control;
@@ -163,10 +163,10 @@ namespace Zalmerex
             this.btnHesabFactor.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnHesabFactor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnHesabFactor.Name = "btnHesabFactor";
-            this.btnHesabFactor.NextBeahvior = UserControls.UCButton.EnNextBeahvior.RefreshControl;
+            this.btnHesabFactor.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnHesabFactor.TimeBlinker = 400;
             this.btnHesabFactor.UseVisualStyleBackColor = true;
-            this.btnHesabFactor.ZStyle = UserControls.UCButton.ButtonStyle.Style2;
+            this.btnHesabFactor.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnHesabFactor.Click += new System.EventHandler(this.btnHesabFactor_Click);
             resources.ApplyResources(this.btnNewFactor, "btnNewFactor");
             this.btnNewFactor.BackColor = System.Drawing.SystemColors.Control;
@@ -183,10 +183,10 @@ namespace Zalmerex
             this.btnNewFactor.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnNewFactor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnNewFactor.Name = "btnNewFactor";
-            this.btnNewFactor.NextBeahvior = UserControls.UCButton.EnNextBeahvior.RefreshControl;
+            this.btnNewFactor.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnNewFactor.TimeBlinker = 400;
             this.btnNewFactor.UseVisualStyleBackColor = true;
-            this.btnNewFactor.ZStyle = UserControls.UCButton.ButtonStyle.Style2;
+            this.btnNewFactor.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnNewFactor.Click += new System.EventHandler(this.btnNewFactor_Click);
             resources.ApplyResources(this.btnEdit, "btnEdit");
             this.btnEdit.BackColor = System.Drawing.SystemColors.Control;
@@ -203,10 +203,10 @@ namespace Zalmerex
             this.btnEdit.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnEdit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEdit.Name = "btnEdit";
-            this.btnEdit.NextBeahvior = UserControls.UCButton.EnNextBeahvior.RefreshControl;
+            this.btnEdit.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEdit.TimeBlinker = 400;
             this.btnEdit.UseVisualStyleBackColor = true;
-            this.btnEdit.ZStyle = UserControls.UCButton.ButtonStyle.Style2;
+            this.btnEdit.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             resources.ApplyResources(this.btnNew, "btnNew");
             this.btnNew.BackColor = System.Drawing.SystemColors.Control;
@@ -223,10 +223,10 @@ namespace Zalmerex
             this.btnNew.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnNew.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnNew.Name = "btnNew";
-            this.btnNew.NextBeahvior = UserControls.UCButton.EnNextBeahvior.RefreshControl;
+            this.btnNew.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnNew.TimeBlinker = 400;
             this.btnNew.UseVisualStyleBackColor = true;
-            this.btnNew.ZStyle = UserControls.UCButton.ButtonStyle.Style2;
+            this.btnNew.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
             resources.ApplyResources(this.btnRegister, "btnRegister");
             this.btnRegister.BackColor = System.Drawing.SystemColors.Control;
@@ -243,10 +243,10 @@ namespace Zalmerex
             this.btnRegister.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnRegister.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRegister.Name = "btnRegister";
-            this.btnRegister.NextBeahvior = UserControls.UCButton.EnNextBeahvior.RefreshControl;
+            this.btnRegister.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRegister.TimeBlinker = 400;
             this.btnRegister.UseVisualStyleBackColor = true;
-            this.btnRegister.ZStyle = UserControls.UCButton.ButtonStyle.Style2;
+            this.btnRegister.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRegister.Click += new System.EventHandler(this.btnRegister_Click);
             resources.ApplyResources(this.btnDelete, "btnDelete");
             this.btnDelete.BackColor = System.Drawing.SystemColors.Control;
@@ -263,10 +263,10 @@ namespace Zalmerex
             this.btnDelete.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnDelete.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDelete.Name = "btnDelete";
-            this.btnDelete.NextBeahvior = UserControls.UCButton.EnNextBeahvior.RefreshControl;
+            this.btnDelete.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnDelete.TimeBlinker = 400;
             this.btnDelete.UseVisualStyleBackColor = true;
-            this.btnDelete.ZStyle = UserControls.UCButton.ButtonStyle.Style2;
+            this.btnDelete.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             resources.ApplyResources(this.laTotalEtbarClub, "laTotalEtbarClub");
             this.laTotalEtbarClub.ApplyUserFont = true;
@@ -280,7 +280,7 @@ namespace Zalmerex
             this.laTotalEtbarClub.Name = "laTotalEtbarClub";
             this.laTotalEtbarClub.ReplcateDot = "/";
             this.laTotalEtbarClub.TimeBlinker = 400;
-            this.laTotalEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laTotalEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.tblTypeTasvieh, "tblTypeTasvieh");
             this.tblTypeTasvieh.BackColor = System.Drawing.Color.Transparent;
             this.ucTableLayoutPanel1.SetColumnSpan(this.tblTypeTasvieh, 6);
@@ -316,7 +316,7 @@ namespace Zalmerex
             this.txtMablagBedBes.LeaveValue = "0";
             this.txtMablagBedBes.MaximumLength = 32765;
             this.txtMablagBedBes.Name = "txtMablagBedBes";
-            this.txtMablagBedBes.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtMablagBedBes.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtMablagBedBes.Leave += new System.EventHandler(this.txtMablagBedBes_Leave);
             resources.ApplyResources(this.txtMablagNaghd, "txtMablagNaghd");
             this.txtMablagNaghd.BackColor = System.Drawing.Color.White;
@@ -343,7 +343,7 @@ namespace Zalmerex
             this.txtMablagNaghd.LeaveValue = "0";
             this.txtMablagNaghd.MaximumLength = 32765;
             this.txtMablagNaghd.Name = "txtMablagNaghd";
-            this.txtMablagNaghd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtMablagNaghd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtMablagNaghd.Leave += new System.EventHandler(this.txtMablagNaghd_Leave);
             resources.ApplyResources(this.laMablagBedBes, "laMablagBedBes");
             this.laMablagBedBes.AsharNumber = 0;
@@ -356,7 +356,7 @@ namespace Zalmerex
             this.laMablagBedBes.Name = "laMablagBedBes";
             this.laMablagBedBes.ReplcateDot = "/";
             this.laMablagBedBes.TimeBlinker = 400;
-            this.laMablagBedBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laMablagBedBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.laTypeTasvieh, "laTypeTasvieh");
             this.laTypeTasvieh.AsharNumber = 0;
             this.laTypeTasvieh.BackColor = System.Drawing.Color.Transparent;
@@ -368,17 +368,17 @@ namespace Zalmerex
             this.laTypeTasvieh.Name = "laTypeTasvieh";
             this.laTypeTasvieh.ReplcateDot = "/";
             this.laTypeTasvieh.TimeBlinker = 400;
-            this.laTypeTasvieh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laTypeTasvieh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.cmbTypeTasvieh, "cmbTypeTasvieh");
             this.cmbTypeTasvieh.BackColor = System.Drawing.Color.AliceBlue;
-            this.cmbTypeTasvieh.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.StandardColor;
+            this.cmbTypeTasvieh.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cmbTypeTasvieh.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbTypeTasvieh.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cmbTypeTasvieh.EneterForeColor = System.Drawing.Color.Black;
             this.cmbTypeTasvieh.LeaveBackColor = System.Drawing.Color.White;
             this.cmbTypeTasvieh.LeaveForeColor = System.Drawing.Color.Black;
             this.cmbTypeTasvieh.Name = "cmbTypeTasvieh";
-            this.cmbTypeTasvieh.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style2;
+            this.cmbTypeTasvieh.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             this.cmbTypeTasvieh.SelectedIndexChanged += new System.EventHandler(this.cmbTypeTasvieh_SelectedIndexChanged);
             resources.ApplyResources(this.laMablagNaghd, "laMablagNaghd");
             this.laMablagNaghd.AsharNumber = 0;
@@ -391,7 +391,7 @@ namespace Zalmerex
             this.laMablagNaghd.Name = "laMablagNaghd";
             this.laMablagNaghd.ReplcateDot = "/";
             this.laMablagNaghd.TimeBlinker = 400;
-            this.laMablagNaghd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laMablagNaghd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8TableLayoutPanel1, "fennotro8TableLayoutPanel1");
             this.fennotro8TableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.ucTableLayoutPanel1.SetColumnSpan(this.fennotro8TableLayoutPanel1, 8);
@@ -420,7 +420,7 @@ namespace Zalmerex
             this.laFani.ReplcateDot = "/";
             this.laFani.Tag = "";
             this.laFani.TimeBlinker = 400;
-            this.laFani.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laFani.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.labFani, "labFani");
             this.labFani.AsharNumber = 0;
             this.labFani.BackColor = System.Drawing.Color.Transparent;
@@ -437,7 +437,7 @@ namespace Zalmerex
             this.labFani.ReplcateDot = "/";
             this.labFani.Tag = "";
             this.labFani.TimeBlinker = 400;
-            this.labFani.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.labFani.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.fennotro8Label19.AsharNumber = 0;
             resources.ApplyResources(this.fennotro8Label19, "fennotro8Label19");
             this.fennotro8Label19.BackColor = System.Drawing.Color.Transparent;
@@ -452,7 +452,7 @@ namespace Zalmerex
             this.fennotro8Label19.ReplcateDot = "/";
             this.fennotro8Label19.Tag = "";
             this.fennotro8Label19.TimeBlinker = 400;
-            this.fennotro8Label19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.fennotro8Label19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lblMandeHesab.ApplyUserFont = true;
             this.lblMandeHesab.AsharNumber = 0;
             resources.ApplyResources(this.lblMandeHesab, "lblMandeHesab");
@@ -467,7 +467,7 @@ namespace Zalmerex
             this.lblMandeHesab.ReplcateDot = "/";
             this.lblMandeHesab.TimeBlinker = 400;
             this.lblMandeHesab.Type = Zalmerex.Utilities.ColumnFormat.Currency;
-            this.lblMandeHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style9;
+            this.lblMandeHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lblMandeHesab.TextChanged += new System.EventHandler(this.lblMandeHesab_TextChanged);
             this.lblTash.AsharNumber = 0;
             resources.ApplyResources(this.lblTash, "lblTash");
@@ -484,7 +484,7 @@ namespace Zalmerex
             this.lblTash.ReplcateDot = "/";
             this.lblTash.Tag = "";
             this.lblTash.TimeBlinker = 400;
-            this.lblTash.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.lblTash.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.laMoadl.AsharNumber = 0;
             resources.ApplyResources(this.laMoadl, "laMoadl");
             this.laMoadl.BackColor = System.Drawing.Color.Transparent;
@@ -499,7 +499,7 @@ namespace Zalmerex
             this.laMoadl.ReplcateDot = "/";
             this.laMoadl.Tag = "";
             this.laMoadl.TimeBlinker = 400;
-            this.laMoadl.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laMoadl.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labMoadl.AsharNumber = 0;
             resources.ApplyResources(this.labMoadl, "labMoadl");
             this.labMoadl.BackColor = System.Drawing.Color.Transparent;
@@ -514,7 +514,7 @@ namespace Zalmerex
             this.labMoadl.ReplcateDot = "/";
             this.labMoadl.Tag = "";
             this.labMoadl.TimeBlinker = 400;
-            this.labMoadl.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labMoadl.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.laSumSelectedRow.AsharNumber = 0;
             resources.ApplyResources(this.laSumSelectedRow, "laSumSelectedRow");
             this.laSumSelectedRow.BackColor = System.Drawing.Color.Transparent;
@@ -529,7 +529,7 @@ namespace Zalmerex
             this.laSumSelectedRow.ReplcateDot = "/";
             this.laSumSelectedRow.Tag = "";
             this.laSumSelectedRow.TimeBlinker = 400;
-            this.laSumSelectedRow.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laSumSelectedRow.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSumSelectedRow.AsharNumber = 0;
             resources.ApplyResources(this.labSumSelectedRow, "labSumSelectedRow");
             this.labSumSelectedRow.BackColor = System.Drawing.Color.Transparent;
@@ -545,7 +545,7 @@ namespace Zalmerex
             this.labSumSelectedRow.Tag = "";
             this.labSumSelectedRow.TimeBlinker = 400;
             this.labSumSelectedRow.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.labSumSelectedRow.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style9;
+            this.labSumSelectedRow.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.labThisEtbarClub, "labThisEtbarClub");
             this.labThisEtbarClub.ApplyUserFont = true;
             this.labThisEtbarClub.AsharNumber = 0;
@@ -560,7 +560,7 @@ namespace Zalmerex
             this.labThisEtbarClub.ReplcateDot = "/";
             this.labThisEtbarClub.TimeBlinker = 400;
             this.labThisEtbarClub.Type = Zalmerex.Utilities.ColumnFormat.Currency;
-            this.labThisEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style9;
+            this.labThisEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.tblAvamel.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblAvamel, "tblAvamel");
             this.ucTableLayoutPanel1.SetColumnSpan(this.tblAvamel, 2);
@@ -585,10 +585,10 @@ namespace Zalmerex
             this.btnAvamel.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnAvamel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnAvamel.Name = "btnAvamel";
-            this.btnAvamel.NextBeahvior = UserControls.UCButton.EnNextBeahvior.SelectNextControl;
+            this.btnAvamel.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnAvamel.TimeBlinker = 400;
             this.btnAvamel.UseVisualStyleBackColor = true;
-            this.btnAvamel.ZStyle = UserControls.UCButton.ButtonStyle.Style2;
+            this.btnAvamel.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnAvamel.Click += new System.EventHandler(this.btnAvamel_Click);
             resources.ApplyResources(this.txtAvamel, "txtAvamel");
             this.txtAvamel.BackColor = System.Drawing.Color.White;
@@ -615,7 +615,7 @@ namespace Zalmerex
             this.txtAvamel.LeaveValue = "0";
             this.txtAvamel.MaximumLength = 32765;
             this.txtAvamel.Name = "txtAvamel";
-            this.txtAvamel.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtAvamel.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             resources.ApplyResources(this.fennotro8Label14, "fennotro8Label14");
             this.fennotro8Label14.AsharNumber = 0;
             this.fennotro8Label14.BackColor = System.Drawing.Color.Transparent;
@@ -627,7 +627,7 @@ namespace Zalmerex
             this.fennotro8Label14.Name = "fennotro8Label14";
             this.fennotro8Label14.ReplcateDot = "/";
             this.fennotro8Label14.TimeBlinker = 400;
-            this.fennotro8Label14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.fennotro8Label14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.laThisEtbarClub, "laThisEtbarClub");
             this.laThisEtbarClub.ApplyUserFont = true;
             this.laThisEtbarClub.AsharNumber = 0;
@@ -640,7 +640,7 @@ namespace Zalmerex
             this.laThisEtbarClub.Name = "laThisEtbarClub";
             this.laThisEtbarClub.ReplcateDot = "/";
             this.laThisEtbarClub.TimeBlinker = 400;
-            this.laThisEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laThisEtbarClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.lblBarcodeFont, "lblBarcodeFont");
             this.lblBarcodeFont.AsharNumber = 0;
             this.lblBarcodeFont.BackColor = System.Drawing.Color.Transparent;
@@ -655,7 +655,7 @@ namespace Zalmerex
             this.lblBarcodeFont.ReplcateDot = "/";
             this.lblBarcodeFont.Tag = "";
             this.lblBarcodeFont.TimeBlinker = 400;
-            this.lblBarcodeFont.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.lblBarcodeFont.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.lblSTitleFont, "lblSTitleFont");
             this.lblSTitleFont.AsharNumber = 0;
             this.lblSTitleFont.BackColor = System.Drawing.Color.Transparent;
@@ -670,7 +670,7 @@ namespace Zalmerex
             this.lblSTitleFont.ReplcateDot = "/";
             this.lblSTitleFont.Tag = "";
             this.lblSTitleFont.TimeBlinker = 400;
-            this.lblSTitleFont.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.lblSTitleFont.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.labTime, "labTime");
             this.labTime.ApplyUserFont = true;
             this.labTime.AsharNumber = 0;
@@ -688,7 +688,7 @@ namespace Zalmerex
             this.labTime.ReplcateDot = "/";
             this.labTime.Tag = "";
             this.labTime.TimeBlinker = 400;
-            this.labTime.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.labTime.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.laTime, "laTime");
             this.laTime.ApplyUserFont = true;
             this.laTime.AsharNumber = 0;
@@ -704,7 +704,7 @@ namespace Zalmerex
             this.laTime.ReplcateDot = "/";
             this.laTime.Tag = "";
             this.laTime.TimeBlinker = 400;
-            this.laTime.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laTime.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.lblUser, "lblUser");
             this.lblUser.ApplyUserFont = true;
             this.lblUser.AsharNumber = 0;
@@ -719,7 +719,7 @@ namespace Zalmerex
             this.lblUser.Name = "lblUser";
             this.lblUser.ReplcateDot = "/";
             this.lblUser.TimeBlinker = 400;
-            this.lblUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style9;
+            this.lblUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.laUser, "laUser");
             this.laUser.ApplyUserFont = true;
             this.laUser.AsharNumber = 0;
@@ -735,7 +735,7 @@ namespace Zalmerex
             this.laUser.ReplcateDot = "/";
             this.laUser.Tag = "";
             this.laUser.TimeBlinker = 400;
-            this.laUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.labSaveSetting, "labSaveSetting");
             this.labSaveSetting.ApplyUserFont = true;
             this.labSaveSetting.AsharNumber = 0;
@@ -749,7 +749,7 @@ namespace Zalmerex
             this.labSaveSetting.Name = "labSaveSetting";
             this.labSaveSetting.ReplcateDot = "/";
             this.labSaveSetting.TimeBlinker = 400;
-            this.labSaveSetting.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labSaveSetting.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSaveSetting.Click += new System.EventHandler(this.labSaveSetting_Click);
             resources.ApplyResources(this.flowLayoutPanel2, "flowLayoutPanel2");
             this.flowLayoutPanel2.Controls.Add(this.laPrint);

@@ -18,7 +18,7 @@ namespace Zalmerex
             // 
             // labPrintSetting
             // 
-            this.laPrint.ZStyle = UCLabel.LabelStyle.Zar;
+            this.laPrint.ZStyle = UCLabel.LabelStyle.General;
             resources.ApplyResources(this.labPrintSetting, "labPrintSetting");
             this.labPrintSetting.ApplyUserFont = true;
             this.labPrintSetting.AsharNumber = ((byte)(0));
@@ -32,7 +32,7 @@ namespace Zalmerex
             this.labPrintSetting.Name = "labPrintSetting";
             this.labPrintSetting.ReplcateDot = "/";
             this.labPrintSetting.TimeBlinker = 400;
-            this.labPrintSetting.ZStyle = UCLabel.LabelStyle.Zar;
+            this.labPrintSetting.ZStyle = UCLabel.LabelStyle.General;
             // 
             // labPrintF2
             // 
@@ -49,7 +49,7 @@ namespace Zalmerex
             this.labPrintF2.Name = "labPrintF2";
             this.labPrintF2.ReplcateDot = "/";
             this.labPrintF2.TimeBlinker = 400;
-            this.labPrintF2.ZStyle = UCLabel.LabelStyle.Zar;
+            this.labPrintF2.ZStyle = UCLabel.LabelStyle.General;
             this.labPrintF2.Click += new System.EventHandler(this.labPrintF2_Click);
             // 
             // labPrintF3
@@ -67,7 +67,7 @@ namespace Zalmerex
             this.labPrintF3.Name = "labPrintF3";
             this.labPrintF3.ReplcateDot = "/";
             this.labPrintF3.TimeBlinker = 400;
-            this.labPrintF3.ZStyle = UCLabel.LabelStyle.Zar;
+            this.labPrintF3.ZStyle = UCLabel.LabelStyle.General;
             this.labPrintF3.Click += new System.EventHandler(this.labPrintF3_Click);
             // 
             // labPrintF4
@@ -85,7 +85,7 @@ namespace Zalmerex
             this.labPrintF4.Name = "labPrintF4";
             this.labPrintF4.ReplcateDot = "/";
             this.labPrintF4.TimeBlinker = 400;
-            this.labPrintF4.ZStyle = UCLabel.LabelStyle.Zar;
+            this.labPrintF4.ZStyle = UCLabel.LabelStyle.General;
             this.labPrintF4.Click += new System.EventHandler(this.labPrintF4_Click);
             // 
             // labPrintArchive
@@ -103,7 +103,7 @@ namespace Zalmerex
             this.labPrintArchive.Name = "labPrintArchive";
             this.labPrintArchive.ReplcateDot = "/";
             this.labPrintArchive.TimeBlinker = 400;
-            this.labPrintArchive.ZStyle = UCLabel.LabelStyle.Zar;
+            this.labPrintArchive.ZStyle = UCLabel.LabelStyle.General;
             this.labPrintArchive.Click += new System.EventHandler(this.labPrintArchive_Click);
             // 
             // grpAll
@@ -155,7 +155,7 @@ namespace Zalmerex
             this.labFactorRooz.ReplcateDot = "/";
             this.labFactorRooz.Tag = "";
             this.labFactorRooz.TimeBlinker = 400;
-            this.labFactorRooz.ZStyle = UCLabel.LabelStyle.Farsi;
+            this.labFactorRooz.ZStyle = UCLabel.LabelStyle.General;
             // 
             // laFactorRooz
             // 
@@ -173,7 +173,7 @@ namespace Zalmerex
             this.laFactorRooz.ReplcateDot = "/";
             this.laFactorRooz.Tag = "";
             this.laFactorRooz.TimeBlinker = 400;
-            this.laFactorRooz.ZStyle = UCLabel.LabelStyle.Zar;
+            this.laFactorRooz.ZStyle = UCLabel.LabelStyle.General;
             // 
             // laShomarhSanad
             // 
@@ -191,7 +191,7 @@ namespace Zalmerex
             this.laShomarhSanad.ReplcateDot = "/";
             this.laShomarhSanad.Tag = "";
             this.laShomarhSanad.TimeBlinker = 400;
-            this.laShomarhSanad.ZStyle = UCLabel.LabelStyle.Zar;
+            this.laShomarhSanad.ZStyle = UCLabel.LabelStyle.General;
             // 
             // labShomarhSanad
             // 
@@ -211,7 +211,7 @@ namespace Zalmerex
             this.labShomarhSanad.ReplcateDot = "/";
             this.labShomarhSanad.Tag = "";
             this.labShomarhSanad.TimeBlinker = 400;
-            this.labShomarhSanad.ZStyle = UCLabel.LabelStyle.Farsi;
+            this.labShomarhSanad.ZStyle = UCLabel.LabelStyle.General;
             // 
             // labShomarhTM
             // 
@@ -232,7 +232,7 @@ namespace Zalmerex
             this.labShomarhTM.ReplcateDot = "/";
             this.labShomarhTM.Tag = "";
             this.labShomarhTM.TimeBlinker = 400;
-            this.labShomarhTM.ZStyle = UCLabel.LabelStyle.Farsi;
+            this.labShomarhTM.ZStyle = UCLabel.LabelStyle.General;
             // 
             // laAnbar
             // 
@@ -252,7 +252,7 @@ namespace Zalmerex
             this.laAnbar.ReplcateDot = "/";
             this.laAnbar.Tag = "";
             this.laAnbar.TimeBlinker = 400;
-            this.laAnbar.ZStyle = UCLabel.LabelStyle.Zar;
+            this.laAnbar.ZStyle = UCLabel.LabelStyle.General;
             // 
             // laShomarhTM
             // 
@@ -271,7 +271,7 @@ namespace Zalmerex
             this.laShomarhTM.ReplcateDot = "/";
             this.laShomarhTM.Tag = "";
             this.laShomarhTM.TimeBlinker = 400;
-            this.laShomarhTM.ZStyle = UCLabel.LabelStyle.Zar;
+            this.laShomarhTM.ZStyle = UCLabel.LabelStyle.General;
             // 
             // labSumTedad
             // 
@@ -286,7 +286,7 @@ namespace Zalmerex
             this.labSumTedad.Name = "labSumTedad";
             this.labSumTedad.ReplcateDot = "/";
             this.labSumTedad.TimeBlinker = 400;
-            this.labSumTedad.ZStyle = UCLabel.LabelStyle.English;
+            this.labSumTedad.ZStyle = UCLabel.LabelStyle.General;
             // 
             // lblSumTedad
             // 
@@ -301,7 +301,7 @@ namespace Zalmerex
             this.lblSumTedad.Name = "lblSumTedad";
             this.lblSumTedad.ReplcateDot = "/";
             this.lblSumTedad.TimeBlinker = 400;
-            this.lblSumTedad.ZStyle = UCLabel.LabelStyle.English;
+            this.lblSumTedad.ZStyle = UCLabel.LabelStyle.General;
             // 
             // printPrw
             // 

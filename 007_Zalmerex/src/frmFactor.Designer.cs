@@ -5,7 +5,7 @@ namespace Zalmerex
         private void InitializeComponentPart3()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFactor));
-            this.btnSelectBarbari.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z0408;
+            this.btnSelectBarbari.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectBarbari.Click += new System.EventHandler(this.btnSelectBarbari_Click);
             resources.ApplyResources(this.txtBarbari, "txtBarbari");
             this.txtBarbari.BackColor = System.Drawing.Color.White;
@@ -32,7 +32,7 @@ namespace Zalmerex
             this.txtBarbari.Maximum = -1F;
             this.txtBarbari.MaximumLength = 200;
             this.txtBarbari.Name = "txtBarbari";
-            this.txtBarbari.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.txtBarbari.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtBarbari.Leave += new System.EventHandler(this.txtBarbari_Leave);
             resources.ApplyResources(this.fennotro8Label5, "fennotro8Label5");
             this.fennotro8Label5.AsharNumber = 0;
@@ -45,7 +45,7 @@ namespace Zalmerex
             this.fennotro8Label5.Name = "fennotro8Label5";
             this.fennotro8Label5.ReplcateDot = "/";
             this.fennotro8Label5.TimeBlinker = 400;
-            this.fennotro8Label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.fennotro8Label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.tblBarname.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblBarname, "tblBarname");
             this.tblBarname.Controls.Add(this.txtBarname, 1, 0);
@@ -78,7 +78,7 @@ namespace Zalmerex
             this.txtBarname.MaximumLength = 12;
             this.txtBarname.Name = "txtBarname";
             this.txtBarname.Type = Zalmerex.Utilities.tType.typeDouble;
-            this.txtBarname.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.txtBarname.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtBarname.Leave += new System.EventHandler(this.txtBarname_Leave);
             resources.ApplyResources(this.laBarname, "laBarname");
             this.laBarname.AsharNumber = 0;
@@ -91,7 +91,7 @@ namespace Zalmerex
             this.laBarname.Name = "laBarname";
             this.laBarname.ReplcateDot = "/";
             this.laBarname.TimeBlinker = 400;
-            this.laBarname.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.laBarname.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.tblDate2.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblDate2, "tblDate2");
             this.tblDate2.Controls.Add(this.laDate2, 0, 0);
@@ -108,7 +108,7 @@ namespace Zalmerex
             this.laDate2.Name = "laDate2";
             this.laDate2.ReplcateDot = "/";
             this.laDate2.TimeBlinker = 400;
-            this.laDate2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.laDate2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txtDate2, "txtDate2");
             this.txtDate2.BackColor = System.Drawing.Color.White;
             this.txtDate2.BeforeValue = "91/05/10";
@@ -135,7 +135,7 @@ namespace Zalmerex
             this.txtDate2.MaximumLength = 10;
             this.txtDate2.Name = "txtDate2";
             this.txtDate2.Type = Zalmerex.Utilities.tType.typePersianDate;
-            this.txtDate2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.txtDate2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtDate2.Leave += new System.EventHandler(this.txtDate2_Leave);
             this.tblWaznBarname.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblWaznBarname, "tblWaznBarname");
@@ -170,7 +170,7 @@ namespace Zalmerex
             this.txtWaznBarname.Name = "txtWaznBarname";
             this.txtWaznBarname.Numeric = Zalmerex.Utilities.tNumeric.typeInteger;
             this.txtWaznBarname.Type = Zalmerex.Utilities.tType.typeDouble;
-            this.txtWaznBarname.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.txtWaznBarname.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtWaznBarname.Leave += new System.EventHandler(this.txtWaznBarname_Leave);
             resources.ApplyResources(this.laWaznBarname, "laWaznBarname");
             this.laWaznBarname.AsharNumber = 0;
@@ -183,7 +183,7 @@ namespace Zalmerex
             this.laWaznBarname.Name = "laWaznBarname";
             this.laWaznBarname.ReplcateDot = "/";
             this.laWaznBarname.TimeBlinker = 400;
-            this.laWaznBarname.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.laWaznBarname.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.tblBaskul.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblBaskul, "tblBaskul");
             this.tblBaskul.Controls.Add(this.txtBaskul, 1, 0);
@@ -215,7 +215,7 @@ namespace Zalmerex
             this.txtBaskul.MaximumLength = 7;
             this.txtBaskul.Name = "txtBaskul";
             this.txtBaskul.Type = Zalmerex.Utilities.tType.typeDouble;
-            this.txtBaskul.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.txtBaskul.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtBaskul.Leave += new System.EventHandler(this.txtBaskul_Leave);
             resources.ApplyResources(this.laBaskul, "laBaskul");
             this.laBaskul.AsharNumber = 0;
@@ -228,7 +228,7 @@ namespace Zalmerex
             this.laBaskul.Name = "laBaskul";
             this.laBaskul.ReplcateDot = "/";
             this.laBaskul.TimeBlinker = 400;
-            this.laBaskul.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.laBaskul.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.tblMadan.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblMadan, "tblMadan");
             this.tblMadan.Controls.Add(this.txtMadan, 1, 0);
@@ -260,7 +260,7 @@ namespace Zalmerex
             this.txtMadan.MaximumLength = 6;
             this.txtMadan.Name = "txtMadan";
             this.txtMadan.Type = Zalmerex.Utilities.tType.typeDouble;
-            this.txtMadan.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.txtMadan.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtMadan.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMadan_KeyDown);
             this.txtMadan.Leave += new System.EventHandler(this.txtMadan_Leave);
             resources.ApplyResources(this.laMadan, "laMadan");
@@ -274,7 +274,7 @@ namespace Zalmerex
             this.laMadan.Name = "laMadan";
             this.laMadan.ReplcateDot = "/";
             this.laMadan.TimeBlinker = 400;
-            this.laMadan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.laMadan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.tblKeraye.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblKeraye, "tblKeraye");
             this.tblKeraye.Controls.Add(this.txtKeraye, 1, 0);
@@ -308,7 +308,7 @@ namespace Zalmerex
             this.txtKeraye.Name = "txtKeraye";
             this.txtKeraye.Numeric = Zalmerex.Utilities.tNumeric.typeIntegerPositive;
             this.txtKeraye.Type = Zalmerex.Utilities.tType.typeDouble;
-            this.txtKeraye.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.txtKeraye.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtKeraye.Leave += new System.EventHandler(this.txtKeraye_Leave);
             resources.ApplyResources(this.laKeraye, "laKeraye");
             this.laKeraye.AsharNumber = 0;
@@ -321,7 +321,7 @@ namespace Zalmerex
             this.laKeraye.Name = "laKeraye";
             this.laKeraye.ReplcateDot = "/";
             this.laKeraye.TimeBlinker = 400;
-            this.laKeraye.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.laKeraye.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.tblAnam.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblAnam, "tblAnam");
             this.tblAnam.Controls.Add(this.txtAnam, 1, 0);
@@ -356,7 +356,7 @@ namespace Zalmerex
             this.txtAnam.Name = "txtAnam";
             this.txtAnam.Numeric = Zalmerex.Utilities.tNumeric.typeIntegerPositive;
             this.txtAnam.Type = Zalmerex.Utilities.tType.typeDouble;
-            this.txtAnam.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.txtAnam.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtAnam.Leave += new System.EventHandler(this.txtAnam_Leave);
             resources.ApplyResources(this.laAnam, "laAnam");
             this.laAnam.AsharNumber = 0;
@@ -369,7 +369,7 @@ namespace Zalmerex
             this.laAnam.Name = "laAnam";
             this.laAnam.ReplcateDot = "/";
             this.laAnam.TimeBlinker = 400;
-            this.laAnam.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.laAnam.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.tblSumKerAnam, "tblSumKerAnam");
             this.tblSumKerAnam.BackColor = System.Drawing.Color.Transparent;
             this.tblSumKerAnam.Controls.Add(this.lblSumKerAnam, 1, 0);
@@ -389,7 +389,7 @@ namespace Zalmerex
             this.lblSumKerAnam.ReplcateDot = "/";
             this.lblSumKerAnam.TimeBlinker = 400;
             this.lblSumKerAnam.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.lblSumKerAnam.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0802;
+            this.lblSumKerAnam.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label24, "fennotro8Label24");
             this.fennotro8Label24.AsharNumber = 0;
             this.fennotro8Label24.BackColor = System.Drawing.Color.Transparent;
@@ -401,7 +401,7 @@ namespace Zalmerex
             this.fennotro8Label24.Name = "fennotro8Label24";
             this.fennotro8Label24.ReplcateDot = "/";
             this.fennotro8Label24.TimeBlinker = 400;
-            this.fennotro8Label24.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.fennotro8Label24.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.tblHesabKerayeh.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblHesabKerayeh, "tblHesabKerayeh");
             this.tblHesabKerayeh.Controls.Add(this.txtOnvanKerayeh, 3, 0);
@@ -432,7 +432,7 @@ namespace Zalmerex
             this.txtOnvanKerayeh.LeaveForeColor = System.Drawing.Color.Black;
             this.txtOnvanKerayeh.MaximumLength = 50;
             this.txtOnvanKerayeh.Name = "txtOnvanKerayeh";
-            this.txtOnvanKerayeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.txtOnvanKerayeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             resources.ApplyResources(this.btnSelectCodeKerayeh, "btnSelectCodeKerayeh");
             this.btnSelectCodeKerayeh.BackColor = System.Drawing.SystemColors.Control;
             this.btnSelectCodeKerayeh.BackgroundImage = global::Zalmerex.Properties.Resources.DownList;
@@ -449,10 +449,10 @@ namespace Zalmerex
             this.btnSelectCodeKerayeh.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectCodeKerayeh.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectCodeKerayeh.Name = "btnSelectCodeKerayeh";
-            this.btnSelectCodeKerayeh.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OnlyMouse;
+            this.btnSelectCodeKerayeh.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnSelectCodeKerayeh.TimeBlinker = 400;
             this.btnSelectCodeKerayeh.UseVisualStyleBackColor = true;
-            this.btnSelectCodeKerayeh.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z0408;
+            this.btnSelectCodeKerayeh.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectCodeKerayeh.Click += new System.EventHandler(this.btnSelectCodeKerayeh_Click);
             resources.ApplyResources(this.laCodeKerayeh, "laCodeKerayeh");
             this.laCodeKerayeh.Name = "laCodeKerayeh";
@@ -482,7 +482,7 @@ namespace Zalmerex
             this.txtCodeKerayeh.MaximumLength = 10;
             this.txtCodeKerayeh.Name = "txtCodeKerayeh";
             this.txtCodeKerayeh.Type = Zalmerex.Utilities.tType.typeDouble;
-            this.txtCodeKerayeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.txtCodeKerayeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeKerayeh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodeKerayeh_KeyDown);
             this.txtCodeKerayeh.Leave += new System.EventHandler(this.txtCodeKerayeh_Leave);
             resources.ApplyResources(this.tblCodeOther, "tblCodeOther");
@@ -507,7 +507,7 @@ namespace Zalmerex
             this.labAzadSaziOnvan.ReplcateDot = "/";
             this.labAzadSaziOnvan.Tag = "";
             this.labAzadSaziOnvan.TimeBlinker = 400;
-            this.labAzadSaziOnvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.labAzadSaziOnvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.btnSelectCodeOther, "btnSelectCodeOther");
             this.btnSelectCodeOther.BackColor = System.Drawing.SystemColors.Control;
             this.btnSelectCodeOther.BackgroundImage = global::Zalmerex.Properties.Resources.DownList;
@@ -524,10 +524,10 @@ namespace Zalmerex
             this.btnSelectCodeOther.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectCodeOther.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectCodeOther.Name = "btnSelectCodeOther";
-            this.btnSelectCodeOther.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OnlyMouse;
+            this.btnSelectCodeOther.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnSelectCodeOther.TimeBlinker = 400;
             this.btnSelectCodeOther.UseVisualStyleBackColor = true;
-            this.btnSelectCodeOther.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z0408;
+            this.btnSelectCodeOther.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectCodeOther.Click += new System.EventHandler(this.btnSelectCodeOther_Click);
             resources.ApplyResources(this.label3, "label3");
             this.label3.Name = "label3";
@@ -557,7 +557,7 @@ namespace Zalmerex
             this.txtCodeAzadSazi.MaximumLength = 10;
             this.txtCodeAzadSazi.Name = "txtCodeAzadSazi";
             this.txtCodeAzadSazi.Type = Zalmerex.Utilities.tType.typeDouble;
-            this.txtCodeAzadSazi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.txtCodeAzadSazi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeAzadSazi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodeAzadSazi_KeyDown);
             this.txtCodeAzadSazi.Leave += new System.EventHandler(this.txtCodeAzadSazi_Leave);
             resources.ApplyResources(this.flpRann, "flpRann");
@@ -598,7 +598,7 @@ namespace Zalmerex
             this.txtRann.LeaveForeColor = System.Drawing.Color.Black;
             this.txtRann.MaximumLength = 50;
             this.txtRann.Name = "txtRann";
-            this.txtRann.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.txtRann.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtRann.Leave += new System.EventHandler(this.txtRann_Leave);
             resources.ApplyResources(this.btnSelectRanande, "btnSelectRanande");
             this.btnSelectRanande.BackColor = System.Drawing.SystemColors.Control;
@@ -616,10 +616,10 @@ namespace Zalmerex
             this.btnSelectRanande.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectRanande.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectRanande.Name = "btnSelectRanande";
-            this.btnSelectRanande.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OnlyMouse;
+            this.btnSelectRanande.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnSelectRanande.TimeBlinker = 400;
             this.btnSelectRanande.UseVisualStyleBackColor = true;
-            this.btnSelectRanande.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z0408;
+            this.btnSelectRanande.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectRanande.Click += new System.EventHandler(this.btnSelectRanande_Click);
             resources.ApplyResources(this.label1, "label1");
             this.label1.Name = "label1";
@@ -649,7 +649,7 @@ namespace Zalmerex
             this.txtRannandehCode.MaximumLength = 10;
             this.txtRannandehCode.Name = "txtRannandehCode";
             this.txtRannandehCode.Type = Zalmerex.Utilities.tType.typeDouble;
-            this.txtRannandehCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.txtRannandehCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtRannandehCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtRannandehCode_KeyDown);
             this.txtRannandehCode.Leave += new System.EventHandler(this.txtRannandehCode_Leave);
             resources.ApplyResources(this.tblMobileRann, "tblMobileRann");
@@ -668,7 +668,7 @@ namespace Zalmerex
             this.fennotro8Label4.Name = "fennotro8Label4";
             this.fennotro8Label4.ReplcateDot = "/";
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txtTelRann, "txtTelRann");
             this.txtTelRann.BackColor = System.Drawing.Color.White;
             this.txtTelRann.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -693,7 +693,7 @@ namespace Zalmerex
             this.txtTelRann.LeaveForeColor = System.Drawing.Color.Black;
             this.txtTelRann.MaximumLength = 32765;
             this.txtTelRann.Name = "txtTelRann";
-            this.txtTelRann.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.txtTelRann.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtTelRann.Leave += new System.EventHandler(this.txtTelRann_Leave);
             resources.ApplyResources(this.tblRannLevel1, "tblRannLevel1");
             this.tblRannLevel1.BackColor = System.Drawing.Color.Transparent;
@@ -719,10 +719,10 @@ namespace Zalmerex
             this.fennotro8Button3.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.fennotro8Button3.LeaveBottomBackColor = System.Drawing.Color.White;
             this.fennotro8Button3.Name = "fennotro8Button3";
-            this.fennotro8Button3.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OnlyMouse;
+            this.fennotro8Button3.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.fennotro8Button3.TimeBlinker = 400;
             this.fennotro8Button3.UseVisualStyleBackColor = true;
-            this.fennotro8Button3.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z0408;
+            this.fennotro8Button3.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             resources.ApplyResources(this.fennotro8TextBox3, "fennotro8TextBox3");
             this.fennotro8TextBox3.BackColor = System.Drawing.Color.White;
             this.fennotro8TextBox3.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -749,7 +749,7 @@ namespace Zalmerex
             this.fennotro8TextBox3.Maximum = -1F;
             this.fennotro8TextBox3.MaximumLength = 32765;
             this.fennotro8TextBox3.Name = "fennotro8TextBox3";
-            this.fennotro8TextBox3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.fennotro8TextBox3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             resources.ApplyResources(this.fennotro8Label22, "fennotro8Label22");
             this.fennotro8Label22.AsharNumber = 0;
             this.fennotro8Label22.BackColor = System.Drawing.Color.Transparent;
@@ -762,7 +762,7 @@ namespace Zalmerex
             this.fennotro8Label22.Name = "fennotro8Label22";
             this.fennotro8Label22.ReplcateDot = "/";
             this.fennotro8Label22.TimeBlinker = 400;
-            this.fennotro8Label22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.fennotro8Label22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label23, "fennotro8Label23");
             this.fennotro8Label23.AsharNumber = 0;
             this.fennotro8Label23.BackColor = System.Drawing.Color.Transparent;
@@ -778,7 +778,7 @@ namespace Zalmerex
             this.fennotro8Label23.ReplcateDot = "/";
             this.fennotro8Label23.Tag = "";
             this.fennotro8Label23.TimeBlinker = 400;
-            this.fennotro8Label23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.fennotro8Label23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.tblRannLevel2, "tblRannLevel2");
             this.tblRannLevel2.BackColor = System.Drawing.Color.Transparent;
             this.tblRannLevel2.Controls.Add(this.fennotro8Button2, 2, 0);
@@ -803,10 +803,10 @@ namespace Zalmerex
             this.fennotro8Button2.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.fennotro8Button2.LeaveBottomBackColor = System.Drawing.Color.White;
             this.fennotro8Button2.Name = "fennotro8Button2";
-            this.fennotro8Button2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OnlyMouse;
+            this.fennotro8Button2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.fennotro8Button2.TimeBlinker = 400;
             this.fennotro8Button2.UseVisualStyleBackColor = true;
-            this.fennotro8Button2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.z0408;
+            this.fennotro8Button2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             resources.ApplyResources(this.fennotro8TextBox2, "fennotro8TextBox2");
             this.fennotro8TextBox2.BackColor = System.Drawing.Color.White;
             this.fennotro8TextBox2.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -833,7 +833,7 @@ namespace Zalmerex
             this.fennotro8TextBox2.Maximum = -1F;
             this.fennotro8TextBox2.MaximumLength = 32765;
             this.fennotro8TextBox2.Name = "fennotro8TextBox2";
-            this.fennotro8TextBox2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.z0408;
+            this.fennotro8TextBox2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             resources.ApplyResources(this.fennotro8Label15, "fennotro8Label15");
             this.fennotro8Label15.AsharNumber = 0;
             this.fennotro8Label15.BackColor = System.Drawing.Color.Transparent;
@@ -846,7 +846,7 @@ namespace Zalmerex
             this.fennotro8Label15.Name = "fennotro8Label15";
             this.fennotro8Label15.ReplcateDot = "/";
             this.fennotro8Label15.TimeBlinker = 400;
-            this.fennotro8Label15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.fennotro8Label15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label21, "fennotro8Label21");
             this.fennotro8Label21.AsharNumber = 0;
             this.fennotro8Label21.BackColor = System.Drawing.Color.Transparent;
@@ -862,7 +862,7 @@ namespace Zalmerex
             this.fennotro8Label21.ReplcateDot = "/";
             this.fennotro8Label21.Tag = "";
             this.fennotro8Label21.TimeBlinker = 400;
-            this.fennotro8Label21.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z0408;
+            this.fennotro8Label21.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.tblRannLevel3, "tblRannLevel3");
             this.tblRannLevel3.BackColor = System.Drawing.Color.Transparent;
             this.tblRannLevel3.Controls.Add(this.fennotro8Button1, 2, 0);
@@ -887,7 +887,7 @@ namespace Zalmerex
             this.fennotro8Button1.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.fennotro8Button1.LeaveBottomBackColor = System.Drawing.Color.White;
             this.fennotro8Button1.Name = "fennotro8Button1";
-            this.fennotro8Button1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OnlyMouse;
+            this.fennotro8Button1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
         }
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.SplitContainer splFirst;

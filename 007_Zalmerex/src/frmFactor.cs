@@ -435,7 +435,7 @@ namespace Zalmerex
 			txtShomarhFactor.MaximumLength = 7;
 			((System.Windows.Forms.Control)txtShomarhFactor).Name = "txtShomarhFactor";
 			txtShomarhFactor.Type = Zalmerex.Utilities.tType.Integer;
-			txtShomarhFactor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.DoubleTypeStyle;
+			txtShomarhFactor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
 			((System.Windows.Forms.Control)txtShomarhFactor).Enter += new System.EventHandler(txtShomarhFactor_Enter);
 			((System.Windows.Forms.Control)txtShomarhFactor).KeyDown += new System.Windows.Forms.KeyEventHandler(txtShomarhFactor_KeyDown);
 			((System.Windows.Forms.Control)txtShomarhFactor).Leave += new System.EventHandler(txtShomarhFactor_Leave);
@@ -454,7 +454,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)lblShomare).Name = "lblShomare";
 			lblShomare.ReplcateDot = "/";
 			lblShomare.TimeBlinker = 400;
-			lblShomare.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+			lblShomare.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			componentResourceManager.ApplyResources(btnFactor, "btnFactor");
 			((System.Windows.Forms.Control)btnFactor).BackColor = System.Drawing.SystemColors.Control;
 			((System.Windows.Forms.Control)btnFactor).BackgroundImage = Zalmerex.Properties.Resources.DownList;
@@ -471,10 +471,10 @@ namespace Zalmerex
 			btnFactor.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
 			btnFactor.LeaveBottomBackColor = System.Drawing.Color.White;
 			((System.Windows.Forms.Control)btnFactor).Name = "btnFactor";
-			btnFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EnterKeyDown;
+			btnFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
 			btnFactor.TimeBlinker = 400;
 			((System.Windows.Forms.ButtonBase)btnFactor).UseVisualStyleBackColor = true;
-			btnFactor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Normal;
+			btnFactor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
 			((System.Windows.Forms.Control)btnFactor).Click += new System.EventHandler(btnFactor_Click);
 			((System.Windows.Forms.Control)tblSh_San_f).BackColor = System.Drawing.Color.Transparent;
 			componentResourceManager.ApplyResources(tblSh_San_f, "tblSh_San_f");
@@ -496,7 +496,7 @@ namespace Zalmerex
 			txtSh_San_f.Maximum = -1f;
 			txtSh_San_f.MaximumLength = 30;
 			((System.Windows.Forms.Control)txtSh_San_f).Name = "txtSh_San_f";
-			txtSh_San_f.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.DoubleTypeStyle;
+			txtSh_San_f.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
 			((System.Windows.Forms.Control)txtSh_San_f).Leave += new System.EventHandler(txtSh_San_f_Leave);
 			componentResourceManager.ApplyResources(fennotro8Label1, "fennotro8Label1");
 			fennotro8Label1.AsharNumber = 0;
@@ -510,7 +510,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)fennotro8Label1).Name = "fennotro8Label1";
 			fennotro8Label1.ReplcateDot = "/";
 			fennotro8Label1.TimeBlinker = 400;
-			fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+			fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)tblModat).BackColor = System.Drawing.Color.Transparent;
 			componentResourceManager.ApplyResources(tblModat, "tblModat");
 			((System.Windows.Forms.TableLayoutPanel)tblModat).Controls.Add(txtModat, 1, 0);
@@ -532,7 +532,7 @@ namespace Zalmerex
 			txtModat.MaximumLength = 5;
 			((System.Windows.Forms.Control)txtModat).Name = "txtModat";
 			txtModat.Type = Zalmerex.Utilities.tType.Integer;
-			txtModat.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.DoubleTypeStyle;
+			txtModat.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
 			((System.Windows.Forms.Control)txtModat).Leave += new System.EventHandler(txtModat_Leave);
 			componentResourceManager.ApplyResources(fennotro8Label16, "fennotro8Label16");
 			fennotro8Label16.AsharNumber = 0;
@@ -545,7 +545,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)fennotro8Label16).Name = "fennotro8Label16";
 			fennotro8Label16.ReplcateDot = "/";
 			fennotro8Label16.TimeBlinker = 400;
-			fennotro8Label16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+			fennotro8Label16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)tblDate).BackColor = System.Drawing.Color.Transparent;
 			componentResourceManager.ApplyResources(tblDate, "tblDate");
 			((System.Windows.Forms.TableLayoutPanel)tblDate).Controls.Add(fennotro8Label6, 0, 0);
@@ -562,7 +562,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)fennotro8Label6).Name = "fennotro8Label6";
 			fennotro8Label6.ReplcateDot = "/";
 			fennotro8Label6.TimeBlinker = 400;
-			fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+			fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			componentResourceManager.ApplyResources(txtDate, "txtDate");
 			((System.Windows.Forms.Control)txtDate).BackColor = System.Drawing.Color.White;
 			txtDate.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -578,7 +578,7 @@ namespace Zalmerex
 			txtDate.MaximumLength = 10;
 			((System.Windows.Forms.Control)txtDate).Name = "txtDate";
 			txtDate.Type = Zalmerex.Utilities.tType.Date;
-			txtDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.DoubleTypeStyle;
+			txtDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
 			((System.Windows.Forms.Control)txtDate).KeyDown += new System.Windows.Forms.KeyEventHandler(txtDate_KeyDown);
 			((System.Windows.Forms.Control)txtDate).Leave += new System.EventHandler(txtDate_Leave);
 			componentResourceManager.ApplyResources(tblMobile, "tblMobile");
@@ -597,7 +597,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)ucLabel1).Name = "ucLabel1";
 			ucLabel1.ReplcateDot = "/";
 			ucLabel1.TimeBlinker = 400;
-			ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+			ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			componentResourceManager.ApplyResources(txtMobile, "txtMobile");
 			((System.Windows.Forms.Control)txtMobile).BackColor = System.Drawing.Color.White;
 			txtMobile.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -612,7 +612,7 @@ namespace Zalmerex
 			txtMobile.LeaveForeColor = System.Drawing.Color.Black;
 			txtMobile.MaximumLength = 32765;
 			((System.Windows.Forms.Control)txtMobile).Name = "txtMobile";
-			txtMobile.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.DoubleTypeStyle;
+			txtMobile.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
 			((System.Windows.Forms.Control)txtMobile).Leave += new System.EventHandler(txtMobile_Leave);
 			((System.Windows.Forms.Control)tblDateSarResid).BackColor = System.Drawing.Color.Transparent;
 			componentResourceManager.ApplyResources(tblDateSarResid, "tblDateSarResid");
@@ -631,7 +631,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)fennotro8Label12).Name = "fennotro8Label12";
 			fennotro8Label12.ReplcateDot = "/";
 			fennotro8Label12.TimeBlinker = 400;
-			fennotro8Label12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+			fennotro8Label12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			componentResourceManager.ApplyResources(txtDateSarResid, "txtDateSarResid");
 			((System.Windows.Forms.Control)txtDateSarResid).BackColor = System.Drawing.Color.White;
 			txtDateSarResid.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -649,7 +649,7 @@ namespace Zalmerex
 			txtDateSarResid.MaximumLength = 10;
 			((System.Windows.Forms.Control)txtDateSarResid).Name = "txtDateSarResid";
 			txtDateSarResid.Type = Zalmerex.Utilities.tType.Date;
-			txtDateSarResid.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.DoubleTypeStyle;
+			txtDateSarResid.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
 			((System.Windows.Forms.Control)txtDateSarResid).KeyDown += new System.Windows.Forms.KeyEventHandler(txtDateSarResid_KeyDown);
 			((System.Windows.Forms.Control)txtDateSarResid).Leave += new System.EventHandler(txtDateSarResid_Leave);
 			componentResourceManager.ApplyResources(tblCodeKF, "tblCodeKF");
@@ -675,11 +675,11 @@ namespace Zalmerex
 			btnCartClub.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
 			btnCartClub.LeaveBottomBackColor = System.Drawing.Color.White;
 			((System.Windows.Forms.Control)btnCartClub).Name = "btnCartClub";
-			btnCartClub.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EnterKeyDown;
+			btnCartClub.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
 			((System.Windows.Forms.Control)btnCartClub).TabStop = false;
 			btnCartClub.TimeBlinker = 400;
 			((System.Windows.Forms.ButtonBase)btnCartClub).UseVisualStyleBackColor = true;
-			btnCartClub.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Normal;
+			btnCartClub.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
 			((System.Windows.Forms.Control)btnCartClub).Click += new System.EventHandler(btnCartClub_Click);
 			componentResourceManager.ApplyResources(txtCodeKFOnvan, "txtCodeKFOnvan");
 			((System.Windows.Forms.Control)txtCodeKFOnvan).BackColor = System.Drawing.Color.White;
@@ -695,7 +695,7 @@ namespace Zalmerex
 			txtCodeKFOnvan.LeaveForeColor = System.Drawing.Color.Black;
 			txtCodeKFOnvan.MaximumLength = 200;
 			((System.Windows.Forms.Control)txtCodeKFOnvan).Name = "txtCodeKFOnvan";
-			txtCodeKFOnvan.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.DoubleTypeStyle;
+			txtCodeKFOnvan.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
 			componentResourceManager.ApplyResources(btnCodeKF, "btnCodeKF");
 			((System.Windows.Forms.Control)btnCodeKF).BackColor = System.Drawing.SystemColors.Control;
 			((System.Windows.Forms.Control)btnCodeKF).BackgroundImage = Zalmerex.Properties.Resources.DownList;
@@ -712,10 +712,10 @@ namespace Zalmerex
 			btnCodeKF.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
 			btnCodeKF.LeaveBottomBackColor = System.Drawing.Color.White;
 			((System.Windows.Forms.Control)btnCodeKF).Name = "btnCodeKF";
-			btnCodeKF.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EnterKeyDown;
+			btnCodeKF.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
 			btnCodeKF.TimeBlinker = 400;
 			((System.Windows.Forms.ButtonBase)btnCodeKF).UseVisualStyleBackColor = true;
-			btnCodeKF.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Normal;
+			btnCodeKF.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
 			((System.Windows.Forms.Control)btnCodeKF).Click += new System.EventHandler(btnCodeKF_Click);
 			componentResourceManager.ApplyResources(laFKVK, "laFKVK");
 			laFKVK.Name = "laFKVK";
@@ -735,7 +735,7 @@ namespace Zalmerex
 			txtCodeKF.MaximumLength = 10;
 			((System.Windows.Forms.Control)txtCodeKF).Name = "txtCodeKF";
 			txtCodeKF.Type = Zalmerex.Utilities.tType.Integer;
-			txtCodeKF.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.DoubleTypeStyle;
+			txtCodeKF.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
 			((System.Windows.Forms.Control)txtCodeKF).KeyDown += new System.Windows.Forms.KeyEventHandler(txtCodeKF_KeyDown);
 			((System.Windows.Forms.Control)txtCodeKF).Leave += new System.EventHandler(txtCodeKF_Leave);
 			componentResourceManager.ApplyResources(tblKFAddress, "tblKFAddress");
@@ -754,7 +754,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)fennotro8Label11).Name = "fennotro8Label11";
 			fennotro8Label11.ReplcateDot = "/";
 			fennotro8Label11.TimeBlinker = 400;
-			fennotro8Label11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+			fennotro8Label11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			componentResourceManager.ApplyResources(txtKFAddress, "txtKFAddress");
 			((System.Windows.Forms.Control)txtKFAddress).BackColor = System.Drawing.Color.White;
 			txtKFAddress.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -769,7 +769,7 @@ namespace Zalmerex
 			txtKFAddress.LeaveForeColor = System.Drawing.Color.Black;
 			txtKFAddress.MaximumLength = 32765;
 			((System.Windows.Forms.Control)txtKFAddress).Name = "txtKFAddress";
-			txtKFAddress.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.DoubleTypeStyle;
+			txtKFAddress.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
 			componentResourceManager.ApplyResources(tblTaraf, "tblTaraf");
 			((System.Windows.Forms.Control)tblTaraf).BackColor = System.Drawing.Color.Transparent;
 			((System.Windows.Forms.TableLayoutPanel)tblTaraf).Controls.Add(labTarafOnvan, 3, 0);
@@ -792,7 +792,7 @@ namespace Zalmerex
 			labTarafOnvan.ReplcateDot = "/";
 			((System.Windows.Forms.Control)labTarafOnvan).Tag = "";
 			labTarafOnvan.TimeBlinker = 400;
-			labTarafOnvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+			labTarafOnvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			componentResourceManager.ApplyResources(btnSelectTaraf, "btnSelectTaraf");
 			((System.Windows.Forms.Control)btnSelectTaraf).BackColor = System.Drawing.SystemColors.Control;
 			((System.Windows.Forms.Control)btnSelectTaraf).BackgroundImage = Zalmerex.Properties.Resources.DownList;

@@ -19,10 +19,10 @@ namespace Zalmerex
             this.btnSelectTaraf.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectTaraf.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectTaraf.Name = "btnSelectTaraf";
-            this.btnSelectTaraf.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+            this.btnSelectTaraf.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectTaraf.TimeBlinker = 400;
             this.btnSelectTaraf.UseVisualStyleBackColor = true;
-            this.btnSelectTaraf.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnSelectTaraf.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectTaraf.Click += new System.EventHandler(this.btnSelectTaraf_Click);
             //
             // laTaraf
@@ -58,7 +58,7 @@ namespace Zalmerex
             this.txtTarafCode.MaximumLength = 10;
             this.txtTarafCode.Name = "txtTarafCode";
             this.txtTarafCode.Type = Zalmerex.Utilities.tType.Int;
-            this.txtTarafCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtTarafCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtTarafCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTarafCode_KeyDown);
             this.txtTarafCode.Leave += new System.EventHandler(this.txtTarafCode_Leave);
             //
@@ -101,7 +101,7 @@ namespace Zalmerex
             this.txtAnbar1.MaximumLength = 3;
             this.txtAnbar1.Name = "txtAnbar1";
             this.txtAnbar1.Type = Zalmerex.Utilities.tType.Int;
-            this.txtAnbar1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtAnbar1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtAnbar1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtAnbar1_KeyDown);
             this.txtAnbar1.Leave += new System.EventHandler(this.txtAnbar1_Leave);
             //
@@ -118,7 +118,7 @@ namespace Zalmerex
             this.laAnbar1.Name = "laAnbar1";
             this.laAnbar1.ReplcateDot = "/";
             this.laAnbar1.TimeBlinker = 400;
-            this.laAnbar1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laAnbar1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // btnSelectAnbar1
             //
@@ -138,10 +138,10 @@ namespace Zalmerex
             this.btnSelectAnbar1.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectAnbar1.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectAnbar1.Name = "btnSelectAnbar1";
-            this.btnSelectAnbar1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+            this.btnSelectAnbar1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectAnbar1.TimeBlinker = 400;
             this.btnSelectAnbar1.UseVisualStyleBackColor = true;
-            this.btnSelectAnbar1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnSelectAnbar1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectAnbar1.Click += new System.EventHandler(this.btnSelectAnbar1_Click);
             //
             // labAnbar1Onvan
@@ -161,7 +161,7 @@ namespace Zalmerex
             this.labAnbar1Onvan.ReplcateDot = "/";
             this.labAnbar1Onvan.Tag = "";
             this.labAnbar1Onvan.TimeBlinker = 400;
-            this.labAnbar1Onvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labAnbar1Onvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // tblAnbar2
             //
@@ -191,10 +191,10 @@ namespace Zalmerex
             this.btnSelectAnbar2.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectAnbar2.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectAnbar2.Name = "btnSelectAnbar2";
-            this.btnSelectAnbar2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+            this.btnSelectAnbar2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectAnbar2.TimeBlinker = 400;
             this.btnSelectAnbar2.UseVisualStyleBackColor = true;
-            this.btnSelectAnbar2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnSelectAnbar2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectAnbar2.Click += new System.EventHandler(this.btnSelectAnbar2_Click);
             //
             // txtAnbar2
@@ -226,7 +226,7 @@ namespace Zalmerex
             this.txtAnbar2.MaximumLength = 3;
             this.txtAnbar2.Name = "txtAnbar2";
             this.txtAnbar2.Type = Zalmerex.Utilities.tType.Int;
-            this.txtAnbar2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtAnbar2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtAnbar2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtAnbar2_KeyDown);
             this.txtAnbar2.Leave += new System.EventHandler(this.txtAnbar2_Leave);
             //
@@ -243,7 +243,7 @@ namespace Zalmerex
             this.laAnbar2.Name = "laAnbar2";
             this.laAnbar2.ReplcateDot = "/";
             this.laAnbar2.TimeBlinker = 400;
-            this.laAnbar2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laAnbar2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labAnbar2Onvan
             //
@@ -262,7 +262,7 @@ namespace Zalmerex
             this.labAnbar2Onvan.ReplcateDot = "/";
             this.labAnbar2Onvan.Tag = "";
             this.labAnbar2Onvan.TimeBlinker = 400;
-            this.labAnbar2Onvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labAnbar2Onvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // tblSynekar
             //
@@ -292,10 +292,10 @@ namespace Zalmerex
             this.btnSelectSynekar.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectSynekar.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectSynekar.Name = "btnSelectSynekar";
-            this.btnSelectSynekar.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+            this.btnSelectSynekar.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectSynekar.TimeBlinker = 400;
             this.btnSelectSynekar.UseVisualStyleBackColor = true;
-            this.btnSelectSynekar.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnSelectSynekar.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectSynekar.Click += new System.EventHandler(this.btnSelectSynekar_Click);
             //
             // txtSynekar
@@ -327,7 +327,7 @@ namespace Zalmerex
             this.txtSynekar.MaximumLength = 2;
             this.txtSynekar.Name = "txtSynekar";
             this.txtSynekar.Type = Zalmerex.Utilities.tType.Int;
-            this.txtSynekar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtSynekar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtSynekar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtSynekar_KeyDown);
             this.txtSynekar.Leave += new System.EventHandler(this.txtSynekar_Leave);
             //
@@ -344,7 +344,7 @@ namespace Zalmerex
             this.laSynekar.Name = "laSynekar";
             this.laSynekar.ReplcateDot = "/";
             this.laSynekar.TimeBlinker = 400;
-            this.laSynekar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laSynekar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labSynekarOnvan
             //
@@ -363,7 +363,7 @@ namespace Zalmerex
             this.labSynekarOnvan.ReplcateDot = "/";
             this.labSynekarOnvan.Tag = "";
             this.labSynekarOnvan.TimeBlinker = 400;
-            this.labSynekarOnvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labSynekarOnvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // tblLevel1
             //
@@ -395,10 +395,10 @@ namespace Zalmerex
             this.btnSelectLevel1.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectLevel1.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectLevel1.Name = "btnSelectLevel1";
-            this.btnSelectLevel1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+            this.btnSelectLevel1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectLevel1.TimeBlinker = 400;
             this.btnSelectLevel1.UseVisualStyleBackColor = true;
-            this.btnSelectLevel1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnSelectLevel1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectLevel1.Click += new System.EventHandler(this.btnSelectLevel1_Click);
             //
             // txtFloatLevel1
@@ -430,7 +430,7 @@ namespace Zalmerex
             this.txtFloatLevel1.MaximumLength = 32765;
             this.txtFloatLevel1.Name = "txtFloatLevel1";
             this.txtFloatLevel1.Type = Zalmerex.Utilities.tType.Int;
-            this.txtFloatLevel1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtFloatLevel1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtFloatLevel1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtFloatLevel1_KeyDown);
             this.txtFloatLevel1.Leave += new System.EventHandler(this.txtFloatLevel1_Leave);
             //
@@ -448,7 +448,7 @@ namespace Zalmerex
             this.laFloatLevel1.Name = "laFloatLevel1";
             this.laFloatLevel1.ReplcateDot = "/";
             this.laFloatLevel1.TimeBlinker = 400;
-            this.laFloatLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laFloatLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labFloatLevel1Onvan
             //
@@ -467,7 +467,7 @@ namespace Zalmerex
             this.labFloatLevel1Onvan.ReplcateDot = "/";
             this.labFloatLevel1Onvan.Tag = "";
             this.labFloatLevel1Onvan.TimeBlinker = 400;
-            this.labFloatLevel1Onvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labFloatLevel1Onvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // tblLevel2
             //
@@ -499,10 +499,10 @@ namespace Zalmerex
             this.btnSelectLevel2.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectLevel2.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectLevel2.Name = "btnSelectLevel2";
-            this.btnSelectLevel2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+            this.btnSelectLevel2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectLevel2.TimeBlinker = 400;
             this.btnSelectLevel2.UseVisualStyleBackColor = true;
-            this.btnSelectLevel2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnSelectLevel2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectLevel2.Click += new System.EventHandler(this.btnSelectLevel2_Click);
             //
             // txtFloatLevel2
@@ -534,7 +534,7 @@ namespace Zalmerex
             this.txtFloatLevel2.MaximumLength = 32765;
             this.txtFloatLevel2.Name = "txtFloatLevel2";
             this.txtFloatLevel2.Type = Zalmerex.Utilities.tType.Int;
-            this.txtFloatLevel2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtFloatLevel2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtFloatLevel2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtFloatLevel2_KeyDown);
             this.txtFloatLevel2.Leave += new System.EventHandler(this.txtFloatLevel2_Leave);
             //
@@ -552,7 +552,7 @@ namespace Zalmerex
             this.laFloatLevel2.Name = "laFloatLevel2";
             this.laFloatLevel2.ReplcateDot = "/";
             this.laFloatLevel2.TimeBlinker = 400;
-            this.laFloatLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laFloatLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labFloatLevel2Onvan
             //
@@ -571,7 +571,7 @@ namespace Zalmerex
             this.labFloatLevel2Onvan.ReplcateDot = "/";
             this.labFloatLevel2Onvan.Tag = "";
             this.labFloatLevel2Onvan.TimeBlinker = 400;
-            this.labFloatLevel2Onvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labFloatLevel2Onvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // tblLevel3
             //
@@ -603,10 +603,10 @@ namespace Zalmerex
             this.btnSelectLevel3.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectLevel3.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectLevel3.Name = "btnSelectLevel3";
-            this.btnSelectLevel3.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+            this.btnSelectLevel3.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectLevel3.TimeBlinker = 400;
             this.btnSelectLevel3.UseVisualStyleBackColor = true;
-            this.btnSelectLevel3.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnSelectLevel3.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectLevel3.Click += new System.EventHandler(this.btnSelectLevel3_Click);
             //
             // txtFloatLevel3
@@ -638,7 +638,7 @@ namespace Zalmerex
             this.txtFloatLevel3.MaximumLength = 32765;
             this.txtFloatLevel3.Name = "txtFloatLevel3";
             this.txtFloatLevel3.Type = Zalmerex.Utilities.tType.Int;
-            this.txtFloatLevel3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtFloatLevel3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtFloatLevel3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtFloatLevel3_KeyDown);
             this.txtFloatLevel3.Leave += new System.EventHandler(this.txtFloatLevel3_Leave);
             //
@@ -656,7 +656,7 @@ namespace Zalmerex
             this.laFloatLevel3.Name = "laFloatLevel3";
             this.laFloatLevel3.ReplcateDot = "/";
             this.laFloatLevel3.TimeBlinker = 400;
-            this.laFloatLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laFloatLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labFloatLevel3Onvan
             //
@@ -675,7 +675,7 @@ namespace Zalmerex
             this.labFloatLevel3Onvan.ReplcateDot = "/";
             this.labFloatLevel3Onvan.Tag = "";
             this.labFloatLevel3Onvan.TimeBlinker = 400;
-            this.labFloatLevel3Onvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labFloatLevel3Onvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // tblBazaryab
             //
@@ -706,7 +706,7 @@ namespace Zalmerex
             this.labBazaryabOnvan.ReplcateDot = "/";
             this.labBazaryabOnvan.Tag = "";
             this.labBazaryabOnvan.TimeBlinker = 400;
-            this.labBazaryabOnvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labBazaryabOnvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // btnSelectBazaryab
             //
@@ -726,10 +726,10 @@ namespace Zalmerex
             this.btnSelectBazaryab.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectBazaryab.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectBazaryab.Name = "btnSelectBazaryab";
-            this.btnSelectBazaryab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+            this.btnSelectBazaryab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectBazaryab.TimeBlinker = 400;
             this.btnSelectBazaryab.UseVisualStyleBackColor = true;
-            this.btnSelectBazaryab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnSelectBazaryab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectBazaryab.Click += new System.EventHandler(this.btnSelectBazaryab_Click);
             //
             // label2
@@ -765,7 +765,7 @@ namespace Zalmerex
             this.txtBazaryabCode.MaximumLength = 10;
             this.txtBazaryabCode.Name = "txtBazaryabCode";
             this.txtBazaryabCode.Type = Zalmerex.Utilities.tType.Int;
-            this.txtBazaryabCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtBazaryabCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtBazaryabCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBazaryabCode_KeyDown);
             this.txtBazaryabCode.Leave += new System.EventHandler(this.txtBazaryabCode_Leave);
             //
@@ -806,7 +806,7 @@ namespace Zalmerex
             this.txtDarsad.Name = "txtDarsad";
             this.txtDarsad.Numeric = Zalmerex.Utilities.tNumeric.Percentage;
             this.txtDarsad.Type = Zalmerex.Utilities.tType.Int;
-            this.txtDarsad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtDarsad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtDarsad.Leave += new System.EventHandler(this.txtDarsad_Leave);
             //
             // laDarsad
@@ -822,7 +822,7 @@ namespace Zalmerex
             this.laDarsad.Name = "laDarsad";
             this.laDarsad.ReplcateDot = "/";
             this.laDarsad.TimeBlinker = 400;
-            this.laDarsad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laDarsad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // tblKamun
             //
@@ -859,7 +859,7 @@ namespace Zalmerex
             this.txtKamun.Maximum = -1F;
             this.txtKamun.MaximumLength = 20;
             this.txtKamun.Name = "txtKamun";
-            this.txtKamun.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtKamun.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtKamun.Leave += new System.EventHandler(this.txtKamun_Leave);
             //
             // fennotro8Label2
@@ -875,7 +875,7 @@ namespace Zalmerex
             this.fennotro8Label2.Name = "fennotro8Label2";
             this.fennotro8Label2.ReplcateDot = "/";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // tblSource
             //
@@ -912,7 +912,7 @@ namespace Zalmerex
             this.txtSource.Maximum = -1F;
             this.txtSource.MaximumLength = 200;
             this.txtSource.Name = "txtSource";
-            this.txtSource.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtSource.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtSource.Leave += new System.EventHandler(this.txtSource_Leave);
             //
             // fennotro8Label3
@@ -928,7 +928,7 @@ namespace Zalmerex
             this.fennotro8Label3.Name = "fennotro8Label3";
             this.fennotro8Label3.ReplcateDot = "/";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // tblBarbari
             //
@@ -957,7 +957,7 @@ namespace Zalmerex
             this.btnSelectBarbari.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSelectBarbari.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectBarbari.Name = "btnSelectBarbari";
-            this.btnSelectBarbari.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+            this.btnSelectBarbari.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectBarbari.TimeBlinker = 400;
             this.btnSelectBarbari.UseVisualStyleBackColor = true;
         }

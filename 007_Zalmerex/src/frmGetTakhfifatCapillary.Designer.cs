@@ -139,7 +139,7 @@ namespace Zalmerex
             this.grpTakhfifat.TabStop = false;
             this.grpTakhfifat.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.grpTakhfifat.TextHeader = "تخفیفات حساب و کالا";
-            this.grpTakhfifat.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.grpTakhfifat.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pnlAl
             // 
@@ -192,7 +192,7 @@ namespace Zalmerex
             this.grpTakh.TabStop = false;
             this.grpTakh.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.grpTakh.TextHeader = "مقدار تخفیف";
-            this.grpTakh.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.grpTakh.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // grpTakhType
             // 
@@ -223,7 +223,7 @@ namespace Zalmerex
             this.rdbTakhDarsad.TabStop = true;
             this.rdbTakhDarsad.Text = "درصد";
             this.rdbTakhDarsad.UseVisualStyleBackColor = false;
-            this.rdbTakhDarsad.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rdbTakhDarsad.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbTakhDarsad.CheckedChanged += new System.EventHandler(this.rdbTakhDarsad_CheckedChanged);
             // 
             // rdbTakhMablag
@@ -244,7 +244,7 @@ namespace Zalmerex
             this.rdbTakhMablag.TabStop = true;
             this.rdbTakhMablag.Text = "مبلغ";
             this.rdbTakhMablag.UseVisualStyleBackColor = false;
-            this.rdbTakhMablag.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rdbTakhMablag.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbTakhMablag.CheckedChanged += new System.EventHandler(this.rdbTakhDarsad_CheckedChanged);
             // 
             // txtKalaTakh
@@ -282,7 +282,7 @@ namespace Zalmerex
             this.txtKalaTakh.Size = new System.Drawing.Size(126, 34);
             this.txtKalaTakh.TabIndex = 1;
             this.txtKalaTakh.Type = Zalmerex.Utilities.tType.Number;
-            this.txtKalaTakh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtKalaTakh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // grpLevel
             // 
@@ -317,7 +317,7 @@ namespace Zalmerex
             this.grpLevel.TabStop = false;
             this.grpLevel.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.grpLevel.TextHeader = "مسیر و منطقه";
-            this.grpLevel.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.grpLevel.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucLabel2
             // 
@@ -342,7 +342,7 @@ namespace Zalmerex
             this.ucLabel2.Text = "مسیر:";
             this.ucLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtPathCode
             // 
@@ -376,7 +376,7 @@ namespace Zalmerex
             this.txtPathCode.TabIndex = 1118;
             this.txtPathCode.Tag = "1";
             this.txtPathCode.Type = Zalmerex.Utilities.tType.Number;
-            this.txtPathCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtPathCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtPathCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtPathCode_KeyDown);
             this.txtPathCode.Leave += new System.EventHandler( this.txtPathCode_Leave );
             // 
@@ -401,7 +401,7 @@ namespace Zalmerex
             this.lblNamePath.Tag = "";
             this.lblNamePath.Text = "...";
             this.lblNamePath.TimeBlinker = 400;
-            this.lblNamePath.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.lblNamePath.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label3
             // 
@@ -447,7 +447,7 @@ namespace Zalmerex
             this.grpKala.TabStop = false;
             this.grpKala.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.grpKala.TextHeader = "کالا";
-            this.grpKala.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.grpKala.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pnlTypeTakhKala
             // 
@@ -491,7 +491,7 @@ namespace Zalmerex
             this.rdbConstTedad.TabStop = true;
             this.rdbConstTedad.Text = "تعداد ثابت";
             this.rdbConstTedad.UseVisualStyleBackColor = false;
-            this.rdbConstTedad.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rdbConstTedad.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbConstTedad.CheckedChanged += new System.EventHandler(this.rdbTedad_CheckedChanged);
             // 
             // rdbTedad
@@ -513,7 +513,7 @@ namespace Zalmerex
             this.rdbTedad.TabStop = true;
             this.rdbTedad.Text = "تعداد فروش";
             this.rdbTedad.UseVisualStyleBackColor = false;
-            this.rdbTedad.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rdbTedad.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbTedad.CheckedChanged += new System.EventHandler(this.rdbTedad_CheckedChanged);
             // 
             // rdbPrice
@@ -535,7 +535,7 @@ namespace Zalmerex
             this.rdbPrice.TabStop = true;
             this.rdbPrice.Text = "ریال فروش";
             this.rdbPrice.UseVisualStyleBackColor = false;
-            this.rdbPrice.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rdbPrice.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbPrice.CheckedChanged += new System.EventHandler(this.rdbTedad_CheckedChanged);
             // 
             // pnlConstTedad
@@ -580,7 +580,7 @@ namespace Zalmerex
             this.txtConstTedad.TabIndex = 1096;
             this.txtConstTedad.Tag = "1";
             this.txtConstTedad.Type = Zalmerex.Utilities.tType.Number;
-            this.txtConstTedad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtConstTedad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // fennotro8Label7
             // 
@@ -604,7 +604,7 @@ namespace Zalmerex
             this.fennotro8Label7.Tag = "";
             this.fennotro8Label7.Text = "به ازای هر:";
             this.fennotro8Label7.TimeBlinker = 400;
-            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlFromToTedad
             // 
@@ -650,7 +650,7 @@ namespace Zalmerex
             this.txtToTedad.TabIndex = 1096;
             this.txtToTedad.Tag = "1";
             this.txtToTedad.Type = Zalmerex.Utilities.tType.Number;
-            this.txtToTedad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtToTedad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtFromTedad
             // 
@@ -684,7 +684,7 @@ namespace Zalmerex
             this.txtFromTedad.TabIndex = 1095;
             this.txtFromTedad.Tag = "1";
             this.txtFromTedad.Type = Zalmerex.Utilities.tType.Number;
-            this.txtFromTedad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtFromTedad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel1
             // 
@@ -708,7 +708,7 @@ namespace Zalmerex
             this.ucLabel1.Tag = "";
             this.ucLabel1.Text = "تا:";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label4
             // 
@@ -732,7 +732,7 @@ namespace Zalmerex
             this.fennotro8Label4.Tag = "";
             this.fennotro8Label4.Text = "از:";
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlFromToPrice
             // 
@@ -779,7 +779,7 @@ namespace Zalmerex
             this.txtToPrice.TabIndex = 1096;
             this.txtToPrice.Tag = "1";
             this.txtToPrice.Type = Zalmerex.Utilities.tType.Number;
-            this.txtToPrice.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtToPrice.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtFromPrice
             // 
@@ -814,7 +814,7 @@ namespace Zalmerex
             this.txtFromPrice.TabIndex = 1095;
             this.txtFromPrice.Tag = "1";
             this.txtFromPrice.Type = Zalmerex.Utilities.tType.Number;
-            this.txtFromPrice.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtFromPrice.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // fennotro8Label5
             // 
@@ -838,7 +838,7 @@ namespace Zalmerex
             this.fennotro8Label5.Tag = "";
             this.fennotro8Label5.Text = "تا:";
             this.fennotro8Label5.TimeBlinker = 400;
-            this.fennotro8Label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.fennotro8Label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label6
             // 
@@ -862,7 +862,7 @@ namespace Zalmerex
             this.fennotro8Label6.Tag = "";
             this.fennotro8Label6.Text = "از:";
             this.fennotro8Label6.TimeBlinker = 400;
-            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // chbTakhISMaxKala
             // 
@@ -885,7 +885,7 @@ namespace Zalmerex
             this.chbTakhISMaxKala.Text = "تخفیف وارد شده بیشترین حد مجاز باشد";
             this.chbTakhISMaxKala.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.chbTakhISMaxKala.UseVisualStyleBackColor = false;
-            this.chbTakhISMaxKala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.chbTakhISMaxKala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // labNameGorouhKala
             // 
@@ -908,7 +908,7 @@ namespace Zalmerex
             this.labNameGorouhKala.Text = "...";
             this.labNameGorouhKala.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameGorouhKala.TimeBlinker = 400;
-            this.labNameGorouhKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labNameGorouhKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeGorouhKala
             // 
@@ -941,7 +941,7 @@ namespace Zalmerex
             this.txtCodeGorouhKala.Size = new System.Drawing.Size(100, 34);
             this.txtCodeGorouhKala.TabIndex = 0;
             this.txtCodeGorouhKala.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeGorouhKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCodeGorouhKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeGorouhKala.Leave += new System.EventHandler( this.txtCodeGorouhKala_Leave );
             // 
             // laCodeGorouhKala
@@ -966,7 +966,7 @@ namespace Zalmerex
             this.laCodeGorouhKala.Text = "کد گروه/کالا :";
             this.laCodeGorouhKala.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laCodeGorouhKala.TimeBlinker = 400;
-            this.laCodeGorouhKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laCodeGorouhKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label2
             // 
@@ -1011,7 +1011,7 @@ namespace Zalmerex
             this.grpHesab.TabStop = false;
             this.grpHesab.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.grpHesab.TextHeader = "حساب";
-            this.grpHesab.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.grpHesab.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ChBoxTakhOlav
             // 
@@ -1031,7 +1031,7 @@ namespace Zalmerex
             this.ChBoxTakhOlav.TabIndex = 2;
             this.ChBoxTakhOlav.Text = "تخفیف حساب به تخفیف کالا ارجحیت داشته باشد";
             this.ChBoxTakhOlav.UseVisualStyleBackColor = false;
-            this.ChBoxTakhOlav.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.ChBoxTakhOlav.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbTakhIsMax
             // 
@@ -1054,7 +1054,7 @@ namespace Zalmerex
             this.chbTakhIsMax.Text = "تخفیف وارد شده بیشترین حد مجاز باشد";
             this.chbTakhIsMax.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.chbTakhIsMax.UseVisualStyleBackColor = false;
-            this.chbTakhIsMax.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.chbTakhIsMax.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // txtCodeHesab
             // 
@@ -1087,7 +1087,7 @@ namespace Zalmerex
             this.txtCodeHesab.Size = new System.Drawing.Size(175, 34);
             this.txtCodeHesab.TabIndex = 0;
             this.txtCodeHesab.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesab.Leave += new System.EventHandler( this.txtCodeHesab_Leave );
             // 
             // laCodeHesab
@@ -1111,7 +1111,7 @@ namespace Zalmerex
             this.laCodeHesab.Text = "کد حساب:";
             this.laCodeHesab.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laCodeHesab.TimeBlinker = 400;
-            this.laCodeHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laCodeHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameHesab
             // 
@@ -1134,7 +1134,7 @@ namespace Zalmerex
             this.labNameHesab.Text = "...";
             this.labNameHesab.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameHesab.TimeBlinker = 400;
-            this.labNameHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labNameHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label1
             // 
@@ -1179,7 +1179,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // newUCGroupPanel1
             // 
@@ -1217,7 +1217,7 @@ namespace Zalmerex
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel1.TextHeader = "";
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pnlDateToDate
             // 
@@ -1266,7 +1266,7 @@ namespace Zalmerex
             this.txtTaTarikh.Tag = "";
             this.txtTaTarikh.Text = "14030418";
             this.txtTaTarikh.Type = Zalmerex.Utilities.tType.Date;
-            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laTaTarikh
             // 
@@ -1290,7 +1290,7 @@ namespace Zalmerex
             this.laTaTarikh.Tag = "";
             this.laTaTarikh.Text = "تا تاريخ:";
             this.laTaTarikh.TimeBlinker = 400;
-            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laAzTarikh
             // 
@@ -1314,7 +1314,7 @@ namespace Zalmerex
             this.laAzTarikh.Tag = "";
             this.laAzTarikh.Text = "از تاريخ :";
             this.laAzTarikh.TimeBlinker = 400;
-            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtAzTarikh
             // 
@@ -1350,7 +1350,7 @@ namespace Zalmerex
             this.txtAzTarikh.Tag = "";
             this.txtAzTarikh.Text = "14030418";
             this.txtAzTarikh.Type = Zalmerex.Utilities.tType.Date;
-            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // rdbPeriod
             // 
@@ -1372,7 +1372,7 @@ namespace Zalmerex
             this.rdbPeriod.TabStop = true;
             this.rdbPeriod.Text = "بازه زمانی";
             this.rdbPeriod.UseVisualStyleBackColor = true;
-            this.rdbPeriod.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rdbPeriod.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbPeriod.CheckedChanged += new System.EventHandler(this.rdbNoPeriod_CheckedChanged);
             // 
             // rdbNoPeriod
@@ -1395,7 +1395,7 @@ namespace Zalmerex
             this.rdbNoPeriod.TabStop = true;
             this.rdbNoPeriod.Text = "به صورت کلی";
             this.rdbNoPeriod.UseVisualStyleBackColor = true;
-            this.rdbNoPeriod.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rdbNoPeriod.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbNoPeriod.CheckedChanged += new System.EventHandler(this.rdbNoPeriod_CheckedChanged);
             // 
             // panel1
@@ -1428,7 +1428,7 @@ namespace Zalmerex
             this.rdbKala.TabStop = true;
             this.rdbKala.Text = "تخفیف کالا";
             this.rdbKala.UseVisualStyleBackColor = true;
-            this.rdbKala.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rdbKala.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbKala.CheckedChanged += new System.EventHandler(this.rdbHesab_CheckedChanged);
             // 
             // rdbHesab
@@ -1451,7 +1451,7 @@ namespace Zalmerex
             this.rdbHesab.TabStop = true;
             this.rdbHesab.Text = "تخفیف حساب";
             this.rdbHesab.UseVisualStyleBackColor = true;
-            this.rdbHesab.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rdbHesab.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbHesab.CheckedChanged += new System.EventHandler(this.rdbHesab_CheckedChanged);
             // 
             // rdbHesabKala
@@ -1474,7 +1474,7 @@ namespace Zalmerex
             this.rdbHesabKala.TabStop = true;
             this.rdbHesabKala.Text = "تخفیف حساب و کالا";
             this.rdbHesabKala.UseVisualStyleBackColor = true;
-            this.rdbHesabKala.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rdbHesabKala.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbHesabKala.CheckedChanged += new System.EventHandler(this.rdbHesab_CheckedChanged);
             // 
             // chkTakhfif
@@ -1498,7 +1498,7 @@ namespace Zalmerex
             this.chkTakhfif.Text = "تخفیف دارد";
             this.chkTakhfif.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.chkTakhfif.UseVisualStyleBackColor = false;
-            this.chkTakhfif.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.chkTakhfif.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chkTakhfif.CheckedChanged += new System.EventHandler(this.chkTakhfif_CheckedChanged);
             // 
             // pnlOld
@@ -1532,7 +1532,7 @@ namespace Zalmerex
             this.fennotro8Label1.Text = "لیست تخفیفات:";
             this.fennotro8Label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnSelectTakhfif
             // 
@@ -1553,13 +1553,13 @@ namespace Zalmerex
             this.btnSelectTakhfif.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectTakhfif.Location = new System.Drawing.Point(267, 3);
             this.btnSelectTakhfif.Name = "btnSelectTakhfif";
-            this.btnSelectTakhfif.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OptionalButton;
+            this.btnSelectTakhfif.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectTakhfif.Size = new System.Drawing.Size(86, 35);
             this.btnSelectTakhfif.TabIndex = 0;
             this.btnSelectTakhfif.Text = "انتخاب";
             this.btnSelectTakhfif.TimeBlinker = 400;
             this.btnSelectTakhfif.UseVisualStyleBackColor = true;
-            this.btnSelectTakhfif.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnSelectTakhfif.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectTakhfif.Click += new System.EventHandler(this.btnSelectTakhfif_Click);
             // 
             // btnCancel
@@ -1581,13 +1581,13 @@ namespace Zalmerex
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(177, 3);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OptionalButton;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Size = new System.Drawing.Size(86, 31);
             this.btnCancel.TabIndex = 3;
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             // 
             // btnRegister
             // 
@@ -1608,13 +1608,13 @@ namespace Zalmerex
             this.btnRegister.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRegister.Location = new System.Drawing.Point(269, 3);
             this.btnRegister.Name = "btnRegister";
-            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OptionalButton;
+            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRegister.Size = new System.Drawing.Size(86, 31);
             this.btnRegister.TabIndex = 0;
             this.btnRegister.Text = "ثبت";
             this.btnRegister.TimeBlinker = 400;
             this.btnRegister.UseVisualStyleBackColor = true;
-            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRegister.Click += new System.EventHandler(this.btnRegister_Click);
             // 
             // fennotro8TableLayoutPanel1
@@ -1661,13 +1661,13 @@ namespace Zalmerex
             this.btnEdit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEdit.Location = new System.Drawing.Point(361, 3);
             this.btnEdit.Name = "btnEdit";
-            this.btnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OptionalButton;
+            this.btnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEdit.Size = new System.Drawing.Size(81, 31);
             this.btnEdit.TabIndex = 1;
             this.btnEdit.Text = "اصلاح";
             this.btnEdit.TimeBlinker = 400;
             this.btnEdit.UseVisualStyleBackColor = true;
-            this.btnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // btnDelete
@@ -1689,13 +1689,13 @@ namespace Zalmerex
             this.btnDelete.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDelete.Location = new System.Drawing.Point(448, 3);
             this.btnDelete.Name = "btnDelete";
-            this.btnDelete.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OptionalButton;
+            this.btnDelete.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnDelete.Size = new System.Drawing.Size(81, 31);
             this.btnDelete.TabIndex = 2;
             this.btnDelete.Text = "حذف";
             this.btnDelete.TimeBlinker = 400;
             this.btnDelete.UseVisualStyleBackColor = true;
-            this.btnDelete.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnDelete.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // frmGetTakhfifatCapillary

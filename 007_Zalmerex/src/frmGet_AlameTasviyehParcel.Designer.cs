@@ -81,7 +81,7 @@ namespace Zalmerex
             this.gp.TabStop = false;
             this.gp.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gp.TextHeader = "صدور سند فاکتور موزع";
-            this.gp.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.gp.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pnlAll
             // 
@@ -140,7 +140,7 @@ namespace Zalmerex
             this.fennotro8Label6.Text = "موزع:";
             this.fennotro8Label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label6.TimeBlinker = 400;
-            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtParcel
             // 
@@ -162,7 +162,7 @@ namespace Zalmerex
             this.txtParcel.TabIndex = 0;
             this.txtParcel.Tag = "1";
             this.txtParcel.Type = Zalmerex.Utilities.tType.Number;
-            this.txtParcel.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.txtParcel.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtParcel.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtParcel_KeyDown);
             this.txtParcel.Leave += new System.EventHandler(this.txtParcel_Leave);
             // 
@@ -187,7 +187,7 @@ namespace Zalmerex
             this.lblNameParcel.Tag = "";
             this.lblNameParcel.Text = "...";
             this.lblNameParcel.TimeBlinker = 400;
-            this.lblNameParcel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblNameParcel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlLevel
             // 
@@ -231,7 +231,7 @@ namespace Zalmerex
             this.ucLevel.TypeAfloat2InHesab = 0;
             this.ucLevel.TypeAfloat3InHesab = 0;
             this.ucLevel.WithOutEGroupLevelStatus = Zalmerex.Utilities.EnRoozHeaderGroupLevelStatus.NON;
-            this.ucLevel.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.ucLevel.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pnlVisitor
             // 
@@ -265,7 +265,7 @@ namespace Zalmerex
             this.laCodeHesab.Tag = "";
             this.laCodeHesab.Text = "کد بستانکاران موزع:";
             this.laCodeHesab.TimeBlinker = 400;
-            this.laCodeHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laCodeHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeHesab
             // 
@@ -286,7 +286,7 @@ namespace Zalmerex
             this.txtCodeHesab.TabIndex = 0;
             this.txtCodeHesab.Tag = "0";
             this.txtCodeHesab.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesab.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodeHesab_KeyDown);
             this.txtCodeHesab.Leave += new System.EventHandler(this.txtCodeHesab_Leave);
             // 
@@ -311,7 +311,7 @@ namespace Zalmerex
             this.labNameHesab.Text = "...";
             this.labNameHesab.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameHesab.TimeBlinker = 400;
-            this.labNameHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Framed;
+            this.labNameHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlDate
             // 
@@ -346,7 +346,7 @@ namespace Zalmerex
             this.txtTaTarikh.Tag = "2";
             this.txtTaTarikh.Text = "14030107";
             this.txtTaTarikh.Type = Zalmerex.Utilities.tType.Date;
-            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laAzTarikh
             // 
@@ -369,7 +369,7 @@ namespace Zalmerex
             this.laAzTarikh.Tag = "";
             this.laAzTarikh.Text = "از تاريخ :";
             this.laAzTarikh.TimeBlinker = 400;
-            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laTaTarikh
             // 
@@ -392,7 +392,7 @@ namespace Zalmerex
             this.laTaTarikh.Tag = "";
             this.laTaTarikh.Text = "تا تاريخ:";
             this.laTaTarikh.TimeBlinker = 400;
-            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtAzTarikh
             // 
@@ -415,7 +415,7 @@ namespace Zalmerex
             this.txtAzTarikh.Tag = "5";
             this.txtAzTarikh.Text = "14030107";
             this.txtAzTarikh.Type = Zalmerex.Utilities.tType.Date;
-            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // pnlSanNo
             // 
@@ -448,7 +448,7 @@ namespace Zalmerex
             this.laSanadTasviyeh.Tag = "";
             this.laSanadTasviyeh.Text = "شماره سند تسويه:";
             this.laSanadTasviyeh.TimeBlinker = 400;
-            this.laSanadTasviyeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laSanadTasviyeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSanadTasviyeh
             // 
@@ -470,7 +470,7 @@ namespace Zalmerex
             this.txtSanadTasviyeh.Size = new System.Drawing.Size(89, 34);
             this.txtSanadTasviyeh.TabIndex = 0;
             this.txtSanadTasviyeh.Type = Zalmerex.Utilities.tType.Number;
-            this.txtSanadTasviyeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.txtSanadTasviyeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtSanadTasviyeh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtSanadTasviyeh_KeyDown);
             this.txtSanadTasviyeh.Leave += new System.EventHandler(this.txtSanadTasviyeh_Leave);
             // 
@@ -493,13 +493,13 @@ namespace Zalmerex
             this.btnRegister.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRegister.Location = new System.Drawing.Point(304, 446);
             this.btnRegister.Name = "btnRegister";
-            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRegister.Size = new System.Drawing.Size(80, 35);
             this.btnRegister.TabIndex = 1;
             this.btnRegister.Text = "نمايش";
             this.btnRegister.TimeBlinker = 400;
             this.btnRegister.UseVisualStyleBackColor = true;
-            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Normal;
+            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRegister.Click += new System.EventHandler(this.btnRegister_Click);
             // 
             // btnCancel
@@ -521,13 +521,13 @@ namespace Zalmerex
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(210, 446);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Size = new System.Drawing.Size(80, 35);
             this.btnCancel.TabIndex = 2;
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Normal;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // frmGet_AlameTasviyehParcel

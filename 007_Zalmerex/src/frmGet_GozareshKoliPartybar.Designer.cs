@@ -62,14 +62,14 @@ partial class frmGet_GozareshKoliPartybar
 		this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
 		this.btnExit.Location = new System.Drawing.Point(99, 3);
 		this.btnExit.Name = "btnExit";
-		this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+		this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
 		this.btnExit.Size = new System.Drawing.Size(84, 33);
 		this.btnExit.TabIndex = 1;
 		this.btnExit.Tag = "";
 		this.btnExit.Text = "انصراف";
 		this.btnExit.TimeBlinker = 400;
 		this.btnExit.UseVisualStyleBackColor = true;
-		this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Office2007;
+		this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
 		this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
 		//
 		// btnOK
@@ -91,14 +91,14 @@ partial class frmGet_GozareshKoliPartybar
 		this.btnOK.LeaveBottomBackColor = System.Drawing.Color.White;
 		this.btnOK.Location = new System.Drawing.Point(189, 3);
 		this.btnOK.Name = "btnOK";
-		this.btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+		this.btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
 		this.btnOK.Size = new System.Drawing.Size(84, 33);
 		this.btnOK.TabIndex = 0;
 		this.btnOK.Tag = "";
 		this.btnOK.Text = "نمایش";
 		this.btnOK.TimeBlinker = 400;
 		this.btnOK.UseVisualStyleBackColor = true;
-		this.btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Office2007;
+		this.btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
 		this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 		//
 		// gpMain
@@ -133,7 +133,7 @@ partial class frmGet_GozareshKoliPartybar
 		this.gpMain.TabStop = false;
 		this.gpMain.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
 		this.gpMain.TextHeader = "گزارش کلی پارتی بار";
-		this.gpMain.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Office2007;
+		this.gpMain.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 		//
 		// paAll
 		//
@@ -179,7 +179,7 @@ partial class frmGet_GozareshKoliPartybar
 		this.laAzTarikh.Tag = "";
 		this.laAzTarikh.Text = "از تاريخ:";
 		this.laAzTarikh.TimeBlinker = 400;
-		this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2007;
+		this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 		//
 		// txtTaTarikh
 		//
@@ -203,7 +203,7 @@ partial class frmGet_GozareshKoliPartybar
 		this.txtTaTarikh.TabIndex = 1;
 		this.txtTaTarikh.Text = "14040719";
 		this.txtTaTarikh.Type = Zalmerex.Utilities.tType.Date;
-		this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Office2007;
+		this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
 		//
 		// txtAzTarikh
 		//
@@ -227,7 +227,7 @@ partial class frmGet_GozareshKoliPartybar
 		this.txtAzTarikh.TabIndex = 0;
 		this.txtAzTarikh.Text = "14040719";
 		this.txtAzTarikh.Type = Zalmerex.Utilities.tType.Date;
-		this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Office2007;
+		this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
 		this.txtAzTarikh.Leave += new System.EventHandler(this.txtAzTarikh_Leave);
 		//
 		// laTaTarikh
@@ -252,7 +252,7 @@ partial class frmGet_GozareshKoliPartybar
 		this.laTaTarikh.Tag = "";
 		this.laTaTarikh.Text = "تا تاریخ:";
 		this.laTaTarikh.TimeBlinker = 400;
-		this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2007;
+		this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 		//
 		// frmGet_GozareshKoliPartybar
 		//

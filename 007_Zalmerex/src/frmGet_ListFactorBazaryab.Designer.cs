@@ -96,7 +96,7 @@ namespace Zalmerex
             this.groupBox1.TabStop = false;
             this.groupBox1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox1.TextHeader = "ليست فاکتورهای ويزيتور";
-            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Two;
+            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel1
             // 
@@ -167,7 +167,7 @@ namespace Zalmerex
             this.txtAzTarikh.Tag = "5";
             this.txtAzTarikh.Text = "14040811";
             this.txtAzTarikh.Type = Zalmerex.Utilities.tType.empty;
-            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Two;
+            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtTaTarikh
             // 
@@ -202,7 +202,7 @@ namespace Zalmerex
             this.txtTaTarikh.Tag = "2";
             this.txtTaTarikh.Text = "14040811";
             this.txtTaTarikh.Type = Zalmerex.Utilities.tType.empty;
-            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Two;
+            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laTaTarikh
             // 
@@ -226,7 +226,7 @@ namespace Zalmerex
             this.laTaTarikh.Tag = "";
             this.laTaTarikh.Text = "تا تاريخ:";
             this.laTaTarikh.TimeBlinker = 400;
-            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Two;
+            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laAzTarikh
             // 
@@ -250,7 +250,7 @@ namespace Zalmerex
             this.laAzTarikh.Tag = "";
             this.laAzTarikh.Text = "از تاريخ :";
             this.laAzTarikh.TimeBlinker = 400;
-            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Two;
+            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlLevel
             // 
@@ -295,7 +295,7 @@ namespace Zalmerex
             this.ucLevel.TypeAfloat2InHesab = 0;
             this.ucLevel.TypeAfloat3InHesab = 0;
             this.ucLevel.WithOutEGroupLevelStatus = Zalmerex.Utilities.EnRoozHeaderGroupLevelStatus.GroupOff;
-            this.ucLevel.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Two;
+            this.ucLevel.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tLPanelLevelAfloat
             // 
@@ -352,7 +352,7 @@ namespace Zalmerex
             this.laCodeKala.Tag = "";
             this.laCodeKala.Text = "برای کالای:";
             this.laCodeKala.TimeBlinker = 400;
-            this.laCodeKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Two;
+            this.laCodeKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeKala
             // 
@@ -385,7 +385,7 @@ namespace Zalmerex
             this.txtCodeKala.TabIndex = 0;
             this.txtCodeKala.Tag = "";
             this.txtCodeKala.Type = Zalmerex.Utilities.tType.num;
-            this.txtCodeKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Two;
+            this.txtCodeKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeKala.Leave += new System.EventHandler(this.txtCodeKala_Leave);
             // 
             // labNameKala
@@ -410,7 +410,7 @@ namespace Zalmerex
             this.labNameKala.Text = "...";
             this.labNameKala.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameKala.TimeBlinker = 400;
-            this.labNameKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Three;
+            this.labNameKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlHesab
             // 
@@ -446,7 +446,7 @@ namespace Zalmerex
             this.laCodeHesab.Text = "کد حساب  ويزيتور:";
             this.laCodeHesab.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.laCodeHesab.TimeBlinker = 400;
-            this.laCodeHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Two;
+            this.laCodeHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeHesab
             // 
@@ -479,7 +479,7 @@ namespace Zalmerex
             this.txtCodeHesab.TabIndex = 0;
             this.txtCodeHesab.Tag = "0";
             this.txtCodeHesab.Type = Zalmerex.Utilities.tType.num;
-            this.txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Two;
+            this.txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesab.Leave += new System.EventHandler(this.txtCodeHesab_Leave);
             // 
             // labNameHesab
@@ -504,7 +504,7 @@ namespace Zalmerex
             this.labNameHesab.Text = "...";
             this.labNameHesab.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameHesab.TimeBlinker = 400;
-            this.labNameHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Three;
+            this.labNameHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // groupBox2
             // 
@@ -548,7 +548,7 @@ namespace Zalmerex
                 "                                                           ";
             this.groupBox2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox2.TextHeader = "";
-            this.groupBox2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Two;
+            this.groupBox2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // rb3
             // 
@@ -568,7 +568,7 @@ namespace Zalmerex
             this.rb3.TabStop = true;
             this.rb3.Text = "تمام فاکتورها";
             this.rb3.UseVisualStyleBackColor = true;
-            this.rb3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Two;
+            this.rb3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // rb2
             // 
@@ -588,7 +588,7 @@ namespace Zalmerex
             this.rb2.TabStop = true;
             this.rb2.Text = "سند ويزيتور صادر شده";
             this.rb2.UseVisualStyleBackColor = true;
-            this.rb2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Two;
+            this.rb2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // rb1
             // 
@@ -608,7 +608,7 @@ namespace Zalmerex
             this.rb1.TabStop = true;
             this.rb1.Text = "سند ويزيتور صادر نشده";
             this.rb1.UseVisualStyleBackColor = true;
-            this.rb1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Two;
+            this.rb1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // btnCancel
             // 
@@ -629,13 +629,13 @@ namespace Zalmerex
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(205, 390);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.False;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnCancel.Size = new System.Drawing.Size(80, 35);
             this.btnCancel.TabIndex = 2;
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Two;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnRegister
@@ -657,13 +657,13 @@ namespace Zalmerex
             this.btnRegister.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRegister.Location = new System.Drawing.Point(299, 390);
             this.btnRegister.Name = "btnRegister";
-            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.False;
+            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnRegister.Size = new System.Drawing.Size(80, 35);
             this.btnRegister.TabIndex = 1;
             this.btnRegister.Text = "نمايش";
             this.btnRegister.TimeBlinker = 400;
             this.btnRegister.UseVisualStyleBackColor = true;
-            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Two;
+            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRegister.Click += new System.EventHandler(this.btnRegister_Click);
             // 
             // frmGet_ListFactorBazaryab

@@ -95,14 +95,14 @@ namespace Zalmerex
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Location = new System.Drawing.Point(99, 3);
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Ignore_Return;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnExit.Size = new System.Drawing.Size(84, 33);
             this.btnExit.TabIndex = 1;
             this.btnExit.Tag = "";
             this.btnExit.Text = "انصراف";
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Default;
+            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // btnOK
@@ -124,14 +124,14 @@ namespace Zalmerex
             this.btnOK.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnOK.Location = new System.Drawing.Point(189, 3);
             this.btnOK.Name = "btnOK";
-            this.btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Ignore_Return;
+            this.btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnOK.Size = new System.Drawing.Size(84, 33);
             this.btnOK.TabIndex = 0;
             this.btnOK.Tag = "";
             this.btnOK.Text = "نمایش";
             this.btnOK.TimeBlinker = 400;
             this.btnOK.UseVisualStyleBackColor = true;
-            this.btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Default;
+            this.btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // gpMain
@@ -172,7 +172,7 @@ namespace Zalmerex
             this.gpMain.TabStop = false;
             this.gpMain.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gpMain.TextHeader = "لیست سفارشات";
-            this.gpMain.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Default;
+            this.gpMain.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // paAll
             // 
@@ -213,7 +213,7 @@ namespace Zalmerex
             this.cbMojoudiKala.TabIndex = 1117;
             this.cbMojoudiKala.Text = "نمایش موجودی کالا";
             this.cbMojoudiKala.UseVisualStyleBackColor = false;
-            this.cbMojoudiKala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Default;
+            this.cbMojoudiKala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // panel2
             // 
@@ -247,13 +247,13 @@ namespace Zalmerex
             this.fennotro8Label4.Text = "وضعیت:";
             this.fennotro8Label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // chbStatusApproved
             // 
             this.chbStatusApproved.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.chbStatusApproved.BackColor = System.Drawing.Color.AliceBlue;
-            this.chbStatusApproved.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Default;
+            this.chbStatusApproved.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.chbStatusApproved.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.chbStatusApproved.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.chbStatusApproved.EneterForeColor = System.Drawing.Color.Black;
@@ -276,7 +276,7 @@ namespace Zalmerex
             this.chbStatusApproved.Name = "chbStatusApproved";
             this.chbStatusApproved.Size = new System.Drawing.Size(105, 34);
             this.chbStatusApproved.TabIndex = 51;
-            this.chbStatusApproved.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Default;
+            this.chbStatusApproved.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // paBazaryab
             // 
@@ -310,7 +310,7 @@ namespace Zalmerex
             this.fennotro8Label6.TabIndex = 1116;
             this.fennotro8Label6.Text = "بازاریاب:";
             this.fennotro8Label6.TimeBlinker = 400;
-            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtBazaryab
             // 
@@ -343,7 +343,7 @@ namespace Zalmerex
             this.txtBazaryab.TabIndex = 1115;
             this.txtBazaryab.Tag = "1";
             this.txtBazaryab.Type = Zalmerex.Utilities.tType.Int;
-            this.txtBazaryab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtBazaryab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtBazaryab.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBazaryab_KeyDown);
             this.txtBazaryab.Leave += new System.EventHandler(this.txtBazaryab_Leave);
             // 
@@ -368,7 +368,7 @@ namespace Zalmerex
             this.lblNameBazaryab.TabIndex = 1117;
             this.lblNameBazaryab.Text = "...";
             this.lblNameBazaryab.TimeBlinker = 400;
-            this.lblNameBazaryab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lblNameBazaryab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // paHesab
             // 
@@ -403,7 +403,7 @@ namespace Zalmerex
             this.laNameHesab.Text = "...";
             this.laNameHesab.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laNameHesab.TimeBlinker = 400;
-            this.laNameHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Special;
+            this.laNameHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeHesab
             // 
@@ -436,7 +436,7 @@ namespace Zalmerex
             this.txtCodeHesab.Size = new System.Drawing.Size(175, 34);
             this.txtCodeHesab.TabIndex = 0;
             this.txtCodeHesab.Type = Zalmerex.Utilities.tType.Int;
-            this.txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesab.Leave += new System.EventHandler(this.txtCodeHesab_Leave);
             // 
             // laCodeHesab
@@ -462,7 +462,7 @@ namespace Zalmerex
             this.laCodeHesab.Text = "کد حساب مشتری:";
             this.laCodeHesab.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laCodeHesab.TimeBlinker = 400;
-            this.laCodeHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laCodeHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // paDate
             // 
@@ -499,7 +499,7 @@ namespace Zalmerex
             this.laAzTarikh.Tag = "";
             this.laAzTarikh.Text = "از تاريخ:";
             this.laAzTarikh.TimeBlinker = 400;
-            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtTaTarikh
             // 
@@ -533,7 +533,7 @@ namespace Zalmerex
             this.txtTaTarikh.TabIndex = 1;
             this.txtTaTarikh.Text = "14050526";
             this.txtTaTarikh.Type = Zalmerex.Utilities.tType.Date;
-            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtAzTarikh
             // 
@@ -567,7 +567,7 @@ namespace Zalmerex
             this.txtAzTarikh.TabIndex = 0;
             this.txtAzTarikh.Text = "14050526";
             this.txtAzTarikh.Type = Zalmerex.Utilities.tType.Date;
-            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Default;
+            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laTaTarikh
             // 
@@ -592,7 +592,7 @@ namespace Zalmerex
             this.laTaTarikh.Tag = "";
             this.laTaTarikh.Text = "تا تاریخ:";
             this.laTaTarikh.TimeBlinker = 400;
-            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmGet_SaveOrders
             // 

@@ -89,14 +89,14 @@ namespace Zalmerex
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Location = new System.Drawing.Point(99, 3);
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SelectNextControl;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnExit.Size = new System.Drawing.Size(84, 33);
             this.btnExit.TabIndex = 1;
             this.btnExit.Tag = "";
             this.btnExit.Text = "انصراف";
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // btnOK
@@ -118,14 +118,14 @@ namespace Zalmerex
             this.btnOK.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnOK.Location = new System.Drawing.Point(189, 3);
             this.btnOK.Name = "btnOK";
-            this.btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SelectNextControl;
+            this.btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnOK.Size = new System.Drawing.Size(84, 33);
             this.btnOK.TabIndex = 0;
             this.btnOK.Tag = "";
             this.btnOK.Text = "نمایش";
             this.btnOK.TimeBlinker = 400;
             this.btnOK.UseVisualStyleBackColor = true;
-            this.btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // gpMain
@@ -158,7 +158,7 @@ namespace Zalmerex
             this.gpMain.TabStop = false;
             this.gpMain.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gpMain.TextHeader = "گزارش تولید";
-            this.gpMain.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.gpMain.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // paAll
             // 
@@ -208,7 +208,7 @@ namespace Zalmerex
             this.ucLevel.TypeAfloat2InHesab = 0;
             this.ucLevel.TypeAfloat3InHesab = 0;
             this.ucLevel.WithOutEGroupLevelStatus = Zalmerex.Utilities.EnRoozHeaderGroupLevelStatus.None;
-            this.ucLevel.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.ucLevel.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tLPanelLevelAfloat
             // 
@@ -287,7 +287,7 @@ namespace Zalmerex
             this.laCodeAnbar.Tag = "";
             this.laCodeAnbar.Text = "کد انبار:";
             this.laCodeAnbar.TimeBlinker = 400;
-            this.laCodeAnbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.laCodeAnbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // txtCodeAnbar
             // 
@@ -310,7 +310,7 @@ namespace Zalmerex
             this.txtCodeAnbar.Size = new System.Drawing.Size(53, 34);
             this.txtCodeAnbar.TabIndex = 0;
             this.txtCodeAnbar.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeAnbar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCodeAnbar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeAnbar.Leave += new System.EventHandler(this.txtCodeAnbar_Leave);
             // 
             // labTitleAnbar
@@ -335,7 +335,7 @@ namespace Zalmerex
             this.labTitleAnbar.Text = "...";
             this.labTitleAnbar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labTitleAnbar.TimeBlinker = 400;
-            this.labTitleAnbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labTitleAnbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // paKala
             // 
@@ -369,7 +369,7 @@ namespace Zalmerex
             this.labNameKala.Text = "...";
             this.labNameKala.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameKala.TimeBlinker = 400;
-            this.labNameKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labNameKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // txtCodeKala
             // 
@@ -392,7 +392,7 @@ namespace Zalmerex
             this.txtCodeKala.Size = new System.Drawing.Size(88, 34);
             this.txtCodeKala.TabIndex = 0;
             this.txtCodeKala.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCodeKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeKala.Leave += new System.EventHandler(this.txtCodeKala_Leave);
             // 
             // laCodeKala
@@ -417,7 +417,7 @@ namespace Zalmerex
             this.laCodeKala.Text = "کد کالا :";
             this.laCodeKala.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laCodeKala.TimeBlinker = 400;
-            this.laCodeKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.laCodeKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // paGorouhKala
             // 
@@ -451,7 +451,7 @@ namespace Zalmerex
             this.labNameGorouhKala.Text = "...";
             this.labNameGorouhKala.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameGorouhKala.TimeBlinker = 400;
-            this.labNameGorouhKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labNameGorouhKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // txtCodeGorouhKala
             // 
@@ -474,7 +474,7 @@ namespace Zalmerex
             this.txtCodeGorouhKala.Size = new System.Drawing.Size(88, 34);
             this.txtCodeGorouhKala.TabIndex = 0;
             this.txtCodeGorouhKala.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeGorouhKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtCodeGorouhKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeGorouhKala.Leave += new System.EventHandler(this.txtCodeGorouhKala_Leave);
             // 
             // laCodeGorouhKala
@@ -499,7 +499,7 @@ namespace Zalmerex
             this.laCodeGorouhKala.Text = "کد گروه :";
             this.laCodeGorouhKala.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laCodeGorouhKala.TimeBlinker = 400;
-            this.laCodeGorouhKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.laCodeGorouhKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // paFactorType
             // 
@@ -534,7 +534,7 @@ namespace Zalmerex
             this.labNoeAmaliat.Text = "...";
             this.labNoeAmaliat.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNoeAmaliat.TimeBlinker = 400;
-            this.labNoeAmaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labNoeAmaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // btnChoose
             // 
@@ -555,13 +555,13 @@ namespace Zalmerex
             this.btnChoose.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnChoose.Location = new System.Drawing.Point(335, 4);
             this.btnChoose.Name = "btnChoose";
-            this.btnChoose.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SelectNextControl;
+            this.btnChoose.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnChoose.Size = new System.Drawing.Size(88, 36);
             this.btnChoose.TabIndex = 0;
             this.btnChoose.Text = "انتخاب";
             this.btnChoose.TimeBlinker = 400;
             this.btnChoose.UseVisualStyleBackColor = true;
-            this.btnChoose.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnChoose.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnChoose.Click += new System.EventHandler(this.btnChoose_Click);
             // 
             // laNoeAmaliat
@@ -587,7 +587,7 @@ namespace Zalmerex
             this.laNoeAmaliat.Text = "نوع عملیات :";
             this.laNoeAmaliat.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laNoeAmaliat.TimeBlinker = 400;
-            this.laNoeAmaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.laNoeAmaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // paDate
             // 
@@ -623,7 +623,7 @@ namespace Zalmerex
             this.laAzTarikh.Tag = "";
             this.laAzTarikh.Text = "از تاريخ:";
             this.laAzTarikh.TimeBlinker = 400;
-            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // txtTaTarikh
             // 
@@ -647,7 +647,7 @@ namespace Zalmerex
             this.txtTaTarikh.TabIndex = 1;
             this.txtTaTarikh.Text = "14040716";
             this.txtTaTarikh.Type = Zalmerex.Utilities.tType.Date;
-            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtAzTarikh
             // 
@@ -671,7 +671,7 @@ namespace Zalmerex
             this.txtAzTarikh.TabIndex = 0;
             this.txtAzTarikh.Text = "14040716";
             this.txtAzTarikh.Type = Zalmerex.Utilities.tType.Date;
-            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtAzTarikh.Leave += new System.EventHandler(this.txtAzTarikh_Leave);
             // 
             // laTaTarikh
@@ -696,7 +696,7 @@ namespace Zalmerex
             this.laTaTarikh.Tag = "";
             this.laTaTarikh.Text = "تا تاریخ:";
             this.laTaTarikh.TimeBlinker = 400;
-            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Caption;
+            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // frmGet_TolidMasraf
             // 

@@ -269,7 +269,7 @@ namespace Zalmerex
             this.groupBox1.TabStop = false;
             this.groupBox1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox1.TextHeader = "ايجاد/اصلاح";
-            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Office2010;
+            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pnlAll
             // 
@@ -328,7 +328,7 @@ namespace Zalmerex
             this.txtNameGroup.Size = new System.Drawing.Size(448, 34);
             this.txtNameGroup.TabIndex = 1;
             this.txtNameGroup.Tag = "3";
-            this.txtNameGroup.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Office2010;
+            this.txtNameGroup.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laNameGroup
             // 
@@ -353,7 +353,7 @@ namespace Zalmerex
             this.laNameGroup.Text = "نام گروه:";
             this.laNameGroup.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laNameGroup.TimeBlinker = 400;
-            this.laNameGroup.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2010;
+            this.laNameGroup.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnShow
             // 
@@ -374,13 +374,13 @@ namespace Zalmerex
             this.btnShow.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnShow.Location = new System.Drawing.Point(274, 96);
             this.btnShow.Name = "btnShow";
-            this.btnShow.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.AfterEnterUp;
+            this.btnShow.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnShow.Size = new System.Drawing.Size(86, 34);
             this.btnShow.TabIndex = 1;
             this.btnShow.Text = "ثبت";
             this.btnShow.TimeBlinker = 400;
             this.btnShow.UseVisualStyleBackColor = true;
-            this.btnShow.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Office2010;
+            this.btnShow.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
             // 
             // btnCancel
@@ -402,13 +402,13 @@ namespace Zalmerex
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(182, 96);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.AfterEnterUp;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Size = new System.Drawing.Size(86, 34);
             this.btnCancel.TabIndex = 2;
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Office2010;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // frmGroup

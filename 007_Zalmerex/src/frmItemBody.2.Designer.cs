@@ -23,7 +23,7 @@ namespace Zalmerex
             gbIPresent.Text = "نمايش";
             gbIPresent.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             gbIPresent.TextHeader = "";
-            gbIPresent.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Gray;
+            gbIPresent.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 
             ckPrMandeh.AutoSize = true;
             ckPrMandeh.BackColor = System.Drawing.Color.Transparent;
@@ -46,7 +46,7 @@ namespace Zalmerex
             ckPrMandeh.TabIndex = 40;
             ckPrMandeh.Text = "مانده";
             ckPrMandeh.UseVisualStyleBackColor = false;
-            ckPrMandeh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            ckPrMandeh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             ckPrMandeh.Enter += new System.EventHandler(this.cEnter);
             ckPrMandeh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
             ckPrMandeh.Leave += new System.EventHandler(this.cLeave);
@@ -72,7 +72,7 @@ namespace Zalmerex
             ckPrBes.TabIndex = 41;
             ckPrBes.Text = "بستانکار";
             ckPrBes.UseVisualStyleBackColor = false;
-            ckPrBes.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            ckPrBes.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             ckPrBes.Enter += new System.EventHandler(this.cEnter);
             ckPrBes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
             ckPrBes.Leave += new System.EventHandler(this.cLeave);
@@ -98,7 +98,7 @@ namespace Zalmerex
             ckPrBed.TabIndex = 42;
             ckPrBed.Text = "بدهکار";
             ckPrBed.UseVisualStyleBackColor = false;
-            ckPrBed.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            ckPrBed.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             ckPrBed.Enter += new System.EventHandler(this.cEnter);
             ckPrBed.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
             ckPrBed.Leave += new System.EventHandler(this.cLeave);
@@ -124,7 +124,7 @@ namespace Zalmerex
             ckPrSharh.TabIndex = 43;
             ckPrSharh.Text = "شرح سند";
             ckPrSharh.UseVisualStyleBackColor = false;
-            ckPrSharh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            ckPrSharh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             ckPrSharh.Enter += new System.EventHandler(this.cEnter);
             ckPrSharh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
             ckPrSharh.Leave += new System.EventHandler(this.cLeave);
@@ -150,7 +150,7 @@ namespace Zalmerex
             ckPrSanad.TabIndex = 44;
             ckPrSanad.Text = "شماره سند";
             ckPrSanad.UseVisualStyleBackColor = false;
-            ckPrSanad.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            ckPrSanad.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             ckPrSanad.Enter += new System.EventHandler(this.cEnter);
             ckPrSanad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
             ckPrSanad.Leave += new System.EventHandler(this.cLeave);
@@ -176,7 +176,7 @@ namespace Zalmerex
             ckPrTarikh.TabIndex = 45;
             ckPrTarikh.Text = "تاريخ سند";
             ckPrTarikh.UseVisualStyleBackColor = false;
-            ckPrTarikh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            ckPrTarikh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             ckPrTarikh.Enter += new System.EventHandler(this.cEnter);
             ckPrTarikh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
             ckPrTarikh.Leave += new System.EventHandler(this.cLeave);
@@ -223,7 +223,7 @@ namespace Zalmerex
             groupBox4.Text = "ليست حساب ها";
             groupBox4.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             groupBox4.TextHeader = "";
-            groupBox4.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Gray;
+            groupBox4.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 
             txtCodeHesab.BackColor = System.Drawing.Color.White;
             txtCodeHesab.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -251,7 +251,7 @@ namespace Zalmerex
             txtCodeHesab.Size = new System.Drawing.Size(175, 34);
             txtCodeHesab.TabIndex = 1025;
             txtCodeHesab.Type = Zalmerex.Utilities.tType.Integer;
-            txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Gray;
+            txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtCodeHesab.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodeHesab_KeyDown);
 
             labNameHesab.AsharNumber = 0;
@@ -270,7 +270,7 @@ namespace Zalmerex
             labNameHesab.TabIndex = 1024;
             labNameHesab.Tag = "";
             labNameHesab.TimeBlinker = 400;
-            labNameHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Gray;
+            labNameHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             label1.AsharNumber = 0;
             label1.AutoSize = true;
@@ -288,7 +288,7 @@ namespace Zalmerex
             label1.TabIndex = 1022;
             label1.Text = "کد حساب:";
             label1.TimeBlinker = 400;
-            label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Gray;
+            label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             label3.AsharNumber = 0;
             label3.AutoSize = true;
@@ -306,7 +306,7 @@ namespace Zalmerex
             label3.TabIndex = 16;
             label3.Text = "نام جديد(به جای نام حساب):";
             label3.TimeBlinker = 400;
-            label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Gray;
+            label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             txtNewName.BackColor = System.Drawing.Color.White;
             txtNewName.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -333,7 +333,7 @@ namespace Zalmerex
             txtNewName.Name = "txtNewName";
             txtNewName.Size = new System.Drawing.Size(595, 34);
             txtNewName.TabIndex = 6;
-            txtNewName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Gray;
+            txtNewName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtNewName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNewName_KeyDown);
 
             groupBox18.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
@@ -374,7 +374,7 @@ namespace Zalmerex
             groupBox18.TabStop = false;
             groupBox18.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             groupBox18.TextHeader = "";
-            groupBox18.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Gray;
+            groupBox18.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 
             rbFilter.BackColor = System.Drawing.Color.Transparent;
             rbFilter.DefaultFont = new System.Drawing.Font("Titr", 12F, System.Drawing.FontStyle.Bold);
@@ -392,7 +392,7 @@ namespace Zalmerex
             rbFilter.TabStop = true;
             rbFilter.Text = "با فيلتر";
             rbFilter.UseVisualStyleBackColor = false;
-            rbFilter.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gray;
+            rbFilter.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbFilter.Enter += new System.EventHandler(this.cEnter);
             rbFilter.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             rbFilter.Leave += new System.EventHandler(this.cLeave);
@@ -414,7 +414,7 @@ namespace Zalmerex
             rbNotFilter.TabStop = true;
             rbNotFilter.Text = "بدون فيلتر";
             rbNotFilter.UseVisualStyleBackColor = false;
-            rbNotFilter.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gray;
+            rbNotFilter.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbNotFilter.Enter += new System.EventHandler(this.cEnter);
             rbNotFilter.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             rbNotFilter.Leave += new System.EventHandler(this.cLeave);
@@ -482,7 +482,7 @@ namespace Zalmerex
             gbNameFormul.Text = "نام فرمول";
             gbNameFormul.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             gbNameFormul.TextHeader = "";
-            gbNameFormul.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Gray;
+            gbNameFormul.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 
             txtNameFormul.BackColor = System.Drawing.Color.White;
             txtNameFormul.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -511,7 +511,7 @@ namespace Zalmerex
             txtNameFormul.Size = new System.Drawing.Size(280, 34);
             txtNameFormul.TabIndex = 51;
             txtNameFormul.Tag = "";
-            txtNameFormul.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Gray;
+            txtNameFormul.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtNameFormul.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNameFormul_KeyDown);
 
             // 
@@ -562,7 +562,7 @@ namespace Zalmerex
             gbFormul.Text = "فرمول";
             gbFormul.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             gbFormul.TextHeader = "";
-            gbFormul.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Gray;
+            gbFormul.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 
             txtFormulA.ActiveHotKey = false;
             txtFormulA.BackColor = System.Drawing.Color.White;
@@ -591,7 +591,7 @@ namespace Zalmerex
             txtFormulA.Size = new System.Drawing.Size(226, 34);
             txtFormulA.TabIndex = 52;
             txtFormulA.Tag = "";
-            txtFormulA.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Gray;
+            txtFormulA.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtFormulA.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtFormul_KeyDown);
 
             label7.AsharNumber = 0;
@@ -612,7 +612,7 @@ namespace Zalmerex
             label7.Tag = "";
             label7.Text = "فرمول ستون A:";
             label7.TimeBlinker = 400;
-            label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Gray;
+            label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             txtFormulD.ActiveHotKey = false;
             txtFormulD.BackColor = System.Drawing.Color.White;
@@ -641,7 +641,7 @@ namespace Zalmerex
             txtFormulD.Size = new System.Drawing.Size(226, 34);
             txtFormulD.TabIndex = 55;
             txtFormulD.Tag = "";
-            txtFormulD.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Gray;
+            txtFormulD.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtFormulD.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtFormul_KeyDown);
 
             label6.AsharNumber = 0;
@@ -662,7 +662,7 @@ namespace Zalmerex
             label6.Tag = "";
             label6.Text = "فرمول ستون B:";
             label6.TimeBlinker = 400;
-            label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Gray;
+            label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             label4.AsharNumber = 0;
             label4.AutoSize = true;
@@ -682,7 +682,7 @@ namespace Zalmerex
             label4.Tag = "";
             label4.Text = "فرمول ستون D:";
             label4.TimeBlinker = 400;
-            label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Gray;
+            label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             txtFormulB.ActiveHotKey = false;
             txtFormulB.BackColor = System.Drawing.Color.White;
@@ -711,7 +711,7 @@ namespace Zalmerex
             txtFormulB.Size = new System.Drawing.Size(226, 34);
             txtFormulB.TabIndex = 53;
             txtFormulB.Tag = "";
-            txtFormulB.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Gray;
+            txtFormulB.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtFormulB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtFormul_KeyDown);
 
             txtFormulC.ActiveHotKey = false;
@@ -741,7 +741,7 @@ namespace Zalmerex
             txtFormulC.Size = new System.Drawing.Size(226, 34);
             txtFormulC.TabIndex = 54;
             txtFormulC.Tag = "";
-            txtFormulC.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Gray;
+            txtFormulC.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtFormulC.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtFormul_KeyDown);
 
             label5.AsharNumber = 0;
@@ -762,7 +762,7 @@ namespace Zalmerex
             label5.Tag = "";
             label5.Text = "فرمول ستون C:";
             label5.TimeBlinker = 400;
-            label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Gray;
+            label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             groupBox8.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             groupBox8.BackColor = System.Drawing.Color.Transparent;

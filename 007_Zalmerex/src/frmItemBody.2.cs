@@ -34,7 +34,7 @@ namespace Zalmerex
             this.ckMandehBestankar.TabIndex = 12;
             this.ckMandehBestankar.Text = "مانده بستانکار";
             this.ckMandehBestankar.UseVisualStyleBackColor = false;
-            this.ckMandehBestankar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Golden;
+            this.ckMandehBestankar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ckMandehBestankar.CheckedChanged += new System.EventHandler(this.ck_CheckedChanged);
             this.ckMandehBestankar.Enter += new System.EventHandler(this.cEnter);
             this.ckMandehBestankar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
@@ -61,7 +61,7 @@ namespace Zalmerex
             this.ckMandehBedehkar.TabIndex = 11;
             this.ckMandehBedehkar.Text = "مانده بدهکار";
             this.ckMandehBedehkar.UseVisualStyleBackColor = false;
-            this.ckMandehBedehkar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Golden;
+            this.ckMandehBedehkar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ckMandehBedehkar.CheckedChanged += new System.EventHandler(this.ck_CheckedChanged);
             this.ckMandehBedehkar.Enter += new System.EventHandler(this.cEnter);
             this.ckMandehBedehkar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
@@ -88,7 +88,7 @@ namespace Zalmerex
             this.ckJamBestankar.TabIndex = 10;
             this.ckJamBestankar.Text = "جمع بستانکار";
             this.ckJamBestankar.UseVisualStyleBackColor = false;
-            this.ckJamBestankar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Golden;
+            this.ckJamBestankar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ckJamBestankar.CheckedChanged += new System.EventHandler(this.ck_CheckedChanged);
             this.ckJamBestankar.Enter += new System.EventHandler(this.cEnter);
             this.ckJamBestankar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
@@ -115,7 +115,7 @@ namespace Zalmerex
             this.ckJamBedehkar.TabIndex = 9;
             this.ckJamBedehkar.Text = "جمع بدهکار";
             this.ckJamBedehkar.UseVisualStyleBackColor = false;
-            this.ckJamBedehkar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Golden;
+            this.ckJamBedehkar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ckJamBedehkar.CheckedChanged += new System.EventHandler(this.ck_CheckedChanged);
             this.ckJamBedehkar.Enter += new System.EventHandler(this.cEnter);
             this.ckJamBedehkar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
@@ -160,7 +160,7 @@ namespace Zalmerex
             this.gb3.TabStop = false;
             this.gb3.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gb3.TextHeader = "";
-            this.gb3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Golden;
+            this.gb3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // rbD_MBed
             // 
@@ -180,7 +180,7 @@ namespace Zalmerex
             this.rbD_MBed.TabStop = true;
             this.rbD_MBed.Text = "D";
             this.rbD_MBed.UseVisualStyleBackColor = true;
-            this.rbD_MBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Golden;
+            this.rbD_MBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbD_MBed.Enter += new System.EventHandler(this.cEnter);
             this.rbD_MBed.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbD_MBed.Leave += new System.EventHandler(this.cLeave);
@@ -203,7 +203,7 @@ namespace Zalmerex
             this.rbC_MBed.TabStop = true;
             this.rbC_MBed.Text = "C";
             this.rbC_MBed.UseVisualStyleBackColor = true;
-            this.rbC_MBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Golden;
+            this.rbC_MBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbC_MBed.Enter += new System.EventHandler(this.cEnter);
             this.rbC_MBed.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbC_MBed.Leave += new System.EventHandler(this.cLeave);
@@ -226,7 +226,7 @@ namespace Zalmerex
             this.rbB_MBed.TabStop = true;
             this.rbB_MBed.Text = "B";
             this.rbB_MBed.UseVisualStyleBackColor = true;
-            this.rbB_MBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Golden;
+            this.rbB_MBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbB_MBed.Enter += new System.EventHandler(this.cEnter);
             this.rbB_MBed.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbB_MBed.Leave += new System.EventHandler(this.cLeave);
@@ -249,7 +249,7 @@ namespace Zalmerex
             this.rbA_MBed.TabStop = true;
             this.rbA_MBed.Text = "A";
             this.rbA_MBed.UseVisualStyleBackColor = true;
-            this.rbA_MBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Golden;
+            this.rbA_MBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbA_MBed.Enter += new System.EventHandler(this.cEnter);
             this.rbA_MBed.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbA_MBed.Leave += new System.EventHandler(this.cLeave);
@@ -293,7 +293,7 @@ namespace Zalmerex
             this.gb4.TabStop = false;
             this.gb4.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gb4.TextHeader = "";
-            this.gb4.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Golden;
+            this.gb4.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // rbD_MBes
             // 
@@ -313,7 +313,7 @@ namespace Zalmerex
             this.rbD_MBes.TabStop = true;
             this.rbD_MBes.Text = "D";
             this.rbD_MBes.UseVisualStyleBackColor = true;
-            this.rbD_MBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Golden;
+            this.rbD_MBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbD_MBes.Enter += new System.EventHandler(this.cEnter);
             this.rbD_MBes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbD_MBes.Leave += new System.EventHandler(this.cLeave);
@@ -336,7 +336,7 @@ namespace Zalmerex
             this.rbC_MBes.TabStop = true;
             this.rbC_MBes.Text = "C";
             this.rbC_MBes.UseVisualStyleBackColor = true;
-            this.rbC_MBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Golden;
+            this.rbC_MBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbC_MBes.Enter += new System.EventHandler(this.cEnter);
             this.rbC_MBes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbC_MBes.Leave += new System.EventHandler(this.cLeave);
@@ -359,7 +359,7 @@ namespace Zalmerex
             this.rbB_MBes.TabStop = true;
             this.rbB_MBes.Text = "B";
             this.rbB_MBes.UseVisualStyleBackColor = true;
-            this.rbB_MBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Golden;
+            this.rbB_MBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbB_MBes.Enter += new System.EventHandler(this.cEnter);
             this.rbB_MBes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbB_MBes.Leave += new System.EventHandler(this.cLeave);
@@ -382,7 +382,7 @@ namespace Zalmerex
             this.rbA_MBes.TabStop = true;
             this.rbA_MBes.Text = "A";
             this.rbA_MBes.UseVisualStyleBackColor = true;
-            this.rbA_MBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Golden;
+            this.rbA_MBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbA_MBes.Enter += new System.EventHandler(this.cEnter);
             this.rbA_MBes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbA_MBes.Leave += new System.EventHandler(this.cLeave);
@@ -431,7 +431,7 @@ namespace Zalmerex
             this.gb5.TabStop = false;
             this.gb5.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gb5.TextHeader = "";
-            this.gb5.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Golden;
+            this.gb5.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // label13
             // 
@@ -450,7 +450,7 @@ namespace Zalmerex
             this.label13.Size = new System.Drawing.Size(220, 1);
             this.label13.TabIndex = 24;
             this.label13.TimeBlinker = 400;
-            this.label13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.label13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labLine1
             // 
@@ -469,7 +469,7 @@ namespace Zalmerex
             this.labLine1.Size = new System.Drawing.Size(220, 1);
             this.labLine1.TabIndex = 23;
             this.labLine1.TimeBlinker = 400;
-            this.labLine1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labLine1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // rbNotBriz
             // 
@@ -491,7 +491,7 @@ namespace Zalmerex
             this.rbNotBriz.TabStop = true;
             this.rbNotBriz.Text = "هيچ کدام";
             this.rbNotBriz.UseVisualStyleBackColor = true;
-            this.rbNotBriz.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Golden;
+            this.rbNotBriz.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbNotBriz.CheckedChanged += new System.EventHandler(this.rb_CheckedChanged);
             this.rbNotBriz.Enter += new System.EventHandler(this.cEnter);
             this.rbNotBriz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
@@ -534,7 +534,7 @@ namespace Zalmerex
             this.gb7.TabStop = false;
             this.gb7.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gb7.TextHeader = "";
-            this.gb7.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Golden;
+            this.gb7.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ckBRMSumCol
             // 
@@ -559,7 +559,7 @@ namespace Zalmerex
             this.ckBRMSumCol.TabIndex = 33;
             this.ckBRMSumCol.Text = "سرجمع به ريزمعين نمايش داده شود";
             this.ckBRMSumCol.UseVisualStyleBackColor = false;
-            this.ckBRMSumCol.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Golden;
+            this.ckBRMSumCol.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ckBRMSumCol.Enter += new System.EventHandler(this.cEnter);
             this.ckBRMSumCol.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
             this.ckBRMSumCol.Leave += new System.EventHandler(this.cLeave);
@@ -588,7 +588,7 @@ namespace Zalmerex
             this.ckBRMNotKol.TabIndex = 32;
             this.ckBRMNotKol.Text = "کد کل نيايد";
             this.ckBRMNotKol.UseVisualStyleBackColor = false;
-            this.ckBRMNotKol.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Golden;
+            this.ckBRMNotKol.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ckBRMNotKol.Enter += new System.EventHandler(this.cEnter);
             this.ckBRMNotKol.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
             this.ckBRMNotKol.Leave += new System.EventHandler(this.cLeave);
@@ -610,7 +610,7 @@ namespace Zalmerex
             this.rbRizMoein.TabStop = true;
             this.rbRizMoein.Text = "به ريز معين";
             this.rbRizMoein.UseVisualStyleBackColor = true;
-            this.rbRizMoein.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Golden;
+            this.rbRizMoein.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbRizMoein.CheckedChanged += new System.EventHandler(this.rb_CheckedChanged);
             this.rbRizMoein.Enter += new System.EventHandler(this.cEnter);
             this.rbRizMoein.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
@@ -654,7 +654,7 @@ namespace Zalmerex
             this.gb9.TabStop = false;
             this.gb9.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gb9.TextHeader = "";
-            this.gb9.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Golden;
+            this.gb9.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ckBRTSumCol
             // 
@@ -680,7 +680,7 @@ namespace Zalmerex
             this.ckBRTSumCol.TabIndex = 35;
             this.ckBRTSumCol.Text = "سرجمع به ريزتفصيل نمايش داده شود";
             this.ckBRTSumCol.UseVisualStyleBackColor = false;
-            this.ckBRTSumCol.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Golden;
+            this.ckBRTSumCol.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ckBRTSumCol.Enter += new System.EventHandler(this.cEnter);
             this.ckBRTSumCol.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
             this.ckBRTSumCol.Leave += new System.EventHandler(this.cLeave);
@@ -709,7 +709,7 @@ namespace Zalmerex
             this.ckBRTNotKol.TabIndex = 33;
             this.ckBRTNotKol.Text = "کد کل نيايد";
             this.ckBRTNotKol.UseVisualStyleBackColor = false;
-            this.ckBRTNotKol.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Golden;
+            this.ckBRTNotKol.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ckBRTNotKol.Enter += new System.EventHandler(this.cEnter);
             this.ckBRTNotKol.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
             this.ckBRTNotKol.Leave += new System.EventHandler(this.cLeave);

@@ -26,7 +26,7 @@ namespace Zalmerex
             this.groupBox8.Text = "راهنمای ساخت فرمول";
             this.groupBox8.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox8.TextHeader = "";
-            this.groupBox8.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Panel;
+            this.groupBox8.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // label2
             // 
@@ -50,7 +50,7 @@ namespace Zalmerex
             this.label2.Text = "چنانچه بخواهید عدد ثابتی را هنگام اجرای گزارش وارد نمایید تنها حرف X را درقسمت" +
                 " فرمول وارد کنید";
             this.label2.TimeBlinker = 400;
-            this.label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // label18
             // 
@@ -73,7 +73,7 @@ namespace Zalmerex
             this.label18.Tag = "";
             this.label18.Text = "(B1+C2)*A1-D3";
             this.label18.TimeBlinker = 400;
-            this.label18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.label18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // label17
             // 
@@ -95,7 +95,7 @@ namespace Zalmerex
             this.label17.Tag = "";
             this.label17.Text = "مثال فرمول ستون A:";
             this.label17.TimeBlinker = 400;
-            this.label17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.label17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // label16
             // 
@@ -118,7 +118,7 @@ namespace Zalmerex
             this.label16.Tag = "";
             this.label16.Text = "+ ، - ، / ، * ، ( ، )";
             this.label16.TimeBlinker = 400;
-            this.label16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.label16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labDD
             // 
@@ -140,7 +140,7 @@ namespace Zalmerex
             this.labDD.Tag = "";
             this.labDD.Text = "D1..D2";
             this.labDD.TimeBlinker = 400;
-            this.labDD.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.labDD.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labCC
             // 
@@ -162,7 +162,7 @@ namespace Zalmerex
             this.labCC.Tag = "";
             this.labCC.Text = "C1..C2";
             this.labCC.TimeBlinker = 400;
-            this.labCC.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.labCC.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labBB
             // 
@@ -184,7 +184,7 @@ namespace Zalmerex
             this.labBB.Tag = "";
             this.labBB.Text = "B1..B2";
             this.labBB.TimeBlinker = 400;
-            this.labBB.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.labBB.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labAA
             // 
@@ -206,7 +206,7 @@ namespace Zalmerex
             this.labAA.Tag = "";
             this.labAA.Text = "A1..A2";
             this.labAA.TimeBlinker = 400;
-            this.labAA.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.labAA.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // label11
             // 
@@ -228,7 +228,7 @@ namespace Zalmerex
             this.label11.Tag = "";
             this.label11.Text = "عملوندهای مورد استفاده:";
             this.label11.TimeBlinker = 400;
-            this.label11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.label11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // label8
             // 
@@ -250,7 +250,7 @@ namespace Zalmerex
             this.label8.Tag = "";
             this.label8.Text = "عملگرهای مورد استفاده :";
             this.label8.TimeBlinker = 400;
-            this.label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // tabPage6
             // 
@@ -323,7 +323,7 @@ namespace Zalmerex
             this.groupBox11.Text = "راهنمای استفاده از موجودی ريالی کالا";
             this.groupBox11.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox11.TextHeader = "";
-            this.groupBox11.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Panel;
+            this.groupBox11.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // label15
             // 
@@ -346,7 +346,7 @@ namespace Zalmerex
             this.label15.Tag = "";
             this.label15.Text = "تا سند ...";
             this.label15.TimeBlinker = 400;
-            this.label15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.label15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // label19
             // 
@@ -369,7 +369,7 @@ namespace Zalmerex
             this.label19.Tag = "";
             this.label19.Text = "تا تاريخ ...";
             this.label19.TimeBlinker = 400;
-            this.label19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.label19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // label14
             // 
@@ -392,7 +392,7 @@ namespace Zalmerex
             this.label14.Tag = "";
             this.label14.Text = "استفاده شده باشد، در اجرا به گزینه های زير تغییر می کند:";
             this.label14.TimeBlinker = 400;
-            this.label14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.label14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // label22
             // 
@@ -415,7 +415,7 @@ namespace Zalmerex
             this.label22.Tag = "";
             this.label22.Text = "از سند ... تا سند ...";
             this.label22.TimeBlinker = 400;
-            this.label22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.label22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // label23
             // 
@@ -438,7 +438,7 @@ namespace Zalmerex
             this.label23.Tag = "";
             this.label23.Text = "ازتاريخ ... تا تاريخ ...";
             this.label23.TimeBlinker = 400;
-            this.label23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.label23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // label25
             // 
@@ -461,7 +461,7 @@ namespace Zalmerex
             this.label25.Tag = "";
             this.label25.Text = "پرسش شود:";
             this.label25.TimeBlinker = 400;
-            this.label25.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.label25.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // label10
             // 
@@ -484,7 +484,7 @@ namespace Zalmerex
             this.label10.Tag = "";
             this.label10.Text = "اگر در طراحی گزارش در قسمت                           یکی از گزینه های :";
             this.label10.TimeBlinker = 400;
-            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // label9
             // 
@@ -504,7 +504,7 @@ namespace Zalmerex
             this.label9.TabIndex = 28;
             this.label9.Text = "محل قرار گرفتن در ستون ...";
             this.label9.TimeBlinker = 400;
-            this.label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZTitle;
+            this.label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // groupBox9
             // 
@@ -548,7 +548,7 @@ namespace Zalmerex
             this.groupBox9.TabStop = false;
             this.groupBox9.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox9.TextHeader = "";
-            this.groupBox9.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Panel;
+            this.groupBox9.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // rbD_Mojodi
             // 
@@ -570,7 +570,7 @@ namespace Zalmerex
             this.rbD_Mojodi.TabStop = true;
             this.rbD_Mojodi.Text = "D";
             this.rbD_Mojodi.UseVisualStyleBackColor = true;
-            this.rbD_Mojodi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Green;
+            this.rbD_Mojodi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbD_Mojodi.Enter += new System.EventHandler(this.cEnter);
             this.rbD_Mojodi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbD_Mojodi.Leave += new System.EventHandler(this.cLeave);
@@ -595,7 +595,7 @@ namespace Zalmerex
             this.rbC_Mojodi.TabStop = true;
             this.rbC_Mojodi.Text = "C";
             this.rbC_Mojodi.UseVisualStyleBackColor = true;
-            this.rbC_Mojodi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Green;
+            this.rbC_Mojodi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbC_Mojodi.Enter += new System.EventHandler(this.cEnter);
             this.rbC_Mojodi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbC_Mojodi.Leave += new System.EventHandler(this.cLeave);
@@ -620,7 +620,7 @@ namespace Zalmerex
             this.rbB_Mojodi.TabStop = true;
             this.rbB_Mojodi.Text = "B";
             this.rbB_Mojodi.UseVisualStyleBackColor = true;
-            this.rbB_Mojodi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Green;
+            this.rbB_Mojodi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbB_Mojodi.Enter += new System.EventHandler(this.cEnter);
             this.rbB_Mojodi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbB_Mojodi.Leave += new System.EventHandler(this.cLeave);
@@ -645,7 +645,7 @@ namespace Zalmerex
             this.rbA_Mojodi.TabStop = true;
             this.rbA_Mojodi.Text = "A";
             this.rbA_Mojodi.UseVisualStyleBackColor = true;
-            this.rbA_Mojodi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Green;
+            this.rbA_Mojodi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbA_Mojodi.Enter += new System.EventHandler(this.cEnter);
             this.rbA_Mojodi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbA_Mojodi.Leave += new System.EventHandler(this.cLeave);
@@ -692,7 +692,7 @@ namespace Zalmerex
             this.gbNameMojodi.Text = "نام جديد";
             this.gbNameMojodi.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gbNameMojodi.TextHeader = "";
-            this.gbNameMojodi.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Panel;
+            this.gbNameMojodi.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // txtNameMojodi
             // 
@@ -713,7 +713,7 @@ namespace Zalmerex
             this.txtNameMojodi.Size = new System.Drawing.Size(280, 34);
             this.txtNameMojodi.TabIndex = 51;
             this.txtNameMojodi.Tag = "";
-            this.txtNameMojodi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Polar;
+            this.txtNameMojodi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtNameMojodi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNameMojodi_KeyDown);
             // 
             // groupBox10
@@ -758,7 +758,7 @@ namespace Zalmerex
             this.groupBox10.TabStop = false;
             this.groupBox10.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox10.TextHeader = "";
-            this.groupBox10.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Panel;
+            this.groupBox10.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // rbMidPrice
             // 
@@ -779,7 +779,7 @@ namespace Zalmerex
             this.rbMidPrice.TabStop = true;
             this.rbMidPrice.Text = "بر اساس ميانگين قيمت خريد";
             this.rbMidPrice.UseVisualStyleBackColor = false;
-            this.rbMidPrice.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Green;
+            this.rbMidPrice.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbMidPrice.Enter += new System.EventHandler(this.cEnter);
             this.rbMidPrice.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbMidPrice.Leave += new System.EventHandler(this.cLeave);
@@ -803,7 +803,7 @@ namespace Zalmerex
             this.rbLastPrice.TabStop = true;
             this.rbLastPrice.Text = "بر اساس آخرين قيمت خريد";
             this.rbLastPrice.UseVisualStyleBackColor = false;
-            this.rbLastPrice.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Green;
+            this.rbLastPrice.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rbLastPrice.Enter += new System.EventHandler(this.cEnter);
             this.rbLastPrice.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbLastPrice.Leave += new System.EventHandler(this.cLeave);

@@ -19,7 +19,7 @@ namespace Zalmerex
             this.groupBox7.TabStop = false;
             this.groupBox7.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox7.TextHeader = "";
-            this.groupBox7.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style6;
+            this.groupBox7.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             //
             // btnEdit
             //
@@ -39,13 +39,13 @@ namespace Zalmerex
             this.btnEdit.LeaveBottomBackColor = Color.White;
             this.btnEdit.Location = new System.Drawing.Point(204, 21);
             this.btnEdit.Name = "btnEdit";
-            this.btnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EnterSend;
+            this.btnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEdit.Size = new System.Drawing.Size(96, 35);
             this.btnEdit.TabIndex = 57;
             this.btnEdit.Text = "اصلاح";
             this.btnEdit.TimeBlinker = 400;
             this.btnEdit.UseVisualStyleBackColor = true;
-            this.btnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style7;
+            this.btnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEdit.Click += new EventHandler(this.btnEdit_Click);
             //
             // btnCancel
@@ -66,13 +66,13 @@ namespace Zalmerex
             this.btnCancel.LeaveBottomBackColor = Color.White;
             this.btnCancel.Location = new System.Drawing.Point(90, 21);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EnterSend;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Size = new System.Drawing.Size(96, 35);
             this.btnCancel.TabIndex = 56;
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style7;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             //
             // btnOk
@@ -93,13 +93,13 @@ namespace Zalmerex
             this.btnOk.LeaveBottomBackColor = Color.White;
             this.btnOk.Location = new System.Drawing.Point(318, 21);
             this.btnOk.Name = "btnOk";
-            this.btnOk.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EnterSend;
+            this.btnOk.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnOk.Size = new System.Drawing.Size(96, 35);
             this.btnOk.TabIndex = 58;
             this.btnOk.Text = "قبول";
             this.btnOk.TimeBlinker = 400;
             this.btnOk.UseVisualStyleBackColor = true;
-            this.btnOk.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style7;
+            this.btnOk.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 29F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -10,7 +10,7 @@ namespace Zalmerex
             ckBRTNotMoien.TabIndex = 34;
             ckBRTNotMoien.Text = "کد معين نيايد";
             ckBRTNotMoien.UseVisualStyleBackColor = false;
-            ckBRTNotMoien.ZStyle = MyCheckBox.CheckBoxStyle.Arrow;
+            ckBRTNotMoien.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             ckBRTNotMoien.Enter += new System.EventHandler(this.cEnter);
             ckBRTNotMoien.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
             ckBRTNotMoien.Leave += new System.EventHandler(this.cLeave);
@@ -35,7 +35,7 @@ namespace Zalmerex
             rbRizTafzil.TabStop = true;
             rbRizTafzil.Text = "به ريز تفصيل";
             rbRizTafzil.UseVisualStyleBackColor = true;
-            rbRizTafzil.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbRizTafzil.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbRizTafzil.CheckedChanged += new System.EventHandler(this.rb_CheckedChanged);
             rbRizTafzil.Enter += new System.EventHandler(this.cEnter);
             rbRizTafzil.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
@@ -84,7 +84,7 @@ namespace Zalmerex
             groupBox14.TabStop = false;
             groupBox14.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             groupBox14.TextHeader = "";
-            groupBox14.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Arrow;
+            groupBox14.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // groupBox5
             // 
@@ -129,7 +129,7 @@ namespace Zalmerex
             groupBox5.TabStop = false;
             groupBox5.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             groupBox5.TextHeader = "";
-            groupBox5.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Arrow;
+            groupBox5.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // rbNotTafkikTaMa
             // 
@@ -150,7 +150,7 @@ namespace Zalmerex
             rbNotTafkikTaMa.TabStop = true;
             rbNotTafkikTaMa.Text = "هيچ کدام";
             rbNotTafkikTaMa.UseVisualStyleBackColor = true;
-            rbNotTafkikTaMa.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbNotTafkikTaMa.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbNotTafkikTaMa.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             // 
             // rbTafkikTarikh
@@ -172,7 +172,7 @@ namespace Zalmerex
             rbTafkikTarikh.TabStop = true;
             rbTafkikTarikh.Text = "به تفکيک تاريخ";
             rbTafkikTarikh.UseVisualStyleBackColor = false;
-            rbTafkikTarikh.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbTafkikTarikh.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbTafkikTarikh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             // 
             // rbTafkikMah
@@ -194,7 +194,7 @@ namespace Zalmerex
             rbTafkikMah.TabStop = true;
             rbTafkikMah.Text = "به تفکيک ماه";
             rbTafkikMah.UseVisualStyleBackColor = false;
-            rbTafkikMah.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbTafkikMah.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbTafkikMah.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             // 
             // ckNotZero
@@ -220,7 +220,7 @@ namespace Zalmerex
             ckNotZero.TabIndex = 49;
             ckNotZero.Text = "صفرها نيايد";
             ckNotZero.UseVisualStyleBackColor = false;
-            ckNotZero.ZStyle = MyCheckBox.CheckBoxStyle.Arrow;
+            ckNotZero.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             ckNotZero.Enter += new System.EventHandler(this.cEnter);
             ckNotZero.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
             ckNotZero.Leave += new System.EventHandler(this.cLeave);
@@ -248,7 +248,7 @@ namespace Zalmerex
             ckTafkikSanad.TabIndex = 50;
             ckTafkikSanad.Text = "به تفکيک سند";
             ckTafkikSanad.UseVisualStyleBackColor = false;
-            ckTafkikSanad.ZStyle = MyCheckBox.CheckBoxStyle.Arrow;
+            ckTafkikSanad.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             ckTafkikSanad.Enter += new System.EventHandler(this.cEnter);
             ckTafkikSanad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ck_KeyDown);
             ckTafkikSanad.Leave += new System.EventHandler(this.cLeave);
@@ -300,7 +300,7 @@ namespace Zalmerex
             gbFSort.Text = "مرتب سازی";
             gbFSort.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             gbFSort.TextHeader = "";
-            gbFSort.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Arrow;
+            gbFSort.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // rbFSort_MBes
             // 
@@ -322,7 +322,7 @@ namespace Zalmerex
             rbFSort_MBes.TabStop = true;
             rbFSort_MBes.Text = "مانده بستانکار";
             rbFSort_MBes.UseVisualStyleBackColor = true;
-            rbFSort_MBes.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbFSort_MBes.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbFSort_MBes.Enter += new System.EventHandler(this.cEnter);
             rbFSort_MBes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             rbFSort_MBes.Leave += new System.EventHandler(this.cLeave);
@@ -347,7 +347,7 @@ namespace Zalmerex
             rbFSort_MBed.TabStop = true;
             rbFSort_MBed.Text = "مانده بدهکار";
             rbFSort_MBed.UseVisualStyleBackColor = true;
-            rbFSort_MBed.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbFSort_MBed.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbFSort_MBed.Enter += new System.EventHandler(this.cEnter);
             rbFSort_MBed.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             rbFSort_MBed.Leave += new System.EventHandler(this.cLeave);
@@ -372,7 +372,7 @@ namespace Zalmerex
             rbFSort_JBes.TabStop = true;
             rbFSort_JBes.Text = "جمع بستانکار";
             rbFSort_JBes.UseVisualStyleBackColor = true;
-            rbFSort_JBes.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbFSort_JBes.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbFSort_JBes.Enter += new System.EventHandler(this.cEnter);
             rbFSort_JBes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             rbFSort_JBes.Leave += new System.EventHandler(this.cLeave);
@@ -397,7 +397,7 @@ namespace Zalmerex
             rbFSort_JBed.TabStop = true;
             rbFSort_JBed.Text = "جمع بدهکار";
             rbFSort_JBed.UseVisualStyleBackColor = true;
-            rbFSort_JBed.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbFSort_JBed.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbFSort_JBed.Enter += new System.EventHandler(this.cEnter);
             rbFSort_JBed.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             rbFSort_JBed.Leave += new System.EventHandler(this.cLeave);
@@ -422,7 +422,7 @@ namespace Zalmerex
             rbFSort_Code.TabStop = true;
             rbFSort_Code.Text = "کدحساب";
             rbFSort_Code.UseVisualStyleBackColor = true;
-            rbFSort_Code.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbFSort_Code.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbFSort_Code.Enter += new System.EventHandler(this.cEnter);
             rbFSort_Code.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             rbFSort_Code.Leave += new System.EventHandler(this.cLeave);
@@ -467,7 +467,7 @@ namespace Zalmerex
             groupBox1.TabStop = false;
             groupBox1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             groupBox1.TextHeader = "";
-            groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Arrow;
+            groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // rbFDes
             // 
@@ -489,7 +489,7 @@ namespace Zalmerex
             rbFDes.TabStop = true;
             rbFDes.Text = "نزولی";
             rbFDes.UseVisualStyleBackColor = true;
-            rbFDes.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbFDes.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbFDes.Enter += new System.EventHandler(this.cEnter);
             rbFDes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             rbFDes.Leave += new System.EventHandler(this.cLeave);
@@ -514,7 +514,7 @@ namespace Zalmerex
             rbFAsc.TabStop = true;
             rbFAsc.Text = "صعودی";
             rbFAsc.UseVisualStyleBackColor = true;
-            rbFAsc.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbFAsc.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbFAsc.Enter += new System.EventHandler(this.cEnter);
             rbFAsc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             rbFAsc.Leave += new System.EventHandler(this.cLeave);
@@ -585,7 +585,7 @@ namespace Zalmerex
             gbISort.Text = "مرتب سازی";
             gbISort.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             gbISort.TextHeader = "";
-            gbISort.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Arrow;
+            gbISort.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // rbISort_Code
             // 
@@ -605,7 +605,7 @@ namespace Zalmerex
             rbISort_Code.TabStop = true;
             rbISort_Code.Text = "کد حساب";
             rbISort_Code.UseVisualStyleBackColor = true;
-            rbISort_Code.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbISort_Code.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbISort_Code.Enter += new System.EventHandler(this.cEnter);
             rbISort_Code.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             rbISort_Code.Leave += new System.EventHandler(this.cLeave);
@@ -628,7 +628,7 @@ namespace Zalmerex
             rbISort_Sanad.TabStop = true;
             rbISort_Sanad.Text = "شماره سند";
             rbISort_Sanad.UseVisualStyleBackColor = true;
-            rbISort_Sanad.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbISort_Sanad.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbISort_Sanad.Enter += new System.EventHandler(this.cEnter);
             rbISort_Sanad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             rbISort_Sanad.Leave += new System.EventHandler(this.cLeave);
@@ -651,7 +651,7 @@ namespace Zalmerex
             rbISort_Tarikh.TabStop = true;
             rbISort_Tarikh.Text = "تاريخ سند";
             rbISort_Tarikh.UseVisualStyleBackColor = true;
-            rbISort_Tarikh.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbISort_Tarikh.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbISort_Tarikh.Enter += new System.EventHandler(this.cEnter);
             rbISort_Tarikh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             rbISort_Tarikh.Leave += new System.EventHandler(this.cLeave);
@@ -696,7 +696,7 @@ namespace Zalmerex
             groupBox3.TabStop = false;
             groupBox3.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             groupBox3.TextHeader = "";
-            groupBox3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Arrow;
+            groupBox3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // rbIDes
             // 
@@ -718,7 +718,7 @@ namespace Zalmerex
             rbIDes.TabStop = true;
             rbIDes.Text = "نزولی";
             rbIDes.UseVisualStyleBackColor = true;
-            rbIDes.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbIDes.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbIDes.Enter += new System.EventHandler(this.cEnter);
             rbIDes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             rbIDes.Leave += new System.EventHandler(this.cLeave);
@@ -743,7 +743,7 @@ namespace Zalmerex
             rbIAsc.TabStop = true;
             rbIAsc.Text = "صعودی";
             rbIAsc.UseVisualStyleBackColor = true;
-            rbIAsc.ZStyle = MyRadioButton.RadioButtonStyle.Arrow;
+            rbIAsc.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             rbIAsc.Enter += new System.EventHandler(this.cEnter);
             rbIAsc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             rbIAsc.Leave += new System.EventHandler(this.cLeave);

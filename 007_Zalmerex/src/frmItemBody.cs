@@ -257,7 +257,7 @@ namespace Zalmerex
             this.listBox2.Name = "listBox2";
             this.listBox2.Size = new System.Drawing.Size(143, 173);
             this.listBox2.TabIndex = 18;
-            this.listBox2.ZStyle = Zalmerex.UserControls.MyListBox.ListBoxStyle.Custom;
+            this.listBox2.ZStyle = Zalmerex.UserControls.MyListBox.ListBoxStyle.None;
 
             this.myPanel1.Controls.Add(this.la_Title);
             this.myPanel1.Controls.Add(this.groupBox2);
@@ -289,7 +289,7 @@ namespace Zalmerex
             this.la_Title.Text = "رديف";
             this.la_Title.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.la_Title.TimeBlinker = 400;
-            this.la_Title.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.la_Title.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
@@ -327,7 +327,7 @@ namespace Zalmerex
             this.groupBox2.TabStop = false;
             this.groupBox2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox2.TextHeader = "";
-            this.groupBox2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Custom;
+            this.groupBox2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.None;
 
             this.rbMojodiRiyaliKala.BackColor = System.Drawing.Color.Transparent;
             this.rbMojodiRiyaliKala.DefaultFont = new System.Drawing.Font("Titr", 12F, System.Drawing.FontStyle.Bold);
@@ -345,7 +345,7 @@ namespace Zalmerex
             this.rbMojodiRiyaliKala.TabStop = true;
             this.rbMojodiRiyaliKala.Text = "موجودی ريالی کالا:";
             this.rbMojodiRiyaliKala.UseVisualStyleBackColor = false;
-            this.rbMojodiRiyaliKala.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Custom;
+            this.rbMojodiRiyaliKala.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.None;
             this.rbMojodiRiyaliKala.Enter += new System.EventHandler(this.cEnter);
             this.rbMojodiRiyaliKala.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbMojodiRiyaliKala.Leave += new System.EventHandler(this.cLeave);
@@ -366,7 +366,7 @@ namespace Zalmerex
             this.rbFormul.TabStop = true;
             this.rbFormul.Text = "فرمول:";
             this.rbFormul.UseVisualStyleBackColor = false;
-            this.rbFormul.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Custom;
+            this.rbFormul.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.None;
             this.rbFormul.Enter += new System.EventHandler(this.cEnter);
             this.rbFormul.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbFormul.Leave += new System.EventHandler(this.cLeave);
@@ -387,7 +387,7 @@ namespace Zalmerex
             this.rbKhat.TabStop = true;
             this.rbKhat.Text = "خط";
             this.rbKhat.UseVisualStyleBackColor = false;
-            this.rbKhat.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Custom;
+            this.rbKhat.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.None;
             this.rbKhat.Enter += new System.EventHandler(this.cEnter);
             this.rbKhat.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbKhat.Leave += new System.EventHandler(this.cLeave);
@@ -409,7 +409,7 @@ namespace Zalmerex
             this.rbCodeHesab.TabStop = true;
             this.rbCodeHesab.Text = "کد حساب:";
             this.rbCodeHesab.UseVisualStyleBackColor = false;
-            this.rbCodeHesab.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Custom;
+            this.rbCodeHesab.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.None;
             this.rbCodeHesab.Enter += new System.EventHandler(this.cEnter);
             this.rbCodeHesab.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbCodeHesab.Leave += new System.EventHandler(this.cLeave);
@@ -517,7 +517,7 @@ namespace Zalmerex
             this.gb.TabStop = false;
             this.gb.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gb.TextHeader = "";
-            this.gb.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Custom;
+            this.gb.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.None;
 
             this.label12.AsharNumber = 0;
             this.label12.AutoSize = true;
@@ -535,7 +535,7 @@ namespace Zalmerex
             this.label12.TabIndex = 24;
             this.label12.Text = "محل قرار گرفتن در ستون ...";
             this.label12.TimeBlinker = 400;
-            this.label12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.label12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             this.gb1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.gb1.BackColor = System.Drawing.Color.Transparent;
@@ -571,7 +571,7 @@ namespace Zalmerex
             this.gb1.TabStop = false;
             this.gb1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gb1.TextHeader = "";
-            this.gb1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Custom;
+            this.gb1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.None;
 
             this.rbD_JBed.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.rbD_JBed.BackColor = System.Drawing.Color.Transparent;
@@ -590,7 +590,7 @@ namespace Zalmerex
             this.rbD_JBed.TabStop = true;
             this.rbD_JBed.Text = "D";
             this.rbD_JBed.UseVisualStyleBackColor = true;
-            this.rbD_JBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Custom;
+            this.rbD_JBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.None;
             this.rbD_JBed.Enter += new System.EventHandler(this.cEnter);
             this.rbD_JBed.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbD_JBed.Leave += new System.EventHandler(this.cLeave);
@@ -612,7 +612,7 @@ namespace Zalmerex
             this.rbC_JBed.TabStop = true;
             this.rbC_JBed.Text = "C";
             this.rbC_JBed.UseVisualStyleBackColor = true;
-            this.rbC_JBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Custom;
+            this.rbC_JBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.None;
             this.rbC_JBed.Enter += new System.EventHandler(this.cEnter);
             this.rbC_JBed.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbC_JBed.Leave += new System.EventHandler(this.cLeave);
@@ -634,7 +634,7 @@ namespace Zalmerex
             this.rbB_JBed.TabStop = true;
             this.rbB_JBed.Text = "B";
             this.rbB_JBed.UseVisualStyleBackColor = true;
-            this.rbB_JBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Custom;
+            this.rbB_JBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.None;
             this.rbB_JBed.Enter += new System.EventHandler(this.cEnter);
             this.rbB_JBed.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbB_JBed.Leave += new System.EventHandler(this.cLeave);
@@ -656,7 +656,7 @@ namespace Zalmerex
             this.rbA_JBed.TabStop = true;
             this.rbA_JBed.Text = "A";
             this.rbA_JBed.UseVisualStyleBackColor = true;
-            this.rbA_JBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Custom;
+            this.rbA_JBed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.None;
             this.rbA_JBed.Enter += new System.EventHandler(this.cEnter);
             this.rbA_JBed.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbA_JBed.Leave += new System.EventHandler(this.cLeave);
@@ -695,7 +695,7 @@ namespace Zalmerex
             this.gb2.TabStop = false;
             this.gb2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gb2.TextHeader = "";
-            this.gb2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Custom;
+            this.gb2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.None;
 
             this.rbD_JBes.BackColor = System.Drawing.Color.Transparent;
             this.rbD_JBes.DefaultFont = new System.Drawing.Font("Titr", 12F, System.Drawing.FontStyle.Bold);
@@ -713,7 +713,7 @@ namespace Zalmerex
             this.rbD_JBes.TabStop = true;
             this.rbD_JBes.Text = "D";
             this.rbD_JBes.UseVisualStyleBackColor = true;
-            this.rbD_JBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Custom;
+            this.rbD_JBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.None;
             this.rbD_JBes.Enter += new System.EventHandler(this.cEnter);
             this.rbD_JBes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbD_JBes.Leave += new System.EventHandler(this.cLeave);
@@ -735,7 +735,7 @@ namespace Zalmerex
             this.rbC_JBes.TabStop = true;
             this.rbC_JBes.Text = "C";
             this.rbC_JBes.UseVisualStyleBackColor = true;
-            this.rbC_JBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Custom;
+            this.rbC_JBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.None;
             this.rbC_JBes.Enter += new System.EventHandler(this.cEnter);
             this.rbC_JBes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbC_JBes.Leave += new System.EventHandler(this.cLeave);
@@ -756,7 +756,7 @@ namespace Zalmerex
             this.rbB_JBes.TabStop = true;
             this.rbB_JBes.Text = "B";
             this.rbB_JBes.UseVisualStyleBackColor = true;
-            this.rbB_JBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Custom;
+            this.rbB_JBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.None;
             this.rbB_JBes.Enter += new System.EventHandler(this.cEnter);
             this.rbB_JBes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbB_JBes.Leave += new System.EventHandler(this.cLeave);
@@ -777,7 +777,7 @@ namespace Zalmerex
             this.rbA_JBes.TabStop = true;
             this.rbA_JBes.Text = "A";
             this.rbA_JBes.UseVisualStyleBackColor = true;
-            this.rbA_JBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Custom;
+            this.rbA_JBes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.None;
             this.rbA_JBes.Enter += new System.EventHandler(this.cEnter);
             this.rbA_JBes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_KeyDown);
             this.rbA_JBes.Leave += new System.EventHandler(this.cLeave);

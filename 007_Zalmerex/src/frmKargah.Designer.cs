@@ -260,7 +260,7 @@ namespace Zalmerex {
             this.laA_CodeKargah.Text = "کد کارگاه:";
             this.laA_CodeKargah.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laA_CodeKargah.TimeBlinker = 400;
-            this.laA_CodeKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laA_CodeKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // itxtA_CodeKargah
             // 
@@ -367,7 +367,7 @@ namespace Zalmerex {
             this.laA_Peyman.Text = "کد پيمان:";
             this.laA_Peyman.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laA_Peyman.TimeBlinker = 400;
-            this.laA_Peyman.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laA_Peyman.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laA_NameKargah
             // 
@@ -391,7 +391,7 @@ namespace Zalmerex {
             this.laA_NameKargah.Text = "نام کارگاه:";
             this.laA_NameKargah.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laA_NameKargah.TimeBlinker = 400;
-            this.laA_NameKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laA_NameKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laA_NameKarfarma
             // 
@@ -415,7 +415,7 @@ namespace Zalmerex {
             this.laA_NameKarfarma.Text = "نام کارفرما:";
             this.laA_NameKarfarma.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laA_NameKarfarma.TimeBlinker = 400;
-            this.laA_NameKarfarma.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laA_NameKarfarma.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // atxtA_Shobe
             // 
@@ -485,7 +485,7 @@ namespace Zalmerex {
             this.laA_Shobe.Text = "نام شعبه تامين اجتماعی:";
             this.laA_Shobe.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laA_Shobe.TimeBlinker = 400;
-            this.laA_Shobe.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laA_Shobe.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laA_CodeMelli
             // 
@@ -509,7 +509,7 @@ namespace Zalmerex {
             this.laA_CodeMelli.Text = "کد ملی:";
             this.laA_CodeMelli.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laA_CodeMelli.TimeBlinker = 400;
-            this.laA_CodeMelli.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laA_CodeMelli.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // itxtA_CodePosti
             // 
@@ -593,7 +593,7 @@ namespace Zalmerex {
             this.laA_CodePosti.Text = "کد پستی:";
             this.laA_CodePosti.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laA_CodePosti.TimeBlinker = 400;
-            this.laA_CodePosti.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laA_CodePosti.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laA_Address
             // 
@@ -617,7 +617,7 @@ namespace Zalmerex {
             this.laA_Address.Text = "نشانی کارگاه:";
             this.laA_Address.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laA_Address.TimeBlinker = 400;
-            this.laA_Address.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laA_Address.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // atxtA_Address
             // 
@@ -674,7 +674,7 @@ namespace Zalmerex {
             this.btnA_Rad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnA_Rad.Location = new System.Drawing.Point(152, 8);
             this.btnA_Rad.Name = "btnA_Rad";
-            this.btnA_Rad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeFocuse;
+            this.btnA_Rad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnA_Rad.Size = new System.Drawing.Size(96, 35);
             this.btnA_Rad.TabIndex = 0;
             this.btnA_Rad.Tag = "";
@@ -702,7 +702,7 @@ namespace Zalmerex {
             this.btnA_Ghabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnA_Ghabol.Location = new System.Drawing.Point(392, 8);
             this.btnA_Ghabol.Name = "btnA_Ghabol";
-            this.btnA_Ghabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeFocuse;
+            this.btnA_Ghabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnA_Ghabol.Size = new System.Drawing.Size(96, 35);
             this.btnA_Ghabol.TabIndex = 2;
             this.btnA_Ghabol.Tag = "";
@@ -730,7 +730,7 @@ namespace Zalmerex {
             this.btnA_Eslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnA_Eslah.Location = new System.Drawing.Point(272, 8);
             this.btnA_Eslah.Name = "btnA_Eslah";
-            this.btnA_Eslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeFocuse;
+            this.btnA_Eslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnA_Eslah.Size = new System.Drawing.Size(96, 35);
             this.btnA_Eslah.TabIndex = 1;
             this.btnA_Eslah.Tag = "";
@@ -866,7 +866,7 @@ namespace Zalmerex {
             this.labR_CodeKargah.TabIndex = 1114;
             this.labR_CodeKargah.Tag = "";
             this.labR_CodeKargah.TimeBlinker = 400;
-            this.labR_CodeKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labR_CodeKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labR_Peyman
             // 
@@ -887,7 +887,7 @@ namespace Zalmerex {
             this.labR_Peyman.TabIndex = 1117;
             this.labR_Peyman.Tag = "";
             this.labR_Peyman.TimeBlinker = 400;
-            this.labR_Peyman.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labR_Peyman.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laR_CodeKargah
             // 
@@ -911,7 +911,7 @@ namespace Zalmerex {
             this.laR_CodeKargah.Text = "کد کارگاه:";
             this.laR_CodeKargah.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laR_CodeKargah.TimeBlinker = 400;
-            this.laR_CodeKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laR_CodeKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laR_Peyman
             // 
@@ -935,7 +935,7 @@ namespace Zalmerex {
             this.laR_Peyman.Text = "کد پيمان:";
             this.laR_Peyman.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laR_Peyman.TimeBlinker = 400;
-            this.laR_Peyman.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laR_Peyman.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labR_NameKargah
             // 
@@ -956,7 +956,7 @@ namespace Zalmerex {
             this.labR_NameKargah.TabIndex = 1108;
             this.labR_NameKargah.Tag = "";
             this.labR_NameKargah.TimeBlinker = 400;
-            this.labR_NameKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labR_NameKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laR_NameKargah
             // 
@@ -980,7 +980,7 @@ namespace Zalmerex {
             this.laR_NameKargah.Text = "نام کارگاه:";
             this.laR_NameKargah.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laR_NameKargah.TimeBlinker = 400;
-            this.laR_NameKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laR_NameKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laR_NameKarfarma
             // 
@@ -1004,7 +1004,7 @@ namespace Zalmerex {
             this.laR_NameKarfarma.Text = "نام کارفرما:";
             this.laR_NameKarfarma.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laR_NameKarfarma.TimeBlinker = 400;
-            this.laR_NameKarfarma.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laR_NameKarfarma.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labR_Shobe
             // 
@@ -1025,7 +1025,7 @@ namespace Zalmerex {
             this.labR_Shobe.TabIndex = 1113;
             this.labR_Shobe.Tag = "";
             this.labR_Shobe.TimeBlinker = 400;
-            this.labR_Shobe.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labR_Shobe.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labR_NameKarfarma
             // 
@@ -1046,7 +1046,7 @@ namespace Zalmerex {
             this.labR_NameKarfarma.TabIndex = 1109;
             this.labR_NameKarfarma.Tag = "";
             this.labR_NameKarfarma.TimeBlinker = 400;
-            this.labR_NameKarfarma.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labR_NameKarfarma.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labR_CodePosti
             // 
@@ -1067,7 +1067,7 @@ namespace Zalmerex {
             this.labR_CodePosti.TabIndex = 1112;
             this.labR_CodePosti.Tag = "";
             this.labR_CodePosti.TimeBlinker = 400;
-            this.labR_CodePosti.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labR_CodePosti.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laR_Shobe
             // 
@@ -1091,7 +1091,7 @@ namespace Zalmerex {
             this.laR_Shobe.Text = "نام شعبه تامين اجتماعی:";
             this.laR_Shobe.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laR_Shobe.TimeBlinker = 400;
-            this.laR_Shobe.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laR_Shobe.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labR_CodeMelli
             // 
@@ -1112,7 +1112,7 @@ namespace Zalmerex {
             this.labR_CodeMelli.TabIndex = 1110;
             this.labR_CodeMelli.Tag = "";
             this.labR_CodeMelli.TimeBlinker = 400;
-            this.labR_CodeMelli.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labR_CodeMelli.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laR_CodePosti
             // 
@@ -1136,7 +1136,7 @@ namespace Zalmerex {
             this.laR_CodePosti.Text = "کد پستی:";
             this.laR_CodePosti.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laR_CodePosti.TimeBlinker = 400;
-            this.laR_CodePosti.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laR_CodePosti.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labR_Address
             // 
@@ -1157,7 +1157,7 @@ namespace Zalmerex {
             this.labR_Address.TabIndex = 1111;
             this.labR_Address.Tag = "";
             this.labR_Address.TimeBlinker = 400;
-            this.labR_Address.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labR_Address.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laR_CodeMelli
             // 
@@ -1181,7 +1181,7 @@ namespace Zalmerex {
             this.laR_CodeMelli.Text = "کد ملی:";
             this.laR_CodeMelli.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laR_CodeMelli.TimeBlinker = 400;
-            this.laR_CodeMelli.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laR_CodeMelli.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laR_Address
             // 
@@ -1205,7 +1205,7 @@ namespace Zalmerex {
             this.laR_Address.Text = "نشانی کارگاه:";
             this.laR_Address.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laR_Address.TimeBlinker = 400;
-            this.laR_Address.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laR_Address.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // groupBox1
             // 
@@ -1239,7 +1239,7 @@ namespace Zalmerex {
             this.btnR_Rad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnR_Rad.Location = new System.Drawing.Point(152, 8);
             this.btnR_Rad.Name = "btnR_Rad";
-            this.btnR_Rad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeFocuse;
+            this.btnR_Rad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnR_Rad.Size = new System.Drawing.Size(96, 35);
             this.btnR_Rad.TabIndex = 0;
             this.btnR_Rad.Tag = "";
@@ -1267,7 +1267,7 @@ namespace Zalmerex {
             this.btnR_Ghabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnR_Ghabol.Location = new System.Drawing.Point(392, 8);
             this.btnR_Ghabol.Name = "btnR_Ghabol";
-            this.btnR_Ghabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeFocuse;
+            this.btnR_Ghabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnR_Ghabol.Size = new System.Drawing.Size(96, 35);
             this.btnR_Ghabol.TabIndex = 2;
             this.btnR_Ghabol.Tag = "";
@@ -1295,7 +1295,7 @@ namespace Zalmerex {
             this.btnR_Eslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnR_Eslah.Location = new System.Drawing.Point(272, 8);
             this.btnR_Eslah.Name = "btnR_Eslah";
-            this.btnR_Eslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeFocuse;
+            this.btnR_Eslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnR_Eslah.Size = new System.Drawing.Size(96, 35);
             this.btnR_Eslah.TabIndex = 1;
             this.btnR_Eslah.Tag = "";
@@ -1420,7 +1420,7 @@ namespace Zalmerex {
             this.laE_CodeKargah.Text = "کد کارگاه:";
             this.laE_CodeKargah.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laE_CodeKargah.TimeBlinker = 400;
-            this.laE_CodeKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laE_CodeKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laE_Peyman
             // 
@@ -1444,7 +1444,7 @@ namespace Zalmerex {
             this.laE_Peyman.Text = "کد پيمان:";
             this.laE_Peyman.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laE_Peyman.TimeBlinker = 400;
-            this.laE_Peyman.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laE_Peyman.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // itxtE_Peyman
             // 
@@ -1498,7 +1498,7 @@ namespace Zalmerex {
             this.laE_NameKargah.Text = "نام کارگاه:";
             this.laE_NameKargah.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laE_NameKargah.TimeBlinker = 400;
-            this.laE_NameKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laE_NameKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // atxtE_NameKargah
             // 
@@ -1543,7 +1543,7 @@ namespace Zalmerex {
             this.label12.Text = "نام کارفرما:";
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label12.TimeBlinker = 400;
-            this.label12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.label12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // atxtE_NameKarfarma
             // 
@@ -1588,7 +1588,7 @@ namespace Zalmerex {
             this.laE_Shobe.Text = "نام شعبه تامين اجتماعی:";
             this.laE_Shobe.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laE_Shobe.TimeBlinker = 400;
-            this.laE_Shobe.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laE_Shobe.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // atxtE_Shobe
             // 
@@ -1633,7 +1633,7 @@ namespace Zalmerex {
             this.laE_CodeMelli.Text = "کد ملی:";
             this.laE_CodeMelli.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laE_CodeMelli.TimeBlinker = 400;
-            this.laE_CodeMelli.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laE_CodeMelli.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // itxtE_CodeMelli
             // 
@@ -1738,7 +1738,7 @@ namespace Zalmerex {
             this.laE_CodePosti.Text = "کد پستی:";
             this.laE_CodePosti.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laE_CodePosti.TimeBlinker = 400;
-            this.laE_CodePosti.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laE_CodePosti.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laE_Address
             // 
@@ -1762,7 +1762,7 @@ namespace Zalmerex {
             this.laE_Address.Text = "نشانی کارگاه:";
             this.laE_Address.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laE_Address.TimeBlinker = 400;
-            this.laE_Address.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laE_Address.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // groupBox3
             // 
@@ -1842,7 +1842,7 @@ namespace Zalmerex {
             this.btnE_Rad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnE_Rad.Location = new System.Drawing.Point(152, 8);
             this.btnE_Rad.Name = "btnE_Rad";
-            this.btnE_Rad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeFocuse;
+            this.btnE_Rad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnE_Rad.Size = new System.Drawing.Size(96, 35);
             this.btnE_Rad.TabIndex = 0;
             this.btnE_Rad.Tag = "";
@@ -1870,7 +1870,7 @@ namespace Zalmerex {
             this.btnE_Ghabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnE_Ghabol.Location = new System.Drawing.Point(392, 8);
             this.btnE_Ghabol.Name = "btnE_Ghabol";
-            this.btnE_Ghabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeFocuse;
+            this.btnE_Ghabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnE_Ghabol.Size = new System.Drawing.Size(96, 35);
             this.btnE_Ghabol.TabIndex = 2;
             this.btnE_Ghabol.Tag = "";
@@ -1898,7 +1898,7 @@ namespace Zalmerex {
             this.btnE_Eslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnE_Eslah.Location = new System.Drawing.Point(272, 8);
             this.btnE_Eslah.Name = "btnE_Eslah";
-            this.btnE_Eslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeFocuse;
+            this.btnE_Eslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnE_Eslah.Size = new System.Drawing.Size(96, 35);
             this.btnE_Eslah.TabIndex = 1;
             this.btnE_Eslah.Tag = "";
@@ -2055,7 +2055,7 @@ namespace Zalmerex {
             this.btnEP_Rad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEP_Rad.Location = new System.Drawing.Point(152, 8);
             this.btnEP_Rad.Name = "btnEP_Rad";
-            this.btnEP_Rad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeFocuse;
+            this.btnEP_Rad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEP_Rad.Size = new System.Drawing.Size(96, 35);
             this.btnEP_Rad.TabIndex = 0;
             this.btnEP_Rad.Tag = "";
@@ -2083,7 +2083,7 @@ namespace Zalmerex {
             this.btnEP_Ghabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEP_Ghabol.Location = new System.Drawing.Point(392, 8);
             this.btnEP_Ghabol.Name = "btnEP_Ghabol";
-            this.btnEP_Ghabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeFocuse;
+            this.btnEP_Ghabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEP_Ghabol.Size = new System.Drawing.Size(96, 35);
             this.btnEP_Ghabol.TabIndex = 2;
             this.btnEP_Ghabol.Tag = "";
@@ -2111,7 +2111,7 @@ namespace Zalmerex {
             this.btnEP_Eslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEP_Eslah.Location = new System.Drawing.Point(272, 8);
             this.btnEP_Eslah.Name = "btnEP_Eslah";
-            this.btnEP_Eslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeFocuse;
+            this.btnEP_Eslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEP_Eslah.Size = new System.Drawing.Size(96, 35);
             this.btnEP_Eslah.TabIndex = 1;
             this.btnEP_Eslah.Tag = "";
@@ -2163,7 +2163,7 @@ namespace Zalmerex {
             this.laParametreKodeKargah.Text = "کد کارگاه :";
             this.laParametreKodeKargah.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laParametreKodeKargah.TimeBlinker = 400;
-            this.laParametreKodeKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laParametreKodeKargah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laParametreKodePeyman
             // 
@@ -2187,12 +2187,12 @@ namespace Zalmerex {
             this.laParametreKodePeyman.Text = "کد پیمان :";
             this.laParametreKodePeyman.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laParametreKodePeyman.TimeBlinker = 400;
-            this.laParametreKodePeyman.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laParametreKodePeyman.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // cmbBxParametreKodeKargah
             // 
             this.cmbBxParametreKodeKargah.BackColor = System.Drawing.Color.AliceBlue;
-            this.cmbBxParametreKodeKargah.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.FennotroTheme;
+            this.cmbBxParametreKodeKargah.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cmbBxParametreKodeKargah.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbBxParametreKodeKargah.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cmbBxParametreKodeKargah.EneterForeColor = System.Drawing.Color.Black;
@@ -2210,7 +2210,7 @@ namespace Zalmerex {
             // cmbBxParametreKodePeyman
             // 
             this.cmbBxParametreKodePeyman.BackColor = System.Drawing.Color.AliceBlue;
-            this.cmbBxParametreKodePeyman.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.FennotroTheme;
+            this.cmbBxParametreKodePeyman.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cmbBxParametreKodePeyman.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbBxParametreKodePeyman.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cmbBxParametreKodePeyman.EneterForeColor = System.Drawing.Color.Black;
@@ -2242,7 +2242,7 @@ namespace Zalmerex {
             this.fennotro8Label1.Size = new System.Drawing.Size(549, 27);
             this.fennotro8Label1.TabIndex = 1097;
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.New;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label2
             // 
@@ -2261,7 +2261,7 @@ namespace Zalmerex {
             this.fennotro8Label2.Size = new System.Drawing.Size(549, 27);
             this.fennotro8Label2.TabIndex = 1097;
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.New;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMonth
             // 
@@ -2285,7 +2285,7 @@ namespace Zalmerex {
             this.labMonth.Text = "23 دی ماه سال 1386";
             this.labMonth.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labMonth.TimeBlinker = 400;
-            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmKargah
             // 

@@ -18,7 +18,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labRadif8)).Text = "0008";
 			((System.Windows.Forms.Label)(this.labRadif8)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labRadif8.TimeBlinker = 400;
-			this.labRadif8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labRadif8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labRadif7)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labRadif7.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labRadif7)).BackColor = System.Drawing.Color.Transparent;
@@ -37,7 +37,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labRadif7)).Text = "0007";
 			((System.Windows.Forms.Label)(this.labRadif7)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labRadif7.TimeBlinker = 400;
-			this.labRadif7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labRadif7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labRadif6)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labRadif6.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labRadif6)).BackColor = System.Drawing.Color.Transparent;
@@ -56,7 +56,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labRadif6)).Text = "0006";
 			((System.Windows.Forms.Label)(this.labRadif6)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labRadif6.TimeBlinker = 400;
-			this.labRadif6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labRadif6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labRadif5)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labRadif5.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labRadif5)).BackColor = System.Drawing.Color.Transparent;
@@ -75,7 +75,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labRadif5)).Text = "0005";
 			((System.Windows.Forms.Label)(this.labRadif5)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labRadif5.TimeBlinker = 400;
-			this.labRadif5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labRadif5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labRadif4)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labRadif4.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labRadif4)).BackColor = System.Drawing.Color.Transparent;
@@ -94,7 +94,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labRadif4)).Text = "0004";
 			((System.Windows.Forms.Label)(this.labRadif4)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labRadif4.TimeBlinker = 400;
-			this.labRadif4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labRadif4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labRadif3)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labRadif3.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labRadif3)).BackColor = System.Drawing.Color.Transparent;
@@ -113,7 +113,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labRadif3)).Text = "0003";
 			((System.Windows.Forms.Label)(this.labRadif3)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labRadif3.TimeBlinker = 400;
-			this.labRadif3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labRadif3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labRadif2)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labRadif2.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labRadif2)).BackColor = System.Drawing.Color.Transparent;
@@ -132,7 +132,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labRadif2)).Text = "0002";
 			((System.Windows.Forms.Label)(this.labRadif2)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labRadif2.TimeBlinker = 400;
-			this.labRadif2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labRadif2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labRadif1)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labRadif1.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labRadif1)).BackColor = System.Drawing.Color.Transparent;
@@ -151,7 +151,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labRadif1)).Text = "0001";
 			((System.Windows.Forms.Label)(this.labRadif1)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labRadif1.TimeBlinker = 400;
-			this.labRadif1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labRadif1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.mtxtNameHesab_Sharh10)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			((System.Windows.Forms.Control)(this.mtxtNameHesab_Sharh10)).BackColor = System.Drawing.Color.FromArgb(((int)(230)), ((int)(225)), ((int)(190)));
 			this.mtxtNameHesab_Sharh10.BorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -342,7 +342,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh10)).Text = "شرح";
 			((System.Windows.Forms.Label)(this.labNameHesab_Sharh10)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labNameHesab_Sharh10.TimeBlinker = 400;
-			this.labNameHesab_Sharh10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labNameHesab_Sharh10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh9)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labNameHesab_Sharh9.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh9)).BackColor = System.Drawing.Color.Transparent;
@@ -361,7 +361,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh9)).Text = "نام حساب";
 			((System.Windows.Forms.Label)(this.labNameHesab_Sharh9)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labNameHesab_Sharh9.TimeBlinker = 400;
-			this.labNameHesab_Sharh9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labNameHesab_Sharh9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh8)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labNameHesab_Sharh8.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh8)).BackColor = System.Drawing.Color.Transparent;
@@ -380,7 +380,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh8)).Text = "شرح";
 			((System.Windows.Forms.Label)(this.labNameHesab_Sharh8)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labNameHesab_Sharh8.TimeBlinker = 400;
-			this.labNameHesab_Sharh8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labNameHesab_Sharh8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh7)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labNameHesab_Sharh7.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh7)).BackColor = System.Drawing.Color.Transparent;
@@ -399,7 +399,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh7)).Text = "نام حساب";
 			((System.Windows.Forms.Label)(this.labNameHesab_Sharh7)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labNameHesab_Sharh7.TimeBlinker = 400;
-			this.labNameHesab_Sharh7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labNameHesab_Sharh7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh6)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labNameHesab_Sharh6.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh6)).BackColor = System.Drawing.Color.Transparent;
@@ -418,7 +418,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh6)).Text = "شرح";
 			((System.Windows.Forms.Label)(this.labNameHesab_Sharh6)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labNameHesab_Sharh6.TimeBlinker = 400;
-			this.labNameHesab_Sharh6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labNameHesab_Sharh6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh5)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labNameHesab_Sharh5.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh5)).BackColor = System.Drawing.Color.Transparent;
@@ -437,7 +437,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh5)).Text = "نام حساب";
 			((System.Windows.Forms.Label)(this.labNameHesab_Sharh5)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labNameHesab_Sharh5.TimeBlinker = 400;
-			this.labNameHesab_Sharh5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labNameHesab_Sharh5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh4)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labNameHesab_Sharh4.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh4)).BackColor = System.Drawing.Color.Transparent;
@@ -456,7 +456,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh4)).Text = "شرح";
 			((System.Windows.Forms.Label)(this.labNameHesab_Sharh4)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labNameHesab_Sharh4.TimeBlinker = 400;
-			this.labNameHesab_Sharh4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labNameHesab_Sharh4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh3)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labNameHesab_Sharh3.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh3)).BackColor = System.Drawing.Color.Transparent;
@@ -475,7 +475,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh3)).Text = "نام حساب";
 			((System.Windows.Forms.Label)(this.labNameHesab_Sharh3)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labNameHesab_Sharh3.TimeBlinker = 400;
-			this.labNameHesab_Sharh3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labNameHesab_Sharh3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh2)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labNameHesab_Sharh2.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh2)).BackColor = System.Drawing.Color.Transparent;
@@ -494,7 +494,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh2)).Text = "شرح";
 			((System.Windows.Forms.Label)(this.labNameHesab_Sharh2)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labNameHesab_Sharh2.TimeBlinker = 400;
-			this.labNameHesab_Sharh2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labNameHesab_Sharh2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh1)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labNameHesab_Sharh1.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh1)).BackColor = System.Drawing.Color.Transparent;
@@ -513,7 +513,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labNameHesab_Sharh1)).Text = "نام حساب";
 			((System.Windows.Forms.Label)(this.labNameHesab_Sharh1)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labNameHesab_Sharh1.TimeBlinker = 400;
-			this.labNameHesab_Sharh1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labNameHesab_Sharh1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.mtxtBes10)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			((System.Windows.Forms.Control)(this.mtxtBes10)).BackColor = System.Drawing.Color.FromArgb(((int)(230)), ((int)(225)), ((int)(190)));
 			this.mtxtBes10.BorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -685,7 +685,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labBes6_4)).TabIndex = 287;
 			((System.Windows.Forms.Label)(this.labBes6_4)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labBes6_4.TimeBlinker = 400;
-			this.labBes6_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labBes6_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labBes5_4)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labBes5_4.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labBes5_4)).BackColor = System.Drawing.Color.Transparent;
@@ -703,7 +703,7 @@ namespace Zalmerex
 			((System.Windows.Forms.Control)(this.labBes5_4)).TabIndex = 286;
 			((System.Windows.Forms.Label)(this.labBes5_4)).TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labBes5_4.TimeBlinker = 400;
-			this.labBes5_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.داده_ورودی;
+			this.labBes5_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			((System.Windows.Forms.Control)(this.labBes4_4)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.labBes4_4.AsharNumber = ((byte)(0));
 			((System.Windows.Forms.Control)(this.labBes4_4)).BackColor = System.Drawing.Color.Transparent;

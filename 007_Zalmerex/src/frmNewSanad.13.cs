@@ -22,7 +22,7 @@ namespace Zalmerex {
       labBes2_3.TabIndex = 273;
       labBes2_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBes2_3.TimeBlinker = 400;
-      labBes2_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBes2_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBes2_1
       // 
@@ -43,7 +43,7 @@ namespace Zalmerex {
       labBes2_1.TabIndex = 210;
       labBes2_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBes2_1.TimeBlinker = 400;
-      labBes2_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBes2_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBes2_2
       // 
@@ -64,7 +64,7 @@ namespace Zalmerex {
       labBes2_2.TabIndex = 263;
       labBes2_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBes2_2.TimeBlinker = 400;
-      labBes2_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBes2_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed9_4
       // 
@@ -85,7 +85,7 @@ namespace Zalmerex {
       labBed9_4.TabIndex = 254;
       labBed9_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed9_4.TimeBlinker = 400;
-      labBed9_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed9_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed8_4
       // 
@@ -106,7 +106,7 @@ namespace Zalmerex {
       labBed8_4.TabIndex = 253;
       labBed8_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed8_4.TimeBlinker = 400;
-      labBed8_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed8_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed7_4
       // 
@@ -127,7 +127,7 @@ namespace Zalmerex {
       labBed7_4.TabIndex = 252;
       labBed7_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed7_4.TimeBlinker = 400;
-      labBed7_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed7_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed6_4
       // 
@@ -148,7 +148,7 @@ namespace Zalmerex {
       labBed6_4.TabIndex = 251;
       labBed6_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed6_4.TimeBlinker = 400;
-      labBed6_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed6_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed5_4
       // 
@@ -169,7 +169,7 @@ namespace Zalmerex {
       labBed5_4.TabIndex = 250;
       labBed5_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed5_4.TimeBlinker = 400;
-      labBed5_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed5_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed4_4
       // 
@@ -190,7 +190,7 @@ namespace Zalmerex {
       labBed4_4.TabIndex = 249;
       labBed4_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed4_4.TimeBlinker = 400;
-      labBed4_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed4_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed3_4
       // 
@@ -211,7 +211,7 @@ namespace Zalmerex {
       labBed3_4.TabIndex = 248;
       labBed3_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed3_4.TimeBlinker = 400;
-      labBed3_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed3_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed2_4
       // 
@@ -232,7 +232,7 @@ namespace Zalmerex {
       labBed2_4.TabIndex = 247;
       labBed2_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed2_4.TimeBlinker = 400;
-      labBed2_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed2_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed10_4
       // 
@@ -253,7 +253,7 @@ namespace Zalmerex {
       labBed10_4.TabIndex = 255;
       labBed10_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed10_4.TimeBlinker = 400;
-      labBed10_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed10_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed9_3
       // 
@@ -274,7 +274,7 @@ namespace Zalmerex {
       labBed9_3.TabIndex = 244;
       labBed9_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed9_3.TimeBlinker = 400;
-      labBed9_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed9_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed8_3
       // 
@@ -295,7 +295,7 @@ namespace Zalmerex {
       labBed8_3.TabIndex = 243;
       labBed8_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed8_3.TimeBlinker = 400;
-      labBed8_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed8_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed7_3
       // 
@@ -316,7 +316,7 @@ namespace Zalmerex {
       labBed7_3.TabIndex = 242;
       labBed7_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed7_3.TimeBlinker = 400;
-      labBed7_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed7_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed6_3
       // 
@@ -337,7 +337,7 @@ namespace Zalmerex {
       labBed6_3.TabIndex = 241;
       labBed6_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed6_3.TimeBlinker = 400;
-      labBed6_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed6_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed5_3
       // 
@@ -358,7 +358,7 @@ namespace Zalmerex {
       labBed5_3.TabIndex = 240;
       labBed5_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed5_3.TimeBlinker = 400;
-      labBed5_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed5_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed4_3
       // 
@@ -379,7 +379,7 @@ namespace Zalmerex {
       labBed4_3.TabIndex = 239;
       labBed4_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed4_3.TimeBlinker = 400;
-      labBed4_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed4_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed3_3
       // 
@@ -400,7 +400,7 @@ namespace Zalmerex {
       labBed3_3.TabIndex = 238;
       labBed3_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed3_3.TimeBlinker = 400;
-      labBed3_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed3_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed2_3
       // 
@@ -421,7 +421,7 @@ namespace Zalmerex {
       labBed2_3.TabIndex = 237;
       labBed2_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed2_3.TimeBlinker = 400;
-      labBed2_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed2_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed10_3
       // 
@@ -442,7 +442,7 @@ namespace Zalmerex {
       labBed10_3.TabIndex = 245;
       labBed10_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed10_3.TimeBlinker = 400;
-      labBed10_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed10_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed9_2
       // 
@@ -463,7 +463,7 @@ namespace Zalmerex {
       labBed9_2.TabIndex = 234;
       labBed9_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed9_2.TimeBlinker = 400;
-      labBed9_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed9_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed8_2
       // 
@@ -484,7 +484,7 @@ namespace Zalmerex {
       labBed8_2.TabIndex = 233;
       labBed8_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed8_2.TimeBlinker = 400;
-      labBed8_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed8_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed7_2
       // 
@@ -505,7 +505,7 @@ namespace Zalmerex {
       labBed7_2.TabIndex = 232;
       labBed7_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed7_2.TimeBlinker = 400;
-      labBed7_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed7_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed6_2
       // 
@@ -526,7 +526,7 @@ namespace Zalmerex {
       labBed6_2.TabIndex = 231;
       labBed6_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed6_2.TimeBlinker = 400;
-      labBed6_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed6_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed5_2
       // 
@@ -547,7 +547,7 @@ namespace Zalmerex {
       labBed5_2.TabIndex = 230;
       labBed5_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed5_2.TimeBlinker = 400;
-      labBed5_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed5_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed4_2
       // 
@@ -568,7 +568,7 @@ namespace Zalmerex {
       labBed4_2.TabIndex = 229;
       labBed4_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed4_2.TimeBlinker = 400;
-      labBed4_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed4_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed3_2
       // 
@@ -589,7 +589,7 @@ namespace Zalmerex {
       labBed3_2.TabIndex = 228;
       labBed3_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed3_2.TimeBlinker = 400;
-      labBed3_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed3_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed2_2
       // 
@@ -610,7 +610,7 @@ namespace Zalmerex {
       labBed2_2.TabIndex = 227;
       labBed2_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed2_2.TimeBlinker = 400;
-      labBed2_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed2_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed10_2
       // 
@@ -631,7 +631,7 @@ namespace Zalmerex {
       labBed10_2.TabIndex = 235;
       labBed10_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed10_2.TimeBlinker = 400;
-      labBed10_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed10_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed10_1
       // 
@@ -652,7 +652,7 @@ namespace Zalmerex {
       labBed10_1.TabIndex = 206;
       labBed10_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed10_1.TimeBlinker = 400;
-      labBed10_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed10_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed9_1
       // 
@@ -673,7 +673,7 @@ namespace Zalmerex {
       labBed9_1.TabIndex = 205;
       labBed9_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed9_1.TimeBlinker = 400;
-      labBed9_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed9_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed8_1
       // 
@@ -694,7 +694,7 @@ namespace Zalmerex {
       labBed8_1.TabIndex = 204;
       labBed8_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed8_1.TimeBlinker = 400;
-      labBed8_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed8_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed7_1
       // 
@@ -715,7 +715,7 @@ namespace Zalmerex {
       labBed7_1.TabIndex = 203;
       labBed7_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed7_1.TimeBlinker = 400;
-      labBed7_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed7_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed6_1
       // 
@@ -736,7 +736,7 @@ namespace Zalmerex {
       labBed6_1.TabIndex = 202;
       labBed6_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed6_1.TimeBlinker = 400;
-      labBed6_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed6_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed5_1
       // 
@@ -757,7 +757,7 @@ namespace Zalmerex {
       labBed5_1.TabIndex = 201;
       labBed5_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed5_1.TimeBlinker = 400;
-      labBed5_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed5_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed4_1
       // 
@@ -778,7 +778,7 @@ namespace Zalmerex {
       labBed4_1.TabIndex = 200;
       labBed4_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       labBed4_1.TimeBlinker = 400;
-      labBed4_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+      labBed4_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // labBed3_1
       // 

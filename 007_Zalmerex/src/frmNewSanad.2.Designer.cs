@@ -439,7 +439,7 @@ namespace Zalmerex
             this.lblHeaderLevel3.Text = "سطح 3 ";
             this.lblHeaderLevel3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblHeaderLevel3.TimeBlinker = 400;
-            this.lblHeaderLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblHeaderLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblHeaderLevel2
             // 
@@ -460,7 +460,7 @@ namespace Zalmerex
             this.lblHeaderLevel2.Text = "سطح 2 ";
             this.lblHeaderLevel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblHeaderLevel2.TimeBlinker = 400;
-            this.lblHeaderLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblHeaderLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblHeaderLevel1
             // 
@@ -481,7 +481,7 @@ namespace Zalmerex
             this.lblHeaderLevel1.Text = "سطح 1 ";
             this.lblHeaderLevel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblHeaderLevel1.TimeBlinker = 400;
-            this.lblHeaderLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblHeaderLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblHeaderBes
             // 
@@ -502,7 +502,7 @@ namespace Zalmerex
             this.lblHeaderBes.Text = "بستانکار";
             this.lblHeaderBes.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblHeaderBes.TimeBlinker = 400;
-            this.lblHeaderBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblHeaderBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblHeaderBed
             // 
@@ -523,7 +523,7 @@ namespace Zalmerex
             this.lblHeaderBed.Text = "بدهکار";
             this.lblHeaderBed.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblHeaderBed.TimeBlinker = 400;
-            this.lblHeaderBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblHeaderBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblHeaderSharh
             // 
@@ -544,7 +544,7 @@ namespace Zalmerex
             this.lblHeaderSharh.Text = "شرح";
             this.lblHeaderSharh.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblHeaderSharh.TimeBlinker = 400;
-            this.lblHeaderSharh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblHeaderSharh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblHeaderCodeHes
             // 
@@ -565,7 +565,7 @@ namespace Zalmerex
             this.lblHeaderCodeHes.Text = "کد حساب";
             this.lblHeaderCodeHes.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblHeaderCodeHes.TimeBlinker = 400;
-            this.lblHeaderCodeHes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblHeaderCodeHes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblHeaderRadif
             // 
@@ -586,7 +586,7 @@ namespace Zalmerex
             this.lblHeaderRadif.Text = "رديف";
             this.lblHeaderRadif.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblHeaderRadif.TimeBlinker = 400;
-            this.lblHeaderRadif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblHeaderRadif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label1
             // 
@@ -608,7 +608,7 @@ namespace Zalmerex
             this.label1.Tag = "";
             this.label1.Text = "شماره سند :";
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label2
             // 
@@ -629,7 +629,7 @@ namespace Zalmerex
             this.label2.Tag = "";
             this.label2.Text = "تاريخ :";
             this.label2.TimeBlinker = 400;
-            this.label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblLastRadif
             // 
@@ -650,7 +650,7 @@ namespace Zalmerex
             this.lblLastRadif.TabIndex = 5;
             this.lblLastRadif.Text = "100 از 120";
             this.lblLastRadif.TimeBlinker = 400;
-            this.lblLastRadif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblLastRadif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblTafavot
             // 
@@ -672,7 +672,7 @@ namespace Zalmerex
             this.lblTafavot.TabIndex = 6;
             this.lblTafavot.Text = "0";
             this.lblTafavot.TimeBlinker = 400;
-            this.lblTafavot.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblTafavot.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label4
             // 
@@ -693,7 +693,7 @@ namespace Zalmerex
             this.label4.TabIndex = 7;
             this.label4.Text = "تــفـــاوت :";
             this.label4.TimeBlinker = 400;
-            this.label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSumBes
             // 
@@ -713,7 +713,7 @@ namespace Zalmerex
             this.lblSumBes.TabIndex = 4;
             this.lblSumBes.Text = "0";
             this.lblSumBes.TimeBlinker = 400;
-            this.lblSumBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblSumBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSumBed
             // 
@@ -734,7 +734,7 @@ namespace Zalmerex
             this.lblSumBed.Tag = "";
             this.lblSumBed.Text = "0";
             this.lblSumBed.TimeBlinker = 400;
-            this.lblSumBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblSumBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblJam
             // 
@@ -755,7 +755,7 @@ namespace Zalmerex
             this.lblJam.TabIndex = 2;
             this.lblJam.Text = "جــمــــع :";
             this.lblJam.TimeBlinker = 400;
-            this.lblJam.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblJam.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblFactorText
             // 
@@ -776,7 +776,7 @@ namespace Zalmerex
             this.lblFactorText.Tag = "";
             this.lblFactorText.Text = "0";
             this.lblFactorText.TimeBlinker = 400;
-            this.lblFactorText.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblFactorText.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblFactorNum
             // 
@@ -797,7 +797,7 @@ namespace Zalmerex
             this.lblFactorNum.Tag = "";
             this.lblFactorNum.Text = "0";
             this.lblFactorNum.TimeBlinker = 400;
-            this.lblFactorNum.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblFactorNum.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSabtMovaghat
             // 
@@ -818,7 +818,7 @@ namespace Zalmerex
             this.lblSabtMovaghat.Text = "0";
             this.lblSabtMovaghat.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSabtMovaghat.TimeBlinker = 400;
-            this.lblSabtMovaghat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.lblSabtMovaghat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labRadif10
             // 
@@ -841,7 +841,7 @@ namespace Zalmerex
             this.labRadif10.Text = "0010";
             this.labRadif10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labRadif10.TimeBlinker = 400;
-            this.labRadif10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labRadif10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labRadif9
             // 
@@ -864,7 +864,7 @@ namespace Zalmerex
             this.labRadif9.Text = "0009";
             this.labRadif9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labRadif9.TimeBlinker = 400;
-            this.labRadif9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labRadif9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labRadif8
             // 

@@ -14,7 +14,7 @@ namespace Zalmerex
             this.labBes4_4.TabIndex = 285;
             this.labBes4_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes4_4.TimeBlinker = 400;
-            this.labBes4_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes4_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes3_4
             // 
@@ -36,7 +36,7 @@ namespace Zalmerex
             this.labBes3_4.TabIndex = 284;
             this.labBes3_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes3_4.TimeBlinker = 400;
-            this.labBes3_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes3_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes6_3
             // 
@@ -57,7 +57,7 @@ namespace Zalmerex
             this.labBes6_3.TabIndex = 277;
             this.labBes6_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes6_3.TimeBlinker = 400;
-            this.labBes6_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes6_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes5_3
             // 
@@ -78,7 +78,7 @@ namespace Zalmerex
             this.labBes5_3.TabIndex = 276;
             this.labBes5_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes5_3.TimeBlinker = 400;
-            this.labBes5_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes5_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes4_3
             // 
@@ -99,7 +99,7 @@ namespace Zalmerex
             this.labBes4_3.TabIndex = 275;
             this.labBes4_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes4_3.TimeBlinker = 400;
-            this.labBes4_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes4_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes3_3
             // 
@@ -120,7 +120,7 @@ namespace Zalmerex
             this.labBes3_3.TabIndex = 274;
             this.labBes3_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes3_3.TimeBlinker = 400;
-            this.labBes3_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes3_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes6_1
             // 
@@ -141,7 +141,7 @@ namespace Zalmerex
             this.labBes6_1.TabIndex = 214;
             this.labBes6_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes6_1.TimeBlinker = 400;
-            this.labBes6_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes6_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes5_1
             // 
@@ -162,7 +162,7 @@ namespace Zalmerex
             this.labBes5_1.TabIndex = 213;
             this.labBes5_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes5_1.TimeBlinker = 400;
-            this.labBes5_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes5_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes4_1
             // 
@@ -183,7 +183,7 @@ namespace Zalmerex
             this.labBes4_1.TabIndex = 212;
             this.labBes4_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes4_1.TimeBlinker = 400;
-            this.labBes4_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes4_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes3_1
             // 
@@ -204,7 +204,7 @@ namespace Zalmerex
             this.labBes3_1.TabIndex = 211;
             this.labBes3_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes3_1.TimeBlinker = 400;
-            this.labBes3_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes3_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes6_2
             // 
@@ -225,7 +225,7 @@ namespace Zalmerex
             this.labBes6_2.TabIndex = 267;
             this.labBes6_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes6_2.TimeBlinker = 400;
-            this.labBes6_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes6_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes5_2
             // 
@@ -246,7 +246,7 @@ namespace Zalmerex
             this.labBes5_2.TabIndex = 266;
             this.labBes5_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes5_2.TimeBlinker = 400;
-            this.labBes5_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes5_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes4_2
             // 
@@ -267,7 +267,7 @@ namespace Zalmerex
             this.labBes4_2.TabIndex = 265;
             this.labBes4_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes4_2.TimeBlinker = 400;
-            this.labBes4_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes4_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes3_2
             // 
@@ -288,7 +288,7 @@ namespace Zalmerex
             this.labBes3_2.TabIndex = 264;
             this.labBes3_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes3_2.TimeBlinker = 400;
-            this.labBes3_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes3_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes10_4
             // 
@@ -310,7 +310,7 @@ namespace Zalmerex
             this.labBes10_4.TabIndex = 291;
             this.labBes10_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes10_4.TimeBlinker = 400;
-            this.labBes10_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes10_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes9_4
             // 
@@ -332,7 +332,7 @@ namespace Zalmerex
             this.labBes9_4.TabIndex = 290;
             this.labBes9_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes9_4.TimeBlinker = 400;
-            this.labBes9_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes9_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes8_4
             // 
@@ -354,7 +354,7 @@ namespace Zalmerex
             this.labBes8_4.TabIndex = 289;
             this.labBes8_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes8_4.TimeBlinker = 400;
-            this.labBes8_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes8_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes7_4
             // 
@@ -376,7 +376,7 @@ namespace Zalmerex
             this.labBes7_4.TabIndex = 288;
             this.labBes7_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes7_4.TimeBlinker = 400;
-            this.labBes7_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes7_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes10_3
             // 
@@ -397,7 +397,7 @@ namespace Zalmerex
             this.labBes10_3.TabIndex = 281;
             this.labBes10_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes10_3.TimeBlinker = 400;
-            this.labBes10_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes10_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes9_3
             // 
@@ -418,7 +418,7 @@ namespace Zalmerex
             this.labBes9_3.TabIndex = 280;
             this.labBes9_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes9_3.TimeBlinker = 400;
-            this.labBes9_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes9_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes8_3
             // 
@@ -439,7 +439,7 @@ namespace Zalmerex
             this.labBes8_3.TabIndex = 279;
             this.labBes8_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes8_3.TimeBlinker = 400;
-            this.labBes8_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes8_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes7_3
             // 
@@ -460,7 +460,7 @@ namespace Zalmerex
             this.labBes7_3.TabIndex = 278;
             this.labBes7_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes7_3.TimeBlinker = 400;
-            this.labBes7_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes7_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes10_1
             // 
@@ -481,7 +481,7 @@ namespace Zalmerex
             this.labBes10_1.TabIndex = 218;
             this.labBes10_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes10_1.TimeBlinker = 400;
-            this.labBes10_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes10_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes9_1
             // 
@@ -502,7 +502,7 @@ namespace Zalmerex
             this.labBes9_1.TabIndex = 217;
             this.labBes9_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes9_1.TimeBlinker = 400;
-            this.labBes9_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes9_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes8_1
             // 
@@ -523,7 +523,7 @@ namespace Zalmerex
             this.labBes8_1.TabIndex = 216;
             this.labBes8_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes8_1.TimeBlinker = 400;
-            this.labBes8_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes8_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes7_1
             // 
@@ -544,7 +544,7 @@ namespace Zalmerex
             this.labBes7_1.TabIndex = 215;
             this.labBes7_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes7_1.TimeBlinker = 400;
-            this.labBes7_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes7_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes10_2
             // 
@@ -565,7 +565,7 @@ namespace Zalmerex
             this.labBes10_2.TabIndex = 271;
             this.labBes10_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes10_2.TimeBlinker = 400;
-            this.labBes10_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes10_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes9_2
             // 
@@ -586,7 +586,7 @@ namespace Zalmerex
             this.labBes9_2.TabIndex = 270;
             this.labBes9_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes9_2.TimeBlinker = 400;
-            this.labBes9_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes9_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes8_2
             // 
@@ -607,7 +607,7 @@ namespace Zalmerex
             this.labBes8_2.TabIndex = 269;
             this.labBes8_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes8_2.TimeBlinker = 400;
-            this.labBes8_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes8_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes7_2
             // 
@@ -628,7 +628,7 @@ namespace Zalmerex
             this.labBes7_2.TabIndex = 268;
             this.labBes7_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes7_2.TimeBlinker = 400;
-            this.labBes7_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes7_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // mtxtBed10
             // 
@@ -840,7 +840,7 @@ namespace Zalmerex
             this.labBes2_4.TabIndex = 283;
             this.labBes2_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes2_4.TimeBlinker = 400;
-            this.labBes2_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Modern;
+            this.labBes2_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes2_3
             // 

@@ -22,7 +22,7 @@ namespace Zalmerex
             this.labBed3_1.TabIndex = 199;
             this.labBed3_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBed3_1.TimeBlinker = 400;
-            this.labBed3_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labBed3_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBed2_1
             // 
@@ -43,7 +43,7 @@ namespace Zalmerex
             this.labBed2_1.TabIndex = 198;
             this.labBed2_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBed2_1.TimeBlinker = 400;
-            this.labBed2_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labBed2_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // mtxtBes1
             // 
@@ -109,7 +109,7 @@ namespace Zalmerex
             this.labBes1_4.Text = "888";
             this.labBes1_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes1_4.TimeBlinker = 400;
-            this.labBes1_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labBes1_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes1_3
             // 
@@ -131,7 +131,7 @@ namespace Zalmerex
             this.labBes1_3.Text = "777";
             this.labBes1_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes1_3.TimeBlinker = 400;
-            this.labBes1_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labBes1_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes1_1
             // 
@@ -153,7 +153,7 @@ namespace Zalmerex
             this.labBes1_1.Text = "888";
             this.labBes1_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes1_1.TimeBlinker = 400;
-            this.labBes1_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labBes1_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBes1_2
             // 
@@ -175,7 +175,7 @@ namespace Zalmerex
             this.labBes1_2.Text = "888";
             this.labBes1_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBes1_2.TimeBlinker = 400;
-            this.labBes1_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labBes1_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBed1_4
             // 
@@ -198,7 +198,7 @@ namespace Zalmerex
             this.labBed1_4.Text = "888";
             this.labBed1_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBed1_4.TimeBlinker = 400;
-            this.labBed1_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labBed1_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBed1_3
             // 
@@ -220,7 +220,7 @@ namespace Zalmerex
             this.labBed1_3.Text = "888";
             this.labBed1_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBed1_3.TimeBlinker = 400;
-            this.labBed1_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labBed1_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBed1_2
             // 
@@ -242,7 +242,7 @@ namespace Zalmerex
             this.labBed1_2.Text = "888";
             this.labBed1_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBed1_2.TimeBlinker = 400;
-            this.labBed1_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labBed1_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBed1_1
             // 
@@ -264,7 +264,7 @@ namespace Zalmerex
             this.labBed1_1.Text = "888";
             this.labBed1_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBed1_1.TimeBlinker = 400;
-            this.labBed1_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labBed1_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // mtxtCodeHesab3
             // 
@@ -508,7 +508,7 @@ namespace Zalmerex
             this.labCodeHesab10.Text = "0000000000";
             this.labCodeHesab10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labCodeHesab10.TimeBlinker = 400;
-            this.labCodeHesab10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labCodeHesab10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCodeHesab9
             // 
@@ -531,7 +531,7 @@ namespace Zalmerex
             this.labCodeHesab9.Text = "9999999999";
             this.labCodeHesab9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labCodeHesab9.TimeBlinker = 400;
-            this.labCodeHesab9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labCodeHesab9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCodeHesab8
             // 
@@ -554,7 +554,7 @@ namespace Zalmerex
             this.labCodeHesab8.Text = "8888888888";
             this.labCodeHesab8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labCodeHesab8.TimeBlinker = 400;
-            this.labCodeHesab8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labCodeHesab8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCodeHesab7
             // 
@@ -577,7 +577,7 @@ namespace Zalmerex
             this.labCodeHesab7.Text = "7777777777";
             this.labCodeHesab7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labCodeHesab7.TimeBlinker = 400;
-            this.labCodeHesab7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labCodeHesab7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCodeHesab6
             // 
@@ -600,7 +600,7 @@ namespace Zalmerex
             this.labCodeHesab6.Text = "6666666666";
             this.labCodeHesab6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labCodeHesab6.TimeBlinker = 400;
-            this.labCodeHesab6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labCodeHesab6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCodeHesab5
             // 
@@ -623,7 +623,7 @@ namespace Zalmerex
             this.labCodeHesab5.Text = "5555555555";
             this.labCodeHesab5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labCodeHesab5.TimeBlinker = 400;
-            this.labCodeHesab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labCodeHesab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCodeHesab4
             // 
@@ -646,7 +646,7 @@ namespace Zalmerex
             this.labCodeHesab4.Text = "4444444444";
             this.labCodeHesab4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labCodeHesab4.TimeBlinker = 400;
-            this.labCodeHesab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labCodeHesab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCodeHesab3
             // 
@@ -669,7 +669,7 @@ namespace Zalmerex
             this.labCodeHesab3.Text = "3333333333";
             this.labCodeHesab3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labCodeHesab3.TimeBlinker = 400;
-            this.labCodeHesab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labCodeHesab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCodeHesab2
             // 
@@ -692,7 +692,7 @@ namespace Zalmerex
             this.labCodeHesab2.Text = "8887778887";
             this.labCodeHesab2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labCodeHesab2.TimeBlinker = 400;
-            this.labCodeHesab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labCodeHesab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCodeHesab1
             // 
@@ -715,7 +715,7 @@ namespace Zalmerex
             this.labCodeHesab1.Text = "1111111111";
             this.labCodeHesab1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labCodeHesab1.TimeBlinker = 400;
-            this.labCodeHesab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Maroon;
+            this.labCodeHesab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // mTxtLevel1_10
             // 

@@ -18,7 +18,7 @@ namespace Zalmerex
             this.labOnvanColLevel2.Text = "عنوان سطح دو :";
             this.labOnvanColLevel2.TextAlign = ContentAlignment.MiddleRight;
             this.labOnvanColLevel2.TimeBlinker = 400;
-            this.labOnvanColLevel2.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.labOnvanColLevel2.ZStyle = UCLabel.LabelStyle.General;
             this.labTrenchant.AsharNumber = 0;
             this.labTrenchant.BackColor = Color.Transparent;
             this.labTrenchant.BlinkerBackColor = Color.LightSteelBlue;
@@ -38,7 +38,7 @@ namespace Zalmerex
             this.labTrenchant.TextAlign = ContentAlignment.TopCenter;
             this.labTrenchant.TimeBlinker = 400;
             this.labTrenchant.Visible = false;
-            this.labTrenchant.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.labTrenchant.ZStyle = UCLabel.LabelStyle.General;
             this.labController.AsharNumber = 0;
             this.labController.BackColor = Color.Transparent;
             this.labController.BlinkerBackColor = Color.LightSteelBlue;
@@ -57,7 +57,7 @@ namespace Zalmerex
             this.labController.Tag = "";
             this.labController.TextAlign = ContentAlignment.TopCenter;
             this.labController.TimeBlinker = 400;
-            this.labController.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.labController.ZStyle = UCLabel.LabelStyle.General;
             this.labSupport.AsharNumber = 0;
             this.labSupport.BackColor = Color.Transparent;
             this.labSupport.BlinkerBackColor = Color.LightSteelBlue;
@@ -76,7 +76,7 @@ namespace Zalmerex
             this.labSupport.Tag = "";
             this.labSupport.TextAlign = ContentAlignment.TopCenter;
             this.labSupport.TimeBlinker = 400;
-            this.labSupport.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.labSupport.ZStyle = UCLabel.LabelStyle.General;
             this.laSupport.AsharNumber = 0;
             this.laSupport.AutoSize = true;
             this.laSupport.BackColor = Color.Transparent;
@@ -96,7 +96,7 @@ namespace Zalmerex
             this.laSupport.Tag = "";
             this.laSupport.Text = "تاييد شده توسط:";
             this.laSupport.TimeBlinker = 400;
-            this.laSupport.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.laSupport.ZStyle = UCLabel.LabelStyle.General;
             this.laTrenchant.AsharNumber = 0;
             this.laTrenchant.AutoSize = true;
             this.laTrenchant.BackColor = Color.Transparent;
@@ -117,7 +117,7 @@ namespace Zalmerex
             this.laTrenchant.Text = "قطعی شده توسط:";
             this.laTrenchant.TimeBlinker = 400;
             this.laTrenchant.Visible = false;
-            this.laTrenchant.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.laTrenchant.ZStyle = UCLabel.LabelStyle.General;
             this.labOnvanCode.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom;
             this.labOnvanCode.AsharNumber = 0;
             this.labOnvanCode.BackColor = Color.Transparent;
@@ -136,7 +136,7 @@ namespace Zalmerex
             this.labOnvanCode.Tag = "";
             this.labOnvanCode.TextAlign = ContentAlignment.MiddleLeft;
             this.labOnvanCode.TimeBlinker = 400;
-            this.labOnvanCode.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.labOnvanCode.ZStyle = UCLabel.LabelStyle.General;
             this.labNameConcatLevel3.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom;
             this.labNameConcatLevel3.AsharNumber = 0;
             this.labNameConcatLevel3.BackColor = Color.Transparent;
@@ -154,7 +154,7 @@ namespace Zalmerex
             this.labNameConcatLevel3.TabIndex = 10;
             this.labNameConcatLevel3.TextAlign = ContentAlignment.MiddleLeft;
             this.labNameConcatLevel3.TimeBlinker = 400;
-            this.labNameConcatLevel3.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.labNameConcatLevel3.ZStyle = UCLabel.LabelStyle.General;
             this.labOnvanColLevel3.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom;
             this.labOnvanColLevel3.AsharNumber = 0;
             this.labOnvanColLevel3.BackColor = Color.Transparent;
@@ -173,7 +173,7 @@ namespace Zalmerex
             this.labOnvanColLevel3.Text = "عنوان سطح سه :";
             this.labOnvanColLevel3.TextAlign = ContentAlignment.MiddleRight;
             this.labOnvanColLevel3.TimeBlinker = 400;
-            this.labOnvanColLevel3.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.labOnvanColLevel3.ZStyle = UCLabel.LabelStyle.General;
             this.labOnvanMoin.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom;
             this.labOnvanMoin.AsharNumber = 0;
             this.labOnvanMoin.BackColor = Color.Transparent;
@@ -192,7 +192,7 @@ namespace Zalmerex
             this.labOnvanMoin.Tag = "";
             this.labOnvanMoin.TextAlign = ContentAlignment.MiddleLeft;
             this.labOnvanMoin.TimeBlinker = 400;
-            this.labOnvanMoin.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.labOnvanMoin.ZStyle = UCLabel.LabelStyle.General;
             this.labOnvanKol.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom;
             this.labOnvanKol.AsharNumber = 0;
             this.labOnvanKol.BackColor = Color.Transparent;
@@ -211,7 +211,7 @@ namespace Zalmerex
             this.labOnvanKol.Tag = "";
             this.labOnvanKol.TextAlign = ContentAlignment.MiddleLeft;
             this.labOnvanKol.TimeBlinker = 400;
-            this.labOnvanKol.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.labOnvanKol.ZStyle = UCLabel.LabelStyle.General;
             this.laController.AsharNumber = 0;
             this.laController.AutoSize = true;
             this.laController.BackColor = Color.Transparent;
@@ -231,7 +231,7 @@ namespace Zalmerex
             this.laController.Tag = "";
             this.laController.Text = "بررسی شده توسط:";
             this.laController.TimeBlinker = 400;
-            this.laController.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.laController.ZStyle = UCLabel.LabelStyle.General;
             this.laOnvanCode.AsharNumber = 0;
             this.laOnvanCode.BackColor = Color.Transparent;
             this.laOnvanCode.BlinkerBackColor = Color.LightSteelBlue;
@@ -251,7 +251,7 @@ namespace Zalmerex
             this.laOnvanCode.Text = " تفصیل :";
             this.laOnvanCode.TextAlign = ContentAlignment.MiddleRight;
             this.laOnvanCode.TimeBlinker = 400;
-            this.laOnvanCode.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.laOnvanCode.ZStyle = UCLabel.LabelStyle.General;
             this.laOnvanMoin.AsharNumber = 0;
             this.laOnvanMoin.BackColor = Color.Transparent;
             this.laOnvanMoin.BlinkerBackColor = Color.LightSteelBlue;
@@ -271,7 +271,7 @@ namespace Zalmerex
             this.laOnvanMoin.Text = " معین :";
             this.laOnvanMoin.TextAlign = ContentAlignment.MiddleRight;
             this.laOnvanMoin.TimeBlinker = 400;
-            this.laOnvanMoin.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.laOnvanMoin.ZStyle = UCLabel.LabelStyle.General;
             this.laOnvanKol.AsharNumber = 0;
             this.laOnvanKol.BackColor = Color.Transparent;
             this.laOnvanKol.BlinkerBackColor = Color.LightSteelBlue;
@@ -291,7 +291,7 @@ namespace Zalmerex
             this.laOnvanKol.Text = "کل :";
             this.laOnvanKol.TextAlign = ContentAlignment.MiddleRight;
             this.laOnvanKol.TimeBlinker = 400;
-            this.laOnvanKol.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.laOnvanKol.ZStyle = UCLabel.LabelStyle.General;
             this.laOnvanThrong.AsharNumber = 0;
             this.laOnvanThrong.BackColor = Color.Transparent;
             this.laOnvanThrong.BlinkerBackColor = Color.LightSteelBlue;
@@ -311,7 +311,7 @@ namespace Zalmerex
             this.laOnvanThrong.Text = "گروه :";
             this.laOnvanThrong.TextAlign = ContentAlignment.MiddleRight;
             this.laOnvanThrong.TimeBlinker = 400;
-            this.laOnvanThrong.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.laOnvanThrong.ZStyle = UCLabel.LabelStyle.General;
             this.LabOnvanThrong.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom;
             this.LabOnvanThrong.AsharNumber = 0;
             this.LabOnvanThrong.BackColor = Color.Transparent;
@@ -330,7 +330,7 @@ namespace Zalmerex
             this.LabOnvanThrong.Tag = "";
             this.LabOnvanThrong.TextAlign = ContentAlignment.MiddleLeft;
             this.LabOnvanThrong.TimeBlinker = 400;
-            this.LabOnvanThrong.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.LabOnvanThrong.ZStyle = UCLabel.LabelStyle.General;
             this.fennotro8Label7.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom;
             this.fennotro8Label7.AsharNumber = 0;
             this.fennotro8Label7.BackColor = Color.Transparent;
@@ -350,7 +350,7 @@ namespace Zalmerex
             this.fennotro8Label7.TextAlign = ContentAlignment.MiddleRight;
             this.fennotro8Label7.TimeBlinker = 400;
             this.fennotro8Label7.Visible = false;
-            this.fennotro8Label7.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.fennotro8Label7.ZStyle = UCLabel.LabelStyle.General;
             this.labNameCala.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom;
             this.labNameCala.AsharNumber = 0;
             this.labNameCala.BackColor = Color.Transparent;
@@ -369,7 +369,7 @@ namespace Zalmerex
             this.labNameCala.TextAlign = ContentAlignment.MiddleLeft;
             this.labNameCala.TimeBlinker = 400;
             this.labNameCala.Visible = false;
-            this.labNameCala.ZStyle = UCLabel.LabelStyle.iCE7;
+            this.labNameCala.ZStyle = UCLabel.LabelStyle.General;
             this.tableLayoutPanel2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.tableLayoutPanel2.BackColor = Color.Transparent;
             this.tableLayoutPanel2.ColumnCount = 1;
@@ -430,7 +430,7 @@ namespace Zalmerex
             this.ChBoxIsGhanone6.UseVisualStyleBackColor = false;
             this.ChBoxIsGhanone6.UseWaitCursor = true;
             this.ChBoxIsGhanone6.Visible = false;
-            this.ChBoxIsGhanone6.ZStyle = MyCheckBox.CheckBoxStyle.iCE7;
+            this.ChBoxIsGhanone6.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxIsGhanone4.AutoCheck = false;
             this.ChBoxIsGhanone4.BackColor = Color.Transparent;
             this.ChBoxIsGhanone4.Dock = DockStyle.Fill;
@@ -450,7 +450,7 @@ namespace Zalmerex
             this.ChBoxIsGhanone4.UseVisualStyleBackColor = false;
             this.ChBoxIsGhanone4.UseWaitCursor = true;
             this.ChBoxIsGhanone4.Visible = false;
-            this.ChBoxIsGhanone4.ZStyle = MyCheckBox.CheckBoxStyle.iCE7;
+            this.ChBoxIsGhanone4.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxIsGhanone8.AutoCheck = false;
             this.ChBoxIsGhanone8.BackColor = Color.Transparent;
             this.ChBoxIsGhanone8.Dock = DockStyle.Fill;
@@ -470,7 +470,7 @@ namespace Zalmerex
             this.ChBoxIsGhanone8.UseVisualStyleBackColor = false;
             this.ChBoxIsGhanone8.UseWaitCursor = true;
             this.ChBoxIsGhanone8.Visible = false;
-            this.ChBoxIsGhanone8.ZStyle = MyCheckBox.CheckBoxStyle.iCE7;
+            this.ChBoxIsGhanone8.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxIsGhanone10.AutoCheck = false;
             this.ChBoxIsGhanone10.BackColor = Color.Transparent;
             this.ChBoxIsGhanone10.Dock = DockStyle.Fill;
@@ -489,7 +489,7 @@ namespace Zalmerex
             this.ChBoxIsGhanone10.UseVisualStyleBackColor = false;
             this.ChBoxIsGhanone10.UseWaitCursor = true;
             this.ChBoxIsGhanone10.Visible = false;
-            this.ChBoxIsGhanone10.ZStyle = MyCheckBox.CheckBoxStyle.iCE7;
+            this.ChBoxIsGhanone10.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxIsGhanone1.AutoCheck = false;
             this.ChBoxIsGhanone1.BackColor = Color.Transparent;
             this.ChBoxIsGhanone1.Dock = DockStyle.Fill;
@@ -507,7 +507,7 @@ namespace Zalmerex
             this.ChBoxIsGhanone1.TabStop = false;
             this.ChBoxIsGhanone1.UseVisualStyleBackColor = false;
             this.ChBoxIsGhanone1.UseWaitCursor = true;
-            this.ChBoxIsGhanone1.ZStyle = MyCheckBox.CheckBoxStyle.iCE7;
+            this.ChBoxIsGhanone1.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxIsGhanone9.AutoCheck = false;
             this.ChBoxIsGhanone9.BackColor = Color.Transparent;
             this.ChBoxIsGhanone9.Dock = DockStyle.Fill;
@@ -525,7 +525,7 @@ namespace Zalmerex
             this.ChBoxIsGhanone9.TabStop = false;
             this.ChBoxIsGhanone9.UseVisualStyleBackColor = false;
             this.ChBoxIsGhanone9.UseWaitCursor = true;
-            this.ChBoxIsGhanone9.ZStyle = MyCheckBox.CheckBoxStyle.iCE7;
+            this.ChBoxIsGhanone9.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxIsGhanone3.AutoCheck = false;
             this.ChBoxIsGhanone3.BackColor = Color.Transparent;
             this.ChBoxIsGhanone3.Dock = DockStyle.Fill;
@@ -543,7 +543,7 @@ namespace Zalmerex
             this.ChBoxIsGhanone3.TabStop = false;
             this.ChBoxIsGhanone3.UseVisualStyleBackColor = false;
             this.ChBoxIsGhanone3.UseWaitCursor = true;
-            this.ChBoxIsGhanone3.ZStyle = MyCheckBox.CheckBoxStyle.iCE7;
+            this.ChBoxIsGhanone3.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxIsGhanone5.AutoCheck = false;
             this.ChBoxIsGhanone5.BackColor = Color.Transparent;
             this.ChBoxIsGhanone5.Dock = DockStyle.Fill;
@@ -561,7 +561,7 @@ namespace Zalmerex
             this.ChBoxIsGhanone5.TabStop = false;
             this.ChBoxIsGhanone5.UseVisualStyleBackColor = false;
             this.ChBoxIsGhanone5.UseWaitCursor = true;
-            this.ChBoxIsGhanone5.ZStyle = MyCheckBox.CheckBoxStyle.iCE7;
+            this.ChBoxIsGhanone5.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxIsGhanone7.AutoCheck = false;
             this.ChBoxIsGhanone7.BackColor = Color.Transparent;
             this.ChBoxIsGhanone7.Dock = DockStyle.Fill;
@@ -579,7 +579,7 @@ namespace Zalmerex
             this.ChBoxIsGhanone7.TabStop = false;
             this.ChBoxIsGhanone7.UseVisualStyleBackColor = false;
             this.ChBoxIsGhanone7.UseWaitCursor = true;
-            this.ChBoxIsGhanone7.ZStyle = MyCheckBox.CheckBoxStyle.iCE7;
+            this.ChBoxIsGhanone7.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxIsGhanone2.AutoCheck = false;
             this.ChBoxIsGhanone2.BackColor = Color.Transparent;
             this.ChBoxIsGhanone2.Dock = DockStyle.Fill;
@@ -598,7 +598,7 @@ namespace Zalmerex
             this.ChBoxIsGhanone2.UseVisualStyleBackColor = false;
             this.ChBoxIsGhanone2.UseWaitCursor = true;
             this.ChBoxIsGhanone2.Visible = false;
-            this.ChBoxIsGhanone2.ZStyle = MyCheckBox.CheckBoxStyle.iCE7;
+            this.ChBoxIsGhanone2.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.tableLayoutPanelBody.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.tableLayoutPanelBody.BackColor = Color.DarkGray;
             this.tableLayoutPanelBody.CellBorderStyle = TableLayoutPanelCellBorderStyle.Outset;

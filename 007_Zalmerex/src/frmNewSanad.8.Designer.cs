@@ -360,7 +360,7 @@ namespace Zalmerex {
             this.labSharhChek.Tag = "";
             this.labSharhChek.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.labSharhChek.TimeBlinker = 400;
-            this.labSharhChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom_1;
+            this.labSharhChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // tableLayoutPanel5
             // 
@@ -471,7 +471,7 @@ namespace Zalmerex {
             this.Lab_Count_D.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Lab_Count_D.TimeBlinker = 400;
             this.Lab_Count_D.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.Lab_Count_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom_8;
+            this.Lab_Count_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // Lab_Topic_D
             // 
@@ -493,7 +493,7 @@ namespace Zalmerex {
             this.Lab_Topic_D.Text = "چک دريافتي به مبلغ";
             this.Lab_Topic_D.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Lab_Topic_D.TimeBlinker = 400;
-            this.Lab_Topic_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom_7;
+            this.Lab_Topic_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // Lab_Sum_D
             // 
@@ -517,7 +517,7 @@ namespace Zalmerex {
             this.Lab_Sum_D.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.Lab_Sum_D.TimeBlinker = 400;
             this.Lab_Sum_D.Type = Zalmerex.Utilities.ColumnFormat.PBalance;
-            this.Lab_Sum_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom_8;
+            this.Lab_Sum_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // TLPnl_DarJaryan
             // 
@@ -563,7 +563,7 @@ namespace Zalmerex {
             this.Lab_Count_DarJaryan.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Lab_Count_DarJaryan.TimeBlinker = 400;
             this.Lab_Count_DarJaryan.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.Lab_Count_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom_8;
+            this.Lab_Count_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // Lab_Topic_DarJaryan
             // 
@@ -586,7 +586,7 @@ namespace Zalmerex {
             this.Lab_Topic_DarJaryan.Text = "چک درجریان وصول به مبلغ";
             this.Lab_Topic_DarJaryan.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Lab_Topic_DarJaryan.TimeBlinker = 400;
-            this.Lab_Topic_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom_7;
+            this.Lab_Topic_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // Lab_Sum_DarJaryan
             // 
@@ -610,7 +610,7 @@ namespace Zalmerex {
             this.Lab_Sum_DarJaryan.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.Lab_Sum_DarJaryan.TimeBlinker = 400;
             this.Lab_Sum_DarJaryan.Type = Zalmerex.Utilities.ColumnFormat.PBalance;
-            this.Lab_Sum_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom_8;
+            this.Lab_Sum_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // TLPnl_OdatDarJaryan
             // 
@@ -656,7 +656,7 @@ namespace Zalmerex {
             this.Lab_Count_OdatDarJaryan.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Lab_Count_OdatDarJaryan.TimeBlinker = 400;
             this.Lab_Count_OdatDarJaryan.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.Lab_Count_OdatDarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom_8;
+            this.Lab_Count_OdatDarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // Lab_Topic_OdatDarJaryan
             // 
@@ -679,7 +679,7 @@ namespace Zalmerex {
             this.Lab_Topic_OdatDarJaryan.Text = "چک عودت درجریان وصول به مبلغ";
             this.Lab_Topic_OdatDarJaryan.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Lab_Topic_OdatDarJaryan.TimeBlinker = 400;
-            this.Lab_Topic_OdatDarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom_7;
+            this.Lab_Topic_OdatDarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // Lab_Sum_OdatDarJaryan
             // 
@@ -703,7 +703,7 @@ namespace Zalmerex {
             this.Lab_Sum_OdatDarJaryan.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.Lab_Sum_OdatDarJaryan.TimeBlinker = 400;
             this.Lab_Sum_OdatDarJaryan.Type = Zalmerex.Utilities.ColumnFormat.PBalance;
-            this.Lab_Sum_OdatDarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom_8;
+            this.Lab_Sum_OdatDarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // TLPnl_Vagozari
             // 

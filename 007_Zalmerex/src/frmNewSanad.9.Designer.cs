@@ -23,7 +23,7 @@ namespace Zalmerex
             Lab_Sum_Pas.TextAlign = ContentAlignment.MiddleLeft;
             Lab_Sum_Pas.TimeBlinker = 400;
             Lab_Sum_Pas.Type = ColumnFormat.عدد;
-            Lab_Sum_Pas.ZStyle = UCLabel.LabelStyle.Orange;
+            Lab_Sum_Pas.ZStyle = UCLabel.LabelStyle.General;
 
             TLPnl_Bargasht_Par.AutoSize = true;
             TLPnl_Bargasht_Par.BackColor = Color.Transparent;
@@ -65,7 +65,7 @@ namespace Zalmerex
             Lab_Count_Bargasht_Par.TextAlign = ContentAlignment.MiddleRight;
             Lab_Count_Bargasht_Par.TimeBlinker = 400;
             Lab_Count_Bargasht_Par.Type = ColumnFormat.عدد_صحيح;
-            Lab_Count_Bargasht_Par.ZStyle = UCLabel.LabelStyle.Orange;
+            Lab_Count_Bargasht_Par.ZStyle = UCLabel.LabelStyle.General;
 
             Lab_Topic_Bargasht_Par.AsharNumber = 0;
             Lab_Topic_Bargasht_Par.AutoSize = true;
@@ -86,7 +86,7 @@ namespace Zalmerex
             Lab_Topic_Bargasht_Par.Text = "چک برگشت شده به مبلغ";
             Lab_Topic_Bargasht_Par.TextAlign = ContentAlignment.MiddleRight;
             Lab_Topic_Bargasht_Par.TimeBlinker = 400;
-            Lab_Topic_Bargasht_Par.ZStyle = UCLabel.LabelStyle.Black;
+            Lab_Topic_Bargasht_Par.ZStyle = UCLabel.LabelStyle.General;
 
             Lab_Sum_Bargasht_Par.AsharNumber = 0;
             Lab_Sum_Bargasht_Par.AutoSize = true;
@@ -108,7 +108,7 @@ namespace Zalmerex
             Lab_Sum_Bargasht_Par.TextAlign = ContentAlignment.MiddleLeft;
             Lab_Sum_Bargasht_Par.TimeBlinker = 400;
             Lab_Sum_Bargasht_Par.Type = ColumnFormat.عدد;
-            Lab_Sum_Bargasht_Par.ZStyle = UCLabel.LabelStyle.Orange;
+            Lab_Sum_Bargasht_Par.ZStyle = UCLabel.LabelStyle.General;
 
             TLPnl_EntzamiPar.AutoSize = true;
             TLPnl_EntzamiPar.BackColor = Color.Transparent;
@@ -150,7 +150,7 @@ namespace Zalmerex
             Lab_Count_EntzamiPar.TextAlign = ContentAlignment.MiddleRight;
             Lab_Count_EntzamiPar.TimeBlinker = 400;
             Lab_Count_EntzamiPar.Type = ColumnFormat.عدد_صحيح;
-            Lab_Count_EntzamiPar.ZStyle = UCLabel.LabelStyle.Orange;
+            Lab_Count_EntzamiPar.ZStyle = UCLabel.LabelStyle.General;
 
             Lab_Topic_EntzamiPar.AsharNumber = 0;
             Lab_Topic_EntzamiPar.AutoSize = true;
@@ -171,7 +171,7 @@ namespace Zalmerex
             Lab_Topic_EntzamiPar.Text = "چک انتظامی پرداختي به مبلغ";
             Lab_Topic_EntzamiPar.TextAlign = ContentAlignment.MiddleRight;
             Lab_Topic_EntzamiPar.TimeBlinker = 400;
-            Lab_Topic_EntzamiPar.ZStyle = UCLabel.LabelStyle.Black;
+            Lab_Topic_EntzamiPar.ZStyle = UCLabel.LabelStyle.General;
 
             Lab_Sum_EntzamiPar.AsharNumber = 0;
             Lab_Sum_EntzamiPar.AutoSize = true;
@@ -193,7 +193,7 @@ namespace Zalmerex
             Lab_Sum_EntzamiPar.TextAlign = ContentAlignment.MiddleLeft;
             Lab_Sum_EntzamiPar.TimeBlinker = 400;
             Lab_Sum_EntzamiPar.Type = ColumnFormat.عدد;
-            Lab_Sum_EntzamiPar.ZStyle = UCLabel.LabelStyle.Orange;
+            Lab_Sum_EntzamiPar.ZStyle = UCLabel.LabelStyle.General;
 
             TLPnl_OdatEntzamiPar.AutoSize = true;
             TLPnl_OdatEntzamiPar.BackColor = Color.Transparent;
@@ -235,7 +235,7 @@ namespace Zalmerex
             Lab_Count_OdatEntzamiPar.TextAlign = ContentAlignment.MiddleRight;
             Lab_Count_OdatEntzamiPar.TimeBlinker = 400;
             Lab_Count_OdatEntzamiPar.Type = ColumnFormat.عدد_صحيح;
-            Lab_Count_OdatEntzamiPar.ZStyle = UCLabel.LabelStyle.Orange;
+            Lab_Count_OdatEntzamiPar.ZStyle = UCLabel.LabelStyle.General;
 
             Lab_Topic_OdatEntzamiPar.AsharNumber = 0;
             Lab_Topic_OdatEntzamiPar.AutoSize = true;
@@ -256,7 +256,7 @@ namespace Zalmerex
             Lab_Topic_OdatEntzamiPar.Text = "چک عودت انتظامی پرداختي به مبلغ";
             Lab_Topic_OdatEntzamiPar.TextAlign = ContentAlignment.MiddleRight;
             Lab_Topic_OdatEntzamiPar.TimeBlinker = 400;
-            Lab_Topic_OdatEntzamiPar.ZStyle = UCLabel.LabelStyle.Black;
+            Lab_Topic_OdatEntzamiPar.ZStyle = UCLabel.LabelStyle.General;
 
             Lab_Sum_OdatEntzamiPar.AsharNumber = 0;
             Lab_Sum_OdatEntzamiPar.AutoSize = true;
@@ -278,7 +278,7 @@ namespace Zalmerex
             Lab_Sum_OdatEntzamiPar.TextAlign = ContentAlignment.MiddleLeft;
             Lab_Sum_OdatEntzamiPar.TimeBlinker = 400;
             Lab_Sum_OdatEntzamiPar.Type = ColumnFormat.عدد;
-            Lab_Sum_OdatEntzamiPar.ZStyle = UCLabel.LabelStyle.Orange;
+            Lab_Sum_OdatEntzamiPar.ZStyle = UCLabel.LabelStyle.General;
 
             TPnl_VamDar.AutoSize = true;
             TPnl_VamDar.BackColor = Color.Transparent;
@@ -320,7 +320,7 @@ namespace Zalmerex
             Lbl_Count_VamDar.TextAlign = ContentAlignment.MiddleRight;
             Lbl_Count_VamDar.TimeBlinker = 400;
             Lbl_Count_VamDar.Type = ColumnFormat.عدد_صحيح;
-            Lbl_Count_VamDar.ZStyle = UCLabel.LabelStyle.Orange;
+            Lbl_Count_VamDar.ZStyle = UCLabel.LabelStyle.General;
 
             Lbl_Topic_VamDar.AsharNumber = 0;
             Lbl_Topic_VamDar.AutoSize = true;
@@ -341,7 +341,7 @@ namespace Zalmerex
             Lbl_Topic_VamDar.Text = "اقساط پرداختنی به مبلغ";
             Lbl_Topic_VamDar.TextAlign = ContentAlignment.MiddleRight;
             Lbl_Topic_VamDar.TimeBlinker = 400;
-            Lbl_Topic_VamDar.ZStyle = UCLabel.LabelStyle.Black;
+            Lbl_Topic_VamDar.ZStyle = UCLabel.LabelStyle.General;
 
             Lbl_Sum_VamDar.AsharNumber = 0;
             Lbl_Sum_VamDar.AutoSize = true;
@@ -363,7 +363,7 @@ namespace Zalmerex
             Lbl_Sum_VamDar.TextAlign = ContentAlignment.MiddleLeft;
             Lbl_Sum_VamDar.TimeBlinker = 400;
             Lbl_Sum_VamDar.Type = ColumnFormat.عدد;
-            Lbl_Sum_VamDar.ZStyle = UCLabel.LabelStyle.Orange;
+            Lbl_Sum_VamDar.ZStyle = UCLabel.LabelStyle.General;
 
             TPnl_ParGest.AutoSize = true;
             TPnl_ParGest.BackColor = Color.Transparent;
@@ -405,7 +405,7 @@ namespace Zalmerex
             Lab_Count_ParGest.TextAlign = ContentAlignment.MiddleRight;
             Lab_Count_ParGest.TimeBlinker = 400;
             Lab_Count_ParGest.Type = ColumnFormat.عدد_صحيح;
-            Lab_Count_ParGest.ZStyle = UCLabel.LabelStyle.Orange;
+            Lab_Count_ParGest.ZStyle = UCLabel.LabelStyle.General;
 
             Lab_Topic_ParGest.AsharNumber = 0;
             Lab_Topic_ParGest.AutoSize = true;
@@ -426,7 +426,7 @@ namespace Zalmerex
             Lab_Topic_ParGest.Text = "اقساط پرداخت شده به مبلغ";
             Lab_Topic_ParGest.TextAlign = ContentAlignment.MiddleRight;
             Lab_Topic_ParGest.TimeBlinker = 400;
-            Lab_Topic_ParGest.ZStyle = UCLabel.LabelStyle.Black;
+            Lab_Topic_ParGest.ZStyle = UCLabel.LabelStyle.General;
 
             Lab_Sum_ParGest.AsharNumber = 0;
             Lab_Sum_ParGest.AutoSize = true;
@@ -448,7 +448,7 @@ namespace Zalmerex
             Lab_Sum_ParGest.TextAlign = ContentAlignment.MiddleLeft;
             Lab_Sum_ParGest.TimeBlinker = 400;
             Lab_Sum_ParGest.Type = ColumnFormat.عدد;
-            Lab_Sum_ParGest.ZStyle = UCLabel.LabelStyle.Orange;
+            Lab_Sum_ParGest.ZStyle = UCLabel.LabelStyle.General;
 
             TPnl_VamPar.AutoSize = true;
             TPnl_VamPar.BackColor = Color.Transparent;
@@ -490,7 +490,7 @@ namespace Zalmerex
             Lab_Count_VamPar.TextAlign = ContentAlignment.MiddleRight;
             Lab_Count_VamPar.TimeBlinker = 400;
             Lab_Count_VamPar.Type = ColumnFormat.عدد_صحيح;
-            Lab_Count_VamPar.ZStyle = UCLabel.LabelStyle.Orange;
+            Lab_Count_VamPar.ZStyle = UCLabel.LabelStyle.General;
 
             Lab_Topic_VamPar.AsharNumber = 0;
             Lab_Topic_VamPar.AutoSize = true;
@@ -511,7 +511,7 @@ namespace Zalmerex
             Lab_Topic_VamPar.Text = "اقساط دریافتنی به مبلغ";
             Lab_Topic_VamPar.TextAlign = ContentAlignment.MiddleRight;
             Lab_Topic_VamPar.TimeBlinker = 400;
-            Lab_Topic_VamPar.ZStyle = UCLabel.LabelStyle.Black;
+            Lab_Topic_VamPar.ZStyle = UCLabel.LabelStyle.General;
 
             Lab_Sum_VamPar.AsharNumber = 0;
             Lab_Sum_VamPar.AutoSize = true;
@@ -533,7 +533,7 @@ namespace Zalmerex
             Lab_Sum_VamPar.TextAlign = ContentAlignment.MiddleLeft;
             Lab_Sum_VamPar.TimeBlinker = 400;
             Lab_Sum_VamPar.Type = ColumnFormat.عدد;
-            Lab_Sum_VamPar.ZStyle = UCLabel.LabelStyle.Orange;
+            Lab_Sum_VamPar.ZStyle = UCLabel.LabelStyle.General;
 
             TLPnl_VosoulGest.AutoSize = true;
             TLPnl_VosoulGest.BackColor = Color.Transparent;
@@ -575,7 +575,7 @@ namespace Zalmerex
             lab_Count_VosoulGest.TextAlign = ContentAlignment.MiddleRight;
             lab_Count_VosoulGest.TimeBlinker = 400;
             lab_Count_VosoulGest.Type = ColumnFormat.عدد_صحيح;
-            lab_Count_VosoulGest.ZStyle = UCLabel.LabelStyle.Orange;
+            lab_Count_VosoulGest.ZStyle = UCLabel.LabelStyle.General;
 
             lab_Topic_VosoulGest.AsharNumber = 0;
             lab_Topic_VosoulGest.AutoSize = true;
@@ -596,7 +596,7 @@ namespace Zalmerex
             lab_Topic_VosoulGest.Text = "اقساط وصول شده به مبلغ";
             lab_Topic_VosoulGest.TextAlign = ContentAlignment.MiddleRight;
             lab_Topic_VosoulGest.TimeBlinker = 400;
-            lab_Topic_VosoulGest.ZStyle = UCLabel.LabelStyle.Black;
+            lab_Topic_VosoulGest.ZStyle = UCLabel.LabelStyle.General;
 
             lab_Sum_VosoulGest.AsharNumber = 0;
             lab_Sum_VosoulGest.AutoSize = true;
@@ -618,7 +618,7 @@ namespace Zalmerex
             lab_Sum_VosoulGest.TextAlign = ContentAlignment.MiddleLeft;
             lab_Sum_VosoulGest.TimeBlinker = 400;
             lab_Sum_VosoulGest.Type = ColumnFormat.عدد;
-            lab_Sum_VosoulGest.ZStyle = UCLabel.LabelStyle.Orange;
+            lab_Sum_VosoulGest.ZStyle = UCLabel.LabelStyle.General;
 
 
             fennotro8Label1.AsharNumber = 0;

@@ -225,7 +225,7 @@ namespace Zalmerex
             this.labMonth.Text = "23 دی ماه سال 1386";
             this.labMonth.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labMonth.TimeBlinker = 400;
-            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroBlue;
+            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnHazf
             // 
@@ -246,14 +246,14 @@ namespace Zalmerex
             this.btnHazf.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnHazf.Location = new System.Drawing.Point(535, 226);
             this.btnHazf.Name = "btnHazf";
-            this.btnHazf.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.DoSelectNextControl;
+            this.btnHazf.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnHazf.Size = new System.Drawing.Size(96, 35);
             this.btnHazf.TabIndex = 25;
             this.btnHazf.Tag = "";
             this.btnHazf.Text = "حذف";
             this.btnHazf.TimeBlinker = 400;
             this.btnHazf.UseVisualStyleBackColor = true;
-            this.btnHazf.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroBlue;
+            this.btnHazf.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnHazf.Click += new System.EventHandler(this.btnHazf_Click);
             // 
             // dgv
@@ -335,20 +335,20 @@ namespace Zalmerex
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Location = new System.Drawing.Point(535, 119);
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.DoSelectNextControl;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.Size = new System.Drawing.Size(96, 35);
             this.btnSabt.TabIndex = 215;
             this.btnSabt.Tag = "";
             this.btnSabt.Text = "ثبت";
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroBlue;
+            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // cbParaMonth
             // 
             this.cbParaMonth.BackColor = System.Drawing.Color.LightGray;
-            this.cbParaMonth.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.cbParaMonth.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbParaMonth.Dock = System.Windows.Forms.DockStyle.Top;
             this.cbParaMonth.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbParaMonth.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
@@ -362,7 +362,7 @@ namespace Zalmerex
             this.cbParaMonth.Name = "cbParaMonth";
             this.cbParaMonth.Size = new System.Drawing.Size(470, 34);
             this.cbParaMonth.TabIndex = 209;
-            this.cbParaMonth.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroBlue;
+            this.cbParaMonth.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // laA_Anbar
             // 
@@ -387,12 +387,12 @@ namespace Zalmerex
             this.laA_Anbar.Tag = "";
             this.laA_Anbar.Text = "پارامتر ماهانه:";
             this.laA_Anbar.TimeBlinker = 400;
-            this.laA_Anbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroBlue;
+            this.laA_Anbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // cbMonthChild
             // 
             this.cbMonthChild.BackColor = System.Drawing.Color.LightGray;
-            this.cbMonthChild.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.cbMonthChild.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbMonthChild.Dock = System.Windows.Forms.DockStyle.Top;
             this.cbMonthChild.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMonthChild.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
@@ -406,7 +406,7 @@ namespace Zalmerex
             this.cbMonthChild.Name = "cbMonthChild";
             this.cbMonthChild.Size = new System.Drawing.Size(471, 34);
             this.cbMonthChild.TabIndex = 211;
-            this.cbMonthChild.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroBlue;
+            this.cbMonthChild.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // label1
             // 
@@ -431,7 +431,7 @@ namespace Zalmerex
             this.label1.Tag = "";
             this.label1.Text = "پارامتر ماهانه:";
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroBlue;
+            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // newFennotro8GroupPanel1
             // 
@@ -473,7 +473,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroBlue;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tableLayoutPanel1
             // 
@@ -531,7 +531,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel2.TabStop = false;
             this.newFennotro8GroupPanel2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel2.TextHeader = "انتخاب پارامترهای مرتبط";
-            this.newFennotro8GroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroBlue;
+            this.newFennotro8GroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tableLayoutPanel3
             // 
@@ -573,7 +573,7 @@ namespace Zalmerex
             // cbRelationType
             // 
             this.cbRelationType.BackColor = System.Drawing.Color.LightGray;
-            this.cbRelationType.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.cbRelationType.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbRelationType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbRelationType.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbRelationType.EneterForeColor = System.Drawing.Color.Black;
@@ -586,7 +586,7 @@ namespace Zalmerex
             this.cbRelationType.Name = "cbRelationType";
             this.cbRelationType.Size = new System.Drawing.Size(200, 34);
             this.cbRelationType.TabIndex = 211;
-            this.cbRelationType.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroBlue;
+            this.cbRelationType.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // ucLabel1
             // 
@@ -611,7 +611,7 @@ namespace Zalmerex
             this.ucLabel1.Tag = "";
             this.ucLabel1.Text = "عملیات :";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroBlue;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // newFennotro8GroupPanel3
             // 
@@ -651,7 +651,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel3.TabStop = false;
             this.newFennotro8GroupPanel3.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel3.TextHeader = "لیست پارامترهای مرتبط";
-            this.newFennotro8GroupPanel3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroBlue;
+            this.newFennotro8GroupPanel3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tableLayoutPanel4
             // 

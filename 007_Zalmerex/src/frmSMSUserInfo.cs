@@ -177,7 +177,7 @@ namespace Zalmerex
           this.newFennotro8GroupPanel1.TabStop = false;
           this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
           this.newFennotro8GroupPanel1.TextHeader = "اطلاعات کاربر در سامانه ارسال پیام کوتاه";
-          this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+          this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
           // 
           // tableLayoutPanel1
           // 
@@ -223,7 +223,7 @@ namespace Zalmerex
           this.LabFullName.TabIndex = 54;
           this.LabFullName.Text = "....";
           this.LabFullName.TimeBlinker = 400;
-          this.LabFullName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style8;
+          this.LabFullName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
           // 
           // fennotro8Label9
           // 
@@ -243,7 +243,7 @@ namespace Zalmerex
           this.fennotro8Label9.TabIndex = 54;
           this.fennotro8Label9.Text = "نام کاربری :";
           this.fennotro8Label9.TimeBlinker = 400;
-          this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+          this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
           // 
           // fennotro8Label1
           // 
@@ -263,7 +263,7 @@ namespace Zalmerex
           this.fennotro8Label1.TabIndex = 54;
           this.fennotro8Label1.Text = "همراه :";
           this.fennotro8Label1.TimeBlinker = 400;
-          this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+          this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
           // 
           // fennotro8Label2
           // 
@@ -283,7 +283,7 @@ namespace Zalmerex
           this.fennotro8Label2.TabIndex = 54;
           this.fennotro8Label2.Text = "رایانامه :";
           this.fennotro8Label2.TimeBlinker = 400;
-          this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+          this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
           // 
           // fennotro8Label3
           // 
@@ -303,7 +303,7 @@ namespace Zalmerex
           this.fennotro8Label3.TabIndex = 54;
           this.fennotro8Label3.Text = "مبلغ اعتبار :";
           this.fennotro8Label3.TimeBlinker = 400;
-          this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+          this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
           // 
           // LabMobile
           // 
@@ -322,7 +322,7 @@ namespace Zalmerex
           this.LabMobile.TabIndex = 54;
           this.LabMobile.Text = "....";
           this.LabMobile.TimeBlinker = 400;
-          this.LabMobile.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style8;
+          this.LabMobile.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
           // 
           // LabEmail
           // 
@@ -341,7 +341,7 @@ namespace Zalmerex
           this.LabEmail.TabIndex = 54;
           this.LabEmail.Text = "....";
           this.LabEmail.TimeBlinker = 400;
-          this.LabEmail.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style8;
+          this.LabEmail.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
           // 
           // LabCash
           // 
@@ -361,7 +361,7 @@ namespace Zalmerex
           this.LabCash.Text = "0";
           this.LabCash.TimeBlinker = 400;
           this.LabCash.Type = Zalmerex.Utilities.ColumnFormat.Price;
-          this.LabCash.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style8;
+          this.LabCash.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
           // 
           // panel1
           // 
@@ -392,13 +392,13 @@ namespace Zalmerex
           this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
           this.btnRad.Location = new System.Drawing.Point(119, 9);
           this.btnRad.Name = "btnRad";
-          this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.TabNextControl;
+          this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
           this.btnRad.Size = new System.Drawing.Size(80, 31);
           this.btnRad.TabIndex = 3;
           this.btnRad.Text = "انصراف";
           this.btnRad.TimeBlinker = 400;
           this.btnRad.UseVisualStyleBackColor = true;
-          this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+          this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
           this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
           // 
           // frmSMSUserInfo

@@ -58,7 +58,7 @@ namespace Zalmerex
             this.lblMsg.Text = "نوع ثبت سند ؟";
             this.lblMsg.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMsg.TimeBlinker = 400;
-            this.lblMsg.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.lblMsg.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnYes
             // 
@@ -81,14 +81,14 @@ namespace Zalmerex
             this.btnYes.Location = new System.Drawing.Point(381, 8);
             this.btnYes.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.btnYes.Name = "btnYes";
-            this.btnYes.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnYes.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnYes.Size = new System.Drawing.Size(85, 31);
             this.btnYes.TabIndex = 0;
             this.btnYes.Tag = "";
             this.btnYes.Text = "ثبت";
             this.btnYes.TimeBlinker = 400;
             this.btnYes.UseVisualStyleBackColor = true;
-            this.btnYes.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnYes.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnYes.Click += new System.EventHandler(this.btnYes_Click);
             // 
             // btnNo
@@ -113,14 +113,14 @@ namespace Zalmerex
             this.btnNo.Location = new System.Drawing.Point(20, 8);
             this.btnNo.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.btnNo.Name = "btnNo";
-            this.btnNo.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnNo.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnNo.Size = new System.Drawing.Size(85, 31);
             this.btnNo.TabIndex = 1;
             this.btnNo.Tag = "";
             this.btnNo.Text = "خير";
             this.btnNo.TimeBlinker = 400;
             this.btnNo.UseVisualStyleBackColor = true;
-            this.btnNo.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnNo.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnNo.Click += new System.EventHandler(this.btnNo_Click);
             // 
             // tableLayoutPanel1
@@ -168,7 +168,7 @@ namespace Zalmerex
             this.CurrentUser.Text = "...";
             this.CurrentUser.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.CurrentUser.TimeBlinker = 400;
-            this.CurrentUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.CurrentUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // CurrentMojavez
             // 
@@ -191,7 +191,7 @@ namespace Zalmerex
             this.CurrentMojavez.Text = "...";
             this.CurrentMojavez.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.CurrentMojavez.TimeBlinker = 400;
-            this.CurrentMojavez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.CurrentMojavez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // newMojavez
             // 
@@ -214,7 +214,7 @@ namespace Zalmerex
             this.newMojavez.Text = "...";
             this.newMojavez.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.newMojavez.TimeBlinker = 400;
-            this.newMojavez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.newMojavez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // newUser
             // 
@@ -237,7 +237,7 @@ namespace Zalmerex
             this.newUser.Text = "...";
             this.newUser.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.newUser.TimeBlinker = 400;
-            this.newUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.newUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel1
             // 
@@ -281,7 +281,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "..";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel2
             // 
@@ -316,14 +316,14 @@ namespace Zalmerex
             this.ucButton1.Location = new System.Drawing.Point(128, 8);
             this.ucButton1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.ucButton1.Name = "ucButton1";
-            this.ucButton1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.ucButton1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.ucButton1.Size = new System.Drawing.Size(101, 31);
             this.ucButton1.TabIndex = 2;
             this.ucButton1.Tag = "";
             this.ucButton1.Text = "ثبت و چاپF3";
             this.ucButton1.TimeBlinker = 400;
             this.ucButton1.UseVisualStyleBackColor = true;
-            this.ucButton1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.ucButton1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.ucButton1.Click += new System.EventHandler(this.btnYesWithPrintF3_Click);
             // 
             // btnYesWithPrint
@@ -347,14 +347,14 @@ namespace Zalmerex
             this.btnYesWithPrint.Location = new System.Drawing.Point(254, 8);
             this.btnYesWithPrint.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.btnYesWithPrint.Name = "btnYesWithPrint";
-            this.btnYesWithPrint.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnYesWithPrint.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnYesWithPrint.Size = new System.Drawing.Size(101, 31);
             this.btnYesWithPrint.TabIndex = 3;
             this.btnYesWithPrint.Tag = "";
             this.btnYesWithPrint.Text = "ثبت و چاپF2";
             this.btnYesWithPrint.TimeBlinker = 400;
             this.btnYesWithPrint.UseVisualStyleBackColor = true;
-            this.btnYesWithPrint.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnYesWithPrint.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnYesWithPrint.Click += new System.EventHandler(this.btnYesWithPrintF2_Click);
             // 
             // frmSabtQues

@@ -45,7 +45,7 @@ this.Lab_Count__Pardakht_Par.Text = "0";
 this.Lab_Count__Pardakht_Par.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lab_Count__Pardakht_Par.TimeBlinker = 400;
 this.Lab_Count__Pardakht_Par.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-this.Lab_Count__Pardakht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lab_Count__Pardakht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lab_Topic__Pardakht_Par
 // 
@@ -68,7 +68,7 @@ this.Lab_Topic__Pardakht_Par.Tag = "";
 this.Lab_Topic__Pardakht_Par.Text = "چک پرداختي به مبلغ";
 this.Lab_Topic__Pardakht_Par.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lab_Topic__Pardakht_Par.TimeBlinker = 400;
-this.Lab_Topic__Pardakht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BackColor2;
+this.Lab_Topic__Pardakht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lab_Sum__Pardakht_Par
 // 
@@ -92,7 +92,7 @@ this.Lab_Sum__Pardakht_Par.Text = "0";
 this.Lab_Sum__Pardakht_Par.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 this.Lab_Sum__Pardakht_Par.TimeBlinker = 400;
 this.Lab_Sum__Pardakht_Par.Type = Zalmerex.Utilities.ColumnFormat.Price;
-this.Lab_Sum__Pardakht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lab_Sum__Pardakht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // TLPnl_Pas
 // 
@@ -138,7 +138,7 @@ this.Lab_Count_Pas.Text = "0";
 this.Lab_Count_Pas.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lab_Count_Pas.TimeBlinker = 400;
 this.Lab_Count_Pas.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-this.Lab_Count_Pas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lab_Count_Pas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lab_Topic_Pas
 // 
@@ -161,7 +161,7 @@ this.Lab_Topic_Pas.Tag = "";
 this.Lab_Topic_Pas.Text = "چک پاس شده به مبلغ";
 this.Lab_Topic_Pas.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lab_Topic_Pas.TimeBlinker = 400;
-this.Lab_Topic_Pas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BackColor2;
+this.Lab_Topic_Pas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lab_Sum_Pas
 // 
@@ -185,7 +185,7 @@ this.Lab_Sum_Pas.Text = "0";
 this.Lab_Sum_Pas.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 this.Lab_Sum_Pas.TimeBlinker = 400;
 this.Lab_Sum_Pas.Type = Zalmerex.Utilities.ColumnFormat.Price;
-this.Lab_Sum_Pas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lab_Sum_Pas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // TLPnl_Bargasht_Par
 // 
@@ -231,7 +231,7 @@ this.Lab_Count_Bargasht_Par.Text = "0";
 this.Lab_Count_Bargasht_Par.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lab_Count_Bargasht_Par.TimeBlinker = 400;
 this.Lab_Count_Bargasht_Par.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-this.Lab_Count_Bargasht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lab_Count_Bargasht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lab_Topic_Bargasht_Par
 // 
@@ -254,7 +254,7 @@ this.Lab_Topic_Bargasht_Par.Tag = "";
 this.Lab_Topic_Bargasht_Par.Text = "چک برگشت شده به مبلغ";
 this.Lab_Topic_Bargasht_Par.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lab_Topic_Bargasht_Par.TimeBlinker = 400;
-this.Lab_Topic_Bargasht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BackColor2;
+this.Lab_Topic_Bargasht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lab_Sum_Bargasht_Par
 // 
@@ -278,7 +278,7 @@ this.Lab_Sum_Bargasht_Par.Text = "0";
 this.Lab_Sum_Bargasht_Par.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 this.Lab_Sum_Bargasht_Par.TimeBlinker = 400;
 this.Lab_Sum_Bargasht_Par.Type = Zalmerex.Utilities.ColumnFormat.Price;
-this.Lab_Sum_Bargasht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lab_Sum_Bargasht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // TLPnl_EntzamiPar
 // 
@@ -324,7 +324,7 @@ this.Lab_Count_EntzamiPar.Text = "0";
 this.Lab_Count_EntzamiPar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lab_Count_EntzamiPar.TimeBlinker = 400;
 this.Lab_Count_EntzamiPar.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-this.Lab_Count_EntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lab_Count_EntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lab_Topic_EntzamiPar
 // 
@@ -347,7 +347,7 @@ this.Lab_Topic_EntzamiPar.Tag = "";
 this.Lab_Topic_EntzamiPar.Text = "چک انتظامی پرداختي به مبلغ";
 this.Lab_Topic_EntzamiPar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lab_Topic_EntzamiPar.TimeBlinker = 400;
-this.Lab_Topic_EntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BackColor2;
+this.Lab_Topic_EntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lab_Sum_EntzamiPar
 // 
@@ -371,7 +371,7 @@ this.Lab_Sum_EntzamiPar.Text = "0";
 this.Lab_Sum_EntzamiPar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 this.Lab_Sum_EntzamiPar.TimeBlinker = 400;
 this.Lab_Sum_EntzamiPar.Type = Zalmerex.Utilities.ColumnFormat.Price;
-this.Lab_Sum_EntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lab_Sum_EntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // TLPnl_OdatEntzamiPar
 // 
@@ -417,7 +417,7 @@ this.Lab_Count_OdatEntzamiPar.Text = "0";
 this.Lab_Count_OdatEntzamiPar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lab_Count_OdatEntzamiPar.TimeBlinker = 400;
 this.Lab_Count_OdatEntzamiPar.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-this.Lab_Count_OdatEntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lab_Count_OdatEntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lab_Topic_OdatEntzamiPar
 // 
@@ -440,7 +440,7 @@ this.Lab_Topic_OdatEntzamiPar.Tag = "";
 this.Lab_Topic_OdatEntzamiPar.Text = "چک عودت انتظامی پرداختي به مبلغ";
 this.Lab_Topic_OdatEntzamiPar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lab_Topic_OdatEntzamiPar.TimeBlinker = 400;
-this.Lab_Topic_OdatEntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BackColor2;
+this.Lab_Topic_OdatEntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lab_Sum_OdatEntzamiPar
 // 
@@ -464,7 +464,7 @@ this.Lab_Sum_OdatEntzamiPar.Text = "0";
 this.Lab_Sum_OdatEntzamiPar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 this.Lab_Sum_OdatEntzamiPar.TimeBlinker = 400;
 this.Lab_Sum_OdatEntzamiPar.Type = Zalmerex.Utilities.ColumnFormat.Price;
-this.Lab_Sum_OdatEntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lab_Sum_OdatEntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // TPnl_VamDar
 // 
@@ -510,7 +510,7 @@ this.Lbl_Count_VamDar.Text = "0";
 this.Lbl_Count_VamDar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lbl_Count_VamDar.TimeBlinker = 400;
 this.Lbl_Count_VamDar.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-this.Lbl_Count_VamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lbl_Count_VamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lbl_Topic_VamDar
 // 
@@ -533,7 +533,7 @@ this.Lbl_Topic_VamDar.Tag = "";
 this.Lbl_Topic_VamDar.Text = "اقساط پرداختنی به مبلغ";
 this.Lbl_Topic_VamDar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lbl_Topic_VamDar.TimeBlinker = 400;
-this.Lbl_Topic_VamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BackColor2;
+this.Lbl_Topic_VamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lbl_Sum_VamDar
 // 
@@ -557,7 +557,7 @@ this.Lbl_Sum_VamDar.Text = "0";
 this.Lbl_Sum_VamDar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 this.Lbl_Sum_VamDar.TimeBlinker = 400;
 this.Lbl_Sum_VamDar.Type = Zalmerex.Utilities.ColumnFormat.Price;
-this.Lbl_Sum_VamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lbl_Sum_VamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // TPnl_ParGest
 // 
@@ -603,7 +603,7 @@ this.Lab_Count_ParGest.Text = "0";
 this.Lab_Count_ParGest.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lab_Count_ParGest.TimeBlinker = 400;
 this.Lab_Count_ParGest.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-this.Lab_Count_ParGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lab_Count_ParGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lab_Topic_ParGest
 // 
@@ -626,7 +626,7 @@ this.Lab_Topic_ParGest.Tag = "";
 this.Lab_Topic_ParGest.Text = "اقساط پرداخت شده به مبلغ";
 this.Lab_Topic_ParGest.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lab_Topic_ParGest.TimeBlinker = 400;
-this.Lab_Topic_ParGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BackColor2;
+this.Lab_Topic_ParGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lab_Sum_ParGest
 // 
@@ -650,7 +650,7 @@ this.Lab_Sum_ParGest.Text = "0";
 this.Lab_Sum_ParGest.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 this.Lab_Sum_ParGest.TimeBlinker = 400;
 this.Lab_Sum_ParGest.Type = Zalmerex.Utilities.ColumnFormat.Price;
-this.Lab_Sum_ParGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lab_Sum_ParGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // TPnl_VamPar
 // 
@@ -696,7 +696,7 @@ this.Lab_Count_VamPar.Text = "0";
 this.Lab_Count_VamPar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.Lab_Count_VamPar.TimeBlinker = 400;
 this.Lab_Count_VamPar.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-this.Lab_Count_VamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Border;
+this.Lab_Count_VamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 // 
 // Lab_Topic_VamPar
 // 

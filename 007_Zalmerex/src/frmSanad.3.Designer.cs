@@ -20,7 +20,7 @@ namespace Zalmerex
             this.LabOnvanThrong.Tag = "";
             this.LabOnvanThrong.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabOnvanThrong.TimeBlinker = 400;
-            this.LabOnvanThrong.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Green;
+            this.LabOnvanThrong.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label7
             // 
@@ -45,7 +45,7 @@ namespace Zalmerex
             this.fennotro8Label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label7.TimeBlinker = 400;
             this.fennotro8Label7.Visible = false;
-            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Green;
+            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameCala
             // 
@@ -69,7 +69,7 @@ namespace Zalmerex
             this.labNameCala.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameCala.TimeBlinker = 400;
             this.labNameCala.Visible = false;
-            this.labNameCala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Green;
+            this.labNameCala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laUser
             // 
@@ -92,7 +92,7 @@ namespace Zalmerex
             this.laUser.Tag = "";
             this.laUser.Text = "تنظیم شده توسط :";
             this.laUser.TimeBlinker = 400;
-            this.laUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Green;
+            this.laUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // contextMenuStrip1
             // 

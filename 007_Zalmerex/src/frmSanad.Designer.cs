@@ -322,7 +322,7 @@ namespace Zalmerex
             this.BtnMenu.Location = new System.Drawing.Point(5, 0);
             this.BtnMenu.Margin = new System.Windows.Forms.Padding(0);
             this.BtnMenu.Name = "BtnMenu";
-            this.BtnMenu.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.BtnMenu.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnMenu.Size = new System.Drawing.Size(37, 38);
             this.BtnMenu.TabIndex = 1117;
             this.BtnMenu.TabStop = false;
@@ -370,7 +370,7 @@ namespace Zalmerex
             this.lblFactorText.Tag = "";
             this.lblFactorText.Text = "0";
             this.lblFactorText.TimeBlinker = 400;
-            this.lblFactorText.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.lblFactorText.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblFactorNum
             // 
@@ -394,7 +394,7 @@ namespace Zalmerex
             this.lblFactorNum.Tag = "";
             this.lblFactorNum.Text = "0";
             this.lblFactorNum.TimeBlinker = 400;
-            this.lblFactorNum.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.lblFactorNum.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dstFactor1
             // 
@@ -420,7 +420,7 @@ namespace Zalmerex
             this.BtnShowFactor.Location = new System.Drawing.Point(0, 0);
             this.BtnShowFactor.Margin = new System.Windows.Forms.Padding(0);
             this.BtnShowFactor.Name = "BtnShowFactor";
-            this.BtnShowFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.BtnShowFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnShowFactor.Size = new System.Drawing.Size(48, 29);
             this.BtnShowFactor.TabIndex = 1117;
             this.BtnShowFactor.TabStop = false;
@@ -432,7 +432,7 @@ namespace Zalmerex
             // CmBoxVazz
             // 
             this.CmBoxVazz.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxVazz.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Default;
+            this.CmBoxVazz.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxVazz.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bindingSourceHeader, "vazz", true));
             this.CmBoxVazz.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxVazz.EneterForeColor = System.Drawing.Color.Black;
@@ -510,7 +510,7 @@ namespace Zalmerex
             this.fennotro8Label2.Tag = "";
             this.fennotro8Label2.Text = "شرح :";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label3
             // 
@@ -534,7 +534,7 @@ namespace Zalmerex
             this.fennotro8Label3.Tag = "";
             this.fennotro8Label3.Text = "وضعیت :";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtSan_no
             // 
@@ -594,7 +594,7 @@ namespace Zalmerex
             this.fennotro8Label1.Tag = "";
             this.fennotro8Label1.Text = "سند :";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtDate
             // 
@@ -652,7 +652,7 @@ namespace Zalmerex
             this.label7.Tag = "";
             this.label7.Text = "از تاريخ :";
             this.label7.TimeBlinker = 400;
-            this.label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // DGViewBody
             // 

@@ -22,7 +22,7 @@ namespace Zalmerex
             this.Lab_Topic_VamPar.Text = "اقساط دریافتنی به مبلغ";
             this.Lab_Topic_VamPar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Lab_Topic_VamPar.TimeBlinker = 400;
-            this.Lab_Topic_VamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.DashStyleCaption;
+            this.Lab_Topic_VamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             //
             // Lab_Sum_VamPar
             //
@@ -46,7 +46,7 @@ namespace Zalmerex
             this.Lab_Sum_VamPar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.Lab_Sum_VamPar.TimeBlinker = 400;
             this.Lab_Sum_VamPar.Type = ColumnFormat.Rial;
-            this.Lab_Sum_VamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.DashStyleFildRight;
+            this.Lab_Sum_VamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // TLPnl_VosoulGest
             //
@@ -92,7 +92,7 @@ namespace Zalmerex
             this.lab_Count_VosoulGest.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lab_Count_VosoulGest.TimeBlinker = 400;
             this.lab_Count_VosoulGest.Type = ColumnFormat.Ashar;
-            this.lab_Count_VosoulGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.DashStyleFildRight;
+            this.lab_Count_VosoulGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // lab_Topic_VosoulGest
             //
@@ -115,7 +115,7 @@ namespace Zalmerex
             this.lab_Topic_VosoulGest.Text = "اقساط وصول شده به مبلغ";
             this.lab_Topic_VosoulGest.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lab_Topic_VosoulGest.TimeBlinker = 400;
-            this.lab_Topic_VosoulGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.DashStyleCaption;
+            this.lab_Topic_VosoulGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             //
             // lab_Sum_VosoulGest
             //
@@ -139,7 +139,7 @@ namespace Zalmerex
             this.lab_Sum_VosoulGest.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab_Sum_VosoulGest.TimeBlinker = 400;
             this.lab_Sum_VosoulGest.Type = ColumnFormat.Rial;
-            this.lab_Sum_VosoulGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.DashStyleFildRight;
+            this.lab_Sum_VosoulGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
 
             //
@@ -214,7 +214,7 @@ namespace Zalmerex
             this.labOnvanColLevel1.Text = "عنوان سطح یک :";
             this.labOnvanColLevel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labOnvanColLevel1.TimeBlinker = 400;
-            this.labOnvanColLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labOnvanColLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labNameConcatLevel1
             //
@@ -237,7 +237,7 @@ namespace Zalmerex
             this.labNameConcatLevel1.TabIndex = 8;
             this.labNameConcatLevel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameConcatLevel1.TimeBlinker = 400;
-            this.labNameConcatLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labNameConcatLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labNameConcatLevel2
             //
@@ -260,7 +260,7 @@ namespace Zalmerex
             this.labNameConcatLevel2.TabIndex = 12;
             this.labNameConcatLevel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameConcatLevel2.TimeBlinker = 400;
-            this.labNameConcatLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labNameConcatLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labOnvanColLevel2
             //
@@ -284,7 +284,7 @@ namespace Zalmerex
             this.labOnvanColLevel2.Text = "عنوان سطح دو :";
             this.labOnvanColLevel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labOnvanColLevel2.TimeBlinker = 400;
-            this.labOnvanColLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labOnvanColLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labTrenchant
             //
@@ -307,7 +307,7 @@ namespace Zalmerex
             this.labTrenchant.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.labTrenchant.TimeBlinker = 400;
             this.labTrenchant.Visible = false;
-            this.labTrenchant.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labTrenchant.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labController
             //
@@ -329,7 +329,7 @@ namespace Zalmerex
             this.labController.Tag = "";
             this.labController.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.labController.TimeBlinker = 400;
-            this.labController.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labController.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labSupport
             //
@@ -351,7 +351,7 @@ namespace Zalmerex
             this.labSupport.Tag = "";
             this.labSupport.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.labSupport.TimeBlinker = 400;
-            this.labSupport.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labSupport.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // laSupport
             //
@@ -374,7 +374,7 @@ namespace Zalmerex
             this.laSupport.Tag = "";
             this.laSupport.Text = "تاييد شده توسط:";
             this.laSupport.TimeBlinker = 400;
-            this.laSupport.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laSupport.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // laTrenchant
             //
@@ -398,7 +398,7 @@ namespace Zalmerex
             this.laTrenchant.Text = "قطعی شده توسط:";
             this.laTrenchant.TimeBlinker = 400;
             this.laTrenchant.Visible = false;
-            this.laTrenchant.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laTrenchant.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labOnvanCode
             //
@@ -422,7 +422,7 @@ namespace Zalmerex
             this.labOnvanCode.Tag = "";
             this.labOnvanCode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labOnvanCode.TimeBlinker = 400;
-            this.labOnvanCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labOnvanCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labNameConcatLevel3
             //
@@ -445,7 +445,7 @@ namespace Zalmerex
             this.labNameConcatLevel3.TabIndex = 10;
             this.labNameConcatLevel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameConcatLevel3.TimeBlinker = 400;
-            this.labNameConcatLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labNameConcatLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labOnvanColLevel3
             //
@@ -469,7 +469,7 @@ namespace Zalmerex
             this.labOnvanColLevel3.Text = "عنوان سطح سه :";
             this.labOnvanColLevel3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labOnvanColLevel3.TimeBlinker = 400;
-            this.labOnvanColLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labOnvanColLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labOnvanMoin
             //
@@ -493,7 +493,7 @@ namespace Zalmerex
             this.labOnvanMoin.Tag = "";
             this.labOnvanMoin.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labOnvanMoin.TimeBlinker = 400;
-            this.labOnvanMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labOnvanMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labOnvanKol
             //
@@ -517,7 +517,7 @@ namespace Zalmerex
             this.labOnvanKol.Tag = "";
             this.labOnvanKol.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labOnvanKol.TimeBlinker = 400;
-            this.labOnvanKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labOnvanKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // laController
             //
@@ -540,7 +540,7 @@ namespace Zalmerex
             this.laController.Tag = "";
             this.laController.Text = "بررسی شده توسط:";
             this.laController.TimeBlinker = 400;
-            this.laController.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laController.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // labSabtEslah
             //
@@ -562,7 +562,7 @@ namespace Zalmerex
             this.labSabtEslah.Tag = "";
             this.labSabtEslah.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.labSabtEslah.TimeBlinker = 400;
-            this.labSabtEslah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labSabtEslah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // laOnvanCode
             //
@@ -585,7 +585,7 @@ namespace Zalmerex
             this.laOnvanCode.Text = " تفصیل :";
             this.laOnvanCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laOnvanCode.TimeBlinker = 400;
-            this.laOnvanCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laOnvanCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // laOnvanMoin
             //
@@ -608,7 +608,7 @@ namespace Zalmerex
             this.laOnvanMoin.Text = " معین :";
             this.laOnvanMoin.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laOnvanMoin.TimeBlinker = 400;
-            this.laOnvanMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laOnvanMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // laOnvanKol
             //
@@ -631,7 +631,7 @@ namespace Zalmerex
             this.laOnvanKol.Text = "کل :";
             this.laOnvanKol.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laOnvanKol.TimeBlinker = 400;
-            this.laOnvanKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laOnvanKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // laOnvanThrong
             //
@@ -654,7 +654,7 @@ namespace Zalmerex
             this.laOnvanThrong.Text = "گروه :";
             this.laOnvanThrong.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laOnvanThrong.TimeBlinker = 400;
-            this.laOnvanThrong.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laOnvanThrong.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // LabOnvanThrong
             //

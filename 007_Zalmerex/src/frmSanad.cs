@@ -479,7 +479,7 @@ namespace Zalmerex
             this.lblSumBestan.Text = "0";
             this.lblSumBestan.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSumBestan.TimeBlinker = ((uint)(400u));
-            this.lblSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Numeric;
+            this.lblSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSumMaliatAvarez
             // 
@@ -501,7 +501,7 @@ namespace Zalmerex
             this.laSumMaliatAvarez.Text = "جمع  :";
             this.laSumMaliatAvarez.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laSumMaliatAvarez.TimeBlinker = ((uint)(400u));
-            this.laSumMaliatAvarez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laSumMaliatAvarez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label10
             // 
@@ -522,7 +522,7 @@ namespace Zalmerex
             this.fennotro8Label10.Text = " ردیف .. از ...";
             this.fennotro8Label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label10.TimeBlinker = ((uint)(400u));
-            this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSumBedeh
             // 
@@ -542,7 +542,7 @@ namespace Zalmerex
             this.lblSumBedeh.Text = "0";
             this.lblSumBedeh.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSumBedeh.TimeBlinker = ((uint)(400u));
-            this.lblSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Numeric;
+            this.lblSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSumTakhfif
             // 
@@ -564,7 +564,7 @@ namespace Zalmerex
             this.lblSumTakhfif.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSumTakhfif.TimeBlinker = ((uint)(400u));
             this.lblSumTakhfif.Type = Zalmerex.Utilities.ColumnFormat.Tedad;
-            this.lblSumTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Numeric;
+            this.lblSumTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label8
             // 
@@ -585,7 +585,7 @@ namespace Zalmerex
             this.fennotro8Label8.Text = "تفاوت :";
             this.fennotro8Label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label8.TimeBlinker = ((uint)(400u));
-            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fKroozheaderroozBindingSource
             // 
@@ -666,7 +666,7 @@ namespace Zalmerex
             this.Lab_Count_D.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Lab_Count_D.TimeBlinker = ((uint)(400u));
             this.Lab_Count_D.Type = Zalmerex.Utilities.ColumnFormat.Tedad;
-            this.Lab_Count_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Numeric;
+            this.Lab_Count_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_D
             // 
@@ -688,7 +688,7 @@ namespace Zalmerex
             this.Lab_Topic_D.Text = "چک دريافتي به مبلغ";
             this.Lab_Topic_D.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Lab_Topic_D.TimeBlinker = ((uint)(400u));
-            this.Lab_Topic_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.Lab_Topic_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_D
             // 
@@ -712,7 +712,7 @@ namespace Zalmerex
             this.Lab_Sum_D.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.Lab_Sum_D.TimeBlinker = ((uint)(400u));
             this.Lab_Sum_D.Type = Zalmerex.Utilities.ColumnFormat.Yolk;
-            this.Lab_Sum_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Numeric;
+            this.Lab_Sum_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_DarJaryan
             // 
@@ -758,7 +758,7 @@ namespace Zalmerex
             this.Lab_Count_DarJaryan.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Lab_Count_DarJaryan.TimeBlinker = ((uint)(400u));
             this.Lab_Count_DarJaryan.Type = Zalmerex.Utilities.ColumnFormat.Tedad;
-            this.Lab_Count_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Numeric;
+            this.Lab_Count_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_DarJaryan
             // 
@@ -781,7 +781,7 @@ namespace Zalmerex
             this.Lab_Topic_DarJaryan.Text = "چک درجریان وصول به مبلغ";
             this.Lab_Topic_DarJaryan.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Lab_Topic_DarJaryan.TimeBlinker = ((uint)(400u));
-            this.Lab_Topic_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.Lab_Topic_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_DarJaryan
             // 

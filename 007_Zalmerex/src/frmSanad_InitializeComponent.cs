@@ -29,7 +29,7 @@ namespace Zalmerex
             Lab_Sum_DarJaryan.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Lab_Sum_DarJaryan.TimeBlinker = 400;
             Lab_Sum_DarJaryan.Type = Utilities.ColumnFormat._Integer_Separeted;
-            Lab_Sum_DarJaryan.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Sum_DarJaryan.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // TLPnl_OdatDarJaryan
             //
@@ -75,7 +75,7 @@ namespace Zalmerex
             Lab_Count_OdatDarJaryan.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             Lab_Count_OdatDarJaryan.TimeBlinker = 400;
             Lab_Count_OdatDarJaryan.Type = Utilities.ColumnFormat._Double_No_Separete;
-            Lab_Count_OdatDarJaryan.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Count_OdatDarJaryan.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // Lab_Topic_OdatDarJaryan
             //
@@ -98,7 +98,7 @@ namespace Zalmerex
             Lab_Topic_OdatDarJaryan.Text = "چک عودت درجریان وصول به مبلغ";
             Lab_Topic_OdatDarJaryan.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             Lab_Topic_OdatDarJaryan.TimeBlinker = 400;
-            Lab_Topic_OdatDarJaryan.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle_B;
+            Lab_Topic_OdatDarJaryan.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // Lab_Sum_OdatDarJaryan
             //
@@ -122,7 +122,7 @@ namespace Zalmerex
             Lab_Sum_OdatDarJaryan.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Lab_Sum_OdatDarJaryan.TimeBlinker = 400;
             Lab_Sum_OdatDarJaryan.Type = Utilities.ColumnFormat._Integer_Separeted;
-            Lab_Sum_OdatDarJaryan.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Sum_OdatDarJaryan.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // TLPnl_Vagozari
             //
@@ -168,7 +168,7 @@ namespace Zalmerex
             Lab_Count_Vagozari.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             Lab_Count_Vagozari.TimeBlinker = 400;
             Lab_Count_Vagozari.Type = Utilities.ColumnFormat._Double_No_Separete;
-            Lab_Count_Vagozari.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Count_Vagozari.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // Lab_Topic_Vagozari
             //
@@ -191,7 +191,7 @@ namespace Zalmerex
             Lab_Topic_Vagozari.Text = "چک واگذار شده به مبلغ";
             Lab_Topic_Vagozari.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             Lab_Topic_Vagozari.TimeBlinker = 400;
-            Lab_Topic_Vagozari.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle_B;
+            Lab_Topic_Vagozari.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // Lab_Sum_Vagozari
             //
@@ -215,7 +215,7 @@ namespace Zalmerex
             Lab_Sum_Vagozari.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Lab_Sum_Vagozari.TimeBlinker = 400;
             Lab_Sum_Vagozari.Type = Utilities.ColumnFormat._Integer_Separeted;
-            Lab_Sum_Vagozari.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Sum_Vagozari.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // TLPnl_OdatVagozari
             //
@@ -261,7 +261,7 @@ namespace Zalmerex
             Lab_Count_OdatVagozari.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             Lab_Count_OdatVagozari.TimeBlinker = 400;
             Lab_Count_OdatVagozari.Type = Utilities.ColumnFormat._Double_No_Separete;
-            Lab_Count_OdatVagozari.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Count_OdatVagozari.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // Lab_Topic_OdatVagozari
             //
@@ -284,7 +284,7 @@ namespace Zalmerex
             Lab_Topic_OdatVagozari.Text = "چک عودت واگذار شده به مبلغ";
             Lab_Topic_OdatVagozari.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             Lab_Topic_OdatVagozari.TimeBlinker = 400;
-            Lab_Topic_OdatVagozari.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle_B;
+            Lab_Topic_OdatVagozari.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // Lab_Sum_OdatVagozari
             //
@@ -308,7 +308,7 @@ namespace Zalmerex
             Lab_Sum_OdatVagozari.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Lab_Sum_OdatVagozari.TimeBlinker = 400;
             Lab_Sum_OdatVagozari.Type = Utilities.ColumnFormat._Integer_Separeted;
-            Lab_Sum_OdatVagozari.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Sum_OdatVagozari.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // TLPnl_Vosoul_Dar
             //
@@ -354,7 +354,7 @@ namespace Zalmerex
             Lab_Count_Vosoul_D.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             Lab_Count_Vosoul_D.TimeBlinker = 400;
             Lab_Count_Vosoul_D.Type = Utilities.ColumnFormat._Double_No_Separete;
-            Lab_Count_Vosoul_D.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Count_Vosoul_D.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // Lab_Topic_Vosoul_D
             //
@@ -377,7 +377,7 @@ namespace Zalmerex
             Lab_Topic_Vosoul_D.Text = "چک وصولي به مبلغ";
             Lab_Topic_Vosoul_D.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             Lab_Topic_Vosoul_D.TimeBlinker = 400;
-            Lab_Topic_Vosoul_D.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle_B;
+            Lab_Topic_Vosoul_D.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // Lab_Sum_Vosoul_D
             //
@@ -401,7 +401,7 @@ namespace Zalmerex
             Lab_Sum_Vosoul_D.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Lab_Sum_Vosoul_D.TimeBlinker = 400;
             Lab_Sum_Vosoul_D.Type = Utilities.ColumnFormat._Integer_Separeted;
-            Lab_Sum_Vosoul_D.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Sum_Vosoul_D.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // TLPnl_Bargasht_D
             //
@@ -447,7 +447,7 @@ namespace Zalmerex
             Lab_Count_Bargasht_D.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             Lab_Count_Bargasht_D.TimeBlinker = 400;
             Lab_Count_Bargasht_D.Type = Utilities.ColumnFormat._Double_No_Separete;
-            Lab_Count_Bargasht_D.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Count_Bargasht_D.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // Lab_Topic_Bargasht_D
             //
@@ -470,7 +470,7 @@ namespace Zalmerex
             Lab_Topic_Bargasht_D.Text = "چک برگشت شده به مبلغ";
             Lab_Topic_Bargasht_D.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             Lab_Topic_Bargasht_D.TimeBlinker = 400;
-            Lab_Topic_Bargasht_D.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle_B;
+            Lab_Topic_Bargasht_D.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // Lab_Sum_Bargasht_D
             //
@@ -494,7 +494,7 @@ namespace Zalmerex
             Lab_Sum_Bargasht_D.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Lab_Sum_Bargasht_D.TimeBlinker = 400;
             Lab_Sum_Bargasht_D.Type = Utilities.ColumnFormat._Integer_Separeted;
-            Lab_Sum_Bargasht_D.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Sum_Bargasht_D.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // TLPnl_EntzamiDar
             //
@@ -540,7 +540,7 @@ namespace Zalmerex
             Lab_Count_EntzamiDar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             Lab_Count_EntzamiDar.TimeBlinker = 400;
             Lab_Count_EntzamiDar.Type = Utilities.ColumnFormat._Double_No_Separete;
-            Lab_Count_EntzamiDar.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Count_EntzamiDar.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // Lab_Topic_EntzamiDar
             //
@@ -563,7 +563,7 @@ namespace Zalmerex
             Lab_Topic_EntzamiDar.Text = "چک انتظامی دريافتي به مبلغ";
             Lab_Topic_EntzamiDar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             Lab_Topic_EntzamiDar.TimeBlinker = 400;
-            Lab_Topic_EntzamiDar.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle_B;
+            Lab_Topic_EntzamiDar.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // Lab_Sum_EntzamiDar
             //
@@ -587,7 +587,7 @@ namespace Zalmerex
             Lab_Sum_EntzamiDar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Lab_Sum_EntzamiDar.TimeBlinker = 400;
             Lab_Sum_EntzamiDar.Type = Utilities.ColumnFormat._Integer_Separeted;
-            Lab_Sum_EntzamiDar.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Sum_EntzamiDar.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // TLPnl_OdatEntzamiDar
             //
@@ -633,7 +633,7 @@ namespace Zalmerex
             Lab_Count_OdatEntzamiDar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             Lab_Count_OdatEntzamiDar.TimeBlinker = 400;
             Lab_Count_OdatEntzamiDar.Type = Utilities.ColumnFormat._Double_No_Separete;
-            Lab_Count_OdatEntzamiDar.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Count_OdatEntzamiDar.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // Lab_Topic_OdatEntzamiDar
             //
@@ -656,7 +656,7 @@ namespace Zalmerex
             Lab_Topic_OdatEntzamiDar.Text = "چک عودت انتظامی دريافتي به مبلغ";
             Lab_Topic_OdatEntzamiDar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             Lab_Topic_OdatEntzamiDar.TimeBlinker = 400;
-            Lab_Topic_OdatEntzamiDar.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle_B;
+            Lab_Topic_OdatEntzamiDar.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // Lab_Sum_OdatEntzamiDar
             //
@@ -680,7 +680,7 @@ namespace Zalmerex
             Lab_Sum_OdatEntzamiDar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Lab_Sum_OdatEntzamiDar.TimeBlinker = 400;
             Lab_Sum_OdatEntzamiDar.Type = Utilities.ColumnFormat._Integer_Separeted;
-            Lab_Sum_OdatEntzamiDar.ZStyle = UserControls.UCLabel.LabelStyle._FarsiStyle;
+            Lab_Sum_OdatEntzamiDar.ZStyle = UserControls.UCLabel.LabelStyle.General;
             //
             // TLPnl_Pardakht_Par
             //

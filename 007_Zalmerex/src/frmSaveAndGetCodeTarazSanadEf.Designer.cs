@@ -96,7 +96,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "با ... ... شماره ردیف ... سند افتتاحیه ...  از  حالت تراز خارج شده \r\nجهت تراز شدن" +
     " سند اطلاعات ردیف جدید را وارد کنید";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Arman;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // txtBestan
             // 
@@ -130,7 +130,7 @@ namespace Zalmerex
             this.txtBestan.Size = new System.Drawing.Size(133, 34);
             this.txtBestan.TabIndex = 3;
             this.txtBestan.Type = Zalmerex.Utilities.tType.AllEnabled;
-            this.txtBestan.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Arman;
+            this.txtBestan.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtBedeh
             // 
@@ -164,7 +164,7 @@ namespace Zalmerex
             this.txtBedeh.Size = new System.Drawing.Size(133, 34);
             this.txtBedeh.TabIndex = 2;
             this.txtBedeh.Type = Zalmerex.Utilities.tType.AllEnabled;
-            this.txtBedeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Arman;
+            this.txtBedeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // fennotro8Label6
             // 
@@ -188,7 +188,7 @@ namespace Zalmerex
             this.fennotro8Label6.Text = "شرح :";
             this.fennotro8Label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.fennotro8Label6.TimeBlinker = 400;
-            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Arman;
+            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSharh
             // 
@@ -218,7 +218,7 @@ namespace Zalmerex
             this.txtSharh.Name = "txtSharh";
             this.txtSharh.Size = new System.Drawing.Size(429, 34);
             this.txtSharh.TabIndex = 4;
-            this.txtSharh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Arman;
+            this.txtSharh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // fennotro8Label4
             // 
@@ -242,7 +242,7 @@ namespace Zalmerex
             this.fennotro8Label4.Text = "مبلغ بستانکار :";
             this.fennotro8Label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Arman;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label2
             // 
@@ -266,7 +266,7 @@ namespace Zalmerex
             this.fennotro8Label2.Text = "مبلغ بدهکار :";
             this.fennotro8Label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Arman;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label1
             // 
@@ -290,7 +290,7 @@ namespace Zalmerex
             this.fennotro8Label1.Text = "کد حساب :";
             this.fennotro8Label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Arman;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLevel
             // 
@@ -326,7 +326,7 @@ namespace Zalmerex
             this.ucLevel.TypeAfloat2InHesab = 0;
             this.ucLevel.TypeAfloat3InHesab = 0;
             this.ucLevel.WithOutEGroupLevelStatus = Zalmerex.Utilities.EnRoozHeaderGroupLevelStatus.WithoutEGroupLevel;
-            this.ucLevel.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Arman;
+            this.ucLevel.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // txtCode
             // 
@@ -356,7 +356,7 @@ namespace Zalmerex
             this.txtCode.Name = "txtCode";
             this.txtCode.Size = new System.Drawing.Size(175, 34);
             this.txtCode.TabIndex = 0;
-            this.txtCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Arman;
+            this.txtCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCode.Leave += new System.EventHandler(this.txtCode_Leave);
             // 
             // lblOnvan
@@ -381,7 +381,7 @@ namespace Zalmerex
             this.lblOnvan.Text = "...";
             this.lblOnvan.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblOnvan.TimeBlinker = 400;
-            this.lblOnvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Green;
+            this.lblOnvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel2
             // 
@@ -413,13 +413,13 @@ namespace Zalmerex
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Location = new System.Drawing.Point(40, 6);
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Left;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Size = new System.Drawing.Size(79, 30);
             this.btnRad.TabIndex = 2;
             this.btnRad.Text = "انصراف";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Arman;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // btnEslah
@@ -441,13 +441,13 @@ namespace Zalmerex
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Location = new System.Drawing.Point(158, 6);
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Left;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Size = new System.Drawing.Size(79, 30);
             this.btnEslah.TabIndex = 0;
             this.btnEslah.Text = "اصلاح";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Arman;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnSabt
@@ -469,13 +469,13 @@ namespace Zalmerex
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Location = new System.Drawing.Point(276, 6);
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Left;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.Size = new System.Drawing.Size(79, 30);
             this.btnSabt.TabIndex = 1;
             this.btnSabt.Text = "ثبت تغییرات";
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Arman;
+            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // frmSaveAndGetCodeTarazSanadEf

@@ -39,7 +39,7 @@ namespace Zalmerex
             this.mtxt.TabIndex = 0;
             this.mtxt.Text = "960625";
             this.mtxt.Type = Zalmerex.Utilities.tType.Date;
-            this.mtxt.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Rounded;
+            this.mtxt.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // la
             // 
@@ -62,7 +62,7 @@ namespace Zalmerex
             this.la.TabIndex = 1;
             this.la.Text = "تاریخ سررسید:";
             this.la.TimeBlinker = 400;
-            this.la.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Rounded;
+            this.la.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmSaveOrderDateSarResid
             // 

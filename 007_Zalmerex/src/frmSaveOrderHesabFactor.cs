@@ -107,7 +107,7 @@ namespace Zalmerex
             this.laMablaghKol.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laMablaghKol.TimeBlinker = 400;
             this.laMablaghKol.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.laMablaghKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ellips;
+            this.laMablaghKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laMablaghKolFactor
             // 
@@ -131,7 +131,7 @@ namespace Zalmerex
             this.laMablaghKolFactor.Tag = "";
             this.laMablaghKolFactor.Text = "مبلغ کل فاکتور:";
             this.laMablaghKolFactor.TimeBlinker = 400;
-            this.laMablaghKolFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable;
+            this.laMablaghKolFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel1
             // 
@@ -182,7 +182,7 @@ namespace Zalmerex
             this.txtTafavot.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.txtTafavot.TimeBlinker = 400;
             this.txtTafavot.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.txtTafavot.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ellips;
+            this.txtTafavot.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnSabt
             // 
@@ -203,14 +203,14 @@ namespace Zalmerex
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Location = new System.Drawing.Point(635, 1);
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.True;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.Size = new System.Drawing.Size(106, 35);
             this.btnSabt.TabIndex = 0;
             this.btnSabt.Tag = "";
             this.btnSabt.Text = "ثبت";
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Simple;
+            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // laTafavot
@@ -235,7 +235,7 @@ namespace Zalmerex
             this.laTafavot.Tag = "";
             this.laTafavot.Text = "تفاوت:";
             this.laTafavot.TimeBlinker = 400;
-            this.laTafavot.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable;
+            this.laTafavot.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlTakhfif
             // 
@@ -279,7 +279,7 @@ namespace Zalmerex
             this.fennotro8Label3.Tag = "";
             this.fennotro8Label3.Text = "مبلغ:";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable;
+            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtKolTakhfif
             // 
@@ -303,7 +303,7 @@ namespace Zalmerex
             this.txtKolTakhfif.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.txtKolTakhfif.TimeBlinker = 400;
             this.txtKolTakhfif.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.txtKolTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ellips;
+            this.txtKolTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtDarsadKolTakhfif
             // 
@@ -329,7 +329,7 @@ namespace Zalmerex
             this.txtDarsadKolTakhfif.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.txtDarsadKolTakhfif.TimeBlinker = 400;
             this.txtDarsadKolTakhfif.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-            this.txtDarsadKolTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ellips;
+            this.txtDarsadKolTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtTakhfifRadifi
             // 
@@ -353,7 +353,7 @@ namespace Zalmerex
             this.txtTakhfifRadifi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.txtTakhfifRadifi.TimeBlinker = 400;
             this.txtTakhfifRadifi.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.txtTakhfifRadifi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ellips;
+            this.txtTakhfifRadifi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtDarsadTakhfifRadifi
             // 
@@ -379,7 +379,7 @@ namespace Zalmerex
             this.txtDarsadTakhfifRadifi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.txtDarsadTakhfifRadifi.TimeBlinker = 400;
             this.txtDarsadTakhfifRadifi.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-            this.txtDarsadTakhfifRadifi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ellips;
+            this.txtDarsadTakhfifRadifi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtDarsadMablaghTakhfif
             // 
@@ -415,7 +415,7 @@ namespace Zalmerex
             this.txtDarsadMablaghTakhfif.TabIndex = 1;
             this.txtDarsadMablaghTakhfif.Tag = "";
             this.txtDarsadMablaghTakhfif.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtDarsadMablaghTakhfif.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Lable;
+            this.txtDarsadMablaghTakhfif.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtDarsadMablaghTakhfif.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDarsadMablaghTakhfif_KeyDown);
             this.txtDarsadMablaghTakhfif.Leave += new System.EventHandler(this.txtDarsadMablaghTakhfif_Leave);
             // 
@@ -441,7 +441,7 @@ namespace Zalmerex
             this.laTakhfifRadifi.Tag = "";
             this.laTakhfifRadifi.Text = "تخفيف رديفي:";
             this.laTakhfifRadifi.TimeBlinker = 400;
-            this.laTakhfifRadifi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable;
+            this.laTakhfifRadifi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtMablaghTakhfif
             // 
@@ -477,7 +477,7 @@ namespace Zalmerex
             this.txtMablaghTakhfif.TabIndex = 2;
             this.txtMablaghTakhfif.Tag = "";
             this.txtMablaghTakhfif.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtMablaghTakhfif.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Lable;
+            this.txtMablaghTakhfif.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtMablaghTakhfif.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMablaghTakhfif_KeyDown);
             this.txtMablaghTakhfif.Leave += new System.EventHandler(this.txtMablaghTakhfif_Leave);
             // 
@@ -503,7 +503,7 @@ namespace Zalmerex
             this.laKolTakhfif.Tag = "";
             this.laKolTakhfif.Text = "کل تخفيف:";
             this.laKolTakhfif.TimeBlinker = 400;
-            this.laKolTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable;
+            this.laKolTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laMablaghTakhfif
             // 
@@ -527,7 +527,7 @@ namespace Zalmerex
             this.laMablaghTakhfif.Tag = "";
             this.laMablaghTakhfif.Text = "درصد:";
             this.laMablaghTakhfif.TimeBlinker = 400;
-            this.laMablaghTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable;
+            this.laMablaghTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnTakhfif
             // 
@@ -548,14 +548,14 @@ namespace Zalmerex
             this.btnTakhfif.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnTakhfif.Location = new System.Drawing.Point(635, 33);
             this.btnTakhfif.Name = "btnTakhfif";
-            this.btnTakhfif.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.True;
+            this.btnTakhfif.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnTakhfif.Size = new System.Drawing.Size(106, 35);
             this.btnTakhfif.TabIndex = 0;
             this.btnTakhfif.Tag = "";
             this.btnTakhfif.Text = "تخفيف";
             this.btnTakhfif.TimeBlinker = 400;
             this.btnTakhfif.UseVisualStyleBackColor = true;
-            this.btnTakhfif.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Simple;
+            this.btnTakhfif.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnTakhfif.Click += new System.EventHandler(this.btnTakhfif_Click);
             // 
             // pnlBedBes
@@ -604,7 +604,7 @@ namespace Zalmerex
             this.txtBed_Bes.TabIndex = 1;
             this.txtBed_Bes.Tag = "";
             this.txtBed_Bes.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtBed_Bes.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Lable;
+            this.txtBed_Bes.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtBed_Bes.Enter += new System.EventHandler(this.txtBed_Bes_Enter);
             this.txtBed_Bes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBed_Bes_KeyDown);
             this.txtBed_Bes.Leave += new System.EventHandler(this.txtBed_Bes_Leave);
@@ -631,7 +631,7 @@ namespace Zalmerex
             this.laBed_Bes.Tag = "";
             this.laBed_Bes.Text = "مبلغ بدهکاری:";
             this.laBed_Bes.TimeBlinker = 400;
-            this.laBed_Bes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable;
+            this.laBed_Bes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnBed_Bes
             // 
@@ -652,14 +652,14 @@ namespace Zalmerex
             this.btnBed_Bes.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnBed_Bes.Location = new System.Drawing.Point(635, 2);
             this.btnBed_Bes.Name = "btnBed_Bes";
-            this.btnBed_Bes.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.True;
+            this.btnBed_Bes.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnBed_Bes.Size = new System.Drawing.Size(106, 35);
             this.btnBed_Bes.TabIndex = 0;
             this.btnBed_Bes.Tag = "";
             this.btnBed_Bes.Text = "بدهکار";
             this.btnBed_Bes.TimeBlinker = 400;
             this.btnBed_Bes.UseVisualStyleBackColor = true;
-            this.btnBed_Bes.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Simple;
+            this.btnBed_Bes.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnBed_Bes.Click += new System.EventHandler(this.btnBed_Bes_Click);
             // 
             // pnlCheck
@@ -700,7 +700,7 @@ namespace Zalmerex
             this.labTedadChek.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labTedadChek.TimeBlinker = 400;
             this.labTedadChek.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-            this.labTedadChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ellips;
+            this.labTedadChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMablaghChek
             // 
@@ -724,7 +724,7 @@ namespace Zalmerex
             this.labMablaghChek.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labMablaghChek.TimeBlinker = 400;
             this.labMablaghChek.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.labMablaghChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ellips;
+            this.labMablaghChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnMoshahedehChek
             // 
@@ -746,14 +746,14 @@ namespace Zalmerex
             this.btnMoshahedehChek.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnMoshahedehChek.Location = new System.Drawing.Point(635, 36);
             this.btnMoshahedehChek.Name = "btnMoshahedehChek";
-            this.btnMoshahedehChek.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.True;
+            this.btnMoshahedehChek.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnMoshahedehChek.Size = new System.Drawing.Size(106, 35);
             this.btnMoshahedehChek.TabIndex = 1;
             this.btnMoshahedehChek.Tag = "";
             this.btnMoshahedehChek.Text = "مشاهده چک";
             this.btnMoshahedehChek.TimeBlinker = 400;
             this.btnMoshahedehChek.UseVisualStyleBackColor = true;
-            this.btnMoshahedehChek.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Simple;
+            this.btnMoshahedehChek.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnMoshahedehChek.Click += new System.EventHandler(this.btnMoshahedehChek_Click);
             // 
             // laMablaghChek
@@ -778,7 +778,7 @@ namespace Zalmerex
             this.laMablaghChek.Tag = "";
             this.laMablaghChek.Text = "چک به مبلغ:";
             this.laMablaghChek.TimeBlinker = 400;
-            this.laMablaghChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable;
+            this.laMablaghChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laTedadChek
             // 
@@ -802,7 +802,7 @@ namespace Zalmerex
             this.laTedadChek.Tag = "";
             this.laTedadChek.Text = "تعداد";
             this.laTedadChek.TimeBlinker = 400;
-            this.laTedadChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable;
+            this.laTedadChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnChek
             // 
@@ -823,14 +823,14 @@ namespace Zalmerex
             this.btnChek.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnChek.Location = new System.Drawing.Point(635, 0);
             this.btnChek.Name = "btnChek";
-            this.btnChek.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.True;
+            this.btnChek.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnChek.Size = new System.Drawing.Size(106, 35);
             this.btnChek.TabIndex = 0;
             this.btnChek.Tag = "";
             this.btnChek.Text = "چک";
             this.btnChek.TimeBlinker = 400;
             this.btnChek.UseVisualStyleBackColor = true;
-            this.btnChek.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Simple;
+            this.btnChek.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnChek.Click += new System.EventHandler(this.btnChek_Click);
             // 
             // pnlPOS
@@ -873,12 +873,12 @@ namespace Zalmerex
             this.btnSelectPOS.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectPOS.Location = new System.Drawing.Point(302, 3);
             this.btnSelectPOS.Name = "btnSelectPOS";
-            this.btnSelectPOS.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.True;
+            this.btnSelectPOS.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectPOS.Size = new System.Drawing.Size(35, 33);
             this.btnSelectPOS.TabIndex = 2;
             this.btnSelectPOS.TimeBlinker = 400;
             this.btnSelectPOS.UseVisualStyleBackColor = true;
-            this.btnSelectPOS.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Simple;
+            this.btnSelectPOS.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectPOS.Click += new System.EventHandler(this.btnSelectPOS_Click);
             // 
             // labNameHesabPos
@@ -903,7 +903,7 @@ namespace Zalmerex
             this.labNameHesabPos.Text = "...";
             this.labNameHesabPos.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameHesabPos.TimeBlinker = 400;
-            this.labNameHesabPos.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ellips;
+            this.labNameHesabPos.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label6
             // 
@@ -927,7 +927,7 @@ namespace Zalmerex
             this.fennotro8Label6.Tag = "";
             this.fennotro8Label6.Text = "مبلغ کل حسابهای pos:";
             this.fennotro8Label6.TimeBlinker = 400;
-            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable;
+            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabKolPOS
             // 
@@ -951,7 +951,7 @@ namespace Zalmerex
             this.LabKolPOS.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabKolPOS.TimeBlinker = 400;
             this.LabKolPOS.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.LabKolPOS.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ellips;
+            this.LabKolPOS.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtHesabPos
             // 
@@ -985,7 +985,7 @@ namespace Zalmerex
             this.txtHesabPos.Size = new System.Drawing.Size(175, 34);
             this.txtHesabPos.TabIndex = 1;
             this.txtHesabPos.Tag = "";
-            this.txtHesabPos.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Lable;
+            this.txtHesabPos.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtHesabPos.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtHesabPos_KeyDown);
             this.txtHesabPos.Leave += new System.EventHandler(this.txtHesabPos_Leave);
             // 
@@ -1011,7 +1011,7 @@ namespace Zalmerex
             this.label13.Tag = "";
             this.label13.Text = "حساب متصل به pos:";
             this.label13.TimeBlinker = 400;
-            this.label13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable;
+            this.label13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtMablagPos
             // 
@@ -1047,7 +1047,7 @@ namespace Zalmerex
             this.txtMablagPos.TabIndex = 3;
             this.txtMablagPos.Tag = "";
             this.txtMablagPos.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtMablagPos.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Lable;
+            this.txtMablagPos.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtMablagPos.Enter += new System.EventHandler(this.txtMablagPos_Enter);
             this.txtMablagPos.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMablagPos_KeyDown);
             this.txtMablagPos.Leave += new System.EventHandler(this.txtMablagPos_Leave);
@@ -1074,7 +1074,7 @@ namespace Zalmerex
             this.label11.Tag = "";
             this.label11.Text = "مبلغ pos:";
             this.label11.TimeBlinker = 400;
-            this.label11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable;
+            this.label11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnSendToPOS
             // 
@@ -1095,14 +1095,14 @@ namespace Zalmerex
             this.btnSendToPOS.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSendToPOS.Location = new System.Drawing.Point(612, 72);
             this.btnSendToPOS.Name = "btnSendToPOS";
-            this.btnSendToPOS.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.True;
+            this.btnSendToPOS.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSendToPOS.Size = new System.Drawing.Size(129, 35);
             this.btnSendToPOS.TabIndex = 0;
             this.btnSendToPOS.Tag = "";
             this.btnSendToPOS.Text = "ارسال به کارتخوان";
             this.btnSendToPOS.TimeBlinker = 400;
             this.btnSendToPOS.UseVisualStyleBackColor = true;
-            this.btnSendToPOS.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Simple;
+            this.btnSendToPOS.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSendToPOS.Click += new System.EventHandler(this.btnSendToPOS_Click);
             // 
             // btnPos
@@ -1124,14 +1124,14 @@ namespace Zalmerex
             this.btnPos.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnPos.Location = new System.Drawing.Point(635, 36);
             this.btnPos.Name = "btnPos";
-            this.btnPos.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.True;
+            this.btnPos.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnPos.Size = new System.Drawing.Size(106, 35);
             this.btnPos.TabIndex = 0;
             this.btnPos.Tag = "";
             this.btnPos.Text = "واريز به بانک";
             this.btnPos.TimeBlinker = 400;
             this.btnPos.UseVisualStyleBackColor = true;
-            this.btnPos.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Simple;
+            this.btnPos.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnPos.Click += new System.EventHandler(this.btnPos_Click);
             // 
             // pnlNaghd
@@ -1171,7 +1171,7 @@ namespace Zalmerex
             this.laSandoghTitle.Text = "...";
             this.laSandoghTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laSandoghTitle.TimeBlinker = 400;
-            this.laSandoghTitle.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ellips;
+            this.laSandoghTitle.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSandoghCode
             // 
@@ -1205,7 +1205,7 @@ namespace Zalmerex
             this.txtSandoghCode.Size = new System.Drawing.Size(175, 34);
             this.txtSandoghCode.TabIndex = 1;
             this.txtSandoghCode.Tag = "";
-            this.txtSandoghCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Lable;
+            this.txtSandoghCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtSandoghCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtSandoghCode_KeyDown);
             this.txtSandoghCode.Leave += new System.EventHandler(this.txtSandoghCode_Leave);
             // 
@@ -1231,7 +1231,7 @@ namespace Zalmerex
             this.laSandogh.Tag = "";
             this.laSandogh.Text = "حساب نقد:";
             this.laSandogh.TimeBlinker = 400;
-            this.laSandogh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable;
+            this.laSandogh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtNaghd
             // 
@@ -1267,7 +1267,7 @@ namespace Zalmerex
             this.txtNaghd.TabIndex = 2;
             this.txtNaghd.Tag = "";
             this.txtNaghd.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtNaghd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Lable;
+            this.txtNaghd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtNaghd.Enter += new System.EventHandler(this.txtNaghd_Enter);
             this.txtNaghd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNaghd_KeyDown);
             this.txtNaghd.Leave += new System.EventHandler(this.txtNaghd_Leave);
@@ -1294,7 +1294,7 @@ namespace Zalmerex
             this.laNaghd.Tag = "";
             this.laNaghd.Text = "مبلغ نقد:";
             this.laNaghd.TimeBlinker = 400;
-            this.laNaghd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Lable;
+            this.laNaghd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnNaghd
             // 
@@ -1315,14 +1315,14 @@ namespace Zalmerex
             this.btnNaghd.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnNaghd.Location = new System.Drawing.Point(635, 18);
             this.btnNaghd.Name = "btnNaghd";
-            this.btnNaghd.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.True;
+            this.btnNaghd.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnNaghd.Size = new System.Drawing.Size(106, 35);
             this.btnNaghd.TabIndex = 0;
             this.btnNaghd.Tag = "";
             this.btnNaghd.Text = "نقد";
             this.btnNaghd.TimeBlinker = 400;
             this.btnNaghd.UseVisualStyleBackColor = true;
-            this.btnNaghd.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Simple;
+            this.btnNaghd.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnNaghd.Click += new System.EventHandler(this.btnNaghd_Click);
             // 
             // newUCGroupPanel1
@@ -1360,7 +1360,7 @@ namespace Zalmerex
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel1.TextHeader = "حساب مشتری";
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Full;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // frmSaveOrderHesabFactor
             // 

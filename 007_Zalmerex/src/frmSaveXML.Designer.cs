@@ -62,7 +62,7 @@ namespace Zalmerex
             this.myPanel1.TabIndex = 14;
             this.myPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.myPanel1.TextHeader = "ذخيره تنظيمات در فايل";
-            this.myPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.MyGroupPanel;
+            this.myPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // labUseIn
             // 
@@ -85,7 +85,7 @@ namespace Zalmerex
             this.labUseIn.Text = "فایل ها در کنار فایل exe ایجاد می شود";
             this.labUseIn.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.labUseIn.TimeBlinker = 400;
-            this.labUseIn.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.labUseIn.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtFileName
             // 
@@ -136,7 +136,7 @@ namespace Zalmerex
             this.btnGhabol.Text = "قبول";
             this.btnGhabol.TimeBlinker = 400;
             this.btnGhabol.UseVisualStyleBackColor = true;
-            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.NewFlatUC;
+            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnGhabol.Click += new System.EventHandler(this.btnGhabol_Click);
             // 
             // btnRad
@@ -164,7 +164,7 @@ namespace Zalmerex
             this.btnRad.Text = "انصراف";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.NewFlatUC;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // frmSaveXML

@@ -98,7 +98,7 @@ namespace Zalmerex
             this.gBoxVamDar.TabStop = false;
             this.gBoxVamDar.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gBoxVamDar.TextHeader = "تنظيمات ثبت اقساط پرداختی";
-            this.gBoxVamDar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.gBoxVamDar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // fennotro8Label2
             // 
@@ -152,7 +152,7 @@ namespace Zalmerex
             this.txt___hazinehRoundUpVamDar.Size = new System.Drawing.Size(175, 34);
             this.txt___hazinehRoundUpVamDar.TabIndex = 2;
             this.txt___hazinehRoundUpVamDar.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.txt___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___hazinehRoundUpVamDar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___hazinehRoundUpVamDar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -178,7 +178,7 @@ namespace Zalmerex
             this.Lab___hazinehRoundUpVamDar.Text = "...";
             this.Lab___hazinehRoundUpVamDar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.Lab___hazinehRoundUpVamDar.TimeBlinker = 400;
-            this.Lab___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.Lab___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // fennotro8Label1
             // 
@@ -232,7 +232,7 @@ namespace Zalmerex
             this.txt___daramadRoundDownVamDar.Size = new System.Drawing.Size(175, 34);
             this.txt___daramadRoundDownVamDar.TabIndex = 1;
             this.txt___daramadRoundDownVamDar.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.txt___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___daramadRoundDownVamDar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___daramadRoundDownVamDar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -258,7 +258,7 @@ namespace Zalmerex
             this.Lab___daramadRoundDownVamDar.Text = "...";
             this.Lab___daramadRoundDownVamDar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.Lab___daramadRoundDownVamDar.TimeBlinker = 400;
-            this.Lab___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.Lab___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // label5
             // 
@@ -313,7 +313,7 @@ namespace Zalmerex
             this.txt___haziKarMozd.Size = new System.Drawing.Size(175, 34);
             this.txt___haziKarMozd.TabIndex = 0;
             this.txt___haziKarMozd.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___haziKarMozd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.txt___haziKarMozd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___haziKarMozd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___haziKarMozd.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -339,7 +339,7 @@ namespace Zalmerex
             this.lab___haziKarMozd.Text = "...";
             this.lab___haziKarMozd.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab___haziKarMozd.TimeBlinker = 400;
-            this.lab___haziKarMozd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lab___haziKarMozd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lab___sud_ag
             // 
@@ -363,7 +363,7 @@ namespace Zalmerex
             this.lab___sud_ag.Text = "...";
             this.lab___sud_ag.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab___sud_ag.TimeBlinker = 400;
-            this.lab___sud_ag.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lab___sud_ag.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // label24
             // 
@@ -440,7 +440,7 @@ namespace Zalmerex
             this.txt___daramadRoundUpVamPar.Size = new System.Drawing.Size(175, 34);
             this.txt___daramadRoundUpVamPar.TabIndex = 2;
             this.txt___daramadRoundUpVamPar.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.txt___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___daramadRoundUpVamPar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___daramadRoundUpVamPar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -489,7 +489,7 @@ namespace Zalmerex
             this.lab___daramadRoundUpVamPar.Text = "...";
             this.lab___daramadRoundUpVamPar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab___daramadRoundUpVamPar.TimeBlinker = 400;
-            this.lab___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lab___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // txt___hazinehRoundDownVamPar
             // 
@@ -520,7 +520,7 @@ namespace Zalmerex
             this.txt___hazinehRoundDownVamPar.Size = new System.Drawing.Size(175, 34);
             this.txt___hazinehRoundDownVamPar.TabIndex = 1;
             this.txt___hazinehRoundDownVamPar.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.txt___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___hazinehRoundDownVamPar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___hazinehRoundDownVamPar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -546,7 +546,7 @@ namespace Zalmerex
             this.lab___hazinehRoundDownVamPar.Text = "...";
             this.lab___hazinehRoundDownVamPar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab___hazinehRoundDownVamPar.TimeBlinker = 400;
-            this.lab___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lab___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // txt___sud_ag
             // 
@@ -577,7 +577,7 @@ namespace Zalmerex
             this.txt___sud_ag.Size = new System.Drawing.Size(175, 34);
             this.txt___sud_ag.TabIndex = 0;
             this.txt___sud_ag.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___sud_ag.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.txt___sud_ag.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___sud_ag.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___sud_ag.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -600,13 +600,13 @@ namespace Zalmerex
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Location = new System.Drawing.Point(286, 5);
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.Size = new System.Drawing.Size(96, 35);
             this.btnSabt.TabIndex = 1;
             this.btnSabt.Text = "ثبت";
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Normal;
+            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // btnEslah
@@ -628,13 +628,13 @@ namespace Zalmerex
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Location = new System.Drawing.Point(145, 5);
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Size = new System.Drawing.Size(96, 35);
             this.btnEslah.TabIndex = 0;
             this.btnEslah.Text = "اصلاح";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Normal;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnRad
@@ -656,13 +656,13 @@ namespace Zalmerex
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Location = new System.Drawing.Point(13, 4);
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Size = new System.Drawing.Size(96, 35);
             this.btnRad.TabIndex = 2;
             this.btnRad.Text = "رد";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Normal;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // panel1
@@ -723,7 +723,7 @@ namespace Zalmerex
             this.gBoxVamPar.TabStop = false;
             this.gBoxVamPar.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gBoxVamPar.TextHeader = "تنظيمات ثبت اقساط دریافتی";
-            this.gBoxVamPar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.gBoxVamPar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel2
             // 

@@ -92,7 +92,7 @@ namespace Zalmerex
             this.gBoxVamDar.TabStop = false;
             this.gBoxVamDar.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gBoxVamDar.TextHeader = "تنظيمات دریافت وام";
-            this.gBoxVamDar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.gBoxVamDar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // txt___haziKarMozd
             // 
@@ -113,7 +113,7 @@ namespace Zalmerex
             this.txt___haziKarMozd.Size = new System.Drawing.Size(175, 34);
             this.txt___haziKarMozd.TabIndex = 0;
             this.txt___haziKarMozd.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___haziKarMozd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txt___haziKarMozd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___haziKarMozd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___haziKarMozd.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -136,7 +136,7 @@ namespace Zalmerex
             this.txt___hazinehRoundUpVamDar.Size = new System.Drawing.Size(175, 34);
             this.txt___hazinehRoundUpVamDar.TabIndex = 2;
             this.txt___hazinehRoundUpVamDar.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txt___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___hazinehRoundUpVamDar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___hazinehRoundUpVamDar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -159,7 +159,7 @@ namespace Zalmerex
             this.txt___daramadRoundDownVamDar.Size = new System.Drawing.Size(175, 34);
             this.txt___daramadRoundDownVamDar.TabIndex = 1;
             this.txt___daramadRoundDownVamDar.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txt___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___daramadRoundDownVamDar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___daramadRoundDownVamDar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -184,7 +184,7 @@ namespace Zalmerex
             this.Lab___daramadRoundDownVamDar.Text = "...";
             this.Lab___daramadRoundDownVamDar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.Lab___daramadRoundDownVamDar.TimeBlinker = 400;
-            this.Lab___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.Lab___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab___hazinehRoundUpVamDar
             // 
@@ -207,7 +207,7 @@ namespace Zalmerex
             this.Lab___hazinehRoundUpVamDar.Text = "...";
             this.Lab___hazinehRoundUpVamDar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.Lab___hazinehRoundUpVamDar.TimeBlinker = 400;
-            this.Lab___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.Lab___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label2
             // 
@@ -230,7 +230,7 @@ namespace Zalmerex
             this.fennotro8Label2.TabIndex = 43;
             this.fennotro8Label2.Text = "هزینه گرد به بالا :";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label1
             // 
@@ -253,7 +253,7 @@ namespace Zalmerex
             this.fennotro8Label1.TabIndex = 44;
             this.fennotro8Label1.Text = "درآمد گرد به پایین : ";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label18
             // 
@@ -276,7 +276,7 @@ namespace Zalmerex
             this.label18.Text = "باز شدن لیست انتخاب چند کد حساب Ctrl+Enter";
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.label18.TimeBlinker = 400;
-            this.label18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.label18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___haziKarMozd
             // 
@@ -299,7 +299,7 @@ namespace Zalmerex
             this.lab___haziKarMozd.Text = "...";
             this.lab___haziKarMozd.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab___haziKarMozd.TimeBlinker = 400;
-            this.lab___haziKarMozd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___haziKarMozd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label5
             // 
@@ -323,7 +323,7 @@ namespace Zalmerex
             this.label5.TabIndex = 96;
             this.label5.Text = "هزينه ها کارمزد: ";
             this.label5.TimeBlinker = 400;
-            this.label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___sud_ag
             // 
@@ -346,7 +346,7 @@ namespace Zalmerex
             this.lab___sud_ag.Text = "...";
             this.lab___sud_ag.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab___sud_ag.TimeBlinker = 400;
-            this.lab___sud_ag.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___sud_ag.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label24
             // 
@@ -369,7 +369,7 @@ namespace Zalmerex
             this.label24.TabIndex = 84;
             this.label24.Text = "سود اقساط دریافتی:";
             this.label24.TimeBlinker = 400;
-            this.label24.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.label24.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label9
             // 
@@ -392,7 +392,7 @@ namespace Zalmerex
             this.fennotro8Label9.TabIndex = 44;
             this.fennotro8Label9.Text = "هزینه گرد به پایین : ";
             this.fennotro8Label9.TimeBlinker = 400;
-            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___daramadRoundUpVamPar
             // 
@@ -413,7 +413,7 @@ namespace Zalmerex
             this.txt___daramadRoundUpVamPar.Size = new System.Drawing.Size(175, 34);
             this.txt___daramadRoundUpVamPar.TabIndex = 2;
             this.txt___daramadRoundUpVamPar.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txt___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___daramadRoundUpVamPar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___daramadRoundUpVamPar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -438,7 +438,7 @@ namespace Zalmerex
             this.fennotro8Label7.TabIndex = 43;
             this.fennotro8Label7.Text = "درآمد گرد به بالا :";
             this.fennotro8Label7.TimeBlinker = 400;
-            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___daramadRoundUpVamPar
             // 
@@ -461,7 +461,7 @@ namespace Zalmerex
             this.lab___daramadRoundUpVamPar.Text = "...";
             this.lab___daramadRoundUpVamPar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab___daramadRoundUpVamPar.TimeBlinker = 400;
-            this.lab___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___hazinehRoundDownVamPar
             // 
@@ -482,7 +482,7 @@ namespace Zalmerex
             this.txt___hazinehRoundDownVamPar.Size = new System.Drawing.Size(175, 34);
             this.txt___hazinehRoundDownVamPar.TabIndex = 1;
             this.txt___hazinehRoundDownVamPar.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txt___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___hazinehRoundDownVamPar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___hazinehRoundDownVamPar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -507,7 +507,7 @@ namespace Zalmerex
             this.lab___hazinehRoundDownVamPar.Text = "...";
             this.lab___hazinehRoundDownVamPar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab___hazinehRoundDownVamPar.TimeBlinker = 400;
-            this.lab___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___sud_ag
             // 
@@ -528,7 +528,7 @@ namespace Zalmerex
             this.txt___sud_ag.Size = new System.Drawing.Size(175, 34);
             this.txt___sud_ag.TabIndex = 0;
             this.txt___sud_ag.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___sud_ag.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txt___sud_ag.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___sud_ag.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___sud_ag.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -551,13 +551,13 @@ namespace Zalmerex
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Location = new System.Drawing.Point(248, 5);
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.Size = new System.Drawing.Size(96, 35);
             this.btnSabt.TabIndex = 0;
             this.btnSabt.Text = "ثبت";
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // btnEslah
@@ -579,13 +579,13 @@ namespace Zalmerex
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Location = new System.Drawing.Point(107, 5);
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Size = new System.Drawing.Size(96, 35);
             this.btnEslah.TabIndex = 2;
             this.btnEslah.Text = "اصلاح";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnRad
@@ -607,13 +607,13 @@ namespace Zalmerex
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Location = new System.Drawing.Point(-25, 4);
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Size = new System.Drawing.Size(96, 35);
             this.btnRad.TabIndex = 1;
             this.btnRad.Text = "رد";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // panel1
@@ -666,7 +666,7 @@ namespace Zalmerex
             this.gBoxVamPar.TabStop = false;
             this.gBoxVamPar.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gBoxVamPar.TextHeader = "تنظيمات پرداخت وام";
-            this.gBoxVamPar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.gBoxVamPar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel2
             // 

@@ -274,7 +274,7 @@ namespace Zalmerex
             this.laParaName.DrawGraphic = false;
             this.laParaName.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
             this.laParaName.ForeColor = System.Drawing.Color.Black;
-            this.laParaName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZDown;
+            this.laParaName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.laParaName.Location = new System.Drawing.Point(47, 60);
             this.laParaName.Name = "laParaName";
             this.laParaName.Size = new System.Drawing.Size(250, 40);
@@ -295,7 +295,7 @@ namespace Zalmerex
             this.laTa.DrawGraphic = false;
             this.laTa.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
             this.laTa.ForeColor = System.Drawing.Color.Black;
-            this.laTa.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ZDown;
+            this.laTa.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.laTa.Location = new System.Drawing.Point(115, 122);
             this.laTa.Name = "laTa";
             this.laTa.Size = new System.Drawing.Size(22, 27);

@@ -33,7 +33,7 @@ namespace Zalmerex {
             this.p1_labNoeAmaliatKoshtar.Text = "...";
             this.p1_labNoeAmaliatKoshtar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p1_labNoeAmaliatKoshtar.TimeBlinker = 400;
-            this.p1_labNoeAmaliatKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Cheshmak;
+            this.p1_labNoeAmaliatKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_btnChooseKoshtar
             // 
@@ -54,13 +54,13 @@ namespace Zalmerex {
             this.p1_btnChooseKoshtar.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p1_btnChooseKoshtar.Location = new System.Drawing.Point(446, 2);
             this.p1_btnChooseKoshtar.Name = "p1_btnChooseKoshtar";
-            this.p1_btnChooseKoshtar.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTab;
+            this.p1_btnChooseKoshtar.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p1_btnChooseKoshtar.Size = new System.Drawing.Size(63, 36);
             this.p1_btnChooseKoshtar.TabIndex = 0;
             this.p1_btnChooseKoshtar.Text = "انتخاب";
             this.p1_btnChooseKoshtar.TimeBlinker = 400;
             this.p1_btnChooseKoshtar.UseVisualStyleBackColor = true;
-            this.p1_btnChooseKoshtar.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.VistaButton;
+            this.p1_btnChooseKoshtar.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p1_btnChooseKoshtar.Click += new System.EventHandler(this.p1_btnChooseKoshtar_Click);
             // 
             // p1_laNoeAmaliatKoshtar
@@ -86,7 +86,7 @@ namespace Zalmerex {
             this.p1_laNoeAmaliatKoshtar.Text = "نوع عملیات کشتار:";
             this.p1_laNoeAmaliatKoshtar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p1_laNoeAmaliatKoshtar.TimeBlinker = 400;
-            this.p1_laNoeAmaliatKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StandardAndColorfull;
+            this.p1_laNoeAmaliatKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_paFactorTypeForoush
             // 
@@ -121,7 +121,7 @@ namespace Zalmerex {
             this.p1_labNoeAmaliatForoush.Text = "...";
             this.p1_labNoeAmaliatForoush.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p1_labNoeAmaliatForoush.TimeBlinker = 400;
-            this.p1_labNoeAmaliatForoush.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Cheshmak;
+            this.p1_labNoeAmaliatForoush.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_btnChooseForoush
             // 
@@ -142,13 +142,13 @@ namespace Zalmerex {
             this.p1_btnChooseForoush.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p1_btnChooseForoush.Location = new System.Drawing.Point(446, 2);
             this.p1_btnChooseForoush.Name = "p1_btnChooseForoush";
-            this.p1_btnChooseForoush.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTab;
+            this.p1_btnChooseForoush.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p1_btnChooseForoush.Size = new System.Drawing.Size(63, 36);
             this.p1_btnChooseForoush.TabIndex = 0;
             this.p1_btnChooseForoush.Text = "انتخاب";
             this.p1_btnChooseForoush.TimeBlinker = 400;
             this.p1_btnChooseForoush.UseVisualStyleBackColor = true;
-            this.p1_btnChooseForoush.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.VistaButton;
+            this.p1_btnChooseForoush.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p1_btnChooseForoush.Click += new System.EventHandler(this.p1_btnChooseForoush_Click);
             // 
             // p1_laNoeAmaliatForoush
@@ -174,7 +174,7 @@ namespace Zalmerex {
             this.p1_laNoeAmaliatForoush.Text = "نوع عملیات فروش:";
             this.p1_laNoeAmaliatForoush.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p1_laNoeAmaliatForoush.TimeBlinker = 400;
-            this.p1_laNoeAmaliatForoush.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StandardAndColorfull;
+            this.p1_laNoeAmaliatForoush.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_paFactorTypeKharid2
             // 
@@ -209,7 +209,7 @@ namespace Zalmerex {
             this.p1_labNoeAmaliatKharid2.Text = "...";
             this.p1_labNoeAmaliatKharid2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p1_labNoeAmaliatKharid2.TimeBlinker = 400;
-            this.p1_labNoeAmaliatKharid2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Cheshmak;
+            this.p1_labNoeAmaliatKharid2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_btnChooseKharid2
             // 
@@ -230,13 +230,13 @@ namespace Zalmerex {
             this.p1_btnChooseKharid2.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p1_btnChooseKharid2.Location = new System.Drawing.Point(446, 2);
             this.p1_btnChooseKharid2.Name = "p1_btnChooseKharid2";
-            this.p1_btnChooseKharid2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTab;
+            this.p1_btnChooseKharid2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p1_btnChooseKharid2.Size = new System.Drawing.Size(63, 36);
             this.p1_btnChooseKharid2.TabIndex = 0;
             this.p1_btnChooseKharid2.Text = "انتخاب";
             this.p1_btnChooseKharid2.TimeBlinker = 400;
             this.p1_btnChooseKharid2.UseVisualStyleBackColor = true;
-            this.p1_btnChooseKharid2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.VistaButton;
+            this.p1_btnChooseKharid2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p1_btnChooseKharid2.Click += new System.EventHandler(this.p1_btnChooseKharid2_Click);
             // 
             // p1_laNoeAmaliatKharid2
@@ -262,7 +262,7 @@ namespace Zalmerex {
             this.p1_laNoeAmaliatKharid2.Text = "نوع عملیات خرید مرغ گرم:";
             this.p1_laNoeAmaliatKharid2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p1_laNoeAmaliatKharid2.TimeBlinker = 400;
-            this.p1_laNoeAmaliatKharid2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StandardAndColorfull;
+            this.p1_laNoeAmaliatKharid2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_paFactorTypeKharid1
             // 
@@ -297,7 +297,7 @@ namespace Zalmerex {
             this.p1_labNoeAmaliatKharid1.Text = "...";
             this.p1_labNoeAmaliatKharid1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p1_labNoeAmaliatKharid1.TimeBlinker = 400;
-            this.p1_labNoeAmaliatKharid1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Cheshmak;
+            this.p1_labNoeAmaliatKharid1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_btnChooseKharid1
             // 
@@ -318,13 +318,13 @@ namespace Zalmerex {
             this.p1_btnChooseKharid1.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p1_btnChooseKharid1.Location = new System.Drawing.Point(446, 2);
             this.p1_btnChooseKharid1.Name = "p1_btnChooseKharid1";
-            this.p1_btnChooseKharid1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTab;
+            this.p1_btnChooseKharid1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p1_btnChooseKharid1.Size = new System.Drawing.Size(63, 36);
             this.p1_btnChooseKharid1.TabIndex = 0;
             this.p1_btnChooseKharid1.Text = "انتخاب";
             this.p1_btnChooseKharid1.TimeBlinker = 400;
             this.p1_btnChooseKharid1.UseVisualStyleBackColor = true;
-            this.p1_btnChooseKharid1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.VistaButton;
+            this.p1_btnChooseKharid1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p1_btnChooseKharid1.Click += new System.EventHandler(this.p1_btnChooseKharid1_Click);
             // 
             // p1_laNoeAmaliatKharid1
@@ -350,7 +350,7 @@ namespace Zalmerex {
             this.p1_laNoeAmaliatKharid1.Text = "نوع عملیات خرید مرغ زنده:";
             this.p1_laNoeAmaliatKharid1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p1_laNoeAmaliatKharid1.TimeBlinker = 400;
-            this.p1_laNoeAmaliatKharid1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StandardAndColorfull;
+            this.p1_laNoeAmaliatKharid1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tp2
             // 
@@ -422,7 +422,7 @@ namespace Zalmerex {
             this.p2_labHazinehGatebandi.Text = "...";
             this.p2_labHazinehGatebandi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p2_labHazinehGatebandi.TimeBlinker = 400;
-            this.p2_labHazinehGatebandi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Cheshmak;
+            this.p2_labHazinehGatebandi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_rbAvamelHazinehGatebandi
             // 
@@ -442,7 +442,7 @@ namespace Zalmerex {
             this.p2_rbAvamelHazinehGatebandi.TabIndex = 3;
             this.p2_rbAvamelHazinehGatebandi.Text = "عوامل";
             this.p2_rbAvamelHazinehGatebandi.UseVisualStyleBackColor = false;
-            this.p2_rbAvamelHazinehGatebandi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.VistaButton;
+            this.p2_rbAvamelHazinehGatebandi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // p2_btnChooseHazinehGatebandi
             // 
@@ -463,13 +463,13 @@ namespace Zalmerex {
             this.p2_btnChooseHazinehGatebandi.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p2_btnChooseHazinehGatebandi.Location = new System.Drawing.Point(290, 2);
             this.p2_btnChooseHazinehGatebandi.Name = "p2_btnChooseHazinehGatebandi";
-            this.p2_btnChooseHazinehGatebandi.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTab;
+            this.p2_btnChooseHazinehGatebandi.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p2_btnChooseHazinehGatebandi.Size = new System.Drawing.Size(63, 36);
             this.p2_btnChooseHazinehGatebandi.TabIndex = 0;
             this.p2_btnChooseHazinehGatebandi.Text = "انتخاب";
             this.p2_btnChooseHazinehGatebandi.TimeBlinker = 400;
             this.p2_btnChooseHazinehGatebandi.UseVisualStyleBackColor = true;
-            this.p2_btnChooseHazinehGatebandi.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.VistaButton;
+            this.p2_btnChooseHazinehGatebandi.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p2_btnChooseHazinehGatebandi.Click += new System.EventHandler(this.p2_btnChooseHazinehGatebandi_Click);
             // 
             // p2_laHazinehGatebandi
@@ -495,7 +495,7 @@ namespace Zalmerex {
             this.p2_laHazinehGatebandi.Text = "هزینه قطعه بندی:";
             this.p2_laHazinehGatebandi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p2_laHazinehGatebandi.TimeBlinker = 400;
-            this.p2_laHazinehGatebandi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StandardAndColorfull;
+            this.p2_laHazinehGatebandi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_rbKalaHazinehGatebandi
             // 
@@ -517,7 +517,7 @@ namespace Zalmerex {
             this.p2_rbKalaHazinehGatebandi.TabStop = true;
             this.p2_rbKalaHazinehGatebandi.Text = "کالا";
             this.p2_rbKalaHazinehGatebandi.UseVisualStyleBackColor = false;
-            this.p2_rbKalaHazinehGatebandi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.VistaButton;
+            this.p2_rbKalaHazinehGatebandi.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // p2_paHazinehKoshtar
             // 
@@ -554,7 +554,7 @@ namespace Zalmerex {
             this.p2_labHazinehKoshtar.Text = "...";
             this.p2_labHazinehKoshtar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p2_labHazinehKoshtar.TimeBlinker = 400;
-            this.p2_labHazinehKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Cheshmak;
+            this.p2_labHazinehKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_btnChooseHazinehKoshtar
             // 
@@ -575,13 +575,13 @@ namespace Zalmerex {
             this.p2_btnChooseHazinehKoshtar.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p2_btnChooseHazinehKoshtar.Location = new System.Drawing.Point(290, 2);
             this.p2_btnChooseHazinehKoshtar.Name = "p2_btnChooseHazinehKoshtar";
-            this.p2_btnChooseHazinehKoshtar.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTab;
+            this.p2_btnChooseHazinehKoshtar.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p2_btnChooseHazinehKoshtar.Size = new System.Drawing.Size(63, 36);
             this.p2_btnChooseHazinehKoshtar.TabIndex = 0;
             this.p2_btnChooseHazinehKoshtar.Text = "انتخاب";
             this.p2_btnChooseHazinehKoshtar.TimeBlinker = 400;
             this.p2_btnChooseHazinehKoshtar.UseVisualStyleBackColor = true;
-            this.p2_btnChooseHazinehKoshtar.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.VistaButton;
+            this.p2_btnChooseHazinehKoshtar.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p2_btnChooseHazinehKoshtar.Click += new System.EventHandler(this.p2_btnChooseHazinehKoshtar_Click);
             // 
             // p2_rbAvamelHazinehKoshtar
@@ -602,7 +602,7 @@ namespace Zalmerex {
             this.p2_rbAvamelHazinehKoshtar.TabIndex = 3;
             this.p2_rbAvamelHazinehKoshtar.Text = "عوامل";
             this.p2_rbAvamelHazinehKoshtar.UseVisualStyleBackColor = false;
-            this.p2_rbAvamelHazinehKoshtar.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.VistaButton;
+            this.p2_rbAvamelHazinehKoshtar.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // p2_laHazinehKoshtar
             // 
@@ -627,7 +627,7 @@ namespace Zalmerex {
             this.p2_laHazinehKoshtar.Text = "هزینه کشتار:";
             this.p2_laHazinehKoshtar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p2_laHazinehKoshtar.TimeBlinker = 400;
-            this.p2_laHazinehKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.StandardAndColorfull;
+            this.p2_laHazinehKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_rbKalaHazinehKoshtar
             // 
@@ -649,7 +649,7 @@ namespace Zalmerex {
             this.p2_rbKalaHazinehKoshtar.TabStop = true;
             this.p2_rbKalaHazinehKoshtar.Text = "کالا";
             this.p2_rbKalaHazinehKoshtar.UseVisualStyleBackColor = false;
-            this.p2_rbKalaHazinehKoshtar.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.VistaButton;
+            this.p2_rbKalaHazinehKoshtar.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // p2_paHazinehKharid
             // 

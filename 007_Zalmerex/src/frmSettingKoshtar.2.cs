@@ -22,7 +22,7 @@ namespace Zalmerex
             p2_labHazinehKharid.Text = "...";
             p2_labHazinehKharid.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             p2_labHazinehKharid.TimeBlinker = 400;
-            p2_labHazinehKharid.ZStyle = UserControls.UCLabel.LabelStyle.Blink;
+            p2_labHazinehKharid.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_btnChooseHazinehKharid
             // 
@@ -43,13 +43,13 @@ namespace Zalmerex
             p2_btnChooseHazinehKharid.LeaveBottomBackColor = System.Drawing.Color.White;
             p2_btnChooseHazinehKharid.Location = new System.Drawing.Point(291, 2);
             p2_btnChooseHazinehKharid.Name = "p2_btnChooseHazinehKharid";
-            p2_btnChooseHazinehKharid.NextBeahvior = UserControls.UCButton.EnNextBeahvior.EnterKey;
+            p2_btnChooseHazinehKharid.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             p2_btnChooseHazinehKharid.Size = new System.Drawing.Size(63, 36);
             p2_btnChooseHazinehKharid.TabIndex = 0;
             p2_btnChooseHazinehKharid.Text = "انتخاب";
             p2_btnChooseHazinehKharid.TimeBlinker = 400;
             p2_btnChooseHazinehKharid.UseVisualStyleBackColor = true;
-            p2_btnChooseHazinehKharid.ZStyle = UserControls.UCButton.ButtonStyle.Color;
+            p2_btnChooseHazinehKharid.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             p2_btnChooseHazinehKharid.Click += new System.EventHandler(this.p2_btnChooseHazinehKharid_Click);
             // 
             // p2_rbAvamelHazinehKharid
@@ -70,7 +70,7 @@ namespace Zalmerex
             p2_rbAvamelHazinehKharid.TabIndex = 3;
             p2_rbAvamelHazinehKharid.Text = "عوامل";
             p2_rbAvamelHazinehKharid.UseVisualStyleBackColor = false;
-            p2_rbAvamelHazinehKharid.ZStyle = UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            p2_rbAvamelHazinehKharid.ZStyle = UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // p2_rbKalaHazinehKharid
             // 
@@ -92,7 +92,7 @@ namespace Zalmerex
             p2_rbKalaHazinehKharid.TabStop = true;
             p2_rbKalaHazinehKharid.Text = "کالا";
             p2_rbKalaHazinehKharid.UseVisualStyleBackColor = false;
-            p2_rbKalaHazinehKharid.ZStyle = UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            p2_rbKalaHazinehKharid.ZStyle = UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // p2_laHazinehKharid
             // 
@@ -117,7 +117,7 @@ namespace Zalmerex
             p2_laHazinehKharid.Text = "هزینه خرید:";
             p2_laHazinehKharid.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             p2_laHazinehKharid.TimeBlinker = 400;
-            p2_laHazinehKharid.ZStyle = UserControls.UCLabel.LabelStyle.Gradient;
+            p2_laHazinehKharid.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_paFactorTypeSendGateBandi
             // 
@@ -152,7 +152,7 @@ namespace Zalmerex
             p2_labNoeAmaliatSendGateBandi.Text = "...";
             p2_labNoeAmaliatSendGateBandi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             p2_labNoeAmaliatSendGateBandi.TimeBlinker = 400;
-            p2_labNoeAmaliatSendGateBandi.ZStyle = UserControls.UCLabel.LabelStyle.Blink;
+            p2_labNoeAmaliatSendGateBandi.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_btnChooseSendGateBandi
             // 
@@ -173,13 +173,13 @@ namespace Zalmerex
             p2_btnChooseSendGateBandi.LeaveBottomBackColor = System.Drawing.Color.White;
             p2_btnChooseSendGateBandi.Location = new System.Drawing.Point(422, 2);
             p2_btnChooseSendGateBandi.Name = "p2_btnChooseSendGateBandi";
-            p2_btnChooseSendGateBandi.NextBeahvior = UserControls.UCButton.EnNextBeahvior.EnterKey;
+            p2_btnChooseSendGateBandi.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             p2_btnChooseSendGateBandi.Size = new System.Drawing.Size(63, 36);
             p2_btnChooseSendGateBandi.TabIndex = 0;
             p2_btnChooseSendGateBandi.Text = "انتخاب";
             p2_btnChooseSendGateBandi.TimeBlinker = 400;
             p2_btnChooseSendGateBandi.UseVisualStyleBackColor = true;
-            p2_btnChooseSendGateBandi.ZStyle = UserControls.UCButton.ButtonStyle.Color;
+            p2_btnChooseSendGateBandi.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             p2_btnChooseSendGateBandi.Click += new System.EventHandler(this.p2_btnChooseSendGateBandi_Click);
             // 
             // p2_laNoeAmaliatSendGateBandi
@@ -205,7 +205,7 @@ namespace Zalmerex
             p2_laNoeAmaliatSendGateBandi.Text = "عملیات ارسال قطعه بندی:";
             p2_laNoeAmaliatSendGateBandi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             p2_laNoeAmaliatSendGateBandi.TimeBlinker = 400;
-            p2_laNoeAmaliatSendGateBandi.ZStyle = UserControls.UCLabel.LabelStyle.Gradient;
+            p2_laNoeAmaliatSendGateBandi.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_paFactorTypeSendBasteBandi
             // 
@@ -240,7 +240,7 @@ namespace Zalmerex
             p2_labNoeAmaliatSendBasteBandi.Text = "...";
             p2_labNoeAmaliatSendBasteBandi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             p2_labNoeAmaliatSendBasteBandi.TimeBlinker = 400;
-            p2_labNoeAmaliatSendBasteBandi.ZStyle = UserControls.UCLabel.LabelStyle.Blink;
+            p2_labNoeAmaliatSendBasteBandi.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_btnChooseSendBasteBandi
             // 
@@ -261,13 +261,13 @@ namespace Zalmerex
             p2_btnChooseSendBasteBandi.LeaveBottomBackColor = System.Drawing.Color.White;
             p2_btnChooseSendBasteBandi.Location = new System.Drawing.Point(422, 2);
             p2_btnChooseSendBasteBandi.Name = "p2_btnChooseSendBasteBandi";
-            p2_btnChooseSendBasteBandi.NextBeahvior = UserControls.UCButton.EnNextBeahvior.EnterKey;
+            p2_btnChooseSendBasteBandi.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             p2_btnChooseSendBasteBandi.Size = new System.Drawing.Size(63, 36);
             p2_btnChooseSendBasteBandi.TabIndex = 0;
             p2_btnChooseSendBasteBandi.Text = "انتخاب";
             p2_btnChooseSendBasteBandi.TimeBlinker = 400;
             p2_btnChooseSendBasteBandi.UseVisualStyleBackColor = true;
-            p2_btnChooseSendBasteBandi.ZStyle = UserControls.UCButton.ButtonStyle.Color;
+            p2_btnChooseSendBasteBandi.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             p2_btnChooseSendBasteBandi.Click += new System.EventHandler(this.p2_btnChooseSendBasteBandi_Click);
             // 
             // p2_laNoeAmaliatSendBasteBandi
@@ -293,7 +293,7 @@ namespace Zalmerex
             p2_laNoeAmaliatSendBasteBandi.Text = "عملیات ارسال بسته بندی:";
             p2_laNoeAmaliatSendBasteBandi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             p2_laNoeAmaliatSendBasteBandi.TimeBlinker = 400;
-            p2_laNoeAmaliatSendBasteBandi.ZStyle = UserControls.UCLabel.LabelStyle.Gradient;
+            p2_laNoeAmaliatSendBasteBandi.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_paFactorTypeTalafatGate
             // 
@@ -328,7 +328,7 @@ namespace Zalmerex
             p2_labNoeAmaliatTalafatKoshtar.Text = "...";
             p2_labNoeAmaliatTalafatKoshtar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             p2_labNoeAmaliatTalafatKoshtar.TimeBlinker = 400;
-            p2_labNoeAmaliatTalafatKoshtar.ZStyle = UserControls.UCLabel.LabelStyle.Blink;
+            p2_labNoeAmaliatTalafatKoshtar.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_btnChooseTalafatKoshtar
             // 
@@ -349,13 +349,13 @@ namespace Zalmerex
             p2_btnChooseTalafatKoshtar.LeaveBottomBackColor = System.Drawing.Color.White;
             p2_btnChooseTalafatKoshtar.Location = new System.Drawing.Point(422, 2);
             p2_btnChooseTalafatKoshtar.Name = "p2_btnChooseTalafatKoshtar";
-            p2_btnChooseTalafatKoshtar.NextBeahvior = UserControls.UCButton.EnNextBeahvior.EnterKey;
+            p2_btnChooseTalafatKoshtar.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             p2_btnChooseTalafatKoshtar.Size = new System.Drawing.Size(63, 36);
             p2_btnChooseTalafatKoshtar.TabIndex = 0;
             p2_btnChooseTalafatKoshtar.Text = "انتخاب";
             p2_btnChooseTalafatKoshtar.TimeBlinker = 400;
             p2_btnChooseTalafatKoshtar.UseVisualStyleBackColor = true;
-            p2_btnChooseTalafatKoshtar.ZStyle = UserControls.UCButton.ButtonStyle.Color;
+            p2_btnChooseTalafatKoshtar.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             p2_btnChooseTalafatKoshtar.Click += new System.EventHandler(this.p2_btnChooseTalafatKoshtar_Click);
             // 
             // p2_laNoeAmaliatTalafatKoshtar
@@ -381,7 +381,7 @@ namespace Zalmerex
             p2_laNoeAmaliatTalafatKoshtar.Text = "عملیات تلفات کشتار مرغ زنده:";
             p2_laNoeAmaliatTalafatKoshtar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             p2_laNoeAmaliatTalafatKoshtar.TimeBlinker = 400;
-            p2_laNoeAmaliatTalafatKoshtar.ZStyle = UserControls.UCLabel.LabelStyle.Gradient;
+            p2_laNoeAmaliatTalafatKoshtar.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_paFactorTypeTalafatKharid
             // 
@@ -416,7 +416,7 @@ namespace Zalmerex
             p2_labNoeAmaliatTalafatKharid.Text = "...";
             p2_labNoeAmaliatTalafatKharid.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             p2_labNoeAmaliatTalafatKharid.TimeBlinker = 400;
-            p2_labNoeAmaliatTalafatKharid.ZStyle = UserControls.UCLabel.LabelStyle.Blink;
+            p2_labNoeAmaliatTalafatKharid.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_btnChooseTalafatKharid
             // 
@@ -437,13 +437,13 @@ namespace Zalmerex
             p2_btnChooseTalafatKharid.LeaveBottomBackColor = System.Drawing.Color.White;
             p2_btnChooseTalafatKharid.Location = new System.Drawing.Point(422, 2);
             p2_btnChooseTalafatKharid.Name = "p2_btnChooseTalafatKharid";
-            p2_btnChooseTalafatKharid.NextBeahvior = UserControls.UCButton.EnNextBeahvior.EnterKey;
+            p2_btnChooseTalafatKharid.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             p2_btnChooseTalafatKharid.Size = new System.Drawing.Size(63, 36);
             p2_btnChooseTalafatKharid.TabIndex = 0;
             p2_btnChooseTalafatKharid.Text = "انتخاب";
             p2_btnChooseTalafatKharid.TimeBlinker = 400;
             p2_btnChooseTalafatKharid.UseVisualStyleBackColor = true;
-            p2_btnChooseTalafatKharid.ZStyle = UserControls.UCButton.ButtonStyle.Color;
+            p2_btnChooseTalafatKharid.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             p2_btnChooseTalafatKharid.Click += new System.EventHandler(this.p2_btnChooseTalafatKharid_Click);
             // 
             // p2_laNoeAmaliatTalafatKharid
@@ -469,7 +469,7 @@ namespace Zalmerex
             p2_laNoeAmaliatTalafatKharid.Text = "عملیات تلفات خرید مرغ زنده:";
             p2_laNoeAmaliatTalafatKharid.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             p2_laNoeAmaliatTalafatKharid.TimeBlinker = 400;
-            p2_laNoeAmaliatTalafatKharid.ZStyle = UserControls.UCLabel.LabelStyle.Gradient;
+            p2_laNoeAmaliatTalafatKharid.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_paFactorTypeForoush2
             // 
@@ -504,7 +504,7 @@ namespace Zalmerex
             p2_labNoeAmaliatForoush2.Text = "...";
             p2_labNoeAmaliatForoush2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             p2_labNoeAmaliatForoush2.TimeBlinker = 400;
-            p2_labNoeAmaliatForoush2.ZStyle = UserControls.UCLabel.LabelStyle.Blink;
+            p2_labNoeAmaliatForoush2.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_btnChooseForoush2
             // 
@@ -525,13 +525,13 @@ namespace Zalmerex
             p2_btnChooseForoush2.LeaveBottomBackColor = System.Drawing.Color.White;
             p2_btnChooseForoush2.Location = new System.Drawing.Point(422, 2);
             p2_btnChooseForoush2.Name = "p2_btnChooseForoush2";
-            p2_btnChooseForoush2.NextBeahvior = UserControls.UCButton.EnNextBeahvior.EnterKey;
+            p2_btnChooseForoush2.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             p2_btnChooseForoush2.Size = new System.Drawing.Size(63, 36);
             p2_btnChooseForoush2.TabIndex = 0;
             p2_btnChooseForoush2.Text = "انتخاب";
             p2_btnChooseForoush2.TimeBlinker = 400;
             p2_btnChooseForoush2.UseVisualStyleBackColor = true;
-            p2_btnChooseForoush2.ZStyle = UserControls.UCButton.ButtonStyle.Color;
+            p2_btnChooseForoush2.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             p2_btnChooseForoush2.Click += new System.EventHandler(this.p2_btnChooseForoush2_Click);
             // 
             // p2_laNoeAmaliatForoush2
@@ -557,7 +557,7 @@ namespace Zalmerex
             p2_laNoeAmaliatForoush2.Text = "عملیات فروش اجزاء مرغ:";
             p2_laNoeAmaliatForoush2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             p2_laNoeAmaliatForoush2.TimeBlinker = 400;
-            p2_laNoeAmaliatForoush2.ZStyle = UserControls.UCLabel.LabelStyle.Gradient;
+            p2_laNoeAmaliatForoush2.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_paFactorTypeForoush1
             // 
@@ -592,7 +592,7 @@ namespace Zalmerex
             p2_labNoeAmaliatForoush1.Text = "...";
             p2_labNoeAmaliatForoush1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             p2_labNoeAmaliatForoush1.TimeBlinker = 400;
-            p2_labNoeAmaliatForoush1.ZStyle = UserControls.UCLabel.LabelStyle.Blink;
+            p2_labNoeAmaliatForoush1.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_btnChooseForoush1
             // 
@@ -613,13 +613,13 @@ namespace Zalmerex
             p2_btnChooseForoush1.LeaveBottomBackColor = System.Drawing.Color.White;
             p2_btnChooseForoush1.Location = new System.Drawing.Point(422, 2);
             p2_btnChooseForoush1.Name = "p2_btnChooseForoush1";
-            p2_btnChooseForoush1.NextBeahvior = UserControls.UCButton.EnNextBeahvior.EnterKey;
+            p2_btnChooseForoush1.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             p2_btnChooseForoush1.Size = new System.Drawing.Size(63, 36);
             p2_btnChooseForoush1.TabIndex = 0;
             p2_btnChooseForoush1.Text = "انتخاب";
             p2_btnChooseForoush1.TimeBlinker = 400;
             p2_btnChooseForoush1.UseVisualStyleBackColor = true;
-            p2_btnChooseForoush1.ZStyle = UserControls.UCButton.ButtonStyle.Color;
+            p2_btnChooseForoush1.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             p2_btnChooseForoush1.Click += new System.EventHandler(this.p2_btnChooseForoush1_Click);
             // 
             // p2_laNoeAmaliatForoush1
@@ -645,7 +645,7 @@ namespace Zalmerex
             p2_laNoeAmaliatForoush1.Text = "عملیات فروش مرغ گرم:";
             p2_laNoeAmaliatForoush1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             p2_laNoeAmaliatForoush1.TimeBlinker = 400;
-            p2_laNoeAmaliatForoush1.ZStyle = UserControls.UCLabel.LabelStyle.Gradient;
+            p2_laNoeAmaliatForoush1.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // p2_paFactorTypeGate
             // 

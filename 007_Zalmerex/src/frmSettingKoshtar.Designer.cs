@@ -183,14 +183,14 @@ namespace Zalmerex
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Location = new System.Drawing.Point(99, 3);
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Red;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnExit.Size = new System.Drawing.Size(84, 33);
             this.btnExit.TabIndex = 1;
             this.btnExit.Tag = "";
             this.btnExit.Text = "انصراف";
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // btnOK
@@ -212,14 +212,14 @@ namespace Zalmerex
             this.btnOK.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnOK.Location = new System.Drawing.Point(189, 3);
             this.btnOK.Name = "btnOK";
-            this.btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Red;
+            this.btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnOK.Size = new System.Drawing.Size(84, 33);
             this.btnOK.TabIndex = 0;
             this.btnOK.Tag = "";
             this.btnOK.Text = "ثبت";
             this.btnOK.TimeBlinker = 400;
             this.btnOK.UseVisualStyleBackColor = true;
-            this.btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // gpMain
@@ -260,7 +260,7 @@ namespace Zalmerex
             this.gpMain.TabStop = false;
             this.gpMain.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gpMain.TextHeader = "تنظیمات کشتارگاه";
-            this.gpMain.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.gpMain.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tc
             // 
@@ -273,7 +273,7 @@ namespace Zalmerex
             this.tc.SelectedIndex = 0;
             this.tc.Size = new System.Drawing.Size(720, 639);
             this.tc.TabIndex = 1;
-            this.tc.ZStyle = Zalmerex.UserControls.TabStyle.Style1;
+            this.tc.ZStyle = Zalmerex.UserControls.TabStyle.FennotroTheme;
             // 
             // tp1
             // 
@@ -337,7 +337,7 @@ namespace Zalmerex
             this.p1_labNoeAmaliatVoroud.Text = "...";
             this.p1_labNoeAmaliatVoroud.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p1_labNoeAmaliatVoroud.TimeBlinker = 400;
-            this.p1_labNoeAmaliatVoroud.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.p1_labNoeAmaliatVoroud.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_btnChooseVoroud
             // 
@@ -358,13 +358,13 @@ namespace Zalmerex
             this.p1_btnChooseVoroud.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p1_btnChooseVoroud.Location = new System.Drawing.Point(446, 2);
             this.p1_btnChooseVoroud.Name = "p1_btnChooseVoroud";
-            this.p1_btnChooseVoroud.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Red;
+            this.p1_btnChooseVoroud.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p1_btnChooseVoroud.Size = new System.Drawing.Size(63, 36);
             this.p1_btnChooseVoroud.TabIndex = 0;
             this.p1_btnChooseVoroud.Text = "انتخاب";
             this.p1_btnChooseVoroud.TimeBlinker = 400;
             this.p1_btnChooseVoroud.UseVisualStyleBackColor = true;
-            this.p1_btnChooseVoroud.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.p1_btnChooseVoroud.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p1_btnChooseVoroud.Click += new System.EventHandler(this.p1_btnChooseVoroud_Click);
             // 
             // p1_laNoeAmaliatVoroud
@@ -390,7 +390,7 @@ namespace Zalmerex
             this.p1_laNoeAmaliatVoroud.Text = "نوع عملیات ورودی:";
             this.p1_laNoeAmaliatVoroud.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p1_laNoeAmaliatVoroud.TimeBlinker = 400;
-            this.p1_laNoeAmaliatVoroud.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.p1_laNoeAmaliatVoroud.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_paFactorTypeKasri
             // 
@@ -425,7 +425,7 @@ namespace Zalmerex
             this.p1_labNoeAmaliatKasri.Text = "...";
             this.p1_labNoeAmaliatKasri.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p1_labNoeAmaliatKasri.TimeBlinker = 400;
-            this.p1_labNoeAmaliatKasri.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.p1_labNoeAmaliatKasri.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_btnChooseKasri
             // 
@@ -446,13 +446,13 @@ namespace Zalmerex
             this.p1_btnChooseKasri.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p1_btnChooseKasri.Location = new System.Drawing.Point(446, 2);
             this.p1_btnChooseKasri.Name = "p1_btnChooseKasri";
-            this.p1_btnChooseKasri.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Red;
+            this.p1_btnChooseKasri.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p1_btnChooseKasri.Size = new System.Drawing.Size(63, 36);
             this.p1_btnChooseKasri.TabIndex = 0;
             this.p1_btnChooseKasri.Text = "انتخاب";
             this.p1_btnChooseKasri.TimeBlinker = 400;
             this.p1_btnChooseKasri.UseVisualStyleBackColor = true;
-            this.p1_btnChooseKasri.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.p1_btnChooseKasri.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p1_btnChooseKasri.Click += new System.EventHandler(this.p1_btnChooseKasri_Click);
             // 
             // p1_laNoeAmaliatKasri
@@ -478,7 +478,7 @@ namespace Zalmerex
             this.p1_laNoeAmaliatKasri.Text = "نوع عملیات کسری راننده:";
             this.p1_laNoeAmaliatKasri.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p1_laNoeAmaliatKasri.TimeBlinker = 400;
-            this.p1_laNoeAmaliatKasri.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.p1_laNoeAmaliatKasri.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_paHesabTakhfif
             // 
@@ -513,7 +513,7 @@ namespace Zalmerex
             this.p1_labHesabTakhfif.Text = "...";
             this.p1_labHesabTakhfif.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p1_labHesabTakhfif.TimeBlinker = 400;
-            this.p1_labHesabTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.p1_labHesabTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_btnChooseHesabTakhfif
             // 
@@ -534,13 +534,13 @@ namespace Zalmerex
             this.p1_btnChooseHesabTakhfif.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p1_btnChooseHesabTakhfif.Location = new System.Drawing.Point(446, 2);
             this.p1_btnChooseHesabTakhfif.Name = "p1_btnChooseHesabTakhfif";
-            this.p1_btnChooseHesabTakhfif.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Red;
+            this.p1_btnChooseHesabTakhfif.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p1_btnChooseHesabTakhfif.Size = new System.Drawing.Size(63, 36);
             this.p1_btnChooseHesabTakhfif.TabIndex = 0;
             this.p1_btnChooseHesabTakhfif.Text = "انتخاب";
             this.p1_btnChooseHesabTakhfif.TimeBlinker = 400;
             this.p1_btnChooseHesabTakhfif.UseVisualStyleBackColor = true;
-            this.p1_btnChooseHesabTakhfif.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.p1_btnChooseHesabTakhfif.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p1_btnChooseHesabTakhfif.Click += new System.EventHandler(this.p1_btnChooseHesabTakhfif_Click);
             // 
             // p1_laHesabTakhfif
@@ -566,7 +566,7 @@ namespace Zalmerex
             this.p1_laHesabTakhfif.Text = "کد حساب تخفیفات:";
             this.p1_laHesabTakhfif.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p1_laHesabTakhfif.TimeBlinker = 400;
-            this.p1_laHesabTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.p1_laHesabTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_paHesabKerayehAnam
             // 
@@ -601,7 +601,7 @@ namespace Zalmerex
             this.p1_labHesabKerayehAnam.Text = "...";
             this.p1_labHesabKerayehAnam.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p1_labHesabKerayehAnam.TimeBlinker = 400;
-            this.p1_labHesabKerayehAnam.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.p1_labHesabKerayehAnam.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_btnChooseHesabKerayehAnam
             // 
@@ -622,13 +622,13 @@ namespace Zalmerex
             this.p1_btnChooseHesabKerayehAnam.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p1_btnChooseHesabKerayehAnam.Location = new System.Drawing.Point(446, 2);
             this.p1_btnChooseHesabKerayehAnam.Name = "p1_btnChooseHesabKerayehAnam";
-            this.p1_btnChooseHesabKerayehAnam.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Red;
+            this.p1_btnChooseHesabKerayehAnam.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p1_btnChooseHesabKerayehAnam.Size = new System.Drawing.Size(63, 36);
             this.p1_btnChooseHesabKerayehAnam.TabIndex = 0;
             this.p1_btnChooseHesabKerayehAnam.Text = "انتخاب";
             this.p1_btnChooseHesabKerayehAnam.TimeBlinker = 400;
             this.p1_btnChooseHesabKerayehAnam.UseVisualStyleBackColor = true;
-            this.p1_btnChooseHesabKerayehAnam.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.p1_btnChooseHesabKerayehAnam.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p1_btnChooseHesabKerayehAnam.Click += new System.EventHandler(this.p1_btnChooseHesabKerayehAnam_Click);
             // 
             // p1_laHesabKerayehAnam
@@ -654,7 +654,7 @@ namespace Zalmerex
             this.p1_laHesabKerayehAnam.Text = "کد حساب هزینه کرایه و انعام:";
             this.p1_laHesabKerayehAnam.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p1_laHesabKerayehAnam.TimeBlinker = 400;
-            this.p1_laHesabKerayehAnam.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.p1_laHesabKerayehAnam.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_paHesabKoshtar
             // 
@@ -689,7 +689,7 @@ namespace Zalmerex
             this.p1_labHesabKoshtar.Text = "...";
             this.p1_labHesabKoshtar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p1_labHesabKoshtar.TimeBlinker = 400;
-            this.p1_labHesabKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.p1_labHesabKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_btnChooseHesabKoshtar
             // 
@@ -710,13 +710,13 @@ namespace Zalmerex
             this.p1_btnChooseHesabKoshtar.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p1_btnChooseHesabKoshtar.Location = new System.Drawing.Point(446, 2);
             this.p1_btnChooseHesabKoshtar.Name = "p1_btnChooseHesabKoshtar";
-            this.p1_btnChooseHesabKoshtar.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Red;
+            this.p1_btnChooseHesabKoshtar.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p1_btnChooseHesabKoshtar.Size = new System.Drawing.Size(63, 36);
             this.p1_btnChooseHesabKoshtar.TabIndex = 0;
             this.p1_btnChooseHesabKoshtar.Text = "انتخاب";
             this.p1_btnChooseHesabKoshtar.TimeBlinker = 400;
             this.p1_btnChooseHesabKoshtar.UseVisualStyleBackColor = true;
-            this.p1_btnChooseHesabKoshtar.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.p1_btnChooseHesabKoshtar.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p1_btnChooseHesabKoshtar.Click += new System.EventHandler(this.p1_btnChooseHesabKoshtar_Click);
             // 
             // p1_laHesabKoshtar
@@ -742,7 +742,7 @@ namespace Zalmerex
             this.p1_laHesabKoshtar.Text = "کد حساب هزینه کشتار:";
             this.p1_laHesabKoshtar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p1_laHesabKoshtar.TimeBlinker = 400;
-            this.p1_laHesabKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.p1_laHesabKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_paFactorTypeKoshtar
             // 

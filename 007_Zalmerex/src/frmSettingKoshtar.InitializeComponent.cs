@@ -47,7 +47,7 @@ namespace Zalmerex
                 this.p2_labNoeAmaliatGate.Text = "...";
                 this.p2_labNoeAmaliatGate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 this.p2_labNoeAmaliatGate.TimeBlinker = 400;
-                this.p2_labNoeAmaliatGate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MORABBA;
+                this.p2_labNoeAmaliatGate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             }
             //==============================================
             //   p2_btnChooseGate
@@ -70,13 +70,13 @@ namespace Zalmerex
                 this.p2_btnChooseGate.LeaveBottomBackColor = System.Drawing.Color.White;
                 this.p2_btnChooseGate.Location = new System.Drawing.Point(422, 2);
                 this.p2_btnChooseGate.Name = "p2_btnChooseGate";
-                this.p2_btnChooseGate.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.StandardClickEvent;
+                this.p2_btnChooseGate.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
                 this.p2_btnChooseGate.Size = new System.Drawing.Size(63, 36);
                 this.p2_btnChooseGate.TabIndex = 0;
                 this.p2_btnChooseGate.Text = "انتخاب";
                 this.p2_btnChooseGate.TimeBlinker = 400;
                 this.p2_btnChooseGate.UseVisualStyleBackColor = true;
-                this.p2_btnChooseGate.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.MORABBA;
+                this.p2_btnChooseGate.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
                 this.p2_btnChooseGate.Click += new System.EventHandler(this.p2_btnChooseGate_Click);
             }
             //==============================================
@@ -104,7 +104,7 @@ namespace Zalmerex
                 this.p2_laNoeAmaliatGate.Text = "عملیات قطعه بندی مرغ گرم:";
                 this.p2_laNoeAmaliatGate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
                 this.p2_laNoeAmaliatGate.TimeBlinker = 400;
-                this.p2_laNoeAmaliatGate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.GOODNOTE;
+                this.p2_laNoeAmaliatGate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             }
             #endregion
             #region ponelBalaeyeSefaresh KOSHTAR
@@ -145,7 +145,7 @@ namespace Zalmerex
                 this.p2_labNoeAmaliatKoshtar.Text = "...";
                 this.p2_labNoeAmaliatKoshtar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 this.p2_labNoeAmaliatKoshtar.TimeBlinker = 400;
-                this.p2_labNoeAmaliatKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MORABBA;
+                this.p2_labNoeAmaliatKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             }
             //==============================================
             //   p2_btnChooseKoshtar
@@ -168,13 +168,13 @@ namespace Zalmerex
                 this.p2_btnChooseKoshtar.LeaveBottomBackColor = System.Drawing.Color.White;
                 this.p2_btnChooseKoshtar.Location = new System.Drawing.Point(422, 2);
                 this.p2_btnChooseKoshtar.Name = "p2_btnChooseKoshtar";
-                this.p2_btnChooseKoshtar.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.StandardClickEvent;
+                this.p2_btnChooseKoshtar.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
                 this.p2_btnChooseKoshtar.Size = new System.Drawing.Size(63, 36);
                 this.p2_btnChooseKoshtar.TabIndex = 0;
                 this.p2_btnChooseKoshtar.Text = "انتخاب";
                 this.p2_btnChooseKoshtar.TimeBlinker = 400;
                 this.p2_btnChooseKoshtar.UseVisualStyleBackColor = true;
-                this.p2_btnChooseKoshtar.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.MORABBA;
+                this.p2_btnChooseKoshtar.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
                 this.p2_btnChooseKoshtar.Click += new System.EventHandler(this.p2_btnChooseKoshtar_Click);
             }
             //==============================================
@@ -202,7 +202,7 @@ namespace Zalmerex
                 this.p2_laNoeAmaliatKoshtar.Text = "عملیات کشتار مرغ زنده:";
                 this.p2_laNoeAmaliatKoshtar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
                 this.p2_laNoeAmaliatKoshtar.TimeBlinker = 400;
-                this.p2_laNoeAmaliatKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.GOODNOTE;
+                this.p2_laNoeAmaliatKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             }
             #endregion
             #region PonelBalaeyeSefareshForosh
@@ -243,7 +243,7 @@ namespace Zalmerex
                 this.p2_labNoeAmaliatAmanati2.Text = "...";
                 this.p2_labNoeAmaliatAmanati2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 this.p2_labNoeAmaliatAmanati2.TimeBlinker = 400;
-                this.p2_labNoeAmaliatAmanati2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MORABBA;
+                this.p2_labNoeAmaliatAmanati2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             }
             //==============================================
             //   p2_btnChooseAmanati2
@@ -266,13 +266,13 @@ namespace Zalmerex
                 this.p2_btnChooseAmanati2.LeaveBottomBackColor = System.Drawing.Color.White;
                 this.p2_btnChooseAmanati2.Location = new System.Drawing.Point(422, 2);
                 this.p2_btnChooseAmanati2.Name = "p2_btnChooseAmanati2";
-                this.p2_btnChooseAmanati2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.StandardClickEvent;
+                this.p2_btnChooseAmanati2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
                 this.p2_btnChooseAmanati2.Size = new System.Drawing.Size(63, 36);
                 this.p2_btnChooseAmanati2.TabIndex = 0;
                 this.p2_btnChooseAmanati2.Text = "انتخاب";
                 this.p2_btnChooseAmanati2.TimeBlinker = 400;
                 this.p2_btnChooseAmanati2.UseVisualStyleBackColor = true;
-                this.p2_btnChooseAmanati2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.MORABBA;
+                this.p2_btnChooseAmanati2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
                 this.p2_btnChooseAmanati2.Click += new System.EventHandler(this.p2_btnChooseAmanati2_Click);
             }
             //==============================================
@@ -300,7 +300,7 @@ namespace Zalmerex
                 this.p2_laNoeAmaliatAmanati2.Text = "عملیات امانت مرغ گرم:";
                 this.p2_laNoeAmaliatAmanati2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
                 this.p2_laNoeAmaliatAmanati2.TimeBlinker = 400;
-                this.p2_laNoeAmaliatAmanati2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.GOODNOTE;
+                this.p2_laNoeAmaliatAmanati2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             }
             #endregion
             #region ponelBalaeyeSefaresh AMANATI1
@@ -341,7 +341,7 @@ namespace Zalmerex
                 this.p2_labNoeAmaliatAmanati1.Text = "...";
                 this.p2_labNoeAmaliatAmanati1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 this.p2_labNoeAmaliatAmanati1.TimeBlinker = 400;
-                this.p2_labNoeAmaliatAmanati1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MORABBA;
+                this.p2_labNoeAmaliatAmanati1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             }
             //==============================================
             //   p2_btnChooseAmanati1
@@ -364,13 +364,13 @@ namespace Zalmerex
                 this.p2_btnChooseAmanati1.LeaveBottomBackColor = System.Drawing.Color.White;
                 this.p2_btnChooseAmanati1.Location = new System.Drawing.Point(422, 2);
                 this.p2_btnChooseAmanati1.Name = "p2_btnChooseAmanati1";
-                this.p2_btnChooseAmanati1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.StandardClickEvent;
+                this.p2_btnChooseAmanati1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
                 this.p2_btnChooseAmanati1.Size = new System.Drawing.Size(63, 36);
                 this.p2_btnChooseAmanati1.TabIndex = 0;
                 this.p2_btnChooseAmanati1.Text = "انتخاب";
                 this.p2_btnChooseAmanati1.TimeBlinker = 400;
                 this.p2_btnChooseAmanati1.UseVisualStyleBackColor = true;
-                this.p2_btnChooseAmanati1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.MORABBA;
+                this.p2_btnChooseAmanati1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
                 this.p2_btnChooseAmanati1.Click += new System.EventHandler(this.p2_btnChooseAmanati1_Click);
             }
             //==============================================
@@ -398,7 +398,7 @@ namespace Zalmerex
                 this.p2_laNoeAmaliatAmanati1.Text = "عملیات امانت مرغ زنده:";
                 this.p2_laNoeAmaliatAmanati1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
                 this.p2_laNoeAmaliatAmanati1.TimeBlinker = 400;
-                this.p2_laNoeAmaliatAmanati1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.GOODNOTE;
+                this.p2_laNoeAmaliatAmanati1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             }
             #endregion
             #region PonelBalaeyeSefareshForosh
@@ -439,7 +439,7 @@ namespace Zalmerex
                 this.p2_labNoeAmaliatKharid2.Text = "...";
                 this.p2_labNoeAmaliatKharid2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 this.p2_labNoeAmaliatKharid2.TimeBlinker = 400;
-                this.p2_labNoeAmaliatKharid2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MORABBA;
+                this.p2_labNoeAmaliatKharid2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             }
             //==============================================
             //   p2_btnChooseKharid2
@@ -462,13 +462,13 @@ namespace Zalmerex
                 this.p2_btnChooseKharid2.LeaveBottomBackColor = System.Drawing.Color.White;
                 this.p2_btnChooseKharid2.Location = new System.Drawing.Point(422, 2);
                 this.p2_btnChooseKharid2.Name = "p2_btnChooseKharid2";
-                this.p2_btnChooseKharid2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.StandardClickEvent;
+                this.p2_btnChooseKharid2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
                 this.p2_btnChooseKharid2.Size = new System.Drawing.Size(63, 36);
                 this.p2_btnChooseKharid2.TabIndex = 0;
                 this.p2_btnChooseKharid2.Text = "انتخاب";
                 this.p2_btnChooseKharid2.TimeBlinker = 400;
                 this.p2_btnChooseKharid2.UseVisualStyleBackColor = true;
-                this.p2_btnChooseKharid2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.MORABBA;
+                this.p2_btnChooseKharid2.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
                 this.p2_btnChooseKharid2.Click += new System.EventHandler(this.p2_btnChooseKharid2_Click);
             }
             //==============================================
@@ -496,7 +496,7 @@ namespace Zalmerex
                 this.p2_laNoeAmaliatKharid2.Text = "عملیات خرید مرغ گرم:";
                 this.p2_laNoeAmaliatKharid2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
                 this.p2_laNoeAmaliatKharid2.TimeBlinker = 400;
-                this.p2_laNoeAmaliatKharid2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.GOODNOTE;
+                this.p2_laNoeAmaliatKharid2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             }
             #endregion
             #region PonelBalaeyeSefareshForosh KHARID1
@@ -537,7 +537,7 @@ namespace Zalmerex
                 this.p2_labNoeAmaliatKharid1.Text = "...";
                 this.p2_labNoeAmaliatKharid1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 this.p2_labNoeAmaliatKharid1.TimeBlinker = 400;
-                this.p2_labNoeAmaliatKharid1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MORABBA;
+                this.p2_labNoeAmaliatKharid1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             }
             //==============================================
             //   p2_btnChooseKharid1
@@ -560,13 +560,13 @@ namespace Zalmerex
                 this.p2_btnChooseKharid1.LeaveBottomBackColor = System.Drawing.Color.White;
                 this.p2_btnChooseKharid1.Location = new System.Drawing.Point(422, 2);
                 this.p2_btnChooseKharid1.Name = "p2_btnChooseKharid1";
-                this.p2_btnChooseKharid1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.StandardClickEvent;
+                this.p2_btnChooseKharid1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
                 this.p2_btnChooseKharid1.Size = new System.Drawing.Size(63, 36);
                 this.p2_btnChooseKharid1.TabIndex = 0;
                 this.p2_btnChooseKharid1.Text = "انتخاب";
                 this.p2_btnChooseKharid1.TimeBlinker = 400;
                 this.p2_btnChooseKharid1.UseVisualStyleBackColor = true;
-                this.p2_btnChooseKharid1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.MORABBA;
+                this.p2_btnChooseKharid1.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
                 this.p2_btnChooseKharid1.Click += new System.EventHandler(this.p2_btnChooseKharid1_Click);
             }
             //==============================================
@@ -594,7 +594,7 @@ namespace Zalmerex
                 this.p2_laNoeAmaliatKharid1.Text = "عملیات خرید مرغ زنده:";
                 this.p2_laNoeAmaliatKharid1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
                 this.p2_laNoeAmaliatKharid1.TimeBlinker = 400;
-                this.p2_laNoeAmaliatKharid1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.GOODNOTE;
+                this.p2_laNoeAmaliatKharid1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             }
             #endregion
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);

@@ -68,7 +68,7 @@ namespace Zalmerex
             this.labNameHesabdari1.Text = "...";
             this.labNameHesabdari1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameHesabdari1.TimeBlinker = 400;
-            this.labNameHesabdari1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.labNameHesabdari1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnGhabol
             // 
@@ -88,14 +88,14 @@ namespace Zalmerex
             this.btnGhabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnGhabol.Location = new System.Drawing.Point(329, 3);
             this.btnGhabol.Name = "btnGhabol";
-            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnGhabol.Size = new System.Drawing.Size(96, 35);
             this.btnGhabol.TabIndex = 0;
             this.btnGhabol.Tag = "";
             this.btnGhabol.Text = "قبول";
             this.btnGhabol.TimeBlinker = 400;
             this.btnGhabol.UseVisualStyleBackColor = true;
-            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnGhabol.Click += new System.EventHandler(this.btnGhabol_Click);
             // 
             // btnRad
@@ -116,14 +116,14 @@ namespace Zalmerex
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Location = new System.Drawing.Point(227, 3);
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Size = new System.Drawing.Size(96, 35);
             this.btnRad.TabIndex = 1;
             this.btnRad.Tag = "";
             this.btnRad.Text = "رد";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // laCodeHoghogh
@@ -147,7 +147,7 @@ namespace Zalmerex
             this.laCodeHoghogh.TabIndex = 0;
             this.laCodeHoghogh.Text = "نام پارامتر :";
             this.laCodeHoghogh.TimeBlinker = 400;
-            this.laCodeHoghogh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.laCodeHoghogh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // groupBox3
             // 
@@ -171,7 +171,7 @@ namespace Zalmerex
             this.groupBox3.TabIndex = 0;
             this.groupBox3.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox3.TextHeader = "تنظيمات سند حقوق";
-            this.groupBox3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.groupBox3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // fennotro8TableLayoutPanel4
             // 
@@ -240,7 +240,7 @@ namespace Zalmerex
             this.ucLevel.TypeAfloat2InHesab = 0;
             this.ucLevel.TypeAfloat3InHesab = 0;
             this.ucLevel.WithOutEGroupLevelStatus = Zalmerex.Utilities.EnRoozHeaderGroupLevelStatus.None;
-            this.ucLevel.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.ucLevel.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tLPanelLevelAfloat
             // 
@@ -283,7 +283,7 @@ namespace Zalmerex
             this.txtCodeHesabdari1.Size = new System.Drawing.Size(175, 34);
             this.txtCodeHesabdari1.TabIndex = 4;
             this.txtCodeHesabdari1.Tag = "0";
-            this.txtCodeHesabdari1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txtCodeHesabdari1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesabdari1.Enter += new System.EventHandler(this.txtCodeHesabdari1_Enter);
             this.txtCodeHesabdari1.Leave += new System.EventHandler(this.txtCodeHesabdari_Leave);
             // 
@@ -309,7 +309,7 @@ namespace Zalmerex
             this.laHesabdari.Tag = "";
             this.laHesabdari.Text = "کد حساب:";
             this.laHesabdari.TimeBlinker = 400;
-            this.laHesabdari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.laHesabdari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeHoghogh
             // 
@@ -330,7 +330,7 @@ namespace Zalmerex
             this.txtCodeHoghogh.Size = new System.Drawing.Size(132, 34);
             this.txtCodeHoghogh.TabIndex = 1;
             this.txtCodeHoghogh.Tag = "0";
-            this.txtCodeHoghogh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txtCodeHoghogh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHoghogh.Enter += new System.EventHandler(this.txtCodeHoghogh_Enter);
             this.txtCodeHoghogh.Leave += new System.EventHandler(this.txtCodeHoghogh_Leave);
             // 
@@ -357,7 +357,7 @@ namespace Zalmerex
             this.labNameCodeHoghogh.Text = "...";
             this.labNameCodeHoghogh.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameCodeHoghogh.TimeBlinker = 400;
-            this.labNameCodeHoghogh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.labNameCodeHoghogh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSharh
             // 
@@ -381,7 +381,7 @@ namespace Zalmerex
             this.laSharh.Tag = "";
             this.laSharh.Text = "شرح سند:";
             this.laSharh.TimeBlinker = 400;
-            this.laSharh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.laSharh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtSharh
             // 
@@ -403,7 +403,7 @@ namespace Zalmerex
             this.txtSharh.Size = new System.Drawing.Size(546, 34);
             this.txtSharh.TabIndex = 9;
             this.txtSharh.Tag = "0";
-            this.txtSharh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txtSharh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // fennotro8TableLayoutPanel1
             // 
@@ -443,7 +443,7 @@ namespace Zalmerex
             this.rdBtnBedehkar.TabStop = true;
             this.rdBtnBedehkar.Text = "بدهکار";
             this.rdBtnBedehkar.UseVisualStyleBackColor = false;
-            this.rdBtnBedehkar.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rdBtnBedehkar.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // rdBtnBestankar
             // 
@@ -462,7 +462,7 @@ namespace Zalmerex
             this.rdBtnBestankar.TabIndex = 1;
             this.rdBtnBestankar.Text = "بستانکار";
             this.rdBtnBestankar.UseVisualStyleBackColor = false;
-            this.rdBtnBestankar.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rdBtnBestankar.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // fennotro8TableLayoutPanel2
             // 

@@ -93,7 +93,7 @@ namespace Zalmerex
             this.laAnbarCode.Text = "کد عملیات خوراک دهی:";
             this.laAnbarCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laAnbarCode.TimeBlinker = 400;
-            this.laAnbarCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laAnbarCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // newFennotro8GroupPanel1
             // 
@@ -128,7 +128,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "تنظیمات";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel1
             // 
@@ -234,7 +234,7 @@ namespace Zalmerex
             this.LabTitleAzafi.Tag = "";
             this.LabTitleAzafi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabTitleAzafi.TimeBlinker = 400;
-            this.LabTitleAzafi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.LabTitleAzafi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtTitleAzafi
             // 
@@ -266,7 +266,7 @@ namespace Zalmerex
             this.TxtTitleAzafi.Name = "TxtTitleAzafi";
             this.TxtTitleAzafi.Size = new System.Drawing.Size(51, 34);
             this.TxtTitleAzafi.TabIndex = 12;
-            this.TxtTitleAzafi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.TxtTitleAzafi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtTitleAzafi.Leave += new System.EventHandler(this.TxtBoxTitleAzafi_Leave);
             // 
             // ucLabel2
@@ -293,7 +293,7 @@ namespace Zalmerex
             this.ucLabel2.Text = "کد عملیات اضافی :";
             this.ucLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabTitleKasri
             // 
@@ -316,7 +316,7 @@ namespace Zalmerex
             this.LabTitleKasri.Tag = "";
             this.LabTitleKasri.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabTitleKasri.TimeBlinker = 400;
-            this.LabTitleKasri.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.LabTitleKasri.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblTolid_biometry
             // 
@@ -339,7 +339,7 @@ namespace Zalmerex
             this.lblTolid_biometry.Tag = "";
             this.lblTolid_biometry.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblTolid_biometry.TimeBlinker = 400;
-            this.lblTolid_biometry.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.lblTolid_biometry.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtTitleKasri
             // 
@@ -371,7 +371,7 @@ namespace Zalmerex
             this.TxtTitleKasri.Name = "TxtTitleKasri";
             this.TxtTitleKasri.Size = new System.Drawing.Size(51, 34);
             this.TxtTitleKasri.TabIndex = 11;
-            this.TxtTitleKasri.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.TxtTitleKasri.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtTitleKasri.Leave += new System.EventHandler(this.TxtBoxTitleKasri_Leave);
             // 
             // ucLabel1
@@ -398,7 +398,7 @@ namespace Zalmerex
             this.ucLabel1.Text = "کد عملیات کسری:";
             this.ucLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblMasraf_biometry
             // 
@@ -421,7 +421,7 @@ namespace Zalmerex
             this.lblMasraf_biometry.Tag = "";
             this.lblMasraf_biometry.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMasraf_biometry.TimeBlinker = 400;
-            this.lblMasraf_biometry.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.lblMasraf_biometry.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtTolid_biometry
             // 
@@ -453,7 +453,7 @@ namespace Zalmerex
             this.txtTolid_biometry.Name = "txtTolid_biometry";
             this.txtTolid_biometry.Size = new System.Drawing.Size(51, 34);
             this.txtTolid_biometry.TabIndex = 10;
-            this.txtTolid_biometry.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtTolid_biometry.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtTolid_biometry.Leave += new System.EventHandler(this.txtTolid_biometry_Leave);
             // 
             // fennotro8Label4
@@ -480,7 +480,7 @@ namespace Zalmerex
             this.fennotro8Label4.Text = "کد عملیات بیومتری تولید:";
             this.fennotro8Label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblTolid_ragham
             // 
@@ -503,7 +503,7 @@ namespace Zalmerex
             this.lblTolid_ragham.Tag = "";
             this.lblTolid_ragham.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblTolid_ragham.TimeBlinker = 400;
-            this.lblTolid_ragham.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.lblTolid_ragham.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblMasraf_ragham
             // 
@@ -526,7 +526,7 @@ namespace Zalmerex
             this.lblMasraf_ragham.Tag = "";
             this.lblMasraf_ragham.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMasraf_ragham.TimeBlinker = 400;
-            this.lblMasraf_ragham.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.lblMasraf_ragham.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblEnteghal
             // 
@@ -549,7 +549,7 @@ namespace Zalmerex
             this.lblEnteghal.Tag = "";
             this.lblEnteghal.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblEnteghal.TimeBlinker = 400;
-            this.lblEnteghal.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.lblEnteghal.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtMasraf_biometry
             // 
@@ -581,7 +581,7 @@ namespace Zalmerex
             this.txtMasraf_biometry.Name = "txtMasraf_biometry";
             this.txtMasraf_biometry.Size = new System.Drawing.Size(51, 34);
             this.txtMasraf_biometry.TabIndex = 9;
-            this.txtMasraf_biometry.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtMasraf_biometry.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtMasraf_biometry.Leave += new System.EventHandler(this.txtMasraf_biometry_Leave);
             // 
             // txtTolid_ragham
@@ -614,7 +614,7 @@ namespace Zalmerex
             this.txtTolid_ragham.Name = "txtTolid_ragham";
             this.txtTolid_ragham.Size = new System.Drawing.Size(51, 34);
             this.txtTolid_ragham.TabIndex = 8;
-            this.txtTolid_ragham.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtTolid_ragham.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtTolid_ragham.Leave += new System.EventHandler(this.txtTolid_ragham_Leave);
             // 
             // txtMasraf_ragham
@@ -647,7 +647,7 @@ namespace Zalmerex
             this.txtMasraf_ragham.Name = "txtMasraf_ragham";
             this.txtMasraf_ragham.Size = new System.Drawing.Size(51, 34);
             this.txtMasraf_ragham.TabIndex = 7;
-            this.txtMasraf_ragham.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtMasraf_ragham.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtMasraf_ragham.Leave += new System.EventHandler(this.txtMasraf_ragham_Leave);
             // 
             // fennotro8Label12
@@ -674,7 +674,7 @@ namespace Zalmerex
             this.fennotro8Label12.Text = "کد عملیات بیومتری مصرف:";
             this.fennotro8Label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label12.TimeBlinker = 400;
-            this.fennotro8Label12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.fennotro8Label12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label8
             // 
@@ -700,7 +700,7 @@ namespace Zalmerex
             this.fennotro8Label8.Text = "کد عملیات رقم زدن تولید:";
             this.fennotro8Label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label8.TimeBlinker = 400;
-            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label2
             // 
@@ -726,7 +726,7 @@ namespace Zalmerex
             this.fennotro8Label2.Text = "کد عملیات رقم زدن مصرف:";
             this.fennotro8Label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSeid
             // 
@@ -749,7 +749,7 @@ namespace Zalmerex
             this.lblSeid.Tag = "";
             this.lblSeid.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeid.TimeBlinker = 400;
-            this.lblSeid.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.lblSeid.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtEnteghal
             // 
@@ -781,7 +781,7 @@ namespace Zalmerex
             this.txtEnteghal.Name = "txtEnteghal";
             this.txtEnteghal.Size = new System.Drawing.Size(51, 34);
             this.txtEnteghal.TabIndex = 6;
-            this.txtEnteghal.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtEnteghal.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtEnteghal.Leave += new System.EventHandler(this.txtEnteghal_Leave);
             // 
             // txtTalafat
@@ -814,7 +814,7 @@ namespace Zalmerex
             this.txtTalafat.Name = "txtTalafat";
             this.txtTalafat.Size = new System.Drawing.Size(51, 34);
             this.txtTalafat.TabIndex = 4;
-            this.txtTalafat.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtTalafat.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtTalafat.Leave += new System.EventHandler(this.txtTalafat_Leave);
             // 
             // txtSeid
@@ -847,7 +847,7 @@ namespace Zalmerex
             this.txtSeid.Name = "txtSeid";
             this.txtSeid.Size = new System.Drawing.Size(51, 34);
             this.txtSeid.TabIndex = 5;
-            this.txtSeid.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtSeid.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtSeid.Leave += new System.EventHandler(this.txtSeid_Leave);
             // 
             // lblTalafat
@@ -871,7 +871,7 @@ namespace Zalmerex
             this.lblTalafat.Tag = "";
             this.lblTalafat.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblTalafat.TimeBlinker = 400;
-            this.lblTalafat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.lblTalafat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblGroupMahi
             // 
@@ -894,7 +894,7 @@ namespace Zalmerex
             this.LblGroupMahi.Tag = "";
             this.LblGroupMahi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LblGroupMahi.TimeBlinker = 400;
-            this.LblGroupMahi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.LblGroupMahi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblGroupChildMahi
             // 
@@ -917,7 +917,7 @@ namespace Zalmerex
             this.LblGroupChildMahi.Tag = "";
             this.LblGroupChildMahi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LblGroupChildMahi.TimeBlinker = 400;
-            this.LblGroupChildMahi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.LblGroupChildMahi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtGroupMahi
             // 
@@ -949,7 +949,7 @@ namespace Zalmerex
             this.txtGroupMahi.Name = "txtGroupMahi";
             this.txtGroupMahi.Size = new System.Drawing.Size(49, 34);
             this.txtGroupMahi.TabIndex = 16;
-            this.txtGroupMahi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtGroupMahi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtGroupMahi.Leave += new System.EventHandler(this.txtGroupMahi_Leave);
             // 
             // ucLabel5
@@ -976,7 +976,7 @@ namespace Zalmerex
             this.ucLabel5.Text = "کد گروه ماهی:";
             this.ucLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblDaroDehi
             // 
@@ -999,7 +999,7 @@ namespace Zalmerex
             this.lblDaroDehi.Tag = "";
             this.lblDaroDehi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblDaroDehi.TimeBlinker = 400;
-            this.lblDaroDehi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.lblDaroDehi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label9
             // 
@@ -1025,7 +1025,7 @@ namespace Zalmerex
             this.fennotro8Label9.Text = "کد عملیات انتقال:";
             this.fennotro8Label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label9.TimeBlinker = 400;
-            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtDaroDehi
             // 
@@ -1057,7 +1057,7 @@ namespace Zalmerex
             this.txtDaroDehi.Name = "txtDaroDehi";
             this.txtDaroDehi.Size = new System.Drawing.Size(51, 34);
             this.txtDaroDehi.TabIndex = 3;
-            this.txtDaroDehi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtDaroDehi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtDaroDehi.Leave += new System.EventHandler(this.txtDaroDehi_Leave);
             // 
             // fennotro8Label7
@@ -1084,7 +1084,7 @@ namespace Zalmerex
             this.fennotro8Label7.Text = "کد عملیات صید:";
             this.fennotro8Label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label7.TimeBlinker = 400;
-            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label5
             // 
@@ -1110,7 +1110,7 @@ namespace Zalmerex
             this.fennotro8Label5.Text = "کد عملیات تلفات:";
             this.fennotro8Label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label5.TimeBlinker = 400;
-            this.fennotro8Label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.fennotro8Label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblGroupDaro
             // 
@@ -1133,7 +1133,7 @@ namespace Zalmerex
             this.lblGroupDaro.Tag = "";
             this.lblGroupDaro.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblGroupDaro.TimeBlinker = 400;
-            this.lblGroupDaro.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.lblGroupDaro.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label3
             // 
@@ -1159,7 +1159,7 @@ namespace Zalmerex
             this.fennotro8Label3.Text = "کد عملیات دارودهی:";
             this.fennotro8Label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtGroupChildMahi
             // 
@@ -1191,7 +1191,7 @@ namespace Zalmerex
             this.txtGroupChildMahi.Name = "txtGroupChildMahi";
             this.txtGroupChildMahi.Size = new System.Drawing.Size(49, 34);
             this.txtGroupChildMahi.TabIndex = 15;
-            this.txtGroupChildMahi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtGroupChildMahi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtGroupChildMahi.Leave += new System.EventHandler(this.txtGroupChildMahi_Leave);
             // 
             // ucLabel3
@@ -1218,7 +1218,7 @@ namespace Zalmerex
             this.ucLabel3.Text = "کد گروه بچه ماهی:";
             this.ucLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblGhazaDehi
             // 
@@ -1241,7 +1241,7 @@ namespace Zalmerex
             this.lblGhazaDehi.Tag = "";
             this.lblGhazaDehi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblGhazaDehi.TimeBlinker = 400;
-            this.lblGhazaDehi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.lblGhazaDehi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblGroupGhaza
             // 
@@ -1264,7 +1264,7 @@ namespace Zalmerex
             this.lblGroupGhaza.Tag = "";
             this.lblGroupGhaza.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblGroupGhaza.TimeBlinker = 400;
-            this.lblGroupGhaza.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.lblGroupGhaza.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laMahiRizi
             // 
@@ -1290,7 +1290,7 @@ namespace Zalmerex
             this.laMahiRizi.Text = "کد عملیات ماهی ریزی:";
             this.laMahiRizi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laMahiRizi.TimeBlinker = 400;
-            this.laMahiRizi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laMahiRizi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtGhazaDehi
             // 
@@ -1322,7 +1322,7 @@ namespace Zalmerex
             this.txtGhazaDehi.Name = "txtGhazaDehi";
             this.txtGhazaDehi.Size = new System.Drawing.Size(51, 34);
             this.txtGhazaDehi.TabIndex = 2;
-            this.txtGhazaDehi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtGhazaDehi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtGhazaDehi.Leave += new System.EventHandler(this.txtGhazaDehi_Leave);
             // 
             // txtGroupDaro
@@ -1355,7 +1355,7 @@ namespace Zalmerex
             this.txtGroupDaro.Name = "txtGroupDaro";
             this.txtGroupDaro.Size = new System.Drawing.Size(49, 34);
             this.txtGroupDaro.TabIndex = 14;
-            this.txtGroupDaro.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtGroupDaro.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtGroupDaro.Leave += new System.EventHandler(this.txtGroupDaro_Leave);
             // 
             // txtGroupGhaza
@@ -1388,7 +1388,7 @@ namespace Zalmerex
             this.txtGroupGhaza.Name = "txtGroupGhaza";
             this.txtGroupGhaza.Size = new System.Drawing.Size(49, 34);
             this.txtGroupGhaza.TabIndex = 13;
-            this.txtGroupGhaza.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtGroupGhaza.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtGroupGhaza.Leave += new System.EventHandler(this.txtGroupGhaza_Leave);
             // 
             // fennotro8Label10
@@ -1415,7 +1415,7 @@ namespace Zalmerex
             this.fennotro8Label10.Text = "کد گروه دارو:";
             this.fennotro8Label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label10.TimeBlinker = 400;
-            this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label6
             // 
@@ -1441,7 +1441,7 @@ namespace Zalmerex
             this.fennotro8Label6.Text = "کد گروه خوراک:";
             this.fennotro8Label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.fennotro8Label6.TimeBlinker = 400;
-            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblMahiRizi
             // 
@@ -1464,7 +1464,7 @@ namespace Zalmerex
             this.lblMahiRizi.Tag = "";
             this.lblMahiRizi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMahiRizi.TimeBlinker = 400;
-            this.lblMahiRizi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.lblMahiRizi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblForoosheMahi
             // 
@@ -1487,7 +1487,7 @@ namespace Zalmerex
             this.lblForoosheMahi.Tag = "";
             this.lblForoosheMahi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblForoosheMahi.TimeBlinker = 400;
-            this.lblForoosheMahi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.lblForoosheMahi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laForoosheMahi
             // 
@@ -1513,7 +1513,7 @@ namespace Zalmerex
             this.laForoosheMahi.Text = "کد عملیات فروش ماهی:";
             this.laForoosheMahi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laForoosheMahi.TimeBlinker = 400;
-            this.laForoosheMahi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.laForoosheMahi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtMahiRizi
             // 
@@ -1545,7 +1545,7 @@ namespace Zalmerex
             this.txtMahiRizi.Name = "txtMahiRizi";
             this.txtMahiRizi.Size = new System.Drawing.Size(51, 34);
             this.txtMahiRizi.TabIndex = 0;
-            this.txtMahiRizi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtMahiRizi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtMahiRizi.Leave += new System.EventHandler(this.txtMahiRizi_Leave);
             // 
             // txtForoosheMahi
@@ -1578,7 +1578,7 @@ namespace Zalmerex
             this.txtForoosheMahi.Name = "txtForoosheMahi";
             this.txtForoosheMahi.Size = new System.Drawing.Size(51, 34);
             this.txtForoosheMahi.TabIndex = 1;
-            this.txtForoosheMahi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtForoosheMahi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtForoosheMahi.Leave += new System.EventHandler(this.txtForoosheMahi_Leave);
             // 
             // btnExit
@@ -1600,13 +1600,13 @@ namespace Zalmerex
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Location = new System.Drawing.Point(351, 3);
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.style2;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnExit.Size = new System.Drawing.Size(90, 33);
             this.btnExit.TabIndex = 2;
             this.btnExit.Text = "انصراف";
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // btnRegister
@@ -1628,13 +1628,13 @@ namespace Zalmerex
             this.btnRegister.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRegister.Location = new System.Drawing.Point(543, 3);
             this.btnRegister.Name = "btnRegister";
-            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.style2;
+            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRegister.Size = new System.Drawing.Size(90, 33);
             this.btnRegister.TabIndex = 0;
             this.btnRegister.Text = "ثبت";
             this.btnRegister.TimeBlinker = 400;
             this.btnRegister.UseVisualStyleBackColor = true;
-            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRegister.Click += new System.EventHandler(this.btnRegister_Click);
             // 
             // btnEdit
@@ -1656,13 +1656,13 @@ namespace Zalmerex
             this.btnEdit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEdit.Location = new System.Drawing.Point(447, 3);
             this.btnEdit.Name = "btnEdit";
-            this.btnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.style2;
+            this.btnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEdit.Size = new System.Drawing.Size(90, 33);
             this.btnEdit.TabIndex = 1;
             this.btnEdit.Text = "اصلاح";
             this.btnEdit.TimeBlinker = 400;
             this.btnEdit.UseVisualStyleBackColor = true;
-            this.btnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // fennotro8TableLayoutPanel6

@@ -107,7 +107,7 @@ namespace Zalmerex
             this.laTarikh.TabIndex = 0;
             this.laTarikh.Text = "تاريخ سند:";
             this.laTarikh.TimeBlinker = ((uint)(400u));
-            this.laTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Comman;
+            this.laTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtDate
             // 
@@ -141,7 +141,7 @@ namespace Zalmerex
             this.txtDate.Text = "13980730";
             this.txtDate.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtDate.Type = Zalmerex.Utilities.tType.Comman;
-            this.txtDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Comman;
+            this.txtDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // frmSharhSanadHoghough
             // 

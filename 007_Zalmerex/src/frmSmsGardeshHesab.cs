@@ -502,13 +502,13 @@ namespace Zalmerex
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(294, 509);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SetNothing;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnCancel.Size = new System.Drawing.Size(75, 36);
             this.btnCancel.TabIndex = 2;
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Elsanex;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             // 
             // btnRegister
             // 
@@ -529,13 +529,13 @@ namespace Zalmerex
             this.btnRegister.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRegister.Location = new System.Drawing.Point(380, 509);
             this.btnRegister.Name = "btnRegister";
-            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SetNothing;
+            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnRegister.Size = new System.Drawing.Size(80, 36);
             this.btnRegister.TabIndex = 1;
             this.btnRegister.Text = "ارسال";
             this.btnRegister.TimeBlinker = 400;
             this.btnRegister.UseVisualStyleBackColor = true;
-            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Elsanex;
+            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRegister.Click += new System.EventHandler(this.btnRegister_Click);
             // 
             // chbGotr
@@ -556,7 +556,7 @@ namespace Zalmerex
             this.chbGotr.TabIndex = 10;
             this.chbGotr.Text = "قطر";
             this.chbGotr.UseVisualStyleBackColor = false;
-            this.chbGotr.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme_2;
+            this.chbGotr.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbArz
             // 
@@ -576,7 +576,7 @@ namespace Zalmerex
             this.chbArz.TabIndex = 9;
             this.chbArz.Text = "عرض";
             this.chbArz.UseVisualStyleBackColor = false;
-            this.chbArz.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme_2;
+            this.chbArz.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbTull
             // 
@@ -596,7 +596,7 @@ namespace Zalmerex
             this.chbTull.TabIndex = 8;
             this.chbTull.Text = "طول";
             this.chbTull.UseVisualStyleBackColor = false;
-            this.chbTull.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme_2;
+            this.chbTull.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbMande
             // 
@@ -616,7 +616,7 @@ namespace Zalmerex
             this.chbMande.TabIndex = 6;
             this.chbMande.Text = "مانده";
             this.chbMande.UseVisualStyleBackColor = false;
-            this.chbMande.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme_2;
+            this.chbMande.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbTS
             // 
@@ -636,7 +636,7 @@ namespace Zalmerex
             this.chbTS.TabIndex = 7;
             this.chbTS.Text = "تشخيص";
             this.chbTS.UseVisualStyleBackColor = false;
-            this.chbTS.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme_2;
+            this.chbTS.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbPrice
             // 
@@ -656,7 +656,7 @@ namespace Zalmerex
             this.chbPrice.TabIndex = 3;
             this.chbPrice.Text = "قيمت";
             this.chbPrice.UseVisualStyleBackColor = false;
-            this.chbPrice.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme_2;
+            this.chbPrice.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbBestan
             // 
@@ -676,7 +676,7 @@ namespace Zalmerex
             this.chbBestan.TabIndex = 5;
             this.chbBestan.Text = "بستانکار";
             this.chbBestan.UseVisualStyleBackColor = false;
-            this.chbBestan.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme_2;
+            this.chbBestan.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbBedeh
             // 
@@ -696,7 +696,7 @@ namespace Zalmerex
             this.chbBedeh.TabIndex = 4;
             this.chbBedeh.Text = "بدهکار";
             this.chbBedeh.UseVisualStyleBackColor = false;
-            this.chbBedeh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme_2;
+            this.chbBedeh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbSanad
             // 
@@ -716,7 +716,7 @@ namespace Zalmerex
             this.chbSanad.TabIndex = 1;
             this.chbSanad.Text = "سند";
             this.chbSanad.UseVisualStyleBackColor = false;
-            this.chbSanad.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme_2;
+            this.chbSanad.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbSharh
             // 
@@ -736,7 +736,7 @@ namespace Zalmerex
             this.chbSharh.TabIndex = 2;
             this.chbSharh.Text = "شرح";
             this.chbSharh.UseVisualStyleBackColor = false;
-            this.chbSharh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme_2;
+            this.chbSharh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbDate
             // 
@@ -756,7 +756,7 @@ namespace Zalmerex
             this.chbDate.TabIndex = 0;
             this.chbDate.Text = "تاريخ";
             this.chbDate.UseVisualStyleBackColor = false;
-            this.chbDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme_2;
+            this.chbDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // txtMobile
             // 
@@ -788,7 +788,7 @@ namespace Zalmerex
             this.txtMobile.Size = new System.Drawing.Size(137, 34);
             this.txtMobile.TabIndex = 2;
             this.txtMobile.Type = Zalmerex.Utilities.tType.Non;
-            this.txtMobile.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme_2;
+            this.txtMobile.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // fennotro8Label1
             // 
@@ -812,7 +812,7 @@ namespace Zalmerex
             this.fennotro8Label1.Tag = "";
             this.fennotro8Label1.Text = "شماره تلفن همراه:";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme_2;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeHesab
             // 
@@ -844,7 +844,7 @@ namespace Zalmerex
             this.txtCodeHesab.Size = new System.Drawing.Size(175, 34);
             this.txtCodeHesab.TabIndex = 0;
             this.txtCodeHesab.Type = Zalmerex.Utilities.tType.Non;
-            this.txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme_2;
+            this.txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesab.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodeHesab_KeyDown);
             // 
             // grdHesab
@@ -932,7 +932,7 @@ namespace Zalmerex
             this.lblTCala.Tag = "";
             this.lblTCala.Text = "کد حساب:";
             this.lblTCala.TimeBlinker = 400;
-            this.lblTCala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme_2;
+            this.lblTCala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8BubbleBar1
             // 
@@ -1058,7 +1058,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "انتخاب حسابها";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Elsanex;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // fennotro8SmsNumber1
             // 
@@ -1113,7 +1113,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel2.TabStop = false;
             this.newFennotro8GroupPanel2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel2.TextHeader = "اطلاعات ارسالی";
-            this.newFennotro8GroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Elsanex;
+            this.newFennotro8GroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // frmSmsGardeshHesab
             // 

@@ -152,7 +152,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "آلارم های نرم افزار";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.style1;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // flowLayoutPanel1
             // 
@@ -211,7 +211,7 @@ namespace Zalmerex
             this.PnlChek.Tag = "";
             this.PnlChek.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.PnlChek.TextHeader = "هشدار تنظيم چک های چند روز آینده";
-            this.PnlChek.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.style1;
+            this.PnlChek.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tableLayoutPanel6
             // 
@@ -252,7 +252,7 @@ namespace Zalmerex
             this.fennotro8Label1.Tag = "";
             this.fennotro8Label1.Text = "چکهاي پرداختي را ";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtChekParDay
             // 
@@ -283,7 +283,7 @@ namespace Zalmerex
             this.TxtChekParDay.Name = "TxtChekParDay";
             this.TxtChekParDay.Size = new System.Drawing.Size(85, 34);
             this.TxtChekParDay.TabIndex = 0;
-            this.TxtChekParDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.style1;
+            this.TxtChekParDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // fennotro8Label4
             // 
@@ -307,7 +307,7 @@ namespace Zalmerex
             this.fennotro8Label4.Tag = "";
             this.fennotro8Label4.Text = "روز قبل از سررسيد هشدار دهد";
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tableLayoutPanel2
             // 
@@ -347,7 +347,7 @@ namespace Zalmerex
             this.fennotro8Label3.Tag = "";
             this.fennotro8Label3.Text = "چکهاي دريافتي را ";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtChekDarDay
             // 
@@ -379,7 +379,7 @@ namespace Zalmerex
             this.TxtChekDarDay.Name = "TxtChekDarDay";
             this.TxtChekDarDay.Size = new System.Drawing.Size(85, 34);
             this.TxtChekDarDay.TabIndex = 0;
-            this.TxtChekDarDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.style1;
+            this.TxtChekDarDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // fennotro8Label2
             // 
@@ -403,7 +403,7 @@ namespace Zalmerex
             this.fennotro8Label2.Tag = "";
             this.fennotro8Label2.Text = "روز قبل از سررسيد هشدار دهد";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ChBoxChekDar
             // 
@@ -424,7 +424,7 @@ namespace Zalmerex
             this.ChBoxChekDar.Tag = "";
             this.ChBoxChekDar.Text = "هشدار سررسيد چکها دریافتی فعال باشد";
             this.ChBoxChekDar.UseVisualStyleBackColor = false;
-            this.ChBoxChekDar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.style1;
+            this.ChBoxChekDar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxChekDar.CheckedChanged += new System.EventHandler(this.ChBoxChekDar_CheckedChanged);
             // 
             // chBoxChekPar
@@ -446,7 +446,7 @@ namespace Zalmerex
             this.chBoxChekPar.Tag = "";
             this.chBoxChekPar.Text = "هشدار سررسيد چکها پرداختی فعال باشد";
             this.chBoxChekPar.UseVisualStyleBackColor = false;
-            this.chBoxChekPar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.style1;
+            this.chBoxChekPar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBoxChekPar.CheckedChanged += new System.EventHandler(this.chBoxChekPar_CheckedChanged);
             // 
             // newFennotro8GroupPanel5
@@ -485,7 +485,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel5.TabStop = false;
             this.newFennotro8GroupPanel5.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel5.TextHeader = "هشدارهای انبارداری";
-            this.newFennotro8GroupPanel5.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.style1;
+            this.newFennotro8GroupPanel5.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pnlAnbarDari
             // 
@@ -538,7 +538,7 @@ namespace Zalmerex
             this.ucLabel1.Tag = "";
             this.ucLabel1.Text = "فاکتورهای مدت دار را";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtRuzSeeAlarmModatFactor
             // 
@@ -569,7 +569,7 @@ namespace Zalmerex
             this.txtRuzSeeAlarmModatFactor.Name = "txtRuzSeeAlarmModatFactor";
             this.txtRuzSeeAlarmModatFactor.Size = new System.Drawing.Size(85, 34);
             this.txtRuzSeeAlarmModatFactor.TabIndex = 0;
-            this.txtRuzSeeAlarmModatFactor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.style1;
+            this.txtRuzSeeAlarmModatFactor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel2
             // 
@@ -593,7 +593,7 @@ namespace Zalmerex
             this.ucLabel2.Tag = "";
             this.ucLabel2.Text = "روز قبل از سررسيد هشدار دهد";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ChBoxAlarmBachNumber
             // 
@@ -613,7 +613,7 @@ namespace Zalmerex
             this.ChBoxAlarmBachNumber.Tag = "";
             this.ChBoxAlarmBachNumber.Text = "هشدار تاریخ انقضاء بچ نامبر باشد";
             this.ChBoxAlarmBachNumber.UseVisualStyleBackColor = false;
-            this.ChBoxAlarmBachNumber.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.style1;
+            this.ChBoxAlarmBachNumber.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbShowSefaresh
             // 
@@ -633,7 +633,7 @@ namespace Zalmerex
             this.chbShowSefaresh.Tag = "";
             this.chbShowSefaresh.Text = "هشدار موجودی زیر نقطه سفارش فعال باشد";
             this.chbShowSefaresh.UseVisualStyleBackColor = false;
-            this.chbShowSefaresh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.style1;
+            this.chbShowSefaresh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbFM
             // 
@@ -653,7 +653,7 @@ namespace Zalmerex
             this.chbFM.Tag = "";
             this.chbFM.Text = "هشدار فاکتورهاي مدت دار فعال باشد";
             this.chbFM.UseVisualStyleBackColor = false;
-            this.chbFM.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.style1;
+            this.chbFM.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbFM.CheckedChanged += new System.EventHandler(this.chbFM_CheckedChanged);
             // 
             // newFennotro8GroupPanel4
@@ -695,7 +695,7 @@ namespace Zalmerex
             this.newFennotro8GroupPanel4.TabStop = false;
             this.newFennotro8GroupPanel4.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel4.TextHeader = "هشدار دریافت/ پرداخت وام";
-            this.newFennotro8GroupPanel4.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.style1;
+            this.newFennotro8GroupPanel4.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pnlParVam
             // 
@@ -747,7 +747,7 @@ namespace Zalmerex
             this.fennotro8Label6.Text = "اقساط پرداختي را ";
             this.fennotro8Label6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8Label6.TimeBlinker = 400;
-            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label5
             // 
@@ -772,7 +772,7 @@ namespace Zalmerex
             this.fennotro8Label5.Text = "روز قبل از سررسيد هشدار دهد";
             this.fennotro8Label5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8Label5.TimeBlinker = 400;
-            this.fennotro8Label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.fennotro8Label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtAgsat_ParVamDay
             // 
@@ -804,7 +804,7 @@ namespace Zalmerex
             this.TxtAgsat_ParVamDay.Name = "TxtAgsat_ParVamDay";
             this.TxtAgsat_ParVamDay.Size = new System.Drawing.Size(85, 34);
             this.TxtAgsat_ParVamDay.TabIndex = 1;
-            this.TxtAgsat_ParVamDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.style1;
+            this.TxtAgsat_ParVamDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // chBox_VamPar
             // 
@@ -825,7 +825,7 @@ namespace Zalmerex
             this.chBox_VamPar.Tag = "";
             this.chBox_VamPar.Text = "هشدار سررسيد اقساط دريافتي فعال باشد";
             this.chBox_VamPar.UseVisualStyleBackColor = false;
-            this.chBox_VamPar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.style1;
+            this.chBox_VamPar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_VamPar.CheckedChanged += new System.EventHandler(this.chBox_VamPar_CheckedChanged);
             // 
             // pnlDarVam
@@ -885,7 +885,7 @@ namespace Zalmerex
             this.TxtAgsat_DarVamDay.Name = "TxtAgsat_DarVamDay";
             this.TxtAgsat_DarVamDay.Size = new System.Drawing.Size(85, 34);
             this.TxtAgsat_DarVamDay.TabIndex = 0;
-            this.TxtAgsat_DarVamDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.style1;
+            this.TxtAgsat_DarVamDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // fennotro8Label10
             // 
@@ -909,7 +909,7 @@ namespace Zalmerex
             this.fennotro8Label10.Tag = "";
             this.fennotro8Label10.Text = "اقساط دريافتي را ";
             this.fennotro8Label10.TimeBlinker = 400;
-            this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label8
             // 
@@ -933,7 +933,7 @@ namespace Zalmerex
             this.fennotro8Label8.Tag = "";
             this.fennotro8Label8.Text = "روز قبل از سررسيد هشدار دهد";
             this.fennotro8Label8.TimeBlinker = 400;
-            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // chBox_VamDar
             // 
@@ -954,7 +954,7 @@ namespace Zalmerex
             this.chBox_VamDar.Tag = "";
             this.chBox_VamDar.Text = "هشدار سررسيد اقساط پرداختی فعال باشد";
             this.chBox_VamDar.UseVisualStyleBackColor = false;
-            this.chBox_VamDar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.style1;
+            this.chBox_VamDar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_VamDar.CheckedChanged += new System.EventHandler(this.chBox_VamDar_CheckedChanged);
             // 
             // label18
@@ -978,7 +978,7 @@ namespace Zalmerex
             this.label18.Text = "باز شدن لیست انتخاب چند کد حساب Ctrl+Enter";
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.label18.TimeBlinker = 400;
-            this.label18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style2;
+            this.label18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // gBoxVamDar
             // 
@@ -1020,7 +1020,7 @@ namespace Zalmerex
             this.gBoxVamDar.TabStop = false;
             this.gBoxVamDar.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gBoxVamDar.TextHeader = "هشدار اقساط دریافتنی/ پرداختنی";
-            this.gBoxVamDar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.style1;
+            this.gBoxVamDar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pnlAgsatDar
             // 
@@ -1079,7 +1079,7 @@ namespace Zalmerex
             this.TxtAgsatDarDay.Name = "TxtAgsatDarDay";
             this.TxtAgsatDarDay.Size = new System.Drawing.Size(85, 34);
             this.TxtAgsatDarDay.TabIndex = 1;
-            this.TxtAgsatDarDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.style1;
+            this.TxtAgsatDarDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // label2
             // 
@@ -1103,7 +1103,7 @@ namespace Zalmerex
             this.label2.Tag = "";
             this.label2.Text = "روز قبل از سررسيد هشدار دهد";
             this.label2.TimeBlinker = 400;
-            this.label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label3
             // 
@@ -1127,7 +1127,7 @@ namespace Zalmerex
             this.label3.Tag = "";
             this.label3.Text = "اقساط دریافتی را ";
             this.label3.TimeBlinker = 400;
-            this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // chBox_AgsatDar
             // 
@@ -1148,7 +1148,7 @@ namespace Zalmerex
             this.chBox_AgsatDar.Tag = "";
             this.chBox_AgsatDar.Text = "هشدار سررسيد اقساط دریافتی فعال باشد";
             this.chBox_AgsatDar.UseVisualStyleBackColor = false;
-            this.chBox_AgsatDar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.style1;
+            this.chBox_AgsatDar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_AgsatDar.CheckedChanged += new System.EventHandler(this.chBox_AgsatDar_CheckedChanged);
             // 
             // pnlAgsatPar
@@ -1208,7 +1208,7 @@ namespace Zalmerex
             this.TxtAgsatParDay.Name = "TxtAgsatParDay";
             this.TxtAgsatParDay.Size = new System.Drawing.Size(85, 34);
             this.TxtAgsatParDay.TabIndex = 0;
-            this.TxtAgsatParDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.style1;
+            this.TxtAgsatParDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // label4
             // 
@@ -1232,7 +1232,7 @@ namespace Zalmerex
             this.label4.Tag = "";
             this.label4.Text = "روز قبل از سررسيد هشدار دهد";
             this.label4.TimeBlinker = 400;
-            this.label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label10
             // 
@@ -1256,7 +1256,7 @@ namespace Zalmerex
             this.label10.Tag = "";
             this.label10.Text = "اقساط پرداختی را ";
             this.label10.TimeBlinker = 400;
-            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // chBox_AgsatPar
             // 
@@ -1277,7 +1277,7 @@ namespace Zalmerex
             this.chBox_AgsatPar.Tag = "";
             this.chBox_AgsatPar.Text = "هشدار سررسيد اقساط پرداختی فعال باشد";
             this.chBox_AgsatPar.UseVisualStyleBackColor = false;
-            this.chBox_AgsatPar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.style1;
+            this.chBox_AgsatPar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_AgsatPar.CheckedChanged += new System.EventHandler(this.chBox_AgsatPar_CheckedChanged);
             // 
             // UCGPnlClienteleClub
@@ -1319,7 +1319,7 @@ namespace Zalmerex
             this.UCGPnlClienteleClub.TabStop = false;
             this.UCGPnlClienteleClub.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.UCGPnlClienteleClub.TextHeader = "باشگاه مشتریان";
-            this.UCGPnlClienteleClub.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.style1;
+            this.UCGPnlClienteleClub.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pnlSpouseBirthDate
             // 
@@ -1371,7 +1371,7 @@ namespace Zalmerex
             this.ucLabel5.Text = "تاریخ ازدواج را";
             this.ucLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel6
             // 
@@ -1396,7 +1396,7 @@ namespace Zalmerex
             this.ucLabel6.Text = "روز قبل از هشدار دهد";
             this.ucLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtSpouseBirthDate
             // 
@@ -1428,7 +1428,7 @@ namespace Zalmerex
             this.TxtSpouseBirthDate.Name = "TxtSpouseBirthDate";
             this.TxtSpouseBirthDate.Size = new System.Drawing.Size(85, 34);
             this.TxtSpouseBirthDate.TabIndex = 0;
-            this.TxtSpouseBirthDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.style1;
+            this.TxtSpouseBirthDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ChBoxSpouseBirthDate
             // 
@@ -1448,7 +1448,7 @@ namespace Zalmerex
             this.ChBoxSpouseBirthDate.Tag = "";
             this.ChBoxSpouseBirthDate.Text = "هشدار تاریخ ازدواج فعال باشد";
             this.ChBoxSpouseBirthDate.UseVisualStyleBackColor = false;
-            this.ChBoxSpouseBirthDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.style1;
+            this.ChBoxSpouseBirthDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxSpouseBirthDate.CheckedChanged += new System.EventHandler(this.ChBoxSpouseBirthDate_CheckedChanged);
             // 
             // pnlBirthDate
@@ -1480,7 +1480,7 @@ namespace Zalmerex
             this.ChBoxBirthDate.Tag = "";
             this.ChBoxBirthDate.Text = "هشدار تاریخ تولد فعال باشد";
             this.ChBoxBirthDate.UseVisualStyleBackColor = false;
-            this.ChBoxBirthDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.style1;
+            this.ChBoxBirthDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxBirthDate.CheckedChanged += new System.EventHandler(this.ChBoxBirthDate_CheckedChanged);
             // 
             // tableLayoutPanel8
@@ -1524,7 +1524,7 @@ namespace Zalmerex
             this.ucLabel3.Text = "تاریخ تولد را";
             this.ucLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel4
             // 
@@ -1549,7 +1549,7 @@ namespace Zalmerex
             this.ucLabel4.Text = "روز قبل از هشدار دهد";
             this.ucLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.style1;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtBirthDate
             // 
@@ -1581,7 +1581,7 @@ namespace Zalmerex
             this.TxtBirthDate.Name = "TxtBirthDate";
             this.TxtBirthDate.Size = new System.Drawing.Size(85, 34);
             this.TxtBirthDate.TabIndex = 0;
-            this.TxtBirthDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.style1;
+            this.TxtBirthDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // panel2
             // 
@@ -1613,14 +1613,14 @@ namespace Zalmerex
             this.BtnEdit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnEdit.Location = new System.Drawing.Point(189, 2);
             this.BtnEdit.Name = "BtnEdit";
-            this.BtnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.none;
+            this.BtnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.BtnEdit.Size = new System.Drawing.Size(86, 34);
             this.BtnEdit.TabIndex = 2;
             this.BtnEdit.Tag = "";
             this.BtnEdit.Text = "اصلاح";
             this.BtnEdit.TimeBlinker = 400;
             this.BtnEdit.UseVisualStyleBackColor = true;
-            this.BtnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.style1;
+            this.BtnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnEdit.Click += new System.EventHandler(this.BtnEdit_Click);
             // 
             // btnSave
@@ -1642,14 +1642,14 @@ namespace Zalmerex
             this.btnSave.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSave.Location = new System.Drawing.Point(337, 2);
             this.btnSave.Name = "btnSave";
-            this.btnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.none;
+            this.btnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnSave.Size = new System.Drawing.Size(86, 34);
             this.btnSave.TabIndex = 0;
             this.btnSave.Tag = "";
             this.btnSave.Text = "ذخیره";
             this.btnSave.TimeBlinker = 400;
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.style1;
+            this.btnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnExit
@@ -1671,14 +1671,14 @@ namespace Zalmerex
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Location = new System.Drawing.Point(41, 2);
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.none;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.btnExit.Size = new System.Drawing.Size(86, 34);
             this.btnExit.TabIndex = 1;
             this.btnExit.Tag = "";
             this.btnExit.Text = "انصراف";
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.style1;
+            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // frmStartAlarm

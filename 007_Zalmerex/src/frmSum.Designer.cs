@@ -81,7 +81,7 @@ namespace Zalmerex
 			this.labMonth.Text = "23 دی ماه سال 1386";
 			this.labMonth.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.labMonth.TimeBlinker = 400;
-			this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+			this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			// 
 			// btnGhabol
 			// 
@@ -101,14 +101,14 @@ namespace Zalmerex
 			this.btnGhabol.LeaveBottomBackColor = System.Drawing.Color.White;
 			this.btnGhabol.Location = new System.Drawing.Point(215, 99);
 			this.btnGhabol.Name = "btnGhabol";
-			this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+			this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
 			this.btnGhabol.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
 			this.btnGhabol.Size = new System.Drawing.Size(100, 33);
 			this.btnGhabol.TabIndex = 1;
 			this.btnGhabol.Text = "قبول";
 			this.btnGhabol.TimeBlinker = 400;
 			this.btnGhabol.UseVisualStyleBackColor = true;
-			this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+			this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
 			this.btnGhabol.Click += new System.EventHandler(this.btnGhabol_Click);
 			// 
 			// btnEslah
@@ -129,13 +129,13 @@ namespace Zalmerex
 			this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
 			this.btnEslah.Location = new System.Drawing.Point(109, 99);
 			this.btnEslah.Name = "btnEslah";
-			this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+			this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
 			this.btnEslah.Size = new System.Drawing.Size(100, 33);
 			this.btnEslah.TabIndex = 2;
 			this.btnEslah.Text = "اصلاح";
 			this.btnEslah.TimeBlinker = 400;
 			this.btnEslah.UseVisualStyleBackColor = true;
-			this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+			this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
 			this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
 			// 
 			// btnRad
@@ -156,13 +156,13 @@ namespace Zalmerex
 			this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
 			this.btnRad.Location = new System.Drawing.Point(3, 99);
 			this.btnRad.Name = "btnRad";
-			this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+			this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
 			this.btnRad.Size = new System.Drawing.Size(100, 33);
 			this.btnRad.TabIndex = 3;
 			this.btnRad.Text = "رد";
 			this.btnRad.TimeBlinker = 400;
 			this.btnRad.UseVisualStyleBackColor = true;
-			this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+			this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
 			this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
 			// 
 			// tlpDayTypes
@@ -221,7 +221,7 @@ namespace Zalmerex
 			this.fennotro8GroupPanel1.TabIndex = 0;
 			this.fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
 			this.fennotro8GroupPanel1.TextHeader = "تعداد روز";
-			this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+			this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 			// 
 			// fennotro8TableLayoutPanel1
 			// 	

@@ -102,7 +102,7 @@ namespace Zalmerex
             this.labMonth.Text = "23 دی ماه سال 1386";
             this.labMonth.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labMonth.TimeBlinker = 400;
-            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labMonth.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnEslah
             // 
@@ -122,7 +122,7 @@ namespace Zalmerex
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Location = new System.Drawing.Point(194, 639);
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Tab;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Size = new System.Drawing.Size(96, 35);
             this.btnEslah.TabIndex = 1110;
             this.btnEslah.Tag = "";
@@ -150,7 +150,7 @@ namespace Zalmerex
             this.btnGhabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnGhabol.Location = new System.Drawing.Point(314, 639);
             this.btnGhabol.Name = "btnGhabol";
-            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Tab;
+            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnGhabol.Size = new System.Drawing.Size(96, 35);
             this.btnGhabol.TabIndex = 1111;
             this.btnGhabol.Tag = "";
@@ -178,7 +178,7 @@ namespace Zalmerex
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Location = new System.Drawing.Point(74, 639);
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Tab;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Size = new System.Drawing.Size(96, 35);
             this.btnRad.TabIndex = 1109;
             this.btnRad.Tag = "";
@@ -357,7 +357,7 @@ namespace Zalmerex
             this.labCodeMaliat.Text = "...";
             this.labCodeMaliat.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labCodeMaliat.TimeBlinker = 400;
-            this.labCodeMaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labCodeMaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeMaliat
             // 
@@ -410,7 +410,7 @@ namespace Zalmerex
             this.laCodeMaliat.TabIndex = 210;
             this.laCodeMaliat.Text = "کد ماليات:";
             this.laCodeMaliat.TimeBlinker = 400;
-            this.laCodeMaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laCodeMaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCodeAdadMashmoulMaliat
             // 
@@ -433,7 +433,7 @@ namespace Zalmerex
             this.labCodeAdadMashmoulMaliat.Text = "...";
             this.labCodeAdadMashmoulMaliat.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labCodeAdadMashmoulMaliat.TimeBlinker = 400;
-            this.labCodeAdadMashmoulMaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.labCodeAdadMashmoulMaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeAdadMashmoulMaliat
             // 
@@ -486,7 +486,7 @@ namespace Zalmerex
             this.laCodeAdadMashmoulMaliat.TabIndex = 207;
             this.laCodeAdadMashmoulMaliat.Text = "کد عدد مشمول ماليات:";
             this.laCodeAdadMashmoulMaliat.TimeBlinker = 400;
-            this.laCodeAdadMashmoulMaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laCodeAdadMashmoulMaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label2
             // 
@@ -510,7 +510,7 @@ namespace Zalmerex
             this.label2.Text = "B";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label2.TimeBlinker = 400;
-            this.label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label1
             // 
@@ -534,7 +534,7 @@ namespace Zalmerex
             this.label1.Text = "B";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmTableMaliat
             // 

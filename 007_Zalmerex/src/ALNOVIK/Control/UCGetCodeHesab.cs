@@ -69,7 +69,7 @@ namespace Zalmerex.ALNOVIK.Control
             laCodeHesab.Text = "کد حساب :";
             laCodeHesab.TextAlign = ContentAlignment.MiddleRight;
             laCodeHesab.TimeBlinker = 400;
-            laCodeHesab.ZStyle = UCLabel.LabelStyle.Caption;
+            laCodeHesab.ZStyle = UCLabel.LabelStyle.Title;
             // 
             // txtCodeHesab
             // 
@@ -91,7 +91,7 @@ namespace Zalmerex.ALNOVIK.Control
             txtCodeHesab.Size = new Size(175, 34);
             txtCodeHesab.TabIndex = 2;
             txtCodeHesab.Type = tType.Number;
-            txtCodeHesab.ZStyle = Fennotro9TextBox.TextBoxStyle.Standard;
+            txtCodeHesab.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laNameHesab
             // 
@@ -114,7 +114,7 @@ namespace Zalmerex.ALNOVIK.Control
             laNameHesab.Text = "...";
             laNameHesab.TextAlign = ContentAlignment.MiddleLeft;
             laNameHesab.TimeBlinker = 400;
-            laNameHesab.ZStyle = UCLabel.LabelStyle.Value;
+            laNameHesab.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // ucTableLayoutPanel1
             // 
@@ -162,7 +162,7 @@ namespace Zalmerex.ALNOVIK.Control
             ucLabel1.Text = "...";
             ucLabel1.TextAlign = ContentAlignment.MiddleCenter;
             ucLabel1.TimeBlinker = 400;
-            ucLabel1.ZStyle = UCLabel.LabelStyle.Value;
+            ucLabel1.ZStyle = UCLabel.LabelStyle.ValueSummary;
             // 
             // UCGetCodeHesab
             // 

@@ -90,7 +90,7 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel1.TextHeader = ". . . . ";
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.One;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // TxtBaseUrl
             // 
@@ -122,7 +122,7 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.TxtBaseUrl.Name = "TxtBaseUrl";
             this.TxtBaseUrl.Size = new System.Drawing.Size(699, 34);
             this.TxtBaseUrl.TabIndex = 0;
-            this.TxtBaseUrl.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.One;
+            this.TxtBaseUrl.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // TxtPrivatekey
             // 
@@ -145,7 +145,7 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.TxtPrivatekey.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.TxtPrivatekey.Size = new System.Drawing.Size(699, 285);
             this.TxtPrivatekey.TabIndex = 3;
-            this.TxtPrivatekey.ZStyle = Zalmerex.UserControls.UCMultilineTextBox.TextBoxStyle.One;
+            this.TxtPrivatekey.ZStyle = Zalmerex.UserControls.UCMultilineTextBox.TextBoxStyle.FennotroTheme;
             // 
             // BtnEditClientID
             // 
@@ -166,13 +166,13 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.BtnEditClientID.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnEditClientID.Location = new System.Drawing.Point(456, 47);
             this.BtnEditClientID.Name = "BtnEditClientID";
-            this.BtnEditClientID.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendKey;
+            this.BtnEditClientID.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnEditClientID.Size = new System.Drawing.Size(155, 36);
             this.BtnEditClientID.TabIndex = 2;
             this.BtnEditClientID.Text = "تغییر شناسه یکتا";
             this.BtnEditClientID.TimeBlinker = 400;
             this.BtnEditClientID.UseVisualStyleBackColor = true;
-            this.BtnEditClientID.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.One;
+            this.BtnEditClientID.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnEditClientID.Click += new System.EventHandler(this.BtnEditClientID_Click);
             // 
             // TxtClientID
@@ -205,7 +205,7 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.TxtClientID.Name = "TxtClientID";
             this.TxtClientID.Size = new System.Drawing.Size(88, 34);
             this.TxtClientID.TabIndex = 1;
-            this.TxtClientID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.One;
+            this.TxtClientID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ChBoxSendDescription
             // 
@@ -224,7 +224,7 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.ChBoxSendDescription.TabIndex = 4;
             this.ChBoxSendDescription.Text = "ارسال نام کالا به عنوان شرح کالا/خدمت";
             this.ChBoxSendDescription.UseVisualStyleBackColor = false;
-            this.ChBoxSendDescription.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.One;
+            this.ChBoxSendDescription.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // myCheckBox1
             // 
@@ -243,7 +243,7 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.myCheckBox1.TabIndex = 5;
             this.myCheckBox1.Text = "ارسال شرح * به عنوان شرح کالا/خدمت";
             this.myCheckBox1.UseVisualStyleBackColor = false;
-            this.myCheckBox1.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.One;
+            this.myCheckBox1.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // tlpBottom
             // 
@@ -286,13 +286,13 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.btnRegister.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRegister.Location = new System.Drawing.Point(488, 3);
             this.btnRegister.Name = "btnRegister";
-            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendKey;
+            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRegister.Size = new System.Drawing.Size(90, 33);
             this.btnRegister.TabIndex = 0;
             this.btnRegister.Text = "ثبت";
             this.btnRegister.TimeBlinker = 400;
             this.btnRegister.UseVisualStyleBackColor = true;
-            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.One;
+            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRegister.Click += new System.EventHandler(this.btnRegister_Click);
             // 
             // btnEdit
@@ -314,13 +314,13 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.btnEdit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEdit.Location = new System.Drawing.Point(392, 3);
             this.btnEdit.Name = "btnEdit";
-            this.btnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendKey;
+            this.btnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEdit.Size = new System.Drawing.Size(90, 33);
             this.btnEdit.TabIndex = 1;
             this.btnEdit.Text = "اصلاح";
             this.btnEdit.TimeBlinker = 400;
             this.btnEdit.UseVisualStyleBackColor = true;
-            this.btnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.One;
+            this.btnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // btnExit
@@ -342,13 +342,13 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Location = new System.Drawing.Point(296, 3);
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendKey;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnExit.Size = new System.Drawing.Size(90, 33);
             this.btnExit.TabIndex = 2;
             this.btnExit.Text = "انصراف";
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.One;
+            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // ucLabel8
@@ -372,7 +372,7 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.ucLabel8.TabIndex = 2;
             this.ucLabel8.Text = "شناسه یکتا :";
             this.ucLabel8.TimeBlinker = 400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Seven;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.ucLabel8.Click += new System.EventHandler(this.ucLabel8_Click);
             // 
             // ucLabel1
@@ -396,7 +396,7 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.ucLabel1.TabIndex = 2;
             this.ucLabel1.Text = "آدرس اتصال :";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Seven;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ChBoxDoNotSendRowsInGovTax
             // 
@@ -415,7 +415,7 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.ChBoxDoNotSendRowsInGovTax.TabIndex = 6;
             this.ChBoxDoNotSendRowsInGovTax.Text = "ردیف فاکتور هایی که بدون قیمت و شناسه کالا هستند ارسال نشود";
             this.ChBoxDoNotSendRowsInGovTax.UseVisualStyleBackColor = false;
-            this.ChBoxDoNotSendRowsInGovTax.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.One;
+            this.ChBoxDoNotSendRowsInGovTax.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // TxtTaxeSerial
             // 
@@ -448,7 +448,7 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.TxtTaxeSerial.Size = new System.Drawing.Size(368, 34);
             this.TxtTaxeSerial.TabIndex = 7;
             this.TxtTaxeSerial.Type = Zalmerex.Utilities.tType.Number;
-            this.TxtTaxeSerial.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.One;
+            this.TxtTaxeSerial.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel3
             // 
@@ -471,7 +471,7 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.ucLabel3.TabIndex = 2;
             this.ucLabel3.Text = "سریال داخلی";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Seven;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.ucLabel3.Click += new System.EventHandler(this.ucLabel8_Click);
             // 
             // BtnUpdateWithOldSal
@@ -493,14 +493,14 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.BtnUpdateWithOldSal.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnUpdateWithOldSal.Location = new System.Drawing.Point(196, 491);
             this.BtnUpdateWithOldSal.Name = "BtnUpdateWithOldSal";
-            this.BtnUpdateWithOldSal.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendKey;
+            this.BtnUpdateWithOldSal.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnUpdateWithOldSal.Size = new System.Drawing.Size(183, 33);
             this.BtnUpdateWithOldSal.TabIndex = 8;
             this.BtnUpdateWithOldSal.Text = "همسان با دوره ";
             this.BtnUpdateWithOldSal.TimeBlinker = 400;
             this.BtnUpdateWithOldSal.UseVisualStyleBackColor = true;
             this.BtnUpdateWithOldSal.Visible = false;
-            this.BtnUpdateWithOldSal.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.One;
+            this.BtnUpdateWithOldSal.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnUpdateWithOldSal.Click += new System.EventHandler(this.BtnUpdateWithOldSal_Click);
             // 
             // ucLabel2
@@ -525,7 +525,7 @@ namespace Zalmerex.Menu_Tax.F_cnfTax
             this.ucLabel2.Text = "کلید خصوصی\r\n (private_key)";
             this.ucLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Seven;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frm_SaveCnfTax
             // 

@@ -91,7 +91,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.fennotro8GroupPanel1.Panel2.Controls.Add(this.panel1);
             this.fennotro8GroupPanel1.TabStop = false;
             this.fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.NewDesignFont;
+            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel1
             // 
@@ -131,7 +131,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.labKhaFo.ReplcateDot = "/";
             this.labKhaFo.Tag = "";
             this.labKhaFo.TimeBlinker = 400;
-            this.labKhaFo.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabel;
+            this.labKhaFo.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCode_kf
             // 
@@ -149,7 +149,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.labCode_kf.ReplcateDot = "/";
             this.labCode_kf.Tag = "";
             this.labCode_kf.TimeBlinker = 400;
-            this.labCode_kf.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabelBlue;
+            this.labCode_kf.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labOnvan
             // 
@@ -167,7 +167,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.labOnvan.ReplcateDot = "/";
             this.labOnvan.Tag = "";
             this.labOnvan.TimeBlinker = 400;
-            this.labOnvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabelBlue;
+            this.labOnvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tableLayoutPanel4
             // 
@@ -196,7 +196,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.label11.ReplcateDot = "/";
             this.label11.Tag = "";
             this.label11.TimeBlinker = 400;
-            this.label11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabel;
+            this.label11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameKala
             // 
@@ -214,7 +214,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.labNameKala.ReplcateDot = "/";
             this.labNameKala.Tag = "";
             this.labNameKala.TimeBlinker = 400;
-            this.labNameKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabelBlue;
+            this.labNameKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label14
             // 
@@ -232,7 +232,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.label14.ReplcateDot = "/";
             this.label14.Tag = "";
             this.label14.TimeBlinker = 400;
-            this.label14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabel;
+            this.label14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labRann
             // 
@@ -250,7 +250,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.labRann.ReplcateDot = "/";
             this.labRann.Tag = "";
             this.labRann.TimeBlinker = 400;
-            this.labRann.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabelBlue;
+            this.labRann.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucTableLayoutPanel1
             // 
@@ -277,7 +277,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.ucLabel1.ReplcateDot = "/";
             this.ucLabel1.Tag = "";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabel;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabMem4
             // 
@@ -295,7 +295,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.LabMem4.ReplcateDot = "/";
             this.LabMem4.Tag = "";
             this.LabMem4.TimeBlinker = 400;
-            this.LabMem4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabelBlue;
+            this.LabMem4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tableLayoutPanel1
             // 
@@ -328,7 +328,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.label10.ReplcateDot = "/";
             this.label10.Tag = "";
             this.label10.TimeBlinker = 400;
-            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabel;
+            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumMablag
             // 
@@ -347,7 +347,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.labSumMablag.Tag = "";
             this.labSumMablag.TimeBlinker = 400;
             this.labSumMablag.Type = Zalmerex.Utilities.ColumnFormat.Currency;
-            this.labSumMablag.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabelBlue;
+            this.labSumMablag.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumGatee
             // 
@@ -365,7 +365,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.labSumGatee.ReplcateDot = "/";
             this.labSumGatee.Tag = "";
             this.labSumGatee.TimeBlinker = 400;
-            this.labSumGatee.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabelBlue;
+            this.labSumGatee.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label3
             // 
@@ -383,7 +383,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.label3.ReplcateDot = "/";
             this.label3.Tag = "";
             this.label3.TimeBlinker = 400;
-            this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabel;
+            this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label5
             // 
@@ -401,7 +401,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.label5.ReplcateDot = "/";
             this.label5.Tag = "";
             this.label5.TimeBlinker = 400;
-            this.label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabel;
+            this.label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCount
             // 
@@ -419,7 +419,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.labCount.ReplcateDot = "/";
             this.labCount.Tag = "";
             this.labCount.TimeBlinker = 400;
-            this.labCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabelBlue;
+            this.labCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumTedad
             // 
@@ -437,7 +437,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.labSumTedad.ReplcateDot = "/";
             this.labSumTedad.Tag = "";
             this.labSumTedad.TimeBlinker = 400;
-            this.labSumTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabelBlue;
+            this.labSumTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label1
             // 
@@ -455,7 +455,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.label1.ReplcateDot = "/";
             this.label1.Tag = "";
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabel;
+            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tableLayoutPanel2
             // 
@@ -488,7 +488,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.label8.ReplcateDot = "/";
             this.label8.Tag = "";
             this.label8.TimeBlinker = 400;
-            this.label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabel;
+            this.label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBarname
             // 
@@ -506,7 +506,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.labBarname.ReplcateDot = "/";
             this.labBarname.Tag = "";
             this.labBarname.TimeBlinker = 400;
-            this.labBarname.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabelBlue;
+            this.labBarname.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label7
             // 
@@ -524,7 +524,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.label7.ReplcateDot = "/";
             this.label7.Tag = "";
             this.label7.TimeBlinker = 400;
-            this.label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabel;
+            this.label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labBaskul
             // 
@@ -542,7 +542,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.labBaskul.ReplcateDot = "/";
             this.labBaskul.Tag = "";
             this.labBaskul.TimeBlinker = 400;
-            this.labBaskul.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabelBlue;
+            this.labBaskul.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label2
             // 
@@ -560,7 +560,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.label2.ReplcateDot = "/";
             this.label2.Tag = "";
             this.label2.TimeBlinker = 400;
-            this.label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabel;
+            this.label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labKamun
             // 
@@ -578,7 +578,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.labKamun.ReplcateDot = "/";
             this.labKamun.Tag = "";
             this.labKamun.TimeBlinker = 400;
-            this.labKamun.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabelBlue;
+            this.labKamun.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labGATEE
             // 
@@ -596,7 +596,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.labGATEE.ReplcateDot = "/";
             this.labGATEE.Tag = "";
             this.labGATEE.TimeBlinker = 400;
-            this.labGATEE.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabelBlue;
+            this.labGATEE.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label29
             // 
@@ -614,7 +614,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.label29.ReplcateDot = "/";
             this.label29.Tag = "";
             this.label29.TimeBlinker = 400;
-            this.label29.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NewDesignLabel;
+            this.label29.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab_Search
             // 
@@ -632,7 +632,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
             this.lab_Search.ReplcateDot = "/";
             this.lab_Search.Tag = "";
             this.lab_Search.TimeBlinker = 400;
-            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BorderWithShadow;
+            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dataGridView1
             // 

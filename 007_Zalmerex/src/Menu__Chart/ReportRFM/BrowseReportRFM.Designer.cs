@@ -117,7 +117,7 @@ namespace Zalmerex.Menu__Chart.ReportRFM
             this.label10.ReplcateDot = "/";
             this.label10.Tag = "";
             this.label10.TimeBlinker = 400;
-            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TopicStyle;
+            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labSumBedeh
             // 
@@ -136,7 +136,7 @@ namespace Zalmerex.Menu__Chart.ReportRFM
             this.labSumBedeh.Tag = "";
             this.labSumBedeh.TimeBlinker = 400;
             this.labSumBedeh.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.labSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueStyle;
+            this.labSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // labTopicSumBestan
             // 
@@ -155,7 +155,7 @@ namespace Zalmerex.Menu__Chart.ReportRFM
             this.labTopicSumBestan.ReplcateDot = "/";
             this.labTopicSumBestan.Tag = "";
             this.labTopicSumBestan.TimeBlinker = 400;
-            this.labTopicSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TopicStyle;
+            this.labTopicSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labTopicSumBedeh
             // 
@@ -173,7 +173,7 @@ namespace Zalmerex.Menu__Chart.ReportRFM
             this.labTopicSumBedeh.ReplcateDot = "/";
             this.labTopicSumBedeh.Tag = "";
             this.labTopicSumBedeh.TimeBlinker = 400;
-            this.labTopicSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TopicStyle;
+            this.labTopicSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labCount
             // 
@@ -191,7 +191,7 @@ namespace Zalmerex.Menu__Chart.ReportRFM
             this.labCount.ReplcateDot = "/";
             this.labCount.Tag = "";
             this.labCount.TimeBlinker = 400;
-            this.labCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueStyle;
+            this.labCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // labSumBestan
             // 
@@ -210,7 +210,7 @@ namespace Zalmerex.Menu__Chart.ReportRFM
             this.labSumBestan.Tag = "";
             this.labSumBestan.TimeBlinker = 400;
             this.labSumBestan.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.labSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueStyle;
+            this.labSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lab_Search
             // 
@@ -228,7 +228,7 @@ namespace Zalmerex.Menu__Chart.ReportRFM
             this.lab_Search.ReplcateDot = "/";
             this.lab_Search.Tag = "";
             this.lab_Search.TimeBlinker = 400;
-            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.SearchStyle;
+            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Search;
             // 
             // dataGridView1
             // 

@@ -180,7 +180,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col1_2.Text = "روز کاری :";
             this.lbl_Col1_2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_2.TimeBlinker = 400;
-            this.lbl_Col1_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col1_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_2
             // 
@@ -207,7 +207,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col2_2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_2.TimeBlinker = 400;
             this.lbl_Col2_2.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-            this.lbl_Col2_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col2_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_1
             // 
@@ -232,7 +232,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col1_1.Text = "بازه زمانی ";
             this.lbl_Col1_1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col1_1.TimeBlinker = 400;
-            this.lbl_Col1_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col1_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_3
             // 
@@ -257,7 +257,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col1_3.Text = "جمع مبلغ ذخائر:";
             this.lbl_Col1_3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_3.TimeBlinker = 400;
-            this.lbl_Col1_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col1_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_3
             // 
@@ -284,7 +284,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col2_3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_3.TimeBlinker = 400;
             this.lbl_Col2_3.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-            this.lbl_Col2_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col2_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_2
             // 
@@ -310,7 +310,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col3_2.Text = "0";
             this.lbl_Col3_2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_2.TimeBlinker = 400;
-            this.lbl_Col3_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col3_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_3
             // 
@@ -336,7 +336,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col3_3.Text = "0";
             this.lbl_Col3_3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_3.TimeBlinker = 400;
-            this.lbl_Col3_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col3_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_1
             // 
@@ -361,7 +361,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col2_1.Text = "1";
             this.lbl_Col2_1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_1.TimeBlinker = 400;
-            this.lbl_Col2_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col2_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_1
             // 
@@ -386,7 +386,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col3_1.Text = "0000/00/00";
             this.lbl_Col3_1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_1.TimeBlinker = 400;
-            this.lbl_Col3_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col3_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_6
             // 
@@ -411,7 +411,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col1_6.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_6.TimeBlinker = 400;
-            this.lbl_Col1_6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col1_6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_8
             // 
@@ -436,7 +436,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col1_8.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_8.TimeBlinker = 400;
-            this.lbl_Col1_8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col1_8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_11
             // 
@@ -461,7 +461,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col1_11.Text = "6";
             this.lbl_Col1_11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col1_11.TimeBlinker = 400;
-            this.lbl_Col1_11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col1_11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_11
             // 
@@ -486,7 +486,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col2_11.Text = "11";
             this.lbl_Col2_11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_11.TimeBlinker = 400;
-            this.lbl_Col2_11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col2_11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_11
             // 
@@ -511,7 +511,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col3_11.Text = "مبلغ";
             this.lbl_Col3_11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_11.TimeBlinker = 400;
-            this.lbl_Col3_11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col3_11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_6
             // 
@@ -538,7 +538,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col2_6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_6.TimeBlinker = 400;
             this.lbl_Col2_6.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-            this.lbl_Col2_6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col2_6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_8
             // 
@@ -565,7 +565,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col2_8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_8.TimeBlinker = 400;
             this.lbl_Col2_8.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
-            this.lbl_Col2_8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col2_8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_8
             // 
@@ -591,7 +591,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col3_8.Text = "0";
             this.lbl_Col3_8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_8.TimeBlinker = 400;
-            this.lbl_Col3_8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col3_8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_6
             // 
@@ -617,7 +617,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col3_6.Text = "0";
             this.lbl_Col3_6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_6.TimeBlinker = 400;
-            this.lbl_Col3_6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col3_6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_7
             // 
@@ -642,7 +642,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col1_7.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_7.TimeBlinker = 400;
-            this.lbl_Col1_7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Default;
+            this.lbl_Col1_7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_7
             // 

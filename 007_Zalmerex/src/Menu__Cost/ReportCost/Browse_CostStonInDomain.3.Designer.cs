@@ -13,7 +13,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col2_7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_7.TimeBlinker = 400;
             this.lbl_Col2_7.Type = Zalmerex.Utilities.ColumnFormat.FormattedString;
-            this.lbl_Col2_7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col2_7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_7
             // 
@@ -39,7 +39,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col3_7.Text = "0";
             this.lbl_Col3_7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_7.TimeBlinker = 400;
-            this.lbl_Col3_7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col3_7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_12
             // 
@@ -64,7 +64,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col1_12.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_12.TimeBlinker = 400;
-            this.lbl_Col1_12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col1_12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_13
             // 
@@ -89,7 +89,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col1_13.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_13.TimeBlinker = 400;
-            this.lbl_Col1_13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col1_13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             // 
             // lbl_Col1_15
@@ -115,7 +115,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col1_15.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_15.TimeBlinker = 400;
-            this.lbl_Col1_15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col1_15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_16
             // 
@@ -140,7 +140,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col1_16.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_16.TimeBlinker = 400;
-            this.lbl_Col1_16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col1_16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_12
             // 
@@ -167,7 +167,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col3_12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_12.TimeBlinker = 400;
             this.lbl_Col3_12.Type = Zalmerex.Utilities.ColumnFormat.FormattedString;
-            this.lbl_Col3_12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col3_12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_13
             // 
@@ -194,7 +194,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col3_13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_13.TimeBlinker = 400;
             this.lbl_Col3_13.Type = Zalmerex.Utilities.ColumnFormat.FormattedString;
-            this.lbl_Col3_13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col3_13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_15
             // 
@@ -221,7 +221,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col3_15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_15.TimeBlinker = 400;
             this.lbl_Col3_15.Type = Zalmerex.Utilities.ColumnFormat.FormattedString;
-            this.lbl_Col3_15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col3_15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_16
             // 
@@ -248,7 +248,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col3_16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_16.TimeBlinker = 400;
             this.lbl_Col3_16.Type = Zalmerex.Utilities.ColumnFormat.FormattedString;
-            this.lbl_Col3_16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col3_16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_18
             // 
@@ -273,7 +273,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col1_18.Text = "شرح";
             this.lbl_Col1_18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col1_18.TimeBlinker = 400;
-            this.lbl_Col1_18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col1_18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_18
             // 
@@ -298,7 +298,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col2_18.Text = "18";
             this.lbl_Col2_18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_18.TimeBlinker = 400;
-            this.lbl_Col2_18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col2_18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_18
             // 
@@ -323,7 +323,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col3_18.Text = "شرح";
             this.lbl_Col3_18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_18.TimeBlinker = 400;
-            this.lbl_Col3_18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col3_18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_19
             // 
@@ -348,7 +348,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col1_19.Text = "12";
             this.lbl_Col1_19.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_19.TimeBlinker = 400;
-            this.lbl_Col1_19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col1_19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_19
             // 
@@ -374,7 +374,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col2_19.Text = "19";
             this.lbl_Col2_19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_19.TimeBlinker = 400;
-            this.lbl_Col2_19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col2_19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_19
             // 
@@ -400,7 +400,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col3_19.Text = "19";
             this.lbl_Col3_19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_19.TimeBlinker = 400;
-            this.lbl_Col3_19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col3_19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_20
             // 
@@ -425,7 +425,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col1_20.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_20.TimeBlinker = 400;
-            this.lbl_Col1_20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col1_20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_20
             // 
@@ -451,7 +451,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col2_20.Text = "20";
             this.lbl_Col2_20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_20.TimeBlinker = 400;
-            this.lbl_Col2_20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col2_20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_20
             // 
@@ -477,7 +477,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col3_20.Text = "0";
             this.lbl_Col3_20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_20.TimeBlinker = 400;
-            this.lbl_Col3_20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col3_20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_21
             // 
@@ -502,7 +502,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col1_21.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_21.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_21.TimeBlinker = 400;
-            this.lbl_Col1_21.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col1_21.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_21
             // 
@@ -528,7 +528,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col2_21.Text = "21";
             this.lbl_Col2_21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_21.TimeBlinker = 400;
-            this.lbl_Col2_21.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col2_21.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_21
             // 
@@ -554,7 +554,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col3_21.Text = "0";
             this.lbl_Col3_21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_21.TimeBlinker = 400;
-            this.lbl_Col3_21.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col3_21.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Pic_Col2_16
             // 
@@ -623,7 +623,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col2_22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_22.TimeBlinker = 400;
             this.lbl_Col2_22.Type = Zalmerex.Utilities.ColumnFormat.FormattedString;
-            this.lbl_Col2_22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col2_22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_22
             // 
@@ -650,7 +650,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col3_22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_22.TimeBlinker = 400;
             this.lbl_Col3_22.Type = Zalmerex.Utilities.ColumnFormat.FormattedString;
-            this.lbl_Col3_22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col3_22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_22
             // 
@@ -675,7 +675,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col1_22.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_22.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_22.TimeBlinker = 400;
-            this.lbl_Col1_22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col1_22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_4
             // 
@@ -700,7 +700,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col1_4.Text = "جمع مبلغ ذخائر:";
             this.lbl_Col1_4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_4.TimeBlinker = 400;
-            this.lbl_Col1_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col1_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_5
             // 
@@ -725,7 +725,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col1_5.Text = "جمع مبلغ ذخائر:";
             this.lbl_Col1_5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_5.TimeBlinker = 400;
-            this.lbl_Col1_5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col1_5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             // 
             // lbl_Col2_4
@@ -753,7 +753,7 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             this.lbl_Col2_4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_4.TimeBlinker = 400;
             this.lbl_Col2_4.Type = Zalmerex.Utilities.ColumnFormat.FormattedString;
-            this.lbl_Col2_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Material;
+            this.lbl_Col2_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_5
             // 

@@ -27,7 +27,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col2_5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_5.TimeBlinker = 400;
             this.lbl_Col2_5.Type = Zalmerex.Utilities.ColumnFormat.Digit;
-            this.lbl_Col2_5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col2_5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_5
             // 
@@ -53,7 +53,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col3_5.Text = "3";
             this.lbl_Col3_5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_5.TimeBlinker = 400;
-            this.lbl_Col3_5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col3_5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_4
             // 
@@ -79,7 +79,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col3_4.Text = "3";
             this.lbl_Col3_4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_4.TimeBlinker = 400;
-            this.lbl_Col3_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col3_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_17
             // 
@@ -104,7 +104,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col1_17.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_17.TimeBlinker = 400;
-            this.lbl_Col1_17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col1_17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_17
             // 
@@ -131,7 +131,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col3_17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_17.TimeBlinker = 400;
             this.lbl_Col3_17.Type = Zalmerex.Utilities.ColumnFormat.Digit;
-            this.lbl_Col3_17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col3_17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Pic_Col2_17
             // 
@@ -184,7 +184,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col1_23.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_23.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_23.TimeBlinker = 400;
-            this.lbl_Col1_23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col1_23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_23
             // 
@@ -211,7 +211,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col2_23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_23.TimeBlinker = 400;
             this.lbl_Col2_23.Type = Zalmerex.Utilities.ColumnFormat.Digit;
-            this.lbl_Col2_23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col2_23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_23
             // 
@@ -238,7 +238,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col3_23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_23.TimeBlinker = 400;
             this.lbl_Col3_23.Type = Zalmerex.Utilities.ColumnFormat.Digit;
-            this.lbl_Col3_23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col3_23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_9
             // 
@@ -263,7 +263,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col1_9.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_9.TimeBlinker = 400;
-            this.lbl_Col1_9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col1_9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col1_10
             // 
@@ -288,7 +288,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col1_10.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_10.TimeBlinker = 400;
-            this.lbl_Col1_10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col1_10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_9
             // 
@@ -315,7 +315,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col2_9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_9.TimeBlinker = 400;
             this.lbl_Col2_9.Type = Zalmerex.Utilities.ColumnFormat.Digit;
-            this.lbl_Col2_9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col2_9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_9
             // 
@@ -341,7 +341,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col3_9.Text = "0";
             this.lbl_Col3_9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_9.TimeBlinker = 400;
-            this.lbl_Col3_9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col3_9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_10
             // 
@@ -367,7 +367,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col3_10.Text = "0";
             this.lbl_Col3_10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_10.TimeBlinker = 400;
-            this.lbl_Col3_10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col3_10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col2_10
             // 
@@ -394,7 +394,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col2_10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col2_10.TimeBlinker = 400;
             this.lbl_Col2_10.Type = Zalmerex.Utilities.ColumnFormat.Digit;
-            this.lbl_Col2_10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col2_10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Pic_Col2_14
             // 
@@ -433,7 +433,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col1_14.Text = "جمع مبلغ واقعی:";
             this.lbl_Col1_14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Col1_14.TimeBlinker = 400;
-            this.lbl_Col1_14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col1_14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lbl_Col3_14
             // 
@@ -460,7 +460,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lbl_Col3_14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_Col3_14.TimeBlinker = 400;
             this.lbl_Col3_14.Type = Zalmerex.Utilities.ColumnFormat.Digit;
-            this.lbl_Col3_14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flat;
+            this.lbl_Col3_14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // imageList1
             // 

@@ -202,7 +202,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             newFennotro8GroupPanel1.TabStop = false;
             newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             newFennotro8GroupPanel1.TextHeader = ". . . . . .";
-            newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel1
             // 

@@ -271,7 +271,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lab_search.TabIndex = 1014;
             this.lab_search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_search.TimeBlinker = 400;
-            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.SearchStyle;
+            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Search;
             // 
             // Browse_ReportCostChangePiece
             // 

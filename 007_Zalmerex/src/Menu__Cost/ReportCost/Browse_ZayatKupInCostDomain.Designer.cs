@@ -154,7 +154,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.la1.Text = "جمع تعداد";
             this.la1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la1.TimeBlinker = 400;
-            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleStyle;
+            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // lab_search
             // 
@@ -177,7 +177,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lab_search.TabIndex = 1013;
             this.lab_search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_search.TimeBlinker = 400;
-            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.SearchStyle;
+            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Search;
             // 
             // Fennotro8DataGridView1
             // 
@@ -378,7 +378,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lab1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab1.TimeBlinker = 400;
             this.lab1.Type = Zalmerex.Utilities.ColumnFormat.تاریخ;
-            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueStyle;
+            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // la2
             // 
@@ -402,7 +402,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.la2.Text = "جمع ناخالص";
             this.la2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la2.TimeBlinker = 400;
-            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleStyle;
+            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // lab2
             // 
@@ -428,7 +428,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lab2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab2.TimeBlinker = 400;
             this.lab2.Type = Zalmerex.Utilities.ColumnFormat.تاریخ;
-            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueStyle;
+            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // la3
             // 
@@ -452,7 +452,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.la3.Text = "جمع تخفیف ردیفی";
             this.la3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la3.TimeBlinker = 400;
-            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleStyle;
+            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // lab3
             // 
@@ -478,7 +478,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lab3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab3.TimeBlinker = 400;
             this.lab3.Type = Zalmerex.Utilities.ColumnFormat.تاریخ;
-            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueStyle;
+            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // la4
             // 
@@ -502,7 +502,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.la4.Text = "جمع جوایز";
             this.la4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la4.TimeBlinker = 400;
-            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleStyle;
+            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // lab4
             // 
@@ -528,7 +528,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lab4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab4.TimeBlinker = 400;
             this.lab4.Type = Zalmerex.Utilities.ColumnFormat.تاریخ;
-            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueStyle;
+            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // la5
             // 
@@ -552,7 +552,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.la5.Text = "جمع تخفیف حساب فاکتور";
             this.la5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la5.TimeBlinker = 400;
-            this.la5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleStyle;
+            this.la5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // la6
             // 
@@ -576,7 +576,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.la6.Text = "جمع خالص";
             this.la6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.la6.TimeBlinker = 400;
-            this.la6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleStyle;
+            this.la6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // lab5
             // 
@@ -602,7 +602,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lab5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab5.TimeBlinker = 400;
             this.lab5.Type = Zalmerex.Utilities.ColumnFormat.تاریخ;
-            this.lab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueStyle;
+            this.lab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lab6
             // 
@@ -628,7 +628,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.lab6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab6.TimeBlinker = 400;
             this.lab6.Type = Zalmerex.Utilities.ColumnFormat.تاریخ;
-            this.lab6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueStyle;
+            this.lab6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // Browse_ZayatKupInCostDomain
             // 

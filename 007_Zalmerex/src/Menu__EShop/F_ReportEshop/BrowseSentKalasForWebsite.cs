@@ -758,7 +758,7 @@ namespace Zalmerex.Menu__EShop.F_ReportEshop
             this.laStatus.Text = "تعداد :";
             this.laStatus.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laStatus.TimeBlinker = 400;
-            this.laStatus.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.laStatus.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumCount
             // 
@@ -786,7 +786,7 @@ namespace Zalmerex.Menu__EShop.F_ReportEshop
             this.labSumCount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labSumCount.TimeBlinker = 400;
             this.labSumCount.Type = Zalmerex.Utilities.ColumnFormat.جمعی;
-            this.labSumCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style8;
+            this.labSumCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab_Search
             // 
@@ -811,7 +811,7 @@ namespace Zalmerex.Menu__EShop.F_ReportEshop
             this.lab_Search.Tag = "";
             this.lab_Search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_Search.TimeBlinker = 400;
-            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style6;
+            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // BrowseSentKalasForWebsite
             // 

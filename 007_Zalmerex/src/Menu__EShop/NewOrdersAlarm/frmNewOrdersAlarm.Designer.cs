@@ -89,7 +89,7 @@ namespace Zalmerex.Menu__EShop.NewOrdersAlarm
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel1.TextHeader = "هشدار سفارشات/فاکتور";
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // BtnExit
             // 
@@ -113,14 +113,14 @@ namespace Zalmerex.Menu__EShop.NewOrdersAlarm
             this.BtnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnExit.Location = new System.Drawing.Point(323, 0);
             this.BtnExit.Name = "BtnExit";
-            this.BtnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.BtnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnExit.Size = new System.Drawing.Size(34, 34);
             this.BtnExit.TabIndex = 0;
             this.BtnExit.TabStop = false;
             this.BtnExit.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.BtnExit.TimeBlinker = 400;
             this.BtnExit.UseVisualStyleBackColor = true;
-            this.BtnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.BtnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnExit.Click += new System.EventHandler(this.BtnExit_Click);
             // 
             // TLPnlVisitor
@@ -168,13 +168,13 @@ namespace Zalmerex.Menu__EShop.NewOrdersAlarm
             this.BtnRegVisitor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnRegVisitor.Location = new System.Drawing.Point(277, 3);
             this.BtnRegVisitor.Name = "BtnRegVisitor";
-            this.BtnRegVisitor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.BtnRegVisitor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnRegVisitor.Size = new System.Drawing.Size(80, 31);
             this.BtnRegVisitor.TabIndex = 0;
             this.BtnRegVisitor.Text = "ثبت فاکتور";
             this.BtnRegVisitor.TimeBlinker = 400;
             this.BtnRegVisitor.UseVisualStyleBackColor = true;
-            this.BtnRegVisitor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.BtnRegVisitor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnRegVisitor.Click += new System.EventHandler(this.BtnRegVisitor_Click);
             // 
             // ucLabel7
@@ -197,7 +197,7 @@ namespace Zalmerex.Menu__EShop.NewOrdersAlarm
             this.ucLabel7.TabIndex = 1;
             this.ucLabel7.Text = "شما";
             this.ucLabel7.TimeBlinker = 400;
-            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabVisitorOrderCount
             // 
@@ -219,7 +219,7 @@ namespace Zalmerex.Menu__EShop.NewOrdersAlarm
             this.LabVisitorOrderCount.Text = "0";
             this.LabVisitorOrderCount.TimeBlinker = 400;
             this.LabVisitorOrderCount.TimeExpireBilink = 5000;
-            this.LabVisitorOrderCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blinker;
+            this.LabVisitorOrderCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel9
             // 
@@ -241,7 +241,7 @@ namespace Zalmerex.Menu__EShop.NewOrdersAlarm
             this.ucLabel9.TabIndex = 1;
             this.ucLabel9.Text = "فاکتور جدید از دستیار ویزیتور دارید";
             this.ucLabel9.TimeBlinker = 400;
-            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pictureBox3
             // 
@@ -299,13 +299,13 @@ namespace Zalmerex.Menu__EShop.NewOrdersAlarm
             this.BtnRegSale.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnRegSale.Location = new System.Drawing.Point(277, 3);
             this.BtnRegSale.Name = "BtnRegSale";
-            this.BtnRegSale.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.BtnRegSale.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnRegSale.Size = new System.Drawing.Size(80, 31);
             this.BtnRegSale.TabIndex = 0;
             this.BtnRegSale.Text = "ثبت فاکتور";
             this.BtnRegSale.TimeBlinker = 400;
             this.BtnRegSale.UseVisualStyleBackColor = true;
-            this.BtnRegSale.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.BtnRegSale.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnRegSale.Click += new System.EventHandler(this.BtnRegSale_Click);
             // 
             // ucLabel4
@@ -328,7 +328,7 @@ namespace Zalmerex.Menu__EShop.NewOrdersAlarm
             this.ucLabel4.TabIndex = 1;
             this.ucLabel4.Text = "شما";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSaleOrderCount
             // 
@@ -350,7 +350,7 @@ namespace Zalmerex.Menu__EShop.NewOrdersAlarm
             this.LabSaleOrderCount.Text = "0";
             this.LabSaleOrderCount.TimeBlinker = 400;
             this.LabSaleOrderCount.TimeExpireBilink = 5000;
-            this.LabSaleOrderCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blinker;
+            this.LabSaleOrderCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel6
             // 
@@ -372,7 +372,7 @@ namespace Zalmerex.Menu__EShop.NewOrdersAlarm
             this.ucLabel6.TabIndex = 1;
             this.ucLabel6.Text = "فاکتور جدید از دستیار فروش دارید";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pictureBox2
             // 
@@ -429,13 +429,13 @@ namespace Zalmerex.Menu__EShop.NewOrdersAlarm
             this.BtnRegEshop.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnRegEshop.Location = new System.Drawing.Point(278, 3);
             this.BtnRegEshop.Name = "BtnRegEshop";
-            this.BtnRegEshop.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.BtnRegEshop.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnRegEshop.Size = new System.Drawing.Size(79, 30);
             this.BtnRegEshop.TabIndex = 0;
             this.BtnRegEshop.Text = "ثبت سفارش";
             this.BtnRegEshop.TimeBlinker = 400;
             this.BtnRegEshop.UseVisualStyleBackColor = true;
-            this.BtnRegEshop.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.BtnRegEshop.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnRegEshop.Click += new System.EventHandler(this.BtnRegEshop_Click);
             // 
             // ucLabel1
@@ -458,7 +458,7 @@ namespace Zalmerex.Menu__EShop.NewOrdersAlarm
             this.ucLabel1.TabIndex = 1;
             this.ucLabel1.Text = "شما";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabEshopOrderCount
             // 
@@ -480,7 +480,7 @@ namespace Zalmerex.Menu__EShop.NewOrdersAlarm
             this.LabEshopOrderCount.Text = "0";
             this.LabEshopOrderCount.TimeBlinker = 400;
             this.LabEshopOrderCount.TimeExpireBilink = 5000;
-            this.LabEshopOrderCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blinker;
+            this.LabEshopOrderCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel3
             // 
@@ -502,7 +502,7 @@ namespace Zalmerex.Menu__EShop.NewOrdersAlarm
             this.ucLabel3.TabIndex = 1;
             this.ucLabel3.Text = "سفارش جدید از فروشگاه اینترنتی دارید";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pictureBox1
             // 

@@ -472,7 +472,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.lblSearchCala.Tag = "";
             this.lblSearchCala.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchCala.TimeBlinker = 400;
-            this.lblSearchCala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.GroupBox;
+            this.lblSearchCala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucTableLayoutPanel2
             // 
@@ -517,7 +517,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.BtnSelectCala.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnSelectCala.Location = new System.Drawing.Point(338, 3);
             this.BtnSelectCala.Name = "BtnSelectCala";
-            this.BtnSelectCala.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.BtnSelectCala.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnSelectCala.Size = new System.Drawing.Size(77, 33);
             this.BtnSelectCala.TabIndex = 0;
             this.BtnSelectCala.Text = "انتخاب";
@@ -545,7 +545,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.BtnSelectAllCala.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnSelectAllCala.Location = new System.Drawing.Point(242, 3);
             this.BtnSelectAllCala.Name = "BtnSelectAllCala";
-            this.BtnSelectAllCala.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.BtnSelectAllCala.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnSelectAllCala.Size = new System.Drawing.Size(90, 33);
             this.BtnSelectAllCala.TabIndex = 1;
             this.BtnSelectAllCala.Text = "انتخاب همه";
@@ -573,7 +573,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.BtnReverseSelectCala.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnReverseSelectCala.Location = new System.Drawing.Point(161, 3);
             this.BtnReverseSelectCala.Name = "BtnReverseSelectCala";
-            this.BtnReverseSelectCala.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.BtnReverseSelectCala.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnReverseSelectCala.Size = new System.Drawing.Size(75, 33);
             this.BtnReverseSelectCala.TabIndex = 2;
             this.BtnReverseSelectCala.Text = "معکوس";
@@ -601,7 +601,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.BtnClearSelectedCala.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnClearSelectedCala.Location = new System.Drawing.Point(65, 3);
             this.BtnClearSelectedCala.Name = "BtnClearSelectedCala";
-            this.BtnClearSelectedCala.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.BtnClearSelectedCala.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnClearSelectedCala.Size = new System.Drawing.Size(90, 33);
             this.BtnClearSelectedCala.TabIndex = 2;
             this.BtnClearSelectedCala.Text = "حذف همه";
@@ -709,7 +709,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.BtnSelectType.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnSelectType.Location = new System.Drawing.Point(341, 3);
             this.BtnSelectType.Name = "BtnSelectType";
-            this.BtnSelectType.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.BtnSelectType.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnSelectType.Size = new System.Drawing.Size(77, 33);
             this.BtnSelectType.TabIndex = 0;
             this.BtnSelectType.Text = "انتخاب";
@@ -736,7 +736,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.BtnSelectAllType.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnSelectAllType.Location = new System.Drawing.Point(245, 3);
             this.BtnSelectAllType.Name = "BtnSelectAllType";
-            this.BtnSelectAllType.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.BtnSelectAllType.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnSelectAllType.Size = new System.Drawing.Size(90, 33);
             this.BtnSelectAllType.TabIndex = 1;
             this.BtnSelectAllType.Text = "انتخاب همه";
@@ -763,7 +763,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.BtnReverseSelectType.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnReverseSelectType.Location = new System.Drawing.Point(164, 3);
             this.BtnReverseSelectType.Name = "BtnReverseSelectType";
-            this.BtnReverseSelectType.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.BtnReverseSelectType.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnReverseSelectType.Size = new System.Drawing.Size(75, 33);
             this.BtnReverseSelectType.TabIndex = 2;
             this.BtnReverseSelectType.Text = "معکوس";
@@ -790,7 +790,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.BtnClearSelectedType.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnClearSelectedType.Location = new System.Drawing.Point(68, 3);
             this.BtnClearSelectedType.Name = "BtnClearSelectedType";
-            this.BtnClearSelectedType.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.BtnClearSelectedType.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnClearSelectedType.Size = new System.Drawing.Size(90, 33);
             this.BtnClearSelectedType.TabIndex = 2;
             this.BtnClearSelectedType.Text = "حذف همه";
@@ -900,7 +900,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.BtnNewRecordID.Location = new System.Drawing.Point(2, 2);
             this.BtnNewRecordID.Margin = new System.Windows.Forms.Padding(0);
             this.BtnNewRecordID.Name = "BtnNewRecordID";
-            this.BtnNewRecordID.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.BtnNewRecordID.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnNewRecordID.Size = new System.Drawing.Size(97, 37);
             this.BtnNewRecordID.TabIndex = 4;
             this.BtnNewRecordID.Text = "تغییر شناسه";
@@ -954,7 +954,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.BtnCopyRecordID.Location = new System.Drawing.Point(101, 2);
             this.BtnCopyRecordID.Margin = new System.Windows.Forms.Padding(0);
             this.BtnCopyRecordID.Name = "BtnCopyRecordID";
-            this.BtnCopyRecordID.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.BtnCopyRecordID.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnCopyRecordID.Size = new System.Drawing.Size(86, 37);
             this.BtnCopyRecordID.TabIndex = 3;
             this.BtnCopyRecordID.Text = "کپی شناسه";
@@ -988,7 +988,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.laAnbarCode.Text = "کد عملیات ثبت سفارشات:";
             this.laAnbarCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laAnbarCode.TimeBlinker = 400;
-            this.laAnbarCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laAnbarCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtRecordID
             // 
@@ -1082,7 +1082,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.ucLabel1.Text = "شناسه دوره مالی :";
             this.ucLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // paRadio
             // 
@@ -1264,7 +1264,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.laCodeAmelPeyk.Text = "عامل پیک:";
             this.laCodeAmelPeyk.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.laCodeAmelPeyk.TimeBlinker = 400;
-            this.laCodeAmelPeyk.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laCodeAmelPeyk.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tabPage3
             // 
@@ -1319,7 +1319,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.ucLabel3.TabIndex = 0;
             this.ucLabel3.Text = "حساب مشتریان  :";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Txt___WebCustomerHesabCode
             // 
@@ -1879,7 +1879,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.ucLabel4.TabIndex = 0;
             this.ucLabel4.Text = "رمز مصرف کننده (Consumer Secret )  :";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel5
             // 
@@ -1904,7 +1904,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.ucLabel5.TabIndex = 0;
             this.ucLabel5.Text = "کلید مصرف کننده (Consumer Key)  :";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucButton1
             // 
@@ -1925,7 +1925,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.ucButton1.Location = new System.Drawing.Point(73, 0);
             this.ucButton1.Margin = new System.Windows.Forms.Padding(0);
             this.ucButton1.Name = "ucButton1";
-            this.ucButton1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.ucButton1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.ucButton1.Size = new System.Drawing.Size(86, 37);
             this.ucButton1.TabIndex = 4;
             this.ucButton1.Text = "کپی شناسه";
@@ -1953,7 +1953,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.ucButton2.Location = new System.Drawing.Point(73, 40);
             this.ucButton2.Margin = new System.Windows.Forms.Padding(0);
             this.ucButton2.Name = "ucButton2";
-            this.ucButton2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.ucButton2.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.ucButton2.Size = new System.Drawing.Size(86, 37);
             this.ucButton2.TabIndex = 4;
             this.ucButton2.Text = "کپی شناسه";
@@ -2003,7 +2003,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.btnRegister.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRegister.Location = new System.Drawing.Point(563, 3);
             this.btnRegister.Name = "btnRegister";
-            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRegister.Size = new System.Drawing.Size(90, 33);
             this.btnRegister.TabIndex = 0;
             this.btnRegister.Text = "ثبت";
@@ -2031,7 +2031,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.btnEdit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEdit.Location = new System.Drawing.Point(467, 3);
             this.btnEdit.Name = "btnEdit";
-            this.btnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.btnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEdit.Size = new System.Drawing.Size(90, 33);
             this.btnEdit.TabIndex = 1;
             this.btnEdit.Text = "اصلاح";
@@ -2059,7 +2059,7 @@ namespace Zalmerex.Menu__EShop.Setting
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Location = new System.Drawing.Point(371, 3);
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotoNext;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnExit.Size = new System.Drawing.Size(90, 33);
             this.btnExit.TabIndex = 2;
             this.btnExit.Text = "انصراف";

@@ -76,7 +76,7 @@ namespace Zalmerex.Menu__Hesabdari.Annex
             this.fennotro8GroupPanel1.Panel2.Controls.Add(this.splitContainer1);
             this.fennotro8GroupPanel1.TabStop = false;
             this.fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Rounded_3D_BorderWidth;
+            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // splitContainer1
             // 
@@ -112,7 +112,7 @@ namespace Zalmerex.Menu__Hesabdari.Annex
             this.lblSearch.ReplcateDot = "/";
             this.lblSearch.Tag = "";
             this.lblSearch.TimeBlinker = 400;
-            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle._3D;
+            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // NADGViewListAsnad
             // 
@@ -274,11 +274,11 @@ namespace Zalmerex.Menu__Hesabdari.Annex
             this.btnAddAnnexFile.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnAddAnnexFile.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnAddAnnexFile.Name = "btnAddAnnexFile";
-            this.btnAddAnnexFile.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کلیک_خودکار;
+            this.btnAddAnnexFile.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnAddAnnexFile.Tag = "";
             this.btnAddAnnexFile.TimeBlinker = 400;
             this.btnAddAnnexFile.UseVisualStyleBackColor = true;
-            this.btnAddAnnexFile.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Rounded_3D_BorderWidth;
+            this.btnAddAnnexFile.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnAddAnnexFile.Click += new System.EventHandler(this.btnAddAnnexFile_Click);
             // 
             // BtnDeleteSelectedAnnexFile
@@ -298,11 +298,11 @@ namespace Zalmerex.Menu__Hesabdari.Annex
             this.BtnDeleteSelectedAnnexFile.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnDeleteSelectedAnnexFile.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnDeleteSelectedAnnexFile.Name = "BtnDeleteSelectedAnnexFile";
-            this.BtnDeleteSelectedAnnexFile.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کلیک_خودکار;
+            this.BtnDeleteSelectedAnnexFile.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnDeleteSelectedAnnexFile.Tag = "";
             this.BtnDeleteSelectedAnnexFile.TimeBlinker = 400;
             this.BtnDeleteSelectedAnnexFile.UseVisualStyleBackColor = true;
-            this.BtnDeleteSelectedAnnexFile.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Rounded_3D_BorderWidth;
+            this.BtnDeleteSelectedAnnexFile.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnDeleteSelectedAnnexFile.Click += new System.EventHandler(this.BtnDeleteAnnexFile_Click);
             // 
             // ChBoxOnlyAnnex
@@ -319,7 +319,7 @@ namespace Zalmerex.Menu__Hesabdari.Annex
             this.ChBoxOnlyAnnex.Name = "ChBoxOnlyAnnex";
             this.ChBoxOnlyAnnex.ThreeState = true;
             this.ChBoxOnlyAnnex.UseVisualStyleBackColor = false;
-            this.ChBoxOnlyAnnex.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Default;
+            this.ChBoxOnlyAnnex.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxOnlyAnnex.CheckStateChanged += new System.EventHandler(this.ChBoxOnlyAnnex_CheckedChanged);
             // 
             // bubbleButton1

@@ -72,7 +72,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.Fennotro9GroupPanel1.Panel2.Controls.Add(this.panel1);
             this.Fennotro9GroupPanel1.TabStop = false;
             this.Fennotro9GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Fennotro9GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Vista;
+            this.Fennotro9GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel1
             // 
@@ -110,7 +110,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.label10.ReplcateDot = "/";
             this.label10.Tag = "";
             this.label10.TimeBlinker = 400;
-            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom3;
+            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // labSumBedeh
             // 
@@ -129,7 +129,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.labSumBedeh.Tag = "";
             this.labSumBedeh.TimeBlinker = 400;
             this.labSumBedeh.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.labSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.RightToLeft5;
+            this.labSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labTopicSumBestan
             // 
@@ -148,7 +148,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.labTopicSumBestan.ReplcateDot = "/";
             this.labTopicSumBestan.Tag = "";
             this.labTopicSumBestan.TimeBlinker = 400;
-            this.labTopicSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom3;
+            this.labTopicSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // labTopicSumBedeh
             // 
@@ -166,7 +166,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.labTopicSumBedeh.ReplcateDot = "/";
             this.labTopicSumBedeh.Tag = "";
             this.labTopicSumBedeh.TimeBlinker = 400;
-            this.labTopicSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom3;
+            this.labTopicSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // labCount
             // 
@@ -184,7 +184,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.labCount.ReplcateDot = "/";
             this.labCount.Tag = "";
             this.labCount.TimeBlinker = 400;
-            this.labCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.RightToLeft5;
+            this.labCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumBestan
             // 
@@ -203,7 +203,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.labSumBestan.Tag = "";
             this.labSumBestan.TimeBlinker = 400;
             this.labSumBestan.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.labSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.RightToLeft5;
+            this.labSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab_Search
             // 
@@ -221,7 +221,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.lab_Search.ReplcateDot = "/";
             this.lab_Search.Tag = "";
             this.lab_Search.TimeBlinker = 400;
-            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom2;
+            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // dataGridView1
             // 

@@ -241,7 +241,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel1.TextHeader = ". . . . ";
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.AmoodyLable;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel2
             // 
@@ -256,7 +256,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             // myComboBox1
             // 
             this.myComboBox1.BackColor = System.Drawing.Color.AliceBlue;
-            this.myComboBox1.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.myComboBox1.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.myComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.myComboBox1.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.myComboBox1.EneterForeColor = System.Drawing.Color.Black;
@@ -268,7 +268,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.myComboBox1.Name = "myComboBox1";
             this.myComboBox1.Size = new System.Drawing.Size(228, 34);
             this.myComboBox1.TabIndex = 0;
-            this.myComboBox1.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.D;
+            this.myComboBox1.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // ucLabel1
             // 
@@ -291,7 +291,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.ucLabel1.TabIndex = 2;
             this.ucLabel1.Text = "جدا کننده فایل CSV :";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.AmoodyLable;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel3
             // 
@@ -306,7 +306,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             // CmBoxEncoding
             // 
             this.CmBoxEncoding.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxEncoding.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.CmBoxEncoding.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxEncoding.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmBoxEncoding.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxEncoding.EneterForeColor = System.Drawing.Color.Black;
@@ -318,7 +318,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.CmBoxEncoding.Name = "CmBoxEncoding";
             this.CmBoxEncoding.Size = new System.Drawing.Size(228, 34);
             this.CmBoxEncoding.TabIndex = 0;
-            this.CmBoxEncoding.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.D;
+            this.CmBoxEncoding.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // ucLabel2
             // 
@@ -341,7 +341,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.ucLabel2.TabIndex = 2;
             this.ucLabel2.Text = "Encoding CSV :";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.AmoodyLable;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // newUCGroupPanel5
             // 
@@ -382,7 +382,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.newUCGroupPanel5.TabStop = false;
             this.newUCGroupPanel5.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel5.TextHeader = "";
-            this.newUCGroupPanel5.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.AmoodyLable;
+            this.newUCGroupPanel5.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // RBtnWithOutEkh
             // 
@@ -404,7 +404,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.RBtnWithOutEkh.TabIndex = 1;
             this.RBtnWithOutEkh.Text = "بدون تفکیک سند اختتامیه";
             this.RBtnWithOutEkh.UseVisualStyleBackColor = false;
-            this.RBtnWithOutEkh.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AmoodyLable;
+            this.RBtnWithOutEkh.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // RBtnWithEkh
             // 
@@ -428,7 +428,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.RBtnWithEkh.TabStop = true;
             this.RBtnWithEkh.Text = "با تفکیک سند اختتامیه";
             this.RBtnWithEkh.UseVisualStyleBackColor = false;
-            this.RBtnWithEkh.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AmoodyLable;
+            this.RBtnWithEkh.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // newUCGroupPanel4
             // 
@@ -469,7 +469,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.newUCGroupPanel4.TabStop = false;
             this.newUCGroupPanel4.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel4.TextHeader = "";
-            this.newUCGroupPanel4.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.AmoodyLable;
+            this.newUCGroupPanel4.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // RBtnWithOutEf
             // 
@@ -491,7 +491,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.RBtnWithOutEf.TabIndex = 1;
             this.RBtnWithOutEf.Text = "بدون تفکیک سند افتتاحیه";
             this.RBtnWithOutEf.UseVisualStyleBackColor = false;
-            this.RBtnWithOutEf.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AmoodyLable;
+            this.RBtnWithOutEf.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // RBtnWithEf
             // 
@@ -513,7 +513,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.RBtnWithEf.TabIndex = 0;
             this.RBtnWithEf.Text = "با تفکیک سند افتتاحیه";
             this.RBtnWithEf.UseVisualStyleBackColor = false;
-            this.RBtnWithEf.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AmoodyLable;
+            this.RBtnWithEf.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // newUCGroupPanel3
             // 
@@ -554,7 +554,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.newUCGroupPanel3.TabStop = false;
             this.newUCGroupPanel3.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel3.TextHeader = "";
-            this.newUCGroupPanel3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.AmoodyLable;
+            this.newUCGroupPanel3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // RBtnKol
             // 
@@ -576,7 +576,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.RBtnKol.TabIndex = 1;
             this.RBtnKol.Text = "در سطح کل";
             this.RBtnKol.UseVisualStyleBackColor = false;
-            this.RBtnKol.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AmoodyLable;
+            this.RBtnKol.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // RBtnMoin
             // 
@@ -600,7 +600,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.RBtnMoin.TabStop = true;
             this.RBtnMoin.Text = "در سطح معین";
             this.RBtnMoin.UseVisualStyleBackColor = false;
-            this.RBtnMoin.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AmoodyLable;
+            this.RBtnMoin.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // newUCGroupPanel2
             // 
@@ -644,7 +644,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.newUCGroupPanel2.TabStop = false;
             this.newUCGroupPanel2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel2.TextHeader = "";
-            this.newUCGroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.AmoodyLable;
+            this.newUCGroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // RBtnMergeInMonth
             // 
@@ -666,7 +666,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.RBtnMergeInMonth.TabIndex = 4;
             this.RBtnMergeInMonth.Text = "تجمیع ماهانه";
             this.RBtnMergeInMonth.UseVisualStyleBackColor = false;
-            this.RBtnMergeInMonth.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AmoodyLable;
+            this.RBtnMergeInMonth.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.RBtnMergeInMonth.CheckedChanged += new System.EventHandler(this.RBtnMerge_CheckedChanged);
             // 
             // RBtnMergeInDay
@@ -689,7 +689,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.RBtnMergeInDay.TabIndex = 3;
             this.RBtnMergeInDay.Text = "تجمیع روزانه";
             this.RBtnMergeInDay.UseVisualStyleBackColor = false;
-            this.RBtnMergeInDay.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AmoodyLable;
+            this.RBtnMergeInDay.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.RBtnMergeInDay.CheckedChanged += new System.EventHandler(this.RBtnMerge_CheckedChanged);
             // 
             // RBtnWithoutMergeWithMem
@@ -714,7 +714,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.RBtnWithoutMergeWithMem.TabStop = true;
             this.RBtnWithoutMergeWithMem.Text = "بدون تجمیع همراه با شرح سند ";
             this.RBtnWithoutMergeWithMem.UseVisualStyleBackColor = false;
-            this.RBtnWithoutMergeWithMem.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AmoodyLable;
+            this.RBtnWithoutMergeWithMem.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.RBtnWithoutMergeWithMem.CheckedChanged += new System.EventHandler(this.RBtnMerge_CheckedChanged);
             // 
             // RBtnMergeInVoucher
@@ -737,7 +737,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.RBtnMergeInVoucher.TabIndex = 2;
             this.RBtnMergeInVoucher.Text = "تجمیع در سند";
             this.RBtnMergeInVoucher.UseVisualStyleBackColor = false;
-            this.RBtnMergeInVoucher.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AmoodyLable;
+            this.RBtnMergeInVoucher.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.RBtnMergeInVoucher.CheckedChanged += new System.EventHandler(this.RBtnMerge_CheckedChanged);
             // 
             // RBtnWithoutMergeWithoutMem
@@ -760,7 +760,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.RBtnWithoutMergeWithoutMem.TabIndex = 1;
             this.RBtnWithoutMergeWithoutMem.Text = "بدون تجمیع و بدون شرح سند ";
             this.RBtnWithoutMergeWithoutMem.UseVisualStyleBackColor = false;
-            this.RBtnWithoutMergeWithoutMem.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.AmoodyLable;
+            this.RBtnWithoutMergeWithoutMem.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.RBtnWithoutMergeWithoutMem.CheckedChanged += new System.EventHandler(this.RBtnMerge_CheckedChanged);
             // 
             // paDate
@@ -796,7 +796,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.laAzTarikh.TabIndex = 2;
             this.laAzTarikh.Text = "از تاريخ:";
             this.laAzTarikh.TimeBlinker = 400;
-            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.AmoodyLable;
+            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtTaTarikh
             // 
@@ -820,7 +820,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.txtTaTarikh.TabIndex = 1;
             this.txtTaTarikh.Text = "14041025";
             this.txtTaTarikh.Type = Zalmerex.Utilities.tType.Mtarikh;
-            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.D;
+            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtAzTarikh
             // 
@@ -844,7 +844,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.txtAzTarikh.TabIndex = 0;
             this.txtAzTarikh.Text = "14041025";
             this.txtAzTarikh.Type = Zalmerex.Utilities.tType.Mtarikh;
-            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.D;
+            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laTaTarikh
             // 
@@ -867,7 +867,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.laTaTarikh.TabIndex = 3;
             this.laTaTarikh.Text = "تا تاریخ:";
             this.laTaTarikh.TimeBlinker = 400;
-            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.AmoodyLable;
+            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // paBtn
             // 
@@ -898,13 +898,13 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Location = new System.Drawing.Point(102, 5);
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Normal;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnExit.Size = new System.Drawing.Size(80, 33);
             this.btnExit.TabIndex = 1;
             this.btnExit.Text = "انصراف";
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.AmoodyLable;
+            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // btnOK
@@ -926,13 +926,13 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.btnOK.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnOK.Location = new System.Drawing.Point(192, 5);
             this.btnOK.Name = "btnOK";
-            this.btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Normal;
+            this.btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnOK.Size = new System.Drawing.Size(80, 33);
             this.btnOK.TabIndex = 0;
             this.btnOK.Text = "نمایش";
             this.btnOK.TimeBlinker = 400;
             this.btnOK.UseVisualStyleBackColor = true;
-            this.btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.AmoodyLable;
+            this.btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // frmDafaterTejariInputFilters

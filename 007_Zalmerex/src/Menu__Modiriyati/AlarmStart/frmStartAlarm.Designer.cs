@@ -134,7 +134,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.newFennotro8GroupPanel1.Panel2.Controls.Add(this.flowLayoutPanel1);
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Custom;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.None;
             // 
             // flowLayoutPanel1
             // 
@@ -170,7 +170,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.PnlChek.TabStop = false;
             this.PnlChek.Tag = "";
             this.PnlChek.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.PnlChek.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Custom;
+            this.PnlChek.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.None;
             // 
             // tableLayoutPanel6
             // 
@@ -198,7 +198,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.fennotro8Label1.ReplcateDot = "/";
             this.fennotro8Label1.Tag = "";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // TxtChekParToDay
             // 
@@ -215,7 +215,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.TxtChekParToDay.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtChekParToDay.MaximumLength = 32765;
             this.TxtChekParToDay.Name = "TxtChekParToDay";
-            this.TxtChekParToDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Custom;
+            this.TxtChekParToDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.None;
             // 
             // fennotro8Label4
             // 
@@ -233,7 +233,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.fennotro8Label4.ReplcateDot = "/";
             this.fennotro8Label4.Tag = "";
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // ucLabel7
             // 
@@ -251,7 +251,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.ucLabel7.ReplcateDot = "/";
             this.ucLabel7.Tag = "";
             this.ucLabel7.TimeBlinker = 400;
-            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // TxtChekParFromDay
             // 
@@ -268,7 +268,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.TxtChekParFromDay.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtChekParFromDay.MaximumLength = 32765;
             this.TxtChekParFromDay.Name = "TxtChekParFromDay";
-            this.TxtChekParFromDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Custom;
+            this.TxtChekParFromDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.None;
             // 
             // tableLayoutPanel2
             // 
@@ -296,7 +296,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.fennotro8Label3.ReplcateDot = "/";
             this.fennotro8Label3.Tag = "";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // TxtChekDarToDay
             // 
@@ -313,7 +313,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.TxtChekDarToDay.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtChekDarToDay.MaximumLength = 32765;
             this.TxtChekDarToDay.Name = "TxtChekDarToDay";
-            this.TxtChekDarToDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Custom;
+            this.TxtChekDarToDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.None;
             // 
             // fennotro8Label2
             // 
@@ -331,7 +331,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.fennotro8Label2.ReplcateDot = "/";
             this.fennotro8Label2.Tag = "";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // TxtChekDarFromDay
             // 
@@ -348,7 +348,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.TxtChekDarFromDay.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtChekDarFromDay.MaximumLength = 32765;
             this.TxtChekDarFromDay.Name = "TxtChekDarFromDay";
-            this.TxtChekDarFromDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Custom;
+            this.TxtChekDarFromDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.None;
             // 
             // ucLabel8
             // 
@@ -366,7 +366,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.ucLabel8.ReplcateDot = "/";
             this.ucLabel8.Tag = "";
             this.ucLabel8.TimeBlinker = 400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // ChBoxChekDar
             // 
@@ -380,7 +380,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.ChBoxChekDar.Name = "ChBoxChekDar";
             this.ChBoxChekDar.Tag = "";
             this.ChBoxChekDar.UseVisualStyleBackColor = false;
-            this.ChBoxChekDar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Custom;
+            this.ChBoxChekDar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.None;
             this.ChBoxChekDar.CheckedChanged += new System.EventHandler(this.ChBoxChekDar_CheckedChanged);
             // 
             // chBoxChekPar
@@ -395,7 +395,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.chBoxChekPar.Name = "chBoxChekPar";
             this.chBoxChekPar.Tag = "";
             this.chBoxChekPar.UseVisualStyleBackColor = false;
-            this.chBoxChekPar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Custom;
+            this.chBoxChekPar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.None;
             this.chBoxChekPar.CheckedChanged += new System.EventHandler(this.chBoxChekPar_CheckedChanged);
             // 
             // newFennotro8GroupPanel5
@@ -418,7 +418,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.newFennotro8GroupPanel5.Panel2.Controls.Add(this.pnlAnbarDari);
             this.newFennotro8GroupPanel5.TabStop = false;
             this.newFennotro8GroupPanel5.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.newFennotro8GroupPanel5.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Custom;
+            this.newFennotro8GroupPanel5.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.None;
             // 
             // pnlAnbarDari
             // 
@@ -453,7 +453,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.ucLabel1.ReplcateDot = "/";
             this.ucLabel1.Tag = "";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // txtRuzSeeAlarmModatFactor
             // 
@@ -470,7 +470,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.txtRuzSeeAlarmModatFactor.LeaveForeColor = System.Drawing.Color.Black;
             this.txtRuzSeeAlarmModatFactor.MaximumLength = 32765;
             this.txtRuzSeeAlarmModatFactor.Name = "txtRuzSeeAlarmModatFactor";
-            this.txtRuzSeeAlarmModatFactor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Custom;
+            this.txtRuzSeeAlarmModatFactor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.None;
             // 
             // ucLabel2
             // 
@@ -488,7 +488,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.ucLabel2.ReplcateDot = "/";
             this.ucLabel2.Tag = "";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // ChBoxAlarmBachNumber
             // 
@@ -502,7 +502,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.ChBoxAlarmBachNumber.Name = "ChBoxAlarmBachNumber";
             this.ChBoxAlarmBachNumber.Tag = "";
             this.ChBoxAlarmBachNumber.UseVisualStyleBackColor = false;
-            this.ChBoxAlarmBachNumber.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Custom;
+            this.ChBoxAlarmBachNumber.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.None;
             // 
             // chbShowSefaresh
             // 
@@ -516,7 +516,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.chbShowSefaresh.Name = "chbShowSefaresh";
             this.chbShowSefaresh.Tag = "";
             this.chbShowSefaresh.UseVisualStyleBackColor = false;
-            this.chbShowSefaresh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Custom;
+            this.chbShowSefaresh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.None;
             // 
             // chbFM
             // 
@@ -530,7 +530,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.chbFM.Name = "chbFM";
             this.chbFM.Tag = "";
             this.chbFM.UseVisualStyleBackColor = false;
-            this.chbFM.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Custom;
+            this.chbFM.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.None;
             this.chbFM.CheckedChanged += new System.EventHandler(this.chbFM_CheckedChanged);
             // 
             // newFennotro8GroupPanel4
@@ -555,7 +555,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.newFennotro8GroupPanel4.Panel2.Controls.Add(this.label18);
             this.newFennotro8GroupPanel4.TabStop = false;
             this.newFennotro8GroupPanel4.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.newFennotro8GroupPanel4.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Custom;
+            this.newFennotro8GroupPanel4.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.None;
             // 
             // pnlParVam
             // 
@@ -588,7 +588,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.fennotro8Label6.ReplcateDot = "/";
             this.fennotro8Label6.Tag = "";
             this.fennotro8Label6.TimeBlinker = 400;
-            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // fennotro8Label5
             // 
@@ -606,7 +606,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.fennotro8Label5.ReplcateDot = "/";
             this.fennotro8Label5.Tag = "";
             this.fennotro8Label5.TimeBlinker = 400;
-            this.fennotro8Label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.fennotro8Label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // TxtAgsat_ParVamDay
             // 
@@ -623,7 +623,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.TxtAgsat_ParVamDay.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtAgsat_ParVamDay.MaximumLength = 32765;
             this.TxtAgsat_ParVamDay.Name = "TxtAgsat_ParVamDay";
-            this.TxtAgsat_ParVamDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Custom;
+            this.TxtAgsat_ParVamDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.None;
             // 
             // chBox_VamPar
             // 
@@ -637,7 +637,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.chBox_VamPar.Name = "chBox_VamPar";
             this.chBox_VamPar.Tag = "";
             this.chBox_VamPar.UseVisualStyleBackColor = false;
-            this.chBox_VamPar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Custom;
+            this.chBox_VamPar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.None;
             this.chBox_VamPar.CheckedChanged += new System.EventHandler(this.chBox_VamPar_CheckedChanged);
             // 
             // pnlDarVam
@@ -670,7 +670,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.TxtAgsat_DarVamDay.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtAgsat_DarVamDay.MaximumLength = 32765;
             this.TxtAgsat_DarVamDay.Name = "TxtAgsat_DarVamDay";
-            this.TxtAgsat_DarVamDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Custom;
+            this.TxtAgsat_DarVamDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.None;
             // 
             // fennotro8Label10
             // 
@@ -688,7 +688,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.fennotro8Label10.ReplcateDot = "/";
             this.fennotro8Label10.Tag = "";
             this.fennotro8Label10.TimeBlinker = 400;
-            this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // fennotro8Label8
             // 
@@ -706,7 +706,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.fennotro8Label8.ReplcateDot = "/";
             this.fennotro8Label8.Tag = "";
             this.fennotro8Label8.TimeBlinker = 400;
-            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // chBox_VamDar
             // 
@@ -720,7 +720,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.chBox_VamDar.Name = "chBox_VamDar";
             this.chBox_VamDar.Tag = "";
             this.chBox_VamDar.UseVisualStyleBackColor = false;
-            this.chBox_VamDar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Custom;
+            this.chBox_VamDar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.None;
             this.chBox_VamDar.CheckedChanged += new System.EventHandler(this.chBox_VamDar_CheckedChanged);
             // 
             // label18
@@ -761,7 +761,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.gBoxVamDar.Panel2.Controls.Add(this.pnlAgsatPar);
             this.gBoxVamDar.TabStop = false;
             this.gBoxVamDar.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gBoxVamDar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Custom;
+            this.gBoxVamDar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.None;
             // 
             // pnlAgsatDar
             // 
@@ -793,7 +793,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.TxtAgsatDarDay.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtAgsatDarDay.MaximumLength = 32765;
             this.TxtAgsatDarDay.Name = "TxtAgsatDarDay";
-            this.TxtAgsatDarDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Custom;
+            this.TxtAgsatDarDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.None;
             // 
             // label2
             // 
@@ -811,7 +811,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.label2.ReplcateDot = "/";
             this.label2.Tag = "";
             this.label2.TimeBlinker = 400;
-            this.label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // label3
             // 
@@ -829,7 +829,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.label3.ReplcateDot = "/";
             this.label3.Tag = "";
             this.label3.TimeBlinker = 400;
-            this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // chBox_AgsatDar
             // 
@@ -843,7 +843,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.chBox_AgsatDar.Name = "chBox_AgsatDar";
             this.chBox_AgsatDar.Tag = "";
             this.chBox_AgsatDar.UseVisualStyleBackColor = false;
-            this.chBox_AgsatDar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Custom;
+            this.chBox_AgsatDar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.None;
             this.chBox_AgsatDar.CheckedChanged += new System.EventHandler(this.chBox_AgsatDar_CheckedChanged);
             // 
             // pnlAgsatPar
@@ -876,7 +876,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.TxtAgsatParDay.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtAgsatParDay.MaximumLength = 32765;
             this.TxtAgsatParDay.Name = "TxtAgsatParDay";
-            this.TxtAgsatParDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Custom;
+            this.TxtAgsatParDay.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.None;
             // 
             // label4
             // 
@@ -894,7 +894,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.label4.ReplcateDot = "/";
             this.label4.Tag = "";
             this.label4.TimeBlinker = 400;
-            this.label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // label10
             // 
@@ -912,7 +912,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.label10.ReplcateDot = "/";
             this.label10.Tag = "";
             this.label10.TimeBlinker = 400;
-            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // chBox_AgsatPar
             // 
@@ -926,7 +926,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.chBox_AgsatPar.Name = "chBox_AgsatPar";
             this.chBox_AgsatPar.Tag = "";
             this.chBox_AgsatPar.UseVisualStyleBackColor = false;
-            this.chBox_AgsatPar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Custom;
+            this.chBox_AgsatPar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.None;
             this.chBox_AgsatPar.CheckedChanged += new System.EventHandler(this.chBox_AgsatPar_CheckedChanged);
             // 
             // UCGPnlClienteleClub
@@ -950,7 +950,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.UCGPnlClienteleClub.Panel2.Controls.Add(this.pnlBirthDate);
             this.UCGPnlClienteleClub.TabStop = false;
             this.UCGPnlClienteleClub.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnlClienteleClub.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Custom;
+            this.UCGPnlClienteleClub.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.None;
             // 
             // pnlSpouseBirthDate
             // 
@@ -983,7 +983,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.ucLabel5.ReplcateDot = "/";
             this.ucLabel5.Tag = "";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // ucLabel6
             // 
@@ -1001,7 +1001,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.ucLabel6.ReplcateDot = "/";
             this.ucLabel6.Tag = "";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // TxtSpouseBirthDate
             // 
@@ -1018,7 +1018,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.TxtSpouseBirthDate.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtSpouseBirthDate.MaximumLength = 32765;
             this.TxtSpouseBirthDate.Name = "TxtSpouseBirthDate";
-            this.TxtSpouseBirthDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Custom;
+            this.TxtSpouseBirthDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.None;
             // 
             // ChBoxSpouseBirthDate
             // 
@@ -1032,7 +1032,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.ChBoxSpouseBirthDate.Name = "ChBoxSpouseBirthDate";
             this.ChBoxSpouseBirthDate.Tag = "";
             this.ChBoxSpouseBirthDate.UseVisualStyleBackColor = false;
-            this.ChBoxSpouseBirthDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Custom;
+            this.ChBoxSpouseBirthDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.None;
             this.ChBoxSpouseBirthDate.CheckedChanged += new System.EventHandler(this.ChBoxSpouseBirthDate_CheckedChanged);
             // 
             // pnlBirthDate
@@ -1054,7 +1054,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.ChBoxBirthDate.Name = "ChBoxBirthDate";
             this.ChBoxBirthDate.Tag = "";
             this.ChBoxBirthDate.UseVisualStyleBackColor = false;
-            this.ChBoxBirthDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Custom;
+            this.ChBoxBirthDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.None;
             this.ChBoxBirthDate.CheckedChanged += new System.EventHandler(this.ChBoxBirthDate_CheckedChanged);
             // 
             // tableLayoutPanel8
@@ -1081,7 +1081,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.ucLabel3.ReplcateDot = "/";
             this.ucLabel3.Tag = "";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // ucLabel4
             // 
@@ -1099,7 +1099,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.ucLabel4.ReplcateDot = "/";
             this.ucLabel4.Tag = "";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Custom;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // TxtBirthDate
             // 
@@ -1116,7 +1116,7 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.TxtBirthDate.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtBirthDate.MaximumLength = 32765;
             this.TxtBirthDate.Name = "TxtBirthDate";
-            this.TxtBirthDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Custom;
+            this.TxtBirthDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.None;
             // 
             // panel2
             // 
@@ -1143,11 +1143,11 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.BtnEdit.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.BtnEdit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnEdit.Name = "BtnEdit";
-            this.BtnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.BtnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnEdit.Tag = "";
             this.BtnEdit.TimeBlinker = 400;
             this.BtnEdit.UseVisualStyleBackColor = true;
-            this.BtnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custom;
+            this.BtnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.BtnEdit.Click += new System.EventHandler(this.BtnEdit_Click);
             // 
             // btnSave
@@ -1167,11 +1167,11 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.btnSave.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btnSave.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSave.Name = "btnSave";
-            this.btnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSave.Tag = "";
             this.btnSave.TimeBlinker = 400;
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custom;
+            this.btnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnExit
@@ -1191,11 +1191,11 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
             this.btnExit.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnExit.Tag = "";
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Custom;
+            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.None;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // frmStartAlarm

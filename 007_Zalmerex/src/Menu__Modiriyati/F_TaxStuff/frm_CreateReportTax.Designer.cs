@@ -86,7 +86,7 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
             this.lab_Search.Tag = "";
             this.lab_Search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_Search.TimeBlinker = 400;
-            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme2;
+            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // DGViewHeader
             // 
@@ -204,7 +204,7 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
             this.fennotro8GroupPanel1.TabStop = false;
             this.fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8GroupPanel1.TextHeader = "";
-            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Fennotro8Theme1;
+            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel1
             // 
@@ -284,7 +284,7 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
             this.ucLabel2.Text = "با کلید ctrl+space از لیست بالا فاکتور های خود رو جهت ارسال انتخاب کنید";
             this.ucLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme1;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // DGViewBody
             // 
@@ -380,7 +380,7 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
             this.ucLabel1.Tag = "";
             this.ucLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme2;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucTableLayoutPanel1
             // 
@@ -762,13 +762,13 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
             this.btnSave.Location = new System.Drawing.Point(143, 3);
             this.btnSave.Margin = new System.Windows.Forms.Padding(10, 3, 10, 3);
             this.btnSave.Name = "btnSave";
-            this.btnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GoNext;
+            this.btnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSave.Size = new System.Drawing.Size(87, 30);
             this.btnSave.TabIndex = 2;
             this.btnSave.Text = "ذخیره";
             this.btnSave.TimeBlinker = 400;
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme3;
+            this.btnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // BtnExit
@@ -791,13 +791,13 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
             this.BtnExit.Location = new System.Drawing.Point(20, 3);
             this.BtnExit.Margin = new System.Windows.Forms.Padding(10, 3, 10, 3);
             this.BtnExit.Name = "BtnExit";
-            this.BtnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GoNext;
+            this.BtnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnExit.Size = new System.Drawing.Size(90, 30);
             this.BtnExit.TabIndex = 3;
             this.BtnExit.Text = "انصراف";
             this.BtnExit.TimeBlinker = 400;
             this.BtnExit.UseVisualStyleBackColor = true;
-            this.BtnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme3;
+            this.BtnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnExit.Click += new System.EventHandler(this.BtnExit_Click);
             // 
             // ChBoxSendDescription

@@ -305,10 +305,10 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             BtnExit.LeaveBodyTopBackColor = Color.FromArgb(177, 199, 235);
             BtnExit.LeaveBottomBackColor = Color.White;
             BtnExit.Name = "BtnExit";
-            BtnExit.NextBeahvior = UCButton.EnNextBeahvior.Next;
+            BtnExit.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             BtnExit.TimeBlinker = 400;
             BtnExit.UseVisualStyleBackColor = true;
-            BtnExit.ZStyle = UCButton.ButtonStyle.Blue;
+            BtnExit.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             BtnExit.Click += new EventHandler(BtnExit_Click);
             // BtnEdit
             resources.ApplyResources(BtnEdit, "BtnEdit");
@@ -326,10 +326,10 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             BtnEdit.LeaveBodyTopBackColor = Color.FromArgb(177, 199, 235);
             BtnEdit.LeaveBottomBackColor = Color.White;
             BtnEdit.Name = "BtnEdit";
-            BtnEdit.NextBeahvior = UCButton.EnNextBeahvior.Next;
+            BtnEdit.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             BtnEdit.TimeBlinker = 400;
             BtnEdit.UseVisualStyleBackColor = true;
-            BtnEdit.ZStyle = UCButton.ButtonStyle.Blue;
+            BtnEdit.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             BtnEdit.Click += new EventHandler(BtnEdit_Click);
             // Btn_ok
             resources.ApplyResources(Btn_ok, "Btn_ok");
@@ -347,10 +347,10 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             Btn_ok.LeaveBodyTopBackColor = Color.FromArgb(177, 199, 235);
             Btn_ok.LeaveBottomBackColor = Color.White;
             Btn_ok.Name = "Btn_ok";
-            Btn_ok.NextBeahvior = UCButton.EnNextBeahvior.Next;
+            Btn_ok.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             Btn_ok.TimeBlinker = 400;
             Btn_ok.UseVisualStyleBackColor = true;
-            Btn_ok.ZStyle = UCButton.ButtonStyle.Blue;
+            Btn_ok.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             Btn_ok.Click += new EventHandler(Btn_ok_Click);
             // label1
             label1.AsharNumber = 0;
@@ -366,7 +366,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label1.Name = "label1";
             label1.ReplcateDot = "/";
             label1.TimeBlinker = 400;
-            label1.ZStyle = UCLabel.LabelStyle.Blue;
+            label1.ZStyle = UCLabel.LabelStyle.General;
             // pnlMojodi
             resources.ApplyResources(pnlMojodi, "pnlMojodi");
             pnlMojodi.Name = "pnlMojodi";
@@ -408,7 +408,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel10.Name = "ucLabel10";
             ucLabel10.ReplcateDot = "/";
             ucLabel10.TimeBlinker = 400;
-            ucLabel10.ZStyle = UCLabel.LabelStyle.Transparent;
+            ucLabel10.ZStyle = UCLabel.LabelStyle.General;
             // ucLabel9
             resources.ApplyResources(ucLabel9, "ucLabel9");
             ucLabel9.AsharNumber = 0;
@@ -424,7 +424,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel9.Name = "ucLabel9";
             ucLabel9.ReplcateDot = "/";
             ucLabel9.TimeBlinker = 400;
-            ucLabel9.ZStyle = UCLabel.LabelStyle.Transparent;
+            ucLabel9.ZStyle = UCLabel.LabelStyle.General;
             // TxtTimeSeedNewOrdersAlarm
             resources.ApplyResources(TxtTimeSeedNewOrdersAlarm, "TxtTimeSeedNewOrdersAlarm");
             TxtTimeSeedNewOrdersAlarm.BackColor = Color.White;
@@ -440,7 +440,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             TxtTimeSeedNewOrdersAlarm.MaximumLength = 18;
             TxtTimeSeedNewOrdersAlarm.Name = "TxtTimeSeedNewOrdersAlarm";
             TxtTimeSeedNewOrdersAlarm.Type = tType.Number;
-            TxtTimeSeedNewOrdersAlarm.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            TxtTimeSeedNewOrdersAlarm.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // tbCRM
             resources.ApplyResources(tbCRM, "tbCRM");
             tbCRM.BackColor = Color.FromArgb(203, 217, 245);
@@ -471,7 +471,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel2.Name = "ucLabel2";
             ucLabel2.ReplcateDot = "/";
             ucLabel2.TimeBlinker = 400;
-            ucLabel2.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel2.ZStyle = UCLabel.LabelStyle.General;
             // TxtTimeSeeAlarmNoticeBoard
             resources.ApplyResources(TxtTimeSeeAlarmNoticeBoard, "TxtTimeSeeAlarmNoticeBoard");
             TxtTimeSeeAlarmNoticeBoard.BackColor = Color.White;
@@ -489,7 +489,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             TxtTimeSeeAlarmNoticeBoard.Minimum = 1F;
             TxtTimeSeeAlarmNoticeBoard.Name = "TxtTimeSeeAlarmNoticeBoard";
             TxtTimeSeeAlarmNoticeBoard.Type = tType.Number;
-            TxtTimeSeeAlarmNoticeBoard.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            TxtTimeSeeAlarmNoticeBoard.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // ucLabel3
             resources.ApplyResources(ucLabel3, "ucLabel3");
             ucLabel3.AsharNumber = 0;
@@ -504,7 +504,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel3.Name = "ucLabel3";
             ucLabel3.ReplcateDot = "/";
             ucLabel3.TimeBlinker = 400;
-            ucLabel3.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel3.ZStyle = UCLabel.LabelStyle.General;
             // tbPgkhzaneDari
             resources.ApplyResources(tbPgkhzaneDari, "tbPgkhzaneDari");
             tbPgkhzaneDari.BackColor = Color.FromArgb(203, 217, 245);
@@ -527,7 +527,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBox___LeveInAmaliatChekStatus.LeaveForeColor = Color.Black;
             ChBox___LeveInAmaliatChekStatus.Name = "ChBox___LeveInAmaliatChekStatus";
             ChBox___LeveInAmaliatChekStatus.UseVisualStyleBackColor = false;
-            ChBox___LeveInAmaliatChekStatus.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBox___LeveInAmaliatChekStatus.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             ChBox___LeveInAmaliatChekStatus.CheckedChanged += new EventHandler(ChBox___LeveInAmaliatChekStatus_CheckedChanged);
             // ChBoxRepetitiveChekNumber
             resources.ApplyResources(ChBoxRepetitiveChekNumber, "ChBoxRepetitiveChekNumber");
@@ -539,7 +539,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBoxRepetitiveChekNumber.LeaveForeColor = Color.Black;
             ChBoxRepetitiveChekNumber.Name = "ChBoxRepetitiveChekNumber";
             ChBoxRepetitiveChekNumber.UseVisualStyleBackColor = false;
-            ChBoxRepetitiveChekNumber.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBoxRepetitiveChekNumber.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             ChBoxRepetitiveChekNumber.CheckedChanged += new EventHandler(ChBox___LeveInAmaliatChekStatus_CheckedChanged);
             // ChBox___LeveInBarChekParChekStatus
             resources.ApplyResources(ChBox___LeveInBarChekParChekStatus, "ChBox___LeveInBarChekParChekStatus");
@@ -551,7 +551,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBox___LeveInBarChekParChekStatus.LeaveForeColor = Color.Black;
             ChBox___LeveInBarChekParChekStatus.Name = "ChBox___LeveInBarChekParChekStatus";
             ChBox___LeveInBarChekParChekStatus.UseVisualStyleBackColor = false;
-            ChBox___LeveInBarChekParChekStatus.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBox___LeveInBarChekParChekStatus.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             ChBox___LeveInBarChekParChekStatus.CheckedChanged += new EventHandler(ChBox___LeveInBarChekParChekStatus_CheckedChanged);
             // tbPgBackUp
             resources.ApplyResources(tbPgBackUp, "tbPgBackUp");
@@ -585,7 +585,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label13.Name = "label13";
             label13.ReplcateDot = "/";
             label13.TimeBlinker = 400;
-            label13.ZStyle = UCLabel.LabelStyle.Blue;
+            label13.ZStyle = UCLabel.LabelStyle.General;
             // TxtBackupTime
             TxtBackupTime.AllowNegative = true;
             resources.ApplyResources(TxtBackupTime, "TxtBackupTime");
@@ -602,7 +602,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             TxtBackupTime.MaximumLength = 32765;
             TxtBackupTime.Name = "TxtBackupTime";
             TxtBackupTime.Type = tType.Number;
-            TxtBackupTime.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            TxtBackupTime.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             TxtBackupTime.Leave += new EventHandler(TxtBackupTime_Leave);
             // fennotro8Label4
             resources.ApplyResources(fennotro8Label4, "fennotro8Label4");
@@ -618,7 +618,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             fennotro8Label4.Name = "fennotro8Label4";
             fennotro8Label4.ReplcateDot = "/";
             fennotro8Label4.TimeBlinker = 400;
-            fennotro8Label4.ZStyle = UCLabel.LabelStyle.Blue;
+            fennotro8Label4.ZStyle = UCLabel.LabelStyle.General;
             // panel7
             resources.ApplyResources(panel7, "panel7");
             panel7.Controls.Add(cmbDrives);
@@ -628,7 +628,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             // cmbDrives
             resources.ApplyResources(cmbDrives, "cmbDrives");
             cmbDrives.BackColor = Color.White;
-            cmbDrives.ComboBoxState = MyComboBox.EnComboBoxState.Normal;
+            cmbDrives.ComboBoxState = MyComboBox.EnComboBoxState.non;
             cmbDrives.DropDownStyle = ComboBoxStyle.DropDownList;
             cmbDrives.EneterBackColor = Color.FromArgb(192, 192, 192);
             cmbDrives.EneterForeColor = Color.Black;
@@ -637,7 +637,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             cmbDrives.LeaveBackColor = Color.White;
             cmbDrives.LeaveForeColor = Color.Black;
             cmbDrives.Name = "cmbDrives";
-            cmbDrives.ZStyle = MyComboBox.ComboBoxStyle.Blue;
+            cmbDrives.ZStyle = MyComboBox.ComboBoxStyle.FennotroTheme;
             cmbDrives.SelectedIndexChanged += new EventHandler(cmbDrives_SelectedIndexChanged);
             cmbDrives.Leave += new EventHandler(cmbDrives_Leave);
             // labFlashDrive
@@ -654,7 +654,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             labFlashDrive.Name = "labFlashDrive";
             labFlashDrive.ReplcateDot = "/";
             labFlashDrive.TimeBlinker = 400;
-            labFlashDrive.ZStyle = UCLabel.LabelStyle.Navy;
+            labFlashDrive.ZStyle = UCLabel.LabelStyle.General;
             // label12
             resources.ApplyResources(label12, "label12");
             label12.AsharNumber = 0;
@@ -669,7 +669,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label12.Name = "label12";
             label12.ReplcateDot = "/";
             label12.TimeBlinker = 400;
-            label12.ZStyle = UCLabel.LabelStyle.Blue;
+            label12.ZStyle = UCLabel.LabelStyle.General;
             // panel14
             resources.ApplyResources(panel14, "panel14");
             panel14.Controls.Add(labMapDrive);
@@ -694,7 +694,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             labMapDrive.Name = "labMapDrive";
             labMapDrive.ReplcateDot = "/";
             labMapDrive.TimeBlinker = 400;
-            labMapDrive.ZStyle = UCLabel.LabelStyle.Navy;
+            labMapDrive.ZStyle = UCLabel.LabelStyle.General;
             // txtMapPassword
             txtMapPassword.AllowNegative = true;
             resources.ApplyResources(txtMapPassword, "txtMapPassword");
@@ -711,7 +711,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtMapPassword.MaximumLength = 32765;
             txtMapPassword.Name = "txtMapPassword";
             txtMapPassword.PasswordChar = '*';
-            txtMapPassword.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtMapPassword.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtMapPassword.Leave += new EventHandler(TxtBackupTime_Leave);
             // txtMapUsername
             txtMapUsername.AllowNegative = true;
@@ -728,12 +728,12 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtMapUsername.LeaveForeColor = Color.Black;
             txtMapUsername.MaximumLength = 32765;
             txtMapUsername.Name = "txtMapUsername";
-            txtMapUsername.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtMapUsername.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtMapUsername.Leave += new EventHandler(TxtBackupTime_Leave);
             // cmbMapDrives
             resources.ApplyResources(cmbMapDrives, "cmbMapDrives");
             cmbMapDrives.BackColor = Color.White;
-            cmbMapDrives.ComboBoxState = MyComboBox.EnComboBoxState.Normal;
+            cmbMapDrives.ComboBoxState = MyComboBox.EnComboBoxState.non;
             cmbMapDrives.DropDownStyle = ComboBoxStyle.DropDownList;
             cmbMapDrives.EneterBackColor = Color.FromArgb(192, 192, 192);
             cmbMapDrives.EneterForeColor = Color.Black;
@@ -742,7 +742,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             cmbMapDrives.LeaveBackColor = Color.White;
             cmbMapDrives.LeaveForeColor = Color.Black;
             cmbMapDrives.Name = "cmbMapDrives";
-            cmbMapDrives.ZStyle = MyComboBox.ComboBoxStyle.Blue;
+            cmbMapDrives.ZStyle = MyComboBox.ComboBoxStyle.FennotroTheme;
             cmbMapDrives.SelectedIndexChanged += new EventHandler(cmbMapDrives_SelectedIndexChanged);
             cmbMapDrives.Leave += new EventHandler(cmbMapDrives_Leave);
             // ucLabel13
@@ -759,7 +759,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel13.Name = "ucLabel13";
             ucLabel13.ReplcateDot = "/";
             ucLabel13.TimeBlinker = 400;
-            ucLabel13.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel13.ZStyle = UCLabel.LabelStyle.General;
             // ucLabel12
             resources.ApplyResources(ucLabel12, "ucLabel12");
             ucLabel12.AsharNumber = 0;
@@ -774,7 +774,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel12.Name = "ucLabel12";
             ucLabel12.ReplcateDot = "/";
             ucLabel12.TimeBlinker = 400;
-            ucLabel12.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel12.ZStyle = UCLabel.LabelStyle.General;
             // ucLabel1
             resources.ApplyResources(ucLabel1, "ucLabel1");
             ucLabel1.AsharNumber = 0;
@@ -789,7 +789,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel1.Name = "ucLabel1";
             ucLabel1.ReplcateDot = "/";
             ucLabel1.TimeBlinker = 400;
-            ucLabel1.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel1.ZStyle = UCLabel.LabelStyle.General;
             // tbPgStore
             resources.ApplyResources(tbPgStore, "tbPgStore");
             tbPgStore.BackColor = Color.FromArgb(203, 217, 245);
@@ -827,7 +827,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             cbNumber_sh_san_f.LeaveForeColor = Color.Black;
             cbNumber_sh_san_f.Name = "cbNumber_sh_san_f";
             cbNumber_sh_san_f.UseVisualStyleBackColor = false;
-            cbNumber_sh_san_f.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            cbNumber_sh_san_f.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // txtTulFani
             txtTulFani.AllowNegative = true;
             resources.ApplyResources(txtTulFani, "txtTulFani");
@@ -844,7 +844,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtTulFani.MaximumLength = 2;
             txtTulFani.Name = "txtTulFani";
             txtTulFani.Type = tType.Number;
-            txtTulFani.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtTulFani.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // ucLabel14
             resources.ApplyResources(ucLabel14, "ucLabel14");
             ucLabel14.AsharNumber = 0;
@@ -859,7 +859,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel14.Name = "ucLabel14";
             ucLabel14.ReplcateDot = "/";
             ucLabel14.TimeBlinker = 400;
-            ucLabel14.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel14.ZStyle = UCLabel.LabelStyle.General;
             // ucLabel15
             resources.ApplyResources(ucLabel15, "ucLabel15");
             ucLabel15.AsharNumber = 0;
@@ -874,7 +874,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel15.Name = "ucLabel15";
             ucLabel15.ReplcateDot = "/";
             ucLabel15.TimeBlinker = 400;
-            ucLabel15.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel15.ZStyle = UCLabel.LabelStyle.General;
             // panel1
             panel1.Controls.Add(chBoxComputeBaste);
             panel1.Controls.Add(rdbT);
@@ -891,7 +891,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             chBoxComputeBaste.LeaveForeColor = Color.Black;
             chBoxComputeBaste.Name = "chBoxComputeBaste";
             chBoxComputeBaste.UseVisualStyleBackColor = false;
-            chBoxComputeBaste.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            chBoxComputeBaste.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             chBoxComputeBaste.CheckedChanged += new EventHandler(chBoxComputeBaste_CheckedChanged);
             // rdbT
             resources.ApplyResources(rdbT, "rdbT");
@@ -905,7 +905,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             rdbT.Name = "rdbT";
             rdbT.TabStop = true;
             rdbT.UseVisualStyleBackColor = false;
-            rdbT.ZStyle = MyRadioButton.RadioButtonStyle.Blue;
+            rdbT.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             // rdbTB
             resources.ApplyResources(rdbTB, "rdbTB");
             rdbTB.BackColor = Color.Transparent;
@@ -919,7 +919,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             rdbTB.Name = "rdbTB";
             rdbTB.TabStop = true;
             rdbTB.UseVisualStyleBackColor = false;
-            rdbTB.ZStyle = MyRadioButton.RadioButtonStyle.Blue;
+            rdbTB.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             // tableLayoutPanel12
             resources.ApplyResources(tableLayoutPanel12, "tableLayoutPanel12");
             tableLayoutPanel12.Controls.Add(TxtNamePrice, 1, 0);
@@ -951,7 +951,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             TxtNamePrice.LeaveForeColor = Color.Black;
             TxtNamePrice.MaximumLength = 15;
             TxtNamePrice.Name = "TxtNamePrice";
-            TxtNamePrice.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            TxtNamePrice.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // laNoeAmaliatVoroudMoadel
             resources.ApplyResources(laNoeAmaliatVoroudMoadel, "laNoeAmaliatVoroudMoadel");
             laNoeAmaliatVoroudMoadel.AsharNumber = 0;
@@ -966,7 +966,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             laNoeAmaliatVoroudMoadel.Name = "laNoeAmaliatVoroudMoadel";
             laNoeAmaliatVoroudMoadel.ReplcateDot = "/";
             laNoeAmaliatVoroudMoadel.TimeBlinker = 400;
-            laNoeAmaliatVoroudMoadel.ZStyle = UCLabel.LabelStyle.Blue;
+            laNoeAmaliatVoroudMoadel.ZStyle = UCLabel.LabelStyle.General;
             // ucLabel4
             resources.ApplyResources(ucLabel4, "ucLabel4");
             ucLabel4.AsharNumber = 0;
@@ -981,7 +981,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel4.Name = "ucLabel4";
             ucLabel4.ReplcateDot = "/";
             ucLabel4.TimeBlinker = 400;
-            ucLabel4.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel4.ZStyle = UCLabel.LabelStyle.General;
             // TxtNamePrice2
             resources.ApplyResources(TxtNamePrice2, "TxtNamePrice2");
             TxtNamePrice2.BackColor = Color.White;
@@ -996,7 +996,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             TxtNamePrice2.LeaveForeColor = Color.Black;
             TxtNamePrice2.MaximumLength = 15;
             TxtNamePrice2.Name = "TxtNamePrice2";
-            TxtNamePrice2.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            TxtNamePrice2.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // ucLabel5
             resources.ApplyResources(ucLabel5, "ucLabel5");
             ucLabel5.AsharNumber = 0;
@@ -1011,7 +1011,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel5.Name = "ucLabel5";
             ucLabel5.ReplcateDot = "/";
             ucLabel5.TimeBlinker = 400;
-            ucLabel5.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel5.ZStyle = UCLabel.LabelStyle.General;
             // TxtNamePrice3
             resources.ApplyResources(TxtNamePrice3, "TxtNamePrice3");
             TxtNamePrice3.BackColor = Color.White;
@@ -1026,7 +1026,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             TxtNamePrice3.LeaveForeColor = Color.Black;
             TxtNamePrice3.MaximumLength = 15;
             TxtNamePrice3.Name = "TxtNamePrice3";
-            TxtNamePrice3.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            TxtNamePrice3.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // ucLabel6
             resources.ApplyResources(ucLabel6, "ucLabel6");
             ucLabel6.AsharNumber = 0;
@@ -1041,7 +1041,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel6.Name = "ucLabel6";
             ucLabel6.ReplcateDot = "/";
             ucLabel6.TimeBlinker = 400;
-            ucLabel6.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel6.ZStyle = UCLabel.LabelStyle.General;
             // TxtNamePrice4
             resources.ApplyResources(TxtNamePrice4, "TxtNamePrice4");
             TxtNamePrice4.BackColor = Color.White;
@@ -1056,7 +1056,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             TxtNamePrice4.LeaveForeColor = Color.Black;
             TxtNamePrice4.MaximumLength = 15;
             TxtNamePrice4.Name = "TxtNamePrice4";
-            TxtNamePrice4.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            TxtNamePrice4.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // ucLabel7
             resources.ApplyResources(ucLabel7, "ucLabel7");
             ucLabel7.AsharNumber = 0;
@@ -1071,7 +1071,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel7.Name = "ucLabel7";
             ucLabel7.ReplcateDot = "/";
             ucLabel7.TimeBlinker = 400;
-            ucLabel7.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel7.ZStyle = UCLabel.LabelStyle.General;
             // ucLabel8
             resources.ApplyResources(ucLabel8, "ucLabel8");
             ucLabel8.AsharNumber = 0;
@@ -1086,7 +1086,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel8.Name = "ucLabel8";
             ucLabel8.ReplcateDot = "/";
             ucLabel8.TimeBlinker = 400;
-            ucLabel8.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel8.ZStyle = UCLabel.LabelStyle.General;
             // ucLabel11
             resources.ApplyResources(ucLabel11, "ucLabel11");
             ucLabel11.AsharNumber = 0;
@@ -1101,7 +1101,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel11.Name = "ucLabel11";
             ucLabel11.ReplcateDot = "/";
             ucLabel11.TimeBlinker = 400;
-            ucLabel11.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel11.ZStyle = UCLabel.LabelStyle.General;
             // TxtNameConsumerPrice2
             resources.ApplyResources(TxtNameConsumerPrice2, "TxtNameConsumerPrice2");
             TxtNameConsumerPrice2.BackColor = Color.White;
@@ -1116,7 +1116,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             TxtNameConsumerPrice2.LeaveForeColor = Color.Black;
             TxtNameConsumerPrice2.MaximumLength = 15;
             TxtNameConsumerPrice2.Name = "TxtNameConsumerPrice2";
-            TxtNameConsumerPrice2.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            TxtNameConsumerPrice2.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // TxtNameConsumerPrice
             resources.ApplyResources(TxtNameConsumerPrice, "TxtNameConsumerPrice");
             TxtNameConsumerPrice.BackColor = Color.White;
@@ -1131,7 +1131,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             TxtNameConsumerPrice.LeaveForeColor = Color.Black;
             TxtNameConsumerPrice.MaximumLength = 15;
             TxtNameConsumerPrice.Name = "TxtNameConsumerPrice";
-            TxtNameConsumerPrice.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            TxtNameConsumerPrice.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // TxtNameConsumerPrice3
             resources.ApplyResources(TxtNameConsumerPrice3, "TxtNameConsumerPrice3");
             TxtNameConsumerPrice3.BackColor = Color.White;
@@ -1146,7 +1146,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             TxtNameConsumerPrice3.LeaveForeColor = Color.Black;
             TxtNameConsumerPrice3.MaximumLength = 15;
             TxtNameConsumerPrice3.Name = "TxtNameConsumerPrice3";
-            TxtNameConsumerPrice3.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            TxtNameConsumerPrice3.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // cbRepeatFanni
             resources.ApplyResources(cbRepeatFanni, "cbRepeatFanni");
             cbRepeatFanni.BackColor = Color.Transparent;
@@ -1157,7 +1157,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             cbRepeatFanni.LeaveForeColor = Color.Black;
             cbRepeatFanni.Name = "cbRepeatFanni";
             cbRepeatFanni.UseVisualStyleBackColor = false;
-            cbRepeatFanni.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            cbRepeatFanni.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // ucMojodi
             ucMojodi.BackColor = Color.Transparent;
             ucMojodi.chb_MADNM = true;
@@ -1178,7 +1178,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             cbTypeSerialCount.LeaveForeColor = Color.Black;
             cbTypeSerialCount.Name = "cbTypeSerialCount";
             cbTypeSerialCount.UseVisualStyleBackColor = false;
-            cbTypeSerialCount.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            cbTypeSerialCount.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // paOperationPriceKh
             paOperationPriceKh.Controls.Add(paNoeAmaliatVoroud);
             paOperationPriceKh.Controls.Add(label2);
@@ -1204,7 +1204,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             labNoeAmaliatVoroud.Name = "labNoeAmaliatVoroud";
             labNoeAmaliatVoroud.ReplcateDot = "/";
             labNoeAmaliatVoroud.TimeBlinker = 400;
-            labNoeAmaliatVoroud.ZStyle = UCLabel.LabelStyle.Navy;
+            labNoeAmaliatVoroud.ZStyle = UCLabel.LabelStyle.General;
             // btnChooseOperationPriceKh
             resources.ApplyResources(btnChooseOperationPriceKh, "btnChooseOperationPriceKh");
             btnChooseOperationPriceKh.BackColor = SystemColors.Control;
@@ -1221,10 +1221,10 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             btnChooseOperationPriceKh.LeaveBodyTopBackColor = Color.FromArgb(177, 199, 235);
             btnChooseOperationPriceKh.LeaveBottomBackColor = Color.White;
             btnChooseOperationPriceKh.Name = "btnChooseOperationPriceKh";
-            btnChooseOperationPriceKh.NextBeahvior = UCButton.EnNextBeahvior.Next;
+            btnChooseOperationPriceKh.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnChooseOperationPriceKh.TimeBlinker = 400;
             btnChooseOperationPriceKh.UseVisualStyleBackColor = true;
-            btnChooseOperationPriceKh.ZStyle = UCButton.ButtonStyle.Blue;
+            btnChooseOperationPriceKh.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnChooseOperationPriceKh.Click += new EventHandler(btnChooseOperationPriceKh_Click);
             // laNoeAmaliatVoroud
             resources.ApplyResources(laNoeAmaliatVoroud, "laNoeAmaliatVoroud");
@@ -1240,7 +1240,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             laNoeAmaliatVoroud.Name = "laNoeAmaliatVoroud";
             laNoeAmaliatVoroud.ReplcateDot = "/";
             laNoeAmaliatVoroud.TimeBlinker = 400;
-            laNoeAmaliatVoroud.ZStyle = UCLabel.LabelStyle.Blue;
+            laNoeAmaliatVoroud.ZStyle = UCLabel.LabelStyle.General;
             // label2
             resources.ApplyResources(label2, "label2");
             label2.Name = "label2";
@@ -1260,7 +1260,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBoxAddressListCala.LeaveForeColor = Color.Black;
             ChBoxAddressListCala.Name = "ChBoxAddressListCala";
             ChBoxAddressListCala.UseVisualStyleBackColor = false;
-            ChBoxAddressListCala.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBoxAddressListCala.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // ChBoxDetailListCalaInAnbar
             resources.ApplyResources(ChBoxDetailListCalaInAnbar, "ChBoxDetailListCalaInAnbar");
             ChBoxDetailListCalaInAnbar.BackColor = Color.Transparent;
@@ -1271,7 +1271,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBoxDetailListCalaInAnbar.LeaveForeColor = Color.Black;
             ChBoxDetailListCalaInAnbar.Name = "ChBoxDetailListCalaInAnbar";
             ChBoxDetailListCalaInAnbar.UseVisualStyleBackColor = false;
-            ChBoxDetailListCalaInAnbar.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBoxDetailListCalaInAnbar.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // ChBoxDetailListCala
             resources.ApplyResources(ChBoxDetailListCala, "ChBoxDetailListCala");
             ChBoxDetailListCala.BackColor = Color.Transparent;
@@ -1282,7 +1282,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBoxDetailListCala.LeaveForeColor = Color.Black;
             ChBoxDetailListCala.Name = "ChBoxDetailListCala";
             ChBoxDetailListCala.UseVisualStyleBackColor = false;
-            ChBoxDetailListCala.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBoxDetailListCala.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             ChBoxDetailListCala.CheckedChanged += new EventHandler(ChBoxDetailListCala_CheckedChanged);
             // groupBox2
             groupBox2.Controls.Add(tableLayoutPanel7);
@@ -1312,7 +1312,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             RBtnAll3faresh.LeaveForeColor = Color.Black;
             RBtnAll3faresh.Name = "RBtnAll3faresh";
             RBtnAll3faresh.UseVisualStyleBackColor = true;
-            RBtnAll3faresh.ZStyle = MyRadioButton.RadioButtonStyle.Blue;
+            RBtnAll3faresh.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             // RBtnMandehNegationPositive
             resources.ApplyResources(RBtnMandehNegationPositive, "RBtnMandehNegationPositive");
             RBtnMandehNegationPositive.BackColor = Color.Transparent;
@@ -1324,7 +1324,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             RBtnMandehNegationPositive.LeaveForeColor = Color.Black;
             RBtnMandehNegationPositive.Name = "RBtnMandehNegationPositive";
             RBtnMandehNegationPositive.UseVisualStyleBackColor = true;
-            RBtnMandehNegationPositive.ZStyle = MyRadioButton.RadioButtonStyle.Blue;
+            RBtnMandehNegationPositive.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             // RBtnMandehNegation
             resources.ApplyResources(RBtnMandehNegation, "RBtnMandehNegation");
             RBtnMandehNegation.BackColor = Color.Transparent;
@@ -1336,7 +1336,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             RBtnMandehNegation.LeaveForeColor = Color.Black;
             RBtnMandehNegation.Name = "RBtnMandehNegation";
             RBtnMandehNegation.UseVisualStyleBackColor = true;
-            RBtnMandehNegation.ZStyle = MyRadioButton.RadioButtonStyle.Blue;
+            RBtnMandehNegation.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             // RBtnMandehZeroo
             resources.ApplyResources(RBtnMandehZeroo, "RBtnMandehZeroo");
             RBtnMandehZeroo.BackColor = Color.Transparent;
@@ -1348,7 +1348,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             RBtnMandehZeroo.LeaveForeColor = Color.Black;
             RBtnMandehZeroo.Name = "RBtnMandehZeroo";
             RBtnMandehZeroo.UseVisualStyleBackColor = true;
-            RBtnMandehZeroo.ZStyle = MyRadioButton.RadioButtonStyle.Blue;
+            RBtnMandehZeroo.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             // RBtnMandehPositive
             resources.ApplyResources(RBtnMandehPositive, "RBtnMandehPositive");
             RBtnMandehPositive.BackColor = Color.Transparent;
@@ -1362,7 +1362,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             RBtnMandehPositive.Name = "RBtnMandehPositive";
             RBtnMandehPositive.TabStop = true;
             RBtnMandehPositive.UseVisualStyleBackColor = true;
-            RBtnMandehPositive.ZStyle = MyRadioButton.RadioButtonStyle.Blue;
+            RBtnMandehPositive.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             // tableLayoutPanel6
             resources.ApplyResources(tableLayoutPanel6, "tableLayoutPanel6");
             tableLayoutPanel6.Controls.Add(chBoxWithBaste, 0, 0);
@@ -1382,7 +1382,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             chBoxWithBaste.LeaveForeColor = Color.Black;
             chBoxWithBaste.Name = "chBoxWithBaste";
             chBoxWithBaste.UseVisualStyleBackColor = false;
-            chBoxWithBaste.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            chBoxWithBaste.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // chBoxWithGhotr
             resources.ApplyResources(chBoxWithGhotr, "chBoxWithGhotr");
             chBoxWithGhotr.BackColor = Color.Transparent;
@@ -1395,7 +1395,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             chBoxWithGhotr.LeaveForeColor = Color.Black;
             chBoxWithGhotr.Name = "chBoxWithGhotr";
             chBoxWithGhotr.UseVisualStyleBackColor = false;
-            chBoxWithGhotr.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            chBoxWithGhotr.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // chBoxWithArz
             resources.ApplyResources(chBoxWithArz, "chBoxWithArz");
             chBoxWithArz.BackColor = Color.Transparent;
@@ -1408,7 +1408,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             chBoxWithArz.LeaveForeColor = Color.Black;
             chBoxWithArz.Name = "chBoxWithArz";
             chBoxWithArz.UseVisualStyleBackColor = false;
-            chBoxWithArz.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            chBoxWithArz.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // chBoxWithTol
             resources.ApplyResources(chBoxWithTol, "chBoxWithTol");
             chBoxWithTol.BackColor = Color.Transparent;
@@ -1421,7 +1421,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             chBoxWithTol.LeaveForeColor = Color.Black;
             chBoxWithTol.Name = "chBoxWithTol";
             chBoxWithTol.UseVisualStyleBackColor = false;
-            chBoxWithTol.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            chBoxWithTol.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // tableLayoutPanel5
             resources.ApplyResources(tableLayoutPanel5, "tableLayoutPanel5");
             tableLayoutPanel5.Controls.Add(chBoxWithLevel3, 0, 0);
@@ -1440,7 +1440,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             chBoxWithLevel3.LeaveForeColor = Color.Black;
             chBoxWithLevel3.Name = "chBoxWithLevel3";
             chBoxWithLevel3.UseVisualStyleBackColor = false;
-            chBoxWithLevel3.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            chBoxWithLevel3.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // chBoxWithLevel2
             resources.ApplyResources(chBoxWithLevel2, "chBoxWithLevel2");
             chBoxWithLevel2.BackColor = Color.Transparent;
@@ -1453,7 +1453,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             chBoxWithLevel2.LeaveForeColor = Color.Black;
             chBoxWithLevel2.Name = "chBoxWithLevel2";
             chBoxWithLevel2.UseVisualStyleBackColor = false;
-            chBoxWithLevel2.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            chBoxWithLevel2.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // chBoxWithLevel1
             resources.ApplyResources(chBoxWithLevel1, "chBoxWithLevel1");
             chBoxWithLevel1.BackColor = Color.Transparent;
@@ -1466,7 +1466,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             chBoxWithLevel1.LeaveForeColor = Color.Black;
             chBoxWithLevel1.Name = "chBoxWithLevel1";
             chBoxWithLevel1.UseVisualStyleBackColor = false;
-            chBoxWithLevel1.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            chBoxWithLevel1.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // tableLayoutPanel9
             resources.ApplyResources(tableLayoutPanel9, "tableLayoutPanel9");
             tableLayoutPanel9.Controls.Add(rBtnWithTedad, 0, 0);
@@ -1483,7 +1483,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             rBtnWithTedad.LeaveForeColor = Color.Black;
             rBtnWithTedad.Name = "rBtnWithTedad";
             rBtnWithTedad.UseVisualStyleBackColor = false;
-            rBtnWithTedad.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            rBtnWithTedad.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // chBoxWithCala2
             resources.ApplyResources(chBoxWithCala2, "chBoxWithCala2");
             chBoxWithCala2.BackColor = Color.Transparent;
@@ -1496,7 +1496,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             chBoxWithCala2.LeaveForeColor = Color.Black;
             chBoxWithCala2.Name = "chBoxWithCala2";
             chBoxWithCala2.UseVisualStyleBackColor = false;
-            chBoxWithCala2.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            chBoxWithCala2.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // chBoxWithCode_Kf
             resources.ApplyResources(chBoxWithCode_Kf, "chBoxWithCode_Kf");
             chBoxWithCode_Kf.BackColor = Color.Transparent;
@@ -1509,7 +1509,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             chBoxWithCode_Kf.LeaveForeColor = Color.Black;
             chBoxWithCode_Kf.Name = "chBoxWithCode_Kf";
             chBoxWithCode_Kf.UseVisualStyleBackColor = false;
-            chBoxWithCode_Kf.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            chBoxWithCode_Kf.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // tableLayoutPanel8
             resources.ApplyResources(tableLayoutPanel8, "tableLayoutPanel8");
             tableLayoutPanel8.Controls.Add(rBtnWithGroupKala, 0, 0);
@@ -1526,7 +1526,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             rBtnWithGroupKala.LeaveForeColor = Color.Black;
             rBtnWithGroupKala.Name = "rBtnWithGroupKala";
             rBtnWithGroupKala.UseVisualStyleBackColor = true;
-            rBtnWithGroupKala.ZStyle = MyRadioButton.RadioButtonStyle.Blue;
+            rBtnWithGroupKala.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             // rBtnWithKala
             resources.ApplyResources(rBtnWithKala, "rBtnWithKala");
             rBtnWithKala.BackColor = Color.Transparent;
@@ -1540,7 +1540,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             rBtnWithKala.Name = "rBtnWithKala";
             rBtnWithKala.TabStop = true;
             rBtnWithKala.UseVisualStyleBackColor = true;
-            rBtnWithKala.ZStyle = MyRadioButton.RadioButtonStyle.Blue;
+            rBtnWithKala.ZStyle = MyRadioButton.RadioButtonStyle.FennotroTheme;
             // tableLayoutPanel10
             resources.ApplyResources(tableLayoutPanel10, "tableLayoutPanel10");
             tableLayoutPanel10.Controls.Add(labNoeAmaliatVoroudForMoadel, 3, 1);
@@ -1561,7 +1561,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             labNoeAmaliatVoroudForMoadel.Name = "labNoeAmaliatVoroudForMoadel";
             labNoeAmaliatVoroudForMoadel.ReplcateDot = "/";
             labNoeAmaliatVoroudForMoadel.TimeBlinker = 400;
-            labNoeAmaliatVoroudForMoadel.ZStyle = UCLabel.LabelStyle.Navy;
+            labNoeAmaliatVoroudForMoadel.ZStyle = UCLabel.LabelStyle.General;
             // btnChooseOperationPriceMoadel
             resources.ApplyResources(btnChooseOperationPriceMoadel, "btnChooseOperationPriceMoadel");
             btnChooseOperationPriceMoadel.BackColor = SystemColors.Control;
@@ -1578,10 +1578,10 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             btnChooseOperationPriceMoadel.LeaveBodyTopBackColor = Color.FromArgb(177, 199, 235);
             btnChooseOperationPriceMoadel.LeaveBottomBackColor = Color.White;
             btnChooseOperationPriceMoadel.Name = "btnChooseOperationPriceMoadel";
-            btnChooseOperationPriceMoadel.NextBeahvior = UCButton.EnNextBeahvior.Next;
+            btnChooseOperationPriceMoadel.NextBeahvior = UCButton.EnNextBeahvior.کنترل_بعدی;
             btnChooseOperationPriceMoadel.TimeBlinker = 400;
             btnChooseOperationPriceMoadel.UseVisualStyleBackColor = true;
-            btnChooseOperationPriceMoadel.ZStyle = UCButton.ButtonStyle.Blue;
+            btnChooseOperationPriceMoadel.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             btnChooseOperationPriceMoadel.Click += new EventHandler(btnChooseOperationPriceMoadel_Click);
             // label14
             resources.ApplyResources(label14, "label14");
@@ -1612,7 +1612,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             cbConsumerPrice2.LeaveForeColor = Color.Black;
             cbConsumerPrice2.Name = "cbConsumerPrice2";
             cbConsumerPrice2.UseVisualStyleBackColor = false;
-            cbConsumerPrice2.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            cbConsumerPrice2.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // cbConsumerPrice3
             resources.ApplyResources(cbConsumerPrice3, "cbConsumerPrice3");
             cbConsumerPrice3.BackColor = Color.Transparent;
@@ -1623,7 +1623,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             cbConsumerPrice3.LeaveForeColor = Color.Black;
             cbConsumerPrice3.Name = "cbConsumerPrice3";
             cbConsumerPrice3.UseVisualStyleBackColor = false;
-            cbConsumerPrice3.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            cbConsumerPrice3.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // cbPrice_for2
             resources.ApplyResources(cbPrice_for2, "cbPrice_for2");
             cbPrice_for2.BackColor = Color.Transparent;
@@ -1634,7 +1634,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             cbPrice_for2.LeaveForeColor = Color.Black;
             cbPrice_for2.Name = "cbPrice_for2";
             cbPrice_for2.UseVisualStyleBackColor = false;
-            cbPrice_for2.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            cbPrice_for2.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // cbConsumerPrice
             resources.ApplyResources(cbConsumerPrice, "cbConsumerPrice");
             cbConsumerPrice.BackColor = Color.Transparent;
@@ -1645,7 +1645,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             cbConsumerPrice.LeaveForeColor = Color.Black;
             cbConsumerPrice.Name = "cbConsumerPrice";
             cbConsumerPrice.UseVisualStyleBackColor = false;
-            cbConsumerPrice.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            cbConsumerPrice.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // cbPrice_for
             resources.ApplyResources(cbPrice_for, "cbPrice_for");
             cbPrice_for.BackColor = Color.Transparent;
@@ -1656,7 +1656,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             cbPrice_for.LeaveForeColor = Color.Black;
             cbPrice_for.Name = "cbPrice_for";
             cbPrice_for.UseVisualStyleBackColor = false;
-            cbPrice_for.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            cbPrice_for.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // cbPrice_for4
             resources.ApplyResources(cbPrice_for4, "cbPrice_for4");
             cbPrice_for4.BackColor = Color.Transparent;
@@ -1667,7 +1667,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             cbPrice_for4.LeaveForeColor = Color.Black;
             cbPrice_for4.Name = "cbPrice_for4";
             cbPrice_for4.UseVisualStyleBackColor = false;
-            cbPrice_for4.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            cbPrice_for4.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // cbPrice_for3
             resources.ApplyResources(cbPrice_for3, "cbPrice_for3");
             cbPrice_for3.BackColor = Color.Transparent;
@@ -1678,7 +1678,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             cbPrice_for3.LeaveForeColor = Color.Black;
             cbPrice_for3.Name = "cbPrice_for3";
             cbPrice_for3.UseVisualStyleBackColor = false;
-            cbPrice_for3.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            cbPrice_for3.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // tbPgAccounting
             resources.ApplyResources(tbPgAccounting, "tbPgAccounting");
             tbPgAccounting.BackColor = Color.FromArgb(203, 217, 245);
@@ -1709,7 +1709,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBox___ShowSanadUser.LeaveForeColor = Color.Black;
             ChBox___ShowSanadUser.Name = "ChBox___ShowSanadUser";
             ChBox___ShowSanadUser.UseVisualStyleBackColor = false;
-            ChBox___ShowSanadUser.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBox___ShowSanadUser.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // tableLayoutPanel1
             resources.ApplyResources(tableLayoutPanel1, "tableLayoutPanel1");
             tableLayoutPanel1.Controls.Add(panel11, 0, 1);
@@ -1731,7 +1731,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBox___EtebarWithChek.LeaveForeColor = Color.Black;
             ChBox___EtebarWithChek.Name = "ChBox___EtebarWithChek";
             ChBox___EtebarWithChek.UseVisualStyleBackColor = false;
-            ChBox___EtebarWithChek.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBox___EtebarWithChek.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // panel5
             resources.ApplyResources(panel5, "panel5");
             panel5.Controls.Add(fennotro8Label3);
@@ -1752,7 +1752,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             fennotro8Label3.Name = "fennotro8Label3";
             fennotro8Label3.ReplcateDot = "/";
             fennotro8Label3.TimeBlinker = 400;
-            fennotro8Label3.ZStyle = UCLabel.LabelStyle.Blue;
+            fennotro8Label3.ZStyle = UCLabel.LabelStyle.General;
             // txt___sagf_ch_v
             resources.ApplyResources(txt___sagf_ch_v, "txt___sagf_ch_v");
             txt___sagf_ch_v.BackColor = Color.White;
@@ -1770,7 +1770,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txt___sagf_ch_v.Name = "txt___sagf_ch_v";
             txt___sagf_ch_v.Tag = "0";
             txt___sagf_ch_v.Type = tType.Number;
-            txt___sagf_ch_v.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txt___sagf_ch_v.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // lab1
             resources.ApplyResources(lab1, "lab1");
             lab1.AsharNumber = 0;
@@ -1785,7 +1785,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             lab1.Name = "lab1";
             lab1.ReplcateDot = "/";
             lab1.TimeBlinker = 400;
-            lab1.ZStyle = UCLabel.LabelStyle.Blue;
+            lab1.ZStyle = UCLabel.LabelStyle.General;
             // groupBox1
             resources.ApplyResources(groupBox1, "groupBox1");
             groupBox1.Controls.Add(ucTableLayoutPanel3);
@@ -1824,7 +1824,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtTpl1.MaximumLength = 32765;
             txtTpl1.Name = "txtTpl1";
             txtTpl1.Type = tType.Number;
-            txtTpl1.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtTpl1.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtTpl1.Leave += new EventHandler(txtTpl1_Leave);
             // labTpl1
             resources.ApplyResources(labTpl1, "labTpl1");
@@ -1840,7 +1840,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             labTpl1.Name = "labTpl1";
             labTpl1.ReplcateDot = "/";
             labTpl1.TimeBlinker = 400;
-            labTpl1.ZStyle = UCLabel.LabelStyle.Blue;
+            labTpl1.ZStyle = UCLabel.LabelStyle.General;
             // labTpl3
             resources.ApplyResources(labTpl3, "labTpl3");
             labTpl3.AsharNumber = 0;
@@ -1855,7 +1855,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             labTpl3.Name = "labTpl3";
             labTpl3.ReplcateDot = "/";
             labTpl3.TimeBlinker = 400;
-            labTpl3.ZStyle = UCLabel.LabelStyle.Blue;
+            labTpl3.ZStyle = UCLabel.LabelStyle.General;
             // txtTpl2
             txtTpl2.AllowNegative = true;
             resources.ApplyResources(txtTpl2, "txtTpl2");
@@ -1872,7 +1872,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtTpl2.MaximumLength = 32765;
             txtTpl2.Name = "txtTpl2";
             txtTpl2.Type = tType.Number;
-            txtTpl2.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtTpl2.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtTpl2.Leave += new EventHandler(txtTpl2_Leave);
             // txtTpl3
             txtTpl3.AllowNegative = true;
@@ -1890,7 +1890,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtTpl3.MaximumLength = 32765;
             txtTpl3.Name = "txtTpl3";
             txtTpl3.Type = tType.Number;
-            txtTpl3.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtTpl3.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtTpl3.Leave += new EventHandler(txtTpl3_Leave);
             // labTpl2
             resources.ApplyResources(labTpl2, "labTpl2");
@@ -1906,7 +1906,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             labTpl2.Name = "labTpl2";
             labTpl2.ReplcateDot = "/";
             labTpl2.TimeBlinker = 400;
-            labTpl2.ZStyle = UCLabel.LabelStyle.Blue;
+            labTpl2.ZStyle = UCLabel.LabelStyle.General;
             // txtTpl4
             txtTpl4.AllowNegative = true;
             resources.ApplyResources(txtTpl4, "txtTpl4");
@@ -1923,7 +1923,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtTpl4.MaximumLength = 32765;
             txtTpl4.Name = "txtTpl4";
             txtTpl4.Type = tType.Number;
-            txtTpl4.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtTpl4.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtTpl4.Leave += new EventHandler(txtTpl4_Leave);
             // labTpl4
             resources.ApplyResources(labTpl4, "labTpl4");
@@ -1939,7 +1939,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             labTpl4.Name = "labTpl4";
             labTpl4.ReplcateDot = "/";
             labTpl4.TimeBlinker = 400;
-            labTpl4.ZStyle = UCLabel.LabelStyle.Blue;
+            labTpl4.ZStyle = UCLabel.LabelStyle.General;
             // labTpl5
             resources.ApplyResources(labTpl5, "labTpl5");
             labTpl5.AsharNumber = 0;
@@ -1954,7 +1954,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             labTpl5.Name = "labTpl5";
             labTpl5.ReplcateDot = "/";
             labTpl5.TimeBlinker = 400;
-            labTpl5.ZStyle = UCLabel.LabelStyle.Blue;
+            labTpl5.ZStyle = UCLabel.LabelStyle.General;
             // labTpl6
             resources.ApplyResources(labTpl6, "labTpl6");
             labTpl6.AsharNumber = 0;
@@ -1969,7 +1969,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             labTpl6.Name = "labTpl6";
             labTpl6.ReplcateDot = "/";
             labTpl6.TimeBlinker = 400;
-            labTpl6.ZStyle = UCLabel.LabelStyle.Blue;
+            labTpl6.ZStyle = UCLabel.LabelStyle.General;
             // txtTpl5
             txtTpl5.AllowNegative = true;
             resources.ApplyResources(txtTpl5, "txtTpl5");
@@ -1986,7 +1986,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtTpl5.MaximumLength = 32765;
             txtTpl5.Name = "txtTpl5";
             txtTpl5.Type = tType.Number;
-            txtTpl5.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtTpl5.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtTpl5.Leave += new EventHandler(txtTpl5_Leave);
             // txtTpl6
             txtTpl6.AllowNegative = true;
@@ -2004,7 +2004,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtTpl6.MaximumLength = 32765;
             txtTpl6.Name = "txtTpl6";
             txtTpl6.Type = tType.Number;
-            txtTpl6.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtTpl6.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtTpl6.Leave += new EventHandler(txtTpl6_Leave);
             // labMessageHesab
             resources.ApplyResources(labMessageHesab, "labMessageHesab");
@@ -2020,7 +2020,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             labMessageHesab.Name = "labMessageHesab";
             labMessageHesab.ReplcateDot = "/";
             labMessageHesab.TimeBlinker = 400;
-            labMessageHesab.ZStyle = UCLabel.LabelStyle.Navy;
+            labMessageHesab.ZStyle = UCLabel.LabelStyle.General;
             // panel4
             resources.ApplyResources(panel4, "panel4");
             panel4.Controls.Add(fennotro8Label7);
@@ -2041,10 +2041,10 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             fennotro8Label7.Name = "fennotro8Label7";
             fennotro8Label7.ReplcateDot = "/";
             fennotro8Label7.TimeBlinker = 400;
-            fennotro8Label7.ZStyle = UCLabel.LabelStyle.Blue;
+            fennotro8Label7.ZStyle = UCLabel.LabelStyle.General;
             // CmBox___dateModatWithChek
             CmBox___dateModatWithChek.BackColor = Color.AliceBlue;
-            CmBox___dateModatWithChek.ComboBoxState = MyComboBox.EnComboBoxState.Normal;
+            CmBox___dateModatWithChek.ComboBoxState = MyComboBox.EnComboBoxState.non;
             CmBox___dateModatWithChek.DropDownStyle = ComboBoxStyle.DropDownList;
             CmBox___dateModatWithChek.EneterBackColor = Color.FromArgb(192, 192, 192);
             CmBox___dateModatWithChek.EneterForeColor = Color.Black;
@@ -2057,7 +2057,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             CmBox___dateModatWithChek.LeaveBackColor = Color.White;
             CmBox___dateModatWithChek.LeaveForeColor = Color.Black;
             CmBox___dateModatWithChek.Name = "CmBox___dateModatWithChek";
-            CmBox___dateModatWithChek.ZStyle = MyComboBox.ComboBoxStyle.Blue;
+            CmBox___dateModatWithChek.ZStyle = MyComboBox.ComboBoxStyle.FennotroTheme;
             // fennotro8Label6
             resources.ApplyResources(fennotro8Label6, "fennotro8Label6");
             fennotro8Label6.AsharNumber = 0;
@@ -2072,7 +2072,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             fennotro8Label6.Name = "fennotro8Label6";
             fennotro8Label6.ReplcateDot = "/";
             fennotro8Label6.TimeBlinker = 400;
-            fennotro8Label6.ZStyle = UCLabel.LabelStyle.Blue;
+            fennotro8Label6.ZStyle = UCLabel.LabelStyle.General;
             // panel3
             resources.ApplyResources(panel3, "panel3");
             panel3.Controls.Add(txt___endDateDoreh);
@@ -2096,7 +2096,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txt___endDateDoreh.MaximumLength = 10;
             txt___endDateDoreh.Name = "txt___endDateDoreh";
             txt___endDateDoreh.Type = tType.Date;
-            txt___endDateDoreh.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txt___endDateDoreh.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txt___endDateDoreh.Leave += new EventHandler(txt___endDateDoreh_Leave);
             // label22
             resources.ApplyResources(label22, "label22");
@@ -2112,7 +2112,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label22.Name = "label22";
             label22.ReplcateDot = "/";
             label22.TimeBlinker = 400;
-            label22.ZStyle = UCLabel.LabelStyle.Blue;
+            label22.ZStyle = UCLabel.LabelStyle.General;
             // label23
             resources.ApplyResources(label23, "label23");
             label23.AsharNumber = 0;
@@ -2127,7 +2127,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label23.Name = "label23";
             label23.ReplcateDot = "/";
             label23.TimeBlinker = 400;
-            label23.ZStyle = UCLabel.LabelStyle.Blue;
+            label23.ZStyle = UCLabel.LabelStyle.General;
             // txt___startDateDoreh
             resources.ApplyResources(txt___startDateDoreh, "txt___startDateDoreh");
             txt___startDateDoreh.BackColor = Color.White;
@@ -2144,7 +2144,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txt___startDateDoreh.MaximumLength = 10;
             txt___startDateDoreh.Name = "txt___startDateDoreh";
             txt___startDateDoreh.Type = tType.Date;
-            txt___startDateDoreh.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txt___startDateDoreh.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txt___startDateDoreh.Enter += new EventHandler(txt___startDateDoreh_Enter);
             txt___startDateDoreh.Leave += new EventHandler(txt___startDateDoreh_Leave);
             // ChBox___isDaemi
@@ -2157,7 +2157,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBox___isDaemi.LeaveForeColor = Color.Black;
             ChBox___isDaemi.Name = "ChBox___isDaemi";
             ChBox___isDaemi.UseVisualStyleBackColor = false;
-            ChBox___isDaemi.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBox___isDaemi.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // ChBoxShowDetailSelectHesab
             resources.ApplyResources(ChBoxShowDetailSelectHesab, "ChBoxShowDetailSelectHesab");
             ChBoxShowDetailSelectHesab.BackColor = Color.Transparent;
@@ -2168,7 +2168,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBoxShowDetailSelectHesab.LeaveForeColor = Color.Black;
             ChBoxShowDetailSelectHesab.Name = "ChBoxShowDetailSelectHesab";
             ChBoxShowDetailSelectHesab.UseVisualStyleBackColor = false;
-            ChBoxShowDetailSelectHesab.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBoxShowDetailSelectHesab.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // ChBoxCompulsoryAccountDetailR
             resources.ApplyResources(ChBoxCompulsoryAccountDetailR, "ChBoxCompulsoryAccountDetailR");
             ChBoxCompulsoryAccountDetailR.BackColor = Color.Transparent;
@@ -2179,7 +2179,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBoxCompulsoryAccountDetailR.LeaveForeColor = Color.Black;
             ChBoxCompulsoryAccountDetailR.Name = "ChBoxCompulsoryAccountDetailR";
             ChBoxCompulsoryAccountDetailR.UseVisualStyleBackColor = false;
-            ChBoxCompulsoryAccountDetailR.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBoxCompulsoryAccountDetailR.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // ChBoxShowhideHesabInPhonBook
             resources.ApplyResources(ChBoxShowhideHesabInPhonBook, "ChBoxShowhideHesabInPhonBook");
             ChBoxShowhideHesabInPhonBook.BackColor = Color.Transparent;
@@ -2190,7 +2190,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBoxShowhideHesabInPhonBook.LeaveForeColor = Color.Black;
             ChBoxShowhideHesabInPhonBook.Name = "ChBoxShowhideHesabInPhonBook";
             ChBoxShowhideHesabInPhonBook.UseVisualStyleBackColor = false;
-            ChBoxShowhideHesabInPhonBook.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBoxShowhideHesabInPhonBook.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // ChBoxLavelAfloatOptional
             resources.ApplyResources(ChBoxLavelAfloatOptional, "ChBoxLavelAfloatOptional");
             ChBoxLavelAfloatOptional.BackColor = Color.Transparent;
@@ -2201,7 +2201,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBoxLavelAfloatOptional.LeaveForeColor = Color.Black;
             ChBoxLavelAfloatOptional.Name = "ChBoxLavelAfloatOptional";
             ChBoxLavelAfloatOptional.UseVisualStyleBackColor = false;
-            ChBoxLavelAfloatOptional.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBoxLavelAfloatOptional.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // panel16
             resources.ApplyResources(panel16, "panel16");
             panel16.Controls.Add(txt___endDateDoreh_UnEditable);
@@ -2226,7 +2226,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txt___endDateDoreh_UnEditable.MaximumLength = 10;
             txt___endDateDoreh_UnEditable.Name = "txt___endDateDoreh_UnEditable";
             txt___endDateDoreh_UnEditable.Type = tType.Date;
-            txt___endDateDoreh_UnEditable.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txt___endDateDoreh_UnEditable.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txt___endDateDoreh_UnEditable.Leave += new EventHandler(txt___endDateDoreh_Leave);
             // ucLabel16
             resources.ApplyResources(ucLabel16, "ucLabel16");
@@ -2242,7 +2242,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel16.Name = "ucLabel16";
             ucLabel16.ReplcateDot = "/";
             ucLabel16.TimeBlinker = 400;
-            ucLabel16.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel16.ZStyle = UCLabel.LabelStyle.General;
             // ucLabel18
             resources.ApplyResources(ucLabel18, "ucLabel18");
             ucLabel18.AsharNumber = 0;
@@ -2257,7 +2257,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel18.Name = "ucLabel18";
             ucLabel18.ReplcateDot = "/";
             ucLabel18.TimeBlinker = 400;
-            ucLabel18.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel18.ZStyle = UCLabel.LabelStyle.General;
             // ucLabel17
             resources.ApplyResources(ucLabel17, "ucLabel17");
             ucLabel17.AsharNumber = 0;
@@ -2272,7 +2272,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ucLabel17.Name = "ucLabel17";
             ucLabel17.ReplcateDot = "/";
             ucLabel17.TimeBlinker = 400;
-            ucLabel17.ZStyle = UCLabel.LabelStyle.Blue;
+            ucLabel17.ZStyle = UCLabel.LabelStyle.General;
             // txt___startDateDoreh_UnEditable
             resources.ApplyResources(txt___startDateDoreh_UnEditable, "txt___startDateDoreh_UnEditable");
             txt___startDateDoreh_UnEditable.BackColor = Color.White;
@@ -2289,7 +2289,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txt___startDateDoreh_UnEditable.MaximumLength = 10;
             txt___startDateDoreh_UnEditable.Name = "txt___startDateDoreh_UnEditable";
             txt___startDateDoreh_UnEditable.Type = tType.Date;
-            txt___startDateDoreh_UnEditable.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txt___startDateDoreh_UnEditable.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txt___startDateDoreh_UnEditable.Enter += new EventHandler(txt___startDateDoreh_Enter);
             txt___startDateDoreh_UnEditable.Leave += new EventHandler(txt___startDateDoreh_Leave);
             // tbPgEnter
@@ -2316,7 +2316,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             chBoxNumLock.LeaveForeColor = Color.Black;
             chBoxNumLock.Name = "chBoxNumLock";
             chBoxNumLock.UseVisualStyleBackColor = false;
-            chBoxNumLock.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            chBoxNumLock.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // panel2
             resources.ApplyResources(panel2, "panel2");
             panel2.Controls.Add(fennotro8Label2);
@@ -2337,7 +2337,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             fennotro8Label2.Name = "fennotro8Label2";
             fennotro8Label2.ReplcateDot = "/";
             fennotro8Label2.TimeBlinker = 400;
-            fennotro8Label2.ZStyle = UCLabel.LabelStyle.Blue;
+            fennotro8Label2.ZStyle = UCLabel.LabelStyle.General;
             // label24
             resources.ApplyResources(label24, "label24");
             label24.AsharNumber = 0;
@@ -2352,7 +2352,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label24.Name = "label24";
             label24.ReplcateDot = "/";
             label24.TimeBlinker = 400;
-            label24.ZStyle = UCLabel.LabelStyle.Blue;
+            label24.ZStyle = UCLabel.LabelStyle.General;
             // txt___CountDayInspected
             txt___CountDayInspected.AllowNegative = true;
             resources.ApplyResources(txt___CountDayInspected, "txt___CountDayInspected");
@@ -2369,7 +2369,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txt___CountDayInspected.MaximumLength = 32765;
             txt___CountDayInspected.Name = "txt___CountDayInspected";
             txt___CountDayInspected.Type = tType.Number;
-            txt___CountDayInspected.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txt___CountDayInspected.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txt___CountDayInspected.Leave += new EventHandler(txt___CountDayInspected_Leave);
             // panel6
             resources.ApplyResources(panel6, "panel6");
@@ -2391,7 +2391,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label10.Name = "label10";
             label10.ReplcateDot = "/";
             label10.TimeBlinker = 400;
-            label10.ZStyle = UCLabel.LabelStyle.Blue;
+            label10.ZStyle = UCLabel.LabelStyle.General;
             // label6
             resources.ApplyResources(label6, "label6");
             label6.AsharNumber = 0;
@@ -2406,7 +2406,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label6.Name = "label6";
             label6.ReplcateDot = "/";
             label6.TimeBlinker = 400;
-            label6.ZStyle = UCLabel.LabelStyle.Blue;
+            label6.ZStyle = UCLabel.LabelStyle.General;
             // txtTedad
             txtTedad.AllowNegative = true;
             resources.ApplyResources(txtTedad, "txtTedad");
@@ -2423,7 +2423,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtTedad.MaximumLength = 7;
             txtTedad.Name = "txtTedad";
             txtTedad.Type = tType.Number;
-            txtTedad.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtTedad.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // panel9
             resources.ApplyResources(panel9, "panel9");
             panel9.Controls.Add(label4);
@@ -2444,7 +2444,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label4.Name = "label4";
             label4.ReplcateDot = "/";
             label4.TimeBlinker = 400;
-            label4.ZStyle = UCLabel.LabelStyle.Blue;
+            label4.ZStyle = UCLabel.LabelStyle.General;
             // label3
             resources.ApplyResources(label3, "label3");
             label3.AsharNumber = 0;
@@ -2459,7 +2459,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label3.Name = "label3";
             label3.ReplcateDot = "/";
             label3.TimeBlinker = 400;
-            label3.ZStyle = UCLabel.LabelStyle.Blue;
+            label3.ZStyle = UCLabel.LabelStyle.General;
             // txtSalMali
             txtSalMali.AllowNegative = true;
             resources.ApplyResources(txtSalMali, "txtSalMali");
@@ -2475,7 +2475,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtSalMali.LeaveForeColor = Color.Black;
             txtSalMali.MaximumLength = 32765;
             txtSalMali.Name = "txtSalMali";
-            txtSalMali.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtSalMali.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtSalMali.Leave += new EventHandler(txtSalMali_Leave);
             // panel10
             resources.ApplyResources(panel10, "panel10");
@@ -2498,7 +2498,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtOldDoreh.LeaveForeColor = Color.Black;
             txtOldDoreh.MaximumLength = 32765;
             txtOldDoreh.Name = "txtOldDoreh";
-            txtOldDoreh.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtOldDoreh.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             txtOldDoreh.Leave += new EventHandler(txtOldDoreh_Leave);
             // label19
             resources.ApplyResources(label19, "label19");
@@ -2514,7 +2514,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label19.Name = "label19";
             label19.ReplcateDot = "/";
             label19.TimeBlinker = 400;
-            label19.ZStyle = UCLabel.LabelStyle.Blue;
+            label19.ZStyle = UCLabel.LabelStyle.General;
             // fennotro8Label1
             resources.ApplyResources(fennotro8Label1, "fennotro8Label1");
             fennotro8Label1.AsharNumber = 0;
@@ -2529,7 +2529,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             fennotro8Label1.Name = "fennotro8Label1";
             fennotro8Label1.ReplcateDot = "/";
             fennotro8Label1.TimeBlinker = 400;
-            fennotro8Label1.ZStyle = UCLabel.LabelStyle.Blue;
+            fennotro8Label1.ZStyle = UCLabel.LabelStyle.General;
             // tabPgSetting
             resources.ApplyResources(tabPgSetting, "tabPgSetting");
             tabPgSetting.BackColor = Color.FromArgb(203, 217, 245);
@@ -2552,7 +2552,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBoxRememberMyPass.LeaveForeColor = Color.Black;
             ChBoxRememberMyPass.Name = "ChBoxRememberMyPass";
             ChBoxRememberMyPass.UseVisualStyleBackColor = false;
-            ChBoxRememberMyPass.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBoxRememberMyPass.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // ChBoxISActiveDecimalAmount
             resources.ApplyResources(ChBoxISActiveDecimalAmount, "ChBoxISActiveDecimalAmount");
             ChBoxISActiveDecimalAmount.BackColor = Color.Transparent;
@@ -2563,7 +2563,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBoxISActiveDecimalAmount.LeaveForeColor = Color.Black;
             ChBoxISActiveDecimalAmount.Name = "ChBoxISActiveDecimalAmount";
             ChBoxISActiveDecimalAmount.UseVisualStyleBackColor = false;
-            ChBoxISActiveDecimalAmount.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBoxISActiveDecimalAmount.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // ChBoxSetDateTypeToMiladi
             resources.ApplyResources(ChBoxSetDateTypeToMiladi, "ChBoxSetDateTypeToMiladi");
             ChBoxSetDateTypeToMiladi.BackColor = Color.Transparent;
@@ -2574,7 +2574,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             ChBoxSetDateTypeToMiladi.LeaveForeColor = Color.Black;
             ChBoxSetDateTypeToMiladi.Name = "ChBoxSetDateTypeToMiladi";
             ChBoxSetDateTypeToMiladi.UseVisualStyleBackColor = false;
-            ChBoxSetDateTypeToMiladi.ZStyle = MyCheckBox.CheckBoxStyle.Blue;
+            ChBoxSetDateTypeToMiladi.ZStyle = MyCheckBox.CheckBoxStyle.FennotroTheme;
             // tbPgInstitute
             resources.ApplyResources(tbPgInstitute, "tbPgInstitute");
             tbPgInstitute.BackColor = Color.FromArgb(203, 217, 245);
@@ -2612,7 +2612,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtName.LeaveForeColor = Color.Black;
             txtName.MaximumLength = 350;
             txtName.Name = "txtName";
-            txtName.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtName.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // label5
             resources.ApplyResources(label5, "label5");
             label5.AsharNumber = 0;
@@ -2627,7 +2627,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label5.Name = "label5";
             label5.ReplcateDot = "/";
             label5.TimeBlinker = 400;
-            label5.ZStyle = UCLabel.LabelStyle.Blue;
+            label5.ZStyle = UCLabel.LabelStyle.General;
             // txtAddress
             txtAddress.BackColor = Color.White;
             txtAddress.BorderColor = SystemColors.ControlDark;
@@ -2642,7 +2642,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtAddress.LeaveForeColor = Color.Black;
             txtAddress.MaximumLength = 32765;
             txtAddress.Name = "txtAddress";
-            txtAddress.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtAddress.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // txtTel
             txtTel.BackColor = Color.White;
             txtTel.BorderColor = SystemColors.ControlDark;
@@ -2657,7 +2657,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txtTel.LeaveForeColor = Color.Black;
             txtTel.MaximumLength = 32765;
             txtTel.Name = "txtTel";
-            txtTel.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txtTel.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // label7
             resources.ApplyResources(label7, "label7");
             label7.AsharNumber = 0;
@@ -2672,7 +2672,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label7.Name = "label7";
             label7.ReplcateDot = "/";
             label7.TimeBlinker = 400;
-            label7.ZStyle = UCLabel.LabelStyle.Blue;
+            label7.ZStyle = UCLabel.LabelStyle.General;
             // label8
             resources.ApplyResources(label8, "label8");
             label8.AsharNumber = 0;
@@ -2687,7 +2687,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label8.Name = "label8";
             label8.ReplcateDot = "/";
             label8.TimeBlinker = 400;
-            label8.ZStyle = UCLabel.LabelStyle.Blue;
+            label8.ZStyle = UCLabel.LabelStyle.General;
             // fennotro8Label5
             resources.ApplyResources(fennotro8Label5, "fennotro8Label5");
             fennotro8Label5.AsharNumber = 0;
@@ -2702,7 +2702,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             fennotro8Label5.Name = "fennotro8Label5";
             fennotro8Label5.ReplcateDot = "/";
             fennotro8Label5.TimeBlinker = 400;
-            fennotro8Label5.ZStyle = UCLabel.LabelStyle.Blue;
+            fennotro8Label5.ZStyle = UCLabel.LabelStyle.General;
             // txt___ShenaseMelli
             txt___ShenaseMelli.BackColor = Color.White;
             txt___ShenaseMelli.BorderColor = SystemColors.ControlDark;
@@ -2719,7 +2719,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txt___ShenaseMelli.MaximumLength = 32765;
             txt___ShenaseMelli.Name = "txt___ShenaseMelli";
             txt___ShenaseMelli.Type = tType.Number;
-            txt___ShenaseMelli.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txt___ShenaseMelli.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // txt___CodeMalie
             txt___CodeMalie.BackColor = Color.White;
             txt___CodeMalie.BorderColor = SystemColors.ControlDark;
@@ -2734,7 +2734,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txt___CodeMalie.LeaveForeColor = Color.Black;
             txt___CodeMalie.MaximumLength = 32765;
             txt___CodeMalie.Name = "txt___CodeMalie";
-            txt___CodeMalie.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txt___CodeMalie.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // label17
             resources.ApplyResources(label17, "label17");
             label17.AsharNumber = 0;
@@ -2749,7 +2749,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label17.Name = "label17";
             label17.ReplcateDot = "/";
             label17.TimeBlinker = 400;
-            label17.ZStyle = UCLabel.LabelStyle.Blue;
+            label17.ZStyle = UCLabel.LabelStyle.General;
             // txt___CodePostal
             txt___CodePostal.BackColor = Color.White;
             txt___CodePostal.BorderColor = SystemColors.ControlDark;
@@ -2764,7 +2764,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txt___CodePostal.LeaveForeColor = Color.Black;
             txt___CodePostal.MaximumLength = 32765;
             txt___CodePostal.Name = "txt___CodePostal";
-            txt___CodePostal.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txt___CodePostal.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // label18
             resources.ApplyResources(label18, "label18");
             label18.AsharNumber = 0;
@@ -2779,7 +2779,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label18.Name = "label18";
             label18.ReplcateDot = "/";
             label18.TimeBlinker = 400;
-            label18.ZStyle = UCLabel.LabelStyle.Blue;
+            label18.ZStyle = UCLabel.LabelStyle.General;
             // label9
             resources.ApplyResources(label9, "label9");
             label9.AsharNumber = 0;
@@ -2794,7 +2794,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             label9.Name = "label9";
             label9.ReplcateDot = "/";
             label9.TimeBlinker = 400;
-            label9.ZStyle = UCLabel.LabelStyle.Blue;
+            label9.ZStyle = UCLabel.LabelStyle.General;
             // txt___NumberEconomic
             txt___NumberEconomic.BackColor = Color.White;
             txt___NumberEconomic.BorderColor = SystemColors.ControlDark;
@@ -2809,7 +2809,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             txt___NumberEconomic.LeaveForeColor = Color.Black;
             txt___NumberEconomic.MaximumLength = 14;
             txt___NumberEconomic.Name = "txt___NumberEconomic";
-            txt___NumberEconomic.ZStyle = Fennotro9TextBox.TextBoxStyle.Blue;
+            txt___NumberEconomic.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // fennotro8TabControl1
             fennotro8TabControl1.Controls.Add(tbPgInstitute);
             fennotro8TabControl1.Controls.Add(tabPgSetting);
@@ -2824,7 +2824,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             fennotro8TabControl1.ForeColor = Color.Black;
             fennotro8TabControl1.Name = "fennotro8TabControl1";
             fennotro8TabControl1.SelectedIndex = 0;
-            fennotro8TabControl1.ZStyle = TabStyle.Blue;
+            fennotro8TabControl1.ZStyle = TabStyle.FennotroTheme;
             // frmTanzimeMoshakhasatBarname
             resources.ApplyResources(this, "$this");
             AutoScaleMode = AutoScaleMode.Font;

@@ -165,7 +165,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtnBillStatusAll.TabStop = true;
       this.RBtnBillStatusAll.Text = "همه فاکتور ها ";
       this.RBtnBillStatusAll.UseVisualStyleBackColor = false;
-      this.RBtnBillStatusAll.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtnBillStatusAll.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // RBtnBillStatusFailed
       // 
@@ -185,7 +185,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtnBillStatusFailed.TabStop = true;
       this.RBtnBillStatusFailed.Text = "فاکتور های ارسال نشده ";
       this.RBtnBillStatusFailed.UseVisualStyleBackColor = false;
-      this.RBtnBillStatusFailed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtnBillStatusFailed.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // RBtnBillStatusSuccess
       // 
@@ -205,7 +205,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtnBillStatusSuccess.TabStop = true;
       this.RBtnBillStatusSuccess.Text = "فاکتورهای ارسال شده";
       this.RBtnBillStatusSuccess.UseVisualStyleBackColor = false;
-      this.RBtnBillStatusSuccess.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtnBillStatusSuccess.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // BtnShow
       // 
@@ -227,13 +227,13 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.BtnShow.Location = new System.Drawing.Point(53, 46);
       this.BtnShow.Margin = new System.Windows.Forms.Padding(10, 3, 10, 3);
       this.BtnShow.Name = "BtnShow";
-      this.BtnShow.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OnlyTowardTab;
+      this.BtnShow.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
       this.BtnShow.Size = new System.Drawing.Size(95, 31);
       this.BtnShow.TabIndex = 6;
       this.BtnShow.Text = "نمایش";
       this.BtnShow.TimeBlinker = 400;
       this.BtnShow.UseVisualStyleBackColor = true;
-      this.BtnShow.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Gradient;
+      this.BtnShow.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
       this.BtnShow.Click += new System.EventHandler(this.BtnShow_Click);
       // 
       // RBtnNewFactor
@@ -255,7 +255,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtnNewFactor.TabStop = true;
       this.RBtnNewFactor.Text = "ارسال نشده ";
       this.RBtnNewFactor.UseVisualStyleBackColor = false;
-      this.RBtnNewFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtnNewFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       this.RBtnNewFactor.CheckedChanged += new System.EventHandler(this.RBtn_CheckedChanged);
       // 
       // RBtnMain
@@ -275,7 +275,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtnMain.TabIndex = 4;
       this.RBtnMain.Text = "اصلی ";
       this.RBtnMain.UseVisualStyleBackColor = false;
-      this.RBtnMain.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtnMain.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       this.RBtnMain.CheckedChanged += new System.EventHandler(this.RBtn_CheckedChanged);
       // 
       // ChBoxLastState
@@ -296,7 +296,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.ChBoxLastState.TabIndex = 5;
       this.ChBoxLastState.Text = "نمایش اخرین وضعیت فاکتور ها ";
       this.ChBoxLastState.UseVisualStyleBackColor = false;
-      this.ChBoxLastState.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gradient;
+      this.ChBoxLastState.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
       // 
       // RBtnEdit
       // 
@@ -315,7 +315,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtnEdit.TabIndex = 3;
       this.RBtnEdit.Text = "اصلاحی";
       this.RBtnEdit.UseVisualStyleBackColor = false;
-      this.RBtnEdit.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtnEdit.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       this.RBtnEdit.CheckedChanged += new System.EventHandler(this.RBtn_CheckedChanged);
       // 
       // RBtnDelete
@@ -335,7 +335,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtnDelete.TabIndex = 2;
       this.RBtnDelete.Text = "ابطال شده";
       this.RBtnDelete.UseVisualStyleBackColor = false;
-      this.RBtnDelete.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtnDelete.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       this.RBtnDelete.CheckedChanged += new System.EventHandler(this.RBtn_CheckedChanged);
       // 
       // RBtnReturn
@@ -355,7 +355,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtnReturn.TabIndex = 1;
       this.RBtnReturn.Text = "برگشت شده";
       this.RBtnReturn.UseVisualStyleBackColor = false;
-      this.RBtnReturn.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtnReturn.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       this.RBtnReturn.CheckedChanged += new System.EventHandler(this.RBtn_CheckedChanged);
       // 
       // ucLabel2
@@ -382,7 +382,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.ucLabel2.Text = "با کلید ctrl+space از لیست بالا فاکتور های خود رو جهت ارسال انتخاب کنید";
       this.ucLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       this.ucLabel2.TimeBlinker = 400;
-      this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ellipse;
+      this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // DGViewHeader
       // 
@@ -480,7 +480,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.lab_Search.Tag = "";
       this.lab_Search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       this.lab_Search.TimeBlinker = 400;
-      this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.GradientRepet;
+      this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // tableLayoutPanel1
       // 
@@ -518,7 +518,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.ChBoxSendDescription.TabIndex = 0;
       this.ChBoxSendDescription.Text = "ارسال نام کالا به عنوان شرح کالا/خدمت";
       this.ChBoxSendDescription.UseVisualStyleBackColor = false;
-      this.ChBoxSendDescription.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gradient;
+      this.ChBoxSendDescription.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
       // 
       // myCheckBox1
       // 
@@ -537,7 +537,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.myCheckBox1.TabIndex = 1;
       this.myCheckBox1.Text = "ارسال شرح * به عنوان شرح کالا/خدمت";
       this.myCheckBox1.UseVisualStyleBackColor = false;
-      this.myCheckBox1.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gradient;
+      this.myCheckBox1.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
       // 
       // ChBoxInsr
       // 
@@ -556,7 +556,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.ChBoxInsr.TabIndex = 1;
       this.ChBoxInsr.Text = "صورتحساب هاي موضوع ماده (٩) ";
       this.ChBoxInsr.UseVisualStyleBackColor = false;
-      this.ChBoxInsr.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gradient;
+      this.ChBoxInsr.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
       this.ChBoxInsr.CheckedChanged += new System.EventHandler(this.ChBoxInsr_CheckedChanged);
       // 
       // TLPnlInsr
@@ -605,7 +605,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.ucLabel1.Text = "تاریخ باید در مهلت مجاز اعلام شده باشد";
       this.ucLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       this.ucLabel1.TimeBlinker = 400;
-      this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ellipse;
+      this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // TxtInsrDate
       // 
@@ -640,7 +640,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.TxtInsrDate.TabIndex = 1;
       this.TxtInsrDate.Text = "14050604";
       this.TxtInsrDate.Type = Zalmerex.Utilities.tType.Date;
-      this.TxtInsrDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Gradient;
+      this.TxtInsrDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
       // 
       // TxtInsrTime
       // 
@@ -674,13 +674,13 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.btnSave.Location = new System.Drawing.Point(527, 5);
       this.btnSave.Margin = new System.Windows.Forms.Padding(10, 3, 10, 3);
       this.btnSave.Name = "btnSave";
-      this.btnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OnlyTowardTab;
+      this.btnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
       this.btnSave.Size = new System.Drawing.Size(87, 30);
       this.btnSave.TabIndex = 2;
       this.btnSave.Text = "ذخیره";
       this.btnSave.TimeBlinker = 400;
       this.btnSave.UseVisualStyleBackColor = true;
-      this.btnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Gradient;
+      this.btnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
       this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
       // 
       // BtnExit
@@ -703,13 +703,13 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.BtnExit.Location = new System.Drawing.Point(399, 5);
       this.BtnExit.Margin = new System.Windows.Forms.Padding(10, 3, 10, 3);
       this.BtnExit.Name = "BtnExit";
-      this.BtnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.OnlyTowardTab;
+      this.BtnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
       this.BtnExit.Size = new System.Drawing.Size(90, 30);
       this.BtnExit.TabIndex = 3;
       this.BtnExit.Text = "انصراف";
       this.BtnExit.TimeBlinker = 400;
       this.BtnExit.UseVisualStyleBackColor = true;
-      this.BtnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Gradient;
+      this.BtnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
       this.BtnExit.Click += new System.EventHandler(this.BtnExit_Click);
       // 
       // ucTableLayoutPanel1
@@ -780,7 +780,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtn_Inty_1.TabStop = true;
       this.RBtn_Inty_1.Text = "صورتحساب الکترونیکی نوع اول";
       this.RBtn_Inty_1.UseVisualStyleBackColor = false;
-      this.RBtn_Inty_1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtn_Inty_1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       this.RBtn_Inty_1.CheckedChanged += new System.EventHandler(this.RBtn_Inty_1_CheckedChanged_1);
       // 
       // RBtn_Inty_2
@@ -801,7 +801,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtn_Inty_2.TabIndex = 1;
       this.RBtn_Inty_2.Text = "صورتحساب الکترونیکی نوع دوم";
       this.RBtn_Inty_2.UseVisualStyleBackColor = false;
-      this.RBtn_Inty_2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtn_Inty_2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // ucTableLayoutPanel3
       // 
@@ -852,7 +852,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtn_Inty_1_inp_1.TabStop = true;
       this.RBtn_Inty_1_inp_1.Text = "الگوی فروش         ";
       this.RBtn_Inty_1_inp_1.UseVisualStyleBackColor = false;
-      this.RBtn_Inty_1_inp_1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtn_Inty_1_inp_1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // RBtn_Inty_1_inp_2
       // 
@@ -874,7 +874,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtn_Inty_1_inp_2.Text = "الگوی فروش ارزی";
       this.RBtn_Inty_1_inp_2.UseVisualStyleBackColor = false;
       this.RBtn_Inty_1_inp_2.Visible = false;
-      this.RBtn_Inty_1_inp_2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtn_Inty_1_inp_2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // RBtn_Inty_1_inp_3
       // 
@@ -896,7 +896,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtn_Inty_1_inp_3.Text = "الگوی طلا، جواهر و پلاتین";
       this.RBtn_Inty_1_inp_3.UseVisualStyleBackColor = false;
       this.RBtn_Inty_1_inp_3.Visible = false;
-      this.RBtn_Inty_1_inp_3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtn_Inty_1_inp_3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // RBtn_Inty_1_inp_4
       // 
@@ -916,7 +916,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtn_Inty_1_inp_4.TabIndex = 1;
       this.RBtn_Inty_1_inp_4.Text = "الگوی قرارداد پیمانکاری";
       this.RBtn_Inty_1_inp_4.UseVisualStyleBackColor = false;
-      this.RBtn_Inty_1_inp_4.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtn_Inty_1_inp_4.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // RBtn_Inty_1_inp_5
       // 
@@ -938,7 +938,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtn_Inty_1_inp_5.Text = "الگوی قبوض خدماتی";
       this.RBtn_Inty_1_inp_5.UseVisualStyleBackColor = false;
       this.RBtn_Inty_1_inp_5.Visible = false;
-      this.RBtn_Inty_1_inp_5.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtn_Inty_1_inp_5.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // RBtn_Inty_1_inp_6
       // 
@@ -960,7 +960,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtn_Inty_1_inp_6.Text = "الگوی بلیط هواپیما";
       this.RBtn_Inty_1_inp_6.UseVisualStyleBackColor = false;
       this.RBtn_Inty_1_inp_6.Visible = false;
-      this.RBtn_Inty_1_inp_6.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtn_Inty_1_inp_6.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // RBtn_Inty_1_inp_7
       // 
@@ -980,7 +980,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtn_Inty_1_inp_7.TabIndex = 1;
       this.RBtn_Inty_1_inp_7.Text = "الگوی صادرات";
       this.RBtn_Inty_1_inp_7.UseVisualStyleBackColor = false;
-      this.RBtn_Inty_1_inp_7.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtn_Inty_1_inp_7.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // ChBoxAlarm
       // 
@@ -999,7 +999,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.ChBoxAlarm.TabIndex = 0;
       this.ChBoxAlarm.Text = "اجازه ارسال فاکتور ها داده شود";
       this.ChBoxAlarm.UseVisualStyleBackColor = false;
-      this.ChBoxAlarm.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gradient;
+      this.ChBoxAlarm.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
       this.ChBoxAlarm.CheckedChanged += new System.EventHandler(this.ChBoxAlarm_CheckedChanged);
       // 
       // ucTableLayoutPanel4
@@ -1046,7 +1046,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtn_Inty_2_inp_1.TabStop = true;
       this.RBtn_Inty_2_inp_1.Text = "الگوی فروش         ";
       this.RBtn_Inty_2_inp_1.UseVisualStyleBackColor = false;
-      this.RBtn_Inty_2_inp_1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtn_Inty_2_inp_1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // RBtn_Inty_2_inp_3
       // 
@@ -1068,7 +1068,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtn_Inty_2_inp_3.Text = "الگوی طلا، جواهر و پلاتین";
       this.RBtn_Inty_2_inp_3.UseVisualStyleBackColor = false;
       this.RBtn_Inty_2_inp_3.Visible = false;
-      this.RBtn_Inty_2_inp_3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtn_Inty_2_inp_3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // ucTableLayoutPanel6
       // 
@@ -1113,7 +1113,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtnNewMain.TabIndex = 0;
       this.RBtnNewMain.Text = "اصلی                     ";
       this.RBtnNewMain.UseVisualStyleBackColor = false;
-      this.RBtnNewMain.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtnNewMain.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // RBtnNewEdit
       // 
@@ -1133,7 +1133,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtnNewEdit.TabIndex = 3;
       this.RBtnNewEdit.Text = "اصلاحی                    ";
       this.RBtnNewEdit.UseVisualStyleBackColor = false;
-      this.RBtnNewEdit.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtnNewEdit.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // RBtnNewDel
       // 
@@ -1153,7 +1153,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtnNewDel.TabIndex = 2;
       this.RBtnNewDel.Text = "ابطال شده                    ";
       this.RBtnNewDel.UseVisualStyleBackColor = false;
-      this.RBtnNewDel.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtnNewDel.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // RBtnNewReturn
       // 
@@ -1173,7 +1173,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtnNewReturn.TabIndex = 1;
       this.RBtnNewReturn.Text = "برگشت شده                    ";
       this.RBtnNewReturn.UseVisualStyleBackColor = false;
-      this.RBtnNewReturn.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtnNewReturn.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // ucTableLayoutPanel9
       // 
@@ -1215,7 +1215,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.ChBoxCustomDateTime.TabIndex = 0;
       this.ChBoxCustomDateTime.Text = "ارسال فاکتور های انتخابی به تاریخ دلخواه";
       this.ChBoxCustomDateTime.UseVisualStyleBackColor = false;
-      this.ChBoxCustomDateTime.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gradient;
+      this.ChBoxCustomDateTime.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
       this.ChBoxCustomDateTime.CheckedChanged += new System.EventHandler(this.ChBoxCustomDateTime_CheckedChanged);
       // 
       // TxtDateChoice
@@ -1252,7 +1252,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.TxtDateChoice.TabIndex = 1;
       this.TxtDateChoice.Text = "14050604";
       this.TxtDateChoice.Type = Zalmerex.Utilities.tType.Date;
-      this.TxtDateChoice.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Gradient;
+      this.TxtDateChoice.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
       // 
       // TxtTimeChoice
       // 
@@ -1286,7 +1286,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
       this.RBtn_Inty_3.Text = "صورتحساب الکترونیکی نوع سوم";
       this.RBtn_Inty_3.UseVisualStyleBackColor = false;
       this.RBtn_Inty_3.Visible = false;
-      this.RBtn_Inty_3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gradient;
+      this.RBtn_Inty_3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
       // 
       // ucTableLayoutPanel7
       // 

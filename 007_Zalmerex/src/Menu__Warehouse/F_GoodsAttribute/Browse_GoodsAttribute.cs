@@ -462,7 +462,7 @@ namespace Zalmerex.Menu__Warehouse.F_GoodsAttribute
             lab_Search.Tag = "";
             lab_Search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             lab_Search.TimeBlinker = 400;
-            lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.SearchX;
+            lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Search;
             // 
             // dataGridView1
             // 
@@ -597,7 +597,7 @@ namespace Zalmerex.Menu__Warehouse.F_GoodsAttribute
             fennotro8GroupPanel1.TabStop = false;
             fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             fennotro8GroupPanel1.TextHeader = "ليست شهرها";
-            fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroBlue1;
+            fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel1
             // 

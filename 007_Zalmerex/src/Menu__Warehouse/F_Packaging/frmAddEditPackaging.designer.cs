@@ -100,7 +100,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel1.TextHeader = "اضافه کردن پکینگ";
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style2008;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel1
             // 
@@ -157,7 +157,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.newUCGroupPanel3.TabStop = false;
             this.newUCGroupPanel3.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel3.TextHeader = "کالاهای پالت منتخب";
-            this.newUCGroupPanel3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style2008;
+            this.newUCGroupPanel3.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // dgvItems
             // 
@@ -254,7 +254,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.newUCGroupPanel2.TabStop = false;
             this.newUCGroupPanel2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel2.TextHeader = "پالت ها";
-            this.newUCGroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style2008;
+            this.newUCGroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel2
             // 
@@ -299,14 +299,14 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.btnDeletePalette.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDeletePalette.Location = new System.Drawing.Point(3, 3);
             this.btnDeletePalette.Name = "btnDeletePalette";
-            this.btnDeletePalette.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnDeletePalette.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnDeletePalette.Size = new System.Drawing.Size(76, 34);
             this.btnDeletePalette.TabIndex = 6;
             this.btnDeletePalette.Tag = "";
             this.btnDeletePalette.Text = "حذف";
             this.btnDeletePalette.TimeBlinker = 400;
             this.btnDeletePalette.UseVisualStyleBackColor = true;
-            this.btnDeletePalette.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2008;
+            this.btnDeletePalette.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDeletePalette.Click += new System.EventHandler(this.btnDeletePalette_Click);
             // 
             // btnEditPalette
@@ -329,14 +329,14 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.btnEditPalette.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEditPalette.Location = new System.Drawing.Point(85, 3);
             this.btnEditPalette.Name = "btnEditPalette";
-            this.btnEditPalette.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnEditPalette.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEditPalette.Size = new System.Drawing.Size(76, 34);
             this.btnEditPalette.TabIndex = 5;
             this.btnEditPalette.Tag = "";
             this.btnEditPalette.Text = "اصلاح پالت";
             this.btnEditPalette.TimeBlinker = 400;
             this.btnEditPalette.UseVisualStyleBackColor = true;
-            this.btnEditPalette.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2008;
+            this.btnEditPalette.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEditPalette.Click += new System.EventHandler(this.btnEditPalette_Click);
             // 
             // btnNewPalette
@@ -359,14 +359,14 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.btnNewPalette.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnNewPalette.Location = new System.Drawing.Point(249, 3);
             this.btnNewPalette.Name = "btnNewPalette";
-            this.btnNewPalette.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnNewPalette.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnNewPalette.Size = new System.Drawing.Size(76, 34);
             this.btnNewPalette.TabIndex = 4;
             this.btnNewPalette.Tag = "";
             this.btnNewPalette.Text = "پالت جدید";
             this.btnNewPalette.TimeBlinker = 400;
             this.btnNewPalette.UseVisualStyleBackColor = true;
-            this.btnNewPalette.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2008;
+            this.btnNewPalette.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnNewPalette.Click += new System.EventHandler(this.btnNewPalette_Click);
             // 
             // btnSelectFromPals
@@ -389,14 +389,14 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.btnSelectFromPals.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectFromPals.Location = new System.Drawing.Point(167, 3);
             this.btnSelectFromPals.Name = "btnSelectFromPals";
-            this.btnSelectFromPals.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnSelectFromPals.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectFromPals.Size = new System.Drawing.Size(76, 34);
             this.btnSelectFromPals.TabIndex = 4;
             this.btnSelectFromPals.Tag = "";
             this.btnSelectFromPals.Text = "انتخاب از لیست";
             this.btnSelectFromPals.TimeBlinker = 400;
             this.btnSelectFromPals.UseVisualStyleBackColor = true;
-            this.btnSelectFromPals.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2008;
+            this.btnSelectFromPals.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectFromPals.Click += new System.EventHandler(this.btnSelectFromPals_Click);
             // 
             // dgvHeader
@@ -488,7 +488,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.txtNamePacking.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtNamePacking.Size = new System.Drawing.Size(146, 34);
             this.txtNamePacking.TabIndex = 0;
-            this.txtNamePacking.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2008_NoSatr;
+            this.txtNamePacking.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtLoadingSite
             // 
@@ -519,7 +519,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.txtLoadingSite.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtLoadingSite.Size = new System.Drawing.Size(360, 34);
             this.txtLoadingSite.TabIndex = 3;
-            this.txtLoadingSite.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2008_NoSatr;
+            this.txtLoadingSite.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtDate
             // 
@@ -553,7 +553,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.txtDate.TabIndex = 2;
             this.txtDate.Text = "14050630";
             this.txtDate.Type = Zalmerex.Utilities.tType.date;
-            this.txtDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2008_NoSatr;
+            this.txtDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtCodePacking
             // 
@@ -587,7 +587,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.txtCodePacking.TabIndex = 1;
             this.txtCodePacking.Type = Zalmerex.Utilities.tType.digit;
             this.txtCodePacking.Visible = false;
-            this.txtCodePacking.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2008_NoSatr;
+            this.txtCodePacking.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel1
             // 
@@ -613,7 +613,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.ucLabel1.Tag = "";
             this.ucLabel1.Text = "عنوان پکینگ :";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2008;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel3
             // 
@@ -638,7 +638,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.ucLabel3.Tag = "";
             this.ucLabel3.Text = "مکان بارگیری :";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2008;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel2
             // 
@@ -663,7 +663,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.ucLabel2.Tag = "";
             this.ucLabel2.Text = "تاریخ :";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2008;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeKala
             // 
@@ -690,7 +690,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.laCodeKala.Text = "کد پکینگ :";
             this.laCodeKala.TimeBlinker = 400;
             this.laCodeKala.Visible = false;
-            this.laCodeKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2008;
+            this.laCodeKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel1
             // 
@@ -723,14 +723,14 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.btnGhabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnGhabol.Location = new System.Drawing.Point(116, 3);
             this.btnGhabol.Name = "btnGhabol";
-            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnGhabol.Size = new System.Drawing.Size(96, 35);
             this.btnGhabol.TabIndex = 7;
             this.btnGhabol.Tag = "";
             this.btnGhabol.Text = "قبول";
             this.btnGhabol.TimeBlinker = 400;
             this.btnGhabol.UseVisualStyleBackColor = true;
-            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2008;
+            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnGhabol.Click += new System.EventHandler(this.btnGhabol_Click);
             // 
             // btnRad
@@ -752,14 +752,14 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Location = new System.Drawing.Point(3, 3);
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Size = new System.Drawing.Size(96, 35);
             this.btnRad.TabIndex = 8;
             this.btnRad.Tag = "";
             this.btnRad.Text = "رد";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2008;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // frmAddEditPackaging

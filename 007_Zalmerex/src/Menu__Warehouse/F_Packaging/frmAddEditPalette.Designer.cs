@@ -143,7 +143,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.btnEditKala.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEditKala.Location = new System.Drawing.Point(135, 3);
             this.btnEditKala.Name = "btnEditKala";
-            this.btnEditKala.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnEditKala.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEditKala.Size = new System.Drawing.Size(119, 35);
             this.btnEditKala.TabIndex = 3;
             this.btnEditKala.Tag = "";
@@ -173,7 +173,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.btnNewKala.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnNewKala.Location = new System.Drawing.Point(271, 3);
             this.btnNewKala.Name = "btnNewKala";
-            this.btnNewKala.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnNewKala.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnNewKala.Size = new System.Drawing.Size(119, 35);
             this.btnNewKala.TabIndex = 2;
             this.btnNewKala.Tag = "";
@@ -203,7 +203,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.btnDeleteKala.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDeleteKala.Location = new System.Drawing.Point(3, 3);
             this.btnDeleteKala.Name = "btnDeleteKala";
-            this.btnDeleteKala.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnDeleteKala.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnDeleteKala.Size = new System.Drawing.Size(113, 35);
             this.btnDeleteKala.TabIndex = 4;
             this.btnDeleteKala.Tag = "";
@@ -341,7 +341,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.ucLabel1.Tag = "";
             this.ucLabel1.Text = "شماره پالت :";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeKala
             // 
@@ -366,7 +366,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.laCodeKala.Tag = "";
             this.laCodeKala.Text = "کد پالت :";
             this.laCodeKala.TimeBlinker = 400;
-            this.laCodeKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.laCodeKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel1
             // 
@@ -399,7 +399,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.btnGhabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnGhabol.Location = new System.Drawing.Point(161, 3);
             this.btnGhabol.Name = "btnGhabol";
-            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnGhabol.Size = new System.Drawing.Size(96, 35);
             this.btnGhabol.TabIndex = 5;
             this.btnGhabol.Tag = "";
@@ -428,7 +428,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Location = new System.Drawing.Point(3, 3);
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Size = new System.Drawing.Size(96, 35);
             this.btnRad.TabIndex = 6;
             this.btnRad.Tag = "";

@@ -108,7 +108,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel1.TextHeader = "انتخاب کالا و مشخصات";
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Styles1;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucLevelKala1
             // 
@@ -162,7 +162,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.lblCodeSang.Size = new System.Drawing.Size(190, 31);
             this.lblCodeSang.TabIndex = 1095;
             this.lblCodeSang.TimeBlinker = 400;
-            this.lblCodeSang.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Translate;
+            this.lblCodeSang.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblCodeKala
             // 
@@ -183,7 +183,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.lblCodeKala.Size = new System.Drawing.Size(190, 31);
             this.lblCodeKala.TabIndex = 1095;
             this.lblCodeKala.TimeBlinker = 400;
-            this.lblCodeKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Translate;
+            this.lblCodeKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtMasahat
             // 
@@ -217,7 +217,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.txtMasahat.Size = new System.Drawing.Size(146, 34);
             this.txtMasahat.TabIndex = 12;
             this.txtMasahat.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtMasahat.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Styles1;
+            this.txtMasahat.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtTedad
             // 
@@ -250,7 +250,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.txtTedad.Size = new System.Drawing.Size(146, 34);
             this.txtTedad.TabIndex = 11;
             this.txtTedad.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtTedad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Styles1;
+            this.txtTedad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtTedad.Leave += new System.EventHandler(this.txtTedad_Leave);
             // 
             // txtGhotr
@@ -284,7 +284,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.txtGhotr.Size = new System.Drawing.Size(146, 34);
             this.txtGhotr.TabIndex = 8;
             this.txtGhotr.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtGhotr.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Styles1;
+            this.txtGhotr.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtGhotr.Leave += new System.EventHandler(this.txtGhotr_Leave);
             // 
             // txtArz
@@ -318,7 +318,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.txtArz.Size = new System.Drawing.Size(146, 34);
             this.txtArz.TabIndex = 10;
             this.txtArz.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtArz.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Styles1;
+            this.txtArz.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtArz.Leave += new System.EventHandler(this.txtArz_Leave);
             // 
             // txtTul
@@ -352,7 +352,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.txtTul.Size = new System.Drawing.Size(146, 34);
             this.txtTul.TabIndex = 9;
             this.txtTul.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtTul.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Styles1;
+            this.txtTul.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtTul.Leave += new System.EventHandler(this.txtTul_Leave);
             // 
             // txtCodeSang
@@ -385,7 +385,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.txtCodeSang.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtCodeSang.Size = new System.Drawing.Size(146, 34);
             this.txtCodeSang.TabIndex = 1;
-            this.txtCodeSang.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Styles1;
+            this.txtCodeSang.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtCodeKala
             // 
@@ -418,7 +418,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.txtCodeKala.Size = new System.Drawing.Size(146, 34);
             this.txtCodeKala.TabIndex = 0;
             this.txtCodeKala.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtCodeKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Styles1;
+            this.txtCodeKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeKala.Leave += new System.EventHandler(this.txtCodeKala_Leave);
             // 
             // ucLabel6
@@ -445,7 +445,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.ucLabel6.Tag = "";
             this.ucLabel6.Text = "مساحت: ";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Translate;
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel5
             // 
@@ -471,7 +471,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.ucLabel5.Tag = "";
             this.ucLabel5.Text = "تعداد: ";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Translate;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel4
             // 
@@ -497,7 +497,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.ucLabel4.Tag = "";
             this.ucLabel4.Text = "قطر: ";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Translate;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel3
             // 
@@ -523,7 +523,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.ucLabel3.Tag = "";
             this.ucLabel3.Text = "عرض: ";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Translate;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel2
             // 
@@ -549,7 +549,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.ucLabel2.Tag = "";
             this.ucLabel2.Text = "طول: ";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Translate;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel1
             // 
@@ -575,7 +575,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.ucLabel1.Tag = "";
             this.ucLabel1.Text = "کد سنگ :";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Translate;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laCodeKala
             // 
@@ -601,7 +601,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.laCodeKala.Tag = "";
             this.laCodeKala.Text = "کد کالا :";
             this.laCodeKala.TimeBlinker = 400;
-            this.laCodeKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Translate;
+            this.laCodeKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel1
             // 
@@ -635,14 +635,14 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Location = new System.Drawing.Point(183, 3);
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Size = new System.Drawing.Size(96, 35);
             this.btnEslah.TabIndex = 5;
             this.btnEslah.Tag = "";
             this.btnEslah.Text = "اصلاح";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Styles1;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             // 
             // btnGhabol
             // 
@@ -664,14 +664,14 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.btnGhabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnGhabol.Location = new System.Drawing.Point(330, 2);
             this.btnGhabol.Name = "btnGhabol";
-            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnGhabol.Size = new System.Drawing.Size(96, 35);
             this.btnGhabol.TabIndex = 3;
             this.btnGhabol.Tag = "";
             this.btnGhabol.Text = "قبول";
             this.btnGhabol.TimeBlinker = 400;
             this.btnGhabol.UseVisualStyleBackColor = true;
-            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Styles1;
+            this.btnGhabol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnGhabol.Click += new System.EventHandler(this.btnGhabol_Click);
             // 
             // btnRad
@@ -693,14 +693,14 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Location = new System.Drawing.Point(28, 3);
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Size = new System.Drawing.Size(96, 35);
             this.btnRad.TabIndex = 4;
             this.btnRad.Tag = "";
             this.btnRad.Text = "رد";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Styles1;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // frmNewKalaInPalette

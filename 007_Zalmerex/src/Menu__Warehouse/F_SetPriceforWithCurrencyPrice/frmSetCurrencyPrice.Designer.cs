@@ -124,7 +124,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.groupBox1.Panel2.Controls.Add(this.PanAll);
             this.groupBox1.TabStop = false;
             this.groupBox1.TextAlignMent = global::System.Drawing.ContentAlignment.MiddleCenter;
-            this.groupBox1.ZStyle = global::Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.groupBox1.ZStyle = global::Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // PanAll
             // 
@@ -196,7 +196,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.txtProfitPercentage.LeaveForeColor = global::System.Drawing.Color.Black;
             this.txtProfitPercentage.MaximumLength = 32765;
             this.txtProfitPercentage.Name = "txtProfitPercentage";
-            this.txtProfitPercentage.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtProfitPercentage.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laAddress
             // 
@@ -220,7 +220,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.laAddress.ReplcateDot = "/";
             this.laAddress.Tag = "";
             this.laAddress.TimeBlinker = 400;
-            this.laAddress.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laAddress.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel3
             // 
@@ -244,7 +244,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.ucLabel3.ReplcateDot = "/";
             this.ucLabel3.Tag = "";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel3.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtCurrencyUnitsID
             // 
@@ -278,7 +278,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.TxtCurrencyUnitsID.MaximumLength = 4;
             this.TxtCurrencyUnitsID.Name = "TxtCurrencyUnitsID";
             this.TxtCurrencyUnitsID.Type = global::Zalmerex.Utilities.tType.Int;
-            this.TxtCurrencyUnitsID.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.TxtCurrencyUnitsID.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtCurrencyUnitsID.Leave += new global::System.EventHandler(this.TxtCurrencyUnitsID_Leave);
             // 
             // LabCurrencyUnitsName
@@ -302,7 +302,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.LabCurrencyUnitsName.Name = "LabCurrencyUnitsName";
             this.LabCurrencyUnitsName.ReplcateDot = "/";
             this.LabCurrencyUnitsName.TimeBlinker = 400;
-            this.LabCurrencyUnitsName.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabCurrencyUnitsName.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel1
             // 
@@ -326,7 +326,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.ucLabel1.ReplcateDot = "/";
             this.ucLabel1.Tag = "";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel1.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtCurrencyPrice
             // 
@@ -364,7 +364,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.TxtCurrencyPrice.Name = "TxtCurrencyPrice";
             this.TxtCurrencyPrice.Numeric = global::Zalmerex.Utilities.tNumeric.PositiveAndZero;
             this.TxtCurrencyPrice.Type = global::Zalmerex.Utilities.tType.Int;
-            this.TxtCurrencyPrice.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.TxtCurrencyPrice.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel2
             // 
@@ -388,7 +388,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.ucLabel2.ReplcateDot = "/";
             this.ucLabel2.Tag = "";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel2.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtExpense
             // 
@@ -425,7 +425,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.TxtExpense.Name = "TxtExpense";
             this.TxtExpense.Numeric = global::Zalmerex.Utilities.tNumeric.OnlyPositive;
             this.TxtExpense.Type = global::Zalmerex.Utilities.tType.Int;
-            this.TxtExpense.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.TxtExpense.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // LblNameCala
             // 
@@ -448,7 +448,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.LblNameCala.Name = "LblNameCala";
             this.LblNameCala.ReplcateDot = "/";
             this.LblNameCala.TimeBlinker = 400;
-            this.LblNameCala.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LblNameCala.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblCodeCala
             // 
@@ -471,7 +471,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.LblCodeCala.Name = "LblCodeCala";
             this.LblCodeCala.ReplcateDot = "/";
             this.LblCodeCala.TimeBlinker = 400;
-            this.LblCodeCala.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LblCodeCala.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel4
             // 
@@ -495,7 +495,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.ucLabel4.ReplcateDot = "/";
             this.ucLabel4.Tag = "";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel4.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtNumberOfRandPrice
             // 
@@ -531,7 +531,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.TxtNumberOfRandPrice.Name = "TxtNumberOfRandPrice";
             this.TxtNumberOfRandPrice.Numeric = global::Zalmerex.Utilities.tNumeric.OnlyPositive;
             this.TxtNumberOfRandPrice.Type = global::Zalmerex.Utilities.tType.Int;
-            this.TxtNumberOfRandPrice.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.TxtNumberOfRandPrice.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtProfitPercentagePr2
             // 
@@ -564,7 +564,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.txtProfitPercentagePr2.LeaveForeColor = global::System.Drawing.Color.Black;
             this.txtProfitPercentagePr2.MaximumLength = 32765;
             this.txtProfitPercentagePr2.Name = "txtProfitPercentagePr2";
-            this.txtProfitPercentagePr2.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtProfitPercentagePr2.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtProfitPercentagePr3
             // 
@@ -597,7 +597,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.txtProfitPercentagePr3.LeaveForeColor = global::System.Drawing.Color.Black;
             this.txtProfitPercentagePr3.MaximumLength = 32765;
             this.txtProfitPercentagePr3.Name = "txtProfitPercentagePr3";
-            this.txtProfitPercentagePr3.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtProfitPercentagePr3.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtProfitPercentagePr4
             // 
@@ -630,7 +630,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.txtProfitPercentagePr4.LeaveForeColor = global::System.Drawing.Color.Black;
             this.txtProfitPercentagePr4.MaximumLength = 32765;
             this.txtProfitPercentagePr4.Name = "txtProfitPercentagePr4";
-            this.txtProfitPercentagePr4.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtProfitPercentagePr4.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtProfitPercentagePr5
             // 
@@ -663,7 +663,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.txtProfitPercentagePr5.LeaveForeColor = global::System.Drawing.Color.Black;
             this.txtProfitPercentagePr5.MaximumLength = 32765;
             this.txtProfitPercentagePr5.Name = "txtProfitPercentagePr5";
-            this.txtProfitPercentagePr5.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtProfitPercentagePr5.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtProfitPercentagePr6
             // 
@@ -696,7 +696,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.txtProfitPercentagePr6.LeaveForeColor = global::System.Drawing.Color.Black;
             this.txtProfitPercentagePr6.MaximumLength = 32765;
             this.txtProfitPercentagePr6.Name = "txtProfitPercentagePr6";
-            this.txtProfitPercentagePr6.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtProfitPercentagePr6.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtProfitPercentagePr7
             // 
@@ -729,7 +729,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.txtProfitPercentagePr7.LeaveForeColor = global::System.Drawing.Color.Black;
             this.txtProfitPercentagePr7.MaximumLength = 32765;
             this.txtProfitPercentagePr7.Name = "txtProfitPercentagePr7";
-            this.txtProfitPercentagePr7.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtProfitPercentagePr7.ZStyle = global::Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // chbProfitPr2
             // 
@@ -742,7 +742,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.chbProfitPr2.LeaveForeColor = global::System.Drawing.Color.Black;
             this.chbProfitPr2.Name = "chbProfitPr2";
             this.chbProfitPr2.UseVisualStyleBackColor = false;
-            this.chbProfitPr2.ZStyle = global::Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.chbProfitPr2.ZStyle = global::Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbProfitPr2.CheckedChanged += new global::System.EventHandler(this.chbProfitPr2_CheckedChanged);
             // 
             // chbProfitPr3
@@ -756,7 +756,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.chbProfitPr3.LeaveForeColor = global::System.Drawing.Color.Black;
             this.chbProfitPr3.Name = "chbProfitPr3";
             this.chbProfitPr3.UseVisualStyleBackColor = false;
-            this.chbProfitPr3.ZStyle = global::Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.chbProfitPr3.ZStyle = global::Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbProfitPr3.CheckedChanged += new global::System.EventHandler(this.chbProfitPr3_CheckedChanged);
             // 
             // chbProfitPr4
@@ -770,7 +770,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.chbProfitPr4.LeaveForeColor = global::System.Drawing.Color.Black;
             this.chbProfitPr4.Name = "chbProfitPr4";
             this.chbProfitPr4.UseVisualStyleBackColor = false;
-            this.chbProfitPr4.ZStyle = global::Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.chbProfitPr4.ZStyle = global::Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbProfitPr4.CheckedChanged += new global::System.EventHandler(this.chbProfitPr4_CheckedChanged);
             // 
             // chbProfitPr5
@@ -784,7 +784,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.chbProfitPr5.LeaveForeColor = global::System.Drawing.Color.Black;
             this.chbProfitPr5.Name = "chbProfitPr5";
             this.chbProfitPr5.UseVisualStyleBackColor = false;
-            this.chbProfitPr5.ZStyle = global::Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.chbProfitPr5.ZStyle = global::Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbProfitPr5.CheckedChanged += new global::System.EventHandler(this.chbProfitPr5_CheckedChanged);
             // 
             // chbProfitPr6
@@ -798,7 +798,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.chbProfitPr6.LeaveForeColor = global::System.Drawing.Color.Black;
             this.chbProfitPr6.Name = "chbProfitPr6";
             this.chbProfitPr6.UseVisualStyleBackColor = false;
-            this.chbProfitPr6.ZStyle = global::Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.chbProfitPr6.ZStyle = global::Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbProfitPr6.CheckedChanged += new global::System.EventHandler(this.chbProfitPr6_CheckedChanged);
             // 
             // chbProfitPr7
@@ -812,7 +812,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.chbProfitPr7.LeaveForeColor = global::System.Drawing.Color.Black;
             this.chbProfitPr7.Name = "chbProfitPr7";
             this.chbProfitPr7.UseVisualStyleBackColor = false;
-            this.chbProfitPr7.ZStyle = global::Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style1;
+            this.chbProfitPr7.ZStyle = global::Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbProfitPr7.CheckedChanged += new global::System.EventHandler(this.chbProfitPr7_CheckedChanged);
             // 
             // ucLabel6
@@ -837,7 +837,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
             this.ucLabel6.ReplcateDot = "/";
             this.ucLabel6.Tag = "";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel6.ZStyle = global::Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnEslah
             // 
@@ -865,11 +865,11 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
                     ((int)(((byte)(235)))));
             this.btnEslah.LeaveBottomBackColor = global::System.Drawing.Color.White;
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = global::Zalmerex.UserControls.UCButton.EnNextBeahvior.Tab;
+            this.btnEslah.NextBeahvior = global::Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Tag = "";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = global::Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnEslah.ZStyle = global::Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new global::System.EventHandler(this.btnEslah_Click);
             // 
             // btnCancel
@@ -898,10 +898,10 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
                     ((int)(((byte)(235)))));
             this.btnCancel.LeaveBottomBackColor = global::System.Drawing.Color.White;
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = global::Zalmerex.UserControls.UCButton.EnNextBeahvior.Tab;
+            this.btnCancel.NextBeahvior = global::Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = global::Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnCancel.ZStyle = global::Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new global::System.EventHandler(this.btnCancel_Click);
             // 
             // btnSave
@@ -930,10 +930,10 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice {
                     ((int)(((byte)(235)))));
             this.btnSave.LeaveBottomBackColor = global::System.Drawing.Color.White;
             this.btnSave.Name = "btnSave";
-            this.btnSave.NextBeahvior = global::Zalmerex.UserControls.UCButton.EnNextBeahvior.Tab;
+            this.btnSave.NextBeahvior = global::Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSave.TimeBlinker = 400;
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.ZStyle = global::Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnSave.ZStyle = global::Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSave.Click += new global::System.EventHandler(this.btnSave_Click);
             // 
             // ucTableLayoutPanel2

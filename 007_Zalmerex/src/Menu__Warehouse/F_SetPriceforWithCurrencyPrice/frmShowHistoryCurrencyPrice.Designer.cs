@@ -51,7 +51,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice
             this.lab_Search.Tag = "";
             this.lab_Search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_Search.TimeBlinker = 400;
-            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dataGridView1
             // 

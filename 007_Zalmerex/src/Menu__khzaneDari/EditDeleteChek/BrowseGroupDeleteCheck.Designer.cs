@@ -80,7 +80,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(6, 2);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Size = new System.Drawing.Size(100, 33);
             this.btnCancel.TabIndex = 3;
             this.btnCancel.Text = "انصراف";
@@ -109,7 +109,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Location = new System.Drawing.Point(202, 2);
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.Size = new System.Drawing.Size(100, 33);
             this.btnSabt.TabIndex = 4;
             this.btnSabt.Text = "حذف";
@@ -294,7 +294,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
             // 
             this.cmbNoeAmaliatCheck.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbNoeAmaliatCheck.BackColor = System.Drawing.Color.AliceBlue;
-            this.cmbNoeAmaliatCheck.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.cmbNoeAmaliatCheck.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cmbNoeAmaliatCheck.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbNoeAmaliatCheck.EneterBackColor = System.Drawing.Color.FromArgb(192, 192, 192);
             this.cmbNoeAmaliatCheck.EneterForeColor = System.Drawing.Color.Black;
@@ -351,7 +351,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
             this.btnSelectCheck.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectCheck.Location = new System.Drawing.Point(443, 5);
             this.btnSelectCheck.Name = "btnSelectCheck";
-            this.btnSelectCheck.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnSelectCheck.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectCheck.Size = new System.Drawing.Size(105, 33);
             this.btnSelectCheck.TabIndex = 0;
             this.btnSelectCheck.Text = "انتخاب چک\u200Cها";
@@ -468,7 +468,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
             this.lblProgressText.Text = "-- از -- مورد حذف شده";
             this.lblProgressText.TimeBlinker = 400;
             this.lblProgressText.Visible = false;
-            this.lblProgressText.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.lblProgressText.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // prgNoOfdeleted
             // 

@@ -474,7 +474,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.newFennotro8GroupPanel1.Panel2.Controls.Add(this.lab_search);
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Elsanex;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // fennotro8TableLayoutPanel1
             // 
@@ -509,7 +509,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.lab5.ReplcateDot = "/";
             this.lab5.TimeBlinker = 400;
             this.lab5.Type = Zalmerex.Utilities.ColumnFormat.Date;
-            this.lab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Elsanex;
+            this.lab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab4
             // 
@@ -527,7 +527,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.lab4.ReplcateDot = "/";
             this.lab4.TimeBlinker = 400;
             this.lab4.Type = Zalmerex.Utilities.ColumnFormat.Date;
-            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Elsanex;
+            this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la5
             // 
@@ -545,7 +545,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.la5.ReplcateDot = "/";
             this.la5.Tag = "";
             this.la5.TimeBlinker = 400;
-            this.la5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8Header;
+            this.la5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // la1
             // 
@@ -563,7 +563,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.la1.ReplcateDot = "/";
             this.la1.Tag = "";
             this.la1.TimeBlinker = 400;
-            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8Header;
+            this.la1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // la4
             // 
@@ -581,7 +581,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.la4.ReplcateDot = "/";
             this.la4.Tag = "";
             this.la4.TimeBlinker = 400;
-            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8Header;
+            this.la4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // la2
             // 
@@ -599,7 +599,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.la2.ReplcateDot = "/";
             this.la2.Tag = "";
             this.la2.TimeBlinker = 400;
-            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8Header;
+            this.la2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // la3
             // 
@@ -617,7 +617,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.la3.ReplcateDot = "/";
             this.la3.Tag = "";
             this.la3.TimeBlinker = 400;
-            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8Header;
+            this.la3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // lab1
             // 
@@ -635,7 +635,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.lab1.ReplcateDot = "/";
             this.lab1.TimeBlinker = 400;
             this.lab1.Type = Zalmerex.Utilities.ColumnFormat.SadYek;
-            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Elsanex;
+            this.lab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab2
             // 
@@ -653,7 +653,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.lab2.ReplcateDot = "/";
             this.lab2.TimeBlinker = 400;
             this.lab2.Type = Zalmerex.Utilities.ColumnFormat.SadYek;
-            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Elsanex;
+            this.lab2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab3
             // 
@@ -671,7 +671,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.lab3.ReplcateDot = "/";
             this.lab3.TimeBlinker = 400;
             this.lab3.Type = Zalmerex.Utilities.ColumnFormat.SadYek;
-            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Elsanex;
+            this.lab3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dgvSanadMahaneh
             // 
@@ -754,7 +754,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.lab_search.Name = "lab_search";
             this.lab_search.ReplcateDot = "/";
             this.lab_search.TimeBlinker = 400;
-            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8Blue;
+            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8BubbleBar1
             // 

@@ -133,7 +133,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             this.lab_search.TabIndex = 1013;
             this.lab_search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_search.TimeBlinker = 400;
-            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BackColor;
+            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dgvCodeSimilar
             // 
@@ -266,7 +266,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "...";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroStyle;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // Browse_CodeSimilar
             // 

@@ -136,7 +136,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             this.lab_search.TabIndex = 1013;
             this.lab_search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_search.TimeBlinker = 400;
-            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.SearchStyle;
+            this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Search;
             // 
             // dgvSanadCodeHesabInCorrect
             // 
@@ -247,7 +247,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "...";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Fennotro8Style;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // Browse_SanadCodeHesabInCorrect
             // 

@@ -447,7 +447,7 @@ wDT = (from allrows in (IEnumerable<Zalmerex.DataBaseControlers.clsViewVorodKhor
       this.lab_search.TabIndex = 1013;
       this.lab_search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       this.lab_search.TimeBlinker = 400;
-      this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+      this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // dgvVorodKhorojNotAnbar
       // 

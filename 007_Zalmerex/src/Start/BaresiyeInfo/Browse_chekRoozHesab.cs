@@ -355,7 +355,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             newFennotro8GroupPanel1.TabStop = false;
             newFennotro8GroupPanel1.TextAlignMent = ContentAlignment.MiddleCenter;
             newFennotro8GroupPanel1.TextHeader = "....";
-            newFennotro8GroupPanel1.ZStyle = NewUCGroupPanel.GroupPanelStyle.Imenu;
+            newFennotro8GroupPanel1.ZStyle = NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // Browse_chekRoozHesab
             // 

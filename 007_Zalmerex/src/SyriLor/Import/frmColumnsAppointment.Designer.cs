@@ -120,7 +120,7 @@ namespace Zalmerex.SyriLor.Import
                 label.Font = new System.Drawing.Font("B Mitra", 14F, System.Drawing.FontStyle.Bold);
 
                 label.TabIndex = ColCount;
-                label.ZStyle = UCLabel.LabelStyle.FrmFieldHeader;
+                label.ZStyle = UCLabel.LabelStyle.Title;
                 label.Tag = ColCount;
                 this.TLPnlDateMablag.Controls.Add(label, 0, ColCount);
 
@@ -131,7 +131,7 @@ namespace Zalmerex.SyriLor.Import
                 btn.Font = new System.Drawing.Font("B Mitra", 14F, System.Drawing.FontStyle.Bold);
                 btn.TabIndex = ColCount;
                 btn.Tag = ListImportColumnSetting[ColCount].ExcelColumnName;
-                btn.ZStyle = UCButton.ButtonStyle.LastOpened;
+                btn.ZStyle = UCButton.ButtonStyle.FennotroTheme;
                 btn.Click += new System.EventHandler(this.Btn_Click);
 
                 this.TLPnlDateMablag.Controls.Add(btn, 1, ColCount);
@@ -146,7 +146,7 @@ namespace Zalmerex.SyriLor.Import
                 labNamazadShode.ForeColor = System.Drawing.Color.Maroon;
                 labNamazadShode.BackColor = System.Drawing.Color.Transparent;
                 labNamazadShode.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-                labNamazadShode.ZStyle = UCLabel.LabelStyle.FrmFieldHeader;
+                labNamazadShode.ZStyle = UCLabel.LabelStyle.Title;
                 labNamazadShode.Tag = ListImportColumnSetting[ColCount].ExcelColumnName;
                 this.TLPnlDateMablag.Controls.Add(labNamazadShode, 2, ColCount);
             }
@@ -228,7 +228,7 @@ namespace Zalmerex.SyriLor.Import
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "...";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.LastOpened;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // TLPnlDateMablag
             // 
@@ -278,14 +278,14 @@ namespace Zalmerex.SyriLor.Import
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Location = new System.Drawing.Point(107, 10);
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.جابجایی_با_کلید_اینتر;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnExit.Size = new System.Drawing.Size(84, 33);
             this.btnExit.TabIndex = 1;
             this.btnExit.Tag = "";
             this.btnExit.Text = "رد";
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.LastOpened;
+            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // btnSabt
@@ -307,14 +307,14 @@ namespace Zalmerex.SyriLor.Import
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Location = new System.Drawing.Point(240, 10);
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.جابجایی_با_کلید_اینتر;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.Size = new System.Drawing.Size(84, 33);
             this.btnSabt.TabIndex = 0;
             this.btnSabt.Tag = "";
             this.btnSabt.Text = "قبول";
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.LastOpened;
+            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // frmColumnsAppointment

@@ -305,7 +305,7 @@ namespace Zalmerex.SyriLor.Import
             this.ucButton1.LeaveBottomBackColor = System.Drawing.Color.White;
             this.ucButton1.Location = new System.Drawing.Point(12, 0);
             this.ucButton1.Name = "ucButton1";
-            this.ucButton1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.ucButton1.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.ucButton1.Size = new System.Drawing.Size(87, 34);
             this.ucButton1.TabIndex = 1015;
             this.ucButton1.Tag = "";
@@ -334,7 +334,7 @@ namespace Zalmerex.SyriLor.Import
             this.ucButton3.LeaveBottomBackColor = System.Drawing.Color.White;
             this.ucButton3.Location = new System.Drawing.Point(104, 0);
             this.ucButton3.Name = "ucButton3";
-            this.ucButton3.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.ucButton3.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.ucButton3.Size = new System.Drawing.Size(91, 34);
             this.ucButton3.TabIndex = 1015;
             this.ucButton3.Tag = "";
@@ -567,7 +567,7 @@ namespace Zalmerex.SyriLor.Import
             this.BtnDelAppointment.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnDelAppointment.Location = new System.Drawing.Point(3, 102);
             this.BtnDelAppointment.Name = "BtnDelAppointment";
-            this.BtnDelAppointment.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.BtnDelAppointment.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnDelAppointment.Size = new System.Drawing.Size(81, 94);
             this.BtnDelAppointment.TabIndex = 1014;
             this.BtnDelAppointment.Tag = "";
@@ -596,7 +596,7 @@ namespace Zalmerex.SyriLor.Import
             this.BtnAppointment.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnAppointment.Location = new System.Drawing.Point(3, 3);
             this.BtnAppointment.Name = "BtnAppointment";
-            this.BtnAppointment.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.BtnAppointment.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnAppointment.Size = new System.Drawing.Size(81, 93);
             this.BtnAppointment.TabIndex = 1013;
             this.BtnAppointment.Tag = "";
@@ -639,7 +639,7 @@ namespace Zalmerex.SyriLor.Import
             this.BtnMessage.Location = new System.Drawing.Point(272, 0);
             this.BtnMessage.Margin = new System.Windows.Forms.Padding(0);
             this.BtnMessage.Name = "BtnMessage";
-            this.BtnMessage.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.BtnMessage.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnMessage.Size = new System.Drawing.Size(89, 36);
             this.BtnMessage.TabIndex = 1013;
             this.BtnMessage.Tag = "";
@@ -672,7 +672,7 @@ namespace Zalmerex.SyriLor.Import
             this.BtnSurvey.Location = new System.Drawing.Point(8, 3);
             this.BtnSurvey.Margin = new System.Windows.Forms.Padding(0);
             this.BtnSurvey.Name = "BtnSurvey";
-            this.BtnSurvey.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.BtnSurvey.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnSurvey.Size = new System.Drawing.Size(187, 36);
             this.BtnSurvey.TabIndex = 1013;
             this.BtnSurvey.Tag = "";
@@ -791,7 +791,7 @@ namespace Zalmerex.SyriLor.Import
             this.labNameFile.Text = "....";
             this.labNameFile.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNameFile.TimeBlinker = 400;
-            this.labNameFile.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.None;
+            this.labNameFile.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // lable1
             // 
@@ -816,7 +816,7 @@ namespace Zalmerex.SyriLor.Import
             this.lable1.Text = "مسیر :";
             this.lable1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lable1.TimeBlinker = 400;
-            this.lable1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.lable1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnFile
             // 
@@ -837,7 +837,7 @@ namespace Zalmerex.SyriLor.Import
             this.btnFile.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnFile.Location = new System.Drawing.Point(857, 3);
             this.btnFile.Name = "btnFile";
-            this.btnFile.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnFile.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnFile.Size = new System.Drawing.Size(134, 29);
             this.btnFile.TabIndex = 1013;
             this.btnFile.Tag = "";
@@ -877,7 +877,7 @@ namespace Zalmerex.SyriLor.Import
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(216, 2);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Size = new System.Drawing.Size(80, 33);
             this.btnCancel.TabIndex = 4;
             this.btnCancel.Text = "انصراف";
@@ -905,7 +905,7 @@ namespace Zalmerex.SyriLor.Import
             this.btnRegister.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRegister.Location = new System.Drawing.Point(342, 2);
             this.btnRegister.Name = "btnRegister";
-            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRegister.Size = new System.Drawing.Size(68, 33);
             this.btnRegister.TabIndex = 3;
             this.btnRegister.Text = "ثبت";

@@ -263,7 +263,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.fennotro8GroupPanel1.Panel2.Controls.Add(this.TLPnlAll);
             this.fennotro8GroupPanel1.TabStop = false;
             this.fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // TLPnlAll
             // 
@@ -314,7 +314,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_01.Panel2.Controls.Add(this.ucTableLayoutPanel2);
             this.UCGPnl_01.TabStop = false;
             this.UCGPnl_01.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_01.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_01.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel2
             // 
@@ -342,7 +342,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.laAzTarikh.ForeColor = System.Drawing.Color.Black;
             this.laAzTarikh.Name = "laAzTarikh";
             this.laAzTarikh.TimeBlinker = 400;
-            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabBirthDate01
             // 
@@ -358,7 +358,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabBirthDate01.ForeColor = System.Drawing.Color.Blue;
             this.LabBirthDate01.Name = "LabBirthDate01";
             this.LabBirthDate01.TimeBlinker = 400;
-            this.LabBirthDate01.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabBirthDate01.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMarriageDate01
             // 
@@ -374,7 +374,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labMarriageDate01.ForeColor = System.Drawing.Color.Blue;
             this.labMarriageDate01.Name = "labMarriageDate01";
             this.labMarriageDate01.TimeBlinker = 400;
-            this.labMarriageDate01.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labMarriageDate01.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel1
             // 
@@ -390,7 +390,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel1.ForeColor = System.Drawing.Color.Black;
             this.ucLabel1.Name = "ucLabel1";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum01
             // 
@@ -406,7 +406,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum01.ForeColor = System.Drawing.Color.Blue;
             this.LabSum01.Name = "LabSum01";
             this.LabSum01.TimeBlinker = 400;
-            this.LabSum01.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum01.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel4
             // 
@@ -422,7 +422,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel4.ForeColor = System.Drawing.Color.Black;
             this.ucLabel4.Name = "ucLabel4";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_02
             // 
@@ -450,7 +450,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_02.Panel2.Controls.Add(this.ucTableLayoutPanel4);
             this.UCGPnl_02.TabStop = false;
             this.UCGPnl_02.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_02.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_02.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel4
             // 
@@ -478,7 +478,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel17.ForeColor = System.Drawing.Color.Black;
             this.ucLabel17.Name = "ucLabel17";
             this.ucLabel17.TimeBlinker = 400;
-            this.ucLabel17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabBirthDate02
             // 
@@ -494,7 +494,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabBirthDate02.ForeColor = System.Drawing.Color.Blue;
             this.LabBirthDate02.Name = "LabBirthDate02";
             this.LabBirthDate02.TimeBlinker = 400;
-            this.LabBirthDate02.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabBirthDate02.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMarriageDate02
             // 
@@ -510,7 +510,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labMarriageDate02.ForeColor = System.Drawing.Color.Blue;
             this.labMarriageDate02.Name = "labMarriageDate02";
             this.labMarriageDate02.TimeBlinker = 400;
-            this.labMarriageDate02.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labMarriageDate02.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel20
             // 
@@ -526,7 +526,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel20.ForeColor = System.Drawing.Color.Black;
             this.ucLabel20.Name = "ucLabel20";
             this.ucLabel20.TimeBlinker = 400;
-            this.ucLabel20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel20.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum02
             // 
@@ -542,7 +542,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum02.ForeColor = System.Drawing.Color.Blue;
             this.LabSum02.Name = "LabSum02";
             this.LabSum02.TimeBlinker = 400;
-            this.LabSum02.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum02.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel22
             // 
@@ -558,7 +558,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel22.ForeColor = System.Drawing.Color.Black;
             this.ucLabel22.Name = "ucLabel22";
             this.ucLabel22.TimeBlinker = 400;
-            this.ucLabel22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel22.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_03
             // 
@@ -586,7 +586,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_03.Panel2.Controls.Add(this.ucTableLayoutPanel3);
             this.UCGPnl_03.TabStop = false;
             this.UCGPnl_03.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_03.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_03.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel3
             // 
@@ -614,7 +614,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel11.ForeColor = System.Drawing.Color.Black;
             this.ucLabel11.Name = "ucLabel11";
             this.ucLabel11.TimeBlinker = 400;
-            this.ucLabel11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabBirthDate03
             // 
@@ -630,7 +630,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabBirthDate03.ForeColor = System.Drawing.Color.Blue;
             this.LabBirthDate03.Name = "LabBirthDate03";
             this.LabBirthDate03.TimeBlinker = 400;
-            this.LabBirthDate03.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabBirthDate03.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMarriageDate03
             // 
@@ -646,7 +646,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labMarriageDate03.ForeColor = System.Drawing.Color.Blue;
             this.labMarriageDate03.Name = "labMarriageDate03";
             this.labMarriageDate03.TimeBlinker = 400;
-            this.labMarriageDate03.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labMarriageDate03.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel14
             // 
@@ -662,7 +662,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel14.ForeColor = System.Drawing.Color.Black;
             this.ucLabel14.Name = "ucLabel14";
             this.ucLabel14.TimeBlinker = 400;
-            this.ucLabel14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum03
             // 
@@ -678,7 +678,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum03.ForeColor = System.Drawing.Color.Blue;
             this.LabSum03.Name = "LabSum03";
             this.LabSum03.TimeBlinker = 400;
-            this.LabSum03.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum03.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel16
             // 
@@ -694,7 +694,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel16.ForeColor = System.Drawing.Color.Black;
             this.ucLabel16.Name = "ucLabel16";
             this.ucLabel16.TimeBlinker = 400;
-            this.ucLabel16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_1Sum
             // 
@@ -722,7 +722,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_1Sum.Panel2.Controls.Add(this.ucTableLayoutPanel5);
             this.UCGPnl_1Sum.TabStop = false;
             this.UCGPnl_1Sum.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_1Sum.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_1Sum.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel5
             // 
@@ -750,7 +750,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel23.ForeColor = System.Drawing.Color.Black;
             this.ucLabel23.Name = "ucLabel23";
             this.ucLabel23.TimeBlinker = 400;
-            this.ucLabel23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSumBirthDate1
             // 
@@ -766,7 +766,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSumBirthDate1.ForeColor = System.Drawing.Color.Blue;
             this.LabSumBirthDate1.Name = "LabSumBirthDate1";
             this.LabSumBirthDate1.TimeBlinker = 400;
-            this.LabSumBirthDate1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSumBirthDate1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumMarriageDate1
             // 
@@ -782,7 +782,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labSumMarriageDate1.ForeColor = System.Drawing.Color.Blue;
             this.labSumMarriageDate1.Name = "labSumMarriageDate1";
             this.labSumMarriageDate1.TimeBlinker = 400;
-            this.labSumMarriageDate1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labSumMarriageDate1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel26
             // 
@@ -798,7 +798,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel26.ForeColor = System.Drawing.Color.Black;
             this.ucLabel26.Name = "ucLabel26";
             this.ucLabel26.TimeBlinker = 400;
-            this.ucLabel26.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel26.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum1
             // 
@@ -814,7 +814,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum1.ForeColor = System.Drawing.Color.Blue;
             this.LabSum1.Name = "LabSum1";
             this.LabSum1.TimeBlinker = 400;
-            this.LabSum1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel28
             // 
@@ -830,7 +830,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel28.ForeColor = System.Drawing.Color.Black;
             this.ucLabel28.Name = "ucLabel28";
             this.ucLabel28.TimeBlinker = 400;
-            this.ucLabel28.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel28.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_04
             // 
@@ -858,7 +858,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_04.Panel2.Controls.Add(this.ucTableLayoutPanel9);
             this.UCGPnl_04.TabStop = false;
             this.UCGPnl_04.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_04.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_04.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel9
             // 
@@ -886,7 +886,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel47.ForeColor = System.Drawing.Color.Black;
             this.ucLabel47.Name = "ucLabel47";
             this.ucLabel47.TimeBlinker = 400;
-            this.ucLabel47.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel47.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabBirthDate04
             // 
@@ -902,7 +902,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabBirthDate04.ForeColor = System.Drawing.Color.Blue;
             this.LabBirthDate04.Name = "LabBirthDate04";
             this.LabBirthDate04.TimeBlinker = 400;
-            this.LabBirthDate04.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabBirthDate04.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMarriageDate04
             // 
@@ -918,7 +918,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labMarriageDate04.ForeColor = System.Drawing.Color.Blue;
             this.labMarriageDate04.Name = "labMarriageDate04";
             this.labMarriageDate04.TimeBlinker = 400;
-            this.labMarriageDate04.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labMarriageDate04.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel50
             // 
@@ -934,7 +934,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel50.ForeColor = System.Drawing.Color.Black;
             this.ucLabel50.Name = "ucLabel50";
             this.ucLabel50.TimeBlinker = 400;
-            this.ucLabel50.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel50.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum04
             // 
@@ -950,7 +950,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum04.ForeColor = System.Drawing.Color.Blue;
             this.LabSum04.Name = "LabSum04";
             this.LabSum04.TimeBlinker = 400;
-            this.LabSum04.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum04.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel52
             // 
@@ -966,7 +966,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel52.ForeColor = System.Drawing.Color.Black;
             this.ucLabel52.Name = "ucLabel52";
             this.ucLabel52.TimeBlinker = 400;
-            this.ucLabel52.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel52.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_05
             // 
@@ -994,7 +994,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_05.Panel2.Controls.Add(this.ucTableLayoutPanel8);
             this.UCGPnl_05.TabStop = false;
             this.UCGPnl_05.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_05.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_05.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel8
             // 
@@ -1022,7 +1022,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel41.ForeColor = System.Drawing.Color.Black;
             this.ucLabel41.Name = "ucLabel41";
             this.ucLabel41.TimeBlinker = 400;
-            this.ucLabel41.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel41.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabBirthDate05
             // 
@@ -1038,7 +1038,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabBirthDate05.ForeColor = System.Drawing.Color.Blue;
             this.LabBirthDate05.Name = "LabBirthDate05";
             this.LabBirthDate05.TimeBlinker = 400;
-            this.LabBirthDate05.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabBirthDate05.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMarriageDate05
             // 
@@ -1054,7 +1054,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labMarriageDate05.ForeColor = System.Drawing.Color.Blue;
             this.labMarriageDate05.Name = "labMarriageDate05";
             this.labMarriageDate05.TimeBlinker = 400;
-            this.labMarriageDate05.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labMarriageDate05.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel44
             // 
@@ -1070,7 +1070,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel44.ForeColor = System.Drawing.Color.Black;
             this.ucLabel44.Name = "ucLabel44";
             this.ucLabel44.TimeBlinker = 400;
-            this.ucLabel44.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel44.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum05
             // 
@@ -1086,7 +1086,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum05.ForeColor = System.Drawing.Color.Blue;
             this.LabSum05.Name = "LabSum05";
             this.LabSum05.TimeBlinker = 400;
-            this.LabSum05.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum05.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel46
             // 
@@ -1102,7 +1102,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel46.ForeColor = System.Drawing.Color.Black;
             this.ucLabel46.Name = "ucLabel46";
             this.ucLabel46.TimeBlinker = 400;
-            this.ucLabel46.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel46.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_06
             // 
@@ -1130,7 +1130,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_06.Panel2.Controls.Add(this.ucTableLayoutPanel7);
             this.UCGPnl_06.TabStop = false;
             this.UCGPnl_06.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_06.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_06.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel7
             // 
@@ -1158,7 +1158,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel35.ForeColor = System.Drawing.Color.Black;
             this.ucLabel35.Name = "ucLabel35";
             this.ucLabel35.TimeBlinker = 400;
-            this.ucLabel35.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel35.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabBirthDate06
             // 
@@ -1174,7 +1174,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabBirthDate06.ForeColor = System.Drawing.Color.Blue;
             this.LabBirthDate06.Name = "LabBirthDate06";
             this.LabBirthDate06.TimeBlinker = 400;
-            this.LabBirthDate06.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabBirthDate06.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMarriageDate06
             // 
@@ -1190,7 +1190,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labMarriageDate06.ForeColor = System.Drawing.Color.Blue;
             this.labMarriageDate06.Name = "labMarriageDate06";
             this.labMarriageDate06.TimeBlinker = 400;
-            this.labMarriageDate06.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labMarriageDate06.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel38
             // 
@@ -1206,7 +1206,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel38.ForeColor = System.Drawing.Color.Black;
             this.ucLabel38.Name = "ucLabel38";
             this.ucLabel38.TimeBlinker = 400;
-            this.ucLabel38.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel38.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum06
             // 
@@ -1222,7 +1222,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum06.ForeColor = System.Drawing.Color.Blue;
             this.LabSum06.Name = "LabSum06";
             this.LabSum06.TimeBlinker = 400;
-            this.LabSum06.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum06.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel40
             // 
@@ -1238,7 +1238,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel40.ForeColor = System.Drawing.Color.Black;
             this.ucLabel40.Name = "ucLabel40";
             this.ucLabel40.TimeBlinker = 400;
-            this.ucLabel40.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel40.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_2Sum
             // 
@@ -1266,7 +1266,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_2Sum.Panel2.Controls.Add(this.ucTableLayoutPanel6);
             this.UCGPnl_2Sum.TabStop = false;
             this.UCGPnl_2Sum.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_2Sum.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_2Sum.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel6
             // 
@@ -1294,7 +1294,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel29.ForeColor = System.Drawing.Color.Black;
             this.ucLabel29.Name = "ucLabel29";
             this.ucLabel29.TimeBlinker = 400;
-            this.ucLabel29.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel29.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSumBirthDate2
             // 
@@ -1310,7 +1310,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSumBirthDate2.ForeColor = System.Drawing.Color.Blue;
             this.LabSumBirthDate2.Name = "LabSumBirthDate2";
             this.LabSumBirthDate2.TimeBlinker = 400;
-            this.LabSumBirthDate2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSumBirthDate2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumMarriageDate2
             // 
@@ -1326,7 +1326,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labSumMarriageDate2.ForeColor = System.Drawing.Color.Blue;
             this.labSumMarriageDate2.Name = "labSumMarriageDate2";
             this.labSumMarriageDate2.TimeBlinker = 400;
-            this.labSumMarriageDate2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labSumMarriageDate2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel32
             // 
@@ -1342,7 +1342,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel32.ForeColor = System.Drawing.Color.Black;
             this.ucLabel32.Name = "ucLabel32";
             this.ucLabel32.TimeBlinker = 400;
-            this.ucLabel32.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel32.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum2
             // 
@@ -1358,7 +1358,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum2.ForeColor = System.Drawing.Color.Blue;
             this.LabSum2.Name = "LabSum2";
             this.LabSum2.TimeBlinker = 400;
-            this.LabSum2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel34
             // 
@@ -1374,7 +1374,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel34.ForeColor = System.Drawing.Color.Black;
             this.ucLabel34.Name = "ucLabel34";
             this.ucLabel34.TimeBlinker = 400;
-            this.ucLabel34.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel34.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_07
             // 
@@ -1402,7 +1402,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_07.Panel2.Controls.Add(this.ucTableLayoutPanel10);
             this.UCGPnl_07.TabStop = false;
             this.UCGPnl_07.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_07.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_07.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel10
             // 
@@ -1430,7 +1430,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel53.ForeColor = System.Drawing.Color.Black;
             this.ucLabel53.Name = "ucLabel53";
             this.ucLabel53.TimeBlinker = 400;
-            this.ucLabel53.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel53.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabBirthDate07
             // 
@@ -1446,7 +1446,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabBirthDate07.ForeColor = System.Drawing.Color.Blue;
             this.LabBirthDate07.Name = "LabBirthDate07";
             this.LabBirthDate07.TimeBlinker = 400;
-            this.LabBirthDate07.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabBirthDate07.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMarriageDate07
             // 
@@ -1462,7 +1462,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labMarriageDate07.ForeColor = System.Drawing.Color.Blue;
             this.labMarriageDate07.Name = "labMarriageDate07";
             this.labMarriageDate07.TimeBlinker = 400;
-            this.labMarriageDate07.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labMarriageDate07.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel56
             // 
@@ -1478,7 +1478,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel56.ForeColor = System.Drawing.Color.Black;
             this.ucLabel56.Name = "ucLabel56";
             this.ucLabel56.TimeBlinker = 400;
-            this.ucLabel56.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel56.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum07
             // 
@@ -1494,7 +1494,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum07.ForeColor = System.Drawing.Color.Blue;
             this.LabSum07.Name = "LabSum07";
             this.LabSum07.TimeBlinker = 400;
-            this.LabSum07.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum07.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel58
             // 
@@ -1510,7 +1510,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel58.ForeColor = System.Drawing.Color.Black;
             this.ucLabel58.Name = "ucLabel58";
             this.ucLabel58.TimeBlinker = 400;
-            this.ucLabel58.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel58.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_08
             // 
@@ -1538,7 +1538,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_08.Panel2.Controls.Add(this.ucTableLayoutPanel11);
             this.UCGPnl_08.TabStop = false;
             this.UCGPnl_08.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_08.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_08.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel11
             // 
@@ -1566,7 +1566,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel59.ForeColor = System.Drawing.Color.Black;
             this.ucLabel59.Name = "ucLabel59";
             this.ucLabel59.TimeBlinker = 400;
-            this.ucLabel59.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel59.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabBirthDate08
             // 
@@ -1582,7 +1582,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabBirthDate08.ForeColor = System.Drawing.Color.Blue;
             this.LabBirthDate08.Name = "LabBirthDate08";
             this.LabBirthDate08.TimeBlinker = 400;
-            this.LabBirthDate08.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabBirthDate08.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMarriageDate08
             // 
@@ -1598,7 +1598,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labMarriageDate08.ForeColor = System.Drawing.Color.Blue;
             this.labMarriageDate08.Name = "labMarriageDate08";
             this.labMarriageDate08.TimeBlinker = 400;
-            this.labMarriageDate08.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labMarriageDate08.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel62
             // 
@@ -1614,7 +1614,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel62.ForeColor = System.Drawing.Color.Black;
             this.ucLabel62.Name = "ucLabel62";
             this.ucLabel62.TimeBlinker = 400;
-            this.ucLabel62.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel62.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum08
             // 
@@ -1630,7 +1630,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum08.ForeColor = System.Drawing.Color.Blue;
             this.LabSum08.Name = "LabSum08";
             this.LabSum08.TimeBlinker = 400;
-            this.LabSum08.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum08.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel64
             // 
@@ -1646,7 +1646,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel64.ForeColor = System.Drawing.Color.Black;
             this.ucLabel64.Name = "ucLabel64";
             this.ucLabel64.TimeBlinker = 400;
-            this.ucLabel64.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel64.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_09
             // 
@@ -1674,7 +1674,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_09.Panel2.Controls.Add(this.ucTableLayoutPanel12);
             this.UCGPnl_09.TabStop = false;
             this.UCGPnl_09.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_09.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_09.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel12
             // 
@@ -1702,7 +1702,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel65.ForeColor = System.Drawing.Color.Black;
             this.ucLabel65.Name = "ucLabel65";
             this.ucLabel65.TimeBlinker = 400;
-            this.ucLabel65.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel65.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabBirthDate09
             // 
@@ -1718,7 +1718,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabBirthDate09.ForeColor = System.Drawing.Color.Blue;
             this.LabBirthDate09.Name = "LabBirthDate09";
             this.LabBirthDate09.TimeBlinker = 400;
-            this.LabBirthDate09.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabBirthDate09.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMarriageDate09
             // 
@@ -1734,7 +1734,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labMarriageDate09.ForeColor = System.Drawing.Color.Blue;
             this.labMarriageDate09.Name = "labMarriageDate09";
             this.labMarriageDate09.TimeBlinker = 400;
-            this.labMarriageDate09.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labMarriageDate09.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel68
             // 
@@ -1750,7 +1750,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel68.ForeColor = System.Drawing.Color.Black;
             this.ucLabel68.Name = "ucLabel68";
             this.ucLabel68.TimeBlinker = 400;
-            this.ucLabel68.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel68.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum09
             // 
@@ -1766,7 +1766,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum09.ForeColor = System.Drawing.Color.Blue;
             this.LabSum09.Name = "LabSum09";
             this.LabSum09.TimeBlinker = 400;
-            this.LabSum09.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum09.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel70
             // 
@@ -1782,7 +1782,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel70.ForeColor = System.Drawing.Color.Black;
             this.ucLabel70.Name = "ucLabel70";
             this.ucLabel70.TimeBlinker = 400;
-            this.ucLabel70.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel70.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_3Sum
             // 
@@ -1810,7 +1810,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_3Sum.Panel2.Controls.Add(this.ucTableLayoutPanel13);
             this.UCGPnl_3Sum.TabStop = false;
             this.UCGPnl_3Sum.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_3Sum.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_3Sum.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel13
             // 
@@ -1838,7 +1838,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel71.ForeColor = System.Drawing.Color.Black;
             this.ucLabel71.Name = "ucLabel71";
             this.ucLabel71.TimeBlinker = 400;
-            this.ucLabel71.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel71.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSumBirthDate3
             // 
@@ -1854,7 +1854,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSumBirthDate3.ForeColor = System.Drawing.Color.Blue;
             this.LabSumBirthDate3.Name = "LabSumBirthDate3";
             this.LabSumBirthDate3.TimeBlinker = 400;
-            this.LabSumBirthDate3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSumBirthDate3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumMarriageDate3
             // 
@@ -1870,7 +1870,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labSumMarriageDate3.ForeColor = System.Drawing.Color.Blue;
             this.labSumMarriageDate3.Name = "labSumMarriageDate3";
             this.labSumMarriageDate3.TimeBlinker = 400;
-            this.labSumMarriageDate3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labSumMarriageDate3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel74
             // 
@@ -1886,7 +1886,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel74.ForeColor = System.Drawing.Color.Black;
             this.ucLabel74.Name = "ucLabel74";
             this.ucLabel74.TimeBlinker = 400;
-            this.ucLabel74.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel74.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum3
             // 
@@ -1902,7 +1902,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum3.ForeColor = System.Drawing.Color.Blue;
             this.LabSum3.Name = "LabSum3";
             this.LabSum3.TimeBlinker = 400;
-            this.LabSum3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel76
             // 
@@ -1918,7 +1918,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel76.ForeColor = System.Drawing.Color.Black;
             this.ucLabel76.Name = "ucLabel76";
             this.ucLabel76.TimeBlinker = 400;
-            this.ucLabel76.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel76.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_10
             // 
@@ -1946,7 +1946,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_10.Panel2.Controls.Add(this.ucTableLayoutPanel17);
             this.UCGPnl_10.TabStop = false;
             this.UCGPnl_10.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_10.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_10.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel17
             // 
@@ -1974,7 +1974,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel95.ForeColor = System.Drawing.Color.Black;
             this.ucLabel95.Name = "ucLabel95";
             this.ucLabel95.TimeBlinker = 400;
-            this.ucLabel95.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel95.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabBirthDate10
             // 
@@ -1990,7 +1990,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabBirthDate10.ForeColor = System.Drawing.Color.Blue;
             this.LabBirthDate10.Name = "LabBirthDate10";
             this.LabBirthDate10.TimeBlinker = 400;
-            this.LabBirthDate10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabBirthDate10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMarriageDate10
             // 
@@ -2006,7 +2006,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labMarriageDate10.ForeColor = System.Drawing.Color.Blue;
             this.labMarriageDate10.Name = "labMarriageDate10";
             this.labMarriageDate10.TimeBlinker = 400;
-            this.labMarriageDate10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labMarriageDate10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel98
             // 
@@ -2022,7 +2022,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel98.ForeColor = System.Drawing.Color.Black;
             this.ucLabel98.Name = "ucLabel98";
             this.ucLabel98.TimeBlinker = 400;
-            this.ucLabel98.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel98.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum10
             // 
@@ -2038,7 +2038,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum10.ForeColor = System.Drawing.Color.Blue;
             this.LabSum10.Name = "LabSum10";
             this.LabSum10.TimeBlinker = 400;
-            this.LabSum10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel100
             // 
@@ -2054,7 +2054,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel100.ForeColor = System.Drawing.Color.Black;
             this.ucLabel100.Name = "ucLabel100";
             this.ucLabel100.TimeBlinker = 400;
-            this.ucLabel100.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel100.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_11
             // 
@@ -2082,7 +2082,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_11.Panel2.Controls.Add(this.ucTableLayoutPanel16);
             this.UCGPnl_11.TabStop = false;
             this.UCGPnl_11.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_11.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_11.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel16
             // 
@@ -2110,7 +2110,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel89.ForeColor = System.Drawing.Color.Black;
             this.ucLabel89.Name = "ucLabel89";
             this.ucLabel89.TimeBlinker = 400;
-            this.ucLabel89.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel89.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabBirthDate11
             // 
@@ -2126,7 +2126,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabBirthDate11.ForeColor = System.Drawing.Color.Blue;
             this.LabBirthDate11.Name = "LabBirthDate11";
             this.LabBirthDate11.TimeBlinker = 400;
-            this.LabBirthDate11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabBirthDate11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMarriageDate11
             // 
@@ -2142,7 +2142,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labMarriageDate11.ForeColor = System.Drawing.Color.Blue;
             this.labMarriageDate11.Name = "labMarriageDate11";
             this.labMarriageDate11.TimeBlinker = 400;
-            this.labMarriageDate11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labMarriageDate11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel92
             // 
@@ -2158,7 +2158,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel92.ForeColor = System.Drawing.Color.Black;
             this.ucLabel92.Name = "ucLabel92";
             this.ucLabel92.TimeBlinker = 400;
-            this.ucLabel92.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel92.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum11
             // 
@@ -2174,7 +2174,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum11.ForeColor = System.Drawing.Color.Blue;
             this.LabSum11.Name = "LabSum11";
             this.LabSum11.TimeBlinker = 400;
-            this.LabSum11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel94
             // 
@@ -2190,7 +2190,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel94.ForeColor = System.Drawing.Color.Black;
             this.ucLabel94.Name = "ucLabel94";
             this.ucLabel94.TimeBlinker = 400;
-            this.ucLabel94.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel94.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_12
             // 
@@ -2218,7 +2218,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_12.Panel2.Controls.Add(this.ucTableLayoutPanel15);
             this.UCGPnl_12.TabStop = false;
             this.UCGPnl_12.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_12.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_12.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel15
             // 
@@ -2246,7 +2246,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel83.ForeColor = System.Drawing.Color.Black;
             this.ucLabel83.Name = "ucLabel83";
             this.ucLabel83.TimeBlinker = 400;
-            this.ucLabel83.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel83.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabBirthDate12
             // 
@@ -2262,7 +2262,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabBirthDate12.ForeColor = System.Drawing.Color.Blue;
             this.LabBirthDate12.Name = "LabBirthDate12";
             this.LabBirthDate12.TimeBlinker = 400;
-            this.LabBirthDate12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabBirthDate12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMarriageDate12
             // 
@@ -2278,7 +2278,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labMarriageDate12.ForeColor = System.Drawing.Color.Blue;
             this.labMarriageDate12.Name = "labMarriageDate12";
             this.labMarriageDate12.TimeBlinker = 400;
-            this.labMarriageDate12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labMarriageDate12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel86
             // 
@@ -2294,7 +2294,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel86.ForeColor = System.Drawing.Color.Black;
             this.ucLabel86.Name = "ucLabel86";
             this.ucLabel86.TimeBlinker = 400;
-            this.ucLabel86.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel86.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum12
             // 
@@ -2310,7 +2310,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum12.ForeColor = System.Drawing.Color.Blue;
             this.LabSum12.Name = "LabSum12";
             this.LabSum12.TimeBlinker = 400;
-            this.LabSum12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel88
             // 
@@ -2326,7 +2326,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel88.ForeColor = System.Drawing.Color.Black;
             this.ucLabel88.Name = "ucLabel88";
             this.ucLabel88.TimeBlinker = 400;
-            this.ucLabel88.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel88.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_4Sum
             // 
@@ -2354,7 +2354,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_4Sum.Panel2.Controls.Add(this.ucTableLayoutPanel14);
             this.UCGPnl_4Sum.TabStop = false;
             this.UCGPnl_4Sum.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_4Sum.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_4Sum.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel14
             // 
@@ -2382,7 +2382,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel77.ForeColor = System.Drawing.Color.Black;
             this.ucLabel77.Name = "ucLabel77";
             this.ucLabel77.TimeBlinker = 400;
-            this.ucLabel77.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel77.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSumBirthDate4
             // 
@@ -2398,7 +2398,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSumBirthDate4.ForeColor = System.Drawing.Color.Blue;
             this.LabSumBirthDate4.Name = "LabSumBirthDate4";
             this.LabSumBirthDate4.TimeBlinker = 400;
-            this.LabSumBirthDate4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSumBirthDate4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumMarriageDate4
             // 
@@ -2414,7 +2414,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labSumMarriageDate4.ForeColor = System.Drawing.Color.Blue;
             this.labSumMarriageDate4.Name = "labSumMarriageDate4";
             this.labSumMarriageDate4.TimeBlinker = 400;
-            this.labSumMarriageDate4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labSumMarriageDate4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel80
             // 
@@ -2430,7 +2430,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel80.ForeColor = System.Drawing.Color.Black;
             this.ucLabel80.Name = "ucLabel80";
             this.ucLabel80.TimeBlinker = 400;
-            this.ucLabel80.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel80.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSum4
             // 
@@ -2446,7 +2446,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSum4.ForeColor = System.Drawing.Color.Blue;
             this.LabSum4.Name = "LabSum4";
             this.LabSum4.TimeBlinker = 400;
-            this.LabSum4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSum4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel82
             // 
@@ -2462,7 +2462,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel82.ForeColor = System.Drawing.Color.Black;
             this.ucLabel82.Name = "ucLabel82";
             this.ucLabel82.TimeBlinker = 400;
-            this.ucLabel82.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel82.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // UCGPnl_SumAll
             // 
@@ -2490,7 +2490,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.UCGPnl_SumAll.Panel2.Controls.Add(this.ucTableLayoutPanel18);
             this.UCGPnl_SumAll.TabStop = false;
             this.UCGPnl_SumAll.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.UCGPnl_SumAll.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.UCGPnl_SumAll.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel18
             // 
@@ -2518,7 +2518,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel101.ForeColor = System.Drawing.Color.Black;
             this.ucLabel101.Name = "ucLabel101";
             this.ucLabel101.TimeBlinker = 400;
-            this.ucLabel101.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel101.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSumBirthDateAll
             // 
@@ -2534,7 +2534,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSumBirthDateAll.ForeColor = System.Drawing.Color.Blue;
             this.LabSumBirthDateAll.Name = "LabSumBirthDateAll";
             this.LabSumBirthDateAll.TimeBlinker = 400;
-            this.LabSumBirthDateAll.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSumBirthDateAll.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumMarriageDateAll
             // 
@@ -2550,7 +2550,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labSumMarriageDateAll.ForeColor = System.Drawing.Color.Blue;
             this.labSumMarriageDateAll.Name = "labSumMarriageDateAll";
             this.labSumMarriageDateAll.TimeBlinker = 400;
-            this.labSumMarriageDateAll.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labSumMarriageDateAll.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabSumAll
             // 
@@ -2566,7 +2566,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabSumAll.ForeColor = System.Drawing.Color.Blue;
             this.LabSumAll.Name = "LabSumAll";
             this.LabSumAll.TimeBlinker = 400;
-            this.LabSumAll.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabSumAll.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel104
             // 
@@ -2582,7 +2582,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel104.ForeColor = System.Drawing.Color.Black;
             this.ucLabel104.Name = "ucLabel104";
             this.ucLabel104.TimeBlinker = 400;
-            this.ucLabel104.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel104.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel2
             // 
@@ -2598,7 +2598,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel2.ForeColor = System.Drawing.Color.Black;
             this.ucLabel2.Name = "ucLabel2";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // newUCGroupPanel1
             // 
@@ -2629,7 +2629,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.newUCGroupPanel1.Panel2.Controls.Add(this.ChBoxBairnBirthDate);
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ChBoxBirthDate
             // 
@@ -2644,7 +2644,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ChBoxBirthDate.LeaveForeColor = System.Drawing.Color.Black;
             this.ChBoxBirthDate.Name = "ChBoxBirthDate";
             this.ChBoxBirthDate.UseVisualStyleBackColor = false;
-            this.ChBoxBirthDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.ChBoxBirthDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxBirthDate.CheckedChanged += new System.EventHandler(this.ChBoxBirthDate_CheckedChanged);
             // 
             // ChBoxSpouseBirthDate
@@ -2660,7 +2660,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ChBoxSpouseBirthDate.LeaveForeColor = System.Drawing.Color.Black;
             this.ChBoxSpouseBirthDate.Name = "ChBoxSpouseBirthDate";
             this.ChBoxSpouseBirthDate.UseVisualStyleBackColor = false;
-            this.ChBoxSpouseBirthDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.ChBoxSpouseBirthDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxSpouseBirthDate.CheckedChanged += new System.EventHandler(this.ChBoxBirthDate_CheckedChanged);
             // 
             // ChBoxBairnBirthDate
@@ -2676,7 +2676,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ChBoxBairnBirthDate.LeaveForeColor = System.Drawing.Color.Black;
             this.ChBoxBairnBirthDate.Name = "ChBoxBairnBirthDate";
             this.ChBoxBairnBirthDate.UseVisualStyleBackColor = false;
-            this.ChBoxBairnBirthDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.ChBoxBairnBirthDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxBairnBirthDate.CheckedChanged += new System.EventHandler(this.ChBoxBirthDate_CheckedChanged);
             // 
             // panel1
@@ -2717,7 +2717,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel5.ForeColor = System.Drawing.Color.Black;
             this.ucLabel5.Name = "ucLabel5";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel6
             // 
@@ -2733,7 +2733,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel6.ForeColor = System.Drawing.Color.Blue;
             this.ucLabel6.Name = "ucLabel6";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel7
             // 
@@ -2749,7 +2749,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel7.ForeColor = System.Drawing.Color.Blue;
             this.ucLabel7.Name = "ucLabel7";
             this.ucLabel7.TimeBlinker = 400;
-            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel8
             // 
@@ -2765,7 +2765,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel8.ForeColor = System.Drawing.Color.Black;
             this.ucLabel8.Name = "ucLabel8";
             this.ucLabel8.TimeBlinker = 400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel9
             // 
@@ -2781,7 +2781,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel9.ForeColor = System.Drawing.Color.Blue;
             this.ucLabel9.Name = "ucLabel9";
             this.ucLabel9.TimeBlinker = 400;
-            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel10
             // 
@@ -2797,7 +2797,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel10.ForeColor = System.Drawing.Color.Black;
             this.ucLabel10.Name = "ucLabel10";
             this.ucLabel10.TimeBlinker = 400;
-            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Browse_ClienteleClubMemberCountOfDate
             // 

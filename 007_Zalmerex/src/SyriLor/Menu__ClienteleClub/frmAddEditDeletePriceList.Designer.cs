@@ -121,7 +121,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.grpAll.Panel2.Controls.Add(this.panel1);
             this.grpAll.TabStop = false;
             this.grpAll.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.grpAll.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Fennotro8;
+            this.grpAll.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel1
             // 
@@ -189,7 +189,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.txtConsumerPrice.Name = "txtConsumerPrice";
             this.txtConsumerPrice.Numeric = Zalmerex.Utilities.tNumeric.NormalNumber;
             this.txtConsumerPrice.Type = Zalmerex.Utilities.tType.Normal;
-            this.txtConsumerPrice.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro8;
+            this.txtConsumerPrice.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laConsumerPrice
             // 
@@ -206,7 +206,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.laConsumerPrice.Name = "laConsumerPrice";
             this.laConsumerPrice.ReplcateDot = "/";
             this.laConsumerPrice.TimeBlinker = 400;
-            this.laConsumerPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.laConsumerPrice.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel1
             // 
@@ -223,7 +223,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel1.Name = "ucLabel1";
             this.ucLabel1.ReplcateDot = "/";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel2
             // 
@@ -240,7 +240,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.ucLabel2.Name = "ucLabel2";
             this.ucLabel2.ReplcateDot = "/";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtConsumerPrice2
             // 
@@ -269,7 +269,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.txtConsumerPrice2.Name = "txtConsumerPrice2";
             this.txtConsumerPrice2.Numeric = Zalmerex.Utilities.tNumeric.NormalNumber;
             this.txtConsumerPrice2.Type = Zalmerex.Utilities.tType.Normal;
-            this.txtConsumerPrice2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro8;
+            this.txtConsumerPrice2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtConsumerPrice3
             // 
@@ -298,7 +298,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.txtConsumerPrice3.Name = "txtConsumerPrice3";
             this.txtConsumerPrice3.Numeric = Zalmerex.Utilities.tNumeric.NormalNumber;
             this.txtConsumerPrice3.Type = Zalmerex.Utilities.tType.Normal;
-            this.txtConsumerPrice3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro8;
+            this.txtConsumerPrice3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // panel6
             // 
@@ -334,7 +334,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.txtPriceFor4.Name = "txtPriceFor4";
             this.txtPriceFor4.Numeric = Zalmerex.Utilities.tNumeric.NormalNumber;
             this.txtPriceFor4.Type = Zalmerex.Utilities.tType.Normal;
-            this.txtPriceFor4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro8;
+            this.txtPriceFor4.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laPriceFor4
             // 
@@ -351,7 +351,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.laPriceFor4.Name = "laPriceFor4";
             this.laPriceFor4.ReplcateDot = "/";
             this.laPriceFor4.TimeBlinker = 400;
-            this.laPriceFor4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.laPriceFor4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel5
             // 
@@ -387,7 +387,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.txtPriceFor3.Name = "txtPriceFor3";
             this.txtPriceFor3.Numeric = Zalmerex.Utilities.tNumeric.NormalNumber;
             this.txtPriceFor3.Type = Zalmerex.Utilities.tType.Normal;
-            this.txtPriceFor3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro8;
+            this.txtPriceFor3.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laPriceFor3
             // 
@@ -404,7 +404,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.laPriceFor3.Name = "laPriceFor3";
             this.laPriceFor3.ReplcateDot = "/";
             this.laPriceFor3.TimeBlinker = 400;
-            this.laPriceFor3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.laPriceFor3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel4
             // 
@@ -440,7 +440,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.txtPriceFor2.Name = "txtPriceFor2";
             this.txtPriceFor2.Numeric = Zalmerex.Utilities.tNumeric.NormalNumber;
             this.txtPriceFor2.Type = Zalmerex.Utilities.tType.Normal;
-            this.txtPriceFor2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro8;
+            this.txtPriceFor2.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laPriceFor2
             // 
@@ -457,7 +457,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.laPriceFor2.Name = "laPriceFor2";
             this.laPriceFor2.ReplcateDot = "/";
             this.laPriceFor2.TimeBlinker = 400;
-            this.laPriceFor2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.laPriceFor2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel3
             // 
@@ -493,7 +493,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.txtPriceFor.Name = "txtPriceFor";
             this.txtPriceFor.Numeric = Zalmerex.Utilities.tNumeric.NormalNumber;
             this.txtPriceFor.Type = Zalmerex.Utilities.tType.Normal;
-            this.txtPriceFor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro8;
+            this.txtPriceFor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laPriceFor
             // 
@@ -510,7 +510,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.laPriceFor.Name = "laPriceFor";
             this.laPriceFor.ReplcateDot = "/";
             this.laPriceFor.TimeBlinker = 400;
-            this.laPriceFor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.laPriceFor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLevelKala1
             // 
@@ -573,7 +573,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.txtCodeCala.MaximumLength = 15;
             this.txtCodeCala.Name = "txtCodeCala";
             this.txtCodeCala.Type = Zalmerex.Utilities.tType.Normal;
-            this.txtCodeCala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro8;
+            this.txtCodeCala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeCala.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodeCala_KeyDown);
             this.txtCodeCala.Leave += new System.EventHandler(this.txtCodeCala_Leave);
             // 
@@ -593,7 +593,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.laCodeCala.ReplcateDot = "/";
             this.laCodeCala.Tag = "";
             this.laCodeCala.TimeBlinker = 400;
-            this.laCodeCala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.laCodeCala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCodeCala
             // 
@@ -611,7 +611,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labCodeCala.ReplcateDot = "/";
             this.labCodeCala.Tag = "";
             this.labCodeCala.TimeBlinker = 400;
-            this.labCodeCala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8_Label_0_Hashie;
+            this.labCodeCala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8TableLayoutPanel2
             // 
@@ -640,10 +640,10 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.btnDeleteDetail.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnDeleteDetail.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDeleteDetail.Name = "btnDeleteDetail";
-            this.btnDeleteDetail.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Fennotro8_StarBesteShodan;
+            this.btnDeleteDetail.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnDeleteDetail.TimeBlinker = 400;
             this.btnDeleteDetail.UseVisualStyleBackColor = true;
-            this.btnDeleteDetail.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fennotro8;
+            this.btnDeleteDetail.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDeleteDetail.Click += new System.EventHandler(this.btnDeleteDetail_Click);
             // 
             // btnEditDetail
@@ -663,10 +663,10 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.btnEditDetail.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnEditDetail.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEditDetail.Name = "btnEditDetail";
-            this.btnEditDetail.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Fennotro8_StarBesteShodan;
+            this.btnEditDetail.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEditDetail.TimeBlinker = 400;
             this.btnEditDetail.UseVisualStyleBackColor = true;
-            this.btnEditDetail.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fennotro8;
+            this.btnEditDetail.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEditDetail.Click += new System.EventHandler(this.btnEditDetail_Click);
             // 
             // btnAddDetail
@@ -686,10 +686,10 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.btnAddDetail.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnAddDetail.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnAddDetail.Name = "btnAddDetail";
-            this.btnAddDetail.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Fennotro8_StarBesteShodan;
+            this.btnAddDetail.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnAddDetail.TimeBlinker = 400;
             this.btnAddDetail.UseVisualStyleBackColor = true;
-            this.btnAddDetail.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fennotro8;
+            this.btnAddDetail.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnAddDetail.Click += new System.EventHandler(this.btnAddDetail_Click);
             // 
             // LabOldID
@@ -707,7 +707,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.LabOldID.Name = "LabOldID";
             this.LabOldID.ReplcateDot = "/";
             this.LabOldID.TimeBlinker = 400;
-            this.LabOldID.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.LabOldID.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlEditItems
             // 
@@ -750,7 +750,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.newFennotro8GroupPanel1.Panel2.Controls.Add(this.grdDetail);
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Fennotro8;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // lab_Search
             // 
@@ -768,7 +768,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.lab_Search.ReplcateDot = "/";
             this.lab_Search.Tag = "";
             this.lab_Search.TimeBlinker = 400;
-            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LabelLightt;
+            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // grdDetail
             // 
@@ -853,10 +853,10 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.btnEdit.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnEdit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEdit.Name = "btnEdit";
-            this.btnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Fennotro8_StarBesteShodan;
+            this.btnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEdit.TimeBlinker = 400;
             this.btnEdit.UseVisualStyleBackColor = true;
-            this.btnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fennotro8;
+            this.btnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // btnCancel
@@ -876,10 +876,10 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.btnCancel.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Fennotro8_StarBesteShodan;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fennotro8;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnDelete
@@ -899,10 +899,10 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.btnDelete.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnDelete.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDelete.Name = "btnDelete";
-            this.btnDelete.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Fennotro8_StarBesteShodan;
+            this.btnDelete.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnDelete.TimeBlinker = 400;
             this.btnDelete.UseVisualStyleBackColor = true;
-            this.btnDelete.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fennotro8;
+            this.btnDelete.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // btnRegister
@@ -922,10 +922,10 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.btnRegister.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnRegister.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRegister.Name = "btnRegister";
-            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Fennotro8_StarBesteShodan;
+            this.btnRegister.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRegister.TimeBlinker = 400;
             this.btnRegister.UseVisualStyleBackColor = true;
-            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fennotro8;
+            this.btnRegister.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRegister.Click += new System.EventHandler(this.btnRegister_Click);
             // 
             // grpPeriod
@@ -957,7 +957,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.grpPeriod.Panel2.Controls.Add(this.RBtnPatternTypeDate);
             this.grpPeriod.TabStop = false;
             this.grpPeriod.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.grpPeriod.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Fennotro8;
+            this.grpPeriod.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // RBtnPatternTypeFactor
             // 
@@ -973,7 +973,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.RBtnPatternTypeFactor.Name = "RBtnPatternTypeFactor";
             this.RBtnPatternTypeFactor.TabStop = true;
             this.RBtnPatternTypeFactor.UseVisualStyleBackColor = false;
-            this.RBtnPatternTypeFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Fennotro8;
+            this.RBtnPatternTypeFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // pnlDateToDate
             // 
@@ -1011,7 +1011,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.txtTaTarikh.Name = "txtTaTarikh";
             this.txtTaTarikh.Tag = "";
             this.txtTaTarikh.Type = Zalmerex.Utilities.tType.MaskDate;
-            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro8;
+            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laTaTarikh
             // 
@@ -1029,7 +1029,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.laTaTarikh.ReplcateDot = "/";
             this.laTaTarikh.Tag = "";
             this.laTaTarikh.TimeBlinker = 400;
-            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laAzTarikh
             // 
@@ -1047,7 +1047,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.laAzTarikh.ReplcateDot = "/";
             this.laAzTarikh.Tag = "";
             this.laAzTarikh.TimeBlinker = 400;
-            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtAzTarikh
             // 
@@ -1076,7 +1076,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.txtAzTarikh.Name = "txtAzTarikh";
             this.txtAzTarikh.Tag = "";
             this.txtAzTarikh.Type = Zalmerex.Utilities.tType.MaskDate;
-            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro8;
+            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // RBtnPatternTypeDate
             // 
@@ -1090,7 +1090,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.RBtnPatternTypeDate.LeaveForeColor = System.Drawing.Color.Black;
             this.RBtnPatternTypeDate.Name = "RBtnPatternTypeDate";
             this.RBtnPatternTypeDate.UseVisualStyleBackColor = true;
-            this.RBtnPatternTypeDate.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Fennotro8;
+            this.RBtnPatternTypeDate.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.RBtnPatternTypeDate.CheckedChanged += new System.EventHandler(this.RBtnPatternTypeDate_CheckedChanged);
             // 
             // fennotro8Label2
@@ -1108,7 +1108,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.fennotro8Label2.Name = "fennotro8Label2";
             this.fennotro8Label2.ReplcateDot = "/";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label7
             // 
@@ -1125,7 +1125,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.fennotro8Label7.Name = "fennotro8Label7";
             this.fennotro8Label7.ReplcateDot = "/";
             this.fennotro8Label7.TimeBlinker = 400;
-            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtPatternName
             // 
@@ -1152,7 +1152,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.txtPatternName.LeaveForeColor = System.Drawing.Color.Black;
             this.txtPatternName.MaximumLength = 50;
             this.txtPatternName.Name = "txtPatternName";
-            this.txtPatternName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro8;
+            this.txtPatternName.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // fennotro8Label3
             // 
@@ -1170,7 +1170,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.fennotro8Label3.ReplcateDot = "/";
             this.fennotro8Label3.Tag = "";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtPatternCode
             // 
@@ -1199,7 +1199,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.txtPatternCode.Name = "txtPatternCode";
             this.txtPatternCode.Tag = "1";
             this.txtPatternCode.Type = Zalmerex.Utilities.tType.Normal;
-            this.txtPatternCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro8;
+            this.txtPatternCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // pnlOld
             // 
@@ -1225,7 +1225,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.fennotro8Label1.ReplcateDot = "/";
             this.fennotro8Label1.Tag = "";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtOldCode
             // 
@@ -1254,7 +1254,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.txtOldCode.Name = "txtOldCode";
             this.txtOldCode.Tag = "1";
             this.txtOldCode.Type = Zalmerex.Utilities.tType.Normal;
-            this.txtOldCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro8;
+            this.txtOldCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtOldCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtOldCode_KeyDown);
             this.txtOldCode.Leave += new System.EventHandler(this.txtOldCode_Leave);
             // 
@@ -1273,7 +1273,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.labOldNamePattern.Name = "labOldNamePattern";
             this.labOldNamePattern.ReplcateDot = "/";
             this.labOldNamePattern.TimeBlinker = 400;
-            this.labOldNamePattern.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8_Label_0_Hashie;
+            this.labOldNamePattern.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmAddEditDeletePriceList
             // 

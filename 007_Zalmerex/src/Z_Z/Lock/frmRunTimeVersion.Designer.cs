@@ -126,13 +126,13 @@ namespace Zalmerex.Z_Z.Lock
             this.BtnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnCancel.Location = new System.Drawing.Point(3, 37);
             this.BtnCancel.Name = "BtnCancel";
-            this.BtnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Close;
+            this.BtnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.BtnCancel.Size = new System.Drawing.Size(99, 28);
             this.BtnCancel.TabIndex = 1;
             this.BtnCancel.Text = "انصراف";
             this.BtnCancel.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
             this.BtnCancel.UseVisualStyleBackColor = true;
-            this.BtnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.LeftH;
+            this.BtnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnCancel.Click += new System.EventHandler(this.BtnCancel_Click);
             // 
             // BtnSave
@@ -153,13 +153,13 @@ namespace Zalmerex.Z_Z.Lock
             this.BtnSave.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnSave.Location = new System.Drawing.Point(3, 3);
             this.BtnSave.Name = "BtnSave";
-            this.BtnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Close;
+            this.BtnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.BtnSave.Size = new System.Drawing.Size(99, 28);
             this.BtnSave.TabIndex = 0;
             this.BtnSave.Text = "تائید";
             this.BtnSave.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
             this.BtnSave.UseVisualStyleBackColor = true;
-            this.BtnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.LeftH;
+            this.BtnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnSave.Click += new System.EventHandler(this.BtnSave_Click);
             // 
             // newUCGroupPanel1
@@ -201,7 +201,7 @@ namespace Zalmerex.Z_Z.Lock
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel1.TextHeader = "ورژن های";
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.H;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tableLayoutPanel1
             // 
@@ -292,7 +292,7 @@ namespace Zalmerex.Z_Z.Lock
             this.chBox_Ver29.TabIndex = 0;
             this.chBox_Ver29.Text = "ورژن 29";
             this.chBox_Ver29.UseVisualStyleBackColor = false;
-            this.chBox_Ver29.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.chBox_Ver29.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_Ver29.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // chBox_Ver30
@@ -312,7 +312,7 @@ namespace Zalmerex.Z_Z.Lock
             this.chBox_Ver30.TabIndex = 1;
             this.chBox_Ver30.Text = "ورژن 30";
             this.chBox_Ver30.UseVisualStyleBackColor = false;
-            this.chBox_Ver30.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.chBox_Ver30.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_Ver30.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // chBox_Ver28
@@ -332,7 +332,7 @@ namespace Zalmerex.Z_Z.Lock
             this.chBox_Ver28.TabIndex = 2;
             this.chBox_Ver28.Text = "ورژن 28";
             this.chBox_Ver28.UseVisualStyleBackColor = false;
-            this.chBox_Ver28.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.chBox_Ver28.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_Ver28.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // cBox_Dramatic
@@ -352,7 +352,7 @@ namespace Zalmerex.Z_Z.Lock
             this.cBox_Dramatic.TabIndex = 3;
             this.cBox_Dramatic.Text = "نمايشي           N";
             this.cBox_Dramatic.UseVisualStyleBackColor = false;
-            this.cBox_Dramatic.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.cBox_Dramatic.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.cBox_Dramatic.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // chBox_Ver19
@@ -372,7 +372,7 @@ namespace Zalmerex.Z_Z.Lock
             this.chBox_Ver19.TabIndex = 4;
             this.chBox_Ver19.Text = "ورژن19           Q";
             this.chBox_Ver19.UseVisualStyleBackColor = false;
-            this.chBox_Ver19.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.chBox_Ver19.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_Ver19.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // chBox_StockHolder
@@ -392,7 +392,7 @@ namespace Zalmerex.Z_Z.Lock
             this.chBox_StockHolder.TabIndex = 5;
             this.chBox_StockHolder.Text = "سهام               O";
             this.chBox_StockHolder.UseVisualStyleBackColor = false;
-            this.chBox_StockHolder.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.chBox_StockHolder.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_StockHolder.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // chBox_GovTax
@@ -412,7 +412,7 @@ namespace Zalmerex.Z_Z.Lock
             this.chBox_GovTax.TabIndex = 6;
             this.chBox_GovTax.Text = "سامانه مودیان            M";
             this.chBox_GovTax.UseVisualStyleBackColor = false;
-            this.chBox_GovTax.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.chBox_GovTax.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_GovTax.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // chBox_Ver11
@@ -432,7 +432,7 @@ namespace Zalmerex.Z_Z.Lock
             this.chBox_Ver11.TabIndex = 7;
             this.chBox_Ver11.Text = "A             Touch";
             this.chBox_Ver11.UseVisualStyleBackColor = false;
-            this.chBox_Ver11.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.chBox_Ver11.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_Ver11.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // grBoxCRM
@@ -1196,7 +1196,7 @@ namespace Zalmerex.Z_Z.Lock
             this.ucLabel8.Text = "تعداد کاربر :";
             this.ucLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel8.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BlinkerLeftToLine;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtUserLimeit
             // 
@@ -1225,7 +1225,7 @@ namespace Zalmerex.Z_Z.Lock
             this.TxtUserLimeit.Name = "TxtUserLimeit";
             this.TxtUserLimeit.Size = new System.Drawing.Size(89, 34);
             this.TxtUserLimeit.TabIndex = 3;
-            this.TxtUserLimeit.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.LeftH;
+            this.TxtUserLimeit.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // tableLayoutPanel2
             // 
@@ -1269,7 +1269,7 @@ namespace Zalmerex.Z_Z.Lock
             this.ucLabel1.Text = "ورژن قفل :";
             this.ucLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel1.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BlinkerLeftToLine;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labStrVersionsLock
             // 
@@ -1292,7 +1292,7 @@ namespace Zalmerex.Z_Z.Lock
             this.labStrVersionsLock.Text = "0";
             this.labStrVersionsLock.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labStrVersionsLock.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
-            this.labStrVersionsLock.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BlinkerRightToLine;
+            this.labStrVersionsLock.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel9
             // 
@@ -1313,7 +1313,7 @@ namespace Zalmerex.Z_Z.Lock
             this.ucLabel9.Text = "ورژن شما :";
             this.ucLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel9.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
-            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BlinkerLeftToLine;
+            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labStrVersions
             // 
@@ -1336,7 +1336,7 @@ namespace Zalmerex.Z_Z.Lock
             this.labStrVersions.Text = "0";
             this.labStrVersions.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labStrVersions.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
-            this.labStrVersions.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BlinkerRightToLine;
+            this.labStrVersions.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmRunTimeVersion
             // 

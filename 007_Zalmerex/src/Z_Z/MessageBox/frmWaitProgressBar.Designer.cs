@@ -79,7 +79,7 @@ namespace Zalmerex.Z_Z.MessageBox
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "   ";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucTableLayoutPanel2
             // 
@@ -158,7 +158,7 @@ namespace Zalmerex.Z_Z.MessageBox
             this.LabMinimumSecond.Tag = "";
             this.LabMinimumSecond.Text = ".................";
             this.LabMinimumSecond.TimeBlinker = 400;
-            this.LabMinimumSecond.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.LabMinimumSecond.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel5
             // 
@@ -180,7 +180,7 @@ namespace Zalmerex.Z_Z.MessageBox
             this.ucLabel5.Tag = "";
             this.ucLabel5.Text = "از";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabMaximumSecond
             // 
@@ -202,7 +202,7 @@ namespace Zalmerex.Z_Z.MessageBox
             this.LabMaximumSecond.Tag = "";
             this.LabMaximumSecond.Text = ".................";
             this.LabMaximumSecond.TimeBlinker = 400;
-            this.LabMaximumSecond.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.LabMaximumSecond.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnlFirst
             // 
@@ -258,7 +258,7 @@ namespace Zalmerex.Z_Z.MessageBox
             this.LabMinimumFirst.Tag = "";
             this.LabMinimumFirst.Text = ".................";
             this.LabMinimumFirst.TimeBlinker = 400;
-            this.LabMinimumFirst.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.LabMinimumFirst.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel2
             // 
@@ -280,7 +280,7 @@ namespace Zalmerex.Z_Z.MessageBox
             this.ucLabel2.Tag = "";
             this.ucLabel2.Text = "از";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabMaximumFirst
             // 
@@ -302,7 +302,7 @@ namespace Zalmerex.Z_Z.MessageBox
             this.LabMaximumFirst.Tag = "";
             this.LabMaximumFirst.Text = ".................";
             this.LabMaximumFirst.TimeBlinker = 400;
-            this.LabMaximumFirst.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.LabMaximumFirst.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labTtitle2
             // 
@@ -351,7 +351,7 @@ namespace Zalmerex.Z_Z.MessageBox
             this.labTtitle1.Text = ".................";
             this.labTtitle1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.labTtitle1.TimeBlinker = 400;
-            this.labTtitle1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labTtitle1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labTtitle1.TextChanged += new System.EventHandler(this.labTtitle1_TextChanged);
             // 
             // frmWaitProgressBar

@@ -523,7 +523,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
             this.gp.Panel2.Controls.Add(this.lblSearch);
             this.gp.TabStop = false;
             this.gp.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gp.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.ControlBox;
+            this.gp.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // dataGridView1
             // 
@@ -618,7 +618,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
             this.labJamTedadFactor.ReplcateDot = "/";
             this.labJamTedadFactor.TimeBlinker = 400;
             this.labJamTedadFactor.Type = Zalmerex.Utilities.ColumnFormat.None;
-            this.labJamTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MarqueeAnimL_R;
+            this.labJamTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laJamTedadFactor
             // 
@@ -635,7 +635,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
             this.laJamTedadFactor.Name = "laJamTedadFactor";
             this.laJamTedadFactor.ReplcateDot = "/";
             this.laJamTedadFactor.TimeBlinker = 400;
-            this.laJamTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ambient;
+            this.laJamTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laTedadFactor
             // 
@@ -652,7 +652,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
             this.laTedadFactor.Name = "laTedadFactor";
             this.laTedadFactor.ReplcateDot = "/";
             this.laTedadFactor.TimeBlinker = 400;
-            this.laTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ambient;
+            this.laTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labTedadFactor
             // 
@@ -669,7 +669,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
             this.labTedadFactor.Name = "labTedadFactor";
             this.labTedadFactor.ReplcateDot = "/";
             this.labTedadFactor.TimeBlinker = 400;
-            this.labTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MarqueeAnimL_R;
+            this.labTedadFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSearch
             // 
@@ -687,7 +687,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
             this.lblSearch.ReplcateDot = "/";
             this.lblSearch.Tag = "";
             this.lblSearch.TimeBlinker = 400;
-            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TopTitel;
+            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8BubbleBar1
             // 

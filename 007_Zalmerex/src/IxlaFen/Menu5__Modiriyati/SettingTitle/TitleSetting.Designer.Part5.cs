@@ -8,7 +8,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
         private void InitializeComponentPart5()
         {
              System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSettingTitleAdd));
-             this.txtTedadAsharDarsadTakhfif.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Office200710;
+             this.txtTedadAsharDarsadTakhfif.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
              //
              // ucLabel19
              //
@@ -23,7 +23,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ucLabel19.Name = "ucLabel19";
              this.ucLabel19.ReplcateDot = "/";
              this.ucLabel19.TimeBlinker = 400;
-             this.ucLabel19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office200710;
+             this.ucLabel19.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
              //
              // pnlTedadAsharMasahat
              //
@@ -46,7 +46,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ucLabel15.Name = "ucLabel15";
              this.ucLabel15.ReplcateDot = "/";
              this.ucLabel15.TimeBlinker = 400;
-             this.ucLabel15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office200710;
+             this.ucLabel15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
              //
              // txtTedadAsharMasahat
              //
@@ -74,7 +74,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.txtTedadAsharMasahat.MaximumLength = 1;
              this.txtTedadAsharMasahat.Name = "txtTedadAsharMasahat";
              this.txtTedadAsharMasahat.Type = Zalmerex.Utilities.tType.String;
-             this.txtTedadAsharMasahat.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Office200710;
+             this.txtTedadAsharMasahat.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
              //
              // laTedadAsharMasahat
              //
@@ -89,7 +89,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.laTedadAsharMasahat.Name = "laTedadAsharMasahat";
              this.laTedadAsharMasahat.ReplcateDot = "/";
              this.laTedadAsharMasahat.TimeBlinker = 400;
-             this.laTedadAsharMasahat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office200710;
+             this.laTedadAsharMasahat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
              //
              // pnlSMSFactor
              //
@@ -122,7 +122,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ucLabel12.Name = "ucLabel12";
              this.ucLabel12.ReplcateDot = "/";
              this.ucLabel12.TimeBlinker = 400;
-             this.ucLabel12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office200710;
+             this.ucLabel12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
              //
              // txtSMSTemplate
              //
@@ -150,7 +150,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.txtSMSTemplate.MaximumLength = 32765;
              this.txtSMSTemplate.Name = "txtSMSTemplate";
              this.txtSMSTemplate.Type = Zalmerex.Utilities.tType.String;
-             this.txtSMSTemplate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Office200710;
+             this.txtSMSTemplate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
              this.txtSMSTemplate.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtSMSTemplate_KeyDown);
              this.txtSMSTemplate.Leave += new System.EventHandler(this.txtSMSTemplate_Leave);
              //
@@ -170,13 +170,13 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.lblSMSTemplate.ReplcateDot = "/";
              this.lblSMSTemplate.Tag = "";
              this.lblSMSTemplate.TimeBlinker = 400;
-             this.lblSMSTemplate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Windows7Blue;
+             this.lblSMSTemplate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
              //
              // cmbTypeSMSSend
              //
              resources.ApplyResources(this.cmbTypeSMSSend, "cmbTypeSMSSend");
              this.cmbTypeSMSSend.BackColor = System.Drawing.Color.AliceBlue;
-             this.cmbTypeSMSSend.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Enabled;
+             this.cmbTypeSMSSend.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
              this.cmbTypeSMSSend.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
              this.cmbTypeSMSSend.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
              this.cmbTypeSMSSend.EneterForeColor = System.Drawing.Color.Black;
@@ -189,7 +189,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.cmbTypeSMSSend.LeaveBackColor = System.Drawing.Color.White;
              this.cmbTypeSMSSend.LeaveForeColor = System.Drawing.Color.Black;
              this.cmbTypeSMSSend.Name = "cmbTypeSMSSend";
-             this.cmbTypeSMSSend.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Office200710;
+             this.cmbTypeSMSSend.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
              this.cmbTypeSMSSend.SelectedIndexChanged += new System.EventHandler(this.cmbTypeSMSSend_SelectedIndexChanged);
              //
              // ucLabel13
@@ -208,7 +208,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ucLabel13.ReplcateDot = "/";
              this.ucLabel13.Tag = "";
              this.ucLabel13.TimeBlinker = 400;
-             this.ucLabel13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office200710;
+             this.ucLabel13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
              //
              // flpModat
              //
@@ -233,12 +233,12 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.laModat.ReplcateDot = "/";
              this.laModat.Tag = "";
              this.laModat.TimeBlinker = 400;
-             this.laModat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office200710;
+             this.laModat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
              //
              // cmbModat
              //
              this.cmbModat.BackColor = System.Drawing.Color.AliceBlue;
-             this.cmbModat.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Enabled;
+             this.cmbModat.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
              resources.ApplyResources(this.cmbModat, "cmbModat");
              this.cmbModat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
              this.cmbModat.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
@@ -252,7 +252,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.cmbModat.LeaveBackColor = System.Drawing.Color.White;
              this.cmbModat.LeaveForeColor = System.Drawing.Color.Black;
              this.cmbModat.Name = "cmbModat";
-             this.cmbModat.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Office200710;
+             this.cmbModat.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
              //
              // flpFanni
              //
@@ -277,12 +277,12 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.laFanni.ReplcateDot = "/";
              this.laFanni.Tag = "";
              this.laFanni.TimeBlinker = 400;
-             this.laFanni.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office200710;
+             this.laFanni.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
              //
              // cmbFanni
              //
              this.cmbFanni.BackColor = System.Drawing.Color.AliceBlue;
-             this.cmbFanni.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Enabled;
+             this.cmbFanni.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
              resources.ApplyResources(this.cmbFanni, "cmbFanni");
              this.cmbFanni.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
              this.cmbFanni.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
@@ -296,7 +296,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.cmbFanni.LeaveBackColor = System.Drawing.Color.White;
              this.cmbFanni.LeaveForeColor = System.Drawing.Color.Black;
              this.cmbFanni.Name = "cmbFanni";
-             this.cmbFanni.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Office200710;
+             this.cmbFanni.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
              //
              // chbTypeAutoBaste
              //
@@ -309,7 +309,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.chbTypeAutoBaste.LeaveForeColor = System.Drawing.Color.Black;
              this.chbTypeAutoBaste.Name = "chbTypeAutoBaste";
              this.chbTypeAutoBaste.UseVisualStyleBackColor = false;
-             this.chbTypeAutoBaste.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.chbTypeAutoBaste.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // p1
              //
@@ -345,7 +345,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.chbTypeTajmi.LeaveForeColor = System.Drawing.Color.Black;
              this.chbTypeTajmi.Name = "chbTypeTajmi";
              this.chbTypeTajmi.UseVisualStyleBackColor = false;
-             this.chbTypeTajmi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.chbTypeTajmi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // chbStatusCodeHesabChek
              //
@@ -358,7 +358,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.chbStatusCodeHesabChek.LeaveForeColor = System.Drawing.Color.Black;
              this.chbStatusCodeHesabChek.Name = "chbStatusCodeHesabChek";
              this.chbStatusCodeHesabChek.UseVisualStyleBackColor = false;
-             this.chbStatusCodeHesabChek.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.chbStatusCodeHesabChek.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // TashimKerAnam
              //
@@ -371,7 +371,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.TashimKerAnam.LeaveForeColor = System.Drawing.Color.Black;
              this.TashimKerAnam.Name = "TashimKerAnam";
              this.TashimKerAnam.UseVisualStyleBackColor = false;
-             this.TashimKerAnam.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.TashimKerAnam.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // cbTakhHMenhaTakhR
              //
@@ -384,7 +384,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.cbTakhHMenhaTakhR.LeaveForeColor = System.Drawing.Color.Black;
              this.cbTakhHMenhaTakhR.Name = "cbTakhHMenhaTakhR";
              this.cbTakhHMenhaTakhR.UseVisualStyleBackColor = false;
-             this.cbTakhHMenhaTakhR.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.cbTakhHMenhaTakhR.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // tlow
              //
@@ -397,7 +397,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.tlow.LeaveForeColor = System.Drawing.Color.Black;
              this.tlow.Name = "tlow";
              this.tlow.UseVisualStyleBackColor = false;
-             this.tlow.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.tlow.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // alow
              //
@@ -410,7 +410,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.alow.LeaveForeColor = System.Drawing.Color.Black;
              this.alow.Name = "alow";
              this.alow.UseVisualStyleBackColor = false;
-             this.alow.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.alow.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // E
              //
@@ -423,7 +423,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.E.LeaveForeColor = System.Drawing.Color.Black;
              this.E.Name = "E";
              this.E.UseVisualStyleBackColor = false;
-             this.E.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.E.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // r
              //
@@ -436,7 +436,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.r.LeaveForeColor = System.Drawing.Color.Black;
              this.r.Name = "r";
              this.r.UseVisualStyleBackColor = false;
-             this.r.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.r.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // h
              //
@@ -449,7 +449,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.h.LeaveForeColor = System.Drawing.Color.Black;
              this.h.Name = "h";
              this.h.UseVisualStyleBackColor = false;
-             this.h.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.h.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // cbShowMandehHesab
              //
@@ -462,7 +462,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.cbShowMandehHesab.LeaveForeColor = System.Drawing.Color.Black;
              this.cbShowMandehHesab.Name = "cbShowMandehHesab";
              this.cbShowMandehHesab.UseVisualStyleBackColor = false;
-             this.cbShowMandehHesab.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.cbShowMandehHesab.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // atsign
              //
@@ -475,7 +475,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.atsign.LeaveForeColor = System.Drawing.Color.Black;
              this.atsign.Name = "atsign";
              this.atsign.UseVisualStyleBackColor = false;
-             this.atsign.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.atsign.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // chbShowMessageChangeFactor
              //
@@ -488,7 +488,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.chbShowMessageChangeFactor.LeaveForeColor = System.Drawing.Color.Black;
              this.chbShowMessageChangeFactor.Name = "chbShowMessageChangeFactor";
              this.chbShowMessageChangeFactor.UseVisualStyleBackColor = false;
-             this.chbShowMessageChangeFactor.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.chbShowMessageChangeFactor.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // chbPremium
              //
@@ -501,7 +501,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.chbPremium.LeaveForeColor = System.Drawing.Color.Black;
              this.chbPremium.Name = "chbPremium";
              this.chbPremium.UseVisualStyleBackColor = false;
-             this.chbPremium.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.chbPremium.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // chbCheckTavazon
              //
@@ -514,7 +514,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.chbCheckTavazon.LeaveForeColor = System.Drawing.Color.Black;
              this.chbCheckTavazon.Name = "chbCheckTavazon";
              this.chbCheckTavazon.UseVisualStyleBackColor = false;
-             this.chbCheckTavazon.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.chbCheckTavazon.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // WW
              //
@@ -527,7 +527,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.WW.LeaveForeColor = System.Drawing.Color.Black;
              this.WW.Name = "WW";
              this.WW.UseVisualStyleBackColor = false;
-             this.WW.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.WW.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // RR
              //
@@ -540,7 +540,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.RR.LeaveForeColor = System.Drawing.Color.Black;
              this.RR.Name = "RR";
              this.RR.UseVisualStyleBackColor = false;
-             this.RR.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.RR.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // tpCol
              //
@@ -594,7 +594,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ChBoxLevel1.LeaveForeColor = System.Drawing.Color.Black;
              this.ChBoxLevel1.Name = "ChBoxLevel1";
              this.ChBoxLevel1.UseVisualStyleBackColor = false;
-             this.ChBoxLevel1.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.ChBoxLevel1.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              this.ChBoxLevel1.CheckedChanged += new System.EventHandler(this.ChBoxLevel1_CheckedChanged);
              //
              // ChBoxLevel2
@@ -608,7 +608,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ChBoxLevel2.LeaveForeColor = System.Drawing.Color.Black;
              this.ChBoxLevel2.Name = "ChBoxLevel2";
              this.ChBoxLevel2.UseVisualStyleBackColor = false;
-             this.ChBoxLevel2.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.ChBoxLevel2.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              this.ChBoxLevel2.CheckedChanged += new System.EventHandler(this.ChBoxLevel2_CheckedChanged);
              //
              // ChBoxLevel3
@@ -622,7 +622,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ChBoxLevel3.LeaveForeColor = System.Drawing.Color.Black;
              this.ChBoxLevel3.Name = "ChBoxLevel3";
              this.ChBoxLevel3.UseVisualStyleBackColor = false;
-             this.ChBoxLevel3.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.ChBoxLevel3.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              this.ChBoxLevel3.CheckedChanged += new System.EventHandler(this.ChBoxLevel3_CheckedChanged);
              //
              // ChBoxLevel4
@@ -636,7 +636,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ChBoxLevel4.LeaveForeColor = System.Drawing.Color.Black;
              this.ChBoxLevel4.Name = "ChBoxLevel4";
              this.ChBoxLevel4.UseVisualStyleBackColor = false;
-             this.ChBoxLevel4.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.ChBoxLevel4.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              this.ChBoxLevel4.CheckedChanged += new System.EventHandler(this.ChBoxLevel4_CheckedChanged);
              //
              // ChBoxLevel5
@@ -650,7 +650,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ChBoxLevel5.LeaveForeColor = System.Drawing.Color.Black;
              this.ChBoxLevel5.Name = "ChBoxLevel5";
              this.ChBoxLevel5.UseVisualStyleBackColor = false;
-             this.ChBoxLevel5.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.ChBoxLevel5.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              this.ChBoxLevel5.CheckedChanged += new System.EventHandler(this.ChBoxLevel5_CheckedChanged);
              //
              // ChBoxTypeShowLevelKala1
@@ -664,7 +664,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ChBoxTypeShowLevelKala1.LeaveForeColor = System.Drawing.Color.Black;
              this.ChBoxTypeShowLevelKala1.Name = "ChBoxTypeShowLevelKala1";
              this.ChBoxTypeShowLevelKala1.UseVisualStyleBackColor = false;
-             this.ChBoxTypeShowLevelKala1.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.ChBoxTypeShowLevelKala1.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // ChBoxTypeShowLevelKala2
              //
@@ -677,7 +677,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ChBoxTypeShowLevelKala2.LeaveForeColor = System.Drawing.Color.Black;
              this.ChBoxTypeShowLevelKala2.Name = "ChBoxTypeShowLevelKala2";
              this.ChBoxTypeShowLevelKala2.UseVisualStyleBackColor = false;
-             this.ChBoxTypeShowLevelKala2.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.ChBoxTypeShowLevelKala2.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // ChBoxTypeShowLevelKala3
              //
@@ -690,7 +690,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ChBoxTypeShowLevelKala3.LeaveForeColor = System.Drawing.Color.Black;
              this.ChBoxTypeShowLevelKala3.Name = "ChBoxTypeShowLevelKala3";
              this.ChBoxTypeShowLevelKala3.UseVisualStyleBackColor = false;
-             this.ChBoxTypeShowLevelKala3.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.ChBoxTypeShowLevelKala3.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // ChBoxTypeShowLevelKala4
              //
@@ -703,7 +703,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ChBoxTypeShowLevelKala4.LeaveForeColor = System.Drawing.Color.Black;
              this.ChBoxTypeShowLevelKala4.Name = "ChBoxTypeShowLevelKala4";
              this.ChBoxTypeShowLevelKala4.UseVisualStyleBackColor = false;
-             this.ChBoxTypeShowLevelKala4.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.ChBoxTypeShowLevelKala4.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // ChBoxTypeShowLevelKala5
              //
@@ -716,7 +716,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ChBoxTypeShowLevelKala5.LeaveForeColor = System.Drawing.Color.Black;
              this.ChBoxTypeShowLevelKala5.Name = "ChBoxTypeShowLevelKala5";
              this.ChBoxTypeShowLevelKala5.UseVisualStyleBackColor = false;
-             this.ChBoxTypeShowLevelKala5.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.ChBoxTypeShowLevelKala5.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              //
              // pnlColumnSharhRadifi
              //
@@ -737,7 +737,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.chbVisibleSharhRadifi.LeaveForeColor = System.Drawing.Color.Black;
              this.chbVisibleSharhRadifi.Name = "chbVisibleSharhRadifi";
              this.chbVisibleSharhRadifi.UseVisualStyleBackColor = false;
-             this.chbVisibleSharhRadifi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.chbVisibleSharhRadifi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              this.chbVisibleSharhRadifi.CheckedChanged += new System.EventHandler(this.chbVisibleTedad_CheckedChanged);
              //
              // ucLabel5
@@ -756,7 +756,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ucLabel5.ReplcateDot = "/";
              this.ucLabel5.Tag = "";
              this.ucLabel5.TimeBlinker = 400;
-             this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office200710;
+             this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
              //
              // txtNameSharhRadifi
              //
@@ -783,7 +783,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.txtNameSharhRadifi.LeaveForeColor = System.Drawing.Color.Black;
              this.txtNameSharhRadifi.MaximumLength = 32765;
              this.txtNameSharhRadifi.Name = "txtNameSharhRadifi";
-             this.txtNameSharhRadifi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Office200710;
+             this.txtNameSharhRadifi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
              //
              // pnlColumnTedad
              //
@@ -806,7 +806,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.chbVisibleTedad.LeaveForeColor = System.Drawing.Color.Black;
              this.chbVisibleTedad.Name = "chbVisibleTedad";
              this.chbVisibleTedad.UseVisualStyleBackColor = false;
-             this.chbVisibleTedad.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.chbVisibleTedad.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              this.chbVisibleTedad.CheckedChanged += new System.EventHandler(this.chbVisibleSharhRadifi_CheckedChanged);
              //
              // label3
@@ -825,7 +825,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.label3.ReplcateDot = "/";
              this.label3.Tag = "";
              this.label3.TimeBlinker = 400;
-             this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office200710;
+             this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
              //
              // txtNameTedad
              //
@@ -852,7 +852,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.txtNameTedad.LeaveForeColor = System.Drawing.Color.Black;
              this.txtNameTedad.MaximumLength = 32765;
              this.txtNameTedad.Name = "txtNameTedad";
-             this.txtNameTedad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Office200710;
+             this.txtNameTedad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
              //
              // pnlColumnTedadInOut
              //
@@ -873,7 +873,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.chbVisibleTedadInOut.LeaveForeColor = System.Drawing.Color.Black;
              this.chbVisibleTedadInOut.Name = "chbVisibleTedadInOut";
              this.chbVisibleTedadInOut.UseVisualStyleBackColor = false;
-             this.chbVisibleTedadInOut.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.chbVisibleTedadInOut.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              this.chbVisibleTedadInOut.CheckedChanged += new System.EventHandler(this.chbVisibleTedadInOut_CheckedChanged);
              //
              // ucLabel6
@@ -892,7 +892,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ucLabel6.ReplcateDot = "/";
              this.ucLabel6.Tag = "";
              this.ucLabel6.TimeBlinker = 400;
-             this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office200710;
+             this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
              //
              // txtNameTedadInOut
              //
@@ -919,7 +919,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.txtNameTedadInOut.LeaveForeColor = System.Drawing.Color.Black;
              this.txtNameTedadInOut.MaximumLength = 32765;
              this.txtNameTedadInOut.Name = "txtNameTedadInOut";
-             this.txtNameTedadInOut.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Office200710;
+             this.txtNameTedadInOut.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
              //
              // pnlColumnBaste
              //
@@ -940,7 +940,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.chbVisibleBaste.LeaveForeColor = System.Drawing.Color.Black;
              this.chbVisibleBaste.Name = "chbVisibleBaste";
              this.chbVisibleBaste.UseVisualStyleBackColor = false;
-             this.chbVisibleBaste.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.chbVisibleBaste.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
              this.chbVisibleBaste.CheckedChanged += new System.EventHandler(this.chbVisibleBaste_CheckedChanged);
              //
              // ucLabel7
@@ -959,7 +959,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.ucLabel7.ReplcateDot = "/";
              this.ucLabel7.Tag = "";
              this.ucLabel7.TimeBlinker = 400;
-             this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office200710;
+             this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
              //
              // txtNameBaste
              //
@@ -986,7 +986,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.txtNameBaste.LeaveForeColor = System.Drawing.Color.Black;
              this.txtNameBaste.MaximumLength = 32765;
              this.txtNameBaste.Name = "txtNameBaste";
-             this.txtNameBaste.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Office200710;
+             this.txtNameBaste.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
              //
              // pnlColumnGatee
              //
@@ -1007,7 +1007,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.chbVisibleGate.LeaveForeColor = System.Drawing.Color.Black;
              this.chbVisibleGate.Name = "chbVisibleGate";
              this.chbVisibleGate.UseVisualStyleBackColor = false;
-             this.chbVisibleGate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Office200710;
+             this.chbVisibleGate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.gp_KalaTitle.Panel2.Controls.Add(this.chb_KalaTitle);
             this.gp_KalaTitle.TabStop = false;
             this.gp_KalaTitle.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gp_KalaTitle.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.D03;
+            this.gp_KalaTitle.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // chb_FilterTitleChildLevelAfloat
             // 
@@ -32,7 +32,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chb_FilterTitleChildLevelAfloat.LeaveForeColor = System.Drawing.Color.Black;
             this.chb_FilterTitleChildLevelAfloat.Name = "chb_FilterTitleChildLevelAfloat";
             this.chb_FilterTitleChildLevelAfloat.UseVisualStyleBackColor = false;
-            this.chb_FilterTitleChildLevelAfloat.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.V01;
+            this.chb_FilterTitleChildLevelAfloat.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chb_FilterTitleChildLevelAfloat.CheckedChanged += new System.EventHandler(this.chb_FilterTitleChildLevelAfloat_CheckedChanged);
             // 
             // btnKalaTitle
@@ -52,10 +52,10 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.btnKalaTitle.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnKalaTitle.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnKalaTitle.Name = "btnKalaTitle";
-            this.btnKalaTitle.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.GotFocuse;
+            this.btnKalaTitle.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnKalaTitle.TimeBlinker = 400;
             this.btnKalaTitle.UseVisualStyleBackColor = true;
-            this.btnKalaTitle.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.D01;
+            this.btnKalaTitle.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnKalaTitle.Click += new System.EventHandler(this.btnKalaTitle_Click);
             // 
             // la_KalaTitle
@@ -74,7 +74,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_KalaTitle.ReplcateDot = "/";
             this.la_KalaTitle.Tag = "";
             this.la_KalaTitle.TimeBlinker = 400;
-            this.la_KalaTitle.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.D04;
+            this.la_KalaTitle.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // chb_KalaTitle
             // 
@@ -87,7 +87,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chb_KalaTitle.LeaveForeColor = System.Drawing.Color.Black;
             this.chb_KalaTitle.Name = "chb_KalaTitle";
             this.chb_KalaTitle.UseVisualStyleBackColor = false;
-            this.chb_KalaTitle.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.V01;
+            this.chb_KalaTitle.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chb_KalaTitle.CheckedChanged += new System.EventHandler(this.chb_KalaTitle_CheckedChanged);
             // 
             // gp_OnlyContinue
@@ -115,7 +115,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.gp_OnlyContinue.Panel2.Controls.Add(this.rb_Only);
             this.gp_OnlyContinue.TabStop = false;
             this.gp_OnlyContinue.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gp_OnlyContinue.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.D03;
+            this.gp_OnlyContinue.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pa_CodeSerial
             // 
@@ -151,7 +151,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txt_CodeSerial.LeaveForeColor = System.Drawing.Color.Black;
             this.txt_CodeSerial.MaximumLength = 32765;
             this.txt_CodeSerial.Name = "txt_CodeSerial";
-            this.txt_CodeSerial.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.D01;
+            this.txt_CodeSerial.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // la_CodeSerial
             // 
@@ -169,7 +169,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_CodeSerial.ReplcateDot = "/";
             this.la_CodeSerial.Tag = "";
             this.la_CodeSerial.TimeBlinker = 400;
-            this.la_CodeSerial.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.D01;
+            this.la_CodeSerial.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // rb_Continue
             // 
@@ -185,7 +185,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Continue.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Continue.Name = "rb_Continue";
             this.rb_Continue.UseVisualStyleBackColor = false;
-            this.rb_Continue.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_Continue.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Continue.CheckedChanged += new System.EventHandler(this.rb_OnlyContinue_CheckedChanged);
             // 
             // rb_Only
@@ -204,7 +204,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Only.Name = "rb_Only";
             this.rb_Only.TabStop = true;
             this.rb_Only.UseVisualStyleBackColor = false;
-            this.rb_Only.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_Only.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Only.CheckedChanged += new System.EventHandler(this.rb_OnlyContinue_CheckedChanged);
             // 
             // la_Code
@@ -223,7 +223,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_Code.ReplcateDot = "/";
             this.la_Code.Tag = "";
             this.la_Code.TimeBlinker = 400;
-            this.la_Code.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.D01;
+            this.la_Code.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             resources.ApplyResources(this.gp_pish, "gp_pish");
             this.gp_pish.BackColor = System.Drawing.Color.Transparent;
@@ -255,7 +255,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.gp_pish.Panel2.Controls.Add(this.rb_pish4);
             this.gp_pish.TabStop = false;
             this.gp_pish.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gp_pish.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.D03;
+            this.gp_pish.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 
             resources.ApplyResources(this.rb_cancelPish3, "rb_cancelPish3");
             this.rb_cancelPish3.BackColor = System.Drawing.Color.Transparent;
@@ -269,7 +269,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_cancelPish3.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_cancelPish3.Name = "rb_cancelPish3";
             this.rb_cancelPish3.UseVisualStyleBackColor = false;
-            this.rb_cancelPish3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_cancelPish3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_cancelPish3.CheckedChanged += new System.EventHandler(this.rb_pish_CheckedChanged);
 
             resources.ApplyResources(this.rb_pish3, "rb_pish3");
@@ -284,7 +284,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_pish3.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_pish3.Name = "rb_pish3";
             this.rb_pish3.UseVisualStyleBackColor = false;
-            this.rb_pish3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_pish3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_pish3.CheckedChanged += new System.EventHandler(this.rb_pish_CheckedChanged);
 
             resources.ApplyResources(this.rb_pish5, "rb_pish5");
@@ -301,7 +301,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_pish5.Name = "rb_pish5";
             this.rb_pish5.TabStop = true;
             this.rb_pish5.UseVisualStyleBackColor = false;
-            this.rb_pish5.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_pish5.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_pish5.CheckedChanged += new System.EventHandler(this.rb_pish_CheckedChanged);
 
 
@@ -317,7 +317,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_cancelPish2.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_cancelPish2.Name = "rb_cancelPish2";
             this.rb_cancelPish2.UseVisualStyleBackColor = false;
-            this.rb_cancelPish2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_cancelPish2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_cancelPish2.CheckedChanged += new System.EventHandler(this.rb_pish_CheckedChanged);
             // 
             // rb_pish2
@@ -334,7 +334,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_pish2.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_pish2.Name = "rb_pish2";
             this.rb_pish2.UseVisualStyleBackColor = false;
-            this.rb_pish2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_pish2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_pish2.CheckedChanged += new System.EventHandler(this.rb_pish_CheckedChanged);
             // 
             // rb_Amanati
@@ -351,7 +351,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Amanati.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Amanati.Name = "rb_Amanati";
             this.rb_Amanati.UseVisualStyleBackColor = false;
-            this.rb_Amanati.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_Amanati.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Amanati.CheckedChanged += new System.EventHandler(this.rb_pish_CheckedChanged);
             // 
             // rb_cancelPish1
@@ -368,7 +368,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_cancelPish1.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_cancelPish1.Name = "rb_cancelPish1";
             this.rb_cancelPish1.UseVisualStyleBackColor = false;
-            this.rb_cancelPish1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_cancelPish1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_cancelPish1.CheckedChanged += new System.EventHandler(this.rb_pish_CheckedChanged);
             // 
             // rb_pish1
@@ -385,7 +385,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_pish1.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_pish1.Name = "rb_pish1";
             this.rb_pish1.UseVisualStyleBackColor = false;
-            this.rb_pish1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_pish1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_pish1.CheckedChanged += new System.EventHandler(this.rb_pish_CheckedChanged);
             // 
             // rb_cancelPish4
@@ -402,7 +402,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_cancelPish4.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_cancelPish4.Name = "rb_cancelPish4";
             this.rb_cancelPish4.UseVisualStyleBackColor = false;
-            this.rb_cancelPish4.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_cancelPish4.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_cancelPish4.CheckedChanged += new System.EventHandler(this.rb_pish_CheckedChanged);
             // 
             // rb_pish4
@@ -419,7 +419,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_pish4.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_pish4.Name = "rb_pish4";
             this.rb_pish4.UseVisualStyleBackColor = false;
-            this.rb_pish4.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_pish4.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_pish4.CheckedChanged += new System.EventHandler(this.rb_pish_CheckedChanged);
             // 
             // la_Onvan
@@ -438,7 +438,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_Onvan.ReplcateDot = "/";
             this.la_Onvan.Tag = "";
             this.la_Onvan.TimeBlinker = 400;
-            this.la_Onvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.D01;
+            this.la_Onvan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             resources.ApplyResources(this.gp_Anbar, "gp_Anbar");
             this.gp_Anbar.BackColor = System.Drawing.Color.Transparent;
@@ -464,7 +464,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.gp_Anbar.Panel2.Controls.Add(this.cb_AnbarDestination);
             this.gp_Anbar.TabStop = false;
             this.gp_Anbar.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gp_Anbar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.D03;
+            this.gp_Anbar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // la_Anbar
             // 
@@ -482,7 +482,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_Anbar.ReplcateDot = "/";
             this.la_Anbar.Tag = "";
             this.la_Anbar.TimeBlinker = 400;
-            this.la_Anbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.D01;
+            this.la_Anbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la_AnbarDestination
             // 
@@ -500,13 +500,13 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_AnbarDestination.ReplcateDot = "/";
             this.la_AnbarDestination.Tag = "";
             this.la_AnbarDestination.TimeBlinker = 400;
-            this.la_AnbarDestination.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.D01;
+            this.la_AnbarDestination.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // cb_Anbar
             // 
             resources.ApplyResources(this.cb_Anbar, "cb_Anbar");
             this.cb_Anbar.BackColor = System.Drawing.Color.White;
-            this.cb_Anbar.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.cb_Anbar.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cb_Anbar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_Anbar.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cb_Anbar.EneterForeColor = System.Drawing.Color.Black;
@@ -519,13 +519,13 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cb_Anbar.LeaveBackColor = System.Drawing.Color.White;
             this.cb_Anbar.LeaveForeColor = System.Drawing.Color.Black;
             this.cb_Anbar.Name = "cb_Anbar";
-            this.cb_Anbar.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.D01;
+            this.cb_Anbar.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // cb_AnbarDestination
             // 
             resources.ApplyResources(this.cb_AnbarDestination, "cb_AnbarDestination");
             this.cb_AnbarDestination.BackColor = System.Drawing.Color.AliceBlue;
-            this.cb_AnbarDestination.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.cb_AnbarDestination.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cb_AnbarDestination.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_AnbarDestination.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cb_AnbarDestination.EneterForeColor = System.Drawing.Color.Black;
@@ -537,7 +537,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cb_AnbarDestination.LeaveBackColor = System.Drawing.Color.White;
             this.cb_AnbarDestination.LeaveForeColor = System.Drawing.Color.Black;
             this.cb_AnbarDestination.Name = "cb_AnbarDestination";
-            this.cb_AnbarDestination.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.D01;
+            this.cb_AnbarDestination.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // txt_Onvan
             // 
@@ -564,7 +564,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txt_Onvan.LeaveForeColor = System.Drawing.Color.Black;
             this.txt_Onvan.MaximumLength = 32765;
             this.txt_Onvan.Name = "txt_Onvan";
-            this.txt_Onvan.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.D01;
+            this.txt_Onvan.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
 
             resources.ApplyResources(this.gp_InputOutput, "gp_InputOutput");
             this.gp_InputOutput.BackColor = System.Drawing.Color.Transparent;
@@ -590,7 +590,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.gp_InputOutput.Panel2.Controls.Add(this.rb_NothingIO);
             this.gp_InputOutput.TabStop = false;
             this.gp_InputOutput.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gp_InputOutput.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.D03;
+            this.gp_InputOutput.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // rb_Shift
             // 
@@ -606,7 +606,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Shift.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Shift.Name = "rb_Shift";
             this.rb_Shift.UseVisualStyleBackColor = false;
-            this.rb_Shift.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_Shift.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Shift.CheckedChanged += new System.EventHandler(this.rb_InputOutput_CheckedChanged);
             // 
             // rb_Input
@@ -623,7 +623,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Input.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Input.Name = "rb_Input";
             this.rb_Input.UseVisualStyleBackColor = false;
-            this.rb_Input.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_Input.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Input.CheckedChanged += new System.EventHandler(this.rb_InputOutput_CheckedChanged);
             // 
             // rb_Output
@@ -642,7 +642,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Output.Name = "rb_Output";
             this.rb_Output.TabStop = true;
             this.rb_Output.UseVisualStyleBackColor = false;
-            this.rb_Output.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_Output.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Output.CheckedChanged += new System.EventHandler(this.rb_InputOutput_CheckedChanged);
             // 
             // rb_NothingIO
@@ -659,7 +659,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_NothingIO.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_NothingIO.Name = "rb_NothingIO";
             this.rb_NothingIO.UseVisualStyleBackColor = false;
-            this.rb_NothingIO.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_NothingIO.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_NothingIO.CheckedChanged += new System.EventHandler(this.rb_InputOutput_CheckedChanged);
 
             resources.ApplyResources(this.gp_Tasir, "gp_Tasir");
@@ -687,7 +687,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.gp_Tasir.Panel2.Controls.Add(this.rb_TasirNothing);
             this.gp_Tasir.TabStop = false;
             this.gp_Tasir.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gp_Tasir.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.D03;
+            this.gp_Tasir.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // rb_Tasir2
             // 
@@ -703,7 +703,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Tasir2.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Tasir2.Name = "rb_Tasir2";
             this.rb_Tasir2.UseVisualStyleBackColor = false;
-            this.rb_Tasir2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_Tasir2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // rb_Tasir1
             // 
@@ -721,7 +721,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Tasir1.Name = "rb_Tasir1";
             this.rb_Tasir1.TabStop = true;
             this.rb_Tasir1.UseVisualStyleBackColor = false;
-            this.rb_Tasir1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_Tasir1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // rb_TasirOnTedad
             // 
@@ -737,7 +737,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_TasirOnTedad.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_TasirOnTedad.Name = "rb_TasirOnTedad";
             this.rb_TasirOnTedad.UseVisualStyleBackColor = false;
-            this.rb_TasirOnTedad.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_TasirOnTedad.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // rb_TasirNothing
             // 
@@ -753,7 +753,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_TasirNothing.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_TasirNothing.Name = "rb_TasirNothing";
             this.rb_TasirNothing.UseVisualStyleBackColor = false;
-            this.rb_TasirNothing.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.V01;
+            this.rb_TasirNothing.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
 
             resources.ApplyResources(this.tbPrice, "tbPrice");
             this.tbPrice.BackColor = System.Drawing.Color.Gainsboro;
@@ -776,7 +776,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbNotLowerPriceForoush.LeaveForeColor = System.Drawing.Color.Black;
             this.chbNotLowerPriceForoush.Name = "chbNotLowerPriceForoush";
             this.chbNotLowerPriceForoush.UseVisualStyleBackColor = false;
-            this.chbNotLowerPriceForoush.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.V01;
+            this.chbNotLowerPriceForoush.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbClienteleClubPrice
             // 
@@ -789,7 +789,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbClienteleClubPrice.LeaveForeColor = System.Drawing.Color.Black;
             this.chbClienteleClubPrice.Name = "chbClienteleClubPrice";
             this.chbClienteleClubPrice.UseVisualStyleBackColor = false;
-            this.chbClienteleClubPrice.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.V01;
+            this.chbClienteleClubPrice.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // lab_Price
             // 
@@ -808,7 +808,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.lab_Price.ReplcateDot = "/";
             this.lab_Price.Tag = "";
             this.lab_Price.TimeBlinker = 400;
-            this.lab_Price.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.D04;
+            this.lab_Price.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la_Price
             // 
@@ -827,7 +827,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_Price.ReplcateDot = "/";
             this.la_Price.Tag = "";
             this.la_Price.TimeBlinker = 400;
-            this.la_Price.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.D04;
+            this.la_Price.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // chbFixPrice
             // 
@@ -840,7 +840,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbFixPrice.LeaveForeColor = System.Drawing.Color.Black;
             this.chbFixPrice.Name = "chbFixPrice";
             this.chbFixPrice.UseVisualStyleBackColor = false;
-            this.chbFixPrice.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.V01;
+            this.chbFixPrice.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbFixPrice.CheckedChanged += new System.EventHandler(this.chbFixPrice_CheckedChanged);
             // 
             // gb_Price

@@ -36,7 +36,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.gb_Price.Panel2.Controls.Add(this.rb_Price3);
             this.gb_Price.TabStop = false;
             this.gb_Price.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gb_Price.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.gb_Price.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             obj.ApplyResources(this.rb_Price21, "rb_Price21");
             this.rb_Price21.BackColor = System.Drawing.Color.Transparent;
             this.rb_Price21.DefaultFont = new System.Drawing.Font("Titr", 12F, System.Drawing.FontStyle.Bold);
@@ -49,7 +49,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price21.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price21.Name = "rb_Price21";
             this.rb_Price21.UseVisualStyleBackColor = false;
-            this.rb_Price21.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price21.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             obj.ApplyResources(this.rb_Price18, "rb_Price18");
             this.rb_Price18.BackColor = System.Drawing.Color.Transparent;
             this.rb_Price18.DefaultFont = new System.Drawing.Font("Titr", 12F, System.Drawing.FontStyle.Bold);
@@ -62,7 +62,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price18.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price18.Name = "rb_Price18";
             this.rb_Price18.UseVisualStyleBackColor = false;
-            this.rb_Price18.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price18.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             obj.ApplyResources(this.rb_Price17, "rb_Price17");
             this.rb_Price17.BackColor = System.Drawing.Color.Transparent;
             this.rb_Price17.DefaultFont = new System.Drawing.Font("Titr", 12F, System.Drawing.FontStyle.Bold);
@@ -75,7 +75,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price17.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price17.Name = "rb_Price17";
             this.rb_Price17.UseVisualStyleBackColor = false;
-            this.rb_Price17.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price17.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             obj.ApplyResources(this.rb_Price13, "rb_Price13");
             this.rb_Price13.BackColor = System.Drawing.Color.Transparent;
             this.rb_Price13.DefaultFont = new System.Drawing.Font("Titr", 12F, System.Drawing.FontStyle.Bold);
@@ -88,7 +88,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price13.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price13.Name = "rb_Price13";
             this.rb_Price13.UseVisualStyleBackColor = false;
-            this.rb_Price13.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price13.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price13.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price14, "rb_Price14");
             this.rb_Price14.BackColor = System.Drawing.Color.Transparent;
@@ -102,7 +102,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price14.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price14.Name = "rb_Price14";
             this.rb_Price14.UseVisualStyleBackColor = false;
-            this.rb_Price14.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price14.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price14.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price15, "rb_Price15");
             this.rb_Price15.BackColor = System.Drawing.Color.Transparent;
@@ -116,7 +116,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price15.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price15.Name = "rb_Price15";
             this.rb_Price15.UseVisualStyleBackColor = false;
-            this.rb_Price15.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price15.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price15.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price12, "rb_Price12");
             this.rb_Price12.BackColor = System.Drawing.Color.Transparent;
@@ -130,7 +130,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price12.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price12.Name = "rb_Price12";
             this.rb_Price12.UseVisualStyleBackColor = false;
-            this.rb_Price12.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price12.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price12.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Olgo, "rb_Olgo");
             this.rb_Olgo.BackColor = System.Drawing.Color.Transparent;
@@ -144,7 +144,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Olgo.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Olgo.Name = "rb_Olgo";
             this.rb_Olgo.UseVisualStyleBackColor = false;
-            this.rb_Olgo.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Olgo.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Olgo.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price1, "rb_Price1");
             this.rb_Price1.BackColor = System.Drawing.Color.Transparent;
@@ -160,7 +160,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price1.Name = "rb_Price1";
             this.rb_Price1.TabStop = true;
             this.rb_Price1.UseVisualStyleBackColor = false;
-            this.rb_Price1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price1.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price19, "rb_Price19");
             this.rb_Price19.BackColor = System.Drawing.Color.Transparent;
@@ -174,7 +174,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price19.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price19.Name = "rb_Price19";
             this.rb_Price19.UseVisualStyleBackColor = false;
-            this.rb_Price19.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price19.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price19.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price10, "rb_Price10");
             this.rb_Price10.BackColor = System.Drawing.Color.Transparent;
@@ -188,7 +188,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price10.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price10.Name = "rb_Price10";
             this.rb_Price10.UseVisualStyleBackColor = false;
-            this.rb_Price10.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price10.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price10.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price9, "rb_Price9");
             this.rb_Price9.BackColor = System.Drawing.Color.Transparent;
@@ -202,7 +202,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price9.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price9.Name = "rb_Price9";
             this.rb_Price9.UseVisualStyleBackColor = false;
-            this.rb_Price9.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price9.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price9.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price8, "rb_Price8");
             this.rb_Price8.BackColor = System.Drawing.Color.Transparent;
@@ -216,7 +216,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price8.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price8.Name = "rb_Price8";
             this.rb_Price8.UseVisualStyleBackColor = false;
-            this.rb_Price8.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price8.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price8.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price6, "rb_Price6");
             this.rb_Price6.BackColor = System.Drawing.Color.Transparent;
@@ -230,7 +230,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price6.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price6.Name = "rb_Price6";
             this.rb_Price6.UseVisualStyleBackColor = false;
-            this.rb_Price6.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price6.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price6.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price7, "rb_Price7");
             this.rb_Price7.BackColor = System.Drawing.Color.Transparent;
@@ -244,7 +244,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price7.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price7.Name = "rb_Price7";
             this.rb_Price7.UseVisualStyleBackColor = false;
-            this.rb_Price7.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price7.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price7.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price2, "rb_Price2");
             this.rb_Price2.BackColor = System.Drawing.Color.Transparent;
@@ -258,7 +258,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price2.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price2.Name = "rb_Price2";
             this.rb_Price2.UseVisualStyleBackColor = false;
-            this.rb_Price2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price2.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price5, "rb_Price5");
             this.rb_Price5.BackColor = System.Drawing.Color.Transparent;
@@ -272,7 +272,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price5.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price5.Name = "rb_Price5";
             this.rb_Price5.UseVisualStyleBackColor = false;
-            this.rb_Price5.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price5.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price5.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price4, "rb_Price4");
             this.rb_Price4.BackColor = System.Drawing.Color.Transparent;
@@ -286,7 +286,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price4.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price4.Name = "rb_Price4";
             this.rb_Price4.UseVisualStyleBackColor = false;
-            this.rb_Price4.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price4.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price4.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price16, "rb_Price16");
             this.rb_Price16.BackColor = System.Drawing.Color.Transparent;
@@ -300,7 +300,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price16.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price16.Name = "rb_Price16";
             this.rb_Price16.UseVisualStyleBackColor = false;
-            this.rb_Price16.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price16.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price16.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price0, "rb_Price0");
             this.rb_Price0.BackColor = System.Drawing.Color.Transparent;
@@ -314,7 +314,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price0.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price0.Name = "rb_Price0";
             this.rb_Price0.UseVisualStyleBackColor = false;
-            this.rb_Price0.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price0.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price0.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             obj.ApplyResources(this.rb_Price3, "rb_Price3");
             this.rb_Price3.BackColor = System.Drawing.Color.Transparent;
@@ -328,7 +328,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Price3.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Price3.Name = "rb_Price3";
             this.rb_Price3.UseVisualStyleBackColor = false;
-            this.rb_Price3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Price3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Price3.CheckedChanged += new System.EventHandler(this.rb_Price_CheckedChanged);
             this.tbSanad.BackColor = System.Drawing.Color.AliceBlue;
             this.tbSanad.Controls.Add(this.chbSanadTolidT6);
@@ -349,7 +349,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbSanadTolidT6.LeaveForeColor = System.Drawing.Color.Black;
             this.chbSanadTolidT6.Name = "chbSanadTolidT6";
             this.chbSanadTolidT6.UseVisualStyleBackColor = false;
-            this.chbSanadTolidT6.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Blue;
+            this.chbSanadTolidT6.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             obj.ApplyResources(this.btn_FloatLevel, "btn_FloatLevel");
             this.btn_FloatLevel.BackColor = System.Drawing.SystemColors.Control;
             this.btn_FloatLevel.BorderWidth = 0.3F;
@@ -365,10 +365,10 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.btn_FloatLevel.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btn_FloatLevel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btn_FloatLevel.Name = "btn_FloatLevel";
-            this.btn_FloatLevel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTab;
+            this.btn_FloatLevel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btn_FloatLevel.TimeBlinker = 400;
             this.btn_FloatLevel.UseVisualStyleBackColor = true;
-            this.btn_FloatLevel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.btn_FloatLevel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btn_FloatLevel.Click += new System.EventHandler(this.btn_FloatLevel_Click);
             obj.ApplyResources(this.grpRound, "grpRound");
             this.grpRound.BackColor = System.Drawing.Color.Transparent;
@@ -391,7 +391,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.grpRound.Panel2.Controls.Add(this.fennotro8Label7);
             this.grpRound.TabStop = false;
             this.grpRound.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.grpRound.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.grpRound.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             this.pnlRoundDown.Controls.Add(this.fennotro8Label9);
             this.pnlRoundDown.Controls.Add(this.txtRoundHesabDown);
             this.pnlRoundDown.Controls.Add(this.lblRoundHesanDown);
@@ -408,7 +408,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.fennotro8Label9.Name = "fennotro8Label9";
             this.fennotro8Label9.ReplcateDot = "/";
             this.fennotro8Label9.TimeBlinker = 400;
-            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             obj.ApplyResources(this.txtRoundHesabDown, "txtRoundHesabDown");
             this.txtRoundHesabDown.BackColor = System.Drawing.Color.White;
             this.txtRoundHesabDown.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -435,7 +435,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txtRoundHesabDown.MaximumLength = 32765;
             this.txtRoundHesabDown.Name = "txtRoundHesabDown";
             this.txtRoundHesabDown.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtRoundHesabDown.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txtRoundHesabDown.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtRoundHesabDown.Leave += new System.EventHandler(this.txtRoundHesabDown_Leave);
             obj.ApplyResources(this.lblRoundHesanDown, "lblRoundHesanDown");
             this.lblRoundHesanDown.AsharNumber = 0;
@@ -451,7 +451,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.lblRoundHesanDown.ReplcateDot = "/";
             this.lblRoundHesanDown.Tag = "";
             this.lblRoundHesanDown.TimeBlinker = 400;
-            this.lblRoundHesanDown.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.GroupHeader;
+            this.lblRoundHesanDown.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             this.pnlRoundUp.Controls.Add(this.fennotro8Label8);
             this.pnlRoundUp.Controls.Add(this.txtRoundHesabUp);
             this.pnlRoundUp.Controls.Add(this.lblRoundHesanUp);
@@ -468,7 +468,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.fennotro8Label8.Name = "fennotro8Label8";
             this.fennotro8Label8.ReplcateDot = "/";
             this.fennotro8Label8.TimeBlinker = 400;
-            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             obj.ApplyResources(this.txtRoundHesabUp, "txtRoundHesabUp");
             this.txtRoundHesabUp.BackColor = System.Drawing.Color.White;
             this.txtRoundHesabUp.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -495,7 +495,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txtRoundHesabUp.MaximumLength = 32765;
             this.txtRoundHesabUp.Name = "txtRoundHesabUp";
             this.txtRoundHesabUp.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtRoundHesabUp.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txtRoundHesabUp.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtRoundHesabUp.Leave += new System.EventHandler(this.txtRoundHesabUp_Leave);
             obj.ApplyResources(this.lblRoundHesanUp, "lblRoundHesanUp");
             this.lblRoundHesanUp.AsharNumber = 0;
@@ -511,7 +511,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.lblRoundHesanUp.ReplcateDot = "/";
             this.lblRoundHesanUp.Tag = "";
             this.lblRoundHesanUp.TimeBlinker = 400;
-            this.lblRoundHesanUp.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.GroupHeader;
+            this.lblRoundHesanUp.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             this.txtRoundNumber.BackColor = System.Drawing.Color.White;
             this.txtRoundNumber.BorderColor = System.Drawing.SystemColors.ControlDark;
             this.txtRoundNumber.EnglishNumber = false;
@@ -538,7 +538,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txtRoundNumber.MaximumLength = 32765;
             this.txtRoundNumber.Name = "txtRoundNumber";
             this.txtRoundNumber.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtRoundNumber.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Blue;
+            this.txtRoundNumber.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             obj.ApplyResources(this.fennotro8Label7, "fennotro8Label7");
             this.fennotro8Label7.AsharNumber = 0;
             this.fennotro8Label7.BackColor = System.Drawing.Color.Transparent;
@@ -553,7 +553,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.fennotro8Label7.ReplcateDot = "/";
             this.fennotro8Label7.Tag = "";
             this.fennotro8Label7.TimeBlinker = 400;
-            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             obj.ApplyResources(this.gb_SettingBedBes, "gb_SettingBedBes");
             this.gb_SettingBedBes.BackColor = System.Drawing.Color.Transparent;
             this.gb_SettingBedBes.BodyBorderColor = System.Drawing.SystemColors.AppWorkspace;
@@ -577,7 +577,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.gb_SettingBedBes.Panel2.Controls.Add(this.la_FirstSecend);
             this.gb_SettingBedBes.TabStop = false;
             this.gb_SettingBedBes.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gb_SettingBedBes.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.gb_SettingBedBes.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             this.pnlBestan.Controls.Add(this.laBestan);
             this.pnlBestan.Controls.Add(this.la_SettingBes);
             obj.ApplyResources(this.pnlBestan, "pnlBestan");
@@ -596,7 +596,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.laBestan.ReplcateDot = "/";
             this.laBestan.Tag = "";
             this.laBestan.TimeBlinker = 400;
-            this.laBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.laBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             obj.ApplyResources(this.la_SettingBes, "la_SettingBes");
             this.la_SettingBes.AsharNumber = 0;
             this.la_SettingBes.BackColor = System.Drawing.Color.Transparent;
@@ -611,7 +611,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_SettingBes.ReplcateDot = "/";
             this.la_SettingBes.Tag = "";
             this.la_SettingBes.TimeBlinker = 400;
-            this.la_SettingBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.GroupHeader;
+            this.la_SettingBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             this.pnlBedeh.Controls.Add(this.laBedeh);
             this.pnlBedeh.Controls.Add(this.la_SettingBed);
             obj.ApplyResources(this.pnlBedeh, "pnlBedeh");
@@ -630,7 +630,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.laBedeh.ReplcateDot = "/";
             this.laBedeh.Tag = "";
             this.laBedeh.TimeBlinker = 400;
-            this.laBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blue;
+            this.laBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             obj.ApplyResources(this.la_SettingBed, "la_SettingBed");
             this.la_SettingBed.AsharNumber = 0;
             this.la_SettingBed.BackColor = System.Drawing.Color.Transparent;
@@ -645,7 +645,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_SettingBed.ReplcateDot = "/";
             this.la_SettingBed.Tag = "";
             this.la_SettingBed.TimeBlinker = 400;
-            this.la_SettingBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.GroupHeader;
+            this.la_SettingBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             obj.ApplyResources(this.gb_YesNo, "gb_YesNo");
             this.gb_YesNo.ApplyUserFont = true;
             this.gb_YesNo.BackColor = System.Drawing.Color.Transparent;
@@ -666,7 +666,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.gb_YesNo.Panel2.Controls.Add(this.rb_No);
             this.gb_YesNo.TabStop = false;
             this.gb_YesNo.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gb_YesNo.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.gb_YesNo.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             obj.ApplyResources(this.rb_Yes, "rb_Yes");
             this.rb_Yes.BackColor = System.Drawing.Color.Transparent;
             this.rb_Yes.DefaultFont = new System.Drawing.Font("Titr", 12F, System.Drawing.FontStyle.Bold);
@@ -679,7 +679,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Yes.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Yes.Name = "rb_Yes";
             this.rb_Yes.UseVisualStyleBackColor = false;
-            this.rb_Yes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_Yes.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Yes.CheckedChanged += new System.EventHandler(this.rb_YesNo_CheckedChanged);
             this.rb_Yes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_YesNo_KeyDown);
             obj.ApplyResources(this.rb_No, "rb_No");
@@ -696,7 +696,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_No.Name = "rb_No";
             this.rb_No.TabStop = true;
             this.rb_No.UseVisualStyleBackColor = false;
-            this.rb_No.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rb_No.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_No.CheckedChanged += new System.EventHandler(this.rb_YesNo_CheckedChanged);
             this.rb_No.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rb_YesNo_KeyDown);
             obj.ApplyResources(this.btn_BedehBestan, "btn_BedehBestan");
@@ -714,10 +714,10 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.btn_BedehBestan.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btn_BedehBestan.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btn_BedehBestan.Name = "btn_BedehBestan";
-            this.btn_BedehBestan.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTab;
+            this.btn_BedehBestan.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btn_BedehBestan.TimeBlinker = 400;
             this.btn_BedehBestan.UseVisualStyleBackColor = true;
-            this.btn_BedehBestan.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.btn_BedehBestan.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btn_BedehBestan.Click += new System.EventHandler(this.btn_BedehBestan_Click);
             this.la_FirstSecend.AsharNumber = 0;
             this.la_FirstSecend.BackColor = System.Drawing.Color.Transparent;

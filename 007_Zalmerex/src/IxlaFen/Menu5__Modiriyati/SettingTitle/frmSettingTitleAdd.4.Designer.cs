@@ -9,7 +9,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_FirstSecend.ReplcateDot = "/";
             this.la_FirstSecend.Tag = "";
             this.la_FirstSecend.TimeBlinker = 400;
-            this.la_FirstSecend.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.GroupBox;
+            this.la_FirstSecend.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label1, "fennotro8Label1");
             this.fennotro8Label1.AsharNumber = 0;
             this.fennotro8Label1.BackColor = System.Drawing.Color.Transparent;
@@ -25,7 +25,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.fennotro8Label1.ReplcateDot = "/";
             this.fennotro8Label1.Tag = "";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LikeTextBox;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
             resources.ApplyResources(this.newUCGroupPanel1, "newUCGroupPanel1");
             this.newUCGroupPanel1.BackColor = System.Drawing.Color.Transparent;
             this.newUCGroupPanel1.BodyBorderColor = System.Drawing.SystemColors.AppWorkspace;
@@ -50,7 +50,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.newUCGroupPanel1.Panel2.Controls.Add(this.chbTypeTajmiDaemi);
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.BackColorTitle;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // chbTypeTajmiDaemi
             // 
@@ -63,7 +63,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbTypeTajmiDaemi.LeaveForeColor = System.Drawing.Color.Black;
             this.chbTypeTajmiDaemi.Name = "chbTypeTajmiDaemi";
             this.chbTypeTajmiDaemi.UseVisualStyleBackColor = false;
-            this.chbTypeTajmiDaemi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.chbTypeTajmiDaemi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // gb_DefaultCode
             // 
@@ -95,7 +95,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.gb_DefaultCode.Panel2.Controls.Add(this.pnlMalAva);
             this.gb_DefaultCode.TabStop = false;
             this.gb_DefaultCode.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gb_DefaultCode.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.BackColorTitle;
+            this.gb_DefaultCode.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // txt_DefaultTakhfif
             // 
@@ -123,7 +123,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txt_DefaultTakhfif.MaximumLength = 32765;
             this.txt_DefaultTakhfif.Name = "txt_DefaultTakhfif";
             this.txt_DefaultTakhfif.Type = Zalmerex.Utilities.tType.Number;
-            this.txt_DefaultTakhfif.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Pars_SoalAzShoma;
+            this.txt_DefaultTakhfif.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt_DefaultTakhfif.Leave += new System.EventHandler(this.txt_DefaultTakhfif_Leave);
             // 
             // la_DefaultTakhfif
@@ -142,7 +142,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_DefaultTakhfif.ReplcateDot = "/";
             this.la_DefaultTakhfif.Tag = "";
             this.la_DefaultTakhfif.TimeBlinker = 400;
-            this.la_DefaultTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LikeTextBox;
+            this.la_DefaultTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
             // 
             // txt_DefaultSandogh
             // 
@@ -170,7 +170,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txt_DefaultSandogh.MaximumLength = 32765;
             this.txt_DefaultSandogh.Name = "txt_DefaultSandogh";
             this.txt_DefaultSandogh.Type = Zalmerex.Utilities.tType.Number;
-            this.txt_DefaultSandogh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Pars_SoalAzShoma;
+            this.txt_DefaultSandogh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt_DefaultSandogh.Leave += new System.EventHandler(this.txt_DefaultSandogh_Leave);
             // 
             // la_DefaultSandogh
@@ -189,7 +189,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_DefaultSandogh.ReplcateDot = "/";
             this.la_DefaultSandogh.Tag = "";
             this.la_DefaultSandogh.TimeBlinker = 400;
-            this.la_DefaultSandogh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LikeTextBox;
+            this.la_DefaultSandogh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
             // 
             // pnlMalAva
             // 
@@ -216,7 +216,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_avarez.ReplcateDot = "/";
             this.la_avarez.Tag = "";
             this.la_avarez.TimeBlinker = 400;
-            this.la_avarez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LikeTextBox;
+            this.la_avarez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
             // 
             // txt_avarez
             // 
@@ -245,7 +245,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txt_avarez.Name = "txt_avarez";
             this.txt_avarez.Tag = "";
             this.txt_avarez.Type = Zalmerex.Utilities.tType.Number;
-            this.txt_avarez.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Pars_SoalAzShoma;
+            this.txt_avarez.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt_avarez.Leave += new System.EventHandler(this.txt_avarez_Leave);
             // 
             // la_maliat
@@ -264,7 +264,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_maliat.ReplcateDot = "/";
             this.la_maliat.Tag = "";
             this.la_maliat.TimeBlinker = 400;
-            this.la_maliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LikeTextBox;
+            this.la_maliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
             // 
             // txt_maliat
             // 
@@ -293,7 +293,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txt_maliat.Name = "txt_maliat";
             this.txt_maliat.Tag = "";
             this.txt_maliat.Type = Zalmerex.Utilities.tType.Number;
-            this.txt_maliat.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Pars_SoalAzShoma;
+            this.txt_maliat.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt_maliat.Leave += new System.EventHandler(this.txt_maliat_Leave);
             // 
             // tbAutoFactor
@@ -324,7 +324,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbComputeWeight.LeaveForeColor = System.Drawing.Color.Black;
             this.chbComputeWeight.Name = "chbComputeWeight";
             this.chbComputeWeight.UseVisualStyleBackColor = false;
-            this.chbComputeWeight.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.chbComputeWeight.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // pnlT1InT4T6
             // 
@@ -343,7 +343,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbT1InT4T6.LeaveForeColor = System.Drawing.Color.Black;
             this.chbT1InT4T6.Name = "chbT1InT4T6";
             this.chbT1InT4T6.UseVisualStyleBackColor = false;
-            this.chbT1InT4T6.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.chbT1InT4T6.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // panel3
             // 
@@ -366,7 +366,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbShowListKalaInLoadTolid.LeaveForeColor = System.Drawing.Color.Black;
             this.chbShowListKalaInLoadTolid.Name = "chbShowListKalaInLoadTolid";
             this.chbShowListKalaInLoadTolid.UseVisualStyleBackColor = false;
-            this.chbShowListKalaInLoadTolid.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.chbShowListKalaInLoadTolid.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // p10
             // 
@@ -387,7 +387,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.g1.LeaveForeColor = System.Drawing.Color.Black;
             this.g1.Name = "g1";
             this.g1.UseVisualStyleBackColor = false;
-            this.g1.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.g1.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // g2
             // 
@@ -400,7 +400,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.g2.LeaveForeColor = System.Drawing.Color.Black;
             this.g2.Name = "g2";
             this.g2.UseVisualStyleBackColor = false;
-            this.g2.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.g2.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // cbTolidMozdSarbarSanad
             // 
@@ -413,7 +413,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbTolidMozdSarbarSanad.LeaveForeColor = System.Drawing.Color.Black;
             this.cbTolidMozdSarbarSanad.Name = "cbTolidMozdSarbarSanad";
             this.cbTolidMozdSarbarSanad.UseVisualStyleBackColor = false;
-            this.cbTolidMozdSarbarSanad.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.cbTolidMozdSarbarSanad.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // cbTypeShowManufactoring
             // 
@@ -426,7 +426,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbTypeShowManufactoring.LeaveForeColor = System.Drawing.Color.Black;
             this.cbTypeShowManufactoring.Name = "cbTypeShowManufactoring";
             this.cbTypeShowManufactoring.UseVisualStyleBackColor = false;
-            this.cbTypeShowManufactoring.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.cbTypeShowManufactoring.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // cbMasrafTajmi
             // 
@@ -439,7 +439,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbMasrafTajmi.LeaveForeColor = System.Drawing.Color.Black;
             this.cbMasrafTajmi.Name = "cbMasrafTajmi";
             this.cbMasrafTajmi.UseVisualStyleBackColor = false;
-            this.cbMasrafTajmi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.cbMasrafTajmi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // grpAutoFactor
             // 
@@ -468,7 +468,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.grpAutoFactor.Panel2.Controls.Add(this.pnlAutoTolid);
             this.grpAutoFactor.TabStop = false;
             this.grpAutoFactor.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.grpAutoFactor.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.BackColorTitle;
+            this.grpAutoFactor.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pnlAutoTolid
             // 
@@ -493,7 +493,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbTarkib.LeaveForeColor = System.Drawing.Color.Black;
             this.chbTarkib.Name = "chbTarkib";
             this.chbTarkib.UseVisualStyleBackColor = false;
-            this.chbTarkib.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.chbTarkib.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbTarkib.CheckedChanged += new System.EventHandler(this.chbTarkib_CheckedChanged);
             // 
             // chbCopyPriceToParent
@@ -509,7 +509,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbCopyPriceToParent.LeaveForeColor = System.Drawing.Color.Black;
             this.chbCopyPriceToParent.Name = "chbCopyPriceToParent";
             this.chbCopyPriceToParent.UseVisualStyleBackColor = false;
-            this.chbCopyPriceToParent.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.chbCopyPriceToParent.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbCopyPriceToDestinationFactor
             // 
@@ -524,7 +524,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbCopyPriceToDestinationFactor.LeaveForeColor = System.Drawing.Color.Black;
             this.chbCopyPriceToDestinationFactor.Name = "chbCopyPriceToDestinationFactor";
             this.chbCopyPriceToDestinationFactor.UseVisualStyleBackColor = false;
-            this.chbCopyPriceToDestinationFactor.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.chbCopyPriceToDestinationFactor.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbCopyItem
             // 
@@ -539,7 +539,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbCopyItem.LeaveForeColor = System.Drawing.Color.Black;
             this.chbCopyItem.Name = "chbCopyItem";
             this.chbCopyItem.UseVisualStyleBackColor = false;
-            this.chbCopyItem.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.chbCopyItem.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbCopyItem.CheckedChanged += new System.EventHandler(this.chbCopyItem_CheckedChanged);
             this.chbCopyItem.EnabledChanged += new System.EventHandler(this.chbCopyItem_CheckedChanged);
             // 
@@ -554,7 +554,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbAutoOpenFator.LeaveForeColor = System.Drawing.Color.Black;
             this.chbAutoOpenFator.Name = "chbAutoOpenFator";
             this.chbAutoOpenFator.UseVisualStyleBackColor = false;
-            this.chbAutoOpenFator.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.chbAutoOpenFator.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbAutoOpenFator.CheckedChanged += new System.EventHandler(this.chbAutoOpenFator_CheckedChanged);
             // 
             // chbAutoTolid
@@ -568,7 +568,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbAutoTolid.LeaveForeColor = System.Drawing.Color.Black;
             this.chbAutoTolid.Name = "chbAutoTolid";
             this.chbAutoTolid.UseVisualStyleBackColor = false;
-            this.chbAutoTolid.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.chbAutoTolid.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbAutoTolid.CheckedChanged += new System.EventHandler(this.chbAutoTolid_CheckedChanged);
             // 
             // pnlTitleTolid
@@ -596,10 +596,10 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.btnTitleChild.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnTitleChild.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnTitleChild.Name = "btnTitleChild";
-            this.btnTitleChild.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.MouseEnter;
+            this.btnTitleChild.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnTitleChild.TimeBlinker = 400;
             this.btnTitleChild.UseVisualStyleBackColor = true;
-            this.btnTitleChild.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Pars_SoalAzShoma;
+            this.btnTitleChild.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnTitleChild.Click += new System.EventHandler(this.btnTitleChild_Click);
             // 
             // lblAutoTitleCode
@@ -618,7 +618,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.lblAutoTitleCode.ReplcateDot = "/";
             this.lblAutoTitleCode.Tag = "";
             this.lblAutoTitleCode.TimeBlinker = 400;
-            this.lblAutoTitleCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.GroupBox;
+            this.lblAutoTitleCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // gb_TolidMasraf
             // 
@@ -650,7 +650,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.gb_TolidMasraf.Panel2.Controls.Add(this.rb_Tolid);
             this.gb_TolidMasraf.TabStop = false;
             this.gb_TolidMasraf.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gb_TolidMasraf.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.BackColorTitle;
+            this.gb_TolidMasraf.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pnlAnbarMasraf
             // 
@@ -675,12 +675,12 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.lblAnbarMasraf.ReplcateDot = "/";
             this.lblAnbarMasraf.Tag = "";
             this.lblAnbarMasraf.TimeBlinker = 400;
-            this.lblAnbarMasraf.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LikeTextBox;
+            this.lblAnbarMasraf.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
             // 
             // cbAnbarMasraf
             // 
             this.cbAnbarMasraf.BackColor = System.Drawing.Color.AliceBlue;
-            this.cbAnbarMasraf.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Galvazo;
+            this.cbAnbarMasraf.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cbAnbarMasraf.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbAnbarMasraf.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cbAnbarMasraf.EneterForeColor = System.Drawing.Color.Black;
@@ -694,7 +694,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbAnbarMasraf.LeaveBackColor = System.Drawing.Color.White;
             this.cbAnbarMasraf.LeaveForeColor = System.Drawing.Color.Black;
             this.cbAnbarMasraf.Name = "cbAnbarMasraf";
-            this.cbAnbarMasraf.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Pars_SoalAzShoma;
+            this.cbAnbarMasraf.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             // 
             // rb_Masraf
             // 
@@ -710,7 +710,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Masraf.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Masraf.Name = "rb_Masraf";
             this.rb_Masraf.UseVisualStyleBackColor = false;
-            this.rb_Masraf.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Pars_SoalAzShoma;
+            this.rb_Masraf.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Masraf.CheckedChanged += new System.EventHandler(this.rb_Tolid_CheckedChanged);
             // 
             // gb_AsanadHazinehTolid
@@ -730,7 +730,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.gb_AsanadHazinehTolid.Name = "gb_AsanadHazinehTolid";
             this.gb_AsanadHazinehTolid.TabStop = false;
             this.gb_AsanadHazinehTolid.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gb_AsanadHazinehTolid.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.BackColorTitle;
+            this.gb_AsanadHazinehTolid.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // gb_AsanadHazinehTolid.Panel1
             // 
@@ -754,7 +754,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ck_sanadHazinehTolid.LeaveForeColor = System.Drawing.Color.Black;
             this.ck_sanadHazinehTolid.Name = "ck_sanadHazinehTolid";
             this.ck_sanadHazinehTolid.UseVisualStyleBackColor = false;
-            this.ck_sanadHazinehTolid.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.ck_sanadHazinehTolid.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // ck_sanadMasraf
             // 
@@ -767,7 +767,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ck_sanadMasraf.LeaveForeColor = System.Drawing.Color.Black;
             this.ck_sanadMasraf.Name = "ck_sanadMasraf";
             this.ck_sanadMasraf.UseVisualStyleBackColor = false;
-            this.ck_sanadMasraf.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.ck_sanadMasraf.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // rb_Nothing
             // 
@@ -785,7 +785,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Nothing.Name = "rb_Nothing";
             this.rb_Nothing.TabStop = true;
             this.rb_Nothing.UseVisualStyleBackColor = false;
-            this.rb_Nothing.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Pars_SoalAzShoma;
+            this.rb_Nothing.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Nothing.CheckedChanged += new System.EventHandler(this.rb_Tolid_CheckedChanged);
             // 
             // rb_Tolid
@@ -802,7 +802,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Tolid.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_Tolid.Name = "rb_Tolid";
             this.rb_Tolid.UseVisualStyleBackColor = false;
-            this.rb_Tolid.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Pars_SoalAzShoma;
+            this.rb_Tolid.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Tolid.CheckedChanged += new System.EventHandler(this.rb_Tolid_CheckedChanged);
             // 
             // tbOption
@@ -863,7 +863,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbCostDomain_IDApplyOlgo.LeaveForeColor = System.Drawing.Color.Black;
             this.chbCostDomain_IDApplyOlgo.Name = "chbCostDomain_IDApplyOlgo";
             this.chbCostDomain_IDApplyOlgo.UseVisualStyleBackColor = false;
-            this.chbCostDomain_IDApplyOlgo.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.chbCostDomain_IDApplyOlgo.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbShowCostDomain_ID
             // 
@@ -876,7 +876,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbShowCostDomain_ID.LeaveForeColor = System.Drawing.Color.Black;
             this.chbShowCostDomain_ID.Name = "chbShowCostDomain_ID";
             this.chbShowCostDomain_ID.UseVisualStyleBackColor = false;
-            this.chbShowCostDomain_ID.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.chbShowCostDomain_ID.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbShowCurrency
             // 
@@ -889,7 +889,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbShowCurrency.LeaveForeColor = System.Drawing.Color.Black;
             this.chbShowCurrency.Name = "chbShowCurrency";
             this.chbShowCurrency.UseVisualStyleBackColor = false;
-            this.chbShowCurrency.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.chbShowCurrency.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chbCurrentDateInNewFactor
             // 
@@ -902,7 +902,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbCurrentDateInNewFactor.LeaveForeColor = System.Drawing.Color.Black;
             this.chbCurrentDateInNewFactor.Name = "chbCurrentDateInNewFactor";
             this.chbCurrentDateInNewFactor.UseVisualStyleBackColor = false;
-            this.chbCurrentDateInNewFactor.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Pars_SoalAzShoma;
+            this.chbCurrentDateInNewFactor.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // pnlTedadAsharDarsadTakhfif
             // 
@@ -925,7 +925,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ucLabel18.Name = "ucLabel18";
             this.ucLabel18.ReplcateDot = "/";
             this.ucLabel18.TimeBlinker = 400;
-            this.ucLabel18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LikeTextBox;
+            this.ucLabel18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
             // 
             // txtTedadAsharDarsadTakhfif
             // 

@@ -20,7 +20,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ucLabel8.ReplcateDot = "/";
             this.ucLabel8.Tag = "";
             this.ucLabel8.TimeBlinker = 400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Gray;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txtNameGatee, "txtNameGatee");
             this.txtNameGatee.BackColor = System.Drawing.Color.White;
             this.txtNameGatee.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -44,7 +44,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txtNameGatee.LeaveForeColor = System.Drawing.Color.Black;
             this.txtNameGatee.MaximumLength = 32765;
             this.txtNameGatee.Name = "txtNameGatee";
-            this.txtNameGatee.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Gray;
+            this.txtNameGatee.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.pnlMasahatMeterMokaab.Controls.Add(this.chbMeterMokaab);
             this.pnlMasahatMeterMokaab.Controls.Add(this.chbVisibleMasahat);
             resources.ApplyResources(this.pnlMasahatMeterMokaab, "pnlMasahatMeterMokaab");
@@ -58,7 +58,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbMeterMokaab.LeaveForeColor = System.Drawing.Color.Black;
             this.chbMeterMokaab.Name = "chbMeterMokaab";
             this.chbMeterMokaab.UseVisualStyleBackColor = false;
-            this.chbMeterMokaab.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbMeterMokaab.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleMasahat, "chbVisibleMasahat");
             this.chbVisibleMasahat.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleMasahat.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -68,7 +68,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleMasahat.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleMasahat.Name = "chbVisibleMasahat";
             this.chbVisibleMasahat.UseVisualStyleBackColor = false;
-            this.chbVisibleMasahat.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleMasahat.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbVisibleMasahat.CheckedChanged += new System.EventHandler(this.chbVisibleMasahat_CheckedChanged);
             this.pnlColumnTul.Controls.Add(this.ucLabel9);
             this.pnlColumnTul.Controls.Add(this.txtNameTul);
@@ -89,7 +89,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ucLabel9.ReplcateDot = "/";
             this.ucLabel9.Tag = "";
             this.ucLabel9.TimeBlinker = 400;
-            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Gray;
+            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txtNameTul, "txtNameTul");
             this.txtNameTul.BackColor = System.Drawing.Color.White;
             this.txtNameTul.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -113,7 +113,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txtNameTul.LeaveForeColor = System.Drawing.Color.Black;
             this.txtNameTul.MaximumLength = 32765;
             this.txtNameTul.Name = "txtNameTul";
-            this.txtNameTul.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Gray;
+            this.txtNameTul.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleTul, "chbVisibleTul");
             this.chbVisibleTul.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleTul.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -123,7 +123,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleTul.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleTul.Name = "chbVisibleTul";
             this.chbVisibleTul.UseVisualStyleBackColor = false;
-            this.chbVisibleTul.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleTul.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbVisibleTul.CheckedChanged += new System.EventHandler(this.chbVisibleTul_CheckedChanged);
             this.pnlColumnArz.Controls.Add(this.ucLabel10);
             this.pnlColumnArz.Controls.Add(this.txtNameArz);
@@ -144,7 +144,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ucLabel10.ReplcateDot = "/";
             this.ucLabel10.Tag = "";
             this.ucLabel10.TimeBlinker = 400;
-            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Gray;
+            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txtNameArz, "txtNameArz");
             this.txtNameArz.BackColor = System.Drawing.Color.White;
             this.txtNameArz.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -168,7 +168,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txtNameArz.LeaveForeColor = System.Drawing.Color.Black;
             this.txtNameArz.MaximumLength = 32765;
             this.txtNameArz.Name = "txtNameArz";
-            this.txtNameArz.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Gray;
+            this.txtNameArz.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleArz, "chbVisibleArz");
             this.chbVisibleArz.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleArz.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -178,7 +178,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleArz.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleArz.Name = "chbVisibleArz";
             this.chbVisibleArz.UseVisualStyleBackColor = false;
-            this.chbVisibleArz.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleArz.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbVisibleArz.CheckedChanged += new System.EventHandler(this.chbVisibleArz_CheckedChanged);
             this.pnlColumnGotr.Controls.Add(this.ucLabel11);
             this.pnlColumnGotr.Controls.Add(this.txtNameGotr);
@@ -199,7 +199,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ucLabel11.ReplcateDot = "/";
             this.ucLabel11.Tag = "";
             this.ucLabel11.TimeBlinker = 400;
-            this.ucLabel11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Gray;
+            this.ucLabel11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txtNameGotr, "txtNameGotr");
             this.txtNameGotr.BackColor = System.Drawing.Color.White;
             this.txtNameGotr.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -223,7 +223,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txtNameGotr.LeaveForeColor = System.Drawing.Color.Black;
             this.txtNameGotr.MaximumLength = 32765;
             this.txtNameGotr.Name = "txtNameGotr";
-            this.txtNameGotr.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Gray;
+            this.txtNameGotr.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleGotr, "chbVisibleGotr");
             this.chbVisibleGotr.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleGotr.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -233,7 +233,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleGotr.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleGotr.Name = "chbVisibleGotr";
             this.chbVisibleGotr.UseVisualStyleBackColor = false;
-            this.chbVisibleGotr.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleGotr.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbVisibleGotr.CheckedChanged += new System.EventHandler(this.chbVisibleGotr_CheckedChanged);
             resources.ApplyResources(this.p4, "p4");
             this.p4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -261,7 +261,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ChBoxTypeVisibTaxStuffID.LeaveForeColor = System.Drawing.Color.Black;
             this.ChBoxTypeVisibTaxStuffID.Name = "ChBoxTypeVisibTaxStuffID";
             this.ChBoxTypeVisibTaxStuffID.UseVisualStyleBackColor = false;
-            this.ChBoxTypeVisibTaxStuffID.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.ChBoxTypeVisibTaxStuffID.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.ChBoxTypeVisibTaxStuffID.CheckedChanged += new System.EventHandler(this.ChBoxLevel5_CheckedChanged);
             resources.ApplyResources(this.chbTypeVisibleIDHag, "chbTypeVisibleIDHag");
             this.chbTypeVisibleIDHag.BackColor = System.Drawing.Color.Transparent;
@@ -272,7 +272,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbTypeVisibleIDHag.LeaveForeColor = System.Drawing.Color.Black;
             this.chbTypeVisibleIDHag.Name = "chbTypeVisibleIDHag";
             this.chbTypeVisibleIDHag.UseVisualStyleBackColor = false;
-            this.chbTypeVisibleIDHag.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbTypeVisibleIDHag.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbTypeVisibleValueCurrencyRiyal, "chbTypeVisibleValueCurrencyRiyal");
             this.chbTypeVisibleValueCurrencyRiyal.BackColor = System.Drawing.Color.Transparent;
             this.chbTypeVisibleValueCurrencyRiyal.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -282,7 +282,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbTypeVisibleValueCurrencyRiyal.LeaveForeColor = System.Drawing.Color.Black;
             this.chbTypeVisibleValueCurrencyRiyal.Name = "chbTypeVisibleValueCurrencyRiyal";
             this.chbTypeVisibleValueCurrencyRiyal.UseVisualStyleBackColor = false;
-            this.chbTypeVisibleValueCurrencyRiyal.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbTypeVisibleValueCurrencyRiyal.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleTedad2, "chbVisibleTedad2");
             this.chbVisibleTedad2.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleTedad2.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -292,7 +292,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleTedad2.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleTedad2.Name = "chbVisibleTedad2";
             this.chbVisibleTedad2.UseVisualStyleBackColor = false;
-            this.chbVisibleTedad2.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleTedad2.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleVahed2Kala, "chbVisibleVahed2Kala");
             this.chbVisibleVahed2Kala.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleVahed2Kala.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -302,7 +302,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleVahed2Kala.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleVahed2Kala.Name = "chbVisibleVahed2Kala";
             this.chbVisibleVahed2Kala.UseVisualStyleBackColor = false;
-            this.chbVisibleVahed2Kala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleVahed2Kala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleImage, "chbVisibleImage");
             this.chbVisibleImage.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleImage.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -312,7 +312,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleImage.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleImage.Name = "chbVisibleImage";
             this.chbVisibleImage.UseVisualStyleBackColor = false;
-            this.chbVisibleImage.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleImage.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleAddressKala, "chbVisibleAddressKala");
             this.chbVisibleAddressKala.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleAddressKala.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -322,7 +322,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleAddressKala.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleAddressKala.Name = "chbVisibleAddressKala";
             this.chbVisibleAddressKala.UseVisualStyleBackColor = false;
-            this.chbVisibleAddressKala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleAddressKala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleTakhfif, "chbVisibleTakhfif");
             this.chbVisibleTakhfif.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleTakhfif.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -332,7 +332,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleTakhfif.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleTakhfif.Name = "chbVisibleTakhfif";
             this.chbVisibleTakhfif.UseVisualStyleBackColor = false;
-            this.chbVisibleTakhfif.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleTakhfif.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.i, "i");
             this.i.BackColor = System.Drawing.Color.Transparent;
             this.i.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -342,7 +342,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.i.LeaveForeColor = System.Drawing.Color.Black;
             this.i.Name = "i";
             this.i.UseVisualStyleBackColor = false;
-            this.i.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.i.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.pnlColumnPriceKol.Controls.Add(this.chbTypeActivePriceKol);
             this.pnlColumnPriceKol.Controls.Add(this.chbVisiblePriceKol);
             resources.ApplyResources(this.pnlColumnPriceKol, "pnlColumnPriceKol");
@@ -356,7 +356,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbTypeActivePriceKol.LeaveForeColor = System.Drawing.Color.Black;
             this.chbTypeActivePriceKol.Name = "chbTypeActivePriceKol";
             this.chbTypeActivePriceKol.UseVisualStyleBackColor = false;
-            this.chbTypeActivePriceKol.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbTypeActivePriceKol.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisiblePriceKol, "chbVisiblePriceKol");
             this.chbVisiblePriceKol.BackColor = System.Drawing.Color.Transparent;
             this.chbVisiblePriceKol.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -366,7 +366,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisiblePriceKol.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisiblePriceKol.Name = "chbVisiblePriceKol";
             this.chbVisiblePriceKol.UseVisualStyleBackColor = false;
-            this.chbVisiblePriceKol.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisiblePriceKol.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisiblePriceVahed, "chbVisiblePriceVahed");
             this.chbVisiblePriceVahed.BackColor = System.Drawing.Color.Transparent;
             this.chbVisiblePriceVahed.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -376,7 +376,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisiblePriceVahed.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisiblePriceVahed.Name = "chbVisiblePriceVahed";
             this.chbVisiblePriceVahed.UseVisualStyleBackColor = false;
-            this.chbVisiblePriceVahed.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisiblePriceVahed.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleVahedKala, "chbVisibleVahedKala");
             this.chbVisibleVahedKala.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleVahedKala.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -386,7 +386,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleVahedKala.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleVahedKala.Name = "chbVisibleVahedKala";
             this.chbVisibleVahedKala.UseVisualStyleBackColor = false;
-            this.chbVisibleVahedKala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleVahedKala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.c.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.c, "c");
             this.c.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -396,7 +396,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.c.LeaveForeColor = System.Drawing.Color.Black;
             this.c.Name = "c";
             this.c.UseVisualStyleBackColor = false;
-            this.c.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.c.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.pnlZaribGotr, "pnlZaribGotr");
             this.pnlZaribGotr.Controls.Add(this.pnlZarbTaghsim);
             this.pnlZaribGotr.Controls.Add(this.chbTypeGotr);
@@ -417,7 +417,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rdbTaghsimZarib.LeaveForeColor = System.Drawing.Color.Black;
             this.rdbTaghsimZarib.Name = "rdbTaghsimZarib";
             this.rdbTaghsimZarib.UseVisualStyleBackColor = false;
-            this.rdbTaghsimZarib.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gray;
+            this.rdbTaghsimZarib.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             resources.ApplyResources(this.rdbZarbZarib, "rdbZarbZarib");
             this.rdbZarbZarib.BackColor = System.Drawing.Color.Transparent;
             this.rdbZarbZarib.DefaultFont = new System.Drawing.Font("Titr", 12F, System.Drawing.FontStyle.Bold);
@@ -430,7 +430,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rdbZarbZarib.LeaveForeColor = System.Drawing.Color.Black;
             this.rdbZarbZarib.Name = "rdbZarbZarib";
             this.rdbZarbZarib.UseVisualStyleBackColor = false;
-            this.rdbZarbZarib.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Gray;
+            this.rdbZarbZarib.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             resources.ApplyResources(this.chbTypeGotr, "chbTypeGotr");
             this.chbTypeGotr.BackColor = System.Drawing.Color.Transparent;
             this.chbTypeGotr.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -440,7 +440,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbTypeGotr.LeaveForeColor = System.Drawing.Color.Black;
             this.chbTypeGotr.Name = "chbTypeGotr";
             this.chbTypeGotr.UseVisualStyleBackColor = false;
-            this.chbTypeGotr.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbTypeGotr.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbTypeGotr.CheckedChanged += new System.EventHandler(this.chbTypeGotr_CheckedChanged);
             this.tpHeader.BackColor = System.Drawing.Color.BlanchedAlmond;
             this.tpHeader.Controls.Add(this.p6);
@@ -468,7 +468,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.w.LeaveForeColor = System.Drawing.Color.Black;
             this.w.Name = "w";
             this.w.UseVisualStyleBackColor = false;
-            this.w.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.w.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.w.CheckedChanged += new System.EventHandler(this.w_CheckedChanged);
             this.ucLabel14.AsharNumber = 0;
             resources.ApplyResources(this.ucLabel14, "ucLabel14");
@@ -484,7 +484,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ucLabel14.ReplcateDot = "/";
             this.ucLabel14.Tag = "";
             this.ucLabel14.TimeBlinker = 400;
-            this.ucLabel14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Gray;
+            this.ucLabel14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.txtNameShomareDovom.BackColor = System.Drawing.Color.White;
             this.txtNameShomareDovom.BorderColor = System.Drawing.SystemColors.ControlDark;
             resources.ApplyResources(this.txtNameShomareDovom, "txtNameShomareDovom");
@@ -508,7 +508,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txtNameShomareDovom.LeaveForeColor = System.Drawing.Color.Black;
             this.txtNameShomareDovom.MaximumLength = 32765;
             this.txtNameShomareDovom.Name = "txtNameShomareDovom";
-            this.txtNameShomareDovom.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Gray;
+            this.txtNameShomareDovom.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleKFAddress, "chbVisibleKFAddress");
             this.chbVisibleKFAddress.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleKFAddress.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -518,7 +518,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleKFAddress.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleKFAddress.Name = "chbVisibleKFAddress";
             this.chbVisibleKFAddress.UseVisualStyleBackColor = false;
-            this.chbVisibleKFAddress.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleKFAddress.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.darsad, "darsad");
             this.darsad.BackColor = System.Drawing.Color.Transparent;
             this.darsad.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -528,7 +528,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.darsad.LeaveForeColor = System.Drawing.Color.Black;
             this.darsad.Name = "darsad";
             this.darsad.UseVisualStyleBackColor = false;
-            this.darsad.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.darsad.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleMem, "chbVisibleMem");
             this.chbVisibleMem.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleMem.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -538,7 +538,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleMem.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleMem.Name = "chbVisibleMem";
             this.chbVisibleMem.UseVisualStyleBackColor = false;
-            this.chbVisibleMem.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleMem.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.p5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.p5.Controls.Add(this.chbTypeVisibleCurrencyUnit);
             this.p5.Controls.Add(this.chbShowWaznBarname);
@@ -567,7 +567,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbTypeVisibleCurrencyUnit.LeaveForeColor = System.Drawing.Color.Black;
             this.chbTypeVisibleCurrencyUnit.Name = "chbTypeVisibleCurrencyUnit";
             this.chbTypeVisibleCurrencyUnit.UseVisualStyleBackColor = false;
-            this.chbTypeVisibleCurrencyUnit.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbTypeVisibleCurrencyUnit.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbShowWaznBarname, "chbShowWaznBarname");
             this.chbShowWaznBarname.BackColor = System.Drawing.Color.Transparent;
             this.chbShowWaznBarname.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -577,7 +577,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbShowWaznBarname.LeaveForeColor = System.Drawing.Color.Black;
             this.chbShowWaznBarname.Name = "chbShowWaznBarname";
             this.chbShowWaznBarname.UseVisualStyleBackColor = false;
-            this.chbShowWaznBarname.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbShowWaznBarname.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbShowCodeKerayeh, "chbShowCodeKerayeh");
             this.chbShowCodeKerayeh.BackColor = System.Drawing.Color.Transparent;
             this.chbShowCodeKerayeh.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -587,7 +587,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbShowCodeKerayeh.LeaveForeColor = System.Drawing.Color.Black;
             this.chbShowCodeKerayeh.Name = "chbShowCodeKerayeh";
             this.chbShowCodeKerayeh.UseVisualStyleBackColor = false;
-            this.chbShowCodeKerayeh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbShowCodeKerayeh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleMobileRann, "chbVisibleMobileRann");
             this.chbVisibleMobileRann.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleMobileRann.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -597,7 +597,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleMobileRann.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleMobileRann.Name = "chbVisibleMobileRann";
             this.chbVisibleMobileRann.UseVisualStyleBackColor = false;
-            this.chbVisibleMobileRann.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleMobileRann.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleRanandeh, "chbVisibleRanandeh");
             this.chbVisibleRanandeh.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleRanandeh.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -607,7 +607,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleRanandeh.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleRanandeh.Name = "chbVisibleRanandeh";
             this.chbVisibleRanandeh.UseVisualStyleBackColor = false;
-            this.chbVisibleRanandeh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleRanandeh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleCode_Other, "chbVisibleCode_Other");
             this.chbVisibleCode_Other.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleCode_Other.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -617,7 +617,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleCode_Other.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleCode_Other.Name = "chbVisibleCode_Other";
             this.chbVisibleCode_Other.UseVisualStyleBackColor = false;
-            this.chbVisibleCode_Other.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleCode_Other.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleSumKerAnam, "chbVisibleSumKerAnam");
             this.chbVisibleSumKerAnam.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleSumKerAnam.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -627,7 +627,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleSumKerAnam.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleSumKerAnam.Name = "chbVisibleSumKerAnam";
             this.chbVisibleSumKerAnam.UseVisualStyleBackColor = false;
-            this.chbVisibleSumKerAnam.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleSumKerAnam.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleAnam, "chbVisibleAnam");
             this.chbVisibleAnam.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleAnam.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -637,7 +637,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleAnam.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleAnam.Name = "chbVisibleAnam";
             this.chbVisibleAnam.UseVisualStyleBackColor = false;
-            this.chbVisibleAnam.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleAnam.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleFi_ker, "chbVisibleFi_ker");
             this.chbVisibleFi_ker.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleFi_ker.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -647,7 +647,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleFi_ker.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleFi_ker.Name = "chbVisibleFi_ker";
             this.chbVisibleFi_ker.UseVisualStyleBackColor = false;
-            this.chbVisibleFi_ker.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleFi_ker.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleMadan, "chbVisibleMadan");
             this.chbVisibleMadan.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleMadan.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -657,7 +657,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleMadan.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleMadan.Name = "chbVisibleMadan";
             this.chbVisibleMadan.UseVisualStyleBackColor = false;
-            this.chbVisibleMadan.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleMadan.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleBaskul, "chbVisibleBaskul");
             this.chbVisibleBaskul.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleBaskul.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -667,7 +667,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleBaskul.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleBaskul.Name = "chbVisibleBaskul";
             this.chbVisibleBaskul.UseVisualStyleBackColor = false;
-            this.chbVisibleBaskul.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleBaskul.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleDate2, "chbVisibleDate2");
             this.chbVisibleDate2.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleDate2.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -677,7 +677,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleDate2.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleDate2.Name = "chbVisibleDate2";
             this.chbVisibleDate2.UseVisualStyleBackColor = false;
-            this.chbVisibleDate2.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleDate2.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleBarname, "chbVisibleBarname");
             this.chbVisibleBarname.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleBarname.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -687,7 +687,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleBarname.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleBarname.Name = "chbVisibleBarname";
             this.chbVisibleBarname.UseVisualStyleBackColor = false;
-            this.chbVisibleBarname.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleBarname.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleMem5, "chbVisibleMem5");
             this.chbVisibleMem5.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleMem5.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -697,7 +697,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleMem5.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleMem5.Name = "chbVisibleMem5";
             this.chbVisibleMem5.UseVisualStyleBackColor = false;
-            this.chbVisibleMem5.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleMem5.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.chbVisibleMem6, "chbVisibleMem6");
             this.chbVisibleMem6.BackColor = System.Drawing.Color.Transparent;
             this.chbVisibleMem6.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -707,7 +707,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbVisibleMem6.LeaveForeColor = System.Drawing.Color.Black;
             this.chbVisibleMem6.Name = "chbVisibleMem6";
             this.chbVisibleMem6.UseVisualStyleBackColor = false;
-            this.chbVisibleMem6.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.chbVisibleMem6.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             resources.ApplyResources(this.Y, "Y");
             this.Y.BackColor = System.Drawing.Color.Transparent;
             this.Y.EnterBackColor = System.Drawing.Color.LightSteelBlue;
@@ -717,7 +717,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.Y.LeaveForeColor = System.Drawing.Color.Black;
             this.Y.Name = "Y";
             this.Y.UseVisualStyleBackColor = false;
-            this.Y.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.Y.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.tpBarcode.BackColor = System.Drawing.Color.Wheat;
             this.tpBarcode.Controls.Add(this.paBarcode);
             resources.ApplyResources(this.tpBarcode, "tpBarcode");
@@ -742,7 +742,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbPrintBarcodeListInFactor.LeaveForeColor = System.Drawing.Color.Black;
             this.cbPrintBarcodeListInFactor.Name = "cbPrintBarcodeListInFactor";
             this.cbPrintBarcodeListInFactor.UseVisualStyleBackColor = false;
-            this.cbPrintBarcodeListInFactor.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Gray;
+            this.cbPrintBarcodeListInFactor.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.paDefaultBarcodePattern.Controls.Add(this.ucLabel16);
             this.paDefaultBarcodePattern.Controls.Add(this.txtDefaultBarcodePattern);
             this.paDefaultBarcodePattern.Controls.Add(this.ucLabel17);
@@ -759,7 +759,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ucLabel16.Name = "ucLabel16";
             this.ucLabel16.ReplcateDot = "/";
             this.ucLabel16.TimeBlinker = 400;
-            this.ucLabel16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Gray;
+            this.ucLabel16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txtDefaultBarcodePattern, "txtDefaultBarcodePattern");
             this.txtDefaultBarcodePattern.BackColor = System.Drawing.Color.White;
             this.txtDefaultBarcodePattern.BorderColor = System.Drawing.SystemColors.ControlDark;

@@ -27,7 +27,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txtDefaultBarcodePattern.MaximumLength = 2;
             this.txtDefaultBarcodePattern.Name = "txtDefaultBarcodePattern";
             this.txtDefaultBarcodePattern.Type = Zalmerex.Utilities.tType.Number;
-            this.txtDefaultBarcodePattern.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style_3;
+            this.txtDefaultBarcodePattern.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
 
             //
             // ucLabel17
@@ -43,7 +43,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ucLabel17.Name = "ucLabel17";
             this.ucLabel17.ReplcateDot = "/";
             this.ucLabel17.TimeBlinker = 400;
-            this.ucLabel17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style8;
+            this.ucLabel17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             //
             // cbShowBalanceBarcode
@@ -57,7 +57,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbShowBalanceBarcode.LeaveForeColor = System.Drawing.Color.Black;
             this.cbShowBalanceBarcode.Name = "cbShowBalanceBarcode";
             this.cbShowBalanceBarcode.UseVisualStyleBackColor = false;
-            this.cbShowBalanceBarcode.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.cbShowBalanceBarcode.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.cbShowBalanceBarcode.CheckedChanged += new System.EventHandler(this.cbShowBalanceBarcode_CheckedChanged);
 
             //
@@ -72,7 +72,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbBarcodeCheckDetail.LeaveForeColor = System.Drawing.Color.Black;
             this.chbBarcodeCheckDetail.Name = "chbBarcodeCheckDetail";
             this.chbBarcodeCheckDetail.UseVisualStyleBackColor = false;
-            this.chbBarcodeCheckDetail.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.chbBarcodeCheckDetail.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // chbBarcodeTajmi
@@ -86,7 +86,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbBarcodeTajmi.LeaveForeColor = System.Drawing.Color.Black;
             this.chbBarcodeTajmi.Name = "chbBarcodeTajmi";
             this.chbBarcodeTajmi.UseVisualStyleBackColor = false;
-            this.chbBarcodeTajmi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.chbBarcodeTajmi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // flpBarcodeColumn
@@ -114,14 +114,14 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.label25.ReplcateDot = "/";
             this.label25.Tag = "";
             this.label25.TimeBlinker = 400;
-            this.label25.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style8;
+            this.label25.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             //
             // cmbBarcodeColumn
             //
             resources.ApplyResources(this.cmbBarcodeColumn, "cmbBarcodeColumn");
             this.cmbBarcodeColumn.BackColor = System.Drawing.Color.AliceBlue;
-            this.cmbBarcodeColumn.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.cmbBarcodeColumn.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cmbBarcodeColumn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbBarcodeColumn.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cmbBarcodeColumn.EneterForeColor = System.Drawing.Color.Black;
@@ -134,7 +134,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cmbBarcodeColumn.LeaveBackColor = System.Drawing.Color.White;
             this.cmbBarcodeColumn.LeaveForeColor = System.Drawing.Color.Black;
             this.cmbBarcodeColumn.Name = "cmbBarcodeColumn";
-            this.cmbBarcodeColumn.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style_6;
+            this.cmbBarcodeColumn.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
 
             //
             // ucLabel3
@@ -153,7 +153,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ucLabel3.ReplcateDot = "/";
             this.ucLabel3.Tag = "";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style8;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             //
             // chbBarcodeAlarm
@@ -167,7 +167,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbBarcodeAlarm.LeaveForeColor = System.Drawing.Color.Black;
             this.chbBarcodeAlarm.Name = "chbBarcodeAlarm";
             this.chbBarcodeAlarm.UseVisualStyleBackColor = false;
-            this.chbBarcodeAlarm.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.chbBarcodeAlarm.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // k
@@ -181,7 +181,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.k.LeaveForeColor = System.Drawing.Color.Black;
             this.k.Name = "k";
             this.k.UseVisualStyleBackColor = false;
-            this.k.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.k.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // tpSeriallLevel
@@ -219,7 +219,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             resources.ApplyResources(this.gpSeriall.Panel2, "gpSeriall.Panel2");
             this.gpSeriall.TabStop = false;
             this.gpSeriall.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gpSeriall.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Version02;
+            this.gpSeriall.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 
             //
             // cbSeriallRandom
@@ -233,7 +233,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbSeriallRandom.LeaveForeColor = System.Drawing.Color.Black;
             this.cbSeriallRandom.Name = "cbSeriallRandom";
             this.cbSeriallRandom.UseVisualStyleBackColor = false;
-            this.cbSeriallRandom.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.cbSeriallRandom.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // panel4
@@ -255,7 +255,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbSeriallTajmi.LeaveForeColor = System.Drawing.Color.Black;
             this.cbSeriallTajmi.Name = "cbSeriallTajmi";
             this.cbSeriallTajmi.UseVisualStyleBackColor = false;
-            this.cbSeriallTajmi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.cbSeriallTajmi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // L
@@ -269,7 +269,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.L.LeaveForeColor = System.Drawing.Color.Black;
             this.L.Name = "L";
             this.L.UseVisualStyleBackColor = false;
-            this.L.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.L.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // tpAsamiKala
@@ -309,7 +309,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             resources.ApplyResources(this.gpListAsamiKala.Panel2, "gpListAsamiKala.Panel2");
             this.gpListAsamiKala.TabStop = false;
             this.gpListAsamiKala.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gpListAsamiKala.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Version02;
+            this.gpListAsamiKala.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 
             //
             // cbShowMojudidarAsamiKala
@@ -323,7 +323,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbShowMojudidarAsamiKala.LeaveForeColor = System.Drawing.Color.Black;
             this.cbShowMojudidarAsamiKala.Name = "cbShowMojudidarAsamiKala";
             this.cbShowMojudidarAsamiKala.UseVisualStyleBackColor = false;
-            this.cbShowMojudidarAsamiKala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.cbShowMojudidarAsamiKala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // cbShowMojudiBTafkikAsamiKala
@@ -337,7 +337,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbShowMojudiBTafkikAsamiKala.LeaveForeColor = System.Drawing.Color.Black;
             this.cbShowMojudiBTafkikAsamiKala.Name = "cbShowMojudiBTafkikAsamiKala";
             this.cbShowMojudiBTafkikAsamiKala.UseVisualStyleBackColor = false;
-            this.cbShowMojudiBTafkikAsamiKala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.cbShowMojudiBTafkikAsamiKala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // cbShowMojudiKolAsamiKala
@@ -351,7 +351,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbShowMojudiKolAsamiKala.LeaveForeColor = System.Drawing.Color.Black;
             this.cbShowMojudiKolAsamiKala.Name = "cbShowMojudiKolAsamiKala";
             this.cbShowMojudiKolAsamiKala.UseVisualStyleBackColor = false;
-            this.cbShowMojudiKolAsamiKala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.cbShowMojudiKolAsamiKala.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // flpDetailKala
@@ -378,13 +378,13 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ucLabel2.ReplcateDot = "/";
             this.ucLabel2.Tag = "";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style8;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             //
             // cmbDetailKala
             //
             this.cmbDetailKala.BackColor = System.Drawing.Color.White;
-            this.cmbDetailKala.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Normal;
+            this.cmbDetailKala.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cmbDetailKala.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbDetailKala.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cmbDetailKala.EneterForeColor = System.Drawing.Color.Black;
@@ -398,7 +398,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cmbDetailKala.LeaveBackColor = System.Drawing.Color.White;
             this.cmbDetailKala.LeaveForeColor = System.Drawing.Color.Black;
             this.cmbDetailKala.Name = "cmbDetailKala";
-            this.cmbDetailKala.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Style_6;
+            this.cmbDetailKala.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
 
             //
             // tpVisitor
@@ -452,7 +452,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ucLabel4.Name = "ucLabel4";
             this.ucLabel4.ReplcateDot = "/";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style8;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             //
             // txtVisitorCode
@@ -481,7 +481,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txtVisitorCode.MaximumLength = 32765;
             this.txtVisitorCode.Name = "txtVisitorCode";
             this.txtVisitorCode.Type = Zalmerex.Utilities.tType.Number;
-            this.txtVisitorCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style_3;
+            this.txtVisitorCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtVisitorCode.Leave += new System.EventHandler(this.txtVisitorCode_Leave);
 
             //
@@ -501,7 +501,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.lblVisitorCode.ReplcateDot = "/";
             this.lblVisitorCode.Tag = "";
             this.lblVisitorCode.TimeBlinker = 400;
-            this.lblVisitorCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.lblVisitorCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             //
             // chbTypeVisitor
@@ -515,7 +515,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbTypeVisitor.LeaveForeColor = System.Drawing.Color.Black;
             this.chbTypeVisitor.Name = "chbTypeVisitor";
             this.chbTypeVisitor.UseVisualStyleBackColor = false;
-            this.chbTypeVisitor.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.chbTypeVisitor.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chbTypeVisitor.CheckedChanged += new System.EventHandler(this.chbTypeVisitor_CheckedChanged);
 
             //
@@ -539,7 +539,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.p.LeaveForeColor = System.Drawing.Color.Black;
             this.p.Name = "p";
             this.p.UseVisualStyleBackColor = false;
-            this.p.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.p.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.p.CheckedChanged += new System.EventHandler(this.p_CheckedChanged);
 
             //
@@ -554,7 +554,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.T.LeaveForeColor = System.Drawing.Color.Black;
             this.T.Name = "T";
             this.T.UseVisualStyleBackColor = false;
-            this.T.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.T.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.T.CheckedChanged += new System.EventHandler(this.T_CheckedChanged);
 
             //
@@ -569,7 +569,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.v.LeaveForeColor = System.Drawing.Color.Black;
             this.v.Name = "v";
             this.v.UseVisualStyleBackColor = false;
-            this.v.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.v.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.v.CheckStateChanged += new System.EventHandler(this.bazaryab_CheckStateChanged);
 
             //
@@ -584,7 +584,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.VV.LeaveForeColor = System.Drawing.Color.Black;
             this.VV.Name = "VV";
             this.VV.UseVisualStyleBackColor = false;
-            this.VV.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.VV.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.VV.CheckStateChanged += new System.EventHandler(this.bazaryab_CheckStateChanged);
 
             //
@@ -619,7 +619,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.CC.LeaveForeColor = System.Drawing.Color.Black;
             this.CC.Name = "CC";
             this.CC.UseVisualStyleBackColor = false;
-            this.CC.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.CC.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // cbShowMsgChangTullArzz
@@ -633,7 +633,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbShowMsgChangTullArzz.LeaveForeColor = System.Drawing.Color.Black;
             this.cbShowMsgChangTullArzz.Name = "cbShowMsgChangTullArzz";
             this.cbShowMsgChangTullArzz.UseVisualStyleBackColor = false;
-            this.cbShowMsgChangTullArzz.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.cbShowMsgChangTullArzz.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // mm
@@ -647,7 +647,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.mm.LeaveForeColor = System.Drawing.Color.Black;
             this.mm.Name = "mm";
             this.mm.UseVisualStyleBackColor = false;
-            this.mm.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.mm.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // p12
@@ -670,7 +670,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.A.LeaveForeColor = System.Drawing.Color.Black;
             this.A.Name = "A";
             this.A.UseVisualStyleBackColor = false;
-            this.A.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.A.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // tpAlarm
@@ -700,7 +700,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ChBoxCheckTheBlankFactor.LeaveForeColor = System.Drawing.Color.Black;
             this.ChBoxCheckTheBlankFactor.Name = "ChBoxCheckTheBlankFactor";
             this.ChBoxCheckTheBlankFactor.UseVisualStyleBackColor = false;
-            this.ChBoxCheckTheBlankFactor.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.ChBoxCheckTheBlankFactor.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // panel7
@@ -723,7 +723,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbAlarmInsertMobile.LeaveForeColor = System.Drawing.Color.Black;
             this.chbAlarmInsertMobile.Name = "chbAlarmInsertMobile";
             this.chbAlarmInsertMobile.UseVisualStyleBackColor = false;
-            this.chbAlarmInsertMobile.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.chbAlarmInsertMobile.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // panel5
@@ -747,7 +747,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbAllFactorCheckEtebar.LeaveForeColor = System.Drawing.Color.Black;
             this.cbAllFactorCheckEtebar.Name = "cbAllFactorCheckEtebar";
             this.cbAllFactorCheckEtebar.UseVisualStyleBackColor = false;
-            this.cbAllFactorCheckEtebar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.cbAllFactorCheckEtebar.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // taajjob
@@ -761,7 +761,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.taajjob.LeaveForeColor = System.Drawing.Color.Black;
             this.taajjob.Name = "taajjob";
             this.taajjob.UseVisualStyleBackColor = false;
-            this.taajjob.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.taajjob.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.taajjob.CheckedChanged += new System.EventHandler(this.taajjob_CheckedChanged);
 
             //
@@ -778,7 +778,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbShowMessageSabtClub.LeaveForeColor = System.Drawing.Color.Black;
             this.cbShowMessageSabtClub.Name = "cbShowMessageSabtClub";
             this.cbShowMessageSabtClub.UseVisualStyleBackColor = false;
-            this.cbShowMessageSabtClub.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.cbShowMessageSabtClub.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // cbAlarmKalaRepeated
@@ -794,7 +794,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbAlarmKalaRepeated.LeaveForeColor = System.Drawing.Color.Black;
             this.cbAlarmKalaRepeated.Name = "cbAlarmKalaRepeated";
             this.cbAlarmKalaRepeated.UseVisualStyleBackColor = false;
-            this.cbAlarmKalaRepeated.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.cbAlarmKalaRepeated.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // cbAlarmChangedDate
@@ -808,7 +808,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbAlarmChangedDate.LeaveForeColor = System.Drawing.Color.Black;
             this.cbAlarmChangedDate.Name = "cbAlarmChangedDate";
             this.cbAlarmChangedDate.UseVisualStyleBackColor = false;
-            this.cbAlarmChangedDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.cbAlarmChangedDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // p11
@@ -835,7 +835,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbCheckMojoudiForSabt.LeaveForeColor = System.Drawing.Color.Black;
             this.chbCheckMojoudiForSabt.Name = "chbCheckMojoudiForSabt";
             this.chbCheckMojoudiForSabt.UseVisualStyleBackColor = false;
-            this.chbCheckMojoudiForSabt.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.chbCheckMojoudiForSabt.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // X
@@ -849,7 +849,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.X.LeaveForeColor = System.Drawing.Color.Black;
             this.X.Name = "X";
             this.X.UseVisualStyleBackColor = false;
-            this.X.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.X.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.X.CheckedChanged += new System.EventHandler(this.X_CheckedChanged);
 
             //
@@ -864,7 +864,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.B.LeaveForeColor = System.Drawing.Color.Black;
             this.B.Name = "B";
             this.B.UseVisualStyleBackColor = false;
-            this.B.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.B.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // NN
@@ -878,7 +878,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.NN.LeaveForeColor = System.Drawing.Color.Black;
             this.NN.Name = "NN";
             this.NN.UseVisualStyleBackColor = false;
-            this.NN.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.NN.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // n
@@ -892,7 +892,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.n.LeaveForeColor = System.Drawing.Color.Black;
             this.n.Name = "n";
             this.n.UseVisualStyleBackColor = false;
-            this.n.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.n.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // JJ
@@ -906,7 +906,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.JJ.LeaveForeColor = System.Drawing.Color.Black;
             this.JJ.Name = "JJ";
             this.JJ.UseVisualStyleBackColor = false;
-            this.JJ.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.JJ.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // j
@@ -920,7 +920,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.j.LeaveForeColor = System.Drawing.Color.Black;
             this.j.Name = "j";
             this.j.UseVisualStyleBackColor = false;
-            this.j.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.j.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // tpForce
@@ -943,7 +943,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbForceSharhRadifi.LeaveForeColor = System.Drawing.Color.Black;
             this.cbForceSharhRadifi.Name = "cbForceSharhRadifi";
             this.cbForceSharhRadifi.UseVisualStyleBackColor = false;
-            this.cbForceSharhRadifi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.cbForceSharhRadifi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // cbForceVisitor
@@ -957,7 +957,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cbForceVisitor.LeaveForeColor = System.Drawing.Color.Black;
             this.cbForceVisitor.Name = "cbForceVisitor";
             this.cbForceVisitor.UseVisualStyleBackColor = false;
-            this.cbForceVisitor.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.cbForceVisitor.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // tbResturanAndTouch
@@ -1003,7 +1003,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             resources.ApplyResources(this.grpSpeedFactor.Panel2, "grpSpeedFactor.Panel2");
             this.grpSpeedFactor.TabStop = false;
             this.grpSpeedFactor.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.grpSpeedFactor.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Version02;
+            this.grpSpeedFactor.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
 
             //
             // panel6
@@ -1024,7 +1024,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbChangeDateFactorUser.LeaveForeColor = System.Drawing.Color.Black;
             this.chbChangeDateFactorUser.Name = "chbChangeDateFactorUser";
             this.chbChangeDateFactorUser.UseVisualStyleBackColor = false;
-            this.chbChangeDateFactorUser.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.chbChangeDateFactorUser.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // pnlChangeToCurrentDate
@@ -1045,7 +1045,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbChangeToCurrentDate.LeaveForeColor = System.Drawing.Color.Black;
             this.chbChangeToCurrentDate.Name = "chbChangeToCurrentDate";
             this.chbChangeToCurrentDate.UseVisualStyleBackColor = false;
-            this.chbChangeToCurrentDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.chbChangeToCurrentDate.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // pnlSearchInBarcodeBox
@@ -1066,7 +1066,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbSearchInBarcodeBox.LeaveForeColor = System.Drawing.Color.Black;
             this.chbSearchInBarcodeBox.Name = "chbSearchInBarcodeBox";
             this.chbSearchInBarcodeBox.UseVisualStyleBackColor = false;
-            this.chbSearchInBarcodeBox.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style8;
+            this.chbSearchInBarcodeBox.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
 
             //
             // pnlCleanSearchAfterSelect

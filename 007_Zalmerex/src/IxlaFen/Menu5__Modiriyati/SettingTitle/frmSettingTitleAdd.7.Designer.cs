@@ -11,7 +11,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbCleanSearchAfterSelect.LeaveForeColor = System.Drawing.Color.Black;
             this.chbCleanSearchAfterSelect.Name = "chbCleanSearchAfterSelect";
             this.chbCleanSearchAfterSelect.UseVisualStyleBackColor = false;
-            this.chbCleanSearchAfterSelect.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Fennotro8;
+            this.chbCleanSearchAfterSelect.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             //
             // pnlDifTime
             //
@@ -36,7 +36,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.ucLabel1.ReplcateDot = "/";
             this.ucLabel1.Tag = "";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // txtDifTime
             //
@@ -65,7 +65,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txtDifTime.MaximumLength = 5;
             this.txtDifTime.Name = "txtDifTime";
             this.txtDifTime.Type = Zalmerex.Utilities.tType.Time;
-            this.txtDifTime.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Zalmerex;
+            this.txtDifTime.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             //
             // pnlReserve
             //
@@ -87,7 +87,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbFactorRooz.LeaveForeColor = System.Drawing.Color.Black;
             this.chbFactorRooz.Name = "chbFactorRooz";
             this.chbFactorRooz.UseVisualStyleBackColor = false;
-            this.chbFactorRooz.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Fennotro8;
+            this.chbFactorRooz.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             //
             // chbReserve
             //
@@ -100,7 +100,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbReserve.LeaveForeColor = System.Drawing.Color.Black;
             this.chbReserve.Name = "chbReserve";
             this.chbReserve.UseVisualStyleBackColor = false;
-            this.chbReserve.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Fennotro8;
+            this.chbReserve.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             //
             // panel2
             //
@@ -135,7 +135,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txtMizCount.Maximum = ((float)(99F));
             this.txtMizCount.MaximumLength = 32765;
             this.txtMizCount.Name = "txtMizCount";
-            this.txtMizCount.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Zalmerex;
+            this.txtMizCount.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtMizCount.Leave += new System.EventHandler(this.txtMizCount_Leave);
             //
             // fennotro8Label4
@@ -154,7 +154,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.fennotro8Label4.ReplcateDot = "/";
             this.fennotro8Label4.Tag = "";
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // pnlService
             //
@@ -190,7 +190,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txtService.MaximumLength = 32765;
             this.txtService.Name = "txtService";
             this.txtService.Type = Zalmerex.Utilities.tType.Numeric;
-            this.txtService.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Zalmerex;
+            this.txtService.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtService.Leave += new System.EventHandler(this.txtService_Leave);
             //
             // lblService
@@ -209,7 +209,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.lblService.ReplcateDot = "/";
             this.lblService.Tag = "";
             this.lblService.TimeBlinker = 400;
-            this.lblService.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro89;
+            this.lblService.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // fennotro8Label11
             //
@@ -227,7 +227,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.fennotro8Label11.ReplcateDot = "/";
             this.fennotro8Label11.Tag = "";
             this.fennotro8Label11.TimeBlinker = 400;
-            this.fennotro8Label11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.fennotro8Label11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // pnlKalaMojud
             //
@@ -256,12 +256,12 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.laDefualtSabtMablage.ReplcateDot = "/";
             this.laDefualtSabtMablage.Tag = "";
             this.laDefualtSabtMablage.TimeBlinker = 400;
-            this.laDefualtSabtMablage.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.laDefualtSabtMablage.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // cmbDefualtSabtMablage
             //
             this.cmbDefualtSabtMablage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
-            this.cmbDefualtSabtMablage.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.BID;
+            this.cmbDefualtSabtMablage.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.cmbDefualtSabtMablage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbDefualtSabtMablage.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.cmbDefualtSabtMablage.EneterForeColor = System.Drawing.Color.Black;
@@ -275,7 +275,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.cmbDefualtSabtMablage.LeaveBackColor = System.Drawing.Color.White;
             this.cmbDefualtSabtMablage.LeaveForeColor = System.Drawing.Color.Black;
             this.cmbDefualtSabtMablage.Name = "cmbDefualtSabtMablage";
-            this.cmbDefualtSabtMablage.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.Fennotro8;
+            this.cmbDefualtSabtMablage.ZStyle = Zalmerex.UserControls.MyComboBox.ComboBoxStyle.FennotroTheme;
             //
             // chbCalculateMojodi
             //
@@ -289,7 +289,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbCalculateMojodi.Name = "chbCalculateMojodi";
             this.chbCalculateMojodi.TabStop = false;
             this.chbCalculateMojodi.UseVisualStyleBackColor = false;
-            this.chbCalculateMojodi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Fennotro8;
+            this.chbCalculateMojodi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             //
             // rdbKalaAll
             //
@@ -305,7 +305,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rdbKalaAll.LeaveForeColor = System.Drawing.Color.Black;
             this.rdbKalaAll.Name = "rdbKalaAll";
             this.rdbKalaAll.UseVisualStyleBackColor = false;
-            this.rdbKalaAll.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Zalmerex;
+            this.rdbKalaAll.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbKalaAll.CheckedChanged += new System.EventHandler(this.rdbKalaAll_CheckedChanged);
             //
             // rdbKalaMojud
@@ -322,7 +322,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rdbKalaMojud.LeaveForeColor = System.Drawing.Color.Black;
             this.rdbKalaMojud.Name = "rdbKalaMojud";
             this.rdbKalaMojud.UseVisualStyleBackColor = false;
-            this.rdbKalaMojud.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Zalmerex;
+            this.rdbKalaMojud.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rdbKalaMojud.CheckedChanged += new System.EventHandler(this.rdbKalaAll_CheckedChanged);
             //
             // fennotro8Label10
@@ -341,7 +341,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.fennotro8Label10.ReplcateDot = "/";
             this.fennotro8Label10.Tag = "";
             this.fennotro8Label10.TimeBlinker = 400;
-            this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // panel1
             //
@@ -367,7 +367,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_NotSpeedFactorAndTouchFactor.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_NotSpeedFactorAndTouchFactor.Name = "rb_NotSpeedFactorAndTouchFactor";
             this.rb_NotSpeedFactorAndTouchFactor.UseVisualStyleBackColor = false;
-            this.rb_NotSpeedFactorAndTouchFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Zalmerex;
+            this.rb_NotSpeedFactorAndTouchFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_NotSpeedFactorAndTouchFactor.CheckedChanged += new System.EventHandler(this.rb_SpeedFactor_CheckedChanged);
             //
             // rb_ShilatFactor
@@ -384,7 +384,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_ShilatFactor.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_ShilatFactor.Name = "rb_ShilatFactor";
             this.rb_ShilatFactor.UseVisualStyleBackColor = false;
-            this.rb_ShilatFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Zalmerex;
+            this.rb_ShilatFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_ShilatFactor.CheckedChanged += new System.EventHandler(this.rb_SpeedFactor_CheckedChanged);
             //
             // rb_speedFactorAndTouchFactor
@@ -401,7 +401,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_speedFactorAndTouchFactor.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_speedFactorAndTouchFactor.Name = "rb_speedFactorAndTouchFactor";
             this.rb_speedFactorAndTouchFactor.UseVisualStyleBackColor = false;
-            this.rb_speedFactorAndTouchFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Zalmerex;
+            this.rb_speedFactorAndTouchFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_speedFactorAndTouchFactor.CheckedChanged += new System.EventHandler(this.rb_SpeedFactor_CheckedChanged);
             //
             // rb_touchFactor
@@ -418,7 +418,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_touchFactor.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_touchFactor.Name = "rb_touchFactor";
             this.rb_touchFactor.UseVisualStyleBackColor = false;
-            this.rb_touchFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Zalmerex;
+            this.rb_touchFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_touchFactor.CheckedChanged += new System.EventHandler(this.rb_SpeedFactor_CheckedChanged);
             //
             // rb_speedFactor
@@ -435,7 +435,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_speedFactor.LeaveForeColor = System.Drawing.Color.Black;
             this.rb_speedFactor.Name = "rb_speedFactor";
             this.rb_speedFactor.UseVisualStyleBackColor = false;
-            this.rb_speedFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Zalmerex;
+            this.rb_speedFactor.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_speedFactor.CheckedChanged += new System.EventHandler(this.rb_SpeedFactor_CheckedChanged);
             //
             // fennotro8GroupPanel1
@@ -467,7 +467,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.fennotro8GroupPanel1.Panel2.Controls.Add(this.btnAddOk);
             this.fennotro8GroupPanel1.TabStop = false;
             this.fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Fennotro8;
+            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             //
             // btnAddEdit
             //
@@ -486,10 +486,10 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.btnAddEdit.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnAddEdit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnAddEdit.Name = "btnAddEdit";
-            this.btnAddEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+            this.btnAddEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnAddEdit.TimeBlinker = 400;
             this.btnAddEdit.UseVisualStyleBackColor = true;
-            this.btnAddEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fennotro8;
+            this.btnAddEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnAddEdit.Click += new System.EventHandler(this.btnAddEdit_Click);
             //
             // btnAddCancel
@@ -509,10 +509,10 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.btnAddCancel.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnAddCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnAddCancel.Name = "btnAddCancel";
-            this.btnAddCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+            this.btnAddCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnAddCancel.TimeBlinker = 400;
             this.btnAddCancel.UseVisualStyleBackColor = true;
-            this.btnAddCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fennotro8;
+            this.btnAddCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnAddCancel.Click += new System.EventHandler(this.btnAddCancel_Click);
             //
             // btnAddOk
@@ -532,10 +532,10 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.btnAddOk.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnAddOk.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnAddOk.Name = "btnAddOk";
-            this.btnAddOk.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+            this.btnAddOk.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnAddOk.TimeBlinker = 400;
             this.btnAddOk.UseVisualStyleBackColor = true;
-            this.btnAddOk.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fennotro8;
+            this.btnAddOk.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnAddOk.Click += new System.EventHandler(this.btnAddOk_Click);
             //
             // grpBackColor
@@ -567,7 +567,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.grpBackColor.Panel2.Controls.Add(this.lab_TestColor);
             this.grpBackColor.TabStop = false;
             this.grpBackColor.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.grpBackColor.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Fennotro8;
+            this.grpBackColor.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             //
             // btnDeleteRang
             //
@@ -586,10 +586,10 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.btnDeleteRang.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnDeleteRang.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnDeleteRang.Name = "btnDeleteRang";
-            this.btnDeleteRang.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+            this.btnDeleteRang.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnDeleteRang.TimeBlinker = 400;
             this.btnDeleteRang.UseVisualStyleBackColor = true;
-            this.btnDeleteRang.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fennotro8;
+            this.btnDeleteRang.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnDeleteRang.Click += new System.EventHandler(this.btnDeleteRang_Click);
             //
             // bntBackColor
@@ -609,10 +609,10 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.bntBackColor.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.bntBackColor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.bntBackColor.Name = "bntBackColor";
-            this.bntBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Enter;
+            this.bntBackColor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.bntBackColor.TimeBlinker = 400;
             this.bntBackColor.UseVisualStyleBackColor = true;
-            this.bntBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fennotro8;
+            this.bntBackColor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.bntBackColor.Click += new System.EventHandler(this.bntBackColor_Click);
             //
             // lab_TestColor
@@ -631,7 +631,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.lab_TestColor.ReplcateDot = "/";
             this.lab_TestColor.Tag = "";
             this.lab_TestColor.TimeBlinker = 400;
-            this.lab_TestColor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.lab_TestColor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // fennotro8Label3
             //
@@ -649,7 +649,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.fennotro8Label3.ReplcateDot = "/";
             this.fennotro8Label3.Tag = "";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro8;
+            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             //
             // fennotro8BubbleBar1
             //

@@ -597,7 +597,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             resources.ApplyResources(((System.Windows.Forms.SplitContainer)(this.gb)).Panel2, "gb.Panel2");
             ((System.Windows.Forms.SplitContainer)(this.gb)).TabStop = false;
             this.gb.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gb.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Elsanex_1;
+            this.gb.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // la_CodeForEdit
             // 
@@ -615,7 +615,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.la_CodeForEdit.ReplcateDot = "/";
             ((System.Windows.Forms.Control)(this.la_CodeForEdit)).Tag = "";
             this.la_CodeForEdit.TimeBlinker = 400;
-            this.la_CodeForEdit.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.la_CodeForEdit.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt_CodeForEdit
             // 
@@ -643,7 +643,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txt_CodeForEdit.MaximumLength = 32765;
             ((System.Windows.Forms.Control)(this.txt_CodeForEdit)).Name = "txt_CodeForEdit";
             this.txt_CodeForEdit.Type = Zalmerex.Utilities.tType.English;
-            this.txt_CodeForEdit.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt_CodeForEdit.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             ((System.Windows.Forms.Control)(this.txt_CodeForEdit)).KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_CodeForEdit_KeyDown);
             // 
             // tc
@@ -687,7 +687,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.chbTypeVisibCurrencyProcesses.LeaveForeColor = System.Drawing.Color.Black;
             ((System.Windows.Forms.Control)(this.chbTypeVisibCurrencyProcesses)).Name = "chbTypeVisibCurrencyProcesses";
             ((System.Windows.Forms.ButtonBase)(this.chbTypeVisibCurrencyProcesses)).UseVisualStyleBackColor = false;
-            this.chbTypeVisibCurrencyProcesses.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style3;
+            this.chbTypeVisibCurrencyProcesses.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // gp_TypeOperation
             // 
@@ -716,7 +716,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             ((System.Windows.Forms.SplitContainer)(this.gp_TypeOperation)).Panel2.Controls.Add(this.rb_Bargg7);
             ((System.Windows.Forms.SplitContainer)(this.gp_TypeOperation)).TabStop = false;
             this.gp_TypeOperation.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gp_TypeOperation.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Elsanex_1;
+            this.gp_TypeOperation.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // rb_Bargg0
             // 
@@ -732,7 +732,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Bargg0.LeaveForeColor = System.Drawing.Color.Black;
             ((System.Windows.Forms.Control)(this.rb_Bargg0)).Name = "rb_Bargg0";
             this.rb_Bargg0.UseVisualStyleBackColor = false;
-            this.rb_Bargg0.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style3;
+            this.rb_Bargg0.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Bargg0.CheckedChanged += new System.EventHandler(this.rb_TypeOperation_CheckedChanged);
             // 
             // rb_Bargg2
@@ -749,7 +749,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Bargg2.LeaveForeColor = System.Drawing.Color.Black;
             ((System.Windows.Forms.Control)(this.rb_Bargg2)).Name = "rb_Bargg2";
             this.rb_Bargg2.UseVisualStyleBackColor = false;
-            this.rb_Bargg2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style3;
+            this.rb_Bargg2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Bargg2.CheckedChanged += new System.EventHandler(this.rb_TypeOperation_CheckedChanged);
             // 
             // rb_Bargg4
@@ -766,7 +766,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Bargg4.LeaveForeColor = System.Drawing.Color.Black;
             ((System.Windows.Forms.Control)(this.rb_Bargg4)).Name = "rb_Bargg4";
             this.rb_Bargg4.UseVisualStyleBackColor = false;
-            this.rb_Bargg4.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style3;
+            this.rb_Bargg4.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Bargg4.CheckedChanged += new System.EventHandler(this.rb_TypeOperation_CheckedChanged);
             // 
             // rb_Bargg6
@@ -783,7 +783,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Bargg6.LeaveForeColor = System.Drawing.Color.Black;
             ((System.Windows.Forms.Control)(this.rb_Bargg6)).Name = "rb_Bargg6";
             this.rb_Bargg6.UseVisualStyleBackColor = false;
-            this.rb_Bargg6.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style3;
+            this.rb_Bargg6.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Bargg6.CheckedChanged += new System.EventHandler(this.rb_TypeOperation_CheckedChanged);
             // 
             // rb_Bargg1
@@ -802,7 +802,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             ((System.Windows.Forms.Control)(this.rb_Bargg1)).Name = "rb_Bargg1";
             this.rb_Bargg1.TabStop = true;
             this.rb_Bargg1.UseVisualStyleBackColor = false;
-            this.rb_Bargg1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style3;
+            this.rb_Bargg1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Bargg1.CheckedChanged += new System.EventHandler(this.rb_TypeOperation_CheckedChanged);
             // 
             // rb_Bargg5
@@ -819,7 +819,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Bargg5.LeaveForeColor = System.Drawing.Color.Black;
             ((System.Windows.Forms.Control)(this.rb_Bargg5)).Name = "rb_Bargg5";
             this.rb_Bargg5.UseVisualStyleBackColor = false;
-            this.rb_Bargg5.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style3;
+            this.rb_Bargg5.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Bargg5.CheckedChanged += new System.EventHandler(this.rb_TypeOperation_CheckedChanged);
             // 
             // rb_Bargg3
@@ -836,7 +836,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Bargg3.LeaveForeColor = System.Drawing.Color.Black;
             ((System.Windows.Forms.Control)(this.rb_Bargg3)).Name = "rb_Bargg3";
             this.rb_Bargg3.UseVisualStyleBackColor = false;
-            this.rb_Bargg3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style3;
+            this.rb_Bargg3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Bargg3.CheckedChanged += new System.EventHandler(this.rb_TypeOperation_CheckedChanged);
             // 
             // rb_Bargg7
@@ -853,7 +853,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.rb_Bargg7.LeaveForeColor = System.Drawing.Color.Black;
             ((System.Windows.Forms.Control)(this.rb_Bargg7)).Name = "rb_Bargg7";
             this.rb_Bargg7.UseVisualStyleBackColor = false;
-            this.rb_Bargg7.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style3;
+            this.rb_Bargg7.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             this.rb_Bargg7.CheckedChanged += new System.EventHandler(this.rb_TypeOperation_CheckedChanged);
             // 
             // txt_Code
@@ -881,7 +881,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.txt_Code.LeaveForeColor = System.Drawing.Color.Black;
             this.txt_Code.MaximumLength = 32765;
             ((System.Windows.Forms.Control)(this.txt_Code)).Name = "txt_Code";
-            this.txt_Code.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt_Code.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             ((System.Windows.Forms.Control)(this.txt_Code)).Leave += new System.EventHandler(this.txt_Code_Leave);
             // 
             // gp_KalaTitle

@@ -8,7 +8,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
 		private void InitializeComponentPart9()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSettingTitleAdd));
-			this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title1;
+			this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
 			this.pnlKalaMojudi.Controls.Add(this.fennotro8Label6);
 			resources.ApplyResources(this.pnlKalaMojudi, "pnlKalaMojudi");
 			this.pnlKalaMojudi.Name = "pnlKalaMojudi";

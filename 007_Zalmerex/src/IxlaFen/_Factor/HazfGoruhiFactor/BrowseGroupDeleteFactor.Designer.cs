@@ -108,7 +108,7 @@ namespace Zalmerex.IxlaFen._Factor.HazfGoruhiFactor
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel1.TextHeader = "انتخاب فاکتورها";
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Title;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // btnSelectFactor
             // 
@@ -129,13 +129,13 @@ namespace Zalmerex.IxlaFen._Factor.HazfGoruhiFactor
             this.btnSelectFactor.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectFactor.Location = new System.Drawing.Point(762, 3);
             this.btnSelectFactor.Name = "btnSelectFactor";
-            this.btnSelectFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EnterKey;
+            this.btnSelectFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectFactor.Size = new System.Drawing.Size(190, 33);
             this.btnSelectFactor.TabIndex = 0;
             this.btnSelectFactor.Text = "انتخاب فاکتورها";
             this.btnSelectFactor.TimeBlinker = 400;
             this.btnSelectFactor.UseVisualStyleBackColor = true;
-            this.btnSelectFactor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Button2;
+            this.btnSelectFactor.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectFactor.Click += new System.EventHandler(this.btnSelectFactor_Click);
             // 
             // newUCGroupPanel2
@@ -169,7 +169,7 @@ namespace Zalmerex.IxlaFen._Factor.HazfGoruhiFactor
             this.newUCGroupPanel2.TabStop = false;
             this.newUCGroupPanel2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel2.TextHeader = "لیست فاکتورهای منتخب";
-            this.newUCGroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Title;
+            this.newUCGroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // dgvSelectedFactors
             // 
@@ -261,13 +261,13 @@ namespace Zalmerex.IxlaFen._Factor.HazfGoruhiFactor
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(6, 2);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EnterKey;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Size = new System.Drawing.Size(100, 33);
             this.btnCancel.TabIndex = 3;
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Button2;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnSabt
@@ -290,13 +290,13 @@ namespace Zalmerex.IxlaFen._Factor.HazfGoruhiFactor
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Location = new System.Drawing.Point(202, 2);
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EnterKey;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.Size = new System.Drawing.Size(100, 33);
             this.btnSabt.TabIndex = 4;
             this.btnSabt.Text = "حذف";
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Button2;
+            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // prgNoOfdeleted

@@ -194,7 +194,7 @@ namespace Zalmerex.Menu4__Emkanat.AntegalBDoreh.Movgat
             this.BtnDelHesab.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.BtnDelHesab.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnDelHesab.Name = "BtnDelHesab";
-            this.BtnDelHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.BtnDelHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnDelHesab.Tag = "";
             this.BtnDelHesab.TimeBlinker = 400;
             this.BtnDelHesab.UseVisualStyleBackColor = true;
@@ -218,7 +218,7 @@ namespace Zalmerex.Menu4__Emkanat.AntegalBDoreh.Movgat
             this.BtnEditHesab.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.BtnEditHesab.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnEditHesab.Name = "BtnEditHesab";
-            this.BtnEditHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.BtnEditHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnEditHesab.Tag = "";
             this.BtnEditHesab.TimeBlinker = 400;
             this.BtnEditHesab.UseVisualStyleBackColor = true;
@@ -242,7 +242,7 @@ namespace Zalmerex.Menu4__Emkanat.AntegalBDoreh.Movgat
             this.BtnAddHesab.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.BtnAddHesab.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnAddHesab.Name = "BtnAddHesab";
-            this.BtnAddHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.BtnAddHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnAddHesab.Tag = "";
             this.BtnAddHesab.TimeBlinker = 400;
             this.BtnAddHesab.UseVisualStyleBackColor = true;
@@ -424,7 +424,7 @@ namespace Zalmerex.Menu4__Emkanat.AntegalBDoreh.Movgat
             this.LabTopicSharh.ReplcateDot = "/";
             this.LabTopicSharh.Tag = "";
             this.LabTopicSharh.TimeBlinker = 400;
-            this.LabTopicSharh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.LabTopicSharh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblSan_no
             // 
@@ -444,7 +444,7 @@ namespace Zalmerex.Menu4__Emkanat.AntegalBDoreh.Movgat
             this.LblSan_no.Tag = "";
             this.LblSan_no.TimeBlinker = 400;
             this.LblSan_no.Type = Zalmerex.Utilities.ColumnFormat.Number;
-            this.LblSan_no.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.LblSan_no.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // LabTopicSan_no
             // 
@@ -462,7 +462,7 @@ namespace Zalmerex.Menu4__Emkanat.AntegalBDoreh.Movgat
             this.LabTopicSan_no.ReplcateDot = "/";
             this.LabTopicSan_no.Tag = "";
             this.LabTopicSan_no.TimeBlinker = 400;
-            this.LabTopicSan_no.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.LabTopicSan_no.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCode
             // 
@@ -519,7 +519,7 @@ namespace Zalmerex.Menu4__Emkanat.AntegalBDoreh.Movgat
             this.LabTopicBed.ReplcateDot = "/";
             this.LabTopicBed.Tag = "";
             this.LabTopicBed.TimeBlinker = 400;
-            this.LabTopicBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.LabTopicBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LabTopicDate
             // 
@@ -537,7 +537,7 @@ namespace Zalmerex.Menu4__Emkanat.AntegalBDoreh.Movgat
             this.LabTopicDate.ReplcateDot = "/";
             this.LabTopicDate.Tag = "";
             this.LabTopicDate.TimeBlinker = 400;
-            this.LabTopicDate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.LabTopicDate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel1
             // 
@@ -602,7 +602,7 @@ namespace Zalmerex.Menu4__Emkanat.AntegalBDoreh.Movgat
             this.btnCancel.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Tag = "";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
@@ -626,7 +626,7 @@ namespace Zalmerex.Menu4__Emkanat.AntegalBDoreh.Movgat
             this.btnGhabol.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btnGhabol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnGhabol.Name = "btnGhabol";
-            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnGhabol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnGhabol.Tag = "";
             this.btnGhabol.TimeBlinker = 400;
             this.btnGhabol.UseVisualStyleBackColor = true;
@@ -650,7 +650,7 @@ namespace Zalmerex.Menu4__Emkanat.AntegalBDoreh.Movgat
             this.btnEslah.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Next;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.Tag = "";
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;

@@ -88,7 +88,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.groupBox1.Panel2.Controls.Add(this.tblCurrencyUnits);
             this.groupBox1.TabStop = false;
             this.groupBox1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Simple;
+            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // lblSearch
             // 
@@ -107,7 +107,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.lblSearch.ReplcateDot = "/";
             this.lblSearch.Tag = "";
             this.lblSearch.TimeBlinker = 400;
-            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FillCyan;
+            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dataGridView1
             // 
@@ -201,11 +201,11 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.BtnSelectHesab.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnSelectHesab.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnSelectHesab.Name = "BtnSelectHesab";
-            this.BtnSelectHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SelectPage;
+            this.BtnSelectHesab.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnSelectHesab.Tag = "";
             this.BtnSelectHesab.TimeBlinker = 400;
             this.BtnSelectHesab.UseVisualStyleBackColor = true;
-            this.BtnSelectHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FillCyan;
+            this.BtnSelectHesab.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnSelectHesab.Click += new System.EventHandler(this.BtnSelectHesab_Click);
             // 
             // label3
@@ -224,7 +224,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.label3.ReplcateDot = "/";
             this.label3.Tag = "";
             this.label3.TimeBlinker = 400;
-            this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fill;
+            this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCodeSood
             // 
@@ -254,7 +254,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.txtCodeSood.MaximumLength = 32765;
             this.txtCodeSood.Name = "txtCodeSood";
             this.txtCodeSood.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCodeSood.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Simple;
+            this.txtCodeSood.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeSood.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodeSood_KeyDown);
             this.txtCodeSood.Leave += new System.EventHandler(this.txtCodeSood_Leave);
             // 
@@ -275,7 +275,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.lblCurrencyUnitName.ReplcateDot = "/";
             this.lblCurrencyUnitName.Tag = "";
             this.lblCurrencyUnitName.TimeBlinker = 400;
-            this.lblCurrencyUnitName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fill;
+            this.lblCurrencyUnitName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCurrencyUnitID
             // 
@@ -305,7 +305,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.txtCurrencyUnitID.MaximumLength = 3;
             this.txtCurrencyUnitID.Name = "txtCurrencyUnitID";
             this.txtCurrencyUnitID.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCurrencyUnitID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Simple;
+            this.txtCurrencyUnitID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCurrencyUnitID.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCurrencyUnitID_KeyDown);
             this.txtCurrencyUnitID.Leave += new System.EventHandler(this.txtCurrencyUnitID_Leave);
             // 
@@ -322,7 +322,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.laCurrencyUnits.Name = "laCurrencyUnits";
             this.laCurrencyUnits.ReplcateDot = "/";
             this.laCurrencyUnits.TimeBlinker = 400;
-            this.laCurrencyUnits.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fill;
+            this.laCurrencyUnits.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtToDate
             // 
@@ -351,7 +351,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.TxtToDate.MaximumLength = 10;
             this.TxtToDate.Name = "TxtToDate";
             this.TxtToDate.Type = Zalmerex.Utilities.tType.date;
-            this.TxtToDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Simple;
+            this.TxtToDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // LaMablaghKarmozd
             // 
@@ -369,7 +369,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.LaMablaghKarmozd.ReplcateDot = "/";
             this.LaMablaghKarmozd.Tag = "";
             this.LaMablaghKarmozd.TimeBlinker = 400;
-            this.LaMablaghKarmozd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fill;
+            this.LaMablaghKarmozd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel2
             // 
@@ -384,7 +384,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.ucLabel2.Name = "ucLabel2";
             this.ucLabel2.ReplcateDot = "/";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fill;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtCurrencyUnitPrice
             // 
@@ -413,7 +413,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.txtCurrencyUnitPrice.Name = "txtCurrencyUnitPrice";
             this.txtCurrencyUnitPrice.Numeric = Zalmerex.Utilities.tNumeric.MoneyNotZero;
             this.txtCurrencyUnitPrice.Type = Zalmerex.Utilities.tType.Number;
-            this.txtCurrencyUnitPrice.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Simple;
+            this.txtCurrencyUnitPrice.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCurrencyUnitPrice.Leave += new System.EventHandler(this.txtCurrencyUnitPrice_Leave);
             // 
             // ucLabel1
@@ -432,7 +432,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.ucLabel1.ReplcateDot = "/";
             this.ucLabel1.Tag = "";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fill;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtDataSanad
             // 
@@ -460,7 +460,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.txtDataSanad.MaximumLength = 10;
             this.txtDataSanad.Name = "txtDataSanad";
             this.txtDataSanad.Type = Zalmerex.Utilities.tType.date;
-            this.txtDataSanad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Simple;
+            this.txtDataSanad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // txtNameCodeSood
             // 
@@ -479,7 +479,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.txtNameCodeSood.ReplcateDot = "/";
             this.txtNameCodeSood.Tag = "";
             this.txtNameCodeSood.TimeBlinker = 400;
-            this.txtNameCodeSood.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Flatten;
+            this.txtNameCodeSood.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel2
             // 
@@ -506,11 +506,11 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.btnSabt.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SelectPage;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.Tag = "";
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FillCyan;
+            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // BtnEdit
@@ -530,11 +530,11 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.BtnEdit.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnEdit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnEdit.Name = "BtnEdit";
-            this.BtnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SelectPage;
+            this.BtnEdit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnEdit.Tag = "";
             this.BtnEdit.TimeBlinker = 400;
             this.BtnEdit.UseVisualStyleBackColor = true;
-            this.BtnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FillCyan;
+            this.BtnEdit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnEdit.Click += new System.EventHandler(this.BtnEdit_Click);
             // 
             // btnExit
@@ -554,11 +554,11 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             this.btnExit.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SelectPage;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnExit.Tag = "";
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FillCyan;
+            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // FrmCurrencyExchangeCalculation

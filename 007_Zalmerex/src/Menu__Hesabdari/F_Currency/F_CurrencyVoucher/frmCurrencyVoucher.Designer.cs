@@ -1110,10 +1110,10 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.BtnCopySanad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnCopySanad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnCopySanad.Name = "BtnCopySanad";
-            this.BtnCopySanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.None;
+            this.BtnCopySanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.BtnCopySanad.TimeBlinker = 400;
             this.BtnCopySanad.UseVisualStyleBackColor = true;
-            this.BtnCopySanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.EnglishStyle;
+            this.BtnCopySanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnCopySanad.Click += new System.EventHandler(this.BtnCopySanad_Click);
             // 
             // BtnDeleteSanad
@@ -1135,10 +1135,10 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.BtnDeleteSanad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnDeleteSanad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnDeleteSanad.Name = "BtnDeleteSanad";
-            this.BtnDeleteSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.None;
+            this.BtnDeleteSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.BtnDeleteSanad.TimeBlinker = 400;
             this.BtnDeleteSanad.UseVisualStyleBackColor = true;
-            this.BtnDeleteSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.EnglishStyle;
+            this.BtnDeleteSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnDeleteSanad.Click += new System.EventHandler(this.BtnDeleteSanad_Click);
             // 
             // BtnF10
@@ -1160,10 +1160,10 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.BtnF10.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnF10.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnF10.Name = "BtnF10";
-            this.BtnF10.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.None;
+            this.BtnF10.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.BtnF10.TimeBlinker = 400;
             this.BtnF10.UseVisualStyleBackColor = true;
-            this.BtnF10.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.EnglishStyle;
+            this.BtnF10.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnF10.Click += new System.EventHandler(this.BtnF10_Click);
             // 
             // BtnTemporarySaveSanad
@@ -1185,10 +1185,10 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.BtnTemporarySaveSanad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnTemporarySaveSanad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnTemporarySaveSanad.Name = "BtnTemporarySaveSanad";
-            this.BtnTemporarySaveSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.None;
+            this.BtnTemporarySaveSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.BtnTemporarySaveSanad.TimeBlinker = 400;
             this.BtnTemporarySaveSanad.UseVisualStyleBackColor = true;
-            this.BtnTemporarySaveSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.EnglishStyle;
+            this.BtnTemporarySaveSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnTemporarySaveSanad.Click += new System.EventHandler(this.BtnTemporarySaveSanad_Click);
             // 
             // BtnEditSanad
@@ -1210,10 +1210,10 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.BtnEditSanad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnEditSanad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnEditSanad.Name = "BtnEditSanad";
-            this.BtnEditSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.None;
+            this.BtnEditSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.BtnEditSanad.TimeBlinker = 400;
             this.BtnEditSanad.UseVisualStyleBackColor = true;
-            this.BtnEditSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.EnglishStyle;
+            this.BtnEditSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnEditSanad.Click += new System.EventHandler(this.BtnEditSanad_Click);
             // 
             // BtnSaveSanad
@@ -1235,10 +1235,10 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.BtnSaveSanad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnSaveSanad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnSaveSanad.Name = "BtnSaveSanad";
-            this.BtnSaveSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.None;
+            this.BtnSaveSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.BtnSaveSanad.TimeBlinker = 400;
             this.BtnSaveSanad.UseVisualStyleBackColor = true;
-            this.BtnSaveSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.EnglishStyle;
+            this.BtnSaveSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnSaveSanad.Click += new System.EventHandler(this.BtnSaveSanad_Click);
             // 
             // label2
@@ -1265,11 +1265,11 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.BtnPreviousSanad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnPreviousSanad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnPreviousSanad.Name = "BtnPreviousSanad";
-            this.BtnPreviousSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.None;
+            this.BtnPreviousSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.BtnPreviousSanad.TabStop = false;
             this.BtnPreviousSanad.TimeBlinker = 400;
             this.BtnPreviousSanad.UseVisualStyleBackColor = true;
-            this.BtnPreviousSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.EnglishStyle;
+            this.BtnPreviousSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnPreviousSanad.Click += new System.EventHandler(this.BtnPreviousSanad_Click);
             // 
             // BtnNextSanad
@@ -1290,11 +1290,11 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.BtnNextSanad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnNextSanad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnNextSanad.Name = "BtnNextSanad";
-            this.BtnNextSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.None;
+            this.BtnNextSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.BtnNextSanad.TabStop = false;
             this.BtnNextSanad.TimeBlinker = 400;
             this.BtnNextSanad.UseVisualStyleBackColor = true;
-            this.BtnNextSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.EnglishStyle;
+            this.BtnNextSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnNextSanad.Click += new System.EventHandler(this.BtnNextSanad_Click);
             // 
             // label1
@@ -1317,7 +1317,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.ucLabel4.Name = "ucLabel4";
             this.ucLabel4.ReplcateDot = "/";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsStyle;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtVoucherDate
             // 
@@ -1346,7 +1346,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.TxtVoucherDate.MaximumLength = 10;
             this.TxtVoucherDate.Name = "TxtVoucherDate";
             this.TxtVoucherDate.Type = Zalmerex.Utilities.tType.Date;
-            this.TxtVoucherDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.WindowsStyle;
+            this.TxtVoucherDate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtVoucherDate.TextChanged += new System.EventHandler(this.TxtVoucherDate_TextChanged);
             this.TxtVoucherDate.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtVoucherDate_KeyDown);
             this.TxtVoucherDate.Leave += new System.EventHandler(this.TxtVoucherDate_Leave);
@@ -1366,7 +1366,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.LblFactorNum.Name = "LblFactorNum";
             this.LblFactorNum.ReplcateDot = "/";
             this.LblFactorNum.TimeBlinker = 400;
-            this.LblFactorNum.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NoGraphicStyle;
+            this.LblFactorNum.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel8
             // 
@@ -1382,7 +1382,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.ucLabel8.Name = "ucLabel8";
             this.ucLabel8.ReplcateDot = "/";
             this.ucLabel8.TimeBlinker = 400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsStyle;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblVoucherDateMiladi
             // 
@@ -1400,7 +1400,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.LblVoucherDateMiladi.Name = "LblVoucherDateMiladi";
             this.LblVoucherDateMiladi.ReplcateDot = "/";
             this.LblVoucherDateMiladi.TimeBlinker = 400;
-            this.LblVoucherDateMiladi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NoGraphicStyle;
+            this.LblVoucherDateMiladi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bindingSource_CurrencyvouchersRow
             // 
@@ -1421,7 +1421,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.LblSabtMovaghat.Name = "LblSabtMovaghat";
             this.LblSabtMovaghat.ReplcateDot = "/";
             this.LblSabtMovaghat.TimeBlinker = 400;
-            this.LblSabtMovaghat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NoGraphicStyle;
+            this.LblSabtMovaghat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtSan_no
             // 
@@ -1449,7 +1449,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.TxtSan_no.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtSan_no.MaximumLength = 32765;
             this.TxtSan_no.Name = "TxtSan_no";
-            this.TxtSan_no.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.WindowsStyle;
+            this.TxtSan_no.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtSan_no.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtVoucherNumber_KeyDown);
             this.TxtSan_no.Leave += new System.EventHandler(this.TxtVoucherNumber_Leave);
             // 
@@ -1467,7 +1467,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.ucLabel6.Name = "ucLabel6";
             this.ucLabel6.ReplcateDot = "/";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsStyle;
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel1
             // 
@@ -1483,7 +1483,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.ucLabel1.Name = "ucLabel1";
             this.ucLabel1.ReplcateDot = "/";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsStyle;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel5
             // 
@@ -1499,7 +1499,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.ucLabel5.Name = "ucLabel5";
             this.ucLabel5.ReplcateDot = "/";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsStyle;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel7
             // 
@@ -1515,7 +1515,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.ucLabel7.Name = "ucLabel7";
             this.ucLabel7.ReplcateDot = "/";
             this.ucLabel7.TimeBlinker = 400;
-            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WindowsStyle;
+            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblFactorText
             // 
@@ -1532,7 +1532,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.LblFactorText.Name = "LblFactorText";
             this.LblFactorText.ReplcateDot = "/";
             this.LblFactorText.TimeBlinker = 400;
-            this.LblFactorText.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NoGraphicStyle;
+            this.LblFactorText.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblDailySanNo
             // 
@@ -1549,7 +1549,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             this.LblDailySanNo.Name = "LblDailySanNo";
             this.LblDailySanNo.ReplcateDot = "/";
             this.LblDailySanNo.TimeBlinker = 400;
-            this.LblDailySanNo.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.NoGraphicStyle;
+            this.LblDailySanNo.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panelControl1
             // 

@@ -97,7 +97,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.label12.ReplcateDot = "/";
             this.label12.Tag = "";
             this.label12.TimeBlinker = 400;
-            this.label12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Topic;
+            this.label12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // lblTel
             // 
@@ -113,7 +113,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.lblTel.ReplcateDot = "/";
             this.lblTel.Tag = "";
             this.lblTel.TimeBlinker = 400;
-            this.lblTel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblTel.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // tableLayoutPanel6
             // 
@@ -137,7 +137,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.label13.ReplcateDot = "/";
             this.label13.Tag = "";
             this.label13.TimeBlinker = 400;
-            this.label13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Topic;
+            this.label13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // lblMem
             // 
@@ -153,7 +153,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.lblMem.ReplcateDot = "/";
             this.lblMem.Tag = "";
             this.lblMem.TimeBlinker = 400;
-            this.lblMem.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblMem.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // newFennotro8GroupPanel1
             // 
@@ -185,7 +185,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.newFennotro8GroupPanel1.Panel2.Controls.Add(this.tableLayoutPanel1);
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // fennotro8DataGridView1
             // 
@@ -274,7 +274,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.label7.ReplcateDot = "/";
             this.label7.Tag = "";
             this.label7.TimeBlinker = 400;
-            this.label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Topic;
+            this.label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labStart
             // 
@@ -292,7 +292,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.labStart.ReplcateDot = "/";
             this.labStart.Tag = "";
             this.labStart.TimeBlinker = 400;
-            this.labStart.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Topic;
+            this.labStart.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labDateRas
             // 
@@ -310,7 +310,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.labDateRas.ReplcateDot = "/";
             this.labDateRas.Tag = "";
             this.labDateRas.TimeBlinker = 400;
-            this.labDateRas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labDateRas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // label15
             // 
@@ -328,7 +328,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.label15.ReplcateDot = "/";
             this.label15.Tag = "";
             this.label15.TimeBlinker = 400;
-            this.label15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Topic;
+            this.label15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labTedDay
             // 
@@ -346,7 +346,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.labTedDay.ReplcateDot = "/";
             this.labTedDay.Tag = "";
             this.labTedDay.TimeBlinker = 400;
-            this.labTedDay.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labTedDay.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // labRas
             // 
@@ -364,7 +364,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.labRas.ReplcateDot = "/";
             this.labRas.Tag = "";
             this.labRas.TimeBlinker = 400;
-            this.labRas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Topic;
+            this.labRas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labStartDate
             // 
@@ -382,7 +382,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.labStartDate.ReplcateDot = "/";
             this.labStartDate.Tag = "";
             this.labStartDate.TimeBlinker = 400;
-            this.labStartDate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labStartDate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblSearch
             // 
@@ -431,7 +431,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.label10.ReplcateDot = "/";
             this.label10.Tag = "";
             this.label10.TimeBlinker = 400;
-            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Topic;
+            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labSumMandeh
             // 
@@ -450,7 +450,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.labSumMandeh.Tag = "";
             this.labSumMandeh.TimeBlinker = 400;
             this.labSumMandeh.Type = Zalmerex.Utilities.ColumnFormat.Amount;
-            this.labSumMandeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labSumMandeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // labTopicSumMandehModat
             // 
@@ -469,7 +469,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.labTopicSumMandehModat.ReplcateDot = "/";
             this.labTopicSumMandehModat.Tag = "";
             this.labTopicSumMandehModat.TimeBlinker = 400;
-            this.labTopicSumMandehModat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Topic;
+            this.labTopicSumMandehModat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labTopicSumMandeh
             // 
@@ -487,7 +487,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.labTopicSumMandeh.ReplcateDot = "/";
             this.labTopicSumMandeh.Tag = "";
             this.labTopicSumMandeh.TimeBlinker = 400;
-            this.labTopicSumMandeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Topic;
+            this.labTopicSumMandeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labCount
             // 
@@ -505,7 +505,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.labCount.ReplcateDot = "/";
             this.labCount.Tag = "";
             this.labCount.TimeBlinker = 400;
-            this.labCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // labSumMandehModat
             // 
@@ -524,7 +524,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.labSumMandehModat.Tag = "";
             this.labSumMandehModat.TimeBlinker = 400;
             this.labSumMandehModat.Type = Zalmerex.Utilities.ColumnFormat.Amount;
-            this.labSumMandehModat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labSumMandehModat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // tableLayoutPanel2
             // 
@@ -549,7 +549,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.label4.ReplcateDot = "/";
             this.label4.Tag = "";
             this.label4.TimeBlinker = 400;
-            this.label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Header;
+            this.label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // label6
             // 
@@ -567,7 +567,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.label6.ReplcateDot = "/";
             this.label6.Tag = "";
             this.label6.TimeBlinker = 400;
-            this.label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Header;
+            this.label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // fennotro8BubbleBar1
             // 

@@ -170,7 +170,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.chBoxTafzel.Tag = "";
             this.chBoxTafzel.Text = "تنها حساب هاي تفصيل";
             this.chBoxTafzel.UseVisualStyleBackColor = false;
-            this.chBoxTafzel.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.chBoxTafzel.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBoxTafzel.CheckedChanged += new System.EventHandler(this.chBoxTafzel_CheckedChanged);
             // 
             // chBoxMoein
@@ -191,7 +191,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.chBoxMoein.Tag = "";
             this.chBoxMoein.Text = "تنها حساب هاي معين";
             this.chBoxMoein.UseVisualStyleBackColor = false;
-            this.chBoxMoein.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.chBoxMoein.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBoxMoein.CheckedChanged += new System.EventHandler(this.chBoxMoein_CheckedChanged);
             // 
             // groupBox1
@@ -229,7 +229,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.groupBox1.TabStop = false;
             this.groupBox1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox1.TextHeader = "ليست بد/بس";
-            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style2;
+            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // PanAll
             // 
@@ -273,7 +273,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.ChBoxShowWithoutEndDoc.Tag = "";
             this.ChBoxShowWithoutEndDoc.Text = "بدون در نظر گرفتن سند اختتامیه";
             this.ChBoxShowWithoutEndDoc.UseVisualStyleBackColor = false;
-            this.ChBoxShowWithoutEndDoc.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.ChBoxShowWithoutEndDoc.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // pnlLastDateSaleBuy
             // 
@@ -301,7 +301,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.ChBoxLastDateSaleBuy.Tag = "";
             this.ChBoxLastDateSaleBuy.Text = "نمایش تاریخ آخرین فاکتور  ...";
             this.ChBoxLastDateSaleBuy.UseVisualStyleBackColor = false;
-            this.ChBoxLastDateSaleBuy.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style2;
+            this.ChBoxLastDateSaleBuy.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // pnlChBoxMoinTafzil
             // 
@@ -345,7 +345,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.ucLevel.TypeAfloat2InHesab = ((byte)(0));
             this.ucLevel.TypeAfloat3InHesab = ((byte)(0));
             this.ucLevel.WithOutEGroupLevelStatus = Zalmerex.Utilities.EnRoozHeaderGroupLevelStatus.بدون_گروه_و_سطح;
-            this.ucLevel.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style2;
+            this.ucLevel.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pnlDateModate
             // 
@@ -389,7 +389,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.TxtDateModate.TabIndex = 0;
             this.TxtDateModate.Text = "14040529";
             this.TxtDateModate.Type = Zalmerex.Utilities.tType.شمسی;
-            this.TxtDateModate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.TxtDateModate.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // LabDateModate
             // 
@@ -413,7 +413,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.LabDateModate.Tag = "";
             this.LabDateModate.Text = "تا تاريخ سررسید :";
             this.LabDateModate.TimeBlinker = 400;
-            this.LabDateModate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.LabDateModate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlTaTarikh
             // 
@@ -457,7 +457,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.txtTaTarikh.TabIndex = 0;
             this.txtTaTarikh.Text = "14040529";
             this.txtTaTarikh.Type = Zalmerex.Utilities.tType.شمسی;
-            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // labTaTarikh
             // 
@@ -481,7 +481,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.labTaTarikh.Tag = "";
             this.labTaTarikh.Text = "تا تاريخ:";
             this.labTaTarikh.TimeBlinker = 400;
-            this.labTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlDateBedBes
             // 
@@ -525,7 +525,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.txtEndDateBedBes.TabIndex = 0;
             this.txtEndDateBedBes.Text = "14040529";
             this.txtEndDateBedBes.Type = Zalmerex.Utilities.tType.شمسی;
-            this.txtEndDateBedBes.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtEndDateBedBes.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // labEndDateBedBes
             // 
@@ -550,7 +550,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.labEndDateBedBes.Tag = "";
             this.labEndDateBedBes.Text = "آخرين تاريخ بستانکاري:";
             this.labEndDateBedBes.TimeBlinker = 400;
-            this.labEndDateBedBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.labEndDateBedBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // pnlCodeHesab
             // 
@@ -593,7 +593,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.txtCodeHesab.Size = new System.Drawing.Size(175, 34);
             this.txtCodeHesab.TabIndex = 0;
             this.txtCodeHesab.Type = Zalmerex.Utilities.tType.یک;
-            this.txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesab.Leave += new System.EventHandler(this.txtCodeHesab_Leave);
             // 
             // labNameHesab
@@ -619,7 +619,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.labNameHesab.Text = "....";
             this.labNameHesab.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labNameHesab.TimeBlinker = 400;
-            this.labNameHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.labNameHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label3
             // 
@@ -643,7 +643,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.label3.Tag = "";
             this.label3.Text = "کد حساب:";
             this.label3.TimeBlinker = 400;
-            this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel1
             // 
@@ -676,14 +676,14 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Location = new System.Drawing.Point(147, 5);
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.BCK;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.Size = new System.Drawing.Size(96, 32);
             this.btnSabt.TabIndex = 0;
             this.btnSabt.Tag = "";
             this.btnSabt.Text = "نمایش";
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // btnExit
@@ -705,14 +705,14 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Location = new System.Drawing.Point(32, 5);
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.BCK;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnExit.Size = new System.Drawing.Size(96, 32);
             this.btnExit.TabIndex = 1;
             this.btnExit.Tag = "";
             this.btnExit.Text = "خروج";
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // frmListBedBes

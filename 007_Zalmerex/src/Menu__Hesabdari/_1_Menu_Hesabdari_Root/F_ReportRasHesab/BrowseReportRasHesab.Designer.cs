@@ -96,7 +96,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.F_ReportRasHesab
             this.label10.ReplcateDot = "/";
             this.label10.Tag = "";
             this.label10.TimeBlinker = 400;
-            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleLabel;
+            this.label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labSumBedeh
             // 
@@ -115,7 +115,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.F_ReportRasHesab
             this.labSumBedeh.Tag = "";
             this.labSumBedeh.TimeBlinker = 400;
             this.labSumBedeh.Type = Zalmerex.Utilities.ColumnFormat.سه_رقم_جدا_کننده;
-            this.labSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueLabel;
+            this.labSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // labTopicSumBestan
             // 
@@ -134,7 +134,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.F_ReportRasHesab
             this.labTopicSumBestan.ReplcateDot = "/";
             this.labTopicSumBestan.Tag = "";
             this.labTopicSumBestan.TimeBlinker = 400;
-            this.labTopicSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleLabel;
+            this.labTopicSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labTopicSumBedeh
             // 
@@ -152,7 +152,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.F_ReportRasHesab
             this.labTopicSumBedeh.ReplcateDot = "/";
             this.labTopicSumBedeh.Tag = "";
             this.labTopicSumBedeh.TimeBlinker = 400;
-            this.labTopicSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleLabel;
+            this.labTopicSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // labCount
             // 
@@ -170,7 +170,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.F_ReportRasHesab
             this.labCount.ReplcateDot = "/";
             this.labCount.Tag = "";
             this.labCount.TimeBlinker = 400;
-            this.labCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueLabel;
+            this.labCount.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // labSumBestan
             // 
@@ -189,7 +189,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.F_ReportRasHesab
             this.labSumBestan.Tag = "";
             this.labSumBestan.TimeBlinker = 400;
             this.labSumBestan.Type = Zalmerex.Utilities.ColumnFormat.سه_رقم_جدا_کننده;
-            this.labSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueLabel;
+            this.labSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lab_Search
             // 
@@ -207,7 +207,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.F_ReportRasHesab
             this.lab_Search.ReplcateDot = "/";
             this.lab_Search.Tag = "";
             this.lab_Search.TimeBlinker = 400;
-            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.SearchLabel;
+            this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Search;
             // 
             // dataGridView1
             // 

@@ -471,7 +471,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel1.TextHeader = "انتخاب اسناد";
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // btnSelectSanad
             // 
@@ -492,13 +492,13 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
             this.btnSelectSanad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSelectSanad.Location = new System.Drawing.Point(762, 3);
             this.btnSelectSanad.Name = "btnSelectSanad";
-            this.btnSelectSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Both;
+            this.btnSelectSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSelectSanad.Size = new System.Drawing.Size(190, 33);
             this.btnSelectSanad.TabIndex = 0;
             this.btnSelectSanad.Text = "انتخاب اسناد";
             this.btnSelectSanad.TimeBlinker = 400;
             this.btnSelectSanad.UseVisualStyleBackColor = true;
-            this.btnSelectSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnSelectSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSelectSanad.Click += new System.EventHandler(this.btnSelectFactor_Click);
             // 
             // newUCGroupPanel2
@@ -532,7 +532,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
             this.newUCGroupPanel2.TabStop = false;
             this.newUCGroupPanel2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel2.TextHeader = "لیست اسناد منتخب";
-            this.newUCGroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.newUCGroupPanel2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // dgvSelectedAsnad
             // 
@@ -624,13 +624,13 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(6, 2);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Both;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Size = new System.Drawing.Size(100, 33);
             this.btnCancel.TabIndex = 3;
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnSabt
@@ -653,13 +653,13 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Location = new System.Drawing.Point(202, 2);
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Both;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.Size = new System.Drawing.Size(100, 33);
             this.btnSabt.TabIndex = 4;
             this.btnSabt.Text = "حذف";
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // lblProgressText
@@ -681,7 +681,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
             this.lblProgressText.Text = "-- از -- مورد حذف شده";
             this.lblProgressText.TimeBlinker = 400;
             this.lblProgressText.Visible = false;
-            this.lblProgressText.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.lblProgressText.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // prgNoOfdeleted
             // 

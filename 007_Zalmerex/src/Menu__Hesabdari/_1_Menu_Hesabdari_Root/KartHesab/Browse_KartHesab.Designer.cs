@@ -143,7 +143,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.newFennotro8GroupPanel1.Panel2.Controls.Add(this.panel1);
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Office2003;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // fennotro8TableLayoutPanel1
             // 
@@ -177,7 +177,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.fennotro8Label1.Name = "fennotro8Label1";
             this.fennotro8Label1.ReplcateDot = "/";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2003;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumBes
             // 
@@ -195,7 +195,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labSumBes.ReplcateDot = "/";
             this.labSumBes.TimeBlinker = 400;
             this.labSumBes.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.labSumBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.labSumBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSumBed
             // 
@@ -212,7 +212,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.laSumBed.Name = "laSumBed";
             this.laSumBed.ReplcateDot = "/";
             this.laSumBed.TimeBlinker = 400;
-            this.laSumBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2003;
+            this.laSumBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSumBes
             // 
@@ -229,7 +229,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.laSumBes.Name = "laSumBes";
             this.laSumBes.ReplcateDot = "/";
             this.laSumBes.TimeBlinker = 400;
-            this.laSumBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2003;
+            this.laSumBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laDeferent
             // 
@@ -246,7 +246,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.laDeferent.Name = "laDeferent";
             this.laDeferent.ReplcateDot = "/";
             this.laDeferent.TimeBlinker = 400;
-            this.laDeferent.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2003;
+            this.laDeferent.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSumBed
             // 
@@ -264,7 +264,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labSumBed.ReplcateDot = "/";
             this.labSumBed.TimeBlinker = 400;
             this.labSumBed.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.labSumBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.labSumBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel5
             // 
@@ -289,7 +289,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.LabMandeh.ReplcateDot = "/";
             this.LabMandeh.TimeBlinker = 400;
             this.LabMandeh.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.LabMandeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.LabMandeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labTash
             // 
@@ -306,7 +306,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labTash.Name = "labTash";
             this.labTash.ReplcateDot = "/";
             this.labTash.TimeBlinker = 400;
-            this.labTash.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2003;
+            this.labTash.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel4
             // 
@@ -330,7 +330,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.LabTashDeferent.Name = "LabTashDeferent";
             this.LabTashDeferent.ReplcateDot = "/";
             this.LabTashDeferent.TimeBlinker = 400;
-            this.LabTashDeferent.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.LabTashDeferent.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labDeferent
             // 
@@ -348,7 +348,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labDeferent.ReplcateDot = "/";
             this.labDeferent.TimeBlinker = 400;
             this.labDeferent.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.labDeferent.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.labDeferent.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label1
             // 
@@ -365,7 +365,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.label1.Name = "label1";
             this.label1.ReplcateDot = "/";
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2003;
+            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel3
             // 
@@ -390,7 +390,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labEndMandeh.ReplcateDot = "/";
             this.labEndMandeh.TimeBlinker = 400;
             this.labEndMandeh.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.labEndMandeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.labEndMandeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labEndTash
             // 
@@ -407,7 +407,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labEndTash.Name = "labEndTash";
             this.labEndTash.ReplcateDot = "/";
             this.labEndTash.TimeBlinker = 400;
-            this.labEndTash.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2003;
+            this.labEndTash.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dataGridView1
             // 
@@ -513,7 +513,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labSearchDeferent.ReplcateDot = "/";
             this.labSearchDeferent.TimeBlinker = 400;
             this.labSearchDeferent.Type = Zalmerex.Utilities.ColumnFormat.FloatMoney;
-            this.labSearchDeferent.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.labSearchDeferent.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSearchSumBed
             // 
@@ -530,7 +530,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.laSearchSumBed.Name = "laSearchSumBed";
             this.laSearchSumBed.ReplcateDot = "/";
             this.laSearchSumBed.TimeBlinker = 400;
-            this.laSearchSumBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.laSearchSumBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSearchSumBes
             // 
@@ -548,7 +548,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labSearchSumBes.ReplcateDot = "/";
             this.labSearchSumBes.TimeBlinker = 400;
             this.labSearchSumBes.Type = Zalmerex.Utilities.ColumnFormat.FloatMoney;
-            this.labSearchSumBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.labSearchSumBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSearchDeferent
             // 
@@ -565,7 +565,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.laSearchDeferent.Name = "laSearchDeferent";
             this.laSearchDeferent.ReplcateDot = "/";
             this.laSearchDeferent.TimeBlinker = 400;
-            this.laSearchDeferent.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.laSearchDeferent.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSearchSumBes
             // 
@@ -582,7 +582,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.laSearchSumBes.Name = "laSearchSumBes";
             this.laSearchSumBes.ReplcateDot = "/";
             this.laSearchSumBes.TimeBlinker = 400;
-            this.laSearchSumBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.laSearchSumBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSearchSumBed
             // 
@@ -600,7 +600,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labSearchSumBed.ReplcateDot = "/";
             this.labSearchSumBed.TimeBlinker = 400;
             this.labSearchSumBed.Type = Zalmerex.Utilities.ColumnFormat.FloatMoney;
-            this.labSearchSumBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.labSearchSumBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSearch
             // 
@@ -618,7 +618,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.laSearch.ReplcateDot = "/";
             this.laSearch.Tag = "";
             this.laSearch.TimeBlinker = 400;
-            this.laSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2007;
+            this.laSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSearch
             // 
@@ -636,7 +636,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblSearch.ReplcateDot = "/";
             this.lblSearch.Tag = "";
             this.lblSearch.TimeBlinker = 400;
-            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Office2007;
+            this.lblSearch.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.lblSearch.TextChanged += new System.EventHandler(this.lblSearch_TextChanged);
             // 
             // panel1
@@ -661,7 +661,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labSharh.Name = "labSharh";
             this.labSharh.ReplcateDot = "/";
             this.labSharh.TimeBlinker = 400;
-            this.labSharh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.labSharh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labCodeAndName
             // 
@@ -678,7 +678,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labCodeAndName.Name = "labCodeAndName";
             this.labCodeAndName.ReplcateDot = "/";
             this.labCodeAndName.TimeBlinker = 400;
-            this.labCodeAndName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.labCodeAndName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8BubbleBar1
             // 
@@ -949,7 +949,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labCheckedNew.ReplcateDot = "/";
             this.labCheckedNew.Tag = "";
             this.labCheckedNew.TimeBlinker = 400;
-            this.labCheckedNew.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WMPStyle;
+            this.labCheckedNew.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labChecked2
             // 
@@ -965,7 +965,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labChecked2.ReplcateDot = "/";
             this.labChecked2.Tag = "";
             this.labChecked2.TimeBlinker = 400;
-            this.labChecked2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WMPStyle;
+            this.labChecked2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labChecked1
             // 
@@ -980,7 +980,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labChecked1.Name = "labChecked1";
             this.labChecked1.ReplcateDot = "/";
             this.labChecked1.TimeBlinker = 400;
-            this.labChecked1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.WMPStyle;
+            this.labChecked1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotroShowLevelAfloat1
             // 
@@ -1016,7 +1016,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblMandeh.ReplcateDot = "/";
             this.lblMandeh.Tag = "";
             this.lblMandeh.TimeBlinker = 400;
-            this.lblMandeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.lblMandeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSumBes
             // 
@@ -1035,7 +1035,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblSumBes.Tag = "";
             this.lblSumBes.TimeBlinker = 400;
             this.lblSumBes.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.lblSumBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.lblSumBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSumBed
             // 
@@ -1054,7 +1054,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblSumBed.Tag = "";
             this.lblSumBed.TimeBlinker = 400;
             this.lblSumBed.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.lblSumBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.lblSumBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label7
             // 
@@ -1072,7 +1072,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.fennotro8Label7.ReplcateDot = "/";
             this.fennotro8Label7.Tag = "";
             this.fennotro8Label7.TimeBlinker = 400;
-            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label8
             // 
@@ -1090,7 +1090,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.fennotro8Label8.ReplcateDot = "/";
             this.fennotro8Label8.Tag = "";
             this.fennotro8Label8.TimeBlinker = 400;
-            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label9
             // 
@@ -1108,7 +1108,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.fennotro8Label9.ReplcateDot = "/";
             this.fennotro8Label9.Tag = "";
             this.fennotro8Label9.TimeBlinker = 400;
-            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tLPanelRasFactor
             // 
@@ -1148,7 +1148,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblTarikhMabRasBes.ReplcateDot = "/";
             this.lblTarikhMabRasBes.Tag = "";
             this.lblTarikhMabRasBes.TimeBlinker = 400;
-            this.lblTarikhMabRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.lblTarikhMabRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblRasBed
             // 
@@ -1167,7 +1167,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.LblRasBed.Tag = "";
             this.LblRasBed.TimeBlinker = 400;
             this.LblRasBed.Type = Zalmerex.Utilities.ColumnFormat.FloatQuantity;
-            this.LblRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.LblRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSumRasBed
             // 
@@ -1186,7 +1186,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblSumRasBed.Tag = "";
             this.lblSumRasBed.TimeBlinker = 400;
             this.lblSumRasBed.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.lblSumRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.lblSumRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblTarikhMabRasBed
             // 
@@ -1204,7 +1204,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblTarikhMabRasBed.ReplcateDot = "/";
             this.lblTarikhMabRasBed.Tag = "";
             this.lblTarikhMabRasBed.TimeBlinker = 400;
-            this.lblTarikhMabRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.lblTarikhMabRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblTpicMabTarikhRasBed
             // 
@@ -1222,7 +1222,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblTpicMabTarikhRasBed.ReplcateDot = "/";
             this.lblTpicMabTarikhRasBed.Tag = "";
             this.lblTpicMabTarikhRasBed.TimeBlinker = 400;
-            this.lblTpicMabTarikhRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.lblTpicMabTarikhRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblTpicSumRasBed
             // 
@@ -1240,7 +1240,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblTpicSumRasBed.ReplcateDot = "/";
             this.lblTpicSumRasBed.Tag = "";
             this.lblTpicSumRasBed.TimeBlinker = 400;
-            this.lblTpicSumRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.lblTpicSumRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblTpicRasBed
             // 
@@ -1258,7 +1258,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.LblTpicRasBed.ReplcateDot = "/";
             this.LblTpicRasBed.Tag = "";
             this.LblTpicRasBed.TimeBlinker = 400;
-            this.LblTpicRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.LblTpicRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblTpicTarikhMabRasBes
             // 
@@ -1276,7 +1276,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblTpicTarikhMabRasBes.ReplcateDot = "/";
             this.lblTpicTarikhMabRasBes.Tag = "";
             this.lblTpicTarikhMabRasBes.TimeBlinker = 400;
-            this.lblTpicTarikhMabRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.lblTpicTarikhMabRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblTpicSumRasBes
             // 
@@ -1294,7 +1294,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblTpicSumRasBes.ReplcateDot = "/";
             this.lblTpicSumRasBes.Tag = "";
             this.lblTpicSumRasBes.TimeBlinker = 400;
-            this.lblTpicSumRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.lblTpicSumRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSumRasBes
             // 
@@ -1313,7 +1313,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblSumRasBes.Tag = "";
             this.lblSumRasBes.TimeBlinker = 400;
             this.lblSumRasBes.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.lblSumRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.lblSumRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblTpicRasBes
             // 
@@ -1331,7 +1331,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.LblTpicRasBes.ReplcateDot = "/";
             this.LblTpicRasBes.Tag = "";
             this.LblTpicRasBes.TimeBlinker = 400;
-            this.LblTpicRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.LblTpicRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblRasBes
             // 
@@ -1350,7 +1350,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.LblRasBes.Tag = "";
             this.LblRasBes.TimeBlinker = 400;
             this.LblRasBes.Type = Zalmerex.Utilities.ColumnFormat.FloatQuantity;
-            this.LblRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.LblRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblTpicTarikhRasBed
             // 
@@ -1368,7 +1368,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblTpicTarikhRasBed.ReplcateDot = "/";
             this.lblTpicTarikhRasBed.Tag = "";
             this.lblTpicTarikhRasBed.TimeBlinker = 400;
-            this.lblTpicTarikhRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.lblTpicTarikhRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblTarikhRasBed
             // 
@@ -1386,7 +1386,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblTarikhRasBed.ReplcateDot = "/";
             this.lblTarikhRasBed.Tag = "";
             this.lblTarikhRasBed.TimeBlinker = 400;
-            this.lblTarikhRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.lblTarikhRasBed.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblTpicTarikhRasBes
             // 
@@ -1404,7 +1404,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblTpicTarikhRasBes.ReplcateDot = "/";
             this.lblTpicTarikhRasBes.Tag = "";
             this.lblTpicTarikhRasBes.TimeBlinker = 400;
-            this.lblTpicTarikhRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.OfficeBlueMetallic;
+            this.lblTpicTarikhRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblTarikhRasBes
             // 
@@ -1422,7 +1422,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.lblTarikhRasBes.ReplcateDot = "/";
             this.lblTarikhRasBes.Tag = "";
             this.lblTarikhRasBes.TimeBlinker = 400;
-            this.lblTarikhRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.lblTarikhRasBes.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labMablagAshari
             // 
@@ -1438,7 +1438,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labMablagAshari.ReplcateDot = "/";
             this.labMablagAshari.TimeBlinker = 400;
             this.labMablagAshari.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.labMablagAshari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.MacSkin_Blue;
+            this.labMablagAshari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // $this
             // 

@@ -52,7 +52,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.label1.Text = "...";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style2;
+            this.label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // groupBox2
             // 
@@ -92,7 +92,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.groupBox2.TabStop = false;
             this.groupBox2.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox2.TextHeader = "";
-            this.groupBox2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.groupBox2.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel3
             // 
@@ -123,7 +123,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.rb3.TabIndex = 2;
             this.rb3.Text = "غير فعال کردن موارد چک شده";
             this.rb3.UseVisualStyleBackColor = true;
-            this.rb3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rb3.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // rb2
             // 
@@ -142,7 +142,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.rb2.TabIndex = 1;
             this.rb2.Text = "غير فعال";
             this.rb2.UseVisualStyleBackColor = true;
-            this.rb2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rb2.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // rb1
             // 
@@ -163,7 +163,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.rb1.TabStop = true;
             this.rb1.Text = "فعال";
             this.rb1.UseVisualStyleBackColor = true;
-            this.rb1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Style1;
+            this.rb1.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // laTaTarikh
             // 
@@ -186,7 +186,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.laTaTarikh.Tag = "";
             this.laTaTarikh.Text = "تا تاريخ:";
             this.laTaTarikh.TimeBlinker = 400;
-            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8GroupPanel1
             // 
@@ -224,7 +224,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.fennotro8GroupPanel1.TabStop = false;
             this.fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8GroupPanel1.TextHeader = "چک کردن حساب";
-            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // PanAll
             // 
@@ -269,7 +269,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.txtTaTarikh.Tag = "2";
             this.txtTaTarikh.Text = "91/05/16";
             this.txtTaTarikh.Type = Zalmerex.Utilities.tType.Date;
-            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // btnCancel
             // 
@@ -295,7 +295,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnShow
@@ -322,7 +322,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.btnShow.Text = "انجام";
             this.btnShow.TimeBlinker = 400;
             this.btnShow.UseVisualStyleBackColor = true;
-            this.btnShow.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnShow.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
             // 
             // panel2

@@ -80,7 +80,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.groupBox1.TabStop = false;
             this.groupBox1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.groupBox1.TextHeader = "مشاهده ";
-            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.GroupPanel;
+            this.groupBox1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // PanAll
             // 
@@ -120,7 +120,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.ChBoxShowOldMandeh.TabIndex = 4;
             this.ChBoxShowOldMandeh.Text = "نمایش مانده از قبل";
             this.ChBoxShowOldMandeh.UseVisualStyleBackColor = false;
-            this.ChBoxShowOldMandeh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.CheckBox;
+            this.ChBoxShowOldMandeh.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // PnlSubstation
             // 
@@ -158,7 +158,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.LabNameSubstation.Text = "...";
             this.LabNameSubstation.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabNameSubstation.TimeBlinker = 400;
-            this.LabNameSubstation.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.UcLabelValue;
+            this.LabNameSubstation.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // TxtSubstationID
             // 
@@ -194,7 +194,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.TxtSubstationID.Size = new System.Drawing.Size(61, 34);
             this.TxtSubstationID.TabIndex = 0;
             this.TxtSubstationID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.TxtSubstationID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro9TextBox;
+            this.TxtSubstationID.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtSubstationID.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtSubstationID_KeyDown);
             this.TxtSubstationID.Leave += new System.EventHandler(this.TxtSubstationID_Leave);
             // 
@@ -223,7 +223,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.ucLabel2.Text = "کد شعبه :";
             this.ucLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.UcLabel;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtTaTarikh
             // 
@@ -259,7 +259,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.txtTaTarikh.Tag = "2";
             this.txtTaTarikh.Text = "14050501";
             this.txtTaTarikh.Type = Zalmerex.Utilities.tType.tDate;
-            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro9TextBox;
+            this.txtTaTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // laAzTarikh
             // 
@@ -284,7 +284,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.laAzTarikh.Tag = "";
             this.laAzTarikh.Text = "از تاريخ :";
             this.laAzTarikh.TimeBlinker = 400;
-            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.UcLabel;
+            this.laAzTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtAzTarikh
             // 
@@ -320,7 +320,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.txtAzTarikh.Tag = "5";
             this.txtAzTarikh.Text = "14050501";
             this.txtAzTarikh.Type = Zalmerex.Utilities.tType.tDate;
-            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro9TextBox;
+            this.txtAzTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtAzTarikh.Leave += new System.EventHandler(this.txtAzTarikh_Leave);
             // 
             // ChBoxMerg
@@ -340,7 +340,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.ChBoxMerg.TabIndex = 5;
             this.ChBoxMerg.Text = "ادغام چک های یک سند";
             this.ChBoxMerg.UseVisualStyleBackColor = false;
-            this.ChBoxMerg.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.CheckBox;
+            this.ChBoxMerg.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // laTaTarikh
             // 
@@ -365,7 +365,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.laTaTarikh.Tag = "";
             this.laTaTarikh.Text = "تا تاريخ:";
             this.laTaTarikh.TimeBlinker = 400;
-            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.UcLabel;
+            this.laTaTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labNameHesab1
             // 
@@ -391,7 +391,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.labNameHesab1.Text = "...";
             this.labNameHesab1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.labNameHesab1.TimeBlinker = 400;
-            this.labNameHesab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.UcLabelValue;
+            this.labNameHesab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // txtCodeHesab1
             // 
@@ -425,7 +425,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.txtCodeHesab1.TabIndex = 0;
             this.txtCodeHesab1.Tag = "0";
             this.txtCodeHesab1.Type = Zalmerex.Utilities.tType.tInt;
-            this.txtCodeHesab1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Fennotro9TextBox;
+            this.txtCodeHesab1.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesab1.Leave += new System.EventHandler(this.txtCodeHesab1_Leave);
             // 
             // laCodeHesab1
@@ -451,7 +451,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.laCodeHesab1.Text = "کد حساب :";
             this.laCodeHesab1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.laCodeHesab1.TimeBlinker = 400;
-            this.laCodeHesab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.UcLabel;
+            this.laCodeHesab1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // panel1
             // 
@@ -482,13 +482,13 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.btnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCancel.Location = new System.Drawing.Point(93, 8);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCancel.Size = new System.Drawing.Size(95, 31);
             this.btnCancel.TabIndex = 1;
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.UcButtonBodyTop;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnShow
@@ -510,13 +510,13 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.btnShow.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnShow.Location = new System.Drawing.Point(196, 8);
             this.btnShow.Name = "btnShow";
-            this.btnShow.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnShow.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnShow.Size = new System.Drawing.Size(95, 31);
             this.btnShow.TabIndex = 0;
             this.btnShow.Text = "نمايش";
             this.btnShow.TimeBlinker = 400;
             this.btnShow.UseVisualStyleBackColor = true;
-            this.btnShow.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.UcButtonBodyTop;
+            this.btnShow.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
             // 
             // frmGet_KartHesab

@@ -68,7 +68,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.rdoTanhaBedehkar.Tag = "";
             this.rdoTanhaBedehkar.Text = "تنها ستون بدهکار";
             this.rdoTanhaBedehkar.UseVisualStyleBackColor = false;
-            this.rdoTanhaBedehkar.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rdoTanhaBedehkar.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // rdoTanhaBestankar
             // 
@@ -90,7 +90,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.rdoTanhaBestankar.Tag = "";
             this.rdoTanhaBestankar.Text = "تنها ستون بستانکار";
             this.rdoTanhaBestankar.UseVisualStyleBackColor = false;
-            this.rdoTanhaBestankar.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rdoTanhaBestankar.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // rdoHarDo
             // 
@@ -112,7 +112,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.rdoHarDo.Tag = "";
             this.rdoHarDo.Text = "هر دو";
             this.rdoHarDo.UseVisualStyleBackColor = false;
-            this.rdoHarDo.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.Blue;
+            this.rdoHarDo.ZStyle = Zalmerex.UserControls.MyRadioButton.RadioButtonStyle.FennotroTheme;
             // 
             // newFennotro8GroupPanel1
             // 
@@ -155,7 +155,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.newFennotro8GroupPanel1.Tag = "";
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "تـنـظـيمـات";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Blue;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel2
             // 
@@ -192,7 +192,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.btnCancel.Text = "انصراف";
             this.btnCancel.TimeBlinker = 400;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.btnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnShow
@@ -219,7 +219,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             this.btnShow.Text = "ثبت";
             this.btnShow.TimeBlinker = 400;
             this.btnShow.UseVisualStyleBackColor = true;
-            this.btnShow.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Blue;
+            this.btnShow.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
             // 
             // frmTanzimatKartHesab

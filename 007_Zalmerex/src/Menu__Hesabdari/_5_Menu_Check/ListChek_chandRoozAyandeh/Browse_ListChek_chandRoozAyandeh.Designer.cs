@@ -187,7 +187,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             labJamP.ReplcateDot = "/";
             labJamP.TimeBlinker = 400;
             labJamP.Type = Zalmerex.Utilities.ColumnFormat.Date;
-            labJamP.ZStyle = UCLabel.LabelStyle.Downloads;
+            labJamP.ZStyle = UCLabel.LabelStyle.General;
             // 
             // labDateP
             // 
@@ -204,7 +204,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             labDateP.Name = "labDateP";
             labDateP.ReplcateDot = "/";
             labDateP.TimeBlinker = 400;
-            labDateP.ZStyle = UCLabel.LabelStyle.Downloads;
+            labDateP.ZStyle = UCLabel.LabelStyle.General;
             // 
             // laJamP
             // 
@@ -221,7 +221,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             laJamP.Name = "laJamP";
             laJamP.ReplcateDot = "/";
             laJamP.TimeBlinker = 400;
-            laJamP.ZStyle = UCLabel.LabelStyle.Downloads_menu;
+            laJamP.ZStyle = UCLabel.LabelStyle.General;
             // 
             // laTedadP
             // 
@@ -238,7 +238,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             laTedadP.Name = "laTedadP";
             laTedadP.ReplcateDot = "/";
             laTedadP.TimeBlinker = 400;
-            laTedadP.ZStyle = UCLabel.LabelStyle.Downloads_menu;
+            laTedadP.ZStyle = UCLabel.LabelStyle.General;
             // 
             // labRoozP
             // 
@@ -255,7 +255,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             labRoozP.Name = "labRoozP";
             labRoozP.ReplcateDot = "/";
             labRoozP.TimeBlinker = 400;
-            labRoozP.ZStyle = UCLabel.LabelStyle.Downloads;
+            labRoozP.ZStyle = UCLabel.LabelStyle.General;
             // 
             // labTedadP
             // 
@@ -272,7 +272,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             labTedadP.Name = "labTedadP";
             labTedadP.ReplcateDot = "/";
             labTedadP.TimeBlinker = 400;
-            labTedadP.ZStyle = UCLabel.LabelStyle.Downloads;
+            labTedadP.ZStyle = UCLabel.LabelStyle.General;
             // 
             // laRoozP
             // 
@@ -289,7 +289,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             laRoozP.Name = "laRoozP";
             laRoozP.ReplcateDot = "/";
             laRoozP.TimeBlinker = 400;
-            laRoozP.ZStyle = UCLabel.LabelStyle.Downloads_menu;
+            laRoozP.ZStyle = UCLabel.LabelStyle.General;
             // 
             // dataGridView_D
             // 
@@ -374,7 +374,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             labJamD.ReplcateDot = "/";
             labJamD.TimeBlinker = 400;
             labJamD.Type = Zalmerex.Utilities.ColumnFormat.Date;
-            labJamD.ZStyle = UCLabel.LabelStyle.Downloads;
+            labJamD.ZStyle = UCLabel.LabelStyle.General;
             // 
             // labDateD
             // 
@@ -391,7 +391,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             labDateD.Name = "labDateD";
             labDateD.ReplcateDot = "/";
             labDateD.TimeBlinker = 400;
-            labDateD.ZStyle = UCLabel.LabelStyle.Downloads;
+            labDateD.ZStyle = UCLabel.LabelStyle.General;
             // 
             // laJamD
             // 
@@ -408,7 +408,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             laJamD.Name = "laJamD";
             laJamD.ReplcateDot = "/";
             laJamD.TimeBlinker = 400;
-            laJamD.ZStyle = UCLabel.LabelStyle.Downloads_menu;
+            laJamD.ZStyle = UCLabel.LabelStyle.General;
             // 
             // laTedadD
             // 
@@ -425,7 +425,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             laTedadD.Name = "laTedadD";
             laTedadD.ReplcateDot = "/";
             laTedadD.TimeBlinker = 400;
-            laTedadD.ZStyle = UCLabel.LabelStyle.Downloads_menu;
+            laTedadD.ZStyle = UCLabel.LabelStyle.General;
             // 
             // labRoozD
             // 
@@ -442,7 +442,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             labRoozD.Name = "labRoozD";
             labRoozD.ReplcateDot = "/";
             labRoozD.TimeBlinker = 400;
-            labRoozD.ZStyle = UCLabel.LabelStyle.Downloads;
+            labRoozD.ZStyle = UCLabel.LabelStyle.General;
             // 
             // labTedadD
             // 
@@ -459,7 +459,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             labTedadD.Name = "labTedadD";
             labTedadD.ReplcateDot = "/";
             labTedadD.TimeBlinker = 400;
-            labTedadD.ZStyle = UCLabel.LabelStyle.Downloads;
+            labTedadD.ZStyle = UCLabel.LabelStyle.General;
             // 
             // laRoozD
             // 
@@ -476,7 +476,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             laRoozD.Name = "laRoozD";
             laRoozD.ReplcateDot = "/";
             laRoozD.TimeBlinker = 400;
-            laRoozD.ZStyle = UCLabel.LabelStyle.Downloads_menu;
+            laRoozD.ZStyle = UCLabel.LabelStyle.General;
             // 
             // label1
             // 
@@ -493,7 +493,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             label1.Name = "label1";
             label1.ReplcateDot = "/";
             label1.TimeBlinker = 400;
-            label1.ZStyle = UCLabel.LabelStyle.Signature;
+            label1.ZStyle = UCLabel.LabelStyle.General;
             // 
             // label2
             // 
@@ -510,7 +510,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             label2.Name = "label2";
             label2.ReplcateDot = "/";
             label2.TimeBlinker = 400;
-            label2.ZStyle = UCLabel.LabelStyle.Signature;
+            label2.ZStyle = UCLabel.LabelStyle.General;
             // 
             // fennotro8BubbleBar1
             // 

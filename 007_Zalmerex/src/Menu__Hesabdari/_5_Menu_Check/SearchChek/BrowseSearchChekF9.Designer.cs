@@ -129,7 +129,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.LblElectronicCheck.Name = "LblElectronicCheck";
             this.LblElectronicCheck.ReplcateDot = "/";
             this.LblElectronicCheck.TimeBlinker = 400;
-            this.LblElectronicCheck.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.LblElectronicCheck.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // LabOnvanDaftar
             // 
@@ -146,7 +146,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.LabOnvanDaftar.Name = "LabOnvanDaftar";
             this.LabOnvanDaftar.ReplcateDot = "/";
             this.LabOnvanDaftar.TimeBlinker = 400;
-            this.LabOnvanDaftar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.LabOnvanDaftar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // fennotro8Label2
             // 
@@ -197,7 +197,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.labChekSerial.Name = "labChekSerial";
             this.labChekSerial.ReplcateDot = "/";
             this.labChekSerial.TimeBlinker = 400;
-            this.labChekSerial.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labChekSerial.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblRadifChek
             // 
@@ -214,7 +214,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.lblRadifChek.Name = "lblRadifChek";
             this.lblRadifChek.ReplcateDot = "/";
             this.lblRadifChek.TimeBlinker = 400;
-            this.lblRadifChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblRadifChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblBank
             // 
@@ -231,7 +231,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.lblBank.Name = "lblBank";
             this.lblBank.ReplcateDot = "/";
             this.lblBank.TimeBlinker = 400;
-            this.lblBank.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblBank.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblSharhChek
             // 
@@ -248,7 +248,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.lblSharhChek.Name = "lblSharhChek";
             this.lblSharhChek.ReplcateDot = "/";
             this.lblSharhChek.TimeBlinker = 400;
-            this.lblSharhChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblSharhChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblCodeSahebHesab
             // 
@@ -265,7 +265,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.lblCodeSahebHesab.Name = "lblCodeSahebHesab";
             this.lblCodeSahebHesab.ReplcateDot = "/";
             this.lblCodeSahebHesab.TimeBlinker = 400;
-            this.lblCodeSahebHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblCodeSahebHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblMablagChek
             // 
@@ -283,7 +283,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.lblMablagChek.ReplcateDot = "/";
             this.lblMablagChek.TimeBlinker = 400;
             this.lblMablagChek.Type = Zalmerex.Utilities.ColumnFormat.Decimal1;
-            this.lblMablagChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblMablagChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblTarikhSodoor
             // 
@@ -300,7 +300,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.lblTarikhSodoor.Name = "lblTarikhSodoor";
             this.lblTarikhSodoor.ReplcateDot = "/";
             this.lblTarikhSodoor.TimeBlinker = 400;
-            this.lblTarikhSodoor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblTarikhSodoor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblFactor
             // 
@@ -317,7 +317,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.lblFactor.Name = "lblFactor";
             this.lblFactor.ReplcateDot = "/";
             this.lblFactor.TimeBlinker = 400;
-            this.lblFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblTopicFactor
             // 
@@ -419,7 +419,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.LblSayadNumber.Name = "LblSayadNumber";
             this.LblSayadNumber.ReplcateDot = "/";
             this.LblSayadNumber.TimeBlinker = 400;
-            this.LblSayadNumber.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.LblSayadNumber.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblTopicBankShobe
             // 
@@ -453,7 +453,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.lblShomarehChek.Name = "lblShomarehChek";
             this.lblShomarehChek.ReplcateDot = "/";
             this.lblShomarehChek.TimeBlinker = 400;
-            this.lblShomarehChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblShomarehChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblTopicRadif
             // 
@@ -504,7 +504,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.lblTileSahebHesab.Name = "lblTileSahebHesab";
             this.lblTileSahebHesab.ReplcateDot = "/";
             this.lblTileSahebHesab.TimeBlinker = 400;
-            this.lblTileSahebHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblTileSahebHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblShomareHesab
             // 
@@ -521,7 +521,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.lblShomareHesab.Name = "lblShomareHesab";
             this.lblShomareHesab.ReplcateDot = "/";
             this.lblShomareHesab.TimeBlinker = 400;
-            this.lblShomareHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblShomareHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblTopicCode_kf
             // 
@@ -555,7 +555,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.lblBarat.Name = "lblBarat";
             this.lblBarat.ReplcateDot = "/";
             this.lblBarat.TimeBlinker = 400;
-            this.lblBarat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblBarat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblTopicBarat
             // 
@@ -589,7 +589,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.lblTarikhSarresid.Name = "lblTarikhSarresid";
             this.lblTarikhSarresid.ReplcateDot = "/";
             this.lblTarikhSarresid.TimeBlinker = 400;
-            this.lblTarikhSarresid.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblTarikhSarresid.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // labActive
             // 
@@ -606,7 +606,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.labActive.Name = "labActive";
             this.labActive.ReplcateDot = "/";
             this.labActive.TimeBlinker = 400;
-            this.labActive.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.labActive.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblTopicMablag
             // 
@@ -691,7 +691,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.lblShomareSanad.Name = "lblShomareSanad";
             this.lblShomareSanad.ReplcateDot = "/";
             this.lblShomareSanad.TimeBlinker = 400;
-            this.lblShomareSanad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Value;
+            this.lblShomareSanad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // lblTopicSan_no
             // 

@@ -13,7 +13,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             this.laOnvanThrong.Tag = "";
             this.laOnvanThrong.TimeBlinker = 400;
-            this.laOnvanThrong.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laOnvanThrong.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.LabOnvanThrong, "LabOnvanThrong");
             this.LabOnvanThrong.AsharNumber = 0;
             this.LabOnvanThrong.BackColor = System.Drawing.Color.Transparent;
@@ -28,7 +28,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.LabOnvanThrong.ReplcateDot = "/";
             this.LabOnvanThrong.Tag = "";
             this.LabOnvanThrong.TimeBlinker = 400;
-            this.LabOnvanThrong.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.LabOnvanThrong.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.ucLabel1.AsharNumber = 0;
             this.ucLabel1.BackColor = System.Drawing.Color.Transparent;
             this.ucLabel1.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
@@ -42,7 +42,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.ucLabel1.ReplcateDot = "/";
             this.ucLabel1.Tag = "";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             this.ucLabel2.AsharNumber = 0;
             this.ucLabel2.BackColor = System.Drawing.Color.Transparent;
@@ -57,7 +57,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.ucLabel2.ReplcateDot = "/";
             this.ucLabel2.Tag = "";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             this.ucLabel3.AsharNumber = 0;
             this.ucLabel3.BackColor = System.Drawing.Color.Transparent;
@@ -72,7 +72,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.ucLabel3.ReplcateDot = "/";
             this.ucLabel3.Tag = "";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             resources.ApplyResources(this.labOnvanTafsil2, "labOnvanTafsil2");
             this.labOnvanTafsil2.AsharNumber = 0;
@@ -88,7 +88,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labOnvanTafsil2.ReplcateDot = "/";
             this.labOnvanTafsil2.Tag = "";
             this.labOnvanTafsil2.TimeBlinker = 400;
-            this.labOnvanTafsil2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labOnvanTafsil2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             resources.ApplyResources(this.labOnvanTafsil3, "labOnvanTafsil3");
             this.labOnvanTafsil3.AsharNumber = 0;
@@ -104,7 +104,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labOnvanTafsil3.ReplcateDot = "/";
             this.labOnvanTafsil3.Tag = "";
             this.labOnvanTafsil3.TimeBlinker = 400;
-            this.labOnvanTafsil3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labOnvanTafsil3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             resources.ApplyResources(this.labOnvanTafsil4, "labOnvanTafsil4");
             this.labOnvanTafsil4.AsharNumber = 0;
@@ -120,7 +120,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labOnvanTafsil4.ReplcateDot = "/";
             this.labOnvanTafsil4.Tag = "";
             this.labOnvanTafsil4.TimeBlinker = 400;
-            this.labOnvanTafsil4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labOnvanTafsil4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
 
 
@@ -136,7 +136,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.fennotro8Label7.Name = "fennotro8Label7";
             this.fennotro8Label7.ReplcateDot = "/";
             this.fennotro8Label7.TimeBlinker = 400;
-            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             resources.ApplyResources(this.labNameCala, "labNameCala");
             this.labNameCala.AsharNumber = 0;
@@ -150,7 +150,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labNameCala.Name = "labNameCala";
             this.labNameCala.ReplcateDot = "/";
             this.labNameCala.TimeBlinker = 400;
-            this.labNameCala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labNameCala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             resources.ApplyResources(this.labOnvanColLevel3, "labOnvanColLevel3");
             this.labOnvanColLevel3.AsharNumber = 0;
@@ -165,7 +165,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labOnvanColLevel3.Name = "labOnvanColLevel3";
             this.labOnvanColLevel3.ReplcateDot = "/";
             this.labOnvanColLevel3.TimeBlinker = 400;
-            this.labOnvanColLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labOnvanColLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             resources.ApplyResources(this.labNameConcatLevel3, "labNameConcatLevel3");
             this.labNameConcatLevel3.AsharNumber = 0;
@@ -180,7 +180,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labNameConcatLevel3.Name = "labNameConcatLevel3";
             this.labNameConcatLevel3.ReplcateDot = "/";
             this.labNameConcatLevel3.TimeBlinker = 400;
-            this.labNameConcatLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labNameConcatLevel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             resources.ApplyResources(this.labOnvanColLevel2, "labOnvanColLevel2");
             this.labOnvanColLevel2.AsharNumber = 0;
@@ -195,7 +195,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labOnvanColLevel2.Name = "labOnvanColLevel2";
             this.labOnvanColLevel2.ReplcateDot = "/";
             this.labOnvanColLevel2.TimeBlinker = 400;
-            this.labOnvanColLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labOnvanColLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             resources.ApplyResources(this.labNameConcatLevel2, "labNameConcatLevel2");
             this.labNameConcatLevel2.AsharNumber = 0;
@@ -210,7 +210,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labNameConcatLevel2.Name = "labNameConcatLevel2";
             this.labNameConcatLevel2.ReplcateDot = "/";
             this.labNameConcatLevel2.TimeBlinker = 400;
-            this.labNameConcatLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labNameConcatLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             resources.ApplyResources(this.labNameConcatLevel1, "labNameConcatLevel1");
             this.labNameConcatLevel1.AsharNumber = 0;
@@ -225,7 +225,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labNameConcatLevel1.Name = "labNameConcatLevel1";
             this.labNameConcatLevel1.ReplcateDot = "/";
             this.labNameConcatLevel1.TimeBlinker = 400;
-            this.labNameConcatLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labNameConcatLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             resources.ApplyResources(this.labOnvanColLevel1, "labOnvanColLevel1");
             this.labOnvanColLevel1.ApplyUserFont = true;
@@ -241,7 +241,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labOnvanColLevel1.Name = "labOnvanColLevel1";
             this.labOnvanColLevel1.ReplcateDot = "/";
             this.labOnvanColLevel1.TimeBlinker = 400;
-            this.labOnvanColLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labOnvanColLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 
             this.laUser.AsharNumber = 0;
             resources.ApplyResources(this.laUser, "laUser");
@@ -256,7 +256,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.laUser.ReplcateDot = "/";
             this.laUser.Tag = "";
             this.laUser.TimeBlinker = 400;
-            this.laUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.laController.AsharNumber = 0;
             resources.ApplyResources(this.laController, "laController");
             this.laController.BackColor = System.Drawing.Color.Transparent;
@@ -270,7 +270,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.laController.ReplcateDot = "/";
             this.laController.Tag = "";
             this.laController.TimeBlinker = 400;
-            this.laController.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laController.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.laSupport.AsharNumber = 0;
             resources.ApplyResources(this.laSupport, "laSupport");
             this.laSupport.BackColor = System.Drawing.Color.Transparent;
@@ -284,7 +284,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.laSupport.ReplcateDot = "/";
             this.laSupport.Tag = "";
             this.laSupport.TimeBlinker = 400;
-            this.laSupport.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laSupport.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.laTrenchant.AsharNumber = 0;
             resources.ApplyResources(this.laTrenchant, "laTrenchant");
             this.laTrenchant.BackColor = System.Drawing.Color.Transparent;
@@ -298,7 +298,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.laTrenchant.ReplcateDot = "/";
             this.laTrenchant.Tag = "";
             this.laTrenchant.TimeBlinker = 400;
-            this.laTrenchant.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.laTrenchant.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSabtEslah.AsharNumber = 0;
             this.labSabtEslah.BackColor = System.Drawing.Color.Transparent;
             this.labSabtEslah.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
@@ -312,7 +312,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labSabtEslah.ReplcateDot = "/";
             this.labSabtEslah.Tag = "";
             this.labSabtEslah.TimeBlinker = 400;
-            this.labSabtEslah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labSabtEslah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labController.AsharNumber = 0;
             this.labController.BackColor = System.Drawing.Color.Transparent;
             this.labController.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
@@ -326,7 +326,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labController.ReplcateDot = "/";
             this.labController.Tag = "";
             this.labController.TimeBlinker = 400;
-            this.labController.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labController.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSupport.AsharNumber = 0;
             this.labSupport.BackColor = System.Drawing.Color.Transparent;
             this.labSupport.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
@@ -340,7 +340,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labSupport.ReplcateDot = "/";
             this.labSupport.Tag = "";
             this.labSupport.TimeBlinker = 400;
-            this.labSupport.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labSupport.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labTrenchant.AsharNumber = 0;
             this.labTrenchant.BackColor = System.Drawing.Color.Transparent;
             this.labTrenchant.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
@@ -354,7 +354,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labTrenchant.ReplcateDot = "/";
             this.labTrenchant.Tag = "";
             this.labTrenchant.TimeBlinker = 400;
-            this.labTrenchant.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.labTrenchant.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.labTopic, "labTopic");
             this.labTopic.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(203)))), ((int)(((byte)(217)))), ((int)(((byte)(245)))));
             this.labTopic.CausesValidation = false;

@@ -238,7 +238,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             resources.ApplyResources(this.TabControlSanad, "TabControlSanad");
             this.TabControlSanad.Name = "TabControlSanad";
             this.TabControlSanad.SelectedIndex = 0;
-            this.TabControlSanad.ZStyle = Zalmerex.UserControls.TabStyle.Style1;
+            this.TabControlSanad.ZStyle = Zalmerex.UserControls.TabStyle.FennotroTheme;
             // 
             // tabPageSanad
             // 
@@ -286,11 +286,11 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.BtnPreviousSanad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnPreviousSanad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnPreviousSanad.Name = "BtnPreviousSanad";
-            this.BtnPreviousSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Shift;
+            this.BtnPreviousSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnPreviousSanad.TabStop = false;
             this.BtnPreviousSanad.TimeBlinker = 400;
             this.BtnPreviousSanad.UseVisualStyleBackColor = true;
-            this.BtnPreviousSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.BtnPreviousSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnPreviousSanad.Click += new System.EventHandler(this.BtnPreviousSanad_Click);
             // 
             // BtnNextSanad
@@ -311,11 +311,11 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.BtnNextSanad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnNextSanad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnNextSanad.Name = "BtnNextSanad";
-            this.BtnNextSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Shift;
+            this.BtnNextSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnNextSanad.TabStop = false;
             this.BtnNextSanad.TimeBlinker = 400;
             this.BtnNextSanad.UseVisualStyleBackColor = true;
-            this.BtnNextSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.BtnNextSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnNextSanad.Click += new System.EventHandler(this.BtnNextSanad_Click);
             // 
             // label1
@@ -338,7 +338,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.ucLabel4.Name = "ucLabel4";
             this.ucLabel4.ReplcateDot = "/";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtDate_san
             // 
@@ -368,7 +368,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.TxtDate_san.MaximumLength = 10;
             this.TxtDate_san.Name = "TxtDate_san";
             this.TxtDate_san.Type = Zalmerex.Utilities.tType.Date;
-            this.TxtDate_san.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.TxtDate_san.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtDate_san.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TextEditDate_san_KeyDown);
             this.TxtDate_san.Leave += new System.EventHandler(this.TextEditDate_san_Leave);
             // 
@@ -387,7 +387,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.LblFactorNum.Name = "LblFactorNum";
             this.LblFactorNum.ReplcateDot = "/";
             this.LblFactorNum.TimeBlinker = 400;
-            this.LblFactorNum.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style5;
+            this.LblFactorNum.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblSabtMovaghat
             // 
@@ -404,7 +404,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.LblSabtMovaghat.Name = "LblSabtMovaghat";
             this.LblSabtMovaghat.ReplcateDot = "/";
             this.LblSabtMovaghat.TimeBlinker = 400;
-            this.LblSabtMovaghat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style5;
+            this.LblSabtMovaghat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel9
             // 
@@ -420,7 +420,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.ucLabel9.Name = "ucLabel9";
             this.ucLabel9.ReplcateDot = "/";
             this.ucLabel9.TimeBlinker = 400;
-            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel5
             // 
@@ -436,7 +436,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.ucLabel5.Name = "ucLabel5";
             this.ucLabel5.ReplcateDot = "/";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblFactorText
             // 
@@ -453,7 +453,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.LblFactorText.Name = "LblFactorText";
             this.LblFactorText.ReplcateDot = "/";
             this.LblFactorText.TimeBlinker = 400;
-            this.LblFactorText.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style5;
+            this.LblFactorText.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblDailySanNo
             // 
@@ -470,7 +470,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.LblDailySanNo.Name = "LblDailySanNo";
             this.LblDailySanNo.ReplcateDot = "/";
             this.LblDailySanNo.TimeBlinker = 400;
-            this.LblDailySanNo.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style5;
+            this.LblDailySanNo.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel7
             // 
@@ -486,7 +486,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.ucLabel7.Name = "ucLabel7";
             this.ucLabel7.ReplcateDot = "/";
             this.ucLabel7.TimeBlinker = 400;
-            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel6
             // 
@@ -502,7 +502,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.ucLabel6.Name = "ucLabel6";
             this.ucLabel6.ReplcateDot = "/";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel8
             // 
@@ -518,7 +518,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.ucLabel8.Name = "ucLabel8";
             this.ucLabel8.ReplcateDot = "/";
             this.ucLabel8.TimeBlinker = 400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtSan_no
             // 
@@ -546,7 +546,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.TxtSan_no.LeaveForeColor = System.Drawing.Color.Black;
             this.TxtSan_no.MaximumLength = 32765;
             this.TxtSan_no.Name = "TxtSan_no";
-            this.TxtSan_no.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.TxtSan_no.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtSan_no.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TextEditSan_no_KeyDown);
             this.TxtSan_no.Leave += new System.EventHandler(this.TextEditSan_no_Leave);
             // 
@@ -590,10 +590,10 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.BtnBarghashtDaryafti.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnBarghashtDaryafti.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnBarghashtDaryafti.Name = "BtnBarghashtDaryafti";
-            this.BtnBarghashtDaryafti.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Shift;
+            this.BtnBarghashtDaryafti.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnBarghashtDaryafti.TimeBlinker = 400;
             this.BtnBarghashtDaryafti.UseVisualStyleBackColor = true;
-            this.BtnBarghashtDaryafti.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.BtnBarghashtDaryafti.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnBarghashtDaryafti.Click += new System.EventHandler(this.BtnBarghashtDaryafti_Click);
             // 
             // BtnOdatVagozar
@@ -615,10 +615,10 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.BtnOdatVagozar.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnOdatVagozar.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnOdatVagozar.Name = "BtnOdatVagozar";
-            this.BtnOdatVagozar.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Shift;
+            this.BtnOdatVagozar.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnOdatVagozar.TimeBlinker = 400;
             this.BtnOdatVagozar.UseVisualStyleBackColor = true;
-            this.BtnOdatVagozar.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.BtnOdatVagozar.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnOdatVagozar.Click += new System.EventHandler(this.BtnOdatVagozar_Click);
             // 
             // BtnVoosol
@@ -640,10 +640,10 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.BtnVoosol.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnVoosol.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnVoosol.Name = "BtnVoosol";
-            this.BtnVoosol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Shift;
+            this.BtnVoosol.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnVoosol.TimeBlinker = 400;
             this.BtnVoosol.UseVisualStyleBackColor = true;
-            this.BtnVoosol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.BtnVoosol.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnVoosol.Click += new System.EventHandler(this.BtnVoosol_Click);
             // 
             // BtnOdatDarjaryan
@@ -665,10 +665,10 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.BtnOdatDarjaryan.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnOdatDarjaryan.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnOdatDarjaryan.Name = "BtnOdatDarjaryan";
-            this.BtnOdatDarjaryan.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Shift;
+            this.BtnOdatDarjaryan.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnOdatDarjaryan.TimeBlinker = 400;
             this.BtnOdatDarjaryan.UseVisualStyleBackColor = true;
-            this.BtnOdatDarjaryan.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.BtnOdatDarjaryan.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnOdatDarjaryan.Click += new System.EventHandler(this.BtnOdatDarjaryan_Click);
             // 
             // BtnDaryaftChek
@@ -690,10 +690,10 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.BtnDaryaftChek.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnDaryaftChek.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnDaryaftChek.Name = "BtnDaryaftChek";
-            this.BtnDaryaftChek.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Shift;
+            this.BtnDaryaftChek.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnDaryaftChek.TimeBlinker = 400;
             this.BtnDaryaftChek.UseVisualStyleBackColor = true;
-            this.BtnDaryaftChek.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.BtnDaryaftChek.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnDaryaftChek.Click += new System.EventHandler(this.BtnDaryaftChek_Click);
             // 
             // BtnVagozar

@@ -29,7 +29,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_Bargasht_D.Tag = "";
             this.Lab_Sum_Bargasht_D.TimeBlinker = 400;
             this.Lab_Sum_Bargasht_D.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.Lab_Sum_Bargasht_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Sum_Bargasht_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_EntzamiDar
             // 
@@ -56,7 +56,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_EntzamiDar.Tag = "";
             this.Lab_Count_EntzamiDar.TimeBlinker = 400;
             this.Lab_Count_EntzamiDar.Type = Zalmerex.Utilities.ColumnFormat.Count;
-            this.Lab_Count_EntzamiDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Count_EntzamiDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_EntzamiDar
             // 
@@ -72,7 +72,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_EntzamiDar.ReplcateDot = "/";
             this.Lab_Topic_EntzamiDar.Tag = "";
             this.Lab_Topic_EntzamiDar.TimeBlinker = 400;
-            this.Lab_Topic_EntzamiDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.x;
+            this.Lab_Topic_EntzamiDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_EntzamiDar
             // 
@@ -89,7 +89,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_EntzamiDar.Tag = "";
             this.Lab_Sum_EntzamiDar.TimeBlinker = 400;
             this.Lab_Sum_EntzamiDar.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.Lab_Sum_EntzamiDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Sum_EntzamiDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_OdatEntzamiDar
             // 
@@ -116,7 +116,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_OdatEntzamiDar.Tag = "";
             this.Lab_Count_OdatEntzamiDar.TimeBlinker = 400;
             this.Lab_Count_OdatEntzamiDar.Type = Zalmerex.Utilities.ColumnFormat.Count;
-            this.Lab_Count_OdatEntzamiDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Count_OdatEntzamiDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_OdatEntzamiDar
             // 
@@ -132,7 +132,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_OdatEntzamiDar.ReplcateDot = "/";
             this.Lab_Topic_OdatEntzamiDar.Tag = "";
             this.Lab_Topic_OdatEntzamiDar.TimeBlinker = 400;
-            this.Lab_Topic_OdatEntzamiDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.x;
+            this.Lab_Topic_OdatEntzamiDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_OdatEntzamiDar
             // 
@@ -149,7 +149,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_OdatEntzamiDar.Tag = "";
             this.Lab_Sum_OdatEntzamiDar.TimeBlinker = 400;
             this.Lab_Sum_OdatEntzamiDar.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.Lab_Sum_OdatEntzamiDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Sum_OdatEntzamiDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_Pardakht_Par
             // 
@@ -176,7 +176,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count__Pardakht_Par.Tag = "";
             this.Lab_Count__Pardakht_Par.TimeBlinker = 400;
             this.Lab_Count__Pardakht_Par.Type = Zalmerex.Utilities.ColumnFormat.Count;
-            this.Lab_Count__Pardakht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Count__Pardakht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic__Pardakht_Par
             // 
@@ -192,7 +192,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic__Pardakht_Par.ReplcateDot = "/";
             this.Lab_Topic__Pardakht_Par.Tag = "";
             this.Lab_Topic__Pardakht_Par.TimeBlinker = 400;
-            this.Lab_Topic__Pardakht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.x;
+            this.Lab_Topic__Pardakht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum__Pardakht_Par
             // 
@@ -209,7 +209,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum__Pardakht_Par.Tag = "";
             this.Lab_Sum__Pardakht_Par.TimeBlinker = 400;
             this.Lab_Sum__Pardakht_Par.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.Lab_Sum__Pardakht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Sum__Pardakht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_Pas
             // 
@@ -236,7 +236,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_Pas.Tag = "";
             this.Lab_Count_Pas.TimeBlinker = 400;
             this.Lab_Count_Pas.Type = Zalmerex.Utilities.ColumnFormat.Count;
-            this.Lab_Count_Pas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Count_Pas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_Pas
             // 
@@ -252,7 +252,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_Pas.ReplcateDot = "/";
             this.Lab_Topic_Pas.Tag = "";
             this.Lab_Topic_Pas.TimeBlinker = 400;
-            this.Lab_Topic_Pas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.x;
+            this.Lab_Topic_Pas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_Pas
             // 
@@ -269,7 +269,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_Pas.Tag = "";
             this.Lab_Sum_Pas.TimeBlinker = 400;
             this.Lab_Sum_Pas.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.Lab_Sum_Pas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Sum_Pas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_Bargasht_Par
             // 
@@ -296,7 +296,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_Bargasht_Par.Tag = "";
             this.Lab_Count_Bargasht_Par.TimeBlinker = 400;
             this.Lab_Count_Bargasht_Par.Type = Zalmerex.Utilities.ColumnFormat.Count;
-            this.Lab_Count_Bargasht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Count_Bargasht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_Bargasht_Par
             // 
@@ -312,7 +312,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_Bargasht_Par.ReplcateDot = "/";
             this.Lab_Topic_Bargasht_Par.Tag = "";
             this.Lab_Topic_Bargasht_Par.TimeBlinker = 400;
-            this.Lab_Topic_Bargasht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.x;
+            this.Lab_Topic_Bargasht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_Bargasht_Par
             // 
@@ -329,7 +329,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_Bargasht_Par.Tag = "";
             this.Lab_Sum_Bargasht_Par.TimeBlinker = 400;
             this.Lab_Sum_Bargasht_Par.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.Lab_Sum_Bargasht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Sum_Bargasht_Par.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_EntzamiPar
             // 
@@ -356,7 +356,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_EntzamiPar.Tag = "";
             this.Lab_Count_EntzamiPar.TimeBlinker = 400;
             this.Lab_Count_EntzamiPar.Type = Zalmerex.Utilities.ColumnFormat.Count;
-            this.Lab_Count_EntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Count_EntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_EntzamiPar
             // 
@@ -372,7 +372,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_EntzamiPar.ReplcateDot = "/";
             this.Lab_Topic_EntzamiPar.Tag = "";
             this.Lab_Topic_EntzamiPar.TimeBlinker = 400;
-            this.Lab_Topic_EntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.x;
+            this.Lab_Topic_EntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_EntzamiPar
             // 
@@ -389,7 +389,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_EntzamiPar.Tag = "";
             this.Lab_Sum_EntzamiPar.TimeBlinker = 400;
             this.Lab_Sum_EntzamiPar.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.Lab_Sum_EntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Sum_EntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_OdatEntzamiPar
             // 
@@ -416,7 +416,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_OdatEntzamiPar.Tag = "";
             this.Lab_Count_OdatEntzamiPar.TimeBlinker = 400;
             this.Lab_Count_OdatEntzamiPar.Type = Zalmerex.Utilities.ColumnFormat.Count;
-            this.Lab_Count_OdatEntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Count_OdatEntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_OdatEntzamiPar
             // 
@@ -432,7 +432,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_OdatEntzamiPar.ReplcateDot = "/";
             this.Lab_Topic_OdatEntzamiPar.Tag = "";
             this.Lab_Topic_OdatEntzamiPar.TimeBlinker = 400;
-            this.Lab_Topic_OdatEntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.x;
+            this.Lab_Topic_OdatEntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_OdatEntzamiPar
             // 
@@ -449,7 +449,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_OdatEntzamiPar.Tag = "";
             this.Lab_Sum_OdatEntzamiPar.TimeBlinker = 400;
             this.Lab_Sum_OdatEntzamiPar.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.Lab_Sum_OdatEntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Sum_OdatEntzamiPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TPnl_VamDar
             // 
@@ -476,7 +476,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lbl_Count_VamDar.Tag = "";
             this.Lbl_Count_VamDar.TimeBlinker = 400;
             this.Lbl_Count_VamDar.Type = Zalmerex.Utilities.ColumnFormat.Count;
-            this.Lbl_Count_VamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lbl_Count_VamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lbl_Topic_VamDar
             // 
@@ -492,7 +492,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lbl_Topic_VamDar.ReplcateDot = "/";
             this.Lbl_Topic_VamDar.Tag = "";
             this.Lbl_Topic_VamDar.TimeBlinker = 400;
-            this.Lbl_Topic_VamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.x;
+            this.Lbl_Topic_VamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lbl_Sum_VamDar
             // 
@@ -509,7 +509,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lbl_Sum_VamDar.Tag = "";
             this.Lbl_Sum_VamDar.TimeBlinker = 400;
             this.Lbl_Sum_VamDar.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.Lbl_Sum_VamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lbl_Sum_VamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TPnl_ParGest
             // 
@@ -536,7 +536,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_ParGest.Tag = "";
             this.Lab_Count_ParGest.TimeBlinker = 400;
             this.Lab_Count_ParGest.Type = Zalmerex.Utilities.ColumnFormat.Count;
-            this.Lab_Count_ParGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Count_ParGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_ParGest
             // 
@@ -552,7 +552,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_ParGest.ReplcateDot = "/";
             this.Lab_Topic_ParGest.Tag = "";
             this.Lab_Topic_ParGest.TimeBlinker = 400;
-            this.Lab_Topic_ParGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.x;
+            this.Lab_Topic_ParGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_ParGest
             // 
@@ -569,7 +569,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_ParGest.Tag = "";
             this.Lab_Sum_ParGest.TimeBlinker = 400;
             this.Lab_Sum_ParGest.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.Lab_Sum_ParGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Sum_ParGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TPnl_VamPar
             // 
@@ -596,7 +596,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_VamPar.Tag = "";
             this.Lab_Count_VamPar.TimeBlinker = 400;
             this.Lab_Count_VamPar.Type = Zalmerex.Utilities.ColumnFormat.Count;
-            this.Lab_Count_VamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Count_VamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_VamPar
             // 
@@ -612,7 +612,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_VamPar.ReplcateDot = "/";
             this.Lab_Topic_VamPar.Tag = "";
             this.Lab_Topic_VamPar.TimeBlinker = 400;
-            this.Lab_Topic_VamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.x;
+            this.Lab_Topic_VamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_VamPar
             // 
@@ -629,7 +629,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_VamPar.Tag = "";
             this.Lab_Sum_VamPar.TimeBlinker = 400;
             this.Lab_Sum_VamPar.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.Lab_Sum_VamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.Lab_Sum_VamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_VosoulGest
             // 
@@ -656,7 +656,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.lab_Count_VosoulGest.Tag = "";
             this.lab_Count_VosoulGest.TimeBlinker = 400;
             this.lab_Count_VosoulGest.Type = Zalmerex.Utilities.ColumnFormat.Count;
-            this.lab_Count_VosoulGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.lab_Count_VosoulGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab_Topic_VosoulGest
             // 
@@ -672,7 +672,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.lab_Topic_VosoulGest.ReplcateDot = "/";
             this.lab_Topic_VosoulGest.Tag = "";
             this.lab_Topic_VosoulGest.TimeBlinker = 400;
-            this.lab_Topic_VosoulGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.x;
+            this.lab_Topic_VosoulGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab_Sum_VosoulGest
             // 
@@ -689,7 +689,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.lab_Sum_VosoulGest.Tag = "";
             this.lab_Sum_VosoulGest.TimeBlinker = 400;
             this.lab_Sum_VosoulGest.Type = Zalmerex.Utilities.ColumnFormat.Money;
-            this.lab_Sum_VosoulGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.z;
+            this.lab_Sum_VosoulGest.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labSharhChek
             // 
@@ -704,7 +704,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labSharhChek.Name = "labSharhChek";
             this.labSharhChek.ReplcateDot = "/";
             this.labSharhChek.TimeBlinker = 400;
-            this.labSharhChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Blank;
+            this.labSharhChek.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.non;
             // 
             // tableLayoutPanel1
             // 
@@ -760,7 +760,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labOnvanTafsil1.ReplcateDot = "/";
             this.labOnvanTafsil1.Tag = "";
             this.labOnvanTafsil1.TimeBlinker = 400;
-            this.labOnvanTafsil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.a;
+            this.labOnvanTafsil1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labOnvanMoin
             // 
@@ -778,7 +778,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labOnvanMoin.ReplcateDot = "/";
             this.labOnvanMoin.Tag = "";
             this.labOnvanMoin.TimeBlinker = 400;
-            this.labOnvanMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.a;
+            this.labOnvanMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labOnvanKol
             // 
@@ -796,7 +796,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.labOnvanKol.ReplcateDot = "/";
             this.labOnvanKol.Tag = "";
             this.labOnvanKol.TimeBlinker = 400;
-            this.labOnvanKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.a;
+            this.labOnvanKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laOnvanCode
             // 
@@ -813,7 +813,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.laOnvanCode.ReplcateDot = "/";
             this.laOnvanCode.Tag = "";
             this.laOnvanCode.TimeBlinker = 400;
-            this.laOnvanCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.a;
+            this.laOnvanCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laOnvanMoin
             // 
@@ -830,7 +830,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.laOnvanMoin.ReplcateDot = "/";
             this.laOnvanMoin.Tag = "";
             this.laOnvanMoin.TimeBlinker = 400;
-            this.laOnvanMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.a;
+            this.laOnvanMoin.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laOnvanKol
             // 
@@ -847,7 +847,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.laOnvanKol.ReplcateDot = "/";
             this.laOnvanKol.Tag = "";
             this.laOnvanKol.TimeBlinker = 400;
-            this.laOnvanKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.a;
+            this.laOnvanKol.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laOnvanThrong
             // 

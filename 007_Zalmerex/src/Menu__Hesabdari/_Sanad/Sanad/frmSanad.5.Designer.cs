@@ -14,10 +14,10 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.BtnDeleteSanad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnDeleteSanad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnDeleteSanad.Name = "BtnDeleteSanad";
-            this.BtnDeleteSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeColor;
+            this.BtnDeleteSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnDeleteSanad.TimeBlinker = 400;
             this.BtnDeleteSanad.UseVisualStyleBackColor = true;
-            this.BtnDeleteSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.BtnDeleteSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnDeleteSanad.Click += new System.EventHandler(this.BtnDeleteSanad_Click);
             // 
             // BtnTemporarySaveSanad
@@ -39,10 +39,10 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.BtnTemporarySaveSanad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnTemporarySaveSanad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnTemporarySaveSanad.Name = "BtnTemporarySaveSanad";
-            this.BtnTemporarySaveSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeColor;
+            this.BtnTemporarySaveSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnTemporarySaveSanad.TimeBlinker = 400;
             this.BtnTemporarySaveSanad.UseVisualStyleBackColor = true;
-            this.BtnTemporarySaveSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.BtnTemporarySaveSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnTemporarySaveSanad.Click += new System.EventHandler(this.BtnTemporarySaveSanad_Click);
             // 
             // BtnEditSanad
@@ -64,10 +64,10 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.BtnEditSanad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnEditSanad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnEditSanad.Name = "BtnEditSanad";
-            this.BtnEditSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeColor;
+            this.BtnEditSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnEditSanad.TimeBlinker = 400;
             this.BtnEditSanad.UseVisualStyleBackColor = true;
-            this.BtnEditSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.BtnEditSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnEditSanad.Click += new System.EventHandler(this.BtnEditSanad_Click);
             // 
             // BtnSaveSanad
@@ -89,10 +89,10 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.BtnSaveSanad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.BtnSaveSanad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnSaveSanad.Name = "BtnSaveSanad";
-            this.BtnSaveSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.ChangeColor;
+            this.BtnSaveSanad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnSaveSanad.TimeBlinker = 400;
             this.BtnSaveSanad.UseVisualStyleBackColor = true;
-            this.BtnSaveSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.BtnSaveSanad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnSaveSanad.Click += new System.EventHandler(this.BtnSaveSanad_Click);
             // 
             // panelControl1

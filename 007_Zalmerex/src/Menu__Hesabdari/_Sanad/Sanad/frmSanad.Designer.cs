@@ -423,7 +423,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_D.Tag = "";
             this.Lab_Count_D.TimeBlinker = 400;
             this.Lab_Count_D.Type = Zalmerex.Utilities.ColumnFormat.Int;
-            this.Lab_Count_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Simple;
+            this.Lab_Count_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_D
             // 
@@ -439,7 +439,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_D.ReplcateDot = "/";
             this.Lab_Topic_D.Tag = "";
             this.Lab_Topic_D.TimeBlinker = 400;
-            this.Lab_Topic_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Right;
+            this.Lab_Topic_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_D
             // 
@@ -456,7 +456,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_D.Tag = "";
             this.Lab_Sum_D.TimeBlinker = 400;
             this.Lab_Sum_D.Type = Zalmerex.Utilities.ColumnFormat.Price;
-            this.Lab_Sum_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Simple;
+            this.Lab_Sum_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_DarJaryan
             // 
@@ -483,7 +483,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_DarJaryan.Tag = "";
             this.Lab_Count_DarJaryan.TimeBlinker = 400;
             this.Lab_Count_DarJaryan.Type = Zalmerex.Utilities.ColumnFormat.Int;
-            this.Lab_Count_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Simple;
+            this.Lab_Count_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_DarJaryan
             // 
@@ -499,7 +499,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_DarJaryan.ReplcateDot = "/";
             this.Lab_Topic_DarJaryan.Tag = "";
             this.Lab_Topic_DarJaryan.TimeBlinker = 400;
-            this.Lab_Topic_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Right;
+            this.Lab_Topic_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_DarJaryan
             // 
@@ -516,7 +516,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_DarJaryan.Tag = "";
             this.Lab_Sum_DarJaryan.TimeBlinker = 400;
             this.Lab_Sum_DarJaryan.Type = Zalmerex.Utilities.ColumnFormat.Price;
-            this.Lab_Sum_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Simple;
+            this.Lab_Sum_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_OdatDarJaryan
             // 
@@ -543,7 +543,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_OdatDarJaryan.Tag = "";
             this.Lab_Count_OdatDarJaryan.TimeBlinker = 400;
             this.Lab_Count_OdatDarJaryan.Type = Zalmerex.Utilities.ColumnFormat.Int;
-            this.Lab_Count_OdatDarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Simple;
+            this.Lab_Count_OdatDarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_OdatDarJaryan
             // 
@@ -559,7 +559,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_OdatDarJaryan.ReplcateDot = "/";
             this.Lab_Topic_OdatDarJaryan.Tag = "";
             this.Lab_Topic_OdatDarJaryan.TimeBlinker = 400;
-            this.Lab_Topic_OdatDarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Right;
+            this.Lab_Topic_OdatDarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_OdatDarJaryan
             // 
@@ -576,7 +576,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_OdatDarJaryan.Tag = "";
             this.Lab_Sum_OdatDarJaryan.TimeBlinker = 400;
             this.Lab_Sum_OdatDarJaryan.Type = Zalmerex.Utilities.ColumnFormat.Price;
-            this.Lab_Sum_OdatDarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Simple;
+            this.Lab_Sum_OdatDarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_Vagozari
             // 
@@ -603,7 +603,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_Vagozari.Tag = "";
             this.Lab_Count_Vagozari.TimeBlinker = 400;
             this.Lab_Count_Vagozari.Type = Zalmerex.Utilities.ColumnFormat.Int;
-            this.Lab_Count_Vagozari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Simple;
+            this.Lab_Count_Vagozari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_Vagozari
             // 
@@ -619,7 +619,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_Vagozari.ReplcateDot = "/";
             this.Lab_Topic_Vagozari.Tag = "";
             this.Lab_Topic_Vagozari.TimeBlinker = 400;
-            this.Lab_Topic_Vagozari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Right;
+            this.Lab_Topic_Vagozari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_Vagozari
             // 
@@ -636,7 +636,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_Vagozari.Tag = "";
             this.Lab_Sum_Vagozari.TimeBlinker = 400;
             this.Lab_Sum_Vagozari.Type = Zalmerex.Utilities.ColumnFormat.Price;
-            this.Lab_Sum_Vagozari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Simple;
+            this.Lab_Sum_Vagozari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_OdatVagozari
             // 
@@ -663,7 +663,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_OdatVagozari.Tag = "";
             this.Lab_Count_OdatVagozari.TimeBlinker = 400;
             this.Lab_Count_OdatVagozari.Type = Zalmerex.Utilities.ColumnFormat.Int;
-            this.Lab_Count_OdatVagozari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Simple;
+            this.Lab_Count_OdatVagozari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_OdatVagozari
             // 
@@ -679,7 +679,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_OdatVagozari.ReplcateDot = "/";
             this.Lab_Topic_OdatVagozari.Tag = "";
             this.Lab_Topic_OdatVagozari.TimeBlinker = 400;
-            this.Lab_Topic_OdatVagozari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Right;
+            this.Lab_Topic_OdatVagozari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_OdatVagozari
             // 
@@ -696,7 +696,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_OdatVagozari.Tag = "";
             this.Lab_Sum_OdatVagozari.TimeBlinker = 400;
             this.Lab_Sum_OdatVagozari.Type = Zalmerex.Utilities.ColumnFormat.Price;
-            this.Lab_Sum_OdatVagozari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Simple;
+            this.Lab_Sum_OdatVagozari.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_Vosoul_Dar
             // 
@@ -723,7 +723,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_Vosoul_D.Tag = "";
             this.Lab_Count_Vosoul_D.TimeBlinker = 400;
             this.Lab_Count_Vosoul_D.Type = Zalmerex.Utilities.ColumnFormat.Int;
-            this.Lab_Count_Vosoul_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Simple;
+            this.Lab_Count_Vosoul_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_Vosoul_D
             // 
@@ -739,7 +739,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_Vosoul_D.ReplcateDot = "/";
             this.Lab_Topic_Vosoul_D.Tag = "";
             this.Lab_Topic_Vosoul_D.TimeBlinker = 400;
-            this.Lab_Topic_Vosoul_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Right;
+            this.Lab_Topic_Vosoul_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_Vosoul_D
             // 
@@ -756,7 +756,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Sum_Vosoul_D.Tag = "";
             this.Lab_Sum_Vosoul_D.TimeBlinker = 400;
             this.Lab_Sum_Vosoul_D.Type = Zalmerex.Utilities.ColumnFormat.Price;
-            this.Lab_Sum_Vosoul_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Simple;
+            this.Lab_Sum_Vosoul_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TLPnl_Bargasht_D
             // 
@@ -783,7 +783,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Count_Bargasht_D.Tag = "";
             this.Lab_Count_Bargasht_D.TimeBlinker = 400;
             this.Lab_Count_Bargasht_D.Type = Zalmerex.Utilities.ColumnFormat.Int;
-            this.Lab_Count_Bargasht_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Simple;
+            this.Lab_Count_Bargasht_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Topic_Bargasht_D
             // 
@@ -799,7 +799,7 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             this.Lab_Topic_Bargasht_D.ReplcateDot = "/";
             this.Lab_Topic_Bargasht_D.Tag = "";
             this.Lab_Topic_Bargasht_D.TimeBlinker = 400;
-            this.Lab_Topic_Bargasht_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Right;
+            this.Lab_Topic_Bargasht_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_Bargasht_D
             // 

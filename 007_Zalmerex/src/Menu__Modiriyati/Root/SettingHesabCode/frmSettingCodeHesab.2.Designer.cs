@@ -28,7 +28,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___ctrlMozd.Name = "lab___ctrlMozd";
             this.lab___ctrlMozd.ReplcateDot = "/";
             this.lab___ctrlMozd.TimeBlinker = 400;
-            this.lab___ctrlMozd.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___ctrlMozd.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label6, "fennotro8Label6");
             this.fennotro8Label6.AsharNumber = 0;
             this.fennotro8Label6.BackColor = System.Drawing.Color.Transparent;
@@ -42,7 +42,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label6.Name = "fennotro8Label6";
             this.fennotro8Label6.ReplcateDot = "/";
             this.fennotro8Label6.TimeBlinker = 400;
-            this.fennotro8Label6.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.fennotro8Label6.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___bahaKala
             // 
@@ -59,7 +59,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___bahaKala.Name = "lab___bahaKala";
             this.lab___bahaKala.ReplcateDot = "/";
             this.lab___bahaKala.TimeBlinker = 400;
-            this.lab___bahaKala.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___bahaKala.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label4
             // 
@@ -76,7 +76,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label4.Name = "fennotro8Label4";
             this.fennotro8Label4.ReplcateDot = "/";
             this.fennotro8Label4.TimeBlinker = 400;
-            this.fennotro8Label4.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.fennotro8Label4.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___mojKala
             // 
@@ -93,7 +93,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___mojKala.Name = "lab___mojKala";
             this.lab___mojKala.ReplcateDot = "/";
             this.lab___mojKala.TimeBlinker = 400;
-            this.lab___mojKala.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___mojKala.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label2
             // 
@@ -110,7 +110,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label2.Name = "fennotro8Label2";
             this.fennotro8Label2.ReplcateDot = "/";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.fennotro8Label2.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // btn___pos
             // 
@@ -129,10 +129,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btn___pos.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btn___pos.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btn___pos.Name = "btn___pos";
-            this.btn___pos.NextBeahvior = UserControls.UCButton.EnNextBeahvior.NextLoostForVisibleControl;
+            this.btn___pos.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btn___pos.TimeBlinker = 400;
             this.btn___pos.UseVisualStyleBackColor = true;
-            this.btn___pos.ZStyle = UserControls.UCButton.ButtonStyle.ZStyle1;
+            this.btn___pos.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btn___pos.Click += new System.EventHandler(this.btn_Click);
             // 
             // label21
@@ -150,7 +150,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label21.Name = "label21";
             this.label21.ReplcateDot = "/";
             this.label21.TimeBlinker = 400;
-            this.label21.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label21.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___bar_k
             // 
@@ -167,7 +167,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___bar_k.Name = "lab___bar_k";
             this.lab___bar_k.ReplcateDot = "/";
             this.lab___bar_k.TimeBlinker = 400;
-            this.lab___bar_k.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___bar_k.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // btn___ch_p
             // 
@@ -186,10 +186,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btn___ch_p.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btn___ch_p.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btn___ch_p.Name = "btn___ch_p";
-            this.btn___ch_p.NextBeahvior = UserControls.UCButton.EnNextBeahvior.NextLoostForVisibleControl;
+            this.btn___ch_p.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btn___ch_p.TimeBlinker = 400;
             this.btn___ch_p.UseVisualStyleBackColor = true;
-            this.btn___ch_p.ZStyle = UserControls.UCButton.ButtonStyle.ZStyle1;
+            this.btn___ch_p.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btn___ch_p.Click += new System.EventHandler(this.btn_Click);
             // 
             // btn___ch_d
@@ -209,10 +209,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btn___ch_d.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btn___ch_d.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btn___ch_d.Name = "btn___ch_d";
-            this.btn___ch_d.NextBeahvior = UserControls.UCButton.EnNextBeahvior.NextLoostForVisibleControl;
+            this.btn___ch_d.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btn___ch_d.TimeBlinker = 400;
             this.btn___ch_d.UseVisualStyleBackColor = true;
-            this.btn___ch_d.ZStyle = UserControls.UCButton.ButtonStyle.ZStyle1;
+            this.btn___ch_d.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btn___ch_d.Click += new System.EventHandler(this.btn_Click);
             // 
             // lab___HesabEnt
@@ -230,7 +230,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___HesabEnt.Name = "lab___HesabEnt";
             this.lab___HesabEnt.ReplcateDot = "/";
             this.lab___HesabEnt.TimeBlinker = 400;
-            this.lab___HesabEnt.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___HesabEnt.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___bar_f
             // 
@@ -247,7 +247,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___bar_f.Name = "lab___bar_f";
             this.lab___bar_f.ReplcateDot = "/";
             this.lab___bar_f.TimeBlinker = 400;
-            this.lab___bar_f.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___bar_f.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___takh_k
             // 
@@ -264,7 +264,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___takh_k.Name = "lab___takh_k";
             this.lab___takh_k.ReplcateDot = "/";
             this.lab___takh_k.TimeBlinker = 400;
-            this.lab___takh_k.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___takh_k.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___bed
             // 
@@ -281,7 +281,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___bed.Name = "lab___bed";
             this.lab___bed.ReplcateDot = "/";
             this.lab___bed.TimeBlinker = 400;
-            this.lab___bed.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___bed.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___TarHesabEnt
             // 
@@ -298,7 +298,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___TarHesabEnt.Name = "lab___TarHesabEnt";
             this.lab___TarHesabEnt.ReplcateDot = "/";
             this.lab___TarHesabEnt.TimeBlinker = 400;
-            this.lab___TarHesabEnt.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___TarHesabEnt.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___bes
             // 
@@ -315,7 +315,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___bes.Name = "lab___bes";
             this.lab___bes.ReplcateDot = "/";
             this.lab___bes.TimeBlinker = 400;
-            this.lab___bes.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___bes.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___takh_f
             // 
@@ -332,7 +332,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___takh_f.Name = "lab___takh_f";
             this.lab___takh_f.ReplcateDot = "/";
             this.lab___takh_f.TimeBlinker = 400;
-            this.lab___takh_f.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___takh_f.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___nag
             // 
@@ -349,7 +349,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___nag.Name = "lab___nag";
             this.lab___nag.ReplcateDot = "/";
             this.lab___nag.TimeBlinker = 400;
-            this.lab___nag.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___nag.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___ban
             // 
@@ -366,7 +366,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___ban.Name = "lab___ban";
             this.lab___ban.ReplcateDot = "/";
             this.lab___ban.TimeBlinker = 400;
-            this.lab___ban.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___ban.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___ch_d
             // 
@@ -383,7 +383,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___ch_d.Name = "lab___ch_d";
             this.lab___ch_d.ReplcateDot = "/";
             this.lab___ch_d.TimeBlinker = 400;
-            this.lab___ch_d.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___ch_d.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___hazi
             // 
@@ -400,7 +400,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___hazi.Name = "lab___hazi";
             this.lab___hazi.ReplcateDot = "/";
             this.lab___hazi.TimeBlinker = 400;
-            this.lab___hazi.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___hazi.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___ash_m
             // 
@@ -417,7 +417,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___ash_m.Name = "lab___ash_m";
             this.lab___ash_m.ReplcateDot = "/";
             this.lab___ash_m.TimeBlinker = 400;
-            this.lab___ash_m.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___ash_m.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___ch_p
             // 
@@ -434,7 +434,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___ch_p.Name = "lab___ch_p";
             this.lab___ch_p.ReplcateDot = "/";
             this.lab___ch_p.TimeBlinker = 400;
-            this.lab___ch_p.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___ch_p.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___ash
             // 
@@ -451,7 +451,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___ash.Name = "lab___ash";
             this.lab___ash.ReplcateDot = "/";
             this.lab___ash.TimeBlinker = 400;
-            this.lab___ash.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___ash.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___mosh
             // 
@@ -468,7 +468,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___mosh.Name = "lab___mosh";
             this.lab___mosh.ReplcateDot = "/";
             this.lab___mosh.TimeBlinker = 400;
-            this.lab___mosh.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___mosh.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___daramad
             // 
@@ -485,7 +485,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___daramad.Name = "lab___daramad";
             this.lab___daramad.ReplcateDot = "/";
             this.lab___daramad.TimeBlinker = 400;
-            this.lab___daramad.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___daramad.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___kha
             // 
@@ -502,7 +502,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___kha.Name = "lab___kha";
             this.lab___kha.ReplcateDot = "/";
             this.lab___kha.TimeBlinker = 400;
-            this.lab___kha.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___kha.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___for
             // 
@@ -519,7 +519,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___for.Name = "lab___for";
             this.lab___for.ReplcateDot = "/";
             this.lab___for.TimeBlinker = 400;
-            this.lab___for.ZStyle = UserControls.UCLabel.LabelStyle.Fennotro2008;
+            this.lab___for.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label4
             // 
@@ -536,7 +536,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label4.Name = "label4";
             this.label4.ReplcateDot = "/";
             this.label4.TimeBlinker = 400;
-            this.label4.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label4.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label1
             // 
@@ -553,7 +553,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label1.Name = "label1";
             this.label1.ReplcateDot = "/";
             this.label1.TimeBlinker = 400;
-            this.label1.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label1.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label17
             // 
@@ -570,7 +570,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label17.Name = "label17";
             this.label17.ReplcateDot = "/";
             this.label17.TimeBlinker = 400;
-            this.label17.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label17.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label16
             // 
@@ -587,7 +587,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label16.Name = "label16";
             this.label16.ReplcateDot = "/";
             this.label16.TimeBlinker = 400;
-            this.label16.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label16.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label2
             // 
@@ -604,7 +604,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label2.Name = "label2";
             this.label2.ReplcateDot = "/";
             this.label2.TimeBlinker = 400;
-            this.label2.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label2.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label15
             // 
@@ -621,7 +621,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label15.Name = "label15";
             this.label15.ReplcateDot = "/";
             this.label15.TimeBlinker = 400;
-            this.label15.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label15.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label3
             // 
@@ -638,7 +638,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label3.Name = "label3";
             this.label3.ReplcateDot = "/";
             this.label3.TimeBlinker = 400;
-            this.label3.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label3.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label13
             // 
@@ -655,7 +655,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label13.Name = "fennotro8Label13";
             this.fennotro8Label13.ReplcateDot = "/";
             this.fennotro8Label13.TimeBlinker = 400;
-            this.fennotro8Label13.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.fennotro8Label13.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label1
             // 
@@ -672,7 +672,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label1.Name = "fennotro8Label1";
             this.fennotro8Label1.ReplcateDot = "/";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.fennotro8Label1.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label5
             // 
@@ -689,7 +689,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label5.Name = "label5";
             this.label5.ReplcateDot = "/";
             this.label5.TimeBlinker = 400;
-            this.label5.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label5.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label14
             // 
@@ -706,7 +706,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label14.Name = "label14";
             this.label14.ReplcateDot = "/";
             this.label14.TimeBlinker = 400;
-            this.label14.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label14.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label12
             // 
@@ -723,7 +723,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label12.Name = "label12";
             this.label12.ReplcateDot = "/";
             this.label12.TimeBlinker = 400;
-            this.label12.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label12.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label6
             // 
@@ -740,7 +740,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label6.Name = "label6";
             this.label6.ReplcateDot = "/";
             this.label6.TimeBlinker = 400;
-            this.label6.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label6.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label7
             // 
@@ -757,7 +757,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label7.Name = "label7";
             this.label7.ReplcateDot = "/";
             this.label7.TimeBlinker = 400;
-            this.label7.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label7.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label8
             // 
@@ -774,7 +774,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label8.Name = "label8";
             this.label8.ReplcateDot = "/";
             this.label8.TimeBlinker = 400;
-            this.label8.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label8.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label9
             // 
@@ -791,7 +791,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label9.Name = "label9";
             this.label9.ReplcateDot = "/";
             this.label9.TimeBlinker = 400;
-            this.label9.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label9.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label10
             // 
@@ -808,7 +808,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label10.Name = "label10";
             this.label10.ReplcateDot = "/";
             this.label10.TimeBlinker = 400;
-            this.label10.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label10.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // label11
             // 
@@ -825,7 +825,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label11.Name = "label11";
             this.label11.ReplcateDot = "/";
             this.label11.TimeBlinker = 400;
-            this.label11.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.label11.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // btnSabt
             // 
@@ -844,10 +844,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btnSabt.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = UserControls.UCButton.EnNextBeahvior.NextLoostForVisibleControl;
+            this.btnSabt.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = UserControls.UCButton.ButtonStyle.ZStyle1;
+            this.btnSabt.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // btnEslah
@@ -867,10 +867,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btnEslah.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = UserControls.UCButton.EnNextBeahvior.NextLoostForVisibleControl;
+            this.btnEslah.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = UserControls.UCButton.ButtonStyle.ZStyle1;
+            this.btnEslah.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnRad
@@ -890,10 +890,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btnRad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(177, 199, 235);
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = UserControls.UCButton.EnNextBeahvior.NextLoostForVisibleControl;
+            this.btnRad.NextBeahvior = UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = UserControls.UCButton.ButtonStyle.ZStyle1;
+            this.btnRad.ZStyle = UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // ucTabControl1
@@ -913,7 +913,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucTabControl1.Multiline = true;
             this.ucTabControl1.Name = "ucTabControl1";
             this.ucTabControl1.SelectedIndex = 0;
-            this.ucTabControl1.ZStyle = UserControls.TabStyle.Style1;
+            this.ucTabControl1.ZStyle = UserControls.TabStyle.FennotroTheme;
             // 
             // tabPage1
             // 
@@ -984,7 +984,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label3.Name = "fennotro8Label3";
             this.fennotro8Label3.ReplcateDot = "/";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.fennotro8Label3.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label14
             // 
@@ -1001,7 +1001,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label14.Name = "fennotro8Label14";
             this.fennotro8Label14.ReplcateDot = "/";
             this.fennotro8Label14.TimeBlinker = 400;
-            this.fennotro8Label14.ZStyle = UserControls.UCLabel.LabelStyle.Body;
+            this.fennotro8Label14.ZStyle = UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___TrazEf
             // 
@@ -1029,7 +1029,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___TrazEf.MaximumLength = 32765;
             this.txt___TrazEf.Name = "txt___TrazEf";
             this.txt___TrazEf.Type = Zalmerex.Utilities.tType.Price;
-            this.txt___TrazEf.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.Flat;
+            this.txt___TrazEf.ZStyle = UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___TrazEf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___TrazEf.Leave += new System.EventHandler(this.txt_Leave);
             // 

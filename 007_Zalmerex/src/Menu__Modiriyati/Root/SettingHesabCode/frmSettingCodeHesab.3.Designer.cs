@@ -16,7 +16,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___TrazEkh.Name = "lab___TrazEkh";
             this.lab___TrazEkh.ReplcateDot = "/";
             this.lab___TrazEkh.TimeBlinker = 400;
-            this.lab___TrazEkh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___TrazEkh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txt___sarmayeh, "txt___sarmayeh");
             this.txt___sarmayeh.BackColor = System.Drawing.Color.White;
             this.txt___sarmayeh.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -41,7 +41,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___sarmayeh.MaximumLength = 32765;
             this.txt___sarmayeh.Name = "txt___sarmayeh";
             this.txt___sarmayeh.Type = Zalmerex.Utilities.tType.Double;
-            this.txt___sarmayeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Border;
+            this.txt___sarmayeh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___sarmayeh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___sarmayeh.Leave += new System.EventHandler(this.txt_Leave);
             resources.ApplyResources(this.lab___TrazEf, "lab___TrazEf");
@@ -57,7 +57,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___TrazEf.Name = "lab___TrazEf";
             this.lab___TrazEf.ReplcateDot = "/";
             this.lab___TrazEf.TimeBlinker = 400;
-            this.lab___TrazEf.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___TrazEf.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.lab___sarmayeh, "lab___sarmayeh");
             this.lab___sarmayeh.AsharNumber = 0;
             this.lab___sarmayeh.BackColor = System.Drawing.Color.Transparent;
@@ -71,7 +71,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___sarmayeh.Name = "lab___sarmayeh";
             this.lab___sarmayeh.ReplcateDot = "/";
             this.lab___sarmayeh.TimeBlinker = 400;
-            this.lab___sarmayeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___sarmayeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txt___TrazEkh, "txt___TrazEkh");
             this.txt___TrazEkh.BackColor = System.Drawing.Color.White;
             this.txt___TrazEkh.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -96,7 +96,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___TrazEkh.MaximumLength = 32765;
             this.txt___TrazEkh.Name = "txt___TrazEkh";
             this.txt___TrazEkh.Type = Zalmerex.Utilities.tType.Double;
-            this.txt___TrazEkh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Border;
+            this.txt___TrazEkh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___TrazEkh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___TrazEkh.Leave += new System.EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8Label17, "fennotro8Label17");
@@ -112,7 +112,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label17.Name = "fennotro8Label17";
             this.fennotro8Label17.ReplcateDot = "/";
             this.fennotro8Label17.TimeBlinker = 400;
-            this.fennotro8Label17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ritch_Border;
+            this.fennotro8Label17.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.ucLabel1, "ucLabel1");
             this.ucLabel1.AsharNumber = 0;
             this.ucLabel1.BackColor = System.Drawing.Color.Transparent;
@@ -126,7 +126,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel1.Name = "ucLabel1";
             this.ucLabel1.ReplcateDot = "/";
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ritch_Border;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txt___PishPardakhtha, "txt___PishPardakhtha");
             this.txt___PishPardakhtha.BackColor = System.Drawing.Color.White;
             this.txt___PishPardakhtha.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -151,7 +151,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___PishPardakhtha.MaximumLength = 32765;
             this.txt___PishPardakhtha.Name = "txt___PishPardakhtha";
             this.txt___PishPardakhtha.Type = Zalmerex.Utilities.tType.Double;
-            this.txt___PishPardakhtha.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Border;
+            this.txt___PishPardakhtha.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___PishPardakhtha.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___PishPardakhtha.Leave += new System.EventHandler(this.txt_Leave);
             resources.ApplyResources(this.lab___PishPardakhtha, "lab___PishPardakhtha");
@@ -167,7 +167,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___PishPardakhtha.Name = "lab___PishPardakhtha";
             this.lab___PishPardakhtha.ReplcateDot = "/";
             this.lab___PishPardakhtha.TimeBlinker = 400;
-            this.lab___PishPardakhtha.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___PishPardakhtha.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.tabPage2, "tabPage2");
             this.tabPage2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(203)))), ((int)(((byte)(217)))), ((int)(((byte)(245)))));
             this.tabPage2.Controls.Add(this.tableLayoutPanel2);
@@ -232,7 +232,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel14.Name = "ucLabel14";
             this.ucLabel14.ReplcateDot = "/";
             this.ucLabel14.TimeBlinker = 400;
-            this.ucLabel14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ritch_Border;
+            this.ucLabel14.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txt___hoghoghPersonal, "txt___hoghoghPersonal");
             this.txt___hoghoghPersonal.BackColor = System.Drawing.Color.White;
             this.txt___hoghoghPersonal.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -257,7 +257,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___hoghoghPersonal.MaximumLength = 32765;
             this.txt___hoghoghPersonal.Name = "txt___hoghoghPersonal";
             this.txt___hoghoghPersonal.Type = Zalmerex.Utilities.tType.Double;
-            this.txt___hoghoghPersonal.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Border;
+            this.txt___hoghoghPersonal.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___hoghoghPersonal.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___hoghoghPersonal.Leave += new System.EventHandler(this.txt_Leave);
             resources.ApplyResources(this.lab___hoghoghPersonal, "lab___hoghoghPersonal");
@@ -273,7 +273,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___hoghoghPersonal.Name = "lab___hoghoghPersonal";
             this.lab___hoghoghPersonal.ReplcateDot = "/";
             this.lab___hoghoghPersonal.TimeBlinker = 400;
-            this.lab___hoghoghPersonal.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___hoghoghPersonal.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.label25, "label25");
             this.label25.AsharNumber = 0;
             this.label25.BackColor = System.Drawing.Color.Transparent;
@@ -287,7 +287,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label25.Name = "label25";
             this.label25.ReplcateDot = "/";
             this.label25.TimeBlinker = 400;
-            this.label25.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ritch_Border;
+            this.label25.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txt___ker, "txt___ker");
             this.txt___ker.BackColor = System.Drawing.Color.White;
             this.txt___ker.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -312,7 +312,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___ker.MaximumLength = 32765;
             this.txt___ker.Name = "txt___ker";
             this.txt___ker.Type = Zalmerex.Utilities.tType.Double;
-            this.txt___ker.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Border;
+            this.txt___ker.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___ker.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___ker.Leave += new System.EventHandler(this.txt_Leave);
             resources.ApplyResources(this.label23, "label23");
@@ -328,7 +328,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label23.Name = "label23";
             this.label23.ReplcateDot = "/";
             this.label23.TimeBlinker = 400;
-            this.label23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ritch_Border;
+            this.label23.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txt___baz, "txt___baz");
             this.txt___baz.BackColor = System.Drawing.Color.White;
             this.txt___baz.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -353,7 +353,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___baz.MaximumLength = 32765;
             this.txt___baz.Name = "txt___baz";
             this.txt___baz.Type = Zalmerex.Utilities.tType.Double;
-            this.txt___baz.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Border;
+            this.txt___baz.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___baz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___baz.Leave += new System.EventHandler(this.txt_Leave);
             resources.ApplyResources(this.lab___hazinehHoghogh, "lab___hazinehHoghogh");
@@ -369,7 +369,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___hazinehHoghogh.Name = "lab___hazinehHoghogh";
             this.lab___hazinehHoghogh.ReplcateDot = "/";
             this.lab___hazinehHoghogh.TimeBlinker = 400;
-            this.lab___hazinehHoghogh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___hazinehHoghogh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.lab___ker, "lab___ker");
             this.lab___ker.AsharNumber = 0;
             this.lab___ker.BackColor = System.Drawing.Color.Transparent;
@@ -383,7 +383,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___ker.Name = "lab___ker";
             this.lab___ker.ReplcateDot = "/";
             this.lab___ker.TimeBlinker = 400;
-            this.lab___ker.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___ker.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.lab___baz, "lab___baz");
             this.lab___baz.AsharNumber = 0;
             this.lab___baz.BackColor = System.Drawing.Color.Transparent;
@@ -397,7 +397,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___baz.Name = "lab___baz";
             this.lab___baz.ReplcateDot = "/";
             this.lab___baz.TimeBlinker = 400;
-            this.lab___baz.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___baz.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txt___hazinehHoghogh, "txt___hazinehHoghogh");
             this.txt___hazinehHoghogh.BackColor = System.Drawing.Color.White;
             this.txt___hazinehHoghogh.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -422,7 +422,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___hazinehHoghogh.MaximumLength = 32765;
             this.txt___hazinehHoghogh.Name = "txt___hazinehHoghogh";
             this.txt___hazinehHoghogh.Type = Zalmerex.Utilities.tType.Double;
-            this.txt___hazinehHoghogh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Border;
+            this.txt___hazinehHoghogh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___hazinehHoghogh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___hazinehHoghogh.Leave += new System.EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8Label9, "fennotro8Label9");
@@ -438,7 +438,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label9.Name = "fennotro8Label9";
             this.fennotro8Label9.ReplcateDot = "/";
             this.fennotro8Label9.TimeBlinker = 400;
-            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ritch_Border;
+            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.ucLabel15, "ucLabel15");
             this.ucLabel15.AsharNumber = 0;
             this.ucLabel15.BackColor = System.Drawing.Color.Transparent;
@@ -452,7 +452,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel15.Name = "ucLabel15";
             this.ucLabel15.ReplcateDot = "/";
             this.ucLabel15.TimeBlinker = 400;
-            this.ucLabel15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ritch_Border;
+            this.ucLabel15.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.Txt_93, "Txt_93");
             this.Txt_93.BackColor = System.Drawing.Color.White;
             this.Txt_93.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -477,7 +477,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.Txt_93.MaximumLength = 32765;
             this.Txt_93.Name = "Txt_93";
             this.Txt_93.Type = Zalmerex.Utilities.tType.Double;
-            this.Txt_93.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Border;
+            this.Txt_93.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.Txt_93.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.Txt_93.Leave += new System.EventHandler(this.txt_Leave);
             resources.ApplyResources(this.Lbl_93, "Lbl_93");
@@ -493,7 +493,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.Lbl_93.Name = "Lbl_93";
             this.Lbl_93.ReplcateDot = "/";
             this.Lbl_93.TimeBlinker = 400;
-            this.Lbl_93.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.Lbl_93.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.btn___hazi, "btn___hazi");
             this.btn___hazi.BackColor = System.Drawing.SystemColors.Control;
             this.btn___hazi.BorderWidth = ((float)(0.3));
@@ -509,10 +509,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btn___hazi.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btn___hazi.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btn___hazi.Name = "btn___hazi";
-            this.btn___hazi.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EnterKey;
+            this.btn___hazi.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btn___hazi.TimeBlinker = 400;
             this.btn___hazi.UseVisualStyleBackColor = true;
-            this.btn___hazi.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.ReturnBack;
+            this.btn___hazi.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btn___hazi.Click += new System.EventHandler(this.btn_Click);
             resources.ApplyResources(this.ucLabel16, "ucLabel16");
             this.ucLabel16.AsharNumber = 0;
@@ -527,7 +527,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel16.Name = "ucLabel16";
             this.ucLabel16.ReplcateDot = "/";
             this.ucLabel16.TimeBlinker = 400;
-            this.ucLabel16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ritch_Border;
+            this.ucLabel16.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.lab___soodZianTasirArz, "lab___soodZianTasirArz");
             this.lab___soodZianTasirArz.AsharNumber = 0;
             this.lab___soodZianTasirArz.BackColor = System.Drawing.Color.Transparent;
@@ -541,7 +541,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___soodZianTasirArz.Name = "lab___soodZianTasirArz";
             this.lab___soodZianTasirArz.ReplcateDot = "/";
             this.lab___soodZianTasirArz.TimeBlinker = 400;
-            this.lab___soodZianTasirArz.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___soodZianTasirArz.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.btn___soodZianTasirArz, "btn___soodZianTasirArz");
             this.btn___soodZianTasirArz.BackColor = System.Drawing.SystemColors.Control;
             this.btn___soodZianTasirArz.BorderWidth = ((float)(0.3));
@@ -557,10 +557,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btn___soodZianTasirArz.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btn___soodZianTasirArz.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btn___soodZianTasirArz.Name = "btn___soodZianTasirArz";
-            this.btn___soodZianTasirArz.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EnterKey;
+            this.btn___soodZianTasirArz.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btn___soodZianTasirArz.TimeBlinker = 400;
             this.btn___soodZianTasirArz.UseVisualStyleBackColor = true;
-            this.btn___soodZianTasirArz.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.ReturnBack;
+            this.btn___soodZianTasirArz.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btn___soodZianTasirArz.Click += new System.EventHandler(this.btn_Click);
             resources.ApplyResources(this.tabPage3, "tabPage3");
             this.tabPage3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(203)))), ((int)(((byte)(217)))), ((int)(((byte)(245)))));
@@ -613,10 +613,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btn___hazinehAmaliat.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btn___hazinehAmaliat.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btn___hazinehAmaliat.Name = "btn___hazinehAmaliat";
-            this.btn___hazinehAmaliat.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EnterKey;
+            this.btn___hazinehAmaliat.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btn___hazinehAmaliat.TimeBlinker = 400;
             this.btn___hazinehAmaliat.UseVisualStyleBackColor = true;
-            this.btn___hazinehAmaliat.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.ReturnBack;
+            this.btn___hazinehAmaliat.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btn___hazinehAmaliat.Click += new System.EventHandler(this.btn_Click);
             resources.ApplyResources(this.lab___ctrlKalaMasrafi, "lab___ctrlKalaMasrafi");
             this.lab___ctrlKalaMasrafi.AsharNumber = 0;
@@ -631,7 +631,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___ctrlKalaMasrafi.Name = "lab___ctrlKalaMasrafi";
             this.lab___ctrlKalaMasrafi.ReplcateDot = "/";
             this.lab___ctrlKalaMasrafi.TimeBlinker = 400;
-            this.lab___ctrlKalaMasrafi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___ctrlKalaMasrafi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.txt___ctrlKalaMasrafi, "txt___ctrlKalaMasrafi");
             this.txt___ctrlKalaMasrafi.BackColor = System.Drawing.Color.White;
             this.txt___ctrlKalaMasrafi.BorderColor = System.Drawing.SystemColors.ControlDark;
@@ -656,7 +656,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___ctrlKalaMasrafi.MaximumLength = 32765;
             this.txt___ctrlKalaMasrafi.Name = "txt___ctrlKalaMasrafi";
             this.txt___ctrlKalaMasrafi.Type = Zalmerex.Utilities.tType.Double;
-            this.txt___ctrlKalaMasrafi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Border;
+            this.txt___ctrlKalaMasrafi.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___ctrlKalaMasrafi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___ctrlKalaMasrafi.Leave += new System.EventHandler(this.txt_Leave);
             resources.ApplyResources(this.laCtrlKalaMasrafi, "laCtrlKalaMasrafi");
@@ -672,7 +672,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.laCtrlKalaMasrafi.Name = "laCtrlKalaMasrafi";
             this.laCtrlKalaMasrafi.ReplcateDot = "/";
             this.laCtrlKalaMasrafi.TimeBlinker = 400;
-            this.laCtrlKalaMasrafi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ritch_Border;
+            this.laCtrlKalaMasrafi.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.btn___hazinehGayreAmaliat, "btn___hazinehGayreAmaliat");
             this.btn___hazinehGayreAmaliat.BackColor = System.Drawing.SystemColors.Control;
             this.btn___hazinehGayreAmaliat.BorderWidth = ((float)(0.3));
@@ -688,10 +688,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btn___hazinehGayreAmaliat.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btn___hazinehGayreAmaliat.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btn___hazinehGayreAmaliat.Name = "btn___hazinehGayreAmaliat";
-            this.btn___hazinehGayreAmaliat.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EnterKey;
+            this.btn___hazinehGayreAmaliat.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btn___hazinehGayreAmaliat.TimeBlinker = 400;
             this.btn___hazinehGayreAmaliat.UseVisualStyleBackColor = true;
-            this.btn___hazinehGayreAmaliat.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.ReturnBack;
+            this.btn___hazinehGayreAmaliat.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btn___hazinehGayreAmaliat.Click += new System.EventHandler(this.btn_Click);
             resources.ApplyResources(this.ucLabel12, "ucLabel12");
             this.ucLabel12.AsharNumber = 0;
@@ -706,7 +706,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel12.Name = "ucLabel12";
             this.ucLabel12.ReplcateDot = "/";
             this.ucLabel12.TimeBlinker = 400;
-            this.ucLabel12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ritch_Border;
+            this.ucLabel12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.lab___hazinehGayreAmaliat, "lab___hazinehGayreAmaliat");
             this.lab___hazinehGayreAmaliat.AsharNumber = 0;
             this.lab___hazinehGayreAmaliat.BackColor = System.Drawing.Color.Transparent;
@@ -720,7 +720,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___hazinehGayreAmaliat.Name = "lab___hazinehGayreAmaliat";
             this.lab___hazinehGayreAmaliat.ReplcateDot = "/";
             this.lab___hazinehGayreAmaliat.TimeBlinker = 400;
-            this.lab___hazinehGayreAmaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.lab___hazinehGayreAmaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.ucLabel13, "ucLabel13");
             this.ucLabel13.AsharNumber = 0;
             this.ucLabel13.BackColor = System.Drawing.Color.Transparent;
@@ -734,7 +734,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel13.Name = "ucLabel13";
             this.ucLabel13.ReplcateDot = "/";
             this.ucLabel13.TimeBlinker = 400;
-            this.ucLabel13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Ritch_Border;
+            this.ucLabel13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.Btn___MavadMasrafiInDoreh, "Btn___MavadMasrafiInDoreh");
             this.Btn___MavadMasrafiInDoreh.BackColor = System.Drawing.SystemColors.Control;
             this.Btn___MavadMasrafiInDoreh.BorderWidth = ((float)(0.3));
@@ -750,10 +750,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.Btn___MavadMasrafiInDoreh.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.Btn___MavadMasrafiInDoreh.LeaveBottomBackColor = System.Drawing.Color.White;
             this.Btn___MavadMasrafiInDoreh.Name = "Btn___MavadMasrafiInDoreh";
-            this.Btn___MavadMasrafiInDoreh.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.EnterKey;
+            this.Btn___MavadMasrafiInDoreh.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.Btn___MavadMasrafiInDoreh.TimeBlinker = 400;
             this.Btn___MavadMasrafiInDoreh.UseVisualStyleBackColor = true;
-            this.Btn___MavadMasrafiInDoreh.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.ReturnBack;
+            this.Btn___MavadMasrafiInDoreh.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.Btn___MavadMasrafiInDoreh.Click += new System.EventHandler(this.btn_Click);
             resources.ApplyResources(this.Lab___MavadMasrafiInDoreh, "Lab___MavadMasrafiInDoreh");
             this.Lab___MavadMasrafiInDoreh.AsharNumber = 0;
@@ -768,7 +768,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.Lab___MavadMasrafiInDoreh.Name = "Lab___MavadMasrafiInDoreh";
             this.Lab___MavadMasrafiInDoreh.ReplcateDot = "/";
             this.Lab___MavadMasrafiInDoreh.TimeBlinker = 400;
-            this.Lab___MavadMasrafiInDoreh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Transparent;
+            this.Lab___MavadMasrafiInDoreh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.tabPage4, "tabPage4");
             this.tabPage4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(203)))), ((int)(((byte)(217)))), ((int)(((byte)(245)))));
             this.tabPage4.Controls.Add(this.tableLayoutPanel4);

@@ -36,7 +36,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox1.MaximumLength = 0x7ffd;
             this.fennotro8TextBox1.Name = "fennotro8TextBox1";
             this.fennotro8TextBox1.Type = tType.Integer;
-            this.fennotro8TextBox1.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox1.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox1.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox1.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8Label15, "fennotro8Label15");
@@ -52,7 +52,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label15.Name = "fennotro8Label15";
             this.fennotro8Label15.ReplcateDot = "/";
             this.fennotro8Label15.TimeBlinker = 400;
-            this.fennotro8Label15.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label15.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label16, "fennotro8Label16");
             this.fennotro8Label16.AsharNumber = 0;
             this.fennotro8Label16.BackColor = Color.Transparent;
@@ -66,7 +66,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label16.Name = "fennotro8Label16";
             this.fennotro8Label16.ReplcateDot = "/";
             this.fennotro8Label16.TimeBlinker = 400;
-            this.fennotro8Label16.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label16.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8TextBox2, "fennotro8TextBox2");
             this.fennotro8TextBox2.BackColor = Color.White;
             this.fennotro8TextBox2.BorderColor = SystemColors.ControlDark;
@@ -81,7 +81,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox2.MaximumLength = 0x7ffd;
             this.fennotro8TextBox2.Name = "fennotro8TextBox2";
             this.fennotro8TextBox2.Type = tType.Integer;
-            this.fennotro8TextBox2.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox2.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox2.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox2.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8Label18, "fennotro8Label18");
@@ -97,7 +97,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label18.Name = "fennotro8Label18";
             this.fennotro8Label18.ReplcateDot = "/";
             this.fennotro8Label18.TimeBlinker = 400;
-            this.fennotro8Label18.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label18.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label19, "fennotro8Label19");
             this.fennotro8Label19.AsharNumber = 0;
             this.fennotro8Label19.BackColor = Color.Transparent;
@@ -111,7 +111,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label19.Name = "fennotro8Label19";
             this.fennotro8Label19.ReplcateDot = "/";
             this.fennotro8Label19.TimeBlinker = 400;
-            this.fennotro8Label19.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label19.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label20, "fennotro8Label20");
             this.fennotro8Label20.AsharNumber = 0;
             this.fennotro8Label20.BackColor = Color.Transparent;
@@ -125,7 +125,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label20.Name = "fennotro8Label20";
             this.fennotro8Label20.ReplcateDot = "/";
             this.fennotro8Label20.TimeBlinker = 400;
-            this.fennotro8Label20.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label20.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label21, "fennotro8Label21");
             this.fennotro8Label21.AsharNumber = 0;
             this.fennotro8Label21.BackColor = Color.Transparent;
@@ -139,7 +139,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label21.Name = "fennotro8Label21";
             this.fennotro8Label21.ReplcateDot = "/";
             this.fennotro8Label21.TimeBlinker = 400;
-            this.fennotro8Label21.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label21.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label22, "fennotro8Label22");
             this.fennotro8Label22.AsharNumber = 0;
             this.fennotro8Label22.BackColor = Color.Transparent;
@@ -153,7 +153,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label22.Name = "fennotro8Label22";
             this.fennotro8Label22.ReplcateDot = "/";
             this.fennotro8Label22.TimeBlinker = 400;
-            this.fennotro8Label22.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label22.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label23, "fennotro8Label23");
             this.fennotro8Label23.AsharNumber = 0;
             this.fennotro8Label23.BackColor = Color.Transparent;
@@ -167,7 +167,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label23.Name = "fennotro8Label23";
             this.fennotro8Label23.ReplcateDot = "/";
             this.fennotro8Label23.TimeBlinker = 400;
-            this.fennotro8Label23.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label23.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label24, "fennotro8Label24");
             this.fennotro8Label24.AsharNumber = 0;
             this.fennotro8Label24.BackColor = Color.Transparent;
@@ -181,7 +181,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label24.Name = "fennotro8Label24";
             this.fennotro8Label24.ReplcateDot = "/";
             this.fennotro8Label24.TimeBlinker = 400;
-            this.fennotro8Label24.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label24.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label25, "fennotro8Label25");
             this.fennotro8Label25.AsharNumber = 0;
             this.fennotro8Label25.BackColor = Color.Transparent;
@@ -195,7 +195,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label25.Name = "fennotro8Label25";
             this.fennotro8Label25.ReplcateDot = "/";
             this.fennotro8Label25.TimeBlinker = 400;
-            this.fennotro8Label25.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label25.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label26, "fennotro8Label26");
             this.fennotro8Label26.AsharNumber = 0;
             this.fennotro8Label26.BackColor = Color.Transparent;
@@ -209,7 +209,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label26.Name = "fennotro8Label26";
             this.fennotro8Label26.ReplcateDot = "/";
             this.fennotro8Label26.TimeBlinker = 400;
-            this.fennotro8Label26.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label26.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8TextBox3, "fennotro8TextBox3");
             this.fennotro8TextBox3.BackColor = Color.White;
             this.fennotro8TextBox3.BorderColor = SystemColors.ControlDark;
@@ -224,7 +224,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox3.MaximumLength = 0x7ffd;
             this.fennotro8TextBox3.Name = "fennotro8TextBox3";
             this.fennotro8TextBox3.Type = tType.Integer;
-            this.fennotro8TextBox3.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox3.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox3.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox3.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8TextBox4, "fennotro8TextBox4");
@@ -241,7 +241,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox4.MaximumLength = 0x7ffd;
             this.fennotro8TextBox4.Name = "fennotro8TextBox4";
             this.fennotro8TextBox4.Type = tType.Integer;
-            this.fennotro8TextBox4.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox4.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox4.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox4.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8TextBox5, "fennotro8TextBox5");
@@ -258,7 +258,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox5.MaximumLength = 0x7ffd;
             this.fennotro8TextBox5.Name = "fennotro8TextBox5";
             this.fennotro8TextBox5.Type = tType.Integer;
-            this.fennotro8TextBox5.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox5.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox5.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox5.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8TextBox6, "fennotro8TextBox6");
@@ -275,7 +275,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox6.MaximumLength = 0x7ffd;
             this.fennotro8TextBox6.Name = "fennotro8TextBox6";
             this.fennotro8TextBox6.Type = tType.Integer;
-            this.fennotro8TextBox6.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox6.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox6.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox6.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8TextBox7, "fennotro8TextBox7");
@@ -292,7 +292,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox7.MaximumLength = 0x7ffd;
             this.fennotro8TextBox7.Name = "fennotro8TextBox7";
             this.fennotro8TextBox7.Type = tType.Integer;
-            this.fennotro8TextBox7.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox7.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox7.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox7.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8TextBox8, "fennotro8TextBox8");
@@ -309,7 +309,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox8.MaximumLength = 0x7ffd;
             this.fennotro8TextBox8.Name = "fennotro8TextBox8";
             this.fennotro8TextBox8.Type = tType.Integer;
-            this.fennotro8TextBox8.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox8.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox8.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox8.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8TextBox9, "fennotro8TextBox9");
@@ -326,7 +326,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox9.MaximumLength = 0x7ffd;
             this.fennotro8TextBox9.Name = "fennotro8TextBox9";
             this.fennotro8TextBox9.Type = tType.Integer;
-            this.fennotro8TextBox9.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox9.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox9.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox9.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8Label27, "fennotro8Label27");
@@ -342,7 +342,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label27.Name = "fennotro8Label27";
             this.fennotro8Label27.ReplcateDot = "/";
             this.fennotro8Label27.TimeBlinker = 400;
-            this.fennotro8Label27.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label27.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label28, "fennotro8Label28");
             this.fennotro8Label28.AsharNumber = 0;
             this.fennotro8Label28.BackColor = Color.Transparent;
@@ -356,7 +356,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label28.Name = "fennotro8Label28";
             this.fennotro8Label28.ReplcateDot = "/";
             this.fennotro8Label28.TimeBlinker = 400;
-            this.fennotro8Label28.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label28.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label29, "fennotro8Label29");
             this.fennotro8Label29.AsharNumber = 0;
             this.fennotro8Label29.BackColor = Color.Transparent;
@@ -370,7 +370,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label29.Name = "fennotro8Label29";
             this.fennotro8Label29.ReplcateDot = "/";
             this.fennotro8Label29.TimeBlinker = 400;
-            this.fennotro8Label29.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label29.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label30, "fennotro8Label30");
             this.fennotro8Label30.AsharNumber = 0;
             this.fennotro8Label30.BackColor = Color.Transparent;
@@ -384,7 +384,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label30.Name = "fennotro8Label30";
             this.fennotro8Label30.ReplcateDot = "/";
             this.fennotro8Label30.TimeBlinker = 400;
-            this.fennotro8Label30.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label30.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label31, "fennotro8Label31");
             this.fennotro8Label31.AsharNumber = 0;
             this.fennotro8Label31.BackColor = Color.Transparent;
@@ -398,7 +398,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label31.Name = "fennotro8Label31";
             this.fennotro8Label31.ReplcateDot = "/";
             this.fennotro8Label31.TimeBlinker = 400;
-            this.fennotro8Label31.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label31.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label32, "fennotro8Label32");
             this.fennotro8Label32.AsharNumber = 0;
             this.fennotro8Label32.BackColor = Color.Transparent;
@@ -412,7 +412,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label32.Name = "fennotro8Label32";
             this.fennotro8Label32.ReplcateDot = "/";
             this.fennotro8Label32.TimeBlinker = 400;
-            this.fennotro8Label32.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label32.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label33, "fennotro8Label33");
             this.fennotro8Label33.AsharNumber = 0;
             this.fennotro8Label33.BackColor = Color.Transparent;
@@ -426,7 +426,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label33.Name = "fennotro8Label33";
             this.fennotro8Label33.ReplcateDot = "/";
             this.fennotro8Label33.TimeBlinker = 400;
-            this.fennotro8Label33.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label33.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label34, "fennotro8Label34");
             this.fennotro8Label34.AsharNumber = 0;
             this.fennotro8Label34.BackColor = Color.Transparent;
@@ -440,7 +440,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label34.Name = "fennotro8Label34";
             this.fennotro8Label34.ReplcateDot = "/";
             this.fennotro8Label34.TimeBlinker = 400;
-            this.fennotro8Label34.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label34.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label35, "fennotro8Label35");
             this.fennotro8Label35.AsharNumber = 0;
             this.fennotro8Label35.BackColor = Color.Transparent;
@@ -454,7 +454,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label35.Name = "fennotro8Label35";
             this.fennotro8Label35.ReplcateDot = "/";
             this.fennotro8Label35.TimeBlinker = 400;
-            this.fennotro8Label35.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label35.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8TextBox10, "fennotro8TextBox10");
             this.fennotro8TextBox10.BackColor = Color.White;
             this.fennotro8TextBox10.BorderColor = SystemColors.ControlDark;
@@ -469,7 +469,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox10.MaximumLength = 0x7ffd;
             this.fennotro8TextBox10.Name = "fennotro8TextBox10";
             this.fennotro8TextBox10.Type = tType.Integer;
-            this.fennotro8TextBox10.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox10.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox10.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox10.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8TextBox11, "fennotro8TextBox11");
@@ -486,7 +486,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox11.MaximumLength = 0x7ffd;
             this.fennotro8TextBox11.Name = "fennotro8TextBox11";
             this.fennotro8TextBox11.Type = tType.Integer;
-            this.fennotro8TextBox11.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox11.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox11.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox11.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8Label36, "fennotro8Label36");
@@ -502,7 +502,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label36.Name = "fennotro8Label36";
             this.fennotro8Label36.ReplcateDot = "/";
             this.fennotro8Label36.TimeBlinker = 400;
-            this.fennotro8Label36.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label36.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label37, "fennotro8Label37");
             this.fennotro8Label37.AsharNumber = 0;
             this.fennotro8Label37.BackColor = Color.Transparent;
@@ -516,7 +516,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label37.Name = "fennotro8Label37";
             this.fennotro8Label37.ReplcateDot = "/";
             this.fennotro8Label37.TimeBlinker = 400;
-            this.fennotro8Label37.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label37.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label38, "fennotro8Label38");
             this.fennotro8Label38.AsharNumber = 0;
             this.fennotro8Label38.BackColor = Color.Transparent;
@@ -530,7 +530,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label38.Name = "fennotro8Label38";
             this.fennotro8Label38.ReplcateDot = "/";
             this.fennotro8Label38.TimeBlinker = 400;
-            this.fennotro8Label38.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label38.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label39, "fennotro8Label39");
             this.fennotro8Label39.AsharNumber = 0;
             this.fennotro8Label39.BackColor = Color.Transparent;
@@ -544,7 +544,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label39.Name = "fennotro8Label39";
             this.fennotro8Label39.ReplcateDot = "/";
             this.fennotro8Label39.TimeBlinker = 400;
-            this.fennotro8Label39.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label39.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8TextBox12, "fennotro8TextBox12");
             this.fennotro8TextBox12.BackColor = Color.White;
             this.fennotro8TextBox12.BorderColor = SystemColors.ControlDark;
@@ -559,7 +559,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox12.MaximumLength = 0x7ffd;
             this.fennotro8TextBox12.Name = "fennotro8TextBox12";
             this.fennotro8TextBox12.Type = tType.Integer;
-            this.fennotro8TextBox12.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox12.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox12.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox12.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8Label40, "fennotro8Label40");
@@ -575,7 +575,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label40.Name = "fennotro8Label40";
             this.fennotro8Label40.ReplcateDot = "/";
             this.fennotro8Label40.TimeBlinker = 400;
-            this.fennotro8Label40.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label40.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8TextBox13, "fennotro8TextBox13");
             this.fennotro8TextBox13.BackColor = Color.White;
             this.fennotro8TextBox13.BorderColor = SystemColors.ControlDark;
@@ -590,7 +590,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox13.MaximumLength = 0x7ffd;
             this.fennotro8TextBox13.Name = "fennotro8TextBox13";
             this.fennotro8TextBox13.Type = tType.Integer;
-            this.fennotro8TextBox13.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox13.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox13.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox13.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8Label41, "fennotro8Label41");
@@ -606,7 +606,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label41.Name = "fennotro8Label41";
             this.fennotro8Label41.ReplcateDot = "/";
             this.fennotro8Label41.TimeBlinker = 400;
-            this.fennotro8Label41.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label41.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label42, "fennotro8Label42");
             this.fennotro8Label42.AsharNumber = 0;
             this.fennotro8Label42.BackColor = Color.Transparent;
@@ -620,7 +620,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label42.Name = "fennotro8Label42";
             this.fennotro8Label42.ReplcateDot = "/";
             this.fennotro8Label42.TimeBlinker = 400;
-            this.fennotro8Label42.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label42.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label43, "fennotro8Label43");
             this.fennotro8Label43.AsharNumber = 0;
             this.fennotro8Label43.BackColor = Color.Transparent;
@@ -634,7 +634,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label43.Name = "fennotro8Label43";
             this.fennotro8Label43.ReplcateDot = "/";
             this.fennotro8Label43.TimeBlinker = 400;
-            this.fennotro8Label43.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label43.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8TextBox14, "fennotro8TextBox14");
             this.fennotro8TextBox14.BackColor = Color.White;
             this.fennotro8TextBox14.BorderColor = SystemColors.ControlDark;
@@ -649,7 +649,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox14.MaximumLength = 0x7ffd;
             this.fennotro8TextBox14.Name = "fennotro8TextBox14";
             this.fennotro8TextBox14.Type = tType.Integer;
-            this.fennotro8TextBox14.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox14.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox14.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox14.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8TextBox15, "fennotro8TextBox15");
@@ -666,7 +666,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox15.MaximumLength = 0x7ffd;
             this.fennotro8TextBox15.Name = "fennotro8TextBox15";
             this.fennotro8TextBox15.Type = tType.Integer;
-            this.fennotro8TextBox15.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox15.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox15.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox15.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8Label44, "fennotro8Label44");
@@ -682,7 +682,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label44.Name = "fennotro8Label44";
             this.fennotro8Label44.ReplcateDot = "/";
             this.fennotro8Label44.TimeBlinker = 400;
-            this.fennotro8Label44.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label44.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label45, "fennotro8Label45");
             this.fennotro8Label45.AsharNumber = 0;
             this.fennotro8Label45.BackColor = Color.Transparent;
@@ -696,7 +696,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label45.Name = "fennotro8Label45";
             this.fennotro8Label45.ReplcateDot = "/";
             this.fennotro8Label45.TimeBlinker = 400;
-            this.fennotro8Label45.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label45.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8TextBox16, "fennotro8TextBox16");
             this.fennotro8TextBox16.BackColor = Color.White;
             this.fennotro8TextBox16.BorderColor = SystemColors.ControlDark;
@@ -711,7 +711,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox16.MaximumLength = 0x7ffd;
             this.fennotro8TextBox16.Name = "fennotro8TextBox16";
             this.fennotro8TextBox16.Type = tType.Integer;
-            this.fennotro8TextBox16.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.fennotro8TextBox16.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox16.KeyDown += new KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox16.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.fennotro8Label46, "fennotro8Label46");
@@ -727,7 +727,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label46.Name = "fennotro8Label46";
             this.fennotro8Label46.ReplcateDot = "/";
             this.fennotro8Label46.TimeBlinker = 400;
-            this.fennotro8Label46.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.fennotro8Label46.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.fennotro8Label47, "fennotro8Label47");
             this.fennotro8Label47.AsharNumber = 0;
             this.fennotro8Label47.BackColor = Color.Transparent;
@@ -741,7 +741,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label47.Name = "fennotro8Label47";
             this.fennotro8Label47.ReplcateDot = "/";
             this.fennotro8Label47.TimeBlinker = 400;
-            this.fennotro8Label47.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.fennotro8Label47.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.tabPage6, "tabPage6");
             this.tabPage6.BackColor = Color.FromArgb(0xcb, 0xd9, 0xf5);
             this.tabPage6.Controls.Add(this.tableLayoutPanel7);
@@ -764,7 +764,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel2.Name = "ucLabel2";
             this.ucLabel2.ReplcateDot = "/";
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = UserControls.UCLabel.LabelStyle.StandardStyle;
+            this.ucLabel2.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.Txt___WebCustomerHesabCode, "Txt___WebCustomerHesabCode");
             this.Txt___WebCustomerHesabCode.BackColor = Color.White;
             this.Txt___WebCustomerHesabCode.BorderColor = SystemColors.ControlDark;
@@ -779,7 +779,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.Txt___WebCustomerHesabCode.MaximumLength = 0x7ffd;
             this.Txt___WebCustomerHesabCode.Name = "Txt___WebCustomerHesabCode";
             this.Txt___WebCustomerHesabCode.Type = tType.Integer;
-            this.Txt___WebCustomerHesabCode.ZStyle = Fennotro9TextBox.TextBoxStyle.BlueStyle;
+            this.Txt___WebCustomerHesabCode.ZStyle = Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.Txt___WebCustomerHesabCode.Leave += new EventHandler(this.txt_Leave);
             resources.ApplyResources(this.Lab___WebCustomerHesabCode, "Lab___WebCustomerHesabCode");
             this.Lab___WebCustomerHesabCode.AsharNumber = 0;
@@ -794,7 +794,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.Lab___WebCustomerHesabCode.Name = "Lab___WebCustomerHesabCode";
             this.Lab___WebCustomerHesabCode.ReplcateDot = "/";
             this.Lab___WebCustomerHesabCode.TimeBlinker = 400;
-            this.Lab___WebCustomerHesabCode.ZStyle = UserControls.UCLabel.LabelStyle.BoldStyle;
+            this.Lab___WebCustomerHesabCode.ZStyle = UserControls.UCLabel.LabelStyle.General;
             resources.ApplyResources(this.tabPage7, "tabPage7");
             this.tabPage7.BackColor = Color.FromArgb(0xcb, 0xd9, 0xf5);
             this.tabPage7.Controls.Add(this.tableLayoutPanel8);

@@ -31,7 +31,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel3.Name = "ucLabel3";
             this.ucLabel3.ReplcateDot = "/";
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8TextBox17
             // 
@@ -59,7 +59,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox17.MaximumLength = 32765;
             this.fennotro8TextBox17.Name = "fennotro8TextBox17";
             this.fennotro8TextBox17.Type = Zalmerex.Utilities.tType.Number;
-            this.fennotro8TextBox17.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.fennotro8TextBox17.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox17.Leave += new System.EventHandler(this.txt_Leave);
             // 
             // ucLabel4
@@ -77,7 +77,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel4.Name = "ucLabel4";
             this.ucLabel4.ReplcateDot = "/";
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FullColorHaveBorder;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8TextBox18
             // 
@@ -105,7 +105,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox18.MaximumLength = 32765;
             this.fennotro8TextBox18.Name = "fennotro8TextBox18";
             this.fennotro8TextBox18.Type = Zalmerex.Utilities.tType.Number;
-            this.fennotro8TextBox18.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.fennotro8TextBox18.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox18.Leave += new System.EventHandler(this.txt_Leave);
             // 
             // ucLabel5
@@ -123,7 +123,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel5.Name = "ucLabel5";
             this.ucLabel5.ReplcateDot = "/";
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel6
             // 
@@ -140,7 +140,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel6.Name = "ucLabel6";
             this.ucLabel6.ReplcateDot = "/";
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FullColorHaveBorder;
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tabPage8
             // 
@@ -172,7 +172,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel7.Name = "ucLabel7";
             this.ucLabel7.ReplcateDot = "/";
             this.ucLabel7.TimeBlinker = 400;
-            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.ucLabel7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Txt___SaleAssistantCustomerHesabCode
             // 
@@ -200,7 +200,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.Txt___SaleAssistantCustomerHesabCode.MaximumLength = 32765;
             this.Txt___SaleAssistantCustomerHesabCode.Name = "Txt___SaleAssistantCustomerHesabCode";
             this.Txt___SaleAssistantCustomerHesabCode.Type = Zalmerex.Utilities.tType.Number;
-            this.Txt___SaleAssistantCustomerHesabCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.Txt___SaleAssistantCustomerHesabCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.Txt___SaleAssistantCustomerHesabCode.Leave += new System.EventHandler(this.txt_Leave);
             // 
             // Lab___SaleAssistantCustomerHesabCode
@@ -218,7 +218,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.Lab___SaleAssistantCustomerHesabCode.Name = "Lab___SaleAssistantCustomerHesabCode";
             this.Lab___SaleAssistantCustomerHesabCode.ReplcateDot = "/";
             this.Lab___SaleAssistantCustomerHesabCode.TimeBlinker = 400;
-            this.Lab___SaleAssistantCustomerHesabCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FullColorHaveBorder;
+            this.Lab___SaleAssistantCustomerHesabCode.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tabPage9
             // 
@@ -253,7 +253,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel8.Name = "ucLabel8";
             this.ucLabel8.ReplcateDot = "/";
             this.ucLabel8.TimeBlinker = 400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtCodeClienteleClub
             // 
@@ -281,7 +281,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.TxtCodeClienteleClub.MaximumLength = 32765;
             this.TxtCodeClienteleClub.Name = "TxtCodeClienteleClub";
             this.TxtCodeClienteleClub.Type = Zalmerex.Utilities.tType.Number;
-            this.TxtCodeClienteleClub.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.TxtCodeClienteleClub.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtCodeClienteleClub.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.TxtCodeClienteleClub.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -300,7 +300,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.LabClienteleClub.Name = "LabClienteleClub";
             this.LabClienteleClub.ReplcateDot = "/";
             this.LabClienteleClub.TimeBlinker = 400;
-            this.LabClienteleClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FullColorHaveBorder;
+            this.LabClienteleClub.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8TextBox19
             // 
@@ -328,7 +328,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8TextBox19.MaximumLength = 32765;
             this.fennotro8TextBox19.Name = "fennotro8TextBox19";
             this.fennotro8TextBox19.Type = Zalmerex.Utilities.tType.Number;
-            this.fennotro8TextBox19.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.fennotro8TextBox19.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.fennotro8TextBox19.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.fennotro8TextBox19.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -347,7 +347,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel9.Name = "ucLabel9";
             this.ucLabel9.ReplcateDot = "/";
             this.ucLabel9.TimeBlinker = 400;
-            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel10
             // 
@@ -364,7 +364,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel10.Name = "ucLabel10";
             this.ucLabel10.ReplcateDot = "/";
             this.ucLabel10.TimeBlinker = 400;
-            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FullColorHaveBorder;
+            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tPVisitor
             // 
@@ -396,7 +396,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.ucLabel11.Name = "ucLabel11";
             this.ucLabel11.ReplcateDot = "/";
             this.ucLabel11.TimeBlinker = 400;
-            this.ucLabel11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.ucLabel11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtVisitor
             // 
@@ -424,7 +424,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.TxtVisitor.MaximumLength = 32765;
             this.TxtVisitor.Name = "TxtVisitor";
             this.TxtVisitor.Type = Zalmerex.Utilities.tType.Number;
-            this.TxtVisitor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Normal;
+            this.TxtVisitor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.TxtVisitor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.TxtVisitor.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -443,7 +443,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.LabVisitor.Name = "LabVisitor";
             this.LabVisitor.ReplcateDot = "/";
             this.LabVisitor.TimeBlinker = 400;
-            this.LabVisitor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FullColorHaveBorder;
+            this.LabVisitor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tableLayoutPanel5
             // 
@@ -468,7 +468,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label12.Name = "fennotro8Label12";
             this.fennotro8Label12.ReplcateDot = "/";
             this.fennotro8Label12.TimeBlinker = 400;
-            this.fennotro8Label12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Normal;
+            this.fennotro8Label12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmSettingCodeHesab
             // 

@@ -280,7 +280,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___bar_k.MaximumLength = 32765;
             this.txt___bar_k.Name = "txt___bar_k";
             this.txt___bar_k.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___bar_k.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___bar_k.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___bar_k.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___bar_k.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -310,7 +310,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___nag.MaximumLength = 32765;
             this.txt___nag.Name = "txt___nag";
             this.txt___nag.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___nag.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___nag.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___nag.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___nag.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -340,7 +340,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___bar_f.MaximumLength = 32765;
             this.txt___bar_f.Name = "txt___bar_f";
             this.txt___bar_f.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___bar_f.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___bar_f.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___bar_f.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___bar_f.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -370,7 +370,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___TarHesabEnt.MaximumLength = 32765;
             this.txt___TarHesabEnt.Name = "txt___TarHesabEnt";
             this.txt___TarHesabEnt.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___TarHesabEnt.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___TarHesabEnt.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___TarHesabEnt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___TarHesabEnt.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -400,7 +400,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___takh_f.MaximumLength = 32765;
             this.txt___takh_f.Name = "txt___takh_f";
             this.txt___takh_f.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___takh_f.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___takh_f.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___takh_f.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___takh_f.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -430,7 +430,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___HesabEnt.MaximumLength = 32765;
             this.txt___HesabEnt.Name = "txt___HesabEnt";
             this.txt___HesabEnt.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___HesabEnt.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___HesabEnt.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___HesabEnt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___HesabEnt.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -460,7 +460,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___takh_k.MaximumLength = 32765;
             this.txt___takh_k.Name = "txt___takh_k";
             this.txt___takh_k.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___takh_k.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___takh_k.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___takh_k.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___takh_k.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -490,7 +490,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___for.MaximumLength = 32765;
             this.txt___for.Name = "txt___for";
             this.txt___for.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___for.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___for.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___for.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___for.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -520,7 +520,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___kha.MaximumLength = 32765;
             this.txt___kha.Name = "txt___kha";
             this.txt___kha.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___kha.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___kha.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___kha.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___kha.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -550,7 +550,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___daramad.MaximumLength = 32765;
             this.txt___daramad.Name = "txt___daramad";
             this.txt___daramad.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___daramad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___daramad.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___daramad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___daramad.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -580,7 +580,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___mosh.MaximumLength = 32765;
             this.txt___mosh.Name = "txt___mosh";
             this.txt___mosh.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___mosh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___mosh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___mosh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___mosh.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -610,7 +610,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___ash.MaximumLength = 32765;
             this.txt___ash.Name = "txt___ash";
             this.txt___ash.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___ash.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___ash.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___ash.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___ash.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -640,7 +640,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___ash_m.MaximumLength = 32765;
             this.txt___ash_m.Name = "txt___ash_m";
             this.txt___ash_m.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___ash_m.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___ash_m.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___ash_m.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___ash_m.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -670,7 +670,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___ban.MaximumLength = 32765;
             this.txt___ban.Name = "txt___ban";
             this.txt___ban.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___ban.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___ban.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___ban.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___ban.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -700,7 +700,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___BahTKupMas.MaximumLength = 32765;
             this.txt___BahTKupMas.Name = "txt___BahTKupMas";
             this.txt___BahTKupMas.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___BahTKupMas.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___BahTKupMas.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___BahTKupMas.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___BahTKupMas.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -719,7 +719,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___BahTKupMas.Name = "lab___BahTKupMas";
             this.lab___BahTKupMas.ReplcateDot = "/";
             this.lab___BahTKupMas.TimeBlinker = 400;
-            this.lab___BahTKupMas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Color3;
+            this.lab___BahTKupMas.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___Bon
             // 
@@ -736,7 +736,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___Bon.Name = "lab___Bon";
             this.lab___Bon.ReplcateDot = "/";
             this.lab___Bon.TimeBlinker = 400;
-            this.lab___Bon.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Color3;
+            this.lab___Bon.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___pos
             // 
@@ -753,7 +753,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___pos.Name = "lab___pos";
             this.lab___pos.ReplcateDot = "/";
             this.lab___pos.TimeBlinker = 400;
-            this.lab___pos.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Color3;
+            this.lab___pos.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label5
             // 
@@ -770,7 +770,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label5.Name = "fennotro8Label5";
             this.fennotro8Label5.ReplcateDot = "/";
             this.fennotro8Label5.TimeBlinker = 400;
-            this.fennotro8Label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Color1;
+            this.fennotro8Label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label11
             // 
@@ -787,7 +787,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label11.Name = "fennotro8Label11";
             this.fennotro8Label11.ReplcateDot = "/";
             this.fennotro8Label11.TimeBlinker = 400;
-            this.fennotro8Label11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Color1;
+            this.fennotro8Label11.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___EnherafKharid
             // 
@@ -815,7 +815,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___EnherafKharid.MaximumLength = 32765;
             this.txt___EnherafKharid.Name = "txt___EnherafKharid";
             this.txt___EnherafKharid.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___EnherafKharid.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___EnherafKharid.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___EnherafKharid.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___EnherafKharid.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -834,7 +834,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label13.Name = "label13";
             this.label13.ReplcateDot = "/";
             this.label13.TimeBlinker = 400;
-            this.label13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Color1;
+            this.label13.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___ctrlSarbar
             // 
@@ -862,7 +862,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___ctrlSarbar.MaximumLength = 32765;
             this.txt___ctrlSarbar.Name = "txt___ctrlSarbar";
             this.txt___ctrlSarbar.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___ctrlSarbar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___ctrlSarbar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___ctrlSarbar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___ctrlSarbar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -892,7 +892,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___ctrlMozd.MaximumLength = 32765;
             this.txt___ctrlMozd.Name = "txt___ctrlMozd";
             this.txt___ctrlMozd.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___ctrlMozd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___ctrlMozd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___ctrlMozd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___ctrlMozd.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -922,7 +922,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___bahaKala.MaximumLength = 32765;
             this.txt___bahaKala.Name = "txt___bahaKala";
             this.txt___bahaKala.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___bahaKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___bahaKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___bahaKala.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___bahaKala.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -952,7 +952,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___mojKala.MaximumLength = 32765;
             this.txt___mojKala.Name = "txt___mojKala";
             this.txt___mojKala.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___mojKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___mojKala.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___mojKala.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___mojKala.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -982,7 +982,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___bes.MaximumLength = 32765;
             this.txt___bes.Name = "txt___bes";
             this.txt___bes.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___bes.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___bes.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___bes.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___bes.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -1012,7 +1012,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___bed.MaximumLength = 32765;
             this.txt___bed.Name = "txt___bed";
             this.txt___bed.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___bed.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style3;
+            this.txt___bed.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___bed.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___bed.Leave += new System.EventHandler(this.txt_Leave);
 
@@ -1032,7 +1032,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___EnherafKharid.Name = "lab___EnherafKharid";
             this.lab___EnherafKharid.ReplcateDot = "/";
             this.lab___EnherafKharid.TimeBlinker = 400;
-            this.lab___EnherafKharid.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Color3;
+            this.lab___EnherafKharid.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btn___Bon
             // 
@@ -1052,10 +1052,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btn___Bon.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btn___Bon.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btn___Bon.Name = "btn___Bon";
-            this.btn___Bon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.BeSameForm;
+            this.btn___Bon.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btn___Bon.TimeBlinker = 400;
             this.btn___Bon.UseVisualStyleBackColor = true;
-            this.btn___Bon.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style3;
+            this.btn___Bon.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btn___Bon.Click += new System.EventHandler(this.btn_Click);
             // 
             // lab___hazinehAmaliat
@@ -1073,7 +1073,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___hazinehAmaliat.Name = "lab___hazinehAmaliat";
             this.lab___hazinehAmaliat.ReplcateDot = "/";
             this.lab___hazinehAmaliat.TimeBlinker = 400;
-            this.lab___hazinehAmaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Color3;
+            this.lab___hazinehAmaliat.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label10
             // 
@@ -1090,7 +1090,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label10.Name = "fennotro8Label10";
             this.fennotro8Label10.ReplcateDot = "/";
             this.fennotro8Label10.TimeBlinker = 400;
-            this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Color1;
+            this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label7
             // 
@@ -1107,7 +1107,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label7.Name = "fennotro8Label7";
             this.fennotro8Label7.ReplcateDot = "/";
             this.fennotro8Label7.TimeBlinker = 400;
-            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Color1;
+            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___ctrlSarbar
             // 
@@ -1124,7 +1124,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___ctrlSarbar.Name = "lab___ctrlSarbar";
             this.lab___ctrlSarbar.ReplcateDot = "/";
             this.lab___ctrlSarbar.TimeBlinker = 400;
-            this.lab___ctrlSarbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Color3;
+            this.lab___ctrlSarbar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label8
             // 
@@ -1141,7 +1141,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label8.Name = "fennotro8Label8";
             this.fennotro8Label8.ReplcateDot = "/";
             this.fennotro8Label8.TimeBlinker = 400;
-            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Color1;
+            this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___ctrlMozd
             // 

@@ -308,7 +308,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.gBoxVamDar.Panel2.Controls.Add(this.lab___haziKarMozd);
             this.gBoxVamDar.TabStop = false;
             this.gBoxVamDar.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gBoxVamDar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.TextAlign_Left;
+            this.gBoxVamDar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // fennotro8Label2
             // 
@@ -325,7 +325,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label2.Name = "fennotro8Label2";
             this.fennotro8Label2.ReplcateDot = "/";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fill;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___hazinehRoundUpVamDar
             // 
@@ -353,7 +353,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___hazinehRoundUpVamDar.MaximumLength = 32765;
             this.txt___hazinehRoundUpVamDar.Name = "txt___hazinehRoundUpVamDar";
             this.txt___hazinehRoundUpVamDar.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Leave;
+            this.txt___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___hazinehRoundUpVamDar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___hazinehRoundUpVamDar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -372,7 +372,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.Lab___hazinehRoundUpVamDar.Name = "Lab___hazinehRoundUpVamDar";
             this.Lab___hazinehRoundUpVamDar.ReplcateDot = "/";
             this.Lab___hazinehRoundUpVamDar.TimeBlinker = 400;
-            this.Lab___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LeftBorder;
+            this.Lab___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label1
             // 
@@ -389,7 +389,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label1.Name = "fennotro8Label1";
             this.fennotro8Label1.ReplcateDot = "/";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fill;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___daramadRoundDownVamDar
             // 
@@ -417,7 +417,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___daramadRoundDownVamDar.MaximumLength = 32765;
             this.txt___daramadRoundDownVamDar.Name = "txt___daramadRoundDownVamDar";
             this.txt___daramadRoundDownVamDar.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Leave;
+            this.txt___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___daramadRoundDownVamDar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___daramadRoundDownVamDar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -436,7 +436,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.Lab___daramadRoundDownVamDar.Name = "Lab___daramadRoundDownVamDar";
             this.Lab___daramadRoundDownVamDar.ReplcateDot = "/";
             this.Lab___daramadRoundDownVamDar.TimeBlinker = 400;
-            this.Lab___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LeftBorder;
+            this.Lab___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label5
             // 
@@ -453,7 +453,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label5.Name = "label5";
             this.label5.ReplcateDot = "/";
             this.label5.TimeBlinker = 400;
-            this.label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fill;
+            this.label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___haziKarMozd
             // 
@@ -481,7 +481,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___haziKarMozd.MaximumLength = 32765;
             this.txt___haziKarMozd.Name = "txt___haziKarMozd";
             this.txt___haziKarMozd.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___haziKarMozd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Leave;
+            this.txt___haziKarMozd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___haziKarMozd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___haziKarMozd.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -500,7 +500,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___haziKarMozd.Name = "lab___haziKarMozd";
             this.lab___haziKarMozd.ReplcateDot = "/";
             this.lab___haziKarMozd.TimeBlinker = 400;
-            this.lab___haziKarMozd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LeftBorder;
+            this.lab___haziKarMozd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // gBoxVamPar
             // 
@@ -536,7 +536,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.gBoxVamPar.Panel2.Controls.Add(this.label24);
             this.gBoxVamPar.TabStop = false;
             this.gBoxVamPar.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gBoxVamPar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.TextAlign_Left;
+            this.gBoxVamPar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // lab___daramadRoundUpVamPar
             // 
@@ -553,7 +553,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___daramadRoundUpVamPar.Name = "lab___daramadRoundUpVamPar";
             this.lab___daramadRoundUpVamPar.ReplcateDot = "/";
             this.lab___daramadRoundUpVamPar.TimeBlinker = 400;
-            this.lab___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LeftBorder;
+            this.lab___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___daramadRoundUpVamPar
             // 
@@ -581,7 +581,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___daramadRoundUpVamPar.MaximumLength = 32765;
             this.txt___daramadRoundUpVamPar.Name = "txt___daramadRoundUpVamPar";
             this.txt___daramadRoundUpVamPar.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Leave;
+            this.txt___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___daramadRoundUpVamPar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___daramadRoundUpVamPar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -600,7 +600,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label7.Name = "fennotro8Label7";
             this.fennotro8Label7.ReplcateDot = "/";
             this.fennotro8Label7.TimeBlinker = 400;
-            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fill;
+            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___hazinehRoundDownVamPar
             // 
@@ -617,7 +617,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___hazinehRoundDownVamPar.Name = "lab___hazinehRoundDownVamPar";
             this.lab___hazinehRoundDownVamPar.ReplcateDot = "/";
             this.lab___hazinehRoundDownVamPar.TimeBlinker = 400;
-            this.lab___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LeftBorder;
+            this.lab___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___hazinehRoundDownVamPar
             // 
@@ -645,7 +645,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___hazinehRoundDownVamPar.MaximumLength = 32765;
             this.txt___hazinehRoundDownVamPar.Name = "txt___hazinehRoundDownVamPar";
             this.txt___hazinehRoundDownVamPar.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Leave;
+            this.txt___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___hazinehRoundDownVamPar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___hazinehRoundDownVamPar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -664,7 +664,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label9.Name = "fennotro8Label9";
             this.fennotro8Label9.ReplcateDot = "/";
             this.fennotro8Label9.TimeBlinker = 400;
-            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fill;
+            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___sud_ag
             // 
@@ -681,7 +681,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___sud_ag.Name = "lab___sud_ag";
             this.lab___sud_ag.ReplcateDot = "/";
             this.lab___sud_ag.TimeBlinker = 400;
-            this.lab___sud_ag.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.LeftBorder;
+            this.lab___sud_ag.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___sud_ag
             // 
@@ -709,7 +709,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___sud_ag.MaximumLength = 32765;
             this.txt___sud_ag.Name = "txt___sud_ag";
             this.txt___sud_ag.Type = Zalmerex.Utilities.tType.Number;
-            this.txt___sud_ag.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Leave;
+            this.txt___sud_ag.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___sud_ag.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___sud_ag.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -728,7 +728,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label24.Name = "label24";
             this.label24.ReplcateDot = "/";
             this.label24.TimeBlinker = 400;
-            this.label24.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fill;
+            this.label24.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // btnSabt
             // 
@@ -747,10 +747,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btnSabt.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextButton;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fill;
+            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // btnEslah
@@ -770,10 +770,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btnEslah.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextButton;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fill;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnRad
@@ -793,10 +793,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btnRad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextButton;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Fill;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // panel1

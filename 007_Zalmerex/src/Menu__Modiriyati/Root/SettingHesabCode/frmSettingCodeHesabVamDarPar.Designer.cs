@@ -90,7 +90,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.gBoxVamDar.Panel2.Controls.Add(this.label5);
             this.gBoxVamDar.TabStop = false;
             this.gBoxVamDar.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gBoxVamDar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.gBoxVamDar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // txt___haziKarMozd
             // 
@@ -118,7 +118,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___haziKarMozd.MaximumLength = 32765;
             this.txt___haziKarMozd.Name = "txt___haziKarMozd";
             this.txt___haziKarMozd.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___haziKarMozd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txt___haziKarMozd.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___haziKarMozd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___haziKarMozd.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -137,7 +137,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___haziKarMozd.Name = "lab___haziKarMozd";
             this.lab___haziKarMozd.ReplcateDot = "/";
             this.lab___haziKarMozd.TimeBlinker = 400;
-            this.lab___haziKarMozd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style11;
+            this.lab___haziKarMozd.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___daramadRoundDownVamDar
             // 
@@ -165,7 +165,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___daramadRoundDownVamDar.MaximumLength = 32765;
             this.txt___daramadRoundDownVamDar.Name = "txt___daramadRoundDownVamDar";
             this.txt___daramadRoundDownVamDar.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txt___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___daramadRoundDownVamDar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___daramadRoundDownVamDar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -184,7 +184,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.Lab___daramadRoundDownVamDar.Name = "Lab___daramadRoundDownVamDar";
             this.Lab___daramadRoundDownVamDar.ReplcateDot = "/";
             this.Lab___daramadRoundDownVamDar.TimeBlinker = 400;
-            this.Lab___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style11;
+            this.Lab___daramadRoundDownVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label2
             // 
@@ -201,7 +201,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label2.Name = "fennotro8Label2";
             this.fennotro8Label2.ReplcateDot = "/";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label1
             // 
@@ -218,7 +218,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label1.Name = "fennotro8Label1";
             this.fennotro8Label1.ReplcateDot = "/";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label18
             // 
@@ -235,7 +235,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label18.Name = "label18";
             this.label18.ReplcateDot = "/";
             this.label18.TimeBlinker = 400;
-            this.label18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style11;
+            this.label18.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // label5
             // 
@@ -252,7 +252,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label5.Name = "label5";
             this.label5.ReplcateDot = "/";
             this.label5.TimeBlinker = 400;
-            this.label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // gBoxVamPar
             // 
@@ -288,7 +288,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.gBoxVamPar.Panel2.Controls.Add(this.txt___daramadRoundUpVamPar);
             this.gBoxVamPar.TabStop = false;
             this.gBoxVamPar.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-            this.gBoxVamPar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style3;
+            this.gBoxVamPar.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // lab___sud_ag
             // 
@@ -305,7 +305,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___sud_ag.Name = "lab___sud_ag";
             this.lab___sud_ag.ReplcateDot = "/";
             this.lab___sud_ag.TimeBlinker = 400;
-            this.lab___sud_ag.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style11;
+            this.lab___sud_ag.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___sud_ag
             // 
@@ -333,7 +333,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___sud_ag.MaximumLength = 32765;
             this.txt___sud_ag.Name = "txt___sud_ag";
             this.txt___sud_ag.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___sud_ag.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txt___sud_ag.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___sud_ag.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___sud_ag.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -352,7 +352,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.label24.Name = "label24";
             this.label24.ReplcateDot = "/";
             this.label24.TimeBlinker = 400;
-            this.label24.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.label24.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___hazinehRoundDownVamPar
             // 
@@ -369,7 +369,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___hazinehRoundDownVamPar.Name = "lab___hazinehRoundDownVamPar";
             this.lab___hazinehRoundDownVamPar.ReplcateDot = "/";
             this.lab___hazinehRoundDownVamPar.TimeBlinker = 400;
-            this.lab___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style11;
+            this.lab___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___hazinehRoundDownVamPar
             // 
@@ -397,7 +397,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___hazinehRoundDownVamPar.MaximumLength = 32765;
             this.txt___hazinehRoundDownVamPar.Name = "txt___hazinehRoundDownVamPar";
             this.txt___hazinehRoundDownVamPar.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txt___hazinehRoundDownVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___hazinehRoundDownVamPar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___hazinehRoundDownVamPar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -416,7 +416,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label9.Name = "fennotro8Label9";
             this.fennotro8Label9.ReplcateDot = "/";
             this.fennotro8Label9.TimeBlinker = 400;
-            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.fennotro8Label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab___daramadRoundUpVamPar
             // 
@@ -433,7 +433,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.lab___daramadRoundUpVamPar.Name = "lab___daramadRoundUpVamPar";
             this.lab___daramadRoundUpVamPar.ReplcateDot = "/";
             this.lab___daramadRoundUpVamPar.TimeBlinker = 400;
-            this.lab___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style11;
+            this.lab___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label7
             // 
@@ -450,7 +450,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.fennotro8Label7.Name = "fennotro8Label7";
             this.fennotro8Label7.ReplcateDot = "/";
             this.fennotro8Label7.TimeBlinker = 400;
-            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txt___daramadRoundUpVamPar
             // 
@@ -478,7 +478,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___daramadRoundUpVamPar.MaximumLength = 32765;
             this.txt___daramadRoundUpVamPar.Name = "txt___daramadRoundUpVamPar";
             this.txt___daramadRoundUpVamPar.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txt___daramadRoundUpVamPar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___daramadRoundUpVamPar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___daramadRoundUpVamPar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -499,10 +499,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btnSabt.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnSabt.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSabt.Name = "btnSabt";
-            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.BackControl;
+            this.btnSabt.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSabt.TimeBlinker = 400;
             this.btnSabt.UseVisualStyleBackColor = true;
-            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnSabt.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSabt.Click += new System.EventHandler(this.btnSabt_Click);
             // 
             // btnEslah
@@ -522,10 +522,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btnEslah.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnEslah.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnEslah.Name = "btnEslah";
-            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.BackControl;
+            this.btnEslah.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnEslah.TimeBlinker = 400;
             this.btnEslah.UseVisualStyleBackColor = true;
-            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnEslah.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnEslah.Click += new System.EventHandler(this.btnEslah_Click);
             // 
             // btnRad
@@ -545,10 +545,10 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.btnRad.LeaveBodyTopBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(177)))), ((int)(((byte)(199)))), ((int)(((byte)(235)))));
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.BackControl;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style2;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // panel1
@@ -592,7 +592,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.txt___hazinehRoundUpVamDar.MaximumLength = 32765;
             this.txt___hazinehRoundUpVamDar.Name = "txt___hazinehRoundUpVamDar";
             this.txt___hazinehRoundUpVamDar.Type = Zalmerex.Utilities.tType.Decimal;
-            this.txt___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style1;
+            this.txt___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txt___hazinehRoundUpVamDar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_KeyDown);
             this.txt___hazinehRoundUpVamDar.Leave += new System.EventHandler(this.txt_Leave);
             // 
@@ -611,7 +611,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
             this.Lab___hazinehRoundUpVamDar.Name = "Lab___hazinehRoundUpVamDar";
             this.Lab___hazinehRoundUpVamDar.ReplcateDot = "/";
             this.Lab___hazinehRoundUpVamDar.TimeBlinker = 400;
-            this.Lab___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style11;
+            this.Lab___hazinehRoundUpVamDar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmSettingCodeHesabVamDarPar
             // 

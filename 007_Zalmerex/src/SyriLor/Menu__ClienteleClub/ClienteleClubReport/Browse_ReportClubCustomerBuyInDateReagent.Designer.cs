@@ -1075,7 +1075,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.newFennotro8GroupPanel1.Panel2.Controls.Add(this.tableLayoutPanel3);
       this.newFennotro8GroupPanel1.TabStop = false;
       this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
-      this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Enterprize;
+      this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
       // 
       // dataGridView_tel_number
       // 
@@ -1178,7 +1178,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.LabonvanMobile1.ForeColor = System.Drawing.Color.Blue;
       this.LabonvanMobile1.Name = "LabonvanMobile1";
       this.LabonvanMobile1.TimeBlinker = 400;
-      this.LabonvanMobile1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TextboxMultiline;
+      this.LabonvanMobile1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
       // 
       // fennotro8Label5
       // 
@@ -1192,7 +1192,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.fennotro8Label5.ForeColor = System.Drawing.Color.Black;
       this.fennotro8Label5.Name = "fennotro8Label5";
       this.fennotro8Label5.TimeBlinker = 400;
-      this.fennotro8Label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleH2;
+      this.fennotro8Label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // fennotro8Label6
       // 
@@ -1206,7 +1206,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.fennotro8Label6.ForeColor = System.Drawing.Color.Black;
       this.fennotro8Label6.Name = "fennotro8Label6";
       this.fennotro8Label6.TimeBlinker = 400;
-      this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleH2;
+      this.fennotro8Label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // fennotro8Label7
       // 
@@ -1220,7 +1220,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.fennotro8Label7.ForeColor = System.Drawing.Color.Black;
       this.fennotro8Label7.Name = "fennotro8Label7";
       this.fennotro8Label7.TimeBlinker = 400;
-      this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleH2;
+      this.fennotro8Label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // LabOnvanMobile2
       // 
@@ -1234,7 +1234,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.LabOnvanMobile2.ForeColor = System.Drawing.Color.Blue;
       this.LabOnvanMobile2.Name = "LabOnvanMobile2";
       this.LabOnvanMobile2.TimeBlinker = 400;
-      this.LabOnvanMobile2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TextboxMultiline;
+      this.LabOnvanMobile2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
       // 
       // LabOnvanMobile3
       // 
@@ -1248,7 +1248,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.LabOnvanMobile3.ForeColor = System.Drawing.Color.Blue;
       this.LabOnvanMobile3.Name = "LabOnvanMobile3";
       this.LabOnvanMobile3.TimeBlinker = 400;
-      this.LabOnvanMobile3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TextboxMultiline;
+      this.LabOnvanMobile3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
       // 
       // fennotro8TableLayoutPanel1
       // 
@@ -1279,7 +1279,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.LabCodeCity1.ForeColor = System.Drawing.Color.Blue;
       this.LabCodeCity1.Name = "LabCodeCity1";
       this.LabCodeCity1.TimeBlinker = 400;
-      this.LabCodeCity1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TextboxMultiline;
+      this.LabCodeCity1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
       // 
       // fennotro8Label1
       // 
@@ -1293,7 +1293,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.fennotro8Label1.ForeColor = System.Drawing.Color.Black;
       this.fennotro8Label1.Name = "fennotro8Label1";
       this.fennotro8Label1.TimeBlinker = 400;
-      this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleH2;
+      this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // fennotro8Label2
       // 
@@ -1307,7 +1307,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.fennotro8Label2.ForeColor = System.Drawing.Color.Black;
       this.fennotro8Label2.Name = "fennotro8Label2";
       this.fennotro8Label2.TimeBlinker = 400;
-      this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleH2;
+      this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // fennotro8Label3
       // 
@@ -1321,7 +1321,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.fennotro8Label3.ForeColor = System.Drawing.Color.Black;
       this.fennotro8Label3.Name = "fennotro8Label3";
       this.fennotro8Label3.TimeBlinker = 400;
-      this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleH2;
+      this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // LabCodeCity2
       // 
@@ -1335,7 +1335,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.LabCodeCity2.ForeColor = System.Drawing.Color.Blue;
       this.LabCodeCity2.Name = "LabCodeCity2";
       this.LabCodeCity2.TimeBlinker = 400;
-      this.LabCodeCity2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TextboxMultiline;
+      this.LabCodeCity2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
       // 
       // LabCodeCity3
       // 
@@ -1349,7 +1349,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.LabCodeCity3.ForeColor = System.Drawing.Color.Blue;
       this.LabCodeCity3.Name = "LabCodeCity3";
       this.LabCodeCity3.TimeBlinker = 400;
-      this.LabCodeCity3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TextboxMultiline;
+      this.LabCodeCity3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
       // 
       // fennotro8Label12
       // 
@@ -1363,7 +1363,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.fennotro8Label12.ForeColor = System.Drawing.Color.Black;
       this.fennotro8Label12.Name = "fennotro8Label12";
       this.fennotro8Label12.TimeBlinker = 400;
-      this.fennotro8Label12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleH2;
+      this.fennotro8Label12.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // LabCodePosti
       // 
@@ -1377,7 +1377,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.LabCodePosti.ForeColor = System.Drawing.Color.Blue;
       this.LabCodePosti.Name = "LabCodePosti";
       this.LabCodePosti.TimeBlinker = 400;
-      this.LabCodePosti.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TextboxMultiline;
+      this.LabCodePosti.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
       // 
       // fennotro8Label4
       // 
@@ -1391,7 +1391,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.fennotro8Label4.ForeColor = System.Drawing.Color.Black;
       this.fennotro8Label4.Name = "fennotro8Label4";
       this.fennotro8Label4.TimeBlinker = 400;
-      this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleH2;
+      this.fennotro8Label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // LabCodeFax
       // 
@@ -1405,7 +1405,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.LabCodeFax.ForeColor = System.Drawing.Color.Blue;
       this.LabCodeFax.Name = "LabCodeFax";
       this.LabCodeFax.TimeBlinker = 400;
-      this.LabCodeFax.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TextboxMultiline;
+      this.LabCodeFax.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
       // 
       // fennotro8TableLayoutPanel3
       // 
@@ -1428,7 +1428,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.fennotro8Label8.ForeColor = System.Drawing.Color.Black;
       this.fennotro8Label8.Name = "fennotro8Label8";
       this.fennotro8Label8.TimeBlinker = 400;
-      this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleH2;
+      this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // lab_address
       // 
@@ -1442,7 +1442,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.lab_address.ForeColor = System.Drawing.Color.Blue;
       this.lab_address.Name = "lab_address";
       this.lab_address.TimeBlinker = 400;
-      this.lab_address.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TextboxMultiline;
+      this.lab_address.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
       // 
       // tableLayoutPanel3
       // 
@@ -1475,7 +1475,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.lab_search.ForeColor = System.Drawing.Color.Black;
       this.lab_search.Name = "lab_search";
       this.lab_search.TimeBlinker = 400;
-      this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.SearchTitle;
+      this.lab_search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // label9
       // 
@@ -1489,7 +1489,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.label9.ForeColor = System.Drawing.Color.Black;
       this.label9.Name = "label9";
       this.label9.TimeBlinker = 400;
-      this.label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.SearchTitle;
+      this.label9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // ucLabel2
       // 
@@ -1503,7 +1503,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.ucLabel2.ForeColor = System.Drawing.Color.Black;
       this.ucLabel2.Name = "ucLabel2";
       this.ucLabel2.TimeBlinker = 400;
-      this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleH2;
+      this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // label3
       // 
@@ -1517,7 +1517,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.label3.ForeColor = System.Drawing.Color.Black;
       this.label3.Name = "label3";
       this.label3.TimeBlinker = 400;
-      this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleH2;
+      this.label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // labEmaile
       // 
@@ -1531,7 +1531,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.labEmaile.ForeColor = System.Drawing.Color.Blue;
       this.labEmaile.Name = "labEmaile";
       this.labEmaile.TimeBlinker = 400;
-      this.labEmaile.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TextboxMultiline;
+      this.labEmaile.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
       // 
       // labWebSite
       // 
@@ -1545,7 +1545,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.labWebSite.ForeColor = System.Drawing.Color.Blue;
       this.labWebSite.Name = "labWebSite";
       this.labWebSite.TimeBlinker = 400;
-      this.labWebSite.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TextboxMultiline;
+      this.labWebSite.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
       // 
       // label8
       // 
@@ -1559,7 +1559,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.label8.ForeColor = System.Drawing.Color.Black;
       this.label8.Name = "label8";
       this.label8.TimeBlinker = 400;
-      this.label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleH2;
+      this.label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // ucLabel1
       // 
@@ -1573,7 +1573,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.ucLabel1.ForeColor = System.Drawing.Color.Black;
       this.ucLabel1.Name = "ucLabel1";
       this.ucLabel1.TimeBlinker = 400;
-      this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleH2;
+      this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // LabCityName
       // 
@@ -1587,7 +1587,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.LabCityName.ForeColor = System.Drawing.Color.Blue;
       this.LabCityName.Name = "LabCityName";
       this.LabCityName.TimeBlinker = 400;
-      this.LabCityName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TextboxMultiline;
+      this.LabCityName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
       // 
       // ucLabel3
       // 
@@ -1601,7 +1601,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.ucLabel3.ForeColor = System.Drawing.Color.Black;
       this.ucLabel3.Name = "ucLabel3";
       this.ucLabel3.TimeBlinker = 400;
-      this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleH2;
+      this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
       // 
       // LabTownshipName
       // 
@@ -1615,7 +1615,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.LabTownshipName.ForeColor = System.Drawing.Color.Blue;
       this.LabTownshipName.Name = "LabTownshipName";
       this.LabTownshipName.TimeBlinker = 400;
-      this.LabTownshipName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TextboxMultiline;
+      this.LabTownshipName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
       // 
       // LabZonName
       // 
@@ -1629,7 +1629,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.LabZonName.ForeColor = System.Drawing.Color.Blue;
       this.LabZonName.Name = "LabZonName";
       this.LabZonName.TimeBlinker = 400;
-      this.LabZonName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TextboxMultiline;
+      this.LabZonName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.textBox;
       // 
       // tableLayoutPanel2
       // 
@@ -1652,7 +1652,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.label4.ForeColor = System.Drawing.Color.Black;
       this.label4.Name = "label4";
       this.label4.TimeBlinker = 400;
-      this.label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Picture;
+      this.label4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // label5
       // 
@@ -1667,7 +1667,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.label5.ForeColor = System.Drawing.Color.Black;
       this.label5.Name = "label5";
       this.label5.TimeBlinker = 400;
-      this.label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Picture;
+      this.label5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // label6
       // 
@@ -1682,7 +1682,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
       this.label6.ForeColor = System.Drawing.Color.Black;
       this.label6.Name = "label6";
       this.label6.TimeBlinker = 400;
-      this.label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Picture;
+      this.label6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
       // 
       // bubbleButton6
       // 

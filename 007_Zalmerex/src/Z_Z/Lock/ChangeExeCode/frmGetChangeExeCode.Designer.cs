@@ -88,7 +88,7 @@ namespace Zalmerex.Z_Z.Lock.ChangeExeCode {
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel1.TextHeader = "...";
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style8;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // ucLabel5
             // 
@@ -111,7 +111,7 @@ namespace Zalmerex.Z_Z.Lock.ChangeExeCode {
             this.ucLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel5.TimeBlinker = 400;
             this.ucLabel5.Visible = false;
-            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style0;
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel1
             // 
@@ -133,7 +133,7 @@ namespace Zalmerex.Z_Z.Lock.ChangeExeCode {
             this.ucLabel1.Text = "لطفأ جهت تنظیم تغییرات جدید نرم افزار با واحد پشتیبانی تماس بگیرید \r\n";
             this.ucLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel1.TimeBlinker = 400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style0;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // tableLayoutPanel1
             // 
@@ -177,13 +177,13 @@ namespace Zalmerex.Z_Z.Lock.ChangeExeCode {
             this.BtnPaste.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnPaste.Location = new System.Drawing.Point(3, 52);
             this.BtnPaste.Name = "BtnPaste";
-            this.BtnPaste.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Tab;
+            this.BtnPaste.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnPaste.Size = new System.Drawing.Size(78, 40);
             this.BtnPaste.TabIndex = 1;
             this.BtnPaste.Text = "چسباندن";
             this.BtnPaste.TimeBlinker = 400;
             this.BtnPaste.UseVisualStyleBackColor = true;
-            this.BtnPaste.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style3;
+            this.BtnPaste.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnPaste.Click += new System.EventHandler(this.BtnPaste_Click);
             // 
             // LblError
@@ -205,7 +205,7 @@ namespace Zalmerex.Z_Z.Lock.ChangeExeCode {
             this.LblError.Size = new System.Drawing.Size(533, 69);
             this.LblError.TabIndex = 5;
             this.LblError.TimeBlinker = 400;
-            this.LblError.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.LblError.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel4
             // 
@@ -227,7 +227,7 @@ namespace Zalmerex.Z_Z.Lock.ChangeExeCode {
             this.ucLabel4.Text = "486-777-531-361-117-773";
             this.ucLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style8;
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtNewRamz
             // 
@@ -256,7 +256,7 @@ namespace Zalmerex.Z_Z.Lock.ChangeExeCode {
             this.TxtNewRamz.Name = "TxtNewRamz";
             this.TxtNewRamz.Size = new System.Drawing.Size(300, 34);
             this.TxtNewRamz.TabIndex = 0;
-            this.TxtNewRamz.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style2;
+            this.TxtNewRamz.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel2
             // 
@@ -278,7 +278,7 @@ namespace Zalmerex.Z_Z.Lock.ChangeExeCode {
             this.ucLabel2.Text = "کد رمز :";
             this.ucLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel3
             // 
@@ -300,7 +300,7 @@ namespace Zalmerex.Z_Z.Lock.ChangeExeCode {
             this.ucLabel3.Text = "کد رمز جدید :";
             this.ucLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style7;
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // BtnCopyCode
             // 
@@ -320,13 +320,13 @@ namespace Zalmerex.Z_Z.Lock.ChangeExeCode {
             this.BtnCopyCode.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnCopyCode.Location = new System.Drawing.Point(4, 3);
             this.BtnCopyCode.Name = "BtnCopyCode";
-            this.BtnCopyCode.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Tab;
+            this.BtnCopyCode.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnCopyCode.Size = new System.Drawing.Size(77, 40);
             this.BtnCopyCode.TabIndex = 0;
             this.BtnCopyCode.Text = "کپی";
             this.BtnCopyCode.TimeBlinker = 400;
             this.BtnCopyCode.UseVisualStyleBackColor = true;
-            this.BtnCopyCode.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style3;
+            this.BtnCopyCode.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnCopyCode.Click += new System.EventHandler(this.BtnCopyCode_Click);
             // 
             // panel1
@@ -358,13 +358,13 @@ namespace Zalmerex.Z_Z.Lock.ChangeExeCode {
             this.BtnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnCancel.Location = new System.Drawing.Point(55, 4);
             this.BtnCancel.Name = "BtnCancel";
-            this.BtnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Tab;
+            this.BtnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnCancel.Size = new System.Drawing.Size(100, 33);
             this.BtnCancel.TabIndex = 1;
             this.BtnCancel.Text = "انصراف";
             this.BtnCancel.TimeBlinker = 400;
             this.BtnCancel.UseVisualStyleBackColor = true;
-            this.BtnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style3;
+            this.BtnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnCancel.Click += new System.EventHandler(this.BtnCancel_Click);
             // 
             // BtnSave
@@ -385,13 +385,13 @@ namespace Zalmerex.Z_Z.Lock.ChangeExeCode {
             this.BtnSave.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnSave.Location = new System.Drawing.Point(225, 6);
             this.BtnSave.Name = "BtnSave";
-            this.BtnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Tab;
+            this.BtnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnSave.Size = new System.Drawing.Size(100, 33);
             this.BtnSave.TabIndex = 0;
             this.BtnSave.Text = "تائید";
             this.BtnSave.TimeBlinker = 400;
             this.BtnSave.UseVisualStyleBackColor = true;
-            this.BtnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style3;
+            this.BtnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnSave.Click += new System.EventHandler(this.BtnSave_Click);
             // 
             // frmGetChangeExeCode

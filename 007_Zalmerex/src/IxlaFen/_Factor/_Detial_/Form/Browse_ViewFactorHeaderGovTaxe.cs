@@ -539,7 +539,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form
 			this.lab_Search.Tag = "";
 			this.lab_Search.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lab_Search.TimeBlinker = 400;
-			this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Fennotro5Detail;
+			this.lab_Search.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
 			dataGridViewCellStyle.BackColor = System.Drawing.Color.FromArgb(225, 230, 240);
 			dataGridViewCellStyle.Font = new System.Drawing.Font("B Mitra", 12f, System.Drawing.FontStyle.Bold);
 			dataGridViewCellStyle.ForeColor = System.Drawing.Color.Black;

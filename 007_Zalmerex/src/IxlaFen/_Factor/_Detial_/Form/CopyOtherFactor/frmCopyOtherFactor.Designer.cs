@@ -170,7 +170,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form.CopyOtherFactor
             this.txtFactor.Size = new System.Drawing.Size(100, 34);
             this.txtFactor.TabIndex = 0;
             this.txtFactor.Type = Zalmerex.Utilities.tType._Number;
-            this.txtFactor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style07;
+            this.txtFactor.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtFactor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtFactor_KeyDown);
             // 
             // la
@@ -196,7 +196,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form.CopyOtherFactor
             this.la.TabIndex = 30;
             this.la.Text = "شماره فاکتور:";
             this.la.TimeBlinker = 400;
-            this.la.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style07;
+            this.la.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // newFennotro8GroupPanel1
             // 
@@ -236,7 +236,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form.CopyOtherFactor
             this.newFennotro8GroupPanel1.TabStop = false;
             this.newFennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newFennotro8GroupPanel1.TextHeader = "کپی از فاکتور دیگر";
-            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style07;
+            this.newFennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // pnlAll
             // 
@@ -287,7 +287,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form.CopyOtherFactor
             this.LabFactor.Text = "...";
             this.LabFactor.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabFactor.TimeBlinker = 400;
-            this.LabFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style05;
+            this.LabFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ChBoxUpdatePrice
             // 
@@ -309,7 +309,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form.CopyOtherFactor
             this.ChBoxUpdatePrice.Text = "مبلغ بر اساس تنظیمات عملیات فاکتور به تغییر کند";
             this.ChBoxUpdatePrice.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ChBoxUpdatePrice.UseVisualStyleBackColor = false;
-            this.ChBoxUpdatePrice.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style07;
+            this.ChBoxUpdatePrice.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // chBoxAddRadifWithTedad
             // 
@@ -332,7 +332,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form.CopyOtherFactor
             this.chBoxAddRadifWithTedad.Text = "در کپی ردیف ها به مقدار ستون تعداد، ردیف ایجاد شود ";
             this.chBoxAddRadifWithTedad.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.chBoxAddRadifWithTedad.UseVisualStyleBackColor = false;
-            this.chBoxAddRadifWithTedad.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.Style07;
+            this.chBoxAddRadifWithTedad.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             // 
             // pnlCala
             // 
@@ -369,7 +369,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form.CopyOtherFactor
             this.labTitleName.Text = "...";
             this.labTitleName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labTitleName.TimeBlinker = 400;
-            this.labTitleName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style05;
+            this.labTitleName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtTitleCode
             // 
@@ -402,7 +402,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form.CopyOtherFactor
             this.txtTitleCode.TabIndex = 0;
             this.txtTitleCode.Tag = "";
             this.txtTitleCode.Type = Zalmerex.Utilities.tType._Number;
-            this.txtTitleCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.Style07;
+            this.txtTitleCode.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtTitleCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTitleCode_KeyDown);
             // 
             // laCodeKala
@@ -428,7 +428,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form.CopyOtherFactor
             this.laCodeKala.Tag = "";
             this.laCodeKala.Text = "عملیات فاکتور :";
             this.laCodeKala.TimeBlinker = 400;
-            this.laCodeKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style07;
+            this.laCodeKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8TableLayoutPanel1
             // 
@@ -469,14 +469,14 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form.CopyOtherFactor
             this.btnCopy.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnCopy.Location = new System.Drawing.Point(214, 3);
             this.btnCopy.Name = "btnCopy";
-            this.btnCopy.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnCopy.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnCopy.Size = new System.Drawing.Size(87, 35);
             this.btnCopy.TabIndex = 0;
             this.btnCopy.Tag = "";
             this.btnCopy.Text = "قبول";
             this.btnCopy.TimeBlinker = 400;
             this.btnCopy.UseVisualStyleBackColor = true;
-            this.btnCopy.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style07;
+            this.btnCopy.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnCopy.Click += new System.EventHandler(this.btnCopy_Click);
             // 
             // btnRad
@@ -498,14 +498,14 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form.CopyOtherFactor
             this.btnRad.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnRad.Location = new System.Drawing.Point(71, 3);
             this.btnRad.Name = "btnRad";
-            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.NextControl;
+            this.btnRad.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnRad.Size = new System.Drawing.Size(87, 35);
             this.btnRad.TabIndex = 1;
             this.btnRad.Tag = "";
             this.btnRad.Text = "رد";
             this.btnRad.TimeBlinker = 400;
             this.btnRad.UseVisualStyleBackColor = true;
-            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style07;
+            this.btnRad.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnRad.Click += new System.EventHandler(this.btnRad_Click);
             // 
             // frmCopyOtherFactor
