@@ -15,7 +15,7 @@ namespace Zalmerex.Facets
         /// oldvals and newvals are parallel arrays indexed together, so they must be the same
         /// length. Referencing tables are found through GetRelList.
         /// </summary>
-        public void Update(DelRelation delrel, string[] Fields, string[] oldvals, string[] newvals, long Event_ID, DupType duptype, EnGetRelation EGetRelation = EnGetRelation.StrRemove, List<string> ListOnlyThisTable = null)
+        public void Update(DelRelation delrel, string[] Fields, string[] oldvals, string[] newvals, long Event_ID, DupType duptype, EnGetRelation EGetRelation = EnGetRelation.non, List<string> ListOnlyThisTable = null)
         {
             clsFaDB _db = new clsFaDB(@readonly: true);
             clsUtHesab _ut = new clsUtHesab();
@@ -97,7 +97,7 @@ namespace Zalmerex.Facets
         /// TableName/FieldName/AllowDelete table for delete checks. As side results it fills lst
         /// with the matching rows and lstRel with their fkey strings.
         /// </summary>
-        public DataTable GetRelList(DelRelation delrel, List<DataRow> lst, List<string> lstRel, EnGetRelation EGetRelation = EnGetRelation.StrRemove, List<string> ListOnlyThisTable = null)
+        public DataTable GetRelList(DelRelation delrel, List<DataRow> lst, List<string> lstRel, EnGetRelation EGetRelation = EnGetRelation.non, List<string> ListOnlyThisTable = null)
         {
             clsFaDB _db = new clsFaDB(@readonly: true);
             String r = string.Empty;
@@ -348,8 +348,8 @@ namespace Zalmerex.Facets
                      ListOnlyThisTable.Any(z => z.ToLower().Equals(dts.TableName.ToLower()))))
                 {
                     // Rows with an empty fkey are skipped. When a relation kind other than
-                    // StrRemove is given, fkey must also start with that kind's name.
-                    string filter = "fkey <> '' " + (EGetRelation == EnGetRelation.StrRemove
+                    // non is given, fkey must also start with that kind's name.
+                    string filter = "fkey <> '' " + (EGetRelation == EnGetRelation.non
                                                          ? ""
                                                          : " And substring(fkey,1,len('" + EGetRelation +
                                                            "'))='" + EGetRelation + "'");

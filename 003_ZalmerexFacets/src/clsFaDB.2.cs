@@ -479,9 +479,10 @@ namespace Zalmerex.Facets
         /// named shells. Any exception from the calls below escapes the constructor, and no
         /// instance is returned.
         /// </summary>
-        public clsFaDB(bool loadData = false)
+        public clsFaDB(bool loadData = false, bool @readonly = false)
         {
-            if (loadData)
+            // Some callers name the flag readonly: they read the descriptions and change nothing.
+            if (loadData || @readonly)
             {
                 // This is reached only when the caller passes true. Otherwise the column step and
                 // the index step are both skipped together.
