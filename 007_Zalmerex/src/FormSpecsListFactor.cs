@@ -17,11 +17,11 @@ namespace Zalmerex
 
         #region define component For FormSpecs
 
-        private UserControls.FormSpecs formSpecs_CodeHesab;
-        private UserControls.FormSpecs formSpecs_AzTaFactor;
-        private UserControls.FormSpecs formSpecs_AzTaTarikh;
-        private UserControls.FormSpecs formSpecs_TafkikShenavar;
-        private UserControls.FormSpecs formSpecs_ShomareDovom;
+        private FormSpecs formSpecs_CodeHesab;
+        private FormSpecs formSpecs_AzTaFactor;
+        private FormSpecs formSpecs_AzTaTarikh;
+        private FormSpecs formSpecs_TafkikShenavar;
+        private FormSpecs formSpecs_ShomareDovom;
 
         #endregion define component For FormSpecs
 

@@ -17,9 +17,9 @@ namespace Zalmerex.Menu__Chart.CharForm
     {
         #region "variable"
 
-        private Zalmerex.Menu__Chart.CharForm.FormSpecs formSpecs_AzTaTarikh;
-        private Zalmerex.Menu__Chart.CharForm.FormSpecs formSpecs_BarayeDoreMali3;
-        private Zalmerex.Menu__Chart.CharForm.FormSpecs formSpecs_BarayeDoreMali1;
+        private Zalmerex.FormSpecs formSpecs_AzTaTarikh;
+        private Zalmerex.FormSpecs formSpecs_BarayeDoreMali3;
+        private Zalmerex.FormSpecs formSpecs_BarayeDoreMali1;
         private FormSpecs formSpecs_DarSalMali1;
         private FormSpecs formSpecs_BarayeDoreMali2;
         private FormSpecs formSpecs_DarSalMali2;

@@ -24,7 +24,7 @@ namespace Zalmerex.Menu__Hesabdari._2_AmaliatHesabdari.MojavezAsnad
         FormSpecs formSpecs_Barrse = null;
         FormSpecs formSpecs_Taeed = null;
 
-        public override List<UserControls.FormSpecs> getFormSpecs()
+        public override List<FormSpecs> getFormSpecs()
         {
             base.getFormSpecs();
 
