@@ -339,7 +339,7 @@ namespace Zalmerex
             this.lblUserName.Tag = "";
             this.lblUserName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblUserName.TimeBlinker = 400;
-            this.lblUserName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblUserName.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // paFilter
             // 
@@ -378,7 +378,7 @@ namespace Zalmerex
             this.labTedad.Text = "تعداد کل: ...";
             this.labTedad.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labTedad.TimeBlinker = 400;
-            this.labTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.JadValStyle;
+            this.labTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ckActive
             // 
@@ -465,7 +465,7 @@ namespace Zalmerex
             this.lblSearchAll.Tag = "";
             this.lblSearchAll.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchAll.TimeBlinker = 400;
-            this.lblSearchAll.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchAll.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbAll
             // 
@@ -696,7 +696,7 @@ namespace Zalmerex
             this.lblSearchFactor.Tag = "";
             this.lblSearchFactor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchFactor.TimeBlinker = 400;
-            this.lblSearchFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchFactor.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbFactor
             // 
@@ -883,7 +883,7 @@ namespace Zalmerex
             this.lblSearchAttach.Tag = "";
             this.lblSearchAttach.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchAttach.TimeBlinker = 400;
-            this.lblSearchAttach.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchAttach.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbAttach
             // 
@@ -1393,7 +1393,7 @@ namespace Zalmerex
             this.lblSearchCall.Tag = "";
             this.lblSearchCall.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchCall.TimeBlinker = 400;
-            this.lblSearchCall.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchCall.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbCall
             // 
@@ -1580,7 +1580,7 @@ namespace Zalmerex
             this.lblSearchSMS.Tag = "";
             this.lblSearchSMS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchSMS.TimeBlinker = 400;
-            this.lblSearchSMS.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchSMS.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbSMS
             // 
@@ -1776,7 +1776,7 @@ namespace Zalmerex
             this.lblSearchEmail.Tag = "";
             this.lblSearchEmail.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchEmail.TimeBlinker = 400;
-            this.lblSearchEmail.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchEmail.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbEmail
             // 
@@ -1964,7 +1964,7 @@ namespace Zalmerex
             this.lblSearchTodo.Tag = "";
             this.lblSearchTodo.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchTodo.TimeBlinker = 400;
-            this.lblSearchTodo.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchTodo.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbTodo
             // 
@@ -2161,7 +2161,7 @@ namespace Zalmerex
             this.lblSearchNote.Tag = "";
             this.lblSearchNote.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchNote.TimeBlinker = 400;
-            this.lblSearchNote.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchNote.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbNote
             // 
@@ -2347,7 +2347,7 @@ namespace Zalmerex
             this.lblSearchLink.Tag = "";
             this.lblSearchLink.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchLink.TimeBlinker = 400;
-            this.lblSearchLink.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchLink.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbLink
             // 
@@ -2533,7 +2533,7 @@ namespace Zalmerex
             this.lblSearchTicket.Tag = "";
             this.lblSearchTicket.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSearchTicket.TimeBlinker = 400;
-            this.lblSearchTicket.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroStyle;
+            this.lblSearchTicket.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // bbTicket
             // 
@@ -2770,5 +2770,89 @@ namespace Zalmerex
             this.ResumeLayout(false);
 
         }
+        private System.ComponentModel.IContainer components;
+        private Zalmerex.UserControls.NewUCGroupPanel grpAll;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private Fennotro9DataGridView dgvSearch;
+        private Zalmerex.UserControls.UCLabel lblUserName;
+        private System.Windows.Forms.FlowLayoutPanel paFilter;
+        private Zalmerex.UserControls.UCLabel labTedad;
+        private Zalmerex.UserControls.MyCheckBox ckActive;
+        private Zalmerex.UserControls.MyCheckBox ckDeActive;
+        private Zalmerex.UserControls.MyCheckBox ckBaygani;
+        private Zalmerex.UserControls.UCLabel lblSearchAll;
+        private Zalmerex.Fennotro9BubbleBar bbAll;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab1;
+        private DevComponents.DotNetBar.BubbleButton mbtnAddJoin;
+        private Fennotro9DataGridView grdBayGani;
+        private Zalmerex.UserControls.UCTabControl fennotro8TabControl1;
+        private System.Windows.Forms.TabPage tpgFactor;
+        private Zalmerex.UserControls.UCLabel lblSearchFactor;
+        private Zalmerex.Fennotro9BubbleBar bbFactor;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab9;
+        private Fennotro9DataGridView grdFactor;
+        private System.Windows.Forms.TabPage tpgAttach;
+        private Zalmerex.UserControls.UCLabel lblSearchAttach;
+        private Zalmerex.Fennotro9BubbleBar bbAttach;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab7;
+        private Fennotro9DataGridView grdAttach;
+        private System.Windows.Forms.TabPage tpgListChekDaryafti;
+        private Zalmerex.Fennotro9BubbleBar bbListChekDaryafti;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab10;
+        private Fennotro9DataGridView grdListChekDaryafti;
+        private System.Windows.Forms.TabPage tpgListChekBargashti;
+        private Zalmerex.Fennotro9BubbleBar bbListChekBargashti;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab11;
+        private Fennotro9DataGridView grdListChekBargashti;
+        private System.Windows.Forms.TabPage tpgCall;
+        private Zalmerex.UserControls.UCLabel lblSearchCall;
+        private Zalmerex.Fennotro9BubbleBar bbCall;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab2;
+        private Fennotro9DataGridView grdCall;
+        private System.Windows.Forms.TabPage tpgSMS;
+        private Zalmerex.UserControls.UCLabel lblSearchSMS;
+        private Zalmerex.Fennotro9BubbleBar bbSMS;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab3;
+        private Fennotro9DataGridView grdSMS;
+        private System.Windows.Forms.DataGridViewButtonColumn colBtn;
+        private System.Windows.Forms.TabPage tpgEmail;
+        private Zalmerex.UserControls.UCLabel lblSearchEmail;
+        private Zalmerex.Fennotro9BubbleBar bbEmail;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab4;
+        private Fennotro9DataGridView grdEmail;
+        private System.Windows.Forms.TabPage tpgTodo;
+        private Zalmerex.UserControls.UCLabel lblSearchTodo;
+        private Zalmerex.Fennotro9BubbleBar bbTodo;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab5;
+        private DevComponents.DotNetBar.BubbleButton mbtnResult;
+        private Fennotro9DataGridView grdTodo;
+        private System.Windows.Forms.TabPage tpgNote;
+        private Zalmerex.UserControls.UCLabel lblSearchNote;
+        private Zalmerex.Fennotro9BubbleBar bbNote;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab6;
+        private Fennotro9DataGridView grdNote;
+        private System.Windows.Forms.TabPage tpgLink;
+        private Zalmerex.UserControls.UCLabel lblSearchLink;
+        private Zalmerex.Fennotro9BubbleBar bbLink;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab8;
+        private Fennotro9DataGridView grdLink;
+        private System.Windows.Forms.TabPage tpgTicket;
+        private Zalmerex.UserControls.UCLabel lblSearchTicket;
+        private Zalmerex.Fennotro9BubbleBar bbTicket;
+        private DevComponents.DotNetBar.BubbleBarTab bubbleBarTab12;
+        private Fennotro9DataGridView grdTicket;
+        private System.Windows.Forms.BindingSource bindingSource1;
+        private System.Windows.Forms.BindingSource bndCall;
+        private System.Windows.Forms.BindingSource bndSMS;
+        private System.Windows.Forms.BindingSource bndEmail;
+        private System.Windows.Forms.BindingSource bndTodo;
+        private System.Windows.Forms.BindingSource bndNote;
+        private System.Windows.Forms.BindingSource bndAttach;
+        private System.Windows.Forms.BindingSource bndLink;
+        private System.Windows.Forms.BindingSource bndFactor;
+        private System.Windows.Forms.BindingSource bndListChekDaryafti;
+        private System.Windows.Forms.BindingSource bndListChekBargashti;
+        private System.Windows.Forms.BindingSource bndTicket;
+        private DevComponents.DotNetBar.BubbleButton mbtnChecked;
     }
 }

@@ -322,7 +322,7 @@ namespace Zalmerex
             this.BtnMenu.Location = new System.Drawing.Point(5, 0);
             this.BtnMenu.Margin = new System.Windows.Forms.Padding(0);
             this.BtnMenu.Name = "BtnMenu";
-            this.BtnMenu.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.BtnMenu.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnMenu.Size = new System.Drawing.Size(37, 38);
             this.BtnMenu.TabIndex = 1117;
             this.BtnMenu.TabStop = false;
@@ -370,7 +370,7 @@ namespace Zalmerex
             this.lblFactorText.Tag = "";
             this.lblFactorText.Text = "0";
             this.lblFactorText.TimeBlinker = 400;
-            this.lblFactorText.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.lblFactorText.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblFactorNum
             // 
@@ -394,7 +394,7 @@ namespace Zalmerex
             this.lblFactorNum.Tag = "";
             this.lblFactorNum.Text = "0";
             this.lblFactorNum.TimeBlinker = 400;
-            this.lblFactorNum.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.lblFactorNum.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // dstFactor1
             // 
@@ -420,7 +420,7 @@ namespace Zalmerex
             this.BtnShowFactor.Location = new System.Drawing.Point(0, 0);
             this.BtnShowFactor.Margin = new System.Windows.Forms.Padding(0);
             this.BtnShowFactor.Name = "BtnShowFactor";
-            this.BtnShowFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.SendTabKey;
+            this.BtnShowFactor.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.BtnShowFactor.Size = new System.Drawing.Size(48, 29);
             this.BtnShowFactor.TabIndex = 1117;
             this.BtnShowFactor.TabStop = false;
@@ -432,7 +432,7 @@ namespace Zalmerex
             // CmBoxVazz
             // 
             this.CmBoxVazz.BackColor = System.Drawing.Color.AliceBlue;
-            this.CmBoxVazz.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.Default;
+            this.CmBoxVazz.ComboBoxState = Zalmerex.UserControls.MyComboBox.EnComboBoxState.non;
             this.CmBoxVazz.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bindingSourceHeader, "vazz", true));
             this.CmBoxVazz.EneterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.CmBoxVazz.EneterForeColor = System.Drawing.Color.Black;
@@ -510,7 +510,7 @@ namespace Zalmerex
             this.fennotro8Label2.Tag = "";
             this.fennotro8Label2.Text = "شرح :";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label3
             // 
@@ -534,7 +534,7 @@ namespace Zalmerex
             this.fennotro8Label3.Tag = "";
             this.fennotro8Label3.Text = "وضعیت :";
             this.fennotro8Label3.TimeBlinker = 400;
-            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.fennotro8Label3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtSan_no
             // 
@@ -594,7 +594,7 @@ namespace Zalmerex
             this.fennotro8Label1.Tag = "";
             this.fennotro8Label1.Text = "سند :";
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtDate
             // 
@@ -652,7 +652,7 @@ namespace Zalmerex
             this.label7.Tag = "";
             this.label7.Text = "از تاريخ :";
             this.label7.TimeBlinker = 400;
-            this.label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.FennotroTheme;
+            this.label7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // DGViewBody
             // 
@@ -846,5 +846,215 @@ namespace Zalmerex
             this.InitializeComponentPart5();
             this.InitializeComponentPart6();
         }
+        private System.ComponentModel.IContainer components;
+        private Zalmerex.UserControls.NewUCGroupPanel newFennotro8GroupPanel1;
+        private Zalmerex.UserControls.UCButton BtnMenu;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private Zalmerex.UserControls.UCLabel lblFactorText;
+        private Zalmerex.UserControls.UCLabel lblFactorNum;
+        private Zalmerex.DataBaseControlers.DstFactor dstFactor1;
+        private Zalmerex.UserControls.UCButton BtnShowFactor;
+        private Zalmerex.UserControls.MyComboBox CmBoxVazz;
+        private System.Windows.Forms.BindingSource bindingSourceHeader;
+        private Zalmerex.UserControls.Fennotro9TextBox txtSharhSanad;
+        private Zalmerex.UserControls.UCLabel fennotro8Label2;
+        private Zalmerex.UserControls.UCLabel fennotro8Label3;
+        private Zalmerex.UserControls.Fennotro9TextBox TxtSan_no;
+        private Zalmerex.UserControls.UCLabel fennotro8Label1;
+        private Zalmerex.UserControls.Fennotro9TextBox txtDate;
+        private Zalmerex.UserControls.UCLabel label7;
+        private Zalmerex.NewFennotro9DataGridView DGViewBody;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sannoDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn radifDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn codeDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn onvanDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bedehDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bestanDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sharhDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn starSharhDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn tALevel1DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cALevel1DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn l1Level1DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn l2Level1DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn l3Level1DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cConcatLevel1DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nameLevel1DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn onvanLevel1DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn iDTypeLevel1DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn onvanTypeAfloat1DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn selModeLevel1DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn tALevel2DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cALevel2DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn l1Level2DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn l2Level2DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn l3Level2DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cConcatLevel2DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nameLevel2DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn onvanLevel2DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn iDTypeLevel2DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn onvanTypeAfloat2DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn selModeLevel2DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn tALevel3DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cALevel3DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn l1Level3DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn l2Level3DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn l3Level3DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cConcatLevel3DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nameLevel3DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn onvanLevel3DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn iDTypeLevel3DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn onvanTypeAfloat3DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn selModeLevel3DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn mahHesabDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn onvanThrongDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn onvanKolDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn onvanMoinDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn iSGhanoneDataGridViewCheckBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn recIndexDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn checkedDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn typeCodeHesabDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn iDLevel1DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn iDLevel2DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn iDLevel3DataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn kolDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn moinDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn fHCheckedDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn mandehDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn radifFactorDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn isHidHesabDataGridViewCheckBoxColumn;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn isLockHesabDataGridViewCheckBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn recordIDDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn eventIDDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn eventRowDataGridViewTextBoxColumn;
+        private System.Windows.Forms.BindingSource fKBindingSourceBody;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
+        private System.Windows.Forms.BindingNavigator bindingNavigator1;
+        private System.Windows.Forms.ToolStripButton bindingNavigatorAddNewItem;
+        private System.Windows.Forms.ToolStripLabel bindingNavigatorCountItem;
+        private System.Windows.Forms.ToolStripButton bindingNavigatorDeleteItem;
+        private System.Windows.Forms.ToolStripButton bindingNavigatorMoveFirstItem;
+        private System.Windows.Forms.ToolStripButton bindingNavigatorMovePreviousItem;
+        private System.Windows.Forms.ToolStripSeparator bindingNavigatorSeparator;
+        private System.Windows.Forms.ToolStripTextBox bindingNavigatorPositionItem;
+        private System.Windows.Forms.ToolStripSeparator bindingNavigatorSeparator1;
+        private System.Windows.Forms.ToolStripButton bindingNavigatorMoveNextItem;
+        private System.Windows.Forms.ToolStripButton bindingNavigatorMoveLastItem;
+        private System.Windows.Forms.ToolStripSeparator bindingNavigatorSeparator2;
+        private Zalmerex.UserControls.UCTableLayoutPanel tblSummary;
+        private Zalmerex.UserControls.UCLabel lblSumBestan;
+        private Zalmerex.UserControls.UCLabel laSumMaliatAvarez;
+        private Zalmerex.UserControls.UCLabel fennotro8Label10;
+        private Zalmerex.UserControls.UCLabel lblSumBedeh;
+        private Zalmerex.UserControls.UCLabel lblSumTakhfif;
+        private Zalmerex.UserControls.UCLabel fennotro8Label8;
+        private System.Windows.Forms.BindingSource fKroozheaderroozBindingSource;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_Daryaft_D;
+        private Zalmerex.UserControls.UCLabel Lab_Count_D;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_D;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_D;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_DarJaryan;
+        private Zalmerex.UserControls.UCLabel Lab_Count_DarJaryan;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_DarJaryan;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_DarJaryan;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_OdatDarJaryan;
+        private Zalmerex.UserControls.UCLabel Lab_Count_OdatDarJaryan;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_OdatDarJaryan;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_OdatDarJaryan;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_Vagozari;
+        private Zalmerex.UserControls.UCLabel Lab_Count_Vagozari;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_Vagozari;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_Vagozari;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_OdatVagozari;
+        private Zalmerex.UserControls.UCLabel Lab_Count_OdatVagozari;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_OdatVagozari;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_OdatVagozari;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_Vosoul_Dar;
+        private Zalmerex.UserControls.UCLabel Lab_Count_Vosoul_D;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_Vosoul_D;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_Vosoul_D;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_Bargasht_D;
+        private Zalmerex.UserControls.UCLabel Lab_Count_Bargasht_D;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_Bargasht_D;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_Bargasht_D;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_EntzamiDar;
+        private Zalmerex.UserControls.UCLabel Lab_Count_EntzamiDar;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_EntzamiDar;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_EntzamiDar;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_OdatEntzamiDar;
+        private Zalmerex.UserControls.UCLabel Lab_Count_OdatEntzamiDar;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_OdatEntzamiDar;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_OdatEntzamiDar;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_Pardakht_Par;
+        private Zalmerex.UserControls.UCLabel Lab_Count__Pardakht_Par;
+        private Zalmerex.UserControls.UCLabel Lab_Topic__Pardakht_Par;
+        private Zalmerex.UserControls.UCLabel Lab_Sum__Pardakht_Par;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_Pas;
+        private Zalmerex.UserControls.UCLabel Lab_Count_Pas;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_Pas;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_Pas;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_Bargasht_Par;
+        private Zalmerex.UserControls.UCLabel Lab_Count_Bargasht_Par;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_Bargasht_Par;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_Bargasht_Par;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_EntzamiPar;
+        private Zalmerex.UserControls.UCLabel Lab_Count_EntzamiPar;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_EntzamiPar;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_EntzamiPar;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_OdatEntzamiPar;
+        private Zalmerex.UserControls.UCLabel Lab_Count_OdatEntzamiPar;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_OdatEntzamiPar;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_OdatEntzamiPar;
+        private Zalmerex.UserControls.UCTableLayoutPanel TPnl_VamDar;
+        private Zalmerex.UserControls.UCLabel Lbl_Count_VamDar;
+        private Zalmerex.UserControls.UCLabel Lbl_Topic_VamDar;
+        private Zalmerex.UserControls.UCLabel Lbl_Sum_VamDar;
+        private Zalmerex.UserControls.UCTableLayoutPanel TPnl_ParGest;
+        private Zalmerex.UserControls.UCLabel Lab_Count_ParGest;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_ParGest;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_ParGest;
+        private Zalmerex.UserControls.UCTableLayoutPanel TPnl_VamPar;
+        private Zalmerex.UserControls.UCLabel Lab_Count_VamPar;
+        private Zalmerex.UserControls.UCLabel Lab_Topic_VamPar;
+        private Zalmerex.UserControls.UCLabel Lab_Sum_VamPar;
+        private Zalmerex.UserControls.UCTableLayoutPanel TLPnl_VosoulGest;
+        private Zalmerex.UserControls.UCLabel lab_Count_VosoulGest;
+        private Zalmerex.UserControls.UCLabel lab_Topic_VosoulGest;
+        private Zalmerex.UserControls.UCLabel lab_Sum_VosoulGest;
+        private Zalmerex.UserControls.UCTableLayoutPanel ucTableLayoutPanel1;
+        private Zalmerex.UserControls.UCLabel labOnvanColLevel1;
+        private Zalmerex.UserControls.UCLabel labNameConcatLevel1;
+        private Zalmerex.UserControls.UCLabel labNameConcatLevel2;
+        private Zalmerex.UserControls.UCLabel labOnvanColLevel2;
+        private Zalmerex.UserControls.UCLabel labTrenchant;
+        private Zalmerex.UserControls.UCLabel labController;
+        private Zalmerex.UserControls.UCLabel labSupport;
+        private Zalmerex.UserControls.UCLabel laSupport;
+        private Zalmerex.UserControls.UCLabel laTrenchant;
+        private Zalmerex.UserControls.UCLabel labOnvanCode;
+        private Zalmerex.UserControls.UCLabel labNameConcatLevel3;
+        private Zalmerex.UserControls.UCLabel labOnvanColLevel3;
+        private Zalmerex.UserControls.UCLabel labOnvanMoin;
+        private Zalmerex.UserControls.UCLabel labOnvanKol;
+        private Zalmerex.UserControls.UCLabel laController;
+        private Zalmerex.UserControls.UCLabel labSabtEslah;
+        private Zalmerex.UserControls.UCLabel laOnvanCode;
+        private Zalmerex.UserControls.UCLabel laOnvanMoin;
+        private Zalmerex.UserControls.UCLabel laOnvanKol;
+        private Zalmerex.UserControls.UCLabel laOnvanThrong;
+        private Zalmerex.UserControls.UCLabel LabOnvanThrong;
+        private Zalmerex.UserControls.UCLabel fennotro8Label7;
+        private Zalmerex.UserControls.UCLabel labNameCala;
+        private Zalmerex.UserControls.UCLabel laUser;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem5;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem6;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
     }
 }

@@ -183,14 +183,14 @@ namespace Zalmerex
             this.btnExit.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnExit.Location = new System.Drawing.Point(99, 3);
             this.btnExit.Name = "btnExit";
-            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Red;
+            this.btnExit.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnExit.Size = new System.Drawing.Size(84, 33);
             this.btnExit.TabIndex = 1;
             this.btnExit.Tag = "";
             this.btnExit.Text = "انصراف";
             this.btnExit.TimeBlinker = 400;
             this.btnExit.UseVisualStyleBackColor = true;
-            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnExit.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // btnOK
@@ -212,14 +212,14 @@ namespace Zalmerex
             this.btnOK.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnOK.Location = new System.Drawing.Point(189, 3);
             this.btnOK.Name = "btnOK";
-            this.btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Red;
+            this.btnOK.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnOK.Size = new System.Drawing.Size(84, 33);
             this.btnOK.TabIndex = 0;
             this.btnOK.Tag = "";
             this.btnOK.Text = "ثبت";
             this.btnOK.TimeBlinker = 400;
             this.btnOK.UseVisualStyleBackColor = true;
-            this.btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.btnOK.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // gpMain
@@ -260,7 +260,7 @@ namespace Zalmerex
             this.gpMain.TabStop = false;
             this.gpMain.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.gpMain.TextHeader = "تنظیمات کشتارگاه";
-            this.gpMain.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.Style1;
+            this.gpMain.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tc
             // 
@@ -273,7 +273,7 @@ namespace Zalmerex
             this.tc.SelectedIndex = 0;
             this.tc.Size = new System.Drawing.Size(720, 639);
             this.tc.TabIndex = 1;
-            this.tc.ZStyle = Zalmerex.UserControls.TabStyle.Style1;
+            this.tc.ZStyle = Zalmerex.UserControls.TabStyle.FennotroTheme;
             // 
             // tp1
             // 
@@ -337,7 +337,7 @@ namespace Zalmerex
             this.p1_labNoeAmaliatVoroud.Text = "...";
             this.p1_labNoeAmaliatVoroud.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p1_labNoeAmaliatVoroud.TimeBlinker = 400;
-            this.p1_labNoeAmaliatVoroud.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.p1_labNoeAmaliatVoroud.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_btnChooseVoroud
             // 
@@ -358,13 +358,13 @@ namespace Zalmerex
             this.p1_btnChooseVoroud.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p1_btnChooseVoroud.Location = new System.Drawing.Point(446, 2);
             this.p1_btnChooseVoroud.Name = "p1_btnChooseVoroud";
-            this.p1_btnChooseVoroud.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Red;
+            this.p1_btnChooseVoroud.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p1_btnChooseVoroud.Size = new System.Drawing.Size(63, 36);
             this.p1_btnChooseVoroud.TabIndex = 0;
             this.p1_btnChooseVoroud.Text = "انتخاب";
             this.p1_btnChooseVoroud.TimeBlinker = 400;
             this.p1_btnChooseVoroud.UseVisualStyleBackColor = true;
-            this.p1_btnChooseVoroud.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.p1_btnChooseVoroud.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p1_btnChooseVoroud.Click += new System.EventHandler(this.p1_btnChooseVoroud_Click);
             // 
             // p1_laNoeAmaliatVoroud
@@ -390,7 +390,7 @@ namespace Zalmerex
             this.p1_laNoeAmaliatVoroud.Text = "نوع عملیات ورودی:";
             this.p1_laNoeAmaliatVoroud.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p1_laNoeAmaliatVoroud.TimeBlinker = 400;
-            this.p1_laNoeAmaliatVoroud.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.p1_laNoeAmaliatVoroud.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_paFactorTypeKasri
             // 
@@ -425,7 +425,7 @@ namespace Zalmerex
             this.p1_labNoeAmaliatKasri.Text = "...";
             this.p1_labNoeAmaliatKasri.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p1_labNoeAmaliatKasri.TimeBlinker = 400;
-            this.p1_labNoeAmaliatKasri.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.p1_labNoeAmaliatKasri.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_btnChooseKasri
             // 
@@ -446,13 +446,13 @@ namespace Zalmerex
             this.p1_btnChooseKasri.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p1_btnChooseKasri.Location = new System.Drawing.Point(446, 2);
             this.p1_btnChooseKasri.Name = "p1_btnChooseKasri";
-            this.p1_btnChooseKasri.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Red;
+            this.p1_btnChooseKasri.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p1_btnChooseKasri.Size = new System.Drawing.Size(63, 36);
             this.p1_btnChooseKasri.TabIndex = 0;
             this.p1_btnChooseKasri.Text = "انتخاب";
             this.p1_btnChooseKasri.TimeBlinker = 400;
             this.p1_btnChooseKasri.UseVisualStyleBackColor = true;
-            this.p1_btnChooseKasri.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.p1_btnChooseKasri.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p1_btnChooseKasri.Click += new System.EventHandler(this.p1_btnChooseKasri_Click);
             // 
             // p1_laNoeAmaliatKasri
@@ -478,7 +478,7 @@ namespace Zalmerex
             this.p1_laNoeAmaliatKasri.Text = "نوع عملیات کسری راننده:";
             this.p1_laNoeAmaliatKasri.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p1_laNoeAmaliatKasri.TimeBlinker = 400;
-            this.p1_laNoeAmaliatKasri.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.p1_laNoeAmaliatKasri.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_paHesabTakhfif
             // 
@@ -513,7 +513,7 @@ namespace Zalmerex
             this.p1_labHesabTakhfif.Text = "...";
             this.p1_labHesabTakhfif.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p1_labHesabTakhfif.TimeBlinker = 400;
-            this.p1_labHesabTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.p1_labHesabTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_btnChooseHesabTakhfif
             // 
@@ -534,13 +534,13 @@ namespace Zalmerex
             this.p1_btnChooseHesabTakhfif.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p1_btnChooseHesabTakhfif.Location = new System.Drawing.Point(446, 2);
             this.p1_btnChooseHesabTakhfif.Name = "p1_btnChooseHesabTakhfif";
-            this.p1_btnChooseHesabTakhfif.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Red;
+            this.p1_btnChooseHesabTakhfif.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p1_btnChooseHesabTakhfif.Size = new System.Drawing.Size(63, 36);
             this.p1_btnChooseHesabTakhfif.TabIndex = 0;
             this.p1_btnChooseHesabTakhfif.Text = "انتخاب";
             this.p1_btnChooseHesabTakhfif.TimeBlinker = 400;
             this.p1_btnChooseHesabTakhfif.UseVisualStyleBackColor = true;
-            this.p1_btnChooseHesabTakhfif.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.p1_btnChooseHesabTakhfif.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p1_btnChooseHesabTakhfif.Click += new System.EventHandler(this.p1_btnChooseHesabTakhfif_Click);
             // 
             // p1_laHesabTakhfif
@@ -566,7 +566,7 @@ namespace Zalmerex
             this.p1_laHesabTakhfif.Text = "کد حساب تخفیفات:";
             this.p1_laHesabTakhfif.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p1_laHesabTakhfif.TimeBlinker = 400;
-            this.p1_laHesabTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.p1_laHesabTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_paHesabKerayehAnam
             // 
@@ -601,7 +601,7 @@ namespace Zalmerex
             this.p1_labHesabKerayehAnam.Text = "...";
             this.p1_labHesabKerayehAnam.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p1_labHesabKerayehAnam.TimeBlinker = 400;
-            this.p1_labHesabKerayehAnam.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.p1_labHesabKerayehAnam.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_btnChooseHesabKerayehAnam
             // 
@@ -622,13 +622,13 @@ namespace Zalmerex
             this.p1_btnChooseHesabKerayehAnam.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p1_btnChooseHesabKerayehAnam.Location = new System.Drawing.Point(446, 2);
             this.p1_btnChooseHesabKerayehAnam.Name = "p1_btnChooseHesabKerayehAnam";
-            this.p1_btnChooseHesabKerayehAnam.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Red;
+            this.p1_btnChooseHesabKerayehAnam.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p1_btnChooseHesabKerayehAnam.Size = new System.Drawing.Size(63, 36);
             this.p1_btnChooseHesabKerayehAnam.TabIndex = 0;
             this.p1_btnChooseHesabKerayehAnam.Text = "انتخاب";
             this.p1_btnChooseHesabKerayehAnam.TimeBlinker = 400;
             this.p1_btnChooseHesabKerayehAnam.UseVisualStyleBackColor = true;
-            this.p1_btnChooseHesabKerayehAnam.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.p1_btnChooseHesabKerayehAnam.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p1_btnChooseHesabKerayehAnam.Click += new System.EventHandler(this.p1_btnChooseHesabKerayehAnam_Click);
             // 
             // p1_laHesabKerayehAnam
@@ -654,7 +654,7 @@ namespace Zalmerex
             this.p1_laHesabKerayehAnam.Text = "کد حساب هزینه کرایه و انعام:";
             this.p1_laHesabKerayehAnam.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p1_laHesabKerayehAnam.TimeBlinker = 400;
-            this.p1_laHesabKerayehAnam.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.p1_laHesabKerayehAnam.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_paHesabKoshtar
             // 
@@ -689,7 +689,7 @@ namespace Zalmerex
             this.p1_labHesabKoshtar.Text = "...";
             this.p1_labHesabKoshtar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.p1_labHesabKoshtar.TimeBlinker = 400;
-            this.p1_labHesabKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style3;
+            this.p1_labHesabKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_btnChooseHesabKoshtar
             // 
@@ -710,13 +710,13 @@ namespace Zalmerex
             this.p1_btnChooseHesabKoshtar.LeaveBottomBackColor = System.Drawing.Color.White;
             this.p1_btnChooseHesabKoshtar.Location = new System.Drawing.Point(446, 2);
             this.p1_btnChooseHesabKoshtar.Name = "p1_btnChooseHesabKoshtar";
-            this.p1_btnChooseHesabKoshtar.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Red;
+            this.p1_btnChooseHesabKoshtar.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.p1_btnChooseHesabKoshtar.Size = new System.Drawing.Size(63, 36);
             this.p1_btnChooseHesabKoshtar.TabIndex = 0;
             this.p1_btnChooseHesabKoshtar.Text = "انتخاب";
             this.p1_btnChooseHesabKoshtar.TimeBlinker = 400;
             this.p1_btnChooseHesabKoshtar.UseVisualStyleBackColor = true;
-            this.p1_btnChooseHesabKoshtar.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.Style1;
+            this.p1_btnChooseHesabKoshtar.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.p1_btnChooseHesabKoshtar.Click += new System.EventHandler(this.p1_btnChooseHesabKoshtar_Click);
             // 
             // p1_laHesabKoshtar
@@ -742,7 +742,7 @@ namespace Zalmerex
             this.p1_laHesabKoshtar.Text = "کد حساب هزینه کشتار:";
             this.p1_laHesabKoshtar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.p1_laHesabKoshtar.TimeBlinker = 400;
-            this.p1_laHesabKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Style1;
+            this.p1_laHesabKoshtar.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // p1_paFactorTypeKoshtar
             // 
@@ -752,5 +752,117 @@ namespace Zalmerex
             InitializeComponentPart4();
         }
         #endregion
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.Panel paBtn;
+        private Zalmerex.UserControls.UCButton btnExit;
+        private Zalmerex.UserControls.UCButton btnOK;
+        private Zalmerex.UserControls.NewUCGroupPanel gpMain;
+        private Zalmerex.UserControls.UCTabControl tc;
+        private System.Windows.Forms.TabPage tp1;
+        private System.Windows.Forms.Panel p1_paAll;
+        private System.Windows.Forms.Panel p1_paNoeAmaliatVoroud;
+        private Zalmerex.UserControls.UCLabel p1_labNoeAmaliatVoroud;
+        private Zalmerex.UserControls.UCButton p1_btnChooseVoroud;
+        private Zalmerex.UserControls.UCLabel p1_laNoeAmaliatVoroud;
+        private System.Windows.Forms.Panel p1_paFactorTypeKasri;
+        private Zalmerex.UserControls.UCLabel p1_labNoeAmaliatKasri;
+        private Zalmerex.UserControls.UCButton p1_btnChooseKasri;
+        private Zalmerex.UserControls.UCLabel p1_laNoeAmaliatKasri;
+        private System.Windows.Forms.Panel p1_paHesabTakhfif;
+        private Zalmerex.UserControls.UCLabel p1_labHesabTakhfif;
+        private Zalmerex.UserControls.UCButton p1_btnChooseHesabTakhfif;
+        private Zalmerex.UserControls.UCLabel p1_laHesabTakhfif;
+        private System.Windows.Forms.Panel p1_paHesabKerayehAnam;
+        private Zalmerex.UserControls.UCLabel p1_labHesabKerayehAnam;
+        private Zalmerex.UserControls.UCButton p1_btnChooseHesabKerayehAnam;
+        private Zalmerex.UserControls.UCLabel p1_laHesabKerayehAnam;
+        private System.Windows.Forms.Panel p1_paHesabKoshtar;
+        private Zalmerex.UserControls.UCLabel p1_labHesabKoshtar;
+        private Zalmerex.UserControls.UCButton p1_btnChooseHesabKoshtar;
+        private Zalmerex.UserControls.UCLabel p1_laHesabKoshtar;
+        private System.Windows.Forms.Panel p1_paFactorTypeKoshtar;
+        private Zalmerex.UserControls.UCLabel p1_labNoeAmaliatKoshtar;
+        private Zalmerex.UserControls.UCButton p1_btnChooseKoshtar;
+        private Zalmerex.UserControls.UCLabel p1_laNoeAmaliatKoshtar;
+        private System.Windows.Forms.Panel p1_paFactorTypeForoush;
+        private Zalmerex.UserControls.UCLabel p1_labNoeAmaliatForoush;
+        private Zalmerex.UserControls.UCButton p1_btnChooseForoush;
+        private Zalmerex.UserControls.UCLabel p1_laNoeAmaliatForoush;
+        private System.Windows.Forms.Panel p1_paFactorTypeKharid2;
+        private Zalmerex.UserControls.UCLabel p1_labNoeAmaliatKharid2;
+        private Zalmerex.UserControls.UCButton p1_btnChooseKharid2;
+        private Zalmerex.UserControls.UCLabel p1_laNoeAmaliatKharid2;
+        private System.Windows.Forms.Panel p1_paFactorTypeKharid1;
+        private Zalmerex.UserControls.UCLabel p1_labNoeAmaliatKharid1;
+        private Zalmerex.UserControls.UCButton p1_btnChooseKharid1;
+        private Zalmerex.UserControls.UCLabel p1_laNoeAmaliatKharid1;
+        private System.Windows.Forms.TabPage tp2;
+        private System.Windows.Forms.Panel paAll;
+        private System.Windows.Forms.Panel p2_paHazinehGatebandi;
+        private Zalmerex.UserControls.UCLabel p2_labHazinehGatebandi;
+        private Zalmerex.UserControls.MyRadioButton p2_rbAvamelHazinehGatebandi;
+        private Zalmerex.UserControls.UCButton p2_btnChooseHazinehGatebandi;
+        private Zalmerex.UserControls.UCLabel p2_laHazinehGatebandi;
+        private Zalmerex.UserControls.MyRadioButton p2_rbKalaHazinehGatebandi;
+        private System.Windows.Forms.Panel p2_paHazinehKoshtar;
+        private Zalmerex.UserControls.UCLabel p2_labHazinehKoshtar;
+        private Zalmerex.UserControls.UCButton p2_btnChooseHazinehKoshtar;
+        private Zalmerex.UserControls.MyRadioButton p2_rbAvamelHazinehKoshtar;
+        private Zalmerex.UserControls.UCLabel p2_laHazinehKoshtar;
+        private Zalmerex.UserControls.MyRadioButton p2_rbKalaHazinehKoshtar;
+        private System.Windows.Forms.Panel p2_paHazinehKharid;
+        private Zalmerex.UserControls.UCLabel p2_labHazinehKharid;
+        private Zalmerex.UserControls.UCButton p2_btnChooseHazinehKharid;
+        private Zalmerex.UserControls.MyRadioButton p2_rbAvamelHazinehKharid;
+        private Zalmerex.UserControls.MyRadioButton p2_rbKalaHazinehKharid;
+        private Zalmerex.UserControls.UCLabel p2_laHazinehKharid;
+        private System.Windows.Forms.Panel p2_paFactorTypeSendGateBandi;
+        private Zalmerex.UserControls.UCLabel p2_labNoeAmaliatSendGateBandi;
+        private Zalmerex.UserControls.UCButton p2_btnChooseSendGateBandi;
+        private Zalmerex.UserControls.UCLabel p2_laNoeAmaliatSendGateBandi;
+        private System.Windows.Forms.Panel p2_paFactorTypeSendBasteBandi;
+        private Zalmerex.UserControls.UCLabel p2_labNoeAmaliatSendBasteBandi;
+        private Zalmerex.UserControls.UCButton p2_btnChooseSendBasteBandi;
+        private Zalmerex.UserControls.UCLabel p2_laNoeAmaliatSendBasteBandi;
+        private System.Windows.Forms.Panel p2_paFactorTypeTalafatGate;
+        private Zalmerex.UserControls.UCLabel p2_labNoeAmaliatTalafatKoshtar;
+        private Zalmerex.UserControls.UCButton p2_btnChooseTalafatKoshtar;
+        private Zalmerex.UserControls.UCLabel p2_laNoeAmaliatTalafatKoshtar;
+        private System.Windows.Forms.Panel p2_paFactorTypeTalafatKharid;
+        private Zalmerex.UserControls.UCLabel p2_labNoeAmaliatTalafatKharid;
+        private Zalmerex.UserControls.UCButton p2_btnChooseTalafatKharid;
+        private Zalmerex.UserControls.UCLabel p2_laNoeAmaliatTalafatKharid;
+        private System.Windows.Forms.Panel p2_paFactorTypeForoush2;
+        private Zalmerex.UserControls.UCLabel p2_labNoeAmaliatForoush2;
+        private Zalmerex.UserControls.UCButton p2_btnChooseForoush2;
+        private Zalmerex.UserControls.UCLabel p2_laNoeAmaliatForoush2;
+        private System.Windows.Forms.Panel p2_paFactorTypeForoush1;
+        private Zalmerex.UserControls.UCLabel p2_labNoeAmaliatForoush1;
+        private Zalmerex.UserControls.UCButton p2_btnChooseForoush1;
+        private Zalmerex.UserControls.UCLabel p2_laNoeAmaliatForoush1;
+        private System.Windows.Forms.Panel p2_paFactorTypeGate;
+        private Zalmerex.UserControls.UCLabel p2_labNoeAmaliatGate;
+        private Zalmerex.UserControls.UCButton p2_btnChooseGate;
+        private Zalmerex.UserControls.UCLabel p2_laNoeAmaliatGate;
+        private System.Windows.Forms.Panel p2_paFactorTypeKoshtar;
+        private Zalmerex.UserControls.UCLabel p2_labNoeAmaliatKoshtar;
+        private Zalmerex.UserControls.UCButton p2_btnChooseKoshtar;
+        private Zalmerex.UserControls.UCLabel p2_laNoeAmaliatKoshtar;
+        private System.Windows.Forms.Panel p2_paFactorTypeAmanati2;
+        private Zalmerex.UserControls.UCLabel p2_labNoeAmaliatAmanati2;
+        private Zalmerex.UserControls.UCButton p2_btnChooseAmanati2;
+        private Zalmerex.UserControls.UCLabel p2_laNoeAmaliatAmanati2;
+        private System.Windows.Forms.Panel p2_paFactorTypeAmanati1;
+        private Zalmerex.UserControls.UCLabel p2_labNoeAmaliatAmanati1;
+        private Zalmerex.UserControls.UCButton p2_btnChooseAmanati1;
+        private Zalmerex.UserControls.UCLabel p2_laNoeAmaliatAmanati1;
+        private System.Windows.Forms.Panel p2_paFactorTypeKharid2;
+        private Zalmerex.UserControls.UCLabel p2_labNoeAmaliatKharid2;
+        private Zalmerex.UserControls.UCButton p2_btnChooseKharid2;
+        private Zalmerex.UserControls.UCLabel p2_laNoeAmaliatKharid2;
+        private System.Windows.Forms.Panel p2_paFactorTypeKharid1;
+        private Zalmerex.UserControls.UCLabel p2_labNoeAmaliatKharid1;
+        private Zalmerex.UserControls.UCButton p2_btnChooseKharid1;
+        private Zalmerex.UserControls.UCLabel p2_laNoeAmaliatKharid1;
     }
 }

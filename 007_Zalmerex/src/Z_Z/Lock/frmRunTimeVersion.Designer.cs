@@ -126,13 +126,13 @@ namespace Zalmerex.Z_Z.Lock
             this.BtnCancel.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnCancel.Location = new System.Drawing.Point(3, 37);
             this.BtnCancel.Name = "BtnCancel";
-            this.BtnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Close;
+            this.BtnCancel.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.BtnCancel.Size = new System.Drawing.Size(99, 28);
             this.BtnCancel.TabIndex = 1;
             this.BtnCancel.Text = "انصراف";
             this.BtnCancel.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
             this.BtnCancel.UseVisualStyleBackColor = true;
-            this.BtnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.LeftH;
+            this.BtnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnCancel.Click += new System.EventHandler(this.BtnCancel_Click);
             // 
             // BtnSave
@@ -153,13 +153,13 @@ namespace Zalmerex.Z_Z.Lock
             this.BtnSave.LeaveBottomBackColor = System.Drawing.Color.White;
             this.BtnSave.Location = new System.Drawing.Point(3, 3);
             this.BtnSave.Name = "BtnSave";
-            this.BtnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.Close;
+            this.BtnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.هیچکدام;
             this.BtnSave.Size = new System.Drawing.Size(99, 28);
             this.BtnSave.TabIndex = 0;
             this.BtnSave.Text = "تائید";
             this.BtnSave.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
             this.BtnSave.UseVisualStyleBackColor = true;
-            this.BtnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.LeftH;
+            this.BtnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnSave.Click += new System.EventHandler(this.BtnSave_Click);
             // 
             // newUCGroupPanel1
@@ -201,7 +201,7 @@ namespace Zalmerex.Z_Z.Lock
             this.newUCGroupPanel1.TabStop = false;
             this.newUCGroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.newUCGroupPanel1.TextHeader = "ورژن های";
-            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.H;
+            this.newUCGroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // tableLayoutPanel1
             // 
@@ -292,7 +292,7 @@ namespace Zalmerex.Z_Z.Lock
             this.chBox_Ver29.TabIndex = 0;
             this.chBox_Ver29.Text = "ورژن 29";
             this.chBox_Ver29.UseVisualStyleBackColor = false;
-            this.chBox_Ver29.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.chBox_Ver29.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_Ver29.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // chBox_Ver30
@@ -312,7 +312,7 @@ namespace Zalmerex.Z_Z.Lock
             this.chBox_Ver30.TabIndex = 1;
             this.chBox_Ver30.Text = "ورژن 30";
             this.chBox_Ver30.UseVisualStyleBackColor = false;
-            this.chBox_Ver30.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.chBox_Ver30.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_Ver30.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // chBox_Ver28
@@ -332,7 +332,7 @@ namespace Zalmerex.Z_Z.Lock
             this.chBox_Ver28.TabIndex = 2;
             this.chBox_Ver28.Text = "ورژن 28";
             this.chBox_Ver28.UseVisualStyleBackColor = false;
-            this.chBox_Ver28.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.chBox_Ver28.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_Ver28.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // cBox_Dramatic
@@ -352,7 +352,7 @@ namespace Zalmerex.Z_Z.Lock
             this.cBox_Dramatic.TabIndex = 3;
             this.cBox_Dramatic.Text = "نمايشي           N";
             this.cBox_Dramatic.UseVisualStyleBackColor = false;
-            this.cBox_Dramatic.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.cBox_Dramatic.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.cBox_Dramatic.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // chBox_Ver19
@@ -372,7 +372,7 @@ namespace Zalmerex.Z_Z.Lock
             this.chBox_Ver19.TabIndex = 4;
             this.chBox_Ver19.Text = "ورژن19           Q";
             this.chBox_Ver19.UseVisualStyleBackColor = false;
-            this.chBox_Ver19.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.chBox_Ver19.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_Ver19.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // chBox_StockHolder
@@ -392,7 +392,7 @@ namespace Zalmerex.Z_Z.Lock
             this.chBox_StockHolder.TabIndex = 5;
             this.chBox_StockHolder.Text = "سهام               O";
             this.chBox_StockHolder.UseVisualStyleBackColor = false;
-            this.chBox_StockHolder.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.chBox_StockHolder.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_StockHolder.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // chBox_GovTax
@@ -412,7 +412,7 @@ namespace Zalmerex.Z_Z.Lock
             this.chBox_GovTax.TabIndex = 6;
             this.chBox_GovTax.Text = "سامانه مودیان            M";
             this.chBox_GovTax.UseVisualStyleBackColor = false;
-            this.chBox_GovTax.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.chBox_GovTax.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_GovTax.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // chBox_Ver11
@@ -432,7 +432,7 @@ namespace Zalmerex.Z_Z.Lock
             this.chBox_Ver11.TabIndex = 7;
             this.chBox_Ver11.Text = "A             Touch";
             this.chBox_Ver11.UseVisualStyleBackColor = false;
-            this.chBox_Ver11.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.H;
+            this.chBox_Ver11.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
             this.chBox_Ver11.CheckedChanged += new System.EventHandler(this.chBox_CheckedChanged);
             // 
             // grBoxCRM
@@ -1196,7 +1196,7 @@ namespace Zalmerex.Z_Z.Lock
             this.ucLabel8.Text = "تعداد کاربر :";
             this.ucLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel8.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
-            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BlinkerLeftToLine;
+            this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtUserLimeit
             // 
@@ -1225,7 +1225,7 @@ namespace Zalmerex.Z_Z.Lock
             this.TxtUserLimeit.Name = "TxtUserLimeit";
             this.TxtUserLimeit.Size = new System.Drawing.Size(89, 34);
             this.TxtUserLimeit.TabIndex = 3;
-            this.TxtUserLimeit.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.LeftH;
+            this.TxtUserLimeit.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // tableLayoutPanel2
             // 
@@ -1269,7 +1269,7 @@ namespace Zalmerex.Z_Z.Lock
             this.ucLabel1.Text = "ورژن قفل :";
             this.ucLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel1.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
-            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BlinkerLeftToLine;
+            this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labStrVersionsLock
             // 
@@ -1292,7 +1292,7 @@ namespace Zalmerex.Z_Z.Lock
             this.labStrVersionsLock.Text = "0";
             this.labStrVersionsLock.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labStrVersionsLock.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
-            this.labStrVersionsLock.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BlinkerRightToLine;
+            this.labStrVersionsLock.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel9
             // 
@@ -1313,7 +1313,7 @@ namespace Zalmerex.Z_Z.Lock
             this.ucLabel9.Text = "ورژن شما :";
             this.ucLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ucLabel9.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
-            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BlinkerLeftToLine;
+            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labStrVersions
             // 
@@ -1336,7 +1336,7 @@ namespace Zalmerex.Z_Z.Lock
             this.labStrVersions.Text = "0";
             this.labStrVersions.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labStrVersions.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
-            this.labStrVersions.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.BlinkerRightToLine;
+            this.labStrVersions.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmRunTimeVersion
             // 
@@ -1379,5 +1379,81 @@ namespace Zalmerex.Z_Z.Lock
             this.ResumeLayout(false);
 
         }
+        private System.ComponentModel.IContainer components;
+        private Zalmerex.UserControls.UCButton BtnCancel;
+        private Zalmerex.UserControls.UCButton BtnSave;
+        private Zalmerex.UserControls.NewUCGroupPanel newUCGroupPanel1;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
+        private Zalmerex.UserControls.MyCheckBox chBox_Ver29;
+        private Zalmerex.UserControls.MyCheckBox chBox_Ver30;
+        private Zalmerex.UserControls.MyCheckBox chBox_Ver28;
+        private Zalmerex.UserControls.MyCheckBox cBox_Dramatic;
+        private Zalmerex.UserControls.MyCheckBox chBox_Ver19;
+        private Zalmerex.UserControls.MyCheckBox chBox_StockHolder;
+        private Zalmerex.UserControls.MyCheckBox chBox_GovTax;
+        private Zalmerex.UserControls.MyCheckBox chBox_Ver11;
+        private System.Windows.Forms.GroupBox grBoxCRM;
+        private System.Windows.Forms.Label labCRM;
+        private System.Windows.Forms.ComboBox cmBoxCRM;
+        private System.Windows.Forms.GroupBox grBoxCommercial;
+        private System.Windows.Forms.Label labCommercialStone;
+        private System.Windows.Forms.ComboBox cmBoxCommercial;
+        private System.Windows.Forms.GroupBox grBoxNetwork;
+        private System.Windows.Forms.Label labNetwork;
+        private System.Windows.Forms.ComboBox cmBoxNetwork;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Label labChart;
+        private System.Windows.Forms.ComboBox cmBoxChart;
+        private System.Windows.Forms.GroupBox grBoxLevelAfloat;
+        private System.Windows.Forms.Label labLevelAfloat;
+        private System.Windows.Forms.ComboBox cmBoxLevelAfloat;
+        private System.Windows.Forms.GroupBox grBoxStipend;
+        private System.Windows.Forms.Label labStipend;
+        private System.Windows.Forms.ComboBox cmBoxStipend;
+        private System.Windows.Forms.GroupBox gBoxStipendCount;
+        private System.Windows.Forms.Label labVer18;
+        private System.Windows.Forms.ComboBox cmBox_Ver18;
+        private System.Windows.Forms.GroupBox groupBox6;
+        private System.Windows.Forms.Label labMultiCorporation;
+        private System.Windows.Forms.ComboBox cmBoxMultiCorporation;
+        private System.Windows.Forms.GroupBox gBoxProduction;
+        private System.Windows.Forms.Label labProduction;
+        private System.Windows.Forms.ComboBox cmBoxProduction;
+        private System.Windows.Forms.GroupBox grBoxWebAssistant;
+        private System.Windows.Forms.Label labWebAssistant;
+        private System.Windows.Forms.ComboBox cmBoxWebAssistant;
+        private System.Windows.Forms.GroupBox grBoxImport;
+        private System.Windows.Forms.Label labImport;
+        private System.Windows.Forms.ComboBox cmBoxImport;
+        private System.Windows.Forms.GroupBox gBoxProductVersion;
+        private System.Windows.Forms.Label labProductVersion;
+        private System.Windows.Forms.ComboBox cmBoxProductVersion;
+        private System.Windows.Forms.GroupBox grBoxGPS;
+        private System.Windows.Forms.Label labGPS;
+        private System.Windows.Forms.ComboBox cmBoxGPS;
+        private System.Windows.Forms.GroupBox grBoxRestaurantAssistant;
+        private System.Windows.Forms.Label labRestaurantAssistant;
+        private System.Windows.Forms.ComboBox cmBoxRestaurantAssistant;
+        private System.Windows.Forms.GroupBox grBoxDashboard;
+        private System.Windows.Forms.Label labDashboard;
+        private System.Windows.Forms.ComboBox cmBoxDashboard;
+        private System.Windows.Forms.GroupBox grBoxSaleAssistant;
+        private System.Windows.Forms.Label labSaleAssistant;
+        private System.Windows.Forms.ComboBox cmBoxSaleAssistant;
+        private System.Windows.Forms.GroupBox grBoxVisitor;
+        private System.Windows.Forms.Label labVisitor;
+        private System.Windows.Forms.ComboBox cmBoxVisitor;
+        private System.Windows.Forms.GroupBox gBoxPerennial;
+        private System.Windows.Forms.Label labAdvariPerennial;
+        private System.Windows.Forms.ComboBox cmBoxAdvariPerennial;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
+        private Zalmerex.UserControls.UCLabel ucLabel8;
+        private Zalmerex.UserControls.Fennotro9TextBox TxtUserLimeit;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
+        private Zalmerex.UserControls.UCLabel ucLabel1;
+        private Zalmerex.UserControls.UCLabel labStrVersionsLock;
+        private Zalmerex.UserControls.UCLabel ucLabel9;
+        private Zalmerex.UserControls.UCLabel labStrVersions;
     }
 }
