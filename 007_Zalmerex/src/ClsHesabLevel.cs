@@ -15,7 +15,7 @@ namespace Zalmerex
         {
             // The helper stops before showing any window unless set_rrr accepts this user for
             // pESetrr.
-            sanad sa = new sanad();
+            clsPublicFunction.sanad sa = new clsPublicFunction.sanad();
             if (!sa.set_rrr(ref pCurrentUsers, pESetrr)) return;
 
             clsShowMessage objClsShowMessage = new clsShowMessage();

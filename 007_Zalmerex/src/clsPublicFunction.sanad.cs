@@ -12,38 +12,22 @@ namespace Zalmerex
         public class sanad
         {
             /// <summary>
-            /// کار مجاز است اگر مجوز برنامه آن را برنداشته باشد، برای کاربر غیرفعال نشده باشد و تابع
-            /// set_rrr پایگاه داده اجازه دهد. کاربر با تنظیمات تازه اش از پایگاه داده جایگزین می شود.
-            /// با showMessage دلیل رد شدن نشان داده می شود.
+            /// کار مجاز است اگر کاربری باشد، مجوز برنامه آن را برنداشته باشد (با checkLicence) و برای
+            /// کاربر غیرفعال نشده باشد. با showMessage دلیل رد شدن نشان داده می شود.
             /// </summary>
             public bool set_rrr(ref user CurrentUsers, EnSetrr ESetrr, bool showMessage = true, bool checkLicence = true, bool lastAccess = true)
             {
-                List<string> messages = new List<string>();
-                bool allowed = true;
-                user fresh;
-                if (CurrentUsers != null && new clsDBUsers().GetSetingUser(out fresh, CurrentUsers.ID) && fresh != null)
-                    CurrentUsers = fresh;
+                string message = null;
+                if (CurrentUsers == null)
+                    message = "کاربر مشخص نشده است";
+                else if (checkLicence && new clsZennoTia().ISRemoveItem(ESetrr))
+                    message = "این امکان در نسخه شما وجود ندارد";
+                else if (clsPublicUtilityVariable.ListUserTagDeActive != null && clsPublicUtilityVariable.ListUserTagDeActive.Contains((int)ESetrr))
+                    message = "این امکان برای کاربر " + CurrentUsers.UserName + " غیر فعال است";
 
-                if (checkLicence && new clsZennoTia().ISRemoveItem(ESetrr))
-                {
-                    allowed = false;
-                    messages.Add("این امکان در نسخه شما وجود ندارد");
-                }
-                else if (clsPublicUtilityVariable.ListUserTagDeActive.Contains((int)ESetrr))
-                {
-                    allowed = false;
-                    messages.Add("این امکان برای کاربر غیر فعال است");
-                }
-                else if (CurrentUsers == null || !new ClsDBSelects().set_rrr(out messages, (int)ESetrr, CurrentUsers, lastAccess))
-                {
-                    allowed = false;
-                    if (messages == null || messages.Count == 0)
-                        messages = new List<string> { "کاربر اجازه این کار را ندارد" };
-                }
-
-                if (!allowed && showMessage)
-                    new clsShowMessage().ShowMessages(messages, clsUTSanad.GetNameESetrr(ESetrr));
-                return allowed;
+                if (message != null && showMessage)
+                    new clsShowMessage().WaitForKey(message, string.Empty, ESetrr);
+                return message == null;
             }
 
             /// <summary>
@@ -57,19 +41,6 @@ namespace Zalmerex
                     return false;
                 }
                 return set_rrr(ref CurrentUsers, ESetrr);
-            }
-
-            /// <summary>
-            /// کاربر نمایشی (که فقط اجازه برخی کارها را دارد) اجازه این نوع کار را دارد؟ اگر ندارد پیام را
-            /// نشان می دهد و false برمی گرداند.
-            /// </summary>
-            public bool notNamayeshi_isPermission(user CurrentUsers, EnCheckNamayeshi ENCHNType)
-            {
-                List<string> messages;
-                if (new clsDBUsers().CheckPermission(clsCnf.___ECalendarType, out messages, CurrentUsers, ENCHNType))
-                    return true;
-                new clsShowMessage().ShowMessages(messages);
-                return false;
             }
         }
     }

@@ -106,7 +106,7 @@ namespace Zalmerex
                     }
                     else
                     {
-                        clsPublicFunction.sanad s = new sanad();
+                        clsPublicFunction.sanad s = new clsPublicFunction.sanad();
                         user currentUser = CurrentUsers;
                         // If the check fails the grid stays empty.
                         if (!s.set_rrr(ref currentUser, EnSetrr.Welfare_Borrow_Inc, true, true, true)) return;

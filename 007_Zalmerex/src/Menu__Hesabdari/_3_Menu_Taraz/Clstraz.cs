@@ -101,7 +101,7 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
         /// </summary>
         internal void Traz_2_4_Old(EnSetrr pESetrr, user pCurrentUsers, decimal CodeHesab = 0, string nameHesab = "", Int64 AsSanad = 0, Int64 TaSanad = 0, string AzTarikh = "", string TaTarikh = "", decimal AzCode = 0, decimal TaCode = 0, bool ShowLevel1 = false, bool ShowLevel2 = false, bool ShowLevel3 = false, string TitleLevelAfloat = "", string codeExp = "", bool showFrmGet = true, decimal MandeKam = 0, decimal MandeBish = 0, bool JustBedeh = false, bool JustBestan = false, bool WithOutGardesh_0 = false, bool WithOutMandeh_0 = false)
         {
-            sanad sh = new sanad();
+            clsPublicFunction.sanad sh = new clsPublicFunction.sanad();
             // If set_rrr fails, nothing is shown and the method returns without opening any
             // dialog.
             if (!sh.set_rrr(ref pCurrentUsers, pESetrr, true, true, true)) return;

@@ -352,7 +352,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
         private void DoChangeSalMali()
         {
             // Switching fiscal year requires admin approval for item _1511.
-            sanad objsanad = new sanad(); Zalmerex.Utilities.EnSetrr ERemoveSettingItem = EnSetrr._1511;
+            clsPublicFunction.sanad objsanad = new clsPublicFunction.sanad(); Zalmerex.Utilities.EnSetrr ERemoveSettingItem = EnSetrr._1511;
             if (objsanad.set_rrr_Admin(ref CurrentUsers, ERemoveSettingItem))
             {
                 // The name and year are cleared before SelectSalMali fills them, and the date
