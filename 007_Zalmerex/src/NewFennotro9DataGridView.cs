@@ -5,5 +5,12 @@ namespace Zalmerex
     /// </summary>
     public class NewFennotro9DataGridView : Fennotro9DataGridView
     {
+        public NewFennotro9DataGridView()
+        {
+        }
+
+        public NewFennotro9DataGridView(System.ComponentModel.IContainer container) : base(container)
+        {
+        }
     }
 }
