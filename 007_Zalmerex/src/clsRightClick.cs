@@ -7,7 +7,6 @@ using System.Drawing.Printing;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Forms;
 using System.Windows.Media.TextFormatting;
 

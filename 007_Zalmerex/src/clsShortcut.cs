@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using System.Data;
 using Zalmerex.Utilities;
-using System.Windows.Controls;
 
 namespace Zalmerex
 {

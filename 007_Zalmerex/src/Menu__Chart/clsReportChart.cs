@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using Zalmerex.Facets;
-using static clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 
 namespace Zalmerex.Menu__Chart
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using static clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 using Zalmerex;
 using Zalmerex.UserControls;
 using static Zalmerex.Utilities.StaticRecordData;

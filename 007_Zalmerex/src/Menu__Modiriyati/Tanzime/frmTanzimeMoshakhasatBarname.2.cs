@@ -4,7 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using clsPublicFunction = Zalmerex.Utilities.clsPublicFunction;
+using clsPublicFunction = Zalmerex.clsPublicFunction;
 namespace Zalmerex.Menu__Modiriyati.Tanzime
 {
     #region frmTanzimeMoshakhasatBarname

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static clsPublicFunction;
+using static Zalmerex.clsPublicFunction;
 
 namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._6_Cardex_Kala
 {
