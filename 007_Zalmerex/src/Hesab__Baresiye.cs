@@ -1,6 +1,6 @@
 using System; using System.Collections.Generic; using System.Linq; using System.Text; using System.IO; using System.Windows.Forms;
 using System.Data.Linq; using System.Data.Linq.Mapping; using System.ComponentModel;
-using Janus.Windows.GridEX; using Janus.Windows.UI.Tab;
+ 
 using Zalmerex.Utilities; using Acc = Zalmerex.clsPublicFunction; using Sanad = Zalmerex.Utilities.clsUTSanad;
 
 namespace Zalmerex {

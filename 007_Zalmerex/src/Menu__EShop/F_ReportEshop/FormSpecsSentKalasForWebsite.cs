@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-using Zalmerex.Utilities; using Zalmerex.ViewModel; using Zalmerex.DataBaseControlers; using RulerControl;
+using Zalmerex.Utilities; using Zalmerex.ViewModel; using Zalmerex.DataBaseControlers;
 
 
 
