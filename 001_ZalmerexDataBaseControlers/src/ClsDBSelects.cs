@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Zalmerex.Utilities;
+using Zalmerex.ViewModel;
+
+namespace Zalmerex.DataBaseControlers
+{
+    /// <summary>
+    /// Read-only queries shared by the screens and controllers: the period databases, date ranges,
+    /// names of floating levels and stores, and other lookups. Values reach SQL as parameters.
+    /// Long operations time their steps through createTimeList (clsUTTimeSpan).
+    /// </summary>
+    public class ClsDBSelects : clsUTTimeSpan
+    {
+        public List<string> GetTimeMessage()
+        {
+            return TimeList;
+        }
+
+        static string DBDot(string DBName)
+        {
+            DBName = new clsUTDataBase().correctDBName(DBName);
+            return DBName == string.Empty ? "" : "[" + DBName.Replace("]", "]]") + "].dbo.";
+        }
+
+
+        /// <summary>
+        /// The first and the last date of the factors and the documents (sanad) of a period
+        /// database ("" the current one). With no rows both are the current date.
+        /// </summary>
+        public void SelectMinMaxDateFactorSanad(out string MinDate, out string MaxDate, string DBName = "")
+        {
+            string db = DBDot(DBName);
+            LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction();
+            string dates = "(select date d from " + db + "factorheader where isnull(date,'') <> ''" +
+                           " union all select date d from " + db + "roozheader where isnull(date,'') <> '') t";
+            MinDate = DB.ExecuteQuery<string>("select min(d) from " + dates).FirstOrDefault();
+            MaxDate = DB.ExecuteQuery<string>("select max(d) from " + dates).FirstOrDefault();
+            if (string.IsNullOrEmpty(MinDate)) MinDate = clsPublicUtilityVariable.cur_date;
+            if (string.IsNullOrEmpty(MaxDate)) MaxDate = clsPublicUtilityVariable.cur_date;
+        }
+
+        /// <summary>
+        /// The largest of the numbers of document rows, factor rows and cheque rows: zero while
+        /// the period holds none of them.
+        /// </summary>
+        public decimal GetMaxCountRoozFactorChek()
+        {
+            LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction();
+            return DB.ExecuteQuery<decimal>(
+                "select cast(max(c) as decimal(18,0)) from (select count(*) c from rooz" +
+                " union all select count(*) c from factor union all select count(*) c from chekheader) t").FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The last due date of the term factors (factor date plus its term in days).
+        /// </summary>
+        public string GetMaxDateModat()
+        {
+            LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction();
+            string res = DB.ExecuteQuery<string>(
+                "select max(" + new clsUTCommon().GetExpDateSarResid() + ") from factor" +
+                " inner join factorheader on factor.kh_for = factorheader.kh_for and factor.factor = factorheader.factor" +
+                " where factor.modat <> 0").FirstOrDefault();
+            return string.IsNullOrEmpty(res) ? clsPublicUtilityVariable.cur_date : res;
+        }
+
+        #region LevelAfloat
+        /// <summary>
+        /// The floating level of an id; null when there is none.
+        /// </summary>
+        public levelafloat selectLevelAfloat(LinqDataBaseDataContext db, long? IDLevelAfloat)
+        {
+            if (db == null) db = clsDAL.SetLinqTransaction();
+            return db.levelafloats.FirstOrDefault(p => p.IDLevelAfloat == IDLevelAfloat);
+        }
+
+        /// <summary>
+        /// The name of a floating level; empty when the id is 0 or not found.
+        /// </summary>
+        public string GetLevelAfloatName(decimal IDLevelAfloat, LinqDataBaseDataContext db = null)
+        {
+            if (IDLevelAfloat == 0) return string.Empty;
+            levelafloat level = selectLevelAfloat(db, (long)IDLevelAfloat);
+            return level == null ? string.Empty : level.name;
+        }
+
+        #endregion LevelAfloat
+
+        /// <summary>
+        /// The name of a store (Nn_anb of store by its code Cc_anb); empty when not found.
+        /// </summary>
+        public string GetTitleNn_anb(decimal Cc_anb, LinqDataBaseDataContext db = null)
+        {
+            if (db == null) db = clsDAL.SetLinqTransaction();
+            string name = db.ExecuteQuery<string>("select Nn_anb from store where Cc_anb = {0}", Cc_anb).FirstOrDefault();
+            return name ?? string.Empty;
+        }
+
+        /// <summary>
+        /// The price patterns of a goods: the pattern's kind of pricing (BahaType) with each of
+        /// its accounts (HesabType, the account as CodeMojodi, the store it is for and its name).
+        /// </summary>
+        public List<ListCalaPattern> GetListCalaPattern(decimal Code_Cala, LinqDataBaseDataContext db = null)
+        {
+            if (db == null) db = clsDAL.SetLinqTransaction();
+            var rows = (from pc in db.pricepatterncalas
+                        join pp in db.pricepatterns on pc.PricePattern_ID equals pp.ID
+                        join ph in db.pricepatternhesabs on pp.ID equals ph.PricePattern_ID
+                        join st in db.stores on ph.Code_Anbar equals (decimal?)st.Cc_anb into sts
+                        from st in sts.DefaultIfEmpty()
+                        where pc.Code_Cala == Code_Cala
+                        select new { pc.Code_Cala, ph.Code_Hesab, ph.HesabType, ph.Code_Anbar, pp.BahaType, NameAnbar = st == null ? null : st.Nn_anb }).ToList();
+            return rows.Select(p => new ListCalaPattern
+            {
+                Code_Cala = (int)p.Code_Cala,
+                CodeMojodi = (long)p.Code_Hesab,
+                HesabType = (byte)p.HesabType,
+                Code_Anbar = p.Code_Anbar == null ? (int?)null : (int)p.Code_Anbar.Value,
+                BahaType = p.BahaType,
+                NameAnbar = p.NameAnbar
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The text boxes of the cheque and print templates of a kind (TemplateType), with the
+        /// columns of their template; Where filters them further (e.g. " multiMode=1 "). dt is
+        /// replaced.
+        /// </summary>
+        public bool SelectTemplateTxtBox(ref DataTable dt, TemplateType ETemplateType, string Where)
+        {
+            dt = new DataTable();
+            return clsDAL._Select(ref dt, "SELECT t.*, c.Bank_Name, c.TemplateType, c.multiMode FROM tblchktxtbox t" +
+                " INNER JOIN tblchktemplate c ON t.ChkTemplate_ID = c.ChkTemplate_ID" +
+                " WHERE c.TemplateType = @TemplateType AND (" + (string.IsNullOrWhiteSpace(Where) ? " 1=1 " : Where) + ")",
+                pParameters: new[] { new System.Data.SqlClient.SqlParameter("@TemplateType", clsMath.val_intEnum(ETemplateType)) });
+        }
+    }
+}
