@@ -17,7 +17,7 @@ namespace Zalmerex.DataBaseControlers
     /// DstFactor dataset. No state is kept between calls, so one instance can serve any number of
     /// queries.
     /// </summary>
-    public class clsDBFactor
+    public partial class clsDBFactor
     {
         /// <summary>
         /// Returns how many factor rows carry the given IDLevel1Kala, or 0 when none do.

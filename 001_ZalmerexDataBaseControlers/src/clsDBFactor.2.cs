@@ -13,7 +13,7 @@ using Zalmerex.DataBaseControlers.Class.F_Packaging;
 
 namespace Zalmerex.DataBaseControlers
 {
-    public class clsDBFactor
+    public partial class clsDBFactor
     {
 
         /// <summary>

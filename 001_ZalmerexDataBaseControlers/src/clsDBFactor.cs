@@ -12,7 +12,7 @@ using Zalmerex.DataBaseControlers;
 
 namespace Zalmerex.DataBaseControlers
 {
-    public class clsDBFactor
+    public partial class clsDBFactor
     {
 
         /// <summary>

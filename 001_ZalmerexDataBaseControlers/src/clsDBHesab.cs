@@ -9,7 +9,7 @@ using Zalmerex.Utilities;
 
 namespace Zalmerex.DataBaseControlers
 {
-	public class clsDBHesab
+	public partial class clsDBHesab
 	{
 		private static string SqlText(string value)
 		{

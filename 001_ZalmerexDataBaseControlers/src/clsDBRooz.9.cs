@@ -6,7 +6,7 @@ using Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher;
 
 namespace Zalmerex.DataBaseControlers
 {
-    public class clsDBRooz
+    public partial class clsDBRooz
     {
         /// <summary>
         /// Builds the voucher lines for one saved invoice. The branch is chosen by

@@ -8,7 +8,7 @@ using System.Data.Linq;
 
 namespace Zalmerex.DataBaseControlers.Class.F_Cost
 {
-    public class clsDBSelectCost
+    public partial class clsDBSelectCost
     {
         public List<clsViewCapacityAndRealInMonth> selectViewComparisonMavadCapacityAndUseInMonth(string date,long WorkStationID,
             LinqDataBaseDataContext DB = null)

@@ -18,7 +18,7 @@ using System.Data.Linq.SqlClient;
 
 namespace Zalmerex.DataBaseControlers.Class.F_Cost
 {
-    public class clsDBSelectCost
+    public partial class clsDBSelectCost
     {
 
         public decimal selectSumBedBesTypeCnfHesab(string AzTarikh , string TaTarikh , EnTypeCnfHesab ETypeCnfHesab)
