@@ -121,6 +121,8 @@ namespace Zalmerex.DataBaseControlers {
             base.Tables.Add(this.tablecurrencyvouchersitemDeleted);
             this.tablepackaging = new packagingDataTable();
             base.Tables.Add(this.tablepackaging);
+            this.tableFactorPackaging = new FactorPackagingDataTable();
+            base.Tables.Add(this.tableFactorPackaging);
             global::System.Data.ForeignKeyConstraint fkc;
             fkc = new global::System.Data.ForeignKeyConstraint("FK_roozheader__roozhoghough", new global::System.Data.DataColumn[] {
                         this.tableroozheader.san_noColumn}, new global::System.Data.DataColumn[] {

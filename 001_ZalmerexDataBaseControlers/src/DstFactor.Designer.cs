@@ -72,6 +72,12 @@ namespace Zalmerex.DataBaseControlers {
                     this.table_roozhoghough.InitVars();
                 }
             }
+            this.tableFactorPackaging = ((FactorPackagingDataTable)(base.Tables["FactorPackaging"]));
+            if ((initTable == true)) {
+                if ((this.tableFactorPackaging != null)) {
+                    this.tableFactorPackaging.InitVars();
+                }
+            }
             this.tableVamDarPar = ((VamDarParDataTable)(base.Tables["VamDarPar"]));
             if ((initTable == true)) {
                 if ((this.tableVamDarPar != null)) {

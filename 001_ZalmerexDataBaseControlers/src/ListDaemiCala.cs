@@ -23,5 +23,7 @@ namespace Zalmerex.DataBaseControlers
         public decimal sumPricekolAshari { get; set; }
 
         public decimal SumKerayeAnam { get; set; }
+
+        public decimal sumTakhfif { get; set; }
     }
 }

@@ -110,6 +110,8 @@ namespace Zalmerex.DataBaseControlers {
         
         private packagingDataTable tablepackaging;
         
+        private FactorPackagingDataTable tableFactorPackaging;
+        
         private global::System.Data.DataRelation relationFK_CurrencyVouchersItemRooz_CurrencyVouchersItem;
         
         private global::System.Data.DataRelation relationFK_CurrencyVouchersItem_CurrencyVouchers;
@@ -712,6 +714,16 @@ namespace Zalmerex.DataBaseControlers {
         public packagingDataTable packaging {
             get {
                 return this.tablepackaging;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public FactorPackagingDataTable FactorPackaging {
+            get {
+                return this.tableFactorPackaging;
             }
         }
         

@@ -20,6 +20,12 @@ namespace Zalmerex.DataBaseControlers {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class DtMultiCodePriceDataTable : global::System.Data.TypedTableBase<DtMultiCodePriceRow> {
             
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnName_Hesab;
+            
+            private global::System.Data.DataColumn columnType;
+            
             private global::System.Data.DataColumn columnCode_Hesab;
             
             private global::System.Data.DataColumn columnMablagh;
@@ -55,6 +61,30 @@ namespace Zalmerex.DataBaseControlers {
             protected DtMultiCodePriceDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn Name_HesabColumn {
+                get {
+                    return this.columnName_Hesab;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn TypeColumn {
+                get {
+                    return this.columnType;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -110,9 +140,12 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public DtMultiCodePriceRow AddDtMultiCodePriceRow(decimal Code_Hesab, decimal Mablagh) {
+            public DtMultiCodePriceRow AddDtMultiCodePriceRow(int ID, string Name_Hesab, byte Type, decimal Code_Hesab, decimal Mablagh) {
                 DtMultiCodePriceRow rowDtMultiCodePriceRow = ((DtMultiCodePriceRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
+                        ID,
+                        Name_Hesab,
+                        Type,
                         Code_Hesab,
                         Mablagh};
                 rowDtMultiCodePriceRow.ItemArray = columnValuesArray;
@@ -137,6 +170,9 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnName_Hesab = base.Columns["Name_Hesab"];
+                this.columnType = base.Columns["Type"];
                 this.columnCode_Hesab = base.Columns["Code_Hesab"];
                 this.columnMablagh = base.Columns["Mablagh"];
             }
@@ -144,6 +180,12 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnName_Hesab = new global::System.Data.DataColumn("Name_Hesab", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName_Hesab);
+                this.columnType = new global::System.Data.DataColumn("Type", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnType);
                 this.columnCode_Hesab = new global::System.Data.DataColumn("Code_Hesab", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCode_Hesab);
                 this.columnMablagh = new global::System.Data.DataColumn("Mablagh", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -249,6 +291,54 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int ID {
+                get {
+                    try {
+                        return ((int)(this[this.tableDtMultiCodePrice.IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'DtMultiCodePrice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDtMultiCodePrice.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string Name_Hesab {
+                get {
+                    try {
+                        return ((string)(this[this.tableDtMultiCodePrice.Name_HesabColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name_Hesab\' in table \'DtMultiCodePrice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDtMultiCodePrice.Name_HesabColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public byte Type {
+                get {
+                    try {
+                        return ((byte)(this[this.tableDtMultiCodePrice.TypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Type\' in table \'DtMultiCodePrice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDtMultiCodePrice.TypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public decimal Code_Hesab {
                 get {
                     try {
@@ -277,6 +367,42 @@ namespace Zalmerex.DataBaseControlers {
                 set {
                     this[this.tableDtMultiCodePrice.MablaghColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsIDNull() {
+                return this.IsNull(this.tableDtMultiCodePrice.IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetIDNull() {
+                this[this.tableDtMultiCodePrice.IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsName_HesabNull() {
+                return this.IsNull(this.tableDtMultiCodePrice.Name_HesabColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetName_HesabNull() {
+                this[this.tableDtMultiCodePrice.Name_HesabColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsTypeNull() {
+                return this.IsNull(this.tableDtMultiCodePrice.TypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetTypeNull() {
+                this[this.tableDtMultiCodePrice.TypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

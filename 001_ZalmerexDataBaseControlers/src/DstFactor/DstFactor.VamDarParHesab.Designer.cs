@@ -28,6 +28,8 @@ namespace Zalmerex.DataBaseControlers {
             
             private global::System.Data.DataColumn columnCodeHesab;
             
+            private global::System.Data.DataColumn columnonvan;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public VamDarParHesabDataTable() {
@@ -95,6 +97,14 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn onvanColumn {
+                get {
+                    return this.columnonvan;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -130,13 +140,14 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public VamDarParHesabRow AddVamDarParHesabRow(int IDVam, byte TypeVam, byte TypeCode, decimal CodeHesab) {
+            public VamDarParHesabRow AddVamDarParHesabRow(int IDVam, byte TypeVam, byte TypeCode, decimal CodeHesab, string onvan) {
                 VamDarParHesabRow rowVamDarParHesabRow = ((VamDarParHesabRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         IDVam,
                         TypeVam,
                         TypeCode,
-                        CodeHesab};
+                        CodeHesab,
+                        onvan};
                 rowVamDarParHesabRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowVamDarParHesabRow);
                 return rowVamDarParHesabRow;
@@ -163,6 +174,7 @@ namespace Zalmerex.DataBaseControlers {
                 this.columnTypeVam = base.Columns["TypeVam"];
                 this.columnTypeCode = base.Columns["TypeCode"];
                 this.columnCodeHesab = base.Columns["CodeHesab"];
+                this.columnonvan = base.Columns["onvan"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -176,6 +188,8 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnTypeCode);
                 this.columnCodeHesab = new global::System.Data.DataColumn("CodeHesab", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCodeHesab);
+                this.columnonvan = new global::System.Data.DataColumn("onvan", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonvan);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -341,6 +355,22 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string onvan {
+                get {
+                    try {
+                        return ((string)(this[this.tableVamDarParHesab.onvanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'onvan\' in table \'VamDarParHesab\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVamDarParHesab.onvanColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public bool IsIDVamNull() {
                 return this.IsNull(this.tableVamDarParHesab.IDVamColumn);
             }
@@ -385,6 +415,18 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void SetCodeHesabNull() {
                 this[this.tableVamDarParHesab.CodeHesabColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsonvanNull() {
+                return this.IsNull(this.tableVamDarParHesab.onvanColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetonvanNull() {
+                this[this.tableVamDarParHesab.onvanColumn] = global::System.Convert.DBNull;
             }
         }
         

@@ -33,6 +33,12 @@ namespace Zalmerex.DataBaseControlers {
         
         private bayganivalueDataTable tablebayganivalue;
         
+        private tblFilterDataTable tabletblFilter;
+        
+        private tblChartSeriesDataTable tabletblChartSeries;
+        
+        private tblChartDataTable tabletblChart;
+        
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -171,6 +177,36 @@ namespace Zalmerex.DataBaseControlers {
         public bayganivalueDataTable bayganivalue {
             get {
                 return this.tablebayganivalue;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tblFilterDataTable tblFilter {
+            get {
+                return this.tabletblFilter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tblChartSeriesDataTable tblChartSeries {
+            get {
+                return this.tabletblChartSeries;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tblChartDataTable tblChart {
+            get {
+                return this.tabletblChart;
             }
         }
         
@@ -323,6 +359,12 @@ namespace Zalmerex.DataBaseControlers {
             base.Tables.Add(this.tabletbltxtBoxType);
             this.tablebayganivalue = new bayganivalueDataTable();
             base.Tables.Add(this.tablebayganivalue);
+            this.tabletblFilter = new tblFilterDataTable();
+            base.Tables.Add(this.tabletblFilter);
+            this.tabletblChartSeries = new tblChartSeriesDataTable();
+            base.Tables.Add(this.tabletblChartSeries);
+            this.tabletblChart = new tblChartDataTable();
+            base.Tables.Add(this.tabletblChart);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -380,6 +422,24 @@ namespace Zalmerex.DataBaseControlers {
             if ((initTable == true)) {
                 if ((this.tablebayganivalue != null)) {
                     this.tablebayganivalue.InitVars();
+                }
+            }
+            this.tabletblFilter = ((tblFilterDataTable)(base.Tables["tblFilter"]));
+            if ((initTable == true)) {
+                if ((this.tabletblFilter != null)) {
+                    this.tabletblFilter.InitVars();
+                }
+            }
+            this.tabletblChartSeries = ((tblChartSeriesDataTable)(base.Tables["tblChartSeries"]));
+            if ((initTable == true)) {
+                if ((this.tabletblChartSeries != null)) {
+                    this.tabletblChartSeries.InitVars();
+                }
+            }
+            this.tabletblChart = ((tblChartDataTable)(base.Tables["tblChart"]));
+            if ((initTable == true)) {
+                if ((this.tabletblChart != null)) {
+                    this.tabletblChart.InitVars();
                 }
             }
         }
