@@ -7,6 +7,11 @@ namespace Zalmerex.Utilities
     {
         هیچکدام = 0,
         همه_سفارشات = 1,
-        فقط_سفارشات_تسویه_شده = 2
+        فقط_سفارشات_تسویه_شده = 2,
+        همه = 3,
+        ANDTavonOnlyTasvieh = 4,
+        AllOnlyTasvieh = 5,
+        OnlyTasvieh = 6,
+        PichiNashodeRaSabtKon = 7,
     }
 }

@@ -7,5 +7,9 @@ namespace Zalmerex.Utilities
     {
         غیرفعال = 0,
         نمایش_کد_شناور_کالا = 1,
+        Currency = 2,
+        Yes = 3,
+        Not = 4,
+        Exist = 5,
     }
 }

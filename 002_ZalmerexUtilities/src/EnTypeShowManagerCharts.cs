@@ -9,6 +9,7 @@ namespace Zalmerex.Utilities
         Non = 0,
         NotShow = 1,
         ShowNotExpand = 2,
-        ShowExpand = 3
+        ShowExpand = 3,
+        Hide = 4,
     }
 }

@@ -6,6 +6,8 @@ namespace Zalmerex.Utilities
     public enum EnTypeShowManufactoring
     {
         غیر_فعال = 0,
-        فعال = 1
+        فعال = 1,
+        Yes = 2,
+        No = 3,
     }
 }

@@ -10,6 +10,17 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         تحویل = 1,
         تائید = 2,
-        نمایش_در_صدور_سند_ویزیتور = 4
+        نمایش_در_صدور_سند_ویزیتور = 4,
+        هیچکدام_نمی_باشد = 5,
+        ShowInCapillaryForm = 6,
+        IsCapillaryShowVisible = 7,
+        NULL = هیچکدام,
+        همه = 8,
+        NeedReception = 9,
+        AcceptCapillaryFeature = 10,
+        none = هیچکدام,
+        Null = هیچکدام,
+        باز = 11,
+        All = 12,
     }
 }

@@ -8,6 +8,9 @@ namespace Zalmerex.Utilities
         /// </summary>
         هیچکدام = 0,
         دارد = 1,
-        ندارد = 2
+        ندارد = 2,
+        Takhfif = 3,
+        Price = 4,
+        RadifKala = 5,
     }
 }

@@ -7,6 +7,8 @@ namespace Zalmerex.Utilities
         /// </summary>
         هیچکدام = 0,
         ثابت = 1,
-        متغیر = 2
+        متغیر = 2,
+        Percentage = 3,
+        YekDoneh = 4,
     }
 }

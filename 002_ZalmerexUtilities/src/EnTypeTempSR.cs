@@ -6,6 +6,8 @@ namespace Zalmerex.Utilities
     public enum EnTypeTempSR
     {
         S = 1,
-        R = 2
+        R = 2,
+        SaleAssistant = 3,
+        کافی_شاپ = 4,
     }
 }

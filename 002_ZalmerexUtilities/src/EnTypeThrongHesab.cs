@@ -10,6 +10,15 @@ namespace Zalmerex.Utilities
         T,
         S,
         E,
-        C
+        C,
+        جاری = 5,
+        سود = 6,
+        General = 7,
+        کارمزد = 8,
+        همه = 9,
+        SerfasliReport = 10,
+        اوراق = 11,
+        AshkhasHoghoghi = 12,
+        Nothing = non,
     }
 }

@@ -7,6 +7,11 @@ namespace Zalmerex.Utilities
         /// </summary>
         هیچکدام = 0,
         بازشدن_فاکتور = 1,
-        بازشدن_لیست_کالاها = 2
+        بازشدن_لیست_کالاها = 2,
+        FAutoCode = 3,
+        KalaTitle = 4,
+        Tolid = 5,
+        Normal = 6,
+        رقم_فرآيند = 7,
     }
 }

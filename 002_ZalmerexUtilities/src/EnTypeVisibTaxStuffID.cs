@@ -6,6 +6,9 @@ namespace Zalmerex.Utilities
     public enum EnTypeVisibTaxStuffID
     {
         غیرفعال = 0,
-        فعال = 1
+        فعال = 1,
+        Not = 2,
+        none = 3,
+        Yes = 4,
     }
 }

@@ -6,6 +6,10 @@ namespace Zalmerex.Utilities
     public enum EnTypeVisitor
     {
         هیچکدام = 0,
-        بازاریاب_مویرگی = 1
+        بازاریاب_مویرگی = 1,
+        Yes = 2,
+        Ticket = 3,
+        Currency = 4,
+        No = 5,
     }
 }

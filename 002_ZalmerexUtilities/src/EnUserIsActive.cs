@@ -8,6 +8,11 @@ namespace Zalmerex.Utilities
     {
         non = -1,
         False = 0,
-        True = 1
+        True = 1,
+        All = 2,
+        Both = 3,
+        همه = 4,
+        None = non,
+        Error = 5,
     }
 }

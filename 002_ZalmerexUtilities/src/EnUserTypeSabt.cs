@@ -13,6 +13,16 @@ namespace Zalmerex.Utilities
         SabtEdit = 1,
         Barrse = 2,
         Taeed = 3,
-        Gatei=4
+        Gatei=4,
+        TypeSabt = 5,
+        ControllerSabt = 6,
+        SupportSabt = 7,
+        TrenchantSabt = 8,
+        دفترچه = 9,
+        New = 10,
+        Barresi = 11,
+        emda_yekbar = 12,
+        SabtTaeedi = 13,
+        Barrsi = 14,
     }
 }

@@ -14,6 +14,9 @@ namespace Zalmerex.Utilities
         PishKHarid,
         TahvelPishKHarid,
         CancelPishForosh,
-        CancelPishKHarid
+        CancelPishKHarid,
+        Serial = 9,
+        Vorod = 10,
+        CommandFactor = 11,
     }
 }

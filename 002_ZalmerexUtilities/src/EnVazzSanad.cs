@@ -8,6 +8,16 @@ namespace Zalmerex.Utilities
     {
         _ = -1,
         ثبت_دائم = 0,
-        ثبت_موقت = 1
+        ثبت_موقت = 1,
+        EdameDarad = 2,
+        Sort = 3,
+        Taeed = 4,
+        Chap = 5,
+        eTashihi = 6,
+        afzodan_safar = 7,
+        bi_sabt = 8,
+        sabt_shode = 9,
+        Temporary = 10,
+        moagat = 11,
     }
 }

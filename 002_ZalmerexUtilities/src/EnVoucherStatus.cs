@@ -8,6 +8,11 @@ namespace Zalmerex.Utilities
     {
         non = 0,
         ثبت_موقت = 1,
-        ثبت_دائم = 2
+        ثبت_دائم = 2,
+        UnDefind = 3,
+        Issued = 4,
+        Definitive = 5,
+        Defenitife = 6,
+        Incomplete = 7,
     }
 }

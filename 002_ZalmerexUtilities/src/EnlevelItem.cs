@@ -11,6 +11,12 @@ namespace Zalmerex.Utilities
         code,
         level1,
         level2,
-        level3
+        level3,
+        First = 6,
+        HesabAfloatItem = 7,
+        befor_reval = 8,
+        jari = 9,
+        no = 10,
+        All = 11,
     }
 }

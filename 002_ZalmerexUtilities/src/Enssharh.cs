@@ -15,6 +15,17 @@ namespace Zalmerex.Utilities
         C,
         F,
         K,
-        V
+        V,
+        ScrFormatFactor = 10,
+        OsoolTahghigh = 11,
+        shbank = 12,
+        HasbaseShow = 13,
+        Description = 14,
+        SahamSodHajviZian = 15,
+        ControlHesabFactor = 16,
+        سینه_کار = 17,
+        esnad = 18,
+        eSanad = 19,
+        _1 = 20,
     }
 }

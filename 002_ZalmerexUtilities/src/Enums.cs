@@ -12,7 +12,16 @@ namespace Zalmerex.Utilities
         non = 0,
         در_انتظار_تائید = 1,
         تائید_شده = 2,
-        رد_شده = 4
+        رد_شده = 4,
+        NotAllocated = 8,
+        فعال = 16,
+        Taied = 32,
+        Active = 64,
+        Start = 128,
+        Taed = 256,
+        Screening = 512,
+        All = 1024,
+        بدهکار = 2048,
     }
 
     /// <summary>
@@ -26,13 +35,29 @@ namespace Zalmerex.Utilities
         فعال = 1,
         نیمه_فعال = 2,
         هردو = 3,
+        فعاليت_نشده_á_64 = 4,
+        Active = فعال,
+        Deactive = غیر_فعال,
+        _Null = non,
+        Etebari = 5,
+        ALL = هردو,
+        All = هردو,
+        UnSpecific = 6,
+        none = non,
+        _ = 7,
+        غیرفعال = غیر_فعال,
     }
 
     public enum EnActiveHesabInCurrency
     {
         non = 0,
         غیرفعال = 1,
-        فعال = 2
+        فعال = 2,
+        ریال = 3,
+        HasPariy = 4,
+        NONE = non,
+        InActive = 5,
+        انجام_نشود = 6,
     }
 
     /// <summary>
@@ -43,12 +68,24 @@ namespace Zalmerex.Utilities
     {
         جدول = 1,
         شما,
+        NormalFill = 3,
+        Fill = 4,
+        DataTable = 5,
+        CachSchemaMissing = 6,
+        FillDataTable = 7,
+        Normal = 8,
+        WithOutType = 9,
+        OnlyTable = 10,
+        FillOnly_ByQuery = 11,
+        FillNotPrepareAndDoNotCloseConnection = 12,
     }
 
     public enum EnAlarmChangedDate
     {
         هشدار_ندهد = 0,
         هشدار_دهد = 1,
+        Yes = 2,
+        No = 3,
     }
 
     /// <summary>
@@ -61,6 +98,8 @@ namespace Zalmerex.Utilities
         ثبت = 1,
         اصلاح = 2,
         حذف = 4,
+        Delete = 8,
+        Edit = 16,
     }
 
     /// <summary>
@@ -135,8 +174,59 @@ namespace Zalmerex.Utilities
         عودت_چک_دریافتی = 19,
 
         عودت_چک_پرداختی = 20,
-
-
+        None = هیچکدام,
+        Sodor = 21,
+        همه_عمليات_چک = 22,
+        ALL = 23,
+        none = هیچکدام,
+        BargashtBeCheshmak = 24,
+        EslaheOdat = 25,
+        Eltodarj_E = 26,
+        Hameye_Barge = 27,
+        NoSet = هیچکدام,
+        All = ALL,
+        JaryanVojooh = 28,
+        ObooradeCheshmak = 29,
+        VosoleAd = 30,
+        OdaateNameShodeh = 31,
+        VarizeBeCheshmak = 32,
+        PardakhteCheshmak = 33,
+        Batel = 34,
+        همه = 35,
+        all = ALL,
+        Vosol = 36,
+        ElAmmalsodheSodor = 37,
+        PardakhteElkteroni = 38,
+        AllOperatio = 39,
+        HameErja = 40,
+        DaryaftVosol = 41,
+        BargashtPasAzVosol = 42,
+        EkhtarTahsili = 43,
+        HazineOuzatSanad = 44,
+        EkhtarTaAsnadPardakhtani = 45,
+        BedehKararDadan = 46,
+        Bargasht = 47,
+        BestanKararDadan = 48,
+        PardakhtSanad = 49,
+        TasviehSanadi = 50,
+        EkhtarPardakhti = 51,
+        DaryaftVosoleEntezami = 52,
+        PardakhtiEntezami = 53,
+        Delete = 54,
+        Virayesh = 55,
+        NoAmaliat = 56,
+        FactorHSNoChange = 57,
+        PardakhtChek = 58,
+        DaryaftChekVamdaryaft = 59,
+        VartarazNaghdi = 60,
+        VartarazHesab = 61,
+        WithdrawPayment = 62,
+        IssueCheque = 63,
+        PayCheque = 64,
+        ReturnChequePayment = 65,
+        PercentageBasedVariantCheque = 66,
+        همه_موارد = 67,
+        ej = 68,
     }
 
     /// <summary>
@@ -150,21 +240,33 @@ namespace Zalmerex.Utilities
         SoalShavad = -1,
         RadifiSoalShavad = -2,
         RadifiSoalShavadEnteghal = -3,
-        SoalNaShavad = 0
+        SoalNaShavad = 0,
+        Nothing = 1,
+        No_Anbar = 2,
+        No = 3,
+        All = 4,
+        Services = 5,
+        AddAfterSelectAnbar = 6,
     }
 
     public enum EnAutoTolidOrTarkib
     {
         None = 0,
         AutoTolid = 1,
-        AutoTarkib = 2
+        AutoTarkib = 2,
+        Tarkkib = 3,
+        Nothing = None,
     }
 
     public enum EnBIDateFromSarver
     {
         هیچکدام = 0,
         تاریخ_دستیار_ویزیتور = 1,
-        تاریخ_دستیار_فروش = 2
+        تاریخ_دستیار_فروش = 2,
+        محاسبه_زمان_از_فایل_سیستمی = 3,
+        زمان_سمت_سرور_چک = 4,
+        زمان_سمت_سرور_اف_و_اخ = 5,
+        None = هیچکدام,
     }
 
     /// <summary>
@@ -176,13 +278,17 @@ namespace Zalmerex.Utilities
         تعدادی = 1,
         شمارشی = 2,
         نال = 254,
+        none = 255,
     }
 
     public enum EnBarcodeAlarm
     {
         هیچکدام = 0,
         هشدار_بدهد = 1,
-        هشدار_ندهد = 2
+        هشدار_ندهد = 2,
+        Active = 3,
+        MoghayeseBarname = 4,
+        MoghayeseShGhabzRasid = 5,
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -191,6 +297,8 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         تعداد = 1,
         بسته = 2,
+        FaName = 3,
+        Cala = 4,
     }
 
     /// <summary>
@@ -215,6 +323,7 @@ namespace Zalmerex.Utilities
         مشخصه_کالا_3 = 4096,
         مشخصه_کالا_4 = 8192,
         مشخصه_کالا_5 = 16348,
+        None = هیچکدام,
     }
 
     /// <summary>
@@ -252,20 +361,37 @@ namespace Zalmerex.Utilities
         Bedeh = 1,
         Bestan = 2,
         هیچکدام = 3,
+        Bed = Bedeh,
+        Bes = Bestan,
+        None = non,
+        Whitout = 4,
+        BotHBedBes = 5,
+        مانده = 6,
+        Eslah = 7,
+        All = 8,
+        EBedehBes = 9,
+        بدهکار = Bedeh,
+        بستانکار = Bestan,
     }
 
     public enum EnBuyFactorPriceMode
     {
         خرید = 0,
         تولید_خرید = 1,
-        تولید = 2
+        تولید = 2,
+        ArzeshTamamShodehGereftehYaNashodeh = 3,
+        SortByRecIdAsc = 4,
+        ForoshFiFactor = 5,
+        ArzeshTamamShodeMianginGerefteShodeh = 6,
+        ArzeshTamamShodehGerefteShodehVaHazfShodeh = 7,
     }
 
     public enum EnCRMAttachSendType
     {
         هیچکدام = 0,
         فاکس = 1,
-        ایمیل = 2
+        ایمیل = 2,
+        None = هیچکدام,
     }
 
     /// <summary>
@@ -276,7 +402,8 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         پاسخ_داده_شده = 1,
         عدم_پاسخگویی = 2,
-        همه = -1
+        همه = -1,
+        None = هیچکدام,
     }
 
     public enum EnCRMEmailStatus
@@ -284,7 +411,8 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         ارسال_شده = 1,
         ارسال_نشده = 2,
-        همه = -1
+        همه = -1,
+        None = هیچکدام,
     }
 
     public enum EnCRMInOut
@@ -292,7 +420,10 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         ورودی = 1,
         خروجی = 2,
-        همه = -1
+        همه = -1,
+        Ersal = 3,
+        None = هیچکدام,
+        IN = 4,
     }
 
     public enum EnCRMTodoStatus
@@ -301,7 +432,9 @@ namespace Zalmerex.Utilities
         انجام_شده = 1,
         در_حال_انجام = 2,
         انجام_نشده = 3,
-        در_حال_انتظار = 4
+        در_حال_انتظار = 4,
+        Pending = 5,
+        New = 6,
     }
 
     public enum EnCRMTodoType
@@ -312,7 +445,9 @@ namespace Zalmerex.Utilities
         سایر = 3,
         پیگیری_بازاریابی = 4,
         پیگیری_فروش = 5,
-        پیگیری_مالی = 6
+        پیگیری_مالی = 6,
+        گردشگر_کار = 7,
+        Personal = 8,
     }
 
     /// <summary>
@@ -325,13 +460,20 @@ namespace Zalmerex.Utilities
         سطح_1 = 1,
         سطح_2 = 2,
         سطح_3 = 4,
+        Code = 8,
+        Level1 = 16,
+        Level2 = 32,
+        Level3 = 64,
     }
 
     public enum EnCalculateMojodi
     {
         هیچکدام = 0,
         موجودی_محاسبه_شود = 1,
-        موجودی_محاسبه_نشود = 2
+        موجودی_محاسبه_نشود = 2,
+        Factor = 3,
+        Asli = 4,
+        Kharidari = 5,
     }
 
     public enum EnCalculateMojodiye
@@ -339,7 +481,20 @@ namespace Zalmerex.Utilities
         non = 0,
         معدل = 1,
         اخرین = 2,
-        الگو = 3
+        الگو = 3,
+        ميانگين_موزون = 4,
+        MojodiKhat = 5,
+        AverageBuy = 6,
+        LastPrice = 7,
+        Get__MeyanginMogholi = 8,
+        Get__FromLastBuy = 9,
+        Get__FromPattern = 10,
+        DontCalculate__JustCheck = 11,
+        میانگین_موزون = ميانگين_موزون,
+        آخرین_خرید = 12,
+        الگوی_تعیین_بها = 13,
+        الگوريتم_تعيين_بها = 14,
+        بهاي_آخرين_خريد = 15,
     }
 
     public enum EnCalculateType
@@ -354,6 +509,12 @@ namespace Zalmerex.Utilities
         non = 0,
         میلادی = 1,
         شمسی = 2,
+        Shamsi = شمسی,
+        Miladi = میلادی,
+        Jalali_Kh = شمسی,
+        ShShamsi = شمسی,
+        Jalali = شمسی,
+        ShortShamsi = شمسی,
     }
 
     /// <summary>
@@ -367,7 +528,9 @@ namespace Zalmerex.Utilities
         Menu = 4,
         EditChek = 8,
         Factor = 16,
-        DarParVam = 32
+        DarParVam = 32,
+        Unknown = non,
+        Edit = 64,
     }
 
     public enum EnCallAs
@@ -378,7 +541,9 @@ namespace Zalmerex.Utilities
         factor = 3,
         ID = 4,
         Chek = 5,
-        Title = 6
+        Title = 6,
+        Voch = 7,
+        Browse = 8,
     }
 
     public enum EnCallAsAghsat
@@ -386,7 +551,11 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         فاکتور = 1,
         اقساط = 2,
-        وام = 3
+        وام = 3,
+        Aghsat = 4,
+        RecordFactor = 5,
+        None = هیچکدام,
+        FactorForosh = 6,
     }
 
     public enum EnCallFactor
@@ -398,14 +567,18 @@ namespace Zalmerex.Utilities
         فراخوانی_از_توازن = 4,
         فراخوانی_از_مصرف = 5,
         فراخوانی_از_رستوران_اندروید = 6,
-        فراخوانی_از_لیست_سفارش_درخواست_خرید = 7
+        فراخوانی_از_لیست_سفارش_درخواست_خرید = 7,
+        None = هیچکدام,
+        Masraf = 8,
+        Tolid = 9,
     }
 
     public enum EnCallPrintMode
     {
         هیچکدام = 0,
         ثبت = 1,
-        تسویه = 2
+        تسویه = 2,
+        PrintPreview = 3,
     }
 
     public enum EnCallSelectHesab
@@ -415,14 +588,36 @@ namespace Zalmerex.Utilities
         menuAll = 2,
         menuKol = 3,
         menuMoin = 4,
-        menuTafzil = 5
+        menuTafzil = 5,
+        UC_UCtxtChideKol_OnKeyDown = 6,
+        General = 7,
+        frmConvertHesab = 8,
+        _0 = non,
+        برای_سند_حسابداری_انبار = 9,
+        none = non,
+        عادی = 10,
+        F12 = 11,
+        فاکتور = 12,
+        Groups = 13,
+        Visit = 14,
+        CT_INPUT_FROM_BROWSE = 15,
+        NormalSearch = 16,
+        LikeAccount = 17,
+        Other = 18,
+        frmIraniGrop = 19,
+        System = 20,
+        BrowseForms = 21,
+        Parent = 22,
+        Simple = 23,
+        clsHesab = 24,
     }
 
     public enum EnCallSubstation
     {
         فاکتور = 0,
         سند = 1,
-        چک = 2
+        چک = 2,
+        Del = 3,
     }
 
     public enum EnCardexType
@@ -439,12 +634,22 @@ namespace Zalmerex.Utilities
         IronGroup = 9,
         Currency = 10,
         CurrencySang = 11,
+        Sang = 12,
+        AhanAlat = 13,
+        Advanced = 14,
+        SangAshkhas = 15,
+        KalaSangArzi = 16,
+        AhanAlatByProductAndSerial = 17,
+        KalaArzi = 18,
+        Amaniati = 19,
     }
 
     public enum EnChangeToCurrentDate
     {
         غیرفعال = 0,
-        فعال = 1
+        فعال = 1,
+        Yes = 2,
+        No = 3,
     }
 
     public enum EnChartType
@@ -467,7 +672,27 @@ namespace Zalmerex.Utilities
         کپی_سند = 8,
         مشاهده_گزارش_در_Excel = 16,
         مشاهده_گزارش_در_Word = 32,
-        مشاهده_گزارش_در_CSV = 64
+        مشاهده_گزارش_در_CSV = 64,
+        چاپ = 128,
+        ویرایش = اصلاح,
+        LicenseState = 256,
+        ActiveNow = 512,
+        Sanad_Delete = حذف,
+        Sodor = 1024,
+        Ijad = 2048,
+        Elamat = 4096,
+        NamayeshEtelaat = 8192,
+        SabtEtelaat = 16384,
+        Damn = 32768,
+        خروجی = 65536,
+        Sanad_Copy = کپی_سند,
+        Ttabt = 131072,
+        ثبت_نمودن = ثبت,
+        تغییرات = 262144,
+        Edit = اصلاح,
+        edit = اصلاح,
+        نمایش_لیست = 524288,
+        WarehouseLevelAfloat_SaieresheAfloat_HazfNoAccess = 1048576,
     }
 
     public enum EnCheckSetrr
@@ -483,34 +708,59 @@ namespace Zalmerex.Utilities
     {
         هیچ_کدام = 0,
         ثبت_در_سامانه = 1,
-        تایید_شده = 2
+        تایید_شده = 2,
+        InsertCheck = 3,
+        None = هیچ_کدام,
     }
 
     public enum EnCheckTavazon
     {
         هیچکدام = 0,
         فعال = 1,
-        غیر_فعال = 2
+        غیر_فعال = 2,
+        Current = 3,
+        Yes = 4,
+        No = 5,
+        PushOnlyOne = 6,
     }
 
     public enum EnCheckTheBlankFactor
     {
         غیرفعال = 0,
-        فعال = 1
+        فعال = 1,
+        Yes = 2,
+        Not = 3,
     }
 
     public enum EnChecked
     {
         non = 0,
         Checked = 1,
-        EditChecked = 2
+        EditChecked = 2,
+        هیچ = non,
+        Non = non,
+        RosNashode = 3,
+        no = 4,
+        None = non,
+        Not = 5,
+        ch = 6,
+        changeInEditAccHsab_NeedCalcKol = 7,
+        changeEditAccHsab_CalcedBefor = 8,
+        normal = 9,
+        چک = 10,
+        خالی = 11,
     }
 
     public enum EnCheckedSand
     {
         هیچکدام = 0,
         بررسی_تنظیمات = 1,
-        سند_نخورد = 2
+        سند_نخورد = 2,
+        پس_لرزه = 3,
+        همپوش = 4,
+        non = هیچکدام,
+        LoadReturn = 5,
+        IsWebAssistant_1 = 6,
     }
 
     /// <summary>
@@ -532,14 +782,18 @@ namespace Zalmerex.Utilities
     public enum EnCleanSearchAfterSelect
     {
         پاک_نشود = 0,
-        پاک_شود = 1
+        پاک_شود = 1,
+        Yes = 2,
+        No = 3,
     }
 
     public enum EnClienteleClubFormType
     {
         هیچکدام = 0,
         با_جزئیات = 1,
-        بدون_جزئیات = 2
+        بدون_جزئیات = 2,
+        withMobileNumber = 3,
+        Simple = 4,
     }
 
     /// <summary>
@@ -551,6 +805,9 @@ namespace Zalmerex.Utilities
         @string = 2,
         date = 3,
         @bool = 4,
+        Number = @int,
+        String = @string,
+        Bool = @bool,
     }
 
     public enum EnColumnTotalOperation
@@ -566,12 +823,18 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         اجباری_نیست = 1,
         ادرس_تلفن_اجباری = 2,
+        Restaurant = 3,
+        ShowAccountDetailRInCheckNumber = 4,
+        InJaryan = 5,
+        DarhameOmoomi = 6,
     }
 
     public enum EnComputeWeight
     {
         غیرفعال = 0,
-        فعال = 1
+        فعال = 1,
+        Yes = 2,
+        No = 3,
     }
 
     public enum EnConfigType
@@ -595,6 +858,22 @@ namespace Zalmerex.Utilities
         سربار = 1,
         مواد_مصرفی = 2,
         اداری_و_فروش = 3,
+        Mozd = 4,
+        Sarbar = 5,
+        برسی_محل_مصرف___هزینه_تعرفه = 6,
+        برسی_محل_مصرف_تولید_محصول = 7,
+        کارگاهی = 8,
+        KalaMasrafi = 9,
+        Edari = 10,
+        DirectLabor = 11,
+        AnbarSarbar = 12,
+        Kala = 13,
+        Hazineh = 14,
+        HazinehGayreAmaliat = 15,
+        حقرديف = 16,
+        حقوقومزايامستقيم = 17,
+        سربارعادي = 18,
+        گايرعمليات = 19,
     }
 
     public enum EnCostRelationHesabTypeHesab
@@ -602,6 +881,10 @@ namespace Zalmerex.Utilities
         کنترل = 0,
         واقعی = 1,
         ذخائر = 2,
+        Hesab = 3,
+        حقوقودستمزد = 4,
+        برسی_شود_á_96 = 5,
+        Normal = 6,
     }
 
     public enum EnCostWorkStationShowLevel
@@ -610,6 +893,8 @@ namespace Zalmerex.Utilities
         سطح_اول = 1,
         سطح_آخر = 2,
         فقط_زیرایستگاه_دارها = 3,
+        سطح_اول_فقط___بهی_و_پشتیبانی_را_در_بر_نمی_گیرد_ = 4,
+        همگی = 5,
     }
 
     public enum EnCurrencyRelationTypeHesab
@@ -622,7 +907,9 @@ namespace Zalmerex.Utilities
     public enum EnCurrentDateInNewFactor
     {
         تاریخ_تغییر_نکند = 0,
-        تاریخ_بروز_شود = 1
+        تاریخ_بروز_شود = 1,
+        Yes = 2,
+        No = 3,
     }
 
     public enum EnD_P
@@ -635,6 +922,39 @@ namespace Zalmerex.Utilities
         B = 5,
         C = 6,
         E = 7,
+        Daryaft = D,
+        None = non,
+        Pardakht = P,
+        ChekOdatDaryaft = 8,
+        ChekOdatPardakht = 9,
+        Dafater = 10,
+        بدهكار = 11,
+        دریافت = D,
+        پرداخت = P,
+        بستانکار = 12,
+        پرداخت_نقدی = 13,
+        E_Eltodarj_E = 14,
+        Daryafti = D,
+        Pardakhti = P,
+        all = 15,
+        All = all,
+        Unspecified = 16,
+        DaryaftiEntezami = 17,
+        PardakhtiEntezami = 18,
+        دریافت_نقدی = 19,
+        BestankariWaghfe = 20,
+        BestankariNezdAn = 21,
+        همه = 22,
+        PCheck = 23,
+        PBarEsnad = 24,
+        none = non,
+        DA = 25,
+        no = 26,
+        Debtor = 27,
+        Deptor = 28,
+        Ignore = 29,
+        BestankariNezd = 30,
+        BestankariWaghfeh = 31,
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -642,7 +962,11 @@ namespace Zalmerex.Utilities
     {
         non = 0,
         درصد_کارمزد = 1,
-        مبلغ_کارمزد = 2
+        مبلغ_کارمزد = 2,
+        None = non,
+        TablighatVam = 3,
+        Mantaghi = 4,
+        Lnear = 5,
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -653,13 +977,49 @@ namespace Zalmerex.Utilities
         پرداخت_وام = 2,
         اقساط_پرداختی = 3,
         اقساط_دریافتی = 4,
+        None = هیچکدام,
+        HameyeAnbarha = 5,
+        Vam = 6,
+        Partakht = 7,
+        وام = 8,
+        اقساط = 9,
+        all = 10,
+        Gharzolhase = 11,
+        Jarieh = 12,
+        Estelam = 13,
+        JariKotahModat = 14,
+        بدهی = 15,
+        دارایی = 16,
+        همه = 17,
+        Par = 18,
+        Bestan = 19,
+        BestankarTakhfifDarAbarEtebar = 20,
+        darpardakhtAgsat = 21,
+        daryaftAgsat = 22,
+        vampardakht = 23,
+        Kol = 24,
+        _انتخاب_کنید = 25,
     }
 
     public enum EnDarParVamRound
     {
         non = 0,
         بالا = 1,
-        پایین = 2
+        پایین = 2,
+        Hesab = 3,
+        LastHesab = 4,
+        Motefareghe = 5,
+        RoundBedehkar = 6,
+        RoundBestankar = 7,
+        hazincard = 8,
+        خالی = 9,
+        مستفید = 10,
+        موسسه = 11,
+        RoundNadarad = 12,
+        daramad_To_Down = 13,
+        hazine_To_up = 14,
+        hazine_To_Down = 15,
+        daramad_To_up = 16,
     }
 
     public enum EnDataGridViewColumnType
@@ -673,6 +1033,11 @@ namespace Zalmerex.Utilities
     {
         بدون_تاریخ_مدت = 0,
         با_تاریخ_مدت = 1,
+        Normal = 2,
+        All = 3,
+        Modat = 4,
+        InSarkol_kol = 5,
+        Mali = 6,
     }
 
     public enum EnDefaultBtn
@@ -680,12 +1045,23 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         قبول = 1,
         انصراف = 2,
+        Ok = 3,
+        UseOwnerCustom = 4,
+        First = 5,
+        Btn1 = 6,
+        Primery = 7,
+        Reject = 8,
+        first = First,
+        Accept = 9,
+        Btn2 = 10,
+        default1 = 11,
     }
 
     public enum EnDeleteFactor
     {
         حذف_کردن = 1,
         باطل_کردن = 2,
+        DeleteTow = 3,
     }
 
     /// <summary>
@@ -698,7 +1074,12 @@ namespace Zalmerex.Utilities
         براساس_گروه_کالا = 1,
         براساس_کد_کالا = 2,
         براساس_جمع_ریال_خرید = 4,
-        براساس_ثابت = 5
+        براساس_ثابت = 5,
+        گروه_کالایی = 6,
+        کد_کالا = 7,
+        مبلغ_فاکتور = 8,
+        کاربردی = 9,
+        By_Anbar = 10,
     }
 
     public enum EnDirectType
@@ -706,12 +1087,22 @@ namespace Zalmerex.Utilities
         هیچ_کدام = 0,
         مستقیم = 1,
         غیر_مستقیم = 2,
+        عادی = 3,
+        Mostaghim = 4,
+        ãÓÊÞíã = 5,
+        ÛíØ_ãÓÊÞíã = 6,
+        TaiidAnjam = 7,
+        Direct = 8,
+        Bestan = 9,
+        هزینه = 10,
+        نامشخص = 11,
     }
 
     public enum EnDoNotSendRowsInGovTax
     {
         هیچکدام = 0,
-        ردیف_بدون_قیمت_و_شناسه_و_مالیات_ارسال_نشود = 1
+        ردیف_بدون_قیمت_و_شناسه_و_مالیات_ارسال_نشود = 1,
+        عدم_ارسال_ردیف_بدون_مبلغ_و_بدون_شناسه_کالا_به_سامانه_مودیان = 2,
     }
 
     public enum EnDskmType
@@ -727,7 +1118,11 @@ namespace Zalmerex.Utilities
     {
         هیچکدام = 0,
         ارسال_به_فروشگاه = 1,
-        ارسال_نشود_به_فروشگاه = 2
+        ارسال_نشود_به_فروشگاه = 2,
+        Zalmerex05 = 3,
+        Category_ProductGroup = 4,
+        همسان_سازی_گروه_مشتریان_و_گروه_کالایی = 5,
+        Deactive = 6,
     }
 
     /// <summary>
@@ -744,7 +1139,23 @@ namespace Zalmerex.Utilities
 
         مصرف_کننده = 16,
         مصرف_کننده_2 = 32,
-        مصرف_کننده_3 = 64
+        مصرف_کننده_3 = 64,
+        price_for = 128,
+        price_for2 = 256,
+        price_for3 = 512,
+        price_for4 = 1024,
+        PriceForoosh = 2048,
+        PriceOmdeh = 4096,
+        PriceHamkar = 8192,
+        PriceKharid = 16384,
+        PriceMasraf = 32768,
+        price_for5 = 65536,
+        price_for6 = 131072,
+        price_for7 = 262144,
+        ConsumerPrice = 524288,
+        ConsumerPrice2 = 1048576,
+        ConsumerPrice3 = 2097152,
+        Tansil = 4194304,
     }
 
     public enum EnEjbari
@@ -758,6 +1169,8 @@ namespace Zalmerex.Utilities
         None = 0,
         همه = 1,
         خالی = 2,
+        Zero = 3,
+        ZeroToZero = 4,
     }
 
     public enum EnEnCostWorkStationType
@@ -765,14 +1178,25 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         ایستگاه_اول = 1,
         ایستگاه_میانی = 2,
-        ایستگاه_آخر = 3
+        ایستگاه_آخر = 3,
+        Anbar2Aval = 4,
+        Anbar = 5,
+        tomsean = 6,
+        marmarcoup = 7,
+        هزینه_برای_سالن_á_303 = 8,
+        سربار = 9,
     }
 
     public enum EnEtebarChekType
     {
         non = 0,
         بدون_چک = 1,
-        با_چک = 2
+        با_چک = 2,
+        WithChek = 3,
+        enNothing = 4,
+        RuzeSanad = 5,
+        EtebarWithDateKhorojVojod = 6,
+        EtebarWithMojodiVoroodVakHarAmalyat = 7,
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -782,6 +1206,18 @@ namespace Zalmerex.Utilities
         بدون_محدودیت = 0,
         تا_سقف = 1,
         بدون_اعتبار = 2,
+        WaitCash = 3,
+        برنگشته = 4,
+        بدون = 5,
+        فروشنده = 6,
+        None = non,
+        ReserveAfterDelivery = 7,
+        NONE = non,
+        غیرفعال = 8,
+        All = 9,
+        بستانکار = 10,
+        بدهکار = 11,
+        Karbar = 12,
     }
 
     public enum EnExpenseTypeInCostDomain
@@ -801,6 +1237,8 @@ namespace Zalmerex.Utilities
         تخفيف_رديفي_و_شماره_فني = 5,
         تخفيف_رديفي_و_سطح_شناور_کالا = 6,
         تخفيف_رديفي_و_قيمت_مصرف_کننده = 7,
+        ExtraInPrint = 8,
+        None = 9,
     }
 
     /// <summary>
@@ -817,14 +1255,19 @@ namespace Zalmerex.Utilities
         شکل6 = 5,
         شکل7 = 6,
         شکل8 = 7,
-        شکل9 = 8
+        شکل9 = 8,
+        Normal = 9,
     }
 
     public enum EnFactorRoozType
     {
         هیچکدام = 0,
         روزانه = 1,
-        پشت_سر_هم = 2
+        پشت_سر_هم = 2,
+        پس_از_تنظیم_ردیف_جدید = 3,
+        FactorRoozReset = 4,
+        Rooz_NOTAb1 = 5,
+        Sher_AB2 = 6,
     }
 
     public enum EnFactorStatus
@@ -840,6 +1283,36 @@ namespace Zalmerex.Utilities
         None = 0,
         بدون_الگو = 1,
         این_الگو = 2,
+        All = 3,
+        NotFilter = 4,
+        AnbarKhadamat = 5,
+        همه = 6,
+        Ordinary = 7,
+        Non = None,
+        __ALL__ = All,
+        نمایش_نکن = 8,
+        هيچ = None,
+        کالاهای_کاربر_گروه_که_حساب_های_امانی_مشخص_شده = 9,
+        ALL = All,
+        null_ = 10,
+        بدون_شرط = 11,
+        _0_All = 12,
+        HasTedadManfi = 13,
+        Active = 14,
+        AllCala = 15,
+        noeFactor = 16,
+        non = None,
+        kol = 17,
+        noFilter = 18,
+        زیر_گروه = 19,
+        NoFilter = noFilter,
+        NULL = null_,
+        CodeKala = 20,
+        hideDeleted = 21,
+        none = None,
+        موجودی_انبار = 22,
+        WithMojoodi = 23,
+        بدون_فیلتر = 24,
     }
 
     public enum EnFindLockResult
@@ -847,7 +1320,10 @@ namespace Zalmerex.Utilities
         non = 0,
         ExeBuildChekSumError = 1,
         ExeBuildError = 2,
-        IsIndicatorLock = 3
+        IsIndicatorLock = 3,
+        NotVersion = 4,
+        ChekSum = 5,
+        BuildNumber = 6,
     }
 
     public enum EnFixPrice
@@ -855,12 +1331,16 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         قیمت_قابل_تغییر_باشد = 1,
         قیمت_قابل_تغییر_نباشد = 2,
+        Polish = 3,
     }
 
     public enum EnForce
     {
         اجباری_نباشد = 0,
-        اجباری_باشد = 1
+        اجباری_باشد = 1,
+        None = 2,
+        Yes = 3,
+        No = 4,
     }
 
     public enum EnFormulType
@@ -876,21 +1356,58 @@ namespace Zalmerex.Utilities
         WaitForKey = 1,
         WaitForKeyAndTime = 2,
         OkCancelButton = 3,
-        WaitForEscKey = 4
+        WaitForEscKey = 4,
+        YesNo = 5,
+        FMessageboxInformation = 6,
+        MsgBox = 7,
+        Yes = 8,
+        OkCancel = 9,
+        OK = 10,
+        showall = 11,
+        frmSystemError = 12,
+        Opkey = 13,
+        Information = 14,
+        Confirm = 15,
+        Warning = 16,
+        PictureBox_OKCancel = 17,
+        درحالت_خطا_پیام_نمایش_داده_شود = 18,
+        PaymentError = 19,
+        OneButton4 = 20,
+        Información = 21,
+        Cancel = 22,
+        Message = 23,
+        Detail = 24,
+        FrmQuestion = 25,
+        ErrorMessage = 26,
+        Sharp = 27,
+        دو_گزینه_ای = 28,
+        TowButton = 29,
+        AlarmWarning = 30,
+        قبول = 31,
+        Error = 32,
+        ShowErrors = 33,
+        Msg_YesNo = 34,
+        Ok = OK,
+        getText = 35,
+        انصراف = 36,
     }
 
     public enum EnGMapProviders
     {
         هیچکدام = 0,
         نقشه_گوگل = 1,
-        نقشه_ماهواره_ای = 2
+        نقشه_ماهواره_ای = 2,
+        NotEntered = 3,
+        Googleﺡﺮﻨﻂﻘﻣﻱ = 4,
     }
 
     public enum EnGestChek
     {
         non = -1,
         چک = 0,
-        قسط = 1
+        قسط = 1,
+        Chek = 2,
+        Aghsat = 3,
     }
 
     /// <summary>
@@ -901,7 +1418,11 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         سطح_1 = 1,
         سطح_2 = 2,
-        سطح_3 = 4
+        سطح_3 = 4,
+        level1 = 8,
+        level2 = 16,
+        level3 = 32,
+        Faktor = 64,
     }
 
     public enum EnGetRelation
@@ -942,13 +1463,20 @@ namespace Zalmerex.Utilities
         آماده_اصلاح = 3,
         آماده_ابطال = 4,
         آماده_برگشت = 5,
-        انصراف_از_ارسال = 6
+        انصراف_از_ارسال = 6,
+        قابل_ارسال = 7,
+        None = هیچکدام,
+        قبلا_ارسال_شده = 8,
+        ویرایش = 9,
+        ابطال = 10,
+        حذف_فاکتور_اولیه = 11,
     }
 
     public enum EnGovTaxInsr
     {
         هیچکدام = 0,
-        ارسال_صورتحساب_موضوع_ماده_٩ = 1
+        ارسال_صورتحساب_موضوع_ماده_٩ = 1,
+        ارسال_نشده = 2,
     }
 
     public enum EnGovTaxPattern
@@ -960,14 +1488,28 @@ namespace Zalmerex.Utilities
         الگوی_چهارم_ùقرارداد_پیمانکاریú,
         الگوی_پنجم_ùقبوض_خدماتیú,
         الگوی_ششم_ùبلیط_هواپیماú,
-        الگوی_هفتم_ùصادراتú
+        الگوی_هفتم_ùصادراتú,
+        حراجی = 8,
+        ارزی = 9,
+        بورس_انرژی = 10,
+        صرافی = 11,
+        الگوریتم_اتصال = 12,
+        سهام_عدالت = 13,
+        بورس_کالایی = 14,
+        بورس = 15,
+        None = هیچکدام,
     }
 
     public enum EnGovTaxSendDescription
     {
         هیچکدام = 0,
         ارسال_نام_کالا = 1,
-        ارسال_شرح_ستاره = 2
+        ارسال_شرح_ستاره = 2,
+        ارسال_هم_نام_محصول_و_هم_توضیحات_ردیف = 3,
+        ارسال_نشده = 4,
+        none = هیچکدام,
+        OutAddress = 5,
+        OutTariffHead = 6,
     }
 
     public enum EnGovTaxSubject
@@ -981,7 +1523,20 @@ namespace Zalmerex.Utilities
         /// non (240) sits well above the subject codes and marks "no subject". Keep real subject
         /// codes below it.
         /// </summary>
-        non = 240
+        non = 240,
+        Edited = 241,
+        Return = 242,
+        Delete = 243,
+        Main = 244,
+        None = هیچکدام,
+        InvoiceArchive = 245,
+        AdditionalPricingFactor = 246,
+        AmendedInvoice = 247,
+        CancellationFactor = 248,
+        DeficitAmendedInvoice = 249,
+        تجاری_70 = 250,
+        sending = 251,
+        Unknown = هیچکدام,
     }
 
     public enum EnGovTaxTaxBillStatus
@@ -991,7 +1546,8 @@ namespace Zalmerex.Utilities
         FAILED = 2,
         PENDING = 3,
         NOT_FOUND = 4,
-        IN_PROGRESS = 5
+        IN_PROGRESS = 5,
+        Fail = 6,
     }
 
     public enum EnGovTaxType
@@ -999,7 +1555,11 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         صورتحساب_الکترونیکی_نوع_اول = 1,
         صورتحساب_الکترونیکی_نوع_دوم = 2,
-        صورتحساب_الکترونیکی_نوع_سوم = 3
+        صورتحساب_الکترونیکی_نوع_سوم = 3,
+        فروش = 4,
+        فروش_خدماتی = 5,
+        صادراتی = 6,
+        فاکتور_فروش = 7,
     }
 
     /// <summary>
@@ -1011,7 +1571,9 @@ namespace Zalmerex.Utilities
         None = 0,
         DataSourceChange = 2,
         SelectRow = 4,
-        Filter = 8
+        Filter = 8,
+        Total = 16,
+        OnAftercoorectNow = 32,
     }
 
     public enum EnHAxis_MandeHesab
@@ -1035,6 +1597,18 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         بخورد = 1,
         نخورد = 2,
+        HasSanadType = 3,
+        CreateInWarehouse = 4,
+        Sanad = 5,
+        Forooshghati = 6,
+        JustPosSanad = 7,
+        HasSanad = 8,
+        Nodarad = 9,
+        سند_فاکتوری = 10,
+        سند_معمولی = 11,
+        Nothing = هیچکدام,
+        No = 12,
+        Yes = 13,
     }
 
     public enum EnHesabCalaOperationType
@@ -1042,7 +1616,15 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         تخفیفات = 1,
         بن = 2,
-        حق_سرویس = 4
+        حق_سرویس = 4,
+        Foroosh = 8,
+        All = 16,
+        فاکتور_فعال = 32,
+        آدرس_حساب = 64,
+        Forosh = 128,
+        Kala = 256,
+        Kharid = 512,
+        همه = 1024,
     }
 
     /// <summary>
@@ -1072,14 +1654,62 @@ namespace Zalmerex.Utilities
         سطح_2 = 2,
         سطح_3 = 3,
         سطح_4 = 4,
-        سطح_5 = 5
+        سطح_5 = 5,
+        Level3Kala = 6,
+        Level4Kala = 7,
+        Level1Kala = 8,
+        Level2Kala = 9,
+        Level5Kala = 10,
+        Level5 = 11,
+        Level1 = 12,
+        Level4 = 13,
+        Level3 = 14,
+        Level2 = 15,
+        محصولات_گروه_مرتبط_به_کد_کالای_عمومی = 16,
+        anbar_kala = 17,
+        lk = 18,
+        IDSettingLevelKala = 19,
+        Kala4 = 20,
+        None = non,
+        _5 = 21,
+        CodDakel = 22,
+        LevelKala5 = 23,
+        IDLevel1Kala = 24,
+        IDLevel2Kala = 25,
+        IDLevel3Kala = 26,
+        IDLevel4Kala = 27,
+        IDLevel5Kala = 28,
+        marakez = 29,
+        l = 30,
+        _All = 31,
+        _1 = 32,
+        _2 = 33,
+        _3 = 34,
+        _4 = 35,
+        BarcodSetad = 36,
+        custom1 = 37,
+        Level5Facility = 38,
+        LevelKala1 = 39,
+        LevelKala2 = 40,
+        LevelKala3 = 41,
+        LevelKala4 = 42,
+        سطح_اول = 43,
+        سطح_دوم = 44,
+        NotSet = non,
+        _0 = non,
+        فرمت_فعلی_ارسال_و_دریافت = 45,
+        هیچ_تعین_نشده_است = 46,
     }
 
     public enum EnISOldChek
     {
         همه_چک_ها = -1,
         فقط_چک_های_همین_دوره = 0,
-        فقط_چک_های_دوره_قبل = 1
+        فقط_چک_های_دوره_قبل = 1,
+        با_چک_های_قبلی = 2,
+        none = 3,
+        oldChek = 4,
+        Are = 5,
     }
 
     public enum EnIsConsumer
@@ -1093,7 +1723,11 @@ namespace Zalmerex.Utilities
     {
         هیچکدام = 0,
         فقط_موجودی_دار = 1,
-        همه_کالاها = 2
+        همه_کالاها = 2,
+        KalaName = 3,
+        KalaMojud = 4,
+        KalaAll = 5,
+        KalaNothing = 6,
     }
 
     /// <summary>
@@ -1104,13 +1738,18 @@ namespace Zalmerex.Utilities
         non = -1,
         F2 = 0,
         F3 = 1,
-        F4 = 2
+        F4 = 2,
+        None = non,
     }
 
     public enum EnLabelConverterType
     {
         متن = 1,
-        نام = 2
+        نام = 2,
+        toLabelTitle = 3,
+        toFieldName = 4,
+        none = 5,
+        name = 6,
     }
 
     public enum EnLabelItemType
@@ -1138,19 +1777,28 @@ namespace Zalmerex.Utilities
         Fa = 1,
         En = 2,
         Ar_IQ = 4,
+        NotDefined = non,
+        Farci = 8,
     }
 
     public enum EnLavelAfloatOptional
     {
         هیچکدام = 0,
         اختیاری = 1,
-        اجباری = 2
+        اجباری = 2,
+        DisActive = 3,
+        Ghabl = 4,
+        ModeAmrjari = 5,
+        ModeOmoomi = 6,
     }
 
     public enum EnLeveInAmaliatChekStatus
     {
         غیر_قابل_تغییر = 1,
-        قابل_تغییر = 2
+        قابل_تغییر = 2,
+        NameSahebHesab = 3,
+        TeghirVaziatDodei = 4,
+        TeghirVaziateBedehkar = 5,
     }
 
     /// <summary>
@@ -1215,6 +1863,12 @@ namespace Zalmerex.Utilities
         ALL = همه_سطوح_چک,
         Level0 = 6,
         L0 = Level0,
+        bedehkaran = 7,
+        H = 8,
+        T = 9,
+        S = 10,
+        Level0_شخص = 11,
+        حساب = 12,
     }
 
     /// <summary>
@@ -1232,13 +1886,28 @@ namespace Zalmerex.Utilities
         Level1 = 0x00000003,
         Level2 = 0x00000004,
         Level3 = 0x00000005,
+        CheckProject = 7,
+        All = 8,
+        _default = 9,
+        RecoveryProject = 10,
+        ALL = All,
+        ViewLevelAfloatCustom = 11,
+        تمام_سطوح = 12,
+        None = 13,
+        Report = 14,
+        NONE = None,
+        _6 = 15,
+        نمایش_همه = 16,
     }
 
     public enum EnListBedBesType
     {
         non = 0,
         OnlyMoin = 1,
-        OnlyTafsil = 2
+        OnlyTafsil = 2,
+        BedBesMoein = 3,
+        BedBesTafzel = 4,
+        BedBes = 5,
     }
 
     public enum EnLiveTile_AnimDir
@@ -1268,6 +1937,7 @@ namespace Zalmerex.Utilities
         None = 0,
         AND = 1,
         OR = 2,
+        and = AND,
     }
 
     public enum EnMandeh3faresh
@@ -1276,7 +1946,17 @@ namespace Zalmerex.Utilities
         MandehZeroo = 1,
         MandehNegation = 2,
         MandehPositive = 3,
-        MandehNegationPositive = 4
+        MandehNegationPositive = 4,
+        همه_سفارشات = 5,
+        بيشتر_ي_تحويل_شده = 6,
+        تحويل_شده = 7,
+        تحويل_و_بيشتر_تحويل_شده = 8,
+        تحويل_نشده = 9,
+        Negation = 10,
+        Zeroo = 11,
+        Positive = 12,
+        NegationPositive = 13,
+        Default = 14,
     }
 
     public enum EnMandehLevelfloat
@@ -1333,6 +2013,36 @@ namespace Zalmerex.Utilities
         GhanoneAll = 33,
         Ghanone = 34,
         Theme = 35,
+        Save_San = 36,
+        Gstate_with_out_code = 37,
+        Del_San = 38,
+        Saf_Avredan = 39,
+        Daryaft_chek = 40,
+        PardaKht_chek = 41,
+        Direct_foroosh_irad = 42,
+        Direct_Cheque_Foroosh = 43,
+        Direct_kharid_irad = 44,
+        Direct_Cheque_kharid = 45,
+        Be_Nam_email_kharid_irad = 46,
+        Be_Nam_email_Cheque_kharid = 47,
+        Ba_Nam_email_foroosh_irad = 48,
+        Ba_Nam_email_Cheque_foroosh = 49,
+        Print_Daryaft_chek = 50,
+        Print_Pardakht_chek = 51,
+        TaghsitKharidDar_Dakhel_Gozaresh = 52,
+        TaghsitKharid = 53,
+        TaghsitFoorooshDar_Dakhel_Gozaresh = 54,
+        TaghsitForoosh = 55,
+        ChapSanad = 56,
+        ChangeTheme = 57,
+        Save = 58,
+        NewDetail = 59,
+        Delete = delete,
+        Temporarily = 60,
+        InsertRowBelow = 61,
+        FormatRowFabdel = 62,
+        FormatColumnVazn = 63,
+        TafsilSabad = 64,
     }
 
     public enum EnMessage
@@ -1344,14 +2054,19 @@ namespace Zalmerex.Utilities
     {
         هیچکدام = 0,
         عرض_ثابت_و_طول_متغیر = 1,
-        عرض_و_طول_ثابت = 2
+        عرض_و_طول_ثابت = 2,
+        Tedad_Vazn_Hajm = 3,
     }
 
     public enum EnMultiCodeType
     {
         None = 0,
         POS = 1,
-        Bon = 2
+        Bon = 2,
+        order_Foroosh = 3,
+        order_Kharid = 4,
+        Pay = 5,
+        CodeDaryaft = 6,
     }
 
     public enum EnNameItems
@@ -1364,7 +2079,9 @@ namespace Zalmerex.Utilities
     {
         هیچکدام = 0,
         عادی = 1,
-        غیرعادی = 2
+        غیرعادی = 2,
+        غیر_عادی = غیرعادی,
+        نامشخص = 3,
     }
 
     public enum EnObjectType
@@ -1395,6 +2112,7 @@ namespace Zalmerex.Utilities
         جمع = 2,
         تفریق = 3,
         تقسیم = 4,
+        افزایش_درصد = 5,
     }
 
     public enum EnOperator
@@ -1409,12 +2127,20 @@ namespace Zalmerex.Utilities
         Unequal = 8,
         NULL = 9,
         NotNULL = 10,
+        Equal = Equals,
+        GreaterOrEqual = EqualsGreaterThan,
+        LessOrEqual = EqualsSmallerThan,
+        In = 11,
+        Greater = GreaterThan,
+        Less = SmallerThan,
     }
 
     public enum EnOrderDirection
     {
         Ascending = 0,
-        Descending = 1
+        Descending = 1,
+        Asc = 2,
+        DESC = 3,
     }
 
     public enum EnOrderSendAs
@@ -1430,7 +2156,35 @@ namespace Zalmerex.Utilities
         /// <summary>
         /// non is 255, the top of a byte range, and is kept apart from the source codes 0 to 7.
         /// </summary>
-        non = 255
+        non = 255,
+        NotAllocated = 256,
+        All = 257,
+        None = هیچکدام,
+        WooCommerce = 258,
+        err = 259,
+        نرم_افزار_بازاریاب = 260,
+        Imports = 261,
+        Desktop = 262,
+        weighbridge = 263,
+        CafeBeHesab = 264,
+        نرم_افزار_جی_پی_اس = 265,
+        نرم_افزار_کافی_شاپ = 266,
+        WebAssistant_call = 267,
+        BKRestaurant = 268,
+        PosClientWEB = 269,
+        Generic = 270,
+        No = 271,
+        نرم_افزار_آمار = 272,
+        Waiter = 273,
+        AccountList = 274,
+        None_255 = 275,
+        قبل_رثبت_خودکار = 276,
+        Online = 277,
+        Sabtnashodeh = 278,
+        خودم = 279,
+        دستیار_HTML = 280,
+        دستیار_ویزیتور = 281,
+        دستیار_فروش = 282,
     }
 
     public enum EnPaperKind
@@ -1460,7 +2214,15 @@ namespace Zalmerex.Utilities
         تاریخ_تولد_همسر = 6,
         تاریخ_تولد_فرزندان = 7,
         هدایای_فصلی = 9,
-        شارژ_اعتباری = 10
+        شارژ_اعتباری = 10,
+        کارت_تسلیم = 11,
+        کارت_سند = 12,
+        روز_تولد = 13,
+        تعویض_محصول = 14,
+        دفترچه_نوسان_اعتبار = 15,
+        پس_از_ثبت_موفقیت_آمیز_فاکتور_فروش = 16,
+        NT = 17,
+        Increased = 18,
     }
 
     /// <summary>
@@ -1473,13 +2235,21 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         بدون_بازه_زمانی = 1,
         با_بازه_زمانی = 2,
+        روزانه = 3,
+        دوره = 4,
+        Noname = 5,
+        تمام_دوره = 6,
     }
 
     public enum EnPorsantPatternType
     {
         هیچکدام = 0,
         بر_اساس_کالا = 1,
-        بر_اساس_جمع_کلی_فروش = 2
+        بر_اساس_جمع_کلی_فروش = 2,
+        حد_فاصل = 3,
+        قطعی = 4,
+        Mablagh = 5,
+        Cash = 6,
     }
 
     /// <summary>
@@ -1490,14 +2260,24 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         تعدادی = 1,
         ریالی = 2,
-        تعداد_ثابت = 4
+        تعداد_ثابت = 4,
+        بازایای_در_تعداد_معین = 8,
+        حد_فاصل_از_تعداد__کالا = 16,
+        حد_فاصل_از_مبلغ_کالا = 32,
+        MultipleOfCount = 64,
+        Equall = 128,
+        Range = 256,
+        KoliKala = 512,
+        All = 1024,
     }
 
     public enum EnPosTypeCommunication
     {
         TCPéIP = 0,
         Serial = 1,
-        non = 2
+        non = 2,
+        NO = 3,
+        Ethernet = 4,
     }
 
     public enum EnPresentStateSelectHesab
@@ -1522,20 +2302,102 @@ namespace Zalmerex.Utilities
         LastLevelCost = 17,
         LastLevelRial = 18,
         LastLevelCurrency = 19,
+        HMoeen = 20,
+        DontEffect = 21,
+        همه = 22,
+        EntireOperations = 23,
+        VHesab = 24,
+        NotSelect = 25,
+        بدون_نمایش_حساب_عمومی = 26,
+        Active = 27,
+        _7 = 28,
+        Hesab_P = 29,
+        EnTafrimiPrice = 30,
+        Company_BranchSubstation_CurrentUser = 31,
+        لیست_حساب_ها = 32,
+        لیست_اخرین_سطح_حسابهای = 33,
+        لیست_حساب_ها_کل = 34,
+        لیست_حساب_ها_معین = 35,
+        لیست_حساب_ها_تفصیل1 = 36,
+        لیست_حساب_ها_تفصیل2 = 37,
+        لیست_حساب_ها_تفصیل3 = 38,
+        لیست_حساب_ها_تفصیل4 = 39,
+        لیست_کدهای_اسناد_دریافتنی = 40,
+        لیست_کدهای_اسناد_پرداختنی = 41,
+        لیست_آخرین_سطح_کدهای_اسناد_دریافتنی = 42,
+        لیست_آخرین_سطح_کدهای_اسناد_پرداختنی = 43,
+        لیست_آخرین_سطح_کد_بانکها = 44,
+        لیست_آخرین_سطح_کد_نقد = 45,
+        لیست_آخرین_سطح_کد_pos = 46,
+        لیست_آخرین_سطح_حساب_های_انتظامی = 47,
+        لیست_آخرین_سطح_طرف_حساب_های_انتظامی = 48,
+        لیست_آخرین_سطح_کد_هزینه = 49,
+        لیست_آخرین_سطح_کد_حساب_ارزی = 50,
+        SelectFactorOrder = 51,
+        Pref = 52,
+        Bb = 53,
+        Hesab = 54,
+        PS_SelHesabLastLevel = 55,
+        تمام_اشخاص = 56,
+        Default = 57,
+        all = All,
+        _default = Default,
+        معمولی = 58,
+        NONE = 59,
+        Present_View_Hesab = 60,
+        Nothing_Editing = 61,
+        Empty = 62,
+        _0 = 63,
+        HesabHame = 64,
+        HesabBaHesabNady = 65,
+        HesabBaHesabGheyreNady = 66,
+        HesabBaHesabParvandeh = 67,
+        HesabBaHesabParvandeh_Mahaneh = 68,
+        HesabBaHesabBargozariNameh = 69,
+        None = NONE,
+        DelegationUpdate = 70,
+        معین = 71,
+        گروه = 72,
+        صرفا_غیر_تجمیعی_و_صندوقها = 73,
+        Operationalcode = 74,
+        Haml = 75,
+        Kol = kol,
+        Moin = moin,
+        Tafzil1 = tafzil1,
+        Tafzil2 = tafzil2,
+        فقط_تفصیلی = 76,
+        فقط_معین = 77,
+        فقط_کل = 78,
+        فقط_حقیقی = 79,
+        فقط_حقوقی = 80,
+        فقط_حسابهای_فعال = 81,
+        حالت0 = 82,
+        HesabProgram = 83,
+        Birun_Sanad = 84,
+        TFLVDDebtorCreditor = 85,
+        ثبت_سند = 86,
+        گزارش_صورت_حساب__گزارشات_جامع__دفتر_روزنامه__دفتر_کل = 87,
     }
 
     public enum EnPriceKala2_PriceType
     {
         هیچکدام = 0,
         قیمت_کالا2 = 1,
-        لیست_قیمت = 2
+        لیست_قیمت = 2,
+        BarrasiAnbar = 3,
+        EndOfLine = 4,
+        Cost = 5,
+        StaticPrice = 6,
+        NonCalculatedPrice = 7,
+        هوشمندانه = 8,
     }
 
     public enum EnPriceList_ListType
     {
         هیچکدام = 0,
         به_صورت_کلی = 1,
-        بازه_تاریخی = 2
+        بازه_تاریخی = 2,
+        فعال = 3,
     }
 
     /// <summary>
@@ -1549,14 +2411,36 @@ namespace Zalmerex.Utilities
         آخرین_خرید = 1,
         الگو = 2,
         آخرین_تولید = 3,
-        آخرین_خرید_یا_تولید = 4
+        آخرین_خرید_یا_تولید = 4,
+        LastPlusMarket = 5,
+        Khales = 6,
+        New = 7,
+        FromLastBuy = 8,
+        FromPattern = 9,
+        آخرین_تولید_یا_خرید = 10,
+        eSellPattern = 11,
+        Last_BuyPrice = 12,
+        FIFO = 13,
+        FIMatrix = 14,
+        Latest = 15,
+        NotInDarsad = 16,
+        ALL = 17,
+        میانگین = 18,
+        حق_فروش_صادره = 19,
+        بی_معنی = 20,
+        eAvgKharid = 21,
+        eLastFromBack = 22,
+        eLastProducionOrKharidPrice = 23,
+        eLastProductionPrice = 24,
+        empty = 25,
     }
 
     public enum EnPricePatternHesabSabtType
     {
         None = 0,
         LevelFloat = 1,
-        Anbar = 2
+        Anbar = 2,
+        مجزا = 3,
     }
 
     public enum EnPricePatternHesabType
@@ -1564,13 +2448,19 @@ namespace Zalmerex.Utilities
         None = 0,
         موجودي_کالا = 1,
         انحراف_خريد = 2,
-        انحراف_مصرف = 3
+        انحراف_مصرف = 3,
+        CodeMojodi = 4,
+        Bundled = 5,
+        TblCalaAddress = 6,
+        حسابداري = 7,
     }
 
     public enum EnPrintBarcodeListInFactor
     {
         غیرفعال = 0,
-        فعال = 1
+        فعال = 1,
+        Yes = 2,
+        No = 3,
     }
 
     public enum EnPrintState
@@ -1582,6 +2472,8 @@ namespace Zalmerex.Utilities
         /// هیچکدام is set far apart at 100, so the working modes 0 to 2 can grow without reaching
         /// it.
         /// </summary>
-        هیچکدام = 100
+        هیچکدام = 100,
+        None = هیچکدام,
+        ByDatabaseSetting = 101,
     }
 }

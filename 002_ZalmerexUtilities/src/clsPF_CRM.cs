@@ -19,7 +19,50 @@ namespace Zalmerex.Utilities
         fac_sang,
         fac_kup,
         fac_mali,
-        fac_iron
+        fac_iron,
+        Tolid = 7,
+        انتخاب_همه = 8,
+        all = 9,
+        Foroosh = 10,
+        FactorKharid = 11,
+        Title = 12,
+        فروش = 13,
+        فروش_به_دلال = 14,
+        foroshande = 15,
+        فاکتور_فروش = 16,
+        فاکتور_خرید = 17,
+        ChekOfshoute_Ranandegi = 18,
+        kharid = 19,
+        بدون_فاکتور = 20,
+        IslahByFacetor = 21,
+        Talabkar = 22,
+        Bedehkar = 23,
+        _PreFactor = 24,
+        _OrderBack = 25,
+        رسید_حسابداری = 26,
+        None = non,
+        Factor = 27,
+        TasviehOtherAnbar = 28,
+        View = 29,
+        makani = 30,
+        SarjameSazi = 31,
+        Sel_Prof_Visi_Score = 32,
+        _Faktor_sanad = 33,
+        فاکتور_خلاصه = 34,
+        فروش_به_مشتریان = 35,
+        فروش_ویزیتور = 36,
+        والیه_فروش = 37,
+        kup = 38,
+        Bar_Kharid = 39,
+        فاکتور_خرید_کالا = 40,
+        فاکتور_فروش_کالا = 41,
+        Bargashti = 42,
+        ArzeshAfzodeByFacetor = 43,
+        AsnadByFactor = 44,
+        AtfByFactor = 45,
+        عرض = 46,
+        ED = 47,
+        PreInvoice = 48,
     }
     //-----
     public enum EAllowAntegalBDoreh
@@ -77,7 +120,21 @@ namespace Zalmerex.Utilities
         None = 0,
         Apply,
         DonotApply,
-        CheckOption
+        CheckOption,
+        All = 4,
+        Frogozaree = 5,
+        NoApply = 6,
+        نمایشی = 7,
+        Empty = None,
+        Disable = 8,
+        Both = 9,
+        Condition = 10,
+        IsMaliyat = 11,
+        هیچکدام = None,
+        فاکتور_فعال = 12,
+        Bill = 13,
+        شخصی = 14,
+        FactorMaliatBarenZaman = 15,
     }
     //-----
     public enum ELableType : int
@@ -282,7 +339,56 @@ namespace Zalmerex.Utilities
         /// <summary>
         /// New codes belong only at the end so existing stored codes stay valid.
         /// </summary>
-        hesab_kf_Mobile3,		
+        hesab_kf_Mobile3,
+        levelafloat1_idlevelafloat = levelafloat1_IDLevelAfloat,
+        levelafloat1_nameLevelAfloat = 178,
+        levelafloat2_idlevelafloat = levelafloat2_IDLevelAfloat,
+        levelafloat2_nameLevelAfloat = 179,
+        levelafloat3_idlevelafloat = levelafloat3_IDLevelAfloat,
+        levelafloat3_nameLevelAfloat = 180,
+        factor_date = 181,
+        factor_takkhhf = factor_takkhHF,
+        factor_factorrooz = factor_factorRooz,
+        factor_Radif = factor_radif,
+        factor_mojkala = factor_mojKala,
+        factor_mankala = factor_manKala,
+        factor_mojbaste = factor_mojBaste,
+        factor_manbaste = factor_manBaste,
+        factor_input = 182,
+        factor_output = 183,
+        factor_mprice = 184,
+        factor_khprice = 185,
+        factor_SharhSanad = factor_sharhSanad,
+        anbar_sarbar = anbar_Sarbar,
+        type_type_cala = 186,
+        type_code_type_cala = 187,
+        kh_fortitle_code = kh_forTitle_code,
+        kh_fortitle_name = kh_forTitle_Name,
+        code_sertitle_code = code_serTitle_code,
+        code_sertitle_name = code_serTitle_Name,
+        synekar_name = 188,
+        anb_cc_anb = anb_Cc_anb,
+        anb_nn_anb = anb_Nn_anb,
+        otheranb_cc_anb = otheranb_Cc_anb,
+        otheranb_nn_anb = otheranb_Nn_anb,
+        calaaddrss_address = CalaAddrss_Address,
+        calaaddrss_sefaresh = CalaAddrss_Sefaresh,
+        cala2addrss_address = Cala2Addrss_Address,
+        cala2addrss_sefaresh = Cala2Addrss_Sefaresh,
+        levelafloat1_codeConcat = 189,
+        levelafloat2_codeConcat = 190,
+        levelafloat3_codeConcat = 191,
+        hesab_taraf_code = 192,
+        hesab_rann_code = 193,
+        hesab_bazaryab_onvan = 194,
+        hesab_codeOther_code = 195,
+        hesab_codeOther_onvan = 196,
+        hesab1_cala_onvan = 197,
+        hesab2_cala_onvan = 198,
+        chek_radif = 199,
+        chek_San_no = chek_san_no,
+        rooz_San_no = rooz_san_no,
+        roozheader_San_no = roozheader_san_no,
     }
     //-----
     public enum ClearMode
@@ -293,10 +399,16 @@ namespace Zalmerex.Utilities
     }
     //-----
     public enum ENAlarmKalaRepeated : int
-    { هشدار_ندهد, هشدار_دهد }
+    { هشدار_ندهد, هشدار_دهد,
+        Yes = 2,
+        No = 3,
+    }
     //------
     public enum ENCheckMojoudiForSabt : int
-    { غیرفعال, فعال }
+    { غیرفعال, فعال,
+        Yes = 2,
+        No = 3,
+    }
     //------
     public enum EeAllowHazfeEtelaat : int
     {
@@ -321,37 +433,56 @@ namespace Zalmerex.Utilities
     {
         non = 0,
         OnlyAlarm,
-        Denied
+        Denied,
+        Null = non,
+        OnlySendMesage = 3,
+        None = non,
+        Question = 4,
     }
     //------
     public enum ENAutoOpenFactor : int
     {
-        هیچکدام, اتوماتیک_باز_شود
+        هیچکدام, اتوماتیک_باز_شود,
+        OpenAfterSave = 2,
+        NoAutoOpent = 3,
     }
 
     //-------
     public enum ENShowWaznBarname : int
-    { غیرفعال, فعال }
+    { غیرفعال, فعال,
+        No = 2,
+        Yes = 3,
+    }
 
     //---------
     public enum ENAllFactorCheckEtebar : int
     {
-        خیر, بله
+        خیر, بله,
+        BaMandeEtebar = 2,
+        No = 3,
+        Yes = 4,
     }
     //-----
     public enum ENCostDomain_IDApplyOlgo : int
     {
-        خیر, بله
+        خیر, بله,
+        No = 2,
+        Yes = 3,
     }
     //-------
     public enum ENAlarmInsertMobile : int
     {
-        هشدار_ندهد, هشدار_دهد
+        هشدار_ندهد, هشدار_دهد,
+        Yes = 2,
+        No = 3,
     }
     //-------
     public enum ENMetermokaab : int
     {
-        غیرفعال, فعال
+        غیرفعال, فعال,
+        No = 2,
+        Yes = 3,
+        مترطول = 4,
     }
     //-------
     public enum ENTypeApproved
@@ -364,8 +495,11 @@ namespace Zalmerex.Utilities
         معلق = 2,  
         رد_شده = 4,
         انصراف = 8,
-        عدم_موجودی = 16
-        
+        عدم_موجودی = 16,
+        None = 32,
+        Temp = 64,
+        Confirmation = 128,
+        Requested = 256,
     }
     //----
     public enum DelRelation : int
@@ -435,7 +569,71 @@ namespace Zalmerex.Utilities
         /// <summary>
         /// New relations must be appended after the last so earlier numbers do not move.
         /// </summary>
-        del_Level5Kala_IDLevel5 ,// 55
+        del_Level5Kala_IDLevel5 ,// 55,
+        Tafsilihesab = 56,
+        همه_جداول_كالا = 57,
+        گروه_كل = 58,
+        ForceTypeCode_Type = 59,
+        ForceCode_cala = 60,
+        PriceHesab = 61,
+        PricePatternCalatozihat = 62,
+        TafsiliCalatozihat = 63,
+        TafsiliCalaImage = 64,
+        Tafsilianbar = 65,
+        Tafsilititr = 66,
+        Tafsilirooz = 67,
+        HesabBarname = 68,
+        Hesabusers = 69,
+        Hesabkonkore = 70,
+        TafsiliAfloat = 71,
+        HesabrooznamehTafsiliAfloat = 72,
+        TafsiliSodoorEsnad = 73,
+        TafsiliShATitrChekNaghd = 74,
+        Tafsilitromtarh = 75,
+        HesabMahhesab = 76,
+        Hesabtel = 77,
+        TafsiliCheckhead = 78,
+        Hesabtozihatesnad = 79,
+        hesabtype = 80,
+        Tafsiliavamel = 81,
+        HesabososhortDoreh = 82,
+        TafsiliCheckDaftar = 83,
+        Hesabstockholder = 84,
+        HesabstockholderBuy = 85,
+        HesabPossetting = 86,
+        Hesabsmspattern = 87,
+        Hesabporsantpattern = 88,
+        Hesabporsantpatterndetail = 89,
+        Hesabporsantpatternlevel = 90,
+        Hesabsubstation = 91,
+        Hesabvisitor = 92,
+        HesabOrdersCheque = 93,
+        HesabOrdersPay = 94,
+        HesabOrdersDoc = 95,
+        HesabCitytownship = 96,
+        HesabClienteleClubGroup = 97,
+        HesabWorkflow = 98,
+        HesabWorkFlowTask = 99,
+        HesabClienteleclubprestigepattern = 100,
+        HesabAdvancedManufactoringformula = 101,
+        HesabManufactoringCostDomain = 102,
+        HesabManufactoringGoodsUnit = 103,
+        HesabManufactoringGoodsUnitRelation = 104,
+        HesabManufactoringGoodsAttributes = 105,
+        HesabManufactoringCostMachinery = 106,
+        HesabManufactoringCostmachineryinteruptionreason = 107,
+        HesabManufactoringCostworkstation = 108,
+        HesabMGoodsGroupLevel1 = 109,
+        HesabMGoodsGroupLevel2 = 110,
+        HesabMGoodsGroupLevel3 = 111,
+        HesabMGoodsGroupLevel4 = 112,
+        HesabMGoodsGroupLevel5 = 113,
+        MachineriesCost = 114,
+        dtConcourseSMS = 115,
+        شهر_شهرستان_روستا_های_واسط_کاربران = 116,
+        تنظیمات_توقفهای_ماشین_آلات = 117,
+        Afloats_View_LevelAfloatslast_LevelAfloat = 118,
+        view_LevelAfloatslast_SubVerifyOrderTransferToSalesPOS = 119,
     }
     //---------
     public enum ColumnFormat
@@ -455,7 +653,79 @@ namespace Zalmerex.Utilities
         RiyalwithFloat,
         RiyalwitFourFloat,
         RiyalWithZeroAndTwoFloat,
-        RiyalWithoutZeroAndTwoFloat
+        RiyalWithoutZeroAndTwoFloat,
+        txt_Decimal = 13,
+        date = 14,
+        factor = 15,
+        Money = 16,
+        Number = 17,
+        Numbers = 18,
+        Digits = 19,
+        Price = 20,
+        price = Price,
+        ÈåÇí_åÑ_åÒÇÑ_Êæä_ËÇÈÊ = 21,
+        Rial = 22,
+        Int = 23,
+        Decimal = 24,
+        Commas = 25,
+        ÚÏÏ = 26,
+        n2_3 = 27,
+        NotMoney = 28,
+        تاریخ = 29,
+        عدد = 30,
+        FormattedString = 31,
+        ÈåÇí_æÇÍÏ = 32,
+        String = 33,
+        Currency = 34,
+        عدد_صحيح = 35,
+        im9Largefactor = 36,
+        Digit = 37,
+        StrFormatT = 38,
+        Split = 39,
+        Date = date,
+        Dollar = 40,
+        WithoutComma = 41,
+        N0_3Digit = 42,
+        Integer = 43,
+        SadYek = 44,
+        CommaSep1decimal = 45,
+        جمع_با_سه_رقم_جدا_کننده = 46,
+        IRRFactor = 47,
+        thousand = 48,
+        PBalance = 49,
+        Tedad = 50,
+        General = 51,
+        FloatMoney = 52,
+        decimalk = 53,
+        IRToman = 54,
+        TextFormat = 55,
+        سقف_حساب = 56,
+        TypeCodeHesabeMoen = 57,
+        ColIcon = 58,
+        مبلغ = 59,
+        سه_رقم_جدا_کننده = 60,
+        Amount = 61,
+        FloatQuantity = 62,
+        Decimal1 = 63,
+        General2 = 64,
+        عدد_ممیز_دار = 65,
+        FormatQuantityFactor = 66,
+        FormatPrice = 67,
+        number = Number,
+        DBUnitCost = 68,
+        Double = 69,
+        IRR = 70,
+        IRRial = 71,
+        IRRialFactor = 72,
+        IRTF = 73,
+        Ashar = 74,
+        Yolk = 75,
+        Month = 76,
+        جمعی = 77,
+        immadadi_vergool = 78,
+        جمع_با_سه_رقم_جدا_کننده_و_منفی_قرمز = 79,
+        NationalCode = 80,
+        Fixed_NoSeperator = 81,
     }
 
     //------
@@ -520,7 +790,10 @@ namespace Zalmerex.Utilities
         Min,
         Max,
         Avg,
-        First
+        First,
+        RavatNabashad = 13,
+        BetNumaysh = 14,
+        Mosavi = 15,
     }
     //------
     public enum ChartFieldType : int
@@ -540,7 +813,9 @@ namespace Zalmerex.Utilities
         CountSelect = 8,
         SumSelect = 16,
         AbsSum = 32,
-        Tash = 64
+        Tash = 64,
+        Summary = 128,
+        Column = 256,
     }
     //----------
     public enum DesignColumnReportGFItems : int
@@ -595,9 +870,8 @@ namespace Zalmerex.Utilities
         ,BN
         ,BA
         ,BO
-        ,BF
-        
-
+        ,BF,
+        Alone = 13,
     }
 
     //-----------
@@ -610,7 +884,8 @@ namespace Zalmerex.Utilities
         /// </summary>
         Break = 3,
         CannotContinue,
-        ContinueAlarm
+        ContinueAlarm,
+        continueWithConfirm = 6,
     }
     
     //-----------
@@ -622,7 +897,9 @@ namespace Zalmerex.Utilities
         /// <summary>
         /// Set to 4 rather than 3, so it sits apart from the two occasion values.
         /// </summary>
-        جمعه = 4
+        جمعه = 4,
+        تعطیل = 8,
+        کاری = 16,
     }
 
     #endregion
