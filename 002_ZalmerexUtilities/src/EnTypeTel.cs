@@ -17,6 +17,8 @@ namespace Zalmerex.Utilities
         وی_سی = 9,
         موبايل = 10,
         کد_تعرفه = 11,
+        EnTypeTelTarafHesab = 12,
+        Hagig = 13,
         None = non,
     }
 }

@@ -14,10 +14,11 @@ namespace Zalmerex.Utilities
         Taeed = 4,
         Chap = 5,
         eTashihi = 6,
-        afzodan_safar = 7,
-        bi_sabt = 8,
-        sabt_shode = 9,
-        Temporary = 10,
-        moagat = 11,
+        Ghatee = 7,
+        afzodan_safar = 8,
+        bi_sabt = 9,
+        sabt_shode = 10,
+        Temporary = 11,
+        moagat = 12,
     }
 }

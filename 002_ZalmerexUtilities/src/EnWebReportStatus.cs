@@ -10,7 +10,9 @@ namespace Zalmerex.Utilities
         گردش_حساب_قابل_مشاهده_باشد = 2,
         کاردکس_اشخاص_قابل_مشاهده_باشد = 4,
         Club = 8,
-        NoSystem = 16,
-        مشاهده_محدود = 32,
+        KarHesab = 16,
+        KardexAshkhas = 32,
+        NoSystem = 64,
+        مشاهده_محدود = 128,
     }
 }

@@ -12,11 +12,11 @@ namespace Zalmerex.Utilities
         level1,
         level2,
         level3,
-        First = 6,
-        HesabAfloatItem = 7,
-        befor_reval = 8,
-        jari = 9,
-        no = 10,
-        All = 11,
+        First = level1,
+        HesabAfloatItem = 6,
+        befor_reval = 7,
+        jari = 8,
+        no = 9,
+        All = 10,
     }
 }

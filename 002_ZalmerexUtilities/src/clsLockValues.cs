@@ -1985,6 +1985,10 @@ namespace Zalmerex.Utilities
             S8 = 97,
             S9 = 91,
             S10 = 28,
+
+            TurnKeyOrLegalEntites = 98,
+
+            Limited = 99,
         }
 
         public enum EnProduction : int
@@ -2000,7 +2004,8 @@ namespace Zalmerex.Utilities
             T7 = 78,
             T8 = 93,
             T9 = 53,
-            T10 = 48
+            T10 = 48,
+            Free = 94,
         }
 
         public enum EnLevelAfloat : int
@@ -2013,7 +2018,8 @@ namespace Zalmerex.Utilities
             F4 = 48,
             F5 = 57,
             F6 = 67,
-            F7 = 24
+            F7 = 24,
+            Free = 74,
         }
 
         public enum EnStipend : int
@@ -2030,7 +2036,8 @@ namespace Zalmerex.Utilities
             H7 = 67,
             H8 = 97,
             H9 = 25,
-            H10 = 17
+            H10 = 17,
+            Free = 98,
         }
 
         public enum EnNetwork : int
@@ -2064,7 +2071,9 @@ namespace Zalmerex.Utilities
             C2 = 10,
             C3 = 18,
             C4 = 45,
-            C5 = 64
+            C5 = 64,
+            Free = 65,
+            Limited = 66,
         }
 
         public enum EnChart : int
@@ -2081,7 +2090,9 @@ namespace Zalmerex.Utilities
             D7 = 63,
             D8 = 53,
             D9 = 32,
-            D10 = 97
+            D10 = 97,
+            Free = 98,
+            Limited = 99,
         }
 
         public enum EnV11 : int
@@ -2122,7 +2133,8 @@ namespace Zalmerex.Utilities
             P5 = 51,
             P6 = 78,
             P7 = 45,
-            P8 = 32
+            P8 = 32,
+            Free = 91,
         }
 
         public enum EnMultiCorporation : int
@@ -2149,7 +2161,8 @@ namespace Zalmerex.Utilities
             R18 = 3,
             R19 = 23,
             R20 = 65,
-            R21 = 71
+            R21 = 71,
+            Free = 93,
         }
 
         public enum EnGovTax : int
@@ -2166,13 +2179,15 @@ namespace Zalmerex.Utilities
             M8 = 44,
             M9 = 46,
             M10 = 56,
+            Free = 76,
         }
 
         public enum EnStockHolder : int
         {
             non = 71,
             O0 = 9,
-            O = 77
+            O = 77,
+            Free = 78,
         }
 
         public enum EnDashboard : int
@@ -2183,7 +2198,9 @@ namespace Zalmerex.Utilities
             Z2 = 35,
             Z3 = 45,
             Z4 = 20,
-            Z5 = 87
+            Z5 = 87,
+            Free = 88,
+            Limited = 89,
         }
         public enum EnVisitor : int
         {
@@ -2193,7 +2210,8 @@ namespace Zalmerex.Utilities
             Y2 = 25,
             Y3 = 70,
             Y4 = 27,
-            Y5 = 88
+            Y5 = 88,
+            Free = 96,
         }
         /// <summary>
         /// The member names embed a count between ï and î. UserLimetRestaurantAssistant parses it,
@@ -2344,6 +2362,10 @@ namespace Zalmerex.Utilities
             NT1 = 48,
             NT2 = 37,
             V9 = 99,
+            Version_I = 100,
+            Version_I_X = 101,
+            Ver15 = 102,
+            Version_Free = 103,
         }
         #region V7
 

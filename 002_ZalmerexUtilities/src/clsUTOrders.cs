@@ -22,7 +22,14 @@ namespace Zalmerex.Utilities
             سفارش_فاکتور = 1,
             درخواست_اماده_سازی = 2,
             سفارشات_فروشگاه = 4,
-            سفارشان_اپلیکیشن =8
+            سفارشان_اپلیکیشن =8,
+            Forosh = 16,
+            BuyFromWarehouse = 32,
+            SellFromSite = 64,
+            order_wooCommerce = 128,
+            order_seller = 256,
+            Seller = 512,
+            خرید = 1024,
         }
 
         #region declare EnOrderSendAs
