@@ -18,7 +18,7 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// Posts the discount lines of one invoice, one set per level group that has a discount.
         /// The debit and credit sides are written in pairs so each group's entry balances. The
-        /// accounts depend on Bargg/Vo_kh and on clsCnf.isDaemi. An account code of 0 means "not
+        /// accounts depend on Bargg/Vo_kh and on clsCnf.___isDaemi. An account code of 0 means "not
         /// configured": it adds a message to lstCodeHesabZero and no line is written for it. When
         /// onlyChek is true, nothing is posted and only the messages are gathered, so a caller can
         /// validate before writing. sanEvent_Row is passed by ref and advanced once per written
@@ -80,7 +80,7 @@ namespace Zalmerex.DataBaseControlers
                 // Outside perpetual-inventory mode the counterparty is cod_bbb_ or cod_sss_ and no
                 // stock account is touched. In perpetual mode the counterparty is _Factor.code_kf,
                 // and some invoice types move the discount into each item's stock account.
-                if (!clsCnf.isDaemi)
+                if (!clsCnf.___isDaemi)
                 {
 
 

@@ -7,6 +7,9 @@ namespace Zalmerex.Utilities
         public EnD_P TypeChek;
         public int radif_ch;
         public int radif_ag;
+        public long Event_ID;
+        /// <summary>The cheque operation (vos_pas) of the row.</summary>
+        public int vos_pas;
         public string mem;
     }
 }

@@ -9,7 +9,8 @@ namespace Zalmerex.Utilities.FUT_Orders
             All = 0,
             Factor = 1,
             Avamel = 2,
-            HasNoEffectFactor = 3
+            HasNoEffectFactor = 3,
+            أجرت_خدمات = 4
         }
     }
 }

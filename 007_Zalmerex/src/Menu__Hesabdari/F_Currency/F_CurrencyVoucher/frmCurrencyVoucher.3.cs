@@ -19,7 +19,7 @@ using ArrayExtensions = Zalmerex.Utilities.ArrayExtensions;
 using Exception = System.Exception;
 using uc = Zalmerex.UserControls.UCHesabFactor;
 using ud = Zalmerex.Utilities.ClsUTDecimalSettings;
-using um = Zalmerex.Utilities.UtilitiesEnum;
+using um = Zalmerex.Utilities.Properties.UtilitiesEnum;
 using um2 = Zalmerex.UserControls.UCUtilities.ELocationValid;
 using ut = Zalmerex.Utilities.TextExtensions;
 
