@@ -31,8 +31,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _markaz5;
 
+		private EntitySet<_markazroozhoghough_level> __markazroozhoghough_levels;
+
 		public _markazroozhoghough()
 		{
+			this.__markazroozhoghough_levels = new EntitySet<_markazroozhoghough_level>(new Action<_markazroozhoghough_level>(this.attach__markazroozhoghough_levels), new Action<_markazroozhoghough_level>(this.detach__markazroozhoghough_levels));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -215,6 +218,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="_markazroozhoghough__markazroozhoghough_level", Storage="__markazroozhoghough_levels", ThisKey="recIndex", OtherKey="MarkazRoozHoghoughRecIndex")]
+		public EntitySet<_markazroozhoghough_level> _markazroozhoghough_levels
+		{
+			get
+			{
+				return this.__markazroozhoghough_levels;
+			}
+			set
+			{
+				this.__markazroozhoghough_levels.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -233,6 +249,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach__markazroozhoghough_levels(_markazroozhoghough_level entity)
+		{
+			this.SendPropertyChanging();
+			entity._markazroozhoghough = this;
+		}
+
+		private void detach__markazroozhoghough_levels(_markazroozhoghough_level entity)
+		{
+			this.SendPropertyChanging();
+			entity._markazroozhoghough = null;
 		}
 	}
 }

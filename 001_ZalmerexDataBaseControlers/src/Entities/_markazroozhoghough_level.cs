@@ -15,12 +15,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _MarkazRoozHoghoughRecIndex;
 
-		private int _IDLevelAfloat;
+		private long _IDLevelAfloat;
 
 		private short _LevalNumber;
 
+		private EntityRef<_markazroozhoghough> __markazroozhoghough;
+
 		public _markazroozhoghough_level()
 		{
+			this.__markazroozhoghough = default(EntityRef<_markazroozhoghough>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -52,6 +55,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._MarkazRoozHoghoughRecIndex != value))
 				{
+					if (this.__markazroozhoghough.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._MarkazRoozHoghoughRecIndex = value;
 					this.SendPropertyChanged("MarkazRoozHoghoughRecIndex");
@@ -59,8 +66,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="Int NOT NULL")]
-		public int IDLevelAfloat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="BigInt NOT NULL")]
+		public long IDLevelAfloat
 		{
 			get
 			{
@@ -91,6 +98,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._LevalNumber = value;
 					this.SendPropertyChanged("LevalNumber");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="_markazroozhoghough__markazroozhoghough_level", Storage="__markazroozhoghough", ThisKey="MarkazRoozHoghoughRecIndex", OtherKey="recIndex", IsForeignKey=true)]
+		public _markazroozhoghough _markazroozhoghough
+		{
+			get
+			{
+				return this.__markazroozhoghough.Entity;
+			}
+			set
+			{
+				_markazroozhoghough previousValue = this.__markazroozhoghough.Entity;
+				if (((previousValue != value) 
+							|| (this.__markazroozhoghough.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this.__markazroozhoghough.Entity = null;
+						previousValue._markazroozhoghough_levels.Remove(this);
+					}
+					this.__markazroozhoghough.Entity = value;
+					if ((value != null))
+					{
+						value._markazroozhoghough_levels.Add(this);
+						this._MarkazRoozHoghoughRecIndex = value.recIndex;
+					}
+					else
+					{
+						this._MarkazRoozHoghoughRecIndex = default(int);
+					}
+					this.SendPropertyChanged("_markazroozhoghough");
 				}
 			}
 		}

@@ -19,7 +19,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _CodeKar;
 
-		private string _San_no;
+		private System.Nullable<decimal> _San_no;
 
 		private string _markaz;
 
@@ -107,8 +107,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_San_no", DbType="NVarChar(7)")]
-		public string San_no
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_San_no", DbType="Decimal(7,0)")]
+		public System.Nullable<decimal> San_no
 		{
 			get
 			{

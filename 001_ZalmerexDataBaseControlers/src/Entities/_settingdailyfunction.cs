@@ -15,8 +15,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _codeKar;
 
+		private EntitySet<_settingdailyfunction_level> __settingdailyfunction_levels;
+
 		public _settingdailyfunction()
 		{
+			this.__settingdailyfunction_levels = new EntitySet<_settingdailyfunction_level>(new Action<_settingdailyfunction_level>(this.attach__settingdailyfunction_levels), new Action<_settingdailyfunction_level>(this.detach__settingdailyfunction_levels));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -55,6 +58,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="_settingdailyfunction__settingdailyfunction_level", Storage="__settingdailyfunction_levels", ThisKey="ID", OtherKey="SettingDailyFunctionID")]
+		public EntitySet<_settingdailyfunction_level> _settingdailyfunction_levels
+		{
+			get
+			{
+				return this.__settingdailyfunction_levels;
+			}
+			set
+			{
+				this.__settingdailyfunction_levels.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -73,6 +89,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach__settingdailyfunction_levels(_settingdailyfunction_level entity)
+		{
+			this.SendPropertyChanging();
+			entity._settingdailyfunction = this;
+		}
+
+		private void detach__settingdailyfunction_levels(_settingdailyfunction_level entity)
+		{
+			this.SendPropertyChanging();
+			entity._settingdailyfunction = null;
 		}
 	}
 }

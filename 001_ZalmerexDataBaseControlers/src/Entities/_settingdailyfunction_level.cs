@@ -19,8 +19,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _LevalNumber;
 
+		private EntityRef<_settingdailyfunction> __settingdailyfunction;
+
 		public _settingdailyfunction_level()
 		{
+			this.__settingdailyfunction = default(EntityRef<_settingdailyfunction>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -52,6 +55,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._SettingDailyFunctionID != value))
 				{
+					if (this.__settingdailyfunction.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._SettingDailyFunctionID = value;
 					this.SendPropertyChanged("SettingDailyFunctionID");
@@ -91,6 +98,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._LevalNumber = value;
 					this.SendPropertyChanged("LevalNumber");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="_settingdailyfunction__settingdailyfunction_level", Storage="__settingdailyfunction", ThisKey="SettingDailyFunctionID", OtherKey="ID", IsForeignKey=true)]
+		public _settingdailyfunction _settingdailyfunction
+		{
+			get
+			{
+				return this.__settingdailyfunction.Entity;
+			}
+			set
+			{
+				_settingdailyfunction previousValue = this.__settingdailyfunction.Entity;
+				if (((previousValue != value) 
+							|| (this.__settingdailyfunction.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this.__settingdailyfunction.Entity = null;
+						previousValue._settingdailyfunction_levels.Remove(this);
+					}
+					this.__settingdailyfunction.Entity = value;
+					if ((value != null))
+					{
+						value._settingdailyfunction_levels.Add(this);
+						this._SettingDailyFunctionID = value.ID;
+					}
+					else
+					{
+						this._SettingDailyFunctionID = default(long);
+					}
+					this.SendPropertyChanged("_settingdailyfunction");
 				}
 			}
 		}

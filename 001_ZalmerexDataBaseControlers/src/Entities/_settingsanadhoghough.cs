@@ -17,9 +17,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _codeHoghogh;
 
-		private string _codeHesabdari;
+		private decimal _codeHesabdari;
 
-		private string _bedbes;
+		private int _bedbes;
 
 		private string _comment;
 
@@ -27,8 +27,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _mah;
 
+		private EntitySet<_settingsanadhoghough_level> __settingsanadhoghough_levels;
+
 		public _settingsanadhoghough()
 		{
+			this.__settingsanadhoghough_levels = new EntitySet<_settingsanadhoghough_level>(new Action<_settingsanadhoghough_level>(this.attach__settingsanadhoghough_levels), new Action<_settingsanadhoghough_level>(this.detach__settingsanadhoghough_levels));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codeKar", DbType="NVarChar(50)")]
@@ -85,8 +88,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codeHesabdari", DbType="NVarChar(18) NOT NULL", CanBeNull=false)]
-		public string codeHesabdari
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codeHesabdari", DbType="Decimal(18,0) NOT NULL")]
+		public decimal codeHesabdari
 		{
 			get
 			{
@@ -103,8 +106,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_bedbes", DbType="NVarChar(1) NOT NULL", CanBeNull=false)]
-		public string bedbes
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_bedbes", DbType="Int NOT NULL")]
+		public int bedbes
 		{
 			get
 			{
@@ -175,6 +178,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="_settingsanadhoghough__settingsanadhoghough_level", Storage="__settingsanadhoghough_levels", ThisKey="ID", OtherKey="SettingSanadHoghoughID")]
+		public EntitySet<_settingsanadhoghough_level> _settingsanadhoghough_levels
+		{
+			get
+			{
+				return this.__settingsanadhoghough_levels;
+			}
+			set
+			{
+				this.__settingsanadhoghough_levels.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -193,6 +209,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach__settingsanadhoghough_levels(_settingsanadhoghough_level entity)
+		{
+			this.SendPropertyChanging();
+			entity._settingsanadhoghough = this;
+		}
+
+		private void detach__settingsanadhoghough_levels(_settingsanadhoghough_level entity)
+		{
+			this.SendPropertyChanging();
+			entity._settingsanadhoghough = null;
 		}
 	}
 }

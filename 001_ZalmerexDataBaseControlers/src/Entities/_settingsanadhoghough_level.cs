@@ -19,8 +19,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _LevalNumber;
 
+		private EntityRef<_settingsanadhoghough> __settingsanadhoghough;
+
 		public _settingsanadhoghough_level()
 		{
+			this.__settingsanadhoghough = default(EntityRef<_settingsanadhoghough>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -52,6 +55,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._SettingSanadHoghoughID != value))
 				{
+					if (this.__settingsanadhoghough.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._SettingSanadHoghoughID = value;
 					this.SendPropertyChanged("SettingSanadHoghoughID");
@@ -91,6 +98,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._LevalNumber = value;
 					this.SendPropertyChanged("LevalNumber");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="_settingsanadhoghough__settingsanadhoghough_level", Storage="__settingsanadhoghough", ThisKey="SettingSanadHoghoughID", OtherKey="ID", IsForeignKey=true)]
+		public _settingsanadhoghough _settingsanadhoghough
+		{
+			get
+			{
+				return this.__settingsanadhoghough.Entity;
+			}
+			set
+			{
+				_settingsanadhoghough previousValue = this.__settingsanadhoghough.Entity;
+				if (((previousValue != value) 
+							|| (this.__settingsanadhoghough.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this.__settingsanadhoghough.Entity = null;
+						previousValue._settingsanadhoghough_levels.Remove(this);
+					}
+					this.__settingsanadhoghough.Entity = value;
+					if ((value != null))
+					{
+						value._settingsanadhoghough_levels.Add(this);
+						this._SettingSanadHoghoughID = value.ID;
+					}
+					else
+					{
+						this._SettingSanadHoghoughID = default(long);
+					}
+					this.SendPropertyChanged("_settingsanadhoghough");
 				}
 			}
 		}

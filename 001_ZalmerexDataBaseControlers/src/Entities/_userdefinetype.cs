@@ -19,7 +19,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _value;
 
-		private string _user;
+		private int _user;
 
 		public _userdefinetype()
 		{
@@ -97,8 +97,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_user", DbType="NVarChar(8) NOT NULL", CanBeNull=false)]
-		public string user
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_user", DbType="Int NOT NULL")]
+		public int user
 		{
 			get
 			{

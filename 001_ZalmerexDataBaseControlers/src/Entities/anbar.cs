@@ -147,10 +147,46 @@ namespace Zalmerex.DataBaseControlers
 
 		private EntitySet<kalainputfloat> _kalainputfloats;
 
+		private EntitySet<anbarlevelKala> _anbarlevelKalas;
+
+		private EntitySet<anbarrang> _anbarrangs;
+
+		private EntitySet<balancekala> _balancekalas;
+
+		private EntitySet<calaimage> _calaimages;
+
+		private EntitySet<costchangepiece> _costchangepieces;
+
+		private EntitySet<costproduct> _costproducts;
+
+		private EntitySet<feedingstructurefood> _feedingstructurefoods;
+
+		private EntitySet<feedingstructuremedicine> _feedingstructuremedicines;
+
+		private EntitySet<hidencala> _hidencalas;
+
+		private EntitySet<hidencalalevelafloat> _hidencalalevelafloats;
+
+		private EntityRef<currencyunit> _currencyunit;
+
+		private EntityRef<type> _type;
+
 		public anbar()
 		{
 			this._palettes = new EntitySet<palette>(new Action<palette>(this.attach_palettes), new Action<palette>(this.detach_palettes));
 			this._kalainputfloats = new EntitySet<kalainputfloat>(new Action<kalainputfloat>(this.attach_kalainputfloats), new Action<kalainputfloat>(this.detach_kalainputfloats));
+			this._anbarlevelKalas = new EntitySet<anbarlevelKala>(new Action<anbarlevelKala>(this.attach_anbarlevelKalas), new Action<anbarlevelKala>(this.detach_anbarlevelKalas));
+			this._anbarrangs = new EntitySet<anbarrang>(new Action<anbarrang>(this.attach_anbarrangs), new Action<anbarrang>(this.detach_anbarrangs));
+			this._balancekalas = new EntitySet<balancekala>(new Action<balancekala>(this.attach_balancekalas), new Action<balancekala>(this.detach_balancekalas));
+			this._calaimages = new EntitySet<calaimage>(new Action<calaimage>(this.attach_calaimages), new Action<calaimage>(this.detach_calaimages));
+			this._costchangepieces = new EntitySet<costchangepiece>(new Action<costchangepiece>(this.attach_costchangepieces), new Action<costchangepiece>(this.detach_costchangepieces));
+			this._costproducts = new EntitySet<costproduct>(new Action<costproduct>(this.attach_costproducts), new Action<costproduct>(this.detach_costproducts));
+			this._feedingstructurefoods = new EntitySet<feedingstructurefood>(new Action<feedingstructurefood>(this.attach_feedingstructurefoods), new Action<feedingstructurefood>(this.detach_feedingstructurefoods));
+			this._feedingstructuremedicines = new EntitySet<feedingstructuremedicine>(new Action<feedingstructuremedicine>(this.attach_feedingstructuremedicines), new Action<feedingstructuremedicine>(this.detach_feedingstructuremedicines));
+			this._hidencalas = new EntitySet<hidencala>(new Action<hidencala>(this.attach_hidencalas), new Action<hidencala>(this.detach_hidencalas));
+			this._hidencalalevelafloats = new EntitySet<hidencalalevelafloat>(new Action<hidencalalevelafloat>(this.attach_hidencalalevelafloats), new Action<hidencalalevelafloat>(this.detach_hidencalalevelafloats));
+			this._currencyunit = default(EntityRef<currencyunit>);
+			this._type = default(EntityRef<type>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
@@ -254,6 +290,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._type_code != value))
 				{
+					if (this._type.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._type_code = value;
 					this.SendPropertyChanged("type_code");
@@ -1136,6 +1176,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._CurrencyUnitsID != value))
 				{
+					if (this._currencyunit.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._CurrencyUnitsID = value;
 					this.SendPropertyChanged("CurrencyUnitsID");
@@ -1367,6 +1411,204 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_anbarlevelKala", Storage="_anbarlevelKalas", ThisKey="code_cala", OtherKey="code_cala")]
+		public EntitySet<anbarlevelKala> anbarlevelKalas
+		{
+			get
+			{
+				return this._anbarlevelKalas;
+			}
+			set
+			{
+				this._anbarlevelKalas.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_anbarrang", Storage="_anbarrangs", ThisKey="code_cala", OtherKey="code_cala")]
+		public EntitySet<anbarrang> anbarrangs
+		{
+			get
+			{
+				return this._anbarrangs;
+			}
+			set
+			{
+				this._anbarrangs.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_balancekala", Storage="_balancekalas", ThisKey="code_cala", OtherKey="code_cala")]
+		public EntitySet<balancekala> balancekalas
+		{
+			get
+			{
+				return this._balancekalas;
+			}
+			set
+			{
+				this._balancekalas.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_calaimage", Storage="_calaimages", ThisKey="code_cala", OtherKey="code_cala")]
+		public EntitySet<calaimage> calaimages
+		{
+			get
+			{
+				return this._calaimages;
+			}
+			set
+			{
+				this._calaimages.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_costchangepiece", Storage="_costchangepieces", ThisKey="code_cala", OtherKey="code_cala")]
+		public EntitySet<costchangepiece> costchangepieces
+		{
+			get
+			{
+				return this._costchangepieces;
+			}
+			set
+			{
+				this._costchangepieces.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_costproduct", Storage="_costproducts", ThisKey="code_cala,code_cala", OtherKey="Code_cala,Code_cala2")]
+		public EntitySet<costproduct> costproducts
+		{
+			get
+			{
+				return this._costproducts;
+			}
+			set
+			{
+				this._costproducts.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_feedingstructurefood", Storage="_feedingstructurefoods", ThisKey="code_cala", OtherKey="code_cala")]
+		public EntitySet<feedingstructurefood> feedingstructurefoods
+		{
+			get
+			{
+				return this._feedingstructurefoods;
+			}
+			set
+			{
+				this._feedingstructurefoods.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_feedingstructuremedicine", Storage="_feedingstructuremedicines", ThisKey="code_cala", OtherKey="code_cala")]
+		public EntitySet<feedingstructuremedicine> feedingstructuremedicines
+		{
+			get
+			{
+				return this._feedingstructuremedicines;
+			}
+			set
+			{
+				this._feedingstructuremedicines.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_hidencala", Storage="_hidencalas", ThisKey="code_cala", OtherKey="code_cala")]
+		public EntitySet<hidencala> hidencalas
+		{
+			get
+			{
+				return this._hidencalas;
+			}
+			set
+			{
+				this._hidencalas.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_hidencalalevelafloat", Storage="_hidencalalevelafloats", ThisKey="code_cala", OtherKey="code_cala")]
+		public EntitySet<hidencalalevelafloat> hidencalalevelafloats
+		{
+			get
+			{
+				return this._hidencalalevelafloats;
+			}
+			set
+			{
+				this._hidencalalevelafloats.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="currencyunit_anbar_string.Empty", Storage="_currencyunit", ThisKey="CurrencyUnitsID", OtherKey="ID", IsForeignKey=true)]
+		public currencyunit currencyunit
+		{
+			get
+			{
+				return this._currencyunit.Entity;
+			}
+			set
+			{
+				currencyunit previousValue = this._currencyunit.Entity;
+				if (((previousValue != value) 
+							|| (this._currencyunit.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._currencyunit.Entity = null;
+						previousValue.anbars.Remove(this);
+					}
+					this._currencyunit.Entity = value;
+					if ((value != null))
+					{
+						value.anbars.Add(this);
+						this._CurrencyUnitsID = value.ID;
+					}
+					else
+					{
+						this._CurrencyUnitsID = default(System.Nullable<int>);
+					}
+					this.SendPropertyChanged("currencyunit");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="type_anbar_string.Empty", Storage="_type", ThisKey="type_code", OtherKey="code", IsForeignKey=true)]
+		public type type
+		{
+			get
+			{
+				return this._type.Entity;
+			}
+			set
+			{
+				type previousValue = this._type.Entity;
+				if (((previousValue != value) 
+							|| (this._type.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._type.Entity = null;
+						previousValue.anbars.Remove(this);
+					}
+					this._type.Entity = value;
+					if ((value != null))
+					{
+						value.anbars.Add(this);
+						this._type_code = value.code;
+					}
+					else
+					{
+						this._type_code = default(decimal);
+					}
+					this.SendPropertyChanged("type");
+				}
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -1406,6 +1648,126 @@ namespace Zalmerex.DataBaseControlers
 		}
 
 		private void detach_kalainputfloats(kalainputfloat entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = null;
+		}
+
+		private void attach_anbarlevelKalas(anbarlevelKala entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = this;
+		}
+
+		private void detach_anbarlevelKalas(anbarlevelKala entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = null;
+		}
+
+		private void attach_anbarrangs(anbarrang entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = this;
+		}
+
+		private void detach_anbarrangs(anbarrang entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = null;
+		}
+
+		private void attach_balancekalas(balancekala entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = this;
+		}
+
+		private void detach_balancekalas(balancekala entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = null;
+		}
+
+		private void attach_calaimages(calaimage entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = this;
+		}
+
+		private void detach_calaimages(calaimage entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = null;
+		}
+
+		private void attach_costchangepieces(costchangepiece entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = this;
+		}
+
+		private void detach_costchangepieces(costchangepiece entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = null;
+		}
+
+		private void attach_costproducts(costproduct entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = this;
+		}
+
+		private void detach_costproducts(costproduct entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = null;
+		}
+
+		private void attach_feedingstructurefoods(feedingstructurefood entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = this;
+		}
+
+		private void detach_feedingstructurefoods(feedingstructurefood entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = null;
+		}
+
+		private void attach_feedingstructuremedicines(feedingstructuremedicine entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = this;
+		}
+
+		private void detach_feedingstructuremedicines(feedingstructuremedicine entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = null;
+		}
+
+		private void attach_hidencalas(hidencala entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = this;
+		}
+
+		private void detach_hidencalas(hidencala entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = null;
+		}
+
+		private void attach_hidencalalevelafloats(hidencalalevelafloat entity)
+		{
+			this.SendPropertyChanging();
+			entity.anbar = this;
+		}
+
+		private void detach_hidencalalevelafloats(hidencalalevelafloat entity)
 		{
 			this.SendPropertyChanging();
 			entity.anbar = null;

@@ -13,9 +13,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _recIndex;
 
-		private long _cod_a;
+		private decimal _cod_a;
 
-		private long _cod_b;
+		private decimal _cod_b;
 
 		private decimal _ttedd;
 
@@ -25,7 +25,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<long> _hazineh;
 
-		private int _IDLevelAfloat;
+		private long _IDLevelAfloat;
 
 		private byte _TypeTedad;
 
@@ -33,7 +33,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _wazn;
 
-		private System.Nullable<int> _CodeFormul;
+		private System.Nullable<long> _CodeFormul;
 
 		public anbar2()
 		{
@@ -57,8 +57,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cod_a", DbType="BigInt NOT NULL")]
-		public long cod_a
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cod_a", DbType="Decimal(8,0) NOT NULL")]
+		public decimal cod_a
 		{
 			get
 			{
@@ -75,8 +75,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cod_b", DbType="BigInt NOT NULL")]
-		public long cod_b
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cod_b", DbType="Decimal(8,0) NOT NULL")]
+		public decimal cod_b
 		{
 			get
 			{
@@ -165,8 +165,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="Int NOT NULL")]
-		public int IDLevelAfloat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="BigInt NOT NULL")]
+		public long IDLevelAfloat
 		{
 			get
 			{
@@ -237,8 +237,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeFormul", DbType="Int")]
-		public System.Nullable<int> CodeFormul
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeFormul", DbType="BigInt")]
+		public System.Nullable<long> CodeFormul
 		{
 			get
 			{

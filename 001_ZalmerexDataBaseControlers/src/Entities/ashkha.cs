@@ -11,16 +11,16 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _telId;
+		private long _telId;
 
-		private int _ID_Level;
+		private long _ID_Level;
 
 		public ashkha()
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_telId", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int telId
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_telId", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long telId
 		{
 			get
 			{
@@ -37,8 +37,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int ID_Level
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long ID_Level
 		{
 			get
 			{

@@ -33,7 +33,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _Olav;
 
-		private byte _IsEjbari;
+		private bool _IsEjbari;
 
 		private byte _IsBeTafkik;
 
@@ -255,8 +255,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsEjbari", DbType="TinyInt NOT NULL")]
-		public byte IsEjbari
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsEjbari", DbType="Bit NOT NULL")]
+		public bool IsEjbari
 		{
 			get
 			{

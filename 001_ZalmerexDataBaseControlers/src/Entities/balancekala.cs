@@ -11,24 +11,27 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _ID;
+		private int _ID;
 
-		private short _ID_SettingBalance;
+		private int _ID_SettingBalance;
 
 		private decimal _code_cala;
 
-		private long _TypePrice;
+		private decimal _TypePrice;
 
 		private byte _TypeKala;
 
-		private short _MemoryNumber;
+		private int _MemoryNumber;
+
+		private EntityRef<anbar> _anbar;
 
 		public balancekala()
 		{
+			this._anbar = default(EntityRef<anbar>);
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int ID
 		{
 			get
 			{
@@ -45,8 +48,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_SettingBalance", DbType="SmallInt NOT NULL")]
-		public short ID_SettingBalance
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_SettingBalance", DbType="Int NOT NULL")]
+		public int ID_SettingBalance
 		{
 			get
 			{
@@ -74,6 +77,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._code_cala != value))
 				{
+					if (this._anbar.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._code_cala = value;
 					this.SendPropertyChanged("code_cala");
@@ -81,8 +88,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypePrice", DbType="BigInt NOT NULL")]
-		public long TypePrice
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypePrice", DbType="Decimal(2,0) NOT NULL")]
+		public decimal TypePrice
 		{
 			get
 			{
@@ -117,8 +124,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MemoryNumber", DbType="SmallInt NOT NULL")]
-		public short MemoryNumber
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MemoryNumber", DbType="Int NOT NULL")]
+		public int MemoryNumber
 		{
 			get
 			{
@@ -131,6 +138,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._MemoryNumber = value;
 					this.SendPropertyChanged("MemoryNumber");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_balancekala", Storage="_anbar", ThisKey="code_cala", OtherKey="code_cala", IsForeignKey=true)]
+		public anbar anbar
+		{
+			get
+			{
+				return this._anbar.Entity;
+			}
+			set
+			{
+				anbar previousValue = this._anbar.Entity;
+				if (((previousValue != value) 
+							|| (this._anbar.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._anbar.Entity = null;
+						previousValue.balancekalas.Remove(this);
+					}
+					this._anbar.Entity = value;
+					if ((value != null))
+					{
+						value.balancekalas.Add(this);
+						this._code_cala = value.code_cala;
+					}
+					else
+					{
+						this._code_cala = default(decimal);
+					}
+					this.SendPropertyChanged("anbar");
 				}
 			}
 		}

@@ -11,20 +11,20 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _ID;
+		private int _ID;
 
 		private string _IP;
 
 		private string _NameBalance;
 
-		private short _NumberBooth;
+		private int _NumberBooth;
 
 		public balancesetting()
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int ID
 		{
 			get
 			{
@@ -77,8 +77,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NumberBooth", DbType="SmallInt NOT NULL")]
-		public short NumberBooth
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NumberBooth", DbType="Int NOT NULL")]
+		public int NumberBooth
 		{
 			get
 			{

@@ -23,7 +23,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _ReplaceKalaWithBarcode;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
 		private short _Event_Row;
 
@@ -139,8 +139,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL")]
+		public long Event_ID
 		{
 			get
 			{

@@ -11,9 +11,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _ItemType;
+		private int _ItemType;
 
-		private short _BarcodePattern_ID;
+		private int _BarcodePattern_ID;
 
 		private byte _Location;
 
@@ -21,7 +21,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _LenAfterDot;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
 		private short _Event_Row;
 
@@ -29,8 +29,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ItemType", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short ItemType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ItemType", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int ItemType
 		{
 			get
 			{
@@ -47,8 +47,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BarcodePattern_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short BarcodePattern_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BarcodePattern_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int BarcodePattern_ID
 		{
 			get
 			{
@@ -119,8 +119,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL")]
+		public long Event_ID
 		{
 			get
 			{

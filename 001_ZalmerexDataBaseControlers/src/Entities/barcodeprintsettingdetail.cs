@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _IDParent;
+		private short _IDParent;
 
 		private int _ID;
 
@@ -35,8 +35,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDParent", DbType="Int NOT NULL")]
-		public int IDParent
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDParent", DbType="SmallInt NOT NULL")]
+		public short IDParent
 		{
 			get
 			{

@@ -13,9 +13,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _BayganiList_ID;
 
-		private double _kh_for;
+		private decimal _kh_for;
 
-		private double _factor;
+		private decimal _factor;
 
 		public bayganilist_factor()
 		{
@@ -39,8 +39,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Float NOT NULL", IsPrimaryKey=true)]
-		public double kh_for
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal kh_for
 		{
 			get
 			{
@@ -57,8 +57,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Float NOT NULL", IsPrimaryKey=true)]
-		public double factor
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Decimal(7,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal factor
 		{
 			get
 			{

@@ -17,7 +17,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _ID_Level1;
 
-		private double _anbar;
+		private decimal _anbar;
 
 		private System.Nullable<int> _WaterHeat1;
 
@@ -31,9 +31,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<int> _WeatherHeat3;
 
-		private System.Data.Linq.Binary _Weight;
+		private double _Weight;
 
-		private System.Data.Linq.Binary _Lenght;
+		private double _Lenght;
 
 		private System.Nullable<byte> _WaterStatus;
 
@@ -45,9 +45,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _ID_Level2;
 
-		private double _code_cala;
+		private decimal _code_cala;
 
-		private System.Nullable<int> _code_rang;
+		private string _code_rang;
 
 		public biometri()
 		{
@@ -107,8 +107,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_anbar", DbType="Float NOT NULL")]
-		public double anbar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_anbar", DbType="Decimal(3,0) NOT NULL")]
+		public decimal anbar
 		{
 			get
 			{
@@ -233,8 +233,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Weight", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary Weight
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Weight", DbType="Float NOT NULL")]
+		public double Weight
 		{
 			get
 			{
@@ -251,8 +251,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Lenght", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary Lenght
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Lenght", DbType="Float NOT NULL")]
+		public double Lenght
 		{
 			get
 			{
@@ -359,8 +359,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Float NOT NULL")]
-		public double code_cala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Decimal(8,0) NOT NULL")]
+		public decimal code_cala
 		{
 			get
 			{
@@ -377,8 +377,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_rang", DbType="Int")]
-		public System.Nullable<int> code_rang
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_rang", DbType="NVarChar(MAX)")]
+		public string code_rang
 		{
 			get
 			{

@@ -15,9 +15,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Biometri_ID;
 
-		private double _kh_for;
+		private decimal _kh_for;
 
-		private double _factor;
+		private decimal _factor;
 
 		public biometrifactor()
 		{
@@ -59,8 +59,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Float NOT NULL")]
-		public double kh_for
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Decimal(4,0) NOT NULL")]
+		public decimal kh_for
 		{
 			get
 			{
@@ -77,8 +77,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Float NOT NULL")]
-		public double factor
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Decimal(7,0) NOT NULL")]
+		public decimal factor
 		{
 			get
 			{

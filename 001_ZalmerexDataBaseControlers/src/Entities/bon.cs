@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _ID;
 
-		private double _Mablag;
+		private decimal _Mablag;
 
 		private byte _Status;
 
@@ -39,8 +39,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Mablag", DbType="Float NOT NULL")]
-		public double Mablag
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Mablag", DbType="Decimal(19,3) NOT NULL")]
+		public decimal Mablag
 		{
 			get
 			{

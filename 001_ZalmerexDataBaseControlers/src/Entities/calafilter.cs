@@ -13,11 +13,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _ID;
 
-		private System.Data.Linq.Binary _Cc_anb;
+		private System.Nullable<decimal> _Cc_anb;
 
-		private System.Data.Linq.Binary _code_cala;
+		private System.Nullable<decimal> _code_cala;
 
-		private System.Data.Linq.Binary _type_code;
+		private System.Nullable<decimal> _type_code;
 
 		public calafilter()
 		{
@@ -41,8 +41,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cc_anb", DbType="Image")]
-		public System.Data.Linq.Binary Cc_anb
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cc_anb", DbType="Decimal(3,0)")]
+		public System.Nullable<decimal> Cc_anb
 		{
 			get
 			{
@@ -59,8 +59,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Image")]
-		public System.Data.Linq.Binary code_cala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Decimal(8,0)")]
+		public System.Nullable<decimal> code_cala
 		{
 			get
 			{
@@ -77,8 +77,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_type_code", DbType="Image")]
-		public System.Data.Linq.Binary type_code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_type_code", DbType="Decimal(4,0)")]
+		public System.Nullable<decimal> type_code
 		{
 			get
 			{

@@ -13,14 +13,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _ID;
 
-		private System.Data.Linq.Binary _code_cala;
+		private decimal _code_cala;
 
 		private System.Data.Linq.Binary _Img;
 
 		private System.Guid _RecordID;
 
+		private EntityRef<anbar> _anbar;
+
 		public calaimage()
 		{
+			this._anbar = default(EntityRef<anbar>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="SmallInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -41,8 +44,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary code_cala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Decimal(8,0) NOT NULL")]
+		public decimal code_cala
 		{
 			get
 			{
@@ -52,6 +55,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._code_cala != value))
 				{
+					if (this._anbar.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._code_cala = value;
 					this.SendPropertyChanged("code_cala");
@@ -91,6 +98,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._RecordID = value;
 					this.SendPropertyChanged("RecordID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_calaimage", Storage="_anbar", ThisKey="code_cala", OtherKey="code_cala", IsForeignKey=true)]
+		public anbar anbar
+		{
+			get
+			{
+				return this._anbar.Entity;
+			}
+			set
+			{
+				anbar previousValue = this._anbar.Entity;
+				if (((previousValue != value) 
+							|| (this._anbar.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._anbar.Entity = null;
+						previousValue.calaimages.Remove(this);
+					}
+					this._anbar.Entity = value;
+					if ((value != null))
+					{
+						value.calaimages.Add(this);
+						this._code_cala = value.code_cala;
+					}
+					else
+					{
+						this._code_cala = default(decimal);
+					}
+					this.SendPropertyChanged("anbar");
 				}
 			}
 		}

@@ -19,8 +19,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _Day;
 
+		private EntitySet<calendardetail> _calendardetails;
+
 		public calendar()
 		{
+			this._calendardetails = new EntitySet<calendardetail>(new Action<calendardetail>(this.attach_calendardetails), new Action<calendardetail>(this.detach_calendardetails));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -95,6 +98,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="calendar_calendardetail", Storage="_calendardetails", ThisKey="ID", OtherKey="CalendarID")]
+		public EntitySet<calendardetail> calendardetails
+		{
+			get
+			{
+				return this._calendardetails;
+			}
+			set
+			{
+				this._calendardetails.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -113,6 +129,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_calendardetails(calendardetail entity)
+		{
+			this.SendPropertyChanging();
+			entity.calendar = this;
+		}
+
+		private void detach_calendardetails(calendardetail entity)
+		{
+			this.SendPropertyChanging();
+			entity.calendar = null;
 		}
 	}
 }

@@ -17,8 +17,14 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _CalendarDayCommentID;
 
+		private EntityRef<calendar> _calendar;
+
+		private EntityRef<calendardaycomment> _calendardaycomment;
+
 		public calendardetail()
 		{
+			this._calendar = default(EntityRef<calendar>);
+			this._calendardaycomment = default(EntityRef<calendardaycomment>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -50,6 +56,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._CalendarID != value))
 				{
+					if (this._calendar.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._CalendarID = value;
 					this.SendPropertyChanged("CalendarID");
@@ -68,9 +78,81 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._CalendarDayCommentID != value))
 				{
+					if (this._calendardaycomment.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._CalendarDayCommentID = value;
 					this.SendPropertyChanged("CalendarDayCommentID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="calendar_calendardetail", Storage="_calendar", ThisKey="CalendarID", OtherKey="ID", IsForeignKey=true)]
+		public calendar calendar
+		{
+			get
+			{
+				return this._calendar.Entity;
+			}
+			set
+			{
+				calendar previousValue = this._calendar.Entity;
+				if (((previousValue != value) 
+							|| (this._calendar.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._calendar.Entity = null;
+						previousValue.calendardetails.Remove(this);
+					}
+					this._calendar.Entity = value;
+					if ((value != null))
+					{
+						value.calendardetails.Add(this);
+						this._CalendarID = value.ID;
+					}
+					else
+					{
+						this._CalendarID = default(long);
+					}
+					this.SendPropertyChanged("calendar");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="calendardaycomment_calendardetail", Storage="_calendardaycomment", ThisKey="CalendarDayCommentID", OtherKey="ID", IsForeignKey=true)]
+		public calendardaycomment calendardaycomment
+		{
+			get
+			{
+				return this._calendardaycomment.Entity;
+			}
+			set
+			{
+				calendardaycomment previousValue = this._calendardaycomment.Entity;
+				if (((previousValue != value) 
+							|| (this._calendardaycomment.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._calendardaycomment.Entity = null;
+						previousValue.calendardetails.Remove(this);
+					}
+					this._calendardaycomment.Entity = value;
+					if ((value != null))
+					{
+						value.calendardetails.Add(this);
+						this._CalendarDayCommentID = value.ID;
+					}
+					else
+					{
+						this._CalendarDayCommentID = default(long);
+					}
+					this.SendPropertyChanged("calendardaycomment");
 				}
 			}
 		}

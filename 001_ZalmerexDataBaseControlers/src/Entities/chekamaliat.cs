@@ -15,11 +15,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _RowIndex;
 
-		private short _radif_ch;
+		private int _radif_ch;
 
 		private string _d_p;
 
-		private int _doreh;
+		private byte _doreh;
 
 		private int _Amaliat;
 
@@ -45,7 +45,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private bool _ISOldChek;
 
-		private System.Nullable<int> _IDSubstation;
+		private System.Nullable<byte> _IDSubstation;
 
 		private System.Guid _RecordID;
 
@@ -93,8 +93,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short radif_ch
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int radif_ch
 		{
 			get
 			{
@@ -129,8 +129,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_doreh", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int doreh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_doreh", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte doreh
 		{
 			get
 			{
@@ -363,8 +363,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDSubstation", DbType="Int")]
-		public System.Nullable<int> IDSubstation
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDSubstation", DbType="TinyInt")]
+		public System.Nullable<byte> IDSubstation
 		{
 			get
 			{

@@ -13,17 +13,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _recIndex;
 
-		private short _radif_ch;
+		private int _radif_ch;
 
 		private string _d_p;
 
-		private int _doreh;
+		private byte _doreh;
 
-		private int _Amaliat;
+		private byte _Amaliat;
 
-		private int _RadifAmaliat;
+		private byte _RadifAmaliat;
 
-		private int _TypeRadif;
+		private byte _TypeRadif;
 
 		private decimal _CodeHesab;
 
@@ -31,7 +31,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private System.Guid _RecordID;
 
@@ -57,8 +57,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short radif_ch
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int radif_ch
 		{
 			get
 			{
@@ -93,8 +93,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_doreh", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int doreh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_doreh", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte doreh
 		{
 			get
 			{
@@ -111,8 +111,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Amaliat", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int Amaliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Amaliat", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte Amaliat
 		{
 			get
 			{
@@ -129,8 +129,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int RadifAmaliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte RadifAmaliat
 		{
 			get
 			{
@@ -147,8 +147,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeRadif", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int TypeRadif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeRadif", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte TypeRadif
 		{
 			get
 			{
@@ -219,8 +219,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{

@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _d_p;
 
-		private int _doreh;
+		private byte _doreh;
 
 		private string _onvan;
 
@@ -71,8 +71,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_doreh", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int doreh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_doreh", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte doreh
 		{
 			get
 			{

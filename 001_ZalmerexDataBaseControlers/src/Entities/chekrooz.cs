@@ -11,27 +11,27 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _recIndex;
+		private long _recIndex;
 
 		private decimal _San_no;
 
 		private decimal _Radif;
 
-		private short _radif_ch;
+		private int _radif_ch;
 
 		private string _d_p;
 
 		private byte _doreh;
 
-		private byte _Amaliat;
+		private int _Amaliat;
 
-		private byte _RadifAmaliat;
+		private int _RadifAmaliat;
 
-		private byte _TypeRadif;
+		private int _TypeRadif;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private System.Guid _RecordID;
 
@@ -39,8 +39,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		public long recIndex
 		{
 			get
 			{
@@ -93,8 +93,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short radif_ch
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int radif_ch
 		{
 			get
 			{
@@ -147,8 +147,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Amaliat", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
-		public byte Amaliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Amaliat", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int Amaliat
 		{
 			get
 			{
@@ -165,8 +165,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
-		public byte RadifAmaliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int RadifAmaliat
 		{
 			get
 			{
@@ -183,8 +183,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeRadif", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
-		public byte TypeRadif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeRadif", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int TypeRadif
 		{
 			get
 			{
@@ -201,8 +201,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL")]
+		public long Event_ID
 		{
 			get
 			{
@@ -219,8 +219,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{

@@ -25,25 +25,25 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _RecordID;
 
-		private decimal _Cost1;
+		private double _Cost1;
 
-		private decimal _Cost2;
+		private double _Cost2;
 
-		private decimal _Cost3;
+		private double _Cost3;
 
-		private decimal _Cost4;
+		private double _Cost4;
 
-		private decimal _Cost5;
+		private double _Cost5;
 
-		private decimal _Cost6;
+		private double _Cost6;
 
-		private decimal _Cost7;
+		private double _Cost7;
 
-		private decimal _Cost8;
+		private double _Cost8;
 
-		private decimal _Cost9;
+		private double _Cost9;
 
-		private decimal _Cost10;
+		private double _Cost10;
 
 		public citytownship()
 		{
@@ -175,8 +175,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost1", DbType="Decimal(10,0) NOT NULL")]
-		public decimal Cost1
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost1", DbType="Float NOT NULL")]
+		public double Cost1
 		{
 			get
 			{
@@ -193,8 +193,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost2", DbType="Decimal(10,0) NOT NULL")]
-		public decimal Cost2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost2", DbType="Float NOT NULL")]
+		public double Cost2
 		{
 			get
 			{
@@ -211,8 +211,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost3", DbType="Decimal(10,0) NOT NULL")]
-		public decimal Cost3
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost3", DbType="Float NOT NULL")]
+		public double Cost3
 		{
 			get
 			{
@@ -229,8 +229,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost4", DbType="Decimal(10,0) NOT NULL")]
-		public decimal Cost4
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost4", DbType="Float NOT NULL")]
+		public double Cost4
 		{
 			get
 			{
@@ -247,8 +247,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost5", DbType="Decimal(10,0) NOT NULL")]
-		public decimal Cost5
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost5", DbType="Float NOT NULL")]
+		public double Cost5
 		{
 			get
 			{
@@ -265,8 +265,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost6", DbType="Decimal(10,0) NOT NULL")]
-		public decimal Cost6
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost6", DbType="Float NOT NULL")]
+		public double Cost6
 		{
 			get
 			{
@@ -283,8 +283,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost7", DbType="Decimal(10,0) NOT NULL")]
-		public decimal Cost7
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost7", DbType="Float NOT NULL")]
+		public double Cost7
 		{
 			get
 			{
@@ -301,8 +301,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost8", DbType="Decimal(10,0) NOT NULL")]
-		public decimal Cost8
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost8", DbType="Float NOT NULL")]
+		public double Cost8
 		{
 			get
 			{
@@ -319,8 +319,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost9", DbType="Decimal(10,0) NOT NULL")]
-		public decimal Cost9
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost9", DbType="Float NOT NULL")]
+		public double Cost9
 		{
 			get
 			{
@@ -337,8 +337,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost10", DbType="Decimal(10,0) NOT NULL")]
-		public decimal Cost10
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost10", DbType="Float NOT NULL")]
+		public double Cost10
 		{
 			get
 			{

@@ -19,8 +19,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _RecordID;
 
+		private EntitySet<tel> _tels;
+
 		public clienteleclubgroup()
 		{
+			this._tels = new EntitySet<tel>(new Action<tel>(this.attach_tels), new Action<tel>(this.detach_tels));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
@@ -95,6 +98,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="clienteleclubgroup_tel", Storage="_tels", ThisKey="ID", OtherKey="ClienteleClubGroupID")]
+		public EntitySet<tel> tels
+		{
+			get
+			{
+				return this._tels;
+			}
+			set
+			{
+				this._tels.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -113,6 +129,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_tels(tel entity)
+		{
+			this.SendPropertyChanging();
+			entity.clienteleclubgroup = this;
+		}
+
+		private void detach_tels(tel entity)
+		{
+			this.SendPropertyChanging();
+			entity.clienteleclubgroup = null;
 		}
 	}
 }

@@ -11,9 +11,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _GroupID;
+		private int _GroupID;
 
-		private short _PatternID;
+		private int _PatternID;
 
 		private System.Guid _RecordID;
 
@@ -21,8 +21,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GroupID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short GroupID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GroupID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int GroupID
 		{
 			get
 			{
@@ -39,8 +39,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PatternID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short PatternID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PatternID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int PatternID
 		{
 			get
 			{

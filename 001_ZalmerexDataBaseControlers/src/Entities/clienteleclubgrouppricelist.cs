@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _GroupID;
 
-		private short _PriceListID;
+		private int _PriceListID;
 
 		private System.Guid _RecordID;
 
@@ -39,8 +39,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceListID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short PriceListID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceListID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int PriceListID
 		{
 			get
 			{

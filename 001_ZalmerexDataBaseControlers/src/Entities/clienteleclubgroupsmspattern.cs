@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _GroupID;
 
-		private short _SMSPatternID;
+		private int _SMSPatternID;
 
 		public clienteleclubgroupsmspattern()
 		{
@@ -57,8 +57,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SMSPatternID", DbType="SmallInt NOT NULL")]
-		public short SMSPatternID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SMSPatternID", DbType="Int NOT NULL")]
+		public int SMSPatternID
 		{
 			get
 			{

@@ -13,15 +13,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _ID;
 
-		private short _PatternID;
+		private int _PatternID;
 
-		private int _tel_Id;
+		private long _tel_Id;
 
 		private string _DatePrestige;
 
-		private short _TypePrestige;
+		private int _TypePrestige;
 
-		private decimal _valuePrestige;
+		private double _valuePrestige;
 
 		public clienteleclubprestige()
 		{
@@ -45,8 +45,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PatternID", DbType="SmallInt NOT NULL")]
-		public short PatternID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PatternID", DbType="Int NOT NULL")]
+		public int PatternID
 		{
 			get
 			{
@@ -63,8 +63,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tel_Id", DbType="Int NOT NULL")]
-		public int tel_Id
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tel_Id", DbType="BigInt NOT NULL")]
+		public long tel_Id
 		{
 			get
 			{
@@ -99,8 +99,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypePrestige", DbType="SmallInt NOT NULL")]
-		public short TypePrestige
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypePrestige", DbType="Int NOT NULL")]
+		public int TypePrestige
 		{
 			get
 			{
@@ -117,8 +117,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_valuePrestige", DbType="Decimal(8,0) NOT NULL")]
-		public decimal valuePrestige
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_valuePrestige", DbType="Float NOT NULL")]
+		public double valuePrestige
 		{
 			get
 			{

@@ -13,15 +13,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _ID;
 
-		private int _CCP_ID;
+		private long _CCP_ID;
 
-		private byte _kh_for;
+		private decimal _kh_for;
 
 		private decimal _factor;
 
 		private decimal _radif;
 
-		private decimal _UsePrice;
+		private double _UsePrice;
 
 		public clienteleclubprestigefactor()
 		{
@@ -45,8 +45,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCP_ID", DbType="Int NOT NULL")]
-		public int CCP_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCP_ID", DbType="BigInt NOT NULL")]
+		public long CCP_ID
 		{
 			get
 			{
@@ -63,8 +63,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="TinyInt NOT NULL")]
-		public byte kh_for
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Decimal(4,0) NOT NULL")]
+		public decimal kh_for
 		{
 			get
 			{
@@ -117,8 +117,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UsePrice", DbType="Decimal(8,0) NOT NULL")]
-		public decimal UsePrice
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UsePrice", DbType="Float NOT NULL")]
+		public double UsePrice
 		{
 			get
 			{

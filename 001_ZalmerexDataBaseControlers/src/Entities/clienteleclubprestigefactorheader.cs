@@ -13,13 +13,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _ID;
 
-		private int _CCP_ID;
+		private long _CCP_ID;
 
-		private byte _kh_for;
+		private decimal _kh_for;
 
 		private decimal _factor;
 
-		private decimal _UsePrice;
+		private double _UsePrice;
 
 		public clienteleclubprestigefactorheader()
 		{
@@ -43,8 +43,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCP_ID", DbType="Int NOT NULL")]
-		public int CCP_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCP_ID", DbType="BigInt NOT NULL")]
+		public long CCP_ID
 		{
 			get
 			{
@@ -61,8 +61,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="TinyInt NOT NULL")]
-		public byte kh_for
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Decimal(4,0) NOT NULL")]
+		public decimal kh_for
 		{
 			get
 			{
@@ -97,8 +97,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UsePrice", DbType="Decimal(8,0) NOT NULL")]
-		public decimal UsePrice
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UsePrice", DbType="Float NOT NULL")]
+		public double UsePrice
 		{
 			get
 			{

@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _ID;
+		private int _ID;
 
 		private string _PatternName;
 
@@ -21,9 +21,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _TaTarikh;
 
-		private System.Nullable<short> _FromDay;
+		private System.Nullable<int> _FromDay;
 
-		private System.Nullable<short> _ToDay;
+		private System.Nullable<int> _ToDay;
 
 		private System.Guid _RecordID;
 
@@ -31,8 +31,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int ID
 		{
 			get
 			{
@@ -121,8 +121,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromDay", DbType="SmallInt")]
-		public System.Nullable<short> FromDay
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromDay", DbType="Int")]
+		public System.Nullable<int> FromDay
 		{
 			get
 			{
@@ -139,8 +139,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ToDay", DbType="SmallInt")]
-		public System.Nullable<short> ToDay
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ToDay", DbType="Int")]
+		public System.Nullable<int> ToDay
 		{
 			get
 			{

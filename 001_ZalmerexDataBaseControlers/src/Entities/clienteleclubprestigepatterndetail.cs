@@ -11,23 +11,23 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _ID;
+		private int _ID;
 
-		private short _PatternID;
+		private int _PatternID;
 
 		private int _DetailType;
 
 		private decimal _ProcedureType;
 
-		private decimal _FromValue;
+		private double _FromValue;
 
-		private decimal _ToValue;
+		private double _ToValue;
 
 		private int _TypeValue;
 
-		private decimal _percentPriceValue;
+		private double _percentPriceValue;
 
-		private decimal _ReagentValue;
+		private double _ReagentValue;
 
 		private System.Guid _RecordID;
 
@@ -35,8 +35,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int ID
 		{
 			get
 			{
@@ -53,8 +53,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PatternID", DbType="SmallInt NOT NULL")]
-		public short PatternID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PatternID", DbType="Int NOT NULL")]
+		public int PatternID
 		{
 			get
 			{
@@ -107,8 +107,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromValue", DbType="Decimal(18,0) NOT NULL")]
-		public decimal FromValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromValue", DbType="Float NOT NULL")]
+		public double FromValue
 		{
 			get
 			{
@@ -125,8 +125,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ToValue", DbType="Decimal(18,0) NOT NULL")]
-		public decimal ToValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ToValue", DbType="Float NOT NULL")]
+		public double ToValue
 		{
 			get
 			{
@@ -161,8 +161,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_percentPriceValue", DbType="Decimal(18,0) NOT NULL")]
-		public decimal percentPriceValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_percentPriceValue", DbType="Float NOT NULL")]
+		public double percentPriceValue
 		{
 			get
 			{
@@ -179,8 +179,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReagentValue", DbType="Decimal(18,0) NOT NULL")]
-		public decimal ReagentValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReagentValue", DbType="Float NOT NULL")]
+		public double ReagentValue
 		{
 			get
 			{

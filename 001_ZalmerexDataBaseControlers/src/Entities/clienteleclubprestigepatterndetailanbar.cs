@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _PatternDetailID;
+		private int _PatternDetailID;
 
 		private decimal _Code_Cala;
 
@@ -19,8 +19,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PatternDetailID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short PatternDetailID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PatternDetailID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int PatternDetailID
 		{
 			get
 			{

@@ -11,16 +11,16 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _PatternDetailID;
+		private int _PatternDetailID;
 
-		private long _type_code;
+		private decimal _type_code;
 
 		public clienteleclubprestigepatterndetailtype()
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PatternDetailID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short PatternDetailID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PatternDetailID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int PatternDetailID
 		{
 			get
 			{
@@ -37,8 +37,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_type_code", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
-		public long type_code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_type_code", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal type_code
 		{
 			get
 			{

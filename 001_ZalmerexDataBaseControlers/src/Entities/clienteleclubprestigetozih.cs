@@ -13,9 +13,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _ID;
 
-		private int _CCP_ID;
+		private long _CCP_ID;
 
-		private byte _kh_for;
+		private decimal _kh_for;
 
 		private decimal _factor;
 
@@ -23,7 +23,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _seri;
 
-		private decimal _UsePrice;
+		private double _UsePrice;
 
 		public clienteleclubprestigetozih()
 		{
@@ -47,8 +47,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCP_ID", DbType="Int NOT NULL")]
-		public int CCP_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CCP_ID", DbType="BigInt NOT NULL")]
+		public long CCP_ID
 		{
 			get
 			{
@@ -65,8 +65,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="TinyInt NOT NULL")]
-		public byte kh_for
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Decimal(4,0) NOT NULL")]
+		public decimal kh_for
 		{
 			get
 			{
@@ -137,8 +137,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UsePrice", DbType="Decimal(8,0) NOT NULL")]
-		public decimal UsePrice
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UsePrice", DbType="Float NOT NULL")]
+		public double UsePrice
 		{
 			get
 			{

@@ -17,17 +17,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private string ____five;
 
-		private int _tpl1;
+		private System.Nullable<int> _tpl1;
 
-		private int _tpl2;
+		private System.Nullable<int> _tpl2;
 
-		private int _tpl3;
+		private System.Nullable<int> _tpl3;
 
-		private int _tpl4;
+		private System.Nullable<int> _tpl4;
 
-		private int _tpl5;
+		private System.Nullable<int> _tpl5;
 
-		private int _tpl6;
+		private System.Nullable<int> _tpl6;
 
 		private string ____addr;
 
@@ -39,13 +39,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _cnf_date_exe;
 
-		private System.Data.Linq.Binary _Backup_Serial;
+		private decimal _Backup_Serial;
 
-		private System.Data.Linq.Binary _PrimaryKey;
+		private decimal _PrimaryKey;
 
-		private System.Data.Linq.Binary ____sagf_ch_v;
+		private System.Nullable<decimal> ____sagf_ch_v;
 
-		private System.Data.Linq.Binary _BackupTime;
+		private decimal _BackupTime;
 
 		private bool _NumLockOn;
 
@@ -67,15 +67,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private bool _computeBaste;
 
-		private System.Data.Linq.Binary ____CountDayInspected;
+		private decimal ____CountDayInspected;
 
-		private System.Data.Linq.Binary ____countUpDateDateInspectedInfo;
+		private decimal ____countUpDateDateInspectedInfo;
 
 		private bool _ShowFM;
 
 		private bool ____isDaemi;
 
-		private System.Data.Linq.Binary ____AlarmMahHesab;
+		private decimal ____AlarmMahHesab;
 
 		private int _computeBasteType;
 
@@ -107,13 +107,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private bool ____dateModatWithChek;
 
-		private string ____SMTPServer;
+		private string _SMTPServer;
 
-		private short ____SMTPPort;
+		private short _SMTPPort;
 
-		private string ____SMTPUserName;
+		private string _SMTPUserName;
 
-		private string ____SMTPPassword;
+		private string _SMTPPassword;
 
 		private bool _ShowSefaresh;
 
@@ -173,7 +173,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _BIDateFromSarver;
 
-		private System.Data.Linq.Binary _TimeSeeAlarmNoticeBoard;
+		private decimal _TimeSeeAlarmNoticeBoard;
 
 		private short ____Ruz_Q_Alarm_FACTOR;
 
@@ -341,8 +341,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl1", DbType="Int NOT NULL")]
-		public int tpl1
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl1", DbType="Int")]
+		public System.Nullable<int> tpl1
 		{
 			get
 			{
@@ -359,8 +359,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl2", DbType="Int NOT NULL")]
-		public int tpl2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl2", DbType="Int")]
+		public System.Nullable<int> tpl2
 		{
 			get
 			{
@@ -377,8 +377,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl3", DbType="Int NOT NULL")]
-		public int tpl3
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl3", DbType="Int")]
+		public System.Nullable<int> tpl3
 		{
 			get
 			{
@@ -395,8 +395,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl4", DbType="Int NOT NULL")]
-		public int tpl4
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl4", DbType="Int")]
+		public System.Nullable<int> tpl4
 		{
 			get
 			{
@@ -413,8 +413,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl5", DbType="Int NOT NULL")]
-		public int tpl5
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl5", DbType="Int")]
+		public System.Nullable<int> tpl5
 		{
 			get
 			{
@@ -431,8 +431,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl6", DbType="Int NOT NULL")]
-		public int tpl6
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl6", DbType="Int")]
+		public System.Nullable<int> tpl6
 		{
 			get
 			{
@@ -539,8 +539,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Backup_Serial", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary Backup_Serial
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Backup_Serial", DbType="Decimal(10,0) NOT NULL")]
+		public decimal Backup_Serial
 		{
 			get
 			{
@@ -557,8 +557,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PrimaryKey", AutoSync=AutoSync.Always, DbType="Image NOT NULL IDENTITY", CanBeNull=false, IsPrimaryKey=true, IsDbGenerated=true)]
-		public System.Data.Linq.Binary PrimaryKey
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PrimaryKey", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public decimal PrimaryKey
 		{
 			get
 			{
@@ -575,8 +575,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____sagf_ch_v", DbType="Image")]
-		public System.Data.Linq.Binary ___sagf_ch_v
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____sagf_ch_v", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> ___sagf_ch_v
 		{
 			get
 			{
@@ -593,8 +593,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BackupTime", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary BackupTime
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BackupTime", DbType="Decimal(2,0) NOT NULL")]
+		public decimal BackupTime
 		{
 			get
 			{
@@ -791,8 +791,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____CountDayInspected", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary ___CountDayInspected
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____CountDayInspected", DbType="Decimal(1,0) NOT NULL")]
+		public decimal ___CountDayInspected
 		{
 			get
 			{
@@ -809,8 +809,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____countUpDateDateInspectedInfo", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary ___countUpDateDateInspectedInfo
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____countUpDateDateInspectedInfo", DbType="Decimal(1,0) NOT NULL")]
+		public decimal ___countUpDateDateInspectedInfo
 		{
 			get
 			{
@@ -863,8 +863,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____AlarmMahHesab", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary ___AlarmMahHesab
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____AlarmMahHesab", DbType="Decimal(1,0) NOT NULL")]
+		public decimal ___AlarmMahHesab
 		{
 			get
 			{
@@ -1151,74 +1151,74 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____SMTPServer", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
-		public string ___SMTPServer
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SMTPServer", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string SMTPServer
 		{
 			get
 			{
-				return this.____SMTPServer;
+				return this._SMTPServer;
 			}
 			set
 			{
-				if ((this.____SMTPServer != value))
+				if ((this._SMTPServer != value))
 				{
 					this.SendPropertyChanging();
-					this.____SMTPServer = value;
-					this.SendPropertyChanged("___SMTPServer");
+					this._SMTPServer = value;
+					this.SendPropertyChanged("SMTPServer");
 				}
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____SMTPPort", DbType="SmallInt NOT NULL")]
-		public short ___SMTPPort
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SMTPPort", DbType="SmallInt NOT NULL")]
+		public short SMTPPort
 		{
 			get
 			{
-				return this.____SMTPPort;
+				return this._SMTPPort;
 			}
 			set
 			{
-				if ((this.____SMTPPort != value))
+				if ((this._SMTPPort != value))
 				{
 					this.SendPropertyChanging();
-					this.____SMTPPort = value;
-					this.SendPropertyChanged("___SMTPPort");
+					this._SMTPPort = value;
+					this.SendPropertyChanged("SMTPPort");
 				}
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____SMTPUserName", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
-		public string ___SMTPUserName
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SMTPUserName", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string SMTPUserName
 		{
 			get
 			{
-				return this.____SMTPUserName;
+				return this._SMTPUserName;
 			}
 			set
 			{
-				if ((this.____SMTPUserName != value))
+				if ((this._SMTPUserName != value))
 				{
 					this.SendPropertyChanging();
-					this.____SMTPUserName = value;
-					this.SendPropertyChanged("___SMTPUserName");
+					this._SMTPUserName = value;
+					this.SendPropertyChanged("SMTPUserName");
 				}
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____SMTPPassword", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
-		public string ___SMTPPassword
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SMTPPassword", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string SMTPPassword
 		{
 			get
 			{
-				return this.____SMTPPassword;
+				return this._SMTPPassword;
 			}
 			set
 			{
-				if ((this.____SMTPPassword != value))
+				if ((this._SMTPPassword != value))
 				{
 					this.SendPropertyChanging();
-					this.____SMTPPassword = value;
-					this.SendPropertyChanged("___SMTPPassword");
+					this._SMTPPassword = value;
+					this.SendPropertyChanged("SMTPPassword");
 				}
 			}
 		}
@@ -1745,8 +1745,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TimeSeeAlarmNoticeBoard", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary TimeSeeAlarmNoticeBoard
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TimeSeeAlarmNoticeBoard", DbType="Decimal(4,0) NOT NULL")]
+		public decimal TimeSeeAlarmNoticeBoard
 		{
 			get
 			{

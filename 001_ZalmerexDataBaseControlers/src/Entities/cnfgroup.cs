@@ -15,12 +15,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _OperationType;
 
-		private long _TypeCode;
+		private decimal _TypeCode;
 
 		private byte _Type;
 
+		private EntityRef<type> _type1;
+
 		public cnfgroup()
 		{
+			this._type1 = default(EntityRef<type>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -59,8 +62,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeCode", DbType="BigInt NOT NULL")]
-		public long TypeCode
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeCode", DbType="Decimal(4,0) NOT NULL")]
+		public decimal TypeCode
 		{
 			get
 			{
@@ -70,6 +73,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._TypeCode != value))
 				{
+					if (this._type1.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._TypeCode = value;
 					this.SendPropertyChanged("TypeCode");
@@ -91,6 +98,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._Type = value;
 					this.SendPropertyChanged("Type");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="type_cnfgroup", Storage="_type1", ThisKey="TypeCode", OtherKey="code", IsForeignKey=true)]
+		public type type1
+		{
+			get
+			{
+				return this._type1.Entity;
+			}
+			set
+			{
+				type previousValue = this._type1.Entity;
+				if (((previousValue != value) 
+							|| (this._type1.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._type1.Entity = null;
+						previousValue.cnfgroups.Remove(this);
+					}
+					this._type1.Entity = value;
+					if ((value != null))
+					{
+						value.cnfgroups.Add(this);
+						this._TypeCode = value.code;
+					}
+					else
+					{
+						this._TypeCode = default(decimal);
+					}
+					this.SendPropertyChanged("type1");
 				}
 			}
 		}

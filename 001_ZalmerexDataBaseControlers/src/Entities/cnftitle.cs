@@ -15,14 +15,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _OperationType;
 
-		private long _TitleCode;
+		private decimal _TitleCode;
 
 		private byte _Type;
 
-		private System.Nullable<int> _CostWorkStation_ID;
+		private System.Nullable<long> _CostWorkStation_ID;
+
+		private EntityRef<title> _title;
 
 		public cnftitle()
 		{
+			this._title = default(EntityRef<title>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -61,8 +64,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TitleCode", DbType="BigInt NOT NULL")]
-		public long TitleCode
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TitleCode", DbType="Decimal(4,0) NOT NULL")]
+		public decimal TitleCode
 		{
 			get
 			{
@@ -72,6 +75,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._TitleCode != value))
 				{
+					if (this._title.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._TitleCode = value;
 					this.SendPropertyChanged("TitleCode");
@@ -97,8 +104,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostWorkStation_ID", DbType="Int")]
-		public System.Nullable<int> CostWorkStation_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostWorkStation_ID", DbType="BigInt")]
+		public System.Nullable<long> CostWorkStation_ID
 		{
 			get
 			{
@@ -111,6 +118,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._CostWorkStation_ID = value;
 					this.SendPropertyChanged("CostWorkStation_ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="title_cnftitle", Storage="_title", ThisKey="TitleCode", OtherKey="Code", IsForeignKey=true)]
+		public title title
+		{
+			get
+			{
+				return this._title.Entity;
+			}
+			set
+			{
+				title previousValue = this._title.Entity;
+				if (((previousValue != value) 
+							|| (this._title.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._title.Entity = null;
+						previousValue.cnftitles.Remove(this);
+					}
+					this._title.Entity = value;
+					if ((value != null))
+					{
+						value.cnftitles.Add(this);
+						this._TitleCode = value.Code;
+					}
+					else
+					{
+						this._TitleCode = default(decimal);
+					}
+					this.SendPropertyChanged("title");
 				}
 			}
 		}

@@ -11,26 +11,35 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _ID;
+		private long _ID;
 
 		private string _InstallDate;
 
 		private string _UnInstallDate;
 
-		private System.Nullable<int> _CostDomain_ID;
+		private System.Nullable<long> _CostDomain_ID;
 
 		private decimal _code_cala;
 
-		private System.Nullable<int> _CostWorkStation_ID;
+		private System.Nullable<long> _CostWorkStation_ID;
 
 		private int _defaultUse;
 
+		private EntityRef<anbar> _anbar;
+
+		private EntityRef<costdomain> _costdomain;
+
+		private EntityRef<costworkstation> _costworkstation;
+
 		public costchangepiece()
 		{
+			this._anbar = default(EntityRef<anbar>);
+			this._costdomain = default(EntityRef<costdomain>);
+			this._costworkstation = default(EntityRef<costworkstation>);
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long ID
 		{
 			get
 			{
@@ -83,8 +92,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostDomain_ID", DbType="Int")]
-		public System.Nullable<int> CostDomain_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostDomain_ID", DbType="BigInt")]
+		public System.Nullable<long> CostDomain_ID
 		{
 			get
 			{
@@ -94,6 +103,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._CostDomain_ID != value))
 				{
+					if (this._costdomain.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._CostDomain_ID = value;
 					this.SendPropertyChanged("CostDomain_ID");
@@ -112,6 +125,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._code_cala != value))
 				{
+					if (this._anbar.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._code_cala = value;
 					this.SendPropertyChanged("code_cala");
@@ -119,8 +136,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostWorkStation_ID", DbType="Int")]
-		public System.Nullable<int> CostWorkStation_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostWorkStation_ID", DbType="BigInt")]
+		public System.Nullable<long> CostWorkStation_ID
 		{
 			get
 			{
@@ -130,6 +147,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._CostWorkStation_ID != value))
 				{
+					if (this._costworkstation.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._CostWorkStation_ID = value;
 					this.SendPropertyChanged("CostWorkStation_ID");
@@ -151,6 +172,108 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._defaultUse = value;
 					this.SendPropertyChanged("defaultUse");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_costchangepiece", Storage="_anbar", ThisKey="code_cala", OtherKey="code_cala", IsForeignKey=true)]
+		public anbar anbar
+		{
+			get
+			{
+				return this._anbar.Entity;
+			}
+			set
+			{
+				anbar previousValue = this._anbar.Entity;
+				if (((previousValue != value) 
+							|| (this._anbar.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._anbar.Entity = null;
+						previousValue.costchangepieces.Remove(this);
+					}
+					this._anbar.Entity = value;
+					if ((value != null))
+					{
+						value.costchangepieces.Add(this);
+						this._code_cala = value.code_cala;
+					}
+					else
+					{
+						this._code_cala = default(decimal);
+					}
+					this.SendPropertyChanged("anbar");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="costdomain_costchangepiece", Storage="_costdomain", ThisKey="CostDomain_ID", OtherKey="ID", IsForeignKey=true)]
+		public costdomain costdomain
+		{
+			get
+			{
+				return this._costdomain.Entity;
+			}
+			set
+			{
+				costdomain previousValue = this._costdomain.Entity;
+				if (((previousValue != value) 
+							|| (this._costdomain.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._costdomain.Entity = null;
+						previousValue.costchangepieces.Remove(this);
+					}
+					this._costdomain.Entity = value;
+					if ((value != null))
+					{
+						value.costchangepieces.Add(this);
+						this._CostDomain_ID = value.ID;
+					}
+					else
+					{
+						this._CostDomain_ID = default(System.Nullable<long>);
+					}
+					this.SendPropertyChanged("costdomain");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="costworkstation_costchangepiece", Storage="_costworkstation", ThisKey="CostWorkStation_ID", OtherKey="ID", IsForeignKey=true)]
+		public costworkstation costworkstation
+		{
+			get
+			{
+				return this._costworkstation.Entity;
+			}
+			set
+			{
+				costworkstation previousValue = this._costworkstation.Entity;
+				if (((previousValue != value) 
+							|| (this._costworkstation.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._costworkstation.Entity = null;
+						previousValue.costchangepieces.Remove(this);
+					}
+					this._costworkstation.Entity = value;
+					if ((value != null))
+					{
+						value.costchangepieces.Add(this);
+						this._CostWorkStation_ID = value.ID;
+					}
+					else
+					{
+						this._CostWorkStation_ID = default(System.Nullable<long>);
+					}
+					this.SendPropertyChanged("costworkstation");
 				}
 			}
 		}

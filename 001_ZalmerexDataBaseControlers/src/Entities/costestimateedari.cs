@@ -23,8 +23,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<byte> _directType;
 
+		private EntityRef<costproduct> _costproduct;
+
 		public costestimateedari()
 		{
+			this._costproduct = default(EntityRef<costproduct>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostProduct_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -38,6 +41,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._CostProduct_ID != value))
 				{
+					if (this._costproduct.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._CostProduct_ID = value;
 					this.SendPropertyChanged("CostProduct_ID");
@@ -131,6 +138,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._directType = value;
 					this.SendPropertyChanged("directType");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="costproduct_costestimateedari", Storage="_costproduct", ThisKey="CostProduct_ID", OtherKey="ID", IsForeignKey=true)]
+		public costproduct costproduct
+		{
+			get
+			{
+				return this._costproduct.Entity;
+			}
+			set
+			{
+				costproduct previousValue = this._costproduct.Entity;
+				if (((previousValue != value) 
+							|| (this._costproduct.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._costproduct.Entity = null;
+						previousValue.costestimateedaris.Remove(this);
+					}
+					this._costproduct.Entity = value;
+					if ((value != null))
+					{
+						value.costestimateedaris.Add(this);
+						this._CostProduct_ID = value.ID;
+					}
+					else
+					{
+						this._CostProduct_ID = default(int);
+					}
+					this.SendPropertyChanged("costproduct");
 				}
 			}
 		}

@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<decimal> _CodeHesabControl;
 
-		private long _Code_cala2;
+		private decimal _Code_cala2;
 
 		private decimal _YearConsume;
 
@@ -43,8 +43,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<decimal> _VahedTotalPrice;
 
+		private EntityRef<costproduct> _costproduct;
+
 		public costestimatekalamasrafi()
 		{
+			this._costproduct = default(EntityRef<costproduct>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostProduct_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -58,6 +61,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._CostProduct_ID != value))
 				{
+					if (this._costproduct.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._CostProduct_ID = value;
 					this.SendPropertyChanged("CostProduct_ID");
@@ -83,8 +90,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code_cala2", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
-		public long Code_cala2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code_cala2", DbType="Decimal(8,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Code_cala2
 		{
 			get
 			{
@@ -331,6 +338,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._VahedTotalPrice = value;
 					this.SendPropertyChanged("VahedTotalPrice");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="costproduct_costestimatekalamasrafi", Storage="_costproduct", ThisKey="CostProduct_ID", OtherKey="ID", IsForeignKey=true)]
+		public costproduct costproduct
+		{
+			get
+			{
+				return this._costproduct.Entity;
+			}
+			set
+			{
+				costproduct previousValue = this._costproduct.Entity;
+				if (((previousValue != value) 
+							|| (this._costproduct.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._costproduct.Entity = null;
+						previousValue.costestimatekalamasrafis.Remove(this);
+					}
+					this._costproduct.Entity = value;
+					if ((value != null))
+					{
+						value.costestimatekalamasrafis.Add(this);
+						this._CostProduct_ID = value.ID;
+					}
+					else
+					{
+						this._CostProduct_ID = default(int);
+					}
+					this.SendPropertyChanged("costproduct");
 				}
 			}
 		}

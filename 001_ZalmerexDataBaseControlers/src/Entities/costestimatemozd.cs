@@ -31,8 +31,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<byte> _directType;
 
+		private EntityRef<costproduct> _costproduct;
+
 		public costestimatemozd()
 		{
+			this._costproduct = default(EntityRef<costproduct>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostProduct_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -46,6 +49,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._CostProduct_ID != value))
 				{
+					if (this._costproduct.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._CostProduct_ID = value;
 					this.SendPropertyChanged("CostProduct_ID");
@@ -211,6 +218,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._directType = value;
 					this.SendPropertyChanged("directType");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="costproduct_costestimatemozd", Storage="_costproduct", ThisKey="CostProduct_ID", OtherKey="ID", IsForeignKey=true)]
+		public costproduct costproduct
+		{
+			get
+			{
+				return this._costproduct.Entity;
+			}
+			set
+			{
+				costproduct previousValue = this._costproduct.Entity;
+				if (((previousValue != value) 
+							|| (this._costproduct.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._costproduct.Entity = null;
+						previousValue.costestimatemozds.Remove(this);
+					}
+					this._costproduct.Entity = value;
+					if ((value != null))
+					{
+						value.costestimatemozds.Add(this);
+						this._CostProduct_ID = value.ID;
+					}
+					else
+					{
+						this._CostProduct_ID = default(int);
+					}
+					this.SendPropertyChanged("costproduct");
 				}
 			}
 		}

@@ -11,17 +11,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private double _kh_for;
+		private decimal _kh_for;
 
-		private double _factor;
+		private decimal _factor;
 
-		private double _Code_cala;
+		private decimal _Code_cala;
 
-		private double _radif;
+		private decimal _radif;
 
-		private double _CodeHesab;
+		private decimal _CodeHesab;
 
-		private double _Mablag;
+		private decimal _Mablag;
 
 		private byte _Type;
 
@@ -31,8 +31,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Float NOT NULL")]
-		public double kh_for
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Decimal(4,0) NOT NULL")]
+		public decimal kh_for
 		{
 			get
 			{
@@ -49,8 +49,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Float NOT NULL")]
-		public double factor
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Decimal(7,0) NOT NULL")]
+		public decimal factor
 		{
 			get
 			{
@@ -67,8 +67,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code_cala", DbType="Float NOT NULL")]
-		public double Code_cala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code_cala", DbType="Decimal(8,0) NOT NULL")]
+		public decimal Code_cala
 		{
 			get
 			{
@@ -85,8 +85,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif", DbType="Float NOT NULL")]
-		public double radif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif", DbType="Decimal(8,0) NOT NULL")]
+		public decimal radif
 		{
 			get
 			{
@@ -103,8 +103,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeHesab", DbType="Float NOT NULL")]
-		public double CodeHesab
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeHesab", DbType="Decimal(18,0) NOT NULL")]
+		public decimal CodeHesab
 		{
 			get
 			{
@@ -121,8 +121,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Mablag", DbType="Float NOT NULL")]
-		public double Mablag
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Mablag", DbType="Decimal(18,6) NOT NULL")]
+		public decimal Mablag
 		{
 			get
 			{

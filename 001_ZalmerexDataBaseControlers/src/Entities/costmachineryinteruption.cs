@@ -23,12 +23,18 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Count;
 
-		private System.Nullable<int> _CostDomain_ID;
+		private System.Nullable<long> _CostDomain_ID;
 
-		private System.Nullable<int> _CostWorkStation_ID;
+		private System.Nullable<long> _CostWorkStation_ID;
+
+		private EntityRef<costmachinery> _costmachinery;
+
+		private EntityRef<costmachineryinteruptionreason> _costmachineryinteruptionreason;
 
 		public costmachineryinteruption()
 		{
+			this._costmachinery = default(EntityRef<costmachinery>);
+			this._costmachineryinteruptionreason = default(EntityRef<costmachineryinteruptionreason>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -78,6 +84,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._MachineryInteruptionReasonID != value))
 				{
+					if (this._costmachineryinteruptionreason.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._MachineryInteruptionReasonID = value;
 					this.SendPropertyChanged("MachineryInteruptionReasonID");
@@ -96,6 +106,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._MachineryID != value))
 				{
+					if (this._costmachinery.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._MachineryID = value;
 					this.SendPropertyChanged("MachineryID");
@@ -139,8 +153,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostDomain_ID", DbType="Int")]
-		public System.Nullable<int> CostDomain_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostDomain_ID", DbType="BigInt")]
+		public System.Nullable<long> CostDomain_ID
 		{
 			get
 			{
@@ -157,8 +171,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostWorkStation_ID", DbType="Int")]
-		public System.Nullable<int> CostWorkStation_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostWorkStation_ID", DbType="BigInt")]
+		public System.Nullable<long> CostWorkStation_ID
 		{
 			get
 			{
@@ -171,6 +185,74 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._CostWorkStation_ID = value;
 					this.SendPropertyChanged("CostWorkStation_ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="costmachinery_costmachineryinteruption", Storage="_costmachinery", ThisKey="MachineryID", OtherKey="ID", IsForeignKey=true)]
+		public costmachinery costmachinery
+		{
+			get
+			{
+				return this._costmachinery.Entity;
+			}
+			set
+			{
+				costmachinery previousValue = this._costmachinery.Entity;
+				if (((previousValue != value) 
+							|| (this._costmachinery.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._costmachinery.Entity = null;
+						previousValue.costmachineryinteruptions.Remove(this);
+					}
+					this._costmachinery.Entity = value;
+					if ((value != null))
+					{
+						value.costmachineryinteruptions.Add(this);
+						this._MachineryID = value.ID;
+					}
+					else
+					{
+						this._MachineryID = default(System.Nullable<int>);
+					}
+					this.SendPropertyChanged("costmachinery");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="costmachineryinteruptionreason_costmachineryinteruption", Storage="_costmachineryinteruptionreason", ThisKey="MachineryInteruptionReasonID", OtherKey="ID", IsForeignKey=true)]
+		public costmachineryinteruptionreason costmachineryinteruptionreason
+		{
+			get
+			{
+				return this._costmachineryinteruptionreason.Entity;
+			}
+			set
+			{
+				costmachineryinteruptionreason previousValue = this._costmachineryinteruptionreason.Entity;
+				if (((previousValue != value) 
+							|| (this._costmachineryinteruptionreason.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._costmachineryinteruptionreason.Entity = null;
+						previousValue.costmachineryinteruptions.Remove(this);
+					}
+					this._costmachineryinteruptionreason.Entity = value;
+					if ((value != null))
+					{
+						value.costmachineryinteruptions.Add(this);
+						this._MachineryInteruptionReasonID = value.ID;
+					}
+					else
+					{
+						this._MachineryInteruptionReasonID = default(int);
+					}
+					this.SendPropertyChanged("costmachineryinteruptionreason");
 				}
 			}
 		}

@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _MachineryInteruptionID;
 
-		private int _CostProduct_ID;
+		private long _CostProduct_ID;
 
 		public costmachineryinteruptioncostproduct()
 		{
@@ -37,8 +37,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostProduct_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int CostProduct_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostProduct_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long CostProduct_ID
 		{
 			get
 			{

@@ -19,8 +19,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Description;
 
+		private EntitySet<costmachineryinteruption> _costmachineryinteruptions;
+
 		public costmachineryinteruptionreason()
 		{
+			this._costmachineryinteruptions = new EntitySet<costmachineryinteruption>(new Action<costmachineryinteruption>(this.attach_costmachineryinteruptions), new Action<costmachineryinteruption>(this.detach_costmachineryinteruptions));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="SmallInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -95,6 +98,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="costmachineryinteruptionreason_costmachineryinteruption", Storage="_costmachineryinteruptions", ThisKey="ID", OtherKey="MachineryInteruptionReasonID")]
+		public EntitySet<costmachineryinteruption> costmachineryinteruptions
+		{
+			get
+			{
+				return this._costmachineryinteruptions;
+			}
+			set
+			{
+				this._costmachineryinteruptions.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -113,6 +129,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_costmachineryinteruptions(costmachineryinteruption entity)
+		{
+			this.SendPropertyChanging();
+			entity.costmachineryinteruptionreason = this;
+		}
+
+		private void detach_costmachineryinteruptions(costmachineryinteruption entity)
+		{
+			this.SendPropertyChanging();
+			entity.costmachineryinteruptionreason = null;
 		}
 	}
 }

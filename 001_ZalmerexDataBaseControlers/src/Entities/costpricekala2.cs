@@ -13,19 +13,19 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _ID;
 
-		private System.Nullable<double> _code_cala;
+		private System.Nullable<decimal> _code_cala;
 
-		private System.Nullable<short> _IDLevel1Kala;
+		private System.Nullable<int> _IDLevel1Kala;
 
-		private System.Nullable<short> _IDLevel2Kala;
+		private System.Nullable<int> _IDLevel2Kala;
 
-		private System.Nullable<short> _IDLevel3Kala;
+		private System.Nullable<int> _IDLevel3Kala;
 
-		private System.Nullable<short> _IDLevel4Kala;
+		private System.Nullable<int> _IDLevel4Kala;
 
-		private System.Nullable<short> _IDLevel5Kala;
+		private System.Nullable<int> _IDLevel5Kala;
 
-		private int _CostDomain_ID;
+		private long _CostDomain_ID;
 
 		private double _price_for;
 
@@ -43,7 +43,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _PriceType;
 
-		private System.Nullable<short> _PriceList_ID;
+		private System.Nullable<int> _PriceList_ID;
 
 		private System.Guid _RecordID;
 
@@ -69,8 +69,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Float")]
-		public System.Nullable<double> code_cala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Decimal(8,0)")]
+		public System.Nullable<decimal> code_cala
 		{
 			get
 			{
@@ -87,8 +87,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel1Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel1Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel1Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel1Kala
 		{
 			get
 			{
@@ -105,8 +105,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel2Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel2Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel2Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel2Kala
 		{
 			get
 			{
@@ -123,8 +123,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel3Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel3Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel3Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel3Kala
 		{
 			get
 			{
@@ -141,8 +141,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel4Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel4Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel4Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel4Kala
 		{
 			get
 			{
@@ -159,8 +159,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel5Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel5Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel5Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel5Kala
 		{
 			get
 			{
@@ -177,8 +177,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostDomain_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int CostDomain_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostDomain_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long CostDomain_ID
 		{
 			get
 			{
@@ -339,8 +339,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceList_ID", DbType="SmallInt")]
-		public System.Nullable<short> PriceList_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceList_ID", DbType="Int")]
+		public System.Nullable<int> PriceList_ID
 		{
 			get
 			{

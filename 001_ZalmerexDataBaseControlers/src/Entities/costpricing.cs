@@ -11,9 +11,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _CostWorkStation_ID;
+		private long _CostWorkStation_ID;
 
-		private int _CostDomain_ID;
+		private long _CostDomain_ID;
 
 		private int _UserID;
 
@@ -25,8 +25,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostWorkStation_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int CostWorkStation_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostWorkStation_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long CostWorkStation_ID
 		{
 			get
 			{
@@ -43,8 +43,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostDomain_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int CostDomain_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostDomain_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long CostDomain_ID
 		{
 			get
 			{

@@ -13,9 +13,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _ID;
 
-		private double _Code_cala;
+		private decimal _Code_cala;
 
-		private double _Code_cala2;
+		private decimal _Code_cala2;
 
 		private double _DailyWorkTime;
 
@@ -23,22 +23,37 @@ namespace Zalmerex.DataBaseControlers
 
 		private double _YearlyCapacity;
 
-		private double _DailyCapacity;
+		private decimal _DailyCapacity;
 
 		private double _DailyKupUse;
 
-		private double _UseCala2ForVahed;
+		private decimal _UseCala2ForVahed;
 
-		private double _wastage2;
+		private decimal _wastage2;
 
-		private double _wastage3;
+		private decimal _wastage3;
 
-		private double _wastage4;
+		private decimal _wastage4;
 
-		private System.Nullable<int> _CostWorkStation_ID;
+		private System.Nullable<long> _CostWorkStation_ID;
+
+		private EntitySet<costestimateedari> _costestimateedaris;
+
+		private EntitySet<costestimatekalamasrafi> _costestimatekalamasrafis;
+
+		private EntitySet<costestimatemozd> _costestimatemozds;
+
+		private EntitySet<costestimatesarbar> _costestimatesarbars;
+
+		private EntityRef<anbar> _anbar;
 
 		public costproduct()
 		{
+			this._costestimateedaris = new EntitySet<costestimateedari>(new Action<costestimateedari>(this.attach_costestimateedaris), new Action<costestimateedari>(this.detach_costestimateedaris));
+			this._costestimatekalamasrafis = new EntitySet<costestimatekalamasrafi>(new Action<costestimatekalamasrafi>(this.attach_costestimatekalamasrafis), new Action<costestimatekalamasrafi>(this.detach_costestimatekalamasrafis));
+			this._costestimatemozds = new EntitySet<costestimatemozd>(new Action<costestimatemozd>(this.attach_costestimatemozds), new Action<costestimatemozd>(this.detach_costestimatemozds));
+			this._costestimatesarbars = new EntitySet<costestimatesarbar>(new Action<costestimatesarbar>(this.attach_costestimatesarbars), new Action<costestimatesarbar>(this.detach_costestimatesarbars));
+			this._anbar = default(EntityRef<anbar>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -59,8 +74,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code_cala", DbType="Float NOT NULL")]
-		public double Code_cala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code_cala", DbType="Decimal(8,0) NOT NULL")]
+		public decimal Code_cala
 		{
 			get
 			{
@@ -70,6 +85,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._Code_cala != value))
 				{
+					if (this._anbar.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._Code_cala = value;
 					this.SendPropertyChanged("Code_cala");
@@ -77,8 +96,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code_cala2", DbType="Float NOT NULL")]
-		public double Code_cala2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code_cala2", DbType="Decimal(8,0) NOT NULL")]
+		public decimal Code_cala2
 		{
 			get
 			{
@@ -88,6 +107,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._Code_cala2 != value))
 				{
+					if (this._anbar.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._Code_cala2 = value;
 					this.SendPropertyChanged("Code_cala2");
@@ -149,8 +172,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DailyCapacity", DbType="Float NOT NULL")]
-		public double DailyCapacity
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DailyCapacity", DbType="Decimal(12,3) NOT NULL")]
+		public decimal DailyCapacity
 		{
 			get
 			{
@@ -185,8 +208,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UseCala2ForVahed", DbType="Float NOT NULL")]
-		public double UseCala2ForVahed
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UseCala2ForVahed", DbType="Decimal(12,3) NOT NULL")]
+		public decimal UseCala2ForVahed
 		{
 			get
 			{
@@ -203,8 +226,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_wastage2", DbType="Float NOT NULL")]
-		public double wastage2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_wastage2", DbType="Decimal(5,2) NOT NULL")]
+		public decimal wastage2
 		{
 			get
 			{
@@ -221,8 +244,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_wastage3", DbType="Float NOT NULL")]
-		public double wastage3
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_wastage3", DbType="Decimal(5,2) NOT NULL")]
+		public decimal wastage3
 		{
 			get
 			{
@@ -239,8 +262,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_wastage4", DbType="Float NOT NULL")]
-		public double wastage4
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_wastage4", DbType="Decimal(5,2) NOT NULL")]
+		public decimal wastage4
 		{
 			get
 			{
@@ -257,8 +280,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostWorkStation_ID", DbType="Int")]
-		public System.Nullable<int> CostWorkStation_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostWorkStation_ID", DbType="BigInt")]
+		public System.Nullable<long> CostWorkStation_ID
 		{
 			get
 			{
@@ -271,6 +294,94 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._CostWorkStation_ID = value;
 					this.SendPropertyChanged("CostWorkStation_ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="costproduct_costestimateedari", Storage="_costestimateedaris", ThisKey="ID", OtherKey="CostProduct_ID")]
+		public EntitySet<costestimateedari> costestimateedaris
+		{
+			get
+			{
+				return this._costestimateedaris;
+			}
+			set
+			{
+				this._costestimateedaris.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="costproduct_costestimatekalamasrafi", Storage="_costestimatekalamasrafis", ThisKey="ID", OtherKey="CostProduct_ID")]
+		public EntitySet<costestimatekalamasrafi> costestimatekalamasrafis
+		{
+			get
+			{
+				return this._costestimatekalamasrafis;
+			}
+			set
+			{
+				this._costestimatekalamasrafis.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="costproduct_costestimatemozd", Storage="_costestimatemozds", ThisKey="ID", OtherKey="CostProduct_ID")]
+		public EntitySet<costestimatemozd> costestimatemozds
+		{
+			get
+			{
+				return this._costestimatemozds;
+			}
+			set
+			{
+				this._costestimatemozds.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="costproduct_costestimatesarbar", Storage="_costestimatesarbars", ThisKey="ID", OtherKey="CostProduct_ID")]
+		public EntitySet<costestimatesarbar> costestimatesarbars
+		{
+			get
+			{
+				return this._costestimatesarbars;
+			}
+			set
+			{
+				this._costestimatesarbars.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_costproduct", Storage="_anbar", ThisKey="Code_cala,Code_cala2", OtherKey="code_cala,code_cala", IsForeignKey=true)]
+		public anbar anbar
+		{
+			get
+			{
+				return this._anbar.Entity;
+			}
+			set
+			{
+				anbar previousValue = this._anbar.Entity;
+				if (((previousValue != value) 
+							|| (this._anbar.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._anbar.Entity = null;
+						previousValue.costproducts.Remove(this);
+					}
+					this._anbar.Entity = value;
+					if ((value != null))
+					{
+						value.costproducts.Add(this);
+						this._Code_cala = value.code_cala;
+						this._Code_cala2 = value.code_cala;
+					}
+					else
+					{
+						this._Code_cala = default(decimal);
+						this._Code_cala2 = default(decimal);
+					}
+					this.SendPropertyChanged("anbar");
 				}
 			}
 		}
@@ -293,6 +404,54 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_costestimateedaris(costestimateedari entity)
+		{
+			this.SendPropertyChanging();
+			entity.costproduct = this;
+		}
+
+		private void detach_costestimateedaris(costestimateedari entity)
+		{
+			this.SendPropertyChanging();
+			entity.costproduct = null;
+		}
+
+		private void attach_costestimatekalamasrafis(costestimatekalamasrafi entity)
+		{
+			this.SendPropertyChanging();
+			entity.costproduct = this;
+		}
+
+		private void detach_costestimatekalamasrafis(costestimatekalamasrafi entity)
+		{
+			this.SendPropertyChanging();
+			entity.costproduct = null;
+		}
+
+		private void attach_costestimatemozds(costestimatemozd entity)
+		{
+			this.SendPropertyChanging();
+			entity.costproduct = this;
+		}
+
+		private void detach_costestimatemozds(costestimatemozd entity)
+		{
+			this.SendPropertyChanging();
+			entity.costproduct = null;
+		}
+
+		private void attach_costestimatesarbars(costestimatesarbar entity)
+		{
+			this.SendPropertyChanging();
+			entity.costproduct = this;
+		}
+
+		private void detach_costestimatesarbars(costestimatesarbar entity)
+		{
+			this.SendPropertyChanging();
+			entity.costproduct = null;
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private double _CodeHesab;
+		private decimal _CodeHesab;
 
 		private short _ID;
 
@@ -25,8 +25,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeHesab", DbType="Float NOT NULL")]
-		public double CodeHesab
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeHesab", DbType="Decimal(18,0) NOT NULL")]
+		public decimal CodeHesab
 		{
 			get
 			{

@@ -11,22 +11,22 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _IDSub;
+		private long _IDSub;
 
-		private double _mozd;
+		private decimal _mozd;
 
-		private double _sarbar;
+		private decimal _sarbar;
 
-		private double _kalamasrafi;
+		private decimal _kalamasrafi;
 
-		private double _Edari;
+		private decimal _Edari;
 
 		public costsubworkstationsetting()
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDSub", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int IDSub
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDSub", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long IDSub
 		{
 			get
 			{
@@ -43,8 +43,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_mozd", DbType="Float NOT NULL")]
-		public double mozd
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_mozd", DbType="Decimal(19,3) NOT NULL")]
+		public decimal mozd
 		{
 			get
 			{
@@ -61,8 +61,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sarbar", DbType="Float NOT NULL")]
-		public double sarbar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sarbar", DbType="Decimal(19,3) NOT NULL")]
+		public decimal sarbar
 		{
 			get
 			{
@@ -79,8 +79,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kalamasrafi", DbType="Float NOT NULL")]
-		public double kalamasrafi
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kalamasrafi", DbType="Decimal(19,3) NOT NULL")]
+		public decimal kalamasrafi
 		{
 			get
 			{
@@ -97,8 +97,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Edari", DbType="Float NOT NULL")]
-		public double Edari
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Edari", DbType="Decimal(19,3) NOT NULL")]
+		public decimal Edari
 		{
 			get
 			{

@@ -11,20 +11,23 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _ID;
+		private long _ID;
 
-		private System.Nullable<int> _ParentID;
+		private System.Nullable<long> _ParentID;
 
 		private string _WorkStationName;
 
 		private byte _WorkStationType;
 
+		private EntitySet<costchangepiece> _costchangepieces;
+
 		public costworkstation()
 		{
+			this._costchangepieces = new EntitySet<costchangepiece>(new Action<costchangepiece>(this.attach_costchangepieces), new Action<costchangepiece>(this.detach_costchangepieces));
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long ID
 		{
 			get
 			{
@@ -41,8 +44,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParentID", DbType="Int")]
-		public System.Nullable<int> ParentID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParentID", DbType="BigInt")]
+		public System.Nullable<long> ParentID
 		{
 			get
 			{
@@ -95,6 +98,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="costworkstation_costchangepiece", Storage="_costchangepieces", ThisKey="ID", OtherKey="CostWorkStation_ID")]
+		public EntitySet<costchangepiece> costchangepieces
+		{
+			get
+			{
+				return this._costchangepieces;
+			}
+			set
+			{
+				this._costchangepieces.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -113,6 +129,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_costchangepieces(costchangepiece entity)
+		{
+			this.SendPropertyChanging();
+			entity.costworkstation = this;
+		}
+
+		private void detach_costchangepieces(costchangepiece entity)
+		{
+			this.SendPropertyChanging();
+			entity.costworkstation = null;
 		}
 	}
 }

@@ -35,8 +35,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Event_Row;
 
+		private EntityRef<telphone> _telphone;
+
 		public crmcalltel()
 		{
+			this._telphone = default(EntityRef<telphone>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -68,6 +71,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._telphone_telId != value))
 				{
+					if (this._telphone.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._telphone_telId = value;
 					this.SendPropertyChanged("telphone_telId");
@@ -86,6 +93,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._telphone_ID != value))
 				{
+					if (this._telphone.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._telphone_ID = value;
 					this.SendPropertyChanged("telphone_ID");
@@ -104,6 +115,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._telphone_Type != value))
 				{
+					if (this._telphone.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._telphone_Type = value;
 					this.SendPropertyChanged("telphone_Type");
@@ -251,6 +266,44 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._Event_Row = value;
 					this.SendPropertyChanged("Event_Row");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="telphone_crmcalltel", Storage="_telphone", ThisKey="telphone_telId,telphone_ID,telphone_Type", OtherKey="tel_Id,ID,Type", IsForeignKey=true)]
+		public telphone telphone
+		{
+			get
+			{
+				return this._telphone.Entity;
+			}
+			set
+			{
+				telphone previousValue = this._telphone.Entity;
+				if (((previousValue != value) 
+							|| (this._telphone.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._telphone.Entity = null;
+						previousValue.crmcalltels.Remove(this);
+					}
+					this._telphone.Entity = value;
+					if ((value != null))
+					{
+						value.crmcalltels.Add(this);
+						this._telphone_telId = value.tel_Id;
+						this._telphone_ID = value.ID;
+						this._telphone_Type = value.Type;
+					}
+					else
+					{
+						this._telphone_telId = default(long);
+						this._telphone_ID = default(int);
+						this._telphone_Type = default(byte);
+					}
+					this.SendPropertyChanged("telphone");
 				}
 			}
 		}

@@ -37,7 +37,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _ReminderTime;
 
-		private System.Data.Linq.Binary _Percent;
+		private double _Percent;
 
 		private long _Event_ID;
 
@@ -283,8 +283,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Percent", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary Percent
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Percent", DbType="Float NOT NULL")]
+		public double Percent
 		{
 			get
 			{

@@ -23,8 +23,14 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _MinorUnit;
 
+		private EntitySet<anbar> _anbars;
+
+		private EntitySet<currencyvouchersitem> _currencyvouchersitems;
+
 		public currencyunit()
 		{
+			this._anbars = new EntitySet<anbar>(new Action<anbar>(this.attach_anbars), new Action<anbar>(this.detach_anbars));
+			this._currencyvouchersitems = new EntitySet<currencyvouchersitem>(new Action<currencyvouchersitem>(this.attach_currencyvouchersitems), new Action<currencyvouchersitem>(this.detach_currencyvouchersitems));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -135,6 +141,32 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="currencyunit_anbar_string.Empty", Storage="_anbars", ThisKey="ID", OtherKey="CurrencyUnitsID")]
+		public EntitySet<anbar> anbars
+		{
+			get
+			{
+				return this._anbars;
+			}
+			set
+			{
+				this._anbars.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="currencyunit_currencyvouchersitem", Storage="_currencyvouchersitems", ThisKey="ID", OtherKey="CurrencyUnitsID")]
+		public EntitySet<currencyvouchersitem> currencyvouchersitems
+		{
+			get
+			{
+				return this._currencyvouchersitems;
+			}
+			set
+			{
+				this._currencyvouchersitems.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -153,6 +185,30 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_anbars(anbar entity)
+		{
+			this.SendPropertyChanging();
+			entity.currencyunit = this;
+		}
+
+		private void detach_anbars(anbar entity)
+		{
+			this.SendPropertyChanging();
+			entity.currencyunit = null;
+		}
+
+		private void attach_currencyvouchersitems(currencyvouchersitem entity)
+		{
+			this.SendPropertyChanging();
+			entity.currencyunit = this;
+		}
+
+		private void detach_currencyvouchersitems(currencyvouchersitem entity)
+		{
+			this.SendPropertyChanging();
+			entity.currencyunit = null;
 		}
 	}
 }

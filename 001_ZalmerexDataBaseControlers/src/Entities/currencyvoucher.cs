@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _recIndex;
 
-		private double _VoucherNumber;
+		private decimal _VoucherNumber;
 
 		private System.DateTime _VoucherDate;
 
@@ -29,8 +29,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Event_Row;
 
+		private EntitySet<currencyvouchersitem> _currencyvouchersitems;
+
 		public currencyvoucher()
 		{
+			this._currencyvouchersitems = new EntitySet<currencyvouchersitem>(new Action<currencyvouchersitem>(this.attach_currencyvouchersitems), new Action<currencyvouchersitem>(this.detach_currencyvouchersitems));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -51,8 +54,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_VoucherNumber", DbType="Float NOT NULL", IsPrimaryKey=true)]
-		public double VoucherNumber
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_VoucherNumber", DbType="Decimal(7,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal VoucherNumber
 		{
 			get
 			{
@@ -195,6 +198,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="currencyvoucher_currencyvouchersitem", Storage="_currencyvouchersitems", ThisKey="VoucherNumber", OtherKey="VoucherNumber")]
+		public EntitySet<currencyvouchersitem> currencyvouchersitems
+		{
+			get
+			{
+				return this._currencyvouchersitems;
+			}
+			set
+			{
+				this._currencyvouchersitems.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -213,6 +229,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_currencyvouchersitems(currencyvouchersitem entity)
+		{
+			this.SendPropertyChanging();
+			entity.currencyvoucher = this;
+		}
+
+		private void detach_currencyvouchersitems(currencyvouchersitem entity)
+		{
+			this.SendPropertyChanging();
+			entity.currencyvoucher = null;
 		}
 	}
 }

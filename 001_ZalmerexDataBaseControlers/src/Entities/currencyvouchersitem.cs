@@ -13,15 +13,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _recIndex;
 
-		private double _VoucherNumber;
+		private decimal _VoucherNumber;
 
 		private int _RowNumber;
 
-		private double _CodeHesab;
+		private decimal _CodeHesab;
 
-		private double _Debtor;
+		private decimal _Debtor;
 
-		private double _Creditor;
+		private decimal _Creditor;
 
 		private string _VoucherItemDescription;
 
@@ -29,7 +29,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<int> _CurrencyUnitsID;
 
-		private double _CurrencyUnitPrice;
+		private decimal _CurrencyUnitPrice;
 
 		private long _Event_ID;
 
@@ -37,12 +37,21 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<int> _ReceivedCurrencyUnitsID;
 
-		private double _ReceivedCurrencyUnitPrice;
+		private decimal _ReceivedCurrencyUnitPrice;
 
-		private double _ReceivedCurrencyAmount;
+		private decimal _ReceivedCurrencyAmount;
+
+		private EntityRef<currencyunit> _currencyunit;
+
+		private EntityRef<currencyvoucher> _currencyvoucher;
+
+		private EntityRef<hesab> _hesab;
 
 		public currencyvouchersitem()
 		{
+			this._currencyunit = default(EntityRef<currencyunit>);
+			this._currencyvoucher = default(EntityRef<currencyvoucher>);
+			this._hesab = default(EntityRef<hesab>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -63,8 +72,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_VoucherNumber", DbType="Float NOT NULL", IsPrimaryKey=true)]
-		public double VoucherNumber
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_VoucherNumber", DbType="Decimal(7,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal VoucherNumber
 		{
 			get
 			{
@@ -74,6 +83,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._VoucherNumber != value))
 				{
+					if (this._currencyvoucher.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._VoucherNumber = value;
 					this.SendPropertyChanged("VoucherNumber");
@@ -99,8 +112,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeHesab", DbType="Float NOT NULL")]
-		public double CodeHesab
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeHesab", DbType="Decimal(18,0) NOT NULL")]
+		public decimal CodeHesab
 		{
 			get
 			{
@@ -110,6 +123,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._CodeHesab != value))
 				{
+					if (this._hesab.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._CodeHesab = value;
 					this.SendPropertyChanged("CodeHesab");
@@ -117,8 +134,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Debtor", DbType="Float NOT NULL")]
-		public double Debtor
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Debtor", DbType="Decimal(19,3) NOT NULL")]
+		public decimal Debtor
 		{
 			get
 			{
@@ -135,8 +152,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Creditor", DbType="Float NOT NULL")]
-		public double Creditor
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Creditor", DbType="Decimal(19,3) NOT NULL")]
+		public decimal Creditor
 		{
 			get
 			{
@@ -200,6 +217,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._CurrencyUnitsID != value))
 				{
+					if (this._currencyunit.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._CurrencyUnitsID = value;
 					this.SendPropertyChanged("CurrencyUnitsID");
@@ -207,8 +228,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurrencyUnitPrice", DbType="Float NOT NULL")]
-		public double CurrencyUnitPrice
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurrencyUnitPrice", DbType="Decimal(19,3) NOT NULL")]
+		public decimal CurrencyUnitPrice
 		{
 			get
 			{
@@ -279,8 +300,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReceivedCurrencyUnitPrice", DbType="Float NOT NULL")]
-		public double ReceivedCurrencyUnitPrice
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReceivedCurrencyUnitPrice", DbType="Decimal(19,3) NOT NULL")]
+		public decimal ReceivedCurrencyUnitPrice
 		{
 			get
 			{
@@ -297,8 +318,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReceivedCurrencyAmount", DbType="Float NOT NULL")]
-		public double ReceivedCurrencyAmount
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReceivedCurrencyAmount", DbType="Decimal(19,3) NOT NULL")]
+		public decimal ReceivedCurrencyAmount
 		{
 			get
 			{
@@ -311,6 +332,108 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._ReceivedCurrencyAmount = value;
 					this.SendPropertyChanged("ReceivedCurrencyAmount");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="currencyunit_currencyvouchersitem", Storage="_currencyunit", ThisKey="CurrencyUnitsID", OtherKey="ID", IsForeignKey=true)]
+		public currencyunit currencyunit
+		{
+			get
+			{
+				return this._currencyunit.Entity;
+			}
+			set
+			{
+				currencyunit previousValue = this._currencyunit.Entity;
+				if (((previousValue != value) 
+							|| (this._currencyunit.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._currencyunit.Entity = null;
+						previousValue.currencyvouchersitems.Remove(this);
+					}
+					this._currencyunit.Entity = value;
+					if ((value != null))
+					{
+						value.currencyvouchersitems.Add(this);
+						this._CurrencyUnitsID = value.ID;
+					}
+					else
+					{
+						this._CurrencyUnitsID = default(System.Nullable<int>);
+					}
+					this.SendPropertyChanged("currencyunit");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="currencyvoucher_currencyvouchersitem", Storage="_currencyvoucher", ThisKey="VoucherNumber", OtherKey="VoucherNumber", IsForeignKey=true)]
+		public currencyvoucher currencyvoucher
+		{
+			get
+			{
+				return this._currencyvoucher.Entity;
+			}
+			set
+			{
+				currencyvoucher previousValue = this._currencyvoucher.Entity;
+				if (((previousValue != value) 
+							|| (this._currencyvoucher.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._currencyvoucher.Entity = null;
+						previousValue.currencyvouchersitems.Remove(this);
+					}
+					this._currencyvoucher.Entity = value;
+					if ((value != null))
+					{
+						value.currencyvouchersitems.Add(this);
+						this._VoucherNumber = value.VoucherNumber;
+					}
+					else
+					{
+						this._VoucherNumber = default(decimal);
+					}
+					this.SendPropertyChanged("currencyvoucher");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="hesab_currencyvouchersitem", Storage="_hesab", ThisKey="CodeHesab", OtherKey="code", IsForeignKey=true)]
+		public hesab hesab
+		{
+			get
+			{
+				return this._hesab.Entity;
+			}
+			set
+			{
+				hesab previousValue = this._hesab.Entity;
+				if (((previousValue != value) 
+							|| (this._hesab.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._hesab.Entity = null;
+						previousValue.currencyvouchersitems.Remove(this);
+					}
+					this._hesab.Entity = value;
+					if ((value != null))
+					{
+						value.currencyvouchersitems.Add(this);
+						this._CodeHesab = value.code;
+					}
+					else
+					{
+						this._CodeHesab = default(decimal);
+					}
+					this.SendPropertyChanged("hesab");
 				}
 			}
 		}

@@ -11,20 +11,20 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private double _VoucherNumber;
+		private decimal _VoucherNumber;
 
 		private int _RowNumber;
 
-		private double _San_no;
+		private decimal _San_no;
 
-		private double _Radif;
+		private decimal _Radif;
 
 		public currencyvouchersitemrooz()
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_VoucherNumber", DbType="Float NOT NULL", IsPrimaryKey=true)]
-		public double VoucherNumber
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_VoucherNumber", DbType="Decimal(7,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal VoucherNumber
 		{
 			get
 			{
@@ -59,8 +59,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_San_no", DbType="Float NOT NULL", IsPrimaryKey=true)]
-		public double San_no
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_San_no", DbType="Decimal(7,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal San_no
 		{
 			get
 			{
@@ -77,8 +77,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="Float NOT NULL", IsPrimaryKey=true)]
-		public double Radif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="Decimal(8,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Radif
 		{
 			get
 			{

@@ -25,8 +25,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _ShomareAkhar;
 
+		private EntityRef<hesab> _hesab;
+
 		public dastechek()
 		{
+			this._hesab = default(EntityRef<hesab>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -58,6 +61,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._CodeBank != value))
 				{
+					if (this._hesab.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._CodeBank = value;
 					this.SendPropertyChanged("CodeBank");
@@ -151,6 +158,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._ShomareAkhar = value;
 					this.SendPropertyChanged("ShomareAkhar");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="hesab_dastechek", Storage="_hesab", ThisKey="CodeBank", OtherKey="code", IsForeignKey=true)]
+		public hesab hesab
+		{
+			get
+			{
+				return this._hesab.Entity;
+			}
+			set
+			{
+				hesab previousValue = this._hesab.Entity;
+				if (((previousValue != value) 
+							|| (this._hesab.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._hesab.Entity = null;
+						previousValue.dastecheks.Remove(this);
+					}
+					this._hesab.Entity = value;
+					if ((value != null))
+					{
+						value.dastecheks.Add(this);
+						this._CodeBank = value.code;
+					}
+					else
+					{
+						this._CodeBank = default(decimal);
+					}
+					this.SendPropertyChanged("hesab");
 				}
 			}
 		}

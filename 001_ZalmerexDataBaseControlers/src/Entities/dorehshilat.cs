@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _IDLevel;
+		private long _IDLevel;
 
 		private string _fromDate;
 
@@ -23,8 +23,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int IDLevel
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long IDLevel
 		{
 			get
 			{

@@ -23,9 +23,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _code_kf;
 
-		private decimal _tedad;
+		private double _tedad;
 
-		private decimal _price;
+		private double _price;
 
 		private string _mem5;
 
@@ -71,13 +71,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _code_other;
 
-		private decimal _gotr;
+		private double _gotr;
 
-		private decimal _tull;
+		private double _tull;
 
-		private decimal _arzz;
+		private double _arzz;
 
-		private decimal _mass;
+		private double _mass;
 
 		private decimal _barname;
 
@@ -89,7 +89,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _madan;
 
-		private decimal _gatee;
+		private double _gatee;
 
 		private decimal _fi_ker;
 
@@ -143,17 +143,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _parent_radif;
 
-		private decimal _LastPriceKh;
+		private double _LastPriceKh;
 
-		private decimal _ZaribGotr;
+		private double _ZaribGotr;
 
-		private decimal _Cost;
+		private double _Cost;
 
 		private byte _TypeRadif;
 
 		private System.Guid _RecordID;
 
-		private short _GoodsUnit_IDChild;
+		private int _GoodsUnit_IDChild;
 
 		private decimal _CodeKerayeh;
 
@@ -167,18 +167,21 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _CurrencyUnitPrice;
 
-		private System.Nullable<short> _IDLevel1Kala;
+		private System.Nullable<int> _IDLevel1Kala;
 
-		private System.Nullable<short> _IDLevel2Kala;
+		private System.Nullable<int> _IDLevel2Kala;
 
-		private System.Nullable<short> _IDLevel3Kala;
+		private System.Nullable<int> _IDLevel3Kala;
 
-		private System.Nullable<short> _IDLevel4Kala;
+		private System.Nullable<int> _IDLevel4Kala;
 
-		private System.Nullable<short> _IDLevel5Kala;
+		private System.Nullable<int> _IDLevel5Kala;
+
+		private EntityRef<factorheader> _factorheader;
 
 		public factor()
 		{
+			this._factorheader = default(EntityRef<factorheader>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -210,6 +213,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._kh_for != value))
 				{
+					if (this._factorheader.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._kh_for = value;
 					this.SendPropertyChanged("kh_for");
@@ -246,6 +253,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._factor1 != value))
 				{
+					if (this._factorheader.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._factor1 = value;
 					this.SendPropertyChanged("factor1");
@@ -289,8 +300,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tedad", DbType="Decimal(8,0) NOT NULL")]
-		public decimal tedad
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tedad", DbType="Float NOT NULL")]
+		public double tedad
 		{
 			get
 			{
@@ -307,8 +318,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_price", DbType="Decimal(8,0) NOT NULL")]
-		public decimal price
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_price", DbType="Float NOT NULL")]
+		public double price
 		{
 			get
 			{
@@ -721,8 +732,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_gotr", DbType="Decimal(8,0) NOT NULL")]
-		public decimal gotr
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_gotr", DbType="Float NOT NULL")]
+		public double gotr
 		{
 			get
 			{
@@ -739,8 +750,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tull", DbType="Decimal(8,0) NOT NULL")]
-		public decimal tull
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tull", DbType="Float NOT NULL")]
+		public double tull
 		{
 			get
 			{
@@ -757,8 +768,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_arzz", DbType="Decimal(8,0) NOT NULL")]
-		public decimal arzz
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_arzz", DbType="Float NOT NULL")]
+		public double arzz
 		{
 			get
 			{
@@ -775,8 +786,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_mass", DbType="Decimal(8,0) NOT NULL")]
-		public decimal mass
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_mass", DbType="Float NOT NULL")]
+		public double mass
 		{
 			get
 			{
@@ -883,8 +894,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_gatee", DbType="Decimal(8,0) NOT NULL")]
-		public decimal gatee
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_gatee", DbType="Float NOT NULL")]
+		public double gatee
 		{
 			get
 			{
@@ -1099,7 +1110,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_synehKar", DbType="Decimal(2,0) NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_synehKar", DbType="Decimal(6,0) NOT NULL")]
 		public decimal synehKar
 		{
 			get
@@ -1369,8 +1380,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastPriceKh", DbType="Decimal(8,0) NOT NULL")]
-		public decimal LastPriceKh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastPriceKh", DbType="Float NOT NULL")]
+		public double LastPriceKh
 		{
 			get
 			{
@@ -1387,8 +1398,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ZaribGotr", DbType="Decimal(18,0) NOT NULL")]
-		public decimal ZaribGotr
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ZaribGotr", DbType="Float NOT NULL")]
+		public double ZaribGotr
 		{
 			get
 			{
@@ -1405,8 +1416,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost", DbType="Decimal(18,0) NOT NULL")]
-		public decimal Cost
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost", DbType="Float NOT NULL")]
+		public double Cost
 		{
 			get
 			{
@@ -1459,8 +1470,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsUnit_IDChild", DbType="SmallInt NOT NULL")]
-		public short GoodsUnit_IDChild
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsUnit_IDChild", DbType="Int NOT NULL")]
+		public int GoodsUnit_IDChild
 		{
 			get
 			{
@@ -1585,8 +1596,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel1Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel1Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel1Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel1Kala
 		{
 			get
 			{
@@ -1603,8 +1614,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel2Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel2Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel2Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel2Kala
 		{
 			get
 			{
@@ -1621,8 +1632,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel3Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel3Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel3Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel3Kala
 		{
 			get
 			{
@@ -1639,8 +1650,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel4Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel4Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel4Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel4Kala
 		{
 			get
 			{
@@ -1657,8 +1668,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel5Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel5Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel5Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel5Kala
 		{
 			get
 			{
@@ -1671,6 +1682,42 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._IDLevel5Kala = value;
 					this.SendPropertyChanged("IDLevel5Kala");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="factorheader_factor", Storage="_factorheader", ThisKey="kh_for,factor1", OtherKey="kh_for,factor", IsForeignKey=true)]
+		public factorheader factorheader
+		{
+			get
+			{
+				return this._factorheader.Entity;
+			}
+			set
+			{
+				factorheader previousValue = this._factorheader.Entity;
+				if (((previousValue != value) 
+							|| (this._factorheader.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._factorheader.Entity = null;
+						previousValue.factors.Remove(this);
+					}
+					this._factorheader.Entity = value;
+					if ((value != null))
+					{
+						value.factors.Add(this);
+						this._kh_for = value.kh_for;
+						this._factor1 = value.factor;
+					}
+					else
+					{
+						this._kh_for = default(decimal);
+						this._factor1 = default(decimal);
+					}
+					this.SendPropertyChanged("factorheader");
 				}
 			}
 		}

@@ -17,29 +17,29 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Avamel_ID;
 
-		private System.Data.Linq.Binary _factor_factor;
+		private decimal _factor_factor;
 
-		private System.Data.Linq.Binary _factor_kh_for;
+		private decimal _factor_kh_for;
 
-		private System.Nullable<decimal> _value;
+		private System.Nullable<double> _value;
 
-		private System.Nullable<decimal> _mablagh;
+		private System.Nullable<double> _mablagh;
 
-		private System.Data.Linq.Binary _CurrencyValue;
+		private decimal _CurrencyValue;
 
-		private System.Data.Linq.Binary _CurrencyMablagh;
+		private decimal _CurrencyMablagh;
 
-		private System.Data.Linq.Binary _Bed_Code;
+		private System.Nullable<decimal> _Bed_Code;
 
-		private System.Data.Linq.Binary _Bes_Code;
+		private System.Nullable<decimal> _Bes_Code;
 
 		private byte _Type;
 
-		private System.Nullable<decimal> _DefaultValue;
+		private System.Nullable<double> _DefaultValue;
 
 		private string _Sharh;
 
-		private System.Data.Linq.Binary _code_cala;
+		private System.Nullable<decimal> _code_cala;
 
 		public factoravamel()
 		{
@@ -99,8 +99,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_factor", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary factor_factor
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_factor", DbType="Decimal(7,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal factor_factor
 		{
 			get
 			{
@@ -117,8 +117,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_kh_for", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary factor_kh_for
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_kh_for", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal factor_kh_for
 		{
 			get
 			{
@@ -135,8 +135,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_value", DbType="Decimal(8,0)")]
-		public System.Nullable<decimal> value
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_value", DbType="Float")]
+		public System.Nullable<double> value
 		{
 			get
 			{
@@ -153,8 +153,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_mablagh", DbType="Decimal(8,0)")]
-		public System.Nullable<decimal> mablagh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_mablagh", DbType="Float")]
+		public System.Nullable<double> mablagh
 		{
 			get
 			{
@@ -171,8 +171,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurrencyValue", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary CurrencyValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurrencyValue", DbType="Decimal(19,3) NOT NULL")]
+		public decimal CurrencyValue
 		{
 			get
 			{
@@ -189,8 +189,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurrencyMablagh", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary CurrencyMablagh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurrencyMablagh", DbType="Decimal(19,3) NOT NULL")]
+		public decimal CurrencyMablagh
 		{
 			get
 			{
@@ -207,8 +207,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Bed_Code", DbType="Image")]
-		public System.Data.Linq.Binary Bed_Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Bed_Code", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Bed_Code
 		{
 			get
 			{
@@ -225,8 +225,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Bes_Code", DbType="Image")]
-		public System.Data.Linq.Binary Bes_Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Bes_Code", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> Bes_Code
 		{
 			get
 			{
@@ -261,8 +261,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DefaultValue", DbType="Decimal(8,0)")]
-		public System.Nullable<decimal> DefaultValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DefaultValue", DbType="Float")]
+		public System.Nullable<double> DefaultValue
 		{
 			get
 			{
@@ -297,8 +297,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Image")]
-		public System.Data.Linq.Binary code_cala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Decimal(8,0)")]
+		public System.Nullable<decimal> code_cala
 		{
 			get
 			{

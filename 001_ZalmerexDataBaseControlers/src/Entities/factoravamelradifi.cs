@@ -17,15 +17,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Avamel_ID;
 
-		private System.Data.Linq.Binary _factor_factor;
+		private decimal _factor_factor;
 
-		private System.Data.Linq.Binary _factor_kh_for;
+		private decimal _factor_kh_for;
 
-		private System.Data.Linq.Binary _factor_radif;
+		private decimal _factor_radif;
 
-		private System.Data.Linq.Binary _mablagh;
+		private decimal _mablagh;
 
-		private System.Data.Linq.Binary _CurrencyMablagh;
+		private decimal _CurrencyMablagh;
 
 		private int _ID;
 
@@ -87,8 +87,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_factor", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary factor_factor
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_factor", DbType="Decimal(7,0) NOT NULL")]
+		public decimal factor_factor
 		{
 			get
 			{
@@ -105,8 +105,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_kh_for", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary factor_kh_for
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_kh_for", DbType="Decimal(4,0) NOT NULL")]
+		public decimal factor_kh_for
 		{
 			get
 			{
@@ -123,8 +123,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_radif", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary factor_radif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_radif", DbType="Decimal(8,0) NOT NULL")]
+		public decimal factor_radif
 		{
 			get
 			{
@@ -141,8 +141,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_mablagh", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary mablagh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_mablagh", DbType="Decimal(19,3) NOT NULL")]
+		public decimal mablagh
 		{
 			get
 			{
@@ -159,8 +159,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurrencyMablagh", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary CurrencyMablagh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurrencyMablagh", DbType="Decimal(19,3) NOT NULL")]
+		public decimal CurrencyMablagh
 		{
 			get
 			{

@@ -13,13 +13,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Avamel_ID;
 
-		private System.Data.Linq.Binary _factor_factor;
+		private decimal _factor_factor;
 
-		private System.Data.Linq.Binary _factor_kh_for;
+		private decimal _factor_kh_for;
 
-		private System.Data.Linq.Binary _San_no;
+		private decimal _San_no;
 
-		private System.Data.Linq.Binary _Radif;
+		private decimal _Radif;
 
 		public factoravamelrooz()
 		{
@@ -43,8 +43,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_factor", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary factor_factor
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_factor", DbType="Decimal(7,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal factor_factor
 		{
 			get
 			{
@@ -61,8 +61,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_kh_for", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary factor_kh_for
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor_kh_for", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal factor_kh_for
 		{
 			get
 			{
@@ -79,8 +79,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_San_no", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary San_no
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_San_no", DbType="Decimal(7,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal San_no
 		{
 			get
 			{
@@ -97,8 +97,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary Radif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="Decimal(8,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Radif
 		{
 			get
 			{

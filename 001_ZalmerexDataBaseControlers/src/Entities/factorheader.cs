@@ -27,7 +27,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _factorRooz;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private byte _TypeFactor;
 
@@ -51,9 +51,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<long> _CostDomain_ID;
 
-		private System.Nullable<short> _Currency;
+		private System.Nullable<int> _Currency;
 
-		private short _Miz;
+		private int _Miz;
 
 		private System.Nullable<long> _CostWorkStation_ID;
 
@@ -63,17 +63,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<System.DateTime> _DataTimeEdit;
 
-		private int _MablagBedBes;
+		private decimal _MablagBedBes;
 
-		private int _MablagNaghd;
+		private decimal _MablagNaghd;
 
-		private int _MablagPishPardakht;
+		private decimal _MablagPishPardakht;
 
 		private double _WaznBarname;
 
-		private System.Nullable<short> _CurrencyUnitsID;
+		private System.Nullable<int> _CurrencyUnitsID;
 
-		private int _ExchangeRate;
+		private decimal _ExchangeRate;
 
 		private string _NumberKotaz;
 
@@ -81,8 +81,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _TaxBillIDParent;
 
+		private EntitySet<factor> _factors;
+
+		private EntitySet<factorroozh> _factorroozhs;
+
+		private EntityRef<costdomain> _costdomain;
+
 		public factorheader()
 		{
+			this._factors = new EntitySet<factor>(new Action<factor>(this.attach_factors), new Action<factor>(this.detach_factors));
+			this._factorroozhs = new EntitySet<factorroozh>(new Action<factorroozh>(this.attach_factorroozhs), new Action<factorroozh>(this.detach_factorroozhs));
+			this._costdomain = default(EntityRef<costdomain>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
@@ -229,8 +238,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{
@@ -438,6 +447,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._CostDomain_ID != value))
 				{
+					if (this._costdomain.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._CostDomain_ID = value;
 					this.SendPropertyChanged("CostDomain_ID");
@@ -445,8 +458,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Currency", DbType="SmallInt")]
-		public System.Nullable<short> Currency
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Currency", DbType="Int")]
+		public System.Nullable<int> Currency
 		{
 			get
 			{
@@ -463,8 +476,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Miz", DbType="SmallInt NOT NULL")]
-		public short Miz
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Miz", DbType="Int NOT NULL")]
+		public int Miz
 		{
 			get
 			{
@@ -553,8 +566,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagBedBes", DbType="Int NOT NULL")]
-		public int MablagBedBes
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagBedBes", DbType="Decimal(18,0) NOT NULL")]
+		public decimal MablagBedBes
 		{
 			get
 			{
@@ -571,8 +584,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagNaghd", DbType="Int NOT NULL")]
-		public int MablagNaghd
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagNaghd", DbType="Decimal(18,0) NOT NULL")]
+		public decimal MablagNaghd
 		{
 			get
 			{
@@ -589,8 +602,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagPishPardakht", DbType="Int NOT NULL")]
-		public int MablagPishPardakht
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagPishPardakht", DbType="Decimal(18,0) NOT NULL")]
+		public decimal MablagPishPardakht
 		{
 			get
 			{
@@ -625,8 +638,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurrencyUnitsID", DbType="SmallInt")]
-		public System.Nullable<short> CurrencyUnitsID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurrencyUnitsID", DbType="Int")]
+		public System.Nullable<int> CurrencyUnitsID
 		{
 			get
 			{
@@ -643,8 +656,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExchangeRate", DbType="Int NOT NULL")]
-		public int ExchangeRate
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExchangeRate", DbType="Decimal(18,0) NOT NULL")]
+		public decimal ExchangeRate
 		{
 			get
 			{
@@ -715,6 +728,66 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="factorheader_factor", Storage="_factors", ThisKey="kh_for,factor", OtherKey="kh_for,factor1")]
+		public EntitySet<factor> factors
+		{
+			get
+			{
+				return this._factors;
+			}
+			set
+			{
+				this._factors.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="factorheader_factorroozh", Storage="_factorroozhs", ThisKey="kh_for,factor", OtherKey="kh_for,factor")]
+		public EntitySet<factorroozh> factorroozhs
+		{
+			get
+			{
+				return this._factorroozhs;
+			}
+			set
+			{
+				this._factorroozhs.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="costdomain_factorheader", Storage="_costdomain", ThisKey="CostDomain_ID", OtherKey="ID", IsForeignKey=true)]
+		public costdomain costdomain
+		{
+			get
+			{
+				return this._costdomain.Entity;
+			}
+			set
+			{
+				costdomain previousValue = this._costdomain.Entity;
+				if (((previousValue != value) 
+							|| (this._costdomain.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._costdomain.Entity = null;
+						previousValue.factorheaders.Remove(this);
+					}
+					this._costdomain.Entity = value;
+					if ((value != null))
+					{
+						value.factorheaders.Add(this);
+						this._CostDomain_ID = value.ID;
+					}
+					else
+					{
+						this._CostDomain_ID = default(System.Nullable<long>);
+					}
+					this.SendPropertyChanged("costdomain");
+				}
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -733,6 +806,30 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_factors(factor entity)
+		{
+			this.SendPropertyChanging();
+			entity.factorheader = this;
+		}
+
+		private void detach_factors(factor entity)
+		{
+			this.SendPropertyChanging();
+			entity.factorheader = null;
+		}
+
+		private void attach_factorroozhs(factorroozh entity)
+		{
+			this.SendPropertyChanging();
+			entity.factorheader = this;
+		}
+
+		private void detach_factorroozhs(factorroozh entity)
+		{
+			this.SendPropertyChanging();
+			entity.factorheader = null;
 		}
 	}
 }

@@ -25,8 +25,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _RecordID;
 
+		private EntityRef<factorheader> _factorheader;
+
 		public factorroozh()
 		{
+			this._factorheader = default(EntityRef<factorheader>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
@@ -40,6 +43,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._kh_for != value))
 				{
+					if (this._factorheader.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._kh_for = value;
 					this.SendPropertyChanged("kh_for");
@@ -58,6 +65,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._factor != value))
 				{
+					if (this._factorheader.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._factor = value;
 					this.SendPropertyChanged("factor");
@@ -151,6 +162,42 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._RecordID = value;
 					this.SendPropertyChanged("RecordID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="factorheader_factorroozh", Storage="_factorheader", ThisKey="kh_for,factor", OtherKey="kh_for,factor", IsForeignKey=true)]
+		public factorheader factorheader
+		{
+			get
+			{
+				return this._factorheader.Entity;
+			}
+			set
+			{
+				factorheader previousValue = this._factorheader.Entity;
+				if (((previousValue != value) 
+							|| (this._factorheader.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._factorheader.Entity = null;
+						previousValue.factorroozhs.Remove(this);
+					}
+					this._factorheader.Entity = value;
+					if ((value != null))
+					{
+						value.factorroozhs.Add(this);
+						this._kh_for = value.kh_for;
+						this._factor = value.factor;
+					}
+					else
+					{
+						this._kh_for = default(decimal);
+						this._factor = default(decimal);
+					}
+					this.SendPropertyChanged("factorheader");
 				}
 			}
 		}

@@ -19,24 +19,33 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _ID_Level2;
 
-		private System.Data.Linq.Binary _anbar;
+		private decimal _anbar;
 
 		private long _FishCount;
 
-		private decimal _FishWeight;
+		private double _FishWeight;
 
-		private decimal _FeedingCoefficient;
+		private double _FeedingCoefficient;
 
 		private byte _FeedingCount;
 
 		private byte _MedicineCount;
 
-		private System.Data.Linq.Binary _Food_Code_Anbar;
+		private decimal _Food_Code_Anbar;
 
-		private System.Data.Linq.Binary _Medicine_Code_Anbar;
+		private decimal _Medicine_Code_Anbar;
+
+		private EntitySet<feedingstructurefood> _feedingstructurefoods;
+
+		private EntitySet<feedingstructuremedicine> _feedingstructuremedicines;
+
+		private EntityRef<feedingstructuresdaterange> _feedingstructuresdaterange;
 
 		public feedingstructure()
 		{
+			this._feedingstructurefoods = new EntitySet<feedingstructurefood>(new Action<feedingstructurefood>(this.attach_feedingstructurefoods), new Action<feedingstructurefood>(this.detach_feedingstructurefoods));
+			this._feedingstructuremedicines = new EntitySet<feedingstructuremedicine>(new Action<feedingstructuremedicine>(this.attach_feedingstructuremedicines), new Action<feedingstructuremedicine>(this.detach_feedingstructuremedicines));
+			this._feedingstructuresdaterange = default(EntityRef<feedingstructuresdaterange>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -68,6 +77,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._FeedingStructuresDateRange_ID != value))
 				{
+					if (this._feedingstructuresdaterange.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._FeedingStructuresDateRange_ID = value;
 					this.SendPropertyChanged("FeedingStructuresDateRange_ID");
@@ -111,8 +124,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_anbar", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary anbar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_anbar", DbType="Decimal(3,0) NOT NULL")]
+		public decimal anbar
 		{
 			get
 			{
@@ -147,8 +160,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FishWeight", DbType="Decimal(8,0) NOT NULL")]
-		public decimal FishWeight
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FishWeight", DbType="Float NOT NULL")]
+		public double FishWeight
 		{
 			get
 			{
@@ -165,8 +178,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FeedingCoefficient", DbType="Decimal(8,0) NOT NULL")]
-		public decimal FeedingCoefficient
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FeedingCoefficient", DbType="Float NOT NULL")]
+		public double FeedingCoefficient
 		{
 			get
 			{
@@ -219,8 +232,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Food_Code_Anbar", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary Food_Code_Anbar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Food_Code_Anbar", DbType="Decimal(3,0) NOT NULL")]
+		public decimal Food_Code_Anbar
 		{
 			get
 			{
@@ -237,8 +250,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Medicine_Code_Anbar", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary Medicine_Code_Anbar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Medicine_Code_Anbar", DbType="Decimal(3,0) NOT NULL")]
+		public decimal Medicine_Code_Anbar
 		{
 			get
 			{
@@ -251,6 +264,66 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._Medicine_Code_Anbar = value;
 					this.SendPropertyChanged("Medicine_Code_Anbar");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="feedingstructure_feedingstructurefood", Storage="_feedingstructurefoods", ThisKey="ID", OtherKey="FeedingStructure_ID")]
+		public EntitySet<feedingstructurefood> feedingstructurefoods
+		{
+			get
+			{
+				return this._feedingstructurefoods;
+			}
+			set
+			{
+				this._feedingstructurefoods.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="feedingstructure_feedingstructuremedicine", Storage="_feedingstructuremedicines", ThisKey="ID", OtherKey="FeedingStructure_ID")]
+		public EntitySet<feedingstructuremedicine> feedingstructuremedicines
+		{
+			get
+			{
+				return this._feedingstructuremedicines;
+			}
+			set
+			{
+				this._feedingstructuremedicines.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="feedingstructuresdaterange_feedingstructure", Storage="_feedingstructuresdaterange", ThisKey="FeedingStructuresDateRange_ID", OtherKey="ID", IsForeignKey=true)]
+		public feedingstructuresdaterange feedingstructuresdaterange
+		{
+			get
+			{
+				return this._feedingstructuresdaterange.Entity;
+			}
+			set
+			{
+				feedingstructuresdaterange previousValue = this._feedingstructuresdaterange.Entity;
+				if (((previousValue != value) 
+							|| (this._feedingstructuresdaterange.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._feedingstructuresdaterange.Entity = null;
+						previousValue.feedingstructures.Remove(this);
+					}
+					this._feedingstructuresdaterange.Entity = value;
+					if ((value != null))
+					{
+						value.feedingstructures.Add(this);
+						this._FeedingStructuresDateRange_ID = value.ID;
+					}
+					else
+					{
+						this._FeedingStructuresDateRange_ID = default(int);
+					}
+					this.SendPropertyChanged("feedingstructuresdaterange");
 				}
 			}
 		}
@@ -273,6 +346,30 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_feedingstructurefoods(feedingstructurefood entity)
+		{
+			this.SendPropertyChanging();
+			entity.feedingstructure = this;
+		}
+
+		private void detach_feedingstructurefoods(feedingstructurefood entity)
+		{
+			this.SendPropertyChanging();
+			entity.feedingstructure = null;
+		}
+
+		private void attach_feedingstructuremedicines(feedingstructuremedicine entity)
+		{
+			this.SendPropertyChanging();
+			entity.feedingstructure = this;
+		}
+
+		private void detach_feedingstructuremedicines(feedingstructuremedicine entity)
+		{
+			this.SendPropertyChanging();
+			entity.feedingstructure = null;
 		}
 	}
 }

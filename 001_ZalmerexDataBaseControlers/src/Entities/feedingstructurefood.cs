@@ -15,12 +15,18 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _FeedingStructure_ID;
 
-		private System.Data.Linq.Binary _code_cala;
+		private decimal _code_cala;
 
-		private decimal _Weight;
+		private double _Weight;
+
+		private EntityRef<feedingstructure> _feedingstructure;
+
+		private EntityRef<anbar> _anbar;
 
 		public feedingstructurefood()
 		{
+			this._feedingstructure = default(EntityRef<feedingstructure>);
+			this._anbar = default(EntityRef<anbar>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -52,6 +58,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._FeedingStructure_ID != value))
 				{
+					if (this._feedingstructure.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._FeedingStructure_ID = value;
 					this.SendPropertyChanged("FeedingStructure_ID");
@@ -59,8 +69,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary code_cala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Decimal(8,0) NOT NULL")]
+		public decimal code_cala
 		{
 			get
 			{
@@ -70,6 +80,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._code_cala != value))
 				{
+					if (this._anbar.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._code_cala = value;
 					this.SendPropertyChanged("code_cala");
@@ -77,8 +91,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Weight", DbType="Decimal(8,0) NOT NULL")]
-		public decimal Weight
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Weight", DbType="Float NOT NULL")]
+		public double Weight
 		{
 			get
 			{
@@ -91,6 +105,74 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._Weight = value;
 					this.SendPropertyChanged("Weight");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="feedingstructure_feedingstructurefood", Storage="_feedingstructure", ThisKey="FeedingStructure_ID", OtherKey="ID", IsForeignKey=true)]
+		public feedingstructure feedingstructure
+		{
+			get
+			{
+				return this._feedingstructure.Entity;
+			}
+			set
+			{
+				feedingstructure previousValue = this._feedingstructure.Entity;
+				if (((previousValue != value) 
+							|| (this._feedingstructure.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._feedingstructure.Entity = null;
+						previousValue.feedingstructurefoods.Remove(this);
+					}
+					this._feedingstructure.Entity = value;
+					if ((value != null))
+					{
+						value.feedingstructurefoods.Add(this);
+						this._FeedingStructure_ID = value.ID;
+					}
+					else
+					{
+						this._FeedingStructure_ID = default(int);
+					}
+					this.SendPropertyChanged("feedingstructure");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_feedingstructurefood", Storage="_anbar", ThisKey="code_cala", OtherKey="code_cala", IsForeignKey=true)]
+		public anbar anbar
+		{
+			get
+			{
+				return this._anbar.Entity;
+			}
+			set
+			{
+				anbar previousValue = this._anbar.Entity;
+				if (((previousValue != value) 
+							|| (this._anbar.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._anbar.Entity = null;
+						previousValue.feedingstructurefoods.Remove(this);
+					}
+					this._anbar.Entity = value;
+					if ((value != null))
+					{
+						value.feedingstructurefoods.Add(this);
+						this._code_cala = value.code_cala;
+					}
+					else
+					{
+						this._code_cala = default(decimal);
+					}
+					this.SendPropertyChanged("anbar");
 				}
 			}
 		}

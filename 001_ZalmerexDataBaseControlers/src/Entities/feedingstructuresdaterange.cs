@@ -17,8 +17,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _ToDate;
 
+		private EntitySet<feedingstructure> _feedingstructures;
+
 		public feedingstructuresdaterange()
 		{
+			this._feedingstructures = new EntitySet<feedingstructure>(new Action<feedingstructure>(this.attach_feedingstructures), new Action<feedingstructure>(this.detach_feedingstructures));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -75,6 +78,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="feedingstructuresdaterange_feedingstructure", Storage="_feedingstructures", ThisKey="ID", OtherKey="FeedingStructuresDateRange_ID")]
+		public EntitySet<feedingstructure> feedingstructures
+		{
+			get
+			{
+				return this._feedingstructures;
+			}
+			set
+			{
+				this._feedingstructures.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -93,6 +109,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_feedingstructures(feedingstructure entity)
+		{
+			this.SendPropertyChanging();
+			entity.feedingstructuresdaterange = this;
+		}
+
+		private void detach_feedingstructures(feedingstructure entity)
+		{
+			this.SendPropertyChanging();
+			entity.feedingstructuresdaterange = null;
 		}
 	}
 }

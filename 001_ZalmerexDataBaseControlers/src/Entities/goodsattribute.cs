@@ -19,8 +19,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _RecordID;
 
+		private EntitySet<goodsattributetype> _goodsattributetypes;
+
 		public goodsattribute()
 		{
+			this._goodsattributetypes = new EntitySet<goodsattributetype>(new Action<goodsattributetype>(this.attach_goodsattributetypes), new Action<goodsattributetype>(this.detach_goodsattributetypes));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -95,6 +98,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="goodsattribute_goodsattributetype", Storage="_goodsattributetypes", ThisKey="ID", OtherKey="AttribID")]
+		public EntitySet<goodsattributetype> goodsattributetypes
+		{
+			get
+			{
+				return this._goodsattributetypes;
+			}
+			set
+			{
+				this._goodsattributetypes.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -113,6 +129,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_goodsattributetypes(goodsattributetype entity)
+		{
+			this.SendPropertyChanging();
+			entity.goodsattribute = this;
+		}
+
+		private void detach_goodsattributetypes(goodsattributetype entity)
+		{
+			this.SendPropertyChanging();
+			entity.goodsattribute = null;
 		}
 	}
 }

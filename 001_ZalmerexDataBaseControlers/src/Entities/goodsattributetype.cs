@@ -13,12 +13,18 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _AttribID;
 
-		private System.Data.Linq.Binary _codeType;
+		private decimal _codeType;
 
 		private int _ID;
 
+		private EntityRef<goodsattribute> _goodsattribute;
+
+		private EntityRef<type> _type;
+
 		public goodsattributetype()
 		{
+			this._goodsattribute = default(EntityRef<goodsattribute>);
+			this._type = default(EntityRef<type>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AttribID", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -32,6 +38,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._AttribID != value))
 				{
+					if (this._goodsattribute.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._AttribID = value;
 					this.SendPropertyChanged("AttribID");
@@ -39,8 +49,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codeType", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary codeType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codeType", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal codeType
 		{
 			get
 			{
@@ -50,6 +60,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._codeType != value))
 				{
+					if (this._type.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._codeType = value;
 					this.SendPropertyChanged("codeType");
@@ -71,6 +85,74 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._ID = value;
 					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="goodsattribute_goodsattributetype", Storage="_goodsattribute", ThisKey="AttribID", OtherKey="ID", IsForeignKey=true)]
+		public goodsattribute goodsattribute
+		{
+			get
+			{
+				return this._goodsattribute.Entity;
+			}
+			set
+			{
+				goodsattribute previousValue = this._goodsattribute.Entity;
+				if (((previousValue != value) 
+							|| (this._goodsattribute.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._goodsattribute.Entity = null;
+						previousValue.goodsattributetypes.Remove(this);
+					}
+					this._goodsattribute.Entity = value;
+					if ((value != null))
+					{
+						value.goodsattributetypes.Add(this);
+						this._AttribID = value.ID;
+					}
+					else
+					{
+						this._AttribID = default(int);
+					}
+					this.SendPropertyChanged("goodsattribute");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="type_goodsattributetype", Storage="_type", ThisKey="codeType", OtherKey="code", IsForeignKey=true)]
+		public type type
+		{
+			get
+			{
+				return this._type.Entity;
+			}
+			set
+			{
+				type previousValue = this._type.Entity;
+				if (((previousValue != value) 
+							|| (this._type.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._type.Entity = null;
+						previousValue.goodsattributetypes.Remove(this);
+					}
+					this._type.Entity = value;
+					if ((value != null))
+					{
+						value.goodsattributetypes.Add(this);
+						this._codeType = value.code;
+					}
+					else
+					{
+						this._codeType = default(decimal);
+					}
+					this.SendPropertyChanged("type");
 				}
 			}
 		}

@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _AttribID;
 
-		private System.Data.Linq.Binary _code_cala;
+		private decimal _code_cala;
 
 		private System.Nullable<int> _AttribDetailsID;
 
@@ -63,8 +63,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary code_cala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Decimal(8,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal code_cala
 		{
 			get
 			{

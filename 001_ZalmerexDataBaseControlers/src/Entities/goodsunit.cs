@@ -15,8 +15,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _UnitName;
 
+		private EntitySet<goodsunitrelation> _goodsunitrelations;
+
 		public goodsunit()
 		{
+			this._goodsunitrelations = new EntitySet<goodsunitrelation>(new Action<goodsunitrelation>(this.attach_goodsunitrelations), new Action<goodsunitrelation>(this.detach_goodsunitrelations));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -55,6 +58,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="goodsunit_goodsunitrelation", Storage="_goodsunitrelations", ThisKey="ID", OtherKey="GoodsUnit_ID")]
+		public EntitySet<goodsunitrelation> goodsunitrelations
+		{
+			get
+			{
+				return this._goodsunitrelations;
+			}
+			set
+			{
+				this._goodsunitrelations.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -73,6 +89,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_goodsunitrelations(goodsunitrelation entity)
+		{
+			this.SendPropertyChanging();
+			entity.goodsunit = this;
+		}
+
+		private void detach_goodsunitrelations(goodsunitrelation entity)
+		{
+			this.SendPropertyChanging();
+			entity.goodsunit = null;
 		}
 	}
 }

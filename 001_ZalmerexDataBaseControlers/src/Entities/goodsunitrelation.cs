@@ -17,10 +17,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _GoodsUnit_ID;
 
-		private System.Nullable<decimal> _UnitRelation;
+		private System.Nullable<double> _UnitRelation;
+
+		private EntityRef<goodsunit> _goodsunit;
 
 		public goodsunitrelation()
 		{
+			this._goodsunit = default(EntityRef<goodsunit>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -70,6 +73,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._GoodsUnit_ID != value))
 				{
+					if (this._goodsunit.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._GoodsUnit_ID = value;
 					this.SendPropertyChanged("GoodsUnit_ID");
@@ -77,8 +84,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitRelation", DbType="Decimal(18,0)")]
-		public System.Nullable<decimal> UnitRelation
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitRelation", DbType="Float")]
+		public System.Nullable<double> UnitRelation
 		{
 			get
 			{
@@ -91,6 +98,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._UnitRelation = value;
 					this.SendPropertyChanged("UnitRelation");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="goodsunit_goodsunitrelation", Storage="_goodsunit", ThisKey="GoodsUnit_ID", OtherKey="ID", IsForeignKey=true)]
+		public goodsunit goodsunit
+		{
+			get
+			{
+				return this._goodsunit.Entity;
+			}
+			set
+			{
+				goodsunit previousValue = this._goodsunit.Entity;
+				if (((previousValue != value) 
+							|| (this._goodsunit.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._goodsunit.Entity = null;
+						previousValue.goodsunitrelations.Remove(this);
+					}
+					this._goodsunit.Entity = value;
+					if ((value != null))
+					{
+						value.goodsunitrelations.Add(this);
+						this._GoodsUnit_ID = value.ID;
+					}
+					else
+					{
+						this._GoodsUnit_ID = default(int);
+					}
+					this.SendPropertyChanged("goodsunit");
 				}
 			}
 		}

@@ -13,13 +13,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _SetrrCode;
 
-		private long _User_ID;
+		private int _User_ID;
 
-		private string _InFormUniqueID;
+		private short _InFormUniqueID;
 
 		private bool _FillModeColumn;
 
-		private System.Data.Linq.Binary _Setting;
+		private System.Xml.Linq.XElement _Setting;
 
 		public gridviewsetting()
 		{
@@ -43,8 +43,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
-		public long User_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int User_ID
 		{
 			get
 			{
@@ -61,8 +61,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InFormUniqueID", DbType="NVarChar(2) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public string InFormUniqueID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InFormUniqueID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
+		public short InFormUniqueID
 		{
 			get
 			{
@@ -97,8 +97,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Setting", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary Setting
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Setting", DbType="Xml NOT NULL", CanBeNull=false)]
+		public System.Xml.Linq.XElement Setting
 		{
 			get
 			{

@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private double _WaterHeat;
 
-		private System.Nullable<int> _code_rang;
+		private string _code_rang;
 
 		private double _feedingSize;
 
@@ -23,8 +23,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private double _FCR1;
 
+		private EntitySet<helpforusefoodsanbar> _helpforusefoodsanbars;
+
 		public helpforusefood()
 		{
+			this._helpforusefoodsanbars = new EntitySet<helpforusefoodsanbar>(new Action<helpforusefoodsanbar>(this.attach_helpforusefoodsanbars), new Action<helpforusefoodsanbar>(this.detach_helpforusefoodsanbars));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -63,8 +66,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_rang", DbType="Int")]
-		public System.Nullable<int> code_rang
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_rang", DbType="NVarChar(MAX)")]
+		public string code_rang
 		{
 			get
 			{
@@ -135,6 +138,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="helpforusefood_helpforusefoodsanbar", Storage="_helpforusefoodsanbars", ThisKey="ID", OtherKey="HelpForUseFoodsID")]
+		public EntitySet<helpforusefoodsanbar> helpforusefoodsanbars
+		{
+			get
+			{
+				return this._helpforusefoodsanbars;
+			}
+			set
+			{
+				this._helpforusefoodsanbars.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -153,6 +169,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_helpforusefoodsanbars(helpforusefoodsanbar entity)
+		{
+			this.SendPropertyChanging();
+			entity.helpforusefood = this;
+		}
+
+		private void detach_helpforusefoodsanbars(helpforusefoodsanbar entity)
+		{
+			this.SendPropertyChanging();
+			entity.helpforusefood = null;
 		}
 	}
 }

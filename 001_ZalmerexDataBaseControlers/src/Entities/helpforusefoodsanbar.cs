@@ -19,8 +19,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _TypeHelp;
 
+		private EntityRef<helpforusefood> _helpforusefood;
+
 		public helpforusefoodsanbar()
 		{
+			this._helpforusefood = default(EntityRef<helpforusefood>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -52,6 +55,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._HelpForUseFoodsID != value))
 				{
+					if (this._helpforusefood.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._HelpForUseFoodsID = value;
 					this.SendPropertyChanged("HelpForUseFoodsID");
@@ -91,6 +98,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._TypeHelp = value;
 					this.SendPropertyChanged("TypeHelp");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="helpforusefood_helpforusefoodsanbar", Storage="_helpforusefood", ThisKey="HelpForUseFoodsID", OtherKey="ID", IsForeignKey=true)]
+		public helpforusefood helpforusefood
+		{
+			get
+			{
+				return this._helpforusefood.Entity;
+			}
+			set
+			{
+				helpforusefood previousValue = this._helpforusefood.Entity;
+				if (((previousValue != value) 
+							|| (this._helpforusefood.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._helpforusefood.Entity = null;
+						previousValue.helpforusefoodsanbars.Remove(this);
+					}
+					this._helpforusefood.Entity = value;
+					if ((value != null))
+					{
+						value.helpforusefoodsanbars.Add(this);
+						this._HelpForUseFoodsID = value.ID;
+					}
+					else
+					{
+						this._HelpForUseFoodsID = default(int);
+					}
+					this.SendPropertyChanged("helpforusefood");
 				}
 			}
 		}

@@ -99,8 +99,20 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<int> _paymentDueDays;
 
+		private EntitySet<currencyvouchersitem> _currencyvouchersitems;
+
+		private EntitySet<dastechek> _dastecheks;
+
+		private EntitySet<resid> _resids;
+
+		private EntitySet<rooz> _roozs;
+
 		public hesab()
 		{
+			this._currencyvouchersitems = new EntitySet<currencyvouchersitem>(new Action<currencyvouchersitem>(this.attach_currencyvouchersitems), new Action<currencyvouchersitem>(this.detach_currencyvouchersitems));
+			this._dastecheks = new EntitySet<dastechek>(new Action<dastechek>(this.attach_dastecheks), new Action<dastechek>(this.detach_dastecheks));
+			this._resids = new EntitySet<resid>(new Action<resid>(this.attach_resids), new Action<resid>(this.detach_resids));
+			this._roozs = new EntitySet<rooz>(new Action<rooz>(this.attach_roozs), new Action<rooz>(this.detach_roozs));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -895,6 +907,58 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="hesab_currencyvouchersitem", Storage="_currencyvouchersitems", ThisKey="code", OtherKey="CodeHesab")]
+		public EntitySet<currencyvouchersitem> currencyvouchersitems
+		{
+			get
+			{
+				return this._currencyvouchersitems;
+			}
+			set
+			{
+				this._currencyvouchersitems.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="hesab_dastechek", Storage="_dastecheks", ThisKey="code", OtherKey="CodeBank")]
+		public EntitySet<dastechek> dastecheks
+		{
+			get
+			{
+				return this._dastecheks;
+			}
+			set
+			{
+				this._dastecheks.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="hesab_resid", Storage="_resids", ThisKey="code", OtherKey="Code_Hesab")]
+		public EntitySet<resid> resids
+		{
+			get
+			{
+				return this._resids;
+			}
+			set
+			{
+				this._resids.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="hesab_rooz", Storage="_roozs", ThisKey="code", OtherKey="code")]
+		public EntitySet<rooz> roozs
+		{
+			get
+			{
+				return this._roozs;
+			}
+			set
+			{
+				this._roozs.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -913,6 +977,54 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_currencyvouchersitems(currencyvouchersitem entity)
+		{
+			this.SendPropertyChanging();
+			entity.hesab = this;
+		}
+
+		private void detach_currencyvouchersitems(currencyvouchersitem entity)
+		{
+			this.SendPropertyChanging();
+			entity.hesab = null;
+		}
+
+		private void attach_dastecheks(dastechek entity)
+		{
+			this.SendPropertyChanging();
+			entity.hesab = this;
+		}
+
+		private void detach_dastecheks(dastechek entity)
+		{
+			this.SendPropertyChanging();
+			entity.hesab = null;
+		}
+
+		private void attach_resids(resid entity)
+		{
+			this.SendPropertyChanging();
+			entity.hesab = this;
+		}
+
+		private void detach_resids(resid entity)
+		{
+			this.SendPropertyChanging();
+			entity.hesab = null;
+		}
+
+		private void attach_roozs(rooz entity)
+		{
+			this.SendPropertyChanging();
+			entity.hesab = this;
+		}
+
+		private void detach_roozs(rooz entity)
+		{
+			this.SendPropertyChanging();
+			entity.hesab = null;
 		}
 	}
 }

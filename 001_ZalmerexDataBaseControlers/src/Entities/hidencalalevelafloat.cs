@@ -13,12 +13,18 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _code_cala;
 
-		private int _IDLevelAfloat;
+		private long _IDLevelAfloat;
 
 		private System.Guid _RecordID;
 
+		private EntityRef<anbar> _anbar;
+
+		private EntityRef<levelafloat> _levelafloat;
+
 		public hidencalalevelafloat()
 		{
+			this._anbar = default(EntityRef<anbar>);
+			this._levelafloat = default(EntityRef<levelafloat>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_cala", DbType="Decimal(8,0) NOT NULL", IsPrimaryKey=true)]
@@ -32,6 +38,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._code_cala != value))
 				{
+					if (this._anbar.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._code_cala = value;
 					this.SendPropertyChanged("code_cala");
@@ -39,8 +49,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int IDLevelAfloat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long IDLevelAfloat
 		{
 			get
 			{
@@ -50,6 +60,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._IDLevelAfloat != value))
 				{
+					if (this._levelafloat.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._IDLevelAfloat = value;
 					this.SendPropertyChanged("IDLevelAfloat");
@@ -71,6 +85,74 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._RecordID = value;
 					this.SendPropertyChanged("RecordID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="anbar_hidencalalevelafloat", Storage="_anbar", ThisKey="code_cala", OtherKey="code_cala", IsForeignKey=true)]
+		public anbar anbar
+		{
+			get
+			{
+				return this._anbar.Entity;
+			}
+			set
+			{
+				anbar previousValue = this._anbar.Entity;
+				if (((previousValue != value) 
+							|| (this._anbar.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._anbar.Entity = null;
+						previousValue.hidencalalevelafloats.Remove(this);
+					}
+					this._anbar.Entity = value;
+					if ((value != null))
+					{
+						value.hidencalalevelafloats.Add(this);
+						this._code_cala = value.code_cala;
+					}
+					else
+					{
+						this._code_cala = default(decimal);
+					}
+					this.SendPropertyChanged("anbar");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="levelafloat_hidencalalevelafloat", Storage="_levelafloat", ThisKey="IDLevelAfloat", OtherKey="IDLevelAfloat", IsForeignKey=true)]
+		public levelafloat levelafloat
+		{
+			get
+			{
+				return this._levelafloat.Entity;
+			}
+			set
+			{
+				levelafloat previousValue = this._levelafloat.Entity;
+				if (((previousValue != value) 
+							|| (this._levelafloat.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._levelafloat.Entity = null;
+						previousValue.hidencalalevelafloats.Remove(this);
+					}
+					this._levelafloat.Entity = value;
+					if ((value != null))
+					{
+						value.hidencalalevelafloats.Add(this);
+						this._IDLevelAfloat = value.IDLevelAfloat;
+					}
+					else
+					{
+						this._IDLevelAfloat = default(long);
+					}
+					this.SendPropertyChanged("levelafloat");
 				}
 			}
 		}

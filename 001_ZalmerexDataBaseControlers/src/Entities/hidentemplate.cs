@@ -11,16 +11,16 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _ChkTemplate_ID;
+		private int _ChkTemplate_ID;
 
-		private int _User_ID;
+		private long _User_ID;
 
 		public hidentemplate()
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ChkTemplate_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short ChkTemplate_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ChkTemplate_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int ChkTemplate_ID
 		{
 			get
 			{
@@ -37,8 +37,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int User_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long User_ID
 		{
 			get
 			{

@@ -13,11 +13,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _recIndex;
 
-		private int _IDLevelAfloat;
+		private long _IDLevelAfloat;
 
-		private short _TAfloat;
+		private int _TAfloat;
 
-		private short _CodeAfloat;
+		private int _CodeAfloat;
 
 		private string _Level1;
 
@@ -33,7 +33,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _Event_Row;
 
-		private System.Nullable<int> _parentID;
+		private System.Nullable<long> _parentID;
 
 		private byte _IDType;
 
@@ -41,8 +41,14 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _VisitorReportStatus;
 
+		private EntitySet<hidencalalevelafloat> _hidencalalevelafloats;
+
+		private EntitySet<visitor> _visitors;
+
 		public levelafloat()
 		{
+			this._hidencalalevelafloats = new EntitySet<hidencalalevelafloat>(new Action<hidencalalevelafloat>(this.attach_hidencalalevelafloats), new Action<hidencalalevelafloat>(this.detach_hidencalalevelafloats));
+			this._visitors = new EntitySet<visitor>(new Action<visitor>(this.attach_visitors), new Action<visitor>(this.detach_visitors));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -63,8 +69,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int IDLevelAfloat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long IDLevelAfloat
 		{
 			get
 			{
@@ -81,8 +87,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TAfloat", DbType="SmallInt NOT NULL")]
-		public short TAfloat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TAfloat", DbType="Int NOT NULL")]
+		public int TAfloat
 		{
 			get
 			{
@@ -99,8 +105,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeAfloat", DbType="SmallInt NOT NULL")]
-		public short CodeAfloat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeAfloat", DbType="Int NOT NULL")]
+		public int CodeAfloat
 		{
 			get
 			{
@@ -243,8 +249,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_parentID", DbType="Int")]
-		public System.Nullable<int> parentID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_parentID", DbType="BigInt")]
+		public System.Nullable<long> parentID
 		{
 			get
 			{
@@ -315,6 +321,32 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="levelafloat_hidencalalevelafloat", Storage="_hidencalalevelafloats", ThisKey="IDLevelAfloat", OtherKey="IDLevelAfloat")]
+		public EntitySet<hidencalalevelafloat> hidencalalevelafloats
+		{
+			get
+			{
+				return this._hidencalalevelafloats;
+			}
+			set
+			{
+				this._hidencalalevelafloats.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="levelafloat_visitor", Storage="_visitors", ThisKey="IDLevelAfloat", OtherKey="IDLevelAfloat")]
+		public EntitySet<visitor> visitors
+		{
+			get
+			{
+				return this._visitors;
+			}
+			set
+			{
+				this._visitors.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -333,6 +365,30 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_hidencalalevelafloats(hidencalalevelafloat entity)
+		{
+			this.SendPropertyChanging();
+			entity.levelafloat = this;
+		}
+
+		private void detach_hidencalalevelafloats(hidencalalevelafloat entity)
+		{
+			this.SendPropertyChanging();
+			entity.levelafloat = null;
+		}
+
+		private void attach_visitors(visitor entity)
+		{
+			this.SendPropertyChanging();
+			entity.levelafloat = this;
+		}
+
+		private void detach_visitors(visitor entity)
+		{
+			this.SendPropertyChanging();
+			entity.levelafloat = null;
 		}
 	}
 }

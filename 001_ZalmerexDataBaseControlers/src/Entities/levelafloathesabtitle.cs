@@ -11,11 +11,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _ID;
+		private int _ID;
 
-		private short _TAfloat;
+		private int _TAfloat;
 
-		private short _CodeAfloat;
+		private int _CodeAfloat;
 
 		private string _Level1;
 
@@ -25,7 +25,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<decimal> _CodeHesab;
 
-		private System.Nullable<long> _CodeTitle;
+		private System.Nullable<decimal> _CodeTitle;
 
 		private byte _Level;
 
@@ -35,8 +35,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int ID
 		{
 			get
 			{
@@ -53,8 +53,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TAfloat", DbType="SmallInt NOT NULL")]
-		public short TAfloat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TAfloat", DbType="Int NOT NULL")]
+		public int TAfloat
 		{
 			get
 			{
@@ -71,8 +71,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeAfloat", DbType="SmallInt NOT NULL")]
-		public short CodeAfloat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeAfloat", DbType="Int NOT NULL")]
+		public int CodeAfloat
 		{
 			get
 			{
@@ -161,8 +161,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeTitle", DbType="BigInt")]
-		public System.Nullable<long> CodeTitle
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeTitle", DbType="Decimal(4,0)")]
+		public System.Nullable<decimal> CodeTitle
 		{
 			get
 			{

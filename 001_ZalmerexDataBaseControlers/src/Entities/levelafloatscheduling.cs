@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _ID_Level;
+		private long _ID_Level;
 
 		private int _Mindistance;
 
@@ -21,8 +21,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int ID_Level
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long ID_Level
 		{
 			get
 			{

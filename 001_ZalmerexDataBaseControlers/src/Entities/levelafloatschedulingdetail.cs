@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _IDScheduling;
+		private long _IDScheduling;
 
 		private int _DayOfWeek;
 
@@ -23,8 +23,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDScheduling", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int IDScheduling
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDScheduling", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long IDScheduling
 		{
 			get
 			{

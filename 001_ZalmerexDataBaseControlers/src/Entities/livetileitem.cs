@@ -13,23 +13,23 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _ID;
 
-		private short _SubmitType;
+		private int _SubmitType;
 
-		private System.Nullable<short> _ShortcutID;
+		private System.Nullable<int> _ShortcutID;
 
 		private System.Nullable<bool> _IsShown;
 
-		private string _Image1;
+		private System.Data.Linq.Binary _Image1;
 
-		private string _Icon1;
+		private System.Data.Linq.Binary _Icon1;
 
 		private string _text1;
 
 		private string _color1;
 
-		private string _Image2;
+		private System.Data.Linq.Binary _Image2;
 
-		private string _Icon2;
+		private System.Data.Linq.Binary _Icon2;
 
 		private string _text2;
 
@@ -37,15 +37,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<bool> _hasAnimation;
 
-		private System.Nullable<short> _animDirection;
+		private System.Nullable<int> _animDirection;
 
-		private System.Nullable<short> _animTime;
+		private System.Nullable<int> _animTime;
 
-		private short _size;
+		private int _size;
 
-		private short _groupID;
+		private int _groupID;
 
-		private short _indexInGroup;
+		private int _indexInGroup;
 
 		public livetileitem()
 		{
@@ -69,8 +69,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SubmitType", DbType="SmallInt NOT NULL")]
-		public short SubmitType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SubmitType", DbType="Int NOT NULL")]
+		public int SubmitType
 		{
 			get
 			{
@@ -87,8 +87,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ShortcutID", DbType="SmallInt")]
-		public System.Nullable<short> ShortcutID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ShortcutID", DbType="Int")]
+		public System.Nullable<int> ShortcutID
 		{
 			get
 			{
@@ -123,8 +123,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Image1", DbType="NVarChar(16)")]
-		public string Image1
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Image1", DbType="VarBinary(MAX)")]
+		public System.Data.Linq.Binary Image1
 		{
 			get
 			{
@@ -141,8 +141,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Icon1", DbType="NVarChar(16)")]
-		public string Icon1
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Icon1", DbType="VarBinary(MAX)")]
+		public System.Data.Linq.Binary Icon1
 		{
 			get
 			{
@@ -195,8 +195,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Image2", DbType="NVarChar(16)")]
-		public string Image2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Image2", DbType="VarBinary(MAX)")]
+		public System.Data.Linq.Binary Image2
 		{
 			get
 			{
@@ -213,8 +213,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Icon2", DbType="NVarChar(16)")]
-		public string Icon2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Icon2", DbType="VarBinary(MAX)")]
+		public System.Data.Linq.Binary Icon2
 		{
 			get
 			{
@@ -285,8 +285,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_animDirection", DbType="SmallInt")]
-		public System.Nullable<short> animDirection
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_animDirection", DbType="Int")]
+		public System.Nullable<int> animDirection
 		{
 			get
 			{
@@ -303,8 +303,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_animTime", DbType="SmallInt")]
-		public System.Nullable<short> animTime
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_animTime", DbType="Int")]
+		public System.Nullable<int> animTime
 		{
 			get
 			{
@@ -321,8 +321,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_size", DbType="SmallInt NOT NULL")]
-		public short size
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_size", DbType="Int NOT NULL")]
+		public int size
 		{
 			get
 			{
@@ -339,8 +339,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_groupID", DbType="SmallInt NOT NULL")]
-		public short groupID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_groupID", DbType="Int NOT NULL")]
+		public int groupID
 		{
 			get
 			{
@@ -357,8 +357,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_indexInGroup", DbType="SmallInt NOT NULL")]
-		public short indexInGroup
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_indexInGroup", DbType="Int NOT NULL")]
+		public int indexInGroup
 		{
 			get
 			{

@@ -23,9 +23,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private double _OrderDiscount;
 
-		private System.Nullable<byte> _StoreCode;
+		private System.Nullable<decimal> _StoreCode;
 
-		private int _Order_No;
+		private long _Order_No;
 
 		private int _registrationBy;
 
@@ -39,8 +39,26 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Miz;
 
+		private EntitySet<ordersclienteleclub> _ordersclienteleclubs;
+
+		private EntitySet<orderscost> _orderscosts;
+
+		private EntitySet<ordershesab> _ordershesabs;
+
+		private EntitySet<ordersitem> _ordersitems;
+
+		private EntitySet<orderslevel> _orderslevels;
+
+		private EntitySet<orderspoint> _orderspoints;
+
 		public order()
 		{
+			this._ordersclienteleclubs = new EntitySet<ordersclienteleclub>(new Action<ordersclienteleclub>(this.attach_ordersclienteleclubs), new Action<ordersclienteleclub>(this.detach_ordersclienteleclubs));
+			this._orderscosts = new EntitySet<orderscost>(new Action<orderscost>(this.attach_orderscosts), new Action<orderscost>(this.detach_orderscosts));
+			this._ordershesabs = new EntitySet<ordershesab>(new Action<ordershesab>(this.attach_ordershesabs), new Action<ordershesab>(this.detach_ordershesabs));
+			this._ordersitems = new EntitySet<ordersitem>(new Action<ordersitem>(this.attach_ordersitems), new Action<ordersitem>(this.detach_ordersitems));
+			this._orderslevels = new EntitySet<orderslevel>(new Action<orderslevel>(this.attach_orderslevels), new Action<orderslevel>(this.detach_orderslevels));
+			this._orderspoints = new EntitySet<orderspoint>(new Action<orderspoint>(this.attach_orderspoints), new Action<orderspoint>(this.detach_orderspoints));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
@@ -151,8 +169,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StoreCode", DbType="TinyInt", UpdateCheck=UpdateCheck.Never)]
-		public System.Nullable<byte> StoreCode
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StoreCode", DbType="Decimal(3,0)", UpdateCheck=UpdateCheck.Never)]
+		public System.Nullable<decimal> StoreCode
 		{
 			get
 			{
@@ -169,8 +187,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Order_No", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
-		public int Order_No
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Order_No", DbType="BigInt NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public long Order_No
 		{
 			get
 			{
@@ -295,6 +313,84 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="order_ordersclienteleclub", Storage="_ordersclienteleclubs", ThisKey="RecordID", OtherKey="OrderID")]
+		public EntitySet<ordersclienteleclub> ordersclienteleclubs
+		{
+			get
+			{
+				return this._ordersclienteleclubs;
+			}
+			set
+			{
+				this._ordersclienteleclubs.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="order_orderscost", Storage="_orderscosts", ThisKey="RecordID", OtherKey="OrderID")]
+		public EntitySet<orderscost> orderscosts
+		{
+			get
+			{
+				return this._orderscosts;
+			}
+			set
+			{
+				this._orderscosts.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="order_ordershesab", Storage="_ordershesabs", ThisKey="RecordID", OtherKey="OrderID")]
+		public EntitySet<ordershesab> ordershesabs
+		{
+			get
+			{
+				return this._ordershesabs;
+			}
+			set
+			{
+				this._ordershesabs.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="order_ordersitem", Storage="_ordersitems", ThisKey="RecordID", OtherKey="OrderRecordID")]
+		public EntitySet<ordersitem> ordersitems
+		{
+			get
+			{
+				return this._ordersitems;
+			}
+			set
+			{
+				this._ordersitems.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="order_orderslevel", Storage="_orderslevels", ThisKey="RecordID", OtherKey="OrderID")]
+		public EntitySet<orderslevel> orderslevels
+		{
+			get
+			{
+				return this._orderslevels;
+			}
+			set
+			{
+				this._orderslevels.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="order_orderspoint", Storage="_orderspoints", ThisKey="RecordID", OtherKey="OrderID")]
+		public EntitySet<orderspoint> orderspoints
+		{
+			get
+			{
+				return this._orderspoints;
+			}
+			set
+			{
+				this._orderspoints.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -313,6 +409,78 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_ordersclienteleclubs(ordersclienteleclub entity)
+		{
+			this.SendPropertyChanging();
+			entity.order = this;
+		}
+
+		private void detach_ordersclienteleclubs(ordersclienteleclub entity)
+		{
+			this.SendPropertyChanging();
+			entity.order = null;
+		}
+
+		private void attach_orderscosts(orderscost entity)
+		{
+			this.SendPropertyChanging();
+			entity.order = this;
+		}
+
+		private void detach_orderscosts(orderscost entity)
+		{
+			this.SendPropertyChanging();
+			entity.order = null;
+		}
+
+		private void attach_ordershesabs(ordershesab entity)
+		{
+			this.SendPropertyChanging();
+			entity.order = this;
+		}
+
+		private void detach_ordershesabs(ordershesab entity)
+		{
+			this.SendPropertyChanging();
+			entity.order = null;
+		}
+
+		private void attach_ordersitems(ordersitem entity)
+		{
+			this.SendPropertyChanging();
+			entity.order = this;
+		}
+
+		private void detach_ordersitems(ordersitem entity)
+		{
+			this.SendPropertyChanging();
+			entity.order = null;
+		}
+
+		private void attach_orderslevels(orderslevel entity)
+		{
+			this.SendPropertyChanging();
+			entity.order = this;
+		}
+
+		private void detach_orderslevels(orderslevel entity)
+		{
+			this.SendPropertyChanging();
+			entity.order = null;
+		}
+
+		private void attach_orderspoints(orderspoint entity)
+		{
+			this.SendPropertyChanging();
+			entity.order = this;
+		}
+
+		private void detach_orderspoints(orderspoint entity)
+		{
+			this.SendPropertyChanging();
+			entity.order = null;
 		}
 	}
 }

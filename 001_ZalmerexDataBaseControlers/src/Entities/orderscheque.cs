@@ -35,14 +35,20 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<byte> _doreh;
 
-		private System.Nullable<short> _radif_ch;
+		private System.Nullable<int> _radif_ch;
 
 		private System.Nullable<System.Guid> _OrderID;
 
 		private byte _registrationBy;
 
+		private EntitySet<orderschequehesab> _orderschequehesabs;
+
+		private EntitySet<orderschequelevel> _orderschequelevels;
+
 		public orderscheque()
 		{
+			this._orderschequehesabs = new EntitySet<orderschequehesab>(new Action<orderschequehesab>(this.attach_orderschequehesabs), new Action<orderschequehesab>(this.detach_orderschequehesabs));
+			this._orderschequelevels = new EntitySet<orderschequelevel>(new Action<orderschequelevel>(this.attach_orderschequelevels), new Action<orderschequelevel>(this.detach_orderschequelevels));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -261,8 +267,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="SmallInt")]
-		public System.Nullable<short> radif_ch
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="Int")]
+		public System.Nullable<int> radif_ch
 		{
 			get
 			{
@@ -315,6 +321,32 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="orderscheque_orderschequehesab", Storage="_orderschequehesabs", ThisKey="RecordID", OtherKey="ChequeID")]
+		public EntitySet<orderschequehesab> orderschequehesabs
+		{
+			get
+			{
+				return this._orderschequehesabs;
+			}
+			set
+			{
+				this._orderschequehesabs.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="orderscheque_orderschequelevel", Storage="_orderschequelevels", ThisKey="RecordID", OtherKey="ChequeID")]
+		public EntitySet<orderschequelevel> orderschequelevels
+		{
+			get
+			{
+				return this._orderschequelevels;
+			}
+			set
+			{
+				this._orderschequelevels.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -333,6 +365,30 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_orderschequehesabs(orderschequehesab entity)
+		{
+			this.SendPropertyChanging();
+			entity.orderscheque = this;
+		}
+
+		private void detach_orderschequehesabs(orderschequehesab entity)
+		{
+			this.SendPropertyChanging();
+			entity.orderscheque = null;
+		}
+
+		private void attach_orderschequelevels(orderschequelevel entity)
+		{
+			this.SendPropertyChanging();
+			entity.orderscheque = this;
+		}
+
+		private void detach_orderschequelevels(orderschequelevel entity)
+		{
+			this.SendPropertyChanging();
+			entity.orderscheque = null;
 		}
 	}
 }

@@ -17,8 +17,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _CustomerCode;
 
+		private EntityRef<orderscheque> _orderscheque;
+
 		public orderschequehesab()
 		{
+			this._orderscheque = default(EntityRef<orderscheque>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -50,6 +53,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._ChequeID != value))
 				{
+					if (this._orderscheque.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._ChequeID = value;
 					this.SendPropertyChanged("ChequeID");
@@ -71,6 +78,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._CustomerCode = value;
 					this.SendPropertyChanged("CustomerCode");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="orderscheque_orderschequehesab", Storage="_orderscheque", ThisKey="ChequeID", OtherKey="RecordID", IsForeignKey=true)]
+		public orderscheque orderscheque
+		{
+			get
+			{
+				return this._orderscheque.Entity;
+			}
+			set
+			{
+				orderscheque previousValue = this._orderscheque.Entity;
+				if (((previousValue != value) 
+							|| (this._orderscheque.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._orderscheque.Entity = null;
+						previousValue.orderschequehesabs.Remove(this);
+					}
+					this._orderscheque.Entity = value;
+					if ((value != null))
+					{
+						value.orderschequehesabs.Add(this);
+						this._ChequeID = value.RecordID;
+					}
+					else
+					{
+						this._ChequeID = default(System.Guid);
+					}
+					this.SendPropertyChanged("orderscheque");
 				}
 			}
 		}

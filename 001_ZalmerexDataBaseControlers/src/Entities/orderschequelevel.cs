@@ -15,10 +15,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _ChequeID;
 
-		private int _MarketerCode;
+		private long _MarketerCode;
+
+		private EntityRef<orderscheque> _orderscheque;
 
 		public orderschequelevel()
 		{
+			this._orderscheque = default(EntityRef<orderscheque>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -50,6 +53,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._ChequeID != value))
 				{
+					if (this._orderscheque.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._ChequeID = value;
 					this.SendPropertyChanged("ChequeID");
@@ -57,8 +64,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MarketerCode", DbType="Int NOT NULL")]
-		public int MarketerCode
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MarketerCode", DbType="BigInt NOT NULL")]
+		public long MarketerCode
 		{
 			get
 			{
@@ -71,6 +78,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._MarketerCode = value;
 					this.SendPropertyChanged("MarketerCode");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="orderscheque_orderschequelevel", Storage="_orderscheque", ThisKey="ChequeID", OtherKey="RecordID", IsForeignKey=true)]
+		public orderscheque orderscheque
+		{
+			get
+			{
+				return this._orderscheque.Entity;
+			}
+			set
+			{
+				orderscheque previousValue = this._orderscheque.Entity;
+				if (((previousValue != value) 
+							|| (this._orderscheque.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._orderscheque.Entity = null;
+						previousValue.orderschequelevels.Remove(this);
+					}
+					this._orderscheque.Entity = value;
+					if ((value != null))
+					{
+						value.orderschequelevels.Add(this);
+						this._ChequeID = value.RecordID;
+					}
+					else
+					{
+						this._ChequeID = default(System.Guid);
+					}
+					this.SendPropertyChanged("orderscheque");
 				}
 			}
 		}

@@ -15,10 +15,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _OrderID;
 
-		private int _CustomerID;
+		private long _CustomerID;
+
+		private EntityRef<order> _order;
 
 		public ordersclienteleclub()
 		{
+			this._order = default(EntityRef<order>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -50,6 +53,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._OrderID != value))
 				{
+					if (this._order.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._OrderID = value;
 					this.SendPropertyChanged("OrderID");
@@ -57,8 +64,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CustomerID", DbType="Int NOT NULL")]
-		public int CustomerID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CustomerID", DbType="BigInt NOT NULL")]
+		public long CustomerID
 		{
 			get
 			{
@@ -71,6 +78,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._CustomerID = value;
 					this.SendPropertyChanged("CustomerID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="order_ordersclienteleclub", Storage="_order", ThisKey="OrderID", OtherKey="RecordID", IsForeignKey=true)]
+		public order order
+		{
+			get
+			{
+				return this._order.Entity;
+			}
+			set
+			{
+				order previousValue = this._order.Entity;
+				if (((previousValue != value) 
+							|| (this._order.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._order.Entity = null;
+						previousValue.ordersclienteleclubs.Remove(this);
+					}
+					this._order.Entity = value;
+					if ((value != null))
+					{
+						value.ordersclienteleclubs.Add(this);
+						this._OrderID = value.RecordID;
+					}
+					else
+					{
+						this._OrderID = default(System.Guid);
+					}
+					this.SendPropertyChanged("order");
 				}
 			}
 		}

@@ -15,14 +15,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _OrderID;
 
-		private short _CostType;
+		private int _CostType;
 
 		private string _CostTitle;
 
 		private double _Cost;
 
+		private EntityRef<order> _order;
+
 		public orderscost()
 		{
+			this._order = default(EntityRef<order>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -54,6 +57,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._OrderID != value))
 				{
+					if (this._order.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._OrderID = value;
 					this.SendPropertyChanged("OrderID");
@@ -61,8 +68,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostType", DbType="SmallInt NOT NULL")]
-		public short CostType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostType", DbType="Int NOT NULL")]
+		public int CostType
 		{
 			get
 			{
@@ -111,6 +118,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._Cost = value;
 					this.SendPropertyChanged("Cost");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="order_orderscost", Storage="_order", ThisKey="OrderID", OtherKey="RecordID", IsForeignKey=true)]
+		public order order
+		{
+			get
+			{
+				return this._order.Entity;
+			}
+			set
+			{
+				order previousValue = this._order.Entity;
+				if (((previousValue != value) 
+							|| (this._order.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._order.Entity = null;
+						previousValue.orderscosts.Remove(this);
+					}
+					this._order.Entity = value;
+					if ((value != null))
+					{
+						value.orderscosts.Add(this);
+						this._OrderID = value.RecordID;
+					}
+					else
+					{
+						this._OrderID = default(System.Guid);
+					}
+					this.SendPropertyChanged("order");
 				}
 			}
 		}

@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _ID;
+		private long _ID;
 
 		private decimal _docNo;
 
@@ -21,12 +21,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _registrationBy;
 
+		private EntitySet<ordersdocitem> _ordersdocitems;
+
 		public ordersdoc()
 		{
+			this._ordersdocitems = new EntitySet<ordersdocitem>(new Action<ordersdocitem>(this.attach_ordersdocitems), new Action<ordersdocitem>(this.detach_ordersdocitems));
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long ID
 		{
 			get
 			{
@@ -115,6 +118,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="ordersdoc_ordersdocitem", Storage="_ordersdocitems", ThisKey="ID", OtherKey="OrdersDocID")]
+		public EntitySet<ordersdocitem> ordersdocitems
+		{
+			get
+			{
+				return this._ordersdocitems;
+			}
+			set
+			{
+				this._ordersdocitems.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -133,6 +149,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_ordersdocitems(ordersdocitem entity)
+		{
+			this.SendPropertyChanging();
+			entity.ordersdoc = this;
+		}
+
+		private void detach_ordersdocitems(ordersdocitem entity)
+		{
+			this.SendPropertyChanging();
+			entity.ordersdoc = null;
 		}
 	}
 }

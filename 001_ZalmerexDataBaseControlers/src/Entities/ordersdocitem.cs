@@ -25,8 +25,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _OrdersDocID;
 
+		private EntityRef<ordersdoc> _ordersdoc;
+
 		public ordersdocitem()
 		{
+			this._ordersdoc = default(EntityRef<ordersdoc>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -148,9 +151,47 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._OrdersDocID != value))
 				{
+					if (this._ordersdoc.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._OrdersDocID = value;
 					this.SendPropertyChanged("OrdersDocID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="ordersdoc_ordersdocitem", Storage="_ordersdoc", ThisKey="OrdersDocID", OtherKey="ID", IsForeignKey=true)]
+		public ordersdoc ordersdoc
+		{
+			get
+			{
+				return this._ordersdoc.Entity;
+			}
+			set
+			{
+				ordersdoc previousValue = this._ordersdoc.Entity;
+				if (((previousValue != value) 
+							|| (this._ordersdoc.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._ordersdoc.Entity = null;
+						previousValue.ordersdocitems.Remove(this);
+					}
+					this._ordersdoc.Entity = value;
+					if ((value != null))
+					{
+						value.ordersdocitems.Add(this);
+						this._OrdersDocID = value.ID;
+					}
+					else
+					{
+						this._OrdersDocID = default(long);
+					}
+					this.SendPropertyChanged("ordersdoc");
 				}
 			}
 		}

@@ -17,8 +17,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _CustomerCode;
 
+		private EntityRef<order> _order;
+
 		public ordershesab()
 		{
+			this._order = default(EntityRef<order>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -50,6 +53,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._OrderID != value))
 				{
+					if (this._order.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._OrderID = value;
 					this.SendPropertyChanged("OrderID");
@@ -71,6 +78,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._CustomerCode = value;
 					this.SendPropertyChanged("CustomerCode");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="order_ordershesab", Storage="_order", ThisKey="OrderID", OtherKey="RecordID", IsForeignKey=true)]
+		public order order
+		{
+			get
+			{
+				return this._order.Entity;
+			}
+			set
+			{
+				order previousValue = this._order.Entity;
+				if (((previousValue != value) 
+							|| (this._order.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._order.Entity = null;
+						previousValue.ordershesabs.Remove(this);
+					}
+					this._order.Entity = value;
+					if ((value != null))
+					{
+						value.ordershesabs.Add(this);
+						this._OrderID = value.RecordID;
+					}
+					else
+					{
+						this._OrderID = default(System.Guid);
+					}
+					this.SendPropertyChanged("order");
 				}
 			}
 		}

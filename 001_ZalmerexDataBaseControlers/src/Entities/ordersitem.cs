@@ -33,7 +33,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _OrderRecordID;
 
-		private short _Packet;
+		private int _Packet;
 
 		private byte _TypePrice;
 
@@ -51,10 +51,19 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<System.Guid> _Parent_RecordID;
 
-		private System.Nullable<short> _code_rang;
+		private System.Nullable<int> _code_rang;
+
+		private EntitySet<ordersitemlevel> _ordersitemlevels;
+
+		private EntitySet<ordersitemserial> _ordersitemserials;
+
+		private EntityRef<order> _order;
 
 		public ordersitem()
 		{
+			this._ordersitemlevels = new EntitySet<ordersitemlevel>(new Action<ordersitemlevel>(this.attach_ordersitemlevels), new Action<ordersitemlevel>(this.detach_ordersitemlevels));
+			this._ordersitemserials = new EntitySet<ordersitemserial>(new Action<ordersitemserial>(this.attach_ordersitemserials), new Action<ordersitemserial>(this.detach_ordersitemserials));
+			this._order = default(EntityRef<order>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -248,6 +257,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._OrderRecordID != value))
 				{
+					if (this._order.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._OrderRecordID = value;
 					this.SendPropertyChanged("OrderRecordID");
@@ -255,8 +268,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Packet", DbType="SmallInt NOT NULL")]
-		public short Packet
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Packet", DbType="Int NOT NULL")]
+		public int Packet
 		{
 			get
 			{
@@ -417,8 +430,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_rang", DbType="SmallInt")]
-		public System.Nullable<short> code_rang
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_rang", DbType="Int")]
+		public System.Nullable<int> code_rang
 		{
 			get
 			{
@@ -431,6 +444,66 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._code_rang = value;
 					this.SendPropertyChanged("code_rang");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="ordersitem_ordersitemlevel", Storage="_ordersitemlevels", ThisKey="RecordID", OtherKey="OrderItemID")]
+		public EntitySet<ordersitemlevel> ordersitemlevels
+		{
+			get
+			{
+				return this._ordersitemlevels;
+			}
+			set
+			{
+				this._ordersitemlevels.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="ordersitem_ordersitemserial", Storage="_ordersitemserials", ThisKey="RecordID", OtherKey="OrdersItemRecordID")]
+		public EntitySet<ordersitemserial> ordersitemserials
+		{
+			get
+			{
+				return this._ordersitemserials;
+			}
+			set
+			{
+				this._ordersitemserials.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="order_ordersitem", Storage="_order", ThisKey="OrderRecordID", OtherKey="RecordID", IsForeignKey=true)]
+		public order order
+		{
+			get
+			{
+				return this._order.Entity;
+			}
+			set
+			{
+				order previousValue = this._order.Entity;
+				if (((previousValue != value) 
+							|| (this._order.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._order.Entity = null;
+						previousValue.ordersitems.Remove(this);
+					}
+					this._order.Entity = value;
+					if ((value != null))
+					{
+						value.ordersitems.Add(this);
+						this._OrderRecordID = value.RecordID;
+					}
+					else
+					{
+						this._OrderRecordID = default(System.Guid);
+					}
+					this.SendPropertyChanged("order");
 				}
 			}
 		}
@@ -453,6 +526,30 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_ordersitemlevels(ordersitemlevel entity)
+		{
+			this.SendPropertyChanging();
+			entity.ordersitem = this;
+		}
+
+		private void detach_ordersitemlevels(ordersitemlevel entity)
+		{
+			this.SendPropertyChanging();
+			entity.ordersitem = null;
+		}
+
+		private void attach_ordersitemserials(ordersitemserial entity)
+		{
+			this.SendPropertyChanging();
+			entity.ordersitem = this;
+		}
+
+		private void detach_ordersitemserials(ordersitemserial entity)
+		{
+			this.SendPropertyChanging();
+			entity.ordersitem = null;
 		}
 	}
 }

@@ -15,12 +15,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _OrderItemID;
 
-		private int _ID_Level;
+		private long _ID_Level;
 
 		private byte _Level;
 
+		private EntityRef<ordersitem> _ordersitem;
+
 		public ordersitemlevel()
 		{
+			this._ordersitem = default(EntityRef<ordersitem>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -52,6 +55,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._OrderItemID != value))
 				{
+					if (this._ordersitem.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._OrderItemID = value;
 					this.SendPropertyChanged("OrderItemID");
@@ -59,8 +66,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level", DbType="Int NOT NULL")]
-		public int ID_Level
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level", DbType="BigInt NOT NULL")]
+		public long ID_Level
 		{
 			get
 			{
@@ -91,6 +98,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._Level = value;
 					this.SendPropertyChanged("Level");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="ordersitem_ordersitemlevel", Storage="_ordersitem", ThisKey="OrderItemID", OtherKey="RecordID", IsForeignKey=true)]
+		public ordersitem ordersitem
+		{
+			get
+			{
+				return this._ordersitem.Entity;
+			}
+			set
+			{
+				ordersitem previousValue = this._ordersitem.Entity;
+				if (((previousValue != value) 
+							|| (this._ordersitem.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._ordersitem.Entity = null;
+						previousValue.ordersitemlevels.Remove(this);
+					}
+					this._ordersitem.Entity = value;
+					if ((value != null))
+					{
+						value.ordersitemlevels.Add(this);
+						this._OrderItemID = value.RecordID;
+					}
+					else
+					{
+						this._OrderItemID = default(System.Guid);
+					}
+					this.SendPropertyChanged("ordersitem");
 				}
 			}
 		}

@@ -17,8 +17,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Serial;
 
+		private EntityRef<ordersitem> _ordersitem;
+
 		public ordersitemserial()
 		{
+			this._ordersitem = default(EntityRef<ordersitem>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -50,6 +53,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._OrdersItemRecordID != value))
 				{
+					if (this._ordersitem.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._OrdersItemRecordID = value;
 					this.SendPropertyChanged("OrdersItemRecordID");
@@ -71,6 +78,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._Serial = value;
 					this.SendPropertyChanged("Serial");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="ordersitem_ordersitemserial", Storage="_ordersitem", ThisKey="OrdersItemRecordID", OtherKey="RecordID", IsForeignKey=true)]
+		public ordersitem ordersitem
+		{
+			get
+			{
+				return this._ordersitem.Entity;
+			}
+			set
+			{
+				ordersitem previousValue = this._ordersitem.Entity;
+				if (((previousValue != value) 
+							|| (this._ordersitem.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._ordersitem.Entity = null;
+						previousValue.ordersitemserials.Remove(this);
+					}
+					this._ordersitem.Entity = value;
+					if ((value != null))
+					{
+						value.ordersitemserials.Add(this);
+						this._OrdersItemRecordID = value.RecordID;
+					}
+					else
+					{
+						this._OrdersItemRecordID = default(System.Guid);
+					}
+					this.SendPropertyChanged("ordersitem");
 				}
 			}
 		}

@@ -15,10 +15,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _OrderID;
 
-		private int _MarketerCode;
+		private long _MarketerCode;
+
+		private EntityRef<order> _order;
 
 		public orderslevel()
 		{
+			this._order = default(EntityRef<order>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -50,6 +53,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._OrderID != value))
 				{
+					if (this._order.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._OrderID = value;
 					this.SendPropertyChanged("OrderID");
@@ -57,8 +64,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MarketerCode", DbType="Int NOT NULL")]
-		public int MarketerCode
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MarketerCode", DbType="BigInt NOT NULL")]
+		public long MarketerCode
 		{
 			get
 			{
@@ -71,6 +78,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._MarketerCode = value;
 					this.SendPropertyChanged("MarketerCode");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="order_orderslevel", Storage="_order", ThisKey="OrderID", OtherKey="RecordID", IsForeignKey=true)]
+		public order order
+		{
+			get
+			{
+				return this._order.Entity;
+			}
+			set
+			{
+				order previousValue = this._order.Entity;
+				if (((previousValue != value) 
+							|| (this._order.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._order.Entity = null;
+						previousValue.orderslevels.Remove(this);
+					}
+					this._order.Entity = value;
+					if ((value != null))
+					{
+						value.orderslevels.Add(this);
+						this._OrderID = value.RecordID;
+					}
+					else
+					{
+						this._OrderID = default(System.Guid);
+					}
+					this.SendPropertyChanged("order");
 				}
 			}
 		}

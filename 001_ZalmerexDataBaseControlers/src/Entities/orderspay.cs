@@ -29,8 +29,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _registrationBy;
 
+		private EntitySet<orderspayhesab> _orderspayhesabs;
+
+		private EntitySet<orderspaylevel> _orderspaylevels;
+
+		private EntitySet<orderspaytarafhesab> _orderspaytarafhesabs;
+
 		public orderspay()
 		{
+			this._orderspayhesabs = new EntitySet<orderspayhesab>(new Action<orderspayhesab>(this.attach_orderspayhesabs), new Action<orderspayhesab>(this.detach_orderspayhesabs));
+			this._orderspaylevels = new EntitySet<orderspaylevel>(new Action<orderspaylevel>(this.attach_orderspaylevels), new Action<orderspaylevel>(this.detach_orderspaylevels));
+			this._orderspaytarafhesabs = new EntitySet<orderspaytarafhesab>(new Action<orderspaytarafhesab>(this.attach_orderspaytarafhesabs), new Action<orderspaytarafhesab>(this.detach_orderspaytarafhesabs));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -195,6 +204,45 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="orderspay_orderspayhesab", Storage="_orderspayhesabs", ThisKey="RecordID", OtherKey="PayID")]
+		public EntitySet<orderspayhesab> orderspayhesabs
+		{
+			get
+			{
+				return this._orderspayhesabs;
+			}
+			set
+			{
+				this._orderspayhesabs.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="orderspay_orderspaylevel", Storage="_orderspaylevels", ThisKey="RecordID", OtherKey="PayID")]
+		public EntitySet<orderspaylevel> orderspaylevels
+		{
+			get
+			{
+				return this._orderspaylevels;
+			}
+			set
+			{
+				this._orderspaylevels.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="orderspay_orderspaytarafhesab", Storage="_orderspaytarafhesabs", ThisKey="RecordID", OtherKey="PayID")]
+		public EntitySet<orderspaytarafhesab> orderspaytarafhesabs
+		{
+			get
+			{
+				return this._orderspaytarafhesabs;
+			}
+			set
+			{
+				this._orderspaytarafhesabs.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -213,6 +261,42 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_orderspayhesabs(orderspayhesab entity)
+		{
+			this.SendPropertyChanging();
+			entity.orderspay = this;
+		}
+
+		private void detach_orderspayhesabs(orderspayhesab entity)
+		{
+			this.SendPropertyChanging();
+			entity.orderspay = null;
+		}
+
+		private void attach_orderspaylevels(orderspaylevel entity)
+		{
+			this.SendPropertyChanging();
+			entity.orderspay = this;
+		}
+
+		private void detach_orderspaylevels(orderspaylevel entity)
+		{
+			this.SendPropertyChanging();
+			entity.orderspay = null;
+		}
+
+		private void attach_orderspaytarafhesabs(orderspaytarafhesab entity)
+		{
+			this.SendPropertyChanging();
+			entity.orderspay = this;
+		}
+
+		private void detach_orderspaytarafhesabs(orderspaytarafhesab entity)
+		{
+			this.SendPropertyChanging();
+			entity.orderspay = null;
 		}
 	}
 }

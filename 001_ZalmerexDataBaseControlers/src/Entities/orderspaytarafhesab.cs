@@ -17,8 +17,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _CodeHesab;
 
+		private EntityRef<orderspay> _orderspay;
+
 		public orderspaytarafhesab()
 		{
+			this._orderspay = default(EntityRef<orderspay>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -50,6 +53,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._PayID != value))
 				{
+					if (this._orderspay.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._PayID = value;
 					this.SendPropertyChanged("PayID");
@@ -71,6 +78,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._CodeHesab = value;
 					this.SendPropertyChanged("CodeHesab");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="orderspay_orderspaytarafhesab", Storage="_orderspay", ThisKey="PayID", OtherKey="RecordID", IsForeignKey=true)]
+		public orderspay orderspay
+		{
+			get
+			{
+				return this._orderspay.Entity;
+			}
+			set
+			{
+				orderspay previousValue = this._orderspay.Entity;
+				if (((previousValue != value) 
+							|| (this._orderspay.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._orderspay.Entity = null;
+						previousValue.orderspaytarafhesabs.Remove(this);
+					}
+					this._orderspay.Entity = value;
+					if ((value != null))
+					{
+						value.orderspaytarafhesabs.Add(this);
+						this._PayID = value.RecordID;
+					}
+					else
+					{
+						this._PayID = default(System.Guid);
+					}
+					this.SendPropertyChanged("orderspay");
 				}
 			}
 		}

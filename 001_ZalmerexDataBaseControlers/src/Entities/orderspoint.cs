@@ -17,9 +17,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _TypePoint;
 
-		private decimal _Lat;
+		private double _Lat;
 
-		private decimal _Lan;
+		private double _Lan;
 
 		private string _DatePint;
 
@@ -27,14 +27,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Provider;
 
-		private decimal _Accuracy;
+		private double _Accuracy;
 
-		private decimal _Distance;
+		private double _Distance;
 
-		private decimal _Speed;
+		private double _Speed;
+
+		private EntityRef<order> _order;
 
 		public orderspoint()
 		{
+			this._order = default(EntityRef<order>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -66,6 +69,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._OrderID != value))
 				{
+					if (this._order.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._OrderID = value;
 					this.SendPropertyChanged("OrderID");
@@ -91,8 +98,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Lat", DbType="Decimal(18,0) NOT NULL")]
-		public decimal Lat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Lat", DbType="Float NOT NULL")]
+		public double Lat
 		{
 			get
 			{
@@ -109,8 +116,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Lan", DbType="Decimal(18,0) NOT NULL")]
-		public decimal Lan
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Lan", DbType="Float NOT NULL")]
+		public double Lan
 		{
 			get
 			{
@@ -181,8 +188,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Accuracy", DbType="Decimal(18,0) NOT NULL")]
-		public decimal Accuracy
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Accuracy", DbType="Float NOT NULL")]
+		public double Accuracy
 		{
 			get
 			{
@@ -199,8 +206,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Distance", DbType="Decimal(18,0) NOT NULL")]
-		public decimal Distance
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Distance", DbType="Float NOT NULL")]
+		public double Distance
 		{
 			get
 			{
@@ -217,8 +224,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Speed", DbType="Decimal(18,0) NOT NULL")]
-		public decimal Speed
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Speed", DbType="Float NOT NULL")]
+		public double Speed
 		{
 			get
 			{
@@ -231,6 +238,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._Speed = value;
 					this.SendPropertyChanged("Speed");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="order_orderspoint", Storage="_order", ThisKey="OrderID", OtherKey="RecordID", IsForeignKey=true)]
+		public order order
+		{
+			get
+			{
+				return this._order.Entity;
+			}
+			set
+			{
+				order previousValue = this._order.Entity;
+				if (((previousValue != value) 
+							|| (this._order.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._order.Entity = null;
+						previousValue.orderspoints.Remove(this);
+					}
+					this._order.Entity = value;
+					if ((value != null))
+					{
+						value.orderspoints.Add(this);
+						this._OrderID = value.RecordID;
+					}
+					else
+					{
+						this._OrderID = default(System.Guid);
+					}
+					this.SendPropertyChanged("order");
 				}
 			}
 		}

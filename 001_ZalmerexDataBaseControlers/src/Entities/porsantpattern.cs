@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _ID;
 
-		private decimal _Code;
+		private int _Code;
 
 		private string _Name;
 
@@ -23,8 +23,14 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _ToDate;
 
+		private EntitySet<porsantpatterndetail> _porsantpatterndetails;
+
+		private EntitySet<porsantpatternlevel> _porsantpatternlevels;
+
 		public porsantpattern()
 		{
+			this._porsantpatterndetails = new EntitySet<porsantpatterndetail>(new Action<porsantpatterndetail>(this.attach_porsantpatterndetails), new Action<porsantpatterndetail>(this.detach_porsantpatterndetails));
+			this._porsantpatternlevels = new EntitySet<porsantpatternlevel>(new Action<porsantpatternlevel>(this.attach_porsantpatternlevels), new Action<porsantpatternlevel>(this.detach_porsantpatternlevels));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -45,8 +51,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="Decimal(15,0) NOT NULL")]
-		public decimal Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="Int NOT NULL")]
+		public int Code
 		{
 			get
 			{
@@ -135,6 +141,32 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="porsantpattern_porsantpatterndetail", Storage="_porsantpatterndetails", ThisKey="ID", OtherKey="PorsantPattern_ID")]
+		public EntitySet<porsantpatterndetail> porsantpatterndetails
+		{
+			get
+			{
+				return this._porsantpatterndetails;
+			}
+			set
+			{
+				this._porsantpatterndetails.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="porsantpattern_porsantpatternlevel", Storage="_porsantpatternlevels", ThisKey="ID", OtherKey="PorsantPattern_ID")]
+		public EntitySet<porsantpatternlevel> porsantpatternlevels
+		{
+			get
+			{
+				return this._porsantpatternlevels;
+			}
+			set
+			{
+				this._porsantpatternlevels.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -153,6 +185,30 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_porsantpatterndetails(porsantpatterndetail entity)
+		{
+			this.SendPropertyChanging();
+			entity.porsantpattern = this;
+		}
+
+		private void detach_porsantpatterndetails(porsantpatterndetail entity)
+		{
+			this.SendPropertyChanging();
+			entity.porsantpattern = null;
+		}
+
+		private void attach_porsantpatternlevels(porsantpatternlevel entity)
+		{
+			this.SendPropertyChanging();
+			entity.porsantpattern = this;
+		}
+
+		private void detach_porsantpatternlevels(porsantpatternlevel entity)
+		{
+			this.SendPropertyChanging();
+			entity.porsantpattern = null;
 		}
 	}
 }

@@ -19,18 +19,27 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _PorsantType;
 
-		private decimal _PorsantValue;
+		private double _PorsantValue;
 
-		private decimal _FromValue;
+		private double _FromValue;
 
-		private decimal _ToValue;
+		private double _ToValue;
 
 		private byte _PorsantPatternType;
 
 		private byte _PorsantPatternTypeKala;
 
+		private EntitySet<porsantpatterndetailanbar> _porsantpatterndetailanbars;
+
+		private EntitySet<porsantpatterndetailtype> _porsantpatterndetailtypes;
+
+		private EntityRef<porsantpattern> _porsantpattern;
+
 		public porsantpatterndetail()
 		{
+			this._porsantpatterndetailanbars = new EntitySet<porsantpatterndetailanbar>(new Action<porsantpatterndetailanbar>(this.attach_porsantpatterndetailanbars), new Action<porsantpatterndetailanbar>(this.detach_porsantpatterndetailanbars));
+			this._porsantpatterndetailtypes = new EntitySet<porsantpatterndetailtype>(new Action<porsantpatterndetailtype>(this.attach_porsantpatterndetailtypes), new Action<porsantpatterndetailtype>(this.detach_porsantpatterndetailtypes));
+			this._porsantpattern = default(EntityRef<porsantpattern>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -62,6 +71,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._PorsantPattern_ID != value))
 				{
+					if (this._porsantpattern.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._PorsantPattern_ID = value;
 					this.SendPropertyChanged("PorsantPattern_ID");
@@ -105,8 +118,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PorsantValue", DbType="Decimal(8,0) NOT NULL")]
-		public decimal PorsantValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PorsantValue", DbType="Float NOT NULL")]
+		public double PorsantValue
 		{
 			get
 			{
@@ -123,8 +136,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromValue", DbType="Decimal(8,0) NOT NULL")]
-		public decimal FromValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromValue", DbType="Float NOT NULL")]
+		public double FromValue
 		{
 			get
 			{
@@ -141,8 +154,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ToValue", DbType="Decimal(8,0) NOT NULL")]
-		public decimal ToValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ToValue", DbType="Float NOT NULL")]
+		public double ToValue
 		{
 			get
 			{
@@ -195,6 +208,66 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="porsantpatterndetail_porsantpatterndetailanbar", Storage="_porsantpatterndetailanbars", ThisKey="ID", OtherKey="PorsantPatternDetail_ID")]
+		public EntitySet<porsantpatterndetailanbar> porsantpatterndetailanbars
+		{
+			get
+			{
+				return this._porsantpatterndetailanbars;
+			}
+			set
+			{
+				this._porsantpatterndetailanbars.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="porsantpatterndetail_porsantpatterndetailtype", Storage="_porsantpatterndetailtypes", ThisKey="ID", OtherKey="PorsantPatternDetail_ID")]
+		public EntitySet<porsantpatterndetailtype> porsantpatterndetailtypes
+		{
+			get
+			{
+				return this._porsantpatterndetailtypes;
+			}
+			set
+			{
+				this._porsantpatterndetailtypes.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="porsantpattern_porsantpatterndetail", Storage="_porsantpattern", ThisKey="PorsantPattern_ID", OtherKey="ID", IsForeignKey=true)]
+		public porsantpattern porsantpattern
+		{
+			get
+			{
+				return this._porsantpattern.Entity;
+			}
+			set
+			{
+				porsantpattern previousValue = this._porsantpattern.Entity;
+				if (((previousValue != value) 
+							|| (this._porsantpattern.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._porsantpattern.Entity = null;
+						previousValue.porsantpatterndetails.Remove(this);
+					}
+					this._porsantpattern.Entity = value;
+					if ((value != null))
+					{
+						value.porsantpatterndetails.Add(this);
+						this._PorsantPattern_ID = value.ID;
+					}
+					else
+					{
+						this._PorsantPattern_ID = default(int);
+					}
+					this.SendPropertyChanged("porsantpattern");
+				}
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -213,6 +286,30 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_porsantpatterndetailanbars(porsantpatterndetailanbar entity)
+		{
+			this.SendPropertyChanging();
+			entity.porsantpatterndetail = this;
+		}
+
+		private void detach_porsantpatterndetailanbars(porsantpatterndetailanbar entity)
+		{
+			this.SendPropertyChanging();
+			entity.porsantpatterndetail = null;
+		}
+
+		private void attach_porsantpatterndetailtypes(porsantpatterndetailtype entity)
+		{
+			this.SendPropertyChanging();
+			entity.porsantpatterndetail = this;
+		}
+
+		private void detach_porsantpatterndetailtypes(porsantpatterndetailtype entity)
+		{
+			this.SendPropertyChanging();
+			entity.porsantpatterndetail = null;
 		}
 	}
 }

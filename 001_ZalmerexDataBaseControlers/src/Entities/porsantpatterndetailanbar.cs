@@ -17,8 +17,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<decimal> _Code_Cala;
 
+		private EntityRef<porsantpatterndetail> _porsantpatterndetail;
+
 		public porsantpatterndetailanbar()
 		{
+			this._porsantpatterndetail = default(EntityRef<porsantpatterndetail>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -50,6 +53,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._PorsantPatternDetail_ID != value))
 				{
+					if (this._porsantpatterndetail.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._PorsantPatternDetail_ID = value;
 					this.SendPropertyChanged("PorsantPatternDetail_ID");
@@ -71,6 +78,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._Code_Cala = value;
 					this.SendPropertyChanged("Code_Cala");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="porsantpatterndetail_porsantpatterndetailanbar", Storage="_porsantpatterndetail", ThisKey="PorsantPatternDetail_ID", OtherKey="ID", IsForeignKey=true)]
+		public porsantpatterndetail porsantpatterndetail
+		{
+			get
+			{
+				return this._porsantpatterndetail.Entity;
+			}
+			set
+			{
+				porsantpatterndetail previousValue = this._porsantpatterndetail.Entity;
+				if (((previousValue != value) 
+							|| (this._porsantpatterndetail.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._porsantpatterndetail.Entity = null;
+						previousValue.porsantpatterndetailanbars.Remove(this);
+					}
+					this._porsantpatterndetail.Entity = value;
+					if ((value != null))
+					{
+						value.porsantpatterndetailanbars.Add(this);
+						this._PorsantPatternDetail_ID = value.ID;
+					}
+					else
+					{
+						this._PorsantPatternDetail_ID = default(int);
+					}
+					this.SendPropertyChanged("porsantpatterndetail");
 				}
 			}
 		}

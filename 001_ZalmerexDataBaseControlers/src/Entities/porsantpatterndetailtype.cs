@@ -17,8 +17,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<decimal> _type_code;
 
+		private EntityRef<porsantpatterndetail> _porsantpatterndetail;
+
 		public porsantpatterndetailtype()
 		{
+			this._porsantpatterndetail = default(EntityRef<porsantpatterndetail>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -50,6 +53,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._PorsantPatternDetail_ID != value))
 				{
+					if (this._porsantpatterndetail.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._PorsantPatternDetail_ID = value;
 					this.SendPropertyChanged("PorsantPatternDetail_ID");
@@ -71,6 +78,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._type_code = value;
 					this.SendPropertyChanged("type_code");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="porsantpatterndetail_porsantpatterndetailtype", Storage="_porsantpatterndetail", ThisKey="PorsantPatternDetail_ID", OtherKey="ID", IsForeignKey=true)]
+		public porsantpatterndetail porsantpatterndetail
+		{
+			get
+			{
+				return this._porsantpatterndetail.Entity;
+			}
+			set
+			{
+				porsantpatterndetail previousValue = this._porsantpatterndetail.Entity;
+				if (((previousValue != value) 
+							|| (this._porsantpatterndetail.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._porsantpatterndetail.Entity = null;
+						previousValue.porsantpatterndetailtypes.Remove(this);
+					}
+					this._porsantpatterndetail.Entity = value;
+					if ((value != null))
+					{
+						value.porsantpatterndetailtypes.Add(this);
+						this._PorsantPatternDetail_ID = value.ID;
+					}
+					else
+					{
+						this._PorsantPatternDetail_ID = default(int);
+					}
+					this.SendPropertyChanged("porsantpatterndetail");
 				}
 			}
 		}

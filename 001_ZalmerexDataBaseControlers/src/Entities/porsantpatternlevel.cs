@@ -17,8 +17,14 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _IDVisitor;
 
+		private EntityRef<porsantpattern> _porsantpattern;
+
+		private EntityRef<visitor> _visitor;
+
 		public porsantpatternlevel()
 		{
+			this._porsantpattern = default(EntityRef<porsantpattern>);
+			this._visitor = default(EntityRef<visitor>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -50,6 +56,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._PorsantPattern_ID != value))
 				{
+					if (this._porsantpattern.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._PorsantPattern_ID = value;
 					this.SendPropertyChanged("PorsantPattern_ID");
@@ -68,9 +78,81 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._IDVisitor != value))
 				{
+					if (this._visitor.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._IDVisitor = value;
 					this.SendPropertyChanged("IDVisitor");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="porsantpattern_porsantpatternlevel", Storage="_porsantpattern", ThisKey="PorsantPattern_ID", OtherKey="ID", IsForeignKey=true)]
+		public porsantpattern porsantpattern
+		{
+			get
+			{
+				return this._porsantpattern.Entity;
+			}
+			set
+			{
+				porsantpattern previousValue = this._porsantpattern.Entity;
+				if (((previousValue != value) 
+							|| (this._porsantpattern.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._porsantpattern.Entity = null;
+						previousValue.porsantpatternlevels.Remove(this);
+					}
+					this._porsantpattern.Entity = value;
+					if ((value != null))
+					{
+						value.porsantpatternlevels.Add(this);
+						this._PorsantPattern_ID = value.ID;
+					}
+					else
+					{
+						this._PorsantPattern_ID = default(int);
+					}
+					this.SendPropertyChanged("porsantpattern");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="visitor_porsantpatternlevel", Storage="_visitor", ThisKey="IDVisitor", OtherKey="ID", IsForeignKey=true)]
+		public visitor visitor
+		{
+			get
+			{
+				return this._visitor.Entity;
+			}
+			set
+			{
+				visitor previousValue = this._visitor.Entity;
+				if (((previousValue != value) 
+							|| (this._visitor.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._visitor.Entity = null;
+						previousValue.porsantpatternlevels.Remove(this);
+					}
+					this._visitor.Entity = value;
+					if ((value != null))
+					{
+						value.porsantpatternlevels.Add(this);
+						this._IDVisitor = value.ID;
+					}
+					else
+					{
+						this._IDVisitor = default(int);
+					}
+					this.SendPropertyChanged("visitor");
 				}
 			}
 		}

@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _CodeHesab;
 
-		private int _CodeCala;
+		private decimal _CodeCala;
 
 		private decimal _zarib;
 
@@ -63,8 +63,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeCala", DbType="Int NOT NULL")]
-		public int CodeCala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeCala", DbType="Decimal(8,0) NOT NULL")]
+		public decimal CodeCala
 		{
 			get
 			{

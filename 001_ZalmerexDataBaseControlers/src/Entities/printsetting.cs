@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _ID;
 
-		private int _TCode;
+		private decimal _TCode;
 
 		private int _PKeyCode;
 
@@ -25,8 +25,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _PrintState;
 
+		private EntitySet<printsettingdetail> _printsettingdetails;
+
 		public printsetting()
 		{
+			this._printsettingdetails = new EntitySet<printsettingdetail>(new Action<printsettingdetail>(this.attach_printsettingdetails), new Action<printsettingdetail>(this.detach_printsettingdetails));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -47,8 +50,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TCode", DbType="Int NOT NULL")]
-		public int TCode
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TCode", DbType="Decimal(4,0) NOT NULL")]
+		public decimal TCode
 		{
 			get
 			{
@@ -155,6 +158,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="printsetting_printsettingdetail", Storage="_printsettingdetails", ThisKey="ID", OtherKey="IDPS")]
+		public EntitySet<printsettingdetail> printsettingdetails
+		{
+			get
+			{
+				return this._printsettingdetails;
+			}
+			set
+			{
+				this._printsettingdetails.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -173,6 +189,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_printsettingdetails(printsettingdetail entity)
+		{
+			this.SendPropertyChanging();
+			entity.printsetting = this;
+		}
+
+		private void detach_printsettingdetails(printsettingdetail entity)
+		{
+			this.SendPropertyChanging();
+			entity.printsetting = null;
 		}
 	}
 }

@@ -23,39 +23,39 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _FShape;
 
-		private int _Psan_no;
+		private bool _Psan_no;
 
-		private int _PName;
+		private bool _PName;
 
-		private int _PAtlas;
+		private bool _PAtlas;
 
-		private int _PAddress;
+		private bool _PAddress;
 
-		private int _PTel;
+		private bool _PTel;
 
-		private int _PShSanF;
+		private bool _PShSanF;
 
-		private int _PTelKh;
+		private bool _PTelKh;
 
-		private int _PAddressKh;
+		private bool _PAddressKh;
 
-		private int _PMandeSh;
+		private bool _PMandeSh;
 
-		private int _PFanni;
+		private bool _PFanni;
 
-		private int _PSharhF;
+		private bool _PSharhF;
 
-		private int _PAnbar;
+		private bool _PAnbar;
 
-		private int _PTakh;
+		private bool _PTakh;
 
-		private int _PVisitor;
+		private bool _PVisitor;
 
-		private int _PLevel;
+		private bool _PLevel;
 
-		private int _PTarafHes;
+		private bool _PTarafHes;
 
-		private int _PUser;
+		private bool _PUser;
 
 		private int _RoundPrice;
 
@@ -71,30 +71,36 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Footer4;
 
-		private int _PMobile1;
+		private bool _PMobile1;
 
-		private System.Nullable<decimal> _orderItem;
+		private System.Xml.Linq.XElement _orderItem;
 
 		private int _TypePrintInSabt;
 
 		private int _TypePrintInTasvieh;
 
-		private int _PDate;
+		private bool _PDate;
 
-		private int _PFactorNo;
+		private bool _PFactorNo;
 
-		private int _PItemEditPrin;
+		private bool _PItemEditPrin;
 
-		private int _PrintCourier;
+		private bool _PrintCourier;
 
-		private int _PMandehMojoudiKala;
+		private bool _PMandehMojoudiKala;
 
 		private int _CloseAfterPrint;
 
-		private int _PRemoveVisitorMandeh;
+		private bool _PRemoveVisitorMandeh;
+
+		private EntitySet<printsettingdetailgoodstype> _printsettingdetailgoodstypes;
+
+		private EntityRef<printsetting> _printsetting;
 
 		public printsettingdetail()
 		{
+			this._printsettingdetailgoodstypes = new EntitySet<printsettingdetailgoodstype>(new Action<printsettingdetailgoodstype>(this.attach_printsettingdetailgoodstypes), new Action<printsettingdetailgoodstype>(this.detach_printsettingdetailgoodstypes));
+			this._printsetting = default(EntityRef<printsetting>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -126,6 +132,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._IDPS != value))
 				{
+					if (this._printsetting.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._IDPS = value;
 					this.SendPropertyChanged("IDPS");
@@ -205,8 +215,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Psan_no", DbType="Int NOT NULL")]
-		public int Psan_no
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Psan_no", DbType="Bit NOT NULL")]
+		public bool Psan_no
 		{
 			get
 			{
@@ -223,8 +233,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PName", DbType="Int NOT NULL")]
-		public int PName
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PName", DbType="Bit NOT NULL")]
+		public bool PName
 		{
 			get
 			{
@@ -241,8 +251,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PAtlas", DbType="Int NOT NULL")]
-		public int PAtlas
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PAtlas", DbType="Bit NOT NULL")]
+		public bool PAtlas
 		{
 			get
 			{
@@ -259,8 +269,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PAddress", DbType="Int NOT NULL")]
-		public int PAddress
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PAddress", DbType="Bit NOT NULL")]
+		public bool PAddress
 		{
 			get
 			{
@@ -277,8 +287,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTel", DbType="Int NOT NULL")]
-		public int PTel
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTel", DbType="Bit NOT NULL")]
+		public bool PTel
 		{
 			get
 			{
@@ -295,8 +305,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PShSanF", DbType="Int NOT NULL")]
-		public int PShSanF
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PShSanF", DbType="Bit NOT NULL")]
+		public bool PShSanF
 		{
 			get
 			{
@@ -313,8 +323,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTelKh", DbType="Int NOT NULL")]
-		public int PTelKh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTelKh", DbType="Bit NOT NULL")]
+		public bool PTelKh
 		{
 			get
 			{
@@ -331,8 +341,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PAddressKh", DbType="Int NOT NULL")]
-		public int PAddressKh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PAddressKh", DbType="Bit NOT NULL")]
+		public bool PAddressKh
 		{
 			get
 			{
@@ -349,8 +359,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PMandeSh", DbType="Int NOT NULL")]
-		public int PMandeSh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PMandeSh", DbType="Bit NOT NULL")]
+		public bool PMandeSh
 		{
 			get
 			{
@@ -367,8 +377,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PFanni", DbType="Int NOT NULL")]
-		public int PFanni
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PFanni", DbType="Bit NOT NULL")]
+		public bool PFanni
 		{
 			get
 			{
@@ -385,8 +395,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PSharhF", DbType="Int NOT NULL")]
-		public int PSharhF
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PSharhF", DbType="Bit NOT NULL")]
+		public bool PSharhF
 		{
 			get
 			{
@@ -403,8 +413,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PAnbar", DbType="Int NOT NULL")]
-		public int PAnbar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PAnbar", DbType="Bit NOT NULL")]
+		public bool PAnbar
 		{
 			get
 			{
@@ -421,8 +431,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTakh", DbType="Int NOT NULL")]
-		public int PTakh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTakh", DbType="Bit NOT NULL")]
+		public bool PTakh
 		{
 			get
 			{
@@ -439,8 +449,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PVisitor", DbType="Int NOT NULL")]
-		public int PVisitor
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PVisitor", DbType="Bit NOT NULL")]
+		public bool PVisitor
 		{
 			get
 			{
@@ -457,8 +467,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PLevel", DbType="Int NOT NULL")]
-		public int PLevel
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PLevel", DbType="Bit NOT NULL")]
+		public bool PLevel
 		{
 			get
 			{
@@ -475,8 +485,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTarafHes", DbType="Int NOT NULL")]
-		public int PTarafHes
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTarafHes", DbType="Bit NOT NULL")]
+		public bool PTarafHes
 		{
 			get
 			{
@@ -493,8 +503,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PUser", DbType="Int NOT NULL")]
-		public int PUser
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PUser", DbType="Bit NOT NULL")]
+		public bool PUser
 		{
 			get
 			{
@@ -637,8 +647,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PMobile1", DbType="Int NOT NULL")]
-		public int PMobile1
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PMobile1", DbType="Bit NOT NULL")]
+		public bool PMobile1
 		{
 			get
 			{
@@ -655,8 +665,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_orderItem", DbType="Decimal(18,0)")]
-		public System.Nullable<decimal> orderItem
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_orderItem", DbType="Xml")]
+		public System.Xml.Linq.XElement orderItem
 		{
 			get
 			{
@@ -709,8 +719,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PDate", DbType="Int NOT NULL")]
-		public int PDate
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PDate", DbType="Bit NOT NULL")]
+		public bool PDate
 		{
 			get
 			{
@@ -727,8 +737,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PFactorNo", DbType="Int NOT NULL")]
-		public int PFactorNo
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PFactorNo", DbType="Bit NOT NULL")]
+		public bool PFactorNo
 		{
 			get
 			{
@@ -745,8 +755,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PItemEditPrin", DbType="Int NOT NULL")]
-		public int PItemEditPrin
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PItemEditPrin", DbType="Bit NOT NULL")]
+		public bool PItemEditPrin
 		{
 			get
 			{
@@ -763,8 +773,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PrintCourier", DbType="Int NOT NULL")]
-		public int PrintCourier
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PrintCourier", DbType="Bit NOT NULL")]
+		public bool PrintCourier
 		{
 			get
 			{
@@ -781,8 +791,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PMandehMojoudiKala", DbType="Int NOT NULL")]
-		public int PMandehMojoudiKala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PMandehMojoudiKala", DbType="Bit NOT NULL")]
+		public bool PMandehMojoudiKala
 		{
 			get
 			{
@@ -817,8 +827,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PRemoveVisitorMandeh", DbType="Int NOT NULL")]
-		public int PRemoveVisitorMandeh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PRemoveVisitorMandeh", DbType="Bit NOT NULL")]
+		public bool PRemoveVisitorMandeh
 		{
 			get
 			{
@@ -831,6 +841,53 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._PRemoveVisitorMandeh = value;
 					this.SendPropertyChanged("PRemoveVisitorMandeh");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="printsettingdetail_printsettingdetailgoodstype", Storage="_printsettingdetailgoodstypes", ThisKey="ID", OtherKey="IDPrintSettingDetail")]
+		public EntitySet<printsettingdetailgoodstype> printsettingdetailgoodstypes
+		{
+			get
+			{
+				return this._printsettingdetailgoodstypes;
+			}
+			set
+			{
+				this._printsettingdetailgoodstypes.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="printsetting_printsettingdetail", Storage="_printsetting", ThisKey="IDPS", OtherKey="ID", IsForeignKey=true)]
+		public printsetting printsetting
+		{
+			get
+			{
+				return this._printsetting.Entity;
+			}
+			set
+			{
+				printsetting previousValue = this._printsetting.Entity;
+				if (((previousValue != value) 
+							|| (this._printsetting.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._printsetting.Entity = null;
+						previousValue.printsettingdetails.Remove(this);
+					}
+					this._printsetting.Entity = value;
+					if ((value != null))
+					{
+						value.printsettingdetails.Add(this);
+						this._IDPS = value.ID;
+					}
+					else
+					{
+						this._IDPS = default(int);
+					}
+					this.SendPropertyChanged("printsetting");
 				}
 			}
 		}
@@ -853,6 +910,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_printsettingdetailgoodstypes(printsettingdetailgoodstype entity)
+		{
+			this.SendPropertyChanging();
+			entity.printsettingdetail = this;
+		}
+
+		private void detach_printsettingdetailgoodstypes(printsettingdetailgoodstype entity)
+		{
+			this.SendPropertyChanging();
+			entity.printsettingdetail = null;
 		}
 	}
 }

@@ -13,10 +13,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _IDPrintSettingDetail;
 
-		private System.Data.Linq.Binary _codeType;
+		private decimal _codeType;
+
+		private EntityRef<printsettingdetail> _printsettingdetail;
 
 		public printsettingdetailgoodstype()
 		{
+			this._printsettingdetail = default(EntityRef<printsettingdetail>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDPrintSettingDetail", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -30,6 +33,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._IDPrintSettingDetail != value))
 				{
+					if (this._printsettingdetail.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._IDPrintSettingDetail = value;
 					this.SendPropertyChanged("IDPrintSettingDetail");
@@ -37,8 +44,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codeType", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary codeType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codeType", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal codeType
 		{
 			get
 			{
@@ -51,6 +58,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._codeType = value;
 					this.SendPropertyChanged("codeType");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="printsettingdetail_printsettingdetailgoodstype", Storage="_printsettingdetail", ThisKey="IDPrintSettingDetail", OtherKey="ID", IsForeignKey=true)]
+		public printsettingdetail printsettingdetail
+		{
+			get
+			{
+				return this._printsettingdetail.Entity;
+			}
+			set
+			{
+				printsettingdetail previousValue = this._printsettingdetail.Entity;
+				if (((previousValue != value) 
+							|| (this._printsettingdetail.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._printsettingdetail.Entity = null;
+						previousValue.printsettingdetailgoodstypes.Remove(this);
+					}
+					this._printsettingdetail.Entity = value;
+					if ((value != null))
+					{
+						value.printsettingdetailgoodstypes.Add(this);
+						this._IDPrintSettingDetail = value.ID;
+					}
+					else
+					{
+						this._IDPrintSettingDetail = default(int);
+					}
+					this.SendPropertyChanged("printsettingdetail");
 				}
 			}
 		}

@@ -37,7 +37,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private bool _SenclResult;
 
-		private string _SentErrorCode;
+		private int _SentErrorCode;
 
 		private int _DeliveryMesRef;
 
@@ -67,7 +67,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _SendSmsType;
 
-		private System.Nullable<long> _UserID;
+		private System.Nullable<int> _UserID;
 
 		public reportssm()
 		{
@@ -307,8 +307,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SentErrorCode", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
-		public string SentErrorCode
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SentErrorCode", DbType="Int NOT NULL")]
+		public int SentErrorCode
 		{
 			get
 			{
@@ -577,8 +577,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserID", DbType="BigInt")]
-		public System.Nullable<long> UserID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserID", DbType="Int")]
+		public System.Nullable<int> UserID
 		{
 			get
 			{

@@ -41,8 +41,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<decimal> _Code_Hesab;
 
+		private EntityRef<hesab> _hesab;
+
 		public resid()
 		{
+			this._hesab = default(EntityRef<hesab>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_numberResid", DbType="Int NOT NULL", IsPrimaryKey=true)]
@@ -308,9 +311,47 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._Code_Hesab != value))
 				{
+					if (this._hesab.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._Code_Hesab = value;
 					this.SendPropertyChanged("Code_Hesab");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="hesab_resid", Storage="_hesab", ThisKey="Code_Hesab", OtherKey="code", IsForeignKey=true)]
+		public hesab hesab
+		{
+			get
+			{
+				return this._hesab.Entity;
+			}
+			set
+			{
+				hesab previousValue = this._hesab.Entity;
+				if (((previousValue != value) 
+							|| (this._hesab.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._hesab.Entity = null;
+						previousValue.resids.Remove(this);
+					}
+					this._hesab.Entity = value;
+					if ((value != null))
+					{
+						value.resids.Add(this);
+						this._Code_Hesab = value.code;
+					}
+					else
+					{
+						this._Code_Hesab = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("hesab");
 				}
 			}
 		}

@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _recIndex;
+		private long _recIndex;
 
 		private decimal _San_no;
 
@@ -31,28 +31,34 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _typeCodeHesab;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
-		private long _FHChecked;
+		private byte _FHChecked;
 
-		private int _ID_Level1;
+		private long _ID_Level1;
 
-		private int _ID_Level2;
+		private long _ID_Level2;
 
-		private int _ID_Level3;
+		private long _ID_Level3;
 
 		private System.Guid _RecordID;
 
 		private decimal _MablagAshari;
 
+		private EntityRef<hesab> _hesab;
+
+		private EntityRef<roozheader> _roozheader;
+
 		public rooz()
 		{
+			this._hesab = default(EntityRef<hesab>);
+			this._roozheader = default(EntityRef<roozheader>);
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		public long recIndex
 		{
 			get
 			{
@@ -80,6 +86,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._San_no != value))
 				{
+					if (this._roozheader.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._San_no = value;
 					this.SendPropertyChanged("San_no");
@@ -98,6 +108,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._code != value))
 				{
+					if (this._hesab.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._code = value;
 					this.SendPropertyChanged("code");
@@ -231,8 +245,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL")]
+		public long Event_ID
 		{
 			get
 			{
@@ -249,8 +263,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{
@@ -267,8 +281,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FHChecked", DbType="BigInt NOT NULL")]
-		public long FHChecked
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FHChecked", DbType="TinyInt NOT NULL")]
+		public byte FHChecked
 		{
 			get
 			{
@@ -285,8 +299,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level1", DbType="Int NOT NULL")]
-		public int ID_Level1
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level1", DbType="BigInt NOT NULL")]
+		public long ID_Level1
 		{
 			get
 			{
@@ -303,8 +317,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level2", DbType="Int NOT NULL")]
-		public int ID_Level2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level2", DbType="BigInt NOT NULL")]
+		public long ID_Level2
 		{
 			get
 			{
@@ -321,8 +335,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level3", DbType="Int NOT NULL")]
-		public int ID_Level3
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level3", DbType="BigInt NOT NULL")]
+		public long ID_Level3
 		{
 			get
 			{
@@ -371,6 +385,74 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._MablagAshari = value;
 					this.SendPropertyChanged("MablagAshari");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="hesab_rooz", Storage="_hesab", ThisKey="code", OtherKey="code", IsForeignKey=true)]
+		public hesab hesab
+		{
+			get
+			{
+				return this._hesab.Entity;
+			}
+			set
+			{
+				hesab previousValue = this._hesab.Entity;
+				if (((previousValue != value) 
+							|| (this._hesab.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._hesab.Entity = null;
+						previousValue.roozs.Remove(this);
+					}
+					this._hesab.Entity = value;
+					if ((value != null))
+					{
+						value.roozs.Add(this);
+						this._code = value.code;
+					}
+					else
+					{
+						this._code = default(decimal);
+					}
+					this.SendPropertyChanged("hesab");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="roozheader_rooz", Storage="_roozheader", ThisKey="San_no", OtherKey="San_no", IsForeignKey=true)]
+		public roozheader roozheader
+		{
+			get
+			{
+				return this._roozheader.Entity;
+			}
+			set
+			{
+				roozheader previousValue = this._roozheader.Entity;
+				if (((previousValue != value) 
+							|| (this._roozheader.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._roozheader.Entity = null;
+						previousValue.roozs.Remove(this);
+					}
+					this._roozheader.Entity = value;
+					if ((value != null))
+					{
+						value.roozs.Add(this);
+						this._San_no = value.San_no;
+					}
+					else
+					{
+						this._San_no = default(decimal);
+					}
+					this.SendPropertyChanged("roozheader");
 				}
 			}
 		}

@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _recIndex;
+		private long _recIndex;
 
 		private decimal _San_no;
 
@@ -19,28 +19,31 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _sharhSanad;
 
-		private long _vazz;
+		private int _vazz;
 
-		private int _BusyUser;
+		private long _BusyUser;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
-		private long _TypeSanad;
+		private int _TypeSanad;
 
-		private System.Nullable<long> _IDSubstation;
+		private System.Nullable<byte> _IDSubstation;
 
 		private System.Guid _RecordID;
 
-		private System.Nullable<int> _CostDomain_ID;
+		private System.Nullable<long> _CostDomain_ID;
+
+		private EntitySet<rooz> _roozs;
 
 		public roozheader()
 		{
+			this._roozs = new EntitySet<rooz>(new Action<rooz>(this.attach_roozs), new Action<rooz>(this.detach_roozs));
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		public long recIndex
 		{
 			get
 			{
@@ -111,8 +114,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_vazz", DbType="BigInt NOT NULL")]
-		public long vazz
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_vazz", DbType="Int NOT NULL")]
+		public int vazz
 		{
 			get
 			{
@@ -129,8 +132,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BusyUser", DbType="Int NOT NULL")]
-		public int BusyUser
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BusyUser", DbType="BigInt NOT NULL")]
+		public long BusyUser
 		{
 			get
 			{
@@ -147,8 +150,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL")]
+		public long Event_ID
 		{
 			get
 			{
@@ -165,8 +168,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{
@@ -183,8 +186,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeSanad", DbType="BigInt NOT NULL")]
-		public long TypeSanad
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeSanad", DbType="Int NOT NULL")]
+		public int TypeSanad
 		{
 			get
 			{
@@ -201,8 +204,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDSubstation", DbType="BigInt")]
-		public System.Nullable<long> IDSubstation
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDSubstation", DbType="TinyInt")]
+		public System.Nullable<byte> IDSubstation
 		{
 			get
 			{
@@ -237,8 +240,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostDomain_ID", DbType="Int")]
-		public System.Nullable<int> CostDomain_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostDomain_ID", DbType="BigInt")]
+		public System.Nullable<long> CostDomain_ID
 		{
 			get
 			{
@@ -252,6 +255,19 @@ namespace Zalmerex.DataBaseControlers
 					this._CostDomain_ID = value;
 					this.SendPropertyChanged("CostDomain_ID");
 				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="roozheader_rooz", Storage="_roozs", ThisKey="San_no", OtherKey="San_no")]
+		public EntitySet<rooz> roozs
+		{
+			get
+			{
+				return this._roozs;
+			}
+			set
+			{
+				this._roozs.Assign(value);
 			}
 		}
 
@@ -273,6 +289,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_roozs(rooz entity)
+		{
+			this.SendPropertyChanging();
+			entity.roozheader = this;
+		}
+
+		private void detach_roozs(rooz entity)
+		{
+			this.SendPropertyChanging();
+			entity.roozheader = null;
 		}
 	}
 }

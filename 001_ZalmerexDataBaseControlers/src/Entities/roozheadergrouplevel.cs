@@ -13,19 +13,19 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _recIndex;
 
-		private int _IDLevelAfloat;
+		private long _IDLevelAfloat;
 
 		private System.Nullable<decimal> _San_no;
 
 		private long _Status;
 
-		private float _PerValue1;
+		private double _PerValue1;
 
-		private float _PerValue2;
+		private double _PerValue2;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private long _TypeGroupLevel;
 
@@ -51,8 +51,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="Int NOT NULL")]
-		public int IDLevelAfloat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="BigInt NOT NULL")]
+		public long IDLevelAfloat
 		{
 			get
 			{
@@ -105,8 +105,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PerValue1", DbType="Real NOT NULL")]
-		public float PerValue1
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PerValue1", DbType="Float NOT NULL")]
+		public double PerValue1
 		{
 			get
 			{
@@ -123,8 +123,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PerValue2", DbType="Real NOT NULL")]
-		public float PerValue2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PerValue2", DbType="Float NOT NULL")]
+		public double PerValue2
 		{
 			get
 			{
@@ -141,8 +141,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL")]
+		public long Event_ID
 		{
 			get
 			{
@@ -159,8 +159,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{

@@ -19,8 +19,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _RecordID;
 
+		private EntitySet<hidenlocksanad> _hidenlocksanads;
+
 		public sanad()
 		{
+			this._hidenlocksanads = new EntitySet<hidenlocksanad>(new Action<hidenlocksanad>(this.attach_hidenlocksanads), new Action<hidenlocksanad>(this.detach_hidenlocksanads));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -95,6 +98,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="sanad_hidenlocksanad", Storage="_hidenlocksanads", ThisKey="SetrrCode", OtherKey="SetrrCode")]
+		public EntitySet<hidenlocksanad> hidenlocksanads
+		{
+			get
+			{
+				return this._hidenlocksanads;
+			}
+			set
+			{
+				this._hidenlocksanads.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -113,6 +129,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_hidenlocksanads(hidenlocksanad entity)
+		{
+			this.SendPropertyChanging();
+			entity.sanad = this;
+		}
+
+		private void detach_hidenlocksanads(hidenlocksanad entity)
+		{
+			this.SendPropertyChanging();
+			entity.sanad = null;
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _ID;
+		private int _ID;
 
 		private string _Name;
 
@@ -23,18 +23,18 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Office;
 
-		private string _TypeBlock;
+		private byte _TypeBlock;
 
 		private short _oldPrivilege;
 
-		private System.Nullable<decimal> _Authenticity;
+		private System.Nullable<double> _Authenticity;
 
 		public stockholder()
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int ID
 		{
 			get
 			{
@@ -141,8 +141,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeBlock", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
-		public string TypeBlock
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeBlock", DbType="TinyInt NOT NULL")]
+		public byte TypeBlock
 		{
 			get
 			{
@@ -177,8 +177,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Authenticity", DbType="Decimal(18,0)")]
-		public System.Nullable<decimal> Authenticity
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Authenticity", DbType="Float")]
+		public System.Nullable<double> Authenticity
 		{
 			get
 			{

@@ -13,11 +13,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _recIndex;
 
-		private short _ID;
+		private int _ID;
 
 		private byte _TypeBuy;
 
-		private short _ID_StockHolder;
+		private int _ID_StockHolder;
 
 		private string _DateBuy;
 
@@ -25,7 +25,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _Propagandist;
 
-		private short _CountStock;
+		private int _CountStock;
 
 		private decimal _CostShare;
 
@@ -55,8 +55,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="SmallInt NOT NULL")]
-		public short ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL")]
+		public int ID
 		{
 			get
 			{
@@ -91,8 +91,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_StockHolder", DbType="SmallInt NOT NULL")]
-		public short ID_StockHolder
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_StockHolder", DbType="Int NOT NULL")]
+		public int ID_StockHolder
 		{
 			get
 			{
@@ -163,8 +163,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CountStock", DbType="SmallInt NOT NULL")]
-		public short CountStock
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CountStock", DbType="Int NOT NULL")]
+		public int CountStock
 		{
 			get
 			{

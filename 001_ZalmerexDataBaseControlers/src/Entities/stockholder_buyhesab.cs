@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _recIndex_StockHolder_Buy;
+		private int _recIndex_StockHolder_Buy;
 
 		private byte _TypeHesabBuy;
 
@@ -21,8 +21,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex_StockHolder_Buy", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short recIndex_StockHolder_Buy
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex_StockHolder_Buy", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int recIndex_StockHolder_Buy
 		{
 			get
 			{

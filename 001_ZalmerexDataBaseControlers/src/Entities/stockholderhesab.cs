@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _ID_StockHolder;
+		private int _ID_StockHolder;
 
 		private byte _TypeHesab;
 
@@ -21,8 +21,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_StockHolder", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short ID_StockHolder
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_StockHolder", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int ID_StockHolder
 		{
 			get
 			{

@@ -25,7 +25,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _ProfitShare;
 
-		private decimal _coefficientAuthenticity;
+		private float _coefficientAuthenticity;
 
 		public stocksetting()
 		{
@@ -157,8 +157,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_coefficientAuthenticity", DbType="Decimal(18,0) NOT NULL")]
-		public decimal coefficientAuthenticity
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_coefficientAuthenticity", DbType="Real NOT NULL")]
+		public float coefficientAuthenticity
 		{
 			get
 			{

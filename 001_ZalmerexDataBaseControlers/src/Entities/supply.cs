@@ -15,9 +15,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<decimal> _StoreCode;
 
-		private System.Nullable<short> _code_rang;
+		private string _code_rang;
 
-		private decimal _Tedad;
+		private double _Tedad;
 
 		private System.Guid _RecordID;
 
@@ -63,8 +63,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_rang", DbType="SmallInt", UpdateCheck=UpdateCheck.Never)]
-		public System.Nullable<short> code_rang
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_rang", DbType="NVarChar(MAX)", UpdateCheck=UpdateCheck.Never)]
+		public string code_rang
 		{
 			get
 			{
@@ -81,8 +81,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tedad", DbType="Decimal(8,0) NOT NULL", UpdateCheck=UpdateCheck.Never)]
-		public decimal Tedad
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tedad", DbType="Float NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public double Tedad
 		{
 			get
 			{

@@ -15,9 +15,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _CodeHesab;
 
-		private long _CodeTypeKala;
+		private decimal _CodeTypeKala;
 
-		private long _CodeCala;
+		private decimal _CodeCala;
 
 		private byte _TakhType;
 
@@ -47,7 +47,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _ToValue;
 
-		private System.Nullable<int> _IDLevelPath;
+		private System.Nullable<long> _IDLevelPath;
 
 		private string _FromDate;
 
@@ -93,8 +93,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeTypeKala", DbType="BigInt NOT NULL")]
-		public long CodeTypeKala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeTypeKala", DbType="Decimal(4,0) NOT NULL")]
+		public decimal CodeTypeKala
 		{
 			get
 			{
@@ -111,8 +111,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeCala", DbType="BigInt NOT NULL")]
-		public long CodeCala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeCala", DbType="Decimal(8,0) NOT NULL")]
+		public decimal CodeCala
 		{
 			get
 			{
@@ -381,8 +381,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelPath", DbType="Int")]
-		public System.Nullable<int> IDLevelPath
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelPath", DbType="BigInt")]
+		public System.Nullable<long> IDLevelPath
 		{
 			get
 			{

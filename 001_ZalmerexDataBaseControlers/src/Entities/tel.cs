@@ -53,8 +53,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Event_Row;
 
+		private EntitySet<telmobile> _telmobiles;
+
+		private EntityRef<teldetail> _teldetail;
+
+		private EntityRef<clienteleclubgroup> _clienteleclubgroup;
+
 		public tel()
 		{
+			this._telmobiles = new EntitySet<telmobile>(new Action<telmobile>(this.attach_telmobiles), new Action<telmobile>(this.detach_telmobiles));
+			this._teldetail = default(EntityRef<teldetail>);
+			this._clienteleclubgroup = default(EntityRef<clienteleclubgroup>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
@@ -356,6 +365,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._ClienteleClubGroupID != value))
 				{
+					if (this._clienteleclubgroup.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._ClienteleClubGroupID = value;
 					this.SendPropertyChanged("ClienteleClubGroupID");
@@ -435,6 +448,82 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tel_telmobile", Storage="_telmobiles", ThisKey="telId", OtherKey="tel_Id")]
+		public EntitySet<telmobile> telmobiles
+		{
+			get
+			{
+				return this._telmobiles;
+			}
+			set
+			{
+				this._telmobiles.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tel_teldetail", Storage="_teldetail", ThisKey="telId", OtherKey="telDetailsId", IsUnique=true, IsForeignKey=false)]
+		public teldetail teldetail
+		{
+			get
+			{
+				return this._teldetail.Entity;
+			}
+			set
+			{
+				teldetail previousValue = this._teldetail.Entity;
+				if (((previousValue != value) 
+							|| (this._teldetail.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._teldetail.Entity = null;
+						previousValue.tel = null;
+					}
+					this._teldetail.Entity = value;
+					if ((value != null))
+					{
+						value.tel = this;
+					}
+					this.SendPropertyChanged("teldetail");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="clienteleclubgroup_tel", Storage="_clienteleclubgroup", ThisKey="ClienteleClubGroupID", OtherKey="ID", IsForeignKey=true)]
+		public clienteleclubgroup clienteleclubgroup
+		{
+			get
+			{
+				return this._clienteleclubgroup.Entity;
+			}
+			set
+			{
+				clienteleclubgroup previousValue = this._clienteleclubgroup.Entity;
+				if (((previousValue != value) 
+							|| (this._clienteleclubgroup.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._clienteleclubgroup.Entity = null;
+						previousValue.tels.Remove(this);
+					}
+					this._clienteleclubgroup.Entity = value;
+					if ((value != null))
+					{
+						value.tels.Add(this);
+						this._ClienteleClubGroupID = value.ID;
+					}
+					else
+					{
+						this._ClienteleClubGroupID = default(System.Nullable<int>);
+					}
+					this.SendPropertyChanged("clienteleclubgroup");
+				}
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -453,6 +542,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_telmobiles(telmobile entity)
+		{
+			this.SendPropertyChanging();
+			entity.tel = this;
+		}
+
+		private void detach_telmobiles(telmobile entity)
+		{
+			this.SendPropertyChanging();
+			entity.tel = null;
 		}
 	}
 }

@@ -39,8 +39,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Event_Row;
 
+		private EntityRef<tel> _tel;
+
 		public teldetail()
 		{
+			this._tel = default(EntityRef<tel>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -72,6 +75,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._telDetailsId != value))
 				{
+					if (this._tel.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._telDetailsId = value;
 					this.SendPropertyChanged("telDetailsId");
@@ -291,6 +298,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._Event_Row = value;
 					this.SendPropertyChanged("Event_Row");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tel_teldetail", Storage="_tel", ThisKey="telDetailsId", OtherKey="telId", IsForeignKey=true)]
+		public tel tel
+		{
+			get
+			{
+				return this._tel.Entity;
+			}
+			set
+			{
+				tel previousValue = this._tel.Entity;
+				if (((previousValue != value) 
+							|| (this._tel.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tel.Entity = null;
+						previousValue.teldetail = null;
+					}
+					this._tel.Entity = value;
+					if ((value != null))
+					{
+						value.teldetail = this;
+						this._telDetailsId = value.telId;
+					}
+					else
+					{
+						this._telDetailsId = default(long);
+					}
+					this.SendPropertyChanged("tel");
 				}
 			}
 		}

@@ -27,8 +27,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Event_Row;
 
+		private EntityRef<tel> _tel;
+
 		public telmobile()
 		{
+			this._tel = default(EntityRef<tel>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -60,6 +63,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._tel_Id != value))
 				{
+					if (this._tel.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._tel_Id = value;
 					this.SendPropertyChanged("tel_Id");
@@ -171,6 +178,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._Event_Row = value;
 					this.SendPropertyChanged("Event_Row");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tel_telmobile", Storage="_tel", ThisKey="tel_Id", OtherKey="telId", IsForeignKey=true)]
+		public tel tel
+		{
+			get
+			{
+				return this._tel.Entity;
+			}
+			set
+			{
+				tel previousValue = this._tel.Entity;
+				if (((previousValue != value) 
+							|| (this._tel.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tel.Entity = null;
+						previousValue.telmobiles.Remove(this);
+					}
+					this._tel.Entity = value;
+					if ((value != null))
+					{
+						value.telmobiles.Add(this);
+						this._tel_Id = value.telId;
+					}
+					else
+					{
+						this._tel_Id = default(long);
+					}
+					this.SendPropertyChanged("tel");
 				}
 			}
 		}

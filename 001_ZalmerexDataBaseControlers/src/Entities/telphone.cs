@@ -13,11 +13,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _recIndex;
 
-		private int _tel_Id;
+		private long _tel_Id;
 
 		private byte _Type;
 
-		private short _ID;
+		private int _ID;
 
 		private string _CodeCity;
 
@@ -25,12 +25,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _RecordID;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
 		private short _Event_Row;
 
+		private EntitySet<crmcalltel> _crmcalltels;
+
 		public telphone()
 		{
+			this._crmcalltels = new EntitySet<crmcalltel>(new Action<crmcalltel>(this.attach_crmcalltels), new Action<crmcalltel>(this.detach_crmcalltels));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -51,8 +54,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tel_Id", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int tel_Id
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tel_Id", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long tel_Id
 		{
 			get
 			{
@@ -87,8 +90,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int ID
 		{
 			get
 			{
@@ -159,8 +162,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL")]
+		public long Event_ID
 		{
 			get
 			{
@@ -195,6 +198,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="telphone_crmcalltel", Storage="_crmcalltels", ThisKey="tel_Id,ID,Type", OtherKey="telphone_telId,telphone_ID,telphone_Type")]
+		public EntitySet<crmcalltel> crmcalltels
+		{
+			get
+			{
+				return this._crmcalltels;
+			}
+			set
+			{
+				this._crmcalltels.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -213,6 +229,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_crmcalltels(crmcalltel entity)
+		{
+			this.SendPropertyChanging();
+			entity.telphone = this;
+		}
+
+		private void detach_crmcalltels(crmcalltel entity)
+		{
+			this.SendPropertyChanging();
+			entity.telphone = null;
 		}
 	}
 }

@@ -11,18 +11,24 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _ID;
+		private long _ID;
 
-		private System.Nullable<int> _parentID;
+		private System.Nullable<long> _parentID;
 
-		private int _tel_Id;
+		private long _tel_Id;
+
+		private EntitySet<telrelation> _telrelations;
+
+		private EntityRef<telrelation> _telrelation1;
 
 		public telrelation()
 		{
+			this._telrelations = new EntitySet<telrelation>(new Action<telrelation>(this.attach_telrelations), new Action<telrelation>(this.detach_telrelations));
+			this._telrelation1 = default(EntityRef<telrelation>);
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long ID
 		{
 			get
 			{
@@ -39,8 +45,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_parentID", DbType="Int")]
-		public System.Nullable<int> parentID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_parentID", DbType="BigInt")]
+		public System.Nullable<long> parentID
 		{
 			get
 			{
@@ -50,6 +56,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._parentID != value))
 				{
+					if (this._telrelation1.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._parentID = value;
 					this.SendPropertyChanged("parentID");
@@ -57,8 +67,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tel_Id", DbType="Int NOT NULL")]
-		public int tel_Id
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tel_Id", DbType="BigInt NOT NULL")]
+		public long tel_Id
 		{
 			get
 			{
@@ -71,6 +81,53 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._tel_Id = value;
 					this.SendPropertyChanged("tel_Id");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="telrelation_telrelation", Storage="_telrelations", ThisKey="ID", OtherKey="parentID")]
+		public EntitySet<telrelation> telrelations
+		{
+			get
+			{
+				return this._telrelations;
+			}
+			set
+			{
+				this._telrelations.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="telrelation_telrelation", Storage="_telrelation1", ThisKey="parentID", OtherKey="ID", IsForeignKey=true)]
+		public telrelation telrelation1
+		{
+			get
+			{
+				return this._telrelation1.Entity;
+			}
+			set
+			{
+				telrelation previousValue = this._telrelation1.Entity;
+				if (((previousValue != value) 
+							|| (this._telrelation1.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._telrelation1.Entity = null;
+						previousValue.telrelations.Remove(this);
+					}
+					this._telrelation1.Entity = value;
+					if ((value != null))
+					{
+						value.telrelations.Add(this);
+						this._parentID = value.ID;
+					}
+					else
+					{
+						this._parentID = default(System.Nullable<long>);
+					}
+					this.SendPropertyChanged("telrelation1");
 				}
 			}
 		}
@@ -93,6 +150,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_telrelations(telrelation entity)
+		{
+			this.SendPropertyChanging();
+			entity.telrelation1 = this;
+		}
+
+		private void detach_telrelations(telrelation entity)
+		{
+			this.SendPropertyChanging();
+			entity.telrelation1 = null;
 		}
 	}
 }

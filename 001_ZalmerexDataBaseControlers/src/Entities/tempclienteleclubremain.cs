@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _CustomerID;
+		private long _CustomerID;
 
 		private double _ClubRemain;
 
@@ -21,8 +21,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CustomerID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int CustomerID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CustomerID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long CustomerID
 		{
 			get
 			{

@@ -27,13 +27,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _Bargg;
 
-		private short _C_bbb;
+		private decimal _C_bbb;
 
-		private short _C_sss;
+		private decimal _C_sss;
 
-		private short _C_che;
+		private decimal _C_che;
 
-		private short _C_san;
+		private decimal _C_san;
 
 		private short _Pricc;
 
@@ -63,19 +63,19 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<short> _BackColor;
 
-		private short _C_maliat;
+		private decimal _C_maliat;
 
-		private short _C_avarez;
+		private decimal _C_avarez;
 
 		private short _Tasir;
 
-		private short _C_takh;
+		private decimal _C_takh;
 
 		private System.Nullable<short> _SanadHazinehTolid;
 
 		private short _anbar2;
 
-		private short _C_mojKala;
+		private decimal _C_mojKala;
 
 		private long _Event_ID;
 
@@ -105,11 +105,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _RoundNumber;
 
-		private short _RoundHesabUp;
+		private decimal _RoundHesabUp;
 
-		private short _RoundHesabDown;
+		private decimal _RoundHesabDown;
 
-		private short _ServiceHesab;
+		private decimal _ServiceHesab;
 
 		private byte _ReserveType;
 
@@ -401,8 +401,14 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _CheckTheBlankFactor;
 
+		private EntitySet<cnftitle> _cnftitles;
+
+		private EntitySet<titlechild> _titlechilds;
+
 		public title()
 		{
+			this._cnftitles = new EntitySet<cnftitle>(new Action<cnftitle>(this.attach_cnftitles), new Action<cnftitle>(this.detach_cnftitles));
+			this._titlechilds = new EntitySet<titlechild>(new Action<titlechild>(this.attach_titlechilds), new Action<titlechild>(this.detach_titlechilds));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -549,8 +555,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_bbb", DbType="SmallInt NOT NULL")]
-		public short C_bbb
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_bbb", DbType="Decimal(18,0) NOT NULL")]
+		public decimal C_bbb
 		{
 			get
 			{
@@ -567,8 +573,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_sss", DbType="SmallInt NOT NULL")]
-		public short C_sss
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_sss", DbType="Decimal(18,0) NOT NULL")]
+		public decimal C_sss
 		{
 			get
 			{
@@ -585,8 +591,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_che", DbType="SmallInt NOT NULL")]
-		public short C_che
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_che", DbType="Decimal(18,0) NOT NULL")]
+		public decimal C_che
 		{
 			get
 			{
@@ -603,8 +609,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_san", DbType="SmallInt NOT NULL")]
-		public short C_san
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_san", DbType="Decimal(18,0) NOT NULL")]
+		public decimal C_san
 		{
 			get
 			{
@@ -873,8 +879,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_maliat", DbType="SmallInt NOT NULL")]
-		public short C_maliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_maliat", DbType="Decimal(18,0) NOT NULL")]
+		public decimal C_maliat
 		{
 			get
 			{
@@ -891,8 +897,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_avarez", DbType="SmallInt NOT NULL")]
-		public short C_avarez
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_avarez", DbType="Decimal(18,0) NOT NULL")]
+		public decimal C_avarez
 		{
 			get
 			{
@@ -927,8 +933,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_takh", DbType="SmallInt NOT NULL")]
-		public short C_takh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_takh", DbType="Decimal(18,0) NOT NULL")]
+		public decimal C_takh
 		{
 			get
 			{
@@ -981,8 +987,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_mojKala", DbType="SmallInt NOT NULL")]
-		public short C_mojKala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_C_mojKala", DbType="Decimal(18,0) NOT NULL")]
+		public decimal C_mojKala
 		{
 			get
 			{
@@ -1251,8 +1257,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RoundHesabUp", DbType="SmallInt NOT NULL")]
-		public short RoundHesabUp
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RoundHesabUp", DbType="Decimal(18,0) NOT NULL")]
+		public decimal RoundHesabUp
 		{
 			get
 			{
@@ -1269,8 +1275,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RoundHesabDown", DbType="SmallInt NOT NULL")]
-		public short RoundHesabDown
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RoundHesabDown", DbType="Decimal(18,0) NOT NULL")]
+		public decimal RoundHesabDown
 		{
 			get
 			{
@@ -1287,8 +1293,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ServiceHesab", DbType="SmallInt NOT NULL")]
-		public short ServiceHesab
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ServiceHesab", DbType="Decimal(18,0) NOT NULL")]
+		public decimal ServiceHesab
 		{
 			get
 			{
@@ -3915,6 +3921,32 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="title_cnftitle", Storage="_cnftitles", ThisKey="Code", OtherKey="TitleCode")]
+		public EntitySet<cnftitle> cnftitles
+		{
+			get
+			{
+				return this._cnftitles;
+			}
+			set
+			{
+				this._cnftitles.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="title_titlechild", Storage="_titlechilds", ThisKey="Code", OtherKey="Parent_Title_Code")]
+		public EntitySet<titlechild> titlechilds
+		{
+			get
+			{
+				return this._titlechilds;
+			}
+			set
+			{
+				this._titlechilds.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -3933,6 +3965,30 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_cnftitles(cnftitle entity)
+		{
+			this.SendPropertyChanging();
+			entity.title = this;
+		}
+
+		private void detach_cnftitles(cnftitle entity)
+		{
+			this.SendPropertyChanging();
+			entity.title = null;
+		}
+
+		private void attach_titlechilds(titlechild entity)
+		{
+			this.SendPropertyChanging();
+			entity.title = this;
+		}
+
+		private void detach_titlechilds(titlechild entity)
+		{
+			this.SendPropertyChanging();
+			entity.title = null;
 		}
 	}
 }

@@ -11,20 +11,23 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private System.Data.Linq.Binary _Title_Code;
+		private decimal _Title_Code;
 
-		private System.Data.Linq.Binary _Parent_Title_Code;
+		private decimal _Parent_Title_Code;
 
 		private byte _Order;
 
 		private byte _TypeTitleChild;
 
+		private EntityRef<title> _title;
+
 		public titlechild()
 		{
+			this._title = default(EntityRef<title>);
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title_Code", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary Title_Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title_Code", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Title_Code
 		{
 			get
 			{
@@ -41,8 +44,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Parent_Title_Code", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary Parent_Title_Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Parent_Title_Code", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Parent_Title_Code
 		{
 			get
 			{
@@ -52,6 +55,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._Parent_Title_Code != value))
 				{
+					if (this._title.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._Parent_Title_Code = value;
 					this.SendPropertyChanged("Parent_Title_Code");
@@ -91,6 +98,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._TypeTitleChild = value;
 					this.SendPropertyChanged("TypeTitleChild");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="title_titlechild", Storage="_title", ThisKey="Parent_Title_Code", OtherKey="Code", IsForeignKey=true)]
+		public title title
+		{
+			get
+			{
+				return this._title.Entity;
+			}
+			set
+			{
+				title previousValue = this._title.Entity;
+				if (((previousValue != value) 
+							|| (this._title.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._title.Entity = null;
+						previousValue.titlechilds.Remove(this);
+					}
+					this._title.Entity = value;
+					if ((value != null))
+					{
+						value.titlechilds.Add(this);
+						this._Parent_Title_Code = value.Code;
+					}
+					else
+					{
+						this._Parent_Title_Code = default(decimal);
+					}
+					this.SendPropertyChanged("title");
 				}
 			}
 		}

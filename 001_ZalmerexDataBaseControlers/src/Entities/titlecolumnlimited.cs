@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _User_ID;
 
-		private System.Data.Linq.Binary _Title_Code;
+		private short _Title_Code;
 
 		private short _columnID;
 
@@ -41,8 +41,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title_Code", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary Title_Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title_Code", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
+		public short Title_Code
 		{
 			get
 			{

@@ -11,9 +11,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private System.Data.Linq.Binary _Hesab_Code;
+		private decimal _Hesab_Code;
 
-		private System.Data.Linq.Binary _Title_Code;
+		private short _Title_Code;
 
 		private byte _Type;
 
@@ -25,8 +25,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Hesab_Code", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary Hesab_Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Hesab_Code", DbType="Decimal(18,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Hesab_Code
 		{
 			get
 			{
@@ -43,8 +43,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title_Code", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary Title_Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title_Code", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
+		public short Title_Code
 		{
 			get
 			{

@@ -11,16 +11,16 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _Workflow_ID;
+		private int _Workflow_ID;
 
-		private System.Data.Linq.Binary _Title_Code;
+		private decimal _Title_Code;
 
 		public titleworkflow()
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Workflow_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short Workflow_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Workflow_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int Workflow_ID
 		{
 			get
 			{
@@ -37,8 +37,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title_Code", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary Title_Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title_Code", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Title_Code
 		{
 			get
 			{

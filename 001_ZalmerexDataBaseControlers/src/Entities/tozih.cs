@@ -13,19 +13,19 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _recIndex;
 
-		private System.Data.Linq.Binary _kh_for;
+		private decimal _kh_for;
 
-		private System.Data.Linq.Binary _factor;
+		private decimal _factor;
 
-		private System.Data.Linq.Binary _Radif;
+		private decimal _Radif;
 
 		private string _seri;
 
 		private string _codeRahgiri;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		public tozih()
 		{
@@ -49,8 +49,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary kh_for
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal kh_for
 		{
 			get
 			{
@@ -67,8 +67,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary factor
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Decimal(7,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal factor
 		{
 			get
 			{
@@ -85,8 +85,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary Radif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="Decimal(8,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Radif
 		{
 			get
 			{
@@ -139,8 +139,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL")]
+		public long Event_ID
 		{
 			get
 			{
@@ -157,8 +157,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{

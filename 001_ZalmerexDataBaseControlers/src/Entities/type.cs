@@ -15,13 +15,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _name;
 
-		private System.Data.Linq.Binary _code;
+		private decimal _code;
 
 		private string _BusyUser;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private byte _TypeShow;
 
@@ -29,18 +29,27 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _RecordID;
 
-		private System.Data.Linq.Binary _Parent_Code;
+		private System.Nullable<decimal> _Parent_Code;
 
 		private byte _TypeLevel;
 
-		private System.Data.Linq.Binary _SaghfeKharid;
+		private decimal _SaghfeKharid;
 
 		private System.Nullable<System.DateTime> _DTSendToWC;
 
 		private System.Data.Linq.Binary _row_version;
 
+		private EntitySet<anbar> _anbars;
+
+		private EntitySet<cnfgroup> _cnfgroups;
+
+		private EntitySet<goodsattributetype> _goodsattributetypes;
+
 		public type()
 		{
+			this._anbars = new EntitySet<anbar>(new Action<anbar>(this.attach_anbars), new Action<anbar>(this.detach_anbars));
+			this._cnfgroups = new EntitySet<cnfgroup>(new Action<cnfgroup>(this.attach_cnfgroups), new Action<cnfgroup>(this.detach_cnfgroups));
+			this._goodsattributetypes = new EntitySet<goodsattributetype>(new Action<goodsattributetype>(this.attach_goodsattributetypes), new Action<goodsattributetype>(this.detach_goodsattributetypes));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
@@ -79,8 +88,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
-		public System.Data.Linq.Binary code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
+		public decimal code
 		{
 			get
 			{
@@ -115,8 +124,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public long Event_ID
 		{
 			get
 			{
@@ -133,8 +142,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL", UpdateCheck=UpdateCheck.Never)]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public int Event_Row
 		{
 			get
 			{
@@ -205,8 +214,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Parent_Code", DbType="Image", UpdateCheck=UpdateCheck.Never)]
-		public System.Data.Linq.Binary Parent_Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Parent_Code", DbType="Decimal(4,0)", UpdateCheck=UpdateCheck.Never)]
+		public System.Nullable<decimal> Parent_Code
 		{
 			get
 			{
@@ -241,8 +250,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaghfeKharid", DbType="Image NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
-		public System.Data.Linq.Binary SaghfeKharid
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaghfeKharid", DbType="Decimal(19,3) NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public decimal SaghfeKharid
 		{
 			get
 			{
@@ -295,6 +304,45 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="type_anbar_string.Empty", Storage="_anbars", ThisKey="code", OtherKey="type_code")]
+		public EntitySet<anbar> anbars
+		{
+			get
+			{
+				return this._anbars;
+			}
+			set
+			{
+				this._anbars.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="type_cnfgroup", Storage="_cnfgroups", ThisKey="code", OtherKey="TypeCode")]
+		public EntitySet<cnfgroup> cnfgroups
+		{
+			get
+			{
+				return this._cnfgroups;
+			}
+			set
+			{
+				this._cnfgroups.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="type_goodsattributetype", Storage="_goodsattributetypes", ThisKey="code", OtherKey="codeType")]
+		public EntitySet<goodsattributetype> goodsattributetypes
+		{
+			get
+			{
+				return this._goodsattributetypes;
+			}
+			set
+			{
+				this._goodsattributetypes.Assign(value);
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -313,6 +361,42 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_anbars(anbar entity)
+		{
+			this.SendPropertyChanging();
+			entity.type = this;
+		}
+
+		private void detach_anbars(anbar entity)
+		{
+			this.SendPropertyChanging();
+			entity.type = null;
+		}
+
+		private void attach_cnfgroups(cnfgroup entity)
+		{
+			this.SendPropertyChanging();
+			entity.type1 = this;
+		}
+
+		private void detach_cnfgroups(cnfgroup entity)
+		{
+			this.SendPropertyChanging();
+			entity.type1 = null;
+		}
+
+		private void attach_goodsattributetypes(goodsattributetype entity)
+		{
+			this.SendPropertyChanging();
+			entity.type = this;
+		}
+
+		private void detach_goodsattributetypes(goodsattributetype entity)
+		{
+			this.SendPropertyChanging();
+			entity.type = null;
 		}
 	}
 }

@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _Avamel_ID;
 
-		private System.Data.Linq.Binary _type_code;
+		private decimal _type_code;
 
 		public typeavamel()
 		{
@@ -37,8 +37,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_type_code", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary type_code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_type_code", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal type_code
 		{
 			get
 			{

@@ -11,16 +11,16 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _TelID;
+		private long _TelID;
 
-		private System.Data.Linq.Binary _code;
+		private decimal _code;
 
 		public useconcourse()
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TelID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int TelID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TelID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long TelID
 		{
 			get
 			{
@@ -37,8 +37,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal code
 		{
 			get
 			{

@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _recIndex;
+		private long _recIndex;
 
 		private int _ID;
 
@@ -29,11 +29,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _PassWord2;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
-		private System.Data.Linq.Binary _TypeSabt;
+		private decimal _TypeSabt;
 
 		private bool _isActive;
 
@@ -49,18 +49,30 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _UserMobile;
 
-		private byte _ManagerDataChartsInRightPanelShowType;
+		private Zalmerex.Utilities.EnTypeShowManagerCharts _EnManagerDataChartsInRightPanelShowType;
 
 		private bool _AmanatiWarning;
 
 		private bool _ShowDetaiPanleInSanad;
 
+		private EntitySet<hidencala> _hidencalas;
+
+		private EntitySet<hidenlocksanad> _hidenlocksanads;
+
+		private EntitySet<workflowtask> _workflowtasks;
+
+		private EntitySet<workflowtask> _workflowtasks1;
+
 		public user()
 		{
+			this._hidencalas = new EntitySet<hidencala>(new Action<hidencala>(this.attach_hidencalas), new Action<hidencala>(this.detach_hidencalas));
+			this._hidenlocksanads = new EntitySet<hidenlocksanad>(new Action<hidenlocksanad>(this.attach_hidenlocksanads), new Action<hidenlocksanad>(this.detach_hidenlocksanads));
+			this._workflowtasks = new EntitySet<workflowtask>(new Action<workflowtask>(this.attach_workflowtasks), new Action<workflowtask>(this.detach_workflowtasks));
+			this._workflowtasks1 = new EntitySet<workflowtask>(new Action<workflowtask>(this.attach_workflowtasks1), new Action<workflowtask>(this.detach_workflowtasks1));
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		public long recIndex
 		{
 			get
 			{
@@ -221,8 +233,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL")]
+		public long Event_ID
 		{
 			get
 			{
@@ -239,8 +251,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{
@@ -257,8 +269,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeSabt", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary TypeSabt
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeSabt", DbType="Decimal(1,0) NOT NULL")]
+		public decimal TypeSabt
 		{
 			get
 			{
@@ -401,20 +413,20 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ManagerDataChartsInRightPanelShowType", DbType="TinyInt NOT NULL")]
-		public byte ManagerDataChartsInRightPanelShowType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="ManagerDataChartsInRightPanelShowType", Storage="_EnManagerDataChartsInRightPanelShowType", DbType="TinyInt NOT NULL")]
+		public Zalmerex.Utilities.EnTypeShowManagerCharts EnManagerDataChartsInRightPanelShowType
 		{
 			get
 			{
-				return this._ManagerDataChartsInRightPanelShowType;
+				return this._EnManagerDataChartsInRightPanelShowType;
 			}
 			set
 			{
-				if ((this._ManagerDataChartsInRightPanelShowType != value))
+				if ((this._EnManagerDataChartsInRightPanelShowType != value))
 				{
 					this.SendPropertyChanging();
-					this._ManagerDataChartsInRightPanelShowType = value;
-					this.SendPropertyChanged("ManagerDataChartsInRightPanelShowType");
+					this._EnManagerDataChartsInRightPanelShowType = value;
+					this.SendPropertyChanged("EnManagerDataChartsInRightPanelShowType");
 				}
 			}
 		}
@@ -455,6 +467,62 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="user_hidencala", Storage="_hidencalas", ThisKey="ID", OtherKey="User_ID")]
+		public EntitySet<hidencala> hidencalas
+		{
+			get
+			{
+				return this._hidencalas;
+			}
+			set
+			{
+				this._hidencalas.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="user_hidenlocksanad", Storage="_hidenlocksanads", ThisKey="ID", OtherKey="User_ID")]
+		public EntitySet<hidenlocksanad> hidenlocksanads
+		{
+			get
+			{
+				return this._hidenlocksanads;
+			}
+			set
+			{
+				this._hidenlocksanads.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="user_workflowtask_1", Storage="_workflowtasks", ThisKey="ID", OtherKey="ReceiverUser_ID")]
+		public EntitySet<workflowtask> workflowtasks
+		{
+			get
+			{
+				return this._workflowtasks;
+			}
+			set
+			{
+				this._workflowtasks.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="user_workflowtask_2", Storage="_workflowtasks1", ThisKey="ID", OtherKey="Receiver2User_ID")]
+		public EntitySet<workflowtask> workflowtasks1
+		{
+			get
+			{
+				return this._workflowtasks1;
+			}
+			set
+			{
+				this._workflowtasks1.Assign(value);
+			}
+		}
+
+		public System.Nullable<byte> CurrentIDSubstation { get; set; }
+
+		public string CurrentNameSubstation { get; set; }
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -473,6 +541,54 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_hidencalas(hidencala entity)
+		{
+			this.SendPropertyChanging();
+			entity.user = this;
+		}
+
+		private void detach_hidencalas(hidencala entity)
+		{
+			this.SendPropertyChanging();
+			entity.user = null;
+		}
+
+		private void attach_hidenlocksanads(hidenlocksanad entity)
+		{
+			this.SendPropertyChanging();
+			entity.user = this;
+		}
+
+		private void detach_hidenlocksanads(hidenlocksanad entity)
+		{
+			this.SendPropertyChanging();
+			entity.user = null;
+		}
+
+		private void attach_workflowtasks(workflowtask entity)
+		{
+			this.SendPropertyChanging();
+			entity.user = this;
+		}
+
+		private void detach_workflowtasks(workflowtask entity)
+		{
+			this.SendPropertyChanging();
+			entity.user = null;
+		}
+
+		private void attach_workflowtasks1(workflowtask entity)
+		{
+			this.SendPropertyChanging();
+			entity.user1 = this;
+		}
+
+		private void detach_workflowtasks1(workflowtask entity)
+		{
+			this.SendPropertyChanging();
+			entity.user1 = null;
 		}
 	}
 }

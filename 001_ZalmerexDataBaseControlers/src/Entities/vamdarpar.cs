@@ -11,19 +11,19 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _IDVam;
+		private int _IDVam;
 
 		private byte _TypeVam;
 
 		private string _dateVam;
 
-		private System.Data.Linq.Binary _Mablag;
+		private decimal _Mablag;
 
-		private System.Data.Linq.Binary _dar_sud;
+		private decimal _dar_sud;
 
 		private byte _TedadGest;
 
-		private short _TedadRuz;
+		private int _TedadRuz;
 
 		private string _sharhVam;
 
@@ -37,8 +37,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDVam", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short IDVam
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDVam", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int IDVam
 		{
 			get
 			{
@@ -91,8 +91,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Mablag", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary Mablag
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Mablag", DbType="Decimal(19,3) NOT NULL")]
+		public decimal Mablag
 		{
 			get
 			{
@@ -109,8 +109,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_dar_sud", DbType="Image NOT NULL", CanBeNull=false)]
-		public System.Data.Linq.Binary dar_sud
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_dar_sud", DbType="Decimal(19,3) NOT NULL")]
+		public decimal dar_sud
 		{
 			get
 			{
@@ -145,8 +145,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TedadRuz", DbType="SmallInt NOT NULL")]
-		public short TedadRuz
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TedadRuz", DbType="Int NOT NULL")]
+		public int TedadRuz
 		{
 			get
 			{

@@ -19,11 +19,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _dateGhest;
 
-		private float _MablagGest;
+		private decimal _MablagGest;
 
 		private int _BusyUser;
 
-		private float _MablagDarPar;
+		private decimal _MablagDarPar;
 
 		public vamdarpardetail()
 		{
@@ -101,8 +101,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagGest", DbType="Real NOT NULL")]
-		public float MablagGest
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagGest", DbType="Decimal(19,3) NOT NULL")]
+		public decimal MablagGest
 		{
 			get
 			{
@@ -137,8 +137,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagDarPar", DbType="Real NOT NULL")]
-		public float MablagDarPar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagDarPar", DbType="Decimal(19,3) NOT NULL")]
+		public decimal MablagDarPar
 		{
 			get
 			{

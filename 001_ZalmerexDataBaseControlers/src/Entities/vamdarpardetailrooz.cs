@@ -19,13 +19,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _dateVOsPar;
 
-		private System.Nullable<float> _San_no;
+		private System.Nullable<decimal> _San_no;
 
-		private System.Nullable<float> _Radif;
+		private System.Nullable<decimal> _Radif;
 
 		private int _BusyUser;
 
-		private short _ID;
+		private long _ID;
 
 		private bool _isOldPayment;
 
@@ -105,8 +105,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_San_no", DbType="Real")]
-		public System.Nullable<float> San_no
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_San_no", DbType="Decimal(7,0)")]
+		public System.Nullable<decimal> San_no
 		{
 			get
 			{
@@ -123,8 +123,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="Real")]
-		public System.Nullable<float> Radif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="Decimal(8,0)")]
+		public System.Nullable<decimal> Radif
 		{
 			get
 			{
@@ -159,8 +159,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long ID
 		{
 			get
 			{

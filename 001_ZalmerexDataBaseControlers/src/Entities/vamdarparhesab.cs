@@ -17,7 +17,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _TypeCode;
 
-		private float _CodeHesab;
+		private decimal _CodeHesab;
 
 		public vamdarparhesab()
 		{
@@ -77,8 +77,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeHesab", DbType="Real NOT NULL", IsPrimaryKey=true)]
-		public float CodeHesab
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeHesab", DbType="Decimal(18,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal CodeHesab
 		{
 			get
 			{

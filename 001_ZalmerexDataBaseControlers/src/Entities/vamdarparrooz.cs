@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _TypeVam;
 
-		private System.Nullable<float> _San_no;
+		private System.Nullable<decimal> _San_no;
 
 		private short _ID;
 
@@ -59,8 +59,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_San_no", DbType="Real")]
-		public System.Nullable<float> San_no
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_San_no", DbType="Decimal(7,0)")]
+		public System.Nullable<decimal> San_no
 		{
 			get
 			{

@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _ID;
 
-		private short _IDLevelAfloat;
+		private long _IDLevelAfloat;
 
 		private byte _TypeVisit;
 
@@ -21,8 +21,14 @@ namespace Zalmerex.DataBaseControlers
 
 		private double _PorsantValue;
 
+		private EntitySet<porsantpatternlevel> _porsantpatternlevels;
+
+		private EntityRef<levelafloat> _levelafloat;
+
 		public visitor()
 		{
+			this._porsantpatternlevels = new EntitySet<porsantpatternlevel>(new Action<porsantpatternlevel>(this.attach_porsantpatternlevels), new Action<porsantpatternlevel>(this.detach_porsantpatternlevels));
+			this._levelafloat = default(EntityRef<levelafloat>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -43,8 +49,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="SmallInt NOT NULL")]
-		public short IDLevelAfloat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="BigInt NOT NULL")]
+		public long IDLevelAfloat
 		{
 			get
 			{
@@ -54,6 +60,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._IDLevelAfloat != value))
 				{
+					if (this._levelafloat.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._IDLevelAfloat = value;
 					this.SendPropertyChanged("IDLevelAfloat");
@@ -115,6 +125,53 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="visitor_porsantpatternlevel", Storage="_porsantpatternlevels", ThisKey="ID", OtherKey="IDVisitor")]
+		public EntitySet<porsantpatternlevel> porsantpatternlevels
+		{
+			get
+			{
+				return this._porsantpatternlevels;
+			}
+			set
+			{
+				this._porsantpatternlevels.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="levelafloat_visitor", Storage="_levelafloat", ThisKey="IDLevelAfloat", OtherKey="IDLevelAfloat", IsForeignKey=true)]
+		public levelafloat levelafloat
+		{
+			get
+			{
+				return this._levelafloat.Entity;
+			}
+			set
+			{
+				levelafloat previousValue = this._levelafloat.Entity;
+				if (((previousValue != value) 
+							|| (this._levelafloat.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._levelafloat.Entity = null;
+						previousValue.visitors.Remove(this);
+					}
+					this._levelafloat.Entity = value;
+					if ((value != null))
+					{
+						value.visitors.Add(this);
+						this._IDLevelAfloat = value.IDLevelAfloat;
+					}
+					else
+					{
+						this._IDLevelAfloat = default(long);
+					}
+					this.SendPropertyChanged("levelafloat");
+				}
+			}
+		}
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -133,6 +190,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_porsantpatternlevels(porsantpatternlevel entity)
+		{
+			this.SendPropertyChanging();
+			entity.visitor = this;
+		}
+
+		private void detach_porsantpatternlevels(porsantpatternlevel entity)
+		{
+			this.SendPropertyChanging();
+			entity.visitor = null;
 		}
 	}
 }

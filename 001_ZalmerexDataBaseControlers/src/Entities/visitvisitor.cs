@@ -17,9 +17,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _VisitTime;
 
-		private short _IDLevelAfloat;
+		private long _IDLevelAfloat;
 
-		private float _CodeHesab;
+		private decimal _CodeHesab;
 
 		private System.Guid _Ssharh_RecordID;
 
@@ -83,8 +83,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="SmallInt NOT NULL")]
-		public short IDLevelAfloat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="BigInt NOT NULL")]
+		public long IDLevelAfloat
 		{
 			get
 			{
@@ -101,8 +101,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeHesab", DbType="Real NOT NULL", IsPrimaryKey=true)]
-		public float CodeHesab
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeHesab", DbType="Decimal(18,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal CodeHesab
 		{
 			get
 			{

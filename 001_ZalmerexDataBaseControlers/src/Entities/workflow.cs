@@ -19,7 +19,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Description;
 
-		private short _User_ID;
+		private long _User_ID;
 
 		private System.Nullable<int> _ChkTemplate_ID;
 
@@ -31,11 +31,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _WorkflowDelay;
 
-		private System.Nullable<short> _UserSendSmsStart;
+		private System.Nullable<long> _UserSendSmsStart;
 
-		private System.Nullable<short> _UserSendSmsFinish;
+		private System.Nullable<long> _UserSendSmsFinish;
 
-		private System.Nullable<short> _UserSendSmsDelay;
+		private System.Nullable<long> _UserSendSmsDelay;
 
 		private System.Nullable<int> _TemplateSendSmsStart;
 
@@ -43,11 +43,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<int> _TemplateSendSmsDelay;
 
-		private System.Nullable<short> _UserSendCartableStart;
+		private System.Nullable<long> _UserSendCartableStart;
 
-		private System.Nullable<short> _UserSendCartableFinish;
+		private System.Nullable<long> _UserSendCartableFinish;
 
-		private System.Nullable<short> _UserSendCartableDelay;
+		private System.Nullable<long> _UserSendCartableDelay;
 
 		private byte _Ticket;
 
@@ -129,8 +129,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="SmallInt NOT NULL")]
-		public short User_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="BigInt NOT NULL")]
+		public long User_ID
 		{
 			get
 			{
@@ -237,8 +237,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserSendSmsStart", DbType="SmallInt")]
-		public System.Nullable<short> UserSendSmsStart
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserSendSmsStart", DbType="BigInt")]
+		public System.Nullable<long> UserSendSmsStart
 		{
 			get
 			{
@@ -255,8 +255,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserSendSmsFinish", DbType="SmallInt")]
-		public System.Nullable<short> UserSendSmsFinish
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserSendSmsFinish", DbType="BigInt")]
+		public System.Nullable<long> UserSendSmsFinish
 		{
 			get
 			{
@@ -273,8 +273,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserSendSmsDelay", DbType="SmallInt")]
-		public System.Nullable<short> UserSendSmsDelay
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserSendSmsDelay", DbType="BigInt")]
+		public System.Nullable<long> UserSendSmsDelay
 		{
 			get
 			{
@@ -345,8 +345,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserSendCartableStart", DbType="SmallInt")]
-		public System.Nullable<short> UserSendCartableStart
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserSendCartableStart", DbType="BigInt")]
+		public System.Nullable<long> UserSendCartableStart
 		{
 			get
 			{
@@ -363,8 +363,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserSendCartableFinish", DbType="SmallInt")]
-		public System.Nullable<short> UserSendCartableFinish
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserSendCartableFinish", DbType="BigInt")]
+		public System.Nullable<long> UserSendCartableFinish
 		{
 			get
 			{
@@ -381,8 +381,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserSendCartableDelay", DbType="SmallInt")]
-		public System.Nullable<short> UserSendCartableDelay
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserSendCartableDelay", DbType="BigInt")]
+		public System.Nullable<long> UserSendCartableDelay
 		{
 			get
 			{

@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Workflow_ID;
 
-		private decimal _Code;
+		private int _Code;
 
 		private string _Name;
 
@@ -61,15 +61,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _NameState5;
 
-		private string _NextStep1;
+		private int _NextStep1;
 
-		private string _NextStep2;
+		private int _NextStep2;
 
-		private string _NextStep3;
+		private int _NextStep3;
 
-		private string _NextStep4;
+		private int _NextStep4;
 
-		private string _NextStep5;
+		private int _NextStep5;
 
 		private byte _End1;
 
@@ -81,8 +81,14 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _End5;
 
+		private EntityRef<user> _user;
+
+		private EntityRef<user> _user1;
+
 		public workflowtask()
 		{
+			this._user = default(EntityRef<user>);
+			this._user1 = default(EntityRef<user>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -121,8 +127,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="Decimal(15,0) NOT NULL")]
-		public decimal Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="Int NOT NULL")]
+		public int Code
 		{
 			get
 			{
@@ -186,6 +192,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._ReceiverUser_ID != value))
 				{
+					if (this._user.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._ReceiverUser_ID = value;
 					this.SendPropertyChanged("ReceiverUser_ID");
@@ -222,6 +232,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._Receiver2User_ID != value))
 				{
+					if (this._user1.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._Receiver2User_ID = value;
 					this.SendPropertyChanged("Receiver2User_ID");
@@ -535,8 +549,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NextStep1", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
-		public string NextStep1
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NextStep1", DbType="Int NOT NULL")]
+		public int NextStep1
 		{
 			get
 			{
@@ -553,8 +567,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NextStep2", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
-		public string NextStep2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NextStep2", DbType="Int NOT NULL")]
+		public int NextStep2
 		{
 			get
 			{
@@ -571,8 +585,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NextStep3", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
-		public string NextStep3
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NextStep3", DbType="Int NOT NULL")]
+		public int NextStep3
 		{
 			get
 			{
@@ -589,8 +603,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NextStep4", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
-		public string NextStep4
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NextStep4", DbType="Int NOT NULL")]
+		public int NextStep4
 		{
 			get
 			{
@@ -607,8 +621,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NextStep5", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
-		public string NextStep5
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NextStep5", DbType="Int NOT NULL")]
+		public int NextStep5
 		{
 			get
 			{
@@ -711,6 +725,74 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._End5 = value;
 					this.SendPropertyChanged("End5");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="user_workflowtask_1", Storage="_user", ThisKey="ReceiverUser_ID", OtherKey="ID", IsForeignKey=true)]
+		public user user
+		{
+			get
+			{
+				return this._user.Entity;
+			}
+			set
+			{
+				user previousValue = this._user.Entity;
+				if (((previousValue != value) 
+							|| (this._user.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._user.Entity = null;
+						previousValue.workflowtasks.Remove(this);
+					}
+					this._user.Entity = value;
+					if ((value != null))
+					{
+						value.workflowtasks.Add(this);
+						this._ReceiverUser_ID = value.ID;
+					}
+					else
+					{
+						this._ReceiverUser_ID = default(System.Nullable<long>);
+					}
+					this.SendPropertyChanged("user");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="user_workflowtask_2", Storage="_user1", ThisKey="Receiver2User_ID", OtherKey="ID", IsForeignKey=true)]
+		public user user1
+		{
+			get
+			{
+				return this._user1.Entity;
+			}
+			set
+			{
+				user previousValue = this._user1.Entity;
+				if (((previousValue != value) 
+							|| (this._user1.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._user1.Entity = null;
+						previousValue.workflowtasks1.Remove(this);
+					}
+					this._user1.Entity = value;
+					if ((value != null))
+					{
+						value.workflowtasks1.Add(this);
+						this._Receiver2User_ID = value.ID;
+					}
+					else
+					{
+						this._Receiver2User_ID = default(System.Nullable<long>);
+					}
+					this.SendPropertyChanged("user1");
 				}
 			}
 		}
