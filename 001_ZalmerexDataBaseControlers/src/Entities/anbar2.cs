@@ -17,7 +17,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _cod_b;
 
-		private decimal _ttedd;
+		private double _ttedd;
 
 		private decimal _pprii;
 
@@ -93,8 +93,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ttedd", DbType="Decimal(8,0) NOT NULL")]
-		public decimal ttedd
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ttedd", DbType="Float NOT NULL")]
+		public double ttedd
 		{
 			get
 			{

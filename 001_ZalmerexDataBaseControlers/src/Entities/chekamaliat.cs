@@ -21,7 +21,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _doreh;
 
-		private int _Amaliat;
+		private byte _Amaliat;
 
 		private int _RadifAmaliat;
 
@@ -147,8 +147,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Amaliat", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int Amaliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Amaliat", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte Amaliat
 		{
 			get
 			{

@@ -23,11 +23,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _doreh;
 
-		private int _Amaliat;
+		private byte _Amaliat;
 
 		private int _RadifAmaliat;
 
-		private int _TypeRadif;
+		private byte _TypeRadif;
 
 		private long _Event_ID;
 
@@ -147,8 +147,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Amaliat", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int Amaliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Amaliat", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte Amaliat
 		{
 			get
 			{
@@ -183,8 +183,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeRadif", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int TypeRadif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeRadif", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte TypeRadif
 		{
 			get
 			{

@@ -109,7 +109,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _SMTPServer;
 
-		private short _SMTPPort;
+		private int _SMTPPort;
 
 		private string _SMTPUserName;
 
@@ -1169,8 +1169,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SMTPPort", DbType="SmallInt NOT NULL")]
-		public short SMTPPort
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SMTPPort", DbType="Int NOT NULL")]
+		public int SMTPPort
 		{
 			get
 			{

@@ -177,10 +177,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<int> _IDLevel5Kala;
 
+		private EntitySet<tozih> _tozihs;
+
 		private EntityRef<factorheader> _factorheader;
 
 		public factor()
 		{
+			this._tozihs = new EntitySet<tozih>(new Action<tozih>(this.attach_tozihs), new Action<tozih>(this.detach_tozihs));
 			this._factorheader = default(EntityRef<factorheader>);
 		}
 
@@ -1686,6 +1689,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="factor_tozih", Storage="_tozihs", ThisKey="kh_for,factor1,radif", OtherKey="kh_for,factor,Radif")]
+		public EntitySet<tozih> tozihs
+		{
+			get
+			{
+				return this._tozihs;
+			}
+			set
+			{
+				this._tozihs.Assign(value);
+			}
+		}
+
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="factorheader_factor", Storage="_factorheader", ThisKey="kh_for,factor1", OtherKey="kh_for,factor", IsForeignKey=true)]
 		public factorheader factorheader
 		{
@@ -1740,6 +1756,18 @@ namespace Zalmerex.DataBaseControlers
 			{
 				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
+		}
+
+		private void attach_tozihs(tozih entity)
+		{
+			this.SendPropertyChanging();
+			entity.factor1 = this;
+		}
+
+		private void detach_tozihs(tozih entity)
+		{
+			this.SendPropertyChanging();
+			entity.factor1 = null;
 		}
 	}
 }

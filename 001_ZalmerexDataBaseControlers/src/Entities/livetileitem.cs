@@ -17,7 +17,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<int> _ShortcutID;
 
-		private System.Nullable<bool> _IsShown;
+		private bool _IsShown;
 
 		private System.Data.Linq.Binary _Image1;
 
@@ -35,7 +35,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _color2;
 
-		private System.Nullable<bool> _hasAnimation;
+		private bool _hasAnimation;
 
 		private System.Nullable<int> _animDirection;
 
@@ -105,8 +105,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsShown", DbType="Bit")]
-		public System.Nullable<bool> IsShown
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsShown", DbType="Bit NOT NULL")]
+		public bool IsShown
 		{
 			get
 			{
@@ -267,8 +267,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_hasAnimation", DbType="Bit")]
-		public System.Nullable<bool> hasAnimation
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_hasAnimation", DbType="Bit NOT NULL")]
+		public bool hasAnimation
 		{
 			get
 			{

@@ -27,7 +27,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Event_Row;
 
-		private int _TypeSanad;
+		private byte _TypeSanad;
 
 		private System.Nullable<byte> _IDSubstation;
 
@@ -186,8 +186,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeSanad", DbType="Int NOT NULL")]
-		public int TypeSanad
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeSanad", DbType="TinyInt NOT NULL")]
+		public byte TypeSanad
 		{
 			get
 			{

@@ -17,9 +17,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _templateType;
 
-		private short _CtrlType;
+		private byte _CtrlType;
 
-		private short _DefineType;
+		private byte _DefineType;
 
 		public tbltxtboxtype()
 		{
@@ -79,8 +79,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CtrlType", DbType="SmallInt NOT NULL")]
-		public short CtrlType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CtrlType", DbType="TinyInt NOT NULL")]
+		public byte CtrlType
 		{
 			get
 			{
@@ -97,8 +97,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DefineType", DbType="SmallInt NOT NULL")]
-		public short DefineType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DefineType", DbType="TinyInt NOT NULL")]
+		public byte DefineType
 		{
 			get
 			{

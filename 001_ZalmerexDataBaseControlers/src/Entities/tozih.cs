@@ -27,8 +27,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Event_Row;
 
+		private EntityRef<factor> _factor1;
+
 		public tozih()
 		{
+			this._factor1 = default(EntityRef<factor>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -60,6 +63,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._kh_for != value))
 				{
+					if (this._factor1.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._kh_for = value;
 					this.SendPropertyChanged("kh_for");
@@ -78,6 +85,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._factor != value))
 				{
+					if (this._factor1.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._factor = value;
 					this.SendPropertyChanged("factor");
@@ -96,6 +107,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._Radif != value))
 				{
+					if (this._factor1.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._Radif = value;
 					this.SendPropertyChanged("Radif");
@@ -171,6 +186,44 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._Event_Row = value;
 					this.SendPropertyChanged("Event_Row");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="factor_tozih", Storage="_factor1", ThisKey="kh_for,factor,Radif", OtherKey="kh_for,factor1,radif", IsForeignKey=true)]
+		public factor factor1
+		{
+			get
+			{
+				return this._factor1.Entity;
+			}
+			set
+			{
+				factor previousValue = this._factor1.Entity;
+				if (((previousValue != value) 
+							|| (this._factor1.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._factor1.Entity = null;
+						previousValue.tozihs.Remove(this);
+					}
+					this._factor1.Entity = value;
+					if ((value != null))
+					{
+						value.tozihs.Add(this);
+						this._kh_for = value.kh_for;
+						this._factor = value.factor1;
+						this._Radif = value.radif;
+					}
+					else
+					{
+						this._kh_for = default(decimal);
+						this._factor = default(decimal);
+						this._Radif = default(decimal);
+					}
+					this.SendPropertyChanged("factor1");
 				}
 			}
 		}

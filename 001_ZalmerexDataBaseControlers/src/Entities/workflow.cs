@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _ID;
 
-		private decimal _Code;
+		private int _Code;
 
 		private string _Name;
 
@@ -75,8 +75,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="Decimal(15,0) NOT NULL")]
-		public decimal Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="Int NOT NULL")]
+		public int Code
 		{
 			get
 			{
