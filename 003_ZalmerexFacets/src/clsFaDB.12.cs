@@ -18,7 +18,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtAdvancedManufactoringFormula, "NameFormul", EnSqlType.nvarchar, 100, false, false, new FKey(), "('')", false, UtilitiesMessage.نام_فرمول + "▓1", string.Empty, true, EnSetrr.All);
             // The item code links back to anbar.code_cala by name, so renaming either column
             // breaks this link.
-            AddColumnToDT(dtAdvancedManufactoringFormula, "code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Orange, string.Empty, string.Empty), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAdvancedManufactoringFormula, "code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.CASCADE, string.Empty, string.Empty), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, true, EnSetrr.All);
             // The default is null, unlike the "((0))" used on the other numeric columns here.
             AddColumnToDT(dtAdvancedManufactoringFormula, "DefaultFormul", EnSqlType.bit, 1, false, false, new FKey(), null, true, UtilitiesMessage.فرمول_پیش_فرض, string.Empty, false, EnSetrr.All);
             // LengthPrice is a const declared further down. C# allows that inside the class, so
@@ -42,7 +42,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtAnbar, "decimal", EnSqlType.@int, 4, false, false, new FKey(), "((0))", false, "تعداد رقم اعشار کالا" + "▓1", string.Empty, true, EnSetrr.All);
             // A size of 4 is given here, while the item code and account codes on this table use 8
             // and 18.
-            AddColumnToDT(dtAnbar, "type_code", EnSqlType.numeric, 4, false, false, new FKey(false, "type", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, string.Empty), "((0))", false, UtilitiesMessage.کد_گروه + "▓1", string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "type_code", EnSqlType.numeric, 4, false, false, new FKey(false, "type", "code", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.NONE, string.Empty, string.Empty), "((0))", false, UtilitiesMessage.کد_گروه + "▓1", string.Empty, false, EnSetrr.All);
             // The item code carries the same trailing "1, 1, true" arguments as the formula and
             // level keys. AdvancedManufactoringFormula and AnbarLevelKala both point at this
             // column.
@@ -58,8 +58,8 @@ namespace Zalmerex.Facets
             // The four account links (hes_codd, hes_codd2, CodeTamin, CodeHazenehKerayeh) all
             // target hesab.code. They differ only in the last FKey argument, "1" to "4", so each
             // needs its own distinct value.
-            AddColumnToDT(dtAnbar, "hes_codd", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, "1"), "((0))", false, "کد مرتبط با حساب 1" + "▓1", string.Empty, false, EnSetrr.All);
-            AddColumnToDT(dtAnbar, "hes_codd2", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, "2"), "((0))", false, "کد مرتبط با حساب 2" + "▓1", string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "hes_codd", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.NONE, string.Empty, "1"), "((0))", false, "کد مرتبط با حساب 1" + "▓1", string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "hes_codd2", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.NONE, string.Empty, "2"), "((0))", false, "کد مرتبط با حساب 2" + "▓1", string.Empty, false, EnSetrr.All);
             AddColumnToDT(dtAnbar, "in_baste", EnSqlType.numeric, 10.5, false, false, new FKey(), "((0))", false, UtilitiesMessage.تعداد_در_بسته + "▓1", string.Empty, true, EnSetrr.AnbarRepairM_DisallowZeroPrice);
             AddColumnToDT(dtAnbar, "fanni", EnSqlType.nvarchar, 35, false, false, new FKey(), "('')", false, UtilitiesMessage.شماره_فنی + "▓1", string.Empty, true, EnSetrr.FaceFois_EM_AddWarranty_Groupgoods_EM);
             AddColumnToDT(dtAnbar, "khdm", EnSqlType.numeric, 1, false, false, new FKey(), "((0))", false, "خدماتی" + "▓1", string.Empty, true, EnSetrr.All);
@@ -79,7 +79,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtAnbar, "mozd", EnSqlType.numeric, LengthPrice, false, false, new FKey(), null, true, "مزد" + "▓1", string.Empty, false);
             AddColumnToDT(dtAnbar, "Sarbar", EnSqlType.numeric, LengthPrice, false, false, new FKey(), null, true, UtilitiesMessage.سربار + "▓1", string.Empty, false);
             AddColumnToDT(dtAnbar, "ModatTasvieh", EnSqlType.@int, 4, false, false, new FKey(), "((0))", false, UtilitiesMessage.مدت_تسویه + "▓1", string.Empty, false);
-            AddColumnToDT(dtAnbar, "CodeTamin", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, "3"), "((0))", false, "تامین کننده" + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "CodeTamin", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.NONE, string.Empty, "3"), "((0))", false, "تامین کننده" + "▓1", string.Empty, false);
             // The default is the numeric value of default(EnTypeCalc), the enum member equal to
             // zero, turned into text inside "((...))".
             AddColumnToDT(dtAnbar, "typecalc", EnSqlType.tinyint, 1, false, false, new FKey(), "((" + Zalmerex.Utilities.clsMath.val_byteEnum(default(EnTypeCalc)).ToString() + "))", false, "", "");
@@ -95,7 +95,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtAnbar, "ConsumerPrice3", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مصرف_کننده_3 + "▓0", string.Empty, true, EnSetrr.All);
             // The empty-string default differs from the null passed elsewhere for columns without
             // a default. " 1=1 " is passed as an always-true condition text.
-            AddColumnToDT(dtAnbar, "GoodsUnit_ID", EnSqlType.@int, 0, false, false, new FKey(false, "GoodsUnit", "ID", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Orange, " 1=1 ", ""), "", true, string.Empty);
+            AddColumnToDT(dtAnbar, "GoodsUnit_ID", EnSqlType.@int, 0, false, false, new FKey(false, "GoodsUnit", "ID", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.CASCADE, " 1=1 ", ""), "", true, string.Empty);
             // fanni through fanni5 share one caption. Only the suffix after ▓ (1 to 5) tells them
             // apart, so it should follow the column number.
             AddColumnToDT(dtAnbar, "fanni2", EnSqlType.nvarchar, 35, false, false, new FKey(), "('')", false, UtilitiesMessage.شماره_فنی + "▓2", string.Empty, true, EnSetrr.FaceFois_EM_AddWarranty_Groupgoods_EM);
@@ -118,10 +118,10 @@ namespace Zalmerex.Facets
 
             // The target table and column names come from the taxstuff type and its ID property
             // instead of literals, so renaming them in code keeps this link in step.
-            AddColumnToDT(dtAnbar, "TaxStuffID", EnSqlType.numeric, 13, false, false, new FKey(false, typeof(taxstuff).Name, clsStaticFunction.GetPropertName(() => new taxstuff().ID), (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Green, " 1=1 ", ""), null, true);
-            AddColumnToDT(dtAnbar, "CodeHazenehKerayeh", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, "4"), "((0))", false, "هزینه کرایه" + "▓1", string.Empty, false);
-            // This link passes EnSultCondition.NoSelect, where the other links pass SingleSelect.
-            AddColumnToDT(dtAnbar, "CurrencyUnitsID", EnSqlType.@int, 0, false, false, new FKey(false, "CurrencyUnits", "ID", (byte)EnSultCondition.NoSelect, (byte)EnBackgroundColorCondition.NoColor, string.Empty, string.Empty), null, true, "نوع ارز خرید", "", false);
+            AddColumnToDT(dtAnbar, "TaxStuffID", EnSqlType.numeric, 13, false, false, new FKey(false, typeof(taxstuff).Name, clsStaticFunction.GetPropertName(() => new taxstuff().ID), (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.SET_NULL, " 1=1 ", ""), null, true);
+            AddColumnToDT(dtAnbar, "CodeHazenehKerayeh", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.NONE, string.Empty, "4"), "((0))", false, "هزینه کرایه" + "▓1", string.Empty, false);
+            // This link passes EnUpdateRule.NONE, where the other links pass SingleSelect.
+            AddColumnToDT(dtAnbar, "CurrencyUnitsID", EnSqlType.@int, 0, false, false, new FKey(false, "CurrencyUnits", "ID", (byte)EnUpdateRule.NONE, (byte)EnUpdateRule.NONE, string.Empty, string.Empty), null, true, "نوع ارز خرید", "", false);
             AddColumnToDT(dtAnbar, "CurrencyPrice", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "فی ارزی", string.Empty, false);
             AddColumnToDT(dtAnbar, "ProfitPercentage", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "درصد سود", string.Empty, false);
             // ProfitPercentage through ProfitPercentagePr7 are seven parallel columns with
@@ -144,10 +144,10 @@ namespace Zalmerex.Facets
         {
             // The default comes from EnIDSettingLevelKala.NotSet, and the enum name is passed as
             // the last argument.
-            AddColumnToDT(dtAnbarLevelKala, "IDSettingLevelKala", EnSqlType.tinyint, 0, false, true, new FKey(false, "settinglevelkala", "ID", (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Orange, "", ""), "((" + Zalmerex.Utilities.clsMath.val_intEnum(EnIDSettingLevelKala.NotSet).ToString() + "))", false, "کد مشخصه کالا", string.Empty, false, EnSetrr.All, 1, 1, true, "EnIDSettingLevelKala");
+            AddColumnToDT(dtAnbarLevelKala, "IDSettingLevelKala", EnSqlType.tinyint, 0, false, true, new FKey(false, "settinglevelkala", "ID", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.CASCADE, "", ""), "((" + Zalmerex.Utilities.clsMath.val_intEnum(EnIDSettingLevelKala.NotSet).ToString() + "))", false, "کد مشخصه کالا", string.Empty, false, EnSetrr.All, 1, 1, true, "EnIDSettingLevelKala");
             // The target is derived from the anbar type and its code_cala property, so it follows
             // a rename of that property.
-            AddColumnToDT(dtAnbarLevelKala, "code_cala", EnSqlType.numeric, 8, false, true, new FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName(() => new anbar().code_cala), (byte)EnSultCondition.SingleSelect, (byte)EnBackgroundColorCondition.Orange, " 1=1 ", ""), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, false, EnSetrr.All, 1, 1, true);
+            AddColumnToDT(dtAnbarLevelKala, "code_cala", EnSqlType.numeric, 8, false, true, new FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName(() => new anbar().code_cala), (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.CASCADE, " 1=1 ", ""), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, false, EnSetrr.All, 1, 1, true);
             AddColumnToDT(dtAnbarLevelKala, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", string.Empty, false);
         }
 

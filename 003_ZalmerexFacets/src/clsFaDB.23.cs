@@ -38,7 +38,7 @@ namespace Zalmerex.Facets
                     0,
                     false,
                     false,
-                    new FKey(false, typeof(FactorHeaderGovTax).Name, enTable.ID, 0, 0),
+                    new FKey(false, typeof(factorheadergovtax).Name, enTable.ID, 0, 0),
                     null, true);
 
             // کلید های خارجی جدول فاکتور سر برگ
@@ -371,7 +371,7 @@ namespace Zalmerex.Facets
                     8,
                     false,
                     false, new FKey(false,
-                   typeof(Levelafloat).Name, 
+                   typeof(levelafloat).Name, 
                    enTable.IDLevelAfloat, 1, 1), null, false, "شناسه شناور حساب", "UQ_FactorHeaderLevelAfloat_LevelKhforFactor");
 
             // کلید های خارجی جدول فاکتور سر برگ
@@ -485,7 +485,7 @@ namespace Zalmerex.Facets
             8,
             false,
             true,
-            new FKey(false, typeof(AdvancedManufactoringFormula).Name, enTable.CodeFormul, 1, 0),
+            new FKey(false, typeof(advancedmanufactoringformula).Name, enTable.CodeFormul, 1, 0),
             "((0))");
         }
         #endregion

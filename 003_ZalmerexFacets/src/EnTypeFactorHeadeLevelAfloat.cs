@@ -1,0 +1,10 @@
+namespace Zalmerex.Facets
+{
+    /// <summary>
+    /// How a floating level joins an invoice header.
+    /// </summary>
+    public enum EnTypeFactorHeadeLevelAfloat
+    {
+        اضافه
+    }
+}

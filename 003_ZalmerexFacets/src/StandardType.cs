@@ -1,0 +1,10 @@
+namespace Zalmerex.Facets
+{
+    /// <summary>
+    /// The standard a price pattern follows.
+    /// </summary>
+    public enum StandardType
+    {
+        بدون_استاندارد
+    }
+}
