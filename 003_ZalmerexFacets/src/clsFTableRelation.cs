@@ -50,7 +50,7 @@ namespace Zalmerex.Facets
                         // For account codes, rows are matched on the first v1 characters of the
                         // field, so child codes that start with the old code are caught as well.
                         // Other relations need an exact match.
-                        if (delrel == DelRelation.Tafsilihesab)
+                        if (delrel == DelRelation.del_hesab)
                             w = w + (w == string.Empty ? string.Empty : " AND ") + "Left(" + x["name"] + "," + v1 + ")='" + (oldvals[i] ?? string.Empty).Replace("'", "''") + "' ";
                         else
                             w = w + (w == string.Empty ? string.Empty : " AND ") + x["name"] + "='" + (oldvals[i] ?? string.Empty).Replace("'", "''") + "'";
@@ -59,7 +59,7 @@ namespace Zalmerex.Facets
                         // for every field.
                         if (Fields[i].ToLower() == z[2].ToLower())
                         {
-                            if (delrel == DelRelation.Tafsilihesab)
+                            if (delrel == DelRelation.del_hesab)
                             {
                                 // When both the old and the new code pass IsCodeHesabTafzil1, the
                                 // whole field is set to the new code and no suffix is carried
@@ -112,59 +112,59 @@ namespace Zalmerex.Facets
             //انتخاب جدول
             switch (delrel)
             {
-                case DelRelation.PriceHesab:
+                case DelRelation.del_pricepatternhesab:
                     r = "pricepatternhesab";
                     c = "id";
                     break;
-                case DelRelation.PricePatternCalatozihat:
+                case DelRelation.del_pricepattern:
                     r = "pricepattern";
                     c = "id";
                     break;
-                case DelRelation.TafsiliCalatozihat:
+                case DelRelation.del_cala:
                     r = "anbar";
                     c = "code_cala";
                     break;
-                case DelRelation.TafsiliCalaImage:
+                case DelRelation.del_Imagecala:
                     r = "calaimage";
                     c = "id";
                     break;
-                case DelRelation.Tafsilihesab:
+                case DelRelation.del_hesab:
                     r = "hesab";
                     c = "code";
                     break;
-                case DelRelation.Tafsilianbar:
+                case DelRelation.del_anbar:
                     r = "store";
                     c = "cc_anb";
                     break;
-                case DelRelation.Tafsilititr:
+                case DelRelation.del_kh_for:
                     r = "title";
                     c = "code";
                     break;
-                case DelRelation.Tafsilirooz:
+                case DelRelation.del_rooz:
                     r = "rooz";
                     c = "San_no";
                     break;
-                case DelRelation.HesabBarname:
+                case DelRelation.del_factor:
                     r = "factor";
                     c = "factor,kh_for";
                     break;
-                case DelRelation.Hesabusers:
+                case DelRelation.del_user:
                     r = "users";
                     c = "id";
                     break;
-                case DelRelation.Hesabkonkore:
+                case DelRelation.del_concourse:
                     r = "concourse";
                     c = "code";
                     break;
-                case DelRelation.TafsiliAfloat:
+                case DelRelation.del_levelafloat:
                     r = "levelafloat";
                     c = "idlevelafloat";
                     break;
-                case DelRelation.HesabrooznamehTafsiliAfloat:
+                case DelRelation.del_levelafloat_UQ:
                     r = "levelafloat";
                     c = "TAfloat,CodeAfloat,Level1,Level2,Level3";
                     break;
-                case DelRelation.TafsiliSodoorEsnad:
+                case DelRelation.del_synekar:
                     r = "ssharh";
                     c = "code";
                     // Only this relation sets a pattern mode. A key matches only when its sixth
@@ -172,163 +172,163 @@ namespace Zalmerex.Facets
                     // sixth part is empty.
                     spatrnMode = "t_cc='" + Enssharh.esnad + "'";
                     break;
-                case DelRelation.TafsiliShATitrChekNaghd:
+                case DelRelation.del_ghalebrooz:
                     r = "ssharh";
                     c = "code";
                     break;
-                case DelRelation.Tafsilitromtarh:
+                case DelRelation.del_throng:
                     r = "thronghesab";
                     c = "tcode";
                     break;
-                case DelRelation.HesabMahhesab:
+                case DelRelation.del_mahiat:
                     r = "mahhesab";
                     c = "id";
                     break;
-                case DelRelation.Hesabtel:
+                case DelRelation.del_tel:
                     r = "tel";
                     c = "telid";
                     break;
-                case DelRelation.TafsiliCheckhead:
+                case DelRelation.del_chek:
                     r = "chekheader";
                     c = "radif_ch,d_p,Doreh";
                     break;
-                case DelRelation.Hesabtozihatesnad:
+                case DelRelation.del_serikup:
                     r = "tozih";
                     c = "code_cala,factor,kh_for,seri";
                     break;
-                case DelRelation.hesabtype:
+                case DelRelation.del_type:
                     r = "type";
                     c = "code";
                     break;
-                case DelRelation.Tafsiliavamel:
+                case DelRelation.del_avamel:
                     r = "avamel";
                     c = "id";
                     break;
-                case DelRelation.HesabososhortDoreh:
+                case DelRelation.del_dorehshilat:
                     r = "dorehshilat";
                     c = "IDLevel";
                     break;
-                case DelRelation.TafsiliCheckDaftar:
+                case DelRelation.del_ChekDaftar:
                     r = "chekdaftar";
                     c = "doreh,d_p";
                     break;
-                case DelRelation.Hesabstockholder:
+                case DelRelation.del_StockHolder:
                     r = "stockholder";
                     c = "ID";
                     break;
-                case DelRelation.HesabstockholderBuy:
+                case DelRelation.del_StockHolderBuy:
                     r = "stockholderbuy";
                     c = "ID";
                     break;
-                case DelRelation.HesabPossetting:
+                case DelRelation.del_possetting:
                     r = "possetting";
                     c = "id";
                     break;
-                case DelRelation.Hesabsmspattern:
+                case DelRelation.del_smspattern:
                     r = "smspattern";
                     c = clsStaticFunction.GetPropertName(() => new smspattern().ID);
                     break;
-                case DelRelation.Hesabporsantpattern:
+                case DelRelation.del_porsantPattern:
                     r = "porsantpattern";
                     c = clsStaticFunction.GetPropertName(() => new porsantpattern().ID);
                     break;
-                case DelRelation.Hesabporsantpatterndetail:
+                case DelRelation.del_porsantpatterndetail:
                     r = "porsantpatterndetail";
                     c = clsStaticFunction.GetPropertName(() => new porsantpatterndetail().ID);
                     break;
-                case DelRelation.Hesabporsantpatternlevel:
+                case DelRelation.del_porsantpatternlevel:
                     r = "porsantpatternlevel";
                     c = clsStaticFunction.GetPropertName(() => new porsantpatternlevel().ID);
                     break;
-                case DelRelation.Hesabsubstation:
+                case DelRelation.del_Substation:
                     r = "Substation";
                     c = clsStaticFunction.GetPropertName(() => new substation().SubstationID);
                     break;
-                case DelRelation.Hesabvisitor:
+                case DelRelation.del_visitor:
                     r = "visitor";
                     c = clsStaticFunction.GetPropertName(() => new visitor().ID);
                     break;
-                case DelRelation.HesabOrdersCheque:
+                case DelRelation.del_orderscheque:
                     r = "orderscheque";
                     c = clsStaticFunction.GetPropertName(() => new orderscheque().RecordID);
                     break;
-                case DelRelation.HesabOrdersPay:
+                case DelRelation.del_ordersPay:
                     r = "orderspay";
                     c = clsStaticFunction.GetPropertName(() => new orderspay().RecordID);
                     break;
-                case DelRelation.HesabOrdersDoc:
+                case DelRelation.del_ordersSanad:
                     r = "ordersdoc";
                     c = clsStaticFunction.GetPropertName(() => new orderspay().RecordID);
                     break;
-                case DelRelation.HesabCitytownship:
+                case DelRelation.del_citytownship:
                     r = typeof(citytownship).Name;
                     c = clsStaticFunction.GetPropertName(() => new citytownship().TownshipID);
                     break;
-                case DelRelation.HesabClienteleClubGroup:
+                case DelRelation.del_ClienteleClubGroup:
                     r = typeof(clienteleclubgroup).Name;
                     c = clsStaticFunction.GetPropertName(() => new clienteleclubgroup().ID);
                     break;
-                case DelRelation.HesabWorkflow:
+                case DelRelation.del_workflow:
                     r = "workflow";
                     c = clsStaticFunction.GetPropertName(() => new porsantpattern().ID);
                     break;
-                case DelRelation.HesabWorkFlowTask:
+                case DelRelation.del_workflowTask:
                     r = "workflowTask";
                     c = clsStaticFunction.GetPropertName(() => new porsantpatterndetail().ID);
                     break;
-                case DelRelation.HesabClienteleclubprestigepattern:
+                case DelRelation.del_ClienteleClubPattern:
                     r = typeof(clienteleclubprestigepattern).Name;
                     c = clsStaticFunction.GetPropertName(() => new clienteleclubprestigepattern().ID);
                     break;
-                case DelRelation.HesabAdvancedManufactoringformula:
+                case DelRelation.del_CodeFormul:
                     r = typeof(advancedmanufactoringformula).Name;
                     c = clsStaticFunction.GetPropertName(() => new advancedmanufactoringformula().CodeFormul);
                     break;
-                case DelRelation.HesabManufactoringCostDomain:
+                case DelRelation.del_CostDomain_ID:
                     r = typeof(costdomain).Name;
                     c = clsStaticFunction.GetPropertName(() => new costdomain().ID);
                     break;
-                case DelRelation.HesabManufactoringGoodsUnit:
+                case DelRelation.del_GoodsUnits_ID:
                     r = typeof(goodsunit).Name;
                     c = clsStaticFunction.GetPropertName(() => new goodsunit().ID);
                     break;
-                case DelRelation.HesabManufactoringGoodsUnitRelation:
+                case DelRelation.del_GoodsUnitsRelation_ID:
                     r = typeof(goodsunitrelation).Name;
                     c = clsStaticFunction.GetPropertName(() => new goodsunitrelation().ID);
                     break;
-                case DelRelation.HesabManufactoringGoodsAttributes:
+                case DelRelation.del_GoodsAttribute_ID:
                     r = typeof(goodsattribute).Name;
                     c = clsStaticFunction.GetPropertName(() => new goodsattribute().ID);
                     break;
-                case DelRelation.HesabManufactoringCostMachinery:
+                case DelRelation.del_CostMachinery_ID:
                     r = typeof(costmachinery).Name;
                     c = clsStaticFunction.GetPropertName(() => new costmachinery().ID);
                     break;
-                case DelRelation.HesabManufactoringCostmachineryinteruptionreason:
+                case DelRelation.del_CostMachineryInteruptionReason_ID:
                     r = typeof(costmachineryinteruptionreason).Name;
                     c = clsStaticFunction.GetPropertName(() => new costmachineryinteruptionreason().ID);
                     break;
-                case DelRelation.HesabManufactoringCostworkstation:
+                case DelRelation.del_CostWorkStation_ID:
                     r = typeof(costworkstation).Name;
                     c = clsStaticFunction.GetPropertName(() => new costworkstation().ID);
                     break;
-                case DelRelation.HesabMGoodsGroupLevel1:
+                case DelRelation.del_Level1Kala_IDLevel1:
                     r = typeof(level1kala).Name;
                     c = "IDLevel1";
                     break;
-                case DelRelation.HesabMGoodsGroupLevel2:
+                case DelRelation.del_Level2Kala_IDLevel2:
                     r = typeof(level2kala).Name;
                     c = "IDLevel2";
                     break;
-                case DelRelation.HesabMGoodsGroupLevel3:
+                case DelRelation.del_Level3Kala_IDLevel3:
                     r = typeof(level3kala).Name;
                     c = "IDLevel3";
                     break;
-                case DelRelation.HesabMGoodsGroupLevel4:
+                case DelRelation.del_Level4Kala_IDLevel4:
                     r = typeof(level4kala).Name;
                     c = "IDLevel4";
                     break;
-                case DelRelation.HesabMGoodsGroupLevel5:
+                case DelRelation.del_Level5Kala_IDLevel5:
                     r = typeof(level5kala).Name;
                     c = "IDLevel5";
                     break;

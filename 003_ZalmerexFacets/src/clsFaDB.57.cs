@@ -454,9 +454,9 @@ namespace Zalmerex.Facets
                     // The related tables are renumbered before the type table itself. This keeps
                     // the links pointing to the same rows, and then item codes are rebuilt from
                     // the new type codes.
-                    update_Relation(DelRelation.همه_جداول_كالا, "code", firstCode);
+                    update_Relation(DelRelation.del_type, "code", firstCode);
                     clsDAL._DoCommand(update_type_code(typeof(type).Name, "code", firstCode));
-                    update_Relation(DelRelation.گروه_كل, "code_cala", 0);
+                    update_Relation(DelRelation.del_cala, "code_cala", 0);
                     clsDAL._DoCommand(update_code_cala(typeof(anbar).Name, "code_cala"));
                 }
                 clsDAL._CommitTransaction(true, true);

@@ -119,9 +119,9 @@ namespace Zalmerex.Facets
                     // lowered.
                     if (col == r[2].ToLower())
                     {
-                        if (delrel == DelRelation.ForceTypeCode_Type)
+                        if (delrel == DelRelation.del_type)
                             clsDAL._DoCommand(update_type_code(f.Table.TableName, f["name"].ToString(), maxTypeCode));
-                        else if (delrel == DelRelation.ForceCode_cala)
+                        else if (delrel == DelRelation.del_cala)
                             clsDAL._DoCommand(update_code_cala(f.Table.TableName, f["name"].ToString()));
                     }
                 }
