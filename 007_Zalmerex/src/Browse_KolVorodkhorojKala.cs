@@ -401,6 +401,9 @@ using System.Linq.Expressions;
             }
         }
 
+        private void DoPrintWithOutPreview() { DoPrint(false); }
+        private void DoPrintWithPreview() { DoPrint(true); }
+
         private void DoPrint(bool Preview)
         {
             frmMessage frmWait = objShowMessage.ShowWaitForBusy(null, "", EnTypeMessage.Wait, ESetrr, true);

@@ -198,6 +198,22 @@ namespace Zalmerex
             DoSelectNextControl(true);
         }
 
+        /// <summary>
+        /// رفتن به کنترل بعدی (کلید Enter یا Ctrl+Down در فرم های ورود اطلاعات).
+        /// </summary>
+        public void DoNext()
+        {
+            DoSelectNextControl(true);
+        }
+
+        /// <summary>
+        /// رفتن به کنترل قبلی (Ctrl+Up در فرم های ورود اطلاعات).
+        /// </summary>
+        public void DoPre()
+        {
+            DoSelectNextControl(false);
+        }
+
         public void SelectPreviousControl()
         {
             DoSelectNextControl(false);
@@ -291,6 +307,14 @@ namespace Zalmerex
         public void DoUnSelectAll()
         {
             if (CurrentDataGridView != null) CurrentDataGridView.selectAllRows(false);
+        }
+
+        /// <summary>
+        /// علامت ردیف جاری جدول را برعکس می کند و به ردیف بعد می رود (Ctrl+Space).
+        /// </summary>
+        public void DoSelect()
+        {
+            if (CurrentDataGridView != null) CurrentDataGridView.selectRow(true);
         }
 
         public void DoSelectRow()

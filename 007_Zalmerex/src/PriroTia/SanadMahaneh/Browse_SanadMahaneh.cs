@@ -234,6 +234,9 @@ namespace Zalmerex.PriroTia.SanadMahaneh
         }
         #region prinitng
 
+        private void DoPrintWithOutPreview() { DoPrint(false); }
+        private void DoPrintWithPreview() { DoPrint(true); }
+
         /// <summary>
         /// When any rows are selected, only those rows are printed, under the "selected" subtitle.
         /// Otherwise the bound list is printed, and the subtitle names the current search text if

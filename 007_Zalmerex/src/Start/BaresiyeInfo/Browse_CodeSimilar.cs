@@ -147,6 +147,9 @@ namespace Zalmerex.Start.BaresiyeInfo
             }
         }
 
+        private void DoPrintWithOutPreview() { DoPrint(false); }
+        private void DoPrintWithPreview() { DoPrint(true); }
+
         public void DoPrint(bool Preview)
         {
             clsShowMessage cls = new clsShowMessage();

@@ -205,6 +205,9 @@ lstbndVorodKhorojNotAnbar = new Fennotro8BindingList<clsViewVorodKhorojNotAnbar>
         return;
       }
     }
+    private void DoPrintWithOutPreview() { DoPrint(false); }
+    private void DoPrintWithPreview() { DoPrint(true); }
+
     /// <summary>
     /// Prints or previews either the selected rows or all rows currently shown. The report receives
     /// a title and a subtitle that describes the selection or the search.

@@ -96,6 +96,9 @@ namespace Zalmerex.Start.BaresiyeInfo
 
         #region Search And Print
         #region Print
+            private void DoPrintWithOutPreview() { DoPrint(false); }
+            private void DoPrintWithPreview() { DoPrint(true); }
+
             public void DoPrint(bool Preview)
         {
             // An empty grid prints nothing and leaves TopMost unchanged.

@@ -109,6 +109,9 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
 
         #region 3.Print
 
+        private void DoPrintF2() { DoPrint(false); }
+        private void DoPrintPreviesF2() { DoPrint(true); }
+
         /// <summary>
         /// Printing needs at least one row. The report gets the table as loaded, with the search
         /// text added to the subtitle, and the parameter names must stay in the same order as the

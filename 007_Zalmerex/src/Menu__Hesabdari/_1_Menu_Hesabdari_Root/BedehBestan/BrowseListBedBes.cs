@@ -647,6 +647,9 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
 
 
         #region <DoPrint>
+        private void DoPrintF2() { DoPrint(false); }
+        private void DoPrintPreviesF2() { DoPrint(true); }
+
         /// <summary>
         /// Prints or previews the selected rows if any are selected; otherwise it prints the whole
         /// list and adds the search text to the title. It does nothing when the grid is empty.

@@ -247,6 +247,9 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.F_ReportRasHesab
         #endregion
 
         #region Do Button 
+        private void DoPrintF2() { DoPrint(false); }
+        private void DoPrintPreviesF2() { DoPrint(true); }
+
         private void DoPrint(bool Preview)
         {
             clsPublicFunction.Common objPublic = new clsPublicFunction.Common();
