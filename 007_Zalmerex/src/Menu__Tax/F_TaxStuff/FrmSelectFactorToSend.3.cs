@@ -36,7 +36,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
                 int Kh_for = Math.Abs(DGViewHeader.Rows[indexRow].Cells["kh_for"].Value.ToString().val_int());
                 int Factor = DGViewHeader.Rows[indexRow].Cells["factor"].Value.ToString().val_int();
 
-                Zalmerex.Menu.clsDravirix objfrm = new Zalmerex.Menu.clsDravirix();
+                clsDravirix objfrm = new clsDravirix();
                 bool Result = objfrm.ShowFactor(CurrentUsers, Factor, Kh_for, EN_Factor.Bargashti);
                 if (Result)
                 {
