@@ -82,6 +82,17 @@ namespace Zalmerex
         /// </summary>
         protected clsHotkeyParameter objHotkeyParameter = new clsHotkeyParameter();
 
+        /// <summary>
+        /// The colours of the top and bottom of the form in the user's theme, for the form itself, its
+        /// lists (Browse) and its input boxes (Get).
+        /// </summary>
+        public Color TopColor { get; set; }
+        public Color BottomColor { get; set; }
+        public Color TopColorBrowse { get; set; }
+        public Color BottomColorBrowse { get; set; }
+        public Color TopColorGet { get; set; }
+        public Color BottomColorGet { get; set; }
+
         bool sizeBasedOnParent;
 
         public Fennotro9Form()

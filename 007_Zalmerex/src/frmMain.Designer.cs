@@ -1359,7 +1359,7 @@ namespace Zalmerex
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Timer tmMenu;
-        private System.Windows.Forms.MenuStrip mnuFennotro;
+        internal System.Windows.Forms.MenuStrip mnuFennotro;
         private OurToolStripMenuItem _10000;
         private OurToolStripMenuItem _238;
         private OurToolStripMenuItem _237;
@@ -2729,7 +2729,7 @@ namespace Zalmerex
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator103;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator186;
         private System.Windows.Forms.Timer tmWaitTimer;
-        private System.Windows.Forms.Timer tmBackUp;
+        internal System.Windows.Forms.Timer tmBackUp;
         private System.Windows.Forms.ImageList imgListSms;
         private System.Windows.Forms.Timer timerOneMinute;
         private System.Windows.Forms.Timer timerNote2Hours;
