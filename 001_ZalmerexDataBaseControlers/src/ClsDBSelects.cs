@@ -25,6 +25,70 @@ namespace Zalmerex.DataBaseControlers
             return DBName == string.Empty ? "" : "[" + DBName.Replace("]", "]]") + "].dbo.";
         }
 
+        #region SalMali
+        /// <summary>
+        /// The period databases on the server: every database whose name starts with the period
+        /// prefix, with its period (SalMali), its year (Sal) and its id. Where filters the list on
+        /// the columns name and SalMali (e.g. " name &lt;&gt; N'...' "). DBConnect names the database
+        /// that the query runs from ("" the current one).
+        /// </summary>
+        public bool GetListSalMali(ref List<clsViewDatabase> ListViewDatabase, string Where, string DBConnect = "", bool ShowException = false, string OrderBy = "", bool chekConnect = true, bool ThrowException = false)
+        {
+            clsUTDataBase objUTDataBase = new clsUTDataBase();
+            string prefix = objUTDataBase.GetDBName();
+            string strSql = "select name, SalMali, HasID from (" +
+                            " select d.name, substring(d.name, len(@prefix) + 1, 128) SalMali, cast(d.database_id as nvarchar(20)) HasID" +
+                            " from " + (DBConnect == string.Empty ? "" : DBDot(DBConnect).Replace(".dbo.", ".")) + "sys.databases d" +
+                            " where d.name like @prefixLike and d.state = 0) db" +
+                            " where " + (string.IsNullOrWhiteSpace(Where) ? " 1=1 " : Where) +
+                            " order by " + (string.IsNullOrWhiteSpace(OrderBy) ? "name" : OrderBy);
+            DataTable dt = new DataTable();
+            try
+            {
+                if (chekConnect)
+                    clsDAL._Connect(clsPublicUtilityVariable.salmali, clsPublicUtilityVariable.usernameSQL, clsPublicUtilityVariable.passwordSQL, 0);
+                using (System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(strSql, clsDAL.con))
+                {
+                    cmd.Parameters.AddWithValue("@prefix", prefix);
+                    cmd.Parameters.AddWithValue("@prefixLike", prefix.Replace("[", "[[]").Replace("_", "[_]").Replace("%", "[%]") + "%");
+                    if (clsDAL.tn != null && clsDAL.tn.Connection != null)
+                        cmd.Transaction = clsDAL.tn;
+                    new System.Data.SqlClient.SqlDataAdapter(cmd).Fill(dt);
+                }
+            }
+            catch (Exception exp)
+            {
+                clsDAL.err = exp.Message;
+                clsDAL.exp = exp;
+                if (ShowException || ThrowException)
+                    throw;
+                return false;
+            }
+
+            foreach (DataRow dr in dt.Rows)
+            {
+                clsViewDatabase v = new clsViewDatabase();
+                v.Name = dr["name"].ToString();
+                v.SalMali = dr["SalMali"].ToString();
+                v.HasID = dr["HasID"].ToString();
+                // The year is the period up to its separator (1400.2 is a second period of 1400).
+                int idx = v.SalMali.IndexOf(objUTDataBase.Spileter);
+                v.Sal = idx > 0 ? v.SalMali.Substring(0, idx) : v.SalMali;
+                v.NamesalMali = v.SalMali;
+                v.Uname = UtilitiesMessage.دوره_مالی + " " + v.SalMali;
+                ListViewDatabase.Add(v);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The rows of ListViewDatabase whose Name is one of ListName, in the order of the list.
+        /// </summary>
+        public List<clsViewDatabase> GetListSalMali(List<clsViewDatabase> ListViewDatabase, List<string> ListName)
+        {
+            return ListViewDatabase.Where(p => ListName.Any(n => string.Equals(n, p.Name, StringComparison.OrdinalIgnoreCase))).ToList();
+        }
+        #endregion SalMali
 
         /// <summary>
         /// The first and the last date of the factors and the documents (sanad) of a period
@@ -87,6 +151,32 @@ namespace Zalmerex.DataBaseControlers
             return level == null ? string.Empty : level.name;
         }
 
+        const string SqlViewLevelAfloat = "select IDLevelAfloat, cast(TAfloat as int) TAfloat, cast(CodeAfloat as int) CodeAfloat, Level1, Level2, Level3," +
+                                          " nameLevelAfloat, codeConcat, nameTypeLevelAfloat, onvanTypeAfloat, cast(IDTypeAfloat as tinyint) IDTypeAfloat from View_LevelAfloat ";
+
+        /// <summary>
+        /// The floating level of an id with its type, from View_LevelAfloat; false when not found.
+        /// </summary>
+        public bool selectViewLevelAfloat(ref ViewLevelAfloat ViewLevelAFloat, long IDLevelAfloat)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            ViewLevelAfloat v = db.ExecuteQuery<ViewLevelAfloat>(SqlViewLevelAfloat + " where IDLevelAfloat = {0}", IDLevelAfloat).FirstOrDefault();
+            if (v == null) return false;
+            ViewLevelAFloat = v;
+            return true;
+        }
+
+        /// <summary>
+        /// The types of floating levels (one row a type: its number, name and title), in the
+        /// order of their numbers.
+        /// </summary>
+        public List<viewTypeLevelAfloatInCreate> selectTypeLevelAfolatInCreate(LinqDataBaseDataContext db)
+        {
+            if (db == null) db = clsDAL.SetLinqTransaction();
+            return db.ExecuteQuery<viewTypeLevelAfloatInCreate>(
+                "select cast(TAfloat as int) Code, max(nameTypeLevelAfloat) Name, max(onvanTypeAfloat) onvan from View_LevelAfloat" +
+                " group by TAfloat order by TAfloat").ToList();
+        }
         #endregion LevelAfloat
 
         /// <summary>

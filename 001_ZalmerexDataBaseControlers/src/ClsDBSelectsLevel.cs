@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.DataBaseControlers
+{
+    /// <summary>
+    /// The floating levels fixed for an account or an operation (levelafloathesabtitle): each row
+    /// says that level slot 1, 2 or 3 of documents of that account or operation takes one floating
+    /// level. The rows come with the level's names and type, and with the selection modes the
+    /// caller works in.
+    /// </summary>
+    public class ClsDBSelectsLevel
+    {
+        /// <summary>
+        /// The fixed floating levels of an account (CodeHesab) and/or an operation (CodeTitle); a
+        /// null code does not filter. ELevel (a level slot), IDLevelAfloat and ListIDType (the types
+        /// of floating level) and ListLevelItem (the kinds of item, ElevelItem) narrow the rows when
+        /// given. Each row carries the selection modes SelModeLevel1..3 of the caller.
+        /// </summary>
+        public List<ViewLevelAfloatHesabTitle> slectViewLevelAfloatHesabTitle(decimal? CodeHesab, decimal? CodeTitle = null, EnLevel ELevel = EnLevel.non,
+            EnlevelItem ELevelItem = 0, long IDLevelAfloat = 0, List<long> ListIDLevelAfloat = null,
+            EnSelModeLevel SelModeLevel1 = EnSelModeLevel.None, EnSelModeLevel SelModeLevel2 = EnSelModeLevel.None, EnSelModeLevel SelModeLevel3 = EnSelModeLevel.None,
+            List<byte> ListIDType = null, List<int> ListLevelItem = null, LinqDataBaseDataContext db = null)
+        {
+            if (db == null) db = clsDAL.SetLinqTransaction();
+            byte level = clsMath.val_byteEnum(ELevel);
+            long? title = CodeTitle == null ? (long?)null : (long)CodeTitle.Value;
+            var rows = (from lh in db.levelafloathesabtitles
+                        join v in db.View_LevelAfloats
+                            on new { T = (int)lh.TAfloat, C = (int)lh.CodeAfloat, lh.Level1, lh.Level2, lh.Level3 }
+                            equals new { T = v.TAfloat, C = v.CodeAfloat, v.Level1, v.Level2, v.Level3 }
+                        join h in db.hesabs on lh.CodeHesab equals (decimal?)h.code into hs
+                        from h in hs.DefaultIfEmpty()
+                        join t in db.titles on lh.CodeTitle equals (long?)t.Code into ts
+                        from t in ts.DefaultIfEmpty()
+                        where (CodeHesab == null || lh.CodeHesab == CodeHesab)
+                            && (title == null || lh.CodeTitle == title)
+                            && (level == 0 || lh.Level == level)
+                            && (IDLevelAfloat == 0 || v.IDLevelAfloat == IDLevelAfloat)
+                        select new
+                        {
+                            v.IDLevelAfloat, v.TAfloat, v.CodeAfloat, v.Level1, v.Level2, v.Level3, v.codeConcat, v.nameLevelAfloat,
+                            v.nameTypeLevelAfloat, v.IDTypeAfloat, lh.CodeHesab, lh.CodeTitle, lh.Level,
+                            onvan = h == null ? null : h.onvan, Name = t == null ? null : t.Name,
+                            GetLevelInStart = t == null ? (byte)0 : t.GetLevelInStart
+                        }).ToList();
+            return rows
+                .Where(p => (ListIDType == null || ListIDType.Count == 0 || ListIDType.Contains(p.IDTypeAfloat))
+                    && (ListIDLevelAfloat == null || ListIDLevelAfloat.Count == 0 || ListIDLevelAfloat.Contains(p.IDLevelAfloat)))
+                .Select(p => new ViewLevelAfloatHesabTitle(p.TAfloat, p.CodeAfloat, p.Level1, p.Level2, p.Level3, p.CodeHesab,
+                    p.CodeTitle, p.Level, p.nameTypeLevelAfloat, p.IDTypeAfloat, p.IDLevelAfloat, p.nameLevelAfloat, p.onvan ?? string.Empty,
+                    p.Name ?? string.Empty, p.GetLevelInStart, SelModeLevel1, SelModeLevel2, SelModeLevel3))
+                .Where(p => ListLevelItem == null || ListLevelItem.Count == 0 || ListLevelItem.Contains((int)p.ElevelItem)).ToList();
+        }
+
+        /// <summary>
+        /// The row of ListLevel fixed for level slot ELevel: the account's own row (CodeHesab) before
+        /// the operation's (CodeTitle), either when the other code is not given. Value is an empty
+        /// row (IsAny false) when there is none; the selection modes are those of the caller.
+        /// </summary>
+        public bool SelectFixLevelAfloat(out ViewLevelAfloatHesabTitle Value, List<ViewLevelAfloatHesabTitle> ListLevel,
+            EnSelModeLevel SelModeLevel1, EnSelModeLevel SelModeLevel2, EnSelModeLevel SelModeLevel3,
+            decimal? CodeHesab, decimal? CodeTitle, EnLevel ELevel)
+        {
+            byte level = clsMath.val_byteEnum(ELevel);
+            var rows = (ListLevel ?? new List<ViewLevelAfloatHesabTitle>())
+                .Where(p => p.ELevel == level
+                    && (CodeHesab == null || p.CodeHesab == null || p.CodeHesab == CodeHesab)
+                    && (CodeTitle == null || p.CodeTitle == null || p.CodeTitle == CodeTitle))
+                .OrderBy(p => p.CodeHesab != null ? 0 : 1).ToList();
+            if (!rows.Any())
+            {
+                Value = new ViewLevelAfloatHesabTitle();
+                return false;
+            }
+            Value = rows.First();
+            Value.SelModeLevel1 = clsMath.val_byteEnum(SelModeLevel1);
+            Value.SelModeLevel2 = clsMath.val_byteEnum(SelModeLevel2);
+            Value.SelModeLevel3 = clsMath.val_byteEnum(SelModeLevel3);
+            return true;
+        }
+
+        /// <summary>
+        /// The fixed floating levels of an account and/or an operation, read from the database, for
+        /// the level slot ELevel (non: all three slots).
+        /// </summary>
+        public bool SelectFixLevelAfloat(out List<ViewLevelAfloatHesabTitle> ListLevel,
+            EnSelModeLevel SelModeLevel1, EnSelModeLevel SelModeLevel2, EnSelModeLevel SelModeLevel3,
+            decimal? CodeHesab, decimal? CodeTitle, EnLevel ELevel, LinqDataBaseDataContext db = null)
+        {
+            ListLevel = slectViewLevelAfloatHesabTitle(CodeHesab, CodeTitle, ELevel, 0, 0, null,
+                SelModeLevel1, SelModeLevel2, SelModeLevel3, null, null, db);
+            return ListLevel.Any();
+        }
+    }
+}
