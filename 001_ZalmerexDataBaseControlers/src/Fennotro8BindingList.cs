@@ -554,7 +554,7 @@ namespace Zalmerex.DataBaseControlers
                         string a = andOrMatch.Value;
                         string[] n = a.Split(new string[] { " and ", " or " }, StringSplitOptions.None);
 
-                        clsLinq.CombineOperand combineOperand = boolIsAnd ? clsLinq.CombineOperand.And : clsLinq.CombineOperand.Or;
+                        clsLinq.CombineOperand combineOperand = boolIsAnd ? clsLinq.CombineOperand.AND : clsLinq.CombineOperand.OR;
                         dicExpression[int.Parse(n[0].Trim())] = clsLinq.CombainExpressions(combineOperand ,dicExpression[int.Parse(n[0].Trim())], dicExpression[int.Parse(n[1].Trim())]);
                         dicExpression.Remove(int.Parse(n[1].Trim()));
 

@@ -1316,7 +1316,7 @@ namespace Zalmerex.DataBaseControlers
                 // target members for the result to be false.
                 return  (TypeVisibleCurrencyProcesses == clsMath.val_intEnum(EnTypeVisibCurrencyProcesses.Toman)
                         ||
-                        TypeVisibleCurrencyUnit == clsMath.val_intEnum(ENTypeVisibleCurrencyUnit.Visible));
+                        TypeVisibleCurrencyUnit == clsMath.val_intEnum(ENTypeVisibleCurrencyUnit.فعال));
                 }
         }
 
