@@ -4,10 +4,7 @@ using System.Transactions;
 using System.Linq;
 using System.Data;
 using Zalmerex.Utilities;
-using Zalmerex.ViewModel.Rooz;
-using DCurrencies = Zalmerex.DataBaseControlers.Class.F_Currency.F_Currencies;
 using DCurrencyVouchers = Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher;
-using DRooz = Zalmerex.DataBaseControlers.Class.F_Rooz;
 using System.Data.SqlClient;
 using System.Data.Linq.SqlClient;
 using Zalmerex.DataBaseControlers.Class;
@@ -31,7 +28,7 @@ namespace Zalmerex.DataBaseControlers
         {
             clsDBRooz Controler = new clsDBRooz();
             clsDBFactorAvamelRooz ControlerAvamel = new clsDBFactorAvamelRooz();
-            IEnumerable<Zalmerex.ViewModel.Rooz.ViewFactorAvamel> litemFactorAvamel =new List<ViewFactorAvamel>();
+            IEnumerable<ViewFactorAvamel> litemFactorAvamel =new List<ViewFactorAvamel>();
                 
             DCurrencyVouchers.ClsDBAddEditCurrencyVouchersItem CurrencyVouchersControler = new DCurrencyVouchers.ClsDBAddEditCurrencyVouchersItem();
 

@@ -181,7 +181,7 @@ namespace Zalmerex.DataBaseControlers
 
 
 
-        public void sortRadifInDT(Zalmerex.DstFactor DstBodySanad, Table<rooz> tb = null, decimal sanad = decimal.Zero)
+        public void sortRadifInDT(DstFactor DstBodySanad, Table<rooz> tb = null, decimal sanad = decimal.Zero)
         {
             if (DstBodySanad != null)
             {
@@ -239,7 +239,7 @@ namespace Zalmerex.DataBaseControlers
             }
         }
 
-        public void sortBedBesCodeInDT(Zalmerex.DstFactor DstBodySanad)
+        public void sortBedBesCodeInDT(DstFactor DstBodySanad)
         {
             // Rows are ordered by account code, then credit, then debit, and this order replaces
             // the current row order. The counter still restarts whenever san_no differs from the

@@ -352,21 +352,21 @@ namespace Zalmerex.DataBaseControlers
 
             clsString clsS = new clsString();
             clsUTCommon clsUT = new clsUTCommon();
-            sharhSanad = _Title.Name + " (" + dstFactor.HFactor.Rows[0].factor.ToString() + ")";
-            if (dstFactor.HFactor.Rows[0].factorRooz > 0 && (new clsZennoTia().ISRemoveItem(EnSetrr.OkFact_NashayeServicCode) == false || new clsZennoTia().ISRemoveItem(EnSetrr.OkFact_NashayeProDCode) == false))
-                sharhSanad += " " + UtilitiesMessage.ش_فیش + " " + dstFactor.HFactor.Rows[0].factorRooz;
+            sharhSanad = _Title.Name + " (" + dstFactor.HFactor[0].factor.ToString() + ")";
+            if (dstFactor.HFactor[0].factorRooz > 0 && (new clsZennoTia().ISRemoveItem(EnSetrr.OkFact_NashayeServicCode) == false || new clsZennoTia().ISRemoveItem(EnSetrr.OkFact_NashayeProDCode) == false))
+                sharhSanad += " " + UtilitiesMessage.ش_فیش + " " + dstFactor.HFactor[0].factorRooz;
 
-            if (dstFactor.HFactor.Rows[0].sh_san_f.Trim() != "")
-                sharhSanad += " - " + dstFactor.HFactor.Rows[0].sh_san_f.Trim();
+            if (dstFactor.HFactor[0].sh_san_f.Trim() != "")
+                sharhSanad += " - " + dstFactor.HFactor[0].sh_san_f.Trim();
 
-            if (dstFactor.HFactor.Rows[0].sharhSanadHotkey != "")
-                sharhSanad += "#" + dstFactor.HFactor.Rows[0].sharhSanadHotkey;
+            if (dstFactor.HFactor[0].sharhSanadHotkey != "")
+                sharhSanad += "#" + dstFactor.HFactor[0].sharhSanadHotkey;
 
             AshKhasMotafareghe = string.Empty;
             // The miscellaneous-persons text is added only when the invoice's party is the account
             // set up for miscellaneous persons.
-            if (dstFactor.HFactor.Rows[0].code_kf > 0 && dstFactor.HFactor.Rows[0].code_kf == clsCH.GetCodeCnfHesab(EnTypeCnfHesab.Motafareghe))
-                AshKhasMotafareghe += "اشخاص متفرقه - " + dstFactor.HFactor.Rows[0].CodeKFOnvan;
+            if (dstFactor.HFactor[0].code_kf > 0 && dstFactor.HFactor[0].code_kf == clsCH.GetCodeCnfHesab(EnTypeCnfHesab.Motafareghe))
+                AshKhasMotafareghe += "اشخاص متفرقه - " + dstFactor.HFactor[0].CodeKFOnvan;
 
             clsDBFactor clsF = new clsDBFactor();
             IDLevelRadifi = 0;
@@ -376,7 +376,7 @@ namespace Zalmerex.DataBaseControlers
             TypeLevelRadifi = IdLevelRadif.IDTypeAfloat;
 
             ClsDBSelects clsSelects = new ClsDBSelects();
-            ListGroupLevel = clsSelects.GetListForSabtSanad(dstFactor.BFactor, _Title, dstFactor.HFactor.Rows[0], ISActiveDecimalAmount);
+            ListGroupLevel = clsSelects.GetListForSabtSanad(dstFactor.BFactor, _Title, dstFactor.HFactor[0], ISActiveDecimalAmount);
         }
 
         /// <summary>
@@ -391,10 +391,10 @@ namespace Zalmerex.DataBaseControlers
             {
                 List<ListFactorKHFor> Factors = new List<ListFactorKHFor>();
                 if (isEslah)
-                    Factors.Add(new ListFactorKHFor() { kh_for = Title.Code, factor = dstFactor.HFactor.Rows[0].factor });
+                    Factors.Add(new ListFactorKHFor() { kh_for = Title.Code, factor = dstFactor.HFactor[0].factor });
 
                 ClsDBSelects clsSelects = new ClsDBSelects();
-                qkala = clsSelects.GetListForDaemiCala(dstFactor, Title, dstFactor.HFactor.Rows[0].factor, Title.Code, Title.TypeSerialCount, Factors, isEslah == false ? default(long?) : dstFactor.FactorHeader.First().RowIndex, ISActiveDecimalAmount);
+                qkala = clsSelects.GetListForDaemiCala(dstFactor, Title, dstFactor.HFactor[0].factor, Title.Code, Title.TypeSerialCount, Factors, isEslah == false ? default(long?) : dstFactor.FactorHeader.First().RowIndex, ISActiveDecimalAmount);
             }
             return qkala;
         }
