@@ -265,7 +265,7 @@ namespace Zalmerex.DataBaseControlers
         {
             string Sql = "UPDATE roozheader SET BusyUser = 0" +
                                     "where " + (User != null ? "BusyUser " + (User != 0 ? " =" + User : " <> 0 ") : (string)"1=1 ") + (" ") + (san_no == 0 ? " " : " And san_no =" + san_no);
-            clsDAL._DoCommand(Sql, sqlCon: sqlCon, sqlTn: sqlTn);
+            clsDAL._DoCommand(Sql, pcn: sqlCon, ptn: sqlTn);
         }
         /// <summary>
         /// Takes the edit lock only when it is free (BusyUser 0), then re-reads the holder. The
@@ -286,7 +286,7 @@ set @BusyUser=(select top 1 BusyUser from roozheader where san_no=" + san_no + @
   
 select username,id from users where id= @BusyUser";
             DataTable Dbu = new DataTable();
-            clsDAL._Select(ref Dbu, Sql, sqlTn: sqlTn, sqlCon: sqlCon);
+            clsDAL._Select(ref Dbu, Sql, ptn: sqlTn, pcn: sqlCon);
             if (Dbu.Rows.Count > 0)
             {
                 CurrentBusyUser = Dbu.Rows[0][clsStaticFunction.GetPropertName(() => new user().ID)].val_long();
