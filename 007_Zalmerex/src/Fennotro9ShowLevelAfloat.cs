@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using clsDataBase = Zalmerex.Utilities.clsDataBase;
+using clsDataBase = Zalmerex.clsDataBase;
 
 
 namespace Zalmerex

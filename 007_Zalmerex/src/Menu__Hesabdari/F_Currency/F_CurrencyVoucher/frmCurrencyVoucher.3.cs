@@ -15,13 +15,11 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json.Linq;
-using ArrayExtensions = Zalmerex.Utilities.ArrayExtensions;
 using Exception = System.Exception;
 using uc = Zalmerex.UserControls.UCHesabFactor;
 using ud = Zalmerex.Utilities.ClsUTDecimalSettings;
 using um = Zalmerex.Utilities.Properties.UtilitiesEnum;
 using um2 = Zalmerex.UserControls.UCUtilities.ELocationValid;
-using ut = Zalmerex.Utilities.TextExtensions;
 
 #endregion
 namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher {
