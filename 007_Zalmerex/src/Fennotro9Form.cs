@@ -82,6 +82,17 @@ namespace Zalmerex
         /// </summary>
         protected clsHotkeyParameter objHotkeyParameter = new clsHotkeyParameter();
 
+        /// <summary>
+        /// The colours of the top and bottom of the form in the user's theme, for the form itself, its
+        /// lists (Browse) and its input boxes (Get).
+        /// </summary>
+        public Color TopColor { get; set; }
+        public Color BottomColor { get; set; }
+        public Color TopColorBrowse { get; set; }
+        public Color BottomColorBrowse { get; set; }
+        public Color TopColorGet { get; set; }
+        public Color BottomColorGet { get; set; }
+
         bool sizeBasedOnParent;
 
         public Fennotro9Form()
@@ -198,6 +209,22 @@ namespace Zalmerex
             DoSelectNextControl(true);
         }
 
+        /// <summary>
+        /// رفتن به کنترل بعدی (کلید Enter یا Ctrl+Down در فرم های ورود اطلاعات).
+        /// </summary>
+        public void DoNext()
+        {
+            DoSelectNextControl(true);
+        }
+
+        /// <summary>
+        /// رفتن به کنترل قبلی (Ctrl+Up در فرم های ورود اطلاعات).
+        /// </summary>
+        public void DoPre()
+        {
+            DoSelectNextControl(false);
+        }
+
         public void SelectPreviousControl()
         {
             DoSelectNextControl(false);
@@ -291,6 +318,14 @@ namespace Zalmerex
         public void DoUnSelectAll()
         {
             if (CurrentDataGridView != null) CurrentDataGridView.selectAllRows(false);
+        }
+
+        /// <summary>
+        /// علامت ردیف جاری جدول را برعکس می کند و به ردیف بعد می رود (Ctrl+Space).
+        /// </summary>
+        public void DoSelect()
+        {
+            if (CurrentDataGridView != null) CurrentDataGridView.selectRow(true);
         }
 
         public void DoSelectRow()
