@@ -1,0 +1,6 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnBackgroundColorCondition
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnDataBase
+    {
+        PERST = 0
+    }
+}

@@ -1,0 +1,7 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnForoshKHarj_Esghate
+    {
+        forosh = 0
+    }
+}

@@ -1,0 +1,7 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnIsHavaleh
+    {
+        no = 0
+    }
+}

@@ -1,0 +1,7 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnName
+    {
+        Tri = 0
+    }
+}

@@ -1,0 +1,8 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnRelationType
+    {
+        none = 0,
+        decreas_percent = 1
+    }
+}

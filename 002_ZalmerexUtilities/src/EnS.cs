@@ -1,0 +1,8 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnS
+    {
+        Passing = 0,
+        Ad = 1
+    }
+}

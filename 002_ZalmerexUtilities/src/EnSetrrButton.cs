@@ -1,0 +1,7 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnSetrrButton
+    {
+        None = 0
+    }
+}

@@ -1,0 +1,8 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnSetrrStimul
+    {
+        frmReportChartMandeHesabZaman = 0,
+        frmReportChartMandeHesab = 1
+    }
+}

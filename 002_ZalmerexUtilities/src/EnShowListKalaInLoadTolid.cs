@@ -1,0 +1,8 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnShowListKalaInLoadTolid
+    {
+        Yes = 0,
+        No = 1
+    }
+}

@@ -1,0 +1,8 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnShowMojudiBTafkikAsamiKala
+    {
+        Yes = 0,
+        No = 1
+    }
+}

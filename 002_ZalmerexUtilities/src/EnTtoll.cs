@@ -1,0 +1,9 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnTtoll
+    {
+        Nothing = 0,
+        Tolid = 1,
+        Masraf = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnTypeLastPriceKH
+    {
+        Non = 0,
+        NotSet = Non
+    }
+}

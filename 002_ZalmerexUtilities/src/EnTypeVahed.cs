@@ -1,0 +1,7 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnTypeVahed
+    {
+        AllValues = 0
+    }
+}

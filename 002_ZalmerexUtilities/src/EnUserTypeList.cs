@@ -1,0 +1,8 @@
+namespace Zalmerex.Utilities
+{
+    public enum EnUserTypeList
+    {
+        Ad = 0,
+        An = 1
+    }
+}
