@@ -19,7 +19,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _value;
 
-		private int _user;
+		private long _user;
 
 		public _userdefinetype()
 		{
@@ -97,8 +97,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_user", DbType="Int NOT NULL")]
-		public int user
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_user", DbType="BigInt NOT NULL")]
+		public long user
 		{
 			get
 			{

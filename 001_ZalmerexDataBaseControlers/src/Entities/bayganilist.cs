@@ -21,7 +21,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Type;
 
-		private int _User_ID;
+		private long _User_ID;
 
 		private byte _StatusType;
 
@@ -125,8 +125,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="Int NOT NULL")]
-		public int User_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="BigInt NOT NULL")]
+		public long User_ID
 		{
 			get
 			{

@@ -19,7 +19,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Value;
 
-		private int _User_ID;
+		private long _User_ID;
 
 		private System.Data.Linq.Binary _image;
 
@@ -101,8 +101,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="Int NOT NULL")]
-		public int User_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="BigInt NOT NULL")]
+		public long User_ID
 		{
 			get
 			{

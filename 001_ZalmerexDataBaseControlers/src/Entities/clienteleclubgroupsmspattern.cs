@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _ID;
 
-		private short _GroupID;
+		private int _GroupID;
 
 		private int _SMSPatternID;
 
@@ -39,8 +39,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GroupID", DbType="SmallInt NOT NULL")]
-		public short GroupID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GroupID", DbType="Int NOT NULL")]
+		public int GroupID
 		{
 			get
 			{

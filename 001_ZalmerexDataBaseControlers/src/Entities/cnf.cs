@@ -189,7 +189,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _ClienteleClubFormType;
 
-		private System.Nullable<short> _ClienteleClubGroupID;
+		private System.Nullable<int> _ClienteleClubGroupID;
 
 		private bool ____RepeatFanni;
 
@@ -1889,8 +1889,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubGroupID", DbType="SmallInt")]
-		public System.Nullable<short> ClienteleClubGroupID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubGroupID", DbType="Int")]
+		public System.Nullable<int> ClienteleClubGroupID
 		{
 			get
 			{

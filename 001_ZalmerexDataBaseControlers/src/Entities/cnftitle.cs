@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _OperationType;
 
-		private short _TitleCode;
+		private decimal _TitleCode;
 
 		private byte _Type;
 
@@ -64,8 +64,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TitleCode", DbType="SmallInt NOT NULL")]
-		public short TitleCode
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TitleCode", DbType="Decimal(4,0) NOT NULL")]
+		public decimal TitleCode
 		{
 			get
 			{
@@ -149,7 +149,7 @@ namespace Zalmerex.DataBaseControlers
 					}
 					else
 					{
-						this._TitleCode = default(short);
+						this._TitleCode = default(decimal);
 					}
 					this.SendPropertyChanged("title");
 				}

@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _CostProduct_ID;
+		private long _CostProduct_ID;
 
 		private System.Nullable<decimal> _CodeHesabControl;
 
@@ -50,8 +50,8 @@ namespace Zalmerex.DataBaseControlers
 			this._costproduct = default(EntityRef<costproduct>);
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostProduct_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int CostProduct_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostProduct_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long CostProduct_ID
 		{
 			get
 			{
@@ -369,7 +369,7 @@ namespace Zalmerex.DataBaseControlers
 					}
 					else
 					{
-						this._CostProduct_ID = default(int);
+						this._CostProduct_ID = default(long);
 					}
 					this.SendPropertyChanged("costproduct");
 				}

@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Date;
 
-		private short _MachineryInteruptionReasonID;
+		private int _MachineryInteruptionReasonID;
 
 		private System.Nullable<int> _MachineryID;
 
@@ -73,8 +73,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MachineryInteruptionReasonID", DbType="SmallInt NOT NULL")]
-		public short MachineryInteruptionReasonID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MachineryInteruptionReasonID", DbType="Int NOT NULL")]
+		public int MachineryInteruptionReasonID
 		{
 			get
 			{
@@ -250,7 +250,7 @@ namespace Zalmerex.DataBaseControlers
 					}
 					else
 					{
-						this._MachineryInteruptionReasonID = default(short);
+						this._MachineryInteruptionReasonID = default(int);
 					}
 					this.SendPropertyChanged("costmachineryinteruptionreason");
 				}

@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _CostDomain_ID;
 
-		private int _UserID;
+		private long _UserID;
 
 		private string _Date;
 
@@ -61,8 +61,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserID", DbType="Int NOT NULL")]
-		public int UserID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserID", DbType="BigInt NOT NULL")]
+		public long UserID
 		{
 			get
 			{

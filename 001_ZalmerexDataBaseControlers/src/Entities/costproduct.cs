@@ -11,21 +11,21 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _ID;
+		private long _ID;
 
 		private decimal _Code_cala;
 
 		private decimal _Code_cala2;
 
-		private double _DailyWorkTime;
+		private int _DailyWorkTime;
 
-		private double _CountWorkDay;
+		private int _CountWorkDay;
 
-		private double _YearlyCapacity;
+		private decimal _YearlyCapacity;
 
 		private decimal _DailyCapacity;
 
-		private double _DailyKupUse;
+		private decimal _DailyKupUse;
 
 		private decimal _UseCala2ForVahed;
 
@@ -56,8 +56,8 @@ namespace Zalmerex.DataBaseControlers
 			this._anbar = default(EntityRef<anbar>);
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long ID
 		{
 			get
 			{
@@ -118,8 +118,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DailyWorkTime", DbType="Float NOT NULL")]
-		public double DailyWorkTime
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DailyWorkTime", DbType="Int NOT NULL")]
+		public int DailyWorkTime
 		{
 			get
 			{
@@ -136,8 +136,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CountWorkDay", DbType="Float NOT NULL")]
-		public double CountWorkDay
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CountWorkDay", DbType="Int NOT NULL")]
+		public int CountWorkDay
 		{
 			get
 			{
@@ -154,8 +154,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_YearlyCapacity", DbType="Float NOT NULL")]
-		public double YearlyCapacity
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_YearlyCapacity", DbType="Decimal(12,3) NOT NULL")]
+		public decimal YearlyCapacity
 		{
 			get
 			{
@@ -190,8 +190,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DailyKupUse", DbType="Float NOT NULL")]
-		public double DailyKupUse
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DailyKupUse", DbType="Decimal(12,3) NOT NULL")]
+		public decimal DailyKupUse
 		{
 			get
 			{

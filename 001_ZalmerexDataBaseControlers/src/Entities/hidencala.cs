@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _code_cala;
 
-		private int _User_ID;
+		private long _User_ID;
 
 		private System.Guid _RecordID;
 
@@ -49,8 +49,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int User_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long User_ID
 		{
 			get
 			{
@@ -150,7 +150,7 @@ namespace Zalmerex.DataBaseControlers
 					}
 					else
 					{
-						this._User_ID = default(int);
+						this._User_ID = default(long);
 					}
 					this.SendPropertyChanged("user");
 				}

@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _Code_Hesab;
 
-		private int _User_ID;
+		private long _User_ID;
 
 		private byte _type;
 
@@ -39,8 +39,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int User_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long User_ID
 		{
 			get
 			{

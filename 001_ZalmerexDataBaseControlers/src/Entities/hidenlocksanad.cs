@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _SetrrCode;
 
-		private int _User_ID;
+		private long _User_ID;
 
 		private byte _type;
 
@@ -51,8 +51,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int User_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long User_ID
 		{
 			get
 			{
@@ -170,7 +170,7 @@ namespace Zalmerex.DataBaseControlers
 					}
 					else
 					{
-						this._User_ID = default(int);
+						this._User_ID = default(long);
 					}
 					this.SendPropertyChanged("user");
 				}

@@ -23,7 +23,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _Radif;
 
-		private System.Nullable<int> _idUser;
+		private System.Nullable<long> _idUser;
 
 		private System.Nullable<decimal> _TimeAlarm;
 
@@ -141,8 +141,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_idUser", DbType="Int")]
-		public System.Nullable<int> idUser
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_idUser", DbType="BigInt")]
+		public System.Nullable<long> idUser
 		{
 			get
 			{

@@ -67,7 +67,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _SendSmsType;
 
-		private System.Nullable<int> _UserID;
+		private System.Nullable<long> _UserID;
 
 		public reportssm()
 		{
@@ -577,8 +577,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserID", DbType="Int")]
-		public System.Nullable<int> UserID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserID", DbType="BigInt")]
+		public System.Nullable<long> UserID
 		{
 			get
 			{

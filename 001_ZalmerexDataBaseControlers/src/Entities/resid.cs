@@ -31,7 +31,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Tahvil;
 
-		private int _IdUser;
+		private long _IdUser;
 
 		private string _date_ch;
 
@@ -228,8 +228,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdUser", DbType="Int NOT NULL")]
-		public int IdUser
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdUser", DbType="BigInt NOT NULL")]
+		public long IdUser
 		{
 			get
 			{

@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _San_no;
 
-		private decimal _userID;
+		private long _userID;
 
 		private string _Date;
 
@@ -67,8 +67,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_userID", DbType="Decimal(18,0) NOT NULL")]
-		public decimal userID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_userID", DbType="BigInt NOT NULL")]
+		public long userID
 		{
 			get
 			{

@@ -43,7 +43,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<int> _GuildId;
 
-		private System.Nullable<short> _ClienteleClubGroupID;
+		private System.Nullable<int> _ClienteleClubGroupID;
 
 		private System.Nullable<long> _ID_WC;
 
@@ -354,8 +354,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubGroupID", DbType="SmallInt", UpdateCheck=UpdateCheck.Never)]
-		public System.Nullable<short> ClienteleClubGroupID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubGroupID", DbType="Int", UpdateCheck=UpdateCheck.Never)]
+		public System.Nullable<int> ClienteleClubGroupID
 		{
 			get
 			{
@@ -517,7 +517,7 @@ namespace Zalmerex.DataBaseControlers
 					}
 					else
 					{
-						this._ClienteleClubGroupID = default(System.Nullable<short>);
+						this._ClienteleClubGroupID = default(System.Nullable<int>);
 					}
 					this.SendPropertyChanged("clienteleclubgroup");
 				}

@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Name;
 
-		private short _Code;
+		private decimal _Code;
 
 		private short _Code_ser;
 
@@ -447,8 +447,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Code
 		{
 			get
 			{

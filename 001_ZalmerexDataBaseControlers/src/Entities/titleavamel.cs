@@ -13,9 +13,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _Avamel_ID;
 
-		private short _Title_Code;
+		private decimal _Title_Code;
 
-		private int _User_ID;
+		private long _User_ID;
 
 		public titleavamel()
 		{
@@ -39,8 +39,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title_Code", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short Title_Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title_Code", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Title_Code
 		{
 			get
 			{
@@ -57,8 +57,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="Int NOT NULL")]
-		public int User_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_User_ID", DbType="BigInt NOT NULL")]
+		public long User_ID
 		{
 			get
 			{

@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _Title_Code;
 
-		private short _Parent_Title_Code;
+		private decimal _Parent_Title_Code;
 
 		private byte _Order;
 
@@ -44,8 +44,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Parent_Title_Code", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short Parent_Title_Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Parent_Title_Code", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Parent_Title_Code
 		{
 			get
 			{
@@ -129,7 +129,7 @@ namespace Zalmerex.DataBaseControlers
 					}
 					else
 					{
-						this._Parent_Title_Code = default(short);
+						this._Parent_Title_Code = default(decimal);
 					}
 					this.SendPropertyChanged("title");
 				}

@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _Hesab_Code;
 
-		private short _Title_Code;
+		private decimal _Title_Code;
 
 		private byte _Type;
 
@@ -43,8 +43,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title_Code", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short Title_Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title_Code", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Title_Code
 		{
 			get
 			{

@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _recIndex;
 
-		private int _ID;
+		private long _ID;
 
 		private string _UserName;
 
@@ -89,8 +89,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long ID
 		{
 			get
 			{

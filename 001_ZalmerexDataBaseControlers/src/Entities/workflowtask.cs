@@ -21,11 +21,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Description;
 
-		private System.Nullable<int> _ReceiverUser_ID;
+		private System.Nullable<long> _ReceiverUser_ID;
 
 		private byte _OtherUser;
 
-		private System.Nullable<int> _Receiver2User_ID;
+		private System.Nullable<long> _Receiver2User_ID;
 
 		private System.Nullable<byte> _SendSmsUser;
 
@@ -181,8 +181,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReceiverUser_ID", DbType="Int")]
-		public System.Nullable<int> ReceiverUser_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReceiverUser_ID", DbType="BigInt")]
+		public System.Nullable<long> ReceiverUser_ID
 		{
 			get
 			{
@@ -221,8 +221,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Receiver2User_ID", DbType="Int")]
-		public System.Nullable<int> Receiver2User_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Receiver2User_ID", DbType="BigInt")]
+		public System.Nullable<long> Receiver2User_ID
 		{
 			get
 			{
@@ -756,7 +756,7 @@ namespace Zalmerex.DataBaseControlers
 					}
 					else
 					{
-						this._ReceiverUser_ID = default(System.Nullable<int>);
+						this._ReceiverUser_ID = default(System.Nullable<long>);
 					}
 					this.SendPropertyChanged("user");
 				}
@@ -790,7 +790,7 @@ namespace Zalmerex.DataBaseControlers
 					}
 					else
 					{
-						this._Receiver2User_ID = default(System.Nullable<int>);
+						this._Receiver2User_ID = default(System.Nullable<long>);
 					}
 					this.SendPropertyChanged("user1");
 				}
