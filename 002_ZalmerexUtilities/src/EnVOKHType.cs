@@ -14,6 +14,17 @@ namespace Zalmerex.Utilities
         PishKHarid,
         TahvelPishKHarid,
         CancelPishForosh,
-        CancelPishKHarid
+        CancelPishKHarid,
+        Anbari = 9,
+        XI = 10,
+        Serial = 11,
+        Vorod = 12,
+        CommandFactor = 13,
+        Amani = 14,
+        Amaniz = 15,
+        Mostaladi = 16,
+        AmaniKhoroj = 17,
+        AmanizKhoroj = 18,
+        Dadahm = 19,
     }
 }
