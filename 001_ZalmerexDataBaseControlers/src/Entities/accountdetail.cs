@@ -715,6 +715,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		public byte OldAccountStatus { get; set; }
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;

@@ -283,6 +283,8 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _GozareshDafaterMali_StartRadif;
 
+		private bool _EShopItemWithFani;
+
 		public cnf()
 		{
 		}
@@ -2731,6 +2733,24 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._GozareshDafaterMali_StartRadif = value;
 					this.SendPropertyChanged("GozareshDafaterMali_StartRadif");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EShopItemWithFani", DbType="Bit NOT NULL")]
+		public bool EShopItemWithFani
+		{
+			get
+			{
+				return this._EShopItemWithFani;
+			}
+			set
+			{
+				if ((this._EShopItemWithFani != value))
+				{
+					this.SendPropertyChanging();
+					this._EShopItemWithFani = value;
+					this.SendPropertyChanged("EShopItemWithFani");
 				}
 			}
 		}

@@ -21,8 +21,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _TypeHazineh;
 
+		private EntityRef<hesab> _hesab;
+
 		public costrelationhesab()
 		{
+			this._hesab = default(EntityRef<hesab>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeHesab", DbType="Decimal(18,0) NOT NULL")]
@@ -36,6 +39,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._CodeHesab != value))
 				{
+					if (this._hesab.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._CodeHesab = value;
 					this.SendPropertyChanged("CodeHesab");
@@ -111,6 +118,40 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._TypeHazineh = value;
 					this.SendPropertyChanged("TypeHazineh");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="hesab_costrelationhesab", Storage="_hesab", ThisKey="CodeHesab", OtherKey="code", IsForeignKey=true)]
+		public hesab hesab
+		{
+			get
+			{
+				return this._hesab.Entity;
+			}
+			set
+			{
+				hesab previousValue = this._hesab.Entity;
+				if (((previousValue != value) 
+							|| (this._hesab.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._hesab.Entity = null;
+						previousValue.costrelationhesabs.Remove(this);
+					}
+					this._hesab.Entity = value;
+					if ((value != null))
+					{
+						value.costrelationhesabs.Add(this);
+						this._CodeHesab = value.code;
+					}
+					else
+					{
+						this._CodeHesab = default(decimal);
+					}
+					this.SendPropertyChanged("hesab");
 				}
 			}
 		}

@@ -196,6 +196,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		public string Onvan { get; set; }
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;

@@ -99,9 +99,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<int> _paymentDueDays;
 
+		private EntitySet<costrelationhesab> _costrelationhesabs;
+
 		private EntitySet<currencyvouchersitem> _currencyvouchersitems;
 
 		private EntitySet<dastechek> _dastecheks;
+
+		private EntitySet<tel> _tels;
 
 		private EntitySet<resid> _resids;
 
@@ -109,8 +113,10 @@ namespace Zalmerex.DataBaseControlers
 
 		public hesab()
 		{
+			this._costrelationhesabs = new EntitySet<costrelationhesab>(new Action<costrelationhesab>(this.attach_costrelationhesabs), new Action<costrelationhesab>(this.detach_costrelationhesabs));
 			this._currencyvouchersitems = new EntitySet<currencyvouchersitem>(new Action<currencyvouchersitem>(this.attach_currencyvouchersitems), new Action<currencyvouchersitem>(this.detach_currencyvouchersitems));
 			this._dastecheks = new EntitySet<dastechek>(new Action<dastechek>(this.attach_dastecheks), new Action<dastechek>(this.detach_dastecheks));
+			this._tels = new EntitySet<tel>(new Action<tel>(this.attach_tels), new Action<tel>(this.detach_tels));
 			this._resids = new EntitySet<resid>(new Action<resid>(this.attach_resids), new Action<resid>(this.detach_resids));
 			this._roozs = new EntitySet<rooz>(new Action<rooz>(this.attach_roozs), new Action<rooz>(this.detach_roozs));
 		}
@@ -907,6 +913,19 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="hesab_costrelationhesab", Storage="_costrelationhesabs", ThisKey="code", OtherKey="CodeHesab")]
+		public EntitySet<costrelationhesab> costrelationhesabs
+		{
+			get
+			{
+				return this._costrelationhesabs;
+			}
+			set
+			{
+				this._costrelationhesabs.Assign(value);
+			}
+		}
+
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="hesab_currencyvouchersitem", Storage="_currencyvouchersitems", ThisKey="code", OtherKey="CodeHesab")]
 		public EntitySet<currencyvouchersitem> currencyvouchersitems
 		{
@@ -930,6 +949,19 @@ namespace Zalmerex.DataBaseControlers
 			set
 			{
 				this._dastecheks.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="hesab_tel", Storage="_tels", ThisKey="code", OtherKey="code")]
+		public EntitySet<tel> tels
+		{
+			get
+			{
+				return this._tels;
+			}
+			set
+			{
+				this._tels.Assign(value);
 			}
 		}
 
@@ -979,6 +1011,18 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		private void attach_costrelationhesabs(costrelationhesab entity)
+		{
+			this.SendPropertyChanging();
+			entity.hesab = this;
+		}
+
+		private void detach_costrelationhesabs(costrelationhesab entity)
+		{
+			this.SendPropertyChanging();
+			entity.hesab = null;
+		}
+
 		private void attach_currencyvouchersitems(currencyvouchersitem entity)
 		{
 			this.SendPropertyChanging();
@@ -998,6 +1042,18 @@ namespace Zalmerex.DataBaseControlers
 		}
 
 		private void detach_dastecheks(dastechek entity)
+		{
+			this.SendPropertyChanging();
+			entity.hesab = null;
+		}
+
+		private void attach_tels(tel entity)
+		{
+			this.SendPropertyChanging();
+			entity.hesab = this;
+		}
+
+		private void detach_tels(tel entity)
 		{
 			this.SendPropertyChanging();
 			entity.hesab = null;

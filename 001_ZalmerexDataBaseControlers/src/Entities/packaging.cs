@@ -29,6 +29,12 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Event_Row;
 
+		private string _UnloadingLocation;
+
+		private string _NumberExit;
+
+		private string _TrailerCode;
+
 		private EntitySet<palette> _palettes;
 
 		public packaging()
@@ -194,6 +200,60 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._Event_Row = value;
 					this.SendPropertyChanged("Event_Row");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnloadingLocation", DbType="NVarChar(200)")]
+		public string UnloadingLocation
+		{
+			get
+			{
+				return this._UnloadingLocation;
+			}
+			set
+			{
+				if ((this._UnloadingLocation != value))
+				{
+					this.SendPropertyChanging();
+					this._UnloadingLocation = value;
+					this.SendPropertyChanged("UnloadingLocation");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NumberExit", DbType="NVarChar(50)")]
+		public string NumberExit
+		{
+			get
+			{
+				return this._NumberExit;
+			}
+			set
+			{
+				if ((this._NumberExit != value))
+				{
+					this.SendPropertyChanging();
+					this._NumberExit = value;
+					this.SendPropertyChanged("NumberExit");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrailerCode", DbType="NVarChar(50)")]
+		public string TrailerCode
+		{
+			get
+			{
+				return this._TrailerCode;
+			}
+			set
+			{
+				if ((this._TrailerCode != value))
+				{
+					this.SendPropertyChanging();
+					this._TrailerCode = value;
+					this.SendPropertyChanged("TrailerCode");
 				}
 			}
 		}

@@ -195,6 +195,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		public decimal CodePer { get; set; }
+
 		public event PropertyChangingEventHandler PropertyChanging;
 
 		public event PropertyChangedEventHandler PropertyChanged;

@@ -57,12 +57,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private EntityRef<teldetail> _teldetail;
 
+		private EntityRef<hesab> _hesab;
+
 		private EntityRef<clienteleclubgroup> _clienteleclubgroup;
 
 		public tel()
 		{
 			this._telmobiles = new EntitySet<telmobile>(new Action<telmobile>(this.attach_telmobiles), new Action<telmobile>(this.detach_telmobiles));
 			this._teldetail = default(EntityRef<teldetail>);
+			this._hesab = default(EntityRef<hesab>);
 			this._clienteleclubgroup = default(EntityRef<clienteleclubgroup>);
 		}
 
@@ -149,6 +152,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._code != value))
 				{
+					if (this._hesab.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._code = value;
 					this.SendPropertyChanged("code");
@@ -486,6 +493,40 @@ namespace Zalmerex.DataBaseControlers
 						value.tel = this;
 					}
 					this.SendPropertyChanged("teldetail");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="hesab_tel", Storage="_hesab", ThisKey="code", OtherKey="code", IsForeignKey=true)]
+		public hesab hesab
+		{
+			get
+			{
+				return this._hesab.Entity;
+			}
+			set
+			{
+				hesab previousValue = this._hesab.Entity;
+				if (((previousValue != value) 
+							|| (this._hesab.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._hesab.Entity = null;
+						previousValue.tels.Remove(this);
+					}
+					this._hesab.Entity = value;
+					if ((value != null))
+					{
+						value.tels.Add(this);
+						this._code = value.code;
+					}
+					else
+					{
+						this._code = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("hesab");
 				}
 			}
 		}
