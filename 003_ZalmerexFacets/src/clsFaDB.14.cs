@@ -89,10 +89,10 @@ namespace Zalmerex.Facets
             #endregion
 
             #region fl_1517
-            // The default operation is taken from basketfilterd.BasketFilter_Operation_ID.Default,
+            // The default operation is EnOperation's default value (مساوی, equal),
             // so the stored default and the code-side enum must stay in step; showMember names
             // EnOperation for display in the grid.
-            AddColumnToDT(dtBasketFilter, "BasketFilter_Operation_ID", EnSqlType.tinyint, 1, captionPersian: "کد عملیات", defaultVal: "((" + clsMath.val_byteEnum(basketfilterd.BasketFilter_Operation_ID.Default).ToString() + "))", inDataGrid: true, showMember: "EnOperation");
+            AddColumnToDT(dtBasketFilter, "BasketFilter_Operation_ID", EnSqlType.tinyint, 1, captionPersian: "کد عملیات", defaultVal: "((" + clsMath.val_byteEnum(EnOperation.مساوی).ToString() + "))", inDataGrid: true, showMember: "EnOperation");
             #endregion
             #region fl_1518
             // FirstVal and SecondVal both allow null and default to an empty string; SecondVal
