@@ -20,7 +20,7 @@ namespace Zalmerex
         /// userEligible before using the object.
         /// </summary>
         public FormSpecsParent(EnSetrr pESetrr, user pCurrentUsers
-            , Zalmerex.Forms.MainRelated.frmMain prntFormMain = null
+            , frmMain prntFormMain = null
             , bool levelAFloatUsed = false, List<EnSetrr> levelAFloatEsetrrs = null
             , bool levelKalaUsed = false, EnSetrr levelKalaESetrr = EnSetrr.noo
             , bool ucWithLevelKalaUsed = false, EnSetrr ucWithESetrr = EnSetrr.noo
@@ -82,7 +82,7 @@ namespace Zalmerex
             parentFormMain.checkNewRightPanelInitializatio(pESetrr, this);
         }
 
-        public Zalmerex.Forms.MainRelated.frmMain parentFormMain;
+        public frmMain parentFormMain;
         public EnSetrr _ESetrr = EnSetrr.noo;
         public int sameEsetrrCounter = 0;
         public user CurrentUsers = new user();
