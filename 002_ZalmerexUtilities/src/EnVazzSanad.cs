@@ -8,6 +8,17 @@ namespace Zalmerex.Utilities
     {
         _ = -1,
         ثبت_دائم = 0,
-        ثبت_موقت = 1
+        ثبت_موقت = 1,
+        EdameDarad = 2,
+        Sort = 3,
+        Taeed = 4,
+        Chap = 5,
+        eTashihi = 6,
+        Ghatee = 7,
+        afzodan_safar = 8,
+        bi_sabt = 9,
+        sabt_shode = 10,
+        Temporary = 11,
+        moagat = 12,
     }
 }

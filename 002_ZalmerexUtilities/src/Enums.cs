@@ -12,7 +12,16 @@ namespace Zalmerex.Utilities
         non = 0,
         در_انتظار_تائید = 1,
         تائید_شده = 2,
-        رد_شده = 4
+        رد_شده = 4,
+        NotAllocated = 8,
+        فعال = 16,
+        Taied = 32,
+        Active = 64,
+        Start = 128,
+        Taed = 256,
+        Screening = 512,
+        All = 1024,
+        بدهکار = 2048,
     }
 
     /// <summary>
@@ -26,13 +35,31 @@ namespace Zalmerex.Utilities
         فعال = 1,
         نیمه_فعال = 2,
         هردو = 3,
+        Active = فعال,
+        فعاليت_نشده_á_64 = 4,
+        InActive = 5,
+        Deactive = غیر_فعال,
+        _Null = non,
+        Etebari = 6,
+        ALL = هردو,
+        All = هردو,
+        TaGhesat = 7,
+        UnSpecific = 8,
+        none = non,
+        _ = 9,
+        غیرفعال = غیر_فعال,
     }
 
     public enum EnActiveHesabInCurrency
     {
         non = 0,
         غیرفعال = 1,
-        فعال = 2
+        فعال = 2,
+        ریال = 3,
+        HasPariy = 4,
+        NONE = non,
+        InActive = 5,
+        انجام_نشود = 6,
     }
 
     /// <summary>
@@ -43,12 +70,24 @@ namespace Zalmerex.Utilities
     {
         جدول = 1,
         شما,
+        NormalFill = 3,
+        Fill = 4,
+        DataTable = 5,
+        CachSchemaMissing = 6,
+        FillDataTable = 7,
+        Normal = 8,
+        WithOutType = 9,
+        OnlyTable = 10,
+        FillOnly_ByQuery = 11,
+        FillNotPrepareAndDoNotCloseConnection = 12,
     }
 
     public enum EnAlarmChangedDate
     {
         هشدار_ندهد = 0,
         هشدار_دهد = 1,
+        Yes = 2,
+        No = 3,
     }
 
     /// <summary>
@@ -61,6 +100,8 @@ namespace Zalmerex.Utilities
         ثبت = 1,
         اصلاح = 2,
         حذف = 4,
+        Delete = 8,
+        Edit = 16,
     }
 
     /// <summary>
@@ -135,8 +176,78 @@ namespace Zalmerex.Utilities
         عودت_چک_دریافتی = 19,
 
         عودت_چک_پرداختی = 20,
-
-
+        Sodor = 21,
+        None = هیچکدام,
+        همه_عمليات_چک = 22,
+        ALL = 23,
+        none = هیچکدام,
+        BargashtBeCheshmak = 24,
+        EslaheOdat = 25,
+        VCA_S = 26,
+        Eltodarj_E = 27,
+        Hameye_Barge = 28,
+        VCD_S = 29,
+        CnPC = 30,
+        NoSet = هیچکدام,
+        All = ALL,
+        JaryanVojooh = 31,
+        ObooradeCheshmak = 32,
+        VosoleAd = 33,
+        OdaateNameShodeh = 34,
+        VarizeBeCheshmak = 35,
+        PardakhteCheshmak = 36,
+        Batel = 37,
+        همه = 38,
+        all = ALL,
+        Vosol = 39,
+        ElAmmalsodheSodor = 40,
+        PardakhteElkteroni = 41,
+        AllOperatio = 42,
+        CPS = 43,
+        CnPS = 44,
+        CPC = 45,
+        BK = 46,
+        BB = 47,
+        MT = 48,
+        BKK = 49,
+        BP = 50,
+        BE = 51,
+        BBAPC = 52,
+        BBAPS = 53,
+        Ed = 54,
+        DHW = 55,
+        CBAPC = 56,
+        Vasool = 57,
+        Sodur = 58,
+        HameErja = 59,
+        DaryaftVosol = 60,
+        BargashtPasAzVosol = 61,
+        EkhtarTahsili = 62,
+        HazineOuzatSanad = 63,
+        EkhtarTaAsnadPardakhtani = 64,
+        BedehKararDadan = 65,
+        Bargasht = 66,
+        BestanKararDadan = 67,
+        PardakhtSanad = 68,
+        TasviehSanadi = 69,
+        EkhtarPardakhti = 70,
+        DaryaftVosoleEntezami = 71,
+        PardakhtiEntezami = 72,
+        Delete = 73,
+        Virayesh = 74,
+        NoAmaliat = 75,
+        FactorHSNoChange = 76,
+        PardakhtChek = 77,
+        DaryaftChekVamdaryaft = 78,
+        VartarazNaghdi = 79,
+        VartarazHesab = 80,
+        WithdrawPayment = 81,
+        IssueCheque = 82,
+        PayCheque = 83,
+        ReturnChequePayment = 84,
+        PercentageBasedVariantCheque = 85,
+        همه_موارد = 86,
+        ej = 87,
     }
 
     /// <summary>
@@ -150,21 +261,33 @@ namespace Zalmerex.Utilities
         SoalShavad = -1,
         RadifiSoalShavad = -2,
         RadifiSoalShavadEnteghal = -3,
-        SoalNaShavad = 0
+        SoalNaShavad = 0,
+        Nothing = 1,
+        No_Anbar = 2,
+        No = 3,
+        All = 4,
+        Services = 5,
+        AddAfterSelectAnbar = 6,
     }
 
     public enum EnAutoTolidOrTarkib
     {
         None = 0,
         AutoTolid = 1,
-        AutoTarkib = 2
+        AutoTarkib = 2,
+        Tarkkib = 3,
+        Nothing = None,
     }
 
     public enum EnBIDateFromSarver
     {
         هیچکدام = 0,
         تاریخ_دستیار_ویزیتور = 1,
-        تاریخ_دستیار_فروش = 2
+        تاریخ_دستیار_فروش = 2,
+        محاسبه_زمان_از_فایل_سیستمی = 3,
+        زمان_سمت_سرور_چک = 4,
+        زمان_سمت_سرور_اف_و_اخ = 5,
+        None = هیچکدام,
     }
 
     /// <summary>
@@ -176,13 +299,17 @@ namespace Zalmerex.Utilities
         تعدادی = 1,
         شمارشی = 2,
         نال = 254,
+        none = 255,
     }
 
     public enum EnBarcodeAlarm
     {
         هیچکدام = 0,
         هشدار_بدهد = 1,
-        هشدار_ندهد = 2
+        هشدار_ندهد = 2,
+        Active = 3,
+        MoghayeseBarname = 4,
+        MoghayeseShGhabzRasid = 5,
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -191,6 +318,8 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         تعداد = 1,
         بسته = 2,
+        FaName = 3,
+        Cala = 4,
     }
 
     /// <summary>
@@ -215,6 +344,7 @@ namespace Zalmerex.Utilities
         مشخصه_کالا_3 = 4096,
         مشخصه_کالا_4 = 8192,
         مشخصه_کالا_5 = 16348,
+        None = هیچکدام,
     }
 
     /// <summary>
@@ -252,20 +382,37 @@ namespace Zalmerex.Utilities
         Bedeh = 1,
         Bestan = 2,
         هیچکدام = 3,
+        Bed = Bedeh,
+        Bes = Bestan,
+        None = non,
+        Whitout = 4,
+        BotHBedBes = 5,
+        مانده = 6,
+        Eslah = 7,
+        All = 8,
+        EBedehBes = 9,
+        بدهکار = Bedeh,
+        بستانکار = Bestan,
     }
 
     public enum EnBuyFactorPriceMode
     {
         خرید = 0,
         تولید_خرید = 1,
-        تولید = 2
+        تولید = 2,
+        ArzeshTamamShodehGereftehYaNashodeh = 3,
+        SortByRecIdAsc = 4,
+        ForoshFiFactor = 5,
+        ArzeshTamamShodeMianginGerefteShodeh = 6,
+        ArzeshTamamShodehGerefteShodehVaHazfShodeh = 7,
     }
 
     public enum EnCRMAttachSendType
     {
         هیچکدام = 0,
         فاکس = 1,
-        ایمیل = 2
+        ایمیل = 2,
+        None = هیچکدام,
     }
 
     /// <summary>
@@ -276,7 +423,8 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         پاسخ_داده_شده = 1,
         عدم_پاسخگویی = 2,
-        همه = -1
+        همه = -1,
+        None = هیچکدام,
     }
 
     public enum EnCRMEmailStatus
@@ -284,7 +432,8 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         ارسال_شده = 1,
         ارسال_نشده = 2,
-        همه = -1
+        همه = -1,
+        None = هیچکدام,
     }
 
     public enum EnCRMInOut
@@ -292,7 +441,10 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         ورودی = 1,
         خروجی = 2,
-        همه = -1
+        همه = -1,
+        Ersal = 3,
+        None = هیچکدام,
+        IN = 4,
     }
 
     public enum EnCRMTodoStatus
@@ -301,7 +453,9 @@ namespace Zalmerex.Utilities
         انجام_شده = 1,
         در_حال_انجام = 2,
         انجام_نشده = 3,
-        در_حال_انتظار = 4
+        در_حال_انتظار = 4,
+        Pending = 5,
+        New = 6,
     }
 
     public enum EnCRMTodoType
@@ -312,7 +466,9 @@ namespace Zalmerex.Utilities
         سایر = 3,
         پیگیری_بازاریابی = 4,
         پیگیری_فروش = 5,
-        پیگیری_مالی = 6
+        پیگیری_مالی = 6,
+        گردشگر_کار = 7,
+        Personal = 8,
     }
 
     /// <summary>
@@ -325,13 +481,20 @@ namespace Zalmerex.Utilities
         سطح_1 = 1,
         سطح_2 = 2,
         سطح_3 = 4,
+        Code = 8,
+        Level1 = سطح_1,
+        Level2 = سطح_2,
+        Level3 = سطح_3,
     }
 
     public enum EnCalculateMojodi
     {
         هیچکدام = 0,
         موجودی_محاسبه_شود = 1,
-        موجودی_محاسبه_نشود = 2
+        موجودی_محاسبه_نشود = 2,
+        Factor = 3,
+        Asli = 4,
+        Kharidari = 5,
     }
 
     public enum EnCalculateMojodiye
@@ -339,7 +502,20 @@ namespace Zalmerex.Utilities
         non = 0,
         معدل = 1,
         اخرین = 2,
-        الگو = 3
+        الگو = 3,
+        ميانگين_موزون = 4,
+        MojodiKhat = 5,
+        AverageBuy = 6,
+        LastPrice = 7,
+        Get__MeyanginMogholi = 8,
+        Get__FromLastBuy = 9,
+        Get__FromPattern = 10,
+        DontCalculate__JustCheck = 11,
+        میانگین_موزون = ميانگين_موزون,
+        آخرین_خرید = 12,
+        الگوی_تعیین_بها = 13,
+        الگوريتم_تعيين_بها = 14,
+        بهاي_آخرين_خريد = 15,
     }
 
     public enum EnCalculateType
@@ -354,6 +530,12 @@ namespace Zalmerex.Utilities
         non = 0,
         میلادی = 1,
         شمسی = 2,
+        Shamsi = شمسی,
+        Miladi = میلادی,
+        Jalali_Kh = شمسی,
+        ShShamsi = شمسی,
+        Jalali = شمسی,
+        ShortShamsi = شمسی,
     }
 
     /// <summary>
@@ -367,7 +549,9 @@ namespace Zalmerex.Utilities
         Menu = 4,
         EditChek = 8,
         Factor = 16,
-        DarParVam = 32
+        DarParVam = 32,
+        Unknown = non,
+        Edit = 64,
     }
 
     public enum EnCallAs
@@ -378,7 +562,9 @@ namespace Zalmerex.Utilities
         factor = 3,
         ID = 4,
         Chek = 5,
-        Title = 6
+        Title = 6,
+        Voch = 7,
+        Browse = 8,
     }
 
     public enum EnCallAsAghsat
@@ -386,7 +572,11 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         فاکتور = 1,
         اقساط = 2,
-        وام = 3
+        وام = 3,
+        Aghsat = 4,
+        RecordFactor = 5,
+        None = هیچکدام,
+        FactorForosh = 6,
     }
 
     public enum EnCallFactor
@@ -398,14 +588,18 @@ namespace Zalmerex.Utilities
         فراخوانی_از_توازن = 4,
         فراخوانی_از_مصرف = 5,
         فراخوانی_از_رستوران_اندروید = 6,
-        فراخوانی_از_لیست_سفارش_درخواست_خرید = 7
+        فراخوانی_از_لیست_سفارش_درخواست_خرید = 7,
+        None = هیچکدام,
+        Masraf = 8,
+        Tolid = 9,
     }
 
     public enum EnCallPrintMode
     {
         هیچکدام = 0,
         ثبت = 1,
-        تسویه = 2
+        تسویه = 2,
+        PrintPreview = 3,
     }
 
     public enum EnCallSelectHesab
@@ -415,14 +609,36 @@ namespace Zalmerex.Utilities
         menuAll = 2,
         menuKol = 3,
         menuMoin = 4,
-        menuTafzil = 5
+        menuTafzil = 5,
+        UC_UCtxtChideKol_OnKeyDown = 6,
+        General = 7,
+        frmConvertHesab = 8,
+        _0 = non,
+        برای_سند_حسابداری_انبار = 9,
+        none = non,
+        CT_INPUT_FROM_BROWSE = 10,
+        عادی = 11,
+        F12 = 12,
+        فاکتور = 13,
+        Groups = 14,
+        Visit = 15,
+        NormalSearch = 16,
+        LikeAccount = 17,
+        Other = 18,
+        frmIraniGrop = 19,
+        System = 20,
+        BrowseForms = 21,
+        Parent = 22,
+        Simple = 23,
+        clsHesab = 24,
     }
 
     public enum EnCallSubstation
     {
         فاکتور = 0,
         سند = 1,
-        چک = 2
+        چک = 2,
+        Del = 3,
     }
 
     public enum EnCardexType
@@ -439,12 +655,27 @@ namespace Zalmerex.Utilities
         IronGroup = 9,
         Currency = 10,
         CurrencySang = 11,
+        Sang = 12,
+        AhanAlat = 13,
+        Advanced = 14,
+        SangAshkhas = 15,
+        KalaSangArzi = 16,
+        AhanAlatByProductAndSerial = 17,
+        KalaArzi = 18,
+        Amaniati = 19,
+        CT_SangType = 20,
+        CT_KolaType = 21,
+        CT_IronType = 22,
+        CT_ExtendedCardex = 23,
+        empty = 24,
     }
 
     public enum EnChangeToCurrentDate
     {
         غیرفعال = 0,
-        فعال = 1
+        فعال = 1,
+        Yes = 2,
+        No = 3,
     }
 
     public enum EnChartType
@@ -467,7 +698,27 @@ namespace Zalmerex.Utilities
         کپی_سند = 8,
         مشاهده_گزارش_در_Excel = 16,
         مشاهده_گزارش_در_Word = 32,
-        مشاهده_گزارش_در_CSV = 64
+        مشاهده_گزارش_در_CSV = 64,
+        چاپ = 128,
+        ویرایش = اصلاح,
+        LicenseState = 256,
+        ActiveNow = 512,
+        Sanad_Delete = حذف,
+        Sodor = 1024,
+        Ijad = 2048,
+        Elamat = 4096,
+        NamayeshEtelaat = 8192,
+        SabtEtelaat = 16384,
+        Damn = 32768,
+        خروجی = 65536,
+        Sanad_Copy = کپی_سند,
+        Ttabt = 131072,
+        ثبت_نمودن = ثبت,
+        تغییرات = 262144,
+        Edit = اصلاح,
+        edit = اصلاح,
+        نمایش_لیست = 524288,
+        WarehouseLevelAfloat_SaieresheAfloat_HazfNoAccess = 1048576,
     }
 
     public enum EnCheckSetrr
@@ -483,34 +734,59 @@ namespace Zalmerex.Utilities
     {
         هیچ_کدام = 0,
         ثبت_در_سامانه = 1,
-        تایید_شده = 2
+        تایید_شده = 2,
+        InsertCheck = 3,
+        None = هیچ_کدام,
     }
 
     public enum EnCheckTavazon
     {
         هیچکدام = 0,
         فعال = 1,
-        غیر_فعال = 2
+        غیر_فعال = 2,
+        Current = 3,
+        Yes = 4,
+        No = 5,
+        PushOnlyOne = 6,
     }
 
     public enum EnCheckTheBlankFactor
     {
         غیرفعال = 0,
-        فعال = 1
+        فعال = 1,
+        Yes = 2,
+        Not = 3,
     }
 
     public enum EnChecked
     {
         non = 0,
         Checked = 1,
-        EditChecked = 2
+        EditChecked = 2,
+        هیچ = non,
+        Non = non,
+        RosNashode = 3,
+        no = 4,
+        None = non,
+        Not = 5,
+        ch = 6,
+        changeInEditAccHsab_NeedCalcKol = 7,
+        changeEditAccHsab_CalcedBefor = 8,
+        normal = 9,
+        چک = 10,
+        خالی = 11,
     }
 
     public enum EnCheckedSand
     {
         هیچکدام = 0,
         بررسی_تنظیمات = 1,
-        سند_نخورد = 2
+        سند_نخورد = 2,
+        پس_لرزه = 3,
+        همپوش = 4,
+        non = هیچکدام,
+        LoadReturn = 5,
+        IsWebAssistant_1 = 6,
     }
 
     /// <summary>
@@ -532,14 +808,18 @@ namespace Zalmerex.Utilities
     public enum EnCleanSearchAfterSelect
     {
         پاک_نشود = 0,
-        پاک_شود = 1
+        پاک_شود = 1,
+        Yes = 2,
+        No = 3,
     }
 
     public enum EnClienteleClubFormType
     {
         هیچکدام = 0,
         با_جزئیات = 1,
-        بدون_جزئیات = 2
+        بدون_جزئیات = 2,
+        withMobileNumber = 3,
+        Simple = 4,
     }
 
     /// <summary>
@@ -551,6 +831,9 @@ namespace Zalmerex.Utilities
         @string = 2,
         date = 3,
         @bool = 4,
+        Number = @int,
+        String = @string,
+        Bool = @bool,
     }
 
     public enum EnColumnTotalOperation
@@ -566,12 +849,18 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         اجباری_نیست = 1,
         ادرس_تلفن_اجباری = 2,
+        Restaurant = 3,
+        ShowAccountDetailRInCheckNumber = 4,
+        InJaryan = 5,
+        DarhameOmoomi = 6,
     }
 
     public enum EnComputeWeight
     {
         غیرفعال = 0,
-        فعال = 1
+        فعال = 1,
+        Yes = 2,
+        No = 3,
     }
 
     public enum EnConfigType
@@ -595,6 +884,22 @@ namespace Zalmerex.Utilities
         سربار = 1,
         مواد_مصرفی = 2,
         اداری_و_فروش = 3,
+        Mozd = 4,
+        Sarbar = 5,
+        برسی_محل_مصرف___هزینه_تعرفه = 6,
+        برسی_محل_مصرف_تولید_محصول = 7,
+        کارگاهی = 8,
+        KalaMasrafi = 9,
+        Edari = 10,
+        DirectLabor = 11,
+        AnbarSarbar = 12,
+        Kala = 13,
+        Hazineh = 14,
+        HazinehGayreAmaliat = 15,
+        حقرديف = 16,
+        حقوقومزايامستقيم = 17,
+        سربارعادي = 18,
+        گايرعمليات = 19,
     }
 
     public enum EnCostRelationHesabTypeHesab
@@ -602,6 +907,10 @@ namespace Zalmerex.Utilities
         کنترل = 0,
         واقعی = 1,
         ذخائر = 2,
+        Hesab = 3,
+        حقوقودستمزد = 4,
+        برسی_شود_á_96 = 5,
+        Normal = 6,
     }
 
     public enum EnCostWorkStationShowLevel
@@ -610,6 +919,8 @@ namespace Zalmerex.Utilities
         سطح_اول = 1,
         سطح_آخر = 2,
         فقط_زیرایستگاه_دارها = 3,
+        سطح_اول_فقط___بهی_و_پشتیبانی_را_در_بر_نمی_گیرد_ = 4,
+        همگی = 5,
     }
 
     public enum EnCurrencyRelationTypeHesab
@@ -622,7 +933,9 @@ namespace Zalmerex.Utilities
     public enum EnCurrentDateInNewFactor
     {
         تاریخ_تغییر_نکند = 0,
-        تاریخ_بروز_شود = 1
+        تاریخ_بروز_شود = 1,
+        Yes = 2,
+        No = 3,
     }
 
     public enum EnD_P
@@ -635,6 +948,46 @@ namespace Zalmerex.Utilities
         B = 5,
         C = 6,
         E = 7,
+        None = non,
+        Daryaft = D,
+        Vorodi = 8,
+        Pardakht = P,
+        Khoroji = 9,
+        ChekOdatDaryaft = 10,
+        ChekOdatPardakht = 11,
+        Dafater = 12,
+        XI = 13,
+        Dadhm = 14,
+        Mostaladi = 15,
+        Amaniz = 16,
+        بدهكار = 17,
+        دریافت = D,
+        پرداخت = P,
+        بستانکار = 18,
+        پرداخت_نقدی = 19,
+        E_Eltodarj_E = 20,
+        Daryafti = D,
+        Pardakhti = P,
+        all = 21,
+        All = all,
+        Unspecified = 22,
+        NotSelected = 23,
+        DaryaftiEntezami = 24,
+        PardakhtiEntezami = 25,
+        دریافت_نقدی = 26,
+        BestankariWaghfe = 27,
+        BestankariNezdAn = 28,
+        همه = 29,
+        PCheck = 30,
+        PBarEsnad = 31,
+        none = non,
+        DA = 32,
+        no = 33,
+        Debtor = 34,
+        Deptor = 35,
+        Ignore = 36,
+        BestankariNezd = 37,
+        BestankariWaghfeh = 38,
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -642,7 +995,11 @@ namespace Zalmerex.Utilities
     {
         non = 0,
         درصد_کارمزد = 1,
-        مبلغ_کارمزد = 2
+        مبلغ_کارمزد = 2,
+        None = non,
+        TablighatVam = 3,
+        Mantaghi = 4,
+        Lnear = 5,
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -653,13 +1010,49 @@ namespace Zalmerex.Utilities
         پرداخت_وام = 2,
         اقساط_پرداختی = 3,
         اقساط_دریافتی = 4,
+        None = هیچکدام,
+        HameyeAnbarha = 5,
+        Vam = 6,
+        Partakht = 7,
+        وام = 8,
+        اقساط = 9,
+        all = 10,
+        Gharzolhase = 11,
+        Jarieh = 12,
+        Estelam = 13,
+        JariKotahModat = 14,
+        بدهی = 15,
+        دارایی = 16,
+        همه = 17,
+        Par = 18,
+        Bestan = 19,
+        BestankarTakhfifDarAbarEtebar = 20,
+        darpardakhtAgsat = 21,
+        daryaftAgsat = 22,
+        vampardakht = 23,
+        Kol = 24,
+        _انتخاب_کنید = 25,
     }
 
     public enum EnDarParVamRound
     {
         non = 0,
         بالا = 1,
-        پایین = 2
+        پایین = 2,
+        Hesab = 3,
+        LastHesab = 4,
+        Motefareghe = 5,
+        RoundBedehkar = 6,
+        RoundBestankar = 7,
+        hazincard = 8,
+        خالی = 9,
+        مستفید = 10,
+        موسسه = 11,
+        RoundNadarad = 12,
+        daramad_To_Down = 13,
+        hazine_To_up = 14,
+        hazine_To_Down = 15,
+        daramad_To_up = 16,
     }
 
     public enum EnDataGridViewColumnType
@@ -673,6 +1066,11 @@ namespace Zalmerex.Utilities
     {
         بدون_تاریخ_مدت = 0,
         با_تاریخ_مدت = 1,
+        Normal = 2,
+        All = 3,
+        Modat = 4,
+        InSarkol_kol = 5,
+        Mali = 6,
     }
 
     public enum EnDefaultBtn
@@ -680,12 +1078,24 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         قبول = 1,
         انصراف = 2,
+        OkBtn = 3,
+        Ok = 4,
+        UseOwnerCustom = 5,
+        First = 6,
+        Btn1 = 7,
+        Primery = 8,
+        Reject = 9,
+        first = First,
+        Accept = 10,
+        Btn2 = 11,
+        default1 = 12,
     }
 
     public enum EnDeleteFactor
     {
         حذف_کردن = 1,
         باطل_کردن = 2,
+        DeleteTow = 3,
     }
 
     /// <summary>
@@ -698,7 +1108,12 @@ namespace Zalmerex.Utilities
         براساس_گروه_کالا = 1,
         براساس_کد_کالا = 2,
         براساس_جمع_ریال_خرید = 4,
-        براساس_ثابت = 5
+        براساس_ثابت = 5,
+        گروه_کالایی = 6,
+        کد_کالا = 7,
+        مبلغ_فاکتور = 8,
+        کاربردی = 9,
+        By_Anbar = 10,
     }
 
     public enum EnDirectType
@@ -706,12 +1121,23 @@ namespace Zalmerex.Utilities
         هیچ_کدام = 0,
         مستقیم = 1,
         غیر_مستقیم = 2,
+        عادی = 3,
+        Mostaghim = 4,
+        ãÓÊÞíã = 5,
+        ÛíØ_ãÓÊÞíã = 6,
+        TaiidAnjam = 7,
+        Direct = 8,
+        Bestan = 9,
+        هزینه = 10,
+        نامشخص = 11,
     }
 
     public enum EnDoNotSendRowsInGovTax
     {
         هیچکدام = 0,
-        ردیف_بدون_قیمت_و_شناسه_و_مالیات_ارسال_نشود = 1
+        ردیف_بدون_قیمت_و_شناسه_و_مالیات_ارسال_نشود = 1,
+        عدم_ارسال_ردیف_بدون_مبلغ_و_بدون_شناسه_کالا_به_سامانه_مودیان = 2,
+        Unknown = هیچکدام,
     }
 
     public enum EnDskmType
@@ -727,7 +1153,11 @@ namespace Zalmerex.Utilities
     {
         هیچکدام = 0,
         ارسال_به_فروشگاه = 1,
-        ارسال_نشود_به_فروشگاه = 2
+        ارسال_نشود_به_فروشگاه = 2,
+        Zalmerex05 = 3,
+        Category_ProductGroup = 4,
+        همسان_سازی_گروه_مشتریان_و_گروه_کالایی = 5,
+        Deactive = 6,
     }
 
     /// <summary>
@@ -744,7 +1174,23 @@ namespace Zalmerex.Utilities
 
         مصرف_کننده = 16,
         مصرف_کننده_2 = 32,
-        مصرف_کننده_3 = 64
+        مصرف_کننده_3 = 64,
+        price_for = 128,
+        price_for2 = 256,
+        price_for3 = 512,
+        price_for4 = 1024,
+        PriceForoosh = 2048,
+        PriceOmdeh = 4096,
+        PriceHamkar = 8192,
+        PriceKharid = 16384,
+        PriceMasraf = 32768,
+        price_for5 = 65536,
+        price_for6 = 131072,
+        price_for7 = 262144,
+        ConsumerPrice = 524288,
+        ConsumerPrice2 = 1048576,
+        ConsumerPrice3 = 2097152,
+        Tansil = 4194304,
     }
 
     public enum EnEjbari
@@ -758,6 +1204,8 @@ namespace Zalmerex.Utilities
         None = 0,
         همه = 1,
         خالی = 2,
+        Zero = 3,
+        ZeroToZero = 4,
     }
 
     public enum EnEnCostWorkStationType
@@ -765,14 +1213,25 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         ایستگاه_اول = 1,
         ایستگاه_میانی = 2,
-        ایستگاه_آخر = 3
+        ایستگاه_آخر = 3,
+        Anbar2Aval = 4,
+        Anbar = 5,
+        tomsean = 6,
+        marmarcoup = 7,
+        هزینه_برای_سالن_á_303 = 8,
+        سربار = 9,
     }
 
     public enum EnEtebarChekType
     {
         non = 0,
         بدون_چک = 1,
-        با_چک = 2
+        با_چک = 2,
+        WithChek = 3,
+        enNothing = 4,
+        RuzeSanad = 5,
+        EtebarWithDateKhorojVojod = 6,
+        EtebarWithMojodiVoroodVakHarAmalyat = 7,
     }
 
     [TypeConverter(typeof(LocalizedEnumConverter))]
@@ -782,6 +1241,19 @@ namespace Zalmerex.Utilities
         بدون_محدودیت = 0,
         تا_سقف = 1,
         بدون_اعتبار = 2,
+        WaitCash = 3,
+        برنگشته = 4,
+        بدون = 5,
+        فروشنده = 6,
+        None = non,
+        ReserveAfterDelivery = 7,
+        NONE = non,
+        غیرفعال = 8,
+        All = 9,
+        بستانکار = 10,
+        بدهکار = 11,
+        Karbar = 12,
+        Etebar = 13,
     }
 
     public enum EnExpenseTypeInCostDomain
@@ -801,6 +1273,8 @@ namespace Zalmerex.Utilities
         تخفيف_رديفي_و_شماره_فني = 5,
         تخفيف_رديفي_و_سطح_شناور_کالا = 6,
         تخفيف_رديفي_و_قيمت_مصرف_کننده = 7,
+        ExtraInPrint = 8,
+        None = 9,
     }
 
     /// <summary>
@@ -817,14 +1291,19 @@ namespace Zalmerex.Utilities
         شکل6 = 5,
         شکل7 = 6,
         شکل8 = 7,
-        شکل9 = 8
+        شکل9 = 8,
+        Normal = 9,
     }
 
     public enum EnFactorRoozType
     {
         هیچکدام = 0,
         روزانه = 1,
-        پشت_سر_هم = 2
+        پشت_سر_هم = 2,
+        پس_از_تنظیم_ردیف_جدید = 3,
+        FactorRoozReset = 4,
+        Rooz_NOTAb1 = 5,
+        Sher_AB2 = 6,
     }
 
     public enum EnFactorStatus
@@ -840,6 +1319,36 @@ namespace Zalmerex.Utilities
         None = 0,
         بدون_الگو = 1,
         این_الگو = 2,
+        All = 3,
+        NotFilter = 4,
+        AnbarKhadamat = 5,
+        همه = 6,
+        Ordinary = 7,
+        Non = None,
+        __ALL__ = All,
+        نمایش_نکن = 8,
+        هيچ = None,
+        کالاهای_کاربر_گروه_که_حساب_های_امانی_مشخص_شده = 9,
+        ALL = All,
+        null_ = 10,
+        بدون_شرط = 11,
+        _0_All = 12,
+        HasTedadManfi = 13,
+        Active = 14,
+        AllCala = 15,
+        noeFactor = 16,
+        non = None,
+        kol = 17,
+        noFilter = 18,
+        زیر_گروه = 19,
+        NoFilter = noFilter,
+        NULL = null_,
+        CodeKala = 20,
+        hideDeleted = 21,
+        none = None,
+        موجودی_انبار = 22,
+        WithMojoodi = 23,
+        بدون_فیلتر = 24,
     }
 
     public enum EnFindLockResult
@@ -847,7 +1356,10 @@ namespace Zalmerex.Utilities
         non = 0,
         ExeBuildChekSumError = 1,
         ExeBuildError = 2,
-        IsIndicatorLock = 3
+        IsIndicatorLock = 3,
+        NotVersion = 4,
+        ChekSum = 5,
+        BuildNumber = 6,
     }
 
     public enum EnFixPrice
@@ -855,12 +1367,16 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         قیمت_قابل_تغییر_باشد = 1,
         قیمت_قابل_تغییر_نباشد = 2,
+        Polish = 3,
     }
 
     public enum EnForce
     {
         اجباری_نباشد = 0,
-        اجباری_باشد = 1
+        اجباری_باشد = 1,
+        None = 2,
+        Yes = 3,
+        No = 4,
     }
 
     public enum EnFormulType
@@ -876,21 +1392,61 @@ namespace Zalmerex.Utilities
         WaitForKey = 1,
         WaitForKeyAndTime = 2,
         OkCancelButton = 3,
-        WaitForEscKey = 4
+        WaitForEscKey = 4,
+        YesNo = 5,
+        FMessageboxInformation = 6,
+        MsgBox = 7,
+        MessageGridView = 8,
+        Yes = 9,
+        OkCancel = 10,
+        OK = 11,
+        showall = 12,
+        frmSystemError = 13,
+        Opkey = 14,
+        Information = 15,
+        Confirm = 16,
+        Warning = 17,
+        PictureBox_OKCancel = 18,
+        درحالت_خطا_پیام_نمایش_داده_شود = 19,
+        PaymentError = 20,
+        OneButton4 = 21,
+        Información = 22,
+        Cancel = 23,
+        Message = 24,
+        Detail = 25,
+        FrmQuestion = 26,
+        ErrorMessage = 27,
+        Sharp = 28,
+        دو_گزینه_ای = 29,
+        TowButton = 30,
+        AlarmWarning = 31,
+        قبول = 32,
+        Error = 33,
+        ShowErrors = 34,
+        Msg_YesNo = 35,
+        Ok = OK,
+        getText = 36,
+        انصراف = 37,
     }
 
     public enum EnGMapProviders
     {
         هیچکدام = 0,
         نقشه_گوگل = 1,
-        نقشه_ماهواره_ای = 2
+        نقشه_ماهواره_ای = 2,
+        NotEntered = 3,
+        Googleﺡﺮﻨﻂﻘﻣﻱ = 4,
     }
 
     public enum EnGestChek
     {
         non = -1,
         چک = 0,
-        قسط = 1
+        قسط = 1,
+        Debit = 2,
+        Debt = 3,
+        Chek = 4,
+        Aghsat = 5,
     }
 
     /// <summary>
@@ -901,7 +1457,11 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         سطح_1 = 1,
         سطح_2 = 2,
-        سطح_3 = 4
+        سطح_3 = 4,
+        level1 = سطح_1,
+        level2 = سطح_2,
+        level3 = سطح_3,
+        Faktor = 8,
     }
 
     public enum EnGetRelation
@@ -924,7 +1484,12 @@ namespace Zalmerex.Utilities
         DarParTaraf = 8,
         sanEft = 9,
         DarParEf = 10,
-        TarafDarPar = 11
+        TarafDarPar = 11,
+        bed = Bed,
+        bes = Bes,
+        Banki = 12,
+        tarafamaliat = 13,
+        Auto = 14,
     }
 
     public enum EnGoodsUnitType
@@ -942,13 +1507,22 @@ namespace Zalmerex.Utilities
         آماده_اصلاح = 3,
         آماده_ابطال = 4,
         آماده_برگشت = 5,
-        انصراف_از_ارسال = 6
+        انصراف_از_ارسال = 6,
+        ____________TTR = 7,
+        _SEND_WITH_ERORR = 8,
+        قابل_ارسال = 9,
+        None = هیچکدام,
+        قبلا_ارسال_شده = 10,
+        ویرایش = 11,
+        ابطال = 12,
+        حذف_فاکتور_اولیه = 13,
     }
 
     public enum EnGovTaxInsr
     {
         هیچکدام = 0,
-        ارسال_صورتحساب_موضوع_ماده_٩ = 1
+        ارسال_صورتحساب_موضوع_ماده_٩ = 1,
+        ارسال_نشده = 2,
     }
 
     public enum EnGovTaxPattern
@@ -960,14 +1534,31 @@ namespace Zalmerex.Utilities
         الگوی_چهارم_ùقرارداد_پیمانکاریú,
         الگوی_پنجم_ùقبوض_خدماتیú,
         الگوی_ششم_ùبلیط_هواپیماú,
-        الگوی_هفتم_ùصادراتú
+        الگوی_هفتم_ùصادراتú,
+        حراجی = 8,
+        ارزی = 9,
+        بورس_انرژی = 10,
+        صرافی = 11,
+        الگوریتم_اتصال = 12,
+        سهام_عدالت = 13,
+        بورس_کالایی = 14,
+        بورس = 15,
+        None = هیچکدام,
     }
 
     public enum EnGovTaxSendDescription
     {
         هیچکدام = 0,
         ارسال_نام_کالا = 1,
-        ارسال_شرح_ستاره = 2
+        ارسال_شرح_ستاره = 2,
+        ارسال_هم_نام_محصول_و_هم_توضیحات_ردیف = 3,
+        ارسال_نشده = 4,
+        NONE = هیچکدام,
+        SendFilePayCode = 5,
+        CombinationDescriptionAndFilePayCode = 6,
+        none = هیچکدام,
+        OutAddress = 7,
+        OutTariffHead = 8,
     }
 
     public enum EnGovTaxSubject
@@ -981,7 +1572,20 @@ namespace Zalmerex.Utilities
         /// non (240) sits well above the subject codes and marks "no subject". Keep real subject
         /// codes below it.
         /// </summary>
-        non = 240
+        non = 240,
+        Edited = 241,
+        Return = 242,
+        Delete = 243,
+        Main = 244,
+        None = هیچکدام,
+        InvoiceArchive = 245,
+        AdditionalPricingFactor = 246,
+        AmendedInvoice = 247,
+        CancellationFactor = 248,
+        DeficitAmendedInvoice = 249,
+        تجاری_70 = 250,
+        sending = 251,
+        Unknown = هیچکدام,
     }
 
     public enum EnGovTaxTaxBillStatus
@@ -991,7 +1595,8 @@ namespace Zalmerex.Utilities
         FAILED = 2,
         PENDING = 3,
         NOT_FOUND = 4,
-        IN_PROGRESS = 5
+        IN_PROGRESS = 5,
+        Fail = 6,
     }
 
     public enum EnGovTaxType
@@ -999,7 +1604,11 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         صورتحساب_الکترونیکی_نوع_اول = 1,
         صورتحساب_الکترونیکی_نوع_دوم = 2,
-        صورتحساب_الکترونیکی_نوع_سوم = 3
+        صورتحساب_الکترونیکی_نوع_سوم = 3,
+        فروش = 4,
+        فروش_خدماتی = 5,
+        صادراتی = 6,
+        فاکتور_فروش = 7,
     }
 
     /// <summary>
@@ -1011,7 +1620,9 @@ namespace Zalmerex.Utilities
         None = 0,
         DataSourceChange = 2,
         SelectRow = 4,
-        Filter = 8
+        Filter = 8,
+        Total = 16,
+        OnAftercoorectNow = 32,
     }
 
     public enum EnHAxis_MandeHesab
@@ -1035,6 +1646,18 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         بخورد = 1,
         نخورد = 2,
+        HasSanadType = 3,
+        CreateInWarehouse = 4,
+        Sanad = 5,
+        Forooshghati = 6,
+        JustPosSanad = 7,
+        HasSanad = 8,
+        Nodarad = 9,
+        سند_فاکتوری = 10,
+        سند_معمولی = 11,
+        Nothing = هیچکدام,
+        No = 12,
+        Yes = 13,
     }
 
     public enum EnHesabCalaOperationType
@@ -1042,7 +1665,15 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         تخفیفات = 1,
         بن = 2,
-        حق_سرویس = 4
+        حق_سرویس = 4,
+        Foroosh = 8,
+        All = 16,
+        فاکتور_فعال = 32,
+        آدرس_حساب = 64,
+        Forosh = 128,
+        Kala = 256,
+        Kharid = 512,
+        همه = 1024,
     }
 
     /// <summary>
@@ -1072,14 +1703,64 @@ namespace Zalmerex.Utilities
         سطح_2 = 2,
         سطح_3 = 3,
         سطح_4 = 4,
-        سطح_5 = 5
+        سطح_5 = 5,
+        Level5 = سطح_5,
+        Level1 = سطح_1,
+        Level3Kala = سطح_3,
+        Level4Kala = سطح_4,
+        Level4 = سطح_4,
+        Level1Kala = سطح_1,
+        Level2Kala = سطح_2,
+        Level5Kala = سطح_5,
+        Level3 = سطح_3,
+        Level2 = سطح_2,
+        محصولات_گروه_مرتبط_به_کد_کالای_عمومی = 6,
+        anbar_kala = 7,
+        lk = 8,
+        IDSettingLevelKala = 9,
+        Kala4 = سطح_4,
+        None = non,
+        _5 = سطح_5,
+        CodDakel = 10,
+        NotDefine = non,
+        LevelKala5 = سطح_5,
+        IDLevel1Kala = سطح_1,
+        IDLevel2Kala = سطح_2,
+        IDLevel3Kala = سطح_3,
+        IDLevel4Kala = سطح_4,
+        IDLevel5Kala = سطح_5,
+        marakez = 11,
+        l = 12,
+        _All = 13,
+        _1 = سطح_1,
+        _2 = سطح_2,
+        _3 = سطح_3,
+        _4 = سطح_4,
+        BarcodSetad = 14,
+        custom1 = سطح_1,
+        Level5Facility = سطح_5,
+        LevelKala1 = سطح_1,
+        LevelKala2 = سطح_2,
+        LevelKala3 = سطح_3,
+        LevelKala4 = سطح_4,
+        سطح_اول = سطح_1,
+        سطح_دوم = سطح_2,
+        NotSet = non,
+        _0 = non,
+        فرمت_فعلی_ارسال_و_دریافت = 15,
+        هیچ_تعین_نشده_است = 16,
     }
 
     public enum EnISOldChek
     {
         همه_چک_ها = -1,
         فقط_چک_های_همین_دوره = 0,
-        فقط_چک_های_دوره_قبل = 1
+        فقط_چک_های_دوره_قبل = 1,
+        با_چک_های_قبلی = 2,
+        NotList = 3,
+        none = 4,
+        oldChek = 5,
+        Are = 6,
     }
 
     public enum EnIsConsumer
@@ -1093,7 +1774,11 @@ namespace Zalmerex.Utilities
     {
         هیچکدام = 0,
         فقط_موجودی_دار = 1,
-        همه_کالاها = 2
+        همه_کالاها = 2,
+        KalaName = 3,
+        KalaMojud = 4,
+        KalaAll = 5,
+        KalaNothing = 6,
     }
 
     /// <summary>
@@ -1104,13 +1789,18 @@ namespace Zalmerex.Utilities
         non = -1,
         F2 = 0,
         F3 = 1,
-        F4 = 2
+        F4 = 2,
+        None = non,
     }
 
     public enum EnLabelConverterType
     {
         متن = 1,
-        نام = 2
+        نام = 2,
+        toLabelTitle = 3,
+        toFieldName = 4,
+        none = 5,
+        name = 6,
     }
 
     public enum EnLabelItemType
@@ -1138,19 +1828,28 @@ namespace Zalmerex.Utilities
         Fa = 1,
         En = 2,
         Ar_IQ = 4,
+        NotDefined = non,
+        Farci = 8,
     }
 
     public enum EnLavelAfloatOptional
     {
         هیچکدام = 0,
         اختیاری = 1,
-        اجباری = 2
+        اجباری = 2,
+        DisActive = 3,
+        Ghabl = 4,
+        ModeAmrjari = 5,
+        ModeOmoomi = 6,
     }
 
     public enum EnLeveInAmaliatChekStatus
     {
         غیر_قابل_تغییر = 1,
-        قابل_تغییر = 2
+        قابل_تغییر = 2,
+        NameSahebHesab = 3,
+        TeghirVaziatDodei = 4,
+        TeghirVaziateBedehkar = 5,
     }
 
     /// <summary>
@@ -1215,6 +1914,12 @@ namespace Zalmerex.Utilities
         ALL = همه_سطوح_چک,
         Level0 = 6,
         L0 = Level0,
+        bedehkaran = 7,
+        H = 8,
+        T = 9,
+        S = 10,
+        Level0_شخص = 11,
+        حساب = 12,
     }
 
     /// <summary>
@@ -1232,13 +1937,28 @@ namespace Zalmerex.Utilities
         Level1 = 0x00000003,
         Level2 = 0x00000004,
         Level3 = 0x00000005,
+        CheckProject = 7,
+        All = 8,
+        _default = 9,
+        RecoveryProject = 10,
+        ALL = All,
+        ViewLevelAfloatCustom = 11,
+        تمام_سطوح = 12,
+        None = 13,
+        Report = 14,
+        NONE = None,
+        _6 = 15,
+        نمایش_همه = 16,
     }
 
     public enum EnListBedBesType
     {
         non = 0,
         OnlyMoin = 1,
-        OnlyTafsil = 2
+        OnlyTafsil = 2,
+        BedBesMoein = 3,
+        BedBesTafzel = 4,
+        BedBes = 5,
     }
 
     public enum EnLiveTile_AnimDir
@@ -1268,6 +1988,7 @@ namespace Zalmerex.Utilities
         None = 0,
         AND = 1,
         OR = 2,
+        and = AND,
     }
 
     public enum EnMandeh3faresh
@@ -1276,7 +1997,17 @@ namespace Zalmerex.Utilities
         MandehZeroo = 1,
         MandehNegation = 2,
         MandehPositive = 3,
-        MandehNegationPositive = 4
+        MandehNegationPositive = 4,
+        همه_سفارشات = 5,
+        بيشتر_ي_تحويل_شده = 6,
+        تحويل_شده = 7,
+        تحويل_و_بيشتر_تحويل_شده = 8,
+        تحويل_نشده = 9,
+        Negation = 10,
+        Zeroo = 11,
+        Positive = 12,
+        NegationPositive = 13,
+        Default = 14,
     }
 
     public enum EnMandehLevelfloat
@@ -1333,6 +2064,36 @@ namespace Zalmerex.Utilities
         GhanoneAll = 33,
         Ghanone = 34,
         Theme = 35,
+        Save_San = 36,
+        Gstate_with_out_code = 37,
+        Del_San = 38,
+        Saf_Avredan = 39,
+        Daryaft_chek = 40,
+        PardaKht_chek = 41,
+        Direct_foroosh_irad = 42,
+        Direct_Cheque_Foroosh = 43,
+        Direct_kharid_irad = 44,
+        Direct_Cheque_kharid = 45,
+        Be_Nam_email_kharid_irad = 46,
+        Be_Nam_email_Cheque_kharid = 47,
+        Ba_Nam_email_foroosh_irad = 48,
+        Ba_Nam_email_Cheque_foroosh = 49,
+        Print_Daryaft_chek = 50,
+        Print_Pardakht_chek = 51,
+        TaghsitKharidDar_Dakhel_Gozaresh = 52,
+        TaghsitKharid = 53,
+        TaghsitFoorooshDar_Dakhel_Gozaresh = 54,
+        TaghsitForoosh = 55,
+        ChapSanad = 56,
+        ChangeTheme = 57,
+        Save = 58,
+        NewDetail = 59,
+        Delete = delete,
+        Temporarily = 60,
+        InsertRowBelow = 61,
+        FormatRowFabdel = 62,
+        FormatColumnVazn = 63,
+        TafsilSabad = 64,
     }
 
     public enum EnMessage
@@ -1344,14 +2105,19 @@ namespace Zalmerex.Utilities
     {
         هیچکدام = 0,
         عرض_ثابت_و_طول_متغیر = 1,
-        عرض_و_طول_ثابت = 2
+        عرض_و_طول_ثابت = 2,
+        Tedad_Vazn_Hajm = 3,
     }
 
     public enum EnMultiCodeType
     {
         None = 0,
         POS = 1,
-        Bon = 2
+        Bon = 2,
+        order_Foroosh = 3,
+        order_Kharid = 4,
+        Pay = 5,
+        CodeDaryaft = 6,
     }
 
     public enum EnNameItems
@@ -1364,7 +2130,9 @@ namespace Zalmerex.Utilities
     {
         هیچکدام = 0,
         عادی = 1,
-        غیرعادی = 2
+        غیرعادی = 2,
+        غیر_عادی = غیرعادی,
+        نامشخص = 3,
     }
 
     public enum EnObjectType
@@ -1395,6 +2163,7 @@ namespace Zalmerex.Utilities
         جمع = 2,
         تفریق = 3,
         تقسیم = 4,
+        افزایش_درصد = 5,
     }
 
     public enum EnOperator
@@ -1409,12 +2178,20 @@ namespace Zalmerex.Utilities
         Unequal = 8,
         NULL = 9,
         NotNULL = 10,
+        Equal = Equals,
+        GreaterOrEqual = EqualsGreaterThan,
+        LessOrEqual = EqualsSmallerThan,
+        In = 11,
+        Greater = GreaterThan,
+        Less = SmallerThan,
     }
 
     public enum EnOrderDirection
     {
         Ascending = 0,
-        Descending = 1
+        Descending = 1,
+        Asc = 2,
+        DESC = 3,
     }
 
     public enum EnOrderSendAs
@@ -1430,7 +2207,35 @@ namespace Zalmerex.Utilities
         /// <summary>
         /// non is 255, the top of a byte range, and is kept apart from the source codes 0 to 7.
         /// </summary>
-        non = 255
+        non = 255,
+        NotAllocated = 256,
+        All = 257,
+        None = هیچکدام,
+        WooCommerce = 258,
+        err = 259,
+        نرم_افزار_بازاریاب = 260,
+        Imports = 261,
+        Desktop = 262,
+        weighbridge = 263,
+        CafeBeHesab = 264,
+        نرم_افزار_جی_پی_اس = 265,
+        نرم_افزار_کافی_شاپ = 266,
+        WebAssistant_call = 267,
+        BKRestaurant = 268,
+        PosClientWEB = 269,
+        Generic = 270,
+        No = 271,
+        نرم_افزار_آمار = 272,
+        Waiter = 273,
+        AccountList = 274,
+        None_255 = 275,
+        قبل_رثبت_خودکار = 276,
+        Online = 277,
+        Sabtnashodeh = 278,
+        خودم = 279,
+        دستیار_HTML = 280,
+        دستیار_ویزیتور = 281,
+        دستیار_فروش = 282,
     }
 
     public enum EnPaperKind
@@ -1460,7 +2265,15 @@ namespace Zalmerex.Utilities
         تاریخ_تولد_همسر = 6,
         تاریخ_تولد_فرزندان = 7,
         هدایای_فصلی = 9,
-        شارژ_اعتباری = 10
+        شارژ_اعتباری = 10,
+        کارت_تسلیم = 11,
+        کارت_سند = 12,
+        روز_تولد = 13,
+        تعویض_محصول = 14,
+        دفترچه_نوسان_اعتبار = 15,
+        پس_از_ثبت_موفقیت_آمیز_فاکتور_فروش = 16,
+        NT = 17,
+        Increased = 18,
     }
 
     /// <summary>
@@ -1473,13 +2286,21 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         بدون_بازه_زمانی = 1,
         با_بازه_زمانی = 2,
+        روزانه = 3,
+        دوره = 4,
+        Noname = 5,
+        تمام_دوره = 6,
     }
 
     public enum EnPorsantPatternType
     {
         هیچکدام = 0,
         بر_اساس_کالا = 1,
-        بر_اساس_جمع_کلی_فروش = 2
+        بر_اساس_جمع_کلی_فروش = 2,
+        حد_فاصل = 3,
+        قطعی = 4,
+        Mablagh = 5,
+        Cash = 6,
     }
 
     /// <summary>
@@ -1490,14 +2311,24 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         تعدادی = 1,
         ریالی = 2,
-        تعداد_ثابت = 4
+        تعداد_ثابت = 4,
+        بازایای_در_تعداد_معین = 8,
+        حد_فاصل_از_تعداد__کالا = 16,
+        حد_فاصل_از_مبلغ_کالا = 32,
+        MultipleOfCount = 64,
+        Equall = 128,
+        Range = 256,
+        KoliKala = 512,
+        All = 1024,
     }
 
     public enum EnPosTypeCommunication
     {
         TCPéIP = 0,
         Serial = 1,
-        non = 2
+        non = 2,
+        NO = 3,
+        Ethernet = 4,
     }
 
     public enum EnPresentStateSelectHesab
@@ -1522,20 +2353,102 @@ namespace Zalmerex.Utilities
         LastLevelCost = 17,
         LastLevelRial = 18,
         LastLevelCurrency = 19,
+        HMoeen = 20,
+        DontEffect = 21,
+        همه = 22,
+        EntireOperations = 23,
+        VHesab = 24,
+        NotSelect = 25,
+        بدون_نمایش_حساب_عمومی = 26,
+        Active = 27,
+        _7 = 28,
+        Hesab_P = 29,
+        EnTafrimiPrice = 30,
+        Company_BranchSubstation_CurrentUser = 31,
+        لیست_حساب_ها = 32,
+        لیست_اخرین_سطح_حسابهای = 33,
+        لیست_حساب_ها_کل = 34,
+        لیست_حساب_ها_معین = 35,
+        لیست_حساب_ها_تفصیل1 = tafzil1,
+        لیست_حساب_ها_تفصیل2 = tafzil2,
+        لیست_حساب_ها_تفصیل3 = tafzil3,
+        لیست_حساب_ها_تفصیل4 = tafzil4,
+        لیست_کدهای_اسناد_دریافتنی = 36,
+        لیست_کدهای_اسناد_پرداختنی = 37,
+        لیست_آخرین_سطح_کدهای_اسناد_دریافتنی = 38,
+        لیست_آخرین_سطح_کدهای_اسناد_پرداختنی = 39,
+        لیست_آخرین_سطح_کد_بانکها = 40,
+        لیست_آخرین_سطح_کد_نقد = 41,
+        لیست_آخرین_سطح_کد_pos = 42,
+        لیست_آخرین_سطح_حساب_های_انتظامی = 43,
+        لیست_آخرین_سطح_طرف_حساب_های_انتظامی = 44,
+        لیست_آخرین_سطح_کد_هزینه = 45,
+        لیست_آخرین_سطح_کد_حساب_ارزی = 46,
+        SelectFactorOrder = 47,
+        Pref = 48,
+        Bb = 49,
+        Hesab = 50,
+        PS_SelHesabLastLevel = 51,
+        تمام_اشخاص = 52,
+        Default = 53,
+        all = All,
+        _default = Default,
+        معمولی = 54,
+        NONE = 55,
+        Present_View_Hesab = 56,
+        Nothing_Editing = 57,
+        Empty = 58,
+        _0 = 59,
+        HesabHame = 60,
+        HesabBaHesabNady = 61,
+        HesabBaHesabGheyreNady = 62,
+        HesabBaHesabParvandeh = 63,
+        HesabBaHesabParvandeh_Mahaneh = 64,
+        HesabBaHesabBargozariNameh = 65,
+        None = NONE,
+        DelegationUpdate = 66,
+        معین = 67,
+        گروه = 68,
+        صرفا_غیر_تجمیعی_و_صندوقها = 69,
+        Operationalcode = 70,
+        Haml = 71,
+        Kol = kol,
+        Moin = moin,
+        Tafzil1 = tafzil1,
+        Tafzil2 = tafzil2,
+        فقط_تفصیلی = 72,
+        فقط_معین = 73,
+        فقط_کل = 74,
+        فقط_حقیقی = 75,
+        فقط_حقوقی = 76,
+        فقط_حسابهای_فعال = 77,
+        حالت0 = 78,
+        HesabProgram = 79,
+        Birun_Sanad = 80,
+        TFLVDDebtorCreditor = 81,
+        ثبت_سند = 82,
+        گزارش_صورت_حساب__گزارشات_جامع__دفتر_روزنامه__دفتر_کل = 83,
     }
 
     public enum EnPriceKala2_PriceType
     {
         هیچکدام = 0,
         قیمت_کالا2 = 1,
-        لیست_قیمت = 2
+        لیست_قیمت = 2,
+        BarrasiAnbar = 3,
+        EndOfLine = 4,
+        Cost = 5,
+        StaticPrice = 6,
+        NonCalculatedPrice = 7,
+        هوشمندانه = 8,
     }
 
     public enum EnPriceList_ListType
     {
         هیچکدام = 0,
         به_صورت_کلی = 1,
-        بازه_تاریخی = 2
+        بازه_تاریخی = 2,
+        فعال = 3,
     }
 
     /// <summary>
@@ -1549,14 +2462,36 @@ namespace Zalmerex.Utilities
         آخرین_خرید = 1,
         الگو = 2,
         آخرین_تولید = 3,
-        آخرین_خرید_یا_تولید = 4
+        آخرین_خرید_یا_تولید = 4,
+        LastPlusMarket = 5,
+        Khales = 6,
+        New = 7,
+        FromLastBuy = 8,
+        FromPattern = 9,
+        آخرین_تولید_یا_خرید = 10,
+        eSellPattern = 11,
+        Last_BuyPrice = 12,
+        FIFO = 13,
+        FIMatrix = 14,
+        Latest = 15,
+        NotInDarsad = 16,
+        ALL = 17,
+        میانگین = 18,
+        حق_فروش_صادره = 19,
+        بی_معنی = 20,
+        eAvgKharid = 21,
+        eLastFromBack = 22,
+        eLastProducionOrKharidPrice = 23,
+        eLastProductionPrice = 24,
+        empty = 25,
     }
 
     public enum EnPricePatternHesabSabtType
     {
         None = 0,
         LevelFloat = 1,
-        Anbar = 2
+        Anbar = 2,
+        مجزا = 3,
     }
 
     public enum EnPricePatternHesabType
@@ -1564,13 +2499,19 @@ namespace Zalmerex.Utilities
         None = 0,
         موجودي_کالا = 1,
         انحراف_خريد = 2,
-        انحراف_مصرف = 3
+        انحراف_مصرف = 3,
+        CodeMojodi = 4,
+        Bundled = 5,
+        TblCalaAddress = 6,
+        حسابداري = 7,
     }
 
     public enum EnPrintBarcodeListInFactor
     {
         غیرفعال = 0,
-        فعال = 1
+        فعال = 1,
+        Yes = 2,
+        No = 3,
     }
 
     public enum EnPrintState
@@ -1582,6 +2523,8 @@ namespace Zalmerex.Utilities
         /// هیچکدام is set far apart at 100, so the working modes 0 to 2 can grow without reaching
         /// it.
         /// </summary>
-        هیچکدام = 100
+        هیچکدام = 100,
+        None = هیچکدام,
+        ByDatabaseSetting = 101,
     }
 }

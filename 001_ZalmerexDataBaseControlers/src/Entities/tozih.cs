@@ -13,22 +13,25 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _recIndex;
 
-		private System.Data.Linq.Binary _kh_for;
+		private decimal _kh_for;
 
-		private System.Data.Linq.Binary _factor;
+		private decimal _factor;
 
-		private System.Data.Linq.Binary _Radif;
+		private decimal _Radif;
 
 		private string _seri;
 
 		private string _codeRahgiri;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
+
+		private EntityRef<factor> _factor1;
 
 		public tozih()
 		{
+			this._factor1 = default(EntityRef<factor>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
@@ -49,8 +52,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary kh_for
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal kh_for
 		{
 			get
 			{
@@ -60,6 +63,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._kh_for != value))
 				{
+					if (this._factor1.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._kh_for = value;
 					this.SendPropertyChanged("kh_for");
@@ -67,8 +74,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary factor
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Decimal(7,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal factor
 		{
 			get
 			{
@@ -78,6 +85,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._factor != value))
 				{
+					if (this._factor1.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._factor = value;
 					this.SendPropertyChanged("factor");
@@ -85,8 +96,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="Image NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
-		public System.Data.Linq.Binary Radif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="Decimal(8,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Radif
 		{
 			get
 			{
@@ -96,6 +107,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._Radif != value))
 				{
+					if (this._factor1.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._Radif = value;
 					this.SendPropertyChanged("Radif");
@@ -139,8 +154,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL")]
+		public long Event_ID
 		{
 			get
 			{
@@ -157,8 +172,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{
@@ -171,6 +186,44 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._Event_Row = value;
 					this.SendPropertyChanged("Event_Row");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="factor_tozih", Storage="_factor1", ThisKey="kh_for,factor,Radif", OtherKey="kh_for,factor1,radif", IsForeignKey=true)]
+		public factor factor1
+		{
+			get
+			{
+				return this._factor1.Entity;
+			}
+			set
+			{
+				factor previousValue = this._factor1.Entity;
+				if (((previousValue != value) 
+							|| (this._factor1.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._factor1.Entity = null;
+						previousValue.tozihs.Remove(this);
+					}
+					this._factor1.Entity = value;
+					if ((value != null))
+					{
+						value.tozihs.Add(this);
+						this._kh_for = value.kh_for;
+						this._factor = value.factor1;
+						this._Radif = value.radif;
+					}
+					else
+					{
+						this._kh_for = default(decimal);
+						this._factor = default(decimal);
+						this._Radif = default(decimal);
+					}
+					this.SendPropertyChanged("factor1");
 				}
 			}
 		}
