@@ -20,7 +20,7 @@ namespace Zalmerex
             if (!RunLicensed(ListMessage))
             {
                 if (ListMessage.Count > 0)
-                    new clsShowMessage().ShowMessages(ListMessage);
+                    new clsShowMessage().ShowMessages(ListMessage, "", "قبول");
                 return;
             }
             Application.Run(MainForm);

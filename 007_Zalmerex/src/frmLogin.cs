@@ -57,7 +57,7 @@ namespace Zalmerex
             List<string> ListMessage;
             if (dbUsers.UserConnected(clsPublicUtilityVariable.salmali, users[0].ID, users[0].UserName, out ListMessage))
             {
-                new clsShowMessage().ShowMessages(ListMessage);
+                new clsShowMessage().ShowMessages(ListMessage, "", "قبول");
                 return;
             }
             user activeUser;

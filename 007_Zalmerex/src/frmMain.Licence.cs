@@ -31,7 +31,7 @@ namespace Zalmerex
             EnFindLockResult EFindLockResult;
             if (new ClsLock(GetArm()).Prg(clsLockValues.EnVsions.V9, out ListMessage, out EFindLockResult))
                 return true;
-            new clsShowMessage().ShowMessages(ListMessage, "قفل برنامه");
+            new clsShowMessage().ShowMessages(ListMessage, "قفل برنامه", "قبول");
             DoExit(false);
             return false;
         }
@@ -94,7 +94,7 @@ namespace Zalmerex
             if (notices.Count == 0)
                 return;
             shownNotices.AddRange(notices.Select(n => n.ID));
-            new clsShowMessage().ShowMessages(notices.Select(n => n.Date + " " + n.subject + " : " + n.message), "تابلوی اعلانات");
+            new clsShowMessage().ShowMessages(notices.Select(n => n.Date + " " + n.subject + " : " + n.message), "تابلوی اعلانات", "قبول");
         }
     }
 }
