@@ -43,7 +43,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<int> _GuildId;
 
-		private System.Nullable<short> _ClienteleClubGroupID;
+		private System.Nullable<int> _ClienteleClubGroupID;
 
 		private System.Nullable<long> _ID_WC;
 
@@ -57,12 +57,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private EntityRef<teldetail> _teldetail;
 
+		private EntityRef<hesab> _hesab;
+
 		private EntityRef<clienteleclubgroup> _clienteleclubgroup;
 
 		public tel()
 		{
 			this._telmobiles = new EntitySet<telmobile>(new Action<telmobile>(this.attach_telmobiles), new Action<telmobile>(this.detach_telmobiles));
 			this._teldetail = default(EntityRef<teldetail>);
+			this._hesab = default(EntityRef<hesab>);
 			this._clienteleclubgroup = default(EntityRef<clienteleclubgroup>);
 		}
 
@@ -149,6 +152,10 @@ namespace Zalmerex.DataBaseControlers
 			{
 				if ((this._code != value))
 				{
+					if (this._hesab.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._code = value;
 					this.SendPropertyChanged("code");
@@ -354,8 +361,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubGroupID", DbType="SmallInt", UpdateCheck=UpdateCheck.Never)]
-		public System.Nullable<short> ClienteleClubGroupID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubGroupID", DbType="Int", UpdateCheck=UpdateCheck.Never)]
+		public System.Nullable<int> ClienteleClubGroupID
 		{
 			get
 			{
@@ -490,6 +497,40 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="hesab_tel", Storage="_hesab", ThisKey="code", OtherKey="code", IsForeignKey=true)]
+		public hesab hesab
+		{
+			get
+			{
+				return this._hesab.Entity;
+			}
+			set
+			{
+				hesab previousValue = this._hesab.Entity;
+				if (((previousValue != value) 
+							|| (this._hesab.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._hesab.Entity = null;
+						previousValue.tels.Remove(this);
+					}
+					this._hesab.Entity = value;
+					if ((value != null))
+					{
+						value.tels.Add(this);
+						this._code = value.code;
+					}
+					else
+					{
+						this._code = default(System.Nullable<decimal>);
+					}
+					this.SendPropertyChanged("hesab");
+				}
+			}
+		}
+
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="clienteleclubgroup_tel", Storage="_clienteleclubgroup", ThisKey="ClienteleClubGroupID", OtherKey="ID", IsForeignKey=true)]
 		public clienteleclubgroup clienteleclubgroup
 		{
@@ -517,7 +558,7 @@ namespace Zalmerex.DataBaseControlers
 					}
 					else
 					{
-						this._ClienteleClubGroupID = default(System.Nullable<short>);
+						this._ClienteleClubGroupID = default(System.Nullable<int>);
 					}
 					this.SendPropertyChanged("clienteleclubgroup");
 				}
