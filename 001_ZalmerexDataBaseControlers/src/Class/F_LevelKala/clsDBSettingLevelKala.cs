@@ -1,0 +1,29 @@
+using System.Linq;
+
+namespace Zalmerex.DataBaseControlers.Class.F_LevelKala
+{
+    /// <summary>
+    /// The settings of the five goods levels (settinglevelkala, one row a level by its ID 1..5):
+    /// whether a level is in use and its title.
+    /// </summary>
+    public class clsDBSettingLevelKala
+    {
+        /// <summary>
+        /// The levels for a goods level control: a level is shown and enabled when its setting is
+        /// active, under the setting's title; a level without a setting row is neither.
+        /// </summary>
+        public ClsViewUCWithLevelKala GetViewUCWithLevelKala(LinqDataBaseDataContext db = null)
+        {
+            if (db == null) db = clsDAL.SetLinqTransaction();
+            var rows = db.settinglevelkalas.ToList();
+            settinglevelkala[] level = new settinglevelkala[6];
+            foreach (var row in rows.Where(p => p.ID >= 1 && p.ID <= 5))
+                level[row.ID] = row;
+            bool active(int i) => level[i] != null && level[i].IsActive;
+            string onvan(int i) => level[i] == null ? string.Empty : level[i].OnvanLevelKala;
+            return new ClsViewUCWithLevelKala(active(1), active(2), active(3), active(4), active(5),
+                active(1), active(2), active(3), active(4), active(5),
+                onvan(1), onvan(2), onvan(3), onvan(4), onvan(5));
+        }
+    }
+}
