@@ -50,7 +50,7 @@ namespace Zalmerex.DataBaseControlers
                 + code_cala.ToString() + ","
                 + (image == null ? "NULL" : "@img") + ")";
 
-                clsDAL._DoCommand(cmdInsertCalaImage, _arl: _arl);
+                clsDAL._DoCommand(cmdInsertCalaImage, Params: _arl);
             }
             return CalaImageID;
         }

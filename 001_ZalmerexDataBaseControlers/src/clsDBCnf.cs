@@ -745,7 +745,7 @@ namespace Zalmerex.DataBaseControlers
             if (DB == null & DBName == string.Empty)
                 DB = clsDAL.SetLinqTransaction();
             if (DB == null & DBName != string.Empty)
-                DB = clsDAL.SetLinqTransaction(dbName: DBName);
+                DB = clsDAL.SetLinqTransaction(DBName: DBName);
 
             return DB.cnfs.ToList();
         }

@@ -144,7 +144,7 @@ namespace Zalmerex.DataBaseControlers
 
             clsUtHesab hesab = new clsUtHesab();
 
-            string where = " AND " + hesab.GetWhereCode(codeHesab, tlb: "hesab");
+            string where = " AND " + hesab.GetWhereCode(codeHesab, tableName: "hesab");
             // Leaving out the voucher being edited stops its saved rows from being counted
             // together with the new amounts passed in.
             if (withoutSan_no != 0) where += " AND San_no <> " + withoutSan_no.ToString();

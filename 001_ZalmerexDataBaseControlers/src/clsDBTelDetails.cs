@@ -37,7 +37,7 @@ namespace Zalmerex.DataBaseControlers
                 @" ([cardNumber],[telDetailsId],[BirthDate],[MarriageDate],[SpouseBirthDate],[Bairn1BirthDate],[Bairn2BirthDate]
  ,[Bairn3BirthDate],[Bairn4BirthDate],[Bairn5BirthDate],[Bairn6BirthDate],[Event_ID])
 VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlText(BirthDate) + "','" + SqlText(MarriageDate) + "','" + SqlText(SpouseBirthDate) + "','" + SqlText(Bairn1BirthDate) + "','" + SqlText(Bairn2BirthDate) + "','" + SqlText(Bairn3BirthDate) + "','" + SqlText(Bairn4BirthDate) + "','" + SqlText(Bairn5BirthDate) + "','" + SqlText(Bairn6BirthDate) + "'," + Event_ID.ToString() + ")";
-            DataBaseDAL.clsDAL._DoCommand(SQLString, false, true, null,null,null,true);
+            clsDAL._DoCommand(SQLString, false, true, null,null,null,true);
         }
         //************************************* update ***********************************************
         public  void UpDate(long Event_ID, long OldTelDetailsId, long telDetailsId, string BirthDate, string MarriageDate, string SpouseBirthDate, string Bairn1BirthDate, string Bairn2BirthDate, string Bairn3BirthDate, string Bairn4BirthDate, string Bairn5BirthDate, string Bairn6BirthDate
@@ -76,7 +76,7 @@ VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlTe
             // empty, so Remove throws ArgumentOutOfRangeException before any SQL is sent.
             string SQLString = "UPDATE [teldetails] set " + (tempaddvalue.Remove(0, 1))
                  + "where telDetailsId=" + OldTelDetailsId.ToString();
-            DataBaseDAL.clsDAL._DoCommand(SQLString, false, true,null, null, null, true);
+            clsDAL._DoCommand(SQLString, false, true,null, null, null, true);
         }
 
 
@@ -97,7 +97,7 @@ VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlTe
             string SQLString="Delete [teldetails] where telDetailsId=" + telDetailsId.ToString();
 
 
-            DataBaseDAL.clsDAL._DoCommand(SQLString, false, true, null, null, null, true);
+            clsDAL._DoCommand(SQLString, false, true, null, null, null, true);
 
         }
 
@@ -140,7 +140,7 @@ VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlTe
         {
             // With no context supplied, a new one is taken from SetLinqTransaction. Otherwise the
             // caller's context is used, so the returned entities stay tracked by it.
-            if (DB == null) DB = DataBaseDAL.clsDAL.SetLinqTransaction();
+            if (DB == null) DB = clsDAL.SetLinqTransaction();
             // Returns a list that may be empty or hold several rows, because nothing here makes
             // telDetailsId unique.
             List<teldetail> queryRest = DB.teldetails.Where(p => p.telDetailsId == telDetailsId).ToList();
@@ -155,7 +155,7 @@ VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlTe
         {
             MinDate =MaxDate= clsPublicUtilityVariable.cur_date;
 
-            var DB = DataBaseDAL.clsDAL.SetLinqTransaction();
+            var DB = clsDAL.SetLinqTransaction();
             // Grouping on a constant puts all matching rows in one group, so Min and Max run in a
             // single query. Null and empty values are filtered out by Length > 0. Min and Max
             // compare the text, not parsed dates. For example, "2001/02/03" sorts before
@@ -179,7 +179,7 @@ VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlTe
         {
             MinDate = MaxDate = clsPublicUtilityVariable.cur_date;
 
-            var DB = DataBaseDAL.clsDAL.SetLinqTransaction();
+            var DB = clsDAL.SetLinqTransaction();
             var q = DB.teldetails.Where(p => p.MarriageDate.Length > 0).GroupBy(p => 1).Select(grp => new { MinDate = grp.Min(z => z.MarriageDate), MaxDate = grp.Max(z => z.MarriageDate) }).ToList();
             if (q.Any())
             {
@@ -198,7 +198,7 @@ VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlTe
         {
             MinDate = MaxDate = clsPublicUtilityVariable.cur_date;
 
-            var DB = DataBaseDAL.clsDAL.SetLinqTransaction();
+            var DB = clsDAL.SetLinqTransaction();
             var q = DB.teldetails.Where(p => p.SpouseBirthDate.Length > 0).GroupBy(p => 1).Select(grp => new { MinDate = grp.Min(z => z.SpouseBirthDate), MaxDate = grp.Max(z => z.SpouseBirthDate) }).ToList();
             if (q.Any())
             {
@@ -218,7 +218,7 @@ VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlTe
         {
             MinDate = MaxDate = clsPublicUtilityVariable.cur_date;
 
-            var DB = DataBaseDAL.clsDAL.SetLinqTransaction();
+            var DB = clsDAL.SetLinqTransaction();
             var q = DB.teldetails.Where(p => p.Bairn1BirthDate.Length > 0).GroupBy(p => 1).Select(grp => new { MinDate = grp.Min(z => z.Bairn1BirthDate), MaxDate = grp.Max(z => z.Bairn1BirthDate) }).ToList();
             if (q.Any())
             {
@@ -234,7 +234,7 @@ VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlTe
         {
             MinDate = MaxDate = clsPublicUtilityVariable.cur_date;
 
-            var DB = DataBaseDAL.clsDAL.SetLinqTransaction();
+            var DB = clsDAL.SetLinqTransaction();
             var q = DB.teldetails.Where(p => p.Bairn2BirthDate.Length > 0).GroupBy(p => 1).Select(grp => new { MinDate = grp.Min(z => z.Bairn2BirthDate), MaxDate = grp.Max(z => z.Bairn2BirthDate) }).ToList();
             if (q.Any())
             {
@@ -250,7 +250,7 @@ VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlTe
         {
             MinDate = MaxDate = clsPublicUtilityVariable.cur_date;
 
-            var DB = DataBaseDAL.clsDAL.SetLinqTransaction();
+            var DB = clsDAL.SetLinqTransaction();
             var q = DB.teldetails.Where(p => p.Bairn3BirthDate.Length > 0).GroupBy(p => 1).Select(grp => new { MinDate = grp.Min(z => z.Bairn3BirthDate), MaxDate = grp.Max(z => z.Bairn3BirthDate) }).ToList();
             if (q.Any())
             {
@@ -265,7 +265,7 @@ VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlTe
         {
             MinDate = MaxDate = clsPublicUtilityVariable.cur_date;
 
-            var DB = DataBaseDAL.clsDAL.SetLinqTransaction();
+            var DB = clsDAL.SetLinqTransaction();
             var q = DB.teldetails.Where(p => p.Bairn4BirthDate.Length > 0).GroupBy(p => 1).Select(grp => new { MinDate = grp.Min(z => z.Bairn4BirthDate), MaxDate = grp.Max(z => z.Bairn4BirthDate) }).ToList();
             if (q.Any())
             {
@@ -280,7 +280,7 @@ VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlTe
         {
             MinDate = MaxDate = clsPublicUtilityVariable.cur_date;
 
-            var DB = DataBaseDAL.clsDAL.SetLinqTransaction();
+            var DB = clsDAL.SetLinqTransaction();
             var q = DB.teldetails.Where(p => p.Bairn5BirthDate.Length > 0).GroupBy(p => 1).Select(grp => new { MinDate = grp.Min(z => z.Bairn5BirthDate), MaxDate = grp.Max(z => z.Bairn5BirthDate) }).ToList();
             if (q.Any())
             {
@@ -295,7 +295,7 @@ VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlTe
         {
             MinDate = MaxDate = clsPublicUtilityVariable.cur_date;
 
-            var DB = DataBaseDAL.clsDAL.SetLinqTransaction();
+            var DB = clsDAL.SetLinqTransaction();
             var q = DB.teldetails.Where(p => p.Bairn6BirthDate.Length > 0).GroupBy(p => 1).Select(grp => new { MinDate = grp.Min(z => z.Bairn6BirthDate), MaxDate = grp.Max(z => z.Bairn6BirthDate) }).ToList();
             if (q.Any())
             {

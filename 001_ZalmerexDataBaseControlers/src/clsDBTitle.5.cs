@@ -46,7 +46,7 @@ namespace Zalmerex.DataBaseControlers
              // Every fac_kup row gets an 'A' appended to Ssett each time this runs.
              string QR = "UPDATE title SET Ssett = Ssett+N'A' ,Event_ID=" + Event_ID.ToString()
                  + " WHERE (N_factor = N'fac_kup')";
-            clsDAL._DoCommand(QR, IsUsePermission: false);
+            clsDAL._DoCommand(QR);
         }
         public   List<decimal> GetListCodeHesab()
         {
@@ -70,7 +70,7 @@ namespace Zalmerex.DataBaseControlers
        public   void UpDateIDSMSPatternWithNull()
        {
            // Rows that already have a NULL template are left unchanged.
-           clsDAL._DoCommand("Update title set SMSTemplate=NULL,TypeSendSMS =" + clsMath.val_intEnum(EnTypeActivePremium.Blanc).ToString() + " where SMSTemplate is Not NULL  ", IsUsePermission: false);
+           clsDAL._DoCommand("Update title set SMSTemplate=NULL,TypeSendSMS =" + clsMath.val_intEnum(EnTypeActivePremium.Blanc).ToString() + " where SMSTemplate is Not NULL  ");
        }
 
        public  List<clsViewReportHidenLock> selectViewReportHiden(long UserID)
@@ -142,7 +142,7 @@ namespace Zalmerex.DataBaseControlers
             // the other IDs. For example ",3,7,9," with UserID 7 becomes ",3,9,".
             string str = "update title set Opn =REPLACE(Opn,'" + strOpn + "',','),Event_ID=" + Event_ID.ToString()
                 + " where charindex('" + strOpn + "',Opn)>0";
-            clsDAL._DoCommand(str, IsUsePermission: false);
+            clsDAL._DoCommand(str);
 
 
         }

@@ -64,11 +64,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
             const string query =
                 "INSERT INTO dbo.FactorPackaging (kh_for, factor, PackagingID) SELECT @kh_for, @factor, @PackagingID WHERE NOT EXISTS (SELECT 1 FROM dbo.FactorPackaging WITH (UPDLOCK, HOLDLOCK) WHERE kh_for=@kh_for AND factor=@factor AND PackagingID=@PackagingID)";
 
-            clsDAL._DoCommand(
-                query,
-                isSqlCommand: false,
-                callLogEvent: true,
-                psd: al);
+            clsDAL._DoCommand(query, Params: al);
         }
 
         public void Delete(decimal kh_for, decimal factor, int packagingID)
@@ -83,11 +79,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
             const string query =
                 "DELETE FROM dbo.FactorPackaging WHERE kh_for=@kh_for AND factor=@factor AND PackagingID=@PackagingID";
 
-            clsDAL._DoCommand(
-                query,
-                isSqlCommand: false,
-                callLogEvent: true,
-                psd: al);
+            clsDAL._DoCommand(query, Params: al);
         }
 
         /// <summary>
@@ -104,11 +96,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
             const string query =
                 "DELETE FROM dbo.FactorPackaging WHERE kh_for=@kh_for AND factor=@factor";
 
-            clsDAL._DoCommand(
-                query,
-                isSqlCommand: false,
-                callLogEvent: true,
-                psd: al);
+            clsDAL._DoCommand(query, Params: al);
         }
         /// <summary>
         /// Removes this package's links to every invoice.
@@ -123,11 +111,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
             const string query =
                 "DELETE FROM dbo.FactorPackaging WHERE PackagingID=@PackagingID";
 
-            clsDAL._DoCommand(
-                query,
-                isSqlCommand: false,
-                callLogEvent: true,
-                psd: al);
+            clsDAL._DoCommand(query, Params: al);
         }
         public void Load(decimal kh_for, decimal factor,DstFactor dstFactor)
         {

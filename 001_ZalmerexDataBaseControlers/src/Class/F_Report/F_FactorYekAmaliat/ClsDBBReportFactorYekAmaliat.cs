@@ -83,8 +83,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_FactorYekAmaliat
                 + @" factor.recIndex, factorheader.RowIndex, factor.kh_for, factorheader.factor as FACTOR,factor.sh_san_f, factorheader.date, factor.CODE_KF as CODE_KF,(case when factor.code_kf=0 then space(10) else 
                         (case when factor.code_kf=" + _clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.نام_کالا).ToString() + @" then factor.mem2 else LTRIM(RTRIM(hesab.onvan)) end) end) as nna, "
 
-                     + (iSActiveDecimalAmount ? "(" + clUTCommon.GetTedad(factor: "factor") + "*price)" : "(floor(" + clUTCommon.GetTedad(factor: "factor") + "*price))") + @" as mablagRadiflFactor, ("
-                + clUTCommon.GetTedad(factor: "factor") + @") as Tedad, dbo.allt(title.[name]) as nam_a, factor.code_cala "
+                     + (iSActiveDecimalAmount ? "(" + clUTCommon.GetTedad(factorName: "factor") + "*price)" : "(floor(" + clUTCommon.GetTedad(factorName: "factor") + "*price))") + @" as mablagRadiflFactor, ("
+                + clUTCommon.GetTedad(factorName: "factor") + @") as Tedad, dbo.allt(title.[name]) as nam_a, factor.code_cala "
 
                      + (BTafkikLevelafloat ? @",ViewLevel_1.[codeConcat] as codeConcat1 ,ViewLevel_1.[nameLevelAfloat]as nameLevelAfloat1, ViewLevel_2.[codeConcat] as codeConcat2 ,ViewLevel_2.[nameLevelAfloat]as nameLevelAfloat2, ViewLevel_3.[codeConcat] as codeConcat3 ,ViewLevel_3.[nameLevelAfloat]as nameLevelAfloat3 " : "")
                      + (withOrderRecordID ? ",ordersfactor.OrderRecordID " : "") + (withUser ? ",users.ID as usersID,users.UserName " : "") + (WithWeight ? ",anbar.Weight " : "")
