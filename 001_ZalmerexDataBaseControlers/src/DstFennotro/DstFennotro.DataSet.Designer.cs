@@ -39,6 +39,8 @@ namespace Zalmerex.DataBaseControlers {
         
         private tblChartDataTable tabletblChart;
         
+        private tblChkTxtBoxDataTable tabletblChkTxtBox;
+        
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -212,6 +214,16 @@ namespace Zalmerex.DataBaseControlers {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tblChkTxtBoxDataTable tblChkTxtBox {
+            get {
+                return this.tabletblChkTxtBox;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [global::System.ComponentModel.BrowsableAttribute(true)]
         [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
@@ -365,6 +377,8 @@ namespace Zalmerex.DataBaseControlers {
             base.Tables.Add(this.tabletblChartSeries);
             this.tabletblChart = new tblChartDataTable();
             base.Tables.Add(this.tabletblChart);
+            this.tabletblChkTxtBox = new tblChkTxtBoxDataTable();
+            base.Tables.Add(this.tabletblChkTxtBox);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -440,6 +454,12 @@ namespace Zalmerex.DataBaseControlers {
             if ((initTable == true)) {
                 if ((this.tabletblChart != null)) {
                     this.tabletblChart.InitVars();
+                }
+            }
+            this.tabletblChkTxtBox = ((tblChkTxtBoxDataTable)(base.Tables["tblChkTxtBox"]));
+            if ((initTable == true)) {
+                if ((this.tabletblChkTxtBox != null)) {
+                    this.tabletblChkTxtBox.InitVars();
                 }
             }
         }

@@ -155,6 +155,13 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tbltxtBoxTypeRow FindBytxtBoxType_ID(int txtBoxType_ID) {
+                return ((tbltxtBoxTypeRow)(this.Rows.Find(new object[] {
+                            txtBoxType_ID})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public override global::System.Data.DataTable Clone() {
                 tbltxtBoxTypeDataTable cln = ((tbltxtBoxTypeDataTable)(base.Clone()));
                 cln.InitVars();
@@ -190,6 +197,8 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnCtrlType);
                 this.columnDefineType = new global::System.Data.DataColumn("DefineType", typeof(short), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDefineType);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columntxtBoxType_ID}, true));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
