@@ -227,5 +227,71 @@ namespace Zalmerex.DataBaseControlers
                 " WHERE c.TemplateType = @TemplateType AND (" + (string.IsNullOrWhiteSpace(Where) ? " 1=1 " : Where) + ")",
                 pParameters: new[] { new System.Data.SqlClient.SqlParameter("@TemplateType", clsMath.val_intEnum(ETemplateType)) });
         }
+
+        /// <summary>
+        /// The document rows (rooz with their document header) in a range of document numbers and
+        /// dates (zero and empty do not limit), of the floating levels, accounts and rows (Radif)
+        /// given (empty lists do not limit), of a branch (null: all), of a document type (None or
+        /// null: all) and, with OnlyAnnex, only rows that have an annex. ListSearchField,
+        /// ArrclsOrderby and PageIndex/PageSize filter, sort and page the result. UserID,
+        /// ListTitleCode, lstColumnTotalOperation and WithTraking do not change the rows.
+        /// </summary>
+        public List<ViewListAsnad> SelectListAsnad(decimal AzSanad, decimal TaSanad, string azTarikh, string taTarikh,
+            List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, long UserID, byte? IDSubstation,
+            List<decimal> ListCodeHesab, List<rooz> ListRooz = null, List<int> ListRadif = null, int PageIndex = 0, int PageSize = 0,
+            List<clsSearchField> ListSearchField = null, List<clsOrderby> ArrclsOrderby = null, string DBName = "",
+            List<clsColumnTotalOperation> lstColumnTotalOperation = null, List<decimal?> ListTitleCode = null,
+            EnSanadType? ESanadType = null, bool? OnlyAnnex = null, decimal Radif = 0, bool WithTraking = false)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName);
+            ListIDLevel1 = ListIDLevel1 ?? new List<long>();
+            ListIDLevel2 = ListIDLevel2 ?? new List<long>();
+            ListIDLevel3 = ListIDLevel3 ?? new List<long>();
+            ListCodeHesab = ListCodeHesab ?? new List<decimal>();
+            List<decimal> radifs = (ListRadif ?? new List<int>()).Select(p => (decimal)p).ToList();
+            byte typeSanad = ESanadType == null ? (byte)0 : clsMath.val_byteEnum(ESanadType.Value);
+            bool onlyAnnex = OnlyAnnex == true;
+            azTarikh = azTarikh ?? ""; taTarikh = taTarikh ?? "";
+            var rows = (from r in db.roozs
+                        join h in db.roozheaders on r.San_no equals h.San_no
+                        where (AzSanad == 0 || r.San_no >= AzSanad) && (TaSanad == 0 || r.San_no <= TaSanad)
+                            && (azTarikh == "" || h.date.CompareTo(azTarikh) >= 0) && (taTarikh == "" || h.date.CompareTo(taTarikh) <= 0)
+                            && (ListIDLevel1.Count == 0 || ListIDLevel1.Contains(r.ID_Level1))
+                            && (ListIDLevel2.Count == 0 || ListIDLevel2.Contains(r.ID_Level2))
+                            && (ListIDLevel3.Count == 0 || ListIDLevel3.Contains(r.ID_Level3))
+                            && (ListCodeHesab.Count == 0 || ListCodeHesab.Contains(r.code))
+                            && (radifs.Count == 0 || radifs.Contains(r.Radif)) && (Radif == 0 || r.Radif == Radif)
+                            && (IDSubstation == null || h.IDSubstation == IDSubstation)
+                            && (typeSanad == 0 || h.TypeSanad == typeSanad)
+                            && (!onlyAnnex || db.roozannexes.Any(a => a.San_no == r.San_no && a.Radif == r.Radif))
+                        orderby r.San_no, r.Radif
+                        select new ViewListAsnad
+                        {
+                            recIndex = r.recIndex,
+                            San_no = r.San_no,
+                            radif = r.Radif,
+                            date = h.date,
+                            Code_hesab = r.code,
+                            sharh = r.sharh,
+                            sharh2 = h.sharhSanad,
+                            Bedeh = (double)r.bedeh,
+                            Bestan = (double)r.bestan,
+                            TypeSanad = h.TypeSanad,
+                            ID_Level1 = r.ID_Level1,
+                            ID_Level2 = r.ID_Level2,
+                            ID_Level3 = r.ID_Level3,
+                            IDSubstation = h.IDSubstation
+                        }).ToList();
+            if (ListRooz != null && ListRooz.Count > 0)
+                rows = rows.Where(p => ListRooz.Any(z => z.San_no == p.San_no && z.Radif == p.radif)).ToList();
+            IEnumerable<ViewListAsnad> result = rows;
+            if (ListSearchField != null && ListSearchField.Count > 0)
+                result = result.AsQueryable().Where(new FilterSearch<ViewListAsnad>().GetWherePredicate(ListSearchField));
+            if (ArrclsOrderby != null && ArrclsOrderby.Count > 0)
+                result = result.OrderByDynamic(ArrclsOrderby);
+            if (PageSize > 0 && PageIndex > 0)
+                result = result.Skip((PageIndex - 1) * PageSize).Take(PageSize);
+            return result.ToList();
+        }
     }
 }
