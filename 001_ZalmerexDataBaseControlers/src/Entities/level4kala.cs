@@ -33,6 +33,8 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<System.DateTime> _DTSendToWC;
 
+		private System.Guid _RecordID;
+
 		private EntitySet<palette> _palettes;
 
 		private EntitySet<kalainputfloat> _kalainputfloats;
@@ -237,6 +239,24 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._DTSendToWC = value;
 					this.SendPropertyChanged("DTSendToWC");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public System.Guid RecordID
+		{
+			get
+			{
+				return this._RecordID;
+			}
+			set
+			{
+				if ((this._RecordID != value))
+				{
+					this.SendPropertyChanging();
+					this._RecordID = value;
+					this.SendPropertyChanged("RecordID");
 				}
 			}
 		}

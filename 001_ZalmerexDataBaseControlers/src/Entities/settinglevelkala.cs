@@ -23,6 +23,8 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<System.DateTime> _DTSendToWC;
 
+		private System.Guid _RecordID;
+
 		public settinglevelkala()
 		{
 		}
@@ -131,6 +133,24 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._DTSendToWC = value;
 					this.SendPropertyChanged("DTSendToWC");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RecordID", DbType="UniqueIdentifier NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public System.Guid RecordID
+		{
+			get
+			{
+				return this._RecordID;
+			}
+			set
+			{
+				if ((this._RecordID != value))
+				{
+					this.SendPropertyChanging();
+					this._RecordID = value;
+					this.SendPropertyChanged("RecordID");
 				}
 			}
 		}
