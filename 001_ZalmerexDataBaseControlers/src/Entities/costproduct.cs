@@ -17,9 +17,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _Code_cala2;
 
-		private int _DailyWorkTime;
+		private long _DailyWorkTime;
 
-		private int _CountWorkDay;
+		private long _CountWorkDay;
 
 		private decimal _YearlyCapacity;
 
@@ -118,8 +118,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DailyWorkTime", DbType="Int NOT NULL")]
-		public int DailyWorkTime
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DailyWorkTime", DbType="BigInt NOT NULL")]
+		public long DailyWorkTime
 		{
 			get
 			{
@@ -136,8 +136,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CountWorkDay", DbType="Int NOT NULL")]
-		public int CountWorkDay
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CountWorkDay", DbType="BigInt NOT NULL")]
+		public long CountWorkDay
 		{
 			get
 			{
