@@ -264,7 +264,7 @@ namespace Zalmerex.Utilities
         /// Only the receive-loan direction looks at ESetrr. With the default non it shows the
         /// column.
         /// </summary>
-        public bool GetVisibleBedeh(EnDarParVam EDarParVam, EnSetrr ESetrr = EnSetrr.non)
+        public bool GetVisibleBedeh(EnDarParVam EDarParVam, EnSetrr ESetrr = EnSetrr.هیچکدام)
         {
             bool Ret = true;
             switch (EDarParVam)
@@ -300,7 +300,7 @@ namespace Zalmerex.Utilities
         /// <summary>
         /// Mirrors GetVisibleBedeh: only the pay-loan direction consults ESetrr.
         /// </summary>
-        public bool GetVisibleBestan(EnDarParVam EDarParVam, EnSetrr ESetrr = EnSetrr.non)
+        public bool GetVisibleBestan(EnDarParVam EDarParVam, EnSetrr ESetrr = EnSetrr.هیچکدام)
         {
             bool Ret = true;
             switch (EDarParVam)
@@ -448,7 +448,7 @@ namespace Zalmerex.Utilities
         public void GetEDarParVam(bargg Ebargg, out EnDarParVam EDarParVam, out EnSetrr ESetrrAghsat)
         {
             EDarParVam = EnDarParVam.هیچکدام;
-            ESetrrAghsat = EnSetrr.non;
+            ESetrrAghsat = EnSetrr.هیچکدام;
             if (Ebargg == bargg.kharid || Ebargg == bargg.Forosh)
             {
                 if (Ebargg == bargg.kharid)

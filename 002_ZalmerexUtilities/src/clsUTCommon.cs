@@ -305,7 +305,7 @@ namespace Zalmerex.Utilities
         }
         public EnSetrr GetSetrrEnFactor(string N_Factor,En_TypeSetrrFactor TypeSetrrFactor)
         {
-            EnSetrr Eset = EnSetrr.non;
+            EnSetrr Eset = EnSetrr.هیچکدام;
             if (N_Factor == EN_Factor.factorr.ToString())
             {
                 if (TypeSetrrFactor == En_TypeSetrrFactor.فاکتور)
@@ -349,7 +349,7 @@ namespace Zalmerex.Utilities
                     Eset = EnSetrr.تنظیمات_چاپ_فاکتور_آهن_آلات;
             }
             else
-                Eset = EnSetrr.non;
+                Eset = EnSetrr.هیچکدام;
             return Eset;
 
         }
@@ -359,7 +359,7 @@ namespace Zalmerex.Utilities
         /// </summary>
         public EnSetrr GetSetrrLevelFactor(string N_Factor)
         {
-            EnSetrr Eset = EnSetrr.non;
+            EnSetrr Eset = EnSetrr.هیچکدام;
             N_Factor = N_Factor.ToLower();
             if (N_Factor == EN_Factor.factorr.ToString())
             {
@@ -516,7 +516,7 @@ namespace Zalmerex.Utilities
             if (ENameItems == EnNameItems.هیچکدام)
             {
                 //تغییر نام های تغییر ایجاد شده در نسخه
-                if (ESetrr != EnSetrr.non)
+                if (ESetrr != EnSetrr.هیچکدام)
                 {
                     clsZennoTia ocls_ZennoTia = new clsZennoTia();
                     Dictionary<EnSetrr, string> DicNameItemsInVersion = ocls_ZennoTia.GetNameItemsInVersion(clsPublicUtilityVariable.objLockValues);
@@ -2196,7 +2196,7 @@ namespace Zalmerex.Utilities
         }
         public string GetDemoMessage(EnSetrr pESetrr, string msg = "")
         {
-            return "با تشکر از استفاده شما از این برنامه\r\nامکان استفاده از " + (pESetrr == EnSetrr.non ? "" : clsUTSanad.GetNameESetrr(pESetrr)) +
+            return "با تشکر از استفاده شما از این برنامه\r\nامکان استفاده از " + (pESetrr == EnSetrr.هیچکدام ? "" : clsUTSanad.GetNameESetrr(pESetrr)) +
                     (msg == string.Empty ? "" : " " + msg) + " در ورژن آزمایشی وجود ندارد.";
 
         }

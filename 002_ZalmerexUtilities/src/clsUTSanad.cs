@@ -68,7 +68,7 @@ namespace Zalmerex.Utilities
         /// </summary>
         public static EnSetrr correctEnsetrr(EnSetrr pEnSetrr)
         {
-            EnSetrr res = EnSetrr.non;
+            EnSetrr res = EnSetrr.هیچکدام;
             // Values that are not defined are treated as a defined code followed by extra digits.
             // The three-digit prefix is tried first, then the five-digit prefix. For example,
             // 10500001 has the five-digit prefix 10500. The sign is dropped, and if no prefix
