@@ -87,7 +87,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtFactor, "factorRooz", EnSqlType.numeric, 5, false, false, new FKey(), "((0))", false, UtilitiesMessage.فاکتور_روز + "▓1", string.Empty, false);
             // The filter on ssharh is built from the enum member's name. Renaming سینه_کار changes
             // the filter text, not just the code.
-            AddColumnToDT(dtFactor, "synehKar", EnSqlType.numeric, 2, false, false, new FKey(true, "ssharh", "code", 1, 0, "t_cc='" + Enssharh.سینه_کار.ToString() + "'", ""), "((0))", false, UtilitiesMessage.کد_سینه_کار + "▓1", string.Empty, true, EnSetrr.کد_سینه_کار);
+            AddColumnToDT(dtFactor, "synehKar", EnSqlType.numeric, 6, false, false, new FKey(true, "ssharh", "code", 1, 0, "t_cc='" + Enssharh.سینه_کار.ToString() + "'", ""), "((0))", false, UtilitiesMessage.کد_سینه_کار + "▓1", string.Empty, true, EnSetrr.کد_سینه_کار);
             AddColumnToDT(dtFactor, "radif", EnSqlType.numeric, 8, false, true, new FKey(), "((0))", false, UtilitiesMessage.ردیف_فاکتور + "▓1", string.Empty, false);
             // The setting goes to -1, which is not a named EnSetrr member, once the level count
             // reaches this column's level. Below that count, the per-level setting is passed
@@ -123,7 +123,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtFactor, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false);
             // This link carries the filter " 1=1 ", which matches every row, and is the only one
             // with the fifth FKey argument set to 1.
-            AddColumnToDT(dtFactor, "GoodsUnit_IDChild", EnSqlType.smallint, 0, false, false, new FKey(true, "GoodsUnit", "ID", 1, 1, " 1=1 ", ""), "((0))", false);
+            AddColumnToDT(dtFactor, "GoodsUnit_IDChild", EnSqlType.@int, 0, false, false, new FKey(true, "GoodsUnit", "ID", 1, 1, " 1=1 ", ""), "((0))", false);
             AddColumnToDT(dtFactor, "CodeKerayeh", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", 1, 0, "", "5"), "((0))", false, "کد کرایه▓1", string.Empty, true, EnSetrr.کد_راننده);
             AddColumnToDT(dtFactor, "CurrencyValue", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "ارزش ارزی کالا▓1");
             AddColumnToDT(dtFactor, "RialValue", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "ارزش ارزی کالا▓1");
@@ -133,11 +133,11 @@ namespace Zalmerex.Facets
             // The five IDLevelKala columns are the only ones here with a null default and the
             // eighth argument set to true. Their links are built with false as the first FKey
             // argument, as with the factorheader links above.
-            AddColumnToDT(dtFactor, "IDLevel1Kala", EnSqlType.smallint, 0.0, false, false, new FKey(false, "level1kala", "IDLevel1", 1, 0, "", ""), null, true, "کد سطح1 شناور کالا", string.Empty, true, EnSetrr.کد_سطح1_شناور_کالا);
-            AddColumnToDT(dtFactor, "IDLevel2Kala", EnSqlType.smallint, 0.0, false, false, new FKey(false, "level2kala", "IDLevel2", 1, 0, "", ""), null, true, "کد سطح2 شناور کالا", string.Empty, true, EnSetrr.کد_سطح1_شناور_کالا);
-            AddColumnToDT(dtFactor, "IDLevel3Kala", EnSqlType.smallint, 0.0, false, false, new FKey(false, "level3kala", "IDLevel3", 1, 0, "", ""), null, true, "کد سطح3 شناور کالا", string.Empty, true, EnSetrr.کد_سطح1_شناور_کالا);
-            AddColumnToDT(dtFactor, "IDLevel4Kala", EnSqlType.smallint, 0.0, false, false, new FKey(false, "level4kala", "IDLevel4", 1, 0, "", ""), null, true, "کد سطح4 شناور کالا", string.Empty, true, EnSetrr.کد_سطح1_شناور_کالا);
-            AddColumnToDT(dtFactor, "IDLevel5Kala", EnSqlType.smallint, 0.0, false, false, new FKey(false, "level5kala", "IDLevel5", 1, 0, "", ""), null, true, "کد سطح5 شناور کالا", string.Empty, true, EnSetrr.کد_سطح1_شناور_کالا);
+            AddColumnToDT(dtFactor, "IDLevel1Kala", EnSqlType.@int, 0.0, false, false, new FKey(false, "level1kala", "IDLevel1", 1, 0, "", ""), null, true, "کد سطح1 شناور کالا", string.Empty, true, EnSetrr.کد_سطح1_شناور_کالا);
+            AddColumnToDT(dtFactor, "IDLevel2Kala", EnSqlType.@int, 0.0, false, false, new FKey(false, "level2kala", "IDLevel2", 1, 0, "", ""), null, true, "کد سطح2 شناور کالا", string.Empty, true, EnSetrr.کد_سطح1_شناور_کالا);
+            AddColumnToDT(dtFactor, "IDLevel3Kala", EnSqlType.@int, 0.0, false, false, new FKey(false, "level3kala", "IDLevel3", 1, 0, "", ""), null, true, "کد سطح3 شناور کالا", string.Empty, true, EnSetrr.کد_سطح1_شناور_کالا);
+            AddColumnToDT(dtFactor, "IDLevel4Kala", EnSqlType.@int, 0.0, false, false, new FKey(false, "level4kala", "IDLevel4", 1, 0, "", ""), null, true, "کد سطح4 شناور کالا", string.Empty, true, EnSetrr.کد_سطح1_شناور_کالا);
+            AddColumnToDT(dtFactor, "IDLevel5Kala", EnSqlType.@int, 0.0, false, false, new FKey(false, "level5kala", "IDLevel5", 1, 0, "", ""), null, true, "کد سطح5 شناور کالا", string.Empty, true, EnSetrr.کد_سطح1_شناور_کالا);
         }
         /// <summary>
         /// One row per image attached to an invoice line. kh_for, factor and radif each link to the
@@ -150,7 +150,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtFactorCalaImage, "kh_for", EnSqlType.numeric, 4, false, true, new FKey(false, "factor", "kh_for", 1, 0, "", ""), "((0))", false, UtilitiesMessage.عملیات, string.Empty, false, (EnSetrr)(-1), 1, 1, true);
             AddColumnToDT(dtFactorCalaImage, "factor", EnSqlType.numeric, 7, false, true, new FKey(false, "factor", "factor", 1, 0, "", ""), "((0))", false, UtilitiesMessage.فاکتور, string.Empty, false, (EnSetrr)(-1), 1, 1, true);
             AddColumnToDT(dtFactorCalaImage, "radif", EnSqlType.numeric, 8, false, true, new FKey(false, "factor", "radif", 1, 0, "", ""), "((0))", false, "", string.Empty, false);
-            AddColumnToDT(dtFactorCalaImage, "CalaImage_ID", EnSqlType.numeric, 4, false, true, new FKey(false, "calaimage", "ID", 1, 0, "", ""), "((0))", false, "", string.Empty, false);
+            AddColumnToDT(dtFactorCalaImage, "CalaImage_ID", EnSqlType.smallint, 4, false, true, new FKey(false, "calaimage", "ID", 1, 0, "", ""), "((0))", false, "", string.Empty, false);
         }
         /// <summary>
         /// Builds dtFactorLog from dtFactor. Columns added to dtFactor after this call are not part

@@ -24,8 +24,8 @@ namespace Zalmerex.Facets
             // cod_a and cod_b both point at anbar.code_cala, so a row links a product to one of
             // its sub-products. The last FKey arguments "1" and "2" tell the two references to the
             // same column apart, and only cod_a passes true as the first FKey argument.
-            AddColumnToDT(dtAnbar2, "cod_a", EnSqlType.bigint, 8, false, false, new clsFaDB.FKey(true, "anbar", "code_cala", (byte)1, (byte)0, "", "1"), "((0))", false, UtilitiesMessage.کد_کالا, string.Empty, false, EnSetrr.none, 1, 1, true);
-            AddColumnToDT(dtAnbar2, "cod_b", EnSqlType.bigint, 8, false, false, new clsFaDB.FKey(false, "anbar", "code_cala", (byte)1, (byte)0, "", "2"), "((0))", false, "کد کالای زیر مجموعه", string.Empty, false, EnSetrr.none, 1, 1, true);
+            AddColumnToDT(dtAnbar2, "cod_a", EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(true, "anbar", "code_cala", (byte)1, (byte)0, "", "1"), "((0))", false, UtilitiesMessage.کد_کالا, string.Empty, false, EnSetrr.none, 1, 1, true);
+            AddColumnToDT(dtAnbar2, "cod_b", EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(false, "anbar", "code_cala", (byte)1, (byte)0, "", "2"), "((0))", false, "کد کالای زیر مجموعه", string.Empty, false, EnSetrr.none, 1, 1, true);
             AddColumnToDT(dtAnbar2, "ttedd", EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(), "((0))", false, "0", string.Empty, false);
             AddColumnToDT(dtAnbar2, "pprii", EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(), "((0))", false, "0", string.Empty, false);
             AddColumnToDT(dtAnbar2, "khdm", EnSqlType.numeric, 1, false, false, new clsFaDB.FKey(), "((0))", false, "0", string.Empty, false);
@@ -39,11 +39,11 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtAnbar2, "wazn", EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(), "((0))", false, "0", string.Empty, false);
             // CodeFormul is the only column here with no default, and it is passed true in the
             // position that hazineh and Bes_Code also set, unlike the other columns of this table.
-            AddColumnToDT(dtAnbar2, "CodeFormul", EnSqlType.@int, 0, false, false, new clsFaDB.FKey(true, "AdvancedManufactoringFormula", "CodeFormul", (byte)1, (byte)0, "", ""), null, true, "", string.Empty, false, EnSetrr.none, 1, 1, false);
+            AddColumnToDT(dtAnbar2, "CodeFormul", EnSqlType.bigint, 0, false, false, new clsFaDB.FKey(true, "AdvancedManufactoringFormula", "CodeFormul", (byte)1, (byte)0, "", ""), null, true, "", string.Empty, false, EnSetrr.none, 1, 1, false);
         }
         public void loadAvamel()
         {
-            AddColumnToDT(dtAvamel, "ID", EnSqlType.numeric, 4, false, true, new clsFaDB.FKey(), "((0))", false, "کد عامل", string.Empty, false, EnSetrr.none, 1, 1, true);
+            AddColumnToDT(dtAvamel, "ID", EnSqlType.@int, 4, false, true, new clsFaDB.FKey(), "((0))", false, "کد عامل", string.Empty, false, EnSetrr.none, 1, 1, true);
             // Bed_Code and Bes_Code both reference hesab.code. The suffixes "1" and "2"
             // distinguish the two references to the same target.
             AddColumnToDT(dtAvamel, "Bed_Code", EnSqlType.numeric, 18, false, false, new clsFaDB.FKey(true, "hesab", "code", (byte)1, (byte)0, "", "1"), "((0))", false, string.Empty, string.Empty, false);
@@ -131,7 +131,7 @@ namespace Zalmerex.Facets
             // The foreign key's table and column names come from typeof(anbar).Name and a property
             // lambda rather than string literals, so renaming the anbar entity or its code_cala
             // property changes the key target with it.
-            AddColumnToDT(dtBalanceKala, "code_cala", EnSqlType.bigint, 8, false, false, new clsFaDB.FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName<decimal>(() => new anbar().code_cala), (byte)1, (byte)1, "", ""), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, false);
+            AddColumnToDT(dtBalanceKala, "code_cala", EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName<decimal>(() => new anbar().code_cala), (byte)1, (byte)1, "", ""), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, false);
             AddColumnToDT(dtBalanceKala, "TypePrice", EnSqlType.numeric, 2, false, false, new clsFaDB.FKey(), "((0))", false, string.Empty, string.Empty, false);
             AddColumnToDT(dtBalanceKala, "TypeKala", EnSqlType.tinyint, 0, false, false, new clsFaDB.FKey(), "((" + clsMath.val_intEnum(EnBalanceTypeKala.none) + "))", false, string.Empty, string.Empty, false);
             AddColumnToDT(dtBalanceKala, "MemoryNumber", EnSqlType.numeric, 4, false, false, new clsFaDB.FKey(), "((0))", false, "", string.Empty, false);
@@ -184,7 +184,7 @@ namespace Zalmerex.Facets
             // code_cala and barcode are both passed true in the key flag, so the pair forms the
             // key: one product can carry several barcodes, but the same barcode can be repeated
             // only under a different product.
-            AddColumnToDT(dtBarcode, "code_cala", EnSqlType.bigint, 8, false, true, new clsFaDB.FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName<decimal>(() => new anbar().code_cala), (byte)1, (byte)1, "", ""), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, true);
+            AddColumnToDT(dtBarcode, "code_cala", EnSqlType.numeric, 8, false, true, new clsFaDB.FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName<decimal>(() => new anbar().code_cala), (byte)1, (byte)1, "", ""), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, true);
             AddColumnToDT(dtBarcode, "barcode", EnSqlType.nvarchar, 25, false, true, new clsFaDB.FKey(), "('')", false, "شماره بارکد▓1", string.Empty, true, EnSetrr.none, 1, 1, true);
             // RecordID is filled by the database through newid(), so inserts can leave it out and
             // still get a distinct value per row.

@@ -16,7 +16,7 @@ namespace Zalmerex.Facets
         {
             //بارکد عنوان آیتم 
             #region fl_101
-            AddColumnToDT(dtBarcodePrintSettingDetail, "IDParent", EnSqlType.@int, 4, false, false, new FKey(false, "BarcodePrintSetting", "ID", referential: 1, cascade: 1));
+            AddColumnToDT(dtBarcodePrintSettingDetail, "IDParent", EnSqlType.numeric, 4, false, false, new FKey(false, "BarcodePrintSetting", "ID", referential: 1, cascade: 1));
             #endregion
             #region fl_102
             AddColumnToDT(dtBarcodePrintSettingDetail, "ID", EnSqlType.@int, 4, true, true, captionPersian: "کد آیتم", inDataGrid: true);

@@ -98,7 +98,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtChekAmaliat, "ISOldChek", EnSqlType.bit, 0, false, false, new FKey(), "((0))", false, "چک انتقالی");
             // IDSubstation has no default, has true in the flag after the default, and its FKey
             // passes 0 where the other references pass 1.
-            AddColumnToDT(dtChekAmaliat, "IDSubstation", EnSqlType.@int, 0, false, false, new FKey(false, "substation", "substationID", 0, 0), null, true, "شماره مرکز");
+            AddColumnToDT(dtChekAmaliat, "IDSubstation", EnSqlType.tinyint, 0, false, false, new FKey(false, "substation", "substationID", 0, 0), null, true, "شماره مرکز");
             // RecordID is filled on the server by newid(), so each new row gets a GUID without the
             // client setting one.
             AddColumnToDT(dtChekAmaliat, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "");
@@ -123,7 +123,7 @@ namespace Zalmerex.Facets
             // The first five columns reference ChekAmaliat column for column: radif_ch, d_p,
             // doreh, Amaliat and RadifAmaliat. Their names and types must stay in step with
             // ChekAmaliat.
-            AddColumnToDT(dtChekAmaliatType, "radif_ch", EnSqlType.numeric, 4, false, true, new FKey(false, "ChekAmaliat","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatType, "radif_ch", EnSqlType.smallint, 4, false, true, new FKey(false, "ChekAmaliat","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.None, 1, 1, true);
             AddColumnToDT(dtChekAmaliatType, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(false, "ChekAmaliat","d_p",1,0), "('')", false, "نوع دریافت/پرداخت▓1", "", false, EnSetrr.None, 1, 1, true);
             AddColumnToDT(dtChekAmaliatType, "doreh", EnSqlType.@int, 4, false, true, new FKey(false, "ChekAmaliat","doreh",1,0), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1", "", false, EnSetrr.None, 1, 1, true);
             AddColumnToDT(dtChekAmaliatType, "Amaliat", EnSqlType.@int, 4, false, true, new FKey(false, "ChekAmaliat","Amaliat",1,0), "((0))", false, UtilitiesMessage.عملیات+"▓1", "", false, EnSetrr.None, 1, 1, true);
@@ -146,12 +146,12 @@ namespace Zalmerex.Facets
             // TypeRadif. This makes a chain ChekHeader → ChekAmaliat → ChekAmaliatType →
             // ChekAmaliatHesab, where each level carries its parent's columns plus one of its own.
             // Renaming a column upstream needs the same rename at every lower level.
-            AddColumnToDT(dtChekAmaliatHesab, "radif_ch", EnSqlType.numeric, 4, false, true, new FKey(false, "ChekAmaliatType","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatHesab, "radif_ch", EnSqlType.smallint, 4, false, true, new FKey(false, "ChekAmaliatType","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.None, 1, 1, true);
             AddColumnToDT(dtChekAmaliatHesab, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(false, "ChekAmaliatType","d_p",1,0), "('')", false, "نوع دریافت/پرداخت▓1", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatHesab, "doreh", EnSqlType.numeric, 1, false, true, new FKey(false, "ChekAmaliatType","doreh",1,0), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatHesab, "Amaliat", EnSqlType.numeric, 1, false, true, new FKey(false, "ChekAmaliatType","Amaliat",1,0), "((0))", false, UtilitiesMessage.عملیات+"▓1", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatHesab, "RadifAmaliat", EnSqlType.numeric, 1, false, true, new FKey(false, "ChekAmaliatType","RadifAmaliat",1,0), "((0))", false, "ردیف عملیات▓1");
-            AddColumnToDT(dtChekAmaliatHesab, "TypeRadif", EnSqlType.numeric, 1, false, true, new FKey(false, "ChekAmaliatType","TypeRadif",1,0), "((0))", false, "نوع ردیف▓1");
+            AddColumnToDT(dtChekAmaliatHesab, "doreh", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType","doreh",1,0), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatHesab, "Amaliat", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType","Amaliat",1,0), "((0))", false, UtilitiesMessage.عملیات+"▓1", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatHesab, "RadifAmaliat", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType","RadifAmaliat",1,0), "((0))", false, "ردیف عملیات▓1");
+            AddColumnToDT(dtChekAmaliatHesab, "TypeRadif", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType","TypeRadif",1,0), "((0))", false, "نوع ردیف▓1");
             // CodeHesab references Hesab.code, in the same way as the account columns of the
             // cheque table.
             AddColumnToDT(dtChekAmaliatHesab, "CodeHesab", EnSqlType.numeric, 18, false, false, new FKey(false, "Hesab", "code", 1, 0), "((0))", false, UtilitiesMessage.کـــد_حساب+"▓0", "", false, EnSetrr.None, 1, 1, true);
@@ -165,7 +165,7 @@ namespace Zalmerex.Facets
         {
             AddColumnToDT(dtChekDaftar, "recIndex", EnSqlType.bigint, 8, true, false, new FKey(), null, false, "شماره رکورد▓0");
             AddColumnToDT(dtChekDaftar, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(), "('')", false, "نوع دریافت/پرداخت▓1");
-            AddColumnToDT(dtChekDaftar, "doreh", EnSqlType.numeric, 1, false, true, new FKey(), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1");
+            AddColumnToDT(dtChekDaftar, "doreh", EnSqlType.@int, 1, false, true, new FKey(), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1");
             AddColumnToDT(dtChekDaftar, "onvan", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, UtilitiesMessage.عنوان+"▓1");
             // AzRadif and TaRadif bound the range of cheque rows in one book. Nothing here
             // enforces that AzRadif is not greater than TaRadif.

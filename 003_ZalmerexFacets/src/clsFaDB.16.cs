@@ -21,9 +21,9 @@ namespace Zalmerex.Facets
             // recIndex is given a null default, unlike the data columns, and it is the only column
             // here with the first flag set.
             AddColumnToDT(dtChekHeader, "recIndex", EnSqlType.bigint, 8, true, false, new FKey(), null, false, "شماره رکورد▓0", "", false, EnSetrr.all, 1, 1, false);
-            AddColumnToDT(dtChekHeader, "radif_ch", EnSqlType.numeric, 4, false, true, new FKey(), "((0))", false, UtilitiesMessage.ردیف_چک + "▓1");
+            AddColumnToDT(dtChekHeader, "radif_ch", EnSqlType.smallint, 4, false, true, new FKey(), "((0))", false, UtilitiesMessage.ردیف_چک + "▓1");
             AddColumnToDT(dtChekHeader, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(false, "chekdaftar", "d_p"), "('')", false, "نوع دریافت/پرداخت▓1");
-            AddColumnToDT(dtChekHeader, "doreh", EnSqlType.tinyint, 1, false, true, new FKey(false, "chekdaftar", "doreh"), "((0))", false, UtilitiesMessage.دوره_مالی + "▓1");
+            AddColumnToDT(dtChekHeader, "doreh", EnSqlType.@int, 1, false, true, new FKey(false, "chekdaftar", "doreh"), "((0))", false, UtilitiesMessage.دوره_مالی + "▓1");
             AddColumnToDT(dtChekHeader, "number", EnSqlType.numeric, 18, false, false, new FKey(), "((0))", false, UtilitiesMessage.شماره_چک + "▓1");
             AddColumnToDT(dtChekHeader, "SayadNumber", EnSqlType.numeric, 16, false, false, new FKey(), "((0))", false, "شماره چک سیاد▓1", "", false, EnSetrr.all, 1, 1, false);
             AddColumnToDT(dtChekHeader, "ElectronicCheck", EnSqlType.bit, 0, false, false, new FKey(), "((0))", false, "چک الکترونیک▓1", "", false, EnSetrr.all, 1, 1, false);
@@ -63,12 +63,12 @@ namespace Zalmerex.Facets
         public void loadChekLevel()
         {
             AddColumnToDT(dtChekLevel, "recIndex", EnSqlType.bigint, 8, true, false, new FKey(), null, false, "شماره رکورد▓0", "", false, EnSetrr.all, 1, 1, false);
-            AddColumnToDT(dtChekLevel, "radif_ch", EnSqlType.numeric, 4, false, true, new FKey(false, "ChekAmaliatHesab", "radif_ch"), "((0))", false, UtilitiesMessage.ردیف_چک + "▓1");
+            AddColumnToDT(dtChekLevel, "radif_ch", EnSqlType.smallint, 4, false, true, new FKey(false, "ChekAmaliatHesab", "radif_ch"), "((0))", false, UtilitiesMessage.ردیف_چک + "▓1");
             AddColumnToDT(dtChekLevel, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(false, "ChekAmaliatHesab", "d_p"), "('')", false, "نوع دریافت/پرداخت▓1");
-            AddColumnToDT(dtChekLevel, "doreh", EnSqlType.tinyint, 1, false, true, new FKey(false, "ChekAmaliatHesab", "doreh"), "((0))", false, UtilitiesMessage.دوره_مالی + "▓1");
-            AddColumnToDT(dtChekLevel, "Amaliat", EnSqlType.tinyint, 1, false, true, new FKey(false, "ChekAmaliatHesab", "Amaliat"), "((0))", false, UtilitiesMessage.عملیات + "▓1");
-            AddColumnToDT(dtChekLevel, "RadifAmaliat", EnSqlType.tinyint, 1, false, true, new FKey(false, "ChekAmaliatHesab", "RadifAmaliat"), "((0))", false, "ردیف عملیات▓1");
-            AddColumnToDT(dtChekLevel, "TypeRadif", EnSqlType.tinyint, 1, false, true, new FKey(false, "ChekAmaliatHesab", "TypeRadif"), "((0))", false, "نوع ردیف▓1", "", false, EnSetrr.all, 1, 1, false);
+            AddColumnToDT(dtChekLevel, "doreh", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatHesab", "doreh"), "((0))", false, UtilitiesMessage.دوره_مالی + "▓1");
+            AddColumnToDT(dtChekLevel, "Amaliat", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatHesab", "Amaliat"), "((0))", false, UtilitiesMessage.عملیات + "▓1");
+            AddColumnToDT(dtChekLevel, "RadifAmaliat", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatHesab", "RadifAmaliat"), "((0))", false, "ردیف عملیات▓1");
+            AddColumnToDT(dtChekLevel, "TypeRadif", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatHesab", "TypeRadif"), "((0))", false, "نوع ردیف▓1", "", false, EnSetrr.all, 1, 1, false);
             AddColumnToDT(dtChekLevel, "level", EnSqlType.tinyint, 1, false, true, new FKey(), "((0))", false, "سطح▓0", "", false, EnSetrr.all, 1, 1, false);
             // ID_level references IDLevelAfloat in levelafloat. It is not part of the flagged key
             // set.
@@ -98,12 +98,12 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtChekRooz, "San_no", EnSqlType.numeric, 7, false, true, new FKey(false, "rooz", "San_no"), "((0))", false, "شماره سند");
             AddColumnToDT(dtChekRooz, "Radif", EnSqlType.bigint, 8, false, true, new FKey(false, "rooz", "Radif"), "((0))", false, "ردیف");
 
-            AddColumnToDT(dtChekRooz, "radif_ch", EnSqlType.numeric, 4, false, true, new FKey(false, "ChekAmaliatType", "radif_ch"), "((0))", false, "ردیف چک");
+            AddColumnToDT(dtChekRooz, "radif_ch", EnSqlType.smallint, 4, false, true, new FKey(false, "ChekAmaliatType", "radif_ch"), "((0))", false, "ردیف چک");
             AddColumnToDT(dtChekRooz, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(false, "ChekAmaliatType", "d_p"), "('')", false, "نوع عملیات");
-            AddColumnToDT(dtChekRooz, "doreh", EnSqlType.tinyint, 1, false, true, new FKey(false, "ChekAmaliatType", "doreh"), "((0))", false, "", "", false, EnSetrr.all, 1, 1, false);
-            AddColumnToDT(dtChekRooz, "Amaliat", EnSqlType.tinyint, 1, false, true, new FKey(false, "ChekAmaliatType", "Amaliat"), "((0))", false, "", "", false, EnSetrr.all, 1, 1, false);
-            AddColumnToDT(dtChekRooz, "RadifAmaliat", EnSqlType.tinyint, 1, false, true, new FKey(false, "ChekAmaliatType", "RadifAmaliat"), "((0))", false, "", "", false, EnSetrr.all, 1, 1, false);
-            AddColumnToDT(dtChekRooz, "TypeRadif", EnSqlType.tinyint, 1, false, true, new FKey(false, "ChekAmaliatType", "TypeRadif"), "((0))", false, "", "", false, EnSetrr.all, 1, 1, false);
+            AddColumnToDT(dtChekRooz, "doreh", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType", "doreh"), "((0))", false, "", "", false, EnSetrr.all, 1, 1, false);
+            AddColumnToDT(dtChekRooz, "Amaliat", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType", "Amaliat"), "((0))", false, "", "", false, EnSetrr.all, 1, 1, false);
+            AddColumnToDT(dtChekRooz, "RadifAmaliat", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType", "RadifAmaliat"), "((0))", false, "", "", false, EnSetrr.all, 1, 1, false);
+            AddColumnToDT(dtChekRooz, "TypeRadif", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType", "TypeRadif"), "((0))", false, "", "", false, EnSetrr.all, 1, 1, false);
 
 
             // Unlike the header and level tables, the Event columns here use EnSetrr.all.
@@ -138,7 +138,7 @@ namespace Zalmerex.Facets
         /// </summary>
         public void loadCityTownship()
         {
-            AddColumnToDT(dtCityTownship, "TownshipID", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, "شماره شهرستان", string.Empty, false, EnSetrr.all, 1, 1, false);
+            AddColumnToDT(dtCityTownship, "TownshipID", EnSqlType.bigint, 0, false, true, new FKey(), "((0))", false, "شماره شهرستان", string.Empty, false, EnSetrr.all, 1, 1, false);
             AddColumnToDT(dtCityTownship, "TownshipName", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, "نام شهرستان", string.Empty, false, EnSetrr.all, 1, 1, false);
             // CityID has no default, unlike the other columns in this table.
             AddColumnToDT(dtCityTownship, "CityID", EnSqlType.smallint, 0, false, false, new FKey(), null, false, "شماره شهر", string.Empty, false, EnSetrr.all, 1, 1, false);
@@ -190,7 +190,7 @@ namespace Zalmerex.Facets
             // from the property expression. Renaming the LINQ to SQL entity or its ID property
             // carries through to this reference.
             AddColumnToDT(dtClienteleClubGroupPriceList, "GroupID", EnSqlType.smallint, 0, false, true, new FKey(false, typeof(clienteleclubgroup).Name, clsStaticFunction.GetPropertName(() => new clienteleclubgroup().ID), 1, 1), "((0))", false, "شناسه گروه پیامک", string.Empty);
-            AddColumnToDT(dtClienteleClubGroupPriceList, "PriceListID", EnSqlType.smallint, 0, false, true, new FKey(false, typeof(pricelist).Name, clsStaticFunction.GetPropertName(() => new pricelist().ID), 1, 1), "((0))", false, "شناسه الگوی پیامک", string.Empty);
+            AddColumnToDT(dtClienteleClubGroupPriceList, "PriceListID", EnSqlType.@int, 0, false, true, new FKey(false, typeof(pricelist).Name, clsStaticFunction.GetPropertName(() => new pricelist().ID), 1, 1), "((0))", false, "شناسه الگوی پیامک", string.Empty);
             AddColumnToDT(dtClienteleClubGroupPriceList, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", string.Empty, false, EnSetrr.all, 1, 1, false);
         }
         /// <summary>
@@ -201,7 +201,7 @@ namespace Zalmerex.Facets
         {
             AddColumnToDT(dtClienteleClubGroupSMSPattern, "ID", EnSqlType.smallint, 0, true, true, new FKey(), null, false, UtilitiesMessage.شناسه, string.Empty);
             AddColumnToDT(dtClienteleClubGroupSMSPattern, "GroupID", EnSqlType.smallint, 0, false, false, new FKey(false, typeof(clienteleclubgroup).Name, clsStaticFunction.GetPropertName(() => new clienteleclubgroup().ID)), "((0))", false, UtilitiesMessage.شناسه, string.Empty);
-            AddColumnToDT(dtClienteleClubGroupSMSPattern, "SMSPatternID", EnSqlType.smallint, -1, false, false, new FKey(false, typeof(smspattern).Name, clsStaticFunction.GetPropertName(() => new smspattern().ID)), "((0))", false, "الگوی پیامک");
+            AddColumnToDT(dtClienteleClubGroupSMSPattern, "SMSPatternID", EnSqlType.@int, -1, false, false, new FKey(false, typeof(smspattern).Name, clsStaticFunction.GetPropertName(() => new smspattern().ID)), "((0))", false, "الگوی پیامک");
         }
         /// <summary>
         /// Builds the table of prestige (loyalty point) entries, one row per entry.
@@ -212,7 +212,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtClienteleClubPrestige, "PatternID", EnSqlType.smallint, 0, false, false, new FKey(false, typeof(clienteleclubprestigepattern).Name, clsStaticFunction.GetPropertName(() => new clienteleclubprestigepattern().ID), 1, 1), "((0))", false, "کد جزئیات الگو", string.Empty);
             // Unlike the other references, this one names the "telID" column with a literal
             // string, so renaming that property does not update it.
-            AddColumnToDT(dtClienteleClubPrestige, "tel_Id", EnSqlType.@int, 0, false, false, new FKey(false, typeof(tel).Name, "telID"), null, false, "کد", string.Empty);
+            AddColumnToDT(dtClienteleClubPrestige, "tel_Id", EnSqlType.bigint, 0, false, false, new FKey(false, typeof(tel).Name, "telID"), null, false, "کد", string.Empty);
             AddColumnToDT(dtClienteleClubPrestige, "DatePrestige", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "", string.Empty, false, EnSetrr.all, 1, 1, false);
             // The default is the integer value of EnTypePrestigeClienteleClubPrestige.Pardakht
             // when this runs.

@@ -21,7 +21,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtClienteleClubPrestigeFactor, "factor", EnSqlType.numeric, 7, false, false, new FKey(false, typeof(factor).Name, "factor"), null, false, "شماره فاکتور", string.Empty, false, EnSetrr.ALL, 1, 1, true, "");
             // The "▓1" suffix is appended to the caption text itself; code that compares or
             // displays captions must expect it.
-            AddColumnToDT(dtClienteleClubPrestigeFactor, "radif", EnSqlType.bigint, 8, false, false, new FKey(false, typeof(factor).Name, "radif"), null, false, UtilitiesMessage.ردیف_فاکتور + "▓1", string.Empty, false, EnSetrr.ALL, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigeFactor, "radif", EnSqlType.numeric, 8, false, false, new FKey(false, typeof(factor).Name, "radif"), null, false, UtilitiesMessage.ردیف_فاکتور + "▓1", string.Empty, false, EnSetrr.ALL, 1, 1, false, "");
             // UsePrice defaults to zero, so a row inserted without an amount records no credit
             // used.
             AddColumnToDT(dtClienteleClubPrestigeFactor, "UsePrice", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "مبلغ استفاده شده", string.Empty, false, EnSetrr.ALL, 1, 1, false, "");
@@ -102,7 +102,7 @@ namespace Zalmerex.Facets
             // key target is given by the literal table name "ClienteleClubPrestigePatternDetail",
             // so renaming that table requires changing this string.
             AddColumnToDT(dtClienteleClubPrestigePatternDetailAnbar, "PatternDetailID", EnSqlType.smallint, 0, false, true , new FKey(false, "ClienteleClubPrestigePatternDetail", "ID", 1, 0, "1=1", ""), "((0))", false , UtilitiesMessage.شناسه_الگو, string.Empty, false, EnSetrr.ALL, 1, 1, true, "");
-            AddColumnToDT(dtClienteleClubPrestigePatternDetailAnbar, "Code_Cala"       , EnSqlType.bigint,   8, false, true , new FKey(false, typeof(anbar).Name, "code_cala", 1, 1, "", ""), "((0))", false , UtilitiesMessage.کد_کالا, string.Empty, false, EnSetrr.ALL, 1, 1, true, "");
+            AddColumnToDT(dtClienteleClubPrestigePatternDetailAnbar, "Code_Cala"       , EnSqlType.numeric,   8, false, true , new FKey(false, typeof(anbar).Name, "code_cala", 1, 1, "", ""), "((0))", false , UtilitiesMessage.کد_کالا, string.Empty, false, EnSetrr.ALL, 1, 1, true, "");
         }
         #endregion
 
@@ -127,7 +127,7 @@ namespace Zalmerex.Facets
             // every row. Unlike the factor table, these columns default to zero.
             AddColumnToDT(dtClienteleClubPrestigeTozih, "kh_for", EnSqlType.numeric, 4, false, false, new FKey(false, typeof(tozih).Name, "kh_for", 1, 1, " 1=1 ", ""), "((0))", false, "", string.Empty, false, EnSetrr.ALL, 1, 1, false, "");
             AddColumnToDT(dtClienteleClubPrestigeTozih, "factor", EnSqlType.numeric, 7, false, false, new FKey(false, typeof(tozih).Name, "factor", 1, 1, " 1=1 ", ""), "((0))", false, "", string.Empty, false, EnSetrr.ALL, 1, 1, false, "");
-            AddColumnToDT(dtClienteleClubPrestigeTozih, "radif", EnSqlType.bigint, 8, false, false, new FKey(false, typeof(tozih).Name, "radif", 1, 1, " 1=1 ", ""), "((0))", false, UtilitiesMessage.ردیف_فاکتور + "▓1", string.Empty, false, EnSetrr.ALL, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigeTozih, "radif", EnSqlType.numeric, 8, false, false, new FKey(false, typeof(tozih).Name, "radif", 1, 1, " 1=1 ", ""), "((0))", false, UtilitiesMessage.ردیف_فاکتور + "▓1", string.Empty, false, EnSetrr.ALL, 1, 1, false, "");
             // seri joins kh_for, factor and radif in referencing tozih and defaults to an empty
             // string.
             AddColumnToDT(dtClienteleClubPrestigeTozih, "seri", EnSqlType.nvarchar, 50, false, false, new FKey(false, typeof(tozih).Name, "seri", 1, 1, " 1=1 ", ""), "('')", false, UtilitiesMessage.سریال, string.Empty, false, EnSetrr.ALL, 1, 1, false, "");

@@ -23,7 +23,7 @@ namespace Zalmerex.Facets
 
         public void loadCnfKala()
         {
-            AddColumnToDT(dtCnfKala, "Code_cala", EnSqlType.bigint, 8, false, true, new FKey(false, "Anbar", "Code_cala", 1, 1, "", ""), "((0))", false, "کد کالا", "", false, EnSetrr.ALL, 1, 1, true);
+            AddColumnToDT(dtCnfKala, "Code_cala", EnSqlType.numeric, 8, false, true, new FKey(false, "Anbar", "Code_cala", 1, 1, "", ""), "((0))", false, "کد کالا", "", false, EnSetrr.ALL, 1, 1, true);
             // Unlike the Avamel and Hesab type columns, no enum name is passed here. The column is
             // declared without naming EnTypeCnfKala, even though its default comes from that enum.
             AddColumnToDT(dtCnfKala, "Type", EnSqlType.tinyint, 1, false, true, new FKey(), "((" + clsMath.val_intEnum(EnTypeCnfKala.عدم_نمایش) + "))", false, "نوع", "", false, EnSetrr.ALL, 1, 1, true);
@@ -104,7 +104,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCostChangePiece, "CostDomain_ID", EnSqlType.bigint, 8, false, false, new FKey(false, "costdomain", "ID", 1, 0, "", ""), null, true, "", string.Empty, false, EnSetrr.ALL, 1, 1, false);
             // The item code has no default (null), so every row must supply one. This is the only
             // column here with true in the position after the description.
-            AddColumnToDT(dtCostChangePiece, "code_cala", EnSqlType.bigint, 8, false, false, new FKey(false, "anbar", "code_cala", 1, 0, "", ""), null, false, UtilitiesMessage.کد_کالا, string.Empty, true, EnSetrr.ALL, 1, 1, true);
+            AddColumnToDT(dtCostChangePiece, "code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", 1, 0, "", ""), null, false, UtilitiesMessage.کد_کالا, string.Empty, true, EnSetrr.ALL, 1, 1, true);
             // The work-station link passes 1 as the fifth FKey argument, while the domain link
             // above passes 0.
             AddColumnToDT(dtCostChangePiece, "CostWorkStation_ID", EnSqlType.bigint, 8, false, false, new FKey(false, "CostWorkStation", "ID", 1, 1, "", ""), null, true, "", string.Empty, false, EnSetrr.ALL, 1, 1, false);
@@ -139,7 +139,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCostEstimateKalaMasrafi, "CodeHesabControl", EnSqlType.numeric, 18, false, false, new FKey(false, "hesab", "code", 1, 0, "", ""), null, true, "کد حساب کنترل مواد مصرفی", string.Empty, false, EnSetrr.ALL, 1, 1, true);
             // This FKey passes true as its first argument, where every other FKey in this file
             // passes false.
-            AddColumnToDT(dtCostEstimateKalaMasrafi, "Code_cala2", EnSqlType.bigint, 8, false, true, new FKey(true, "anbar", "code_cala", 1, 0, "", ""), "((0))", false, UtilitiesMessage.کد_کالا, string.Empty, false, EnSetrr.ALL, 1, 1, true);
+            AddColumnToDT(dtCostEstimateKalaMasrafi, "Code_cala2", EnSqlType.numeric, 8, false, true, new FKey(true, "anbar", "code_cala", 1, 0, "", ""), "((0))", false, UtilitiesMessage.کد_کالا, string.Empty, false, EnSetrr.ALL, 1, 1, true);
             // The consumption columns use 12.3 as their size instead of LengthPrice, so quantities
             // are sized apart from prices.
             AddColumnToDT(dtCostEstimateKalaMasrafi, "YearConsume", EnSqlType.numeric, 12.3, false, false, new FKey(), "((0))", false, "مصرف سال", string.Empty, false, EnSetrr.ALL, 1, 1, false);
@@ -210,7 +210,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCostMachineryInteruption, "ID", EnSqlType.@int, 0, true, true, new FKey(), null, false, "کلید اصلی", "", false, EnSetrr.ALL, 1, 1, true);
             // The start date is stored as a 10-character string.
             AddColumnToDT(dtCostMachineryInteruption, "Date", EnSqlType.nvarchar, 10, false, false, new FKey(), "('1')", false, "تاریخ شروع توقف", "", false, EnSetrr.ALL, 1, 1, false);
-            AddColumnToDT(dtCostMachineryInteruption, "MachineryInteruptionReasonID", EnSqlType.@int, 0, false, false, new FKey(false, "CostMachineryInteruptionReason", "ID", 1, 0, "", ""), "((0))", false, "کلید علت توقف", "", false, EnSetrr.ALL, 1, 1, true);
+            AddColumnToDT(dtCostMachineryInteruption, "MachineryInteruptionReasonID", EnSqlType.smallint, 0, false, false, new FKey(false, "CostMachineryInteruptionReason", "ID", 1, 0, "", ""), "((0))", false, "کلید علت توقف", "", false, EnSetrr.ALL, 1, 1, true);
             // The caption carries the rule: this column holds the stopped machine only when the
             // stop reason has blameMachinery set to 1, and is left empty otherwise.
             AddColumnToDT(dtCostMachineryInteruption, "MachineryID", EnSqlType.@int, 0, false, false, new FKey(false, "CostMachinery", "ID", 1, 0, "", ""), "((0))", true, "اگر علت توقف مربوط به ماشین آلات باشد، یعنی مقدار فیلد blameMachinery 1 باشد، کلید ماشین آلات متوقف شده در این فیلد قرار میگیرد", "", false, EnSetrr.ALL, 1, 1, false);

@@ -47,11 +47,11 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCostPriceKala2, "code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", 1, 0, "", ""), null, true, UtilitiesMessage.کد_کالا, string.Empty, true, EnSetrr.EnAll, 1, 1, true, "");
             // The five level columns each reference their own levelNkala table and allow null, so
             // an item may fill some levels and leave others empty.
-            AddColumnToDT(dtCostPriceKala2, "IDLevel1Kala", EnSqlType.smallint, 0, false, false, new FKey(false, "level1kala", "IDLevel1", 1, 0, "", ""), null, true, "کد سطح1 شناور کالا", string.Empty, false, EnSetrr.EnAll, 1, 1, false);
-            AddColumnToDT(dtCostPriceKala2, "IDLevel2Kala", EnSqlType.smallint, 0, false, false, new FKey(false, "level2kala", "IDLevel2", 1, 0, "", ""), null, true, "کد سطح2 شناور کالا", string.Empty, false, EnSetrr.EnAll, 1, 1, false);
-            AddColumnToDT(dtCostPriceKala2, "IDLevel3Kala", EnSqlType.smallint, 0, false, false, new FKey(false, "level3kala", "IDLevel3", 1, 0, "", ""), null, true, "کد سطح3 شناور کالا", string.Empty, false, EnSetrr.EnAll, 1, 1, false);
-            AddColumnToDT(dtCostPriceKala2, "IDLevel4Kala", EnSqlType.smallint, 0, false, false, new FKey(false, "level4kala", "IDLevel4", 1, 0, "", ""), null, true, "کد سطح4 شناور کالا", string.Empty, false, EnSetrr.EnAll, 1, 1, false);
-            AddColumnToDT(dtCostPriceKala2, "IDLevel5Kala", EnSqlType.smallint, 0, false, false, new FKey(false, "level5kala", "IDLevel5", 1, 0, "", ""), null, true, "کد سطح5 شناور کالا", string.Empty, false, EnSetrr.EnAll, 1, 1, false);
+            AddColumnToDT(dtCostPriceKala2, "IDLevel1Kala", EnSqlType.@int, 0, false, false, new FKey(false, "level1kala", "IDLevel1", 1, 0, "", ""), null, true, "کد سطح1 شناور کالا", string.Empty, false, EnSetrr.EnAll, 1, 1, false);
+            AddColumnToDT(dtCostPriceKala2, "IDLevel2Kala", EnSqlType.@int, 0, false, false, new FKey(false, "level2kala", "IDLevel2", 1, 0, "", ""), null, true, "کد سطح2 شناور کالا", string.Empty, false, EnSetrr.EnAll, 1, 1, false);
+            AddColumnToDT(dtCostPriceKala2, "IDLevel3Kala", EnSqlType.@int, 0, false, false, new FKey(false, "level3kala", "IDLevel3", 1, 0, "", ""), null, true, "کد سطح3 شناور کالا", string.Empty, false, EnSetrr.EnAll, 1, 1, false);
+            AddColumnToDT(dtCostPriceKala2, "IDLevel4Kala", EnSqlType.@int, 0, false, false, new FKey(false, "level4kala", "IDLevel4", 1, 0, "", ""), null, true, "کد سطح4 شناور کالا", string.Empty, false, EnSetrr.EnAll, 1, 1, false);
+            AddColumnToDT(dtCostPriceKala2, "IDLevel5Kala", EnSqlType.@int, 0, false, false, new FKey(false, "level5kala", "IDLevel5", 1, 0, "", ""), null, true, "کد سطح5 شناور کالا", string.Empty, false, EnSetrr.EnAll, 1, 1, false);
             AddColumnToDT(dtCostPriceKala2, "CostDomain_ID", EnSqlType.bigint, 8, false, true, new FKey(false, "costdomain", "ID", 1, 0, "", ""), "((0))", false, "", string.Empty, false, EnSetrr.EnAll, 1, 1, false);
             // Each price caption has a suffix appended to it. Price columns 1 to 4 use one suffix
             // and the consumer price columns use another, so keep the suffix when changing a
@@ -68,7 +68,7 @@ namespace Zalmerex.Facets
             // The default is taken from EnPriceKala2_PriceType.NonCalculatedPrice, so new rows
             // start with that price type until something sets another value.
             AddColumnToDT(dtCostPriceKala2, "PriceType", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnPriceKala2_PriceType.NonCalculatedPrice).ToString() + "))", false, "", string.Empty, true, EnSetrr.EnAll, 1, 1, false);
-            AddColumnToDT(dtCostPriceKala2, "PriceList_ID", EnSqlType.smallint, 0, false, false, new FKey(false, "PriceList", "ID", 1, 0, " 1=1 ", ""), null, true, "", string.Empty, true, EnSetrr.EnAll, 1, 1, false);
+            AddColumnToDT(dtCostPriceKala2, "PriceList_ID", EnSqlType.@int, 0, false, false, new FKey(false, "PriceList", "ID", 1, 0, " 1=1 ", ""), null, true, "", string.Empty, true, EnSetrr.EnAll, 1, 1, false);
             // newid() gives each row its own GUID when it is inserted, separately from the
             // identity ID above.
             AddColumnToDT(dtCostPriceKala2, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", string.Empty, false, EnSetrr.EnAll, 1, 1, false);
@@ -169,7 +169,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCostWorkStation, "ID", EnSqlType.bigint, 8, false, true, new FKey(), null, false, "", string.Empty, false, EnSetrr.EnAll, 1, 1, true);
             // This is a self-reference that builds the workstation tree. It is Int to match ID and
             // allows null for root stations.
-            AddColumnToDT(dtCostWorkStation, "ParentID", EnSqlType.@int, 0, false, false, new FKey(false, "CostWorkStation", "ID", 0, 0, "", ""), null, true, "پرنت فیلد", string.Empty, false, EnSetrr.EnAll, 1, 1, false);
+            AddColumnToDT(dtCostWorkStation, "ParentID", EnSqlType.bigint, 0, false, false, new FKey(false, "CostWorkStation", "ID", 0, 0, "", ""), null, true, "پرنت فیلد", string.Empty, false, EnSetrr.EnAll, 1, 1, false);
             AddColumnToDT(dtCostWorkStation, "WorkStationName", EnSqlType.nvarchar, 100, false, false, new FKey(), "('')", false, "", string.Empty, false, EnSetrr.EnAll, 1, 1, true);
             // The default is taken from the سربار member of EnEnCostWorkStationType, so a new
             // station starts as that type.

@@ -143,7 +143,7 @@ AddColumnToDT(dtCurrencyVouchersItemRooz, "RowNumber", EnSqlType.@int, 0, false,
 // San_no and Radif reference rooz column by column. Both must be kept as they are for the link to
 // a rooz row to resolve.
 AddColumnToDT(dtCurrencyVouchersItemRooz, "San_no", EnSqlType.numeric, 7, false, true, new clsFaDB.FKey(false, "rooz", "San_no", 1, 0, "", ""){ }, "((0))", false, UtilitiesMessage.شماره_سند, "", true, EnSetrr.NA, 1, 1, true, "");
-AddColumnToDT(dtCurrencyVouchersItemRooz, "Radif", EnSqlType.numeric, 8, false, true, new clsFaDB.FKey(false, "rooz", "Radif", 1, 0, "", ""){ }, "((0))", false, UtilitiesMessage.ردیف_سند, "", true, EnSetrr.NA, 1, 1, true, "");
+AddColumnToDT(dtCurrencyVouchersItemRooz, "Radif", EnSqlType.bigint, 8, false, true, new clsFaDB.FKey(false, "rooz", "Radif", 1, 0, "", ""){ }, "((0))", false, UtilitiesMessage.ردیف_سند, "", true, EnSetrr.NA, 1, 1, true, "");
 
 }
 /// <summary>

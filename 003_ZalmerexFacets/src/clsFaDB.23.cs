@@ -470,7 +470,7 @@ namespace Zalmerex.Facets
 
             this.AddColumnToDT(this.dtFactorManufactoringformula,
             enTable.radif,
-            EnSqlType.bigint,
+            EnSqlType.numeric,
             8,
             false,
             true,
@@ -684,7 +684,7 @@ namespace Zalmerex.Facets
 
             this.AddColumnToDT(this.dtFactorChecked,
             enTable.radif,
-            EnSqlType.bigint,
+            EnSqlType.numeric,
             8,
             false,
             true,

@@ -77,7 +77,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtFactorAvamelRooz, "San_no", EnSqlType.numeric, 7, false, true,
                 new FKey(false, typeof(rooz).Name, "San_no", 1, 0, "", ""),
                 "((0))", false, UtilitiesMessage.شماره_سند, "", true, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtFactorAvamelRooz, "Radif", EnSqlType.numeric, 8, false, true, new FKey(false, typeof(rooz).Name, "Radif", 1, 0, "", ""),
+            AddColumnToDT(dtFactorAvamelRooz, "Radif", EnSqlType.bigint, 8, false, true, new FKey(false, typeof(rooz).Name, "Radif", 1, 0, "", ""),
                 "((0))", false, UtilitiesMessage.ردیف_سند, "", true);
         }
 

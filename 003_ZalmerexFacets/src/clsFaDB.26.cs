@@ -18,7 +18,7 @@ namespace Zalmerex.Facets
         {
             // code_cala and User_ID both carry the key flag, so each user can hide a given item
             // only once.
-            AddColumnToDT(dtHidenCala, "code_cala", EnSqlType.bigint, 8, false, true, new FKey(false, "Anbar", "code_cala", 1, 1, "", ""),
+            AddColumnToDT(dtHidenCala, "code_cala", EnSqlType.numeric, 8, false, true, new FKey(false, "Anbar", "code_cala", 1, 1, "", ""),
               "((0))", false, UtilitiesMessage.کد_کالا, "",false, EnSetrr.Null, 1, 1, true);
             // The caption text ends with a trailing space. The same text is repeated in the other
             // user columns.
@@ -33,7 +33,7 @@ namespace Zalmerex.Facets
             // The referenced table and column names come from the anbar and levelafloat types, so
             // renaming those members changes the foreign key names. The other loaders use literal
             // strings instead.
-            AddColumnToDT(dtHidenCalaLevelAfloat, "code_cala", EnSqlType.bigint, 8, false, true, new FKey(false, typeof(Zalmerex.DataBaseControlers.anbar).Name, clsStaticFunction.GetPropertName<decimal>(() => new Zalmerex.DataBaseControlers.anbar().code_cala), 1, 1, "", ""),
+            AddColumnToDT(dtHidenCalaLevelAfloat, "code_cala", EnSqlType.numeric, 8, false, true, new FKey(false, typeof(Zalmerex.DataBaseControlers.anbar).Name, clsStaticFunction.GetPropertName<decimal>(() => new Zalmerex.DataBaseControlers.anbar().code_cala), 1, 1, "", ""),
               "((0))", false, UtilitiesMessage.کد_کالا, "", false, EnSetrr.Null, 1, 1, true);
             // The foreign key targets levelafloat.IDLevelAfloat, which is an Int column, while the
             // property lambda is typed as long. The lambda is only used to read the name.
@@ -63,7 +63,7 @@ namespace Zalmerex.Facets
         public void loadHidenTemplate()
         {
             // ChkTemplate_ID is declared SmallInt to match tblChkTemplate.ChkTemplate_ID.
-            AddColumnToDT(dtHidenTemplate, "ChkTemplate_ID", EnSqlType.numeric, 4, false, true, new FKey(false, "tblChkTemplate", "ChkTemplate_ID", 1, 1, "", ""), "((0))"
+            AddColumnToDT(dtHidenTemplate, "ChkTemplate_ID", EnSqlType.@int, 4, false, true, new FKey(false, "tblChkTemplate", "ChkTemplate_ID", 1, 1, "", ""), "((0))"
                 ,false,"کد قالب","",false,EnSetrr.Null,1,1,true);
             AddColumnToDT(dtHidenTemplate, "User_ID", EnSqlType.bigint, 8, false, true, new FKey(false, "users", "ID", 1, 1, "", ""), "((0))"
                 , false, "شناسه کاربر ", "",false, EnSetrr.Null,1,1,true);
@@ -96,7 +96,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtLiveTileItems, "SubmitType", EnSqlType.bigint, 8, false, false, new FKey(), string.Empty, false, "نوع ثبت", string.Empty, false, EnSetrr.Null, 1, 1, false);
             // This foreign key to tblchktxtbox passes 0, 0 where most keys here pass 1, 1. The
             // column is also marked nullable.
-            AddColumnToDT(dtLiveTileItems, "ShortcutID", EnSqlType.bigint, 8, false, false, new FKey(false, "tblchktxtbox", "ChktxtBox_ID", 0, 0, "", ""), string.Empty, true, "کد شورتکات", string.Empty, false, EnSetrr.Null, 1, 1, true);
+            AddColumnToDT(dtLiveTileItems, "ShortcutID", EnSqlType.@int, 8, false, false, new FKey(false, "tblchktxtbox", "ChktxtBox_ID", 0, 0, "", ""), string.Empty, true, "کد شورتکات", string.Empty, false, EnSetrr.Null, 1, 1, true);
             AddColumnToDT(dtLiveTileItems, "IsShown", EnSqlType.bit, 0, false, false, new FKey(), string.Empty, true, "وضعیت نمایش", string.Empty, false, EnSetrr.Null, 1, 1, false);
             AddColumnToDT(dtLiveTileItems, "Image1", EnSqlType.image, 16, false, false, new FKey(), string.Empty, true, "تصویر1", string.Empty, false, EnSetrr.Null, 1, 1, false);
             AddColumnToDT(dtLiveTileItems, "Icon1", EnSqlType.image, 16, false, false, new FKey(), string.Empty, true, "آیکن1", string.Empty, false, EnSetrr.Null, 1, 1, false);
@@ -149,7 +149,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtLevelAfloat, "Event_Row", EnSqlType.numeric, 4, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد", string.Empty, false, EnSetrr.Null, 1, 1, false);
             // parentID points back at IDLevelAfloat in this same table, so levels form a tree. It
             // has no default and its nullable flag is set, so a root level can leave it empty.
-            AddColumnToDT(dtLevelAfloat, "parentID", EnSqlType.@int, 0, false, false, new FKey(false, "levelAfloat", "IDLevelAfloat", 0, 0, "", ""), null, true, "پرنت فیلد", string.Empty, false, EnSetrr.Null, 1, 1, false);
+            AddColumnToDT(dtLevelAfloat, "parentID", EnSqlType.bigint, 0, false, false, new FKey(false, "levelAfloat", "IDLevelAfloat", 0, 0, "", ""), null, true, "پرنت فیلد", string.Empty, false, EnSetrr.Null, 1, 1, false);
             AddColumnToDT(dtLevelAfloat, "IDType", EnSqlType.tinyint, 0, false, false, new FKey(false, "TypeAfloat", "ID", 1, 0, "", ""), "((0))", false, "نوع شناور", string.Empty, false, EnSetrr.Null, 1, 1, false);
             AddColumnToDT(dtLevelAfloat, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())");
             // The default comes from EnVisitorReportStatus.active, so reordering that enum moves
@@ -165,8 +165,8 @@ namespace Zalmerex.Facets
             // These columns share the group "UQ_LevelAfloatHesabTitle". Each of TAfloat,
             // CodeAfloat and Level1 to Level3 has its own foreign key to the matching column of
             // levelAfloat.
-            AddColumnToDT(dtLevelAfloatHesabTitle, "TAfloat", EnSqlType.smallint, 0, false, false, new FKey(false, "levelAfloat", "TAfloat", 1, 1, "", ""), null, false, "نوع شناور", "UQ_LevelAfloatHesabTitle", false, EnSetrr.Null, 1, 1, true);
-            AddColumnToDT(dtLevelAfloatHesabTitle, "CodeAfloat", EnSqlType.smallint, 0, false, false, new FKey(false, "levelAfloat", "CodeAfloat", 1, 1, "", ""), null, false, UtilitiesMessage.کد_شناور, "UQ_LevelAfloatHesabTitle", false, EnSetrr.Null, 1, 1, false);
+            AddColumnToDT(dtLevelAfloatHesabTitle, "TAfloat", EnSqlType.numeric, 4, false, false, new FKey(false, "levelAfloat", "TAfloat", 1, 1, "", ""), null, false, "نوع شناور", "UQ_LevelAfloatHesabTitle", false, EnSetrr.Null, 1, 1, true);
+            AddColumnToDT(dtLevelAfloatHesabTitle, "CodeAfloat", EnSqlType.numeric, 4, false, false, new FKey(false, "levelAfloat", "CodeAfloat", 1, 1, "", ""), null, false, UtilitiesMessage.کد_شناور, "UQ_LevelAfloatHesabTitle", false, EnSetrr.Null, 1, 1, false);
             AddColumnToDT(dtLevelAfloatHesabTitle, "Level1", EnSqlType.nvarchar, 4, false, false, new FKey(false, "levelAfloat", "Level1", 1, 1, "", ""), null, false, UtilitiesMessage.سطح_1, "UQ_LevelAfloatHesabTitle", false, EnSetrr.Null, 1, 1, false);
             AddColumnToDT(dtLevelAfloatHesabTitle, "Level2", EnSqlType.nvarchar, 4, false, false, new FKey(false, "levelAfloat", "Level2", 1, 1, "", ""), null, false, UtilitiesMessage.سطح_2, "UQ_LevelAfloatHesabTitle", false, EnSetrr.Null, 1, 1, false);
             AddColumnToDT(dtLevelAfloatHesabTitle, "Level3", EnSqlType.nvarchar, 4, false, false, new FKey(false, "levelAfloat", "Level3", 1, 1, "", ""), null, false, UtilitiesMessage.سطح_3, "UQ_LevelAfloatHesabTitle", false, EnSetrr.Null, 1, 1, false);
@@ -187,7 +187,7 @@ namespace Zalmerex.Facets
         {
             // ID has the key flag and defaults to 0, so callers must assign distinct IDs.
             AddColumnToDT(dtLevelAfloatPoint, "ID", EnSqlType.@int, 0, false ,true, new FKey(), "((0))", false, "شناسه", string.Empty, false, EnSetrr.Null, 1, 1, true);
-            AddColumnToDT(dtLevelAfloatPoint, "ID_Level", EnSqlType.@int, 0, false, false, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1, "", ""), "((0))", false, string.Empty, string.Empty, false, EnSetrr.Null, 1, 1, false);
+            AddColumnToDT(dtLevelAfloatPoint, "ID_Level", EnSqlType.bigint, 0, false, false, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1, "", ""), "((0))", false, string.Empty, string.Empty, false, EnSetrr.Null, 1, 1, false);
             AddColumnToDT(dtLevelAfloatPoint, "Lat", EnSqlType.@float, 0, false, false, new FKey(), "((0))", false, string.Empty, string.Empty, false, EnSetrr.Null, 1, 1, false);
             AddColumnToDT(dtLevelAfloatPoint, "Lan", EnSqlType.@float, 0, false, false, new FKey(), "((0))", false, string.Empty, string.Empty, false, EnSetrr.Null, 1, 1, false);
             // The date and time are stored as text of 10 and 8 characters rather than as a
@@ -213,7 +213,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtLevelAfloatRelation,"ID" ,EnSqlType.smallint ,0 ,true,true,new FKey() ,null);
             // ID_Level and Type together form the unique group "UQ_LevelAfloatRelation", so a
             // level has at most one relation of each type per parent.
-            AddColumnToDT(dtLevelAfloatRelation, "ID_Level", EnSqlType.@int, 0, false, false, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1, "", ""), "((0))", false, "کد سطح شناور", "UQ_LevelAfloatRelation", false, EnSetrr.Null, 1, 1, true);
+            AddColumnToDT(dtLevelAfloatRelation, "ID_Level", EnSqlType.bigint, 0, false, false, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1, "", ""), "((0))", false, "کد سطح شناور", "UQ_LevelAfloatRelation", false, EnSetrr.Null, 1, 1, true);
             // The default comes from EnTypeLevelAfloatRelation.Hesab. The trailing enum name is
             // passed as a string, so renaming the enum type does not update it.
             AddColumnToDT(dtLevelAfloatRelation, "Type", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeLevelAfloatRelation.Hesab) + "))", false, "نوع", "UQ_LevelAfloatRelation", false, EnSetrr.Null, 1, 1, true, "EnTypeLevelAfloatRelation");

@@ -22,7 +22,7 @@ namespace Zalmerex.Facets
         public void loadLevelAfloatScheduling()
         {
             //سر ستون شماره سطح
-            AddColumnToDT(dtLevelAfloatScheduling, "ID_Level", EnSqlType.@int, 0, false, true, new FKey(false, "levelafloat", "IDLevelAfloat"), "((0))", false, "کد سطح شناور", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtLevelAfloatScheduling, "ID_Level", EnSqlType.bigint, 0, false, true, new FKey(false, "levelafloat", "IDLevelAfloat"), "((0))", false, "کد سطح شناور", "", false, EnSetrr.None, 1, 1, true);
             //سرستون مسافت            
             AddColumnToDT(dtLevelAfloatScheduling, "Mindistance", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "مسافت", "", false, EnSetrr.None, 1, 1, true);
             //سرستون فاصله زمانی ارسال مختصات
@@ -34,7 +34,7 @@ namespace Zalmerex.Facets
         public void loadLevelAfloatSchedulingDetail()
         {
             //شماره سطح
-            AddColumnToDT(dtLevelAfloatSchedulingDetail, "IDScheduling", EnSqlType.@int, 0, false, true, new FKey(false, "LevelAfloatScheduling", "ID_Level"), "((0))", false, "کد سطح شناور", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtLevelAfloatSchedulingDetail, "IDScheduling", EnSqlType.bigint, 0, false, true, new FKey(false, "LevelAfloatScheduling", "ID_Level"), "((0))", false, "کد سطح شناور", "", false, EnSetrr.None, 1, 1, true);
             //روز
             AddColumnToDT(dtLevelAfloatSchedulingDetail, "DayOfWeek", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, "روز", "", false, EnSetrr.None, 1, 1, true);
             //از زمان

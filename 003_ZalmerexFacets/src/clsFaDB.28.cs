@@ -46,7 +46,7 @@ namespace Zalmerex.Facets
             // reorder them together. All three are nullable with no default, so a cheque may have
             // no chekheader row.
             AddColumnToDT(dtOrdersCheque,  "d_p",  EnSqlType.nvarchar ,  1 , false ,  false, new FKey(false, "chekheader", "d_p", 1, 2, "", ""), null, true, "", "", false, EnSetrr.Default, 1, 1, false, "");
-            AddColumnToDT(dtOrdersCheque,  "doreh",  EnSqlType.tinyint ,  0 , false ,  false, new FKey(false, "chekheader", "doreh", 1, 2, "", ""), null, true, "", "", false, EnSetrr.Default, 1, 1, false, "");
+            AddColumnToDT(dtOrdersCheque,  "doreh",  EnSqlType.@int ,  0 , false ,  false, new FKey(false, "chekheader", "doreh", 1, 2, "", ""), null, true, "", "", false, EnSetrr.Default, 1, 1, false, "");
             AddColumnToDT(dtOrdersCheque,  "radif_ch",  EnSqlType.smallint ,  0 , false ,  false, new FKey(false, "chekheader", "radif_ch", 1, 2, "", ""), null, true, "", "", false, EnSetrr.Default, 1, 1, false, "");
 
             AddColumnToDT(dtOrdersCheque,  "OrderID",  EnSqlType.uniqueidentifier ,  0 , false ,  false, new FKey(false, "Orders", "RecordID", 1, 1, "", ""), null, true, "", "", false, EnSetrr.Default, 1, 1, false, "");
@@ -211,7 +211,7 @@ namespace Zalmerex.Facets
 
 
             // The column is nullable with no default, so an item may carry no level1kala entry.
-            AddColumnToDT(dtOrdersItem, "code_rang", EnSqlType.smallint, 0, false, false, new FKey(false, "level1kala", "IDLevel1", 1, 1, "", ""), null, true, "کد سطح شناور کالا", "", false, EnSetrr.Default, 1, 1, false, "");
+            AddColumnToDT(dtOrdersItem, "code_rang", EnSqlType.@int, 0, false, false, new FKey(false, "level1kala", "IDLevel1", 1, 1, "", ""), null, true, "کد سطح شناور کالا", "", false, EnSetrr.Default, 1, 1, false, "");
 
         }
 

@@ -26,7 +26,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtOrdersDocItem, "sharh", EnSqlType.nvarchar, -1.0, false, false, new FKey(), "", false, "شرح", "", false, ~EnSetrr.DontCang, 1, 1, true);
             // OrdersDocID is a bigint pointing at OrdersDoc.ID, so its type has to stay in step
             // with that key column.
-            AddColumnToDT(dtOrdersDocItem, "OrdersDocID", EnSqlType.bigint, 0.0, false, false, new FKey(false, "OrdersDoc", "ID", 1, 1, "", ""), "((0))", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
+            AddColumnToDT(dtOrdersDocItem, "OrdersDocID", EnSqlType.@int, 0.0, false, false, new FKey(false, "OrdersDoc", "ID", 1, 1, "", ""), "((0))", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
         }
         public void loadOrdersItemFactor()
         {
@@ -153,7 +153,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtNotteUsers, "recIndex", EnSqlType.bigint, 8.0, true, true, new FKey(), null, false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);
             // idRadif and idNnooo are numeric length 6 to match Notte; note that Notte.Radif
             // itself is declared with length 8.
-            AddColumnToDT(dtNotteUsers, "idRadif", EnSqlType.numeric, 6.0, false, false, new FKey(true, "Notte", "Radif", 1, 0, "", ""), null, true, "ردیف", "", false, ~EnSetrr.DontCang, 1, 1, true);
+            AddColumnToDT(dtNotteUsers, "idRadif", EnSqlType.numeric, 8, false, false, new FKey(true, "Notte", "Radif", 1, 0, "", ""), null, true, "ردیف", "", false, ~EnSetrr.DontCang, 1, 1, true);
             AddColumnToDT(dtNotteUsers, "idNnooo", EnSqlType.numeric, 6.0, false, false, new FKey(true, "Notte", "nnooo", 1, 0, "", ""), null, true, "شماره", "", false, ~EnSetrr.DontCang, 1, 1, true);
             AddColumnToDT(dtNotteUsers, "idUser", EnSqlType.bigint, 8.0, false, false, new FKey(true, "users", "ID", 1, 0, "", ""), null, true, "شناسه کاربر", "", false, ~EnSetrr.DontCang, 1, 1, true);
         }

@@ -69,7 +69,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtResid, "mablagChek", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "", "", false);
             AddColumnToDT(dtResid, "Babat", EnSqlType.nvarchar, 100, false, false, new FKey(), "('')", false, "", "", false);
             AddColumnToDT(dtResid, "Tahvil", EnSqlType.nvarchar, 60, false, false, new FKey(), "('')", false, "", "", false);
-            AddColumnToDT(dtResid, "IdUser", EnSqlType.@int, 0, false, false, new FKey(true, "users", "ID", 1, 0, "", ""), "((0))", false, "شناسه کاربر", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtResid, "IdUser", EnSqlType.bigint, 0, false, false, new FKey(true, "users", "ID", 1, 0, "", ""), "((0))", false, "شناسه کاربر", "", false, EnSetrr.None, 1, 1, true);
             AddColumnToDT(dtResid, "date_ch", EnSqlType.nvarchar, 10, false, false, new FKey(), null, true, "", "", false);
             AddColumnToDT(dtResid, "SayadNumber", EnSqlType.numeric, 16, false, false, new FKey(), "((0))", false, "شماره چک سیاد▓1", "", false);
             AddColumnToDT(dtResid, "San_no", EnSqlType.numeric, 7, false, true, new FKey(), "((0))", false, UtilitiesMessage.شماره_سند, "", false);
@@ -102,9 +102,9 @@ namespace Zalmerex.Facets
             // The three floating-level keys share a target table and column and differ only in the
             // last FKey argument, "1", "2" or "3". Keep that argument matched to the column's
             // level number.
-            AddColumnToDT(dtRooz, "ID_Level1", EnSqlType.@int, 0, false, false, new FKey(true, "levelafloat", "IDLevelAfloat", 1, 0, "", "1"), "((0))", false, UtilitiesMessage.سطح_شناور_1, "", false);
-            AddColumnToDT(dtRooz, "ID_Level2", EnSqlType.@int, 0, false, false, new FKey(true, "levelafloat", "IDLevelAfloat", 1, 0, "", "2"), "((0))", false, UtilitiesMessage.سطح_شناور_2, "", false);
-            AddColumnToDT(dtRooz, "ID_Level3", EnSqlType.@int, 0, false, false, new FKey(true, "levelafloat", "IDLevelAfloat", 1, 0, "", "3"), "((0))", false, UtilitiesMessage.سطح_شناور_3, "", false);
+            AddColumnToDT(dtRooz, "ID_Level1", EnSqlType.bigint, 0, false, false, new FKey(true, "levelafloat", "IDLevelAfloat", 1, 0, "", "1"), "((0))", false, UtilitiesMessage.سطح_شناور_1, "", false);
+            AddColumnToDT(dtRooz, "ID_Level2", EnSqlType.bigint, 0, false, false, new FKey(true, "levelafloat", "IDLevelAfloat", 1, 0, "", "2"), "((0))", false, UtilitiesMessage.سطح_شناور_2, "", false);
+            AddColumnToDT(dtRooz, "ID_Level3", EnSqlType.bigint, 0, false, false, new FKey(true, "levelafloat", "IDLevelAfloat", 1, 0, "", "3"), "((0))", false, UtilitiesMessage.سطح_شناور_3, "", false);
             // newid() gives every inserted line its own GUID without the caller supplying one.
             AddColumnToDT(dtRooz, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", String.Empty, false);
             // Passes 18.3, not LengthPrice, so this column's length differs from the money
@@ -145,7 +145,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtRoozHeader, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", "", false);
             AddColumnToDT(dtRoozHeader, "Event_Row", EnSqlType.smallint, 0, false, false, new FKey(), "((-1))", false, "ردیف رخداد", "", false);
             AddColumnToDT(dtRoozHeader, "TypeSanad", EnSqlType.bigint, 0, false, false, new FKey(), "((0))", false, UtilitiesMessage.نوع_سند, "", false);
-            AddColumnToDT(dtRoozHeader, "IDSubstation", EnSqlType.bigint, 0, false, false, new FKey(false, "substation", "substationID", 0, 0, "", ""), null, true, "شماره مرکز", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtRoozHeader, "IDSubstation", EnSqlType.tinyint, 0, false, false, new FKey(false, "substation", "substationID", 0, 0, "", ""), null, true, "شماره مرکز", "", false, EnSetrr.None, 1, 1, true);
             AddColumnToDT(dtRoozHeader, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", String.Empty, false);
             // Passes 8 as a length on an int32 column, where the other int32 columns pass 0.
             AddColumnToDT(dtRoozHeader, "CostDomain_ID", EnSqlType.bigint, 8, false, false, new FKey(false, "costdomain", "ID", 0, 0, "", ""), null, true, "", String.Empty, false);
@@ -158,7 +158,7 @@ namespace Zalmerex.Facets
         public void loadRoozHeaderGroupLevel()
         {
             AddColumnToDT(dtRoozHeaderGroupLevel, "recIndex", EnSqlType.smallint, 0, true, true, new FKey(), null, false, UtilitiesMessage.شناسه, String.Empty, false);
-            AddColumnToDT(dtRoozHeaderGroupLevel, "IDLevelAfloat", EnSqlType.@int, 0, false, false, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1, "", ""), null, false, "شناسه سطح شناور حساب", String.Empty, false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtRoozHeaderGroupLevel, "IDLevelAfloat", EnSqlType.bigint, 0, false, false, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1, "", ""), null, false, "شناسه سطح شناور حساب", String.Empty, false, EnSetrr.None, 1, 1, true);
             // The referenced table and column are written here in lower case, "roozheader" and
             // "san_no", unlike "roozHeader"/"San_no" in rooz. The match therefore relies on
             // case-insensitive names.

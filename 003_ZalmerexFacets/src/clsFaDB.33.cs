@@ -141,7 +141,7 @@ namespace Zalmerex.Facets
                 new FKey(false, typeof(roozheader).Name,
                 clsStaticFunction.GetPropertName<decimal>(() => (new roozheader()).San_no), 1, 0), "((0))",
                 false, UtilitiesMessage.شماره_سند, "", false,EnSetrr.هیچکدام,1,1,true);
-            AddColumnToDT(dtRoozUser, "userID", EnSqlType.numeric, 0, false, false, new FKey(false, 
+            AddColumnToDT(dtRoozUser, "userID", EnSqlType.bigint, 0, false, false, new FKey(false, 
                 "users","ID",1,0), "((0))",
                 false, UtilitiesMessage.کاربر, "", false,EnSetrr.هیچکدام,1,1,true);
             AddColumnToDT(dtRoozUser, "Date", EnSqlType.nvarchar, 10, false, false,

@@ -14,7 +14,7 @@ namespace Zalmerex.Facets
             this.AddColumnToDT(this.dtTakhfifat, "CodeTypeKala", Zalmerex.Utilities.EnSqlType.numeric, 4, false, false, new clsFaDB.FKey(true, "type", "code", (byte)1, (byte)0, "", ""), "((0))", false, "شناسه گروه کالا", string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
             // Must match anbar.code_cala (BigInt, 8), the same column that Supply.code_cala
             // references.
-            this.AddColumnToDT(this.dtTakhfifat, "CodeCala", Zalmerex.Utilities.EnSqlType.bigint, 8, false, false, new clsFaDB.FKey(true, "anbar", "code_cala", (byte)1, (byte)0, "", ""), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.کد_کالا, string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtTakhfifat, "CodeCala", Zalmerex.Utilities.EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(true, "anbar", "code_cala", (byte)1, (byte)0, "", ""), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.کد_کالا, string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
             this.AddColumnToDT(this.dtTakhfifat, "TakhType", Zalmerex.Utilities.EnSqlType.tinyint, 0, false, false, new clsFaDB.FKey(), "((0))", false, "");
             // Enum-based defaults are converted to numbers when this method runs and written into
             // the SQL default text. Reordering or renumbering an enum changes the default given to
@@ -164,13 +164,13 @@ namespace Zalmerex.Facets
             // code_cala, StoreCode and code_rang share the constraint name UQ_Supply_Remain, so
             // they form one unique set: at most one stock row per item, warehouse and
             // characteristic. Renaming it on only one column splits the constraint.
-            this.AddColumnToDT(this.dtSupply, "code_cala", Zalmerex.Utilities.EnSqlType.bigint, 8, false, false, new clsFaDB.FKey(false, "anbar", "code_cala", (byte)1, (byte)1, "", ""), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.کد_کالا, "UQ_Supply_Remain", false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtSupply, "code_cala", Zalmerex.Utilities.EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(false, "anbar", "code_cala", (byte)1, (byte)1, "", ""), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.کد_کالا, "UQ_Supply_Remain", false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
             // Must keep the same type and length as store.Cc_anb (BigInt, 3), which it references.
             // StoreCode defaults to NULL and is nullable, unlike code_cala.
             this.AddColumnToDT(this.dtSupply, "StoreCode", Zalmerex.Utilities.EnSqlType.numeric, 3, false, false, new clsFaDB.FKey(false, "store", "Cc_anb", (byte)1, (byte)1, "", ""), "(NULL)", true, Zalmerex.Utilities.UtilitiesMessage.کد_انبار, "UQ_Supply_Remain", false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
             // Nullable and NULL by default, so a stock row may carry no characteristic. It still
             // takes part in UQ_Supply_Remain.
-            this.AddColumnToDT(this.dtSupply, "code_rang", Zalmerex.Utilities.EnSqlType.smallint, 0, false, false, new clsFaDB.FKey(false, "level1kala", "IDLevel1", (byte)1, (byte)1, "", ""), "(NULL)", true, "شناسه مشخصه کالا", "UQ_Supply_Remain", false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtSupply, "code_rang", Zalmerex.Utilities.EnSqlType.@int, 0, false, false, new clsFaDB.FKey(false, "level1kala", "IDLevel1", (byte)1, (byte)1, "", ""), "(NULL)", true, "شناسه مشخصه کالا", "UQ_Supply_Remain", false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
             this.AddColumnToDT(this.dtSupply, "Tedad", Zalmerex.Utilities.EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(), "((0))", false, "");
             // RecordID here has the key flag set, unlike RecordID in the other tables, which are
             // plain newid() columns.

@@ -116,7 +116,7 @@ namespace Zalmerex.Facets
             this.AddColumnToDT(this.dtTel, "GuildId", EnSqlType.@int, 0.0, false, false, new FKey(false, typeof(guild).Name, "ID", 1, 0, "", ""), null, true, "آی دی صنف", string.Empty, false, EnSetrr.eNone, 1, 1, false, "");
             // Same pattern as Township_ID: the table name and key column follow the
             // clienteleclubgroup type and its ID property.
-            this.AddColumnToDT(this.dtTel, "ClienteleClubGroupID", EnSqlType.@int, 0.0, false, false, new FKey(false, typeof(clienteleclubgroup).Name, clsStaticFunction.GetPropertName<int>(() => new clienteleclubgroup().ID), 1, 2, " 1=1 ", ""), null, true, " ", "", false, EnSetrr.eNone, 1, 1, false, "");
+            this.AddColumnToDT(this.dtTel, "ClienteleClubGroupID", EnSqlType.smallint, 0.0, false, false, new FKey(false, typeof(clienteleclubgroup).Name, clsStaticFunction.GetPropertName<int>(() => new clienteleclubgroup().ID), 1, 2, " 1=1 ", ""), null, true, " ", "", false, EnSetrr.eNone, 1, 1, false, "");
             this.AddColumnToDT(this.dtTel, "ID_WC", EnSqlType.bigint, 0.0, false, false, new FKey(), "", true, "ادی وکامرس", string.Empty, false, EnSetrr.eNone, 1, 1, false, "");
             // A SQL Server timestamp column is filled by the server and changes on every write to
             // the row, so it must not be given a value on insert or update.

@@ -26,7 +26,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(this.dtTelPhone, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", "");
             // tel_Id and ID are both flagged as key columns here, so a phone row is identified by
             // the pair; the foreign key points at tel.telID.
-            AddColumnToDT(this.dtTelPhone, "tel_Id", EnSqlType.@int, 0, false, true, new FKey(false, "tel", "telID", 1, 1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtTelPhone, "tel_Id", EnSqlType.bigint, 0, false, true, new FKey(false, "tel", "telID", 1, 1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.None, 1, 1, true);
             AddColumnToDT(this.dtTelPhone, "Type", EnSqlType.tinyint , 0, false, true, new FKey(), "((0))", false, "");
             // ID is a SmallInt, so per-tel phone numbering is limited to 32767 rows.
             AddColumnToDT(this.dtTelPhone, "ID", EnSqlType.smallint, 0, false, true, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
@@ -56,7 +56,7 @@ namespace Zalmerex.Facets
             // parentID refers back to TelRelation.ID in the same table and is the only nullable
             // column here, so a root relation has a NULL parent.
             AddColumnToDT(this.dtTelRelation, "parentID", EnSqlType.@int, 0, false, false, new FKey(false, "TelRelation", "ID", 0, 0), null, true, "پرنت فیلد");
-            AddColumnToDT(this.dtTelRelation, "tel_Id", EnSqlType.@int, 0, false, false, new FKey(false, "tel", "telID", 1, 1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtTelRelation, "tel_Id", EnSqlType.bigint, 0, false, false, new FKey(false, "tel", "telID", 1, 1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.None, 1, 1, true);
         }
         public void loadTempClienteleClubHesabRemain()
         {
@@ -378,8 +378,8 @@ namespace Zalmerex.Facets
         {
             // Both telId and ID_Level are key columns, so a person row is identified by its phone
             // entry together with its floating account level.
-            AddColumnToDT(this.dtAshkhas, "telId", EnSqlType.@int, 0, false, true, new FKey(false, "tel", "telId", 1, 0), "((0))", false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(this.dtAshkhas, "ID_Level", EnSqlType.@int, 0, false, true, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1), "((0))", false, "شناسه شناور حساب", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtAshkhas, "telId", EnSqlType.bigint, 0, false, true, new FKey(false, "tel", "telId", 1, 0), "((0))", false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtAshkhas, "ID_Level", EnSqlType.bigint, 0, false, true, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1), "((0))", false, "شناسه شناور حساب", "", false, EnSetrr.None, 1, 1, true);
         }
 
         public void loadThrongHesab()

@@ -14,9 +14,9 @@ namespace Zalmerex.Facets
         {
             // Link table between an agent and an operation code. The user column is part of the
             // table but carries different key flags from the other two columns.
-            AddColumnToDT(dtTitleAvamel, "Avamel_ID", EnSqlType.smallint, 0, false, true, new FKey(false, "Avamel", "ID"), "((0))", false, "شناسه عامل", "", false, EnSetrr.Default, 1, 1,true);
+            AddColumnToDT(dtTitleAvamel, "Avamel_ID", EnSqlType.@int, 0, false, true, new FKey(false, "Avamel", "ID"), "((0))", false, "شناسه عامل", "", false, EnSetrr.Default, 1, 1,true);
             AddColumnToDT(dtTitleAvamel, "Title_Code", EnSqlType.numeric, 4, false, true, new FKey(false, "Title", "code"), "((0))", false, UtilitiesMessage.کد_عملیات, "", false, EnSetrr.Default, 1, 1,true);
-            AddColumnToDT(dtTitleAvamel, "User_ID", EnSqlType.@int, 0, false, false, new FKey(false, "users", "ID"), "((0))", false, "شناسه کاربر", "", false, EnSetrr.Default, 1, 1,true);
+            AddColumnToDT(dtTitleAvamel, "User_ID", EnSqlType.bigint, 0, false, false, new FKey(false, "users", "ID"), "((0))", false, "شناسه کاربر", "", false, EnSetrr.Default, 1, 1,true);
 
         }
         public void loadTitleChild()
@@ -59,7 +59,7 @@ namespace Zalmerex.Facets
         {
 
             // Link table between a workflow and an operation code.
-            AddColumnToDT(dtTitleWorkflow, "Workflow_ID", EnSqlType.smallint, 0, false, true, new FKey(false, "Workflow", "ID", 1, 1), "((0))", false,"کد فرآیند", "", false, EnSetrr.Default, 1, 1, true);
+            AddColumnToDT(dtTitleWorkflow, "Workflow_ID", EnSqlType.@int, 0, false, true, new FKey(false, "Workflow", "ID", 1, 1), "((0))", false,"کد فرآیند", "", false, EnSetrr.Default, 1, 1, true);
             AddColumnToDT(dtTitleWorkflow, "Title_Code", EnSqlType.numeric, 4, false, true, new FKey(false, "Title", "code"), "((0))", false, UtilitiesMessage.کد_عملیات, "", false, EnSetrr.Default, 1, 1, true);
             
         }
@@ -142,20 +142,20 @@ namespace Zalmerex.Facets
         public void loadTypeAvamel()
         {
 
-            AddColumnToDT(dtTypeAvamel, "Avamel_ID", EnSqlType.smallint, 0, false, true, new FKey(false, "Avamel", "ID"), "((0))", false, "شناسه عامل", "", false, EnSetrr.Default, 1, 1,true);
+            AddColumnToDT(dtTypeAvamel, "Avamel_ID", EnSqlType.@int, 0, false, true, new FKey(false, "Avamel", "ID"), "((0))", false, "شناسه عامل", "", false, EnSetrr.Default, 1, 1,true);
             // Links an agent to a product group.
             AddColumnToDT(dtTypeAvamel, "type_code", EnSqlType.numeric, 4, false, true, new FKey(false, "type", "code"), "((0))", false, UtilitiesMessage.کد_گروه + "▓1", "", false, EnSetrr.Default, 1, 1,true);
         }
         public void loadUseConcourse()
         {
             // Links a phone entry to a concourse code.
-            AddColumnToDT(dtUseConcourse, "TelID", EnSqlType.@int, 0, false, true, new FKey(false, "tel", "telID",1,1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.Default, 1, 1, true);
+            AddColumnToDT(dtUseConcourse, "TelID", EnSqlType.bigint, 0, false, true, new FKey(false, "tel", "telID",1,1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.Default, 1, 1, true);
             AddColumnToDT(dtUseConcourse, "code", EnSqlType.numeric, 4, false, true, new FKey(false, "concourse", "code"), "((0))", false, "کد", "", false, EnSetrr.Default, 1, 1, true);
         }
         public void loadUsers()
         {
             AddColumnToDT(dtUsers, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false,"", "", false, EnSetrr.Default, 1, 1);
-            AddColumnToDT(dtUsers, "ID", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.Default, 1, 1, true);
+            AddColumnToDT(dtUsers, "ID", EnSqlType.bigint, 0, false, true, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.Default, 1, 1, true);
             // These text defaults are a single space, not an empty string as in most other tables.
             // Code that compares against the default must use the same value.
             AddColumnToDT(dtUsers, "UserName", EnSqlType.nvarchar, 50, false, false, new FKey(), "(' ')", false, "", "", false, EnSetrr.Default, 1, 1);
@@ -188,7 +188,7 @@ namespace Zalmerex.Facets
         public void loadVamDarPar()
         {
             // Loan terms. The loan date is stored as a 10-character string, not a datetime.
-            AddColumnToDT(dtVamDarPar, "IDVam", EnSqlType.smallint, 0, false, true, new FKey(), "((0))", false, "",  "", false, EnSetrr.Default, 1, 1);
+            AddColumnToDT(dtVamDarPar, "IDVam", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, "",  "", false, EnSetrr.Default, 1, 1);
             AddColumnToDT(dtVamDarPar, "TypeVam", EnSqlType.tinyint, 0, false, true, new FKey(), "((0))", false, "",  "", false, EnSetrr.Default, 1, 1);
             AddColumnToDT(dtVamDarPar, "dateVam", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "",  "", false, EnSetrr.Default, 1, 1);
             AddColumnToDT(dtVamDarPar, "Mablag", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "",  "", false, EnSetrr.Default, 1, 1);

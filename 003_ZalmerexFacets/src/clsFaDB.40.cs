@@ -65,7 +65,7 @@ AddColumnToDT(dtVamDarParDetailRooz, "dateVOsPar", EnSqlType.nvarchar, 10, false
 // San_no and Radif refer to Rooz and are the only columns here passed true in that position,
 // unlike the loan key columns.
 AddColumnToDT(dtVamDarParDetailRooz, "San_no", EnSqlType.numeric, 7d, false, false, new FKey(fkey: false, t2: "Rooz", NameC2: "San_no", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", true, UtilMessage.شماره_سند, "UQ_VamDarParDetailRooz_ID", false, EnSetrr.Add, 1, 1, true);
-AddColumnToDT(dtVamDarParDetailRooz, "Radif", EnSqlType.numeric, 8d, false, false, new FKey(fkey: false, t2: "Rooz", NameC2: "Radif", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", true, UtilMessage.ردیف, "UQ_VamDarParDetailRooz_ID", false, EnSetrr.Add, 1, 1, true);
+AddColumnToDT(dtVamDarParDetailRooz, "Radif", EnSqlType.bigint, 8d, false, false, new FKey(fkey: false, t2: "Rooz", NameC2: "Radif", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", true, UtilMessage.ردیف, "UQ_VamDarParDetailRooz_ID", false, EnSetrr.Add, 1, 1, true);
 AddColumnToDT(dtVamDarParDetailRooz, "BusyUser", EnSqlType.@int);
 AddColumnToDT(dtVamDarParDetailRooz, "ID", EnSqlType.smallint, 000, false, true, new FKey(), "((0))");
 // The bit column gets no default expression, unlike the other columns here.
@@ -114,10 +114,10 @@ AddColumnToDT(dtVamDarParHesab, "CodeHesab", EnSqlType.numeric, 18d, false, true
         #region Insert Columns
 AddColumnToDT(dtVamDarParChek, "IDVam", EnSqlType.@int, 000, false, true, new FKey(fkey: false, t2: "VamDarPar", NameC2: "IDVam", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", false, UtilMessage.شماره_وام, string.Empty, false, EnSetrr.Add, 1, 1, true);
 AddColumnToDT(dtVamDarParChek, "TypeVam", EnSqlType.tinyint, 000, false, true, new FKey(fkey: false, t2: "VamDarPar", NameC2: "TypeVam", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", false, "نوع وام", string.Empty, false, EnSetrr.Add, 1, 1, true);
-AddColumnToDT(dtVamDarParChek, "radif_ch", EnSqlType.@int, 000, false, true, new FKey(fkey: false, t2: "ChekHeader", NameC2: "radif_ch", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", false, UtilMessage.ردیف_چک, string.Empty, false, EnSetrr.Add, 1, 1, true);
+AddColumnToDT(dtVamDarParChek, "radif_ch", EnSqlType.smallint, 000, false, true, new FKey(fkey: false, t2: "ChekHeader", NameC2: "radif_ch", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", false, UtilMessage.ردیف_چک, string.Empty, false, EnSetrr.Add, 1, 1, true);
 // d_p is a single character with an empty-string default.
 AddColumnToDT(dtVamDarParChek, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(fkey: false, t2: "ChekHeader", NameC2: "d_p", TypeField: 1, TypeForeignKeyWithCode: 1), "('')", false, "نوع دریافت/پرداخت", string.Empty, false, EnSetrr.Add, 1, 1, true);
-AddColumnToDT(dtVamDarParChek, "doreh", EnSqlType.tinyint, 000, false, true, new FKey(fkey: false, t2: "ChekHeader", NameC2: "doreh", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", false, "دفتر چک", string.Empty, false, EnSetrr.Add, 1, 1, true);
+AddColumnToDT(dtVamDarParChek, "doreh", EnSqlType.@int, 000, false, true, new FKey(fkey: false, t2: "ChekHeader", NameC2: "doreh", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", false, "دفتر چک", string.Empty, false, EnSetrr.Add, 1, 1, true);
         #endregion
         }
 

@@ -19,7 +19,7 @@ namespace Zalmerex.Facets {
             AddColumnToDT(dt_RoozHoghough, "CodeKar", Zalmerex.Utilities.EnSqlType.nvarchar, 50, false, false, new FKey(), null, true, "", "", false, (Zalmerex.Utilities.EnSetrr)((((Zalmerex.Utilities.EnSetrr.Selection | Zalmerex.Utilities.EnSetrr.Report) 
             | Zalmerex.Utilities.EnSetrr.Add) 
             | Zalmerex.Utilities.EnSetrr.Edit)), 1, 1, false, "KAx615");
-            AddColumnToDT(dt_RoozHoghough, "San_no", Zalmerex.Utilities.EnSqlType.nvarchar, 7, false, false, new FKey(false, "roozheader", "san_no", ((byte)(1)), ((byte)(0)), "", ""), null, true, "", "", false, (Zalmerex.Utilities.EnSetrr)((((Zalmerex.Utilities.EnSetrr.Selection | Zalmerex.Utilities.EnSetrr.Report) 
+            AddColumnToDT(dt_RoozHoghough, "San_no", Zalmerex.Utilities.EnSqlType.numeric, 7, false, false, new FKey(false, "roozheader", "san_no", ((byte)(1)), ((byte)(0)), "", ""), null, true, "", "", false, (Zalmerex.Utilities.EnSetrr)((((Zalmerex.Utilities.EnSetrr.Selection | Zalmerex.Utilities.EnSetrr.Report) 
             | Zalmerex.Utilities.EnSetrr.Add) 
             | Zalmerex.Utilities.EnSetrr.Edit)), 1, 1, false, "DBn837");
             AddColumnToDT(dt_RoozHoghough, "markaz", Zalmerex.Utilities.EnSqlType.nvarchar, 4, false, false, new FKey(), null, true, "", "", false, (Zalmerex.Utilities.EnSetrr)((((Zalmerex.Utilities.EnSetrr.Selection | Zalmerex.Utilities.EnSetrr.Report) 
@@ -96,7 +96,7 @@ namespace Zalmerex.Facets {
             AddColumnToDT(dt_SettingSanadHoghough, "codeHoghogh", Zalmerex.Utilities.EnSqlType.nvarchar, 50, false, false, new FKey(false, typeof(global::Zalmerex.DataBaseControlers._parameter).Name, Zalmerex.Utilities.clsStaticFunction.GetPropertName(() => new global::Zalmerex.DataBaseControlers._parameter().code), ((byte)(1)), ((byte)(1)), "", ""), "('')", false, "", "UQ_SettingSanadHoghough", false, (Zalmerex.Utilities.EnSetrr)((((Zalmerex.Utilities.EnSetrr.Selection | Zalmerex.Utilities.EnSetrr.Report) 
             | Zalmerex.Utilities.EnSetrr.Add) 
             | Zalmerex.Utilities.EnSetrr.Edit)), 1, 1, false, "Hwn441");
-            AddColumnToDT(dt_SettingSanadHoghough, "codeHesabdari", Zalmerex.Utilities.EnSqlType.nvarchar, 18, false, false, new FKey(false, "hesab", "code", ((byte)(1)), ((byte)(0)), "", ""), "((0))", false, "", "UQ_SettingSanadHoghough", false, (Zalmerex.Utilities.EnSetrr)((((Zalmerex.Utilities.EnSetrr.Selection | Zalmerex.Utilities.EnSetrr.Report) 
+            AddColumnToDT(dt_SettingSanadHoghough, "codeHesabdari", Zalmerex.Utilities.EnSqlType.numeric, 18, false, false, new FKey(false, "hesab", "code", ((byte)(1)), ((byte)(0)), "", ""), "((0))", false, "", "UQ_SettingSanadHoghough", false, (Zalmerex.Utilities.EnSetrr)((((Zalmerex.Utilities.EnSetrr.Selection | Zalmerex.Utilities.EnSetrr.Report) 
             | Zalmerex.Utilities.EnSetrr.Add) 
             | Zalmerex.Utilities.EnSetrr.Edit)), 1, 1, false, "Tsm855");
             AddColumnToDT(dt_SettingSanadHoghough, "bedbes", Zalmerex.Utilities.EnSqlType.nvarchar, 1, false, false, new FKey(), "((0))", false, "", "UQ_SettingSanadHoghough", false, (Zalmerex.Utilities.EnSetrr)((((Zalmerex.Utilities.EnSetrr.Selection | Zalmerex.Utilities.EnSetrr.Report) 
