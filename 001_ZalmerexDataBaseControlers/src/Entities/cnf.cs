@@ -189,7 +189,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private short _ClienteleClubFormType;
 
-		private System.Nullable<short> _ClienteleClubGroupID;
+		private System.Nullable<int> _ClienteleClubGroupID;
 
 		private bool ____RepeatFanni;
 
@@ -282,6 +282,8 @@ namespace Zalmerex.DataBaseControlers
 		private string _GozareshDafaterMali_Encoding;
 
 		private string _GozareshDafaterMali_StartRadif;
+
+		private bool _EShopItemWithFani;
 
 		public cnf()
 		{
@@ -1889,8 +1891,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubGroupID", DbType="SmallInt")]
-		public System.Nullable<short> ClienteleClubGroupID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubGroupID", DbType="Int")]
+		public System.Nullable<int> ClienteleClubGroupID
 		{
 			get
 			{
@@ -2731,6 +2733,24 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._GozareshDafaterMali_StartRadif = value;
 					this.SendPropertyChanged("GozareshDafaterMali_StartRadif");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EShopItemWithFani", DbType="Bit NOT NULL")]
+		public bool EShopItemWithFani
+		{
+			get
+			{
+				return this._EShopItemWithFani;
+			}
+			set
+			{
+				if ((this._EShopItemWithFani != value))
+				{
+					this.SendPropertyChanging();
+					this._EShopItemWithFani = value;
+					this.SendPropertyChanged("EShopItemWithFani");
 				}
 			}
 		}
