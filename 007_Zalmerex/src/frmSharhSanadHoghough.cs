@@ -12,7 +12,7 @@ namespace Zalmerex
 
         string _codeHesabdari;
 
-        DataBaseControlers.clsDataBase.Selects objSelects = new DataBaseControlers.clsDataBase.Selects();
+        clsDataBase.Selects objSelects = new clsDataBase.Selects();
 
         public string codeMarkazConcat = "";
         public string[] arrCodeMarkaz = new string[5];
