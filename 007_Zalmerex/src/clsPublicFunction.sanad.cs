@@ -9,7 +9,7 @@ namespace Zalmerex
         /// <summary>
         /// بررسی اجازه کاربر برای یک کار (EnSetrr) پیش از باز شدن آن.
         /// </summary>
-        public class sanad
+        public partial class sanad
         {
             /// <summary>
             /// کار مجاز است اگر کاربری باشد، مجوز برنامه آن را برنداشته باشد (با checkLicence) و برای
