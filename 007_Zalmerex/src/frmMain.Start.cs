@@ -1,13 +1,17 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 
 namespace Zalmerex
 {
     /// <summary>
     /// The main window's own code: its construction, its events and timers, the menu's Click handler.
-    /// The steps that need the database and the licence are partial methods written in frmMain.Licence.cs
-    /// and frmMain.Menu.cs;
+    /// The steps that need the licence and the shortcuts are partial methods written in frmMain.Licence.cs
+    /// and frmMain.Shortcuts.cs;
     /// they run once those files are in the build.
     /// </summary>
     public partial class frmMain : FoxPro
@@ -15,6 +19,7 @@ namespace Zalmerex
         readonly ARM.ARMClass objArm = new ARM.ARMClass();
         readonly string mainTitle;
         bool exitConfirmed;
+        readonly List<int> shownNotices = new List<int>();
 
         /// <summary>
         /// The menu item last chosen (tmMenu_Tick keeps it; clsShortcut puts it back after a shortcut).
@@ -90,9 +95,8 @@ namespace Zalmerex
         }
 
         partial void RunShortcut(Keys keyData, ref bool handled);
-        partial void BackUp();
+        partial void FillShortcuts();
         partial void CheckLock();
-        partial void ShowNoticeBoard();
         partial void OpenJob(int tag, ref bool opened);
 
         private void frmMain_Load(object sender, EventArgs e)
@@ -231,6 +235,36 @@ namespace Zalmerex
             timerAlarmNewOrders.Enabled = TimeSeedNewOrdersAlarm > 0;
             if (TimeSeedNewOrdersAlarm > 0)
                 timerAlarmNewOrders.Interval = TimeSeedNewOrdersAlarm * 60000;
+        }
+
+        /// <summary>
+        /// Backs the period up with the database's BackupFennotro procedure into the timed-backup folder.
+        /// </summary>
+        private void BackUp()
+        {
+            if (clsDAL.con == null || !new clsDravirix().isServer(false))
+                return;
+            string path = new clsUTCommon().GetPath(EnPath.FullPathBackupFennotroTime);
+            System.IO.Directory.CreateDirectory(path);
+            ArrayList Params = new ArrayList { "@fDb", clsPublicUtilityVariable.salmali, "@fName",
+                path + "\\" + clsPublicUtilityVariable.salmali + ".bak" };
+            clsDAL._DoCommand("declare @m nvarchar(4000), @l int, @s int, @n int; exec BackupFennotro @fDb, @fName, @m output, @l output, @s output, @n output",
+                false, false, Params);
+        }
+
+        /// <summary>
+        /// Shows, once a session, the notices of the notice board that are for this user and still active.
+        /// </summary>
+        private void ShowNoticeBoard()
+        {
+            if (clsPublicVariable.ActiveUser == null)
+                return;
+            List<crmnoticeboard> notices = new clsDBCRMNoticeBoard().Select(null, null, null, clsPublicVariable.ActiveUser.ID)
+                .Where(n => n.Deactive == 0 && !shownNotices.Contains(n.ID)).ToList();
+            if (notices.Count == 0)
+                return;
+            shownNotices.AddRange(notices.Select(n => n.ID));
+            new clsShowMessage().ShowMessages(notices.Select(n => n.Date + " " + n.subject + " : " + n.message), "تابلوی اعلانات", "قبول");
         }
 
         /// <summary>
