@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
@@ -10,8 +11,8 @@ namespace Zalmerex
 {
     /// <summary>
     /// The main window's own code: its construction, its events and timers, the menu's Click handler.
-    /// The steps that need the licence and the shortcuts are partial methods written in frmMain.Licence.cs
-    /// and frmMain.Shortcuts.cs;
+    /// The steps that need the licence, the shortcuts and the orders are partial methods written in
+    /// frmMain.Licence.cs, frmMain.Shortcuts.cs and frmMain.NewOrders.cs;
     /// they run once those files are in the build.
     /// </summary>
     public partial class frmMain : FoxPro
@@ -97,6 +98,7 @@ namespace Zalmerex
         partial void RunShortcut(Keys keyData, ref bool handled);
         partial void FillShortcuts();
         partial void CheckLock();
+        partial void ShowNewOrders();
         partial void OpenJob(int tag, ref bool opened);
 
         private void frmMain_Load(object sender, EventArgs e)
@@ -189,15 +191,32 @@ namespace Zalmerex
             BackUp();
         }
 
+        /// <summary>
+        /// Every minute: the time in the title and the user's notes whose alarm is this minute.
+        /// </summary>
         private void timerOneMinute_Tick(object sender, EventArgs e)
         {
             timerOneMinute.Interval = 60000;
-            ShowTitle();
+            tmTimeShow_Tick(sender, e);
+            if (clsPublicVariable.ActiveUser != null && clsDAL.con != null)
+                ShowNotes(new ClsDBNotte().Alarm(clsPublicVariable.ActiveUser.ID, clsUtDateTime.GetCurrPersianDate(EnCalendarType.شمسی),
+                    DateTime.Now.Hour * 100 + DateTime.Now.Minute));
         }
 
+        /// <summary>
+        /// Every two hours: the user's notes dated today or before.
+        /// </summary>
         private void timerNote2Hours_Tick(object sender, EventArgs e)
         {
             timerNote2Hours.Interval = 7200000;
+            if (clsPublicVariable.ActiveUser != null && clsDAL.con != null)
+                ShowNotes(new ClsDBNotte().Alarm(clsPublicVariable.ActiveUser.ID, clsUtDateTime.GetCurrPersianDate(EnCalendarType.شمسی)));
+        }
+
+        private void ShowNotes(DataTable dtNotte)
+        {
+            if (dtNotte.Rows.Count > 0)
+                new clsShowMessage().ShowMessages(dtNotte.Rows.Cast<DataRow>().Select(r => r["date"] + " " + r["ttoz"]), "یادداشت ها", "قبول");
         }
 
         /// <summary>
@@ -220,10 +239,11 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// The new orders' alarm; the first commit does not say what it looks at, so it looks at nothing.
+        /// The new orders' alarm, every clsCnf.TimeSeedNewOrdersAlarm minutes (frmMain.NewOrders.cs).
         /// </summary>
         private void timerAlarmNewOrders_Tick(object sender, EventArgs e)
         {
+            ShowNewOrders();
         }
 
         /// <summary>
