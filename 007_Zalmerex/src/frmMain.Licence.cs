@@ -35,21 +35,5 @@ namespace Zalmerex
         {
             CheckLicence();
         }
-
-        /// <summary>
-        /// After the log-in: the title, the backup time, the menus that the licence and the user take away,
-        /// the new-orders timer and the user's shortcuts.
-        /// </summary>
-        public void LoadUserSettings()
-        {
-            CurrentUsers = clsPublicVariable.ActiveUser;
-            ShowTitle();
-            if (clsCnf.BackupTime > 0)
-                tmBackUp.Interval = clsCnf.BackupTime * 3600000;
-            HideRemovedItems(mnuFennotro.Items);
-            SetTimeSeedNewOrdersAlarm();
-            FillShortcuts();
-        }
-
     }
 }

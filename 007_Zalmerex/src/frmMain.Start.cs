@@ -73,6 +73,21 @@ namespace Zalmerex
         }
 
         /// <summary>
+        /// After the log-in: the title, the backup time, the menus that the licence and the user take away,
+        /// the new-orders timer and the user's shortcuts.
+        /// </summary>
+        public void LoadUserSettings()
+        {
+            CurrentUsers = clsPublicVariable.ActiveUser;
+            ShowTitle();
+            if (clsCnf.BackupTime > 0)
+                tmBackUp.Interval = clsCnf.BackupTime * 3600000;
+            HideRemovedItems(mnuFennotro.Items);
+            SetTimeSeedNewOrdersAlarm();
+            FillShortcuts();
+        }
+
+        /// <summary>
         /// Hides the menu items that the licence (clsZennoTia.ISRemoveItem) or the user's permissions
         /// (ListUserTagDeActive) take away; a menu all of whose items are hidden is hidden too.
         /// </summary>
