@@ -114,7 +114,11 @@ namespace Zalmerex
         partial void FillShortcuts();
         partial void CheckLock();
         partial void ShowNewOrders();
-        partial void OpenJob(int tag, ref bool opened);
+        /// <summary>
+        /// Opens the job of a menu number. The first commit names for no menu number the job it opens, so
+        /// nothing implements it yet and a click opens nothing.
+        /// </summary>
+        partial void OpenJob(int tag);
 
         private void frmMain_Load(object sender, EventArgs e)
         {
@@ -314,11 +318,10 @@ namespace Zalmerex
             OldSelectedItem = item;
             if (clsPublicUtilityVariable.ListUserTagDeActive.Contains(tag) || new clsZennoTia().ISRemoveItem(tag))
                 return;
-            bool opened = false;
             formCalledFromMainMenu = true;
             try
             {
-                OpenJob(tag, ref opened);
+                OpenJob(tag);
             }
             finally
             {
