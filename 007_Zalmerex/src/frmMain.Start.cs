@@ -1,13 +1,18 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 
 namespace Zalmerex
 {
     /// <summary>
     /// The main window's own code: its construction, its events and timers, the menu's Click handler.
-    /// The steps that need the database and the licence are partial methods written in frmMain.Licence.cs
-    /// and frmMain.Menu.cs;
+    /// The steps that need the licence, the shortcuts and the orders are partial methods written in
+    /// frmMain.Licence.cs, frmMain.Shortcuts.cs and frmMain.NewOrders.cs;
     /// they run once those files are in the build.
     /// </summary>
     public partial class frmMain : FoxPro
@@ -15,6 +20,7 @@ namespace Zalmerex
         readonly ARM.ARMClass objArm = new ARM.ARMClass();
         readonly string mainTitle;
         bool exitConfirmed;
+        readonly List<int> shownNotices = new List<int>();
 
         /// <summary>
         /// The menu item last chosen (tmMenu_Tick keeps it; clsShortcut puts it back after a shortcut).
@@ -67,6 +73,21 @@ namespace Zalmerex
         }
 
         /// <summary>
+        /// After the log-in: the title, the backup time, the menus that the licence and the user take away,
+        /// the new-orders timer and the user's shortcuts.
+        /// </summary>
+        public void LoadUserSettings()
+        {
+            CurrentUsers = clsPublicVariable.ActiveUser;
+            ShowTitle();
+            if (clsCnf.BackupTime > 0)
+                tmBackUp.Interval = clsCnf.BackupTime * 3600000;
+            HideRemovedItems(mnuFennotro.Items);
+            SetTimeSeedNewOrdersAlarm();
+            FillShortcuts();
+        }
+
+        /// <summary>
         /// Hides the menu items that the licence (clsZennoTia.ISRemoveItem) or the user's permissions
         /// (ListUserTagDeActive) take away; a menu all of whose items are hidden is hidden too.
         /// </summary>
@@ -90,10 +111,14 @@ namespace Zalmerex
         }
 
         partial void RunShortcut(Keys keyData, ref bool handled);
-        partial void BackUp();
+        partial void FillShortcuts();
         partial void CheckLock();
-        partial void ShowNoticeBoard();
-        partial void OpenJob(int tag, ref bool opened);
+        partial void ShowNewOrders();
+        /// <summary>
+        /// Opens the job of a menu number. The first commit names for no menu number the job it opens, so
+        /// nothing implements it yet and a click opens nothing.
+        /// </summary>
+        partial void OpenJob(int tag);
 
         private void frmMain_Load(object sender, EventArgs e)
         {
@@ -185,15 +210,32 @@ namespace Zalmerex
             BackUp();
         }
 
+        /// <summary>
+        /// Every minute: the time in the title and the user's notes whose alarm is this minute.
+        /// </summary>
         private void timerOneMinute_Tick(object sender, EventArgs e)
         {
             timerOneMinute.Interval = 60000;
-            ShowTitle();
+            tmTimeShow_Tick(sender, e);
+            if (clsPublicVariable.ActiveUser != null && clsDAL.con != null)
+                ShowNotes(new ClsDBNotte().Alarm(clsPublicVariable.ActiveUser.ID, clsUtDateTime.GetCurrPersianDate(EnCalendarType.شمسی),
+                    DateTime.Now.Hour * 100 + DateTime.Now.Minute));
         }
 
+        /// <summary>
+        /// Every two hours: the user's notes dated today or before.
+        /// </summary>
         private void timerNote2Hours_Tick(object sender, EventArgs e)
         {
             timerNote2Hours.Interval = 7200000;
+            if (clsPublicVariable.ActiveUser != null && clsDAL.con != null)
+                ShowNotes(new ClsDBNotte().Alarm(clsPublicVariable.ActiveUser.ID, clsUtDateTime.GetCurrPersianDate(EnCalendarType.شمسی)));
+        }
+
+        private void ShowNotes(DataTable dtNotte)
+        {
+            if (dtNotte.Rows.Count > 0)
+                new clsShowMessage().ShowMessages(dtNotte.Rows.Cast<DataRow>().Select(r => r["date"] + " " + r["ttoz"]), "یادداشت ها", "قبول");
         }
 
         /// <summary>
@@ -216,10 +258,11 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// The new orders' alarm; the first commit does not say what it looks at, so it looks at nothing.
+        /// The new orders' alarm, every clsCnf.TimeSeedNewOrdersAlarm minutes (frmMain.NewOrders.cs).
         /// </summary>
         private void timerAlarmNewOrders_Tick(object sender, EventArgs e)
         {
+            ShowNewOrders();
         }
 
         /// <summary>
@@ -234,6 +277,36 @@ namespace Zalmerex
         }
 
         /// <summary>
+        /// Backs the period up with the database's BackupFennotro procedure into the timed-backup folder.
+        /// </summary>
+        private void BackUp()
+        {
+            if (clsDAL.con == null || !new clsDravirix().isServer(false))
+                return;
+            string path = new clsUTCommon().GetPath(EnPath.FullPathBackupFennotroTime);
+            System.IO.Directory.CreateDirectory(path);
+            ArrayList Params = new ArrayList { "@fDb", clsPublicUtilityVariable.salmali, "@fName",
+                path + "\\" + clsPublicUtilityVariable.salmali + ".bak" };
+            clsDAL._DoCommand("declare @m nvarchar(4000), @l int, @s int, @n int; exec BackupFennotro @fDb, @fName, @m output, @l output, @s output, @n output",
+                false, false, Params);
+        }
+
+        /// <summary>
+        /// Shows, once a session, the notices of the notice board that are for this user and still active.
+        /// </summary>
+        private void ShowNoticeBoard()
+        {
+            if (clsPublicVariable.ActiveUser == null)
+                return;
+            List<crmnoticeboard> notices = new clsDBCRMNoticeBoard().Select(null, null, null, clsPublicVariable.ActiveUser.ID)
+                .Where(n => n.Deactive == 0 && !shownNotices.Contains(n.ID)).ToList();
+            if (notices.Count == 0)
+                return;
+            shownNotices.AddRange(notices.Select(n => n.ID));
+            new clsShowMessage().ShowMessages(notices.Select(n => n.Date + " " + n.subject + " : " + n.message), "تابلوی اعلانات", "قبول");
+        }
+
+        /// <summary>
         /// The menu: an item's Tag is its job number; the job opens when the user may use it.
         /// </summary>
         private new void Click(object sender, EventArgs e)
@@ -245,11 +318,10 @@ namespace Zalmerex
             OldSelectedItem = item;
             if (clsPublicUtilityVariable.ListUserTagDeActive.Contains(tag) || new clsZennoTia().ISRemoveItem(tag))
                 return;
-            bool opened = false;
             formCalledFromMainMenu = true;
             try
             {
-                OpenJob(tag, ref opened);
+                OpenJob(tag);
             }
             finally
             {
