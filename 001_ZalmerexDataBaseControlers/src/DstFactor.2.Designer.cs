@@ -562,8 +562,8 @@ namespace Zalmerex.DataBaseControlers {
             this.relationFK_rooz_roozannex = new global::System.Data.DataRelation("FK_rooz_roozannex", new global::System.Data.DataColumn[] {
                         this.tablerooz.radifColumn,
                         this.tablerooz.san_noColumn}, new global::System.Data.DataColumn[] {
-                        this.tableroozannex.San_noColumn,
-                        this.tableroozannex.RadifColumn}, false);
+                        this.tableroozannex.RadifColumn,
+                        this.tableroozannex.San_noColumn}, false);
             this.Relations.Add(this.relationFK_rooz_roozannex);
         }
     }

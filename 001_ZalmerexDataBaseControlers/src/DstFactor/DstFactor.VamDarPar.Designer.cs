@@ -200,7 +200,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public VamDarParRow AddVamDarParRow(short IDVam, byte TypeVam, string dateVam, decimal Mablag, decimal dar_sud, byte TedadGest, short TedadRuz, string sharhVam, short BusyUser, bool isOldDebt, byte profitType) {
+            public VamDarParRow AddVamDarParRow(int IDVam, byte TypeVam, string dateVam, decimal Mablag, decimal dar_sud, byte TedadGest, short TedadRuz, string sharhVam, short BusyUser, bool isOldDebt, byte profitType) {
                 VamDarParRow rowVamDarParRow = ((VamDarParRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         IDVam,
@@ -252,7 +252,7 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
-                this.columnIDVam = new global::System.Data.DataColumn("IDVam", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnIDVam = new global::System.Data.DataColumn("IDVam", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIDVam);
                 this.columnTypeVam = new global::System.Data.DataColumn("TypeVam", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeVam);
@@ -375,10 +375,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public short IDVam {
+            public int IDVam {
                 get {
                     try {
-                        return ((short)(this[this.tableVamDarPar.IDVamColumn]));
+                        return ((int)(this[this.tableVamDarPar.IDVamColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'IDVam\' in table \'VamDarPar\' is DBNull.", e);

@@ -310,7 +310,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public chekamaliatRow AddchekamaliatRow(long recIndex, long RowIndex, short radif_ch, string d_p, int doreh, int Amaliat, int RadifAmaliat, long UserID, string Time_Log, string DateAmaliat, long barat, string SayadCode, string SayadName, long BusyUser, long Event_ID, short Event_Row, bool ISOldChek, int IDSubstation, global::System.Guid RecordID, decimal _checked, int SayyadSit, decimal ParentRowIndex) {
+            public chekamaliatRow AddchekamaliatRow(long recIndex, long RowIndex, int radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, long UserID, string Time_Log, string DateAmaliat, long barat, string SayadCode, string SayadName, long BusyUser, long Event_ID, short Event_Row, bool ISOldChek, int IDSubstation, global::System.Guid RecordID, decimal _checked, int SayyadSit, decimal ParentRowIndex) {
                 chekamaliatRow rowchekamaliatRow = ((chekamaliatRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         recIndex,
@@ -388,15 +388,15 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnrecIndex);
                 this.columnRowIndex = new global::System.Data.DataColumn("RowIndex", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRowIndex);
-                this.columnradif_ch = new global::System.Data.DataColumn("radif_ch", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnradif_ch = new global::System.Data.DataColumn("radif_ch", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnradif_ch);
                 this.columnd_p = new global::System.Data.DataColumn("d_p", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnd_p);
-                this.columndoreh = new global::System.Data.DataColumn("doreh", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columndoreh = new global::System.Data.DataColumn("doreh", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndoreh);
-                this.columnAmaliat = new global::System.Data.DataColumn("Amaliat", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnAmaliat = new global::System.Data.DataColumn("Amaliat", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmaliat);
-                this.columnRadifAmaliat = new global::System.Data.DataColumn("RadifAmaliat", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnRadifAmaliat = new global::System.Data.DataColumn("RadifAmaliat", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRadifAmaliat);
                 this.columnUserID = new global::System.Data.DataColumn("UserID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUserID);
@@ -561,10 +561,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public short radif_ch {
+            public int radif_ch {
                 get {
                     try {
-                        return ((short)(this[this.tablechekamaliat.radif_chColumn]));
+                        return ((int)(this[this.tablechekamaliat.radif_chColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'radif_ch\' in table \'chekamaliat\' is DBNull.", e);
@@ -593,10 +593,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int doreh {
+            public byte doreh {
                 get {
                     try {
-                        return ((int)(this[this.tablechekamaliat.dorehColumn]));
+                        return ((byte)(this[this.tablechekamaliat.dorehColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'doreh\' in table \'chekamaliat\' is DBNull.", e);
@@ -609,10 +609,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int Amaliat {
+            public byte Amaliat {
                 get {
                     try {
-                        return ((int)(this[this.tablechekamaliat.AmaliatColumn]));
+                        return ((byte)(this[this.tablechekamaliat.AmaliatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Amaliat\' in table \'chekamaliat\' is DBNull.", e);
@@ -625,10 +625,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int RadifAmaliat {
+            public byte RadifAmaliat {
                 get {
                     try {
-                        return ((int)(this[this.tablechekamaliat.RadifAmaliatColumn]));
+                        return ((byte)(this[this.tablechekamaliat.RadifAmaliatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RadifAmaliat\' in table \'chekamaliat\' is DBNull.", e);

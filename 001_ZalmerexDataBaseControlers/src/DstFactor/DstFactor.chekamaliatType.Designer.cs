@@ -180,7 +180,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public chekamaliatTypeRow AddchekamaliatTypeRow(long recIndex, decimal radif_ch, string d_p, int doreh, int Amaliat, int RadifAmaliat, int TypeRadif, decimal Event_ID, decimal Event_Row) {
+            public chekamaliatTypeRow AddchekamaliatTypeRow(long recIndex, int radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, byte TypeRadif, decimal Event_ID, decimal Event_Row) {
                 chekamaliatTypeRow rowchekamaliatTypeRow = ((chekamaliatTypeRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         recIndex,
@@ -230,17 +230,17 @@ namespace Zalmerex.DataBaseControlers {
             private void InitClass() {
                 this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnrecIndex);
-                this.columnradif_ch = new global::System.Data.DataColumn("radif_ch", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnradif_ch = new global::System.Data.DataColumn("radif_ch", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnradif_ch);
                 this.columnd_p = new global::System.Data.DataColumn("d_p", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnd_p);
-                this.columndoreh = new global::System.Data.DataColumn("doreh", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columndoreh = new global::System.Data.DataColumn("doreh", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndoreh);
-                this.columnAmaliat = new global::System.Data.DataColumn("Amaliat", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnAmaliat = new global::System.Data.DataColumn("Amaliat", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmaliat);
-                this.columnRadifAmaliat = new global::System.Data.DataColumn("RadifAmaliat", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnRadifAmaliat = new global::System.Data.DataColumn("RadifAmaliat", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRadifAmaliat);
-                this.columnTypeRadif = new global::System.Data.DataColumn("TypeRadif", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnTypeRadif = new global::System.Data.DataColumn("TypeRadif", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeRadif);
                 this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_ID);
@@ -363,10 +363,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal radif_ch {
+            public int radif_ch {
                 get {
                     try {
-                        return ((decimal)(this[this.tablechekamaliatType.radif_chColumn]));
+                        return ((int)(this[this.tablechekamaliatType.radif_chColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'radif_ch\' in table \'chekamaliatType\' is DBNull.", e);
@@ -395,10 +395,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int doreh {
+            public byte doreh {
                 get {
                     try {
-                        return ((int)(this[this.tablechekamaliatType.dorehColumn]));
+                        return ((byte)(this[this.tablechekamaliatType.dorehColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'doreh\' in table \'chekamaliatType\' is DBNull.", e);
@@ -411,10 +411,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int Amaliat {
+            public byte Amaliat {
                 get {
                     try {
-                        return ((int)(this[this.tablechekamaliatType.AmaliatColumn]));
+                        return ((byte)(this[this.tablechekamaliatType.AmaliatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Amaliat\' in table \'chekamaliatType\' is DBNull.", e);
@@ -427,10 +427,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int RadifAmaliat {
+            public byte RadifAmaliat {
                 get {
                     try {
-                        return ((int)(this[this.tablechekamaliatType.RadifAmaliatColumn]));
+                        return ((byte)(this[this.tablechekamaliatType.RadifAmaliatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RadifAmaliat\' in table \'chekamaliatType\' is DBNull.", e);
@@ -443,10 +443,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int TypeRadif {
+            public byte TypeRadif {
                 get {
                     try {
-                        return ((int)(this[this.tablechekamaliatType.TypeRadifColumn]));
+                        return ((byte)(this[this.tablechekamaliatType.TypeRadifColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TypeRadif\' in table \'chekamaliatType\' is DBNull.", e);

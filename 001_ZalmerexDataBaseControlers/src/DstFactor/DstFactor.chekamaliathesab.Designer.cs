@@ -230,7 +230,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public chekamaliathesabRow AddchekamaliathesabRow(long recIndex, decimal radif_ch, string d_p, decimal doreh, decimal Amaliat, decimal RadifAmaliat, decimal TypeRadif, decimal CodeHesab, long AftIndexAH, long Event_ID, decimal Event_Row, global::System.Guid RecordID, decimal MahHesab, string onvan) {
+            public chekamaliathesabRow AddchekamaliathesabRow(long recIndex, int radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, byte TypeRadif, decimal CodeHesab, long AftIndexAH, long Event_ID, decimal Event_Row, global::System.Guid RecordID, decimal MahHesab, string onvan) {
                 chekamaliathesabRow rowchekamaliathesabRow = ((chekamaliathesabRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         recIndex,
@@ -290,17 +290,17 @@ namespace Zalmerex.DataBaseControlers {
             private void InitClass() {
                 this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnrecIndex);
-                this.columnradif_ch = new global::System.Data.DataColumn("radif_ch", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnradif_ch = new global::System.Data.DataColumn("radif_ch", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnradif_ch);
                 this.columnd_p = new global::System.Data.DataColumn("d_p", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnd_p);
-                this.columndoreh = new global::System.Data.DataColumn("doreh", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columndoreh = new global::System.Data.DataColumn("doreh", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndoreh);
-                this.columnAmaliat = new global::System.Data.DataColumn("Amaliat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnAmaliat = new global::System.Data.DataColumn("Amaliat", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmaliat);
-                this.columnRadifAmaliat = new global::System.Data.DataColumn("RadifAmaliat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnRadifAmaliat = new global::System.Data.DataColumn("RadifAmaliat", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRadifAmaliat);
-                this.columnTypeRadif = new global::System.Data.DataColumn("TypeRadif", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnTypeRadif = new global::System.Data.DataColumn("TypeRadif", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeRadif);
                 this.columnCodeHesab = new global::System.Data.DataColumn("CodeHesab", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCodeHesab);
@@ -433,10 +433,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal radif_ch {
+            public int radif_ch {
                 get {
                     try {
-                        return ((decimal)(this[this.tablechekamaliathesab.radif_chColumn]));
+                        return ((int)(this[this.tablechekamaliathesab.radif_chColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'radif_ch\' in table \'chekamaliathesab\' is DBNull.", e);
@@ -465,10 +465,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal doreh {
+            public byte doreh {
                 get {
                     try {
-                        return ((decimal)(this[this.tablechekamaliathesab.dorehColumn]));
+                        return ((byte)(this[this.tablechekamaliathesab.dorehColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'doreh\' in table \'chekamaliathesab\' is DBNull.", e);
@@ -481,10 +481,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal Amaliat {
+            public byte Amaliat {
                 get {
                     try {
-                        return ((decimal)(this[this.tablechekamaliathesab.AmaliatColumn]));
+                        return ((byte)(this[this.tablechekamaliathesab.AmaliatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Amaliat\' in table \'chekamaliathesab\' is DBNull.", e);
@@ -497,10 +497,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal RadifAmaliat {
+            public byte RadifAmaliat {
                 get {
                     try {
-                        return ((decimal)(this[this.tablechekamaliathesab.RadifAmaliatColumn]));
+                        return ((byte)(this[this.tablechekamaliathesab.RadifAmaliatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RadifAmaliat\' in table \'chekamaliathesab\' is DBNull.", e);
@@ -513,10 +513,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal TypeRadif {
+            public byte TypeRadif {
                 get {
                     try {
-                        return ((decimal)(this[this.tablechekamaliathesab.TypeRadifColumn]));
+                        return ((byte)(this[this.tablechekamaliathesab.TypeRadifColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TypeRadif\' in table \'chekamaliathesab\' is DBNull.", e);

@@ -260,7 +260,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public chekheaderRow AddchekheaderRow(long recIndex, decimal radif_ch, string d_p, byte doreh, decimal number, decimal SayadNumber, bool ElectronicCheck, string sh_hesab, string chek_Serial, string shobe, string date_ch, decimal mablag, string mem, long BusyUser, long Event_ID, decimal Event_Row, global::System.Guid RecordID) {
+            public chekheaderRow AddchekheaderRow(long recIndex, int radif_ch, string d_p, byte doreh, decimal number, decimal SayadNumber, bool ElectronicCheck, string sh_hesab, string chek_Serial, string shobe, string date_ch, decimal mablag, string mem, long BusyUser, long Event_ID, decimal Event_Row, global::System.Guid RecordID) {
                 chekheaderRow rowchekheaderRow = ((chekheaderRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         recIndex,
@@ -326,7 +326,7 @@ namespace Zalmerex.DataBaseControlers {
             private void InitClass() {
                 this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnrecIndex);
-                this.columnradif_ch = new global::System.Data.DataColumn("radif_ch", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnradif_ch = new global::System.Data.DataColumn("radif_ch", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnradif_ch);
                 this.columnd_p = new global::System.Data.DataColumn("d_p", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnd_p);
@@ -475,10 +475,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal radif_ch {
+            public int radif_ch {
                 get {
                     try {
-                        return ((decimal)(this[this.tablechekheader.radif_chColumn]));
+                        return ((int)(this[this.tablechekheader.radif_chColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'radif_ch\' in table \'chekheader\' is DBNull.", e);

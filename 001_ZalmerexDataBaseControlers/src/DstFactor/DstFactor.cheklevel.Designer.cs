@@ -340,7 +340,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public cheklevelRow AddcheklevelRow(long recIndex, decimal radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, byte TypeRadif, byte level, long ID_level, long AftIndexL, long Event_ID, decimal Event_Row, global::System.Guid RecordID, decimal CodeAfloat, long IDLevelAfloat, long IDTypeAfloat, decimal Level1, decimal Level2, decimal Level3, string NameConcat, decimal TAfloat, decimal codeConcat, string nameLevelAfloat, string nameTypeLevelAfloat, string onvanTypeAfloat) {
+            public cheklevelRow AddcheklevelRow(long recIndex, int radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, byte TypeRadif, byte level, long ID_level, long AftIndexL, long Event_ID, decimal Event_Row, global::System.Guid RecordID, decimal CodeAfloat, long IDLevelAfloat, long IDTypeAfloat, decimal Level1, decimal Level2, decimal Level3, string NameConcat, decimal TAfloat, decimal codeConcat, string nameLevelAfloat, string nameTypeLevelAfloat, string onvanTypeAfloat) {
                 cheklevelRow rowcheklevelRow = ((cheklevelRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         recIndex,
@@ -422,7 +422,7 @@ namespace Zalmerex.DataBaseControlers {
             private void InitClass() {
                 this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnrecIndex);
-                this.columnradif_ch = new global::System.Data.DataColumn("radif_ch", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnradif_ch = new global::System.Data.DataColumn("radif_ch", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnradif_ch);
                 this.columnd_p = new global::System.Data.DataColumn("d_p", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnd_p);
@@ -587,10 +587,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal radif_ch {
+            public int radif_ch {
                 get {
                     try {
-                        return ((decimal)(this[this.tablecheklevel.radif_chColumn]));
+                        return ((int)(this[this.tablecheklevel.radif_chColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'radif_ch\' in table \'cheklevel\' is DBNull.", e);

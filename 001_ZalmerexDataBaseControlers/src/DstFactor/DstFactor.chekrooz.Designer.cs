@@ -220,7 +220,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public chekroozRow AddchekroozRow(long recIndex, decimal San_no, long Radif, decimal radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, byte TypeRadif, long Event_ID, decimal Event_Row, global::System.Guid RecordID, decimal san_no) {
+            public chekroozRow AddchekroozRow(long recIndex, decimal San_no, decimal Radif, int radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, byte TypeRadif, long Event_ID, decimal Event_Row, global::System.Guid RecordID, decimal san_no) {
                 chekroozRow rowchekroozRow = ((chekroozRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         recIndex,
@@ -280,9 +280,9 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnrecIndex);
                 this.columnSan_no = new global::System.Data.DataColumn("San_no", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSan_no);
-                this.columnRadif = new global::System.Data.DataColumn("Radif", typeof(long), null, global::System.Data.MappingType.Element);
+                this.columnRadif = new global::System.Data.DataColumn("Radif", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRadif);
-                this.columnradif_ch = new global::System.Data.DataColumn("radif_ch", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnradif_ch = new global::System.Data.DataColumn("radif_ch", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnradif_ch);
                 this.columnd_p = new global::System.Data.DataColumn("d_p", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnd_p);
@@ -435,10 +435,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public long Radif {
+            public decimal Radif {
                 get {
                     try {
-                        return ((long)(this[this.tablechekrooz.RadifColumn]));
+                        return ((decimal)(this[this.tablechekrooz.RadifColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Radif\' in table \'chekrooz\' is DBNull.", e);
@@ -451,10 +451,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal radif_ch {
+            public int radif_ch {
                 get {
                     try {
-                        return ((decimal)(this[this.tablechekrooz.radif_chColumn]));
+                        return ((int)(this[this.tablechekrooz.radif_chColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'radif_ch\' in table \'chekrooz\' is DBNull.", e);

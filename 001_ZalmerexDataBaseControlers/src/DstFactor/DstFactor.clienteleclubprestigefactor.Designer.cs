@@ -150,7 +150,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public clienteleclubprestigefactorRow AddclienteleclubprestigefactorRow(int ID, int CCP_ID, decimal kh_for, decimal factor, long radif, decimal UsePrice) {
+            public clienteleclubprestigefactorRow AddclienteleclubprestigefactorRow(int ID, int CCP_ID, int kh_for, int factor, int radif, decimal UsePrice) {
                 clienteleclubprestigefactorRow rowclienteleclubprestigefactorRow = ((clienteleclubprestigefactorRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         ID,
@@ -196,11 +196,11 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnID);
                 this.columnCCP_ID = new global::System.Data.DataColumn("CCP_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCCP_ID);
-                this.columnkh_for = new global::System.Data.DataColumn("kh_for", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnkh_for = new global::System.Data.DataColumn("kh_for", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkh_for);
-                this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnfactor = new global::System.Data.DataColumn("factor", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfactor);
-                this.columnradif = new global::System.Data.DataColumn("radif", typeof(long), null, global::System.Data.MappingType.Element);
+                this.columnradif = new global::System.Data.DataColumn("radif", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnradif);
                 this.columnUsePrice = new global::System.Data.DataColumn("UsePrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUsePrice);
@@ -337,10 +337,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal kh_for {
+            public int kh_for {
                 get {
                     try {
-                        return ((decimal)(this[this.tableclienteleclubprestigefactor.kh_forColumn]));
+                        return ((int)(this[this.tableclienteleclubprestigefactor.kh_forColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'kh_for\' in table \'clienteleclubprestigefactor\' is DBNull.", e);
@@ -353,10 +353,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal factor {
+            public int factor {
                 get {
                     try {
-                        return ((decimal)(this[this.tableclienteleclubprestigefactor.factorColumn]));
+                        return ((int)(this[this.tableclienteleclubprestigefactor.factorColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'factor\' in table \'clienteleclubprestigefactor\' is DBNull.", e);
@@ -369,10 +369,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public long radif {
+            public int radif {
                 get {
                     try {
-                        return ((long)(this[this.tableclienteleclubprestigefactor.radifColumn]));
+                        return ((int)(this[this.tableclienteleclubprestigefactor.radifColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'radif\' in table \'clienteleclubprestigefactor\' is DBNull.", e);

@@ -140,7 +140,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public roozannexRow AddroozannexRow(int ID, decimal San_no, long Radif, byte[] Annex, string AnnexName) {
+            public roozannexRow AddroozannexRow(int ID, decimal San_no, decimal Radif, byte[] Annex, string AnnexName) {
                 roozannexRow rowroozannexRow = ((roozannexRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         ID,
@@ -184,7 +184,7 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnID);
                 this.columnSan_no = new global::System.Data.DataColumn("San_no", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSan_no);
-                this.columnRadif = new global::System.Data.DataColumn("Radif", typeof(long), null, global::System.Data.MappingType.Element);
+                this.columnRadif = new global::System.Data.DataColumn("Radif", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRadif);
                 this.columnAnnex = new global::System.Data.DataColumn("Annex", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAnnex);
@@ -323,10 +323,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public long Radif {
+            public decimal Radif {
                 get {
                     try {
-                        return ((long)(this[this.tableroozannex.RadifColumn]));
+                        return ((decimal)(this[this.tableroozannex.RadifColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Radif\' in table \'roozannex\' is DBNull.", e);
