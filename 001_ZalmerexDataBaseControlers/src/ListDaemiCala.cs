@@ -25,5 +25,15 @@ namespace Zalmerex.DataBaseControlers
         public decimal SumKerayeAnam { get; set; }
 
         public decimal sumTakhfif { get; set; }
+
+        /// <summary>
+        /// The goods' service flag (anbar.khdm): 0 for stock goods.
+        /// </summary>
+        public decimal khdm { get; set; }
+
+        /// <summary>
+        /// The cost price of the quantity (its inventory value).
+        /// </summary>
+        public decimal BahayeTamamShode { get; set; }
     }
 }
