@@ -38,7 +38,7 @@ namespace Zalmerex.DataBaseControlers
 			this.__markazroozhoghough_levels = new EntitySet<_markazroozhoghough_level>(new Action<_markazroozhoghough_level>(this.attach__markazroozhoghough_levels), new Action<_markazroozhoghough_level>(this.detach__markazroozhoghough_levels));
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int recIndex
 		{
 			get

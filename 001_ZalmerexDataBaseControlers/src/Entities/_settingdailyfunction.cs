@@ -22,7 +22,7 @@ namespace Zalmerex.DataBaseControlers
 			this.__settingdailyfunction_levels = new EntitySet<_settingdailyfunction_level>(new Action<_settingdailyfunction_level>(this.attach__settingdailyfunction_levels), new Action<_settingdailyfunction_level>(this.detach__settingdailyfunction_levels));
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long ID
 		{
 			get

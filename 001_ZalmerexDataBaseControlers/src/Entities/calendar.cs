@@ -26,7 +26,7 @@ namespace Zalmerex.DataBaseControlers
 			this._calendardetails = new EntitySet<calendardetail>(new Action<calendardetail>(this.attach_calendardetails), new Action<calendardetail>(this.detach_calendardetails));
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long ID
 		{
 			get

@@ -17,9 +17,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _Code_cala2;
 
-		private long _DailyWorkTime;
+		private short _DailyWorkTime;
 
-		private long _CountWorkDay;
+		private short _CountWorkDay;
 
 		private decimal _YearlyCapacity;
 
@@ -118,8 +118,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DailyWorkTime", DbType="BigInt NOT NULL")]
-		public long DailyWorkTime
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DailyWorkTime", DbType="SmallInt NOT NULL")]
+		public short DailyWorkTime
 		{
 			get
 			{
@@ -136,8 +136,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CountWorkDay", DbType="BigInt NOT NULL")]
-		public long CountWorkDay
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CountWorkDay", DbType="SmallInt NOT NULL")]
+		public short CountWorkDay
 		{
 			get
 			{

@@ -30,7 +30,7 @@ namespace Zalmerex.DataBaseControlers
 			this._helpforusefoodsanbars = new EntitySet<helpforusefoodsanbar>(new Action<helpforusefoodsanbar>(this.attach_helpforusefoodsanbars), new Action<helpforusefoodsanbar>(this.detach_helpforusefoodsanbars));
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
