@@ -39,5 +39,17 @@ namespace Zalmerex.ViewModel.F_Anbar.View
         public string fanni3 { get; set; }
         public string fanni4 { get; set; }
         public string fanni5 { get; set; }
+
+        /// <summary>
+        /// Stock, the last purchase (date, gross and net price) and the average price, as
+        /// ClsDBSetPriceforWithCurrencyPrice fills them for the pricing grid.
+        /// </summary>
+        public double mojode { get; set; }
+        public double mojodePKH { get; set; }
+        public double mojodeOutPKH { get; set; }
+        public string date { get; set; }
+        public long priceNakhales { get; set; }
+        public long priceKhalesAkharinKharid { get; set; }
+        public double MPrice { get; set; }
     }
 }

@@ -13,5 +13,12 @@ namespace Zalmerex.ViewModel.F_Report.F_Packaging
         public decimal? Kh_for { get; set; }
         public string NameKh_for { get; set; }
         public decimal? Factor { get; set; }
+        public string UnloadingLocation { get; set; }
+        public string NumberExit { get; set; }
+        public string TrailerCode { get; set; }
+        /// <summary>
+        /// Date in the Gregorian calendar, filled by ClsDBViewPackaging only for that calendar type.
+        /// </summary>
+        public string DateMiladi { get; set; }
     }
 }

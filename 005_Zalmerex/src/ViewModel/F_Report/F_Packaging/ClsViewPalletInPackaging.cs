@@ -25,6 +25,7 @@ namespace Zalmerex.ViewModel.F_Report.F_Packaging
         public int? IDLevel5Kala { get; set; }
         public string NameLevel5Kala { get; set; }
         public string CodeSang { get; set; }
+        public string SharhStar { get; set; }
         /// <summary>
         /// The sizes here are decimal and not nullable, unlike the double? stone columns in the
         /// report row. Convert when copying between them, and expect zero in place of null.
