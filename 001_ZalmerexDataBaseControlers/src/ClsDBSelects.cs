@@ -12,7 +12,7 @@ namespace Zalmerex.DataBaseControlers
     /// names of floating levels and stores, and other lookups. Values reach SQL as parameters.
     /// Long operations time their steps through createTimeList (clsUTTimeSpan).
     /// </summary>
-    public class ClsDBSelects : clsUTTimeSpan
+    public partial class ClsDBSelects : clsUTTimeSpan
     {
         public List<string> GetTimeMessage()
         {

@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using Zalmerex.Utilities;
+using Zalmerex.ViewModel;
+
+namespace Zalmerex.DataBaseControlers
+{
+    /// <summary>
+    /// Queries of ClsDBSelects on factors and on the documents (sanad) that they post.
+    /// </summary>
+    public partial class ClsDBSelects
+    {
+        /// <summary>
+        /// The parameters @p0, @p1 ... of a list of values, and the SQL list "(@p0,@p1)" that names
+        /// them ("(null)" for an empty list, which matches nothing).
+        /// </summary>
+        static string SqlInList<T>(IEnumerable<T> values, string prefix, List<SqlParameter> parameters)
+        {
+            List<string> names = new List<string>();
+            foreach (T v in values)
+            {
+                string name = "@" + prefix + names.Count;
+                parameters.Add(new SqlParameter(name, v));
+                names.Add(name);
+            }
+            return names.Count == 0 ? "(null)" : "(" + string.Join(",", names) + ")";
+        }
+
+        /// <summary>
+        /// Loads a document (sanad) into dst: its header into roozheader and its rows into rooz,
+        /// in the order of recIndex. The document is sanad, or, when sanad is null or 0, the one that
+        /// the factor kh_for/factor posted (factorheader.factorRooz). With SandRec only that row of
+        /// the document is loaded. WinCurrYear, anbar_ser, d_p, Operator, ModeAmalkard, kh_cala,
+        /// RefAktiv and AND_OR do not change the rows. Returns false when there is no such document.
+        /// </summary>
+        public bool SelectSand(ref DstFactor dst, decimal? sanad, bool WinCurrYear = false, decimal anbar_ser = 0,
+            EnD_P d_p = 0, int Operator = 0, int kh_for = 0, int factor = 0, bool ModeAmalkard = false, rooz SandRec = null,
+            int kh_cala = 0, EnDarParVam RefAktiv = 0, EnAmaliatChek AND_OR = 0)
+        {
+            if (dst == null) dst = new DstFactor();
+            decimal San_no = sanad ?? 0;
+            if (San_no == 0 && (kh_for != 0 || factor != 0))
+            {
+                LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+                San_no = db.factorheaders.Where(p => p.kh_for == kh_for && p.factor == factor)
+                    .Select(p => p.factorRooz).FirstOrDefault();
+            }
+            if (San_no == 0)
+                return false;
+
+            DataTable dtHeader = new DataTable();
+            clsDAL._Select(ref dtHeader, "select * from roozheader where San_no = @San_no",
+                pParameters: new[] { new SqlParameter("@San_no", San_no) });
+            DataTable dtRows = new DataTable();
+            clsDAL._Select(ref dtRows, "select * from rooz where San_no = @San_no" + (SandRec == null ? "" : " and Radif = @Radif") + " order by recIndex",
+                pParameters: SandRec == null ? new[] { new SqlParameter("@San_no", San_no) }
+                                             : new[] { new SqlParameter("@San_no", San_no), new SqlParameter("@Radif", SandRec.Radif) });
+            dst.roozheader.Merge(dtHeader, false, MissingSchemaAction.Ignore);
+            dst.rooz.Merge(dtRows, false, MissingSchemaAction.Ignore);
+            return dtRows.Rows.Count > 0 || dtHeader.Rows.Count > 0;
+        }
+
+        /// <summary>
+        /// The last price of goods: one row a goods (code_cala) with the date, the price before its
+        /// discount (priceNakhales) and after it (price, the row's discount takkh spread over its
+        /// quantity) of the last factor row of the titles ListTitleMojodi (the titles that bring
+        /// goods into the store, clsDBTitle.GetDefaultMojudiTitle), up to taTarikh ("" no limit).
+        /// The goods are those of ListCodeKala and of the groups ListCodeGorouhKala (empty lists do
+        /// not limit), in the store anbar (0 all), of the floating levels Level1..3 (0 all) and of
+        /// the branch CurrentIDSubstation (null all). PriceMode SortByRecIdAsc takes the first row
+        /// in place of the last. The other arguments do not change the rows.
+        /// </summary>
+        public bool GetDtLastPrice(ref DataTable dt, List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala,
+            List<int> LTitleKalaNotInShomare, List<int> LTitleKalaInShomare, List<int> LTitleKerayeNotInShomare,
+            List<int> LTitleKerayeInShomare, List<int> InSales, decimal anbar, string Where, bool WithMojodi,
+            List<int> ListTitleMojodi, ViewLevelAfloat Level1, ViewLevelAfloat Level2, ViewLevelAfloat Level3,
+            bool WithSerial, bool OnlyLast, string taTarikh, List<decimal> ListCodeAnbar, bool b1, bool b2, bool b3, bool b4, bool b5,
+            EnBuyFactorPriceMode PriceMode, bool b6, bool b7, bool b8, long? CurrentUsersID, byte? CurrentIDSubstation, bool b9)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = " f.kh_for in " + SqlInList(ListTitleMojodi ?? new List<int>(), "t", parameters);
+            if (ListCodeKala != null && ListCodeKala.Count > 0)
+                where += " and f.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
+            if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
+                where += " and f.code_cala in (select a.code_cala from anbar a where a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters) + ")";
+            if (anbar != 0)
+            {
+                where += " and f.anbar = @anbar";
+                parameters.Add(new SqlParameter("@anbar", anbar));
+            }
+            if (!string.IsNullOrEmpty(taTarikh))
+            {
+                where += " and h.date <= @taTarikh";
+                parameters.Add(new SqlParameter("@taTarikh", taTarikh));
+            }
+            ViewLevelAfloat[] levels = { Level1, Level2, Level3 };
+            for (int i = 0; i < levels.Length; i++)
+                if (levels[i] != null && levels[i].IDLevelAfloat > 0)
+                {
+                    where += " and f.ID_Level" + (i + 1) + " = @Level" + (i + 1);
+                    parameters.Add(new SqlParameter("@Level" + (i + 1), levels[i].IDLevelAfloat));
+                }
+            if (CurrentIDSubstation != null)
+            {
+                where += " and h.IDSubstation = @IDSubstation";
+                parameters.Add(new SqlParameter("@IDSubstation", CurrentIDSubstation.Value));
+            }
+            string order = PriceMode == EnBuyFactorPriceMode.SortByRecIdAsc ? "h.date, f.recIndex" : "h.date desc, f.recIndex desc";
+            string strSql = "select code_cala, date, priceNakhales, price from (" +
+                            " select f.code_cala, h.date, f.price priceNakhales," +
+                            " case when f.tedad = 0 then f.price else f.price - cast(f.takkh as float) / f.tedad end price," +
+                            " row_number() over (partition by f.code_cala order by " + order + ") rn" +
+                            " from factor f inner join factorheader h on f.kh_for = h.kh_for and f.factor = h.factor" +
+                            " where " + where + ") t where rn = 1 order by code_cala";
+            return clsDAL._Select(ref dt, strSql, pParameters: parameters.ToArray());
+        }
+    }
+}
