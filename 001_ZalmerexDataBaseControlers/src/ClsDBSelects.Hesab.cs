@@ -35,5 +35,22 @@ namespace Zalmerex.DataBaseControlers
                     ListMessage.Add(code + " : " + UtilitiesMessage.کد_حساب__در_سیستم_یافت_نشد);
             return ListMessage.Count == 0;
         }
+
+        /// <summary>
+        /// The priority account of a kind (EnTypeOlaviat: account, counterparty, driver ...) of the
+        /// title TitleCode (titleolaviat): the one of priority Olav, or with Olav 0 the first in the
+        /// order of priority. A viewhesab with code 0 when the title has none.
+        /// </summary>
+        public viewhesab olaviatHesab(EnTypeOlaviat TypeOlaviat, byte Olav, decimal TitleCode, LinqDataBaseDataContext db = null)
+        {
+            if (db == null) db = clsDAL.SetLinqTransaction();
+            byte type = clsMath.val_byteEnum(TypeOlaviat);
+            var hesab = (from o in db.titleolaviats
+                         join v in db.viewhesabs on o.Hesab_Code equals v.code
+                         where o.Title_Code == TitleCode && o.Type == type && (Olav == 0 || o.Olav == Olav)
+                         orderby o.Olav
+                         select v).FirstOrDefault();
+            return hesab ?? new viewhesab();
+        }
     }
 }
