@@ -1,0 +1,265 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Utilities;
+
+namespace Zalmerex
+{
+    public partial class clsDataBase
+    {
+        /// <summary>
+        /// فهرست های انتخاب برنامه: کد وارد شده را پیدا می کند و اگر پیدا نشد فهرست را برای انتخاب نشان می دهد
+        /// </summary>
+        public partial class Selects
+        {
+            #region PickList
+            /// <summary>
+            /// ردیف ها را در جدول برنامه نشان می دهد؛ Enter یا دوبار کلیک ردیف های علامت خورده (یا ردیف جاری) را
+            /// برمی گرداند و Escape هیچ ردیفی را.
+            /// </summary>
+            static List<object> PickRows(object dataSource, string title, bool multiSelect, params string[] shownColumns)
+            {
+                List<object> picked = new List<object>();
+                using (Fennotro9Form frm = new Fennotro9Form())
+                {
+                    DataGridView grid = new DataGridView
+                    {
+                        Dock = DockStyle.Fill,
+                        ReadOnly = true,
+                        AllowUserToAddRows = false,
+                        AllowUserToDeleteRows = false,
+                        SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                        MultiSelect = multiSelect,
+                        AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
+                        RightToLeft = RightToLeft.Yes
+                    };
+                    frm.Text = title;
+                    frm.RightToLeft = RightToLeft.Yes;
+                    frm.StartPosition = FormStartPosition.CenterScreen;
+                    frm.Width = 600; frm.Height = 450;
+                    frm.Controls.Add(grid);
+                    grid.DataBindingComplete += (s, e) =>
+                    {
+                        foreach (DataGridViewColumn c in grid.Columns)
+                            c.Visible = shownColumns.Length == 0 || shownColumns.Any(n => string.Equals(n, c.DataPropertyName, StringComparison.OrdinalIgnoreCase));
+                    };
+                    grid.DataSource = dataSource;
+                    Action accept = () =>
+                    {
+                        foreach (DataGridViewRow r in grid.SelectedRows)
+                            picked.Add(r.DataBoundItem);
+                        if (picked.Count == 0 && grid.CurrentRow != null)
+                            picked.Add(grid.CurrentRow.DataBoundItem);
+                        frm.DialogResult = DialogResult.OK;
+                    };
+                    grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) accept(); };
+                    frm.KeyDown += (s, e) =>
+                    {
+                        if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; accept(); }
+                        else if (e.KeyCode == Keys.Escape) frm.DialogResult = DialogResult.Cancel;
+                    };
+                    if (frm.ShowDialog() != DialogResult.OK)
+                        picked.Clear();
+                }
+                return picked;
+            }
+
+            /// <summary>ردیف های انتخاب شده از یک جدول، در جدولی با همان ستون ها</summary>
+            static DataTable PickRows(DataTable dt, string title, bool multiSelect, params string[] shownColumns)
+            {
+                DataTable result = dt.Clone();
+                foreach (DataRowView r in PickRows(new DataView(dt), title, multiSelect, shownColumns).OfType<DataRowView>())
+                    result.ImportRow(r.Row);
+                return result;
+            }
+            #endregion
+
+            #region Hesab
+            /// <summary>
+            /// حساب با کد داده شده (در شرط _fltrhesab)؛ اگر نبود و showForm باشد فهرست حساب ها برای انتخاب نمایش داده می شود
+            /// </summary>
+            public bool selectHesab(out List<viewhesab> lstHesab, decimal code, user CurrentUsers, string _fltrhesab = " 1=1 ",
+                bool showForm = true, bool multiSelect = false, EnPresentStateSelectHesab Presentstate = EnPresentStateSelectHesab.All,
+                EnTypeOlaviat typeOlaviat = EnTypeOlaviat.None, int codeTitle = 0, bool isF12 = false,
+                EnCallSelectHesab callType = EnCallSelectHesab.non, bool checkCode = true, int idSubstation = -1,
+                EnTypeThrongHesab typeThrongHesab = default(EnTypeThrongHesab))
+            {
+                string filter = string.IsNullOrWhiteSpace(_fltrhesab) ? " 1=1 " : _fltrhesab;
+                var db = clsDAL.SetLinqTransaction();
+                lstHesab = new List<viewhesab>();
+                if (code > 0 && checkCode)
+                    lstHesab = db.ExecuteQuery<viewhesab>("select * from viewhesab where code = {0} and (" + filter + ")", code).ToList();
+                if (lstHesab.Count == 0 && showForm)
+                {
+                    var all = db.ExecuteQuery<viewhesab>("select * from viewhesab where (" + filter + ") order by code").ToList();
+                    lstHesab = PickRows(all, UtilitiesMessage.حساب, multiSelect, "code", "onvan").Cast<viewhesab>().ToList();
+                }
+                return lstHesab.Count > 0;
+            }
+
+            /// <summary>حساب انتخاب شده، یا حسابی خالی (کد 0) اگر حسابی نبود</summary>
+            public bool selectHesab(out viewhesab vHesab, decimal code, user CurrentUsers, string _fltrhesab = " 1=1 ",
+                bool showForm = true, bool multiSelect = false, EnPresentStateSelectHesab Presentstate = EnPresentStateSelectHesab.All,
+                EnTypeOlaviat typeOlaviat = EnTypeOlaviat.None, int codeTitle = 0, bool isF12 = false,
+                EnCallSelectHesab callType = EnCallSelectHesab.non, bool checkCode = true, int idSubstation = -1,
+                EnTypeThrongHesab typeThrongHesab = default(EnTypeThrongHesab))
+            {
+                List<viewhesab> lst;
+                bool found = selectHesab(out lst, code, CurrentUsers, _fltrhesab, showForm, false, Presentstate, typeOlaviat, codeTitle,
+                    isF12, callType, checkCode, idSubstation, typeThrongHesab);
+                vHesab = found ? lst[0] : new viewhesab();
+                return found;
+            }
+
+            /// <summary>همان، با نام هایی که FormSpecsSanadMahaneh به پارامترها می دهد</summary>
+            public bool selectHesab(out viewhesab vHesab, decimal code, user CurrentUsers, string dtFilter, EnPresentStateSelectHesab presentStateSelectHesab)
+            {
+                return selectHesab(out vHesab, code, CurrentUsers, dtFilter, true, false, presentStateSelectHesab);
+            }
+
+            /// <summary>کد حساب انتخاب شده در code (0 اگر حسابی نبود) و نام آن برگردانده می شود</summary>
+            public string selectHesab(ref decimal code, user CurrentUsers, string _fltrhesab = " 1=1 ", bool showForm = true,
+                bool multiSelect = false, EnPresentStateSelectHesab Presentstate = EnPresentStateSelectHesab.All,
+                EnTypeOlaviat typeOlaviat = EnTypeOlaviat.None, int codeTitle = 0, bool isF12 = false,
+                EnCallSelectHesab callType = EnCallSelectHesab.non)
+            {
+                viewhesab vh;
+                selectHesab(out vh, code, CurrentUsers, _fltrhesab, showForm, false, Presentstate, typeOlaviat, codeTitle, isF12, callType);
+                code = vh.code;
+                return vh.onvan ?? "";
+            }
+            #endregion
+
+            #region Title (factorType)
+            /// <summary>
+            /// عناوین (نوع عملیات) جدول title در شرط condition: با کد code همان عنوان، وگرنه فهرست برای انتخاب چند عنوان.
+            /// جدول عنوان های انتخاب شده برگردانده می شود (خالی اگر انتخابی نشد).
+            /// </summary>
+            public DataTable factorType(user CurrentUsers, int code = 0, string condition = "1=1", string mainFactor = "",
+                int voKh = -1, bool showStatusTitle = true, List<long> lstTitleCode = null,
+                EnTypeUseNFactor typeUseNFactor = default(EnTypeUseNFactor), List<long> lstNotTitleCode = null,
+                List<int> lstBargg = null, bool onlyOne = false, string orderBy = null)
+            {
+                string where = "(" + (string.IsNullOrWhiteSpace(condition) ? "1=1" : condition) + ")";
+                List<SqlParameter> prms = new List<SqlParameter>();
+                if (voKh >= 0)
+                {
+                    where += " and title.Vo_kh = @voKh";
+                    prms.Add(new SqlParameter("@voKh", voKh));
+                }
+                Func<List<long>, string, string> inList = (lst, name) =>
+                {
+                    List<string> names = new List<string>();
+                    for (int i = 0; i < lst.Count; i++)
+                    {
+                        names.Add("@" + name + i);
+                        prms.Add(new SqlParameter("@" + name + i, lst[i]));
+                    }
+                    return "(" + string.Join(",", names) + ")";
+                };
+                if (lstTitleCode != null && lstTitleCode.Count > 0)
+                    where += " and title.Code in " + inList(lstTitleCode, "t");
+                if (lstNotTitleCode != null && lstNotTitleCode.Count > 0)
+                    where += " and title.Code not in " + inList(lstNotTitleCode, "n");
+                DataTable dt = new DataTable();
+                string sql = "select * from title where " + where;
+                if (code > 0)
+                {
+                    prms.Add(new SqlParameter("@code", code));
+                    clsDAL._Select(ref dt, sql + " and title.Code = @code", pParameters: prms.ToArray());
+                    if (dt.Rows.Count > 0)
+                        return dt;
+                    prms.RemoveAt(prms.Count - 1);
+                }
+                dt = new DataTable();
+                clsDAL._Select(ref dt, sql + " order by " + (string.IsNullOrWhiteSpace(orderBy) ? "title.Code" : orderBy), pParameters: prms.ToArray());
+                return PickRows(dt, UtilitiesMessage.نوع_عملیات, !onlyOne, "Code", "Name");
+            }
+            #endregion
+
+            #region Anbar
+            /// <summary>
+            /// انبار با کد code؛ اگر نبود فهرست انبارها برای انتخاب. کد و نام انبار انتخاب شده در code و name
+            /// (0 و خالی اگر انتخابی نشد) و همه انبارهای انتخاب شده برگردانده می شوند.
+            /// </summary>
+            public List<ClsViewStore> selectAnbar(user CurrentUsers, ref int code, ref string name, FormState state = FormState.Select,
+                EnStoreType storeType = default(EnStoreType))
+            {
+                var db = clsDAL.SetLinqTransaction();
+                List<ClsViewStore> all = db.stores.OrderBy(p => p.Cc_anb)
+                    .Select(p => new ClsViewStore { Cc_anb = p.Cc_anb, Nn_anb = p.Nn_anb, Type = p.Type }).ToList();
+                int c = code;
+                List<ClsViewStore> result = all.Where(p => p.Cc_anb == c && c > 0).ToList();
+                if (result.Count == 0)
+                    result = PickRows(all, UtilitiesMessage.انبار, state == FormState.MultiRowsSelection, "Cc_anb", "Nn_anb")
+                        .Cast<ClsViewStore>().ToList();
+                code = result.Count > 0 ? (int)result[0].Cc_anb : 0;
+                name = result.Count > 0 ? result[0].Nn_anb : "";
+                return result;
+            }
+            #endregion
+
+            #region GorouhKala
+            /// <summary>
+            /// گروه کالا با کد code؛ اگر نبود فهرست گروه ها برای انتخاب. کد و نام گروه انتخاب شده در code و name
+            /// و جدول گروه های انتخاب شده (ستون های code و name) برگردانده می شوند.
+            /// </summary>
+            public DataTable selectGorouhKala(user CurrentUsers, ref int code, ref string name, FormState state = FormState.Select,
+                bool multiSelect = false, bool onlyLastLevel = false)
+            {
+                var db = clsDAL.SetLinqTransaction();
+                var all = db.types.OrderBy(p => p.code).Select(p => new Eq<decimal, string>(p.code, p.name)).ToList();
+                int c = code;
+                var result = all.Where(p => p.Key == c && c > 0).ToList();
+                if (result.Count == 0)
+                    result = PickRows(all, UtilitiesMessage.گروه_کالا, multiSelect || state == FormState.MultiRowsSelection, "Key", "Value")
+                        .Cast<Eq<decimal, string>>().ToList();
+                code = result.Count > 0 ? (int)result[0].Key : 0;
+                name = result.Count > 0 ? result[0].Value : "";
+                DataTable dt = new DataTable();
+                dt.Columns.Add("code", typeof(decimal));
+                dt.Columns.Add("name", typeof(string));
+                foreach (var r in result)
+                    dt.Rows.Add(r.Key, r.Value);
+                return dt;
+            }
+            #endregion
+
+            #region LevelAfloat
+            /// <summary>
+            /// سطح شناور view (با شناسه یا کد آن در سطح level)؛ اگر نبود و showForm باشد فهرست سطوح برای انتخاب.
+            /// view با سطح پیدا شده پر می شود.
+            /// </summary>
+            public bool selectLevelAfloat(ref ViewLevelAfloat view, bool showForm, EnLevelAfloatPresentState presentState = default(EnLevelAfloatPresentState),
+                EnLevel level = default(EnLevel), EnSetrr ESetrr = default(EnSetrr),
+                EnRoozHeaderGroupLevelStatus groupLevelStatus = default(EnRoozHeaderGroupLevelStatus), bool onlyActive = true,
+                string onvan = null, string OnvanLevel1InChek = null)
+            {
+                var db = clsDAL.SetLinqTransaction();
+                var all = db.levelafloats.ToList();
+                long id = view == null ? 0 : view.IDLevelAfloat;
+                int codeAfloat = view == null ? 0 : view.CodeAfloat;
+                var found = all.FirstOrDefault(p => (id > 0 && p.IDLevelAfloat == id) || (id <= 0 && codeAfloat > 0 && p.CodeAfloat == codeAfloat));
+                if (found == null && showForm)
+                    found = PickRows(all, string.IsNullOrEmpty(onvan) ? UtilitiesMessage.سطح_شناور : onvan, false, "CodeAfloat", "name", "nameConcat")
+                        .Cast<levelafloat>().FirstOrDefault();
+                if (found == null)
+                    return false;
+                if (view == null)
+                    view = new ViewLevelAfloat();
+                view.IDLevelAfloat = found.IDLevelAfloat;
+                view.TAfloat = found.TAfloat;
+                view.CodeAfloat = found.CodeAfloat;
+                view.nameLevelAfloat = found.name;
+                view.codeConcat = found.nameConcat;
+                view.IDTypeAfloat = found.IDType;
+                return true;
+            }
+            #endregion
+        }
+    }
+}
