@@ -229,6 +229,49 @@ namespace Zalmerex
             }
             #endregion
 
+            #region Kala
+            /// <summary>
+            /// کالاهای جدول anbar: کالای کد code (یا کالاهای fSelectKalaGroup)، وگرنه فهرست کالاهای گروه های
+            /// ListCodeGorouhKala برای انتخاب. جدول کالاهای پیدا شده (ستون های code_cala و name و ...) برگردانده می شود.
+            /// </summary>
+            public DataTable selectKala(user CurrentUsers, EnSetrr ESetrr, int code, int fTO_Code = 0, string fCondition = "",
+                EnTypeDetailListCala EShowDetail = default(EnTypeDetailListCala), bool fFilterByExistance = true,
+                List<decimal> selectSarfasliPId = null, FormState State = FormState.Select, int codeEtebar = 0,
+                EnFilterCala EFilterCala = default(EnFilterCala), List<int> fSelectKalaGroup = null,
+                bool MustSelectSeriAndTarikh = false, bool MustSelectPishLoad = false, bool? fIsEnable = null,
+                bool CodeGorouhTaraazForService = false, decimal fRialVerifyCodeMelli_Mobile = -1, int fMablaghShakhsCount = -1,
+                int fSarresidChek = 0, List<decimal> ListCodeGorouhKala = null, string filterBy = "")
+            {
+                List<anbar> lst = selectKalaList(CurrentUsers, ESetrr, code, fTO_Code, fCondition, fFilterByExistance,
+                    selectSarfasliPId, State, codeEtebar, EFilterCala, -1,
+                    fSelectKalaGroup == null ? null : fSelectKalaGroup.Select(p => (decimal)p).ToList(), ListCodeGorouhKala);
+                return lst.ToDataTable();
+            }
+
+            /// <summary>همان selectKala، با فهرست ردیف های anbar</summary>
+            public List<anbar> selectKalaList(user CurrentUsers, EnSetrr ESetrr, int code, int fTO_Code = 0, string fCondition = "",
+                bool fFilterByExistance = true, List<decimal> selectSarfasliPId = null, FormState State = FormState.Select,
+                int codeEtebar = 0, EnFilterCala EFilterCala = default(EnFilterCala), int codeAnbar = -1,
+                List<decimal> lstCodeKala = null, List<decimal> ListCodeGorouhKala = null)
+            {
+                var db = clsDAL.SetLinqTransaction();
+                IQueryable<anbar> q = db.anbars;
+                if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
+                    q = q.Where(p => ListCodeGorouhKala.Contains(p.type_code));
+                List<anbar> result;
+                if (lstCodeKala != null && lstCodeKala.Count > 0)
+                    result = q.Where(p => lstCodeKala.Contains(p.code_cala)).ToList();
+                else if (code > 0 && fTO_Code > code)
+                    result = q.Where(p => p.code_cala >= code && p.code_cala <= fTO_Code).OrderBy(p => p.code_cala).ToList();
+                else
+                    result = code > 0 ? q.Where(p => p.code_cala == code).ToList() : new List<anbar>();
+                if (result.Count == 0)
+                    result = PickRows(q.OrderBy(p => p.code_cala).ToList(), UtilitiesMessage.کالا, true, "code_cala", "name")
+                        .Cast<anbar>().ToList();
+                return result;
+            }
+            #endregion
+
             #region LevelAfloat
             /// <summary>
             /// سطح شناور view (با شناسه یا کد آن در سطح level)؛ اگر نبود و showForm باشد فهرست سطوح برای انتخاب.
