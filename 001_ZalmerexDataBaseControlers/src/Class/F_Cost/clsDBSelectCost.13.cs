@@ -6,7 +6,7 @@ using Zalmerex.Utilities;
 
 namespace Zalmerex.DataBaseControlers.Class.F_Cost
 {
-    using clsDB = DAL.clsDAL;
+    using clsDB = clsDAL;
 
     public partial class clsDBSelectCost
     {
@@ -153,7 +153,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
                                                bool WithMoadelTonGateKup = true,
                                                bool WithMeterTolidiRizbarSang = true,
                                                bool WithMablagVahedSangTolidi234 = true,
-                                               DAL.LinqDataBaseDataContext DB = null,
+                                               LinqDataBaseDataContext DB = null,
             bool verStone = true
             )
         {
@@ -174,7 +174,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
             bool WithMoadelTonGateKup = true,
             bool WithMeterTolidiRizbarSang = true,
             bool WithMablagVahedSangTolidi234 = true,
-            DAL.LinqDataBaseDataContext DB = null,
+            LinqDataBaseDataContext DB = null,
             bool verStone = true
             )
         {
@@ -208,7 +208,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
                bool WithMoadelTonGateKup = true,
                bool WithMeterTolidiRizbarSang = true,
                bool WithMablagVahedSangTolidi234 = true,
-               DAL.LinqDataBaseDataContext DB = null
+               LinqDataBaseDataContext DB = null
                )
         {
             clsViewCost clsViewCost = new clsViewCost();

@@ -48,12 +48,12 @@ namespace Zalmerex.DataBaseControlers.Class.F_GoodsAttribute
         /// </summary>
         public string StrAttribType
         {
-            get { return clsUTSanad.GetNameESetrr((FUT_GoodsAttribute.EnGoodsAttribType)AttribType); }
+            get { return clsUTSanad.GetNameESetrr((EnGoodsAttribType)AttribType); }
         }
 
-        public FUT_GoodsAttribute.EnGoodsAttribType EGoodsAttribType
+        public EnGoodsAttribType EGoodsAttribType
         {
-            get { return (FUT_GoodsAttribute.EnGoodsAttribType)AttribType; }
+            get { return (EnGoodsAttribType)AttribType; }
         }
     }
 

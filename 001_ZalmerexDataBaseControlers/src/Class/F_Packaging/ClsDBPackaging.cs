@@ -131,6 +131,23 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
         }
 
         /// <summary>
+        /// Links a saved packaging to its invoice (kh_for, factor) and to the invoice's event row.
+        /// </summary>
+        internal void Update(long Event_ID, int Event_Row, int packagingID, decimal? kh_for, decimal? factor)
+        {
+            using (LinqDataBaseDataContext db = clsDAL.SetLinqTransaction())
+            {
+                db.Transaction = clsDAL.tn;
+                packaging pack = db.packagings.Single(x => x.ID == packagingID);
+                pack.Event_ID = Event_ID;
+                pack.Event_Row = Event_Row;
+                pack.kh_for = kh_for;
+                pack.factor = factor;
+                db.SubmitChanges();
+            }
+        }
+
+        /// <summary>
         /// این تابع لیست بسته بندی را برمیگرداند
         /// </summary>
         /// <param name="PackID">کد بسته بندی</param>

@@ -21,7 +21,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_LevelKalaNotInGardesh
         /// </summary>
         public List<clsViewLevelKala> Select(List<decimal> ListCode_Cala = null, int ID = 0, string NameLevelKala = "", string ProductionDate = "", string ExpiryDate = "", string AlarmDate = "")
         {
-            var db = DAL.clsDAL.SetLinqTransaction();
+            var db = clsDAL.SetLinqTransaction();
             var IDSettingLevelKala = clsMath.val_byteEnum(EnIDSettingLevelKala.LevelKala5);
             var qr =
                 (from lk in db.level5kalas
