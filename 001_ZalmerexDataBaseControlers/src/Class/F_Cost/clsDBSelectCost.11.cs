@@ -25,7 +25,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
             // Without a caller's context a new one is opened here, so callers sharing a
             // transaction must pass DB.
             if (DB == null)
-                DB = clsDAL.SetLinqTransaction(language: string.Empty);
+                DB = clsDAL.SetLinqTransaction(DBName: string.Empty);
 
             string fromDate, ToDate;
             clsUtDateTime.GetFirstLastDateOfYear(out fromDate, out ToDate, clsCnf.___ECalendarType, date);

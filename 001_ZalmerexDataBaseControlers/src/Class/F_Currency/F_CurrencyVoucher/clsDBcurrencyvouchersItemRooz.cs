@@ -291,6 +291,15 @@ namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher
         }
 
         /// <summary>
+        /// Distinct voucher numbers linked to the document San_no.
+        /// </summary>
+        public List<decimal> GetListVoucherNumber(decimal San_no)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            return db.currencyvouchersitemroozs.Where(p => p.San_no == San_no).Select(p => p.VoucherNumber).Distinct().ToList();
+        }
+
+        /// <summary>
         /// Distinct San_no values linked to a voucher; zero returns them across all vouchers,
         /// filtered in memory.
         /// </summary>
