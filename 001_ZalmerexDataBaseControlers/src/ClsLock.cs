@@ -208,7 +208,7 @@ namespace Zalmerex.DataBaseControlers
             {
                 clsUTCommon objUTCommonPing = new clsUTCommon();
                 Exception pingException = new Exception();
-                if (!objUTCommonPing.ping(ref pingException, clsPublicUtilityVariable.serverIP))
+                if (!objUTCommonPing.ping(out pingException, clsPublicUtilityVariable.serverIP))
                 {
                     if (ETypeLock == EnTypeLock.SentintelKey || ETypeLock == EnTypeLock.UniKey)
                         ListMessage.Add(" اتصال به پورت مقدور نیست ");

@@ -27,8 +27,8 @@ namespace ARM
         /// <summary>Status returned by every call: no key was found.</summary>
         public const uint KeyNotFound = 1;
 
-        public class LicenseInfo { public int UserLimit { get; set; } }
-        public class DeviceInfo { public uint DevSN { get; set; } public int Hardlimit { get; set; } }
+        public class LicenseInfo { public uint UserLimit { get; set; } }
+        public class DeviceInfo { public uint DevSN { get; set; } public uint Hardlimit { get; set; } }
         public class ServerInfo { public string ServerName { get; set; } = ""; }
 
         public uint DivID { get; set; }
