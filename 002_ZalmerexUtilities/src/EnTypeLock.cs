@@ -10,7 +10,6 @@ namespace Zalmerex.Utilities
         UniKeyHameNet = 5,
         UniKeyNet = 6,
         UniKeyNetHameLocal = 7,
-        SentintelKeyNet = 8,
-        TArmSingle = 9
+        SentintelKeyNet = 8
     }
 }

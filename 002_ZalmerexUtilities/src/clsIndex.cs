@@ -101,6 +101,6 @@ namespace Zalmerex.Utilities
         /// Every caller reads this one shared default lock type; changing it at run time affects
         /// the whole application.
         /// </summary>
-        public static EnTypeLock ETypeLock = EnTypeLock.TArmSingle;
+        public static EnTypeLock ETypeLock = EnTypeLock.TinyArmSingle;
     }
 }
