@@ -139,6 +139,31 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
 
         #endregion 3.Print
 
+        #region Events
+        private void Browse_ListFactorModatDar_Load(object sender, EventArgs e)
+        {
+            fetch();
+        }
+
+        private void Browse_ListFactorModatDar_Shown(object sender, EventArgs e)
+        {
+            dataGridView1.Focus();
+        }
+
+        private void dataGridView1_DataSourceChanged(object sender, EventArgs e)
+        {
+            // The columns exist only once a source is bound.
+            if (dataGridView1.DataSource == null) return;
+            SetGrid();
+            SetGridSize();
+        }
+
+        private void dataGridView1_SizeChanged(object sender, EventArgs e)
+        {
+            SetGridSize();
+        }
+        #endregion Events
+
         #region 4.SetGrid
         /// <summary>
         /// The column names here must match those returned by SelectFactorModat, since a missing

@@ -246,6 +246,39 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
 
         }
 
+        private void Browse_KartHesab_Shown(object sender, EventArgs e)
+        {
+            dataGridView1.Focus();
+        }
+
+        private void dataGridView1_CurrentCellChanged(object sender, EventArgs e)
+        {
+            changeRow();
+        }
+
+        /// <summary>
+        /// Rows checked or unchecked here are written on leaving the card (DoSaveChecked); when
+        /// their documents cannot be locked the card stays open.
+        /// </summary>
+        private void Browse_KartHesab_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (!DoSaveChecked())
+                e.Cancel = true;
+        }
+
+        /// <summary>The fiscal year the card reads; empty for the current one.</summary>
+        public string SalMali
+        {
+            get { return _SalMali; }
+            set { _SalMali = value; }
+        }
+
+        public string NameSalMali
+        {
+            get { return _NameSalMali; }
+            set { _NameSalMali = value; }
+        }
+
         /// <summary>
         /// Applies the shared currency display setting to every amount label on the form. Any new
         /// amount label needs to be added here, or it will show unformatted numbers.

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
@@ -27,6 +28,55 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
         public frmChekKartHesab()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The account card opens it with the current user and the account's code and name, which
+        /// the heading shows.
+        /// </summary>
+        public frmChekKartHesab(user pCurrentUsers, string pTitle) : this()
+        {
+            CurrentUsers = pCurrentUsers;
+            label1.Text = pTitle;
+            DefineKey();
+        }
+
+        /// <summary>Rows dated up to and including this date are acted on.</summary>
+        public string TaTarikh
+        {
+            get { return txtTaTarikh.Text.Trim(); }
+        }
+
+        public bool rb1Check
+        {
+            get { return rb1.Checked; }
+        }
+
+        public bool rb2Check
+        {
+            get { return rb2.Checked; }
+        }
+
+        public bool rb3Check
+        {
+            get { return rb3.Checked; }
+        }
+
+        private void frmChekKartHesab_Load(object sender, EventArgs e)
+        {
+            FocusFirstControl();
+        }
+
+        private void btnShow_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
         }
     }
 }

@@ -20,6 +20,43 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             DefineKey();
         }
 
+        /// <summary>The account card opens it with its user, sets EBedBes and reads it back on OK.</summary>
+        public frmTanzimatKartHesab(user pCurrentUsers) : this()
+        {
+            CurrentUsers = pCurrentUsers;
+        }
+
+        /// <summary>
+        /// The column choice: Bedeh for debit only, Bestan for credit only, None (or any other) for both.
+        /// </summary>
+        public EnBedBes EBedBes
+        {
+            get
+            {
+                if (rdoTanhaBedehkar.Checked) return EnBedBes.Bedeh;
+                if (rdoTanhaBestankar.Checked) return EnBedBes.Bestan;
+                return EnBedBes.None;
+            }
+            set
+            {
+                rdoTanhaBedehkar.Checked = value == EnBedBes.Bedeh;
+                rdoTanhaBestankar.Checked = value == EnBedBes.Bestan;
+                rdoHarDo.Checked = value != EnBedBes.Bedeh && value != EnBedBes.Bestan;
+            }
+        }
+
+        private void btnShow_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
         private void DefineKey()
         {
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, new DefineKey.MethodName(DoExit), EnKeyDefineTitle.خروج));
