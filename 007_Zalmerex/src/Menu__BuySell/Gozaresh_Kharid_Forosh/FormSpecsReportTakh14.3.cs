@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using clsDataBase = Zalmerex.DataBaseControlers.clsDataBase;
+using clsDataBase = Zalmerex.clsDataBase;
 
 namespace Zalmerex.Menu__BuySell.Gozaresh_Kharid_Forosh
 {

@@ -384,7 +384,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
             // values.
             if (formSpecs_CodeKala.DoubleTextEdit.Text.Trim() != "")
             {
-                DataBaseControlers.clsDataBase.Selects clsselect = new DataBaseControlers.clsDataBase.Selects();
+                clsDataBase.Selects clsselect = new clsDataBase.Selects();
                 List<anbar> KalaList = clsselect.selectKalaList(CurrentUsers, EnSetrr.نمايش_درختي_قطعات, CodeKala,
                     0, "", true, null, FormState.View);
                 // The first matching item wins. No match resets the code to 0 and the name to
@@ -406,7 +406,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
         {
             if (formSpecs_NoeAmaliat.DoubleTextEdit.Text.Trim() != string.Empty)
             {
-                DataBaseControlers.clsDataBase.Selects SelectFromQuery = new DataBaseControlers.clsDataBase.Selects();
+                clsDataBase.Selects SelectFromQuery = new clsDataBase.Selects();
                 // The typed text is converted with clsMath.val_int before the query. The other two
                 // arguments are passed as they stand.
                 m_dtSelectedTitle = SelectFromQuery.factorType(CurrentUsers, Zalmerex.Utilities.clsMath.val_int(formSpecs_NoeAmaliat.DoubleTextEdit.Text), " 1=1 ", string.Empty);

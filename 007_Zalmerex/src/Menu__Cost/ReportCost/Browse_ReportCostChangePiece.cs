@@ -37,7 +37,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
         Zalmerex.Utilities.ClsColumnProperties ColRealUse = new Utilities.ClsColumnProperties();
         Zalmerex.Utilities.ClsColumnProperties ColDifference = new Utilities.ClsColumnProperties();
 
-        private clsDataBase.Selects objSelects = new Zalmerex.DataBaseControlers.clsDataBase.Selects();
+        private clsDataBase.Selects objSelects = new Zalmerex.clsDataBase.Selects();
         private Fennotro8BindingList<Zalmerex.ViewModel.F_Cost.clsViewCostChangePiece> lstbndCostDomain = null;
         List<Zalmerex.ViewModel.F_Cost.clsViewCostChangePiece> ListViewCostChangePiece = new List<Zalmerex.ViewModel.F_Cost.clsViewCostChangePiece>();
         long ChangePieceID = 0;

@@ -428,7 +428,7 @@ namespace Zalmerex.Menu__Warehouse.F_GoodsAttribute
             dataGridView1 = new NewFennotro9DataGridView(components);
             fennotro8GroupPanel1 = new NewUCGroupPanel(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
-            fennotro8BubbleBar1 = new Zalmerex.UserControls.Fennotro9BubbleBar(components);
+            fennotro8BubbleBar1 = new Zalmerex.Fennotro9BubbleBar(components);
             bubbleBarTab1 = new DevComponents.DotNetBar.BubbleBarTab(components);
             mbtnDeleteAll = new DevComponents.DotNetBar.BubbleButton();
             ((System.ComponentModel.ISupportInitialize)(ds)).BeginInit();
@@ -557,7 +557,7 @@ namespace Zalmerex.Menu__Warehouse.F_GoodsAttribute
             dataGridView1.TabIndex = 1024;
             dataGridView1.TabStop = false;
             dataGridView1.Tag = "";
-            dataGridView1.ZStyle = Zalmerex.UserControls.NewFennotro9DataGridView.GridStyle.FennotroTheme;
+            dataGridView1.ZStyle = Zalmerex.NewFennotro9DataGridView.GridStyle.FennotroTheme;
             // 
             // fennotro8GroupPanel1
             // 
@@ -676,7 +676,7 @@ namespace Zalmerex.Menu__Warehouse.F_GoodsAttribute
             bubbleBarTab1});
             fennotro8BubbleBar1.Text = "fennotro8BubbleBar1";
             fennotro8BubbleBar1.UpArrowText = "جابجايي :Ctrl+Up";
-            fennotro8BubbleBar1.ZStyle = Zalmerex.UserControls.BoubleBarStyle.Fennotro8Style;
+            fennotro8BubbleBar1.ZStyle = Zalmerex.BoubleBarStyle.Fennotro8Style;
             fennotro8BubbleBar1.ButtonClick += new DevComponents.DotNetBar.ClickEventHandler(this.fennotro8BubbleBar1_ButtonClick);
             // 
             // bubbleBarTab1

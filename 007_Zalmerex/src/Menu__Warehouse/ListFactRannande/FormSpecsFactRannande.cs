@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
-using clsDataBase = Zalmerex.DataBaseControlers.clsDataBase;
+using clsDataBase = Zalmerex.clsDataBase;
 
 namespace Zalmerex.Menu__Warehouse.ListFactRannande
 {
@@ -84,7 +84,7 @@ namespace Zalmerex.Menu__Warehouse.ListFactRannande
         private void DoubleTextEdit_CodeRanande_Leave(object sender, EventArgs e)
         {
             viewhesab View_Hesab = new viewhesab();
-            Zalmerex.DataBaseControlers.clsDataBase.Selects Objclsselect = new DataBaseControlers.clsDataBase.Selects();
+            Zalmerex.clsDataBase.Selects Objclsselect = new Zalmerex.clsDataBase.Selects();
             // The " 1=1 " condition adds no extra filter to the account lookup.
             Objclsselect.selectHesab(out View_Hesab, clsMath.val_long(formSpecs_CodeRanande.DoubleTextEdit.Text), this.CurrentUsers, " 1=1 ");
             // A lookup with no positive code clears the box, so an unmatched driver code is not

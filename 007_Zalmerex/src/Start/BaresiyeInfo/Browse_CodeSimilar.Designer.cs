@@ -13,10 +13,10 @@ namespace Zalmerex.Start.BaresiyeInfo
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.fennotro8BubbleBar1 = new Zalmerex.Start.BaresiyeInfo.Fennotro9BubbleBar(this.components);
+            this.fennotro8BubbleBar1 = new Zalmerex.Fennotro9BubbleBar(this.components);
             this.bubbleBarTab1 = new DevComponents.DotNetBar.BubbleBarTab(this.components);
             this.lab_search = new Zalmerex.UserControls.UCLabel();
-            this.dgvCodeSimilar = new Zalmerex.Start.BaresiyeInfo.NewFennotro9DataGridView(this.components);
+            this.dgvCodeSimilar = new Zalmerex.NewFennotro9DataGridView(this.components);
             this.newFennotro8GroupPanel1 = new Zalmerex.UserControls.NewUCGroupPanel(this.components);
             this.bndCodeSimilar = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.fennotro8BubbleBar1)).BeginInit();
@@ -98,7 +98,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             this.fennotro8BubbleBar1.Tabs.Add(this.bubbleBarTab1);
             this.fennotro8BubbleBar1.Text = "fennotro8BubbleBar1";
             this.fennotro8BubbleBar1.UpArrowText = "جابجايي :Ctrl+Up";
-            this.fennotro8BubbleBar1.ZStyle = Zalmerex.Start.BaresiyeInfo.BoubleBarStyle.Fennotro8Style;
+            this.fennotro8BubbleBar1.ZStyle = Zalmerex.BoubleBarStyle.Fennotro8Style;
             this.fennotro8BubbleBar1.ButtonClick += new DevComponents.DotNetBar.ClickEventHandler(this.fennotro8BubbleBar1_ButtonClick);
             // 
             // bubbleBarTab1
@@ -228,7 +228,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             this.dgvCodeSimilar.TabIndex = 7;
             this.dgvCodeSimilar.TabStop = false;
             this.dgvCodeSimilar.Tag = "";
-            this.dgvCodeSimilar.ZStyle = Zalmerex.Start.BaresiyeInfo.NewFennotro9DataGridView.GridStyle.FennotroTheme;
+            this.dgvCodeSimilar.ZStyle = Zalmerex.NewFennotro9DataGridView.GridStyle.FennotroTheme;
             // 
             // newFennotro8GroupPanel1
             // 

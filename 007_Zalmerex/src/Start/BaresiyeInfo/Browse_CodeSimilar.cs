@@ -100,6 +100,62 @@ namespace Zalmerex.Start.BaresiyeInfo
 
         }
 
+        private void Browse_CodeSimilar_Load(object sender, EventArgs e)
+        {
+            FocusFirstControl();
+        }
+
+        private void Browse_CodeSimilar_Shown(object sender, EventArgs e)
+        {
+            dgvCodeSimilar.Focus();
+        }
+
+        /// <summary>The list has no totals, so a change of the shown rows needs no update.</summary>
+        private void dgvCodeSimilar_OnListChanged(EnGridSummaryCall CallAs)
+        {
+        }
+
+        /// <summary>
+        /// The grid's filter for the two titles (text) and the two codes (compared as text), as the
+        /// binding list asks for it; null where the column or operand has none.
+        /// </summary>
+        public System.Linq.Expressions.Expression<Func<clsViewCodeSimilar, bool>> filterMethod(string propertyName, string filterString, FilterOperand filterOperand)
+        {
+            if (propertyName == clsStaticFunction.GetPropertName(() => VCodeSimilar.OnvanHesab1))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.OnvanHesab1.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.OnvanHesab1.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.OnvanHesab1.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.OnvanHesab1.Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => VCodeSimilar.OnvanHesab2))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.OnvanHesab2.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.OnvanHesab2.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.OnvanHesab2.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.OnvanHesab2.Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => VCodeSimilar.CodeHesab1))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.CodeHesab1.ToString().Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.CodeHesab1.ToString().StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.CodeHesab1.ToString().EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.CodeHesab1.ToString().Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => VCodeSimilar.CodeHesab2))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.CodeHesab2.ToString().Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.CodeHesab2.ToString().StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.CodeHesab2.ToString().EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.CodeHesab2.ToString().Contains(filterString);
+                }
+            return null;
+        }
+
         #endregion
         // فراخوانی داده هـا
         private void fetch()

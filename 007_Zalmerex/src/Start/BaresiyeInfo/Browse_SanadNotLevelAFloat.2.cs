@@ -182,7 +182,7 @@ namespace Zalmerex.Start.BaresiyeInfo
         private void fetch()
         {
             clsShowMessage sm = new clsShowMessage();
-            Zalmerex.Utilities.frmMessage msg = null;
+            Zalmerex.frmMessage msg = null;
             msg = sm.ShowWaitForBusy(null, "", Zalmerex.Utilities.EnTypeMessage.FillGrid, this.ESetrr, true);
             try
             {
@@ -341,7 +341,7 @@ namespace Zalmerex.Start.BaresiyeInfo
         public void DoPrint(bool Preview)
         {
             clsShowMessage sm = new clsShowMessage();
-            Zalmerex.Utilities.frmMessage msg = null;
+            Zalmerex.frmMessage msg = null;
             msg = sm.ShowWaitForBusy(null, "", Zalmerex.Utilities.EnTypeMessage.Print, this.ESetrr, true);
             try
             {

@@ -160,6 +160,62 @@ ColDate.Name = Zalmerex.Utilities.clsStaticFunction.GetPropertName(() => VVorodK
       dgvVorodKhorojNotAnbar.GridSetStyles(ESetrr, CurrentUsers);
       dgvVorodKhorojNotAnbar.OnListChanged += dgvVorodKhorojNotAnbar_OnListChanged;
     }
+    private void Browse_VorodKhorojNotAnbar_Load(object sender, EventArgs e)
+    {
+      FocusFirstControl();
+    }
+
+    private void Browse_VorodKhorojNotAnbar_Shown(object sender, EventArgs e)
+    {
+      dgvVorodKhorojNotAnbar.Focus();
+    }
+
+    /// <summary>The list has no totals, so a change of the shown rows needs no update.</summary>
+    private void dgvVorodKhorojNotAnbar_OnListChanged(EnGridSummaryCall CallAs)
+    {
+    }
+
+    /// <summary>
+    /// The grid's filter: the date as text, the invoice, its type and the goods code compared as
+    /// text; null where the column or operand has none.
+    /// </summary>
+    public Expression<Func<clsViewVorodKhorojNotAnbar, bool>> filterMethod(string propertyName, string filterString, FilterOperand filterOperand)
+    {
+      if (propertyName == clsStaticFunction.GetPropertName(() => VVorodKhorojNotAnbar.Date))
+        switch (filterOperand)
+        {
+          case FilterOperand.Equals: return x => x.Date.Equals(filterString);
+          case FilterOperand.StartsWith: return x => x.Date.StartsWith(filterString);
+          case FilterOperand.EndsWith: return x => x.Date.EndsWith(filterString);
+          case FilterOperand.Contains: return x => x.Date.Contains(filterString);
+        }
+      else if (propertyName == clsStaticFunction.GetPropertName(() => VVorodKhorojNotAnbar.Factor))
+        switch (filterOperand)
+        {
+          case FilterOperand.Equals: return x => x.Factor.ToString().Equals(filterString);
+          case FilterOperand.StartsWith: return x => x.Factor.ToString().StartsWith(filterString);
+          case FilterOperand.EndsWith: return x => x.Factor.ToString().EndsWith(filterString);
+          case FilterOperand.Contains: return x => x.Factor.ToString().Contains(filterString);
+        }
+      else if (propertyName == clsStaticFunction.GetPropertName(() => VVorodKhorojNotAnbar.Kh_for))
+        switch (filterOperand)
+        {
+          case FilterOperand.Equals: return x => x.Kh_for.ToString().Equals(filterString);
+          case FilterOperand.StartsWith: return x => x.Kh_for.ToString().StartsWith(filterString);
+          case FilterOperand.EndsWith: return x => x.Kh_for.ToString().EndsWith(filterString);
+          case FilterOperand.Contains: return x => x.Kh_for.ToString().Contains(filterString);
+        }
+      else if (propertyName == clsStaticFunction.GetPropertName(() => VVorodKhorojNotAnbar.Code_cala))
+        switch (filterOperand)
+        {
+          case FilterOperand.Equals: return x => x.Code_cala.ToString().Equals(filterString);
+          case FilterOperand.StartsWith: return x => x.Code_cala.ToString().StartsWith(filterString);
+          case FilterOperand.EndsWith: return x => x.Code_cala.ToString().EndsWith(filterString);
+          case FilterOperand.Contains: return x => x.Code_cala.ToString().Contains(filterString);
+        }
+      return null;
+    }
+
     /// <summary>
     /// Loads the rows, binds them to the grid, and then fixes the column widths. Any error is shown
     /// and the form stays open with no data bound.
@@ -167,7 +223,7 @@ ColDate.Name = Zalmerex.Utilities.clsStaticFunction.GetPropertName(() => VVorodK
     private void fetch()
     {
       clsShowMessage c = new clsShowMessage();
-      Zalmerex.Start.frmMessage frm = c.ShowWaitForBusy(null, "", EnTypeMessage.fetch, ESetrr);
+      Zalmerex.frmMessage frm = c.ShowWaitForBusy(null, "", EnTypeMessage.fetch, ESetrr);
       try
       {
         // setGrid must run before the data source is bound, because the column names, the key and
@@ -212,7 +268,7 @@ lstbndVorodKhorojNotAnbar = new Fennotro8BindingList<clsViewVorodKhorojNotAnbar>
     public void DoPrint(bool Preview)
     {
       clsShowMessage c = new clsShowMessage();
-      Zalmerex.Start.frmMessage frm = c.ShowWaitForBusy(null, "", EnTypeMessage.Save, ESetrr);
+      Zalmerex.frmMessage frm = c.ShowWaitForBusy(null, "", EnTypeMessage.Save, ESetrr);
       try
       {
         string selecttitle;

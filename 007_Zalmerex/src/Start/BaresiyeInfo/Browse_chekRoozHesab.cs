@@ -45,6 +45,20 @@ namespace Zalmerex.Start.BaresiyeInfo
 
 
 
+        private void Browse_chekRoozHesab_Load(object sender, EventArgs e)
+        {
+            DefineKey();
+            dataGridView1.DataSource = dt;
+            dataGridView1.Focus();
+        }
+
+        private void dataGridView1_DataSourceChanged(object sender, EventArgs e)
+        {
+            if (dataGridView1.DataSource == null) return;
+            SetGrid();
+            SetGridSize();
+        }
+
         #region BubbleBar Events
         private void fennotro8BubbleBar1_ButtonClick(object sender, ClickEventArgs e)
         {

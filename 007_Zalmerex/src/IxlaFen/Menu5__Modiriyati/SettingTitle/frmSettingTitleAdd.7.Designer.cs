@@ -714,7 +714,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             this.fennotro8BubbleBar1.SpaceSelectText = "انتخاب :Space";
             this.fennotro8BubbleBar1.Tabs.Add(this.bubbleBarTab1);
             this.fennotro8BubbleBar1.UpArrowText = "جابجايي :Ctrl+Up";
-            this.fennotro8BubbleBar1.ZStyle = Zalmerex.UserControls.BoubleBar.BoubleBarStyle.Fennotro8Style;
+            this.fennotro8BubbleBar1.ZStyle = Zalmerex.BoubleBarStyle.Fennotro8Style;
             this.fennotro8BubbleBar1.ButtonClick += new DevComponents.DotNetBar.ClickEventHandler(this.fennotro8BubbleBar1_ButtonClick);
             // 
             // bubbleBarTab1

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Menu__BuySale.ReportBuySell;
 using Zalmerex.Utilities;
-using clsDataBase = Zalmerex.DataBaseControlers.clsDataBase;
+using clsDataBase = Zalmerex.clsDataBase;
 
 namespace Zalmerex.Menu__BuySell.Kup.daftarKup
 {

@@ -576,7 +576,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             fennotro8BubbleBar1.Tabs.Add(bubbleBarTab1);
             fennotro8BubbleBar1.TabStop = false;
             fennotro8BubbleBar1.UpArrowText = "جابجايي :Ctrl+Up";
-            fennotro8BubbleBar1.ZStyle = Zalmerex.UserControls.BoubleBarStyle.Fennotro8Style;
+            fennotro8BubbleBar1.ZStyle = Zalmerex.BoubleBarStyle.Fennotro8Style;
             fennotro8BubbleBar1.ButtonClick += fennotro8BubbleBar1_ButtonClick;
             // 
             // bubbleBarTab1

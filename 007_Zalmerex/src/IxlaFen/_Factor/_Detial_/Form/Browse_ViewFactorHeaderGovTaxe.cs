@@ -508,7 +508,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form
 			this.dataGridView1 = new Zalmerex.NewFennotro9DataGridView(this.components);
 			this.fennotro8GroupPanel1 = new Zalmerex.UserControls.NewUCGroupPanel(this.components);
 			this.panel1 = new System.Windows.Forms.Panel();
-			this.fennotro8BubbleBar1 = new Zalmerex.Utilities.Fennotro9BubbleBar(this.components);
+			this.fennotro8BubbleBar1 = new Zalmerex.Fennotro9BubbleBar(this.components);
 			this.bubbleBarTab1 = new DevComponents.DotNetBar.BubbleBarTab(this.components);
 			this.mbtnMyExportToExcel = new DevComponents.DotNetBar.BubbleButton();
 			this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
@@ -713,7 +713,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form
 			this.fennotro8BubbleBar1.Tabs.Add(this.bubbleBarTab1);
 			this.fennotro8BubbleBar1.Text = "fennotro8BubbleBar1";
 			this.fennotro8BubbleBar1.UpArrowText = "جابجايي :Ctrl+Up";
-			this.fennotro8BubbleBar1.ZStyle = Zalmerex.Utilities.BoubleBarStyle.Fennotro8Style;
+			this.fennotro8BubbleBar1.ZStyle = Zalmerex.BoubleBarStyle.Fennotro8Style;
 			this.fennotro8BubbleBar1.ButtonClick += new DevComponents.DotNetBar.ClickEventHandler(this.fennotro8BubbleBar1_ButtonClick);
 			this.bubbleBarTab1.BackColor = System.Drawing.Color.FromArgb(221, 230, 247);
 			this.bubbleBarTab1.BackColor2 = System.Drawing.Color.FromArgb(138, 168, 228);
