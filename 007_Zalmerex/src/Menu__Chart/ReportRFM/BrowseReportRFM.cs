@@ -49,6 +49,65 @@ namespace Zalmerex.Menu__Chart.ReportRFM
             this.DefineKey();
         }
 
+        private void BrowseReportRFM_Load(object sender, EventArgs e)
+        {
+            fetch(true);
+        }
+
+        private void BrowseReportRFM_Shown(object sender, EventArgs e)
+        {
+            dataGridView1.Focus();
+        }
+
+        /// <summary>The count follows the rows the grid shows.</summary>
+        private void dataGridView1_OnListChanged(EnGridSummaryCall CallAs)
+        {
+            labCount.Text = (AList == null ? 0 : AList.Count).ToString();
+        }
+
+        /// <summary>Exports every fetched row in the visible columns (PrepareAndReview) to Excel.</summary>
+        private void DoExcel()
+        {
+            DataTable Listdt;
+            bool finalDoExcel;
+            PrepareAndReview(out Listdt, out finalDoExcel);
+            if (finalDoExcel)
+                new Zalmerex.Z_Z.Public_class.clsToExcel().ExportToExcel(Listdt, "", ESetrr, CurrentUsers, true, false, false);
+        }
+
+        /// <summary>
+        /// The grid's filter: the account code compared as text, the title and the customer type
+        /// as text; null where the column or operand has none.
+        /// </summary>
+        public System.Linq.Expressions.Expression<Func<clsViewReportRFM, bool>> filterMethod(string propertyName, string filterString, FilterOperand filterOperand)
+        {
+            if (propertyName == clsStaticFunction.GetPropertName(() => v.CodeHesab))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.CodeHesab.ToString().Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.CodeHesab.ToString().StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.CodeHesab.ToString().EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.CodeHesab.ToString().Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => v.OnvanHesab))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.OnvanHesab.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.OnvanHesab.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.OnvanHesab.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.OnvanHesab.Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => v.HesabRFMTypeString))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.HesabRFMTypeString.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.HesabRFMTypeString.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.HesabRFMTypeString.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.HesabRFMTypeString.Contains(filterString);
+                }
+            return null;
+        }
+
         private void Fennotro9BubbleBar1_ButtonClick(object sender, ClickEventArgs e)
         {
             // Button names are upper-cased before matching, so the designer may use any casing,

@@ -77,6 +77,78 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             this.Fennotro9GroupPanel1.TextHeader = clsUTSanad.GetNameESetrr(ESetrr) + UtilitiesMessage.از_تاريخ + AzTarikh + UtilitiesMessage.تا_تاريخ + TaTarikh + "  " + clsUTSanad.GetNameESetrr(ETypeMergeDafaterTejari) + " " + UtilitiesMessage.در_سطح + clsUTSanad.GetNameESetrr(ETypeHesab)+"  " + (this.WithSanadEf == true ? UtilitiesMessage.با_تفکیک_سند_افتتاحیه : this.WithSanadEf == false ? UtilitiesMessage.بدون_تفکیک_سند_افتتاحیه : "") + " ";
         }
 
+        /// <summary>The rows are read once the window shows, so the header is painted first.</summary>
+        private void frmDafaterTejari_Shown(object sender, System.EventArgs e)
+        {
+            fetch(true);
+            dataGridView1.Focus();
+        }
+
+        /// <summary>
+        /// The grid's filter: the voucher number and the account codes compared as text, the date,
+        /// the titles and the description as text; null where the column or operand has none.
+        /// </summary>
+        public System.Linq.Expressions.Expression<System.Func<clsViewDafaterTejari, bool>> filterMethod(string propertyName, string filterString, FilterOperand filterOperand)
+        {
+            if (propertyName == clsStaticFunction.GetPropertName(() => v.San_no))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.San_no.ToString().Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.San_no.ToString().StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.San_no.ToString().EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.San_no.ToString().Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => v.Date))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.Date.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.Date.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.Date.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.Date.Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => v.Kol))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.Kol.ToString().Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.Kol.ToString().StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.Kol.ToString().EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.Kol.ToString().Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => v.Kol_Onvan))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.Kol_Onvan.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.Kol_Onvan.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.Kol_Onvan.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.Kol_Onvan.Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => v.Moin))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.Moin.ToString().Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.Moin.ToString().StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.Moin.ToString().EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.Moin.ToString().Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => v.Moin_Onvan))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.Moin_Onvan.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.Moin_Onvan.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.Moin_Onvan.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.Moin_Onvan.Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => v.SHarh))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.SHarh.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.SHarh.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.SHarh.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.SHarh.Contains(filterString);
+                }
+            return null;
+        }
+
         private void dataGridView1_OnListChanged(EnGridSummaryCall CallAs)
         {
             List<clsViewDafaterTejari> ListWithFilter = new List<clsViewDafaterTejari>();
@@ -415,6 +487,21 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             }
         }
 
+
+        /// <summary>
+        /// Saves the whole fetched list as CSV with the separator and encoding chosen on the launcher
+        /// (clsToCSV), after the same checks as the Excel export except the row count warning.
+        /// </summary>
+        private void DoCSV()
+        {
+            DataTable Listdt;
+            bool finalDoCSV;
+
+            PrepareAndReview(out Listdt, out finalDoCSV, true);
+
+            if (finalDoCSV)
+                new clsToCSV().ExportToCSV(Listdt, "", EStruCSVSeperator, Ecoding, ESetrr, CurrentUsers);
+        }
 
         private void PrepareAndReview(out DataTable Listdt, out bool finalDoExcel,bool fromCSV)
         {

@@ -60,6 +60,71 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.F_ReportRasHesab
             Fennotro9GroupPanel1.TextHeader = clsUTSanad.GetNameESetrr(ESetrr) + UtilitiesMessage.از_تاريخ + AzTarikh + UtilitiesMessage.تا_تاريخ + TaTarikh + " ";
         }
 
+        /// <summary>The rows are read once the window shows, so the header is painted first.</summary>
+        private void BrowseReportRasHesab_Shown(object sender, EventArgs e)
+        {
+            fetch(true);
+            dataGridView1.Focus();
+        }
+
+        /// <summary>The count and the debit and credit totals follow the rows the grid shows.</summary>
+        private void dataGridView1_OnListChanged(EnGridSummaryCall CallAs)
+        {
+            List<ClsViewReportRasHesab> lst = AList == null ? new List<ClsViewReportRasHesab>() : AList.ToList();
+            labCount.Text = lst.Count.ToString();
+            labSumBedeh.Text = lst.Sum(z => z.SumBed).ToString();
+            labSumBestan.Text = lst.Sum(z => z.SumBes).ToString();
+        }
+
+        /// <summary>
+        /// The grid's filter: the account code compared as text, the title and the due dates as
+        /// text; null where the column or operand has none.
+        /// </summary>
+        public System.Linq.Expressions.Expression<Func<ClsViewReportRasHesab, bool>> filterMethod(string propertyName, string filterString, FilterOperand filterOperand)
+        {
+            if (propertyName == clsStaticFunction.GetPropertName(() => v.CodeHesab))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.CodeHesab.ToString().Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.CodeHesab.ToString().StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.CodeHesab.ToString().EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.CodeHesab.ToString().Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => v.OnvanHesab))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.OnvanHesab.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.OnvanHesab.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.OnvanHesab.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.OnvanHesab.Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => v.TarikhRasBed))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.TarikhRasBed.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.TarikhRasBed.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.TarikhRasBed.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.TarikhRasBed.Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => v.TarikhRasBes))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.TarikhRasBes.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.TarikhRasBes.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.TarikhRasBes.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.TarikhRasBes.Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => v.DateDue))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.DateDue.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.DateDue.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.DateDue.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.DateDue.Contains(filterString);
+                }
+            return null;
+        }
+
         private void Fennotro9BubbleBar1_ButtonClick(object sender, DevComponents.DotNetBar.ClickEventArgs e)
         {
             #region Action
