@@ -11,6 +11,12 @@ namespace Zalmerex.Utilities
         code,
         level1,
         level2,
-        level3
+        level3,
+        First = level1,
+        HesabAfloatItem = 6,
+        befor_reval = 7,
+        jari = 8,
+        no = 9,
+        All = 10,
     }
 }

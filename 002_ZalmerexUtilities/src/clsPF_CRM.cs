@@ -19,7 +19,53 @@ namespace Zalmerex.Utilities
         fac_sang,
         fac_kup,
         fac_mali,
-        fac_iron
+        fac_iron,
+        Tolid = 7,
+        انتخاب_همه = 8,
+        all = 9,
+        Foroosh = 10,
+        FactorKharid = 11,
+        Title = 12,
+        Sang_Ast = 13,
+        فروش = 14,
+        فروش_به_دلال = 15,
+        foroshande = 16,
+        فاکتور_فروش = 17,
+        فاکتور_خرید = 18,
+        ChekOfshoute_Ranandegi = 19,
+        kharid = 20,
+        بدون_فاکتور = 21,
+        IslahByFacetor = 22,
+        Talabkar = 23,
+        Bedehkar = 24,
+        _PreFactor = 25,
+        _OrderBack = 26,
+        رسید_حسابداری = 27,
+        None = non,
+        Factor = 28,
+        TasviehOtherAnbar = 29,
+        FTR_Khorooj = 30,
+        View = 31,
+        makani = 32,
+        SarjameSazi = 33,
+        Sel_Prof_Visi_Score = 34,
+        _Faktor_sanad = 35,
+        فاکتور_خلاصه = 36,
+        فروش_به_مشتریان = 37,
+        فروش_ویزیتور = 38,
+        والیه_فروش = 39,
+        kup = 40,
+        Bar_Kharid = 41,
+        فاکتور_خرید_کالا = 42,
+        فاکتور_فروش_کالا = 43,
+        Bargashti = 44,
+        ArzeshAfzodeByFacetor = 45,
+        AsnadByFactor = 46,
+        AtfByFactor = 47,
+        عرض = 48,
+        ResidFactor = 49,
+        ED = 50,
+        PreInvoice = 51,
     }
     //-----
     public enum EAllowAntegalBDoreh
@@ -77,7 +123,21 @@ namespace Zalmerex.Utilities
         None = 0,
         Apply,
         DonotApply,
-        CheckOption
+        CheckOption,
+        All = 4,
+        Frogozaree = 5,
+        NoApply = 6,
+        نمایشی = 7,
+        Empty = None,
+        Disable = 8,
+        Both = 9,
+        Condition = 10,
+        IsMaliyat = 11,
+        هیچکدام = None,
+        فاکتور_فعال = 12,
+        Bill = 13,
+        شخصی = 14,
+        FactorMaliatBarenZaman = 15,
     }
     //-----
     public enum ELableType : int
@@ -282,7 +342,56 @@ namespace Zalmerex.Utilities
         /// <summary>
         /// New codes belong only at the end so existing stored codes stay valid.
         /// </summary>
-        hesab_kf_Mobile3,		
+        hesab_kf_Mobile3,
+        levelafloat1_idlevelafloat = levelafloat1_IDLevelAfloat,
+        levelafloat1_nameLevelAfloat = hesab_kf_CodeCity1,
+        levelafloat2_idlevelafloat = levelafloat2_IDLevelAfloat,
+        levelafloat2_nameLevelAfloat = hesab_kf_CodeCity2,
+        levelafloat3_idlevelafloat = levelafloat3_IDLevelAfloat,
+        levelafloat3_nameLevelAfloat = hesab_kf_CodeCity3,
+        factor_date = 178,
+        factor_takkhhf = factor_takkhHF,
+        factor_factorrooz = factor_factorRooz,
+        factor_Radif = factor_radif,
+        factor_mojkala = factor_mojKala,
+        factor_mankala = factor_manKala,
+        factor_mojbaste = factor_mojBaste,
+        factor_manbaste = factor_manBaste,
+        factor_input = 179,
+        factor_output = 180,
+        factor_mprice = 181,
+        factor_khprice = 182,
+        factor_SharhSanad = factor_sharhSanad,
+        anbar_sarbar = anbar_Sarbar,
+        type_type_cala = 183,
+        type_code_type_cala = 184,
+        kh_fortitle_code = kh_forTitle_code,
+        kh_fortitle_name = kh_forTitle_Name,
+        code_sertitle_code = code_serTitle_code,
+        code_sertitle_name = code_serTitle_Name,
+        synekar_name = 185,
+        anb_cc_anb = anb_Cc_anb,
+        anb_nn_anb = anb_Nn_anb,
+        otheranb_cc_anb = otheranb_Cc_anb,
+        otheranb_nn_anb = otheranb_Nn_anb,
+        calaaddrss_address = CalaAddrss_Address,
+        calaaddrss_sefaresh = CalaAddrss_Sefaresh,
+        cala2addrss_address = Cala2Addrss_Address,
+        cala2addrss_sefaresh = Cala2Addrss_Sefaresh,
+        levelafloat1_codeConcat = hesab_kf_CodeCity1,
+        levelafloat2_codeConcat = hesab_kf_CodeCity2,
+        levelafloat3_codeConcat = hesab_kf_CodeCity3,
+        hesab_taraf_code = 186,
+        hesab_rann_code = 187,
+        hesab_bazaryab_onvan = 188,
+        hesab_codeOther_code = 189,
+        hesab_codeOther_onvan = 190,
+        hesab1_cala_onvan = hesab_kf_CodeCity1,
+        hesab2_cala_onvan = hesab_kf_CodeCity2,
+        chek_radif = 191,
+        chek_San_no = chek_san_no,
+        rooz_San_no = rooz_san_no,
+        roozheader_San_no = roozheader_san_no,
     }
     //-----
     public enum ClearMode
@@ -293,10 +402,16 @@ namespace Zalmerex.Utilities
     }
     //-----
     public enum ENAlarmKalaRepeated : int
-    { هشدار_ندهد, هشدار_دهد }
+    { هشدار_ندهد, هشدار_دهد,
+        Yes = 2,
+        No = 3,
+    }
     //------
     public enum ENCheckMojoudiForSabt : int
-    { غیرفعال, فعال }
+    { غیرفعال, فعال,
+        Yes = 2,
+        No = 3,
+    }
     //------
     public enum EeAllowHazfeEtelaat : int
     {
@@ -321,37 +436,56 @@ namespace Zalmerex.Utilities
     {
         non = 0,
         OnlyAlarm,
-        Denied
+        Denied,
+        Null = non,
+        OnlySendMesage = 3,
+        None = non,
+        Question = 4,
     }
     //------
     public enum ENAutoOpenFactor : int
     {
-        هیچکدام, اتوماتیک_باز_شود
+        هیچکدام, اتوماتیک_باز_شود,
+        OpenAfterSave = 2,
+        NoAutoOpent = 3,
     }
 
     //-------
     public enum ENShowWaznBarname : int
-    { غیرفعال, فعال }
+    { غیرفعال, فعال,
+        No = 2,
+        Yes = 3,
+    }
 
     //---------
     public enum ENAllFactorCheckEtebar : int
     {
-        خیر, بله
+        خیر, بله,
+        BaMandeEtebar = 2,
+        No = 3,
+        Yes = 4,
     }
     //-----
     public enum ENCostDomain_IDApplyOlgo : int
     {
-        خیر, بله
+        خیر, بله,
+        No = 2,
+        Yes = 3,
     }
     //-------
     public enum ENAlarmInsertMobile : int
     {
-        هشدار_ندهد, هشدار_دهد
+        هشدار_ندهد, هشدار_دهد,
+        Yes = 2,
+        No = 3,
     }
     //-------
     public enum ENMetermokaab : int
     {
-        غیرفعال, فعال
+        غیرفعال, فعال,
+        No = 2,
+        Yes = 3,
+        مترطول = 4,
     }
     //-------
     public enum ENTypeApproved
@@ -364,8 +498,11 @@ namespace Zalmerex.Utilities
         معلق = 2,  
         رد_شده = 4,
         انصراف = 8,
-        عدم_موجودی = 16
-        
+        عدم_موجودی = 16,
+        None = 32,
+        Temp = 64,
+        Confirmation = 128,
+        Requested = 256,
     }
     //----
     public enum DelRelation : int
@@ -435,7 +572,71 @@ namespace Zalmerex.Utilities
         /// <summary>
         /// New relations must be appended after the last so earlier numbers do not move.
         /// </summary>
-        del_Level5Kala_IDLevel5 ,// 55
+        del_Level5Kala_IDLevel5 ,// 55,
+        Tafsilihesab = 56,
+        همه_جداول_كالا = 57,
+        گروه_كل = 58,
+        ForceTypeCode_Type = 59,
+        ForceCode_cala = 60,
+        PriceHesab = 61,
+        PricePatternCalatozihat = 62,
+        TafsiliCalatozihat = 63,
+        TafsiliCalaImage = 64,
+        Tafsilianbar = 65,
+        Tafsilititr = 66,
+        Tafsilirooz = 67,
+        HesabBarname = 68,
+        Hesabusers = 69,
+        Hesabkonkore = 70,
+        TafsiliAfloat = 71,
+        HesabrooznamehTafsiliAfloat = 72,
+        TafsiliSodoorEsnad = 73,
+        TafsiliShATitrChekNaghd = 74,
+        Tafsilitromtarh = 75,
+        HesabMahhesab = 76,
+        Hesabtel = 77,
+        TafsiliCheckhead = 78,
+        Hesabtozihatesnad = 79,
+        hesabtype = 80,
+        Tafsiliavamel = 81,
+        HesabososhortDoreh = 82,
+        TafsiliCheckDaftar = 83,
+        Hesabstockholder = 84,
+        HesabstockholderBuy = 85,
+        HesabPossetting = 86,
+        Hesabsmspattern = 87,
+        Hesabporsantpattern = 88,
+        Hesabporsantpatterndetail = 89,
+        Hesabporsantpatternlevel = 90,
+        Hesabsubstation = 91,
+        Hesabvisitor = 92,
+        HesabOrdersCheque = 93,
+        HesabOrdersPay = 94,
+        HesabOrdersDoc = 95,
+        HesabCitytownship = 96,
+        HesabClienteleClubGroup = 97,
+        HesabWorkflow = 98,
+        HesabWorkFlowTask = 99,
+        HesabClienteleclubprestigepattern = 100,
+        HesabAdvancedManufactoringformula = 101,
+        HesabManufactoringCostDomain = 102,
+        HesabManufactoringGoodsUnit = 103,
+        HesabManufactoringGoodsUnitRelation = 104,
+        HesabManufactoringGoodsAttributes = 105,
+        HesabManufactoringCostMachinery = 106,
+        HesabManufactoringCostmachineryinteruptionreason = 107,
+        HesabManufactoringCostworkstation = 108,
+        HesabMGoodsGroupLevel1 = 109,
+        HesabMGoodsGroupLevel2 = 110,
+        HesabMGoodsGroupLevel3 = 111,
+        HesabMGoodsGroupLevel4 = 112,
+        HesabMGoodsGroupLevel5 = 113,
+        MachineriesCost = 114,
+        dtConcourseSMS = 115,
+        شهر_شهرستان_روستا_های_واسط_کاربران = 116,
+        تنظیمات_توقفهای_ماشین_آلات = 117,
+        Afloats_View_LevelAfloatslast_LevelAfloat = 118,
+        view_LevelAfloatslast_SubVerifyOrderTransferToSalesPOS = 119,
     }
     //---------
     public enum ColumnFormat
@@ -455,7 +656,82 @@ namespace Zalmerex.Utilities
         RiyalwithFloat,
         RiyalwitFourFloat,
         RiyalWithZeroAndTwoFloat,
-        RiyalWithoutZeroAndTwoFloat
+        RiyalWithoutZeroAndTwoFloat,
+        txt_Decimal = 13,
+        date = 14,
+        factor = 15,
+        Money = 16,
+        Number = 17,
+        Numbers = 18,
+        Digits = 19,
+        Price = 20,
+        price = Price,
+        ÈåÇí_åÑ_åÒÇÑ_Êæä_ËÇÈÊ = 21,
+        Rial = 22,
+        Int = 23,
+        Decimal = 24,
+        Commas = 25,
+        ÚÏÏ = 26,
+        n2_3 = 27,
+        NotMoney = 28,
+        تاریخ = 29,
+        _Integer_Separeted = 30,
+        عدد = 31,
+        FormattedString = 32,
+        ÈåÇí_æÇÍÏ = 33,
+        String = 34,
+        Currency = 35,
+        _Double_No_Separete = 36,
+        عدد_صحيح = 37,
+        im9Largefactor = 38,
+        Digit = 39,
+        StrFormatT = 40,
+        Split = 41,
+        Date = date,
+        Dollar = 42,
+        WithoutComma = 43,
+        N0_3Digit = 44,
+        Integer = 45,
+        Long = 46,
+        SadYek = 47,
+        CommaSep1decimal = 48,
+        جمع_با_سه_رقم_جدا_کننده = 49,
+        IRRFactor = 50,
+        thousand = 51,
+        PBalance = 52,
+        Tedad = 53,
+        General = 54,
+        FloatMoney = 55,
+        decimalk = 56,
+        IRToman = 57,
+        TextFormat = 58,
+        سقف_حساب = 59,
+        TypeCodeHesabeMoen = 60,
+        ColIcon = 61,
+        مبلغ = 62,
+        سه_رقم_جدا_کننده = 63,
+        Amount = 64,
+        FloatQuantity = 65,
+        Decimal1 = 66,
+        General2 = 67,
+        عدد_ممیز_دار = 68,
+        FormatQuantityFactor = 69,
+        FormatPrice = 70,
+        number = Number,
+        DBUnitCost = 71,
+        Double = 72,
+        IRR = 73,
+        IRRial = 74,
+        IRRialFactor = 75,
+        IRTF = 76,
+        Ashar = 77,
+        Yolk = 78,
+        Month = 79,
+        جمعی = 80,
+        immadadi_vergool = 81,
+        جمع_با_سه_رقم_جدا_کننده_و_منفی_قرمز = 82,
+        NationalCode = 83,
+        Fixed_NoSeperator = 84,
     }
 
     //------
@@ -520,7 +796,10 @@ namespace Zalmerex.Utilities
         Min,
         Max,
         Avg,
-        First
+        First,
+        RavatNabashad = 13,
+        BetNumaysh = 14,
+        Mosavi = 15,
     }
     //------
     public enum ChartFieldType : int
@@ -540,7 +819,9 @@ namespace Zalmerex.Utilities
         CountSelect = 8,
         SumSelect = 16,
         AbsSum = 32,
-        Tash = 64
+        Tash = 64,
+        Summary = 128,
+        Column = 256,
     }
     //----------
     public enum DesignColumnReportGFItems : int
@@ -595,9 +876,8 @@ namespace Zalmerex.Utilities
         ,BN
         ,BA
         ,BO
-        ,BF
-        
-
+        ,BF,
+        Alone = 13,
     }
 
     //-----------
@@ -610,7 +890,8 @@ namespace Zalmerex.Utilities
         /// </summary>
         Break = 3,
         CannotContinue,
-        ContinueAlarm
+        ContinueAlarm,
+        continueWithConfirm = 6,
     }
     
     //-----------
@@ -622,7 +903,9 @@ namespace Zalmerex.Utilities
         /// <summary>
         /// Set to 4 rather than 3, so it sits apart from the two occasion values.
         /// </summary>
-        جمعه = 4
+        جمعه = 4,
+        تعطیل = 8,
+        کاری = 16,
     }
 
     #endregion
