@@ -87,6 +87,68 @@ namespace Zalmerex.Menu__EShop.F_ReportEshop
             }
         }
 
+        /// <summary>The caption and the panel header (the report's title) name the job.</summary>
+        private void Evaluate()
+        {
+            this.Text = fennotro8GroupPanel1.TextHeader = clsUTSanad.GetNameESetrr(ESetrr, true);
+        }
+
+        /// <summary>
+        /// Loads the groups' tree and all goods; the goods shown on the website come up selected
+        /// (setDataSource).
+        /// </summary>
+        private void BrowseSentKalasForWebsite_Load(object sender, EventArgs e)
+        {
+            fetchTree();
+            ListViewKala = objDBAnbar.SelectSynopsisViewKala();
+            setDataSource(ListViewKala);
+        }
+
+        private void BrowseSentKalasForWebsite_Shown(object sender, EventArgs e)
+        {
+            dGView.Focus();
+        }
+
+        private void BrowseSentKalasForWebsite_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void BrowseSentKalasForWebsite_KeyUp(object sender, KeyEventArgs e)
+        {
+        }
+
+        /// <summary>The count follows the goods the grid shows.</summary>
+        private void dGView_OnListChanged(EnGridSummaryCall CallAs)
+        {
+            labSumCount.Text = (AListViewKala == null ? 0 : AListViewKala.Count).ToString();
+        }
+
+        /// <summary>
+        /// The grid's filter: the goods code compared as text and the name as text; null where the
+        /// column or operand has none.
+        /// </summary>
+        public Expression<Func<ViewKala, bool>> filterMethodCala(string propertyName, string filterString, FilterOperand filterOperand)
+        {
+            ViewKala vKala = new ViewKala();
+            if (propertyName == clsStaticFunction.GetPropertName(() => vKala.code_cala))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.code_cala.ToString().Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.code_cala.ToString().StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.code_cala.ToString().EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.code_cala.ToString().Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => vKala.name))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.name.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.name.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.name.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.name.Contains(filterString);
+                }
+            return null;
+        }
+
         private void fetchTree()
         {
             tvType.Nodes.Clear();

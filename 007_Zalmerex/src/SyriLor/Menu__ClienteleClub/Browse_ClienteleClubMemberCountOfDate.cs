@@ -14,8 +14,6 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
     /// </summary>
     public partial class Browse_ClienteleClubMemberCountOfDate : Fennotro9Form
     {
-        private System.ComponentModel.IContainer components = null;
-
         public Browse_ClienteleClubMemberCountOfDate(EnSetrr pESetrr, user pCurrentUsers)
         {
             InitializeComponent();

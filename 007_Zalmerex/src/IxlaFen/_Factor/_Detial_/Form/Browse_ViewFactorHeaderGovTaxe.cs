@@ -65,6 +65,80 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form
 
 		private BubbleButton mbtnMyExportToExcel;
 
+		/// <summary>The record picked with Enter (DoEnter), read by the calling screen after OK.</summary>
+		public clsViewGovTaxReport ViewGovTaxReport = new clsViewGovTaxReport();
+
+		private void Browse_ViewFactorHeaderGovTaxe_Load(object sender, EventArgs e)
+		{
+			this.fetch(true);
+		}
+
+		private void Browse_ViewFactorHeaderGovTaxe_Shown(object sender, EventArgs e)
+		{
+			this.dataGridView1.Focus();
+		}
+
+		private void Browse_ViewFactorHeaderGovTaxe_KeyDown(object sender, KeyEventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// The grid's filter: the serial and the invoice compared as text, the date, the unique
+		/// number, the party and the status as text; null where the column or operand has none.
+		/// </summary>
+		public System.Linq.Expressions.Expression<Func<clsViewGovTaxReport, bool>> filterMethod(string propertyName, string filterString, FilterOperand filterOperand)
+		{
+			if (propertyName == clsStaticFunction.GetPropertName(() => this.v.TaxeSerial))
+				switch (filterOperand)
+				{
+					case FilterOperand.Equals: return x => x.TaxeSerial.ToString().Equals(filterString);
+					case FilterOperand.StartsWith: return x => x.TaxeSerial.ToString().StartsWith(filterString);
+					case FilterOperand.EndsWith: return x => x.TaxeSerial.ToString().EndsWith(filterString);
+					case FilterOperand.Contains: return x => x.TaxeSerial.ToString().Contains(filterString);
+				}
+			else if (propertyName == clsStaticFunction.GetPropertName(() => this.v.factor))
+				switch (filterOperand)
+				{
+					case FilterOperand.Equals: return x => x.factor.ToString().Equals(filterString);
+					case FilterOperand.StartsWith: return x => x.factor.ToString().StartsWith(filterString);
+					case FilterOperand.EndsWith: return x => x.factor.ToString().EndsWith(filterString);
+					case FilterOperand.Contains: return x => x.factor.ToString().Contains(filterString);
+				}
+			else if (propertyName == clsStaticFunction.GetPropertName(() => this.v.Date))
+				switch (filterOperand)
+				{
+					case FilterOperand.Equals: return x => x.Date.Equals(filterString);
+					case FilterOperand.StartsWith: return x => x.Date.StartsWith(filterString);
+					case FilterOperand.EndsWith: return x => x.Date.EndsWith(filterString);
+					case FilterOperand.Contains: return x => x.Date.Contains(filterString);
+				}
+			else if (propertyName == clsStaticFunction.GetPropertName(() => this.v.Taxid))
+				switch (filterOperand)
+				{
+					case FilterOperand.Equals: return x => x.Taxid.Equals(filterString);
+					case FilterOperand.StartsWith: return x => x.Taxid.StartsWith(filterString);
+					case FilterOperand.EndsWith: return x => x.Taxid.EndsWith(filterString);
+					case FilterOperand.Contains: return x => x.Taxid.Contains(filterString);
+				}
+			else if (propertyName == clsStaticFunction.GetPropertName(() => this.v.OnvanCode_kf))
+				switch (filterOperand)
+				{
+					case FilterOperand.Equals: return x => x.OnvanCode_kf.Equals(filterString);
+					case FilterOperand.StartsWith: return x => x.OnvanCode_kf.StartsWith(filterString);
+					case FilterOperand.EndsWith: return x => x.OnvanCode_kf.EndsWith(filterString);
+					case FilterOperand.Contains: return x => x.OnvanCode_kf.Contains(filterString);
+				}
+			else if (propertyName == clsStaticFunction.GetPropertName(() => this.v.StrTaxBillStatus))
+				switch (filterOperand)
+				{
+					case FilterOperand.Equals: return x => x.StrTaxBillStatus.Equals(filterString);
+					case FilterOperand.StartsWith: return x => x.StrTaxBillStatus.StartsWith(filterString);
+					case FilterOperand.EndsWith: return x => x.StrTaxBillStatus.EndsWith(filterString);
+					case FilterOperand.Contains: return x => x.StrTaxBillStatus.Contains(filterString);
+				}
+			return null;
+		}
+
 		/// <summary>
 		/// The year string is stored after the base setup, so nothing that runs inside
 		/// InitializeComponent, DefineKey or Evaluate can read it yet. It is first used when fetch
