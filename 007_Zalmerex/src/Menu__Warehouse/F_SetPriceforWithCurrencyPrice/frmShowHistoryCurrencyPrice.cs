@@ -18,6 +18,8 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice
         /// </summary>
         Zalmerex.ViewModel.F_Anbar.View.ClsViewShowHistoryCurrencyPrice v = new ViewModel.F_Anbar.View.ClsViewShowHistoryCurrencyPrice();
         private Fennotro8BindingList<Zalmerex.ViewModel.F_Anbar.View.ClsViewShowHistoryCurrencyPrice> AListView;
+        /// <summary>The goods whose price history is shown.</summary>
+        private decimal Code_cala;
         #endregion Variable & Property
         #region Events
         public frmShowHistoryCurrencyPrice(EnSetrr pESetrr, user pCurrentUser, Decimal Code_cala)
@@ -74,8 +76,65 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice
             }
         }
 
+        private void frmShowHistoryCurrencyPrice_Load(object sender, EventArgs e)
+        {
+            fetch(true);
+        }
+
+        private void frmShowHistoryCurrencyPrice_Shown(object sender, EventArgs e)
+        {
+            dataGridView1.Focus();
+        }
+
+        private void frmShowHistoryCurrencyPrice_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void frmShowHistoryCurrencyPrice_KeyUp(object sender, KeyEventArgs e)
+        {
+        }
+
         #endregion Events
         #region Methods
+
+        /// <summary>The caption and the panel header (the report's title) name the job.</summary>
+        private void Evaluate()
+        {
+            this.Text = fennotro8GroupPanel1.TextHeader = clsUTSanad.GetNameESetrr(ESetrr, true);
+        }
+
+        /// <summary>
+        /// The grid's filter: the date, the goods' name and the currency as text; null where the
+        /// column or operand has none.
+        /// </summary>
+        public System.Linq.Expressions.Expression<Func<Zalmerex.ViewModel.F_Anbar.View.ClsViewShowHistoryCurrencyPrice, bool>> filterMethod(string propertyName, string filterString, FilterOperand filterOperand)
+        {
+            if (propertyName == clsStaticFunction.GetPropertName(() => v.EventDate))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.EventDate.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.EventDate.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.EventDate.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.EventDate.Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => v.NameCala))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.NameCala.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.NameCala.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.NameCala.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.NameCala.Contains(filterString);
+                }
+            else if (propertyName == clsStaticFunction.GetPropertName(() => v.CurrencyUnitEntity))
+                switch (filterOperand)
+                {
+                    case FilterOperand.Equals: return x => x.CurrencyUnitEntity.Equals(filterString);
+                    case FilterOperand.StartsWith: return x => x.CurrencyUnitEntity.StartsWith(filterString);
+                    case FilterOperand.EndsWith: return x => x.CurrencyUnitEntity.EndsWith(filterString);
+                    case FilterOperand.Contains: return x => x.CurrencyUnitEntity.Contains(filterString);
+                }
+            return null;
+        }
 
         private void fetch(bool ISLoad)
         {
