@@ -5,6 +5,11 @@ namespace Zalmerex.Menu__ClienteleClub
 {
     internal class FormSpecsAddEditClienteleClubEtebar : FormSpecsParent
     {
+        public FormSpecsAddEditClienteleClubEtebar(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             #region فرم مدیریت و حریف سازی اعتبار

@@ -6,6 +6,11 @@ namespace Zalmerex.Menu__ClienteleClub
 {
     internal class FormSpecsAddEditClienteleClubGroup : FormSpecsParent
     {
+        public FormSpecsAddEditClienteleClubGroup(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)

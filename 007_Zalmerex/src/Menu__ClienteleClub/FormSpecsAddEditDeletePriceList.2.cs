@@ -5,6 +5,11 @@ namespace Zalmerex.Menu__ClienteleClub
 {
     internal class FormSpecsAddEditDeletePriceList : FormSpecsParent
     {
+        public FormSpecsAddEditDeletePriceList(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)

@@ -10,6 +10,11 @@ namespace Zalmerex.Menu__ClienteleClub
     /// </summary>
     class FormSpecsChangeClubCustomerInClubGroup : FormSpecsParent
     {
+        public FormSpecsChangeClubCustomerInClubGroup(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             // Minimizes the right panel first so the window is sized against the freed space.

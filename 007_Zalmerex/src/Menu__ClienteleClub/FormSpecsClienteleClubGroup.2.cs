@@ -12,6 +12,11 @@ namespace Zalmerex.Menu__ClienteleClub
     /// </summary>
     class FormSpecsClienteleClubGroup : FormSpecsParent
     {
+        public FormSpecsClienteleClubGroup(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         private clienteleclubgroup clienteleClubGroup;
         private bool result;
 

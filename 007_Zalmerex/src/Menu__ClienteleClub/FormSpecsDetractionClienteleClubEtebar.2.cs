@@ -10,6 +10,11 @@ namespace Zalmerex.Menu__ClienteleClub
     /// </summary>
     class FormSpecsDetractionClienteleClubEtebar : FormSpecsParent
     {
+        public FormSpecsDetractionClienteleClubEtebar(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         /// <summary>
         /// Minimizes the right panel, disposes any earlier window, then shows a new one.
         /// </summary>

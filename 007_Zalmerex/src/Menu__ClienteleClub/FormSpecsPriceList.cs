@@ -12,6 +12,11 @@ namespace Zalmerex.Menu__ClienteleClub
     /// </summary>
     class FormSpecsPriceList : FormSpecsParent
     {
+        public FormSpecsPriceList(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         private pricelist clienteleClubGroup;
         private bool result;
 

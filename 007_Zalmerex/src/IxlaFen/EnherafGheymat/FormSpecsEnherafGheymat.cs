@@ -13,6 +13,11 @@ namespace Zalmerex.IxlaFen.EnherafGheymat
 {
     public partial class FormSpecsEnherafGheymat : FormSpecsParent
     {
+        public FormSpecsEnherafGheymat(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs formSpecs_AzTaTarikh;
         FormSpecs formSpecs_BTafkikKala;
 

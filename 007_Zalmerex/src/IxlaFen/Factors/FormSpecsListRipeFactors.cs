@@ -10,6 +10,11 @@ namespace Zalmerex.IxlaFen.Factors
 {
     public partial class FormSpecsListRipeFactors : FormSpecsParent
     {
+        public FormSpecsListRipeFactors(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs formSpecs_AzTaTarikh;
         FormSpecs formSpecs_AzTaFactor;
         FormSpecs formSpecs_NoeFactor;

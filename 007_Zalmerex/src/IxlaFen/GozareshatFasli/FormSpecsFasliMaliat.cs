@@ -9,6 +9,11 @@ namespace Zalmerex.IxlaFen.GozareshatFasli
 {
     public partial class FormSpecsFasliMaliat : FormSpecsParent
     {
+        public FormSpecsFasliMaliat(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs formSpecs_AzTaTarikh;
         FormSpecs formSpecs_NamayeshHameFactorha;
         FormSpecs formSpecs_EdghamKala;

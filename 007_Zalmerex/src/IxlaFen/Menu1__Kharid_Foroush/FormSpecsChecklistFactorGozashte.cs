@@ -8,6 +8,11 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush
     {
         public class FormSpecsChecklistFactorGozashte : FormSpecsParent
         {
+            public FormSpecsChecklistFactorGozashte(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+                : base(pESetrr, pCurrentUsers)
+            {
+            }
+
             #region acceptButtonAction
             /// <summary>
             /// Opens the overdue invoice list with fixed arguments: no account, dates or operation

@@ -13,6 +13,11 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush
     {
         public partial class FormSpecsListFactorModatDar : FormSpecsParent
         {
+            public FormSpecsListFactorModatDar(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+                : base(pESetrr, pCurrentUsers)
+            {
+            }
+
             #region Variables
 
             FormSpecs formSpecs_CodeHesab;

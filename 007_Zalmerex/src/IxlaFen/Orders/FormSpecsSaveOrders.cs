@@ -9,6 +9,11 @@ namespace Zalmerex.IxlaFen.Orders
 {
     public partial class FormSpecsSaveOrders : FormSpecsParent
     {
+        public FormSpecsSaveOrders(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region FormSpecs
         private FormSpecs formSpecs_AzTaTarikh;
         private FormSpecs formSpecs_CodeHesab;

@@ -4,6 +4,11 @@ namespace Zalmerex.Menu4__Emkanat.FormatSanad
 {
     public class FormSpecsFormatSanad : FormSpecsParent
     {
+        public FormSpecsFormatSanad(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         private readonly int codeFormat;
         private readonly string nameFormat;
 

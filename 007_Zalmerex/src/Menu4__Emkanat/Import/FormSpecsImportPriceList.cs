@@ -5,6 +5,11 @@ namespace Zalmerex.Menu4__Emkanat.Import
 {
     internal class FormSpecsImportPriceList : FormSpecsParent
     {
+        public FormSpecsImportPriceList(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Overrides of FormSpecsParent
 
         /// <summary>

@@ -5,6 +5,11 @@ namespace Zalmerex.Menu4__Emkanat.Tel
 {
     public class FormSpecsTel : FormSpecsParent
     {
+        public FormSpecsTel(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         private readonly int selectTel;
         private readonly long codeHesab;
         private readonly List<long> listTelIDForSelect;

@@ -9,6 +9,11 @@ namespace Zalmerex.Menu__BuySell.Gozaresh_Kharid_Forosh
 {
     public partial class FormSpecsReportTakh14 : FormSpecsParent
     {
+        public FormSpecsReportTakh14(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         /// <summary>
         /// تاریخ فاکتور
         /// </summary>

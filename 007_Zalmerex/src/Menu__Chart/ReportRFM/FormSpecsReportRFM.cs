@@ -12,6 +12,11 @@ namespace Zalmerex.Menu__Chart.ReportRFM
 {
     public partial class FormSpecsReportRFM : FormSpecsParent
     {
+        public FormSpecsReportRFM(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         private FormSpecs formSpecs_CodeHesab;
         private FormSpecs formSpecs_TaTarikh;
 

@@ -8,6 +8,11 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
     /// </summary>
     class FormSpecsClienteleClubMemberCountOfDate : FormSpecsParent
     {
+        public FormSpecsClienteleClubMemberCountOfDate(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             // Expands the panel only when it is not already minimized.

@@ -11,6 +11,11 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
 {
     public class FormSpecsClienteleClubPrestigeRemain : FormSpecsParent
     {
+        public FormSpecsClienteleClubPrestigeRemain(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs formSpecs_CodeMoshtari;
         FormSpecs formSpecs_CodeGoruh;
         FormSpecs formSpecs_CodeMahale;
@@ -165,6 +170,11 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
 
     public class FormSpecsClienteleClubTownship_Buy_Prestige : FormSpecsParent
     {
+        public FormSpecsClienteleClubTownship_Buy_Prestige(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs formSpecs_CodeGoruh;
         FormSpecs formSpecs_CodeMahale;
         FormSpecs formSpecs_CodeSenf;
@@ -297,6 +307,11 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
     /// </summary>
     class FormSpecsReportVewReportQRSerialsKalaSMS : FormSpecsParent
     {
+        public FormSpecsReportVewReportQRSerialsKalaSMS(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs formSpecs_CodeMoshtari;
         FormSpecs formSpecs_PayamakType;
         FormSpecs formSpecs_NoeAmaliat;

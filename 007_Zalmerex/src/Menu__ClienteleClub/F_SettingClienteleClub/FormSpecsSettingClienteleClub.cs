@@ -9,6 +9,11 @@ namespace Zalmerex.Menu__ClienteleClub.F_SettingClienteleClub
     /// </summary>
     public class FormSpecsSettingClienteleClub : FormSpecsParent
     {
+        public FormSpecsSettingClienteleClub(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         /// <summary>
         /// Each call disposes the previous settings window and opens a fresh one.
         /// </summary>

@@ -10,6 +10,11 @@ namespace Zalmerex.Menu__ClienteleClub.Guild
     /// </summary>
     class FormSpecsAddEditGuild : FormSpecsParent
     {
+        public FormSpecsAddEditGuild(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         /// <summary>
         /// Each call disposes the previous window from this entry before creating a new one.
         /// </summary>

@@ -8,6 +8,11 @@ namespace Zalmerex.Menu__EShop.F_ReportEshop
 {
 	public class FormSpecsSentKalasForWebsite : FormSpecsParent
 	{
+		public FormSpecsSentKalasForWebsite(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+		    : base(pESetrr, pCurrentUsers)
+		{
+		}
+
 		public override void acceptButtonAction()
 		{
             // Collapse the side panel only while it is still expanded, before the report window

@@ -6,6 +6,11 @@ namespace Zalmerex.Menu__EShop.F_ReportEshop
 {
 	public class FormspecsTotalOrdersReport : FormSpecsParent
 	{
+		public FormspecsTotalOrdersReport(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+		    : base(pESetrr, pCurrentUsers)
+		{
+		}
+
 		/// <summary>
 		/// Opens the total orders report with default filters: empty text filters, all approval
 		/// statuses and a zero amount.

@@ -8,6 +8,11 @@ namespace Zalmerex.Menu__EShop.Setting
     /// </summary>
     public class FormSpecsSetSendKalaInWeb : FormSpecsParent
     {
+        public FormSpecsSetSendKalaInWeb(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             // The side panel is collapsed only when it is not already minimized, so
@@ -32,6 +37,11 @@ namespace Zalmerex.Menu__EShop.Setting
 
     public class FormSpecsSetSendGroupKalaInWeb : FormSpecsParent
     {
+        public FormSpecsSetSendGroupKalaInWeb(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)
@@ -51,6 +61,11 @@ namespace Zalmerex.Menu__EShop.Setting
     /// </summary>
     public class FormSpecsSettingEShop : FormSpecsParent
     {
+        public FormSpecsSettingEShop(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)
@@ -69,6 +84,11 @@ namespace Zalmerex.Menu__EShop.Setting
     /// </summary>
     public class FormSpecsSettingEShopHesab : FormSpecsParent
     {
+        public FormSpecsSettingEShopHesab(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)

@@ -11,6 +11,11 @@ namespace Zalmerex.Menu__Hesabdari.Etebar
 {
     partial class FormSpecsNewBedBes : FormSpecsParent
     {
+        public FormSpecsNewBedBes(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         /// <summary>
         /// Four input specs built in getFormSpecs; the handlers below read them, so they exist only
         /// after that call.

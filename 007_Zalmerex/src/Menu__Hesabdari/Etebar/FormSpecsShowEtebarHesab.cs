@@ -10,6 +10,11 @@ namespace Zalmerex.Menu__Hesabdari.Etebar
 {
     class FormSpecsShowEtebarHesab : FormSpecsParent
     {
+        public FormSpecsShowEtebarHesab(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             // Collapse the side panel only when it is not already minimized.

@@ -10,6 +10,11 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
 {
     public partial class FormSpecsReportChek : FormSpecsParent
     {
+        public FormSpecsReportChek(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Fields
 
         /// <summary>

@@ -9,6 +9,11 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
 
     internal partial class FormSpecsCreateDafaterTejari : FormSpecsParent
     {
+        public FormSpecsCreateDafaterTejari(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         private FormSpecs formSpecs_AzTaTarikh;
         private FormSpecs formSpecs_TypeMerge;
         private FormSpecs formSpecs_TypeHesab;

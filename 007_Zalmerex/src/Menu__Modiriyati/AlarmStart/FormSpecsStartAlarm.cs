@@ -8,6 +8,11 @@ namespace Zalmerex.Menu__Modiriyati.AlarmStart
 {
     public class FormSpecsStartAlarm : FormSpecsParent
     {
+        public FormSpecsStartAlarm(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             // The side panel is collapsed only when open, so confirming twice never toggles it

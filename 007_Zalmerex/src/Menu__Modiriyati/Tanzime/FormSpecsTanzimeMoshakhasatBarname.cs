@@ -4,6 +4,11 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
 {
     public class FormSpecsTanzimeMoshakhasatBarname : FormSpecsParent
     {
+        public FormSpecsTanzimeMoshakhasatBarname(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (Program.MainForm.clsNewRightPanelObject.isMinimized == false)

@@ -4,6 +4,11 @@ namespace Zalmerex.Menu__Tax.F_CurrencyUnit
 {
     public class FormSpecsCurrencyUnit : FormSpecsParent
     {
+        public FormSpecsCurrencyUnit(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (Program.MainForm.clsNewRightPanelObject.isMinimized == false)

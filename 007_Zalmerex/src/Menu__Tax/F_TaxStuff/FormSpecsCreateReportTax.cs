@@ -9,6 +9,11 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
 {
     public partial class FormSpecsCreateReportTax : FormSpecsParent
     {
+        public FormSpecsCreateReportTax(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
 
         FormSpecs formSpecs_AzTaTarikh;
         FormSpecs formSpecs_CodeHesab;

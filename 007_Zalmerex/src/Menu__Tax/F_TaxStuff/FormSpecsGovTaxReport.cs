@@ -8,6 +8,11 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
     /// </summary>
     public class FormSpecsGovTaxReport : FormSpecsParent
     {
+        public FormSpecsGovTaxReport(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)

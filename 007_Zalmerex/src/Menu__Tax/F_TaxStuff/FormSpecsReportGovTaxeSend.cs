@@ -8,6 +8,11 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
 {
     public partial class FormSpecsReportGovTaxeSend : FormSpecsParent
     {
+        public FormSpecsReportGovTaxeSend(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs formSpecs_AzTaTarikh;
         FormSpecs formSpecs_NoeTasvieh_OnlyLabel;
         FormSpecs formSpecs_NaghdNesiye;

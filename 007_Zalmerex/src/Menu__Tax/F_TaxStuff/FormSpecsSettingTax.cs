@@ -9,6 +9,11 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
     /// </summary>
     class FormSpecsSettingTax : FormSpecsParent
     {
+        public FormSpecsSettingTax(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)

@@ -10,6 +10,11 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
     /// </summary>
     public class FormSpecsUpdateTaxStuff : FormSpecsParent
     {
+        public FormSpecsUpdateTaxStuff(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)

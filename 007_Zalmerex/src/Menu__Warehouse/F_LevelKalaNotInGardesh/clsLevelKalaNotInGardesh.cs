@@ -46,6 +46,11 @@ namespace Zalmerex.Menu__Warehouse.F_LevelKalaNotInGardesh
     /// </summary>
     class FormSpecsKala2NotGardesh : FormSpecsParent
     {
+        public FormSpecsKala2NotGardesh(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)

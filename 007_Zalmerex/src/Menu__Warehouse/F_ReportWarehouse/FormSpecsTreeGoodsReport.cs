@@ -7,6 +7,11 @@ namespace Zalmerex.Menu__Warehouse.F_ReportWarehouse
 {
     public class FormSpecsTreeGoodsReport : FormSpecsParent
     {
+        public FormSpecsTreeGoodsReport(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region override methods
         public override void acceptButtonAction()
         {

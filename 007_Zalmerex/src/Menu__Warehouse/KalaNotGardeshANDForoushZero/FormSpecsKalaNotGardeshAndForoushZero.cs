@@ -7,6 +7,11 @@ namespace Zalmerex.Menu__Warehouse.KalaNotGardeshANDForoushZero
 {   //کالاهای که گردش و فروش صفر داشته اند
     public class FormSpecsKalaNotGardeshAndForoushZero : FormSpecsParent
     {
+        public FormSpecsKalaNotGardeshAndForoushZero(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
 
         FormSpecs formSpecs_AzTaTarikh;
         public override void acceptButtonAction()

@@ -13,6 +13,11 @@ namespace Zalmerex.Menu__Warehouse.ListFactRannande
     /// </summary>
     public class FormSpecsFactRannande : FormSpecsParent
     {
+        public FormSpecsFactRannande(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs formSpecs_AzTaTarikh, formSpecs_CodeKala, formSpecs_CodeRanande, formSpecs_vorudihaKhorujiha;
 
         int codeKala;

@@ -9,6 +9,11 @@ namespace Zalmerex.Menu__Warehouse.Sefaresh
 {
     public class FormSpecslistNoghteSefresh : FormSpecsParent
     {
+        public FormSpecslistNoghteSefresh(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         /// <summary>
         /// The right panel is collapsed only when it is not already minimised, so the window opens
         /// beside a closed panel.

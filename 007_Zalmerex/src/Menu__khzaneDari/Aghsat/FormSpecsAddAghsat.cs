@@ -5,6 +5,11 @@ namespace Zalmerex.Menu__khzaneDari.Aghsat
 {
     class FormSpecsAddAghsat : FormSpecsParent
     {
+        public FormSpecsAddAghsat(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
 
         private EnCallAsAghsat ECallAsAghsat;
         private DstFactor pDstBodySanad;

@@ -5,6 +5,11 @@ namespace Zalmerex.Menu__khzaneDari.Aghsat
 {
     class FormSpecsAmaliatAghsat : FormSpecsParent
     {
+        public FormSpecsAmaliatAghsat(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         private EnDarParVam EDarParVam;
 
         public override void acceptButtonAction()

@@ -9,6 +9,11 @@ namespace Zalmerex.Menu__khzaneDari.Aghsat
 {
     partial class FormSpecsGetAghsat : FormSpecsParent
     {
+        public FormSpecsGetAghsat(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         private FormSpecs formSpecs_AzTaTarikh;
         private FormSpecs formSpecs_FaalGheireFaal;
         private FormSpecs formSpecs_CheckAghsat;

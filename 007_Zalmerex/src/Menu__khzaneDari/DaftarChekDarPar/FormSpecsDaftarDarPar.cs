@@ -2,6 +2,11 @@ namespace Zalmerex.Menu__khzaneDari.DaftarChekDarPar
 {
     public partial class FormSpecsDaftarDarPar : FormSpecsParent
     {
+        public FormSpecsDaftarDarPar(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)

@@ -7,6 +7,11 @@ namespace Zalmerex.Menu__khzaneDari.VarizBeBank
 {
     public class FormSpecsReportVarizBeBank : FormSpecsParent
     {
+        public FormSpecsReportVarizBeBank(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
 
         public override void acceptButtonAction()
         {
@@ -44,6 +49,11 @@ namespace Zalmerex.Menu__khzaneDari.VarizBeBank
     /// </summary>
     public class FormSpecsVarizBeBank : FormSpecsParent
     {
+        public FormSpecsVarizBeBank(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
 
         public override void acceptButtonAction()
         {

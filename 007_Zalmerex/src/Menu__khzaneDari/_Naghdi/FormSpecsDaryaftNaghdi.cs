@@ -12,6 +12,11 @@ namespace Zalmerex.Menu__khzaneDari._Naghdi
     /// </summary>
     class FormSpecsDaryaftNaghdi : FormSpecsParent
     {
+        public FormSpecsDaryaftNaghdi(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
 
         public override void acceptButtonAction()
         {

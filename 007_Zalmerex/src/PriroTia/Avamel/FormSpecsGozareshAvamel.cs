@@ -9,6 +9,11 @@ namespace Zalmerex.PriroTia.Avamel
 {
     partial class FormSpecsGozareshAvamel : FormSpecsParent
     {
+        public FormSpecsGozareshAvamel(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Fields
         private FormSpecs formSpecs_NoeAmaliat;
         private FormSpecs formSpecs_CodeAmel;

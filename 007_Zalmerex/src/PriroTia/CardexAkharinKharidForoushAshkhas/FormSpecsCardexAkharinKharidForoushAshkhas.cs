@@ -9,6 +9,11 @@ namespace Zalmerex.PriroTia.CardexAkharinKharidForoushAshkhas
 {
 	public partial class FormSpecsCardexAkharinKharidForoushAshkhas : FormSpecsParent
 	{
+		public FormSpecsCardexAkharinKharidForoushAshkhas(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+		    : base(pESetrr, pCurrentUsers)
+		{
+		}
+
 		private FormSpecs formSpecs_AzTaTarikh; 
 		private FormSpecs formSpecs_CodeKala; 
 		private FormSpecs formSpecs_CodeHesab;

@@ -10,6 +10,11 @@ namespace Zalmerex.PriroTia.FishEdited
     /// </summary>
     public partial class FormSpecsFishEdited : FormSpecsParent
     {
+        public FormSpecsFishEdited(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Vars
         private FormSpecs formSpecs_AzTaTarikh;
 

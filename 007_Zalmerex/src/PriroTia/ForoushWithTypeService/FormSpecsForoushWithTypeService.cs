@@ -13,6 +13,11 @@ namespace Zalmerex.PriroTia.ForoushWithTypeService
     /// </summary>
     public partial class FormSpecsForoushWithTypeService : FormSpecsParent
     {
+        public FormSpecsForoushWithTypeService(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Vars
         private FormSpecs formSpecs_AzTaTarikh;
 

@@ -12,6 +12,11 @@ namespace Zalmerex.PriroTia.GozareshKoliPartybar
 {
     public partial class FormSpecsGozareshKoliPartybar : FormSpecsParent
     {
+        public FormSpecsGozareshKoliPartybar(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Declare Variables
         FormSpecs formSpecs_AzTaTarikh;
         #endregion

@@ -5,6 +5,11 @@ namespace Zalmerex.PriroTia.GozareshSeriallha
 {
     public class FormSpecsGozareshSeriallha : FormSpecsParent
     {
+        public FormSpecsGozareshSeriallha(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Methods
 
         public override void acceptButtonAction()

@@ -8,6 +8,11 @@ namespace Zalmerex.PriroTia.InvalidFactor
 {
     public partial class FormSpecsInvalidFactor : FormSpecsParent
     {
+        public FormSpecsInvalidFactor(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Fields
 
         #region Controls

@@ -6,6 +6,11 @@ namespace Zalmerex.PriroTia.KhalaseKharidForoush
 {
     public partial class FormSpecsKhalaseKharidForoush : FormSpecsParent
     {
+        public FormSpecsKhalaseKharidForoush(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Fields
 
         #region Controls

@@ -11,6 +11,11 @@ namespace Zalmerex.PriroTia.OftAndKoshtar
 {
     public partial class FormSpecsOftAndKoshtar : FormSpecsParent
     {
+        public FormSpecsOftAndKoshtar(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region-------------------------Fields
         FormSpecs formSpecs_AmelRanande;
         FormSpecs formSpecs_BedBesAmel;

@@ -11,6 +11,11 @@ namespace Zalmerex.Start.BaresiyeInfo
     /// </summary>
     public class FormSpecsCodeSimilar : FormSpecsParent
     {
+        public FormSpecsCodeSimilar(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)

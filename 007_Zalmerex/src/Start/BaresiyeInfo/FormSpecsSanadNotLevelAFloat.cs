@@ -9,6 +9,11 @@ namespace Zalmerex.Start.BaresiyeInfo
     /// </summary>
     public class FormSpecsSanadNotLevelAFloat : FormSpecsParent
     {
+        public FormSpecsSanadNotLevelAFloat(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)

@@ -18,6 +18,11 @@ namespace Zalmerex.Z_Z.AllMenu
     /// </summary>
     internal class FormSpecsSelectChekDaftar : FormSpecsParent
     {
+        public FormSpecsSelectChekDaftar(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         // Local Private Defination 
         private EnD_P ED_P;
         private FormState EFormState;

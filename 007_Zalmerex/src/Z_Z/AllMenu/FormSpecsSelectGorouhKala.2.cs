@@ -12,6 +12,11 @@ namespace Zalmerex.Z_Z.AllMenu
     /// </summary>
     public class FormSpecsSelectGorouhKala : FormSpecsParent
     {
+        public FormSpecsSelectGorouhKala(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)

@@ -11,6 +11,11 @@ namespace Zalmerex.Z_Z.AllMenu
     /// </summary>
     internal class FormSpecsViewCityTownship : FormSpecsParent
     {
+        public FormSpecsViewCityTownship(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         private EnTypeCityTownship ETypeCityTownship;
         private int pCityID;
         public override void acceptButtonAction()

@@ -10,6 +10,11 @@ namespace Zalmerex.Z_Z.Public_class
     /// </summary>
     class FormSpecsAddEditCityTownship : FormSpecsParent
     {
+        public FormSpecsAddEditCityTownship(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         /// <summary>
         /// تخصیص مشخصات عملیات جامع
         /// </summary>

@@ -4,6 +4,11 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
 {
     public class FormSpecsSettingTitle : FormSpecsParent
     {
+        public FormSpecsSettingTitle(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             // The panel call runs only when isMinimized is false.

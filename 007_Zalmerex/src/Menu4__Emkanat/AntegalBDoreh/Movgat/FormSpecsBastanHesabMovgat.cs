@@ -4,6 +4,11 @@ namespace Zalmerex.Menu4__Emkanat.AntegalBDoreh.Movgat
 {
     public class FormSpecsBastanHesabMovgat : FormSpecsParent
     {
+        public FormSpecsBastanHesabMovgat(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Overrides of FormSpecsParent
 
         /// <summary>

@@ -4,6 +4,11 @@ namespace Zalmerex.Menu4__Emkanat.Emkanat_Digar.IP
 {
     public class FormSpecsShowListIP : FormSpecsParent
     {
+        public FormSpecsShowListIP(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Overrides of FormSpecsParent
 
         /// <summary>

@@ -5,6 +5,11 @@ namespace Zalmerex.Menu4__Emkanat.SMS.Seting_Sms
 {
     public class FormSpecsPrintSetting : FormSpecsParent
     {
+        public FormSpecsPrintSetting(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         private readonly int kh_For;
 
         #region Overrides of FormSpecsParent

@@ -4,6 +4,11 @@ namespace Zalmerex.Menu4__Emkanat.SMS.Seting_Sms
 {
     public class FormSpecsSettingSMS : FormSpecsParent
     {
+        public FormSpecsSettingSMS(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Overrides of FormSpecsParent
 
         /// <summary>

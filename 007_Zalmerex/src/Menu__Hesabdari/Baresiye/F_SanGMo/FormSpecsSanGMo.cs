@@ -6,6 +6,11 @@ namespace Zalmerex.Menu__Hesabdari.Baresiye.F_SanGMo
 {
     class FormSpecsSanGMo : FormSpecsParent
     {
+        public FormSpecsSanGMo(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
 

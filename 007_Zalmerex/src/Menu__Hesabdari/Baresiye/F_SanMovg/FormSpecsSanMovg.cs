@@ -6,6 +6,11 @@ namespace Zalmerex.Menu__Hesabdari.Baresiye.F_SanMovg
 {
     class FormSpecsSanMovg : FormSpecsParent
     {
+        public FormSpecsSanMovg(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             // The right panel is collapsed only when it is still expanded.

@@ -5,6 +5,11 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
 {
     public class FormSpecsCurrencyVoucher : FormSpecsParent
     {
+        public FormSpecsCurrencyVoucher(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
 		public override void acceptButtonAction()
 		{
 			if (!Program.MainForm.clsNewRightPanelObject.isMinimized)

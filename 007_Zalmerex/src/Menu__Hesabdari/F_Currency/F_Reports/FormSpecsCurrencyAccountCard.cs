@@ -14,6 +14,11 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_Reports
     /// </summary>
     public class FormSpecsCurrencyAccountCard : FormSpecsParent
     {
+        public FormSpecsCurrencyAccountCard(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
 
         #region State
         private FormSpecs formSpecs_CodeHesab;

@@ -8,6 +8,11 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_Reports
     /// </summary>
     internal class FormSpecsListCurrencyVouchersItem : FormSpecsParent
     {
+        public FormSpecsListCurrencyVouchersItem(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             // Disposes any earlier report window before opening a new one.

@@ -6,6 +6,11 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BaresiyeKarKardOnHesab
 {
     partial class FormSpecsBaresiyeKarKardOnHesab : FormSpecsParent
     {
+        public FormSpecsBaresiyeKarKardOnHesab(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs formSpecs_CodeHesab;
         public override List<FormSpecs> getFormSpecs()
         {

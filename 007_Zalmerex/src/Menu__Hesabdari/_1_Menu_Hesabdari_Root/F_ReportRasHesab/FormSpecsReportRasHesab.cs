@@ -8,6 +8,11 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.F_ReportRasHesab
 {
     partial class FormSpecsReportRasHesab : FormSpecsParent
     {
+        public FormSpecsReportRasHesab(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs formSpecs_CodeHesab;
         FormSpecs formSpecs_AzTaTarikh;
         FormSpecs formSpecs_OnlyOverdueInvoices;

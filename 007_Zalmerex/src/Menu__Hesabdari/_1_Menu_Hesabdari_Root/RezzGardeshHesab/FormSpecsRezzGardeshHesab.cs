@@ -14,6 +14,11 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.RezzGardeshHesab
     /// </summary>
     class FormSpecsRezzGardeshHesab : FormSpecsParent
     {
+        public FormSpecsRezzGardeshHesab(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs formSpecs_CodeHesab = null;
         FormSpecs formSpecs_AzTaAzAkharinRadio = null;
         FormSpecs formSpecs_AzTaTarikh = null;

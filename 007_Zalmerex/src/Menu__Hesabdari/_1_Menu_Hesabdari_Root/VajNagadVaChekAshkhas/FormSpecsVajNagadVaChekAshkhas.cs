@@ -16,6 +16,11 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.VajNagadVaChekAshkhas
     /// </summary>
     class FormSpecsVajNagadVaChekAshkhas : FormSpecsParent
     {
+        public FormSpecsVajNagadVaChekAshkhas(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs formSpecs_AzTaTarikh = null;
 
         FormSpecs formSpecs_CodeHesab = null;

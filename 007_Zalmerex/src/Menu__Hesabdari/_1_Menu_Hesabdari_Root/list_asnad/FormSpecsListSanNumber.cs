@@ -11,6 +11,11 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.list_asnad
     /// </summary>
     class FormSpecsListSanNumber : FormSpecsParent
     {
+        public FormSpecsListSanNumber(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         List<viewSanNumber> ListVSanNumberSelected = null;
 
         public override void acceptButtonAction()

@@ -14,6 +14,11 @@ namespace Zalmerex.Menu__Hesabdari._2_AmaliatHesabdari.MojavezAsnad
     /// </summary>
     class FormSpecsMojavezSabtVaEslahAsnad:FormSpecsParent 
     {
+        public FormSpecsMojavezSabtVaEslahAsnad(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs formSpecs_AzSanadAzTarikhRadio = null;
         FormSpecs formSpecs_AzTarikhTaTarikh = null;
         FormSpecs formSpecs_AzSanadTaSanad = null;

@@ -12,6 +12,11 @@ namespace Zalmerex.Menu__Hesabdari._2_AmaliatHesabdari._Resid
     /// </summary>
     public class FormSpecsResidDPChek : FormSpecsParent
     {
+        public FormSpecsResidDPChek(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
 
 
         #region Fields

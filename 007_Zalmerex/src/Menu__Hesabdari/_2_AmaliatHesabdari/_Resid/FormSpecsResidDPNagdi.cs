@@ -11,6 +11,11 @@ namespace Zalmerex.Menu__Hesabdari._2_AmaliatHesabdari._Resid
     /// </summary>
     class FormSpecsResidDPNagdi:FormSpecsParent
     {
+        public FormSpecsResidDPNagdi(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
          #region Fields
         long numberRisid;
         EnTypeResid ETypeResid;

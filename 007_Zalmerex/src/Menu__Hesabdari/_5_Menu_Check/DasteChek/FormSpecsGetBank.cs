@@ -13,6 +13,11 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.DasteChek
     /// </summary>
     public class FormSpecsGetBank : FormSpecsParent
     {
+        public FormSpecsGetBank(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         private FormSpecs formSpecs_CodeBank;
         public override List<FormSpecs> getFormSpecs()
         {

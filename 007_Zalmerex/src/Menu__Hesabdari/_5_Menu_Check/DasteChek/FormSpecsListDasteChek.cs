@@ -9,6 +9,11 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.DasteChek
     /// </summary>
     public class FormSpecsListDasteChek : FormSpecsParent
     {
+        public FormSpecsListDasteChek(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)

@@ -8,6 +8,11 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.DasteChek
     /// </summary>
     internal class FormSpecsNewDasteChek : FormSpecsParent
     {
+        public FormSpecsNewDasteChek(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)

@@ -4,6 +4,11 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.Ras_Chek
 {
     public class FormSpecsRasChek : FormSpecsParent
     {
+        public FormSpecsRasChek(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             // The side panel is collapsed before the new browse window is built, so the window

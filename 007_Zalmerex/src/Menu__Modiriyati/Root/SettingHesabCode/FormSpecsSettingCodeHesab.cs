@@ -12,6 +12,11 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
     /// </summary>
     public class FormSpecsSettingCodeHesab : FormSpecsParent
     {
+        public FormSpecsSettingCodeHesab(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Methods
 
         public override void acceptButtonAction()

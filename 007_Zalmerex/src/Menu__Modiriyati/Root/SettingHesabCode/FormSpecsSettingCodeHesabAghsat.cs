@@ -8,6 +8,11 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
 {
     public class FormSpecsSettingCodeHesabAghsat : FormSpecsParent
     {
+        public FormSpecsSettingCodeHesabAghsat(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Methods
 
         /// <summary>

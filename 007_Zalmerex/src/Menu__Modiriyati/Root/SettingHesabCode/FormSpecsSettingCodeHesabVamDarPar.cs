@@ -4,6 +4,11 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
 {
     public class FormSpecsSettingCodeHesabVamDarPar : FormSpecsParent
     {
+        public FormSpecsSettingCodeHesabVamDarPar(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Methods
 
         public override void acceptButtonAction()

@@ -7,6 +7,11 @@ namespace Zalmerex.Menu__Warehouse.Level_Afloat.F_LastLevelAfloatNoUse
     //گزارش سطح افلوت آخرین کالاهایی که تو دوره جاری استفاده نداشته اند
     public class FormSpecsLastLevelAfloatNoUse : FormSpecsParent
     {
+        public FormSpecsLastLevelAfloatNoUse(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         /// <summary>
         /// Minimizes the right panel only when it is still expanded, then replaces any earlier
         /// report window with a fresh one.

@@ -7,6 +7,11 @@ namespace Zalmerex.Menu__Warehouse.Level_Afloat.F_LastLevelAfloatNoUse
     //Vorod_Khoroj_Not_Anbar__Sath_E_Aflot
     public class FormSpecsVorodKhorojNotAnbar : FormSpecsParent
     {
+        public FormSpecsVorodKhorojNotAnbar(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         /// <summary>
         /// Works the same way as the last-level report: the right panel is minimized if open, and
         /// the old output form is disposed and replaced.

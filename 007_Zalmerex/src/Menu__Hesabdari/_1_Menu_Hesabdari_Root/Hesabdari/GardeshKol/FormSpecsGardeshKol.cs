@@ -9,6 +9,11 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.Hesabdari.GardeshKol
 {
     class FormSpecsGardeshKol : FormSpecsParent
     {
+        public FormSpecsGardeshKol(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
 
         FormSpecs formSpecs_TypeHesabRadio;
         FormSpecs formSpecs_CodeHesab;

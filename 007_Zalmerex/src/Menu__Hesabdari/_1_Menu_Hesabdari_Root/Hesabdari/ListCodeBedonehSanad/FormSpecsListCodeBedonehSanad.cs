@@ -5,6 +5,11 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.Hesabdari.ListCodeBedo
 {
     class FormSpecsListCodeBedonehSanad : FormSpecsParent
     {
+        public FormSpecsListCodeBedonehSanad(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
 

@@ -6,6 +6,11 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.Hesabdari.ResidChekAnd
 {
     public partial class FormSpecsResidChekAndResidNagdi : FormSpecsParent
     {
+        public FormSpecsResidChekAndResidNagdi(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs formSpecs_AzTaTarikh;
 
         EnTypeResid TypeResid;
