@@ -11,6 +11,12 @@ namespace Zalmerex.Menu__ClienteleClub
     /// </summary>
     class FormSpecsAddOldCustomerToClub : FormSpecsParent
     {
+        public FormSpecsAddOldCustomerToClub(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers, long telID)
+            : base(pESetrr, pCurrentUsers)
+        {
+            this.telID = telID;
+        }
+
         private long telID;
 
         /// <summary>
@@ -30,8 +36,7 @@ namespace Zalmerex.Menu__ClienteleClub
                 // Disposing the previous window first keeps only one instance per entry alive.
                 openingForm.Dispose();
             }
-            // telID is passed as it stands; this class never assigns it, so it holds the default
-            // of zero.
+            // telID is the one the caller gave the constructor.
             openingForm = new frmAddOldCustomerToClub(telID, ESetrr, CurrentUsers);
             openingForm.SetSizeBasedOnParent(false);
             openingForm.WindowState = FormWindowState.Normal;

@@ -11,9 +11,16 @@ namespace Zalmerex.Menu__ClienteleClub
     /// </summary>
     class FormSpecsClienteleClubPrestigePattern : FormSpecsParent
     {
+        public FormSpecsClienteleClubPrestigePattern(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers, bool? withOther, bool? withBirthDate)
+            : base(pESetrr, pCurrentUsers)
+        {
+            this.withOther = withOther;
+            this.withBirthDate = withBirthDate;
+        }
+
         /// <summary>
-        /// Null leaves both filters unset; the browser receives them as null because nothing here
-        /// changes them.
+        /// The browser's two filters as the caller gives them to the constructor; null leaves a
+        /// filter unset.
         /// </summary>
         private bool? withOther = null;
         private bool? withBirthDate= null;

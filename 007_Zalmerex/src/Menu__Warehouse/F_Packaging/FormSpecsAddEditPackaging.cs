@@ -11,6 +11,12 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
     /// </summary>
     internal class FormSpecsAddEditPackaging : FormSpecsParent
     {
+        public FormSpecsAddEditPackaging(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers, int currentPackageID)
+            : base(pESetrr, pCurrentUsers)
+        {
+            this.currentPackageID = currentPackageID;
+        }
+
         private int currentPackageID;
 
         #region overriden

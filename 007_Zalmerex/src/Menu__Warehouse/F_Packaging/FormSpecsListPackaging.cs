@@ -12,6 +12,12 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
     /// </summary>
     internal class FormSpecsListPackaging : FormSpecsParent
     {
+        public FormSpecsListPackaging(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers, clsUTPacking.En_PackSituation ePackSit)
+            : base(pESetrr, pCurrentUsers)
+        {
+            this.ePackSit = ePackSit;
+        }
+
         private clsUTPacking.En_PackSituation ePackSit;
         #region overriden
         public override void acceptButtonAction()

@@ -8,6 +8,13 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
 {
     internal class FormSpecsListChekChandRoozAyandeh : FormSpecsParent
     {
+        public FormSpecsListChekChandRoozAyandeh(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers, int type, bool cancelRightPanelCall = false)
+            : base(pESetrr, pCurrentUsers)
+        {
+            Type = type;
+            this.cancelRightPanelCall = cancelRightPanelCall;
+        }
+
         public int Type { get; }
         public override List<FormSpecs> getFormSpecs()
         {
