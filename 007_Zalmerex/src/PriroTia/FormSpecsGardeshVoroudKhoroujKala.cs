@@ -10,6 +10,12 @@ namespace Zalmerex.PriroTia
 {
     public class FormSpecsGardeshVoroudKhoroujKala : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsGardeshVoroudKhoroujKala(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         #region FormSpecs
         FormSpecs formSpecs_AzTaTarikh;
         FormSpecs formSpecs_CodeGoruh;

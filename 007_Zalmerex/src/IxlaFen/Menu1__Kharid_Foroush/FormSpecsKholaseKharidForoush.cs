@@ -13,6 +13,12 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush
     {
         public partial class FormSpecsKholaseKharidForoush : FormSpecsParent
         {
+            /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+            public FormSpecsKholaseKharidForoush(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+                : base(pESetrr, pCurrentUsers, ucMojodiUsed: true)
+            {
+            }
+
             #region Variables
 
             FormSpecs formSpecs_CodeGoruh;

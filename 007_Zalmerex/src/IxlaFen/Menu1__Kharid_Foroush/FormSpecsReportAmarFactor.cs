@@ -17,6 +17,12 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush
     {
         public partial class FormSpecsReportAmarFactor : FormSpecsParent
         {
+            /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+            public FormSpecsReportAmarFactor(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+                : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+            {
+            }
+
             #region Variables
 
             FormSpecs formSpecs_CodeHesab;

@@ -16,6 +16,12 @@ namespace Zalmerex.Menu__BuySell.ReportBuySell
     /// </summary>
     public class FormSpecsBuySaleReport : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsBuySaleReport(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         FormSpecs formSpecs_AzTaTarikh;
 
         FormSpecs formSpecs_NoeAmaliat;

@@ -112,6 +112,12 @@ namespace Zalmerex.Menu__Hesabdari.KartLevelAfloat
 {
     partial class FormSpecsKartLevelfloat : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsKartLevelfloat(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         #region FormSpecs
 
         FormSpecs formSpecs_AzTarikh;

@@ -13,6 +13,12 @@ namespace Zalmerex.Menu__Warehouse.GardeshMojodiyeKala
     /// </summary>
     public partial class FormSpecsGardeshMojodiyeKala : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsGardeshMojodiyeKala(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr }, ucMojodiUsed: true)
+        {
+        }
+
         FormSpecs formSpecs_AzTaTarikh;
         FormSpecs formSpecs_BaGheymat;
         FormSpecs formSpecs_CodeGoruh;

@@ -14,6 +14,12 @@ namespace Zalmerex.Menu__Warehouse.MojodiAMAT
     /// </summary>
     public class FormSpecsLitsMojode : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsLitsMojode(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         private FormSpecs formSpecs_CodeHesab;
         private FormSpecs formSpecs_CodeKala;
         private FormSpecs formSpecs_BaCodeShakhs;

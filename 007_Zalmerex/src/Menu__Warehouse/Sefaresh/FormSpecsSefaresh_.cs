@@ -16,6 +16,12 @@ namespace Zalmerex.Menu__Warehouse.Sefaresh
     /// </summary>
     public class FormSpecsSefaresh_ : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsSefaresh_(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, ucMojodiUsed: true)
+        {
+        }
+
         #region Panel
 
         private FormSpecs formSpecs_AzTaTarikh;

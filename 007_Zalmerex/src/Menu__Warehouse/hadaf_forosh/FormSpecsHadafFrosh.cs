@@ -11,6 +11,12 @@ namespace Zalmerex.Menu__Warehouse.hadaf_forosh
     /// </summary>
     public partial class FormSpecsHadafFrosh : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsHadafFrosh(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         FormSpecs formSpecs_Code;
         public override void acceptButtonAction()
         {

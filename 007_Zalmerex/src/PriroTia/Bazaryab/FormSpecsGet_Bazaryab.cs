@@ -9,6 +9,11 @@ namespace Zalmerex.PriroTia.Bazaryab
 {
 	public partial class FormSpecsGet_Bazaryab : FormSpecsParent
 	{
+	    public FormSpecsGet_Bazaryab(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+	        : base(pESetrr, pCurrentUsers)
+	    {
+	    }
+
 		private FormSpecs formSpecs_KharidRadios; private FormSpecs formSpecs_TaTarikh; private FormSpecs formSpecs_CodeKala;
 
 		public EnCalculateMojodiye ECalculateMojodiye

@@ -14,6 +14,11 @@ namespace Zalmerex.PriroTia.ForoushBTafkikMoien
     /// </summary>
     public partial class FormSpecsForoushBTafkikMoien : FormSpecsParent
     {
+        public FormSpecsForoushBTafkikMoien(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Vars
 
         private FormSpecs formSpecs_CodeGoruh;

@@ -16,6 +16,11 @@ namespace Zalmerex.PriroTia.GozareshMahanehAshkhasKala
 {
     public partial class FormSpecsGozareshMahanehAshkhasKala : FormSpecsParent
     {
+        public FormSpecsGozareshMahanehAshkhasKala(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         #region Declare Variables
         FormSpecs formSpecs_MahianehRadio;
         FormSpecs formSpecs_Sal;

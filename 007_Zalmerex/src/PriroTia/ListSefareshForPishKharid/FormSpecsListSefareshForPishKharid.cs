@@ -9,6 +9,12 @@ namespace Zalmerex.PriroTia.ListSefareshForPishKharid
 {
     public partial class FormSpecsListSefareshForPishKharid : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsListSefareshForPishKharid(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, ucMojodiUsed: true)
+        {
+        }
+
         #region Fields
 
         #region Controls

@@ -9,6 +9,12 @@ namespace Zalmerex.PriroTia.MandehMojoudiPasAsKasrSefaresh
 {
     partial class FormSpecsMandehMojoudiPasAsKasrSefaresh : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsMandehMojoudiPasAsKasrSefaresh(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, ucMojodiUsed: true)
+        {
+        }
+
         private FormSpecs formSpecs_TaTarikh;
         private FormSpecs formSpecs_AzTaCodeKala;
         private FormSpecs formSpecs_CodeAnbar;

@@ -11,6 +11,12 @@ namespace Zalmerex.PriroTia.OftBar
 {
     public partial class FormSpecsOftBar : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsOftBar(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         #region-------------------------Fields
         FormSpecs formSpecs_CodeGoruh;
         FormSpecs formSpecs_CodeKala;

@@ -13,6 +13,12 @@ namespace Zalmerex.PriroTia.OftTozieAnbar
     /// </summary>
     public class FormSpecsOftTozieAnbar : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsOftTozieAnbar(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         private FormSpecs formSpecs_CodeGoruh;
         private FormSpecs formSpecs_CodeKala;
         private FormSpecs formSpecs_CodeAnbar;

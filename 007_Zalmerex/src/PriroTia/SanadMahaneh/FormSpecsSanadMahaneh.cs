@@ -13,6 +13,12 @@ namespace Zalmerex.PriroTia.SanadMahaneh
     /// </summary>
     class FormSpecsSanadMahaneh : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsSanadMahaneh(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         /// <summary>
         /// Filter panel for the monthly accounting-document report: year, month, account type and
         /// account code.

@@ -15,6 +15,12 @@ namespace Zalmerex.PriroTia.SarJam_TedadiKala
     /// </summary>
     public class FormSpecsSarJamTedadiKala : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsSarJamTedadiKala(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr }, levelKalaUsed: true, levelKalaESetrr: pESetrr)
+        {
+        }
+
         FormSpecs formSpecs_NoeFactor;
         FormSpecs formSpecs_codeTaraf;
         FormSpecs formSpecs_CodeGoruh;

@@ -12,6 +12,12 @@ namespace Zalmerex.PriroTia.TolidMasraf
 {
     public class FormSpecsTolidMasraf : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsTolidMasraf(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         FormSpecs formSpecs_CodeGoruh;
         FormSpecs formSpecs_CodeKala;
         FormSpecs formSpecs_CodeAnbar;

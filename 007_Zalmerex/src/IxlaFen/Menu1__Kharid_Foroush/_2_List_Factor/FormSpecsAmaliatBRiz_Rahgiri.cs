@@ -18,6 +18,12 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
 {
     public class FormSpecsAmaliatBRiz_Rahgiri : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsAmaliatBRiz_Rahgiri(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr }, levelKalaUsed: true, levelKalaESetrr: pESetrr)
+        {
+        }
+
         FormSpecs formSpecs_NoeFactor;
         FormSpecs formSpecs_CodeHesab;
         FormSpecs formSpecs_BazeZamani;

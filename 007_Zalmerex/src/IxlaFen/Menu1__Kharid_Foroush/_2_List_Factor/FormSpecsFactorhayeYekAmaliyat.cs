@@ -14,6 +14,12 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
 {
     public class FormSpecsFactorhayeYekAmaliyat : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsFactorhayeYekAmaliyat(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         int type;
         string titleName, ShomareDovomName;
         bool? WithSanad;

@@ -11,6 +11,12 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._3_Gozaresh_Kharid_Forosh
 {
     public partial class FormSpecsForoshVisitor : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsForoshVisitor(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         FormSpecs formSpecs_AzTaTarikh, formSpecs_CodeKala, formSpecs_TarikhFactorType, formSpecs_CodeHesab, formSpecs_AzTaFactor, formSpecs_CodeGoruh, formSpecs_NoeAmaliat;
 
         #region Output

@@ -14,6 +14,12 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._3_Gozaresh_Kharid_Forosh
     /// </summary>
     public class FormSpecsGozareshForosh_Cala : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsGozareshForosh_Cala(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, ucMojodiUsed: true)
+        {
+        }
+
         #region Variables
         FormSpecs formSpecs_AzTaTarikh;
         FormSpecs formSpecs_CodeHesab;

@@ -14,6 +14,12 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab {
     /// </summary>
     public class FormSpecsKarkerdKoliBazaryab : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsKarkerdKoliBazaryab(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         FormSpecs formSpecs_AzTaTarikh;
         FormSpecs formSpecs_CodeKala;
         FormSpecs formSpecs_SanadVisitorType;

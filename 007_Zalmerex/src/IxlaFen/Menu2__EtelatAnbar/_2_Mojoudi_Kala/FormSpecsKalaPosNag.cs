@@ -11,6 +11,12 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._2_Mojoudi_Kala
 {
     public partial class FormSpecsKalaPosNag : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsKalaPosNag(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr }, ucMojodiUsed: true)
+        {
+        }
+
 
         #region Parameters
         private FormSpecs formSpecs_AzTaCode;

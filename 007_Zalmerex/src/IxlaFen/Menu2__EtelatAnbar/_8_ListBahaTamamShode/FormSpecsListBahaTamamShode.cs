@@ -12,6 +12,11 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._8_ListBahaTamamShode
 {
     partial class FormSpecsListBahaTamamShode:FormSpecsParent 
     {
+        public FormSpecsListBahaTamamShode(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         FormSpecs FormSpecs_KharidRadios;
         FormSpecs FormSpecs_TaTarikh;
         FormSpecs FormSpecs_CodeKala;

@@ -7,6 +7,12 @@ namespace Zalmerex.Menu__BuySell.AmarRepor.FRM
 {
     internal partial class FormSpecsChartOneHesab : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsChartOneHesab(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         private FormSpecs formSpecs_AzTaTarikh;
         private FormSpecs formSpecs_CodeHesab;
         private FormSpecs formSpecs_GardeshBSuratMah;

@@ -15,6 +15,12 @@ namespace Zalmerex.Menu__Hesabdari.Baresiye.Miyangin
     /// </summary>
     class FormSpecsMiyanginHesab : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsMiyanginHesab(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         #region Declarations
         private FormSpecs formSpecs_AzTaTarikh;
         private FormSpecs formSpecs_CodeHesab;

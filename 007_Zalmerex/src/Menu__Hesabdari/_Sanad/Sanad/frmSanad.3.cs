@@ -81,6 +81,12 @@ namespace Zalmerex.Menu__Hesabdari._RoozSanad
 {
     partial class FormSpecsSanadRoozane : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsSanadRoozane(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         public override void acceptButtonAction()
         {
             // The right panel is collapsed only when it is expanded, so a minimized panel is not
@@ -111,6 +117,12 @@ namespace Zalmerex.Menu__Hesabdari.ReportMandehLevelAfloat
 {
     partial class FormSpecsReportMandehLevelAfloat : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsReportMandehLevelAfloat(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         private FormSpecs formSpecs_AzSanadAzTarikhRadio;
         private FormSpecs formSpecs_AzTarikhTaTarikh;
         private FormSpecs formSpecs_AzSanadTaSanad;

@@ -11,6 +11,12 @@ namespace Zalmerex.Menu__Warehouse.Level_Afloat.HesabLevel
     /// </summary>
     class FormSpecsHesabLevel : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsHesabLevel(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
 
         FormSpecs formSpecs_CodeHesab, formSpecs_IsLastLevel;
 
