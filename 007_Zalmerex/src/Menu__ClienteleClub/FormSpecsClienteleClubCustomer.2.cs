@@ -12,6 +12,12 @@ namespace Zalmerex.Menu__ClienteleClub
     /// </summary>
     public class FormSpecsClienteleClubCustomer : FormSpecsParent
     {
+        public FormSpecsClienteleClubCustomer(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers, List<TFClienteleClubCustomerResult> ListTFTelDetails)
+            : base(pESetrr, pCurrentUsers)
+        {
+            this.ListTFTelDetails = ListTFTelDetails;
+        }
+
         /// <summary>
         /// Handed to the browser unassigned, so the browser receives null here.
         /// </summary>

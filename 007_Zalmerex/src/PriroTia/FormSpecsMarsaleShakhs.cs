@@ -12,6 +12,15 @@ namespace Zalmerex.PriroTia
 {
    public class FormSpecsMarsaleShakhs : FormSpecsParent
     {
+       /// <summary>The group-level state that the floating-level box leaves out (ForoushBerizeMarsale passes it).</summary>
+       private Zalmerex.Utilities.EnRoozHeaderGroupLevelStatus WithOutEGroupLevelStatus;
+
+       public FormSpecsMarsaleShakhs(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers, Zalmerex.Utilities.EnRoozHeaderGroupLevelStatus WithOutEGroupLevelStatus = default(Zalmerex.Utilities.EnRoozHeaderGroupLevelStatus))
+           : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+       {
+           this.WithOutEGroupLevelStatus = WithOutEGroupLevelStatus;
+       }
+
         FormSpecs formSpecs_CodeGoruh;
         FormSpecs formSpecs_CodeKala;
         FormSpecs formSpecs_CodeAnbar; 

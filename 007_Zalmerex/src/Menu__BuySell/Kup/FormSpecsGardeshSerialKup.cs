@@ -9,6 +9,15 @@ namespace Zalmerex.Menu__BuySell.Kup
 {
     public class FormSpecsGardeshSerialKup : FormSpecsParent
     {
+        /// <summary>0 for purchase invoices, otherwise purchase waybills.</summary>
+        private int type;
+
+        public FormSpecsGardeshSerialKup(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers, int type)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+            this.type = type;
+        }
+
         FormSpecs formSpecs_ShomareSerial;
 
         public override void acceptButtonAction()

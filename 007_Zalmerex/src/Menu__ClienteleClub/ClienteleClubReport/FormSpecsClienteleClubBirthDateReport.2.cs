@@ -14,6 +14,12 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
     /// </summary>
     public class FormSpecsClienteleClubBirthDateReport : FormSpecsParent
     {
+        public FormSpecsClienteleClubBirthDateReport(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers, bool IsMenu)
+            : base(pESetrr, pCurrentUsers)
+        {
+            this.IsMenu = IsMenu;
+        }
+
         FormSpecs formSpecs_TarikhTavalod;
         FormSpecs formSpecs_TarikhEzdevaj;
         FormSpecs formSpecs_TarikhTavalodHamsar;

@@ -13,6 +13,15 @@ namespace Zalmerex.Menu__Hesabdari.ListAsnadRoozan
 {
     partial class FormSpecsListSanadRoozane : FormSpecsParent
     {
+        /// <summary>Handed on to the list of daily vouchers.</summary>
+        private bool IsGhanone;
+
+        public FormSpecsListSanadRoozane(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers, bool IsGhanone)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+            this.IsGhanone = IsGhanone;
+        }
+
         public override void acceptButtonAction()
         {
             // The right panel is collapsed before the report opens, unless it is already
