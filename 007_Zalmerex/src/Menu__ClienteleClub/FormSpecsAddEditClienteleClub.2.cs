@@ -17,6 +17,16 @@ namespace Zalmerex.Menu__ClienteleClub
         private string Onvanhesab;
         private long telID;
 
+        public FormSpecsAddEditClienteleClub(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers, bool IsFactor, string mobile, decimal CodeHesab, string Onvanhesab, long telID)
+            : base(pESetrr, pCurrentUsers)
+        {
+            this.IsFactor = IsFactor;
+            this.mobile = mobile;
+            this.CodeHesab = CodeHesab;
+            this.Onvanhesab = Onvanhesab;
+            this.telID = telID;
+        }
+
         /// <summary>
         /// Each call disposes any earlier window from this entry and opens a new one.
         /// </summary>

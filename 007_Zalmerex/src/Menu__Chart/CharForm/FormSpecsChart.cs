@@ -13,7 +13,7 @@ using System.Linq;
 using System.Windows.Forms;
 namespace Zalmerex.Menu__Chart.CharForm
 {
-    public partial class FormSpecsChart : Zalmerex.Menu__Chart.CharForm.FormSpecsParent
+    public partial class FormSpecsChart : Zalmerex.FormSpecsParent
     {
         #region "variable"
 

@@ -1,4 +1,5 @@
 using Zalmerex.Utilities;
+using Zalmerex.Start.BaresiyeInfo;
 using System.Windows.Forms;
 
 namespace Zalmerex.Menu__Warehouse.Level_Afloat.F_LastLevelAfloatNoUse
