@@ -13,11 +13,6 @@ namespace Zalmerex.Menu__Warehouse.ListFactRannande
     /// </summary>
     public class FormSpecsFactRannande : FormSpecsParent
     {
-        public FormSpecsFactRannande(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
-            : base(pESetrr, pCurrentUsers)
-        {
-        }
-
         FormSpecs formSpecs_AzTaTarikh, formSpecs_CodeKala, formSpecs_CodeRanande, formSpecs_vorudihaKhorujiha;
 
         int codeKala;
@@ -89,7 +84,7 @@ namespace Zalmerex.Menu__Warehouse.ListFactRannande
         private void DoubleTextEdit_CodeRanande_Leave(object sender, EventArgs e)
         {
             viewhesab View_Hesab = new viewhesab();
-            Zalmerex.clsDataBase.Selects Objclsselect = new Zalmerex.clsDataBase.Selects();
+            Zalmerex.clsDataBase.Selects Objclsselect = new clsDataBase.Selects();
             // The " 1=1 " condition adds no extra filter to the account lookup.
             Objclsselect.selectHesab(out View_Hesab, clsMath.val_long(formSpecs_CodeRanande.DoubleTextEdit.Text), this.CurrentUsers, " 1=1 ");
             // A lookup with no positive code clears the box, so an unmatched driver code is not
