@@ -6,9 +6,26 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BaresiyeKarKardOnHesab
 {
     partial class FormSpecsBaresiyeKarKardOnHesab : FormSpecsParent
     {
-        public FormSpecsBaresiyeKarKardOnHesab(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+        /// <summary>The account whose turnover is reviewed; 0 until one is entered.</summary>
+        private decimal CodeHesab;
+
+        public FormSpecsBaresiyeKarKardOnHesab(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers, decimal codeHesab)
             : base(pESetrr, pCurrentUsers)
         {
+            CodeHesab = codeHesab;
+        }
+
+        /// <summary>
+        /// Looks the typed code up among the accounts: a found account gives its code and title, an
+        /// unmatched code clears the box and leaves CodeHesab 0.
+        /// </summary>
+        private void DoubleTextEdit_CodeHesab_Leave(object sender, System.EventArgs e)
+        {
+            Zalmerex.DataBaseControlers.viewhesab View_Hesab = new Zalmerex.DataBaseControlers.viewhesab();
+            new Zalmerex.clsDataBase.Selects().selectHesab(out View_Hesab, clsMath.val_long(formSpecs_CodeHesab.DoubleTextEdit.Text), this.CurrentUsers, " 1=1 ");
+            CodeHesab = View_Hesab.code > 0 ? View_Hesab.code : 0;
+            formSpecs_CodeHesab.DoubleTextEdit.Text = View_Hesab.code > 0 ? System.Convert.ToString(View_Hesab.code) : "";
+            formSpecs_CodeHesab.DoubleLabelControl.Text = View_Hesab.onvan;
         }
 
         FormSpecs formSpecs_CodeHesab;
