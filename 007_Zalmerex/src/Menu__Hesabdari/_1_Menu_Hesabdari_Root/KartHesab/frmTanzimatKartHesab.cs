@@ -47,14 +47,12 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
 
         private void btnShow_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.OK;
-            Close();
+            DoExit(DialogResult.OK);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.Cancel;
-            Close();
+            DoExit(DialogResult.Cancel);
         }
 
         private void DefineKey()
