@@ -14,6 +14,14 @@ namespace Zalmerex.Menu__ClienteleClub.Guild
         private guild ClienteleClubGuild;
         private bool result;
 
+        /// <summary>The caller hands in its guild and result; the panel keeps its own copies.</summary>
+        public FormSpecsGuild(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers, ref guild ClienteleClubGuild, ref bool result)
+            : base(pESetrr, pCurrentUsers)
+        {
+            this.ClienteleClubGuild = ClienteleClubGuild;
+            this.result = result;
+        }
+
         public override void acceptButtonAction()
         {
             if (!Program.MainForm.clsNewRightPanelObject.isMinimized)
