@@ -23,6 +23,13 @@ namespace Zalmerex
             get { return sameEsetrrCounter > 0 ? Title + " (" + sameEsetrrCounter + ")" : Title; }
         }
 
+        /// <summary>
+        /// دکمه تایید پنل در پنل سمت راست: هر کار آن را بازنویسی می کند تا فرم خروجی خود را باز کند.
+        /// </summary>
+        public virtual void acceptButtonAction()
+        {
+        }
+
         protected bool LevelAFloatUsed;
         protected bool LevelKalaUsed;
         protected bool UcWithLevelKalaUsed;

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraBars (docking panels and their manager, header buttons, bar appearances,
-// ribbon group, accordion element) and DevExpress.XtraTab's tab page. A dock panel is a Panel that docks to
-// its side, shows its controls under a header with the custom header buttons, and raises their clicks.
+// ribbon group). A dock panel is a Panel that docks to its side, shows its controls under a header with the
+// custom header buttons, and raises their clicks. The accordion, the tabbed view and the tab control stand in
+// XtraBars.Navigation.cs, XtraBars.Docking2010.cs and XtraTab.cs.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -76,16 +77,6 @@ namespace DevExpress.XtraBars.Ribbon
     }
 }
 
-namespace DevExpress.XtraBars.Navigation
-{
-    public class AccordionControlElement
-    {
-        public string Text { get; set; }
-        public bool Visible { get; set; } = true;
-        public object Tag { get; set; }
-    }
-}
-
 namespace DevExpress.XtraBars.Docking2010
 {
     public enum ButtonStyle { PushButton, CheckButton, Separator }
@@ -114,15 +105,6 @@ namespace DevExpress.XtraBars.Docking2010
         public IButton Button { get; }
     }
     public delegate void ButtonEventHandler(object sender, ButtonEventArgs e);
-}
-
-namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
-{
-    public class Document
-    {
-        public string Caption { get; set; }
-        public Control Control { get; set; }
-    }
 }
 
 namespace DevExpress.XtraBars.Docking
@@ -274,9 +256,4 @@ namespace DevExpress.XtraBars.Docking
         public void BeginInit() { }
         public void EndInit() { }
     }
-}
-
-namespace DevExpress.XtraTab
-{
-    public class XtraTabPage : TabPage { }
 }
