@@ -44,7 +44,7 @@ namespace Zalmerex.DataBaseControlers
             + "," + Event_Row.ToString() + ")";
 
 
-            DataBaseControlers.clsDAL._DoCommand(query, IsSilent: true);
+            DataBaseControlers.clsDAL._DoCommand(query, ShowException: false);
         }
 
         public void Update(int OldIDLevel3,
@@ -77,7 +77,7 @@ namespace Zalmerex.DataBaseControlers
                 // the leading comma. The Event_ID fragment is always added, so the SET list is
                 // never empty.
                 query = "UPDATE [dbo].[level3kala] SET " + query.Remove(0, 1);
-                DataBaseControlers.clsDAL._DoCommand(query, IsSilent: true);
+                DataBaseControlers.clsDAL._DoCommand(query, ShowException: false);
 
             }
 
@@ -103,7 +103,7 @@ namespace Zalmerex.DataBaseControlers
         /// </summary>
         public void Delete(int IDLevel1)
         {
-            DataBaseControlers.clsDAL._DoCommand("DELETE FROM level3kala Where IDLevel3=" + IDLevel1.ToString(), IsSilent: true);
+            DataBaseControlers.clsDAL._DoCommand("DELETE FROM level3kala Where IDLevel3=" + IDLevel1.ToString(), ShowException: false);
         }
         #endregion
 
@@ -183,7 +183,7 @@ namespace Zalmerex.DataBaseControlers
         {
             string query = "delete from level3kala";
 
-            DataBaseControlers.clsDAL._DoCommand(query, IsSilent: true);
+            DataBaseControlers.clsDAL._DoCommand(query, ShowException: false);
         }
 
 

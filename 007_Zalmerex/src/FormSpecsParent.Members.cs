@@ -1,4 +1,5 @@
 using System;
+using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 
 namespace Zalmerex
