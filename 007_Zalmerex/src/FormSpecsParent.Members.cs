@@ -31,6 +31,14 @@ namespace Zalmerex
         {
         }
 
+        /// <summary>
+        /// گزینه های موجودی که کاربر در پنل برگزیده است (UCMojodi آنها را در objMojodi می نویسد).
+        /// </summary>
+        protected clsMojodi GetobjMojodi()
+        {
+            return ucMojodi.objMojodi;
+        }
+
         protected bool LevelAFloatUsed;
         protected bool LevelKalaUsed;
         protected bool UcWithLevelKalaUsed;

@@ -24,7 +24,7 @@ namespace Zalmerex
             , bool levelAFloatUsed = false, List<EnSetrr> levelAFloatEsetrrs = null
             , bool levelKalaUsed = false, EnSetrr levelKalaESetrr = EnSetrr.noo
             , bool ucWithLevelKalaUsed = false, EnSetrr ucWithESetrr = EnSetrr.noo
-            , bool ucMojodiUsed = false)
+            , bool ucMojodiUsed = false, bool cancel_ToRightPanel_call = false)
         {
             clsPublicFunction.sanad usersTableAnbarEligible = new clsPublicFunction.sanad();
             // set_rrr takes the user by ref, so CurrentUsers is assigned after this call and holds
@@ -79,7 +79,7 @@ namespace Zalmerex
 
             //ای قسمت دوباره از اول پاندینگ فرم فعال شده را میسازیم تا با کامپوننت های جدید بسازیم
 
-            parentFormMain.checkNewRightPanelInitializatio(pESetrr, this);
+            if (!cancel_ToRightPanel_call) parentFormMain.checkNewRightPanelInitializatio(pESetrr, this);
         }
 
         public frmMain parentFormMain;

@@ -86,8 +86,8 @@ namespace DevExpress.XtraBars.Navigation
     {
         public AccordionControl()
         {
-            AutoScroll = true;
             Elements = new AccordionControlElementCollection(this);
+            AutoScroll = true;
         }
 
         public AccordionControlElementCollection Elements { get; }
