@@ -477,7 +477,7 @@ namespace Zalmerex.DataBaseControlers
                     strAdd = strAdd + Environment.NewLine;
                     // Trim removes the leading space when VahedKala is empty, so no stray space is
                     // left in the message.
-                    strAdd = strAdd + "موجودی کالای " + item.Name_Cala + " تا قبل از این فاکتور " + item.MojodiBeforFactor.ToStringF(ColumnFormat.number, null) + " " + (item.VahedKala + " بوده ").Trim();
+                    strAdd = strAdd + "موجودی کالای " + item.Name_Cala + " تا قبل از این فاکتور " + item.MojodiBeforFactor.ToStringF(ColumnFormat.number) + " " + (item.VahedKala + " بوده ").Trim();
                     lstStr.Add(strAdd);
                 }
             }
