@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Linq.Expressions;
 using Zalmerex.Utilities;
+using GroupPanel = Zalmerex.UserControls.kalaPanel;
 
 
 namespace Zalmerex.UserControls

@@ -16,10 +16,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json.Linq;
 using Exception = System.Exception;
-using uc = Zalmerex.UserControls.UCHesabFactor;
 using ud = Zalmerex.Utilities.ClsUTDecimalSettings;
 using um = Zalmerex.Utilities.Properties.UtilitiesEnum;
-using um2 = Zalmerex.UserControls.UCUtilities.ELocationValid;
 
 #endregion
 namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher {
