@@ -38,7 +38,7 @@ namespace mCore
         public int SentTimeZone { get; set; }
         public DateTime DeliveryTimeStamp { get; set; }
         public int DeliveryTimeZone { get; set; }
-        public int Status { get; set; }
+        public bool Status { get; set; }
     }
 
     public class OutboxQueue : List<object>

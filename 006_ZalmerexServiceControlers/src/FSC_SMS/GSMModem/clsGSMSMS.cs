@@ -183,7 +183,7 @@ namespace Zalmerex.ServiceControlers.FSC_SMS.GSMModem
                         e.SendResult,
                         EnSMSReadStatus.Read,
                         null,
-                        clsCnf.___ECalendarType.pjts(true),
+                        clsDBDateTime.pjts(clsCnf.___ECalendarType, true),
                         clsDBDateTime.GetServerTime(),
                         null
                         );
