@@ -422,7 +422,7 @@ namespace Zalmerex.DataBaseControlers
                             // called selectHesab decides what a zero code means.
                             decimal codeHesab_pref = 0;
                             if (DesignUtilities.GetFieldValue(ref ListSearchField, ref lstObj, ref lst, new clsSearchField(UtilitiesMessage.کـــد_حساب, clsStaticFunction.GetPropertName(() => new hesab().code), "", EnOperator.Equal, new List<object>(), EnColumnDataType.Number), EnCalendar, false))
-                                codeHesab_pref = lstObj.Select(x => clsMath.val_decimal(x)).ToList().First();
+                                codeHesab_pref = lstObj.Select(x => clsMath.val_Decimal(x)).ToList().First();
 
                             List<viewSelectHesab> viewSelectHesabs = new List<viewSelectHesab>();
                             string wb1 = "1=1";
@@ -442,7 +442,7 @@ namespace Zalmerex.DataBaseControlers
                         {
                             decimal codeHesab_bb = 0;
                             if (DesignUtilities.GetFieldValue(ref ListSearchField, ref lstObj, ref lst, new clsSearchField(UtilitiesMessage.کـــد_حساب, clsStaticFunction.GetPropertName(() => new hesab().code), "", EnOperator.Equal, new List<object>(), EnColumnDataType.Number), EnCalendar, false))
-                                codeHesab_bb = lstObj.Select(x => clsMath.val_decimal(x)).ToList().First();
+                                codeHesab_bb = lstObj.Select(x => clsMath.val_Decimal(x)).ToList().First();
                             string wb10 = " 1=1 ";
                             List<viewSelectHesab> viewSelectHesabs_bb = new List<viewSelectHesab>();
                             EnPresentStateSelectHesab E_bb = EnPresentStateSelectHesab.Bb;
@@ -458,7 +458,7 @@ namespace Zalmerex.DataBaseControlers
                         {
                             decimal codeHesab_hm = 0;
                             if (DesignUtilities.GetFieldValue(ref ListSearchField, ref lstObj, ref lst, new clsSearchField(UtilitiesMessage.کـــد_حساب, clsStaticFunction.GetPropertName(() => new hesab().code), "", EnOperator.Equal, new List<object>(), EnColumnDataType.Number), EnCalendar, false))
-                                codeHesab_hm = lstObj.Select(x => clsMath.val_decimal(x)).ToList().First();
+                                codeHesab_hm = lstObj.Select(x => clsMath.val_Decimal(x)).ToList().First();
                             List<viewSelectHesab> viewSelectHesabs2 = new List<viewSelectHesab>();
                             string wb_2 = "1=1";
                             EnPresentStateSelectHesab E10 = EnPresentStateSelectHesab.Hesab;
@@ -559,7 +559,7 @@ namespace Zalmerex.DataBaseControlers
                             // All account codes in the filter are kept as a list, unlike the
                             // single-code account branches above.
                             if (DesignUtilities.GetFieldValue(ref ListSearchField, ref lstObj, ref lst, new clsSearchField(UtilitiesMessage.کـــد_حساب, clsStaticFunction.GetPropertName(() => ListCodeHesab), "", EnOperator.Equal, new List<object>(), EnColumnDataType.Number), EnCalendar, false))
-                                ListCodeHesab = lstObj.Select(x => clsMath.val_decimal(x)).ToList();
+                                ListCodeHesab = lstObj.Select(x => clsMath.val_Decimal(x)).ToList();
 
                             List<ViewListAsnad> lstAsnad = new ClsDBSelects().SelectListAsnad(AzSanad, TaSanad, azTarikh, taTarikh, ListIDLevel1, ListIDLevel2, ListIDLevel3, 1, null, ListCodeHesab,
                                 new List<rooz>(), new List<int>(), pageIndex, pageSize, ListSearchField, ArrclsOrderby, DBName, null, null, null, null, 0, false);
@@ -585,7 +585,7 @@ namespace Zalmerex.DataBaseControlers
                             // messages are shown and l_code stays empty, so the card query below
                             // is skipped.
                             if (DesignUtilities.GetFieldValue(ref ListSearchField, ref lstObj, ref lst, new clsSearchField(UtilitiesMessage.کـــد_حساب, clsStaticFunction.GetPropertName(() => V_rooz.code), "", EnOperator.Equal, new List<object>(), EnColumnDataType.Number), EnCalendar, true))
-                                l_code = lstObj.Select(x => clsMath.val_decimal(x)).ToList();
+                                l_code = lstObj.Select(x => clsMath.val_Decimal(x)).ToList();
                             else
                                 ListDashboardMessage.AddRange(lst.Select(x => new ViewDashboardMessage() { Message = x }));
 

@@ -66,7 +66,7 @@ namespace Zalmerex.DataBaseControlers
                     (Title.Ssett.IndexOf("mm") > -1) ? (int)EnCalculateKQ_KM.km : (int)EnCalculateKQ_KM.kq,
                     Title.N_factor, Title.TypeGotr, Title.Metermokaab
                     );
-                List<clsViewOrderCost> ListOrderCost = SaveOrders.SelectViewOrderCost(FUT_Orders.clsUTOrdersCost.EnCostType.أجرت_خدمات);
+                List<clsViewOrderCost> ListOrderCost = SaveOrders.SelectViewOrderCost(Utilities.FUT_Orders.clsUTOrdersCost.EnCostType.أجرت_خدمات);
 
                 //------------------
                 int cnfCharges = -1;
@@ -357,7 +357,7 @@ namespace Zalmerex.DataBaseControlers
                         string modatmessage = GetMessageModatTasvieh(CalendarType, (EnTypeModatFactor)Title.TypeModat, dstFactor.HFactor[0].date, dstFactor.HFactor[0].modat);
                         if (modatmessage != "")
                             errlist.Add(modatmessage);
-                        long cost = (long)SaveOrders.SumOrderCost(FUT_Orders.clsUTOrdersCost.EnCostType.All);
+                        long cost = (long)SaveOrders.SumOrderCost(Utilities.FUT_Orders.clsUTOrdersCost.EnCostType.All);
                         List<clsViewCalculateEtbarClub> ListCalculateEtebarClub = new List<clsViewCalculateEtbarClub>();
                         List<clsViewClienteleClubDossierPrestige> lstviewDosier = new List<clsViewClienteleClubDossierPrestige>();
                         // Club credit is only calculated for known customers (customerID above

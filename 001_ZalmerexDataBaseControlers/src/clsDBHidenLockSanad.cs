@@ -108,10 +108,10 @@ namespace Zalmerex.DataBaseControlers
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             // These operation codes are compared with the first three digits of SetrrCode. A
             // titled code is one of these prefixes followed by a title code.
-            List<string> ListSetrrCode = new List<string>() { clsMath.val_intEnum(KH_For_Operaion_Code.Kh_MosharekatMostaghim).ToString()
-            ,clsMath.val_intEnum(KH_For_Operaion_Code.Kh_ForushKhadamatMostaghim).ToString()
-            ,clsMath.val_intEnum(KH_For_Operaion_Code.kh_MosharekatHoghoghiMostaghim).ToString()
-            ,clsMath.val_intEnum(KH_For_Operaion_Code.kh_ForushKalaMostaghim).ToString()};
+            List<string> ListSetrrCode = new List<string>() { clsMath.val_intEnum(KH_For_Operaion_Code.ایجاد).ToString()
+            ,clsMath.val_intEnum(KH_For_Operaion_Code.اصلاح).ToString()
+            ,clsMath.val_intEnum(KH_For_Operaion_Code.حذف).ToString()
+            ,clsMath.val_intEnum(KH_For_Operaion_Code.Select).ToString()};
             List<clsViewReportHidenLock> lstHL = db.hidenlocksanads.Where(h => ((UserID == 0) ? true : h.User_ID == UserID)
                 && ((EHidenLock == 0) ? true : h.type == clsMath.val_intEnum(EHidenLock))).Select
                 (h => new clsViewReportHidenLock { ItemName = h.sanad.nameee, UserName = h.user.UserName, Code = h.SetrrCode, User_ID = h.User_ID }).ToList();

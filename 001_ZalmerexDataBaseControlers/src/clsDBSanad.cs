@@ -146,14 +146,14 @@ namespace Zalmerex.DataBaseControlers
         {
             // Each code is the operation enum value followed by the digits of code, e.g. value 5
             // and code 301 give 5301.
-            Int64 Add = clsMath.val_long((clsMath.val_intEnum(KH_For_Operaion_Code.Sanad_Sabt)).ToString() + code.ToString());
-            string strAdd = KH_For_Operaion_Code.Sanad_Sabt.ToString() + " " + Name;
-            Int64 Dele = clsMath.val_long((clsMath.val_intEnum(KH_For_Operaion_Code.Sanad_Hazf)).ToString() + code.ToString());
-            string strDele = KH_For_Operaion_Code.Sanad_Hazf.ToString() + " " + Name;
-            Int64 Edit = clsMath.val_long((clsMath.val_intEnum(KH_For_Operaion_Code.Sanad_Virast)).ToString() + code.ToString());
-            string strEdit = KH_For_Operaion_Code.Sanad_Virast.ToString() + " " + Name;
-            Int64 Show = clsMath.val_long((clsMath.val_intEnum(KH_For_Operaion_Code.Sanad_Namayeshs)).ToString() + code.ToString());
-            string strShow = KH_For_Operaion_Code.Sanad_Namayeshs.ToString() + " " + Name;
+            Int64 Add = clsMath.val_long((clsMath.val_intEnum(KH_For_Operaion_Code.ایجاد)).ToString() + code.ToString());
+            string strAdd = KH_For_Operaion_Code.ایجاد.ToString() + " " + Name;
+            Int64 Dele = clsMath.val_long((clsMath.val_intEnum(KH_For_Operaion_Code.حذف)).ToString() + code.ToString());
+            string strDele = KH_For_Operaion_Code.حذف.ToString() + " " + Name;
+            Int64 Edit = clsMath.val_long((clsMath.val_intEnum(KH_For_Operaion_Code.اصلاح)).ToString() + code.ToString());
+            string strEdit = KH_For_Operaion_Code.اصلاح.ToString() + " " + Name;
+            Int64 Show = clsMath.val_long((clsMath.val_intEnum(KH_For_Operaion_Code.Select)).ToString() + code.ToString());
+            string strShow = KH_For_Operaion_Code.Select.ToString() + " " + Name;
             List<long> LstIn = new List<long>() { Add, Dele, Edit, Show };
             // One read fetches all four codes, so each is updated if present or inserted if not,
             // and calling again adds no duplicates.

@@ -60,6 +60,7 @@ namespace Zalmerex.Utilities
         NONE = non,
         InActive = 5,
         انجام_نشود = 6,
+        Enabled = فعال,
     }
 
     /// <summary>

@@ -732,6 +732,7 @@ namespace Zalmerex.Utilities
         جمع_با_سه_رقم_جدا_کننده_و_منفی_قرمز = 82,
         NationalCode = 83,
         Fixed_NoSeperator = 84,
+        Text = 85,
     }
 
     //------

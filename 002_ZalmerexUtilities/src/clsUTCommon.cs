@@ -2074,6 +2074,7 @@ namespace Zalmerex.Utilities
                 case EnPath.Fennotro_FennotroServiceSmsConfigFullName:
                     AppPath = GetPath(EnPath.FennotroServicePath) + GetPath(EnPath.FennotroServiceConfigName);
                     break;
+                case EnPath.SMSSaveConfig:
                 case EnPath.Service_FennotroServiceSmsConfigFullName:
                     AppPath += GetPath(EnPath.FennotroServiceConfigName);
                     break;

@@ -26,10 +26,10 @@ namespace Zalmerex.Utilities
             Forosh = 16,
             BuyFromWarehouse = 32,
             SellFromSite = 64,
-            order_wooCommerce = 128,
-            order_seller = 256,
-            Seller = 512,
-            خرید = 1024,
+            order_wooCommerce = BuyFromWarehouse,
+            order_seller = SellFromSite,
+            Seller = SellFromSite,
+            خرید = 128,
         }
 
         #region declare EnOrderSendAs

@@ -148,7 +148,7 @@ namespace Zalmerex.Facets
         {
             AddColumnToDT(dtGoodsAttribute, "ID", EnSqlType.@int, 0, false, true, new FKey(), null, false, "", "", false);
             AddColumnToDT(dtGoodsAttribute, "AttribName", EnSqlType.nvarchar, 30, false, false, new FKey(), "('')", false, UtilitiesMessage.نام, "", false);
-            AddColumnToDT(dtGoodsAttribute, "AttribType", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(FUT_GoodsAttribute.EnGoodsAttribType.List_String).ToString() + "))", false, "", "", false);
+            AddColumnToDT(dtGoodsAttribute, "AttribType", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(Utilities.FUT_GoodsAttribute.EnGoodsAttribType.List_String).ToString() + "))", false, "", "", false);
             // newid() gives each row a server-generated GUID. Inserts that leave RecordID empty
             // still get a unique value.
             AddColumnToDT(dtGoodsAttribute, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", "", false);

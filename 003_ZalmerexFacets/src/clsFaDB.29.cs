@@ -113,7 +113,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtOrdersPoint, "OrderID", EnSqlType.uniqueidentifier, 0.0, false, false, new FKey(false, "Orders", "RecordID", 1, 0, "", ""), "", false, "شناسه سفارش", "", false, ~EnSetrr.DontCang, 1, 1, true);
             // The default is the numeric value of EnPointType.GPS. The extra trailing
             // "EnPointType" argument is given only on this column in the file.
-            AddColumnToDT(dtOrdersPoint, "TypePoint", EnSqlType.tinyint, 0.0, false,false , new FKey(), "((" + clsMath.val_intEnum(FUT_Orders.clsUTOrdersPoint.EnPointType.GPS).ToString() + "))", false, "نوع", "", false, ~EnSetrr.DontCang, 1, 1, true, "EnPointType");
+            AddColumnToDT(dtOrdersPoint, "TypePoint", EnSqlType.tinyint, 0.0, false,false , new FKey(), "((" + clsMath.val_intEnum(Utilities.FUT_Orders.clsUTOrdersPoint.EnPointType.GPS).ToString() + "))", false, "نوع", "", false, ~EnSetrr.DontCang, 1, 1, true, "EnPointType");
             // Lat, Lan, Accuracy, Distance and Speed are declared with EnSqlType.@float and
             // length 0, unlike the numeric columns elsewhere; each defaults to 0.
             AddColumnToDT(dtOrdersPoint, "Lat", EnSqlType.@float, 0.0, false,false , new FKey(), "((0))", false, "", "", false, ~EnSetrr.DontCang, 1, 1, false);

@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using KMA= Zalmerex.Utilities.KiaMetodesAcceser;
 
 #endregion
 

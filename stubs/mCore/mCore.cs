@@ -69,6 +69,16 @@ namespace mCore
         public event QueueSMSSentEventHandler QueueSMSSent;
         public event QueueSMSSendingEventHandler QueueSMSSending;
 
+        /// <summary>Port settings the program hands over; nothing reads them, as no modem answers.</summary>
+        public string Port { get; set; }
+        public int BaudRate { get; set; }
+        public int Timeout { get; set; }
+        public int DataBits { get; set; }
+        public int CharSet { get; set; }
+        public int PhoneBook { get; set; }
+        public int SCA { get; set; }
+        public bool IgnoreSMSInsertBlank { get; set; }
+
         public bool IsConnected => false;
         /// <summary>No modem answers, so the connection is never made.</summary>
         public bool Connect() => false;

@@ -5,6 +5,7 @@ using System.Data.Linq;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
 using Zalmerex.Utilities;
+using Zalmerex.Utilities.FUT_GoodsAttribute;
 
 namespace Zalmerex.DataBaseControlers.Class.F_GoodsAttribute
 {

@@ -48,12 +48,12 @@ namespace Zalmerex.DataBaseControlers.Class.F_GoodsAttribute
         /// </summary>
         public string StrAttribType
         {
-            get { return clsUTSanad.GetNameESetrr((FUT_GoodsAttribute.EnGoodsAttribType)AttribType); }
+            get { return clsUTSanad.GetNameESetrr((Utilities.FUT_GoodsAttribute.EnGoodsAttribType)AttribType); }
         }
 
-        public FUT_GoodsAttribute.EnGoodsAttribType EGoodsAttribType
+        public Utilities.FUT_GoodsAttribute.EnGoodsAttribType EGoodsAttribType
         {
-            get { return (FUT_GoodsAttribute.EnGoodsAttribType)AttribType; }
+            get { return (Utilities.FUT_GoodsAttribute.EnGoodsAttribType)AttribType; }
         }
     }
 

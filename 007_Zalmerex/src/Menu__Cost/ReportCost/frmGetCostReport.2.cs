@@ -162,20 +162,20 @@ namespace Zalmerex.Menu__Cost.ReportCost
                                      select t2).Distinct();
                         // These are the same filters as above, applied to the report query and
                         // compared as decimals. The document search is not applied here.
-                        if (Zalmerex.Utilities.clsMath.val_decimal(cmbAcc_Doc1.Value) != 0)
-                            query = query.Where(e => e.Acc_DocCode1StimulsoftDataSource == Zalmerex.Utilities.clsMath.val_decimal(cmbAcc_Doc1.Value));
-                        if (Zalmerex.Utilities.clsMath.val_decimal(cmbAcc_Doc2.Value) != 0)
-                            query = query.Where(e => e.Acc_DocCode2StimulsoftDataSource == Zalmerex.Utilities.clsMath.val_decimal(cmbAcc_Doc2.Value));
-                        if (Zalmerex.Utilities.clsMath.val_decimal(cmbC_Table1.Value) != 0)
-                            query = query.Where(e => e.C_table1CodeStimulsoftDataSource == Zalmerex.Utilities.clsMath.val_decimal(cmbC_Table1.Value));
-                        if (Zalmerex.Utilities.clsMath.val_decimal(cmbC_Table2.Value) != 0)
-                            query = query.Where(e => e.C_table2CodeStimulsoftDataSource == Zalmerex.Utilities.clsMath.val_decimal(cmbC_Table2.Value));
-                        if (Zalmerex.Utilities.clsMath.val_decimal(cmbF_CostCaption.Value) != 0)
-                            query = query.Where(e => e.F_CaptionCodeStimulsoftDataSource == Zalmerex.Utilities.clsMath.val_decimal(cmbF_CostCaption.Value));
-                        if (Zalmerex.Utilities.clsMath.val_decimal(cmbPrs1_detail.Value) != 0)
-                            query = query.Where(e => e.Prs1_detailCodeStimulsoftDataSource == Zalmerex.Utilities.clsMath.val_decimal(cmbPrs1_detail.Value));
-                        if (Zalmerex.Utilities.clsMath.val_decimal(cmbPrs1_operation.Value) != 0)
-                            query = query.Where(e => e.Prs1_operationCodeStimulsoftDataSource == Zalmerex.Utilities.clsMath.val_decimal(cmbPrs1_operation.Value));
+                        if (Zalmerex.Utilities.clsMath.val_Decimal(cmbAcc_Doc1.Value) != 0)
+                            query = query.Where(e => e.Acc_DocCode1StimulsoftDataSource == Zalmerex.Utilities.clsMath.val_Decimal(cmbAcc_Doc1.Value));
+                        if (Zalmerex.Utilities.clsMath.val_Decimal(cmbAcc_Doc2.Value) != 0)
+                            query = query.Where(e => e.Acc_DocCode2StimulsoftDataSource == Zalmerex.Utilities.clsMath.val_Decimal(cmbAcc_Doc2.Value));
+                        if (Zalmerex.Utilities.clsMath.val_Decimal(cmbC_Table1.Value) != 0)
+                            query = query.Where(e => e.C_table1CodeStimulsoftDataSource == Zalmerex.Utilities.clsMath.val_Decimal(cmbC_Table1.Value));
+                        if (Zalmerex.Utilities.clsMath.val_Decimal(cmbC_Table2.Value) != 0)
+                            query = query.Where(e => e.C_table2CodeStimulsoftDataSource == Zalmerex.Utilities.clsMath.val_Decimal(cmbC_Table2.Value));
+                        if (Zalmerex.Utilities.clsMath.val_Decimal(cmbF_CostCaption.Value) != 0)
+                            query = query.Where(e => e.F_CaptionCodeStimulsoftDataSource == Zalmerex.Utilities.clsMath.val_Decimal(cmbF_CostCaption.Value));
+                        if (Zalmerex.Utilities.clsMath.val_Decimal(cmbPrs1_detail.Value) != 0)
+                            query = query.Where(e => e.Prs1_detailCodeStimulsoftDataSource == Zalmerex.Utilities.clsMath.val_Decimal(cmbPrs1_detail.Value));
+                        if (Zalmerex.Utilities.clsMath.val_Decimal(cmbPrs1_operation.Value) != 0)
+                            query = query.Where(e => e.Prs1_operationCodeStimulsoftDataSource == Zalmerex.Utilities.clsMath.val_Decimal(cmbPrs1_operation.Value));
                         // The query is stored without being enumerated, so it runs only when it is
                         // read.
                         data.ReportViewFrmGet.tbl = query;

@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Linq;
 using System.Windows.Forms;
-using Time = Zalmerex.Utilities.clsCnf.Time;
 
 namespace Zalmerex.PriroTia.TolidMasraf
 {

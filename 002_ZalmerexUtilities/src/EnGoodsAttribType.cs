@@ -1,7 +1,0 @@
-namespace Zalmerex.Utilities
-{
-    public enum EnGoodsAttribType
-    {
-        NONE = 0
-    }
-}

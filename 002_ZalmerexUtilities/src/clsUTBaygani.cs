@@ -1,0 +1,9 @@
+namespace Zalmerex.Utilities
+{
+    /// <summary>
+    /// Archive (baygani) of documents.
+    /// </summary>
+    public class clsUTBaygani
+    {
+    }
+}
