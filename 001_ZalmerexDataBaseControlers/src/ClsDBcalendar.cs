@@ -160,7 +160,7 @@ namespace Zalmerex.DataBaseControlers
                 {
                     lstChanged.Add(lstDeletesItem, new List<string>());
                     List<_parameter> lstParameter = dbParameter.Select_parameter(lstDeletesItem.Year.ToString(), lstDeletesItem.Month.ToString(), clsDB_parameter.ParameterCode.C,
-                             null, null, Zalmerex.Utilities.ParameterType.حالت_روز.ToString(), false);
+                             null, null, Zalmerex.Utilities.ParameterType.DayStatus.ToString(), false);
                     foreach (_parameter lst_parameterItem in lstParameter)
                     {
 /*توجه: برای اين که مشکل تبديل تقويم های مختلف پيش نيايد به جای عدد مقدار روز نوشته شده است*/
@@ -183,7 +183,7 @@ namespace Zalmerex.DataBaseControlers
                     if (!lstChanged.Keys.Contains(lstInsertsItem))
                         lstChanged.Add(lstInsertsItem, new List<string>());
                     List<_parameter> lstParameter = dbParameter.Select_parameter(lstInsertsItem.Year.ToString(), lstInsertsItem.Month.ToString(), clsDB_parameter.ParameterCode.C,
-                                                                                 null, null, Zalmerex.Utilities.ParameterType.حالت_روز.ToString(), false);
+                                                                                 null, null, Zalmerex.Utilities.ParameterType.DayStatus.ToString(), false);
                     foreach (_parameter lst_parameterItem in lstParameter)
                     {
                         // The status is the bitwise OR of every attached comment's DayStatus, so
@@ -215,7 +215,7 @@ namespace Zalmerex.DataBaseControlers
                     if (!lstChanged.Keys.Contains(lstUpdatesItem))
                         lstChanged.Add(lstUpdatesItem, new List<string>());
                     List<_parameter> lstParameter = dbParameter.Select_parameter(lstUpdatesItem.Year.ToString(), lstUpdatesItem.Month.ToString(), clsDB_parameter.ParameterCode.C,
-                                                                                 null, null, Zalmerex.Utilities.ParameterType.حالت_روز.ToString(), false);
+                                                                                 null, null, Zalmerex.Utilities.ParameterType.DayStatus.ToString(), false);
                     foreach (_parameter lst_parameterItem in lstParameter)
                     {
                         // This uses the same OR rule as inserts. Only calendar rows that LINQ

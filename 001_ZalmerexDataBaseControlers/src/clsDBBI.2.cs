@@ -150,7 +150,7 @@ namespace Zalmerex.DataBaseControlers
                     {
                         if (Listtel.First().code > 0)
                         {
-                            SaveOrders.CustomerCode = (long)clsMath.val(Listtel.First().code);
+                            SaveOrders.CustomerCode = (long)clsMath.val_Decimal(Listtel.First().code);
                         }
                     }
                 }
@@ -169,7 +169,7 @@ namespace Zalmerex.DataBaseControlers
                         }
                         if (HasCnfHesab)
                         {
-                            SaveOrders.CustomerCode = (long)clsMath.val(ObjViewCnfHesab.Hesab_Code);
+                            SaveOrders.CustomerCode = (long)clsMath.val_Decimal(ObjViewCnfHesab.Hesab_Code);
                         }
                     }
 
@@ -231,7 +231,7 @@ namespace Zalmerex.DataBaseControlers
                             {
                                 if (Listtel.First().code > 0)
                                 {
-                                    SaveOrders.CustomerCode = (long)clsMath.val(Listtel.First().code);
+                                    SaveOrders.CustomerCode = (long)clsMath.val_Decimal(Listtel.First().code);
                                     SaveOrders.CustomerName = Listtel.First().name.ToStringNull();
                                     SaveOrders.CustomerClubName = Listtel.First().name.ToStringNull();
                                     MembersConfirmed = true;
@@ -249,7 +249,7 @@ namespace Zalmerex.DataBaseControlers
                             }
                             if (HasCnfHesab)
                             {
-                                SaveOrders.CustomerCode = (long)clsMath.val(ObjViewCnfHesab.Hesab_Code);
+                                SaveOrders.CustomerCode = (long)clsMath.val_Decimal(ObjViewCnfHesab.Hesab_Code);
                                 MembersConfirmed = true;
                             }
                         }
@@ -286,7 +286,7 @@ namespace Zalmerex.DataBaseControlers
                         {
                             DS.HFactor[0].ID_Level1 = (int)SaveOrders.MarketerCode;
                             DS.HFactor[0].nameLevel1 = SaveOrders.MarketerName;
-                            DS.HFactor[0].CodeCancat_Level1 = (long)clsMath.val(SaveOrders.MarketerCodeConcat);
+                            DS.HFactor[0].CodeCancat_Level1 = (long)clsMath.val_Decimal(SaveOrders.MarketerCodeConcat);
                             DS.HFactor[0].TypeLevel1 = SaveOrders.MarketerTAfloat;
                         }
                     }
@@ -297,7 +297,7 @@ namespace Zalmerex.DataBaseControlers
                         {
                             DS.HFactor[0].ID_Level2 = (int)SaveOrders.MarketerCode;
                             DS.HFactor[0].nameLevel2 = SaveOrders.MarketerName;
-                            DS.HFactor[0].CodeCancat_Level2 = (long)clsMath.val(SaveOrders.MarketerCodeConcat);
+                            DS.HFactor[0].CodeCancat_Level2 = (long)clsMath.val_Decimal(SaveOrders.MarketerCodeConcat);
                             DS.HFactor[0].TypeLevel2 = SaveOrders.MarketerTAfloat;
                         }
                     }
@@ -308,7 +308,7 @@ namespace Zalmerex.DataBaseControlers
                         {
                             DS.HFactor[0].ID_Level3 = (int)SaveOrders.MarketerCode;
                             DS.HFactor[0].nameLevel3 = SaveOrders.MarketerName;
-                            DS.HFactor[0].CodeCancat_Level3 = (long)clsMath.val(SaveOrders.MarketerCodeConcat);
+                            DS.HFactor[0].CodeCancat_Level3 = (long)clsMath.val_Decimal(SaveOrders.MarketerCodeConcat);
                             DS.HFactor[0].TypeLevel3 = SaveOrders.MarketerTAfloat;
                         }
                     }

@@ -54,7 +54,7 @@ namespace Zalmerex.DataBaseControlers
                 // SQL query. Null OldRecordID and 255 registration both match every row.
                 var cu = new cou() { OldRecordID = OldRecordID, OldERegistrationBy = OldERegistrationBy };
                                 var queryO =
-                                        from p in tOrdersCheques.Where(p_O => (cu.OldRecordID == null ? true : p_O.RecordID == cu.OldRecordID) && (cu.OldERegistrationBy != (EnOrderSendAs)255 ? p_O.registrationBy == cu.OldERegistrationBy.val_byte() : true))
+                                        from p in tOrdersCheques.Where(p_O => (cu.OldRecordID == null ? true : p_O.RecordID == cu.OldRecordID) && (cu.OldERegistrationBy != (EnOrderSendAs)255 ? p_O.registrationBy == cu.OldERegistrationBy.val_byteEnum() : true))
                                         select p;
                 foreach (orderscheque dboOrdersCheque in queryO)
                 {
@@ -84,8 +84,8 @@ namespace Zalmerex.DataBaseControlers
                         dboOrdersCheque.Price = Price.Value;
                     if (radifch != null && dboOrdersCheque.radif_ch != radifch)
                         dboOrdersCheque.radif_ch = (int)radifch.Value;
-                    if (ERegistrationBy != (EnOrderSendAs)255 && dboOrdersCheque.registrationBy != ERegistrationBy.val_byte())
-                        dboOrdersCheque.registrationBy = ERegistrationBy.val_byte();
+                    if (ERegistrationBy != (EnOrderSendAs)255 && dboOrdersCheque.registrationBy != ERegistrationBy.val_byteEnum())
+                        dboOrdersCheque.registrationBy = ERegistrationBy.val_byteEnum();
                 }
             }
         }

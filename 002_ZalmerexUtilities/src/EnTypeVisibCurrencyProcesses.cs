@@ -8,6 +8,7 @@ namespace Zalmerex.Utilities
         غیرفعال = 0,
         فعال = 1,
         _فعال = فعال,
+        Visible = فعال,
         PartFormallInformationPricecurrency = 2,
         Darj = 3,
         Toman = 4,

@@ -703,6 +703,7 @@ namespace Zalmerex.Utilities
         چاپ = 128,
         ویرایش = اصلاح,
         LicenseState = 256,
+        Add = ثبت,
         ActiveNow = 512,
         Sanad_Delete = حذف,
         Sodor = 1024,

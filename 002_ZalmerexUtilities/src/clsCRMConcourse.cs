@@ -20,6 +20,7 @@ namespace Zalmerex.Utilities
         VisibleAndSearch = 4,
         invisible = 5,
         Not = 6,
+        Visible = فعال,
     }
 
     public enum ENTypeVisibleIDHag

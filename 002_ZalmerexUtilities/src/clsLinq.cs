@@ -11,7 +11,9 @@ namespace Zalmerex.Utilities
             AND = 1,
             AndAlso = 2,
             OR = 4,
-            OrElse = 8
+            OrElse = 8,
+            And = AND,
+            Or = OR
         }
 
         public Expression<Func<T, K>> CombainExpressions<T, K>(CombineOperand operand, Expression<Func<T, K>> a = null, Expression<Func<T, K>> b = null)

@@ -191,7 +191,7 @@ namespace Zalmerex.Utilities
         /// Keeps at most x digits after the point and cuts the rest without rounding. For "3.14159"
         /// with x 2, pos2 is 1 and the text becomes "3.14". A slash counts as the decimal point.
         /// </summary>
-        public static double val_doubleX(this Object st, int x)
+        public static double val_doubleX(this Object st, int x = 0)
         {
             string msg = st.ToStringNull().Replace('/', '.');
             int Pos = msg.IndexOf('-');

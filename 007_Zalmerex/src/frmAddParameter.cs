@@ -276,7 +276,7 @@ namespace Zalmerex
                 else if (rbDate.Checked) cha = "تاریخی";
                 else if (rbTimer.Checked) cha = "ساعتی";
                 else if (rbUserDefineType.Checked) cha = cb_UserDefineType.SelectedValue.ToString();
-                else if (rbWeekDays.Checked) cha = ParameterType.DayOfWeekSaturday.ToString();
+                else if (rbWeekDays.Checked) cha = ParameterType.WeekDays.ToString();
                 else if (rbDayStatus.Checked) cha = ParameterType.DayStatus.ToString();
 
 

@@ -14,7 +14,9 @@ namespace Zalmerex.Utilities.F_Packaging
             /// </summary>
             Both = 0,
             Available,
-            Not_Available
+            Not_Available,
+            همه = Both,
+            بسته_بندی_شده = Available
         }
         //-------
 
