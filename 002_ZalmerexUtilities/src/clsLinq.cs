@@ -13,7 +13,8 @@ namespace Zalmerex.Utilities
             OR = 4,
             OrElse = 8,
             And = AND,
-            Or = OR
+            Or = OR,
+            Cascad = AndAlso
         }
 
         public Expression<Func<T, K>> CombainExpressions<T, K>(CombineOperand operand, Expression<Func<T, K>> a = null, Expression<Func<T, K>> b = null)

@@ -733,6 +733,7 @@ namespace Zalmerex.Utilities
         NationalCode = 83,
         Fixed_NoSeperator = 84,
         Text = 85,
+        Count = Tedad,
     }
 
     //------

@@ -185,7 +185,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
                                     // Durations are summed in minutes and truncated to whole
                                     // minutes; for example periods of 1:30 and 0:45 give 135
                                     // minutes, a TotalPeriod of 2:15.
-                                    var sumMin = i.PeriodArr.Sum(j => j.TimeParse().TotalMinutes);
+                                    var sumMin = i.PeriodArr.Sum(j => j.val_time().TotalMinutes);
                                     i.TotalPeriod = new TimeSpan(0, (int)sumMin, 0);
                                     // Radif numbers the rows from 1 in the order the grouped query
                                     // returned them.

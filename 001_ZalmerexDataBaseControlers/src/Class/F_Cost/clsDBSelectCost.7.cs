@@ -24,7 +24,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
       
             List<clsViewComparisonProdactCapacityAndProdactInDay> Lst = new List<clsViewComparisonProdactCapacityAndProdactInDay>();
 
-            Utilities.FUT_Cost.clsUTCostDomain UTCostDomain = new Utilities.FUT_Cost.clsUTCostDomain();
+            Utilities.clsUTCostDomain UTCostDomain = new Utilities.clsUTCostDomain();
 
             // Capacity comes from the daily prices of all three cost-estimate tables; Sum on an
             // empty table yields null, so each term falls back to zero.

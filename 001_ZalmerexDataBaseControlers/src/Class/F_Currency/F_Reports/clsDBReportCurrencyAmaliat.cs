@@ -20,7 +20,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_Reports
             // Numbering follows the order the groups are enumerated, starting at 1; it is assigned
             // in memory because ToList materializes the sequence.
             int RowIndex = 1;
-            clsUtFactor objUtFactor = new clsUtFactor(null);
+            clsUtFactor objUtFactor = new clsUtFactor();
             var ListFactor = SelectCurrencyTotalList(db, TitleCode, CodeHesab, CurrencyUnitID, AzTarikh, TaTarikh);
             // Grouping on exchange rate and currency unit as well as document keeps one document
             // split into several rows when its lines differ in rate or unit.
