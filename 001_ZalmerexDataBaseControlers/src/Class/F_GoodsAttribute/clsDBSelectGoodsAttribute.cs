@@ -48,12 +48,12 @@ namespace Zalmerex.DataBaseControlers.Class.F_GoodsAttribute
         /// </summary>
         public string StrAttribType
         {
-            get { return clsUTSanad.GetNameESetrr((EnGoodsAttribType)AttribType); }
+            get { return clsUTSanad.GetNameESetrr((Utilities.FUT_GoodsAttribute.EnGoodsAttribType)AttribType); }
         }
 
-        public EnGoodsAttribType EGoodsAttribType
+        public Utilities.FUT_GoodsAttribute.EnGoodsAttribType EGoodsAttribType
         {
-            get { return (EnGoodsAttribType)AttribType; }
+            get { return (Utilities.FUT_GoodsAttribute.EnGoodsAttribType)AttribType; }
         }
     }
 
