@@ -60,6 +60,7 @@ namespace Zalmerex.Utilities
         NONE = non,
         InActive = 5,
         انجام_نشود = 6,
+        Enabled = فعال,
     }
 
     /// <summary>
@@ -702,6 +703,7 @@ namespace Zalmerex.Utilities
         چاپ = 128,
         ویرایش = اصلاح,
         LicenseState = 256,
+        Add = ثبت,
         ActiveNow = 512,
         Sanad_Delete = حذف,
         Sodor = 1024,

@@ -38,7 +38,7 @@ namespace mCore
         public int SentTimeZone { get; set; }
         public DateTime DeliveryTimeStamp { get; set; }
         public int DeliveryTimeZone { get; set; }
-        public int Status { get; set; }
+        public bool Status { get; set; }
     }
 
     public class OutboxQueue : List<object>
@@ -68,6 +68,16 @@ namespace mCore
         public event NewDeliveryReportEventHandler NewDeliveryReport;
         public event QueueSMSSentEventHandler QueueSMSSent;
         public event QueueSMSSendingEventHandler QueueSMSSending;
+
+        /// <summary>Port settings the program hands over; nothing reads them, as no modem answers.</summary>
+        public string Port { get; set; }
+        public int BaudRate { get; set; }
+        public int Timeout { get; set; }
+        public int DataBits { get; set; }
+        public int CharSet { get; set; }
+        public int PhoneBook { get; set; }
+        public int SCA { get; set; }
+        public bool IgnoreSMSInsertBlank { get; set; }
 
         public bool IsConnected => false;
         /// <summary>No modem answers, so the connection is never made.</summary>

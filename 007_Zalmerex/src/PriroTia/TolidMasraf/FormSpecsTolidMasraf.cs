@@ -6,12 +6,17 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Linq;
 using System.Windows.Forms;
-using Time = Zalmerex.Utilities.clsCnf.Time;
 
 namespace Zalmerex.PriroTia.TolidMasraf
 {
     public class FormSpecsTolidMasraf : FormSpecsParent
     {
+        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        public FormSpecsTolidMasraf(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
+        {
+        }
+
         FormSpecs formSpecs_CodeGoruh;
         FormSpecs formSpecs_CodeKala;
         FormSpecs formSpecs_CodeAnbar;
