@@ -272,6 +272,33 @@ namespace Zalmerex
             }
             #endregion
 
+            #region SalMali
+            /// <summary>
+            /// دوره های مالی (پایگاه داده ها) برای انتخاب چند دوره؛ Where شرط فهرست است (خالی: همه)
+            /// </summary>
+            public List<clsViewDatabase> SelectSalMali(string DBName, string NameSalMali, string Where, bool multiSelect)
+            {
+                List<clsViewDatabase> all = new List<clsViewDatabase>();
+                new ClsDBSelects().GetListSalMali(ref all, string.IsNullOrWhiteSpace(Where) ? " 1=1 " : Where);
+                return PickRows(all, UtilitiesMessage.دوره_مالی, true, "Sal", "Uname").Cast<clsViewDatabase>().ToList();
+            }
+
+            /// <summary>
+            /// یک دوره مالی از فهرست؛ نام پایگاه داده آن در DBName و عنوانش در NameSalMali (بی تغییر اگر انتخابی نشد)
+            /// </summary>
+            public bool SelectSalMali(ref string DBName, ref string NameSalMali, string Where = "", bool multiSelect = false)
+            {
+                List<clsViewDatabase> all = new List<clsViewDatabase>();
+                new ClsDBSelects().GetListSalMali(ref all, string.IsNullOrWhiteSpace(Where) ? " 1=1 " : Where);
+                clsViewDatabase picked = PickRows(all, UtilitiesMessage.دوره_مالی, false, "Sal", "Uname").Cast<clsViewDatabase>().FirstOrDefault();
+                if (picked == null)
+                    return false;
+                DBName = picked.Name;
+                NameSalMali = picked.Uname;
+                return true;
+            }
+            #endregion
+
             #region LevelAfloat
             /// <summary>
             /// سطح شناور view (با شناسه یا کد آن در سطح level)؛ اگر نبود و showForm باشد فهرست سطوح برای انتخاب.
