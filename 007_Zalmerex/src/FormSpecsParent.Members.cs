@@ -1,4 +1,5 @@
 using System;
+using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 
 namespace Zalmerex
@@ -21,6 +22,21 @@ namespace Zalmerex
         public string ESetrrAndCount
         {
             get { return sameEsetrrCounter > 0 ? Title + " (" + sameEsetrrCounter + ")" : Title; }
+        }
+
+        /// <summary>
+        /// دکمه تایید پنل در پنل سمت راست: هر کار آن را بازنویسی می کند تا فرم خروجی خود را باز کند.
+        /// </summary>
+        public virtual void acceptButtonAction()
+        {
+        }
+
+        /// <summary>
+        /// گزینه های موجودی که کاربر در پنل برگزیده است (UCMojodi آنها را در objMojodi می نویسد).
+        /// </summary>
+        protected clsMojodi GetobjMojodi()
+        {
+            return ucMojodi.objMojodi;
         }
 
         protected bool LevelAFloatUsed;
