@@ -235,7 +235,7 @@ namespace Zalmerex.DataBaseControlers
             // Bedeh values of 300 and -500 give 200.
             var ListViewMakharejeBargeSafi = ListListAsnad
                 .Where(tblListViewAsnad => ListCodeHesabBed.Contains(tblListViewAsnad.Code_hesab))
-                .GroupBy(tblListViewAsnad => new { tblListViewAsnad.Code_hesab, tblListViewAsnad.sharh },
+                .GroupBy(tblListViewAsnad => new { tblListViewAsnad.Code_hesab, tblListViewAsnad.sharh }).Select(
                 (grp) => new viewMakharejeBargeSafi
                 {
                     Onvan = grp.Key.sharh,
@@ -245,7 +245,7 @@ namespace Zalmerex.DataBaseControlers
             ListViewMakharejeBargeSafi.AddRange(
                  ListListAsnad
                  .Where(tblListViewAsnad => ListCodeHesabBes.Contains(tblListViewAsnad.Code_hesab))
-                .GroupBy(tblListViewAsnad => new { tblListViewAsnad.Code_hesab, tblListViewAsnad.sharh },
+                .GroupBy(tblListViewAsnad => new { tblListViewAsnad.Code_hesab, tblListViewAsnad.sharh }).Select(
                 (grp) => new viewMakharejeBargeSafi
                 {
                     Onvan = grp.Key.sharh,
