@@ -69,6 +69,32 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
+        /// The next free row number (radif_ch) of the cheques of a side and period: one above the
+        /// largest of the database (chekheader) and of the rows of dt (deleted rows aside). 0, with
+        /// the error in Ltitle, when it cannot be read.
+        /// </summary>
+        public int GetMaxRadifChek(out List<string> Ltitle, EnD_P TypeChek, byte doreh, DstFactor.chekheaderDataTable dt, LinqDataBaseDataContext db = null)
+        {
+            Ltitle = new List<string>();
+            try
+            {
+                if (db == null) db = clsDAL.SetLinqTransaction();
+                string d_p = TypeChek.ToString();
+                int max = db.chekheaders.Where(p => p.d_p == d_p && p.doreh == doreh).Select(p => (int?)p.radif_ch).Max() ?? 0;
+                if (dt != null)
+                    foreach (DstFactor.chekheaderRow dr in dt.Rows)
+                        if (dr.RowState != DataRowState.Deleted && dr.d_p == d_p && dr.doreh == doreh && dr.radif_ch > max)
+                            max = dr.radif_ch;
+                return max + 1;
+            }
+            catch (Exception exp)
+            {
+                Ltitle.Add(exp.Message);
+                return 0;
+            }
+        }
+
+        /// <summary>
         /// The rows of page PageIndex (from 1) of PageSize rows; dt itself when either is 0.
         /// </summary>
         static DataTable Page(DataTable dt, int PageIndex, int PageSize)
