@@ -30,10 +30,10 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
-        /// Loads a document (sanad) into dst: its header into roozheader and its rows into rooz,
-        /// in the order of recIndex. The document is sanad, or, when sanad is null or 0, the one that
-        /// the factor kh_for/factor posted (factorheader.factorRooz). With SandRec only that row of
-        /// the document is loaded. WinCurrYear, anbar_ser, d_p, Operator, ModeAmalkard, kh_cala,
+        /// Loads documents (sanad) into dst: their headers into roozheader and their rows into
+        /// rooz, in the order of recIndex. The document is sanad, or, when sanad is null or 0, those
+        /// that the factor kh_for/factor posted (factorroozh). With SandRec only that row of a
+        /// document is loaded. WinCurrYear, anbar_ser, d_p, Operator, ModeAmalkard, kh_cala,
         /// RefAktiv and AND_OR do not change the rows. Returns false when there is no such document.
         /// </summary>
         public bool SelectSand(ref DstFactor dst, decimal? sanad, bool WinCurrYear = false, decimal anbar_ser = 0,
@@ -41,23 +41,28 @@ namespace Zalmerex.DataBaseControlers
             int kh_cala = 0, EnDarParVam RefAktiv = 0, EnAmaliatChek AND_OR = 0)
         {
             if (dst == null) dst = new DstFactor();
-            decimal San_no = sanad ?? 0;
-            if (San_no == 0 && (kh_for != 0 || factor != 0))
+            List<decimal> ListSan_no = new List<decimal>();
+            if ((sanad ?? 0) != 0)
+                ListSan_no.Add(sanad.Value);
+            else if (kh_for != 0 || factor != 0)
             {
                 LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
-                San_no = db.factorheaders.Where(p => p.kh_for == kh_for && p.factor == factor)
-                    .Select(p => p.factorRooz).FirstOrDefault();
+                ListSan_no = db.factorroozhs.Where(p => p.kh_for == kh_for && p.factor == factor)
+                    .Select(p => p.san_no).Distinct().ToList();
             }
-            if (San_no == 0)
+            if (ListSan_no.Count == 0)
                 return false;
 
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string inList = SqlInList(ListSan_no, "s", parameters);
             DataTable dtHeader = new DataTable();
-            clsDAL._Select(ref dtHeader, "select * from roozheader where San_no = @San_no",
-                pParameters: new[] { new SqlParameter("@San_no", San_no) });
+            clsDAL._Select(ref dtHeader, "select * from roozheader where San_no in " + inList + " order by San_no",
+                pParameters: parameters.Select(p => new SqlParameter(p.ParameterName, p.Value)).ToArray());
+            if (SandRec != null)
+                parameters.Add(new SqlParameter("@Radif", SandRec.Radif));
             DataTable dtRows = new DataTable();
-            clsDAL._Select(ref dtRows, "select * from rooz where San_no = @San_no" + (SandRec == null ? "" : " and Radif = @Radif") + " order by recIndex",
-                pParameters: SandRec == null ? new[] { new SqlParameter("@San_no", San_no) }
-                                             : new[] { new SqlParameter("@San_no", San_no), new SqlParameter("@Radif", SandRec.Radif) });
+            clsDAL._Select(ref dtRows, "select * from rooz where San_no in " + inList + (SandRec == null ? "" : " and Radif = @Radif") + " order by recIndex",
+                pParameters: parameters.ToArray());
             dst.roozheader.Merge(dtHeader, false, MissingSchemaAction.Ignore);
             dst.rooz.Merge(dtRows, false, MissingSchemaAction.Ignore);
             return dtRows.Rows.Count > 0 || dtHeader.Rows.Count > 0;
