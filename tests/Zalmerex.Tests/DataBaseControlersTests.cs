@@ -38,3 +38,38 @@ namespace Zalmerex.Tests
         }
     }
 }
+
+namespace Zalmerex.Tests
+{
+    public class LicenceTests
+    {
+        // The licence check of the start: with no dongle on the machine the lock is not found and the
+        // start stops with the program's own message; the licence stays in force.
+        [Fact]
+        public void WithNoDongleTheLicenceCheckRefuses()
+        {
+            Zalmerex.Utilities.clsPublicUtilityVariable.serverIP = "127.0.0.1";
+            List<string> messages;
+            Zalmerex.Utilities.EnFindLockResult result;
+
+            bool licensed = new ClsLock(new ARM.ARMClass()).Prg(Zalmerex.Utilities.clsLockValues.EnVsions.V9, out messages, out result);
+
+            Assert.False(licensed);
+            Assert.Equal("جستجوی قفل", messages[0]);
+            Assert.Contains(messages, m => m.Contains("قفل یافت نشد"));
+        }
+
+        // A licence carries check sums of the build number, the warranty date and the tax ids it
+        // allows: ASCII digit sums, masked to a byte for the first two.
+        [Fact]
+        public void LicenceCheckSumsAreTheAsciiSumsOfTheValues()
+        {
+            var licence = new ClsLock();
+            Assert.Equal(202, licence.CalculateChekSum(1234));
+            Assert.True(licence.Chek_ChekSum(1234, 202));
+            Assert.False(licence.Chek_ChekSum(1234, 203));
+            Assert.Equal(151, licence.CalculateWarrantyChekSum(14050922));
+            Assert.True(licence.Chek_GovTaxChekSum(new List<string> { "AB12", "CD34" }, "000468"));
+        }
+    }
+}
