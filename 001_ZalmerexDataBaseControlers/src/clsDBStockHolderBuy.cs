@@ -298,7 +298,7 @@ namespace Zalmerex.DataBaseControlers
         /// has enough credit, then writes the new credit limit. Messages for the caller go to
         /// Liststring; the return is false on any failure.
         /// </summary>
-        public bool ChekEtebarAndUpDateEtebar(EnCalendarType CalendarType, out List<string> Liststring, int ID_StockHolder, LinqDataBaseDataContext db, long? Event_ID, EnSetrr Esetrr = EnSetrr.None)
+        public bool ChekEtebarAndUpDateEtebar(EnCalendarType CalendarType, out List<string> Liststring, int ID_StockHolder, LinqDataBaseDataContext db, long? Event_ID, EnSetrr Esetrr = EnSetrr.هیچکدام)
         {
 
             List<string> listnotEtebar = null;
@@ -360,7 +360,7 @@ namespace Zalmerex.DataBaseControlers
                     default:
                         // listnotEtebar and mande are filled here only; they are read only when
                         // notEnough is true, which only this branch can set.
-                        notEnough = DBSelects.GetMandeEtebar(out listnotEtebar, out mande, EnSetrr.None, CalendarType, CodeHesab,
+                        notEnough = DBSelects.GetMandeEtebar(out listnotEtebar, out mande, EnSetrr.هیچکدام, CalendarType, CodeHesab,
                              clsDBDateTime.pjts(CalendarType), eEtebarType, EtebarAmount); //بررسی تعداد اعتبار
                         break;
                 }

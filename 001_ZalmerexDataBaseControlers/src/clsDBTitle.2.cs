@@ -36,7 +36,7 @@ namespace Zalmerex.DataBaseControlers {
   byte? TypeVisibleAnam = null, byte? TypeVisibleBarname = null, byte? TypeVisibleBaste = null,
   byte? TypeVisibleMasahat = null, byte? TypeVisibleRanandeh = null, int? Version = null,
   byte? TypeVisiblePrice = null, byte? TypeVisiblePriceKol = null, byte? TypeVisibleCodeKFAddress = null,
-  byte? TypeVisibleMobileRann = null, byte? firstSecend = null, EnSetrr ESetrr = EnSetrr.nothing, string NameTedad = null,
+  byte? TypeVisibleMobileRann = null, byte? firstSecend = null, EnSetrr ESetrr = EnSetrr.هیچکدام, string NameTedad = null,
   byte? AutoOpenFactor = null, byte? CalculateMojodi = null, byte? CalculateLevels = null, byte? BarcodeAlarm = null,
   byte? BarcodeColumn = null, byte? GetLevelInStart = null, byte? TypeVisibleImage = null,
   byte? CheckTavazon = null, byte? FixPrice = null, byte? CalculateLevelsMojodi = null,

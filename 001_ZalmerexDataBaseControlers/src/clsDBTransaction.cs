@@ -514,7 +514,7 @@ namespace Zalmerex.DataBaseControlers
                 {
                     // Returns true when the balance would exceed the customer's credit; the limit
                     // comes from HFactor when present.
-                    bool isOverEtebar = objDBSelects.GetMandeEtebar(out listKalaNotFound, out mande, EnSetrr.None,
+                    bool isOverEtebar = objDBSelects.GetMandeEtebar(out listKalaNotFound, out mande, EnSetrr.هیچکدام,
                  CalendarType, DrwFactor[0].code_kf, FactorRows[0].date,
                  EnEtebarType.All, dstFactor.HFactor.Rows.Count > 0 ?
                  ((DstFactor.HFactorRow)dstFactor.HFactor.Rows[0]).etebar : (long?)null, FactorRows[0].date, new List<long> { }, new List<long> { }, new List<long> { },

@@ -633,7 +633,7 @@ namespace Zalmerex.DataBaseControlers
                 return false;
         }
 
-        public bool CheckPermission(EnCalendarType CalendarType, out List<string> ListMessages, user CurrentUsers, EnCheckNamayeshi ENCHNType, bool CheckDate = false, string DateAmaliat = null, EnSetrr ESetrr = EnSetrr.NotSet){
+        public bool CheckPermission(EnCalendarType CalendarType, out List<string> ListMessages, user CurrentUsers, EnCheckNamayeshi ENCHNType, bool CheckDate = false, string DateAmaliat = null, EnSetrr ESetrr = EnSetrr.هیچکدام){
             ListMessages = new List<string>();
             bool Flag = true;
 
@@ -654,7 +654,7 @@ namespace Zalmerex.DataBaseControlers
                         || ENCHNType == EnCheckNamayeshi.ویرایش && ((CurrentUsers.TypePer & clsMath.val_byteEnum(EnUserTypePer.ویرایش_تاریخ_گذشته)) > 0)))){
                         Flag = false;
                         ListMessages.Add(string.Format("امکان {0} به تاریخ گذشته برای کاربر [{1}] وجود ندارد", clsUTSanad.GetNameESetrr(ENCHNType), CurrentUsers.UserName));
-                        if (ESetrr != EnSetrr.NotSet)
+                        if (ESetrr != EnSetrr.هیچکدام)
                             ListMessages.Add(string.Format(" تاریخ {0} [{1}] می باشد", clsUTSanad.GetNameESetrr(ESetrr), clsStaticFunction.ToStringNull(DateAmaliat)));
                     }
                 }

@@ -14,17 +14,17 @@ namespace Zalmerex.Facets
         {
             // This column and the key columns of the other two tables are the only ones given the
             // trailing "1, 1, true" arguments, so it is the column that identifies a formula row.
-            AddColumnToDT(dtAdvancedManufactoringFormula, "CodeFormul", EnSqlType.bigint, 8, false, true, new FKey(), "((0))", false, "کد فرمول", string.Empty, false, EnSetrr.All, 1, 1, true);
-            AddColumnToDT(dtAdvancedManufactoringFormula, "NameFormul", EnSqlType.nvarchar, 100, false, false, new FKey(), "('')", false, UtilitiesMessage.نام_فرمول + "▓1", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAdvancedManufactoringFormula, "CodeFormul", EnSqlType.bigint, 8, false, true, new FKey(), "((0))", false, "کد فرمول", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtAdvancedManufactoringFormula, "NameFormul", EnSqlType.nvarchar, 100, false, false, new FKey(), "('')", false, UtilitiesMessage.نام_فرمول + "▓1", string.Empty, true, EnSetrr.هیچکدام);
             // The item code links back to anbar.code_cala by name, so renaming either column
             // breaks this link.
-            AddColumnToDT(dtAdvancedManufactoringFormula, "code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.CASCADE, string.Empty, string.Empty), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAdvancedManufactoringFormula, "code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.CASCADE, string.Empty, string.Empty), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, true, EnSetrr.هیچکدام);
             // The default is null, unlike the "((0))" used on the other numeric columns here.
-            AddColumnToDT(dtAdvancedManufactoringFormula, "DefaultFormul", EnSqlType.bit, 1, false, false, new FKey(), null, true, UtilitiesMessage.فرمول_پیش_فرض, string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAdvancedManufactoringFormula, "DefaultFormul", EnSqlType.bit, 1, false, false, new FKey(), null, true, UtilitiesMessage.فرمول_پیش_فرض, string.Empty, false, EnSetrr.هیچکدام);
             // LengthPrice is a const declared further down. C# allows that inside the class, so
             // price columns in every table share one size of 19.3.
-            AddColumnToDT(dtAdvancedManufactoringFormula, "mozd", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "مزد" + "▓1", string.Empty, false, EnSetrr.All);
-            AddColumnToDT(dtAdvancedManufactoringFormula, "Sarbar", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.سربار + "▓1", string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAdvancedManufactoringFormula, "mozd", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "مزد" + "▓1", string.Empty, false, EnSetrr.هیچکدام);
+            AddColumnToDT(dtAdvancedManufactoringFormula, "Sarbar", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.سربار + "▓1", string.Empty, false, EnSetrr.هیچکدام);
 
         }
         /// <summary>
@@ -33,20 +33,20 @@ namespace Zalmerex.Facets
         /// </summary>
         public void loadAnbar()
         {
-            AddColumnToDT(dtAnbar, "recIndex", EnSqlType.bigint, 8, true, false, new FKey(), null, false, "شماره رکورد" + "▓0", string.Empty, false, EnSetrr.All);
-            AddColumnToDT(dtAnbar, "name", EnSqlType.nvarchar, 350, false, false, new FKey(), "('')", false, UtilitiesMessage.نام_کالا + "▓1", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "recIndex", EnSqlType.bigint, 8, true, false, new FKey(), null, false, "شماره رکورد" + "▓0", string.Empty, false, EnSetrr.هیچکدام);
+            AddColumnToDT(dtAnbar, "name", EnSqlType.nvarchar, 350, false, false, new FKey(), "('')", false, UtilitiesMessage.نام_کالا + "▓1", string.Empty, true, EnSetrr.هیچکدام);
             // Fractional sizes such as 12.3, 10.5, 5.2 and 9.3 are passed where other columns pass
             // whole byte lengths. They are the size argument for a Money column, not a byte count.
-            AddColumnToDT(dtAnbar, "tedad", EnSqlType.numeric, 12.3, false, false, new FKey(), "((0))", false, UtilitiesMessage.تعداد + "▓1", string.Empty, false, EnSetrr.All);
-            AddColumnToDT(dtAnbar, "vahed", EnSqlType.nvarchar, 20, false, false, new FKey(), "('')", false, UtilitiesMessage.واحد + "▓1", string.Empty, true, EnSetrr.All);
-            AddColumnToDT(dtAnbar, "decimal", EnSqlType.@int, 4, false, false, new FKey(), "((0))", false, "تعداد رقم اعشار کالا" + "▓1", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "tedad", EnSqlType.numeric, 12.3, false, false, new FKey(), "((0))", false, UtilitiesMessage.تعداد + "▓1", string.Empty, false, EnSetrr.هیچکدام);
+            AddColumnToDT(dtAnbar, "vahed", EnSqlType.nvarchar, 20, false, false, new FKey(), "('')", false, UtilitiesMessage.واحد + "▓1", string.Empty, true, EnSetrr.هیچکدام);
+            AddColumnToDT(dtAnbar, "decimal", EnSqlType.@int, 4, false, false, new FKey(), "((0))", false, "تعداد رقم اعشار کالا" + "▓1", string.Empty, true, EnSetrr.هیچکدام);
             // A size of 4 is given here, while the item code and account codes on this table use 8
             // and 18.
-            AddColumnToDT(dtAnbar, "type_code", EnSqlType.numeric, 4, false, false, new FKey(false, "type", "code", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.NONE, string.Empty, string.Empty), "((0))", false, UtilitiesMessage.کد_گروه + "▓1", string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "type_code", EnSqlType.numeric, 4, false, false, new FKey(false, "type", "code", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.NONE, string.Empty, string.Empty), "((0))", false, UtilitiesMessage.کد_گروه + "▓1", string.Empty, false, EnSetrr.هیچکدام);
             // The item code carries the same trailing "1, 1, true" arguments as the formula and
             // level keys. AdvancedManufactoringFormula and AnbarLevelKala both point at this
             // column.
-            AddColumnToDT(dtAnbar, "code_cala", EnSqlType.numeric, 8, false, true, new FKey(), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, true, EnSetrr.All, 1, 1, true);
+            AddColumnToDT(dtAnbar, "code_cala", EnSqlType.numeric, 8, false, true, new FKey(), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, true, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtAnbar, "price_for", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_نقد + "▓1", string.Empty, true, EnSetrr.LCand2and3);
             AddColumnToDT(dtAnbar, "price_for2", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_روال + "▓1", string.Empty, true, EnSetrr.LCand2and3);
             AddColumnToDT(dtAnbar, "price_for3", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مدت + "▓1", string.Empty, true, EnSetrr.LCand2and3);
@@ -58,11 +58,11 @@ namespace Zalmerex.Facets
             // The four account links (hes_codd, hes_codd2, CodeTamin, CodeHazenehKerayeh) all
             // target hesab.code. They differ only in the last FKey argument, "1" to "4", so each
             // needs its own distinct value.
-            AddColumnToDT(dtAnbar, "hes_codd", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.NONE, string.Empty, "1"), "((0))", false, "کد مرتبط با حساب 1" + "▓1", string.Empty, false, EnSetrr.All);
-            AddColumnToDT(dtAnbar, "hes_codd2", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.NONE, string.Empty, "2"), "((0))", false, "کد مرتبط با حساب 2" + "▓1", string.Empty, false, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "hes_codd", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.NONE, string.Empty, "1"), "((0))", false, "کد مرتبط با حساب 1" + "▓1", string.Empty, false, EnSetrr.هیچکدام);
+            AddColumnToDT(dtAnbar, "hes_codd2", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.NONE, string.Empty, "2"), "((0))", false, "کد مرتبط با حساب 2" + "▓1", string.Empty, false, EnSetrr.هیچکدام);
             AddColumnToDT(dtAnbar, "in_baste", EnSqlType.numeric, 10.5, false, false, new FKey(), "((0))", false, UtilitiesMessage.تعداد_در_بسته + "▓1", string.Empty, true, EnSetrr.AnbarRepairM_DisallowZeroPrice);
             AddColumnToDT(dtAnbar, "fanni", EnSqlType.nvarchar, 35, false, false, new FKey(), "('')", false, UtilitiesMessage.شماره_فنی + "▓1", string.Empty, true, EnSetrr.FaceFois_EM_AddWarranty_Groupgoods_EM);
-            AddColumnToDT(dtAnbar, "khdm", EnSqlType.numeric, 1, false, false, new FKey(), "((0))", false, "خدماتی" + "▓1", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "khdm", EnSqlType.numeric, 1, false, false, new FKey(), "((0))", false, "خدماتی" + "▓1", string.Empty, true, EnSetrr.هیچکدام);
             AddColumnToDT(dtAnbar, "dars_mal", EnSqlType.numeric, 5.2, false, false, new FKey(), "((0))", true, UtilitiesMessage.درصد_مالیات + "▓1", string.Empty, true, EnSetrr.AnbarRepairM);
             AddColumnToDT(dtAnbar, "dars_ava", EnSqlType.numeric, 5.2, false, false, new FKey(), "((0))", true, UtilitiesMessage.درصد_عوارض + "▓1", string.Empty, true, EnSetrr.AnbarRepairM);
             // This column gets no default and no EnSetrr argument, so it uses whatever the omitted
@@ -86,13 +86,13 @@ namespace Zalmerex.Facets
             // The default is the SQL Server newid() expression, so the database fills in the value
             // itself when an insert leaves it out.
             AddColumnToDT(dtAnbar, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", string.Empty, false);
-            AddColumnToDT(dtAnbar, "ConsumerPrice", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مصرف_کننده + "▓0", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "ConsumerPrice", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مصرف_کننده + "▓0", string.Empty, true, EnSetrr.هیچکدام);
             // A size of -1 is passed for this text column instead of a positive length.
-            AddColumnToDT(dtAnbar, "Description", EnSqlType.nvarchar, -1, false, false, new FKey(), "('')", false, "توضیحات" + "▓0", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "Description", EnSqlType.nvarchar, -1, false, false, new FKey(), "('')", false, "توضیحات" + "▓0", string.Empty, true, EnSetrr.هیچکدام);
             AddColumnToDT(dtAnbar, "MojoudiType", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, "نوع محاسبه موجودی" + "▓1", string.Empty, false);
             AddColumnToDT(dtAnbar, "weight", EnSqlType.numeric, 9.3, false, false, new FKey(), "((0))", false, UtilitiesMessage.وزن + "▓1", string.Empty, false);
-            AddColumnToDT(dtAnbar, "ConsumerPrice2", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مصرف_کننده_2 + "▓0", string.Empty, true, EnSetrr.All);
-            AddColumnToDT(dtAnbar, "ConsumerPrice3", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مصرف_کننده_3 + "▓0", string.Empty, true, EnSetrr.All);
+            AddColumnToDT(dtAnbar, "ConsumerPrice2", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مصرف_کننده_2 + "▓0", string.Empty, true, EnSetrr.هیچکدام);
+            AddColumnToDT(dtAnbar, "ConsumerPrice3", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_مصرف_کننده_3 + "▓0", string.Empty, true, EnSetrr.هیچکدام);
             // The empty-string default differs from the null passed elsewhere for columns without
             // a default. " 1=1 " is passed as an always-true condition text.
             AddColumnToDT(dtAnbar, "GoodsUnit_ID", EnSqlType.@int, 0, false, false, new FKey(false, "GoodsUnit", "ID", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.CASCADE, " 1=1 ", ""), "", true, string.Empty);
@@ -144,10 +144,10 @@ namespace Zalmerex.Facets
         {
             // The default comes from EnIDSettingLevelKala.NotSet, and the enum name is passed as
             // the last argument.
-            AddColumnToDT(dtAnbarLevelKala, "IDSettingLevelKala", EnSqlType.tinyint, 0, false, true, new FKey(false, "settinglevelkala", "ID", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.CASCADE, "", ""), "((" + Zalmerex.Utilities.clsMath.val_intEnum(EnIDSettingLevelKala.NotSet).ToString() + "))", false, "کد مشخصه کالا", string.Empty, false, EnSetrr.All, 1, 1, true, "EnIDSettingLevelKala");
+            AddColumnToDT(dtAnbarLevelKala, "IDSettingLevelKala", EnSqlType.tinyint, 0, false, true, new FKey(false, "settinglevelkala", "ID", (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.CASCADE, "", ""), "((" + Zalmerex.Utilities.clsMath.val_intEnum(EnIDSettingLevelKala.NotSet).ToString() + "))", false, "کد مشخصه کالا", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "EnIDSettingLevelKala");
             // The target is derived from the anbar type and its code_cala property, so it follows
             // a rename of that property.
-            AddColumnToDT(dtAnbarLevelKala, "code_cala", EnSqlType.numeric, 8, false, true, new FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName(() => new anbar().code_cala), (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.CASCADE, " 1=1 ", ""), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, false, EnSetrr.All, 1, 1, true);
+            AddColumnToDT(dtAnbarLevelKala, "code_cala", EnSqlType.numeric, 8, false, true, new FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName(() => new anbar().code_cala), (byte)EnUpdateRule.CASCADE, (byte)EnUpdateRule.CASCADE, " 1=1 ", ""), "((0))", false, UtilitiesMessage.کد_کالا + "▓1", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtAnbarLevelKala, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", string.Empty, false);
         }
 

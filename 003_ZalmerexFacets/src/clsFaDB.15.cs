@@ -17,9 +17,9 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtChek, "recIndex", EnSqlType.bigint, 8, true, false, new FKey(), null, false, "شماره رکورد▓0");
             // Defaults are written as SQL Server default expressions: "((0))" for numeric columns
             // and "('')" for text columns.
-            AddColumnToDT(dtChek, "radif_ch", EnSqlType.numeric, 4, false, true, new FKey(), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtChek, "radif_ch", EnSqlType.numeric, 4, false, true, new FKey(), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtChek, "shobe", EnSqlType.nvarchar, 60, false, false, new FKey(), "('')", false, "بانک/شعبه چک▓1");
-            AddColumnToDT(dtChek, "number", EnSqlType.numeric, 18, false, false, new FKey(), "((0))", false, UtilitiesMessage.شماره_چک+"▓1", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtChek, "number", EnSqlType.numeric, 18, false, false, new FKey(), "((0))", false, UtilitiesMessage.شماره_چک+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtChek, "date_ch", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "تاریخ سررسید چک▓1");
             AddColumnToDT(dtChek, "date_so", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "تاریخ صدور چک▓1");
             AddColumnToDT(dtChek, "date_pa_vo", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "چک ../تاریخ پاس/وصول▓1");
@@ -80,12 +80,12 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtChekAmaliat, "RowIndex", EnSqlType.bigint, 0, false, false, new FKey(), "((0))", false, "شماره سطر", "UQ_ChekAmaliat_RowIndex");
             // radif_ch, d_p and doreh each reference the same-named column of ChekHeader, so
             // renaming any of them in ChekHeader breaks these references.
-            AddColumnToDT(dtChekAmaliat, "radif_ch", EnSqlType.smallint, 0, false, true, new FKey(false, "ChekHeader","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک, string.Empty, false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtChekAmaliat, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(false, "ChekHeader","d_p",1,0), "('')", false, "نوع دریافت/پرداخت", string.Empty, false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtChekAmaliat, "radif_ch", EnSqlType.smallint, 0, false, true, new FKey(false, "ChekHeader","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliat, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(false, "ChekHeader","d_p",1,0), "('')", false, "نوع دریافت/پرداخت", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             // The caption here differs from the doreh caption used in the other tables.
             AddColumnToDT(dtChekAmaliat, "doreh", EnSqlType.@int, 0, false, true, new FKey(false, "ChekHeader","doreh",1,0), "((0))", false, "دفتر چک");
-            AddColumnToDT(dtChekAmaliat, "Amaliat", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, UtilitiesMessage.عملیات, string.Empty, false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtChekAmaliat, "RadifAmaliat", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, "ردیف عملیات", string.Empty, false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtChekAmaliat, "Amaliat", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, UtilitiesMessage.عملیات, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliat, "RadifAmaliat", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, "ردیف عملیات", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtChekAmaliat, "UserID", EnSqlType.bigint, 0, false, false, new FKey(false,"Users","ID",1,0), "((0))", false, "کاربر اصلاح کننده");
             AddColumnToDT(dtChekAmaliat, "Time_Log", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "زمان انجام");
             AddColumnToDT(dtChekAmaliat, "DateAmaliat", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "تاریخ عملیات");
@@ -123,14 +123,14 @@ namespace Zalmerex.Facets
             // The first five columns reference ChekAmaliat column for column: radif_ch, d_p,
             // doreh, Amaliat and RadifAmaliat. Their names and types must stay in step with
             // ChekAmaliat.
-            AddColumnToDT(dtChekAmaliatType, "radif_ch", EnSqlType.smallint, 4, false, true, new FKey(false, "ChekAmaliat","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatType, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(false, "ChekAmaliat","d_p",1,0), "('')", false, "نوع دریافت/پرداخت▓1", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatType, "doreh", EnSqlType.@int, 4, false, true, new FKey(false, "ChekAmaliat","doreh",1,0), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatType, "Amaliat", EnSqlType.@int, 4, false, true, new FKey(false, "ChekAmaliat","Amaliat",1,0), "((0))", false, UtilitiesMessage.عملیات+"▓1", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatType, "RadifAmaliat", EnSqlType.@int, 4, false, true, new FKey(false, "ChekAmaliat","RadifAmaliat",1,0), "((0))", false, "ردیف عملیات▓1", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatType, "radif_ch", EnSqlType.smallint, 4, false, true, new FKey(false, "ChekAmaliat","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatType, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(false, "ChekAmaliat","d_p",1,0), "('')", false, "نوع دریافت/پرداخت▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatType, "doreh", EnSqlType.@int, 4, false, true, new FKey(false, "ChekAmaliat","doreh",1,0), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatType, "Amaliat", EnSqlType.@int, 4, false, true, new FKey(false, "ChekAmaliat","Amaliat",1,0), "((0))", false, UtilitiesMessage.عملیات+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatType, "RadifAmaliat", EnSqlType.@int, 4, false, true, new FKey(false, "ChekAmaliat","RadifAmaliat",1,0), "((0))", false, "ردیف عملیات▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // TypeRadif has no reference. It is the column this table adds to the ChekAmaliat
             // columns it inherits.
-            AddColumnToDT(dtChekAmaliatType, "TypeRadif", EnSqlType.@int, 4, false, true, new FKey(), "((0))", false, "نوع ردیف▓1", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatType, "TypeRadif", EnSqlType.@int, 4, false, true, new FKey(), "((0))", false, "نوع ردیف▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtChekAmaliatType, "Event_ID", EnSqlType.numeric, 4, false, false, new FKey(), "((-1))", false, "شماره رخداد▓0");
             AddColumnToDT(dtChekAmaliatType, "Event_Row", EnSqlType.numeric, 4, false, false, new FKey(), "((-1))", false, "ردیف رخداد▓0");
         }
@@ -146,15 +146,15 @@ namespace Zalmerex.Facets
             // TypeRadif. This makes a chain ChekHeader → ChekAmaliat → ChekAmaliatType →
             // ChekAmaliatHesab, where each level carries its parent's columns plus one of its own.
             // Renaming a column upstream needs the same rename at every lower level.
-            AddColumnToDT(dtChekAmaliatHesab, "radif_ch", EnSqlType.smallint, 4, false, true, new FKey(false, "ChekAmaliatType","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatHesab, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(false, "ChekAmaliatType","d_p",1,0), "('')", false, "نوع دریافت/پرداخت▓1", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatHesab, "doreh", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType","doreh",1,0), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatHesab, "Amaliat", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType","Amaliat",1,0), "((0))", false, UtilitiesMessage.عملیات+"▓1", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatHesab, "radif_ch", EnSqlType.smallint, 4, false, true, new FKey(false, "ChekAmaliatType","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatHesab, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(false, "ChekAmaliatType","d_p",1,0), "('')", false, "نوع دریافت/پرداخت▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatHesab, "doreh", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType","doreh",1,0), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatHesab, "Amaliat", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType","Amaliat",1,0), "((0))", false, UtilitiesMessage.عملیات+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtChekAmaliatHesab, "RadifAmaliat", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType","RadifAmaliat",1,0), "((0))", false, "ردیف عملیات▓1");
             AddColumnToDT(dtChekAmaliatHesab, "TypeRadif", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType","TypeRadif",1,0), "((0))", false, "نوع ردیف▓1");
             // CodeHesab references Hesab.code, in the same way as the account columns of the
             // cheque table.
-            AddColumnToDT(dtChekAmaliatHesab, "CodeHesab", EnSqlType.numeric, 18, false, false, new FKey(false, "Hesab", "code", 1, 0), "((0))", false, UtilitiesMessage.کـــد_حساب+"▓0", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatHesab, "CodeHesab", EnSqlType.numeric, 18, false, false, new FKey(false, "Hesab", "code", 1, 0), "((0))", false, UtilitiesMessage.کـــد_حساب+"▓0", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtChekAmaliatHesab, "AftIndexAH", EnSqlType.bigint, 8, false, false, new FKey(), "((0))", false, "");
             AddColumnToDT(dtChekAmaliatHesab, "Event_ID", EnSqlType.bigint, 8, false, false, new FKey(), "((-1))", false, "شماره رخداد▓0");
             AddColumnToDT(dtChekAmaliatHesab, "Event_Row", EnSqlType.numeric, 4, false, false, new FKey(), "((-1))", false, "ردیف رخداد▓0");

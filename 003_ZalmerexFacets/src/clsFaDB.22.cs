@@ -11,7 +11,7 @@ namespace Zalmerex.Facets
         {
             // This column carries a foreign key to anbar.code_cala. Its caption comes from
             // UtilitiesMessage, while the range columns use literal Persian captions.
-            AddColumnToDT(dtDayFood, "code_cala", EnSqlType.numeric, 8, false, true , new FKey(false, "anbar", "code_cala", 1, 0, "", ""), "", false, UtilitiesMessage.کد_کالا, "", false, EnSetrr.All, 1, 1, true);
+            AddColumnToDT(dtDayFood, "code_cala", EnSqlType.numeric, 8, false, true , new FKey(false, "anbar", "code_cala", 1, 0, "", ""), "", false, UtilitiesMessage.کد_کالا, "", false, EnSetrr.هیچکدام, 1, 1, true);
             // Each range bound is a float defaulting to "((0))", so a row that leaves both bounds
             // unset holds the range 0 to 0.
             AddColumnToDT(dtDayFood, "WeightFrom", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "از وزن");
@@ -52,7 +52,7 @@ namespace Zalmerex.Facets
             // no default.
             AddColumnToDT(dtDasteChek, "recIndex", EnSqlType.bigint, 8, true, false);
             // CodeBank references hesab.code through its foreign key.
-            AddColumnToDT(dtDasteChek, "CodeBank", EnSqlType.numeric, 18, false, true, new FKey(false, "hesab", "code", 1, 0, "",""), "((0))", false, "کد حساب", "", false, EnSetrr.All, 1, 1, true);
+            AddColumnToDT(dtDasteChek, "CodeBank", EnSqlType.numeric, 18, false, true, new FKey(false, "hesab", "code", 1, 0, "",""), "((0))", false, "کد حساب", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtDasteChek, "Serial", EnSqlType.nvarchar, 15, false, true, new FKey(), "('')");
             // The date is kept as a 10-character varchar with an empty-string default, not as a
             // date type. The same holds for date and DateKotaz in the invoice header.
@@ -71,7 +71,7 @@ namespace Zalmerex.Facets
         {
             // This code_cala passes null as its default and false after it, while the five range
             // columns that follow pass null with true.
-            AddColumnToDT(dtDurationLenght, "code_cala", EnSqlType.numeric, 8, false, true, new FKey(false, "anbar", "code_cala", 1, 0, "",""), null, false, "کد کالا", "", false, EnSetrr.All, 1, 1, true);
+            AddColumnToDT(dtDurationLenght, "code_cala", EnSqlType.numeric, 8, false, true, new FKey(false, "anbar", "code_cala", 1, 0, "",""), null, false, "کد کالا", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtDurationLenght, "HeatFrom", EnSqlType.numeric, 8, false, false, new FKey(), null, true);
             AddColumnToDT(dtDurationLenght, "HeatTo", EnSqlType.numeric, 8, false, false, new FKey(), null, true);
             AddColumnToDT(dtDurationLenght, "WeightFrom", EnSqlType.numeric, 8, false, false, new FKey(), null, true);
@@ -85,8 +85,8 @@ namespace Zalmerex.Facets
         {
             // The "▓1" suffix is concatenated onto the caption text, so it is part of the caption
             // string that is passed. Keep it when a caption is edited. Miz carries "▓0" instead.
-            AddColumnToDT(dtFactorHeader, "kh_for", EnSqlType.numeric, 4, false, true, new FKey(true, "title", "code", 1, 0,"",""), "((0))", false, UtilitiesMessage.کد_عملیات + "▓1", "", false, EnSetrr.All, 1, 1, true);
-            AddColumnToDT(dtFactorHeader, "factor", EnSqlType.numeric, 7, false, true, new FKey(), "((0))", false, UtilitiesMessage.شماره_فاکتور + "▓1", "", true, EnSetrr.All, 1, 1, true);
+            AddColumnToDT(dtFactorHeader, "kh_for", EnSqlType.numeric, 4, false, true, new FKey(true, "title", "code", 1, 0,"",""), "((0))", false, UtilitiesMessage.کد_عملیات + "▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtFactorHeader, "factor", EnSqlType.numeric, 7, false, true, new FKey(), "((0))", false, UtilitiesMessage.شماره_فاکتور + "▓1", "", true, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtFactorHeader, "BusyUser", EnSqlType.bigint, 8, false, false, new FKey(), "((0))", false, "کاربر جاری▓1");
             // Event_ID and Event_Row default to -1 rather than 0, unlike the other numeric columns
             // here.
@@ -102,7 +102,7 @@ namespace Zalmerex.Facets
             // EnTypeFactor.none. Changing that enum member changes the stored default. The
             // trailing "EnTypeFactor" argument names the enum type as a plain string, so it must
             // be renamed by hand if the enum is.
-            AddColumnToDT(dtFactorHeader, "TypeFactor", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnTypeFactor.none).ToString() + "))", false, UtilitiesMessage.نوع_فاکتور, "", false, EnSetrr.All, 1, 1, true, "EnTypeFactor");
+            AddColumnToDT(dtFactorHeader, "TypeFactor", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnTypeFactor.none).ToString() + "))", false, UtilitiesMessage.نوع_فاکتور, "", false, EnSetrr.هیچکدام, 1, 1, true, "EnTypeFactor");
             // The unique-key name goes in the argument where the other calls pass an empty string.
             // Keep it in step with the table name if either is renamed.
             AddColumnToDT(dtFactorHeader, "RowIndex", EnSqlType.bigint, 0, false, false, new FKey(), "((0))", false, "شماره سطر", "UQ_FactorHeader_RowIndex");
@@ -135,7 +135,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtFactorHeader, "MablagPishPardakht", EnSqlType.numeric, clsFaDB.LengthPrice, false, false, new FKey(), "((0))", false, "نقد فاکتور", "", true);
             AddColumnToDT(dtFactorHeader, "WaznBarname", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, UtilitiesMessage.وزن_بارنامه, "", true);
             // This call and ExchangeRate pass a combined EnSetrr flag set where the earlier calls
-            // pass EnSetrr.All.
+            // pass EnSetrr.هیچکدام.
             AddColumnToDT(dtFactorHeader, "CurrencyUnitsID", EnSqlType.@int, 0, false, false, new FKey(false, "CurrencyUnits", "ID", 1, 2, "",""), null, true, UtilitiesMessage.نوع_ارز, "", true, EnSetrr.AllowTotalAndGroup | EnSetrr.AllowGroupAll | EnSetrr.AllowZeroValue);
             AddColumnToDT(dtFactorHeader, "ExchangeRate", EnSqlType.numeric, clsFaDB.LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.نوع_ارز, "", true, EnSetrr.AllowTotalAndGroup | EnSetrr.AllowGroupAll | EnSetrr.AllowZeroValue);
             AddColumnToDT(dtFactorHeader, "NumberKotaz", EnSqlType.nvarchar, 14, false, false, new FKey(), "('')", false, "شماره کوتاژ اظهارنامه گمرکی", "");

@@ -13,11 +13,11 @@ namespace Zalmerex.Facets
         {
             AddColumnToDT(dtFactorAvamel, "Event_ID", EnSqlType.bigint, 8, false, false, new FKey(), "((-1))", false, "", "", false);
             AddColumnToDT(dtFactorAvamel, "Event_Row", EnSqlType.@int, 4, false, false, new FKey(), "((-1))", false, "", "", false);
-            AddColumnToDT(dtFactorAvamel, "Avamel_ID", EnSqlType.@int, 4, false, true, new FKey(false, "avamel", "ID", 1, 0, "", ""), "((0))", false, "کد عوامل", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtFactorAvamel, "Avamel_ID", EnSqlType.@int, 4, false, true, new FKey(false, "avamel", "ID", 1, 0, "", ""), "((0))", false, "کد عوامل", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // The header-level table links to factorheader. The per-row variant below links the
             // same names to factor instead.
-            AddColumnToDT(dtFactorAvamel, "factor_factor", EnSqlType.numeric, 7, false, true, new FKey(false, "factorheader", "factor", 1, 0, "", ""), "((0))", false, UtilitiesMessage.عملیات, "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtFactorAvamel, "factor_kh_for", EnSqlType.numeric, 4, false, true, new FKey(false, "factorheader", "kh_for", 1, 0, "", ""), "((0))", false, UtilitiesMessage.فاکتور, "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtFactorAvamel, "factor_factor", EnSqlType.numeric, 7, false, true, new FKey(false, "factorheader", "factor", 1, 0, "", ""), "((0))", false, UtilitiesMessage.عملیات, "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtFactorAvamel, "factor_kh_for", EnSqlType.numeric, 4, false, true, new FKey(false, "factorheader", "kh_for", 1, 0, "", ""), "((0))", false, UtilitiesMessage.فاکتور, "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtFactorAvamel, "value", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", true, "", "", false);
             AddColumnToDT(dtFactorAvamel, "mablagh", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", true, "", "", false);
             AddColumnToDT(dtFactorAvamel, "CurrencyValue", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "", "", false);
@@ -46,9 +46,9 @@ namespace Zalmerex.Facets
         {
             AddColumnToDT(dtFactorAvamelRadifi, "Event_ID", EnSqlType.bigint, 8, false, false, new FKey(), "((-1))", false, "", "", false);
             AddColumnToDT(dtFactorAvamelRadifi, "Event_Row", EnSqlType.@int, 4, false, false, new FKey(), "((-1))", false, "", "", false);
-            AddColumnToDT(dtFactorAvamelRadifi, "Avamel_ID", EnSqlType.@int, 4, false, false, new FKey(false, "avamel", "ID", 1, 0, "", ""), "((0))", false, "کد عوامل", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtFactorAvamelRadifi, "factor_factor", EnSqlType.numeric, 7, false, false, new FKey(false, "factor", "factor", 1, 0, "", ""), "((0))", false, UtilitiesMessage.عملیات, "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtFactorAvamelRadifi, "factor_kh_for", EnSqlType.numeric, 4, false, false, new FKey(false, "factor", "kh_for", 1, 0, "", ""), "((0))", false, UtilitiesMessage.فاکتور, "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtFactorAvamelRadifi, "Avamel_ID", EnSqlType.@int, 4, false, false, new FKey(false, "avamel", "ID", 1, 0, "", ""), "((0))", false, "کد عوامل", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtFactorAvamelRadifi, "factor_factor", EnSqlType.numeric, 7, false, false, new FKey(false, "factor", "factor", 1, 0, "", ""), "((0))", false, UtilitiesMessage.عملیات, "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtFactorAvamelRadifi, "factor_kh_for", EnSqlType.numeric, 4, false, false, new FKey(false, "factor", "kh_for", 1, 0, "", ""), "((0))", false, UtilitiesMessage.فاکتور, "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtFactorAvamelRadifi, "factor_radif", EnSqlType.numeric, 8, false, false, new FKey(false, "factor", "Radif", 1, 0, "", ""), "((0))", false, "", "", false);
             AddColumnToDT(dtFactorAvamelRadifi, "mablagh", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "", "", false);
             AddColumnToDT(dtFactorAvamelRadifi, "CurrencyMablagh", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "", "", false);
@@ -68,15 +68,15 @@ namespace Zalmerex.Facets
                 1, 0, "", ""), "((0))", false, "", "", false);
             AddColumnToDT(dtFactorAvamelRooz, "factor_factor", EnSqlType.numeric, 7, false, true,
                 new FKey(false, typeof(factoravamel).Name, "factor_factor", 1, 0, "", ""),
-                "((0))", false, UtilitiesMessage.عملیات, "", false, EnSetrr.None, 1, 1, true);
+                "((0))", false, UtilitiesMessage.عملیات, "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtFactorAvamelRooz, "factor_kh_for", EnSqlType.numeric, 4, false, true,
                 new FKey(false, typeof(factoravamel).Name, "factor_kh_for", 1, 0, "", ""),
-                "((0))", false, UtilitiesMessage.فاکتور, "", false, EnSetrr.None, 1, 1, true);
+                "((0))", false, UtilitiesMessage.فاکتور, "", false, EnSetrr.هیچکدام, 1, 1, true);
             // San_no and Radif must match a rooz row together. Declare them as a pair, since
             // either one alone does not identify a journal row.
             AddColumnToDT(dtFactorAvamelRooz, "San_no", EnSqlType.numeric, 7, false, true,
                 new FKey(false, typeof(rooz).Name, "San_no", 1, 0, "", ""),
-                "((0))", false, UtilitiesMessage.شماره_سند, "", true, EnSetrr.None, 1, 1, true);
+                "((0))", false, UtilitiesMessage.شماره_سند, "", true, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtFactorAvamelRooz, "Radif", EnSqlType.bigint, 8, false, true, new FKey(false, typeof(rooz).Name, "Radif", 1, 0, "", ""),
                 "((0))", false, UtilitiesMessage.ردیف_سند, "", true);
         }
@@ -89,8 +89,8 @@ namespace Zalmerex.Facets
         {
             // ID gets no default (null) because it is flagged differently from the FK columns. New
             // rows rely on the database to supply it, not on a "((0))" default.
-            AddColumnToDT(dtFeedingStructure, "ID", EnSqlType.@int, 4, true, true, new FKey(), null, false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtFeedingStructure, "FeedingStructuresDateRange_ID", EnSqlType.@int, 4, false, false, new FKey(false, "FeedingStructuresDateRange", "ID", 1, 0, "", ""), "((0))", false, "بازه تاریخی", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtFeedingStructure, "ID", EnSqlType.@int, 4, true, true, new FKey(), null, false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtFeedingStructure, "FeedingStructuresDateRange_ID", EnSqlType.@int, 4, false, false, new FKey(false, "FeedingStructuresDateRange", "ID", 1, 0, "", ""), "((0))", false, "بازه تاریخی", "", false, EnSetrr.هیچکدام, 1, 1, true);
 
             AddColumnToDT(dtFeedingStructure, "ID_Level1", EnSqlType.bigint, 8, false, false, new FKey(), "((0))", false, "", "", false);
             AddColumnToDT(dtFeedingStructure, "ID_Level2", EnSqlType.bigint, 8, false, false, new FKey(), "((0))", false, "", "", false);
@@ -123,24 +123,24 @@ namespace Zalmerex.Facets
         /// </summary>
         public void loadFeedingStructureFoods()
         {
-            AddColumnToDT(dtFeedingStructureFoods, "ID", EnSqlType.@int, 4, true, true, new FKey(), null, false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtFeedingStructureFoods, "ID", EnSqlType.@int, 4, true, true, new FKey(), null, false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtFeedingStructureFoods, "FeedingStructure_ID", EnSqlType.@int, 4, false, false, new FKey(false, "FeedingStructure", "ID", 1, 0, "", ""),
-               "((0))", false, "کد ساختار", "", false, EnSetrr.None, 1, 1, true);
+               "((0))", false, "کد ساختار", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // The column name of the referenced anbar field is read from the property through an
             // expression tree. Renaming anbar.code_cala updates the FKey, but the column name
             // string "code_cala" on this line stays as written.
             AddColumnToDT(dtFeedingStructureFoods, "code_cala", EnSqlType.numeric, 8, false, false,
-                new FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName(() => new anbar().code_cala), 1, 0, "", ""), "((0))", false, "", "", false, EnSetrr.None, 1, 1, true);
+                new FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName(() => new anbar().code_cala), 1, 0, "", ""), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtFeedingStructureFoods, "Weight", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "", "", false);
         }
 
         public void loadFeedingStructureMedicines()
         {
-            AddColumnToDT(dtFeedingStructureMedicines, "ID", EnSqlType.@int, 4, true, true, new FKey(), null, false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtFeedingStructureMedicines, "ID", EnSqlType.@int, 4, true, true, new FKey(), null, false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtFeedingStructureMedicines, "FeedingStructure_ID", EnSqlType.@int, 4, false, false, new FKey(false, "FeedingStructure", "ID", 1, 0, "", ""),
-               "((0))", false, "کد ساختار", "", false, EnSetrr.None, 1, 1, true);
+               "((0))", false, "کد ساختار", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtFeedingStructureMedicines, "code_cala", EnSqlType.numeric, 8, false, false,
-                new FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName(() => new anbar().code_cala), 1, 0, "", ""), "((0))", false, UtilitiesMessage.کد_کالا, "", false, EnSetrr.None, 1, 1, true);
+                new FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName(() => new anbar().code_cala), 1, 0, "", ""), "((0))", false, UtilitiesMessage.کد_کالا, "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtFeedingStructureMedicines, "Weight", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "", "", false);
         }
 
@@ -156,12 +156,12 @@ namespace Zalmerex.Facets
 
         public void loadGoodsAttributeDetails()
         {
-            AddColumnToDT(dtGoodsAttributeDetails, "ID", EnSqlType.@int, 0, false, true, new FKey(), null, false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtGoodsAttributeDetails, "ID", EnSqlType.@int, 0, false, true, new FKey(), null, false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // Unlike most links here, this FKey passes 1, 1 in the two numeric slots, and the
             // column has no default (null).
             AddColumnToDT(dtGoodsAttributeDetails, "AttribID", EnSqlType.@int, 0, false, false,
                 new FKey(false, "GoodsAttribute", "ID", 1, 1, "", ""),
-                null, false, "کد ویژگی کالا", "", false, EnSetrr.None, 1, 1, true);
+                null, false, "کد ویژگی کالا", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtGoodsAttributeDetails, "AttribValue1", EnSqlType.nvarchar, -1, false, false, new FKey(), "('')", false, "", "", false);
             AddColumnToDT(dtGoodsAttributeDetails, "AttribValue2", EnSqlType.nvarchar, -1, false, false, new FKey(), "('')", false, "", "", false);
             AddColumnToDT(dtGoodsAttributeDetails, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", "", false);
@@ -171,12 +171,12 @@ namespace Zalmerex.Facets
         {
             AddColumnToDT(dtGoodsAttributeType, "AttribID", EnSqlType.@int, 0, false, true,
                 new FKey(false, "GoodsAttribute", "ID", 1, 1, "", ""),
-                null, false, "کد ویزگی کالا", "", false, EnSetrr.None, 1, 1, true);
+                null, false, "کد ویزگی کالا", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // The referenced column name is taken from type.code, so it follows a rename of that
             // property.
             AddColumnToDT(dtGoodsAttributeType, "codeType", EnSqlType.numeric, 4, false, true,
                 new FKey(false, typeof(type).Name, clsStaticFunction.GetPropertName(() => new type().code), 1, 1, "", ""),
-                "((0))", false, UtilitiesMessage.کد_گروه_کالا, "", false, EnSetrr.None, 1, 1, true);
+                "((0))", false, UtilitiesMessage.کد_گروه_کالا, "", false, EnSetrr.هیچکدام, 1, 1, true);
             // Here ID comes last and is flagged differently from the key columns AttribID and
             // codeType. Do not treat it as part of the row's identity.
             AddColumnToDT(dtGoodsAttributeType, "ID", EnSqlType.@int, 0, true, false, new FKey(), null, false, "", "", false);
@@ -189,10 +189,10 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtGoodsAttributeValue, "recIndex", EnSqlType.bigint, 8, true, false, new FKey(), "", false, "شماره رکورد▓0", "");
             AddColumnToDT(dtGoodsAttributeValue, "AttribID", EnSqlType.@int, 0, false, true,
                 new FKey(false, "GoodsAttribute", "ID", 1, 1, "", ""),
-                null, false, "کد ویزگی کالا", "", false, EnSetrr.None, 1, 1, true);
+                null, false, "کد ویزگی کالا", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtGoodsAttributeValue, "code_cala", EnSqlType.numeric, 8, false, true,
                 new FKey(false, "anbar", "code_cala", 1, 1, "", ""),
-                "((0))", false, UtilitiesMessage.کد_کالا, "", false, EnSetrr.None, 1, 1, true);
+                "((0))", false, UtilitiesMessage.کد_کالا, "", false, EnSetrr.هیچکدام, 1, 1, true);
             // AttribDetailsID links to GoodsAttributeDetails with 0, 0 in the numeric slots. It is
             // also the only link in this table with the ninth argument set to true.
             AddColumnToDT(dtGoodsAttributeValue, "AttribDetailsID", EnSqlType.@int, 0, false, false, new FKey(false, "GoodsAttributeDetails",
@@ -216,7 +216,7 @@ namespace Zalmerex.Facets
             // on the rows it can refer to.
             AddColumnToDT(dtGoodsUnitRelation, "parentID", EnSqlType.@int, 0, false, false, new FKey(false, "GoodsUnitRelation", "ID", 0, 0, @" 1=1 ", ""), null, true, "پرنت فیلد", "", false);
             AddColumnToDT(dtGoodsUnitRelation, "GoodsUnit_ID", EnSqlType.@int, 0, false, false, new FKey(false, "GoodsUnit", "ID", 1, 0, "", ""),
-                null, false, "کد واحد کالا", "", false, EnSetrr.None, 1, 1, true);
+                null, false, "کد واحد کالا", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // UnitRelation has no default and the ninth argument set to true, unlike the Money
             // columns with "((0))" elsewhere.
             AddColumnToDT(dtGoodsUnitRelation, "UnitRelation", EnSqlType.money, 0, false, false, new FKey(), null, true, "", "", false);
@@ -229,9 +229,9 @@ namespace Zalmerex.Facets
         public void loadGridViewSetting()
         {
             AddColumnToDT(dtGridViewSetting, "SetrrCode", EnSqlType.bigint, 8, false, true, new FKey(false, "Sanad", "SetrrCode", 1, 1, "", ""),
-                null, false, UtilitiesMessage.کد_عملیات, "", false, EnSetrr.None, 1, 1, true);
+                null, false, UtilitiesMessage.کد_عملیات, "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtGridViewSetting, "User_ID", EnSqlType.bigint, 8, false, true, new FKey(false, "users", "ID", 1, 1, "", ""),
-                null, false, "شناسه کاربر", "", false, EnSetrr.None, 1, 1, true);
+                null, false, "شناسه کاربر", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // InFormUniqueID is a 2-character Char column. Its default "((1))" is a numeric
             // literal, so the stored text depends on the database converting it.
             AddColumnToDT(dtGridViewSetting, "InFormUniqueID", EnSqlType.nvarchar, 2, false, true, new FKey(), "((1))", false, "شناسه گریدویو", "", false);

@@ -22,9 +22,9 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtHadaf_Frosh, "recIndex", EnSqlType.bigint, 8, true, true, new FKey(), "", false, "شماره رکورد", "");
             // The name UQ_Hadaf_Frosh_ID is repeated on code_cala, anbar and code_hesab. Renaming
             // it on one column only would split them out of the shared group.
-            AddColumnToDT(dtHadaf_Frosh, "code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", 1, 1, "", ""), "((0))", false, UtilitiesMessage.کد_کالا, "UQ_Hadaf_Frosh_ID", false, EnSetrr.T1111, 1, 1, true);
-            AddColumnToDT(dtHadaf_Frosh, "anbar", EnSqlType.numeric, 3, false, false, new FKey(false, "store", "cc_anb", 1, 0, "", ""), "", true, UtilitiesMessage.انبار, "UQ_Hadaf_Frosh_ID", false, EnSetrr.T1111, 1, 1, true);
-            AddColumnToDT(dtHadaf_Frosh, "code_hesab", EnSqlType.numeric, 18, false, false, new FKey(false, "hesab", "code", 1, 0, "", ""), "", true, UtilitiesMessage.کـــد_حساب, "UQ_Hadaf_Frosh_ID", false, EnSetrr.T1111, 1, 1, true);
+            AddColumnToDT(dtHadaf_Frosh, "code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", 1, 1, "", ""), "((0))", false, UtilitiesMessage.کد_کالا, "UQ_Hadaf_Frosh_ID", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtHadaf_Frosh, "anbar", EnSqlType.numeric, 3, false, false, new FKey(false, "store", "cc_anb", 1, 0, "", ""), "", true, UtilitiesMessage.انبار, "UQ_Hadaf_Frosh_ID", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtHadaf_Frosh, "code_hesab", EnSqlType.numeric, 18, false, false, new FKey(false, "hesab", "code", 1, 0, "", ""), "", true, UtilitiesMessage.کـــد_حساب, "UQ_Hadaf_Frosh_ID", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtHadaf_Frosh, "tedad", EnSqlType.numeric, 12.3, false, false, new FKey(), "((0))", false, "tedad");
         }
         /// <summary>
@@ -33,9 +33,9 @@ namespace Zalmerex.Facets
         /// </summary>
         public void loadHelpForUseFoods()
         {
-            AddColumnToDT(dtHelpForUseFoods, "ID", EnSqlType.@int, 0, true, true, new FKey(), "", false, "شناسه", "", false, EnSetrr.T1111, 1, 1, true);
+            AddColumnToDT(dtHelpForUseFoods, "ID", EnSqlType.@int, 0, true, true, new FKey(), "", false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtHelpForUseFoods, "WaterHeat", EnSqlType.@float, 0, false, false, new FKey(), null, false, "دمای آب", "");
-            AddColumnToDT(dtHelpForUseFoods, "code_rang", EnSqlType.@int, 0, false, false, new FKey(false, "level1kala", "IDLevel1", 1, 1, "", ""), null, true, "کد سطح شناور کالا", "", false, EnSetrr.T1111, 1, 1, true);
+            AddColumnToDT(dtHelpForUseFoods, "code_rang", EnSqlType.@int, 0, false, false, new FKey(false, "level1kala", "IDLevel1", 1, 1, "", ""), null, true, "کد سطح شناور کالا", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtHelpForUseFoods, "feedingSize", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "سایز خوراک", "");
             AddColumnToDT(dtHelpForUseFoods, "FeedingCount", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "دفعات خوراک دهی", "");
             AddColumnToDT(dtHelpForUseFoods, "FCR1", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "FCR", "");
@@ -47,8 +47,8 @@ namespace Zalmerex.Facets
         public void loadHelpForUseFoodsAnbar()
         {
             AddColumnToDT(dtHelpForUseFoodsAnbar, "ID", EnSqlType.@int, 0, true, true, new FKey(), "", false, "");
-            AddColumnToDT(dtHelpForUseFoodsAnbar, "HelpForUseFoodsID", EnSqlType.@int, 0, false, true, new FKey(false, "HelpForUseFoods", "ID", 1, 1, "1=1", ""), "((0))", false, "شناسه راهنمای مصرف غذا و دارو", "", false, EnSetrr.T1111, 1, 1, true);
-            AddColumnToDT(dtHelpForUseFoodsAnbar, "code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", 1, 1, "", ""), "((0))", false, UtilitiesMessage.کد_کالا, "", false, EnSetrr.T1111, 1, 1, true);
+            AddColumnToDT(dtHelpForUseFoodsAnbar, "HelpForUseFoodsID", EnSqlType.@int, 0, false, true, new FKey(false, "HelpForUseFoods", "ID", 1, 1, "1=1", ""), "((0))", false, "شناسه راهنمای مصرف غذا و دارو", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtHelpForUseFoodsAnbar, "code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", 1, 1, "", ""), "((0))", false, UtilitiesMessage.کد_کالا, "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtHelpForUseFoodsAnbar, "TypeHelp", EnSqlType.tinyint, 0, false, false, new FKey(), null, false, UtilitiesMessage.نوع);
         }
         /// <summary>
@@ -59,7 +59,7 @@ namespace Zalmerex.Facets
         public void loadHesab()
         {
             AddColumnToDT(dtHesab, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false, "شماره رکورد");
-            AddColumnToDT(dtHesab, "onvan", EnSqlType.nvarchar, 60, false, false, new FKey(), "('')", false, UtilitiesMessage.عنوان_حساب, "", true, EnSetrr.T1111, 1, 1, true);
+            AddColumnToDT(dtHesab, "onvan", EnSqlType.nvarchar, 60, false, false, new FKey(), "('')", false, UtilitiesMessage.عنوان_حساب, "", true, EnSetrr.هیچکدام, 1, 1, true);
             // kol, moin and Tafzil1 to Tafzil4 hold the parts of the account hierarchy, each with
             // its own numeric length. The combined code is stored separately in code.
             AddColumnToDT(dtHesab, "kol", EnSqlType.numeric, 4, false, false, new FKey(), "((0))", false, "حساب کل", "");
@@ -68,7 +68,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtHesab, "Tafzil2", EnSqlType.numeric, 7, false, false, new FKey(), "((0))", false, "حساب تفصیل2", "");
             AddColumnToDT(dtHesab, "Tafzil3", EnSqlType.numeric, 7, false, false, new FKey(), "((0))", false, "حساب تفصیل3", "");
             AddColumnToDT(dtHesab, "Tafzil4", EnSqlType.numeric, 7, false, false, new FKey(), "((0))", false, "حساب تفصیل4", "");
-            AddColumnToDT(dtHesab, "code", EnSqlType.numeric, 18, false, true, new FKey(), "((0))", false, UtilitiesMessage.کـــد_حساب, "", true, EnSetrr.T1111, 1, 1, true);
+            AddColumnToDT(dtHesab, "code", EnSqlType.numeric, 18, false, true, new FKey(), "((0))", false, UtilitiesMessage.کـــد_حساب, "", true, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtHesab, "select", EnSqlType.nvarchar, 1, false, false, new FKey(), "('')", false, "", "");
             AddColumnToDT(dtHesab, "mandehh", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.مانده_حساب);
             AddColumnToDT(dtHesab, "date2", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "", "");
@@ -133,9 +133,9 @@ namespace Zalmerex.Facets
         {
             AddColumnToDT(dtHesabBankAccount, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false);
             AddColumnToDT(dtHesabBankAccount, "CodeHesab", EnSqlType.numeric, 18, false, true,
-                new FKey(false, "hesab", "code", 1, 1, "", ""), "((0))", false, UtilitiesMessage.کـــد_حساب, "", false, EnSetrr.T1111, 1, 1, true);
-            AddColumnToDT(dtHesabBankAccount, "BankAccount", EnSqlType.nvarchar, 30, false, true, new FKey(), "('')", false, UtilitiesMessage.شماره_حساب, "", false, EnSetrr.T1111, 1, 1, true);
-            AddColumnToDT(dtHesabBankAccount, "BankName", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, UtilitiesMessage.نام_بانک, "", false, EnSetrr.T1111, 1, 1, true);
+                new FKey(false, "hesab", "code", 1, 1, "", ""), "((0))", false, UtilitiesMessage.کـــد_حساب, "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtHesabBankAccount, "BankAccount", EnSqlType.nvarchar, 30, false, true, new FKey(), "('')", false, UtilitiesMessage.شماره_حساب, "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtHesabBankAccount, "BankName", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, UtilitiesMessage.نام_بانک, "", false, EnSetrr.هیچکدام, 1, 1, true);
         }
         /// <summary>
         /// Pictures per account. Image holds a 500-character string and PicHesab holds the picture
@@ -143,9 +143,9 @@ namespace Zalmerex.Facets
         /// </summary>
         public void loadHesabImage()
         {
-            AddColumnToDT(dtHesabImage, "ID", EnSqlType.numeric, 18, true, false, new FKey(), null, false, "شناسه", "", false, EnSetrr.T1111, 1, 1, true);
+            AddColumnToDT(dtHesabImage, "ID", EnSqlType.numeric, 18, true, false, new FKey(), null, false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtHesabImage, "CodeHesab", EnSqlType.numeric, 18, false, true,
-                 new FKey(false, "hesab", "code", 1, 1, "", ""), "((0))", false, "", "", false, EnSetrr.T1111, 1, 1, true);
+                 new FKey(false, "hesab", "code", 1, 1, "", ""), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtHesabImage, "Image", EnSqlType.nvarchar, 500, false, false, new FKey(), null, true);
             AddColumnToDT(dtHesabImage, "PicHesab", EnSqlType.image, -1, false, false, new FKey(), null, true, "تصویر حساب ");
         }
@@ -154,8 +154,8 @@ namespace Zalmerex.Facets
         /// </summary>
         public void loadHesabMandeh()
         {
-            AddColumnToDT(dtHesabMandeh, "Code", EnSqlType.numeric, 18, false, true, new FKey(false, "hesab", "Code", 1, 1, "", ""), "((0))", false, UtilitiesMessage.شماره_حساب, "", false, EnSetrr.T1111, 1, 1, true);
-            AddColumnToDT(dtHesabMandeh, "onvan", EnSqlType.nvarchar, 60, false, false, new FKey(), "('')", false, "عنوان", "", false, EnSetrr.T1111, 1, 1, true);
+            AddColumnToDT(dtHesabMandeh, "Code", EnSqlType.numeric, 18, false, true, new FKey(false, "hesab", "Code", 1, 1, "", ""), "((0))", false, UtilitiesMessage.شماره_حساب, "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtHesabMandeh, "onvan", EnSqlType.nvarchar, 60, false, false, new FKey(), "('')", false, "عنوان", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtHesabMandeh, "TOnvan", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, "");
             AddColumnToDT(dtHesabMandeh, "shAghtsadiPersNo", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')", false, "");
             AddColumnToDT(dtHesabMandeh, "ShSabt", EnSqlType.nvarchar, 12, false, false, new FKey(), "('')", false, "");

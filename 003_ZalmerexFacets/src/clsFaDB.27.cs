@@ -22,9 +22,9 @@ namespace Zalmerex.Facets
         public void loadLevelAfloatScheduling()
         {
             //سر ستون شماره سطح
-            AddColumnToDT(dtLevelAfloatScheduling, "ID_Level", EnSqlType.bigint, 0, false, true, new FKey(false, "levelafloat", "IDLevelAfloat"), "((0))", false, "کد سطح شناور", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtLevelAfloatScheduling, "ID_Level", EnSqlType.bigint, 0, false, true, new FKey(false, "levelafloat", "IDLevelAfloat"), "((0))", false, "کد سطح شناور", "", false, EnSetrr.هیچکدام, 1, 1, true);
             //سرستون مسافت            
-            AddColumnToDT(dtLevelAfloatScheduling, "Mindistance", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "مسافت", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtLevelAfloatScheduling, "Mindistance", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "مسافت", "", false, EnSetrr.هیچکدام, 1, 1, true);
             //سرستون فاصله زمانی ارسال مختصات
             AddColumnToDT(dtLevelAfloatScheduling, "TimeInterval", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "");
         }
@@ -34,9 +34,9 @@ namespace Zalmerex.Facets
         public void loadLevelAfloatSchedulingDetail()
         {
             //شماره سطح
-            AddColumnToDT(dtLevelAfloatSchedulingDetail, "IDScheduling", EnSqlType.bigint, 0, false, true, new FKey(false, "LevelAfloatScheduling", "ID_Level"), "((0))", false, "کد سطح شناور", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtLevelAfloatSchedulingDetail, "IDScheduling", EnSqlType.bigint, 0, false, true, new FKey(false, "LevelAfloatScheduling", "ID_Level"), "((0))", false, "کد سطح شناور", "", false, EnSetrr.هیچکدام, 1, 1, true);
             //روز
-            AddColumnToDT(dtLevelAfloatSchedulingDetail, "DayOfWeek", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, "روز", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtLevelAfloatSchedulingDetail, "DayOfWeek", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, "روز", "", false, EnSetrr.هیچکدام, 1, 1, true);
             //از زمان
             AddColumnToDT(dtLevelAfloatSchedulingDetail, "StartTime", EnSqlType.nvarchar, 5, false, false, new FKey(), "('00:00')", false, "");
             //تا زمان
@@ -154,7 +154,7 @@ namespace Zalmerex.Facets
         {
             //کد سطح
             AddColumnToDT(dtDorehShilat, "IDLevel", EnSqlType.bigint, 8, false, true, new FKey(false, "levelafloat", "IDLevelAfloat", eUpdateDependency: 1, eDeleteDependency: 0), "((0))", false,
-                "کد سطح شناور", string.Empty, false, EnSetrr.None, 1, 1, true);
+                "کد سطح شناور", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             //از تاریخ
             AddColumnToDT(dtDorehShilat, "fromDate", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "");
             //تا تاریخ
@@ -201,7 +201,7 @@ namespace Zalmerex.Facets
             // RecordID still gets a unique key. OrdersAccountDetail links to orders through this
             // column, so changing its type breaks that link.
             AddColumnToDT(dtOrders, "RecordID", EnSqlType.uniqueidentifier, 0, false, true, new FKey(), "(newid())", false, "");
-            AddColumnToDT(dtOrders, "Description", EnSqlType.nvarchar, 200, false, false, new FKey(), "('')", false, "توضیحات", string.Empty, false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtOrders, "Description", EnSqlType.nvarchar, 200, false, false, new FKey(), "('')", false, "توضیحات", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             // OrderDate and OrderTime are stored as text, not date types. Width 10 fits a
             // yyyy/mm/dd style date and width 5 fits hh:mm, so any longer format is cut off or
             // rejected.
@@ -215,7 +215,7 @@ namespace Zalmerex.Facets
             // StoreCode is the only order column here with a NULL default and the nullable flag
             // set to true, so an order can exist without a store. When it is filled, it references
             // Store.Cc_anb.
-            AddColumnToDT(dtOrders, "StoreCode", EnSqlType.numeric, 3, false, false, new FKey(false, "Store", "Cc_anb"), "(NULL)", true, "کد انبار", string.Empty, false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtOrders, "StoreCode", EnSqlType.numeric, 3, false, false, new FKey(false, "Store", "Cc_anb"), "(NULL)", true, "کد انبار", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtOrders, "Order_No", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "");
             // registrationBy defaults to the numeric value of EnOrderSendAs.خودم, written into the
             // SQL default text as ((n)). It must be kept in step with that enum.
@@ -249,12 +249,12 @@ namespace Zalmerex.Facets
             // table. A row therefore joins one order to one account detail, and the same pair
             // cannot be stored twice.
             AddColumnToDT(dtOrdersAccountDetail, "OrderID", EnSqlType.uniqueidentifier, 0, false, true
-                , new FKey(false, "Orders", "RecordID"), null, false, "کد سفارش", "", false, EnSetrr.None, 1, 1, true);
+                , new FKey(false, "Orders", "RecordID"), null, false, "کد سفارش", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // The referenced table name comes from typeof(accountdetail).Name. Renaming that class
             // renames the foreign key target, which must still match the table name in the
             // database.
             AddColumnToDT(dtOrdersAccountDetail, "AccountDetailID", EnSqlType.uniqueidentifier, 0, false, true
-                , new FKey(false, typeof(Zalmerex.DataBaseControlers.accountdetail).Name, "RecordID"), null, false, "کد جزییات حساب", "", false, EnSetrr.None, 1, 1, true);
+                , new FKey(false, typeof(Zalmerex.DataBaseControlers.accountdetail).Name, "RecordID"), null, false, "کد جزییات حساب", "", false, EnSetrr.هیچکدام, 1, 1, true);
         }
        #endregion
     }

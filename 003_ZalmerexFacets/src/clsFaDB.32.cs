@@ -40,11 +40,11 @@ namespace Zalmerex.Facets
         {
             AddColumnToDT(dtReportsUser2, "PrimaryKey", EnSqlType.numeric, 18, true, false, new FKey(), null, false, "", String.Empty, false);
             AddColumnToDT(dtReportsUser2, "NameReport", EnSqlType.nvarchar, 50, false, true, new FKey(), "('')", false, "", String.Empty, false);
-            AddColumnToDT(dtReportsUser2, "Radif", EnSqlType.nvarchar, 50, false, true, new FKey(), "('')", false, "ردیف", String.Empty, false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtReportsUser2, "Radif", EnSqlType.nvarchar, 50, false, true, new FKey(), "('')", false, "ردیف", String.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtReportsUser2, "TypeRadif", EnSqlType.nvarchar, 50, false, false, new FKey(), null, true, "", String.Empty, false);
             // Row account codes reference hesab.code, the same target as the voucher lines' code.
-            AddColumnToDT(dtReportsUser2, "codeHesab", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", 1, 0, "", ""), null, true, UtilitiesMessage.کـــد_حساب, String.Empty, false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtReportsUser2, "Onvan", EnSqlType.nvarchar, 100, false, false, new FKey(), null, true, "عنوان", String.Empty, false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtReportsUser2, "codeHesab", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", 1, 0, "", ""), null, true, UtilitiesMessage.کـــد_حساب, String.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtReportsUser2, "Onvan", EnSqlType.nvarchar, 100, false, false, new FKey(), null, true, "عنوان", String.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtReportsUser2, "A", EnSqlType.nvarchar, 200, false, false, new FKey(), null, true, "", String.Empty, false);
             AddColumnToDT(dtReportsUser2, "B", EnSqlType.nvarchar, 200, false, false, new FKey(), null, true, "", String.Empty, false);
             AddColumnToDT(dtReportsUser2, "C", EnSqlType.nvarchar, 200, false, false, new FKey(), null, true, "", String.Empty, false);
@@ -57,11 +57,11 @@ namespace Zalmerex.Facets
         {
             // numberResid, radifResid, Type and San_no are passed with the same true flag in the
             // sixth argument, as the multi-column identity in other tables is.
-            AddColumnToDT(dtResid, "numberResid", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, "شماره رسید", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtResid, "radifResid", EnSqlType.numeric, 3, false, true, new FKey(), "((0))", false, "ردیف رسید", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtResid, "numberResid", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, "شماره رسید", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtResid, "radifResid", EnSqlType.numeric, 3, false, true, new FKey(), "((0))", false, "ردیف رسید", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // The extra trailing "EnTypeResid" ties this column to that enum name, which the other
             // Resid columns do not carry.
-            AddColumnToDT(dtResid, "Type", EnSqlType.numeric, 3, false, true, new FKey(), "((0))", false, "نوع رسید", "", false, EnSetrr.None, 1, 1, true, "EnTypeResid");
+            AddColumnToDT(dtResid, "Type", EnSqlType.numeric, 3, false, true, new FKey(), "((0))", false, "نوع رسید", "", false, EnSetrr.هیچکدام, 1, 1, true, "EnTypeResid");
             AddColumnToDT(dtResid, "date", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "", "", false);
             AddColumnToDT(dtResid, "Time", EnSqlType.numeric, 4, false, false, new FKey(), "((0))", false, "", "", false);
             AddColumnToDT(dtResid, "NumberChek", EnSqlType.numeric, 18, false, false, new FKey(), "((0))", false, "", "", false);
@@ -69,7 +69,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtResid, "mablagChek", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "", "", false);
             AddColumnToDT(dtResid, "Babat", EnSqlType.nvarchar, 100, false, false, new FKey(), "('')", false, "", "", false);
             AddColumnToDT(dtResid, "Tahvil", EnSqlType.nvarchar, 60, false, false, new FKey(), "('')", false, "", "", false);
-            AddColumnToDT(dtResid, "IdUser", EnSqlType.bigint, 0, false, false, new FKey(true, "users", "ID", 1, 0, "", ""), "((0))", false, "شناسه کاربر", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtResid, "IdUser", EnSqlType.bigint, 0, false, false, new FKey(true, "users", "ID", 1, 0, "", ""), "((0))", false, "شناسه کاربر", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtResid, "date_ch", EnSqlType.nvarchar, 10, false, false, new FKey(), null, true, "", "", false);
             AddColumnToDT(dtResid, "SayadNumber", EnSqlType.numeric, 16, false, false, new FKey(), "((0))", false, "شماره چک سیاد▓1", "", false);
             AddColumnToDT(dtResid, "San_no", EnSqlType.numeric, 7, false, true, new FKey(), "((0))", false, UtilitiesMessage.شماره_سند, "", false);
@@ -82,14 +82,14 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtRooz, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", "", false);
             // Each line points at its voucher header through San_no. It is defined with the same
             // bigint length 7 as roozHeader.San_no, so the two stay comparable.
-            AddColumnToDT(dtRooz, "San_no", EnSqlType.numeric, 7, false, true, new FKey(false, "roozHeader", "San_no", 1, 0, "", ""), "((0))", false, UtilitiesMessage.شماره_سند, "", true, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dtRooz, "code", EnSqlType.numeric, 18, false, false, new FKey(false, "hesab", "code", 1, 0, "", ""), "((0))", false, UtilitiesMessage.کـــد_حساب, "", true, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtRooz, "San_no", EnSqlType.numeric, 7, false, true, new FKey(false, "roozHeader", "San_no", 1, 0, "", ""), "((0))", false, UtilitiesMessage.شماره_سند, "", true, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtRooz, "code", EnSqlType.numeric, 18, false, false, new FKey(false, "hesab", "code", 1, 0, "", ""), "((0))", false, UtilitiesMessage.کـــد_حساب, "", true, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtRooz, "bedeh", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.بدهکار, "", true);
             AddColumnToDT(dtRooz, "bestan", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.بستانکار, "", true);
             AddColumnToDT(dtRooz, "sharh", EnSqlType.nvarchar, -1, false, false, new FKey(), "('')", false, UtilitiesMessage.شرح, "", true);
             AddColumnToDT(dtRooz, "Star_Sharh", EnSqlType.nvarchar, -1, false, false, new FKey(), "('')", false, UtilitiesMessage.شرح_ستاره, "", true);
             AddColumnToDT(dtRooz, "checked", EnSqlType.numeric, 1, false, false, new FKey(), "((0))", false, "بررسی شده", "", false);
-            AddColumnToDT(dtRooz, "Radif", EnSqlType.bigint, 8, false, true, new FKey(), "((0))", false, UtilitiesMessage.ردیف_سند, "", true, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtRooz, "Radif", EnSqlType.bigint, 8, false, true, new FKey(), "((0))", false, UtilitiesMessage.ردیف_سند, "", true, EnSetrr.هیچکدام, 1, 1, true);
             // The enum value is turned into SQL default text when the column is defined. If
             // EnTypeCodeHesab members are renumbered, the default written to the database changes
             // with them.
@@ -113,14 +113,14 @@ namespace Zalmerex.Facets
         }
         public void loadRoozAnnex()
         {
-            AddColumnToDT(dtRoozAnnex, "ID", EnSqlType.@int, 0, true, true, new FKey(), null, false, "شماره رکورد", String.Empty, false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtRoozAnnex, "ID", EnSqlType.@int, 0, true, true, new FKey(), null, false, "شماره رکورد", String.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             // The table and column names come from the rooz type and its San_no property rather
             // than literals, so renaming either moves this reference with it. The lambda only
             // names the property and is typed decimal even though the column is bigint.
-            AddColumnToDT(dtRoozAnnex, "San_no", EnSqlType.numeric, 7, false, false, new FKey(false, typeof(rooz).Name, Zalmerex.Utilities.clsStaticFunction.GetPropertName<decimal>(() => new rooz().San_no), 1, 1, "", ""), "((0))", false, UtilitiesMessage.شماره_سند, "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtRoozAnnex, "San_no", EnSqlType.numeric, 7, false, false, new FKey(false, typeof(rooz).Name, Zalmerex.Utilities.clsStaticFunction.GetPropertName<decimal>(() => new rooz().San_no), 1, 1, "", ""), "((0))", false, UtilitiesMessage.شماره_سند, "", false, EnSetrr.هیچکدام, 1, 1, true);
             // The Radif reference is built the same way. Together with San_no it points an
             // attachment at one voucher line.
-            AddColumnToDT(dtRoozAnnex, "Radif", EnSqlType.bigint, 8, false, false, new FKey(false, typeof(rooz).Name, Zalmerex.Utilities.clsStaticFunction.GetPropertName<decimal>(() => new rooz().Radif), 1, 1, "", ""), "((0))", false, UtilitiesMessage.ردیف_سند, "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtRoozAnnex, "Radif", EnSqlType.bigint, 8, false, false, new FKey(false, typeof(rooz).Name, Zalmerex.Utilities.clsStaticFunction.GetPropertName<decimal>(() => new rooz().Radif), 1, 1, "", ""), "((0))", false, UtilitiesMessage.ردیف_سند, "", false, EnSetrr.هیچکدام, 1, 1, true);
             // Length -1 marks this image column as unbounded, like the long text columns sharh,
             // Star_Sharh and sharhSanad.
             AddColumnToDT(dtRoozAnnex, "Annex", EnSqlType.image, -1, false, false, new FKey(), null, false, UtilitiesMessage.پیوست, String.Empty, false);
@@ -135,7 +135,7 @@ namespace Zalmerex.Facets
         public void loadRoozHeader()
         {
             AddColumnToDT(dtRoozHeader, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", "", false);
-            AddColumnToDT(dtRoozHeader, "San_no", EnSqlType.numeric, 7, false, true, new FKey(), "((0))", false, UtilitiesMessage.شماره_سند, "", true, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtRoozHeader, "San_no", EnSqlType.numeric, 7, false, true, new FKey(), "((0))", false, UtilitiesMessage.شماره_سند, "", true, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtRoozHeader, "date", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, UtilitiesMessage.تاریخ_سند, "", true);
             AddColumnToDT(dtRoozHeader, "sharhSanad", EnSqlType.nvarchar, -1, false, false, new FKey(), "('')", false, UtilitiesMessage.شرح_سند, "", false);
             // The new-voucher status default is fixed from EnVazzSanad.Chap when the column is
@@ -145,7 +145,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtRoozHeader, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", "", false);
             AddColumnToDT(dtRoozHeader, "Event_Row", EnSqlType.smallint, 0, false, false, new FKey(), "((-1))", false, "ردیف رخداد", "", false);
             AddColumnToDT(dtRoozHeader, "TypeSanad", EnSqlType.bigint, 0, false, false, new FKey(), "((0))", false, UtilitiesMessage.نوع_سند, "", false);
-            AddColumnToDT(dtRoozHeader, "IDSubstation", EnSqlType.tinyint, 0, false, false, new FKey(false, "substation", "substationID", 0, 0, "", ""), null, true, "شماره مرکز", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtRoozHeader, "IDSubstation", EnSqlType.tinyint, 0, false, false, new FKey(false, "substation", "substationID", 0, 0, "", ""), null, true, "شماره مرکز", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtRoozHeader, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", String.Empty, false);
             // Passes 8 as a length on an int32 column, where the other int32 columns pass 0.
             AddColumnToDT(dtRoozHeader, "CostDomain_ID", EnSqlType.bigint, 8, false, false, new FKey(false, "costdomain", "ID", 0, 0, "", ""), null, true, "", String.Empty, false);
@@ -158,11 +158,11 @@ namespace Zalmerex.Facets
         public void loadRoozHeaderGroupLevel()
         {
             AddColumnToDT(dtRoozHeaderGroupLevel, "recIndex", EnSqlType.smallint, 0, true, true, new FKey(), null, false, UtilitiesMessage.شناسه, String.Empty, false);
-            AddColumnToDT(dtRoozHeaderGroupLevel, "IDLevelAfloat", EnSqlType.bigint, 0, false, false, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1, "", ""), null, false, "شناسه سطح شناور حساب", String.Empty, false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtRoozHeaderGroupLevel, "IDLevelAfloat", EnSqlType.bigint, 0, false, false, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1, "", ""), null, false, "شناسه سطح شناور حساب", String.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             // The referenced table and column are written here in lower case, "roozheader" and
             // "san_no", unlike "roozHeader"/"San_no" in rooz. The match therefore relies on
             // case-insensitive names.
-            AddColumnToDT(dtRoozHeaderGroupLevel, "San_no", EnSqlType.numeric, 7, false, false, new FKey(false, "roozheader", "san_no", 1, 1, "", ""), null, true, UtilitiesMessage.شماره_سند, String.Empty, false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dtRoozHeaderGroupLevel, "San_no", EnSqlType.numeric, 7, false, false, new FKey(false, "roozheader", "san_no", 1, 1, "", ""), null, true, UtilitiesMessage.شماره_سند, String.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             // A new group-level row defaults to DontLoad through val_byteEnum, because the column
             // is int8. The enum value must fit in a byte.
             AddColumnToDT(dtRoozHeaderGroupLevel, "Status", EnSqlType.bigint, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnRoozHeaderGroupLevelStatus.DontLoad) + "))", false, UtilitiesMessage.وضعیت, String.Empty, false);

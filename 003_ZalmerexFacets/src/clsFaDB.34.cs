@@ -10,11 +10,11 @@ namespace Zalmerex.Facets
             this.AddColumnToDT(this.dtTakhfifat, "ID", Zalmerex.Utilities.EnSqlType.@int, 0, true, true, new clsFaDB.FKey(), null, false, "");
             // The three code columns default to 0 while carrying foreign keys. A 0 only passes the
             // link if the referenced table holds a 0 row.
-            this.AddColumnToDT(this.dtTakhfifat, "CodeHesab", Zalmerex.Utilities.EnSqlType.numeric, 18, false, false, new clsFaDB.FKey(true, "hesab", "code", (byte)1, (byte)0, "", ""), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.کـــد_حساب, string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
-            this.AddColumnToDT(this.dtTakhfifat, "CodeTypeKala", Zalmerex.Utilities.EnSqlType.numeric, 4, false, false, new clsFaDB.FKey(true, "type", "code", (byte)1, (byte)0, "", ""), "((0))", false, "شناسه گروه کالا", string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtTakhfifat, "CodeHesab", Zalmerex.Utilities.EnSqlType.numeric, 18, false, false, new clsFaDB.FKey(true, "hesab", "code", (byte)1, (byte)0, "", ""), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.کـــد_حساب, string.Empty, false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
+            this.AddColumnToDT(this.dtTakhfifat, "CodeTypeKala", Zalmerex.Utilities.EnSqlType.numeric, 4, false, false, new clsFaDB.FKey(true, "type", "code", (byte)1, (byte)0, "", ""), "((0))", false, "شناسه گروه کالا", string.Empty, false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
             // Must match anbar.code_cala (BigInt, 8), the same column that Supply.code_cala
             // references.
-            this.AddColumnToDT(this.dtTakhfifat, "CodeCala", Zalmerex.Utilities.EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(true, "anbar", "code_cala", (byte)1, (byte)0, "", ""), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.کد_کالا, string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtTakhfifat, "CodeCala", Zalmerex.Utilities.EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(true, "anbar", "code_cala", (byte)1, (byte)0, "", ""), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.کد_کالا, string.Empty, false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
             this.AddColumnToDT(this.dtTakhfifat, "TakhType", Zalmerex.Utilities.EnSqlType.tinyint, 0, false, false, new clsFaDB.FKey(), "((0))", false, "");
             // Enum-based defaults are converted to numbers when this method runs and written into
             // the SQL default text. Reordering or renumbering an enum changes the default given to
@@ -42,7 +42,7 @@ namespace Zalmerex.Facets
             this.AddColumnToDT(this.dtTakhfifat, "ToValue", Zalmerex.Utilities.EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(), "((0))", false, "");
             // The only nullable link in this table, with a NULL default. The two byte flags are
             // (1, 1) here but (1, 0) on the code links above.
-            this.AddColumnToDT(this.dtTakhfifat, "IDLevelPath", Zalmerex.Utilities.EnSqlType.bigint, 8, false, false, new clsFaDB.FKey(false, "levelafloat", "IDLevelAfloat", (byte)1, (byte)1, "", ""), "(NULL)", true, "شناسه شناور حساب", string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtTakhfifat, "IDLevelPath", Zalmerex.Utilities.EnSqlType.bigint, 8, false, false, new clsFaDB.FKey(false, "levelafloat", "IDLevelAfloat", (byte)1, (byte)1, "", ""), "(NULL)", true, "شناسه شناور حساب", string.Empty, false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
             // Dates are stored as 10-character text defaulting to empty, so an unset range reads
             // as '' rather than NULL. Comparisons on them are textual.
             this.AddColumnToDT(this.dtTakhfifat, "FromDate", Zalmerex.Utilities.EnSqlType.nvarchar, 10, false, false, new clsFaDB.FKey(), "('')", false, "");
@@ -96,11 +96,11 @@ namespace Zalmerex.Facets
             // ID and TypeBuy share UQ_StockHolder_Buy_ID, so a purchase number may repeat only
             // under a different purchase type. recIndex, not ID, is the row key that other tables
             // reference.
-            this.AddColumnToDT(this.dtStockHolder_Buy, "ID", Zalmerex.Utilities.EnSqlType.smallint, 0, false, false, new clsFaDB.FKey(), null, false, "شماره خرید", "UQ_StockHolder_Buy_ID", false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtStockHolder_Buy, "ID", Zalmerex.Utilities.EnSqlType.smallint, 0, false, false, new clsFaDB.FKey(), null, false, "شماره خرید", "UQ_StockHolder_Buy_ID", false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
             this.AddColumnToDT(this.dtStockHolder_Buy, "TypeBuy", Zalmerex.Utilities.EnSqlType.tinyint, 0, false, false, new clsFaDB.FKey(), "((0))", false, "نوع خرید", "UQ_StockHolder_Buy_ID");
             // Same type as StockHolder.ID, which it references. The default of 0 only satisfies
             // that link if a shareholder with ID 0 exists.
-            this.AddColumnToDT(this.dtStockHolder_Buy, "ID_StockHolder", Zalmerex.Utilities.EnSqlType.smallint, 0, false, false, new clsFaDB.FKey(false, "StockHolder", "ID", (byte)1, (byte)0, "", ""), "((0))", false, "شماره عضویت", string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtStockHolder_Buy, "ID_StockHolder", Zalmerex.Utilities.EnSqlType.smallint, 0, false, false, new clsFaDB.FKey(false, "StockHolder", "ID", (byte)1, (byte)0, "", ""), "((0))", false, "شماره عضویت", string.Empty, false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
             this.AddColumnToDT(this.dtStockHolder_Buy, "DateBuy", Zalmerex.Utilities.EnSqlType.nvarchar, 10, false, false, new clsFaDB.FKey(), "('')", false, "تاریخ خرید");
             this.AddColumnToDT(this.dtStockHolder_Buy, "Receipt", Zalmerex.Utilities.EnSqlType.nvarchar, 30, false, false, new clsFaDB.FKey(), "('')", false, Zalmerex.Utilities.UtilitiesMessage.شماره_رسید);
             this.AddColumnToDT(this.dtStockHolder_Buy, "Propagandist", Zalmerex.Utilities.EnSqlType.numeric, LengthPrice, false, false, new clsFaDB.FKey(), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.مبلغ);
@@ -108,7 +108,7 @@ namespace Zalmerex.Facets
             this.AddColumnToDT(this.dtStockHolder_Buy, "CostShare", Zalmerex.Utilities.EnSqlType.numeric, LengthPrice, false, false, new clsFaDB.FKey(), "((0))", false, "ارزش هر سهم");
             // Nullable link to RoozHeader.san_no. The BigInt length 7 must stay in step with that
             // column.
-            this.AddColumnToDT(this.dtStockHolder_Buy, "sanNo_RoozHeader", Zalmerex.Utilities.EnSqlType.numeric, 7, false, false, new clsFaDB.FKey(false, "RoozHeader", "san_no", (byte)1, (byte)0, "", ""), "((0))", true, "سند سهام", string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtStockHolder_Buy, "sanNo_RoozHeader", Zalmerex.Utilities.EnSqlType.numeric, 7, false, false, new clsFaDB.FKey(false, "RoozHeader", "san_no", (byte)1, (byte)0, "", ""), "((0))", true, "سند سهام", string.Empty, false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
             this.AddColumnToDT(this.dtStockHolder_Buy, "IsOldStock", Zalmerex.Utilities.EnSqlType.bit, 0, false, false, new clsFaDB.FKey(), "((0))", true, "خرید دوره قبل");
         }
         public void loadStockHolder_BuyHesab()
@@ -116,17 +116,17 @@ namespace Zalmerex.Facets
             // References StockHolder_Buy.recIndex and must stay SmallInt to match it. Together
             // with TypeHesabBuy it carries the key flag, giving one account code per purchase
             // record and account type.
-            this.AddColumnToDT(this.dtStockHolder_BuyHesab, "recIndex_StockHolder_Buy", Zalmerex.Utilities.EnSqlType.smallint, 0, false, true, new clsFaDB.FKey(false, "StockHolder_Buy", "recIndex", (byte)1, (byte)1, "", ""), "((0))", false, "شماره رکورد خرید", string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtStockHolder_BuyHesab, "recIndex_StockHolder_Buy", Zalmerex.Utilities.EnSqlType.smallint, 0, false, true, new clsFaDB.FKey(false, "StockHolder_Buy", "recIndex", (byte)1, (byte)1, "", ""), "((0))", false, "شماره رکورد خرید", string.Empty, false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
             this.AddColumnToDT(this.dtStockHolder_BuyHesab, "TypeHesabBuy", Zalmerex.Utilities.EnSqlType.tinyint, 0, false, true, new clsFaDB.FKey(), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.نوع_حساب);
-            this.AddColumnToDT(this.dtStockHolder_BuyHesab, "CodeHesab", Zalmerex.Utilities.EnSqlType.numeric, 18, false, false, new clsFaDB.FKey(false, "Hesab", "code", (byte)1, (byte)0, "", ""), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.کـــد_حساب, string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtStockHolder_BuyHesab, "CodeHesab", Zalmerex.Utilities.EnSqlType.numeric, 18, false, false, new clsFaDB.FKey(false, "Hesab", "code", (byte)1, (byte)0, "", ""), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.کـــد_حساب, string.Empty, false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
         }
         public void loadStockHolderHesab()
         {
             // Must match StockHolder.ID (SmallInt). With TypeHesab it carries the key flag, so
             // each shareholder has at most one account per account type.
-            this.AddColumnToDT(this.dtStockHolderHesab, "ID_StockHolder", Zalmerex.Utilities.EnSqlType.smallint, 0, false, true, new clsFaDB.FKey(false, "StockHolder", "ID", (byte)1, (byte)1, "", ""), "((0))", false, "شماره عضویت", string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtStockHolderHesab, "ID_StockHolder", Zalmerex.Utilities.EnSqlType.smallint, 0, false, true, new clsFaDB.FKey(false, "StockHolder", "ID", (byte)1, (byte)1, "", ""), "((0))", false, "شماره عضویت", string.Empty, false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
             this.AddColumnToDT(this.dtStockHolderHesab, "TypeHesab", Zalmerex.Utilities.EnSqlType.tinyint, 0, false, true, new clsFaDB.FKey(), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.نوع_حساب);
-            this.AddColumnToDT(this.dtStockHolderHesab, "CodeHesab", Zalmerex.Utilities.EnSqlType.numeric, 18, false, false, new clsFaDB.FKey(false, "Hesab", "code", (byte)1, (byte)1, "", ""), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.کـــد_حساب, string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtStockHolderHesab, "CodeHesab", Zalmerex.Utilities.EnSqlType.numeric, 18, false, false, new clsFaDB.FKey(false, "Hesab", "code", (byte)1, (byte)1, "", ""), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.کـــد_حساب, string.Empty, false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
         }
         public void loadStockSetting()
         {
@@ -164,13 +164,13 @@ namespace Zalmerex.Facets
             // code_cala, StoreCode and code_rang share the constraint name UQ_Supply_Remain, so
             // they form one unique set: at most one stock row per item, warehouse and
             // characteristic. Renaming it on only one column splits the constraint.
-            this.AddColumnToDT(this.dtSupply, "code_cala", Zalmerex.Utilities.EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(false, "anbar", "code_cala", (byte)1, (byte)1, "", ""), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.کد_کالا, "UQ_Supply_Remain", false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtSupply, "code_cala", Zalmerex.Utilities.EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(false, "anbar", "code_cala", (byte)1, (byte)1, "", ""), "((0))", false, Zalmerex.Utilities.UtilitiesMessage.کد_کالا, "UQ_Supply_Remain", false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
             // Must keep the same type and length as store.Cc_anb (BigInt, 3), which it references.
             // StoreCode defaults to NULL and is nullable, unlike code_cala.
-            this.AddColumnToDT(this.dtSupply, "StoreCode", Zalmerex.Utilities.EnSqlType.numeric, 3, false, false, new clsFaDB.FKey(false, "store", "Cc_anb", (byte)1, (byte)1, "", ""), "(NULL)", true, Zalmerex.Utilities.UtilitiesMessage.کد_انبار, "UQ_Supply_Remain", false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtSupply, "StoreCode", Zalmerex.Utilities.EnSqlType.numeric, 3, false, false, new clsFaDB.FKey(false, "store", "Cc_anb", (byte)1, (byte)1, "", ""), "(NULL)", true, Zalmerex.Utilities.UtilitiesMessage.کد_انبار, "UQ_Supply_Remain", false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
             // Nullable and NULL by default, so a stock row may carry no characteristic. It still
             // takes part in UQ_Supply_Remain.
-            this.AddColumnToDT(this.dtSupply, "code_rang", Zalmerex.Utilities.EnSqlType.@int, 0, false, false, new clsFaDB.FKey(false, "level1kala", "IDLevel1", (byte)1, (byte)1, "", ""), "(NULL)", true, "شناسه مشخصه کالا", "UQ_Supply_Remain", false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtSupply, "code_rang", Zalmerex.Utilities.EnSqlType.@int, 0, false, false, new clsFaDB.FKey(false, "level1kala", "IDLevel1", (byte)1, (byte)1, "", ""), "(NULL)", true, "شناسه مشخصه کالا", "UQ_Supply_Remain", false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
             this.AddColumnToDT(this.dtSupply, "Tedad", Zalmerex.Utilities.EnSqlType.numeric, 8, false, false, new clsFaDB.FKey(), "((0))", false, "");
             // RecordID here has the key flag set, unlike RecordID in the other tables, which are
             // plain newid() columns.
@@ -183,10 +183,10 @@ namespace Zalmerex.Facets
         public void loadTblBankHesab()
         {
             // Key with a default of 0, so inserts that give no ID all try to use 0.
-            this.AddColumnToDT(this.dtTblBankHesab, "ID", Zalmerex.Utilities.EnSqlType.smallint, 0, false, true, new clsFaDB.FKey(), "((0))", false, "شناسه", string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtTblBankHesab, "ID", Zalmerex.Utilities.EnSqlType.smallint, 0, false, true, new clsFaDB.FKey(), "((0))", false, "شناسه", string.Empty, false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
             // Every column after the key has no default and is nullable, so a row may hold NULL in
             // any of them. Readers must not assume 0 or ''.
-            this.AddColumnToDT(this.dtTblBankHesab, "HesabCode", Zalmerex.Utilities.EnSqlType.numeric, 18, false, false, new clsFaDB.FKey(false, "hesab", "code", (byte)1, (byte)0, "", ""), null, true, Zalmerex.Utilities.UtilitiesMessage.کـــد_حساب, string.Empty, false, Zalmerex.Utilities.EnSetrr.None, 1, 1, true, "");
+            this.AddColumnToDT(this.dtTblBankHesab, "HesabCode", Zalmerex.Utilities.EnSqlType.numeric, 18, false, false, new clsFaDB.FKey(false, "hesab", "code", (byte)1, (byte)0, "", ""), null, true, Zalmerex.Utilities.UtilitiesMessage.کـــد_حساب, string.Empty, false, Zalmerex.Utilities.EnSetrr.هیچکدام, 1, 1, true, "");
             this.AddColumnToDT(this.dtTblBankHesab, "Date", Zalmerex.Utilities.EnSqlType.nvarchar, 10, false, false, new clsFaDB.FKey(), null, true, "");
             this.AddColumnToDT(this.dtTblBankHesab, "Time", Zalmerex.Utilities.EnSqlType.nvarchar, 12, false, false, new clsFaDB.FKey(), null, true, "");
             this.AddColumnToDT(this.dtTblBankHesab, "Sharh", Zalmerex.Utilities.EnSqlType.nvarchar, 150, false, false, new clsFaDB.FKey(), null, true, "");

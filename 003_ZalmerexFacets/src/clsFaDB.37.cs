@@ -26,14 +26,14 @@ namespace Zalmerex.Facets
             AddColumnToDT(this.dtTelPhone, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", "");
             // tel_Id and ID are both flagged as key columns here, so a phone row is identified by
             // the pair; the foreign key points at tel.telID.
-            AddColumnToDT(this.dtTelPhone, "tel_Id", EnSqlType.bigint, 0, false, true, new FKey(false, "tel", "telID", 1, 1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtTelPhone, "tel_Id", EnSqlType.bigint, 0, false, true, new FKey(false, "tel", "telID", 1, 1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(this.dtTelPhone, "Type", EnSqlType.tinyint , 0, false, true, new FKey(), "((0))", false, "");
             // ID is a SmallInt, so per-tel phone numbering is limited to 32767 rows.
-            AddColumnToDT(this.dtTelPhone, "ID", EnSqlType.smallint, 0, false, true, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtTelPhone, "ID", EnSqlType.smallint, 0, false, true, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // City code is capped at four characters and defaults to an empty string rather than
             // NULL.
             AddColumnToDT(this.dtTelPhone, "CodeCity", EnSqlType.nvarchar, 4, false, false, new FKey(), "('')", false, UtilitiesMessage.کد_شهر, "", true);
-            AddColumnToDT(this.dtTelPhone, "Phone", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, UtilitiesMessage.تلفن, "", true, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtTelPhone, "Phone", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, UtilitiesMessage.تلفن, "", true, EnSetrr.هیچکدام, 1, 1, true);
             // RecordID defaults to newid() so every row gets a GUID even when the insert does not
             // supply one; the tracking and delete log tables also carry a RecordID column.
             AddColumnToDT(this.dtTelPhone, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "");
@@ -52,20 +52,20 @@ namespace Zalmerex.Facets
 
         public void loadTelRelation()
         {
-            AddColumnToDT(this.dtTelRelation, "ID", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, UtilitiesMessage.آی_دی, "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtTelRelation, "ID", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, UtilitiesMessage.آی_دی, "", false, EnSetrr.هیچکدام, 1, 1, true);
             // parentID refers back to TelRelation.ID in the same table and is the only nullable
             // column here, so a root relation has a NULL parent.
             AddColumnToDT(this.dtTelRelation, "parentID", EnSqlType.@int, 0, false, false, new FKey(false, "TelRelation", "ID", 0, 0), null, true, "پرنت فیلد");
-            AddColumnToDT(this.dtTelRelation, "tel_Id", EnSqlType.bigint, 0, false, false, new FKey(false, "tel", "telID", 1, 1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtTelRelation, "tel_Id", EnSqlType.bigint, 0, false, false, new FKey(false, "tel", "telID", 1, 1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.هیچکدام, 1, 1, true);
         }
         public void loadTempClienteleClubHesabRemain()
         {
-            AddColumnToDT(dttempClienteleClubHesabRemain, "CustomerID", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dttempClienteleClubHesabRemain, "CustomerID", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // Unlike the other foreign keys in this file, this one passes true as its first
             // argument; the target table name comes from typeof(hesab).Name, so renaming that
             // class changes the referenced table.
-            AddColumnToDT(dttempClienteleClubHesabRemain, "CodeHesab", EnSqlType.numeric, 18, false, true, new FKey(true, typeof(hesab).Name, "code", 1, 1), "((0))", false, UtilitiesMessage.کـــد_حساب, "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(dttempClienteleClubHesabRemain, "onvanHesab", EnSqlType.nvarchar, 60, false, false, new FKey(), "('')", false, UtilitiesMessage.عنوان_حساب, "", true, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(dttempClienteleClubHesabRemain, "CodeHesab", EnSqlType.numeric, 18, false, true, new FKey(true, typeof(hesab).Name, "code", 1, 1), "((0))", false, UtilitiesMessage.کـــد_حساب, "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dttempClienteleClubHesabRemain, "onvanHesab", EnSqlType.nvarchar, 60, false, false, new FKey(), "('')", false, UtilitiesMessage.عنوان_حساب, "", true, EnSetrr.هیچکدام, 1, 1, true);
             // The remaining balance is stored as BigInt, so it holds whole amounts only.
             AddColumnToDT(dttempClienteleClubHesabRemain, "HesabRemain", EnSqlType.numeric, 18, false, false, new FKey(), "((0))", false, "");
             AddColumnToDT(dttempClienteleClubHesabRemain, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "");
@@ -378,8 +378,8 @@ namespace Zalmerex.Facets
         {
             // Both telId and ID_Level are key columns, so a person row is identified by its phone
             // entry together with its floating account level.
-            AddColumnToDT(this.dtAshkhas, "telId", EnSqlType.bigint, 0, false, true, new FKey(false, "tel", "telId", 1, 0), "((0))", false, "شناسه", "", false, EnSetrr.None, 1, 1, true);
-            AddColumnToDT(this.dtAshkhas, "ID_Level", EnSqlType.bigint, 0, false, true, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1), "((0))", false, "شناسه شناور حساب", "", false, EnSetrr.None, 1, 1, true);
+            AddColumnToDT(this.dtAshkhas, "telId", EnSqlType.bigint, 0, false, true, new FKey(false, "tel", "telId", 1, 0), "((0))", false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(this.dtAshkhas, "ID_Level", EnSqlType.bigint, 0, false, true, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1), "((0))", false, "شناسه شناور حساب", "", false, EnSetrr.هیچکدام, 1, 1, true);
         }
 
         public void loadThrongHesab()

@@ -415,7 +415,7 @@ namespace Zalmerex
             this.dataGridView1.DoLeave = false;
             this.dataGridView1.DoSearch = false;
             this.dataGridView1.DoSort = false;
-            this.dataGridView1.ESetrr = EnSetrr.None;
+            this.dataGridView1.ESetrr = EnSetrr.هیچکدام;
             this.dataGridView1.FilterFields = null;
             this.dataGridView1.GridColor = Color.Black;
             this.dataGridView1.InFormUniqueID = 1;

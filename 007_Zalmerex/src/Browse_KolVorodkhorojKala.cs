@@ -437,7 +437,7 @@ using System.Linq.Expressions;
             new clsPrint().DoPrint(ESetrr, CurrentUsers, "rpt_" + clsMath.val_intEnum(ESetrr).ToString(),
                 reportParams.Keys.ToArray(), reportParams.Values.ToArray(), Preview, dt, "", 0, null, "",
                 CrystalDecisions.Shared.PaperSize.DefaultPaperSize, CrystalDecisions.Shared.PaperOrientation.DefaultPaperOrientation,
-                EnSetrr.Empty, null, null, default(TimeSpan));
+                EnSetrr.هیچکدام, null, null, default(TimeSpan));
         }
 
         #endregion

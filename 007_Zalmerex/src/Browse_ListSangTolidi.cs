@@ -157,7 +157,7 @@ namespace Zalmerex
             {
                 // Every key not handled above, including Escape with a modifier, goes to the
                 // shared hotkey handler.
-                new clsPublicFunction.clsKeys().hotkeyMethod(e, null, null, null, null, EnSetrr.None);
+                new clsPublicFunction.clsKeys().hotkeyMethod(e, null, null, null, null, EnSetrr.هیچکدام);
             }
         }
         private void fennotro8BubbleBar1_ButtonClick(object sender, ClickEventArgs e)
@@ -668,7 +668,7 @@ namespace Zalmerex
             this.dataGridView1.DoLeave = false;
             this.dataGridView1.DoSearch = false;
             this.dataGridView1.DoSort = false;
-            this.dataGridView1.ESetrr = EnSetrr.None;
+            this.dataGridView1.ESetrr = EnSetrr.هیچکدام;
             this.dataGridView1.FilterFields = null;
             this.dataGridView1.GridColor = System.Drawing.Color.Black;
             this.dataGridView1.Location = new System.Drawing.Point(10, 8);

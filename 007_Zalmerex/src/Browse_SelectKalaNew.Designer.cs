@@ -161,7 +161,7 @@ namespace Zalmerex
             this.dataGridView1.DoLeave = false;
             this.dataGridView1.DoSearch = false;
             this.dataGridView1.DoSort = false;
-            this.dataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.None | Zalmerex.Utilities.EnSetrr.Gools | Zalmerex.Utilities.EnSetrr.Expres | Zalmerex.Utilities.EnSetrr.Filter | Zalmerex.Utilities.EnSetrr.Columss;
+            this.dataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام | Zalmerex.Utilities.EnSetrr.Gools | Zalmerex.Utilities.EnSetrr.Expres | Zalmerex.Utilities.EnSetrr.Filter | Zalmerex.Utilities.EnSetrr.Columss;
             this.dataGridView1.FilterFields = null;
             this.dataGridView1.GridColor = System.Drawing.Color.Black;
             this.dataGridView1.InFormUniqueID = 1;
@@ -755,7 +755,7 @@ namespace Zalmerex
             this.newFennotro8DataGridView1.DoLeave = false;
             this.newFennotro8DataGridView1.DoSearch = false;
             this.newFennotro8DataGridView1.DoSort = false;
-            this.newFennotro8DataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.None | Zalmerex.Utilities.EnSetrr.Gools | Zalmerex.Utilities.EnSetrr.Expres | Zalmerex.Utilities.EnSetrr.Filter | Zalmerex.Utilities.EnSetrr.Columss;
+            this.newFennotro8DataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام | Zalmerex.Utilities.EnSetrr.Gools | Zalmerex.Utilities.EnSetrr.Expres | Zalmerex.Utilities.EnSetrr.Filter | Zalmerex.Utilities.EnSetrr.Columss;
             this.newFennotro8DataGridView1.FilterFields = null;
             this.newFennotro8DataGridView1.GridColor = System.Drawing.Color.Black;
             this.newFennotro8DataGridView1.InFormUniqueID = 1;

@@ -336,7 +336,7 @@ namespace Zalmerex
                 clsError er = new clsError();
                 
 				// Errors are captioned with the form's title, as passed to the constructor.
-				er.ShowError(ex, grpTakhfifat.TextHeader, EnSetrr.نامشخص, null);
+				er.ShowError(ex, grpTakhfifat.TextHeader, EnSetrr.هیچکدام, null);
 
                 
                 
@@ -444,7 +444,7 @@ namespace Zalmerex
             {
                 // Any key not handled above is passed on to the shared hotkey handler.
                 clsPublicFunction.clsKeys kc = new clsPublicFunction.clsKeys();
-                kc.hotkeyMethod(e, null, null, null, null, EnSetrr.نامشخص);
+                kc.hotkeyMethod(e, null, null, null, null, EnSetrr.هیچکدام);
 
             }
 
@@ -568,7 +568,7 @@ namespace Zalmerex
             this.grdBayGani.DoLeave = false;
             this.grdBayGani.DoSearch = false;
             this.grdBayGani.DoSort = false;
-            this.grdBayGani.ESetrr = EnSetrr.نامشخص;
+            this.grdBayGani.ESetrr = EnSetrr.هیچکدام;
             this.grdBayGani.FilterFields = null;
             this.grdBayGani.GridColor = System.Drawing.Color.Black;
             this.grdBayGani.MultiSelect = false;

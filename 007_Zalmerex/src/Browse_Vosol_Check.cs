@@ -82,7 +82,7 @@ namespace Zalmerex
             if (tblChkTemplateDataGridView.CurrentRow != null)
             {
                 clsShowMessage _clsShowMessage = new clsShowMessage();
-                DialogResult messagexx = _clsShowMessage.MsgBox(UtilitiesMessage.حذف_اطلاعات, tblChkTemplateDataGridView.CurrentRow.Cells["Bank_Name"].Value.ToString() + UtilitiesMessage.حذف_شود, UtilitiesMessage.بله, UtilitiesMessage.خیر, (int)Zalmerex.clsShowMessage.BtnPressed.No, (int)Zalmerex.clsShowMessage.BtnStyle.ButtonYesNo, EnSetrr.None);
+                DialogResult messagexx = _clsShowMessage.MsgBox(UtilitiesMessage.حذف_اطلاعات, tblChkTemplateDataGridView.CurrentRow.Cells["Bank_Name"].Value.ToString() + UtilitiesMessage.حذف_شود, UtilitiesMessage.بله, UtilitiesMessage.خیر, (int)Zalmerex.clsShowMessage.BtnPressed.No, (int)Zalmerex.clsShowMessage.BtnStyle.ButtonYesNo, EnSetrr.هیچکدام);
 
                 if (messagexx == DialogResult.OK)
                 {
@@ -235,7 +235,7 @@ namespace Zalmerex
             {
                 _clsShowMessage.CloseWaitForBusy(_frmMessage);
                 clsError _clsError = new clsError();
-                _clsError.ShowError(ex, UtilitiesMessage.لیست_در_جریان_وصول, Utilities.EnSetrr.None);
+                _clsError.ShowError(ex, UtilitiesMessage.لیست_در_جریان_وصول, Utilities.EnSetrr.هیچکدام);
             }
 
         }
@@ -275,7 +275,7 @@ namespace Zalmerex
 
                 // Keys not handled above go to the shared hotkey handler.
                 clsPublicFunction.clsKeys _clsKeys = new clsPublicFunction.clsKeys();
-                _clsKeys.hotkeyMethod(e, null, null, null, null, EnSetrr.None);
+                _clsKeys.hotkeyMethod(e, null, null, null, null, EnSetrr.هیچکدام);
             }
         }
 
@@ -445,7 +445,7 @@ namespace Zalmerex
             this.tblChkTemplateDataGridView.DoLeave = false;
             this.tblChkTemplateDataGridView.DoSearch = false;
             this.tblChkTemplateDataGridView.DoSort = false;
-            this.tblChkTemplateDataGridView.ESetrr = EnSetrr.None;
+            this.tblChkTemplateDataGridView.ESetrr = EnSetrr.هیچکدام;
             this.tblChkTemplateDataGridView.FilterFields = null;
             this.tblChkTemplateDataGridView.GridColor = System.Drawing.Color.Black;
             this.tblChkTemplateDataGridView.MultiSelect = false;

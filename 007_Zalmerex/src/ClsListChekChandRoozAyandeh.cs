@@ -91,7 +91,7 @@ namespace Zalmerex
                 // Any failure in the checks, queries or dialog is reported under this screen's
                 // name and is not passed on to the caller.
                 clsError ClsErr = new clsError();
-                ClsErr.ShowError(Ex, Zalmerex.Utilities.clsUTSanad.GetNameESetrr(pESetrr), Zalmerex.Utilities.EnSetrr.Unknown_);
+                ClsErr.ShowError(Ex, Zalmerex.Utilities.clsUTSanad.GetNameESetrr(pESetrr), Zalmerex.Utilities.EnSetrr.هیچکدام);
             }
         }
     }

@@ -65,7 +65,7 @@ namespace Zalmerex
                 // with nothing in it.
                 if (numberChek != 0)
                     ListSelectedAmaliatChek = new DataBaseControlers.ClsDBSelects().SelectViewAmaliatChek(EnAmaliatChek.All,
-                        EnD_P.Unspecified,null,true,true,0,numberChek,0,EnSetrr.Unknown_,EnActive.UnSpecific, 0,
+                        EnD_P.Unspecified,null,true,true,0,numberChek,0,EnSetrr.هیچکدام,EnActive.UnSpecific, 0,
                         null, null, null, 0,
                         null, null, null, 0,
                         null, null, null,

@@ -118,7 +118,7 @@ namespace Zalmerex
         public static void transformBargToEsetrr(out string Title, out EnSetrr Esetrr, bargg bargg, user CurrentUser, EN_Factor fac_type = 0)
         {
             //Set ESetrr ==============================================================
-            Esetrr = EnSetrr.Null;
+            Esetrr = EnSetrr.هیچکدام;
             if (bargg == bargg.forush)
             {
                 Esetrr = EnSetrr.listFactorForush;

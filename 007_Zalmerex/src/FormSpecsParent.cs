@@ -22,8 +22,8 @@ namespace Zalmerex
         public FormSpecsParent(EnSetrr pESetrr, user pCurrentUsers
             , frmMain prntFormMain = null
             , bool levelAFloatUsed = false, List<EnSetrr> levelAFloatEsetrrs = null
-            , bool levelKalaUsed = false, EnSetrr levelKalaESetrr = EnSetrr.noo
-            , bool ucWithLevelKalaUsed = false, EnSetrr ucWithESetrr = EnSetrr.noo
+            , bool levelKalaUsed = false, EnSetrr levelKalaESetrr = EnSetrr.هیچکدام
+            , bool ucWithLevelKalaUsed = false, EnSetrr ucWithESetrr = EnSetrr.هیچکدام
             , bool ucMojodiUsed = false, bool cancel_ToRightPanel_call = false)
         {
             clsPublicFunction.sanad usersTableAnbarEligible = new clsPublicFunction.sanad();
@@ -83,7 +83,7 @@ namespace Zalmerex
         }
 
         public frmMain parentFormMain;
-        public EnSetrr _ESetrr = EnSetrr.noo;
+        public EnSetrr _ESetrr = EnSetrr.هیچکدام;
         public int sameEsetrrCounter = 0;
         public user CurrentUsers = new user();
         public bool userEligible = true;
@@ -406,7 +406,7 @@ namespace Zalmerex
             ESetrrLevelKala = input;
 
             ucLevelKala1 = new UCLevelKala();
-            ucLevelKala1.SetCurrentUsers(ESetrrLevelKala == EnSetrr.noo || !(new clsZennoTia()).ISRemoveItem(ESetrrLevelKala),
+            ucLevelKala1.SetCurrentUsers(ESetrrLevelKala == EnSetrr.هیچکدام || !(new clsZennoTia()).ISRemoveItem(ESetrrLevelKala),
                                              CurrentUsers);
             ucLevelKala1.DoLoadEvent();
         }

@@ -79,7 +79,7 @@ namespace Zalmerex
             catch
             {
                 // Any failure lands here, including a missing image file or a missing Report1.rdl.
-                new clsShowMessage().WaitForKey("خطای چاپ", "امکان بارگزاري فايل گزارش وجود ندارد", Utilities.EnSetrr.NonSetrr);
+                new clsShowMessage().WaitForKey("خطای چاپ", "امکان بارگزاري فايل گزارش وجود ندارد", Utilities.EnSetrr.هیچکدام);
             }
             _ClsMsg.CloseWaitForBusy(lwaitBusy);
         }

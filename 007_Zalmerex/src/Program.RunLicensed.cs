@@ -25,7 +25,7 @@ namespace Zalmerex
             }
             if (ETypeConect == EnTypeConect.master || string.IsNullOrEmpty(clsPublicUtilityVariable.salmali))
             {
-                using (BrowseListSalMali frm = new BrowseListSalMali(EnSetrr.None))
+                using (BrowseListSalMali frm = new BrowseListSalMali(EnSetrr.هیچکدام))
                 {
                     if (frm.ShowDialog() != DialogResult.OK || frm.ListViewDatabase.Count == 0)
                         return false;

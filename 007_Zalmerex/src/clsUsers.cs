@@ -15,7 +15,7 @@ namespace Zalmerex
         /// دلیل ها نشان داده می شوند.
         /// </summary>
         public bool CheckPermission(user CurrentUsers, EnCheckNamayeshi ENCHNType, bool showMessage, bool checkDate, string DateAmaliat = null,
-            Form owner = null, EnSetrr ESetrr = EnSetrr.NotSet)
+            Form owner = null, EnSetrr ESetrr = EnSetrr.هیچکدام)
         {
             List<string> messages;
             bool allowed = new clsDBUsers().CheckPermission(clsCnf.___ECalendarType, out messages, CurrentUsers, ENCHNType, checkDate, DateAmaliat, ESetrr);

@@ -131,7 +131,7 @@ namespace Zalmerex
                         message += "کد را وارد نمایید.";
                     if (this.MachineryName == "")
                         message += "\nنام ماشین آلات را وارد نمایید.";
-                    new clsShowMessage().ShowMessages("خطا های زیر را برطرف نمایید.", message, this.Text, "قبول", EnFrmShowMessage.OK, 4, "انصراف", true, EnSetrr.none, true, EnDefaultBtn.Ok, null);
+                    new clsShowMessage().ShowMessages("خطا های زیر را برطرف نمایید.", message, this.Text, "قبول", EnFrmShowMessage.OK, 4, "انصراف", true, EnSetrr.هیچکدام, true, EnDefaultBtn.Ok, null);
                     return;
                 }
                 // Nothing is written unless Update or Insert returns true and SubmitChanges runs.
@@ -150,12 +150,12 @@ namespace Zalmerex
                     this.DoExit();
                 }
                 else
-                    new clsShowMessage().ShowMessages("", "ثبت با خطا مواجه شد.", this.Text, "قبول", EnFrmShowMessage.OK, 4, "انصراف", true, EnSetrr.none, true, EnDefaultBtn.Ok, null);
+                    new clsShowMessage().ShowMessages("", "ثبت با خطا مواجه شد.", this.Text, "قبول", EnFrmShowMessage.OK, 4, "انصراف", true, EnSetrr.هیچکدام, true, EnDefaultBtn.Ok, null);
             }
             catch (Exception ex)
             {
                 // clsDAL.exp is shown in place of ex when it is set.
-                new clsError().ShowError(clsDAL.exp == null ? ex : clsDAL.exp, this.Text, EnSetrr.none, null);
+                new clsError().ShowError(clsDAL.exp == null ? ex : clsDAL.exp, this.Text, EnSetrr.هیچکدام, null);
             }
         }
         private void btnExit_Click(object sender, EventArgs e)
@@ -186,7 +186,7 @@ namespace Zalmerex
             }
             catch (Exception ex)
             {
-                new clsError().ShowError(clsDAL.exp == null ? ex : clsDAL.exp, this.Text, EnSetrr.none, null);
+                new clsError().ShowError(clsDAL.exp == null ? ex : clsDAL.exp, this.Text, EnSetrr.هیچکدام, null);
             }
         }
 

@@ -78,7 +78,7 @@ namespace Zalmerex
                 new clsShowMessage().ShowMessages("نام گروه وارد نشده است",
                     "لطفا نام گروه را وارد کنید", "پیام", "قبول", EnFrmShowMessage.OneButton4,
                     4, "انصراف", true,
-                    EnSetrr.None);
+                    EnSetrr.هیچکدام);
                 return false;
             }
 
@@ -106,7 +106,7 @@ namespace Zalmerex
                         if (TryCount++ > Zalmerex.Utilities.clsPublicUtilityVariable.FailCount)
                         {
                             Zalmerex.DataBaseControlers.clsDAL._RollBackTransaction(true, true);
-                            new clsError().ShowError(ex, groupBox1.TextHeader, EnSetrr.None, null);
+                            new clsError().ShowError(ex, groupBox1.TextHeader, EnSetrr.هیچکدام, null);
                             break;
                         }
                         // Each failed attempt is rolled back before the next attempt opens a new
@@ -132,7 +132,7 @@ namespace Zalmerex
                         if (TryCount++ > Zalmerex.Utilities.clsPublicUtilityVariable.FailCount)
                         {
                             Zalmerex.DataBaseControlers.clsDAL._RollBackTransaction(true, true);
-                            new clsError().ShowError(ex, groupBox1.TextHeader, EnSetrr.None, null);
+                            new clsError().ShowError(ex, groupBox1.TextHeader, EnSetrr.هیچکدام, null);
                             break;
                         }
                         Zalmerex.DataBaseControlers.clsDAL._RollBackTransaction(true, true);

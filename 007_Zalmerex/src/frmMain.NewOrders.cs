@@ -26,7 +26,7 @@ namespace Zalmerex
             if (ListViewAlarmOrders.Count == 0)
                 return;
             if (frmNewOrders == null || frmNewOrders.IsDisposed)
-                frmNewOrders = new frmNewOrdersAlarm(clsPublicVariable.ActiveUser, EnSetrr.None);
+                frmNewOrders = new frmNewOrdersAlarm(clsPublicVariable.ActiveUser, EnSetrr.هیچکدام);
             frmNewOrders.Show();
             frmNewOrders.SetData(ListViewAlarmOrders);
         }

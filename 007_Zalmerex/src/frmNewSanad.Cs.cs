@@ -48,7 +48,7 @@ namespace Zalmerex
 
             clsUsers objMelak = new clsUsers();
             if (objMelak.CheckPermission(CurrentUsers,
-                Zalmerex.Utilities.EnCheckNamayeshi.Sanad_Delete, true, true, DateSan, null, Zalmerex.Utilities.EnSetrr.undefined) == false
+                Zalmerex.Utilities.EnCheckNamayeshi.Sanad_Delete, true, true, DateSan, null, Zalmerex.Utilities.EnSetrr.هیچکدام) == false
                 )
                 return;
 
@@ -131,7 +131,7 @@ namespace Zalmerex
                     "این سند فقط از طریق انتقال به دوره قابل حذف است ",
                     "در صورت نیاز از طریق '" + clsUTSanad.GetNameESetrr(EnSetrr.Stuff_FixedAsset_DeakdirInStandard) + "' اقدام به ثبت سند جدید نمایید"
                 }, this.Text, "قبول", Zalmerex.Utilities.EnFrmShowMessage.FMessageboxInformation, 4, "انصراف",
-                true, Zalmerex.Utilities.EnSetrr.undefined, false);
+                true, Zalmerex.Utilities.EnSetrr.هیچکدام, false);
             }
             #endregion
             else

@@ -291,7 +291,7 @@ namespace Zalmerex
             this.dgv.DoLeave = false;
             this.dgv.DoSearch = false;
             this.dgv.DoSort = false;
-            this.dgv.ESetrr = Zalmerex.Utilities.EnSetrr.None;
+            this.dgv.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.dgv.FilterFields = null;
             this.dgv.GridColor = System.Drawing.Color.Black;
             this.dgv.Location = new System.Drawing.Point(3, 3);

@@ -71,7 +71,7 @@ namespace Zalmerex
             else
             {
                 clsPublicFunction.clsKeys Obj1 = new clsPublicFunction.clsKeys();
-                Obj1.hotkeyMethod(e, null, null, null, null, Zalmerex.Utilities.EnSetrr.None);
+                Obj1.hotkeyMethod(e, null, null, null, null, Zalmerex.Utilities.EnSetrr.هیچکدام);
             }
         }
 

@@ -138,7 +138,7 @@ namespace Zalmerex
             catch (Exception ex)
             {
                 clsDAL._RollBackTransaction(true, true);
-                new clsError().ShowError(ex, Text, EnSetrr.NON, null);
+                new clsError().ShowError(ex, Text, EnSetrr.هیچکدام, null);
             }
 
 

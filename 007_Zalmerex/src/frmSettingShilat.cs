@@ -45,7 +45,7 @@ namespace Zalmerex
                 // accepted.
                 if ( TxtTitleAzafi.Text.Trim() == "" )
                 {
-                    new clsShowMessage().ShowMessages ( "", "ورود کد عملیات اضافی الزامی است", "", "قبول", EnFrmShowMessage.frmSystemError, 4, "انصراف", true, EnSetrr.none, true, EnDefaultBtn.UseOwnerCustom, null );
+                    new clsShowMessage().ShowMessages ( "", "ورود کد عملیات اضافی الزامی است", "", "قبول", EnFrmShowMessage.frmSystemError, 4, "انصراف", true, EnSetrr.هیچکدام, true, EnDefaultBtn.UseOwnerCustom, null );
 
                     TxtTitleAzafi.Focus();
                     // Focus returns to the empty box so the user can fix it before CheckData moves
@@ -81,7 +81,7 @@ namespace Zalmerex
             {
                 if ( TxtTitleKasri.Text.Trim() == "" )
                 {
-                    new clsShowMessage().ShowMessages ( "", "ورود کد عملیات اضافی الزامی است", "", "قبول", EnFrmShowMessage.frmSystemError, 4, "انصراف", true, EnSetrr.none, true, EnDefaultBtn.UseOwnerCustom, null );
+                    new clsShowMessage().ShowMessages ( "", "ورود کد عملیات اضافی الزامی است", "", "قبول", EnFrmShowMessage.frmSystemError, 4, "انصراف", true, EnSetrr.هیچکدام, true, EnDefaultBtn.UseOwnerCustom, null );
 
                     TxtTitleKasri.Focus();
                     return false;
@@ -230,7 +230,7 @@ namespace Zalmerex
                 // The wait screen is closed on both paths so it never stays open over an error
                 // dialog.
                 clsMessage.CloseWaitForBusy ( frmMessage );
-                new clsError().ShowError ( ex, "بازیابی تنظیمات عملیات فاکتور شیلات", EnSetrr.none, null );
+                new clsError().ShowError ( ex, "بازیابی تنظیمات عملیات فاکتور شیلات", EnSetrr.هیچکدام, null );
                 // The exception is rethrown after it is shown, so it reaches the Load handler and
                 // the form does not open half-filled.
                 throw;
@@ -313,7 +313,7 @@ namespace Zalmerex
                 // form stays open with the user's entries.
                 clsDAL._RollBackTransaction ( true, true );
                 clsMessage.CloseWaitForBusy ( frmMessage );
-                new clsError().ShowError ( ex, "تنظیمات شیلات", EnSetrr.none, null );
+                new clsError().ShowError ( ex, "تنظیمات شیلات", EnSetrr.هیچکدام, null );
             }
             return isOk;
         }
@@ -426,7 +426,7 @@ namespace Zalmerex
             else
             {
                 clsPublicFunction.clsKeys clsKeys = new clsPublicFunction.clsKeys();
-                clsKeys.hotkeyMethod ( e, null, null, null, null, EnSetrr.none );
+                clsKeys.hotkeyMethod ( e, null, null, null, null, EnSetrr.هیچکدام );
             }
         }
 

@@ -227,7 +227,7 @@ namespace Zalmerex
             }
             catch (Exception ex)
             {
-                new clsError().ShowError(ex, clsUTSanad.GetNameESetrr(ESetrr), EnSetrr.NULL, null);
+                new clsError().ShowError(ex, clsUTSanad.GetNameESetrr(ESetrr), EnSetrr.هیچکدام, null);
                 // Rolls clsCnf back to the stored values after a failure part-way through.
                 clsDBCnf.RestoreCnf();
             }

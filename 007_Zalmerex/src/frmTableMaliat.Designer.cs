@@ -265,7 +265,7 @@ namespace Zalmerex
             this.dgv.DoSearch = false;
             this.dgv.DoSort = false;
             this.dgv.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv.ESetrr = Zalmerex.Utilities.EnSetrr.None;
+            this.dgv.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.dgv.FilterFields = null;
             this.dgv.GridColor = System.Drawing.Color.Black;
             this.dgv.Location = new System.Drawing.Point(14, 100);

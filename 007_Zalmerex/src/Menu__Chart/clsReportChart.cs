@@ -37,7 +37,7 @@ namespace Zalmerex.Menu__Chart
             {
                 // Any failure is shown with the report's name as its title, and it is not thrown
                 // further.
-                new clsError().ShowError(ex, ErrorMessage, EnSetrr.Nothing, null);
+                new clsError().ShowError(ex, ErrorMessage, EnSetrr.هیچکدام, null);
             }
             finally
             {

@@ -47,7 +47,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar
         string taTarikh = "";
         
         public FormSpecsGetCartAnbar(EnSetrr pESetrr, user pCurrentUsers,string NameCala0="")
-            : base(pESetrr, pCurrentUsers, null, true, new List<EnSetrr> { EnSetrr._50363 }, true, EnSetrr._10196, false, EnSetrr.Nothing, false)
+            : base(pESetrr, pCurrentUsers, null, true, new List<EnSetrr> { EnSetrr._50363 }, true, EnSetrr._10196, false, EnSetrr.هیچکدام, false)
         {
             this.NameCala = NameCala0;
         }

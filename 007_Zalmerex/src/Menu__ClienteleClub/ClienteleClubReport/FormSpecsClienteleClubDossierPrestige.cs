@@ -232,7 +232,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
             // code was typed.
             if (!ClienteleClubIdIsOption||(Code != string.Empty))
             {
-                List<TFClienteleClubCustomerResult> t = new clsClienteleClub().ClienteleClubCustomer(EnSetrr.NotDefined, CurrentUsers, true, 0, IDCustomer, string.Empty, FormWindowState.Maximized, EnTypeTel.ClienteleClub);
+                List<TFClienteleClubCustomerResult> t = new clsClienteleClub().ClienteleClubCustomer(EnSetrr.هیچکدام, CurrentUsers, true, 0, IDCustomer, string.Empty, FormWindowState.Maximized, EnTypeTel.ClienteleClub);
 
                 if (t.Any())
                 {

@@ -128,7 +128,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.dgvCostDomain.DoLeave = false;
             this.dgvCostDomain.DoSearch = false;
             this.dgvCostDomain.DoSort = false;
-            this.dgvCostDomain.ESetrr = Zalmerex.Utilities.EnSetrr.None;
+            this.dgvCostDomain.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.dgvCostDomain.FilterFields = null;
             this.dgvCostDomain.GridColor = System.Drawing.Color.Black;
             this.dgvCostDomain.InFormUniqueID = 1;

@@ -310,7 +310,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             catch (Exception ex)
             {
                 MC.CloseWaitForBusy(msgWait);
-                new Zalmerex.Utilities.clsError().ShowError(ex, this.Text, EnSetrr.None, null);
+                new Zalmerex.Utilities.clsError().ShowError(ex, this.Text, EnSetrr.هیچکدام, null);
             }
         }
 

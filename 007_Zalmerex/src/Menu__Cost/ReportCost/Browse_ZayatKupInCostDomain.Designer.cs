@@ -224,7 +224,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             this.Fennotro8DataGridView1.DoLeave = false;
             this.Fennotro8DataGridView1.DoSearch = false;
             this.Fennotro8DataGridView1.DoSort = false;
-            this.Fennotro8DataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.None;
+            this.Fennotro8DataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.Fennotro8DataGridView1.FilterFields = null;
             this.Fennotro8DataGridView1.GridColor = System.Drawing.Color.Black;
             this.Fennotro8DataGridView1.InFormUniqueID = 1;

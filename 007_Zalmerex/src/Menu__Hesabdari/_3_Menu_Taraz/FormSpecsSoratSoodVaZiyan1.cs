@@ -38,7 +38,7 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
         public FormSpecsSoratSoodVaZiyan1(EnSetrr pESetrr, user pCurrentUsers, bool IsDaemi, int Mojodi1, int Mojodi2,
             string Title = "صورت سود و زيان", bool ShowWithOutCostCodeHesab = false,
             bool WithDetailsPricePayanDore = false)
-            : base(pESetrr, pCurrentUsers, null, true, new List<EnSetrr> { EnSetrr.ucTaraz }, false, EnSetrr.nothing, true,
+            : base(pESetrr, pCurrentUsers, null, true, new List<EnSetrr> { EnSetrr.ucTaraz }, false, EnSetrr.هیچکدام, true,
                 EnSetrr.frmTarazKol, true)
         {
             this.IsDaemi = IsDaemi;
@@ -421,7 +421,7 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
                         objShowMessage.CloseWaitForBusy(frmMessage);
                         // A database error held in clsDAL.exp is shown in preference to the
                         // exception that was caught.
-                        new clsError().ShowError(clsDAL.exp != null ? clsDAL.exp : exception1, "", EnSetrr.nothing);
+                        new clsError().ShowError(clsDAL.exp != null ? clsDAL.exp : exception1, "", EnSetrr.هیچکدام);
                     }
             }
             else

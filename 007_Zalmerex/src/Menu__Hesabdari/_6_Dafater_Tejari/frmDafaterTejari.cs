@@ -416,7 +416,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
                 if (ret)
                 {
                     //------------------------------------------
-                    DialogResult DR = new clsShowMessage().ShowMessages("آیا مایل هستید که تاریخ آغاز گزارش برای ثبت در دفاتر تجاری الکترونیکی " + AzTarikh + UtilitiesMessage._و_پایان_آن_ + TaTarikh + " به عنوان بازه اطلاعات غیرقابل اصلاح در فایل تنظیمات برنامه ذخیره شوند؟ ", "در این صورت در آینده درون این بازه تاریخی نمی\u200Cتوانید اطلاعات ثبت کنید", "توجه", "بله", EnFrmShowMessage.YesNo, 4, "خیر", true, EnSetrr.NothingSpecified, true);
+                    DialogResult DR = new clsShowMessage().ShowMessages("آیا مایل هستید که تاریخ آغاز گزارش برای ثبت در دفاتر تجاری الکترونیکی " + AzTarikh + UtilitiesMessage._و_پایان_آن_ + TaTarikh + " به عنوان بازه اطلاعات غیرقابل اصلاح در فایل تنظیمات برنامه ذخیره شوند؟ ", "در این صورت در آینده درون این بازه تاریخی نمی\u200Cتوانید اطلاعات ثبت کنید", "توجه", "بله", EnFrmShowMessage.YesNo, 4, "خیر", true, EnSetrr.هیچکدام, true);
                     // The locked range is saved only on OK; any other answer leaves the stored
                     // dates as they were and goes on to the next question.
                     if (DR == DialogResult.OK)
@@ -430,7 +430,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
                         // can move earlier as well as later, unlike the start date above.
                         clsCnf.___endDateDoreh_UnEditable = TaTarikh;
                         //------------save cnf Constant
-                        frmMessage createMessage = objShowMessage.ShowWaitForBusy(null, "", EnTypeMessage.LoadCsvIransystem, EnSetrr.NothingSpecified);
+                        frmMessage createMessage = objShowMessage.ShowWaitForBusy(null, "", EnTypeMessage.LoadCsvIransystem, EnSetrr.هیچکدام);
                         try
                         {
                             // The wait message is closed before the save call here, so the save
@@ -446,7 +446,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
                         }
                     }
                     //------------------------------------------
-                    DR = new clsShowMessage().ShowMessages("آیا مایل هستید که سایر تنظیمات استفاده شده برای ثبت در دفاتر تجاری الکترونیکی  به عنوان تنظیمات پیش فرض برای استفاده در دفعات بعد در فایل تنظیمات برنامه ذخیره شوند؟ ", "در این صورت در آینده این منو با تنظیمات پیش فرض بارگذاری خواهد شد", "توجه", "بله", EnFrmShowMessage.YesNo, 4, "خیر", true, EnSetrr.NothingSpecified, true);
+                    DR = new clsShowMessage().ShowMessages("آیا مایل هستید که سایر تنظیمات استفاده شده برای ثبت در دفاتر تجاری الکترونیکی  به عنوان تنظیمات پیش فرض برای استفاده در دفعات بعد در فایل تنظیمات برنامه ذخیره شوند؟ ", "در این صورت در آینده این منو با تنظیمات پیش فرض بارگذاری خواهد شد", "توجه", "بله", EnFrmShowMessage.YesNo, 4, "خیر", true, EnSetrr.هیچکدام, true);
                     if (DR == DialogResult.OK)
                     {
                         // The next default starting row number is one past the largest San_no in
@@ -464,7 +464,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
                         clsCnf.GozareshDafaterMali_StartRadif =StartRadif;
 
                         //------------save cnf Constant
-                        frmMessage createMessage = objShowMessage.ShowWaitForBusy(null, "", EnTypeMessage.LoadCsvIransystem, EnSetrr.NothingSpecified);
+                        frmMessage createMessage = objShowMessage.ShowWaitForBusy(null, "", EnTypeMessage.LoadCsvIransystem, EnSetrr.هیچکدام);
                         try
                         {
                             clsDBCnf.SaveCnfInDB(false);
@@ -521,7 +521,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
                 if (ListWithFilter.Count > 1000)
                 {
                     clsShowMessage objShowMessage = new clsShowMessage();
-                    DialogResult DR = objShowMessage.ShowMessages(UtilitiesMessage.هشدار_تعداد_رکورد_نتایج, UtilitiesMessage.تعداد_رکوردهای__نتایج_حاصله_بیشتر_از_1000_ردیف_استÿ_همچنان_مایل_به_ذخیره_فایل_اکسل_هستیدñ, UtilitiesMessage.تعداد_رکورد_بیشتر_از_حد_معمول, UtilitiesMessage.بله, EnFrmShowMessage.YesNo, 4, UtilitiesMessage.خیر, true, EnSetrr.NothingSpecified, true);
+                    DialogResult DR = objShowMessage.ShowMessages(UtilitiesMessage.هشدار_تعداد_رکورد_نتایج, UtilitiesMessage.تعداد_رکوردهای__نتایج_حاصله_بیشتر_از_1000_ردیف_استÿ_همچنان_مایل_به_ذخیره_فایل_اکسل_هستیدñ, UtilitiesMessage.تعداد_رکورد_بیشتر_از_حد_معمول, UtilitiesMessage.بله, EnFrmShowMessage.YesNo, 4, UtilitiesMessage.خیر, true, EnSetrr.هیچکدام, true);
                     if (DR != DialogResult.OK)
                     {
                         finalDoExcel = false;
@@ -537,7 +537,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
                 clsShowMessage objShowMessage = new clsShowMessage();
                 // The difference shown is debit minus credit, so a positive value means debits
                 // exceed credits.
-                DialogResult DR = objShowMessage.ShowMessages(new List<string>() { UtilitiesMessage.هشدار_عدم_تطابق_مجموع_بدهکاری_و_بستانکاری, UtilitiesMessage.مقدار_مجموع_بستانکاری_برابر_با + labSumBestan.Text, UtilitiesMessage.و_مقدار_مجموع_بدهکاری_برابر_با + labSumBedeh.Text, UtilitiesMessage.تفاوت + " : " + (labSumBedeh.Text.val_Decimal() - labSumBestan.Text.val_Decimal()).ToString(), UtilitiesMessage.و_غیرمساوی_است___همچنان_مایل_به_ذخیره_فایل_اکسل_هستیدñ, UtilitiesMessage.عدم_تطابق_مجموع_بدهکاری_و_بستانکاری }, this.Text, UtilitiesMessage.بله, EnFrmShowMessage.YesNo, 4, UtilitiesMessage.خیر, true, EnSetrr.NothingSpecified, false, EnDefaultBtn.Btn2, this);
+                DialogResult DR = objShowMessage.ShowMessages(new List<string>() { UtilitiesMessage.هشدار_عدم_تطابق_مجموع_بدهکاری_و_بستانکاری, UtilitiesMessage.مقدار_مجموع_بستانکاری_برابر_با + labSumBestan.Text, UtilitiesMessage.و_مقدار_مجموع_بدهکاری_برابر_با + labSumBedeh.Text, UtilitiesMessage.تفاوت + " : " + (labSumBedeh.Text.val_Decimal() - labSumBestan.Text.val_Decimal()).ToString(), UtilitiesMessage.و_غیرمساوی_است___همچنان_مایل_به_ذخیره_فایل_اکسل_هستیدñ, UtilitiesMessage.عدم_تطابق_مجموع_بدهکاری_و_بستانکاری }, this.Text, UtilitiesMessage.بله, EnFrmShowMessage.YesNo, 4, UtilitiesMessage.خیر, true, EnSetrr.هیچکدام, false, EnDefaultBtn.Btn2, this);
                 if (DR != DialogResult.OK)
                 {
                     finalDoExcel = false;

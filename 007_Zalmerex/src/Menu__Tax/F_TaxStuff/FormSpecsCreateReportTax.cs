@@ -125,7 +125,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
             // filled ListTitilCodeTax first.
             _ListViewFactorAmaliat = classGalvazo.factorhayeYekAmaliyat(
             CurrentUsers, 3, FormState.Report, false, false, null, null, false, bargg.Null, null,
-            ListTitilCodeTax.Select(z => clsMath.val_int(z)).ToList(), false, false, EnSetrr.Null);
+            ListTitilCodeTax.Select(z => clsMath.val_int(z)).ToList(), false, false, EnSetrr.هیچکدام);
 
             formSpecs_NoeFactor.DoubleLabelControl.Text =
                 string.Join(",", _ListViewFactorAmaliat.Select(z => z.factor));

@@ -23,7 +23,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             ClsViewPackaging ViewPackaging = SelectViewPackaging(pESetrr, pCurrentUsers, clsUTPacking.En_PackSituation.none, false);
 
             // Any result other than OK, including closing the dialog, cancels the delete.
-            if (new clsShowMessage().ShowMessages("از حذف این پکینگ مطمئن هستید؟", "در صورت حذف پکینگ پالتهای این پکینگ در لیست جداگانه قابل دسترسی است.", "هشدار", "", EnFrmShowMessage.Warning, 4, "انصراف", true, EnSetrr.none, true, EnDefaultBtn.first, null) != DialogResult.OK) return;
+            if (new clsShowMessage().ShowMessages("از حذف این پکینگ مطمئن هستید؟", "در صورت حذف پکینگ پالتهای این پکینگ در لیست جداگانه قابل دسترسی است.", "هشدار", "", EnFrmShowMessage.Warning, 4, "انصراف", true, EnSetrr.هیچکدام, true, EnDefaultBtn.first, null) != DialogResult.OK) return;
                       
             // The delete runs inside one transaction so a failure part way leaves no partial
             // removal.

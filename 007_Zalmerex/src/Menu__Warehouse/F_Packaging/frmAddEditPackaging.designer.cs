@@ -194,7 +194,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.dgvItems.DoLeave = false;
             this.dgvItems.DoSearch = false;
             this.dgvItems.DoSort = false;
-            this.dgvItems.ESetrr = Zalmerex.Utilities.EnSetrr.نامشخص;
+            this.dgvItems.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.dgvItems.FilterFields = null;
             this.dgvItems.GridColor = System.Drawing.Color.Black;
             this.dgvItems.InFormUniqueID = 1;
@@ -433,7 +433,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.dgvHeader.DoLeave = false;
             this.dgvHeader.DoSearch = false;
             this.dgvHeader.DoSort = false;
-            this.dgvHeader.ESetrr = Zalmerex.Utilities.EnSetrr.نامشخص;
+            this.dgvHeader.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.dgvHeader.FilterFields = null;
             this.dgvHeader.GridColor = System.Drawing.Color.Black;
             this.dgvHeader.InFormUniqueID = 1;

@@ -122,7 +122,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                     (new clsError()).ShowError(ex, this.Text, ESetrr, this);
                 }
             }
-            else { (new clsShowMessage()).WaitForKey("برای ثبت پالت باید حداقل یک ردیف کالا در آن تعریف کرده باشید ", "عدم ثبت کالا", EnSetrr.No); }
+            else { (new clsShowMessage()).WaitForKey("برای ثبت پالت باید حداقل یک ردیف کالا در آن تعریف کرده باشید ", "عدم ثبت کالا", EnSetrr.هیچکدام); }
             // These run on every path, including the empty-pallet message and a caught error, so
             // the dialog always closes with OK.
             DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -137,7 +137,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             // must be filled in before any row is created.
             if (string.IsNullOrEmpty(CodePalette) || string.IsNullOrEmpty(PaletteNo))
             {
-                (new clsShowMessage()).WaitForKey("کد پالت و شماره پالت حتما باید مشخص شده باشد", "قبل از تعیین اجزای پالت باید کد پالت و شماره آن تعیین شده باشد", EnSetrr.No);
+                (new clsShowMessage()).WaitForKey("کد پالت و شماره پالت حتما باید مشخص شده باشد", "قبل از تعیین اجزای پالت باید کد پالت و شماره آن تعیین شده باشد", EnSetrr.هیچکدام);
                 // Focus goes to the first empty field, with the code checked before the number.
                 if (string.IsNullOrEmpty(CodePalette))
                     txtCodePalette.Focus();
@@ -198,7 +198,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 refreshGrid();
             }
             catch (Exception ex)
-            { new clsError().ShowError(ex, ex.Message, EnSetrr.No); }
+            { new clsError().ShowError(ex, ex.Message, EnSetrr.هیچکدام); }
         }
         private void setGrid()
         {
@@ -444,7 +444,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             }
             else
             {
-                (new clsShowMessage()).WaitForKey("هیچ کالایی انتخاب نشده است", "برای اصلاح کالا لازم است یک سطر از جدول لیست کالاها انتخاب شود", EnSetrr.No);
+                (new clsShowMessage()).WaitForKey("هیچ کالایی انتخاب نشده است", "برای اصلاح کالا لازم است یک سطر از جدول لیست کالاها انتخاب شود", EnSetrr.هیچکدام);
             }
         }
 
@@ -463,7 +463,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             }
             else
             {
-                (new clsShowMessage()).WaitForKey("هیچ کالایی انتخاب نشده است", "برای حذف کالا لازم است یک سطر از جدول لیست کالاها انتخاب شود", EnSetrr.No);
+                (new clsShowMessage()).WaitForKey("هیچ کالایی انتخاب نشده است", "برای حذف کالا لازم است یک سطر از جدول لیست کالاها انتخاب شود", EnSetrr.هیچکدام);
             }
         }
 

@@ -250,7 +250,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             this.dgv.DoLeave = false;
             this.dgv.DoSearch = false;
             this.dgv.DoSort = false;
-            this.dgv.ESetrr = EnSetrr.No;
+            this.dgv.ESetrr = EnSetrr.هیچکدام;
             this.dgv.FilterFields = null;
             this.dgv.GridColor = System.Drawing.Color.Black;
             this.dgv.InFormUniqueID = 1;

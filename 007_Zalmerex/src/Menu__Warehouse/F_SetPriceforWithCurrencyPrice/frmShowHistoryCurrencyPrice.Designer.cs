@@ -91,7 +91,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice
             this.dataGridView1.DoLeave = false;
             this.dataGridView1.DoSearch = false;
             this.dataGridView1.DoSort = false;
-            this.dataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.None;
+            this.dataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.dataGridView1.FilterFields = null;
             this.dataGridView1.GridColor = System.Drawing.Color.Black;
             this.dataGridView1.InFormUniqueID = 1;

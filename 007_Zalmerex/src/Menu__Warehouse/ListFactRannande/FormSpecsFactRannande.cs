@@ -28,7 +28,7 @@ namespace Zalmerex.Menu__Warehouse.ListFactRannande
             // driver box.
             if (Code_rann==0)
             {
-                new clsShowMessage().WaitForKey(UtilitiesMessage.ورود_کد_راننده_الزامی_است, "", EnSetrr.Empty);
+                new clsShowMessage().WaitForKey(UtilitiesMessage.ورود_کد_راننده_الزامی_است, "", EnSetrr.هیچکدام);
 
                 formSpecs_CodeRanande.DoubleTextEdit.Focus();
             }
@@ -37,7 +37,7 @@ namespace Zalmerex.Menu__Warehouse.ListFactRannande
             {
                 // The message names both checkbox captions, so it stays in step with the labels
                 // shown.
-                new clsShowMessage().WaitForKey(UtilitiesMessage.لطفأ_یکی_از_گزینه_ها_ی___ + formSpecs_vorudihaKhorujiha.MainCheckEdit.Text + UtilitiesMessage.__یا__ + formSpecs_vorudihaKhorujiha.MainCheckEdit2.Text + UtilitiesMessage.را_انتخاب_کنید__, "", EnSetrr.Empty);
+                new clsShowMessage().WaitForKey(UtilitiesMessage.لطفأ_یکی_از_گزینه_ها_ی___ + formSpecs_vorudihaKhorujiha.MainCheckEdit.Text + UtilitiesMessage.__یا__ + formSpecs_vorudihaKhorujiha.MainCheckEdit2.Text + UtilitiesMessage.را_انتخاب_کنید__, "", EnSetrr.هیچکدام);
 
                 formSpecs_vorudihaKhorujiha.MainCheckEdit.Focus();
             }

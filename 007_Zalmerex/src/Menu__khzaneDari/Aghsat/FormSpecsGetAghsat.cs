@@ -108,7 +108,7 @@ namespace Zalmerex.Menu__khzaneDari.Aghsat
                 ClsDBViewVamDarParWithDetail clsGet_DB = new ClsDBViewVamDarParWithDetail();
                 List<EnActive> stateOfDarPar = new List<EnActive>();
                 List<TFVamDarParWithDetailResult> RefreshedGridGet = new List<TFVamDarParWithDetailResult>();
-                EnSetrr _EnSetrr = EnSetrr._Null;
+                EnSetrr _EnSetrr = EnSetrr.هیچکدام;
                 // These self-assignments have no effect; the fields are passed directly to the
                 // form below.
                 this.AzTarikh = this.AzTarikh;

@@ -425,7 +425,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
             this.dgvSelectedChecks.DoLeave = false;
             this.dgvSelectedChecks.DoSearch = false;
             this.dgvSelectedChecks.DoSort = false;
-            this.dgvSelectedChecks.ESetrr = Zalmerex.Utilities.EnSetrr.none;
+            this.dgvSelectedChecks.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.dgvSelectedChecks.FilterFields = null;
             this.dgvSelectedChecks.GridColor = System.Drawing.Color.Black;
             this.dgvSelectedChecks.InFormUniqueID = 1;

@@ -56,7 +56,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
             var VAmalkat = ListChek.Where(x => x.number == checkNumber).FirstOrDefault();
             // The default button is Reject, so pressing Enter during the countdown keeps the
             // cheque in the list.
-            var data = new clsShowMessage().ShowMessages("آیا از حذف چک شماره " + VAmalkat.number.ToString() + " از چکهایی که قصد حذفشان را داشتید، مطمئن هستید؟", "شما درخواست حذف چک از لیست چکهای انتخاب شده را دارید", "هشدار", btnTextOk:"قبول",ShowMsgStyle:EnFrmShowMessage.Detail,lengthCountdown:4, btnTextCancel:"انصراف",DetailButtonVisible:true,waitTime:EnSetrr.none,WaitForTime:true,DefaultBtn:EnDefaultBtn.Reject);
+            var data = new clsShowMessage().ShowMessages("آیا از حذف چک شماره " + VAmalkat.number.ToString() + " از چکهایی که قصد حذفشان را داشتید، مطمئن هستید؟", "شما درخواست حذف چک از لیست چکهای انتخاب شده را دارید", "هشدار", btnTextOk:"قبول",ShowMsgStyle:EnFrmShowMessage.Detail,lengthCountdown:4, btnTextCancel:"انصراف",DetailButtonVisible:true,waitTime:EnSetrr.هیچکدام,WaitForTime:true,DefaultBtn:EnDefaultBtn.Reject);
             if (data == DialogResult.OK)
             {
                 // The cheque leaves the list before its lock is released, then the grid is

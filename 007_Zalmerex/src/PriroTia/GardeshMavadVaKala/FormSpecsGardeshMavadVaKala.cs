@@ -87,7 +87,7 @@ namespace Zalmerex.PriroTia.GardeshMavadVaKala
         /// <param name="pESetrr">شماره سطر</param>
         /// <param name="pCurrentUsers">کاربر جاری</param>
         public FormSpecsGardeshMavadVaKala(EnSetrr pESetrr, user pCurrentUsers)
-            : base(pESetrr, pCurrentUsers, null, true, new List<EnSetrr>() { EnSetrr.frm_GardeshMavadValKala1 }, false, EnSetrr.NULL, true, EnSetrr.frm_KalaMojodi, true)
+            : base(pESetrr, pCurrentUsers, null, true, new List<EnSetrr>() { EnSetrr.frm_GardeshMavadValKala1 }, false, EnSetrr.هیچکدام, true, EnSetrr.frm_KalaMojodi, true)
         {
         }
         #endregion

@@ -115,7 +115,7 @@ namespace Zalmerex.PriroTia.OftTozie
             if (code_cala != "")
             {
                 DataTable dt_cala = objSelects.selectKala(CurrentUsers, 
-                    EnSetrr.Non, clsMath.val_int(code_cala), 
+                    EnSetrr.هیچکدام, clsMath.val_int(code_cala), 
                     0, "",
                     clsCnf.DetailListCala, true, null, FormState.Browse, 0,
                     EnFilterCala.Non, null,false,false,null,false,-1,-1,0,ListCodeGorouhKala);

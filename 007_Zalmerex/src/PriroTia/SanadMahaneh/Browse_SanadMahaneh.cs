@@ -305,7 +305,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             {
                 //بستن پيغام مربوط به وايت
                 msg.CloseWaitForBusy(frm);
-                new clsError().ShowError(ex, this.Text, EnSetrr.نامشخص, null);
+                new clsError().ShowError(ex, this.Text, EnSetrr.هیچکدام, null);
             }
         }
 
@@ -711,7 +711,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.dgvSanadMahaneh.DoLeave = false;
             this.dgvSanadMahaneh.DoSearch = false;
             this.dgvSanadMahaneh.DoSort = false;
-            this.dgvSanadMahaneh.ESetrr = Zalmerex.Utilities.EnSetrr.نامشخص;
+            this.dgvSanadMahaneh.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.dgvSanadMahaneh.FilterFields = null;
             this.dgvSanadMahaneh.GridColor = System.Drawing.Color.Black;
             this.dgvSanadMahaneh.InFormUniqueID = 1;

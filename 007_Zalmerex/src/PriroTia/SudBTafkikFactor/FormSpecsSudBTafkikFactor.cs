@@ -68,7 +68,7 @@ namespace Zalmerex.PriroTia.SudBTafkikFactor
         /// filter controls for this report.
         /// </summary>
         public FormSpecsSudBTafkikFactor(EnSetrr pESetrr, user pCurrentUsers)
-            : base(pESetrr, pCurrentUsers, null, true, new List<EnSetrr>() { EnSetrr.Z_03_003_20 }, false, EnSetrr.Undefined, true, EnSetrr.Z_03_003_18, false)
+            : base(pESetrr, pCurrentUsers, null, true, new List<EnSetrr>() { EnSetrr.Z_03_003_20 }, false, EnSetrr.هیچکدام, true, EnSetrr.Z_03_003_18, false)
         {
         }
 

@@ -182,7 +182,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             catch (Exception ex)
             {
                 clmessage1.CloseWaitForBusy(frmwait);
-                new clsError().ShowError(ex, clsUTSanad.GetNameESetrr(ESetrr), EnSetrr.NonSpecific, null);
+                new clsError().ShowError(ex, clsUTSanad.GetNameESetrr(ESetrr), EnSetrr.هیچکدام, null);
             }
 
         }
@@ -349,7 +349,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             catch (Exception ex)
             {
                 clmessage.CloseWaitForBusy(frmwait);
-                new clsError().ShowError(ex, Text, EnSetrr.NonSpecific, null);
+                new clsError().ShowError(ex, Text, EnSetrr.هیچکدام, null);
             }
         }
 

@@ -174,7 +174,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             this.dgvSanadCodeHesabInCorrect.DoLeave = false;
             this.dgvSanadCodeHesabInCorrect.DoSearch = false;
             this.dgvSanadCodeHesabInCorrect.DoSort = false;
-            this.dgvSanadCodeHesabInCorrect.ESetrr = Zalmerex.Utilities.EnSetrr.NonSpecific;
+            this.dgvSanadCodeHesabInCorrect.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.dgvSanadCodeHesabInCorrect.FilterFields = null;
             this.dgvSanadCodeHesabInCorrect.GridColor = System.Drawing.Color.Black;
             this.dgvSanadCodeHesabInCorrect.InFormUniqueID = 1;

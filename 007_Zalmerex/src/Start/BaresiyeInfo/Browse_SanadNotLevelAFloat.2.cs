@@ -212,7 +212,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             catch (Exception ex)
             {
                 sm.CloseWaitForBusy(msg);
-                new Zalmerex.Utilities.clsError().ShowError(ex, Zalmerex.Utilities.clsUTSanad.GetNameESetrr(this.ESetrr), Zalmerex.Utilities.EnSetrr.All, null);
+                new Zalmerex.Utilities.clsError().ShowError(ex, Zalmerex.Utilities.clsUTSanad.GetNameESetrr(this.ESetrr), Zalmerex.Utilities.EnSetrr.هیچکدام, null);
             }
         }
 
@@ -377,7 +377,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             catch (Exception ex)
             {
                 sm.CloseWaitForBusy(msg);
-                new Zalmerex.Utilities.clsError().ShowError(ex, this.Text, EnSetrr.All, null);
+                new Zalmerex.Utilities.clsError().ShowError(ex, this.Text, EnSetrr.هیچکدام, null);
             }
         }
         private void DoPrintWithPreview()
@@ -628,7 +628,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             this.dgvSanadNotLevelAFloat.DoLeave = false;
             this.dgvSanadNotLevelAFloat.DoSearch = false;
             this.dgvSanadNotLevelAFloat.DoSort = false;
-            this.dgvSanadNotLevelAFloat.ESetrr = Zalmerex.Utilities.EnSetrr.All;
+            this.dgvSanadNotLevelAFloat.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.dgvSanadNotLevelAFloat.FilterFields = null;
             this.dgvSanadNotLevelAFloat.GridColor = System.Drawing.Color.Black;
             this.dgvSanadNotLevelAFloat.InFormUniqueID = 1;

@@ -35,7 +35,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._3_Gozaresh_Kharid_Forosh
         clsDataBase.Selects objSelects = new clsDataBase.Selects();
 
         public FormSpecsGozaresh1234(EnSetrr pESetrr, user pCurrentUsers)
-            : base(pESetrr, pCurrentUsers, null, true, new List<EnSetrr> { EnSetrr.OB_GozareshVorodKhorojClasicConfigForm }, false,EnSetrr.No_One, true, EnSetrr.GozareshVorodKhorojClasic, false) { }
+            : base(pESetrr, pCurrentUsers, null, true, new List<EnSetrr> { EnSetrr.OB_GozareshVorodKhorojClasicConfigForm }, false,EnSetrr.هیچکدام, true, EnSetrr.GozareshVorodKhorojClasic, false) { }
         public override List<FormSpecs> getFormSpecs()
         {
              base.getFormSpecs();

@@ -332,7 +332,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab
             ListCodeKala.Clear();
             if (codeKala != "")
             {
-                DataTable dat = objSelects.selectKala(CurrentUsers, EnSetrr.Nothing, clsMath.val_int(codeKala), 0, "",
+                DataTable dat = objSelects.selectKala(CurrentUsers, EnSetrr.هیچکدام, clsMath.val_int(codeKala), 0, "",
                      clsCnf.DetailListCala, true, null, Zalmerex.Utilities.FormState.LoadFormTest, 0, EnFilterCala.AllCala, null, false, false, null, false,
                      -1, -1, 0, ListCodeGorouhKala);
                 // A single match shows that product's code and name. Several matches clear the box

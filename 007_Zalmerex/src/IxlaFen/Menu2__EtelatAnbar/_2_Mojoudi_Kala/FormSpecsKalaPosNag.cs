@@ -131,7 +131,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._2_Mojoudi_Kala
                     }
                     else
                     {
-                        new clsShowMessage().WaitForKey(UtilitiesMessage.نوع_لیست_مشخص_نشده_است, UtilitiesMessage.لیست_اسامی_کالا_ها + "         " + UtilitiesMessage.لیست_موجودی_کالا + "         " + UtilitiesMessage.لیست_موجودی_منفی_کالا, EnSetrr.NONE);
+                        new clsShowMessage().WaitForKey(UtilitiesMessage.نوع_لیست_مشخص_نشده_است, UtilitiesMessage.لیست_اسامی_کالا_ها + "         " + UtilitiesMessage.لیست_موجودی_کالا + "         " + UtilitiesMessage.لیست_موجودی_منفی_کالا, EnSetrr.هیچکدام);
 
                         return;
                     }

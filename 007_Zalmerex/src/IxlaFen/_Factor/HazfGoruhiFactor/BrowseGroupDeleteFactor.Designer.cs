@@ -206,7 +206,7 @@ namespace Zalmerex.IxlaFen._Factor.HazfGoruhiFactor
             this.dgvSelectedFactors.DoLeave = false;
             this.dgvSelectedFactors.DoSearch = false;
             this.dgvSelectedFactors.DoSort = false;
-            this.dgvSelectedFactors.ESetrr = Zalmerex.Utilities.EnSetrr.None;
+            this.dgvSelectedFactors.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.dgvSelectedFactors.FilterFields = null;
             this.dgvSelectedFactors.GridColor = System.Drawing.Color.Black;
             this.dgvSelectedFactors.InFormUniqueID = 1;

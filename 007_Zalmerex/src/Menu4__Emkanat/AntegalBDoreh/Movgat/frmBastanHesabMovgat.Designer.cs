@@ -149,7 +149,7 @@ namespace Zalmerex.Menu4__Emkanat.AntegalBDoreh.Movgat
             this.fennotro8DataGridView1.DoLeave = true;
             this.fennotro8DataGridView1.DoSearch = false;
             this.fennotro8DataGridView1.DoSort = false;
-            this.fennotro8DataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.None;
+            this.fennotro8DataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.fennotro8DataGridView1.FilterFields = null;
             this.fennotro8DataGridView1.GridColor = System.Drawing.Color.Black;
             this.fennotro8DataGridView1.MultiSelect = false;

@@ -47,7 +47,7 @@ namespace Zalmerex.Menu__BuySell.Kup.daftarKup
         /// the rest of the setup.
         /// </summary>
         public FormSpecsDaftarKup(EnSetrr pESetrr, user pCurrentUsers,bool isSum)
-            : base(pESetrr, pCurrentUsers, null, true, new List<EnSetrr> {EnSetrr.carbordEbarItemActivityReport}, true, EnSetrr.ShEnam, false, EnSetrr.none, false)
+            : base(pESetrr, pCurrentUsers, null, true, new List<EnSetrr> {EnSetrr.carbordEbarItemActivityReport}, true, EnSetrr.ShEnam, false, EnSetrr.هیچکدام, false)
         {
             IsSum = isSum;
             if (IsSum)

@@ -312,7 +312,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher {
                                           4,
                                           "انصراف",
                                           true,
-                                          EnSetrr.None,
+                                          EnSetrr.هیچکدام,
                                           true,
                                           EnDefaultBtn.First,
                                           null);

@@ -223,7 +223,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             this.fennotro8DataGridView1.DoLeave = false;
             this.fennotro8DataGridView1.DoSearch = false;
             this.fennotro8DataGridView1.DoSort = false;
-            this.fennotro8DataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.None;
+            this.fennotro8DataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.fennotro8DataGridView1.FilterFields = null;
             this.fennotro8DataGridView1.GridColor = System.Drawing.Color.Black;
             this.fennotro8DataGridView1.InFormUniqueID = 1;

@@ -569,7 +569,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
             this.dgvSelectedAsnad.DoLeave = false;
             this.dgvSelectedAsnad.DoSearch = false;
             this.dgvSelectedAsnad.DoSort = false;
-            this.dgvSelectedAsnad.ESetrr = Zalmerex.Utilities.EnSetrr._null;
+            this.dgvSelectedAsnad.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.dgvSelectedAsnad.FilterFields = null;
             this.dgvSelectedAsnad.GridColor = System.Drawing.Color.Black;
             this.dgvSelectedAsnad.InFormUniqueID = 1;

@@ -58,7 +58,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
                     clsShowMessage objMsg = new clsShowMessage();
                     // Declining the save returns true as well, so the caller carries on and the
                     // unsaved ticks are dropped.
-                    DialogResult dr = objMsg.MsgBox(Zalmerex.Utilities.UtilitiesMessage.آیا_می_خواهید_تغییرات_ثبت_شودñ, "", UtilitiesMessage.بله, UtilitiesMessage.خیر, 0, 0, EnSetrr.None, this);
+                    DialogResult dr = objMsg.MsgBox(Zalmerex.Utilities.UtilitiesMessage.آیا_می_خواهید_تغییرات_ثبت_شودñ, "", UtilitiesMessage.بله, UtilitiesMessage.خیر, 0, 0, EnSetrr.هیچکدام, this);
                     if (dr == DialogResult.OK)
                     {
                         Zalmerex.DataBaseControlers.clsDBRooz objDBRooz = new Zalmerex.DataBaseControlers.clsDBRooz();
@@ -110,7 +110,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
                 // Any exception rolls back the whole save, including the lock, and reports it
                 // under the checked-rows save message.
                 Zalmerex.DataBaseControlers.clsDAL._RollBackTransaction(true, true);
-                new clsError().ShowError(ex, Zalmerex.Utilities.UtilitiesMessage.ذخیره_سطر_های_بررسی_شده, EnSetrr.None, null);
+                new clsError().ShowError(ex, Zalmerex.Utilities.UtilitiesMessage.ذخیره_سطر_های_بررسی_شده, EnSetrr.هیچکدام, null);
                 return false;
             }
         }

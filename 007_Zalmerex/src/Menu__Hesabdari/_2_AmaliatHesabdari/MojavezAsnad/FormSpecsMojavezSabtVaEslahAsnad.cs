@@ -201,7 +201,7 @@ namespace Zalmerex.Menu__Hesabdari._2_AmaliatHesabdari.MojavezAsnad
             {
                 new clsShowMessage().WaitForKey("",
                     UtilitiesMessage.نوع_مجوز_ثبت_و_تغییر_اسناد_انتخاب_نشده_است,
-                    EnSetrr.None);
+                    EnSetrr.هیچکدام);
                 formSpecs_SabtEdit.MainCheckEdit.Focus();
                 return;
             }

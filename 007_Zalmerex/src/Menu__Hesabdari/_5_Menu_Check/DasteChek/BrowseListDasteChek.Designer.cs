@@ -102,7 +102,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.DasteChek
             this.dataGridView1.DoLeave = false;
             this.dataGridView1.DoSearch = false;
             this.dataGridView1.DoSort = false;
-            this.dataGridView1.ESetrr = EnSetrr.None;
+            this.dataGridView1.ESetrr = EnSetrr.هیچکدام;
             this.dataGridView1.FilterFields = null;
             this.dataGridView1.GridColor = System.Drawing.Color.Black;
             this.dataGridView1.InFormUniqueID = 1;

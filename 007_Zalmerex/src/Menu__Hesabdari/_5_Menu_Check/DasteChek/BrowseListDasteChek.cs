@@ -66,7 +66,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.DasteChek
                 clsError ce = new clsError();
                 // The context text passed here names another form and is only a label for the
                 // error report. It does not affect what is loaded.
-                ce.ShowError(ex, "BDeleteEditDasteChek select", EnSetrr.None, null);
+                ce.ShowError(ex, "BDeleteEditDasteChek select", EnSetrr.هیچکدام, null);
             }
         }
         /// <summary>

@@ -136,7 +136,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             dataGridView_P.DoLeave = true;
             dataGridView_P.DoSearch = false;
             dataGridView_P.DoSort = false;
-            dataGridView_P.ESetrr = Zalmerex.Utilities.EnSetrr.Unset;
+            dataGridView_P.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             dataGridView_P.FilterFields = null;
             dataGridView_P.GridColor = System.Drawing.Color.Black;
             dataGridView_P.MultiSelect = false;
@@ -322,7 +322,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             dataGridView_D.DoLeave = false;
             dataGridView_D.DoSearch = false;
             dataGridView_D.DoSort = false;
-            dataGridView_D.ESetrr = Zalmerex.Utilities.EnSetrr.Unset;
+            dataGridView_D.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             dataGridView_D.FilterFields = null;
             dataGridView_D.GridColor = System.Drawing.Color.Black;
             dataGridView_D.MultiSelect = false;

@@ -745,7 +745,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             this.dataGridView1.DoLeave = false;
             this.dataGridView1.DoSearch = false;
             this.dataGridView1.DoSort = false;
-            this.dataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.Ignore;
+            this.dataGridView1.ESetrr = Zalmerex.Utilities.EnSetrr.هیچکدام;
             this.dataGridView1.FilterFields = null;
             this.dataGridView1.GridColor = System.Drawing.Color.Black;
             this.dataGridView1.MultiSelect = false;

@@ -67,7 +67,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
         /// </summary>
         private void DoDelete()
         {
-            EnSetrr ESetrr = EnSetrr.Ignore;
+            EnSetrr ESetrr = EnSetrr.هیچکدام;
             switch (new clsUTChekHeader().GetED_P(Currentchek.d_p))
             {
                 case EnD_P.بستانکار: ESetrr = EnSetrr.حذف_چک_دریافتنی_گردش_کاربر;
@@ -81,7 +81,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
                 default:
                     break;
             }
-            if (ESetrr != EnSetrr.Ignore)
+            if (ESetrr != EnSetrr.هیچکدام)
             {
                 new clsAmaliatHesabdari().EditDeleteChekAghsat(ESetrr, CurrentUsers);
             }
@@ -92,7 +92,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
         /// </summary>
         private void DoEdit()
         {
-            EnSetrr ESetrr = EnSetrr.Ignore;
+            EnSetrr ESetrr = EnSetrr.هیچکدام;
             switch (new clsUTChekHeader().GetED_P(Currentchek.d_p))
             {
                 case EnD_P.بستانکار: ESetrr = EnSetrr.تاریخ_وصول_چک_دریافتنی_گردش_کاربر;
@@ -106,7 +106,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
                 default:
                     break;
             }
-            if (ESetrr != EnSetrr.Ignore)
+            if (ESetrr != EnSetrr.هیچکدام)
             {
                 new clsAmaliatHesabdari().EditDeleteChekAghsat(ESetrr, clsPublicVariable.ActiveUser);
             }
@@ -175,7 +175,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
             }
             catch (Exception ex)
             {
-                new clsError().ShowError(ex, "fetch " + Text, EnSetrr.Ignore);
+                new clsError().ShowError(ex, "fetch " + Text, EnSetrr.هیچکدام);
             }
             finally { cseam.CloseWaitForBusy(showFrm); }
         }
