@@ -81,7 +81,7 @@ namespace Zalmerex.DataBaseControlers
             string Bank_Name, float Width, float Height,
             string Image, float HorResulation,
             float VerResulation, TemplateType Type, int count, int multiMode, string Code, long User_ID,
-            string date = "", byte[] image = null, int BackColor = -1, EnTemplateType ETemplateType = (clsTuningTemplate.FeaturesTuning.szfil ? EnTemplateType.قالب_چک_با_فیلد_تغییر_پذیر : EnTemplateType.قالب_چک)
+            string date = "", byte[] image = null, int BackColor = -1, EnTemplateType ETemplateType = EnTemplateType.قالب_چک
             )
         {
             // Inserting an archive template first calls the demo check for copying from the

@@ -394,7 +394,7 @@ namespace Zalmerex.Facets
                         }
                     }
 
-                    AddAssembly(cnn.GetSalDBName(LogicalDBName).ToString());
+                    AddAssembly(cnn.correctDBName(LogicalDBName).ToString());
                 }
                 catch (Exception exxcc)
                 {
@@ -479,10 +479,10 @@ namespace Zalmerex.Facets
                     // The serial lock is carried over only when the master key was created and a
                     // source database is named. An empty SourceDatabaseName skips the copy but
                     // still creates the key.
-                    if (new clsDBDB().CreateFennotroDBMasterKey(clsUTB.GetSalDBName(LogicalDBName).ToString()) == true)
+                    if (new clsDBDB().CreateFennotroDBMasterKey(clsUTB.correctDBName(LogicalDBName).ToString()) == true)
                     {
-                        if (SourceDatabaseName != "" && clsDBCnf.SelectSerialLock(ref ss1, ref ss2, clsUTB.GetSalDBName(SourceDatabaseName).ToString()))
-                            clsDBCnf.UpdateSerialLock(ss1, ss2, clsUTB.GetSalDBName(LogicalDBName).ToString());
+                        if (SourceDatabaseName != "" && clsDBCnf.SelectSerialLock(out ss1, out ss2, clsUTB.correctDBName(SourceDatabaseName).ToString()))
+                            clsDBCnf.UpdateSerialLock(ss1, ss2, clsUTB.correctDBName(LogicalDBName).ToString());
                     }
 
                 }
@@ -676,16 +676,16 @@ namespace Zalmerex.Facets
 
                     try
                     {
-                        if (clsdb.CreateFennotroDBMasterKey(cls.GetSalDBName(DBKhali).ToString()) == true)
+                        if (clsdb.CreateFennotroDBMasterKey(cls.correctDBName(DBKhali).ToString()) == true)
                         {
                             string ss1 = "";
                             string ss22 = "";
-                            if (clsDBCnf.SelectSerialLock(ref ss1, ref ss22, cls.GetSalDBName(DBPor).ToString()))
-                                clsDBCnf.UpdateSerialLock(ss1, ss22, cls.GetSalDBName(DBKhali).ToString());
+                            if (clsDBCnf.SelectSerialLock(out ss1, out ss22, cls.correctDBName(DBPor).ToString()))
+                                clsDBCnf.UpdateSerialLock(ss1, ss22, cls.correctDBName(DBKhali).ToString());
                             string UserSms = "";
                             string PasSms = "";
-                            if (clsDBCnf.SelectUserPasWebServiceSms(ref UserSms, ref PasSms, cls.GetSalDBName(DBPor).ToString()))
-                                clsDBCnf.UpdateUserPasWebServiceSms(UserSms, PasSms, cls.GetSalDBName(DBKhali).ToString());
+                            if (clsDBCnf.SelectUserPasWebServiceSms(out UserSms, out PasSms, cls.correctDBName(DBPor).ToString()))
+                                clsDBCnf.UpdateUserPasWebServiceSms(UserSms, PasSms, cls.correctDBName(DBKhali).ToString());
                         }
 
                     }

@@ -145,7 +145,7 @@ namespace Zalmerex.Facets
                                     int po = strLogin.LastIndexOf("_") + 1;
                                     int userID = clsMath.val_int(strLogin.Substring(po, strLogin.Length - po));
                                     string userName = string.Empty;
-                                    dbU.GetUserName(salMali, userID, ref userName);
+                                    dbU.GetUserName(salMali, userID, out userName);
                                     VMessage.ListMessage.Add(UtilitiesMessage.کاربر + userName + "  از کامپیوتر " + clsStaticFunction.ToStringNull(dsSalMali.Rows[0]["hostname"]) + " در حال کار با دوره مالی " + NameSalmali + UtilitiesMessage.کل_مبلغ_مجاز);
                                 }
                             }

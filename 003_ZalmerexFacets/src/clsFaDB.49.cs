@@ -87,7 +87,7 @@ namespace Zalmerex.Facets
                                                     "AND tc.table_name = kcu.table_name "+
                                                     "AND tc.constraint_name = kcu.constraint_name "+
                                                 "WHERE tc.table_name = N'" + foriegnkey_table + "'and (tc.constraint_type = 'PRIMARY KEY' Or tc.constraint_type = 'UNIQUE' )" +
-                                                "order by ordinal_position ",con:con);
+                                                "order by ordinal_position ",pcn:con);
                     // Keeps only rows whose referenced column belongs to such a key, ignoring
                     // case. Sorts them by that key's ordinal position so the local and referenced
                     // column lists line up pair by pair.
@@ -109,7 +109,7 @@ namespace Zalmerex.Facets
                         "ALTER TABLE [dbo].[" + tblName + "]" + 
                         "  WITH CHECK ADD  CONSTRAINT [" + constraint_name + "] " +
                         "FOREIGN KEY(" + Fk_column + ") " +
-                        "REFERENCES [dbo].[" + foriegnkey_table + "] (" + primaryKey_column + ") " + OnUpdate + OnDelete + " NOT FOR REPLICATION ",con:con
+                        "REFERENCES [dbo].[" + foriegnkey_table + "] (" + primaryKey_column + ") " + OnUpdate + OnDelete + " NOT FOR REPLICATION ",pcn:con
                         );
                 }
             }
@@ -191,7 +191,7 @@ namespace Zalmerex.Facets
 
 
             
-                clsDAL._DoCommand(str, con:cn);
+                clsDAL._DoCommand(str, pcn:cn);
 
             }
         }
@@ -354,7 +354,7 @@ namespace Zalmerex.Facets
                     // Throws when the field is missing from the expected schema. The catch then
                     // rolls back and records the error.
                     dr = dsTable.Tables[TblName].Select("name='" + FieldName.ToLower() + "'");
-                    clsDAL._DoCommand(GetChangeCommand(1, TblName, FieldName, dr[0], null, true), recordsAffected: 0);
+                    clsDAL._DoCommand(GetChangeCommand(1, TblName, FieldName, dr[0], null, true));
                     mListStruct.Add(mStruct);
                 }
 
@@ -362,27 +362,27 @@ namespace Zalmerex.Facets
                 // existing rows get values instead of staying empty.
                 if (Nmsg[0].ToString().ToLower() == "tel" && Nmsg[1].ToString().ToLower() == "telid")
                 {
-                    clsDAL._DoCommand("UPDATE tel SET telId = Recindex", recordsAffected: 0);
+                    clsDAL._DoCommand("UPDATE tel SET telId = Recindex");
                     
                 }
                 else if (Nmsg[0].ToString().ToLower() == "factor" && Nmsg[1].ToString().ToLower() == "radif")
                 {
-                    clsDAL._DoCommand("UPDATE factor SET Radif = Recindex", recordsAffected: 0);
+                    clsDAL._DoCommand("UPDATE factor SET Radif = Recindex");
                     
                 }
                 else if (Nmsg[0].ToString().ToLower() == "rooz" && Nmsg[1].ToString().ToLower() == "radif")
                 {
-                    clsDAL._DoCommand("UPDATE rooz SET Radif = Recindex", recordsAffected: 0);
+                    clsDAL._DoCommand("UPDATE rooz SET Radif = Recindex");
                     
                 }
                 else if (Nmsg[0].ToString().ToLower() == "notte" && Nmsg[1].ToString().ToLower() == "radif")
                 {
-                    clsDAL._DoCommand("UPDATE notte SET Radif = Recindex", recordsAffected: 0);
+                    clsDAL._DoCommand("UPDATE notte SET Radif = Recindex");
                     
                 }
                 else if (Nmsg[0].ToString().ToLower() == "seri_kup_info" && Nmsg[1].ToString().ToLower() == "radif")
                 {
-                    clsDAL._DoCommand("UPDATE seri_kup_info SET Radif = Recindex", recordsAffected: 0);
+                    clsDAL._DoCommand("UPDATE seri_kup_info SET Radif = Recindex");
                     
                 }
                 clsDAL._CommitTransaction();

@@ -59,7 +59,7 @@ namespace Zalmerex.Facets
 
                 // The five tables are loaded before the emptiness check, so this load runs even
                 // when the import is then skipped.
-                dbparam.loadData_Parameter(ref dtData, ref userDefineTypeTable, ref PerfDesignTable, ref dskmTable, ref dskTable);
+                dbparam.loadData_Parameter(out dtData, out userDefineTypeTable, out PerfDesignTable, out dskmTable, out dskTable);
                 bool flag = true;
                 DataTable dt = new DataTable();
                 clsDAL._Select(ref dt, "SELECT COUNT(*) FROM _Parameter");
@@ -344,7 +344,7 @@ namespace Zalmerex.Facets
             clsDBReportsUser1 dbreport = new clsDBReportsUser1();
             // The load is outside the try, so a failure here throws to the caller instead of being
             // recorded in UStruct.
-            dbreport.loadDataReportsUser(ref DtReportsUser1, ref DtReportsUser2);
+            dbreport.loadDataReportsUser(out DtReportsUser1, out DtReportsUser2);
             try
             {
                 //-----------------------سرمایه-----------------------------------------

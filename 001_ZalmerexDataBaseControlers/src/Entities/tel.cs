@@ -9,6 +9,11 @@ namespace Zalmerex.DataBaseControlers
 	public partial class tel : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 
+		/// <summary>
+		/// Names of tel's columns, read by code that names one of them (clsFaDB's foreign key to telId).
+		/// </summary>
+		public enum EnumProperties { telId }
+
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
 		private long _recIndex;
