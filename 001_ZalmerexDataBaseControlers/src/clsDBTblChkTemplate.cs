@@ -197,7 +197,7 @@ namespace Zalmerex.DataBaseControlers
             else return false;
         }
         //------------------------------------------------------------------
-        public bool FillTblChkTemplateType(TaldeTor Dst, TemplateType Type)
+        public bool FillTblChkTemplateType(DstFennotro Dst, TemplateType Type)
         {
             // The table is cleared first so the new select replaces the old rows instead of adding
             // to them.
@@ -218,7 +218,7 @@ namespace Zalmerex.DataBaseControlers
             else return false;
         }
         //--------------------------------------------------------------------
-        public void FillByTemplateByID(TaldeTor dst, int Template_ID = 0)
+        public void FillByTemplateByID(DstFennotro dst, int Template_ID = 0)
         {
             // A Template_ID of 0 loads every template row.
             clsDAL._Select(dst,dst.tblChkTemplate .ToString (), "select * from " + dst.tblChkTemplate.ToString() + " WHERE " + (Template_ID == 0 ? " 1=1 " : "ChkTemplate_ID="+Template_ID));
