@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.DataBaseControlers.Class.F_LevelKala;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 
@@ -74,5 +78,151 @@ namespace Zalmerex
             if (!parentFormMain.clsNewRightPanelObject.isMinimized)
                 parentFormMain.clsNewRightPanelObject.expansionButtonAction(true);
         }
+            #region مقادیر مشترک پنل ها
+
+        /// <summary>
+        /// چیدمان کنترل های پنل قدیمی: در پنل سمت راست کنترل ها را آکاردئون می چیند، پس پنلی که
+        /// چیدمان خود را ندارد کاری نمی کند.
+        /// </summary>
+        protected void EvaluatePanel()
+        {
+        }
+
+        public virtual void SetDefault()
+        {
+        }
+
+        protected void SetLocSize()
+        {
+        }
+
+        protected clsDataBase.Selects objSelects = new clsDataBase.Selects();
+
+        /// <summary>
+        /// ردیف های برگزیده در پنجره انتخاب (مانند نوع عملیات)؛ DtSelected نام دیگر همین جدول است.
+        /// </summary>
+        protected DataTable dtSelected = new DataTable();
+
+        public DataTable DtSelected
+        {
+            get { return dtSelected; }
+            set { dtSelected = value; }
+        }
+
+        public string AzTarikh = "";
+        public string TaTarikh = "";
+
+        /// <summary>
+        /// بازه تاریخ پیش فرض پنل (پنل ها آن را با GetMinMax پر می کنند).
+        /// </summary>
+        protected string azTarikh = "";
+        protected string taTarikh = "";
+
+        public decimal CodeHesab;
+        public string NameHesab = "";
+        public string OnvanHesab = "";
+        public int CodeAnbar;
+        public string NameAnbar = "";
+        public List<decimal> ListCodeGorouhKala = new List<decimal>();
+        public string NameGorouhKala = "";
+        public List<decimal> ListCodeKala = new List<decimal>();
+        public string NameKala = "";
+
+        /// <summary>
+        /// سطح های شناور برگزیده در نخستین گروه سطح پنل (ucLevels[0])؛ بی سطح شناور، خالی.
+        /// </summary>
+        Fennotro8LevelAfloat FirstLevelAfloat
+        {
+            get { return ucLevels != null && ucLevels.Count > 0 ? ucLevels[0] : null; }
+        }
+
+        public string TitleLevelAfloat_First
+        {
+            get { return FirstLevelAfloat != null ? FirstLevelAfloat.OnvanConcatLevel : ""; }
+        }
+
+        public string GetExpLevelAfloat_First
+        {
+            get { return FirstLevelAfloat != null ? FirstLevelAfloat.GetExp("factor") : ""; }
+        }
+
+        public List<long> ListIDLevel1_First
+        {
+            get { return FirstLevelAfloat != null ? FirstLevelAfloat.GetList(EnLevel.L1) : new List<long>(); }
+        }
+
+        public List<long> ListIDLevel2_First
+        {
+            get { return FirstLevelAfloat != null ? FirstLevelAfloat.GetList(EnLevel.L2) : new List<long>(); }
+        }
+
+        public List<long> ListIDLevel3_First
+        {
+            get { return FirstLevelAfloat != null ? FirstLevelAfloat.GetList(EnLevel.L3) : new List<long>(); }
+        }
+
+        public bool ShowLevel1_First
+        {
+            get { return FirstLevelAfloat != null && FirstLevelAfloat.ShowLevel1; }
+        }
+
+        public bool ShowLevel2_First
+        {
+            get { return FirstLevelAfloat != null && FirstLevelAfloat.ShowLevel2; }
+        }
+
+        public bool ShowLevel3_First
+        {
+            get { return FirstLevelAfloat != null && FirstLevelAfloat.ShowLevel3; }
+        }
+
+        /// <summary>
+        /// سطح های کالای برگزیده در ucLevelKala1: هر سطح با شناسه یافته یک ردیف، بی انتخاب فهرست خالی.
+        /// </summary>
+        public ClsViewUCLevelKala ViewUCLevelKala
+        {
+            get
+            {
+                UCLevelKala uc = ucLevelKala1;
+                return new ClsViewUCLevelKala(
+                    LevelKalaList(uc.IDLevel1, uc.NameLevel1, EnIDSettingLevelKala.Level1Kala),
+                    LevelKalaList(uc.IDLevel2, uc.NameLevel2, EnIDSettingLevelKala.Level2Kala),
+                    LevelKalaList(uc.IDLevel3, uc.NameLevel3, EnIDSettingLevelKala.Level3Kala),
+                    LevelKalaList(uc.IDLevel4, uc.NameLevel4, EnIDSettingLevelKala.Level4Kala),
+                    LevelKalaList(uc.IDLevel5, uc.NameLevel5, EnIDSettingLevelKala.Level5Kala),
+                    uc.IsActiveLevel1Kala, uc.IsActiveLevel2Kala, uc.IsActiveLevel3Kala, uc.IsActiveLevel4Kala, uc.IsActiveLevel5Kala,
+                    uc.OnvanLevel1Kala, uc.OnvanLevel2Kala, uc.OnvanLevel3Kala, uc.OnvanLevel4Kala, uc.OnvanLevel5Kala);
+            }
+        }
+
+        static List<clsViewLevelKala> LevelKalaList(int id, string name, EnIDSettingLevelKala level)
+        {
+            List<clsViewLevelKala> list = new List<clsViewLevelKala>();
+            if (id > 0)
+                list.Add(new clsViewLevelKala { ID = id, NameLevelKala = name, EIDSettingLevelKala = level, IDSettingLevelKala = (int)level });
+            return list;
+        }
+
+        /// <summary>
+        /// سطح های کالا که گزارش با آنها جدا می شود: تیک های ucWithLevelKala؛ بی آن، تنظیم سطح های کالا.
+        /// </summary>
+        public ClsViewUCWithLevelKala ViewUCWithLevelKala
+        {
+            get
+            {
+                ClsViewUCWithLevelKala view = new clsDBSettingLevelKala().GetViewUCWithLevelKala();
+                if (ucWithLevelKala != null)
+                {
+                    view.SetWithLevel1Kala(ucWithLevelKala.ChBoxLevel1Kala.Checked);
+                    view.SetWithLevel2Kala(ucWithLevelKala.ChBoxLevel2Kala.Checked);
+                    view.SetWithLevel3Kala(ucWithLevelKala.ChBoxLevel3Kala.Checked);
+                    view.SetWithLevel4Kala(ucWithLevelKala.ChBoxLevel4Kala.Checked);
+                    view.SetWithLevel5Kala(ucWithLevelKala.ChBoxLevel5Kala.Checked);
+                }
+                return view;
+            }
+        }
+
+        #endregion
     }
 }
