@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using Zalmerex.Utilities;
 namespace Zalmerex.UserControls
 {
-    public class Fennotro9TextBox : MaskedTextBox
+    public class Fennotro9TextBox : DevExpress.XtraEditors.TextEdit
     {
         #region Definitions
         public enum TextBoxStyle { None, FennotroTheme }

@@ -15,7 +15,7 @@ namespace DevExpress.XtraEditors
     public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
     public enum NavigatorButtonsTextLocation { None, Begin, Center, End }
 
-    public class TextEdit : TextBox
+    public class TextEdit : MaskedTextBox
     {
         public RepositoryItemTextEdit Properties { get; } = new RepositoryItemTextEdit();
         public virtual object EditValue { get => Text; set => Text = value == null ? "" : value.ToString(); }
