@@ -8,6 +8,10 @@ namespace Zalmerex
 {
     public class FormSpecsBedBes : FormSpecsParent
     {
+        public FormSpecsBedBes(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
         private string _TopicLastDateSaleBuy;
         /// <summary>
         /// Plain pass-through property with no validation; null or empty values are stored as

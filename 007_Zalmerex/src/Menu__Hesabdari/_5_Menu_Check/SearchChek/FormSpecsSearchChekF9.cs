@@ -3,6 +3,10 @@ using Zalmerex.Utilities;
 
 namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek {
     class FormSpecsSearchChekF9 : FormSpecsParent{
+        public FormSpecsSearchChekF9(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
         FormSpecs formSpecs_numberChek;
         public override List<FormSpecs> getFormSpecs() {
             base.getFormSpecs();
