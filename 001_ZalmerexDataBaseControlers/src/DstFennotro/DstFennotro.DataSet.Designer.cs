@@ -31,6 +31,8 @@ namespace Zalmerex.DataBaseControlers {
         
         private tbltxtBoxTypeDataTable tabletbltxtBoxType;
         
+        private tblChkTemplateDataTable tabletblChkTemplate;
+        
         private bayganivalueDataTable tablebayganivalue;
         
         private tblFilterDataTable tabletblFilter;
@@ -169,6 +171,14 @@ namespace Zalmerex.DataBaseControlers {
         public tbltxtBoxTypeDataTable tbltxtBoxType {
             get {
                 return this.tabletbltxtBoxType;
+            }
+        }
+        
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tblChkTemplateDataTable tblChkTemplate {
+            get {
+                return this.tabletblChkTemplate;
             }
         }
         
@@ -369,6 +379,8 @@ namespace Zalmerex.DataBaseControlers {
             base.Tables.Add(this.tabletelmobile);
             this.tabletbltxtBoxType = new tbltxtBoxTypeDataTable();
             base.Tables.Add(this.tabletbltxtBoxType);
+            this.tabletblChkTemplate = new tblChkTemplateDataTable();
+            base.Tables.Add(this.tabletblChkTemplate);
             this.tablebayganivalue = new bayganivalueDataTable();
             base.Tables.Add(this.tablebayganivalue);
             this.tabletblFilter = new tblFilterDataTable();
@@ -430,6 +442,12 @@ namespace Zalmerex.DataBaseControlers {
             if ((initTable == true)) {
                 if ((this.tabletbltxtBoxType != null)) {
                     this.tabletbltxtBoxType.InitVars();
+                }
+            }
+            this.tabletblChkTemplate = ((tblChkTemplateDataTable)(base.Tables["tblChkTemplate"]));
+            if ((initTable == true)) {
+                if ((this.tabletblChkTemplate != null)) {
+                    this.tabletblChkTemplate.InitVars();
                 }
             }
             this.tablebayganivalue = ((bayganivalueDataTable)(base.Tables["bayganivalue"]));
