@@ -93,14 +93,13 @@ namespace Zalmerex
         /// </summary>
         public bool HideRemovedItems(ToolStripItemCollection items)
         {
-            clsZennoTia zennoTia = new clsZennoTia();
             bool anyVisible = false;
             foreach (ToolStripItem item in items)
             {
                 int tag;
                 bool visible = true;
                 if (int.TryParse(Convert.ToString(item.Tag), out tag))
-                    visible = !zennoTia.ISRemoveItem(tag) && !clsPublicUtilityVariable.ListUserTagDeActive.Contains(tag);
+                    visible = !IsTakenAway(tag);
                 ToolStripMenuItem menuItem = item as ToolStripMenuItem;
                 if (visible && menuItem != null && menuItem.DropDownItems.Count > 0)
                     visible = HideRemovedItems(menuItem.DropDownItems);
@@ -108,6 +107,14 @@ namespace Zalmerex
                 anyVisible |= visible && !(item is ToolStripSeparator);
             }
             return anyVisible;
+        }
+
+        /// <summary>
+        /// A job that the licence (clsZennoTia.ISRemoveItem) or the user's permissions (ListUserTagDeActive) take away.
+        /// </summary>
+        static bool IsTakenAway(int tag)
+        {
+            return clsPublicUtilityVariable.ListUserTagDeActive.Contains(tag) || new clsZennoTia().ISRemoveItem(tag);
         }
 
         partial void RunShortcut(Keys keyData, ref bool handled);
@@ -316,7 +323,7 @@ namespace Zalmerex
             if (item == null || !int.TryParse(Convert.ToString(item.Tag), out tag))
                 return;
             OldSelectedItem = item;
-            if (clsPublicUtilityVariable.ListUserTagDeActive.Contains(tag) || new clsZennoTia().ISRemoveItem(tag))
+            if (IsTakenAway(tag))
                 return;
             formCalledFromMainMenu = true;
             try
