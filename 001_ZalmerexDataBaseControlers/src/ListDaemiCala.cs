@@ -14,7 +14,12 @@ namespace Zalmerex.DataBaseControlers
 
         public long IDLevelAfloat { get; set; }
 
-        public decimal CodeMojodi { get; set; }
+        public long CodeMojodi { get; set; }
+
+        /// <summary>
+        /// The goods' cost-price account (anbar.CodeBaha).
+        /// </summary>
+        public decimal CodeBaha { get; set; }
 
         public double sumTedad { get; set; }
 
@@ -35,5 +40,10 @@ namespace Zalmerex.DataBaseControlers
         /// The cost price of the quantity (its inventory value).
         /// </summary>
         public decimal BahayeTamamShode { get; set; }
+
+        /// <summary>
+        /// The cost price of the quantity in the factor's currency.
+        /// </summary>
+        public decimal SumCurrencyCostTotalPrice { get; set; }
     }
 }

@@ -139,7 +139,7 @@ namespace Zalmerex.DataBaseControlers
 
         }
 
-        IEnumerable<rooz> SelectInTB(decimal san_no, decimal Radif, Table<rooz> tb, IEnumerable<rooz> itbl,
+        IEnumerable<rooz> SelectInTB(decimal san_no, decimal Radif, Table<rooz> tb, IEnumerable<rooz> itbl = null,
             EnTypeCodeHesab ETypeCodeHesab = EnTypeCodeHesab.DahRagham)
         {
             #region Set Parameter

@@ -59,7 +59,7 @@ namespace Zalmerex.DataBaseControlers
         public title GetTitle(decimal Code, LinqDataBaseDataContext db = null, string DBName = "")
         {
             if (db == null)
-                db = clsDAL.SetLinqTransaction(null, glb.dicDBName.ContainsKey(DBName) ? glb.dicDBName[DBName] : glb.cnstDbStandard);
+                db = clsDAL.SetLinqTransaction(null, null, DBName);
             // Returns null when no title has this Code.
             if (db.titles.Where(p => p.Code == Code).Any())
                 return db.titles.Where(p => p.Code == Code).First();

@@ -220,7 +220,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public roozheaderRow AddroozheaderRow(int recIndex, decimal San_no, string date, string sharhSanad, decimal vazz, int BusyUser, int Event_ID, short Event_Row, long TypeSanad, long IDSubstation, global::System.Guid RecordID, long CostDomain_ID, decimal san_no) {
+            public roozheaderRow AddroozheaderRow(int recIndex, decimal San_no, string date, string sharhSanad, decimal vazz, long BusyUser, long Event_ID, int Event_Row, byte TypeSanad, long IDSubstation, global::System.Guid RecordID, long CostDomain_ID, decimal san_no) {
                 roozheaderRow rowroozheaderRow = ((roozheaderRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         recIndex,
@@ -286,13 +286,13 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnsharhSanad);
                 this.columnvazz = new global::System.Data.DataColumn("vazz", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnvazz);
-                this.columnBusyUser = new global::System.Data.DataColumn("BusyUser", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnBusyUser = new global::System.Data.DataColumn("BusyUser", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBusyUser);
-                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_Row);
-                this.columnTypeSanad = new global::System.Data.DataColumn("TypeSanad", typeof(long), null, global::System.Data.MappingType.Element);
+                this.columnTypeSanad = new global::System.Data.DataColumn("TypeSanad", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeSanad);
                 this.columnIDSubstation = new global::System.Data.DataColumn("IDSubstation", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIDSubstation);
@@ -483,10 +483,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int BusyUser {
+            public long BusyUser {
                 get {
                     try {
-                        return ((int)(this[this.tableroozheader.BusyUserColumn]));
+                        return ((long)(this[this.tableroozheader.BusyUserColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BusyUser\' in table \'roozheader\' is DBNull.", e);
@@ -499,10 +499,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int Event_ID {
+            public long Event_ID {
                 get {
                     try {
-                        return ((int)(this[this.tableroozheader.Event_IDColumn]));
+                        return ((long)(this[this.tableroozheader.Event_IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Event_ID\' in table \'roozheader\' is DBNull.", e);
@@ -515,10 +515,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public short Event_Row {
+            public int Event_Row {
                 get {
                     try {
-                        return ((short)(this[this.tableroozheader.Event_RowColumn]));
+                        return ((int)(this[this.tableroozheader.Event_RowColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Event_Row\' in table \'roozheader\' is DBNull.", e);
@@ -531,10 +531,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public long TypeSanad {
+            public byte TypeSanad {
                 get {
                     try {
-                        return ((long)(this[this.tableroozheader.TypeSanadColumn]));
+                        return ((byte)(this[this.tableroozheader.TypeSanadColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TypeSanad\' in table \'roozheader\' is DBNull.", e);

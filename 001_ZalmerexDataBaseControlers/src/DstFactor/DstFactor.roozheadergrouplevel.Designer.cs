@@ -190,7 +190,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public roozheadergrouplevelRow AddroozheadergrouplevelRow(short recIndex, int IDLevelAfloat, decimal San_no, long Status, float PerValue1, float PerValue2, int Event_ID, short Event_Row, long TypeGroupLevel, decimal san_no) {
+            public roozheadergrouplevelRow AddroozheadergrouplevelRow(int recIndex, long IDLevelAfloat, decimal San_no, long Status, double PerValue1, double PerValue2, long Event_ID, int Event_Row, long TypeGroupLevel, decimal san_no) {
                 roozheadergrouplevelRow rowroozheadergrouplevelRow = ((roozheadergrouplevelRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         recIndex,
@@ -240,21 +240,21 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
-                this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnrecIndex);
-                this.columnIDLevelAfloat = new global::System.Data.DataColumn("IDLevelAfloat", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnIDLevelAfloat = new global::System.Data.DataColumn("IDLevelAfloat", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIDLevelAfloat);
                 this.columnSan_no = new global::System.Data.DataColumn("San_no", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSan_no);
                 this.columnStatus = new global::System.Data.DataColumn("Status", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStatus);
-                this.columnPerValue1 = new global::System.Data.DataColumn("PerValue1", typeof(float), null, global::System.Data.MappingType.Element);
+                this.columnPerValue1 = new global::System.Data.DataColumn("PerValue1", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPerValue1);
-                this.columnPerValue2 = new global::System.Data.DataColumn("PerValue2", typeof(float), null, global::System.Data.MappingType.Element);
+                this.columnPerValue2 = new global::System.Data.DataColumn("PerValue2", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPerValue2);
-                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_Row);
                 this.columnTypeGroupLevel = new global::System.Data.DataColumn("TypeGroupLevel", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeGroupLevel);
@@ -361,10 +361,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public short recIndex {
+            public int recIndex {
                 get {
                     try {
-                        return ((short)(this[this.tableroozheadergrouplevel.recIndexColumn]));
+                        return ((int)(this[this.tableroozheadergrouplevel.recIndexColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'recIndex\' in table \'roozheadergrouplevel\' is DBNull.", e);
@@ -377,10 +377,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int IDLevelAfloat {
+            public long IDLevelAfloat {
                 get {
                     try {
-                        return ((int)(this[this.tableroozheadergrouplevel.IDLevelAfloatColumn]));
+                        return ((long)(this[this.tableroozheadergrouplevel.IDLevelAfloatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'IDLevelAfloat\' in table \'roozheadergrouplevel\' is DBNull.", e);
@@ -425,10 +425,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public float PerValue1 {
+            public double PerValue1 {
                 get {
                     try {
-                        return ((float)(this[this.tableroozheadergrouplevel.PerValue1Column]));
+                        return ((double)(this[this.tableroozheadergrouplevel.PerValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PerValue1\' in table \'roozheadergrouplevel\' is DBNull.", e);
@@ -441,10 +441,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public float PerValue2 {
+            public double PerValue2 {
                 get {
                     try {
-                        return ((float)(this[this.tableroozheadergrouplevel.PerValue2Column]));
+                        return ((double)(this[this.tableroozheadergrouplevel.PerValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PerValue2\' in table \'roozheadergrouplevel\' is DBNull.", e);
@@ -457,10 +457,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int Event_ID {
+            public long Event_ID {
                 get {
                     try {
-                        return ((int)(this[this.tableroozheadergrouplevel.Event_IDColumn]));
+                        return ((long)(this[this.tableroozheadergrouplevel.Event_IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Event_ID\' in table \'roozheadergrouplevel\' is DBNull.", e);
@@ -473,10 +473,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public short Event_Row {
+            public int Event_Row {
                 get {
                     try {
-                        return ((short)(this[this.tableroozheadergrouplevel.Event_RowColumn]));
+                        return ((int)(this[this.tableroozheadergrouplevel.Event_RowColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Event_Row\' in table \'roozheadergrouplevel\' is DBNull.", e);

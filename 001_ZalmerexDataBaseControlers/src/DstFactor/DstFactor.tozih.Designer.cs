@@ -180,7 +180,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public tozihRow AddtozihRow(int recIndex, decimal kh_for, decimal factor, decimal Radif, string seri, string codeRahgiri, int Event_ID, short Event_Row, decimal radif) {
+            public tozihRow AddtozihRow(int recIndex, decimal kh_for, decimal factor, decimal Radif, string seri, string codeRahgiri, long Event_ID, int Event_Row, decimal radif) {
                 tozihRow rowtozihRow = ((tozihRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         recIndex,
@@ -240,9 +240,9 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnseri);
                 this.columncodeRahgiri = new global::System.Data.DataColumn("codeRahgiri", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncodeRahgiri);
-                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_Row);
                 this.columnradif = new global::System.Data.DataColumn("radif", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnradif);
@@ -443,10 +443,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int Event_ID {
+            public long Event_ID {
                 get {
                     try {
-                        return ((int)(this[this.tabletozih.Event_IDColumn]));
+                        return ((long)(this[this.tabletozih.Event_IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Event_ID\' in table \'tozih\' is DBNull.", e);
@@ -459,10 +459,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public short Event_Row {
+            public int Event_Row {
                 get {
                     try {
-                        return ((short)(this[this.tabletozih.Event_RowColumn]));
+                        return ((int)(this[this.tabletozih.Event_RowColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Event_Row\' in table \'tozih\' is DBNull.", e);

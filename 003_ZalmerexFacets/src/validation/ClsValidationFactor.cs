@@ -128,7 +128,7 @@ namespace Zalmerex.Facets.validation
             const int CALA_POOL_IN_DB = (int)1;
             // Column metadata keyed by property name supplies AllowNull, Len and Description. Each
             // field's limits therefore come from configuration, not from this class.
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
 
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);            
@@ -180,7 +180,7 @@ namespace Zalmerex.Facets.validation
         {
             // A plain string field: only the null rule and the configured length from the column
             // setting apply.
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -202,7 +202,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidCodeHesab(decimal? codeHesab, string propName)
         {
-            TableColumnSetting column = clsValidation<factor>.GetColumnSetting(propName);
+            TableColumnSetting column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
 
@@ -248,7 +248,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidTedad(double? tedad, string propName)
         {
-            TableColumnSetting column = clsValidation<factor>.GetColumnSetting(propName);
+            TableColumnSetting column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -270,7 +270,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidGotr(double gotr, string propName)
         {
-            TableColumnSetting column = clsValidation<factor>.GetColumnSetting(propName);
+            TableColumnSetting column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
 
@@ -292,7 +292,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidTull(double? tull, string propName)
         {
-            TableColumnSetting column = clsValidation<factor>.GetColumnSetting(propName);
+            TableColumnSetting column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -314,7 +314,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidArzz(double? arzz, string propName)
         {
-            TableColumnSetting column = clsValidation<factor>.GetColumnSetting(propName);
+            TableColumnSetting column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -336,7 +336,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidMass(double? mass, string propName)
         {
-            TableColumnSetting column = clsValidation<factor>.GetColumnSetting(propName);
+            TableColumnSetting column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -358,7 +358,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidPrice(double? Price, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -380,7 +380,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidMem(string mem, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -402,7 +402,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidMem2(string mem2, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -424,7 +424,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidMem3(string mem3, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -446,7 +446,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidMem4(string mem4, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -468,7 +468,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidMem5(string mem5, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -490,7 +490,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidMem6(string mem6, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -512,7 +512,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidMem7(string mem7, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -534,7 +534,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidSharhh(string Sharhh, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
 
@@ -556,7 +556,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidSharhh2(string Sharhh2, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
 
@@ -578,7 +578,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidStorCode(decimal? anbar, string propName)
         {
-            TableColumnSetting column = clsValidation<factor>.GetColumnSetting(propName);
+            TableColumnSetting column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
 
@@ -606,7 +606,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidVo_kh(decimal? Vo_kh, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -633,7 +633,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidBargg(decimal? Bargg, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -672,7 +672,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidTtoll(decimal? ttoll, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -694,7 +694,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidSh_ttl(decimal? sh_ttl, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -716,7 +716,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidBaste(decimal? Baste, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -738,7 +738,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidModat(decimal? modat, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -760,7 +760,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidMiz(byte? Miz, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -782,7 +782,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidTakkh(decimal? Takkh, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -804,7 +804,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidTakkhHF(decimal? takkhHF, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -826,7 +826,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidReval(decimal? reval, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -848,7 +848,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidSh_rel(decimal? sh_rel, string propName)
         {
-            TableColumnSetting column = clsValidation<factor>.GetColumnSetting(propName);
+            TableColumnSetting column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -870,7 +870,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidIDLevel1Kala(int? IDLevelKala, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -902,7 +902,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidIDLevel2Kala(int? IDLevelKala, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -929,7 +929,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidIDLevel3Kala(int? IDLevelKala, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -957,7 +957,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidIDLevel4Kala(int? IDLevelKala, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -984,7 +984,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidIDLevel5Kala(int? IDLevelKala, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1012,7 +1012,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidBarname(decimal? Barname, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1034,7 +1034,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidBaskul(decimal? Baskul, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1056,7 +1056,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidKamun(string kamun, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1078,7 +1078,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidRann(string rann, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1100,7 +1100,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidGatee(double? gatee, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1122,7 +1122,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidFi_ker(decimal? fi_ker, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1144,7 +1144,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidAnaam(decimal? anaam, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1166,7 +1166,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidCod_rann(decimal? cod_rann, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1188,7 +1188,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidAmat(decimal? amat, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1210,7 +1210,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidDars_bas(decimal? dars_bas, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1232,7 +1232,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidMaliat(decimal? maliat, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1254,7 +1254,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidAvarez(decimal? avarez, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1276,7 +1276,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidTime_Log(string Time_Log, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1298,7 +1298,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidFactorRooz(decimal? factorRooz, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1320,7 +1320,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidSynehKar(decimal? synehKar, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1341,7 +1341,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidRadif(decimal? Radif, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1363,7 +1363,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidID_Level(long? ID_Level, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1391,7 +1391,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidPorsant(decimal? Porsant, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1413,7 +1413,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidTedadInOut(decimal? TedadInOut, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1435,7 +1435,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidDate2(string Date2, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1457,7 +1457,7 @@ namespace Zalmerex.Facets.validation
         /// <returns></returns>        
         public bool IsValidStar_Sharh(string Star_Sharh, string propName)
         {
-            TableColumnSetting  column = clsValidation<factor>.GetColumnSetting (propName);
+            TableColumnSetting  column = base.GetColumnSetting(propName);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column.ColumnName, column.Description);
             
@@ -1481,7 +1481,7 @@ namespace Zalmerex.Facets.validation
                                              double? mass, string propNameMass)
         { 
         
-            TableColumnSetting column_tedad = clsValidation<factor>.GetColumnSetting(propNameTedad);
+            TableColumnSetting column_tedad = base.GetColumnSetting(propNameTedad);
             //validate
             ClsValidationMessage vald = new ClsValidationMessage(column_tedad.ColumnName, column_tedad.Description);
                     // A count of exactly 0 is rejected. A null count passes this check and is left

@@ -195,7 +195,7 @@ namespace Zalmerex.Facets.validation
         /// Min/Max bounds use ordinal-style string comparison, so they order correctly only for
         /// fixed-width, zero-padded date text.
         /// </summary>
-        public bool ValidationDate(ref ClsValidationMessage result, string txt, string ColumnText, bool AllowNull, double MaxLen, double MinLen, string Max, string Min)
+        public bool ValidationDate(ref ClsValidationMessage result, string txt, string ColumnText, bool AllowNull, double MaxLen, double MinLen, string Max = null, string Min = null)
         {
             if (AllowNull && (object)txt == null)
             { }

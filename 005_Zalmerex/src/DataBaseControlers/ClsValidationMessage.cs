@@ -13,7 +13,7 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// این کلاس پیغام های اعتبار سنجی را در خود نخیره می کند
         /// </summary>
-        public ClsValidationMessage(string pTableName, string pColumnTxt, string pValidationMessage)
+        public ClsValidationMessage(string pTableName, string pColumnTxt = null, string pValidationMessage = null)
         {
             ColumnName = pTableName;
             ColumnTxt = pColumnTxt;

@@ -356,7 +356,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_BedehBestan
             foreach (decimal code_hesab in decimalList)
             {
                 EnBedBes EBedBes;
-                viewChartMogBedBesHazineh.SumHazineh += Math.Abs(code_hesab > 0 ? objClsDBRooz.GetMandehHesab(code_hesab: code_hesab, EBedBes: out EBedBes, ListIDLevel1: new List<long>(), ListIDLevel2: new List<long>(), ListIDLevel3: new List<long>(), ESetrr: "", DateM: "", OnlyEmoomi: true, DBName: DBName, dbContext: null, IDSubStaion: 0) : 0);
+                viewChartMogBedBesHazineh.SumHazineh += Math.Abs(code_hesab > 0 ? objClsDBRooz.GetMandehHesab(code_hesab: code_hesab, EBedBes: out EBedBes, ListIDLevel1: new List<long>(), ListIDLevel2: new List<long>(), ListIDLevel3: new List<long>(), DBName: DBName, dbContext: null, IDSubStaion: 0) : 0);
             }
 
             return viewChartMogBedBesHazineh;
