@@ -298,11 +298,11 @@ namespace Zalmerex.DataBaseControlers
 					// Example: BedBes Bed, bed 500, cheques 300 gives bedehkar_sabt 800 and
 					// bestankar_sabt 0.
 					objDBRooz.Update((decimal)objDataAntegalBDoreh.San_noEf,(decimal)objDataAntegalBDoreh.San_noEf,
-					                 bedehkar_sabt:BedBes == EnBedBes.Bed ? bed : 0 ,
-					                 bestankar_sabt:BedBes == EnBedBes.Bes ? bes : 0,
+					                 bedeh:BedBes == EnBedBes.Bed ? bed : 0 ,
+					                 bestan:BedBes == EnBedBes.Bes ? bes : 0,
 					                 
-				                    Radif_Sabt:radif,
-					                DstRooz:DstBodySanadEf.rooz);
+				                    radif:radif,
+					                dtRooz:DstBodySanadEf.rooz);
 				
 				}
               

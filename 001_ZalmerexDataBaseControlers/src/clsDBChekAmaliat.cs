@@ -214,7 +214,7 @@ namespace Zalmerex.DataBaseControlers
                 clsDAL._DoCommand(strCommand);
             }
         }
-        internal string GetStrCommandDelete(int radif_ch, string d_p, byte doreh, byte? Amaliat, byte RadifAmaliat)
+        internal string GetStrCommandDelete(int radif_ch, string d_p, byte doreh, byte? Amaliat = null, byte RadifAmaliat = 0)
         {
             string strCommand =
                     @"DELETE FROM [chekamaliat] WHERE radif_ch= " + radif_ch + @"And D_P=N'" + ToSqlText(d_p) + @"'" + @"And doreh=" + doreh +

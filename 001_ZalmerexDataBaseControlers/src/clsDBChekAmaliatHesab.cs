@@ -300,9 +300,9 @@ INSERT INTO [chekamaliathesab]
             int radif_ch
             , string d_p
             , byte doreh
-            , byte? Amaliat
-            , byte RadifAmaliat
-            , byte TypeRadif
+            , byte? Amaliat = null
+            , byte RadifAmaliat = 0
+            , byte TypeRadif = 0
             )
         {
             return "DELETE FROM [chekAmaliatHesab] WHERE radif_ch= "

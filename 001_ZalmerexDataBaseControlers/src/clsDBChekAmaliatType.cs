@@ -168,7 +168,7 @@ namespace Zalmerex.DataBaseControlers
            }
        }
 
-       internal string GetStrCommandDelete(int radif_ch, string d_p, byte doreh, byte? Amaliat, byte RadifAmaliat, byte TypeRadif)
+       internal string GetStrCommandDelete(int radif_ch, string d_p, byte doreh, byte? Amaliat = null, byte RadifAmaliat = 0, byte TypeRadif = 0)
        {
            // radif_ch, d_p and doreh are always in the condition. Amaliat, RadifAmaliat and
            // TypeRadif are used only when they are non-null or non-zero.

@@ -282,7 +282,7 @@ namespace Zalmerex.DataBaseControlers
             clsDAL._DoCommand(strCommand);
         }
 
-        public string GetStrCommandDelete(int radif_ch, string d_p, byte doreh, byte? Amaliat, byte RadifAmaliat, byte TypeRadif, byte level)
+        public string GetStrCommandDelete(int radif_ch, string d_p, byte doreh, byte? Amaliat = null, byte RadifAmaliat = 0, byte TypeRadif = 0, byte level = 0)
         {
             string strCommand = "DELETE FROM [chekLevel] WHERE radif_ch= " + radif_ch +
                                     "And D_P=N'" + EscapeSql(d_p) + "'" +

@@ -244,7 +244,7 @@ namespace Zalmerex.DataBaseControlers
        /// Builds the DELETE text with the same zero, "" or null means no filter rule. With every
        /// argument empty, the command has only "WHERE 1=1" and matches the whole table.
        /// </summary>
-       internal string GetStrCommandDelete(int radif_ch, string d_p, byte doreh, byte? Amaliat, byte RadifAmaliat, byte TypeRadif, decimal san_no, int Radif)
+       internal string GetStrCommandDelete(int radif_ch, string d_p, byte doreh, byte? Amaliat = null, byte RadifAmaliat = 0, byte TypeRadif = 0, decimal san_no = 0, int Radif = 0)
        {
            string Command = "DELETE FROM [chekRooz] WHERE 1=1 " +
              (radif_ch == 0 ? "" : " And radif_ch= " + radif_ch.ToString()) +

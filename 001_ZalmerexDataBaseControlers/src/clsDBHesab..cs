@@ -147,7 +147,7 @@ namespace Zalmerex.DataBaseControlers
             return code;
         }
 
-        private long SelectMaxMoinInTB(decimal Kol , Table<hesab> tb, IEnumerable<hesab> itbl)
+        private long SelectMaxMoinInTB(decimal Kol , Table<hesab> tb, IEnumerable<hesab> itbl = null)
         {
             IEnumerable<decimal> clist = null;
             if (tb != null)
@@ -179,7 +179,7 @@ namespace Zalmerex.DataBaseControlers
             return MaxCode;
         }
 
-        private long SelectMaxKolInTB(Table<hesab> tb, IEnumerable<hesab> itbl)
+        private long SelectMaxKolInTB(Table<hesab> tb, IEnumerable<hesab> itbl = null)
         {
             IEnumerable<decimal> clist = null;
             if (tb != null)
@@ -207,7 +207,7 @@ namespace Zalmerex.DataBaseControlers
             return MaxCode;
         }
 
-        private decimal SelectMaxTafzil1InTB(decimal Kol, decimal moin, Table<hesab> tb, IEnumerable<hesab> itbl)
+        private decimal SelectMaxTafzil1InTB(decimal Kol, decimal moin, Table<hesab> tb, IEnumerable<hesab> itbl = null)
         {
             IEnumerable<decimal> clist = null;
             if (tb != null)
@@ -247,7 +247,7 @@ namespace Zalmerex.DataBaseControlers
 
         #region GetGetMaxCodeTafzil    
 
-        private decimal SelectMaxTafzil2InTB(decimal CodeHesabTafzil1, Table<hesab> tb, IEnumerable<hesab> itbl)
+        private decimal SelectMaxTafzil2InTB(decimal CodeHesabTafzil1, Table<hesab> tb, IEnumerable<hesab> itbl = null)
         {
             clsUtHesab obj = new clsUtHesab();
             // Builds a row filter on the ancestor segments, with zeros for the segments below the
@@ -286,7 +286,7 @@ namespace Zalmerex.DataBaseControlers
             return MaxCode;
         }
 
-        private decimal SelectMaxTafzil3InTB(decimal CodeHesabTafzil2, Table<hesab> tb, IEnumerable<hesab> itbl)
+        private decimal SelectMaxTafzil3InTB(decimal CodeHesabTafzil2, Table<hesab> tb, IEnumerable<hesab> itbl = null)
         {
             clsUtHesab obj = new clsUtHesab();
 
@@ -321,7 +321,7 @@ namespace Zalmerex.DataBaseControlers
             return MaxCode;
         }
 
-        private decimal SelectMaxTafzil4InTB(decimal CodeHesabTafzil3, Table<hesab> tb, IEnumerable<hesab> itbl)
+        private decimal SelectMaxTafzil4InTB(decimal CodeHesabTafzil3, Table<hesab> tb, IEnumerable<hesab> itbl = null)
         {
             clsUtHesab obj = new clsUtHesab();
             Func<hesab, bool> exp = GetExpression(  obj.GetCodeHesabKol(CodeHesabTafzil3),

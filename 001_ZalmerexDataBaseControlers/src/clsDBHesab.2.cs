@@ -167,7 +167,7 @@ namespace Zalmerex.DataBaseControlers
                           where p.kol == kol
                           && p.moin == clsMath.val_Decimal(moin)//DataLinq type problem : numeric code with numeric
                           group p by 1 into grp//all times 1
-                          select grp.Max(z => z.tafzil1)).ToList();
+                          select grp.Max(z => z.Tafzil1)).ToList();
 
             decimal MaxTafzil1 = 0;
             if (select.Any())

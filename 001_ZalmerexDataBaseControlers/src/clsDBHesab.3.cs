@@ -174,7 +174,7 @@ namespace Zalmerex.DataBaseControlers
                 DBName =new clsUTDataBase().correctDBName(DBName);
                 DBPath = DBName == string.Empty ? "" : DBName +".dbo.";
 
-                LinqDataBaseDataContext DBT = clsDAL.SetLinqTransaction("", "", DBName);
+                LinqDataBaseDataContext DBT = clsDAL.SetLinqTransaction(null, null, DBName);
                 lstViewCnfHesab = new clsDBCnfHesab().selectViewCnfHesab(0, null, DBT, 0);
 
             }
@@ -451,7 +451,7 @@ namespace Zalmerex.DataBaseControlers
         {
             // Only the two etebar fields and Event_ID are passed by name. All other upDate
             // parameters keep their defaults.
-            upDate(codeHesab: codeHesab, TypeEtebar: (int)ETypeEtbar, etebar: Etebar, Event_ID: Event_ID);
+            upDate(Oldcode: codeHesab, ETypeEtbar: ETypeEtbar, etebar: Etebar, Event_ID: Event_ID);
 
         }
         /// <summary>

@@ -76,7 +76,7 @@ namespace Zalmerex.DataBaseControlers
 				+ ((OldKol != null) ? " And kol = " + OldKol : "")
 				+ ((Oldmoin != null) ? " And moin = " + Oldmoin : "")
 				+ ((Oldcode != null) ? " And code = " + Oldcode : "");
-			clsDAL._DoCommand(qry, adotr: false, isSave: true, fillLog: true);
+			clsDAL._DoCommand(qry);
 		}
 
 		public void UpdateSubCode(decimal OldCodeHesab, decimal NewCodeHesab, long? Event_ID, int Event_Row = 0, decimal? IDMahHesab = null,
@@ -125,7 +125,7 @@ namespace Zalmerex.DataBaseControlers
 				+ ((Tafzil4 != 0) ? " And Tafzil4 = " + Tafzil4 : "");
 
 			string qry = "UPDATE hesab SET " + updStr.Remove(0, 1) + " WHERE 1=1 " + CodeOld;
-			clsDAL._DoCommand(qry, adotr: false, isSave: true, fillLog: true);
+			clsDAL._DoCommand(qry);
 		}
 
 		/// <summary>

@@ -155,7 +155,7 @@ namespace Zalmerex.DataBaseControlers
             List<clsViewAlarmOrders> RetVal = db.orders.Where(o => clsMath.val_byteEnum(EnStatusApproved.PishFactor) ==
                 o.StatusApproved && ListOrderSendAs.Contains(o.registrationBy))
               .GroupBy(o => o.registrationBy)
-              .Select(grp => new clsViewAlarmOrders { registrationBy = grp.Key, registrationByName = "", CountOrder = grp.Count() })
+              .Select(grp => new clsViewAlarmOrders { registrationBy = (byte)grp.Key, registrationByName = "", CountOrder = grp.Count() })
               .ToList();
 
             // Names are filled after ToList, so the lookup runs in memory and not in SQL.

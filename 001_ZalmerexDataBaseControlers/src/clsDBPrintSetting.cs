@@ -28,7 +28,7 @@ namespace Zalmerex.DataBaseControlers
             
             // PModel is the factor type's byte value followed by "000", so factor type 2 gives
             // "2000".
-            printsetting tbRow = Insert(MaxID, 1, (byte)EnKeyInPrint.None, 
+            printsetting tbRow = Insert(MaxID, 1, unchecked((byte)EnKeyInPrint.None), 
                 ((byte)ETypeFactorInPrint).ToString() + "000", "", (byte)EnPrintState.None, TitleCode, tb);
             
             clsDBPrintSettingDetail db = new clsDBPrintSettingDetail();

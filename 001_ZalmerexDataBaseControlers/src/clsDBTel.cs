@@ -471,9 +471,11 @@ namespace Zalmerex.DataBaseControlers
         /// least one row is found.
         /// </summary>
         public bool SelectTFTel(out List<TFTelResult> ListTFTelResult,
-            long? hesab, string mobile, long telID, List<decimal?> ListCode,
-            string phone, List<long> ListTelID)
+            long? hesab, string mobile = "", long telID = 0, List<decimal?> ListCode = null,
+            string phone = "", List<long> ListTelID = null)
         {
+            if (ListCode == null) ListCode = new List<decimal?>();
+            if (ListTelID == null) ListTelID = new List<long>();
             var DB = clsDAL.SetLinqTransaction();
             ListTFTelResult = DB.TFTel(0).Where(p => ((hesab == (long)0 ? true : p.code == (decimal?)hesab))
             && ((mobile.Trim() == string.Empty ? true : p.Mobile1 == mobile || p.Mobile2 == mobile || p.Mobile3 == mobile))

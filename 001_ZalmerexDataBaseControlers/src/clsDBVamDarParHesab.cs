@@ -196,8 +196,8 @@ namespace Zalmerex.DataBaseControlers
         
         EnDarParVam enDarParVam = default(EnDarParVam); EnSetrr enSetrr = (EnSetrr)(-1);
                 new clsUTVamDarPar().GetEDarParVam(Ebargg
-                    , ref enDarParVam
-                   , ref enSetrr);
+                    , out enDarParVam
+                   , out enSetrr);
         // When enDarParVam is neither instalment case, the type stays 0 and select then returns
         // rows of every type code.
         EnTypeCodeDarParHesab enTypeCodeDarParHesab = 0;

@@ -155,7 +155,7 @@ namespace Zalmerex.Utilities
         /// One new T per row; each writable property takes the column of the same name (case
         /// ignored) when the table has it. DBNull leaves the property at its default.
         /// </summary>
-        public static List<T> ToList<T>(DataTable table) where T : new()
+        public static List<T> ToList<T>(this DataTable table) where T : new()
         {
             List<T> result = new List<T>();
             if (table == null)

@@ -200,7 +200,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public VamDarParRow AddVamDarParRow(int IDVam, byte TypeVam, string dateVam, decimal Mablag, decimal dar_sud, byte TedadGest, short TedadRuz, string sharhVam, short BusyUser, bool isOldDebt, byte profitType) {
+            public VamDarParRow AddVamDarParRow(int IDVam, byte TypeVam, string dateVam, decimal Mablag, decimal dar_sud, byte TedadGest, int TedadRuz, string sharhVam, short BusyUser, bool isOldDebt, byte profitType) {
                 VamDarParRow rowVamDarParRow = ((VamDarParRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         IDVam,
@@ -264,7 +264,7 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columndar_sud);
                 this.columnTedadGest = new global::System.Data.DataColumn("TedadGest", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTedadGest);
-                this.columnTedadRuz = new global::System.Data.DataColumn("TedadRuz", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnTedadRuz = new global::System.Data.DataColumn("TedadRuz", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTedadRuz);
                 this.columnsharhVam = new global::System.Data.DataColumn("sharhVam", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsharhVam);
@@ -471,10 +471,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public short TedadRuz {
+            public int TedadRuz {
                 get {
                     try {
-                        return ((short)(this[this.tableVamDarPar.TedadRuzColumn]));
+                        return ((int)(this[this.tableVamDarPar.TedadRuzColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TedadRuz\' in table \'VamDarPar\' is DBNull.", e);

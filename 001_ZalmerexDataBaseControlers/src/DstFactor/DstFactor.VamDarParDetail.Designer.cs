@@ -160,7 +160,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public VamDarParDetailRow AddVamDarParDetailRow(int IDVam, byte TypeVam, byte RadifVam, string dateGhest, decimal MablagGest, int BusyUser, decimal MablagDarPar) {
+            public VamDarParDetailRow AddVamDarParDetailRow(int IDVam, byte TypeVam, int RadifVam, string dateGhest, decimal MablagGest, int BusyUser, decimal MablagDarPar) {
                 VamDarParDetailRow rowVamDarParDetailRow = ((VamDarParDetailRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         IDVam,
@@ -208,7 +208,7 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnIDVam);
                 this.columnTypeVam = new global::System.Data.DataColumn("TypeVam", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeVam);
-                this.columnRadifVam = new global::System.Data.DataColumn("RadifVam", typeof(byte), null, global::System.Data.MappingType.Element);
+                this.columnRadifVam = new global::System.Data.DataColumn("RadifVam", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRadifVam);
                 this.columndateGhest = new global::System.Data.DataColumn("dateGhest", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndateGhest);
@@ -351,10 +351,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public byte RadifVam {
+            public int RadifVam {
                 get {
                     try {
-                        return ((byte)(this[this.tableVamDarParDetail.RadifVamColumn]));
+                        return ((int)(this[this.tableVamDarParDetail.RadifVamColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RadifVam\' in table \'VamDarParDetail\' is DBNull.", e);

@@ -190,7 +190,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public VamDarParDetailRoozRow AddVamDarParDetailRoozRow(int IDVam, byte TypeVam, byte RadifVam, string dateVOsPar, decimal San_no, decimal Radif, int BusyUser, short ID, bool isOldPayment, decimal san_no) {
+            public VamDarParDetailRoozRow AddVamDarParDetailRoozRow(int IDVam, byte TypeVam, int RadifVam, string dateVOsPar, decimal San_no, decimal Radif, int BusyUser, long ID, bool isOldPayment, decimal san_no) {
                 VamDarParDetailRoozRow rowVamDarParDetailRoozRow = ((VamDarParDetailRoozRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         IDVam,
@@ -244,7 +244,7 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnIDVam);
                 this.columnTypeVam = new global::System.Data.DataColumn("TypeVam", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeVam);
-                this.columnRadifVam = new global::System.Data.DataColumn("RadifVam", typeof(byte), null, global::System.Data.MappingType.Element);
+                this.columnRadifVam = new global::System.Data.DataColumn("RadifVam", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRadifVam);
                 this.columndateVOsPar = new global::System.Data.DataColumn("dateVOsPar", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndateVOsPar);
@@ -254,7 +254,7 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnRadif);
                 this.columnBusyUser = new global::System.Data.DataColumn("BusyUser", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBusyUser);
-                this.columnID = new global::System.Data.DataColumn("ID", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnisOldPayment = new global::System.Data.DataColumn("isOldPayment", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnisOldPayment);
@@ -393,10 +393,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public byte RadifVam {
+            public int RadifVam {
                 get {
                     try {
-                        return ((byte)(this[this.tableVamDarParDetailRooz.RadifVamColumn]));
+                        return ((int)(this[this.tableVamDarParDetailRooz.RadifVamColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'RadifVam\' in table \'VamDarParDetailRooz\' is DBNull.", e);
@@ -473,10 +473,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public short ID {
+            public long ID {
                 get {
                     try {
-                        return ((short)(this[this.tableVamDarParDetailRooz.IDColumn]));
+                        return ((long)(this[this.tableVamDarParDetailRooz.IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'VamDarParDetailRooz\' is DBNull.", e);

@@ -310,7 +310,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public chekamaliatRow AddchekamaliatRow(long recIndex, long RowIndex, int radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, long UserID, string Time_Log, string DateAmaliat, long barat, string SayadCode, string SayadName, long BusyUser, long Event_ID, short Event_Row, bool ISOldChek, int IDSubstation, global::System.Guid RecordID, decimal _checked, int SayyadSit, decimal ParentRowIndex) {
+            public chekamaliatRow AddchekamaliatRow(long recIndex, long RowIndex, int radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, long UserID, string Time_Log, string DateAmaliat, long barat, string SayadCode, string SayadName, long BusyUser, long Event_ID, int Event_Row, bool ISOldChek, int IDSubstation, global::System.Guid RecordID, decimal _checked, int SayyadSit, decimal ParentRowIndex) {
                 chekamaliatRow rowchekamaliatRow = ((chekamaliatRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         recIndex,
@@ -414,7 +414,7 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnBusyUser);
                 this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_Row);
                 this.columnISOldChek = new global::System.Data.DataColumn("ISOldChek", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnISOldChek);
@@ -769,10 +769,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public short Event_Row {
+            public int Event_Row {
                 get {
                     try {
-                        return ((short)(this[this.tablechekamaliat.Event_RowColumn]));
+                        return ((int)(this[this.tablechekamaliat.Event_RowColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Event_Row\' in table \'chekamaliat\' is DBNull.", e);

@@ -340,7 +340,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public cheklevelRow AddcheklevelRow(long recIndex, int radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, byte TypeRadif, byte level, long ID_level, long AftIndexL, long Event_ID, decimal Event_Row, global::System.Guid RecordID, decimal CodeAfloat, long IDLevelAfloat, long IDTypeAfloat, decimal Level1, decimal Level2, decimal Level3, string NameConcat, decimal TAfloat, decimal codeConcat, string nameLevelAfloat, string nameTypeLevelAfloat, string onvanTypeAfloat) {
+            public cheklevelRow AddcheklevelRow(long recIndex, int radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, byte TypeRadif, byte level, long ID_level, long AftIndexL, long Event_ID, decimal Event_Row, global::System.Guid RecordID, decimal CodeAfloat, long IDLevelAfloat, long IDTypeAfloat, string Level1, string Level2, string Level3, string NameConcat, decimal TAfloat, string codeConcat, string nameLevelAfloat, string nameTypeLevelAfloat, string onvanTypeAfloat) {
                 cheklevelRow rowcheklevelRow = ((cheklevelRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         recIndex,
@@ -452,17 +452,17 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnIDLevelAfloat);
                 this.columnIDTypeAfloat = new global::System.Data.DataColumn("IDTypeAfloat", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIDTypeAfloat);
-                this.columnLevel1 = new global::System.Data.DataColumn("Level1", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnLevel1 = new global::System.Data.DataColumn("Level1", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLevel1);
-                this.columnLevel2 = new global::System.Data.DataColumn("Level2", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnLevel2 = new global::System.Data.DataColumn("Level2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLevel2);
-                this.columnLevel3 = new global::System.Data.DataColumn("Level3", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnLevel3 = new global::System.Data.DataColumn("Level3", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLevel3);
                 this.columnNameConcat = new global::System.Data.DataColumn("NameConcat", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNameConcat);
                 this.columnTAfloat = new global::System.Data.DataColumn("TAfloat", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTAfloat);
-                this.columncodeConcat = new global::System.Data.DataColumn("codeConcat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columncodeConcat = new global::System.Data.DataColumn("codeConcat", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncodeConcat);
                 this.columnnameLevelAfloat = new global::System.Data.DataColumn("nameLevelAfloat", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnnameLevelAfloat);
@@ -827,10 +827,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal Level1 {
+            public string Level1 {
                 get {
                     try {
-                        return ((decimal)(this[this.tablecheklevel.Level1Column]));
+                        return ((string)(this[this.tablecheklevel.Level1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Level1\' in table \'cheklevel\' is DBNull.", e);
@@ -843,10 +843,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal Level2 {
+            public string Level2 {
                 get {
                     try {
-                        return ((decimal)(this[this.tablecheklevel.Level2Column]));
+                        return ((string)(this[this.tablecheklevel.Level2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Level2\' in table \'cheklevel\' is DBNull.", e);
@@ -859,10 +859,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal Level3 {
+            public string Level3 {
                 get {
                     try {
-                        return ((decimal)(this[this.tablecheklevel.Level3Column]));
+                        return ((string)(this[this.tablecheklevel.Level3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Level3\' in table \'cheklevel\' is DBNull.", e);
@@ -907,10 +907,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal codeConcat {
+            public string codeConcat {
                 get {
                     try {
-                        return ((decimal)(this[this.tablecheklevel.codeConcatColumn]));
+                        return ((string)(this[this.tablecheklevel.codeConcatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'codeConcat\' in table \'cheklevel\' is DBNull.", e);

@@ -190,7 +190,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bayganilistRow AddbayganilistRow(int ID, int ChkTemplate_ID, string Title, string Date, string Type, long User_ID, byte StatusType, long telId, byte baygani, decimal _checked) {
+            public bayganilistRow AddbayganilistRow(int ID, int ChkTemplate_ID, string Title, string Date, string Type, long User_ID, byte StatusType, long telId, short baygani, decimal _checked) {
                 bayganilistRow rowbayganilistRow = ((bayganilistRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         ID,
@@ -256,7 +256,7 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnStatusType);
                 this.columntelId = new global::System.Data.DataColumn("telId", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntelId);
-                this.columnbaygani = new global::System.Data.DataColumn("baygani", typeof(byte), null, global::System.Data.MappingType.Element);
+                this.columnbaygani = new global::System.Data.DataColumn("baygani", typeof(short), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnbaygani);
                 this.columnchecked = new global::System.Data.DataColumn("checked", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnchecked);
@@ -489,10 +489,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public byte baygani {
+            public short baygani {
                 get {
                     try {
-                        return ((byte)(this[this.tablebayganilist.bayganiColumn]));
+                        return ((short)(this[this.tablebayganilist.bayganiColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'baygani\' in table \'bayganilist\' is DBNull.", e);

@@ -120,7 +120,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public useconcourseRow AdduseconcourseRow(int TelID, decimal code, int TelId) {
+            public useconcourseRow AdduseconcourseRow(int TelID, decimal code, long TelId) {
                 useconcourseRow rowuseconcourseRow = ((useconcourseRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         TelID,
@@ -160,7 +160,7 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnTelID);
                 this.columncode = new global::System.Data.DataColumn("code", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncode);
-                this.columnTelId = new global::System.Data.DataColumn("TelId", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnTelId = new global::System.Data.DataColumn("TelId", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTelId);
             }
             
@@ -295,10 +295,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int TelId {
+            public long TelId {
                 get {
                     try {
-                        return ((int)(this[this.tableuseconcourse.TelIdColumn]));
+                        return ((long)(this[this.tableuseconcourse.TelIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TelId\' in table \'useconcourse\' is DBNull.", e);

@@ -29,7 +29,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _RecordID;
 
-		private System.Nullable<short> _sortingby;
+		private System.Nullable<int> _sortingby;
 
 		public chekdaftar()
 		{
@@ -198,7 +198,7 @@ namespace Zalmerex.DataBaseControlers
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sortingby", DbType="SmallInt")]
-		public System.Nullable<short> sortingby
+		public System.Nullable<int> sortingby
 		{
 			get
 			{

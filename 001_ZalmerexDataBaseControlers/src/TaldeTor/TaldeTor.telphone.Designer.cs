@@ -180,7 +180,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public telphoneRow AddtelphoneRow(int recIndex, int tel_Id, byte Type, short ID, string CodeCity, string Phone, global::System.Guid RecordID, int Event_ID, short Event_Row) {
+            public telphoneRow AddtelphoneRow(int recIndex, long tel_Id, byte Type, int ID, string CodeCity, string Phone, global::System.Guid RecordID, int Event_ID, short Event_Row) {
                 telphoneRow rowtelphoneRow = ((telphoneRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         recIndex,
@@ -230,11 +230,11 @@ namespace Zalmerex.DataBaseControlers {
             private void InitClass() {
                 this.columnrecIndex = new global::System.Data.DataColumn("recIndex", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnrecIndex);
-                this.columntel_Id = new global::System.Data.DataColumn("tel_Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columntel_Id = new global::System.Data.DataColumn("tel_Id", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntel_Id);
                 this.columnType = new global::System.Data.DataColumn("Type", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnType);
-                this.columnID = new global::System.Data.DataColumn("ID", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnCodeCity = new global::System.Data.DataColumn("CodeCity", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCodeCity);
@@ -363,10 +363,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int tel_Id {
+            public long tel_Id {
                 get {
                     try {
-                        return ((int)(this[this.tabletelphone.tel_IdColumn]));
+                        return ((long)(this[this.tabletelphone.tel_IdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'tel_Id\' in table \'telphone\' is DBNull.", e);
@@ -395,10 +395,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public short ID {
+            public int ID {
                 get {
                     try {
-                        return ((short)(this[this.tabletelphone.IDColumn]));
+                        return ((int)(this[this.tabletelphone.IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'telphone\' is DBNull.", e);

@@ -157,7 +157,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_KartHesabBeRizFactor
             + Environment.NewLine + " left outer join level5kala ON IDLevel5 = IDLevel5Kala "
             + Environment.NewLine + "inner join dbo.anbar ON factor.code_cala = anbar.code_cala "
             + Environment.NewLine + "WHERE " + Exp2
-            + Environment.NewLine + " and " + new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubstation, typeof(Data.factorheader).Name)
+            + Environment.NewLine + " and " + new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubstation, typeof(factorheader).Name)
             + Environment.NewLine + ")as roozFac "
             + Environment.NewLine + "";
             string SafeAzTarikh = (AzTarikh ?? "").Replace("'", "''");
