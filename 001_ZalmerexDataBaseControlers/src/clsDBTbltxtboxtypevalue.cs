@@ -81,5 +81,32 @@ namespace Zalmerex.DataBaseControlers
             clsDAL._DoCommand(Query);
         }
 
+        /// <summary>
+        /// The value entries of one text-box type, or of every text-box type of the template kind,
+        /// with their type and parent; 0, None, null and an empty value take all.
+        /// </summary>
+        public List<clsViewtbltxtboxtypevalue> Select(int txtBoxType_ID, TemplateType ETemplateType, EnTxtBoxTypeValue? ETypeValue = null, int? Parent_ID = null, string Value = "")
+        {
+            LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction();
+            int templateType = clsMath.val_intEnum(ETemplateType);
+            short? typeValue = ETypeValue == null ? (short?)null : (short)ETypeValue.Value;
+            return (from v in DB.tbltxtboxtypevalues
+                    join t in DB.tbltxtboxtypes on v.txtBoxType_ID equals t.txtBoxType_ID
+                    where (txtBoxType_ID == 0 || v.txtBoxType_ID == txtBoxType_ID)
+                    && (templateType == 0 || t.templateType == templateType)
+                    && (typeValue == null || v.TypeValue == typeValue)
+                    && (Parent_ID == null || v.Parent_ID == Parent_ID)
+                    && (Value == null || Value == "" || v.Value == Value)
+                    select new clsViewtbltxtboxtypevalue
+                    {
+                        txtBoxType_ID = v.txtBoxType_ID,
+                        ID = v.ID,
+                        Parent_ID = v.Parent_ID,
+                        Value = v.Value,
+                        TypeValue = (byte)v.TypeValue,
+                        DefineType = (byte)v.DefineType
+                    }).ToList();
+        }
+
     }
 }

@@ -56,5 +56,16 @@ namespace Zalmerex.Utilities
             List<string> ListMessage;
             return new clsUTTelMobile().IsValidMobileNunmber(out ListMessage, Mobile, Required);
         }
+
+        /// <summary>
+        /// A mobile number with its title: the number must be valid when given, and a title needs
+        /// a number. The reasons go into ListMessage.
+        /// </summary>
+        public void checkMobileOnvan(ref List<string> ListMessage, string Mobile, string Onvan)
+        {
+            List<string> messages;
+            IsValidMobileNunmber(out messages, Mobile, Onvan.ToStringNull(true).Trim().Length > 0);
+            ListMessage.AddRange(messages);
+        }
     }
 }
