@@ -128,7 +128,7 @@ namespace Zalmerex.DataBaseControlers
             else if (dtFactor != null)
             {
                   var rows = from f in dtFactor.Where(f => f.RowState != DataRowState.Deleted)
-                           where (kh_for == 0 || Math.Abs(f.kh_for) == f.kh_for) && (factor == 0 || f.factor == factor) && (radif == 0 || f.radif == radif) && (recIndex == 0 || f.recIndex == recIndex)
+                           where (kh_for == 0 || Math.Abs(f.kh_for) == kh_for) && (factor == 0 || f.factor == factor) && (radif == 0 || f.radif == radif) && (recIndex == 0 || f.recIndex == recIndex)
                            select f;
                 // Re-evaluated on every pass, as above, until no undeleted match is left.
                 while (rows.Count() > 0)
@@ -142,7 +142,7 @@ namespace Zalmerex.DataBaseControlers
                 clsDAL._DoCommand(query);
             }
         }
-        private static IEnumerable<factor> SelectInTB(int kh_for, int factor, int radif ,  Table<factor> tb,IEnumerable<factor> itbl)
+        private static IEnumerable<factor> SelectInTB(int kh_for, int factor, int radif ,  Table<factor> tb,IEnumerable<factor> itbl = null)
         {
             IEnumerable<factor> ContainsTB = null;
             if(tb!=null)

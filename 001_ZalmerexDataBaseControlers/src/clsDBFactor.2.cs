@@ -212,21 +212,21 @@ namespace Zalmerex.DataBaseControlers
                 if (objUTTimeSpan != null)
                     TSpan = objUTTimeSpan.createTimeList("clsDAL._Select(ref dt", TSpan);
                 //---------------------------------
-                nagd_ = dt.Rows[0]["naghd1"].ToString().Val_long() != 0 ? dt.Rows[0]["naghd1"].ToString().Val_long() :
-                    dt.Rows[0]["naghd2"].ToString().Val_long() != 0 ? dt.Rows[0]["naghd2"].ToString().Val_long() : 0;
+                nagd_ = dt.Rows[0]["naghd1"].ToString().val_long() != 0 ? dt.Rows[0]["naghd1"].ToString().val_long() :
+                    dt.Rows[0]["naghd2"].ToString().val_long() != 0 ? dt.Rows[0]["naghd2"].ToString().val_long() : 0;
                 //---------------------------------------------------------------------
-                chek_ = dt.Rows[0]["chek1"].ToString().Val_long() != 0 ? dt.Rows[0]["chek1"].ToString().Val_long() :
-                    dt.Rows[0]["chek2"].ToString().Val_long() != 0 ? dt.Rows[0]["chek2"].ToString().Val_long() : 0;
+                chek_ = dt.Rows[0]["chek1"].ToString().val_long() != 0 ? dt.Rows[0]["chek1"].ToString().val_long() :
+                    dt.Rows[0]["chek2"].ToString().val_long() != 0 ? dt.Rows[0]["chek2"].ToString().val_long() : 0;
                 //---------------------------------------------------------------------
-                _bank_ = dt.Rows[0]["takh1"].ToString().Val_long() != 0 ? dt.Rows[0]["takh1"].ToString().Val_long() :
-                    dt.Rows[0]["takh2"].ToString().Val_long() != 0 ? dt.Rows[0]["takh2"].ToString().Val_long() : 0;
-                //---------------------------------------------------------------------
-
-                mablagPos = mablagPos != -1 ? mablagPos : dt.Rows[0]["pos1"].Val_Decimal() != 0 ? dt.Rows[0]["pos1"].Val_Decimal() : 0;
-
+                _bank_ = dt.Rows[0]["takh1"].ToString().val_long() != 0 ? dt.Rows[0]["takh1"].ToString().val_long() :
+                    dt.Rows[0]["takh2"].ToString().val_long() != 0 ? dt.Rows[0]["takh2"].ToString().val_long() : 0;
                 //---------------------------------------------------------------------
 
-                mablaghBon = mablaghBon != -1 ? mablaghBon : dt.Rows[0]["bon1"].ToString().Val_Decimal() != 0 ? dt.Rows[0]["bon1"].ToString().Val_Decimal() : 0;
+                mablagPos = mablagPos != -1 ? mablagPos : dt.Rows[0]["pos1"].val_Decimal() != 0 ? dt.Rows[0]["pos1"].val_Decimal() : 0;
+
+                //---------------------------------------------------------------------
+
+                mablaghBon = mablaghBon != -1 ? mablaghBon : dt.Rows[0]["bon1"].ToString().val_Decimal() != 0 ? dt.Rows[0]["bon1"].ToString().val_Decimal() : 0;
 
 
 
@@ -239,16 +239,16 @@ namespace Zalmerex.DataBaseControlers
                 if (objUTTimeSpan != null)
                     TSpan = objUTTimeSpan.createTimeList("clsDAL._Select(ref dt", TSpan);
                 //---------------------------------
-                nagd_ = dt.Rows[0]["naghd1"].ToString().Val_long() != 0 ? dt.Rows[0]["naghd1"].ToString().Val_long() :
-                    dt.Rows[0]["naghd2"].ToString().Val_long() != 0 ? dt.Rows[0]["naghd2"].ToString().Val_long() : 0;
+                nagd_ = dt.Rows[0]["naghd1"].ToString().val_long() != 0 ? dt.Rows[0]["naghd1"].ToString().val_long() :
+                    dt.Rows[0]["naghd2"].ToString().val_long() != 0 ? dt.Rows[0]["naghd2"].ToString().val_long() : 0;
                 //---------------------------------------------------------------------
-                chek_ = dt.Rows[0]["chek1"].ToString().Val_long() != 0 ? dt.Rows[0]["chek1"].ToString().Val_long() :
-                    dt.Rows[0]["chek2"].ToString().Val_long() != 0 ? dt.Rows[0]["chek2"].ToString().Val_long() : 0;
+                chek_ = dt.Rows[0]["chek1"].ToString().val_long() != 0 ? dt.Rows[0]["chek1"].ToString().val_long() :
+                    dt.Rows[0]["chek2"].ToString().val_long() != 0 ? dt.Rows[0]["chek2"].ToString().val_long() : 0;
                 //---------------------------------------------------------------------
-                _bank_ = dt.Rows[0]["takh1"].ToString().Val_long() != 0 ? dt.Rows[0]["takh1"].ToString().Val_long() :
-                    dt.Rows[0]["takh2"].ToString().Val_long() != 0 ? dt.Rows[0]["takh2"].ToString().Val_long() : 0;
+                _bank_ = dt.Rows[0]["takh1"].ToString().val_long() != 0 ? dt.Rows[0]["takh1"].ToString().val_long() :
+                    dt.Rows[0]["takh2"].ToString().val_long() != 0 ? dt.Rows[0]["takh2"].ToString().val_long() : 0;
                 //--------------------------------------------------------------------
-                mablagPos = mablagPos != -1 ? mablagPos : dt.Rows[0]["pos1"].ToString().Val_long() != 0 ? dt.Rows[0]["pos1"].ToString().Val_long() : 0;
+                mablagPos = mablagPos != -1 ? mablagPos : dt.Rows[0]["pos1"].ToString().val_long() != 0 ? dt.Rows[0]["pos1"].ToString().val_long() : 0;
                 //--------------------------------------------------------------------
                 mablaghBon = default(decimal);
             }
@@ -261,15 +261,15 @@ namespace Zalmerex.DataBaseControlers
                 if (objUTTimeSpan != null)
                     TSpan = objUTTimeSpan.createTimeList("clsDAL._Select(ref dt", TSpan);
                 //---------------------------------
-                nagd_ = dt.Rows[0]["naghd1"].ToString().Val_long() != 0 ? dt.Rows[0]["naghd1"].ToString().Val_long() :
-                    dt.Rows[0]["naghd2"].ToString().Val_long() != 0 ? dt.Rows[0]["naghd2"].ToString().Val_long() : 0;
+                nagd_ = dt.Rows[0]["naghd1"].ToString().val_long() != 0 ? dt.Rows[0]["naghd1"].ToString().val_long() :
+                    dt.Rows[0]["naghd2"].ToString().val_long() != 0 ? dt.Rows[0]["naghd2"].ToString().val_long() : 0;
                 //---------------------------------------------------------------------
                 chek_ = 0;
                 //---------------------------------------------------------------------
-                _bank_ = dt.Rows[0]["takh1"].ToString().Val_long() != 0 ? dt.Rows[0]["takh1"].ToString().Val_long() :
-                    dt.Rows[0]["takh2"].ToString().Val_long() != 0 ? dt.Rows[0]["takh2"].ToString().Val_long() : 0;
+                _bank_ = dt.Rows[0]["takh1"].ToString().val_long() != 0 ? dt.Rows[0]["takh1"].ToString().val_long() :
+                    dt.Rows[0]["takh2"].ToString().val_long() != 0 ? dt.Rows[0]["takh2"].ToString().val_long() : 0;
                 //--------------------------------------------------------------------
-                mablagPos = mablagPos != -1 ? mablagPos : dt.Rows[0]["pos1"].ToString().Val_long() != 0 ? dt.Rows[0]["pos1"].ToString().Val_long() : 0;
+                mablagPos = mablagPos != -1 ? mablagPos : dt.Rows[0]["pos1"].ToString().val_long() != 0 ? dt.Rows[0]["pos1"].ToString().val_long() : 0;
                 //--------------------------------------------------------------------
                 mablaghBon = default(decimal);
             }
@@ -282,15 +282,15 @@ namespace Zalmerex.DataBaseControlers
                     TSpan = objUTTimeSpan.createTimeList("clsDAL._Select(ref dt", TSpan);
 
                 //-------------------------------------------------------------------
-                nagd_ = dt.Rows[0]["naghd1"].ToString().Val_long() != 0 ? dt.Rows[0]["naghd1"].ToString().Val_long() :
-                    dt.Rows[0]["naghd2"].ToString().Val_long() != 0 ? dt.Rows[0]["naghd2"].ToString().Val_long() : 0;
+                nagd_ = dt.Rows[0]["naghd1"].ToString().val_long() != 0 ? dt.Rows[0]["naghd1"].ToString().val_long() :
+                    dt.Rows[0]["naghd2"].ToString().val_long() != 0 ? dt.Rows[0]["naghd2"].ToString().val_long() : 0;
                 //--------------------------------------------------------------------
                 chek_ = 0;
                 //-------------------------------------------------------------------
-                _bank_ = dt.Rows[0]["takh1"].ToString().Val_long() != 0 ? dt.Rows[0]["takh1"].ToString().Val_long() :
-                    dt.Rows[0]["takh2"].ToString().Val_long() != 0 ? dt.Rows[0]["takh2"].ToString().Val_long() : 0;
+                _bank_ = dt.Rows[0]["takh1"].ToString().val_long() != 0 ? dt.Rows[0]["takh1"].ToString().val_long() :
+                    dt.Rows[0]["takh2"].ToString().val_long() != 0 ? dt.Rows[0]["takh2"].ToString().val_long() : 0;
                 //-------------------------------------------------------------------
-                mablagPos = mablagPos != -1 ? mablagPos : dt.Rows[0]["pos1"].ToString().Val_long() != 0 ? dt.Rows[0]["pos1"].ToString().Val_long() : 0;
+                mablagPos = mablagPos != -1 ? mablagPos : dt.Rows[0]["pos1"].ToString().val_long() != 0 ? dt.Rows[0]["pos1"].ToString().val_long() : 0;
                 //-------------------------------------------------------------------
 
                 mablaghBon = default(decimal);

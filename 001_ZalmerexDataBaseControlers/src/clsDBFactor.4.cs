@@ -1,6 +1,5 @@
 namespace Zalmerex.DataBaseControlers
 {
-    using Class.F_ClienteleClub;
     using Class.F_Cost;
     using Class.F_Packaging;
     using Newtonsoft.Json;

@@ -167,7 +167,7 @@ namespace Zalmerex.DataBaseControlers
 + Environment.NewLine + @",selsynekar.NameSynekar as NameSynehKar "
 + Environment.NewLine + @",Convert(bit,1) as HasTakh "
 + Environment.NewLine + @",Convert(int," + clsMath.val_intEnum(EnTakhType.Kol) + @") as takhType"
-+ Environment.NewLine + @",Convert(tinyint," + clsMath.val_byteEnum(EnTypeTakhMax.Value) + @") as TakhMax"
++ Environment.NewLine + @",Convert(tinyint," + clsMath.val_byteEnum(EnTypeTakhMax.Percentage) + @") as TakhMax"
 + Environment.NewLine + @",Convert(tinyint," + clsMath.val_byteEnum(EnTypeTakhArjah.Takhfif) + @") as TakhArjah"
 + Environment.NewLine + @",Convert(float,0) as TakhValue "
 + Environment.NewLine + @",factor.taraff as taraff"

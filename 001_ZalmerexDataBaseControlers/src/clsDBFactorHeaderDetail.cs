@@ -32,7 +32,7 @@ namespace Zalmerex.DataBaseControlers
             string Query = "DELETE FROM [FactorHeaderDetail]  WHERE [kh_for]=" + ((kh_for).ToString()) + "And [factor]=" + ((factor).ToString());
             clsDAL._DoCommand(Query, false, true, null, null, null, true, null);
         }
-        public List<factorheaderdetail> GetFactorHeaderDetail(int _kh_for_, int fact_no, zalmerex.LinqDataBaseDataContext db = null)
+        public List<factorheaderdetail> GetFactorHeaderDetail(int _kh_for_, int fact_no, LinqDataBaseDataContext db = null)
         {
             // With no context given, a fresh one is taken from the data layer for this query.
             if (db == null)

@@ -9,9 +9,9 @@ namespace Zalmerex.DataBaseControlers
 {
     public class clsDBFactorHeaderTel
     {
-        public void Insert(int kh_for, int factor, long tel_Id, DstFactor.factorheadertelDataTable dtfactorheadertel = null, System.Data.Linq.Table<zalmerex.factorheadertel> tb = null)
+        public void Insert(int kh_for, int factor, long tel_Id, DstFactor.factorheadertelDataTable dtfactorheadertel = null, System.Data.Linq.Table<factorheadertel> tb = null)
         {
-            zalmerex.factorheadertel ft = new zalmerex.factorheadertel();
+            factorheadertel ft = new factorheadertel();
             ft.kh_for = (decimal)kh_for;
             ft.factor = (decimal)factor;
             ft.Tel_ID = tel_Id;

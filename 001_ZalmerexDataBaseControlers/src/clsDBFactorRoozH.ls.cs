@@ -175,7 +175,7 @@ namespace Zalmerex.DataBaseControlers
         }
         public List<factorroozh> Select(int? kh_for = null, int? factor = null, EnSanadType? ESanadType = EnSanadType.All, decimal? san_no = null)
         {
-            LinqDataBaseDataContext LinqDB = Zalmerex.Utilities.clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext LinqDB = clsDAL.SetLinqTransaction();
             return (from p in LinqDB.factorroozhs
                     join rh in LinqDB.roozheaders on (decimal)p.san_no equals rh.San_no
                     where (kh_for == null || kh_for == 0 || p.kh_for == kh_for)
@@ -187,7 +187,7 @@ namespace Zalmerex.DataBaseControlers
         }
         public List<factorroozh> SelectFactorChek(decimal radif_ch, EnD_P ED_P, byte doreh)
         {
-            LinqDataBaseDataContext LinqDB = Zalmerex.Utilities.clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext LinqDB = clsDAL.SetLinqTransaction();
             return (from cr in LinqDB.chekroozs
                     join frh in LinqDB.factorroozhs on cr.San_no equals frh.san_no
                     where cr.radif_ch == radif_ch
@@ -198,7 +198,7 @@ namespace Zalmerex.DataBaseControlers
         }
         public int Count()
         {
-            LinqDataBaseDataContext LinqDB = Zalmerex.Utilities.clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext LinqDB = clsDAL.SetLinqTransaction();
             return (from p in LinqDB.factorroozhs
                     select p).Count();
 
@@ -238,7 +238,7 @@ namespace Zalmerex.DataBaseControlers
         }
         public List<factorroozh> ListFactorRoozH(List<decimal> listsan_no)
         {
-            LinqDataBaseDataContext LinqDB = Zalmerex.Utilities.clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext LinqDB = clsDAL.SetLinqTransaction();
             // Func, not Expression: Where binds to the Enumerable overload, so this filter runs on
             // the client after the table is read.
             Func<factorroozh, bool> walidsan_no = p => true;
@@ -333,7 +333,7 @@ namespace Zalmerex.DataBaseControlers
         }
         public List<viewLock> SelectViewLockFactor(List<viewLock> listViewLock)
         {
-            LinqDataBaseDataContext LinqDB = Zalmerex.Utilities.clsDAL.SetLinqTransaction();
+            LinqDataBaseDataContext LinqDB = clsDAL.SetLinqTransaction();
             List<viewLock> answer = new List<viewLock>();
 
             List<viewLock> listLock = (from p in LinqDB.factorroozhs
@@ -369,13 +369,13 @@ namespace Zalmerex.DataBaseControlers
                 + " union "
                 + "select kh_for, factor,sanadTasviyeh as san_no,-1 as Event_ID from factor "
                 + "Where (sanadTasviyeh >0 and sanadTasviyeh in (select san_no from rooz)) group by kh_for, factor, sanadTasviyeh ";
-            Zalmerex.Utilities.clsDAL._DoCommand(sql);
+            clsDAL._DoCommand(sql);
             // Every voucher used as a settlement voucher is marked as TasviyeHesab, whether or not
             // a link was inserted above.
             sql = "update roozheader "
                 + " set TypeSanad= " + Utilities.clsMath.val_byteEnum(EnSanadType.TasviyeHesab)
                 + " where san_no in (select sanadTasviyeh from factor Where (sanadTasviyeh >0) group by sanadTasviyeh) ";
-            Zalmerex.Utilities.clsDAL._DoCommand(sql);
+            clsDAL._DoCommand(sql);
         }
 
         /// <summary>

@@ -440,7 +440,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public FactorHeaderRow AddFactorHeaderRow(int kh_for, decimal factor, long BusyUser, long Event_ID, decimal sh_ttl, string date, long recIndex, decimal factorRooz, decimal Event_Row, byte TypeFactor, long RowIndex, byte IDSubstation, byte TypeStatusParcel, long UserID, string timeOutput, global::System.Guid RecordID, string SharhHeader, int DayCount, decimal TimeCount, long CostDomain_ID, decimal Currency, long Miz, long CostWorkStation_ID, byte TypeTasvieh, global::System.DateTime DataTimeCreate, global::System.DateTime DataTimeEdit, decimal MablagBedBes, decimal MablagNaghd, decimal MablagPishPardakht, decimal WaznBarname, short CurrencyUnitsID, decimal ExchangeRate, string NumberKotaz, string DateKotaz, string TaxBillIDParent) {
+            public FactorHeaderRow AddFactorHeaderRow(int kh_for, decimal factor, long BusyUser, long Event_ID, decimal sh_ttl, string date, long recIndex, decimal factorRooz, decimal Event_Row, byte TypeFactor, long RowIndex, byte IDSubstation, byte TypeStatusParcel, long UserID, string timeOutput, global::System.Guid RecordID, string SharhHeader, int DayCount, decimal TimeCount, long CostDomain_ID, decimal Currency, long Miz, long CostWorkStation_ID, byte TypeTasvieh, global::System.DateTime DataTimeCreate, global::System.DateTime DataTimeEdit, decimal MablagBedBes, decimal MablagNaghd, decimal MablagPishPardakht, double WaznBarname, int CurrencyUnitsID, decimal ExchangeRate, string NumberKotaz, string DateKotaz, string TaxBillIDParent) {
                 FactorHeaderRow rowFactorHeaderRow = ((FactorHeaderRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         kh_for,
@@ -598,9 +598,9 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnMablagNaghd);
                 this.columnMablagPishPardakht = new global::System.Data.DataColumn("MablagPishPardakht", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMablagPishPardakht);
-                this.columnWaznBarname = new global::System.Data.DataColumn("WaznBarname", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnWaznBarname = new global::System.Data.DataColumn("WaznBarname", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWaznBarname);
-                this.columnCurrencyUnitsID = new global::System.Data.DataColumn("CurrencyUnitsID", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnCurrencyUnitsID = new global::System.Data.DataColumn("CurrencyUnitsID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCurrencyUnitsID);
                 this.columnExchangeRate = new global::System.Data.DataColumn("ExchangeRate", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnExchangeRate);
@@ -1175,10 +1175,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal WaznBarname {
+            public double WaznBarname {
                 get {
                     try {
-                        return ((decimal)(this[this.tableFactorHeader.WaznBarnameColumn]));
+                        return ((double)(this[this.tableFactorHeader.WaznBarnameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'WaznBarname\' in table \'FactorHeader\' is DBNull.", e);
@@ -1191,10 +1191,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public short CurrencyUnitsID {
+            public int CurrencyUnitsID {
                 get {
                     try {
-                        return ((short)(this[this.tableFactorHeader.CurrencyUnitsIDColumn]));
+                        return ((int)(this[this.tableFactorHeader.CurrencyUnitsIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CurrencyUnitsID\' in table \'FactorHeader\' is DBNull.", e);

@@ -240,7 +240,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public factoravamelRow AddfactoravamelRow(long Event_ID, int Event_Row, int Avamel_ID, decimal factor_factor, decimal factor_kh_for, decimal value, decimal mablagh, decimal CurrencyValue, decimal CurrencyMablagh, decimal Bed_Code, decimal Bes_Code, byte Type, decimal DefaultValue, string Sharh, decimal code_cala) {
+            public factoravamelRow AddfactoravamelRow(long Event_ID, int Event_Row, int Avamel_ID, decimal factor_factor, decimal factor_kh_for, decimal value, decimal mablagh, decimal CurrencyValue, decimal CurrencyMablagh, decimal Bed_Code, decimal Bes_Code, byte Type, double DefaultValue, string Sharh, decimal code_cala) {
                 factoravamelRow rowfactoravamelRow = ((factoravamelRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         Event_ID,
@@ -324,7 +324,7 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnBes_Code);
                 this.columnType = new global::System.Data.DataColumn("Type", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnType);
-                this.columnDefaultValue = new global::System.Data.DataColumn("DefaultValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnDefaultValue = new global::System.Data.DataColumn("DefaultValue", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDefaultValue);
                 this.columnSharh = new global::System.Data.DataColumn("Sharh", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSharh);
@@ -623,10 +623,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal DefaultValue {
+            public double DefaultValue {
                 get {
                     try {
-                        return ((decimal)(this[this.tablefactoravamel.DefaultValueColumn]));
+                        return ((double)(this[this.tablefactoravamel.DefaultValueColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'DefaultValue\' in table \'factoravamel\' is DBNull.", e);

@@ -120,7 +120,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public factorheadertelRow AddfactorheadertelRow(byte Tel_ID, decimal kh_for, decimal factor) {
+            public factorheadertelRow AddfactorheadertelRow(long Tel_ID, decimal kh_for, decimal factor) {
                 factorheadertelRow rowfactorheadertelRow = ((factorheadertelRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         Tel_ID,
@@ -156,7 +156,7 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
-                this.columnTel_ID = new global::System.Data.DataColumn("Tel_ID", typeof(byte), null, global::System.Data.MappingType.Element);
+                this.columnTel_ID = new global::System.Data.DataColumn("Tel_ID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTel_ID);
                 this.columnkh_for = new global::System.Data.DataColumn("kh_for", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkh_for);
@@ -263,10 +263,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public byte Tel_ID {
+            public long Tel_ID {
                 get {
                     try {
-                        return ((byte)(this[this.tablefactorheadertel.Tel_IDColumn]));
+                        return ((long)(this[this.tablefactorheadertel.Tel_IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Tel_ID\' in table \'factorheadertel\' is DBNull.", e);

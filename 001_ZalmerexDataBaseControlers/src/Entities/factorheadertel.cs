@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private byte _Tel_ID;
+		private long _Tel_ID;
 
 		private decimal _kh_for;
 
@@ -21,8 +21,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tel_ID", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
-		public byte Tel_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tel_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long Tel_ID
 		{
 			get
 			{
