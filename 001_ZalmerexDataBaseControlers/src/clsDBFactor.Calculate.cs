@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using Zalmerex.Utilities;
 
 namespace Zalmerex.DataBaseControlers
@@ -27,6 +28,28 @@ namespace Zalmerex.DataBaseControlers
                 HelpMe.sum_price += priceNakhales - a._takkh + a.maliAvaFactor;
                 HelpMe.sum_mali += a.maliAvaFactor;
                 HelpMe.SumCurrencyTotalPrice += new clsUtFactor().CalculateCurrencyTotalPrice(a.CurrencyUnitPrice, tedad);
+            }
+        }
+
+        /// <summary>
+        /// Spreads a discount on the whole invoice over its lines in proportion to each line's
+        /// gross price (SumPriceNakhales being their sum, as CalculateSum gives it); the last line
+        /// takes what rounding leaves, so the lines' shares add up to the discount.
+        /// </summary>
+        public void TashimTakhfif(bool ISActiveDecimalAmount, stTitle Title, DstFactor.BFactorDataTable BFactor, decimal Takhfif, decimal SumPriceNakhales)
+        {
+            if (Takhfif == 0 || SumPriceNakhales == 0)
+                return;
+            var rows = BFactor.Where(p => p.RowState != DataRowState.Deleted).ToList();
+            decimal rest = Takhfif;
+            for (int i = 0; i < rows.Count; i++)
+            {
+                var a = rows[i];
+                decimal tedad = clsMath.val_Decimal(new clsUTCommon().GetTedad(a.tedadFactor, a.tullFactor, a.arzzFactor, a.masahatFactor, Title.Ssett.IndexOf("mm") > -1 ? 1 : 0, "factor", "title", Title.N_factor, a.gotrFactor, a.ZaribGotr, Title.TypeGotr, a.SangKhdmMohit, Title.Metermokaab));
+                decimal share = i == rows.Count - 1 ? rest
+                    : ClsUTDecimalSettings.GetFloorPriceDecimal(ISActiveDecimalAmount, Takhfif * tedad * (decimal)a.priceVahedFactor / SumPriceNakhales);
+                a._takkh += share;
+                rest -= share;
             }
         }
     }

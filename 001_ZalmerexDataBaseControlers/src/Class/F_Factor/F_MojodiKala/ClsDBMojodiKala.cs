@@ -253,8 +253,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiKala
 
             bool tedadiWithSerial = WithSerial || Serial != "";
             clsUTCommon UTC = new clsUTCommon();
-            UTC.SetOrderTableName<ViewModel.Stock.viewMojodi>(ArrclsOrderby);
-            UTC.SetSearchTableName<ViewModel.Stock.viewMojodi>(ListSearchField);
+            UTC.SetOrderTableName<viewMojodi>(ArrclsOrderby);
+            UTC.SetSearchTableName<viewMojodi>(ListSearchField);
 
             string exp_Order = ArrclsOrderby.Count == 0 ? " subString(ltrim(rtrim(str(anbar.code_cala))),1," + 4 + ") ,anbar.code_cala" + (WithSerial ? ",factor.seri" : "") : Order_Direction.OrderByDynamicS(ArrclsOrderby, false);
 
