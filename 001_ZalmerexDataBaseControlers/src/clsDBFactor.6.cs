@@ -53,7 +53,7 @@ namespace Zalmerex.DataBaseControlers
             if (objUTTimeSpan != null)
                 TSpan = objUTTimeSpan.createTimeList("### start SelectFactor ### ", TSpan);
             int CNumLevel = CountLevelRadifi(kh_for, factor);
-            DataTable BFactorTable = SelectFactor(ISActiveDecimalAmount, kh_for, factor, level: CNumLevel, isFactorSpeed: isFactorSpeed, objUTTimeSpan: objUTTimeSpan, TSpan: TSpan);
+            DataTable BFactorTable = SelectFactor(ISActiveDecimalAmount, kh_for, factor, countLevel: CNumLevel, isFactorSpeed: isFactorSpeed, objUTTimeSpan: objUTTimeSpan, TSpan: TSpan);
 
             if (objUTTimeSpan != null)
                 TSpan = objUTTimeSpan.createTimeList("SelectFactor 222 ", TSpan);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Zalmerex.Utilities;
@@ -51,6 +52,33 @@ namespace Zalmerex.DataBaseControlers
                 a._takkh += share;
                 rest -= share;
             }
+        }
+
+        /// <summary>
+        /// For each line of a set (tempKala) the price of its parts (the lines of tempSub whose
+        /// parent_radif is the set's radif): the sum of their quantities times unit prices. The
+        /// parts that belong to no line of tempKala are summed into lstTemp, one entry per
+        /// parent_radif.
+        /// </summary>
+        public List<ListKalaSubPrice> GetKalaSubPrice(bool ISActiveDecimalAmount, DstFactor.BFactorDataTable tempKala, DstFactor.BFactorDataTable tempSub, int mm, string N_factor, byte TypeGotr, ref List<ListKalaSubPrice> lstTemp)
+        {
+            var kala = tempKala.Where(p => p.RowState != DataRowState.Deleted).ToList();
+            var parts = tempSub.Where(p => p.RowState != DataRowState.Deleted)
+                .Select(a => new
+                {
+                    a.parent_radif,
+                    PriceKol = clsMath.val_double(new clsUTCommon().GetTedad(a.tedadFactor, a.tullFactor, a.arzzFactor, a.masahatFactor, mm, "factor", "title", N_factor, a.gotrFactor, a.ZaribGotr, TypeGotr, a.SangKhdmMohit)) * a.priceVahedFactor
+                }).ToList();
+            lstTemp = parts.Where(p => !kala.Any(k => k.radif == p.parent_radif))
+                .GroupBy(p => p.parent_radif)
+                .Select(g => new ListKalaSubPrice { radif = g.Key, PriceKolSub = (double)ClsUTDecimalSettings.GetFloorPriceDecimal(ISActiveDecimalAmount, (decimal)g.Sum(p => p.PriceKol)) })
+                .ToList();
+            return kala.Select(k => new ListKalaSubPrice
+            {
+                radif = k.radif,
+                PriceVahedKala = k.priceVahedFactor,
+                PriceKolSub = (double)ClsUTDecimalSettings.GetFloorPriceDecimal(ISActiveDecimalAmount, (decimal)parts.Where(p => p.parent_radif == k.radif).Sum(p => p.PriceKol))
+            }).ToList();
         }
     }
 }

@@ -74,7 +74,7 @@ namespace Zalmerex.DataBaseControlers
                 }
             }
         }
-        public void Delete(int kh_for,int factor,long tel_Id, 
+        public void Delete(decimal kh_for,decimal factor,long tel_Id = 0, 
             DstFactor.factorheadertelDataTable dtFactorHeaderTel = null)
         {
             // Without a table, any key that is zero or negative is left out of the WHERE clause,
