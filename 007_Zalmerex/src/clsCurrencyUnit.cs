@@ -4,11 +4,20 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyUnit;
 using Zalmerex.ViewModel.F_Currency;
+using Zalmerex.Menu__Warehouse.F_CurrencyUnit;
 
 namespace Zalmerex
 {
     public class clsCurrencyUnit
     {
+        /// <summary>
+        /// واحد پول با شناسه ID؛ وقتی یافت نشود فهرست واحدها برای انتخاب باز می شود
+        /// </summary>
+        public clsViewCurrencyUnits SelectCurrencyUnit(int ID, user pCurrentUsers)
+        {
+            return SelectCurrencyUnit_Old(ID, pCurrentUsers);
+        }
+
         public clsViewCurrencyUnits SelectCurrencyUnit_Old(int ID, user pCurrentUsers)
         {
             Boolean blnExit = false;

@@ -27,6 +27,29 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_Reports
         private FormSpecs formSpecs_NoeArz;
         private FormSpecs formSpecs_CodeShobe;
         #endregion
+        private List<viewhesab> _ListViewHesab = new List<viewhesab>();
+        private List<viewhesab> ListViewHesab { get { return _ListViewHesab; } }
+        private DateTime FromDate, ToDate;
+        private int CurrencyUnitID
+        {
+            get { return clsMath.val_int(formSpecs_NoeArz.DoubleTextEdit.Text); }
+            set { formSpecs_NoeArz.DoubleTextEdit.Text = value.ToString(); }
+        }
+        private string CurrencyUnitName
+        {
+            get { return formSpecs_NoeArz.DoubleLabelControl.Text; }
+            set { formSpecs_NoeArz.DoubleLabelControl.Text = value; }
+        }
+        private byte? IDSubstation
+        {
+            get { return formSpecs_CodeShobe.DoubleTextEdit.Text.Trim() == "" ? (byte?)null : clsMath.val_Byte(formSpecs_CodeShobe.DoubleTextEdit.Text); }
+            set { formSpecs_CodeShobe.DoubleTextEdit.Text = value.ToString(); }
+        }
+        private string NameSubstation
+        {
+            get { return formSpecs_CodeShobe.DoubleLabelControl.Text; }
+            set { formSpecs_CodeShobe.DoubleLabelControl.Text = value; }
+        }
 
         public override void acceptButtonAction()
         {
@@ -80,6 +103,41 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_Reports
             SetDefault();
             outputFormSpecs = new List<FormSpecs>() { formSpecs_CodeHesab, formSpecs_AzTaTarikh, formSpecs_AzTaTarikhMiladi, formSpecs_NoeArz, formSpecs_CodeShobe };
             return outputFormSpecs;
+        }
+
+        public override void SetDefault()
+        {
+            setSubstation();
+        }
+
+        private void FromToTextEdit1_Az_TextChanged(object sender, EventArgs e)
+        {
+            AzTarikh = formSpecs_AzTaTarikh.FromToTextEdit1.Text;
+        }
+
+        private void FromToTextEdit2_Ta_TextChanged(object sender, EventArgs e)
+        {
+            TaTarikh = formSpecs_AzTaTarikh.FromToTextEdit2.Text;
+        }
+
+        private void FromToTextEdit1_Az_Leave(object sender, EventArgs e)
+        {
+            SetAzTarikh();
+        }
+
+        private void FromToTextEdit2_Ta_Leave(object sender, EventArgs e)
+        {
+            SetTaTarikh();
+        }
+
+        private void DoubleTextEdit_NoeArz_Leave(object sender, EventArgs e)
+        {
+            SetCurrencyUnit(ChekMode.EssentialCorrection);
+        }
+
+        private void DoubleTextEdit_CodeShobe_Leave(object sender, EventArgs e)
+        {
+            SetSubstation(ChekMode.EssentialCorrection);
         }
 
         private void DoubleTextEdit_CodeHesab_Leave(object sender, EventArgs e)

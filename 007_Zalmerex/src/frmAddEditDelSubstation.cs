@@ -1,0 +1,62 @@
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Utilities;
+
+namespace Zalmerex
+{
+    /// <summary>
+    /// تعریف، ویرایش و حذف شعبه ها: جدول شعبه ها ویرایش می شود و دکمه ثبت، ردیف های تازه را با شماره بعدی
+    /// (clsDBSubstation.GetMaxID) می افزاید، نام ها را به روز می کند و ردیف های حذف شده را پاک می کند
+    /// </summary>
+    public class frmAddEditDelSubstation : Fennotro9Form
+    {
+        LinqDataBaseDataContext db;
+        BindingList<substation> ListSubstation;
+        readonly DataGridView dataGridView1 = new DataGridView();
+        readonly Button btnSabt = new Button();
+
+        public frmAddEditDelSubstation(EnSetrr pESetrr, user pCurrentUser)
+        {
+            ESetrr = pESetrr;
+            CurrentUsers = pCurrentUser;
+            Text = clsUTSanad.GetNameESetrr(ESetrr);
+            RightToLeft = RightToLeft.Yes;
+            Width = 500; Height = 400;
+            dataGridView1.Dock = DockStyle.Fill;
+            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            dataGridView1.UserDeletingRow += (s, e) =>
+            {
+                substation item = e.Row.DataBoundItem as substation;
+                if (item != null && item.SubstationID > 0)
+                    db.substations.DeleteOnSubmit(item);
+            };
+            btnSabt.Text = UtilitiesMessage.ثبت;
+            btnSabt.Dock = DockStyle.Bottom;
+            btnSabt.Click += (s, e) => DoSabt();
+            Controls.Add(dataGridView1);
+            Controls.Add(btnSabt);
+            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
+            Load += (s, e) => fetch();
+        }
+
+        private void fetch()
+        {
+            db = clsDAL.SetLinqTransaction();
+            ListSubstation = new BindingList<substation>(db.substations.ToList());
+            dataGridView1.DataSource = ListSubstation;
+            dataGridView1.Columns["SubstationID"].ReadOnly = true;
+        }
+
+        private void DoSabt()
+        {
+            clsDBSubstation cDBSubstation = new clsDBSubstation();
+            byte maxID = cDBSubstation.GetMaxID(db);
+            foreach (substation item in ListSubstation.Where(z => z.SubstationID == 0 && !string.IsNullOrEmpty(z.SubstationName)))
+                cDBSubstation.Insert(++maxID, item.SubstationName, db.substations);
+            db.SubmitChanges();
+            fetch();
+        }
+    }
+}
