@@ -19,6 +19,8 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.DasteChek
         }
 
         private FormSpecs formSpecs_CodeBank;
+        private long Code_Bank;
+        private string Name_Bank = "";
         public override List<FormSpecs> getFormSpecs()
         {
             base.getFormSpecs();
@@ -67,7 +69,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.DasteChek
             //نمایش گزارش دست چک های بانک
             else if (ESetrr == EnSetrr.DC_GozaresheChk_ListByBank || ESetrr == EnSetrr.DC_GozaresheChk_ListByBankBarcode)
             {
-                openingForm = new Browse_List_DasteChek(ESetrr, CurrentUsers, Code_Bank);
+                openingForm = new BrowseListDasteChek(new List<decimal>() { Code_Bank }, ESetrr, CurrentUsers);
             }
 
             openingForm.WindowState = FormWindowState.Normal;

@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.Ras_Chek
+{
+    /// <summary>
+    /// راس چک: ردیف های clsDBRasChek.SelectListRasChek در جدول برنامه، و زیر آن راس آنها از تاریخ مبنا: میانگین روزهای
+    /// هر چک تا سررسیدش (clsDBRasChek.ted_ruuz_Ras_Chek) به وزن مبلغ چک، و تاریخ آن
+    /// </summary>
+    public class Browse_RasChek : Fennotro9Form
+    {
+        readonly string DateMabna;
+        readonly DataGridView dataGridView1 = new DataGridView();
+        readonly Label lblRas = new Label();
+
+        public Browse_RasChek(EnSetrr pESetrr, user pCurrentUser, string DateMabna)
+        {
+            ESetrr = pESetrr;
+            CurrentUsers = pCurrentUser;
+            this.DateMabna = DateMabna;
+            Text = clsUTSanad.GetNameESetrr(ESetrr) + " - " + DateMabna;
+            RightToLeft = RightToLeft.Yes;
+            Width = 900; Height = 600;
+            dataGridView1.Dock = DockStyle.Fill;
+            dataGridView1.ReadOnly = true;
+            dataGridView1.AllowUserToAddRows = false;
+            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            lblRas.Dock = DockStyle.Bottom;
+            Controls.Add(dataGridView1);
+            Controls.Add(lblRas);
+            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
+            Load += (s, e) => fetch();
+        }
+
+        private void fetch()
+        {
+            clsDBRasChek DBRasChek = new clsDBRasChek();
+            List<raschek> ListRasChek = DBRasChek.SelectListRasChek(string.Empty);
+            dataGridView1.DataSource = ListRasChek;
+            decimal sumMablagh = ListRasChek.Sum(z => z.Mablagh ?? 0);
+            if (sumMablagh == 0)
+                return;
+            decimal sumMablaghDay = ListRasChek.Sum(z => (z.Mablagh ?? 0) * DBRasChek.ted_ruuz_Ras_Chek(DateMabna, z.Date_ch, false));
+            int rasDay = (int)System.Math.Round(sumMablaghDay / sumMablagh);
+            lblRas.Text = rasDay + " " + UtilitiesMessage.روز + "   " + clsUtDateTime.AddDay(clsCnf.___ECalendarType, DateMabna, rasDay);
+        }
+    }
+}
