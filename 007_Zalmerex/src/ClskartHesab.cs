@@ -37,5 +37,48 @@ namespace Zalmerex
                 Program.MainForm.addFormSpecsToRightPanel(FormSpecs.ESetrrAndCount, pESetrr, prevForm);
             }
         }
+
+        /// <summary>
+        /// روال قدیمی: با کد یا کدهای داده شده کارت همان حساب ها با تاریخ های داده شده (یا بازه اسناد) و شعبه کاربر باز می شود؛
+        /// بی کد، نخست گفتگوی frmGet_KartHesab حساب ها، تاریخ و شعبه را می گیرد.
+        /// </summary>
+        private void kartHesab_Old(decimal codeHesab, EnSetrr pESetrr, string AzTarikh, string TaTarikh, List<decimal> ListCodeHesab,
+            bool WithOutSanadEf, System.Windows.Forms.IWin32Window owner)
+        {
+            user pCurrentUsers = clsPublicVariable.ActiveUser;
+            if (!new clsPublicFunction.sanad().set_rrr(ref pCurrentUsers, pESetrr, true, true, true))
+                return;
+            Browse_KartHesab browse;
+            if (codeHesab == 0 && ListCodeHesab == null)
+            {
+                frmGet_KartHesab frmGet = new frmGet_KartHesab(pESetrr, pCurrentUsers);
+                if (frmGet.ShowDialog(owner) != System.Windows.Forms.DialogResult.OK)
+                {
+                    frmGet.Dispose();
+                    return;
+                }
+                browse = new Browse_KartHesab(pESetrr, pCurrentUsers, frmGet.ListViewHesab, frmGet.OnvanHesab, frmGet.IDSubstation, frmGet.NameSubstation,
+                    frmGet.AzTarikh, frmGet.TaTarikh, frmGet.MergChekInSanad, false, frmGet.ShowOldMandeh, WithOutSanadEf);
+                frmGet.Dispose();
+            }
+            else
+            {
+                List<viewhesab> ListViewHesab = new List<viewhesab>();
+                foreach (decimal code in ListCodeHesab ?? new List<decimal>() { codeHesab })
+                {
+                    viewhesab viewhesab = new viewhesab();
+                    new clsDataBase.Selects().selectHesab(out viewhesab, code, pCurrentUsers, " 1=1 ", false, false, 0, 0, 0, false, 0, true);
+                    ListViewHesab.Add(viewhesab);
+                }
+                clsDBRoozHeader roozHeader = new clsDBRoozHeader();
+                browse = new Browse_KartHesab(pESetrr, pCurrentUsers, ListViewHesab,
+                    ListViewHesab.Count == 1 ? ListViewHesab.First().onvan : string.Join(",", ListViewHesab.Select(z => z.code)),
+                    pCurrentUsers.CurrentIDSubstation, pCurrentUsers.CurrentNameSubstation,
+                    string.IsNullOrEmpty(AzTarikh) ? roozHeader.GetMinDate() : AzTarikh, string.IsNullOrEmpty(TaTarikh) ? roozHeader.GetMaxDate() : TaTarikh,
+                    false, false, true, WithOutSanadEf);
+            }
+            browse.ShowDialog(owner);
+            browse.Dispose();
+        }
     }
 }
