@@ -8,7 +8,7 @@ using Zalmerex.Utilities;
 namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
 {
     /// <summary>
-    /// پنل کارت حساب: حساب ها، تاریخ و شعبه ای که کارت با آنها باز می شود، و باز کردن Browse_KartHesab.
+    /// پنل کارت حساب: حساب ها (کد و عنوان همان جعبه کد حساب)، تاریخ و شعبه ای که کارت با آنها باز می شود، و باز کردن Browse_KartHesab.
     /// </summary>
     partial class FormSpecskartHesab
     {
@@ -16,6 +16,18 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
         private readonly bool WithOutSanadEf;
         private List<viewhesab> _ListViewHesab = new List<viewhesab>();
         private List<viewhesab> ListViewHesab { get { return _ListViewHesab; } }
+
+        private new decimal CodeHesab
+        {
+            get { return clsMath.val_Decimal(formSpecs_CodeHesab.DoubleTextEdit.Text); }
+            set { formSpecs_CodeHesab.DoubleTextEdit.Text = value > 0 ? value.ToString() : ""; }
+        }
+
+        private new string OnvanHesab
+        {
+            get { return formSpecs_CodeHesab.DoubleLabelControl.Text; }
+            set { formSpecs_CodeHesab.DoubleLabelControl.Text = value; }
+        }
 
         private byte? IDSubstation
         {

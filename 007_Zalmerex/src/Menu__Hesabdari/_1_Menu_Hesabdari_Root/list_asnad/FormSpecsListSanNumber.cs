@@ -17,6 +17,8 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.list_asnad
         }
 
         List<viewSanNumber> ListVSanNumberSelected = null;
+        EnSanadType ESanadType = EnSanadType.All;
+        string SharhSanadTxt = "";
 
         public override void acceptButtonAction()
         {
