@@ -1,5 +1,4 @@
 using Zalmerex.DataBaseControlers;
-using Zalmerex.DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax;
 using Zalmerex.Facets;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Tax;

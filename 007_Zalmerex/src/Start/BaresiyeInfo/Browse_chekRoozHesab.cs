@@ -123,7 +123,7 @@ namespace Zalmerex.Start.BaresiyeInfo
                 // The three values line up by position with the three parameter names passed next;
                 // reorder both together.
                 string[] paraValue = { clsPublicUtilityVariable.cur_date, clsCnf.___ATLAS1.Trim(), newFennotro8GroupPanel1.TextHeader.Trim()};
-                new clsPrint().DoPrint(ESetrr, CurrentUsers, "rptcheckedInfo", ref_clsGeneralParaName: new[] { "paraCurrentDate", "موسسه", "heder" }, ReportRef_paraValue: paraValue, PreviewUseRproperly: Preview, repDataSource: dt);
+                new clsPrint().DoPrint(ESetrr, CurrentUsers, "rptcheckedInfo", new[] { "paraCurrentDate", "موسسه", "heder" }, paraValue, Preview, dt);
             }
 
 

@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static Zalmerex.Utilities.clsCompany;
-using static Zalmerex.Utilities.ItemPrintPardakhtArz;
 using static Zalmerex.Utilities.UtilitiesMessage;
 
 namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor

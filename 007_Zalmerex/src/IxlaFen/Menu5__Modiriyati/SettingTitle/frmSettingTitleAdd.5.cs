@@ -428,9 +428,9 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
                                         clsDBHesabTypeLevelAfloat objDBHesabTypeLevelAfloat = new clsDBHesabTypeLevelAfloat();
                                         // Account levels 1 to 3 are saved under the new code,
                                         // using the same event ID for logging.
-                                        objLevelAfloat.InserLevelHesabTitle(_Title.ListViewLevelAfloatHesabTitleL1, null, ID, EnLevel.Level1, _Title.Code);
-                                        objLevelAfloat.InserLevelHesabTitle(_Title.ListViewLevelAfloatHesabTitleL2, null, ID, EnLevel.Level2, _Title.Code);
-                                        objLevelAfloat.InserLevelHesabTitle(_Title.ListViewLevelAfloatHesabTitleL3, null, ID, EnLevel.Level3, _Title.Code);
+                                        objLevelAfloat.InsertList(_Title.ListViewLevelAfloatHesabTitleL1, null, ID, EnLevel.Level1, _Title.Code);
+                                        objLevelAfloat.InsertList(_Title.ListViewLevelAfloatHesabTitleL2, null, ID, EnLevel.Level2, _Title.Code);
+                                        objLevelAfloat.InsertList(_Title.ListViewLevelAfloatHesabTitleL3, null, ID, EnLevel.Level3, _Title.Code);
                                         clsDBSanad objSanad = new clsDBSanad();
                                         // Document data linked to this code is updated with the
                                         // new name inside the same transaction.
@@ -612,11 +612,11 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
                                         // removed before the rows from the list view are inserted
                                         // under the new code.
                                         objDBLevelAfloatHesabTitle.delete(0, 0, "", "", "", null, oldCode, EnLevel.Level1);
-                                        objLevelAfloat.InserLevelHesabTitle(_Title.ListViewLevelAfloatHesabTitleL1, null, ID, EnLevel.Level1, _Title.Code);
+                                        objLevelAfloat.InsertList(_Title.ListViewLevelAfloatHesabTitleL1, null, ID, EnLevel.Level1, _Title.Code);
                                         objDBLevelAfloatHesabTitle.delete(0, 0, "", "", "", null, oldCode, EnLevel.Level2);
-                                        objLevelAfloat.InserLevelHesabTitle(_Title.ListViewLevelAfloatHesabTitleL2, null, ID, EnLevel.Level2, _Title.Code);
+                                        objLevelAfloat.InsertList(_Title.ListViewLevelAfloatHesabTitleL2, null, ID, EnLevel.Level2, _Title.Code);
                                         objDBLevelAfloatHesabTitle.delete(0, 0, "", "", "", null, oldCode, EnLevel.Level3);
-                                        objLevelAfloat.InserLevelHesabTitle(_Title.ListViewLevelAfloatHesabTitleL3, null, ID, EnLevel.Level3, _Title.Code);
+                                        objLevelAfloat.InsertList(_Title.ListViewLevelAfloatHesabTitleL3, null, ID, EnLevel.Level3, _Title.Code);
 
                                         clsDBSanad objSanad = new clsDBSanad();
                                         objSanad.SetKh_ForSetrr(_Title.Code, _Title.Name);

@@ -507,7 +507,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             // are done, so any handlers it attaches see the final control state.
             this.DefineKey();
         }
-        private clsLevelAfloat objLevelAfloat = new clsLevelAfloat();
+        private clsDBLevelAfloatHesabTitle objLevelAfloat = new clsDBLevelAfloatHesabTitle();
         private ClsDBSelectsLevel objDBSelectsLevel = new ClsDBSelectsLevel();
         private clsDBLevelAfloats objDBLevelAfloats = new clsDBLevelAfloats();
         /// <summary>

@@ -1,0 +1,9 @@
+namespace Zalmerex.IxlaFen.POS
+{
+    /// <summary>
+    /// A card terminal service (one class a terminal make).
+    /// </summary>
+    internal interface IPosService
+    {
+    }
+}
