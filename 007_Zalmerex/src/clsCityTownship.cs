@@ -53,5 +53,19 @@ namespace Zalmerex
             }
             return functionReturnValue;
         }
+
+        /// <summary>
+        /// The picker: the list of the kind asked for, in a dialog; OK hands back the chosen row.
+        /// </summary>
+        private static void CallCityTownShip(EnTypeCityTownship ETypeCityTownship, int pCityID, ref clsViewCityTownships ViewCityTownships, EnSetrr pESetrr, ref bool result, user pCurrentUsers, bool useRightPanel = false)
+        {
+            BrowseViewCityTownship Browse = new BrowseViewCityTownship(ETypeCityTownship, pCityID, pESetrr, pCurrentUsers);
+            if (Browse.ShowDialog() == System.Windows.Forms.DialogResult.OK && Browse.ViewCityTownships != null)
+            {
+                ViewCityTownships = Browse.ViewCityTownships;
+                result = true;
+            }
+            Browse.Dispose();
+        }
     }
 }

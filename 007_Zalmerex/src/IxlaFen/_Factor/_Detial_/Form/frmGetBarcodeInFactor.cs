@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
-using clsDataBase = Zalmerex.clsDataBase;
+using clsDataBase = Zalmerex.DataBaseControlers.DataBaseControler;
 using clsInterface = Zalmerex.Utilities.Interface;
 
 
