@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.UserControls;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Menu4__Emkanat.Tel
+{
+    /// <summary>
+    /// The phone book, or the numbers of one account when codeHesab is above zero. The numbers in
+    /// listTelIDForSelect start selected. With selectTel other than zero the list picks: Enter hands
+    /// back the selected rows (or the row under the cursor) in ListSelectedTel and closes with OK.
+    /// </summary>
+    public partial class Browse_Tel : Fennotro9Form
+    {
+        private IContainer components = null;
+        private Fennotro9DataGridView dataGridView1;
+        private NewUCGroupPanel newFennotro8GroupPanel1;
+        private readonly int selectTel;
+        private readonly long codeHesab;
+        private readonly List<long> listTelIDForSelect;
+        private List<TFTelResult> ListTel = new List<TFTelResult>();
+
+        public List<TFTelResult> ListSelectedTel { get; private set; } = new List<TFTelResult>();
+
+        public Browse_Tel(EnSetrr pESetrr, user pCurrentUsers, int pSelectTel, long pCodeHesab, List<long> pListTelIDForSelect)
+        {
+            InitializeComponent();
+            ESetrr = pESetrr;
+            CurrentUsers = pCurrentUsers;
+            selectTel = pSelectTel;
+            codeHesab = pCodeHesab;
+            listTelIDForSelect = pListTelIDForSelect ?? new List<long>();
+            Text = newFennotro8GroupPanel1.TextHeader = UtilitiesMessage.دفترچه_تلفن;
+            dataGridView1.MultiSelect = selectTel != 0;
+            DefineKey();
+        }
+
+        private void Browse_Tel_Shown(object sender, EventArgs e)
+        {
+            clsShowMessage msg = new clsShowMessage();
+            frmMessage wait = msg.ShowWaitForBusy(null, string.Empty, EnTypeMessage.Fetch, ESetrr);
+            try
+            {
+                clsDBTel objDBTel = new clsDBTel();
+                objDBTel.SelectTFTel(out ListTel, codeHesab, string.Empty, 0, new List<decimal?>(), string.Empty, new List<long>());
+                dataGridView1.DataSource = ListTel;
+                foreach (DataGridViewColumn col in dataGridView1.Columns)
+                {
+                    col.HeaderText = objDBTel.GetOnvanTFTelColumns(col.Name);
+                    // Row keys and kinds stay hidden: only the names, numbers and codes show.
+                    col.Visible = !(col.Name.StartsWith("ID") || col.Name.StartsWith("type") || col.Name == nameof(TFTelResult.RecordID) || col.Name == nameof(TFTelResult.RowNumber));
+                }
+                dataGridView1.ClearSelection();
+                foreach (DataGridViewRow row in dataGridView1.Rows)
+                    row.Selected = listTelIDForSelect.Contains(((TFTelResult)row.DataBoundItem).telId);
+                dataGridView1.GridSetStyles(ESetrr, CurrentUsers);
+            }
+            catch (Exception ex)
+            {
+                new clsError().ShowError(ex, Text);
+            }
+            msg.CloseWaitForBusy(wait);
+            dataGridView1.Focus();
+        }
+
+        private void DoSelect()
+        {
+            if (selectTel == 0 || dataGridView1.CurrentRow == null) return;
+            ListSelectedTel = dataGridView1.SelectedRows.Count > 0
+                ? dataGridView1.SelectedRows.Cast<DataGridViewRow>().Select(r => (TFTelResult)r.DataBoundItem).ToList()
+                : new List<TFTelResult> { (TFTelResult)dataGridView1.CurrentRow.DataBoundItem };
+            DialogResult = DialogResult.OK;
+        }
+
+        private void DoExit()
+        {
+            DialogResult = DialogResult.Cancel;
+            safeCloseWhenOnTabContorl();
+        }
+
+        private void DefineKey()
+        {
+            lstDefineKey.Add(new DefineKey(Keys.Enter, false, false, false, DoSelect, EnKeyDefineTitle.انتخاب));
+            lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
+        }
+
+        private void InitializeComponent()
+        {
+            components = new Container();
+            dataGridView1 = new Fennotro9DataGridView(components);
+            newFennotro8GroupPanel1 = new NewUCGroupPanel(components);
+            dataGridView1.Name = "dataGridView1";
+            dataGridView1.Dock = DockStyle.Fill;
+            dataGridView1.ReadOnly = true;
+            dataGridView1.AllowUserToAddRows = false;
+            dataGridView1.AllowUserToDeleteRows = false;
+            dataGridView1.RowHeadersVisible = false;
+            dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            dataGridView1.RightToLeft = RightToLeft.Yes;
+            newFennotro8GroupPanel1.Name = "newFennotro8GroupPanel1";
+            newFennotro8GroupPanel1.Dock = DockStyle.Fill;
+            newFennotro8GroupPanel1.Panel2.Controls.Add(dataGridView1);
+            ClientSize = new System.Drawing.Size(900, 500);
+            Controls.Add(newFennotro8GroupPanel1);
+            Name = "Browse_Tel";
+            RightToLeft = RightToLeft.Yes;
+            RightToLeftLayout = true;
+            Shown += Browse_Tel_Shown;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
