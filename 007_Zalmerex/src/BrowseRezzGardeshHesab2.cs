@@ -10,6 +10,9 @@ namespace Zalmerex
 {
     public partial class BrowseRezzGardeshHesab2 : Fennotro9Form
     {
+        /// <summary>The row whose property names key the columns below.</summary>
+        clsViewKartHesabBeRizFactor v = new clsViewKartHesabBeRizFactor();
+
         /// <summary>
         /// Builds the row predicate for one grid column. propertyName picks the column,
         /// filterString is the text the user typed and filterOperand is the match mode. Every mode

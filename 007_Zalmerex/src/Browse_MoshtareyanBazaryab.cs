@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
@@ -7,6 +8,26 @@ namespace Zalmerex
 {
     public partial class Browse_MoshtareyanBazaryab : Fennotro9Form
     {
+        /// <summary>The rows the grid shows; filterMethod filters them.</summary>
+        Fennotro8BindingList<clsViewMoshtareyanBazaryab> lstbndMoshtareyanBazaryab;
+        /// <summary>A blank row whose property names key the columns.</summary>
+        clsViewMoshtareyanBazaryab VMoshtareyanBazaryab = new clsViewMoshtareyanBazaryab();
+
+        private void Browse_MoshtareyanBazaryab_Load(object sender, EventArgs e)
+        {
+            dgvMoshtareyanBazaryab.OnListChanged += new NewFennotro9DataGridView.ListChanged(dgvMoshtareyanBazaryab_OnListChanged);
+        }
+
+        private void Browse_MoshtareyanBazaryab_Shown(object sender, EventArgs e)
+        {
+            dgvMoshtareyanBazaryab.Focus();
+        }
+
+        private void fennotro8BubbleBar1_ButtonClick(object sender, DevComponents.DotNetBar.ClickEventArgs e)
+        {
+            DoBubbleButton(sender);
+        }
+
         /// <summary>
         /// Recomputes every footer total from the bound list each time the grid's list changes.
         /// </summary>

@@ -337,6 +337,26 @@ namespace Zalmerex
         {
             if (CurrentDataGridView != null) CurrentDataGridView.reverseRowSelected();
         }
+
+        /// <summary>
+        /// The list buttons of the bubble bar that every result form shares (home, end, exit, marking,
+        /// search, sort), by the button's Name; false for the others, which the form itself handles.
+        /// </summary>
+        public bool DoBubbleButton(object sender)
+        {
+            switch (((DevComponents.DotNetBar.BubbleButton)sender).Name.ToUpper())
+            {
+                case "MBTNHOME": DoHome(); return true;
+                case "MBTNEND": DoEnd(); return true;
+                case "MBTNEXIT": DoExit(); return true;
+                case "MBTNSELECTFORPRINT": DoSelectRow(); return true;
+                case "MBTNREVERSESELECT": DoReverseSelect(); return true;
+                case "MBTNSELECTALL": DoSelectAll(); return true;
+                case "MBTNSEARCH": DoSearch(); return true;
+                case "MBTNSORT": DoSort(); return true;
+            }
+            return false;
+        }
         #endregion
     }
 }

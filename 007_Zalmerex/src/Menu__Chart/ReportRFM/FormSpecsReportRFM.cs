@@ -6,7 +6,6 @@ using Zalmerex.Utilities;
 using static Zalmerex.clsPublicFunction;
 using Zalmerex;
 using Zalmerex.UserControls;
-using static Zalmerex.Utilities.StaticRecordData;
 
 namespace Zalmerex.Menu__Chart.ReportRFM
 {
@@ -85,7 +84,7 @@ namespace Zalmerex.Menu__Chart.ReportRFM
                 openingForm.Dispose();
             }
             
-            openingForm = new BrowseReportRFM(ESetrr, CurrentUsers, TaTarikh, CodeHesab);   
+            openingForm = new BrowseReportRFM(ESetrr, CurrentUsers, TaTarikh, (int)CodeHesab);   
             openingForm.SetSizeBasedOnParent(false);
             openingForm.WindowState = FormWindowState.Normal;
 
