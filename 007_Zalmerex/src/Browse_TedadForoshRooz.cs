@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
@@ -209,6 +210,110 @@ namespace Zalmerex
             // Focus is set here rather than in Load, because a control only accepts focus once its
             // form is visible.
             dgvTedadForoshRooz.Focus();
+        }
+
+        private void DefineKey()
+        {
+            lstDefineKey.Add(new DefineKey(Keys.F2, true, false, false, () => DoPrint(true), EnKeyDefineTitle.پیش_نمایش_چاپ));
+            lstDefineKey.Add(new DefineKey(Keys.F2, false, false, false, () => DoPrint(false), EnKeyDefineTitle.چاپ));
+            lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
+            dgvTedadForoshRooz.AddDefaultKey(lstDefineKey);
+        }
+
+        /// <summary>
+        /// The goods, their count on each day of the month and in the month; the footer under day N
+        /// shows the day's total of the rows that the grid keeps (dgvTedadForoshRooz_OnListChanged).
+        /// </summary>
+        private void setGrid()
+        {
+            dgvTedadForoshRooz.ESetrr = ESetrr;
+            clsGridColumnProperties GridColumns = new clsGridColumnProperties();
+            int i = 0;
+            ClsColumnProperties[] days = { ColRooz1, ColRooz2, ColRooz3, ColRooz4, ColRooz5, ColRooz6, ColRooz7, ColRooz8, ColRooz9, ColRooz10,
+                ColRooz11, ColRooz12, ColRooz13, ColRooz14, ColRooz15, ColRooz16, ColRooz17, ColRooz18, ColRooz19, ColRooz20,
+                ColRooz21, ColRooz22, ColRooz23, ColRooz24, ColRooz25, ColRooz26, ColRooz27, ColRooz28, ColRooz29, ColRooz30, ColRooz31 };
+            List<KeyValuePair<ClsColumnProperties, string>> columns = new List<KeyValuePair<ClsColumnProperties, string>>
+            {
+                new KeyValuePair<ClsColumnProperties, string>(ColRadif, UtilitiesMessage.ردیف),
+                new KeyValuePair<ClsColumnProperties, string>(ColCodeKala, UtilitiesMessage.کد_کالا),
+                new KeyValuePair<ClsColumnProperties, string>(ColNameKala, UtilitiesMessage.نام_کالا),
+            };
+            for (int d = 0; d < days.Length; d++)
+                columns.Add(new KeyValuePair<ClsColumnProperties, string>(days[d], (d + 1).ToString()));
+            columns.Add(new KeyValuePair<ClsColumnProperties, string>(ColJam, UtilitiesMessage.جمع));
+            foreach (KeyValuePair<ClsColumnProperties, string> c in columns)
+            {
+                c.Key.Name = c.Key == ColRadif ? clsStaticFunction.GetPropertName(() => VTedadForoshRooz.Radif)
+                    : c.Key == ColCodeKala ? clsStaticFunction.GetPropertName(() => VTedadForoshRooz.CodeKala)
+                    : c.Key == ColNameKala ? clsStaticFunction.GetPropertName(() => VTedadForoshRooz.NameKala)
+                    : c.Key == ColJam ? clsStaticFunction.GetPropertName(() => VTedadForoshRooz.Jam)
+                    : "Rooz" + c.Value;
+                c.Key.Txt = c.Value;
+                c.Key.InSortData = c.Key.InSearchData = c.Key.InFilterData = true;
+                c.Key.TypeSerach = c.Key == ColNameKala ? EnTypeSerach.TypeSerachByContain : EnTypeSerach.TypeSerachByNumeric;
+                c.Key.DisplayIndex = i++;
+                GridColumns.ListColumnProperties.Add(c.Key);
+            }
+            GridColumns.DoFilter = GridColumns.DoSearch = GridColumns.DoSort = true;
+            GridColumns.Key = ColCodeKala.Name;
+            GridColumns.Search = lab_search;
+            dgvTedadForoshRooz.SetColumnProperties(GridColumns);
+            dgvTedadForoshRooz.GridSetStyles(ESetrr, CurrentUsers, true);
+            dgvTedadForoshRooz.OnListChanged += new NewFennotro9DataGridView.ListChanged(dgvTedadForoshRooz_OnListChanged);
+        }
+
+        /// <summary>
+        /// The rows of the month through ClsDBSelects.selectTedadForoshRooz with the filters of the constructor.
+        /// </summary>
+        private void fetch()
+        {
+            clsShowMessage clsSM = new clsShowMessage();
+            frmMessage frm = clsSM.ShowWaitForBusy(null, "", EnTypeMessage.ShowToEndExcute, ESetrr, true);
+            try
+            {
+                setGrid();
+                Application.DoEvents();
+                lstbndTedadForoshRooz = new Fennotro8BindingList<clsViewTedadForoshRooz>(objDBSelects.selectTedadForoshRooz(sal, mah, dtSelected,
+                    azFactor, taFactor, ListCodeGorouhKala, ListCodeKala, codeAnbar, codeHesab, ListIDLevel1, ListIDLevel2, ListIDLevel3,
+                    CurrentUsers == null ? null : CurrentUsers.CurrentIDSubstation), null);
+                bndTedadForoshRooz.DataSource = lstbndTedadForoshRooz;
+                dgvTedadForoshRooz.DataSource = bndTedadForoshRooz;
+                clsSM.CloseWaitForBusy(frm);
+            }
+            catch (Exception ex)
+            {
+                clsSM.CloseWaitForBusy(frm);
+                new clsError().ShowError(ex, clsUTSanad.GetNameESetrr(ESetrr), EnSetrr.Hide, null);
+            }
+        }
+
+        private void dgvTedadForoshRooz_OnListChanged(EnGridSummaryCall CallAs)
+        {
+            List<clsViewTedadForoshRooz> rows = lstbndTedadForoshRooz.ToList();
+            for (int d = 1; d <= 31; d++)
+            {
+                System.Reflection.PropertyInfo rooz = typeof(clsViewTedadForoshRooz).GetProperty("Rooz" + d);
+                fennotro8TableLayoutPanel1.Controls["lab" + d].Text = rows.Sum(z => (double)rooz.GetValue(z, null)).ToString();
+            }
+        }
+
+        /// <summary>
+        /// Prints the marked rows, or all the rows that the grid keeps, with the report rptTedadForoshRooz.
+        /// </summary>
+        public void DoPrint(bool Preview)
+        {
+            List<clsViewTedadForoshRooz> rows = dgvTedadForoshRooz.SelectedCount > 0
+                ? dgvTedadForoshRooz.GetRowSelected<clsViewTedadForoshRooz>() : lstbndTedadForoshRooz.ToList();
+            string SubTitle = dgvTedadForoshRooz.SelectedCount > 0 ? clsPublicUtilityVariable.selecttitle
+                : lab_search.Text != string.Empty ? clsPublicUtilityVariable.filtertitle + "[" + lab_search.Text + "]" : string.Empty;
+            Dictionary<string, string> PrmList = new Dictionary<string, string>
+            {
+                { "SubTitle", SubTitle }, { "title", title }, { "sal", sal.ToString() }, { "mah", mah.ToString() },
+                { "nameGorouhKala", nameGorouhKala }, { "nameKala", nameKala }, { "nameAnbar", nameAnbar }, { "nameHesab", nameHesab },
+                { "titleExpLevelAfloat", titleExpLevelAfloat },
+            };
+            new clsPrint().DoPrint(ESetrr, CurrentUsers, "rptTedadForoshRooz", PrmList.Keys.ToArray(), PrmList.Values.ToArray(), Preview,
+                rows.ToDataTable("", true, true), "");
         }
     }
 }

@@ -1,6 +1,5 @@
 using Zalmerex.Utilities;
 using System.Windows.Forms;
-using DataClass = Zalmerex.DataBaseControlers.Eshop.clsEshopDataClass;
 namespace Zalmerex.Menu__EShop.Setting
 {
     /// <summary>

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Zalmerex.Properties;
 using Zalmerex.Utilities;
-using Word = Microsoft.Office.Interop.Word;
 
 namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
 {
