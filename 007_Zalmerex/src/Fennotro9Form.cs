@@ -39,6 +39,11 @@ namespace Zalmerex
                 Title = title;
             }
 
+            public DefineKey(Keys key, bool control, bool alt, bool shift, Delegate method, Enum title = null)
+                : this(key, control, alt, shift, (MethodName)method, title)
+            {
+            }
+
             public bool Matches(Keys keyData)
             {
                 return (keyData & Keys.KeyCode) == Key

@@ -1,6 +1,7 @@
 #region
 
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
 using Zalmerex.UserControls;
@@ -343,6 +344,79 @@ namespace Zalmerex
             if (MyResult == DialogResult.OK)
             {
                 sender.BackColor = colorDialog1.Color;
+            }
+        }
+        private void FrmCreateTheme_Load(object sender, System.EventArgs e)
+        {
+            DefineKey();
+        }
+        private void Color_Click(object sender, System.EventArgs e)
+        {
+            SetColor((UCButton)sender, ((UCButton)sender).BackColor);
+        }
+        private void txtColorSet(object sender, MouseEventArgs e)
+        {
+            SetColor((UCButton)sender, ((UCButton)sender).BackColor);
+        }
+        private void txtColorSet(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                SetColor((UCButton)sender, ((UCButton)sender).BackColor);
+        }
+        private void btnOk_Click(object sender, System.EventArgs e)
+        {
+            SaveData();
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+        private void btnCancel_Click(object sender, System.EventArgs e)
+        {
+            DoEscape();
+        }
+        private void btnSaveTheme_Click(object sender, System.EventArgs e)
+        {
+            using (SaveFileDialog dlg = new SaveFileDialog { Filter = "Theme (*.xml)|*.xml" })
+                if (dlg.ShowDialog() == DialogResult.OK)
+                    CreateTheme(dlg.FileName);
+        }
+        /// <summary>
+        /// Reads a file written by CreateTheme back into the swatches. Which element belongs to which
+        /// swatch is learnt from CreateTheme itself: each swatch gets a marker colour, CreateTheme
+        /// writes them to a scratch file, and each element that holds a marker is the swatch's.
+        /// </summary>
+        private void btnLoadTheme_Click(object sender, System.EventArgs e)
+        {
+            using (OpenFileDialog dlg = new OpenFileDialog { Filter = "Theme (*.xml)|*.xml" })
+            {
+                if (dlg.ShowDialog() != DialogResult.OK)
+                    return;
+                System.Collections.Generic.List<UCButton> swatches = new System.Collections.Generic.List<UCButton>();
+                System.Collections.Generic.List<Color> colors = new System.Collections.Generic.List<Color>();
+                System.Collections.Generic.Stack<Control> controls = new System.Collections.Generic.Stack<Control>(new Control[] { this });
+                while (controls.Count > 0)
+                    foreach (Control c in controls.Pop().Controls)
+                    {
+                        controls.Push(c);
+                        if (c is UCButton && c.Name.StartsWith("txt"))
+                        {
+                            swatches.Add((UCButton)c);
+                            colors.Add(c.BackColor);
+                            c.BackColor = Color.FromArgb(255, Color.FromArgb(swatches.Count));
+                        }
+                    }
+                string scratch = System.IO.Path.GetTempFileName();
+                CreateTheme(scratch);
+                for (int i = 0; i < swatches.Count; i++)
+                    swatches[i].BackColor = colors[i];
+                System.Collections.Generic.List<System.Xml.Linq.XElement> marks = System.Xml.Linq.XDocument.Load(scratch).Descendants().ToList();
+                System.Collections.Generic.List<System.Xml.Linq.XElement> values = System.Xml.Linq.XDocument.Load(dlg.FileName).Descendants().ToList();
+                System.IO.File.Delete(scratch);
+                for (int i = 0; i < marks.Count && i < values.Count; i++)
+                {
+                    int mark;
+                    if (!marks[i].HasElements && int.TryParse(marks[i].Value, out mark) && (mark & 0xFFFFFF) >= 1 && (mark & 0xFFFFFF) <= swatches.Count && !values[i].HasElements)
+                        swatches[(mark & 0xFFFFFF) - 1].BackColor = Color.FromArgb(clsMath.val_int(values[i].Value));
+                }
             }
         }
     }

@@ -1,5 +1,6 @@
 using Zalmerex.UserControls;
 using System;
+using Zalmerex.Utilities;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

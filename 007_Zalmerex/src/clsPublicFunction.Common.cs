@@ -13,6 +13,35 @@ namespace Zalmerex
             {
                 return clsPublicUtilityVariable.newChangesAvailable;
             }
+            /// <summary>
+            /// عدد را با جداکننده هزارگان نشان می دهد؛ متنی که عدد نیست همان گونه می ماند.
+            /// </summary>
+            public string addKama(string value)
+            {
+                decimal number;
+                if (!decimal.TryParse(removeKama(value), out number))
+                    return value;
+                return number.ToString("#,##0.##########");
+            }
+            /// <summary>
+            /// جداکننده هزارگان را از عدد برمی دارد.
+            /// </summary>
+            public string removeKama(string value)
+            {
+                return value == null ? null : value.Replace(",", "");
+            }
+            private Zalmerex.Facets.clsFaDB faDB;
+            /// <summary>
+            /// عنوان ستون FieldName از جدول tblName، از شرح آن در clsFaDB.
+            /// </summary>
+            public string GetColumnCaption(string tblName, string FieldName)
+            {
+                if (faDB == null)
+                    faDB = new Zalmerex.Facets.clsFaDB(true);
+                foreach (Zalmerex.DataBaseControlers.TableColumnSetting column in faDB.ListTableColumnSetting(tblName, ColumnName: FieldName))
+                    return column.Description;
+                return FieldName;
+            }
         }
     }
 }

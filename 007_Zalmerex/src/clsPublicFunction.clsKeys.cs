@@ -9,7 +9,7 @@ namespace Zalmerex
         /// <summary>
         /// کارهای صفحه کلید.
         /// </summary>
-        public class clsKeys
+        public partial class clsKeys
         {
             [DllImport("user32.dll")]
             static extern void keybd_event(byte bVk, byte bScan, uint dwFlags, UIntPtr dwExtraInfo);

@@ -5,7 +5,7 @@ namespace Zalmerex
     /// <summary>
     /// مقادیر مشترک برنامه در اجرا.
     /// </summary>
-    public static class clsPublicVariable
+    public static partial class clsPublicVariable
     {
         /// <summary>
         /// کد آخرین کلید فشرده در فرم های FoxPro (کد کلید، با Ctrl به اضافه 4000 و با Alt به اضافه 6000).

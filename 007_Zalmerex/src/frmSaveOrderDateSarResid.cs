@@ -1,4 +1,5 @@
 using System;
+using Zalmerex.Utilities;
 using System.Windows.Forms;
 
 namespace Zalmerex

@@ -106,7 +106,7 @@ namespace Zalmerex
             this.laTarikh.Size = new System.Drawing.Size(80, 27);
             this.laTarikh.TabIndex = 0;
             this.laTarikh.Text = "تاريخ سند:";
-            this.laTarikh.TimeBlinker = ((uint)(400u));
+            this.laTarikh.TimeBlinker = 400;
             this.laTarikh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // txtDate
