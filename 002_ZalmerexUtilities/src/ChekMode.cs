@@ -75,5 +75,6 @@ namespace Zalmerex.Utilities
         InFunc = 68,
         textChange = 69,
         CkickButton = 70,
+        Focus = 71,
     }
 }

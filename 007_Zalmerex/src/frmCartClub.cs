@@ -35,7 +35,7 @@ namespace Zalmerex
         private void DefineKey()
         {
             // Escape closes the dialog, with no modifier keys.
-            lstDefineKey.Add(new Zalmerex.DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
+            lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
         }
         void DoExit()
         {

@@ -87,7 +87,7 @@ namespace Zalmerex
                         number == 10054)
                     {
                         clsUTCommon _Lib = new clsUTCommon();
-                        bool b = _Lib.ping(ref ex, clsPublicUtilityVariable.serverIP);
+                        bool b = _Lib.ping(out ex, clsPublicUtilityVariable.serverIP);
                         if (b == false)
                         {
                             // Diagnoses are prepended, so they appear above the raw details. A
@@ -121,7 +121,7 @@ namespace Zalmerex
                             clsUTCommon _Lib = new clsUTCommon();
                             // This pings the online server address, unlike the general check
                             // above, which pings serverIP.
-                            bool b = _Lib.ping(ref ex, clsPublicUtilityVariable.serverIPOnline);
+                            bool b = _Lib.ping(out ex, clsPublicUtilityVariable.serverIPOnline);
                             if (b == false)
                             {
                                 msg = "                  خطا:اتصال به سرور مقدور نیست " + " \r\n\r\n" + msg;
