@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
-using Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.Hesabdari;
 using System.Data;
 using Zalmerex.DataBaseControlers;
 

@@ -100,7 +100,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public tblCheckImageRow AddtblCheckImageRow(bool CheckImage) {
+            public tblCheckImageRow AddtblCheckImageRow(byte[] CheckImage) {
                 tblCheckImageRow rowtblCheckImageRow = ((tblCheckImageRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         CheckImage};
@@ -132,7 +132,7 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
-                this.columnCheckImage = new global::System.Data.DataColumn("CheckImage", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnCheckImage = new global::System.Data.DataColumn("CheckImage", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCheckImage);
             }
             
@@ -235,10 +235,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public bool CheckImage {
+            public byte[] CheckImage {
                 get {
                     try {
-                        return ((bool)(this[this.tabletblCheckImage.CheckImageColumn]));
+                        return ((byte[])(this[this.tabletblCheckImage.CheckImageColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CheckImage\' in table \'tblCheckImage\' is DBNull.", e);
