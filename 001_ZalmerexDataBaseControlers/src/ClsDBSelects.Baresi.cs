@@ -59,5 +59,30 @@ namespace Zalmerex.DataBaseControlers
                 RadifFactor = p.radif
             }).ToList();
         }
+
+        /// <summary>
+        /// The document rows that leave empty (0) a level slot that their account takes a floating
+        /// level in (levelafloathesabtitle of the account for slot 1, 2 or 3), in the order of
+        /// their documents, numbered from 1 in Radif. ESetrr is the job that asks.
+        /// </summary>
+        public List<clsViewSanadNotLevelAFloat> selectSanadNotLevelAFloat(EnSetrr ESetrr)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            var rows = (from r in db.roozs
+                        join h in db.roozheaders on r.San_no equals h.San_no
+                        where db.levelafloathesabtitles.Any(l => l.CodeHesab == r.code
+                                  && ((l.Level == 1 && r.ID_Level1 == 0) || (l.Level == 2 && r.ID_Level2 == 0) || (l.Level == 3 && r.ID_Level3 == 0)))
+                        orderby r.San_no, r.Radif
+                        select new { r.San_no, h.date, r.code, r.sharh, r.Radif }).ToList();
+            return rows.Select((p, i) => new clsViewSanadNotLevelAFloat
+            {
+                Radif = i + 1,
+                San_no = p.San_no,
+                Date = p.date,
+                CodeHesab = p.code,
+                Sharh = p.sharh,
+                RadifSanad = p.Radif
+            }).ToList();
+        }
     }
 }

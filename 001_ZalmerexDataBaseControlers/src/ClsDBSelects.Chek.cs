@@ -106,5 +106,57 @@ namespace Zalmerex.DataBaseControlers
                 page.ImportRow(dr);
             return page;
         }
+
+        /// <summary>
+        /// The cheque books (dastechek) of the banks ListCodeBank (null or empty: all), in the order
+        /// of their dates of receipt, with their leaves (ShomareAval to ShomareAkhar) counted: the paid
+        /// cheques written on them (chekheader d_p P of the book's serial and number range), of those
+        /// the ones whose last operation passed (پاس_چک_پرداختی), returned (برگشت_چک_پرداختی) or
+        /// voided (باطل_کردن_چک) them, and the leaves left.
+        /// </summary>
+        public List<ViewListDasteChek> SelectViewListDasteChek(List<decimal> ListCodeBank)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            bool allBanks = ListCodeBank == null || ListCodeBank.Count == 0;
+            var books = (from d in db.dastecheks
+                         join h in db.hesabs on d.CodeBank equals h.code into hs
+                         from h in hs.DefaultIfEmpty()
+                         where allBanks || ListCodeBank.Contains(d.CodeBank)
+                         orderby d.DateDaryaft, d.CodeBank, d.Serial
+                         select new { d, onvan = h == null ? "" : h.onvan }).ToList();
+            string par = EnD_P.P.ToString();
+            var cheks = (from c in db.chekheaders
+                         where c.d_p == par
+                         select new
+                         {
+                             c.chek_Serial,
+                             c.number,
+                             Amaliat = db.chekamaliats.Where(a => a.radif_ch == c.radif_ch && a.d_p == c.d_p && a.doreh == c.doreh)
+                                 .OrderByDescending(a => a.recIndex).Select(a => (byte?)a.Amaliat).FirstOrDefault()
+                         }).ToList();
+            byte pas = (byte)EnAmaliatChek.پاس_چک_پرداختی, bar = (byte)EnAmaliatChek.برگشت_چک_پرداختی, batel = (byte)EnAmaliatChek.باطل_کردن_چک;
+            return books.Select((b, i) =>
+            {
+                var used = cheks.Where(c => c.chek_Serial == b.d.Serial && c.number >= b.d.ShomareAval && c.number <= b.d.ShomareAkhar).ToList();
+                decimal leaves = b.d.ShomareAkhar - b.d.ShomareAval + 1;
+                return new ViewListDasteChek
+                {
+                    DateDaryaft = b.d.DateDaryaft,
+                    CodeBank = b.d.CodeBank,
+                    onvanBank = b.onvan,
+                    ShomareHesab = b.d.ShomareHesab,
+                    Serial = b.d.Serial,
+                    ShomareAval = b.d.ShomareAval,
+                    ShomareAkhar = b.d.ShomareAkhar,
+                    CountBarggChek = leaves,
+                    CountChekPar = used.Count,
+                    CountChekPas = used.Count(c => c.Amaliat == pas),
+                    CountChekBar = used.Count(c => c.Amaliat == bar),
+                    CountChekBatel = used.Count(c => c.Amaliat == batel),
+                    CountBarggChekMandeh = (int)leaves - used.Count,
+                    RowNumber = i + 1
+                };
+            }).ToList();
+        }
     }
 }

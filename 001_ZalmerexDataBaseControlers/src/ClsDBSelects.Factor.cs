@@ -122,5 +122,22 @@ namespace Zalmerex.DataBaseControlers
                             " where " + where + ") t where rn = 1 order by code_cala";
             return clsDAL._Select(ref dt, strSql, pParameters: parameters.ToArray());
         }
+
+        /// <summary>
+        /// The carriers (barbari, kept in factor.mem5) written in factors, each once and in order of
+        /// name, numbered from 1 in Radif. N_factor (the N_factor of their operations) limits them to
+        /// the factors of those operations; empty: all factors.
+        /// </summary>
+        public List<ViewBarbari> SelectBarbari(string N_factor = "")
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            string nFactor = N_factor ?? "";
+            List<string> names = (from f in db.factors
+                                  join t in db.titles on f.kh_for equals t.Code
+                                  where f.mem5 != "" && (nFactor == "" || t.N_factor == nFactor)
+                                  select f.mem5).Distinct().ToList();
+            return names.Select(p => p.Trim()).Where(p => p != "").Distinct().OrderBy(p => p)
+                .Select((p, i) => new ViewBarbari { Radif = i + 1, Name = p }).ToList();
+        }
     }
 }

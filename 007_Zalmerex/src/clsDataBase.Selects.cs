@@ -330,6 +330,81 @@ namespace Zalmerex
                 return true;
             }
             #endregion
+
+            #region PricePattern
+            /// <summary>نوع بهای الگوی قیمت کالای codeCala (دستی اگر کالا الگویی ندارد)</summary>
+            public PricePatternType GetBahaTypeCala(int codeCala)
+            {
+                pricepattern pattern = new clsDBPricePattern().GetPricePatternCala(codeCala);
+                return pattern == null ? PricePatternType.Dasti : (PricePatternType)pattern.BahaType;
+            }
+            #endregion
+
+            #region User
+            /// <summary>
+            /// کاربر با شناسه ID؛ اگر نبود و showForm باشد فهرست کاربران (فعال ها با onlyActive، کاربران شعبه کاربر جاری
+            /// با onlySubstation) برای انتخاب. کاربران انتخاب شده در ListUser و چند انتخابی بودن در isMultiSelected.
+            /// </summary>
+            public bool selectUser(user CurrentUsers, ref List<user> ListUser, out bool isMultiSelected, long ID, string name,
+                bool showForm = true, bool onlyActive = false, bool onlySubstation = false, bool multiSelect = false)
+            {
+                var db = clsDAL.SetLinqTransaction();
+                byte? substation = CurrentUsers == null ? null : CurrentUsers.IDSubstation;
+                List<user> all = db.users.Where(p => (!onlyActive || p.isActive) && (!onlySubstation || p.IDSubstation == substation))
+                    .OrderBy(p => p.ID).ToList();
+                ListUser = all.Where(p => ID > 0 && p.ID == ID).ToList();
+                if (ListUser.Count == 0 && showForm)
+                    ListUser = PickRows(all, UtilitiesMessage.کاربر, multiSelect, "ID", "UserName").Cast<user>().ToList();
+                isMultiSelected = ListUser.Count > 1;
+                return ListUser.Count > 0;
+            }
+            #endregion
+
+            #region Serial
+            /// <summary>
+            /// سریال کالا (tozih.seri) در فاکتورهای نوع type (all: همه) از پایگاه داده DBName: سریال seri، وگرنه فهرست سریال های
+            /// کالای codeCala (0: همه کالاها) برای انتخاب. سریال و نام و کد کالای انتخاب شده در seri و nameCala و codeCala.
+            /// </summary>
+            public bool selectSeri(ref string seri, ref string nameCala, ref int codeCala, long userID, byte? idSubstation,
+                EN_Factor type, string DBName = "")
+            {
+                var db = string.IsNullOrEmpty(DBName) ? clsDAL.SetLinqTransaction() : clsDAL.SetLinqWithoutTransaction(DBName);
+                string nFactor = type == EN_Factor.all || type == EN_Factor.non ? "" : clsUTSanad.GetNameESetrr(type);
+                decimal code = codeCala;
+                var all = (from z in db.tozihs
+                           join f in db.factors on new { z.kh_for, z.factor, z.Radif } equals new { f.kh_for, factor = f.factor1, Radif = f.radif }
+                           join t in db.titles on f.kh_for equals t.Code
+                           join a in db.anbars on f.code_cala equals a.code_cala
+                           where z.seri != "" && (code == 0 || f.code_cala == code) && (nFactor == "" || t.N_factor == nFactor)
+                           select new { z.seri, f.code_cala, a.name }).Distinct().ToList()
+                    .OrderBy(p => p.code_cala).ThenBy(p => p.seri)
+                    .Select(p => new ListBahaCalaSerial { Serial = p.seri, Code_Cala = p.code_cala, CalaName = p.name }).ToList();
+                string s = (seri ?? "").Trim();
+                ListBahaCalaSerial found = all.FirstOrDefault(p => s != "" && p.Serial == s)
+                    ?? PickRows(all, UtilitiesMessage.سریال, false, "Serial", "Code_Cala", "CalaName").Cast<ListBahaCalaSerial>().FirstOrDefault();
+                if (found == null)
+                    return false;
+                seri = found.Serial;
+                nameCala = found.CalaName;
+                codeCala = (int)found.Code_Cala;
+                return true;
+            }
+            #endregion
+
+            #region Sharh
+            /// <summary>
+            /// شرح های آماده نوع type (جدول ssharh) برای انتخاب؛ شرح انتخاب شده در sharh می نشیند (بی تغییر اگر انتخابی نشد).
+            /// </summary>
+            public bool selectSharh(user CurrentUsers, ref string sharh, Keys key, FormState state, Enssharh type)
+            {
+                List<ssharh> all = new clsDBSSharh().selectSSharh(type);
+                ssharh picked = PickRows(all, UtilitiesMessage.شرح, false, "sshhr", "title").Cast<ssharh>().FirstOrDefault();
+                if (picked == null)
+                    return false;
+                sharh = picked.sshhr;
+                return true;
+            }
+            #endregion
         }
     }
 }
