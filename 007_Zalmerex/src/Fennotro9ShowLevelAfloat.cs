@@ -168,7 +168,7 @@ namespace Zalmerex
             if (!this.Visible)
                 return;
             clsDBCommon obj = new clsDBCommon();
-            obj.GetActiveLevelAfloat(ref this.showLevel1, ref this.OnvanLevel1, ref this.showLevel2, ref this.OnvanLevel2, ref this.showLevel3, ref this.OnvanLevel3, this._ESetrr, CodeHesab, CodeTitle);
+            obj.GetActiveLevelAfloat(out this.showLevel1, out this.OnvanLevel1, out this.showLevel2, out this.OnvanLevel2, out this.showLevel3, out this.OnvanLevel3, this._ESetrr, CodeHesab, CodeTitle);
             // All three levels share the same account and title.
             this.VLevelAfloat1.CodeHesab = this.VLevelAfloat2.CodeHesab = this.VLevelAfloat3.CodeHesab = CodeHesab;
             this.VLevelAfloat1.CodeTitle = this.VLevelAfloat2.CodeTitle = this.VLevelAfloat3.CodeTitle = CodeTitle;
@@ -189,7 +189,7 @@ namespace Zalmerex
             // With setEnabled the flags already loaded for the account in SetCodeHesab are kept.
             // Otherwise they are read again from the settings only.
             if (!setEnabled)
-                obj.GetActiveLevelAfloat(ref this.showLevel1, ref this.OnvanLevel1, ref this.showLevel2, ref this.OnvanLevel2, ref this.showLevel3, ref this.OnvanLevel3, this._ESetrr);
+                obj.GetActiveLevelAfloat(out this.showLevel1, out this.OnvanLevel1, out this.showLevel2, out this.OnvanLevel2, out this.showLevel3, out this.OnvanLevel3, this._ESetrr);
             // _heg is reset on every pass. In the setEnabled path it stays 0, so unused rows are
             // only disabled and the size does not change.
             this._heg = 0;
