@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Zalmerex.Utilities;
+using Zalmerex.ViewModel;
+
+namespace Zalmerex.DataBaseControlers
+{
+    /// <summary>
+    /// Queries of ClsDBSelects that the BI reports (clsDBBI) read: the views of invoices, supplies
+    /// and vouchers, and the rows changed since a tracking number (traking_* tables).
+    /// </summary>
+    public partial class ClsDBSelects
+    {
+        /// <summary>
+        /// The rows filtered by ListSearchField, sorted by ArrclsOrderby and cut to page PageIndex
+        /// (from 1) of PageSize rows (either 0 or null: all); the totals that
+        /// lstColumnTotalOperation asks for are computed over all filtered rows.
+        /// </summary>
+        static List<T> PageRows<T>(IEnumerable<T> rows, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
+            List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation)
+        {
+            if (ArrclsOrderby == null) ArrclsOrderby = new List<clsOrderby>();
+            if (ListSearchField == null) ListSearchField = new List<clsSearchField>();
+            if (lstColumnTotalOperation == null) lstColumnTotalOperation = new List<clsColumnTotalOperation>();
+            clsUTCommon common = new clsUTCommon();
+            common.SetOrderTableName<T>(ArrclsOrderby);
+            common.SetSearchTableName<T>(ListSearchField);
+            string strTotalOperation = common.SetTotalOperation<T>(lstColumnTotalOperation);
+            IQueryable<T> query = rows.AsQueryable().Where(new FilterSearch<T>().GetWherePredicate(ListSearchField))
+                .OrderByDynamic(ArrclsOrderby).ToList().AsQueryable();
+            common.SetTotalOperationValue(query, strTotalOperation, PageIndex, lstColumnTotalOperation);
+            if ((PageSize ?? 0) > 0 && (PageIndex ?? 0) > 0)
+                query = query.Skip((PageIndex.Value - 1) * PageSize.Value).Take(PageSize.Value);
+            return query.ToList();
+        }
+
+        /// <summary>The last tracking number of deleted rows (traking_deleted) of the period DBName; 0 when none.</summary>
+        public long SelectMaxTrakingNumberDeletedTraking(string DBName)
+        {
+            return clsDAL.SetLinqTransaction(DBName: DBName ?? "").traking_deleteds.Select(p => (long?)p.TrakingNumber).Max() ?? 0;
+        }
+
+        /// <summary>The last tracking number of orders (traking_order) of the period DBName; 0 when none.</summary>
+        public long SelectMaxTrakingNumberOrdersTraking(string DBName)
+        {
+            return clsDAL.SetLinqTransaction(DBName: DBName ?? "").traking_orders.Select(p => (long?)p.TrakingNumber).Max() ?? 0;
+        }
+
+        /// <summary>
+        /// The deleted rows (traking_deleted) of the period DBName: the table they were deleted from,
+        /// their RecordID, date and tracking number, in the order of the tracking numbers.
+        /// WithTraking does not change the rows.
+        /// </summary>
+        public List<ViewDeletedTraking> SelectDeletedTraking(int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby,
+            string DBName, List<clsColumnTotalOperation> lstColumnTotalOperation, bool WithTraking = false)
+        {
+            var rows = clsDAL.SetLinqTransaction(DBName: DBName ?? "").traking_deleteds.OrderBy(p => p.TrakingNumber).ToList()
+                .Select(p => new ViewDeletedTraking { ETrakingTable = p.TableName, RecordID = p.RecordID, DateTraking = p.DateTraking, TrakingNumber = p.TrakingNumber });
+            return PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
+
+        /// <summary>The rows of the view ViewInvoice (invoice lines).</summary>
+        public List<ViewInvoice> SelectViewInvoice(int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby,
+            List<clsColumnTotalOperation> lstColumnTotalOperation)
+        {
+            return PageRows(clsDAL.SetLinqTransaction().ViewInvoices.ToList(), PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
+
+        /// <summary>The rows of the view ViewSupply (goods and their stock).</summary>
+        public List<ViewSupply> SelectViewSupply(int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby,
+            List<clsColumnTotalOperation> lstColumnTotalOperation)
+        {
+            return PageRows(clsDAL.SetLinqTransaction().ViewSupplies.ToList(), PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
+
+        /// <summary>The rows of the view ViewVoucher (voucher lines).</summary>
+        public List<ViewVoucher> SelectViewVoucher(int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby,
+            List<clsColumnTotalOperation> lstColumnTotalOperation)
+        {
+            return PageRows(clsDAL.SetLinqTransaction().ViewVouchers.ToList(), PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
+
+        /// <summary>
+        /// The factor headers of the user UserID (factorheader.UserID) that have a tracking row
+        /// (traking_factorheader), with the party, carriage and remarks of their first row, in the
+        /// order of the tracking numbers.
+        /// </summary>
+        public List<clsViewFactorHeader> SelectFactorHeaderWithTrak_BI(long UserID, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
+            List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation, string DBName)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
+            var rows = (from h in db.factorheaders
+                        join t in db.traking_factorheaders on h.RecordID equals t.RecordID
+                        where h.UserID == UserID
+                        orderby t.TrakingNumber
+                        select new { h, t, f = h.factors.OrderBy(p => p.radif).FirstOrDefault() }).ToList()
+                .Select(p => new clsViewFactorHeader
+                {
+                    Kh_for = p.h.kh_for, Factor = p.h.factor, Date = p.h.date, FactorRooz = p.h.factorRooz, RowIndex = p.h.RowIndex,
+                    UserID = p.h.UserID, IDSubstation = p.h.IDSubstation, Miz = p.h.Miz,
+                    Code_kf = p.f == null ? 0 : p.f.code_kf, Modat = p.f == null ? 0 : (int)p.f.modat,
+                    Barname = p.f == null ? 0 : p.f.barname, Kamun = p.f == null ? "" : p.f.kamun, Baskul = p.f == null ? 0 : p.f.baskul,
+                    Cod_rann = p.f == null ? 0 : p.f.cod_rann, Cod_rannonvan = p.f == null ? "" : p.f.rann, Madan = p.f == null ? 0 : p.f.madan,
+                    Fi_ker = p.f == null ? 0 : p.f.fi_ker, Anam = p.f == null ? 0 : p.f.anaam, SynehKar = p.f == null ? 0 : (int)p.f.synehKar,
+                    Sh_san_f = p.f == null ? "" : p.f.sh_san_f, Taraf = p.f == null ? 0 : p.f.taraff, Sharh = p.f == null ? "" : p.f.sharhh,
+                    Sharh2 = p.f == null ? "" : p.f.sharhh2, Code_ser = p.f == null ? 0 : (int)p.f.code_ser,
+                    RecordID = p.h.RecordID, DateTraking = p.t.DateTraking, TrakingNumber = p.t.TrakingNumber
+                });
+            return PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
+
+        /// <summary>
+        /// The factor rows of the factors of the user UserID that have a tracking row
+        /// (traking_factor), in the order of the tracking numbers.
+        /// </summary>
+        public List<clsViewFactorItems> SelectFactorWithTrak_BI(long UserID, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
+            List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation, string DBName)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
+            var rows = (from f in db.factors
+                        join t in db.traking_factors on f.RecordID equals t.RecordID
+                        where f.factorheader.UserID == UserID
+                        orderby t.TrakingNumber
+                        select new { f, t }).ToList()
+                .Select(p => new clsViewFactorItems
+                {
+                    Kh_for = p.f.kh_for, Factor = p.f.factor1, Radif = (int)p.f.radif, Code_cala = (int)p.f.code_cala, Anbar = (int)p.f.anbar,
+                    ID_Level1 = p.f.ID_Level1, ID_Level2 = p.f.ID_Level2, ID_Level3 = p.f.ID_Level3, Code_kkk = (int)p.f.code_kf,
+                    Reval = (int)p.f.reval, Price = p.f.price, Maliat = p.f.maliat, Avarez = p.f.avarez, Takkh = p.f.takkh, TakkhHF = p.f.takkhHF,
+                    porsant = p.f.Porsant, Dars_bas = p.f.dars_bas, Tedad = p.f.tedad, Baste = (double)p.f.baste, Gotr = p.f.gotr, Tull = p.f.tull,
+                    Arzz = p.f.arzz, Mass = p.f.mass, Gatee = p.f.gatee, ZaribGotr = p.f.ZaribGotr,
+                    RecordID = p.f.RecordID, DateTraking = p.t.DateTraking, TrakingNumber = p.t.TrakingNumber
+                });
+            return PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
+
+        /// <summary>
+        /// The document headers that have a tracking row (traking_roozheader) and that the factors
+        /// of the user UserID posted (factorroozh), with their status, type and factor, in the
+        /// order of the tracking numbers.
+        /// </summary>
+        public List<clsViewVoucher> SelectRoozHeaderWithTrak_BI(long UserID, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
+            List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation, string DBName)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
+            var rows = (from h in db.roozheaders
+                        join t in db.traking_roozheaders on h.RecordID equals t.RecordID
+                        join fr in db.factorroozhs on h.San_no equals fr.san_no
+                        join fh in db.factorheaders on new { fr.kh_for, fr.factor } equals new { fh.kh_for, fh.factor }
+                        where fh.UserID == UserID
+                        orderby t.TrakingNumber
+                        select new { h, t, fr.kh_for, fr.factor }).ToList()
+                .Select(p => new clsViewVoucher
+                {
+                    San_no = p.h.San_no, Date = p.h.date, StrStatus = clsUTSanad.GetNameESetrr((EnVazzSanad)p.h.vazz),
+                    StrVoucherType = clsUTSanad.GetNameESetrr((EnSanadType)p.h.TypeSanad), IDSubstation = p.h.IDSubstation,
+                    kh_for = p.kh_for, factor = p.factor, TypeSanad = p.h.TypeSanad,
+                    RecordID = p.h.RecordID, DateTraking = p.t.DateTraking, TrakingNumber = p.t.TrakingNumber
+                });
+            return PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
+
+        /// <summary>
+        /// The document rows that have a tracking row (traking_rooz) of the documents that the
+        /// factors of the user UserID posted (factorroozh), in the order of the tracking numbers.
+        /// </summary>
+        public List<clsViewVoucherItems> SelectRoozWithTrak_BI(long UserID, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
+            List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation, string DBName)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
+            var rows = (from r in db.roozs
+                        join t in db.traking_roozs on r.RecordID equals t.RecordID
+                        where db.factorroozhs.Any(fr => fr.san_no == r.San_no
+                                  && db.factorheaders.Any(fh => fh.kh_for == fr.kh_for && fh.factor == fr.factor && fh.UserID == UserID))
+                        orderby t.TrakingNumber
+                        select new { r, t }).ToList()
+                .Select(p => new clsViewVoucherItems
+                {
+                    San_no = p.r.San_no, Radif = (int)p.r.Radif, bedeh = p.r.bedeh, bestan = p.r.bestan, code = p.r.code, sharh = p.r.sharh,
+                    Star_Sharh = p.r.Star_Sharh, Checked = p.r.@checked, _IDLevelAfloat1 = p.r.ID_Level1, _IDLevelAfloat2 = p.r.ID_Level2,
+                    _IDLevelAfloat3 = p.r.ID_Level3, RecordID = p.r.RecordID, DateTraking = p.t.DateTraking, TrakingNumber = p.t.TrakingNumber
+                });
+            return PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
+    }
+}
