@@ -52,5 +52,85 @@ namespace Zalmerex.DataBaseControlers
                          select v).FirstOrDefault();
             return hesab ?? new viewhesab();
         }
+
+        #region Nesbat
+        /// <summary>
+        /// The balances of the period DBName that the ratios rest on, closing documents aside
+        /// (GetListTypeSanadEkh): current assets (CodeThrongHesab دارایی_جاری, debit minus credit),
+        /// current debts (بدهی_جاری, credit minus debit) and, of the current assets, the goods
+        /// stock: the accounts that price patterns post goods to (pricepatternhesab.Code_Hesab).
+        /// </summary>
+        void SelectMandeJari(string DBName, out decimal DaraeiJari, out decimal BedehiJari, out decimal MojodiKala)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
+            decimal asset = clsMath.val_intEnum(EnThrongHesab.دارایی_جاری), debt = clsMath.val_intEnum(EnThrongHesab.بدهی_جاری);
+            List<int> ListTypeSanadEkh = new clsUTRooz().GetListTypeSanadEkh();
+            List<decimal> stockCodes = db.pricepatternhesabs.Select(p => p.Code_Hesab).Distinct().ToList();
+            var rows = (from h in db.hesabs
+                        join r in db.roozs on h.code equals r.code
+                        where (h.CodeThrongHesab == asset || h.CodeThrongHesab == debt) && !ListTypeSanadEkh.Contains((int)r.roozheader.TypeSanad)
+                        group r by new { h.code, h.CodeThrongHesab } into grp
+                        select new { grp.Key.code, grp.Key.CodeThrongHesab, mande = grp.Sum(z => z.bedeh - z.bestan) }).ToList();
+            DaraeiJari = rows.Where(p => p.CodeThrongHesab == asset).Sum(p => p.mande);
+            BedehiJari = -rows.Where(p => p.CodeThrongHesab == debt).Sum(p => p.mande);
+            MojodiKala = rows.Where(p => p.CodeThrongHesab == asset && stockCodes.Contains(p.code)).Sum(p => p.mande);
+        }
+
+        /// <summary>
+        /// A table (Title, Value) of the result row Title/Value, preceded by the rows Parts when
+        /// WithSum is set.
+        /// </summary>
+        static System.Data.DataTable NesbatTable(bool WithSum, string Title, decimal Value, params KeyValuePair<string, decimal>[] Parts)
+        {
+            System.Data.DataTable dt = new System.Data.DataTable();
+            dt.Columns.Add("Title", typeof(string));
+            dt.Columns.Add("Value", typeof(decimal));
+            if (WithSum)
+                foreach (KeyValuePair<string, decimal> part in Parts)
+                    dt.Rows.Add(part.Key, part.Value);
+            dt.Rows.Add(Title, Value);
+            return dt;
+        }
+
+        /// <summary>
+        /// Net working capital of the period DBName: current assets less current debts; with
+        /// WithSum the two sums come first.
+        /// </summary>
+        public System.Data.DataTable selectSarmayehDarGardeshKhalese(string DBName, bool WithSum)
+        {
+            decimal asset, debt, stock;
+            SelectMandeJari(DBName, out asset, out debt, out stock);
+            return NesbatTable(WithSum, UtilitiesMessage.سرمایه, asset - debt,
+                new KeyValuePair<string, decimal>(clsUTSanad.GetNameESetrr(EnThrongHesab.دارایی_جاری), asset),
+                new KeyValuePair<string, decimal>(clsUTSanad.GetNameESetrr(EnThrongHesab.بدهی_جاری), debt));
+        }
+
+        /// <summary>
+        /// Current ratio of the period DBName: current assets over current debts (0 without
+        /// debts); with WithSum the two sums come first.
+        /// </summary>
+        public System.Data.DataTable selectNesbatJari(string DBName, bool WithSum)
+        {
+            decimal asset, debt, stock;
+            SelectMandeJari(DBName, out asset, out debt, out stock);
+            return NesbatTable(WithSum, UtilitiesMessage.نسبت, debt == 0 ? 0 : Math.Round(asset / debt, 4),
+                new KeyValuePair<string, decimal>(clsUTSanad.GetNameESetrr(EnThrongHesab.دارایی_جاری), asset),
+                new KeyValuePair<string, decimal>(clsUTSanad.GetNameESetrr(EnThrongHesab.بدهی_جاری), debt));
+        }
+
+        /// <summary>
+        /// Quick ratio of the period DBName: current assets less the goods stock, over current
+        /// debts (0 without debts); with WithSum the three sums come first.
+        /// </summary>
+        public System.Data.DataTable selectNesbatAni(string DBName, bool WithSum)
+        {
+            decimal asset, debt, stock;
+            SelectMandeJari(DBName, out asset, out debt, out stock);
+            return NesbatTable(WithSum, UtilitiesMessage.نسبت, debt == 0 ? 0 : Math.Round((asset - stock) / debt, 4),
+                new KeyValuePair<string, decimal>(clsUTSanad.GetNameESetrr(EnThrongHesab.دارایی_جاری), asset),
+                new KeyValuePair<string, decimal>(UtilitiesMessage.موجودی_کالا, stock),
+                new KeyValuePair<string, decimal>(clsUTSanad.GetNameESetrr(EnThrongHesab.بدهی_جاری), debt));
+        }
+        #endregion
     }
 }
