@@ -139,5 +139,40 @@ namespace Zalmerex.DataBaseControlers
             return names.Select(p => p.Trim()).Where(p => p != "").Distinct().OrderBy(p => p)
                 .Select((p, i) => new ViewBarbari { Radif = i + 1, Name = p }).ToList();
         }
+
+        /// <summary>
+        /// The goods rows of a factor (BFactor; deleted rows and rows without goods aside) summed per
+        /// floating level of the row (IDLevelAfloat, with its TypeLevel), for posting its document:
+        /// the amounts (PriceKol, rounded by the decimal setting in SumPrice, as entered in
+        /// SumPriceAshari) of the rows without a related account, and in SumMortabet those of the
+        /// rows posted to their related account (hes_codd), the row (_takkh) and header (_takkhHF)
+        /// discounts, commission, tax, duties, carriage (_ker), quantity and currency amount.
+        /// Title and HFactor do not change the sums.
+        /// </summary>
+        public List<ListGroupLevelAfloat> GetListForSabtSanad(DstFactor.BFactorDataTable BFactor, stTitle Title, DstFactor.HFactorRow HFactor,
+            bool ISActiveDecimalAmount)
+        {
+            return BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0)
+                .GroupBy(p => p.IDLevelAfloat)
+                .Select(grp => new ListGroupLevelAfloat
+                {
+                    IDLevelAfloat = grp.Key,
+                    TypeLevel = grp.First().TypeLevel,
+                    SumPrice = grp.Where(p => p.hes_codd <= 0).Sum(p => ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, p.PriceKol)),
+                    SumPriceAshari = grp.Where(p => p.hes_codd <= 0).Sum(p => (decimal)p.PriceKol),
+                    SumMortabet = grp.Where(p => p.hes_codd > 0).Sum(p => ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, p.PriceKol)),
+                    TakhfifRadifiFactor = grp.Sum(p => p._takkh),
+                    TakhfifHesabFactor = grp.Sum(p => p._takkhHF),
+                    SumTakhfif = grp.Sum(p => p._takkh + p._takkhHF),
+                    SumPorsant = grp.Sum(p => p.Porsant),
+                    SumMaliat = grp.Sum(p => p.Maliat),
+                    SumAvarez = grp.Sum(p => p.Avarez),
+                    SumMaliatAvarez = grp.Sum(p => p.Maliat + p.Avarez),
+                    SumKer = grp.Sum(p => p._ker),
+                    SumKerayeAnam = grp.Sum(p => p._ker),
+                    SumTedad = grp.Sum(p => (decimal)p.tedadFactor),
+                    SumCurrencyTotalPrice = grp.Sum(p => p.CurrencyTotalPrice)
+                }).ToList();
+        }
     }
 }

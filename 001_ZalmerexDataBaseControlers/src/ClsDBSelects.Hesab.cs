@@ -132,5 +132,50 @@ namespace Zalmerex.DataBaseControlers
                 new KeyValuePair<string, decimal>(clsUTSanad.GetNameESetrr(EnThrongHesab.بدهی_جاری), debt));
         }
         #endregion
+
+        /// <summary>
+        /// Whether the account CodeHesab goes over its credit: Mande is its debit balance (debit less
+        /// credit of its document rows up to Date, of the floating levels ListIDLevelN when given,
+        /// the document San_no aside as it is being written again) plus MandeFactor, the amount
+        /// that the caller is about to post. The credit is Etebar (null: the account's etebar) of the
+        /// kind EEtebarType (non or All: the account's TypeEtebar): بدون_محدودیت has no limit,
+        /// بدون_اعتبار none (any debit goes over), the others the amount. ListMessage holds the
+        /// error when the account cannot be read. ESetrr, CalendarType, DateM, dstFactor, isEdit,
+        /// IDSubStation and UserID do not change the result.
+        /// </summary>
+        public bool GetMandeEtebar(out List<string> ListMessage, out decimal Mande, EnSetrr ESetrr, EnCalendarType CalendarType, decimal CodeHesab,
+            string Date, EnEtebarType EEtebarType, long? Etebar, string DateM = "", List<long> ListIDLevel1 = null, List<long> ListIDLevel2 = null,
+            List<long> ListIDLevel3 = null, decimal San_no = 0, decimal MandeFactor = 0, DstFactor dstFactor = null, bool isEdit = false,
+            LinqDataBaseDataContext db = null, byte IDSubStation = 0, long UserID = 0)
+        {
+            ListMessage = new List<string>();
+            Mande = MandeFactor;
+            if (db == null) db = clsDAL.SetLinqTransaction();
+            hesab h = db.hesabs.FirstOrDefault(p => p.code == CodeHesab);
+            if (h == null)
+            {
+                ListMessage.Add(CodeHesab + " : " + UtilitiesMessage.کد_حساب__در_سیستم_یافت_نشد);
+                return false;
+            }
+            string date = Date ?? "";
+            bool l1 = ListIDLevel1 != null && ListIDLevel1.Count > 0, l2 = ListIDLevel2 != null && ListIDLevel2.Count > 0,
+                l3 = ListIDLevel3 != null && ListIDLevel3.Count > 0;
+            Mande += (from r in db.roozs
+                      where r.code == CodeHesab && r.San_no != San_no && (date == "" || r.roozheader.date.CompareTo(date) <= 0)
+                          && (!l1 || ListIDLevel1.Contains(r.ID_Level1)) && (!l2 || ListIDLevel2.Contains(r.ID_Level2))
+                          && (!l3 || ListIDLevel3.Contains(r.ID_Level3))
+                      select (decimal?)(r.bedeh - r.bestan)).Sum() ?? 0;
+            EnEtebarType type = EEtebarType == EnEtebarType.non || EEtebarType == EnEtebarType.All ? (EnEtebarType)h.TypeEtebar : EEtebarType;
+            decimal limit = Etebar ?? h.etebar;
+            switch (type)
+            {
+                case EnEtebarType.بدون_محدودیت:
+                    return false;
+                case EnEtebarType.بدون_اعتبار:
+                    return Mande > 0;
+                default:
+                    return Mande > limit;
+            }
+        }
     }
 }
