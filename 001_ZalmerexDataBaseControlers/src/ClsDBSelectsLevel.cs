@@ -94,5 +94,20 @@ namespace Zalmerex.DataBaseControlers
                 SelModeLevel1, SelModeLevel2, SelModeLevel3, null, null, db);
             return ListLevel.Any();
         }
+
+        /// <summary>
+        /// The floating levels of the last level (IsLastAfloat) that no document row (rooz) and no
+        /// factor row uses in any of its three level slots, in the order of their types and codes.
+        /// </summary>
+        public List<View_LevelAfloatWithOutTel> SelectLastLevelAfloatNoUse(LinqDataBaseDataContext db = null)
+        {
+            if (db == null) db = clsDAL.SetLinqTransaction();
+            return (from v in db.View_LevelAfloatWithOutTels
+                    where v.IsLastAfloat == true
+                        && !db.roozs.Any(r => r.ID_Level1 == v.IDLevelAfloat || r.ID_Level2 == v.IDLevelAfloat || r.ID_Level3 == v.IDLevelAfloat)
+                        && !db.factors.Any(f => f.ID_Level1 == v.IDLevelAfloat || f.ID_Level2 == v.IDLevelAfloat || f.ID_Level3 == v.IDLevelAfloat)
+                    orderby v.TAfloat, v.CodeAfloat, v.Level1, v.Level2, v.Level3
+                    select v).ToList();
+        }
     }
 }
