@@ -177,5 +177,61 @@ namespace Zalmerex.DataBaseControlers
                     return Mande > limit;
             }
         }
+
+        /// <summary>
+        /// The balances (debit less credit of the document rows of the dates AzTarikh to TaTarikh,
+        /// empty: open, and of the floating levels ListIDLevelN when given) of the account
+        /// CodeHesab and the accounts under it (0: all), as amounts with their side (TasBedBes). By
+        /// account: one row for each account of the levels asked (Kol, Moeen, Tafzil; none asked:
+        /// all), with the rows of the accounts under it. Zaman: one row for each date of
+        /// CodeHesab, its balance up to that date. CurrentUsers does not change the rows.
+        /// </summary>
+        public List<viewMandeHesab> selectMandeHesab(user CurrentUsers, long CodeHesab, List<long> ListIDLevel1, List<long> ListIDLevel2,
+            List<long> ListIDLevel3, string AzTarikh, string TaTarikh, bool Kol, bool Moeen, bool Tafzil, bool Zaman)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            string az = AzTarikh ?? "", ta = TaTarikh ?? "", prefix = CodeHesab > 0 ? CodeHesab.ToString() : "";
+            bool l1 = ListIDLevel1 != null && ListIDLevel1.Count > 0, l2 = ListIDLevel2 != null && ListIDLevel2.Count > 0,
+                l3 = ListIDLevel3 != null && ListIDLevel3.Count > 0;
+            var sums = (from r in db.roozs
+                        where (az == "" || r.roozheader.date.CompareTo(az) >= 0) && (ta == "" || r.roozheader.date.CompareTo(ta) <= 0)
+                            && (!l1 || ListIDLevel1.Contains(r.ID_Level1)) && (!l2 || ListIDLevel2.Contains(r.ID_Level2))
+                            && (!l3 || ListIDLevel3.Contains(r.ID_Level3))
+                        group r by new { r.code, r.roozheader.date } into grp
+                        select new { grp.Key.code, grp.Key.date, mande = grp.Sum(p => p.bedeh - p.bestan) }).ToList()
+                .Where(p => p.code.ToString().StartsWith(prefix)).ToList();
+            Func<decimal, string, string, viewMandeHesab> row = (code, onvan, date) =>
+            {
+                decimal mande = sums.Where(p => p.code.ToString().StartsWith(code.ToString()) && (date == null || p.date.CompareTo(date) <= 0)).Sum(p => p.mande);
+                return new viewMandeHesab
+                {
+                    code = code, onvan = onvan, Date = date ?? "", MablagBedBes = (double)Math.Abs(mande),
+                    TasBedBes = mande >= 0 ? UtilitiesMessage.بدهکار : UtilitiesMessage.بستانکار
+                };
+            };
+            List<viewMandeHesab> result;
+            if (Zaman)
+            {
+                string onvan = db.hesabs.Where(p => p.code == CodeHesab).Select(p => p.onvan).FirstOrDefault() ?? "";
+                result = sums.Select(p => p.date).Distinct().OrderBy(p => p).Select(date => row(CodeHesab, onvan, date)).ToList();
+            }
+            else
+            {
+                clsUtHesab utHesab = new clsUtHesab();
+                bool all = !Kol && !Moeen && !Tafzil;
+                result = db.hesabs.OrderBy(p => p.code).ToList()
+                    .Where(p => p.code.ToString().StartsWith(prefix))
+                    .Where(p =>
+                    {
+                        EnTypeHesab type = utHesab.GetTypeHesab(p.code);
+                        return all || (Kol && type == EnTypeHesab.کل) || (Moeen && type == EnTypeHesab.معین)
+                            || (Tafzil && (type == EnTypeHesab.تفصیل1 || type == EnTypeHesab.تفصیل2 || type == EnTypeHesab.تفصیل3 || type == EnTypeHesab.تفصیل4));
+                    })
+                    .Select(p => row(p.code, p.onvan, null)).Where(p => p.MablagBedBes != 0).ToList();
+            }
+            for (int i = 0; i < result.Count; i++)
+                result[i].RNumber = i + 1;
+            return result;
+        }
     }
 }
