@@ -28,6 +28,17 @@ namespace Zalmerex.Utilities
         }
 
         /// <summary>
+        /// The text of a value in a column's format (see clsUTCommon.GetFormat); a format with no
+        /// pattern, such as TextFormat, gives the plain text.
+        /// </summary>
+        public static string ToStringNull(this object value, ColumnFormat format)
+        {
+            string pattern = new clsUTCommon().GetFormat(format);
+            string text = value.ToStringNull(true);
+            return pattern == string.Empty || text == string.Empty ? text : clsMath.val_double(text).ToString(pattern);
+        }
+
+        /// <summary>
         /// The name of the member that the lambda reads, for example () => x.code gives "code".
         /// </summary>
         public static string GetPropertName<T>(Expression<Func<T>> property)
