@@ -210,6 +210,17 @@ namespace Zalmerex
         }
 
         /// <summary>
+        /// کنترلی که اکنون فوکوس دارد (درونی ترین کنترل فعال، درون پنل ها و گروه ها).
+        /// </summary>
+        public Control DoFindFocusedControl()
+        {
+            Control control = ActiveControl;
+            while (control is ContainerControl container && container.ActiveControl != null)
+                control = container.ActiveControl;
+            return control;
+        }
+
+        /// <summary>
         /// رفتن به کنترل بعدی (کلید Enter یا Ctrl+Down در فرم های ورود اطلاعات).
         /// </summary>
         public void DoNext()
