@@ -163,9 +163,9 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
         {    
             // On a false return, the out value is a new empty cnfhesab rather than null.
             cnfhesab = new cnfhesab();
-            // The map is searched by value, so the lookup scans every entry. When a role has
-            // several codes, First returns whichever key is enumerated first.
-            var list = DicCnfHesab.Where(p => p.Value == ETypeCnfHesab.val_uint()).Select(p => p.Key);
+            // The map is searched by the role of its keys. When a role has several codes, First
+            // returns whichever key is enumerated first.
+            var list = DicCnfHesab.Where(p => p.Key.Type == ETypeCnfHesab.val_byteEnum()).Select(p => p.Key);
             if (list.Any())
             {
                 cnfhesab = list.First();

@@ -254,15 +254,15 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
 		public frmSettingCodeHesab(EnSetrr pESetrr, user pCurrentUsers)
 		{
 			this.InitializeComponent();
-			base.DefineKey();
-			// ESetrr and CurrentUsers are set before fetch, so loading and the later permission
+			this.DefineKey();
+			// ESetrr and CurrentUsers are set before loading, so loading and the later permission
 			// check on save both have the user available.
 			this.ESetrr = pESetrr;
 			this.CurrentUsers = pCurrentUsers;
-			// Loading runs before SetDefault and EvaluateForm, so those two steps see the fetched
-			// links rather than an empty form.
-			this.fetch();
+			// setValue finds each role's controls by the Tag that SetDefault gives them, so the
+			// stored links are loaded after SetDefault.
 			this.SetDefault();
+			this.setValue();
 			this.EvaluateForm();
 		}
 
