@@ -14,6 +14,9 @@ namespace Zalmerex.Menu__Cost
 {
     public partial class frmCostProductInvoiceDetour : Fennotro9Form
     {
+        /// <summary>The row whose member names filterMethod compares with the column's name.</summary>
+        clsViewAmaliatBRiz VAmaliatBRiz = new clsViewAmaliatBRiz();
+
         /// <summary>
         /// Returns a predicate, as an expression tree over clsViewAmaliatBRiz rows, for the column
         /// named by propertyName and the chosen match mode. A column or mode not handled below
