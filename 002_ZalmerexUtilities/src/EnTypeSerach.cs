@@ -43,6 +43,8 @@ namespace Zalmerex.Utilities
         رشته_ای = 1073741827,
         number = Number,
         text = 1073741828,
+        Text = text,
+        Contains = contain,
         SEARCH_STRING = 1073741829,
         Money = 1073741830,
         ThesameString = 1073741831,

@@ -510,9 +510,9 @@ namespace Zalmerex.Menu__Warehouse.F_GoodsAttribute
             dataGridView1.DoSearch = false;
             dataGridView1.DoSort = false;
             dataGridView1.ESetrr = ((Zalmerex.Utilities.EnSetrr)(-1));
-            dataGridView1.FilterFields = ((System.Collections.Generic.List<System.Object[]>)(null));
+            dataGridView1.FilterFields = null;
             dataGridView1.GridColor = System.Drawing.Color.Black;
-            dataGridView1.InFormUniqueID = ((long)(1));
+            dataGridView1.InFormUniqueID = 1;
             dataGridView1.Location = new System.Drawing.Point(9, 3);
             dataGridView1.MultiSelect = false;
             dataGridView1.Name = "dataGridView1";
