@@ -23,5 +23,23 @@ namespace Zalmerex.Tests
             Assert.Equal("ALTER TABLE [dbo].[users]  WITH CHECK ADD  CONSTRAINT [PK_users]  PRIMARY KEY CLUSTERED( ID) WITH( STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]",
                 db.scriptCreatePrimaryKey("users"));
         }
+
+        // Updating an older period database adds each missing column from the same description
+        // (AddFields), with its default, or its identity in place of the default; a changed
+        // column is altered without one; AddTable then names each default DF_<table>_<column>.
+        [Fact]
+        public void TheUpdateScriptsAddAndAlterColumnsFromTheDescription()
+        {
+            var db = new clsFaDB(true);
+            System.Data.DataTable users = db.dsTable.Tables["users"];
+            System.Data.DataRow userName = users.Select("name='username'")[0];
+
+            Assert.Equal("alter TABLE users add [UserName] nvarchar(50) default(' ') NOT NULL ", db.GetChangeCommand(1, "users", "UserName", userName, null, true));
+            Assert.Equal("alter TABLE users  alter column [UserName] nvarchar(50) NOT NULL ", db.GetChangeCommand(2, "users", "UserName", userName, null, true));
+            Assert.Equal("alter TABLE users add [recIndex] int IDENTITY (1,1)  NOT NULL ", db.GetChangeCommand(1, "users", "recIndex", users.Select("name='recindex'")[0], null, true));
+            Assert.Equal("alter TABLE users add [menu] nvarchar(max) default(' ') NOT NULL ", db.GetChangeCommand(1, "users", "menu", users.Select("name='menu'")[0], null, true));
+            Assert.Equal("alter TABLE users  ADD  CONSTRAINT [DF_users_ID] DEFAULT ((0)) FOR [ID]", db.AddDFCommand("users", "ID", users.Select("name='id'")[0]));
+            Assert.Equal("", db.AddDFCommand("users", "recIndex", users.Select("name='recindex'")[0]));
+        }
     }
 }
