@@ -83,16 +83,16 @@ namespace Zalmerex.DataBaseControlers
                 // together, or neither happens.
                 linqDataBase._settingsanadhoghoughs.DeleteAllOnSubmit(listYeardaily);
 
-                clsDAL._BeginTransaction(isItMainTransaction: true, isItMainConnection: true);
+                clsDAL._BeginTransaction();
                 linqDataBase.Transaction = clsDAL.tn;
                 try
                 {
                     linqDataBase.SubmitChanges();
-                    clsDAL._CommitTransaction(isItMainTransaction: true, isItMainConnection: true);
+                    clsDAL._CommitTransaction();
                 }
                 catch
                 {
-                    clsDAL._RollBackTransaction(isItMainTransaction: true, isItMainConnection: true);
+                    clsDAL._RollBackTransaction();
                     return false;
                 }
             }
@@ -199,17 +199,17 @@ namespace Zalmerex.DataBaseControlers
 				return false;
 		}
 
-		clsDAL._BeginTransaction(isItMainTransaction: true, isItMainConnection: true);
+		clsDAL._BeginTransaction();
 		linqDataBase.Transaction = clsDAL.tn;
 		try
 		{
 			linqDataBase.SubmitChanges();
-			clsDAL._CommitTransaction(isItMainTransaction: true, isItMainConnection: true);
+			clsDAL._CommitTransaction();
 			return true;
 		}
 		catch(Exception ec)
 		{
-			clsDAL._RollBackTransaction(isItMainTransaction: true, isItMainConnection: true);
+			clsDAL._RollBackTransaction();
 			exc = ec;
 			return false;
 		}

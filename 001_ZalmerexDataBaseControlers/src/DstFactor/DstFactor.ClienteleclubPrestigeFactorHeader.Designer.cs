@@ -140,7 +140,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public ClienteleclubPrestigeFactorHeaderRow AddClienteleclubPrestigeFactorHeaderRow(int ID, int CCP_ID, decimal kh_for, decimal factor, decimal UsePrice) {
+            public ClienteleclubPrestigeFactorHeaderRow AddClienteleclubPrestigeFactorHeaderRow(long ID, long CCP_ID, decimal kh_for, decimal factor, double UsePrice) {
                 ClienteleclubPrestigeFactorHeaderRow rowClienteleclubPrestigeFactorHeaderRow = ((ClienteleclubPrestigeFactorHeaderRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         ID,
@@ -180,15 +180,15 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
-                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnCCP_ID = new global::System.Data.DataColumn("CCP_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCCP_ID = new global::System.Data.DataColumn("CCP_ID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCCP_ID);
                 this.columnkh_for = new global::System.Data.DataColumn("kh_for", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkh_for);
                 this.columnfactor = new global::System.Data.DataColumn("factor", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfactor);
-                this.columnUsePrice = new global::System.Data.DataColumn("UsePrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnUsePrice = new global::System.Data.DataColumn("UsePrice", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUsePrice);
             }
             
@@ -291,10 +291,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int ID {
+            public long ID {
                 get {
                     try {
-                        return ((int)(this[this.tableClienteleclubPrestigeFactorHeader.IDColumn]));
+                        return ((long)(this[this.tableClienteleclubPrestigeFactorHeader.IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'ClienteleclubPrestigeFactorHeader\' is DBNull.", e);
@@ -307,10 +307,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int CCP_ID {
+            public long CCP_ID {
                 get {
                     try {
-                        return ((int)(this[this.tableClienteleclubPrestigeFactorHeader.CCP_IDColumn]));
+                        return ((long)(this[this.tableClienteleclubPrestigeFactorHeader.CCP_IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CCP_ID\' in table \'ClienteleclubPrestigeFactorHeader\' is DBNull.", e);
@@ -355,10 +355,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal UsePrice {
+            public double UsePrice {
                 get {
                     try {
-                        return ((decimal)(this[this.tableClienteleclubPrestigeFactorHeader.UsePriceColumn]));
+                        return ((double)(this[this.tableClienteleclubPrestigeFactorHeader.UsePriceColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'UsePrice\' in table \'ClienteleclubPrestigeFactorHeader\' is DBNull.", e);

@@ -170,7 +170,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public clienteleclubprestigeRow AddclienteleclubprestigeRow(int ID, short PatternID, int tel_Id, string DatePrestige, short TypePrestige, decimal valuePrestige, int Tel_ID, decimal ValuePrestige) {
+            public clienteleclubprestigeRow AddclienteleclubprestigeRow(long ID, int PatternID, int tel_Id, string DatePrestige, int TypePrestige, decimal valuePrestige, long Tel_ID, double ValuePrestige) {
                 clienteleclubprestigeRow rowclienteleclubprestigeRow = ((clienteleclubprestigeRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         ID,
@@ -216,21 +216,21 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
-                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnPatternID = new global::System.Data.DataColumn("PatternID", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnPatternID = new global::System.Data.DataColumn("PatternID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPatternID);
                 this.columntel_Id = new global::System.Data.DataColumn("tel_Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntel_Id);
                 this.columnDatePrestige = new global::System.Data.DataColumn("DatePrestige", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDatePrestige);
-                this.columnTypePrestige = new global::System.Data.DataColumn("TypePrestige", typeof(short), null, global::System.Data.MappingType.Element);
+                this.columnTypePrestige = new global::System.Data.DataColumn("TypePrestige", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypePrestige);
                 this.columnvaluePrestige = new global::System.Data.DataColumn("valuePrestige", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnvaluePrestige);
-                this.columnTel_ID = new global::System.Data.DataColumn("Tel_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnTel_ID = new global::System.Data.DataColumn("Tel_ID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTel_ID);
-                this.columnValuePrestige = new global::System.Data.DataColumn("ValuePrestige", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnValuePrestige = new global::System.Data.DataColumn("ValuePrestige", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValuePrestige);
             }
             
@@ -333,10 +333,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int ID {
+            public long ID {
                 get {
                     try {
-                        return ((int)(this[this.tableclienteleclubprestige.IDColumn]));
+                        return ((long)(this[this.tableclienteleclubprestige.IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'clienteleclubprestige\' is DBNull.", e);
@@ -349,10 +349,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public short PatternID {
+            public int PatternID {
                 get {
                     try {
-                        return ((short)(this[this.tableclienteleclubprestige.PatternIDColumn]));
+                        return ((int)(this[this.tableclienteleclubprestige.PatternIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PatternID\' in table \'clienteleclubprestige\' is DBNull.", e);
@@ -397,10 +397,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public short TypePrestige {
+            public int TypePrestige {
                 get {
                     try {
-                        return ((short)(this[this.tableclienteleclubprestige.TypePrestigeColumn]));
+                        return ((int)(this[this.tableclienteleclubprestige.TypePrestigeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TypePrestige\' in table \'clienteleclubprestige\' is DBNull.", e);
@@ -429,10 +429,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int Tel_ID {
+            public long Tel_ID {
                 get {
                     try {
-                        return ((int)(this[this.tableclienteleclubprestige.Tel_IDColumn]));
+                        return ((long)(this[this.tableclienteleclubprestige.Tel_IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Tel_ID\' in table \'clienteleclubprestige\' is DBNull.", e);
@@ -445,10 +445,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal ValuePrestige {
+            public double ValuePrestige {
                 get {
                     try {
-                        return ((decimal)(this[this.tableclienteleclubprestige.ValuePrestigeColumn]));
+                        return ((double)(this[this.tableclienteleclubprestige.ValuePrestigeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ValuePrestige\' in table \'clienteleclubprestige\' is DBNull.", e);

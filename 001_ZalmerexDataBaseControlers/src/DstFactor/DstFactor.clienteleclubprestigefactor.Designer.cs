@@ -150,7 +150,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public clienteleclubprestigefactorRow AddclienteleclubprestigefactorRow(int ID, int CCP_ID, int kh_for, int factor, int radif, decimal UsePrice) {
+            public clienteleclubprestigefactorRow AddclienteleclubprestigefactorRow(long ID, long CCP_ID, int kh_for, int factor, int radif, double UsePrice) {
                 clienteleclubprestigefactorRow rowclienteleclubprestigefactorRow = ((clienteleclubprestigefactorRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         ID,
@@ -192,9 +192,9 @@ namespace Zalmerex.DataBaseControlers {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
-                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnCCP_ID = new global::System.Data.DataColumn("CCP_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCCP_ID = new global::System.Data.DataColumn("CCP_ID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCCP_ID);
                 this.columnkh_for = new global::System.Data.DataColumn("kh_for", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkh_for);
@@ -202,7 +202,7 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnfactor);
                 this.columnradif = new global::System.Data.DataColumn("radif", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnradif);
-                this.columnUsePrice = new global::System.Data.DataColumn("UsePrice", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnUsePrice = new global::System.Data.DataColumn("UsePrice", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUsePrice);
             }
             
@@ -305,10 +305,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int ID {
+            public long ID {
                 get {
                     try {
-                        return ((int)(this[this.tableclienteleclubprestigefactor.IDColumn]));
+                        return ((long)(this[this.tableclienteleclubprestigefactor.IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'clienteleclubprestigefactor\' is DBNull.", e);
@@ -321,10 +321,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int CCP_ID {
+            public long CCP_ID {
                 get {
                     try {
-                        return ((int)(this[this.tableclienteleclubprestigefactor.CCP_IDColumn]));
+                        return ((long)(this[this.tableclienteleclubprestigefactor.CCP_IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CCP_ID\' in table \'clienteleclubprestigefactor\' is DBNull.", e);
@@ -385,10 +385,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal UsePrice {
+            public double UsePrice {
                 get {
                     try {
-                        return ((decimal)(this[this.tableclienteleclubprestigefactor.UsePriceColumn]));
+                        return ((double)(this[this.tableclienteleclubprestigefactor.UsePriceColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'UsePrice\' in table \'clienteleclubprestigefactor\' is DBNull.", e);

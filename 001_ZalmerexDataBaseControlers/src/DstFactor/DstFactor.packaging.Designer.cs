@@ -190,7 +190,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public packagingRow AddpackagingRow(long recIndex, int ID, string Name, string Date, string Makan, decimal kh_for, decimal factor, long Event_ID, int Event_Row, decimal UnloadingLocation) {
+            public packagingRow AddpackagingRow(long recIndex, int ID, string Name, string Date, string Makan, decimal kh_for, decimal factor, long Event_ID, int Event_Row, string UnloadingLocation) {
                 packagingRow rowpackagingRow = ((packagingRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         recIndex,
@@ -258,7 +258,7 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnEvent_ID);
                 this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_Row);
-                this.columnUnloadingLocation = new global::System.Data.DataColumn("UnloadingLocation", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnUnloadingLocation = new global::System.Data.DataColumn("UnloadingLocation", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUnloadingLocation);
             }
             
@@ -505,10 +505,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal UnloadingLocation {
+            public string UnloadingLocation {
                 get {
                     try {
-                        return ((decimal)(this[this.tablepackaging.UnloadingLocationColumn]));
+                        return ((string)(this[this.tablepackaging.UnloadingLocationColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'UnloadingLocation\' in table \'packaging\' is DBNull.", e);

@@ -282,7 +282,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
                       from dbo.FactorPackaging fp
                       where fp.PackagingID = p.ID
                         AND fp.kh_for = @kh_for
-                        AND fp.factor = @factor) ", param: param);
+                        AND fp.factor = @factor) ", pParameters: param);
             //---------------------------------
              dstFactor.packaging.Merge(dt, false, MissingSchemaAction.Ignore);
         }

@@ -14,7 +14,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_BedehBestan
         public List<viewListBedBes> selectViewListBedBes(EnSetrr ESetrr, EnCalendarType CalendarType, long code_hesab, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, string ExpLevelAfloat, string date1, string date2, string DateModat, long IDCurrentUsers, bool OnlyMoinin, bool OnlyTafzel, bool ShowLastDateSaleBuy, bool ShowWithoutEndDoc, int PageIndex = 00, int PageSize = 00, List<clsSearchField> ListSearchField = null, List<clsOrderby> ListOrderby = null, string DBName = "", List<clsColumnTotalOperation> lstColumnTotalOperation = null, byte? IDSubStaion = null)
         {
             LinqDataBaseDataContext dbContext;
-            dbContext = clsDAL.SetLinqTransaction(cnttmp: null, objTransaction: null, DbName: DBName);
+            dbContext = clsDAL.SetLinqTransaction(null, null, DBName);
 
             if (ListOrderby == null) ListOrderby = new List<clsOrderby>();
             if (ListSearchField == null) ListSearchField = new List<clsSearchField>();
@@ -35,7 +35,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_BedehBestan
             clsDBCnf.GetSeting(out _clCnf, out _cmCnf, out _cpCnf, out _t3Cnf, out _t6Cnf, out _t9Cnf, out _sefrKol, out _EtebarCheckType, out _AlarmMahHesab, dbContext, "");
 
             clsUTCommon ObjClsUTCommon = new clsUTCommon();
-            var groupByCluase = ObjClsUTCommon.SetTotalOperation<viewListBedBes>(lstColumnTotalOperation, isSetOrderby: false);
+            var groupByCluase = ObjClsUTCommon.SetTotalOperation<viewListBedBes>(lstColumnTotalOperation, false);
 
             List<viewListBedBes> viewListBedBes = new List<viewListBedBes>();
             clsUtHesab objUtHesab = new clsUtHesab();
@@ -54,7 +54,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_BedehBestan
             }
             else
             {
-                foreach (var item in new clsDBCnfHesab().GetListCodeBedBesForReportBedBes(DBName != "" ? dbContext : null)) objUtHesab.AddSubCode(ListCodeBedBes, item, isInclude: true);
+                foreach (var item in new clsDBCnfHesab().GetListCodeBedBesForReportBedBes(DBName != "" ? dbContext : null)) objUtHesab.AddSubCode(ListCodeBedBes, item);
             }
             bool isModat = (ESetrr == EnSetrr.BedBesBestanModat || ESetrr == EnSetrr.BedBesBedehkarModat);
 
@@ -182,7 +182,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_BedehBestan
             }
             else
             {
-                foreach (var item in new clsDBCnfHesab().GetListCodeBedBesForReportBedBes(null)) objUtHesab.AddSubCode(ListCodeBedBes, item, isInclude: true);
+                foreach (var item in new clsDBCnfHesab().GetListCodeBedBesForReportBedBes(null)) objUtHesab.AddSubCode(ListCodeBedBes, item);
             }
 
             List<decimal?> listCodeKol = ListCodeBedBes.Select(p => (decimal?)objUtHesab.GetCodeHesabKol(p.ToString())).ToList();
