@@ -340,7 +340,7 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public cheklevelRow AddcheklevelRow(long recIndex, int radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, byte TypeRadif, byte level, long ID_level, long AftIndexL, long Event_ID, decimal Event_Row, global::System.Guid RecordID, decimal CodeAfloat, long IDLevelAfloat, long IDTypeAfloat, string Level1, string Level2, string Level3, string NameConcat, decimal TAfloat, string codeConcat, string nameLevelAfloat, string nameTypeLevelAfloat, string onvanTypeAfloat) {
+            public cheklevelRow AddcheklevelRow(long recIndex, int radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, byte TypeRadif, byte level, long ID_level, long AftIndexL, long Event_ID, int Event_Row, global::System.Guid RecordID, int CodeAfloat, long IDLevelAfloat, long IDTypeAfloat, string Level1, string Level2, string Level3, string NameConcat, int TAfloat, string codeConcat, string nameLevelAfloat, string nameTypeLevelAfloat, string onvanTypeAfloat) {
                 cheklevelRow rowcheklevelRow = ((cheklevelRow)(this.NewRow()));
                 global::System.Object[] columnValuesArray = new object[] {
                         recIndex,
@@ -442,11 +442,11 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnAftIndexL);
                 this.columnEvent_ID = new global::System.Data.DataColumn("Event_ID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_ID);
-                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnEvent_Row = new global::System.Data.DataColumn("Event_Row", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEvent_Row);
                 this.columnRecordID = new global::System.Data.DataColumn("RecordID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRecordID);
-                this.columnCodeAfloat = new global::System.Data.DataColumn("CodeAfloat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnCodeAfloat = new global::System.Data.DataColumn("CodeAfloat", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCodeAfloat);
                 this.columnIDLevelAfloat = new global::System.Data.DataColumn("IDLevelAfloat", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIDLevelAfloat);
@@ -460,7 +460,7 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnLevel3);
                 this.columnNameConcat = new global::System.Data.DataColumn("NameConcat", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNameConcat);
-                this.columnTAfloat = new global::System.Data.DataColumn("TAfloat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnTAfloat = new global::System.Data.DataColumn("TAfloat", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTAfloat);
                 this.columncodeConcat = new global::System.Data.DataColumn("codeConcat", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncodeConcat);
@@ -747,10 +747,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal Event_Row {
+            public int Event_Row {
                 get {
                     try {
-                        return ((decimal)(this[this.tablecheklevel.Event_RowColumn]));
+                        return ((int)(this[this.tablecheklevel.Event_RowColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Event_Row\' in table \'cheklevel\' is DBNull.", e);
@@ -779,10 +779,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal CodeAfloat {
+            public int CodeAfloat {
                 get {
                     try {
-                        return ((decimal)(this[this.tablecheklevel.CodeAfloatColumn]));
+                        return ((int)(this[this.tablecheklevel.CodeAfloatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'CodeAfloat\' in table \'cheklevel\' is DBNull.", e);
@@ -891,10 +891,10 @@ namespace Zalmerex.DataBaseControlers {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public decimal TAfloat {
+            public int TAfloat {
                 get {
                     try {
-                        return ((decimal)(this[this.tablecheklevel.TAfloatColumn]));
+                        return ((int)(this[this.tablecheklevel.TAfloatColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'TAfloat\' in table \'cheklevel\' is DBNull.", e);

@@ -43,7 +43,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
             if (w.Any() && (lstCnfTitle1.Any() || lstCnfTitle2.Any()))
             {
                 var factors = from f in DB.factors
-                              join fh in DB.factorheaders on new { f.kh_for, f.factor1 } equals new { fh.kh_for, fh.factor } where (
+                              join fh in DB.factorheaders on new { f.kh_for, factor = f.factor1 } equals new { fh.kh_for, fh.factor } where (
 
                               (lstCnfTitle1.Any() ? lstCnfTitle1.Contains(f.kh_for) : false) ||
 
