@@ -33,7 +33,7 @@ namespace Zalmerex.DataBaseControlers
         }
  
 
-        public void DeleteInDataSet(DstFactor DstFactor, int TitleCode, int radif, bool deleteBfactor)
+        public void DeleteInDataSet(DstFactor DstFactor, int TitleCode, int radif, bool deleteBfactor = true)
         {
             // ToList fixes the child set now, before the parent row and its data are deleted.
             List<DstFactor.BFactorRow> ChildRows = GetChildRadifBFactor(DstFactor, radif, TitleCode).ToList();

@@ -76,5 +76,18 @@ namespace Zalmerex.DataBaseControlers
             decimal ttoll = clsMath.val_intEnum(ETolidMasraf);
             return db.factors.Where(p => p.sh_ttl == sh_ttl && p.ttoll == ttoll && (factor == 0 || p.factor1 == factor)).ToList();
         }
+
+        /// <summary>
+        /// The rows of one invoice; a radif, recIndex or code_cala of 0 and an empty sh_san_f
+        /// take every row.
+        /// </summary>
+        public List<factor> GetFactor(int kh_for, int factor, int radif = 0, LinqDataBaseDataContext db = null, long recIndex = 0, string sh_san_f = "", int code_cala = 0)
+        {
+            if (db == null)
+                db = clsDAL.SetLinqTransaction();
+            return db.factors.Where(p => p.kh_for == kh_for && p.factor1 == factor && (radif == 0 || p.radif == radif)
+                && (recIndex == 0 || p.recIndex == recIndex) && (sh_san_f == "" || p.sh_san_f == sh_san_f)
+                && (code_cala == 0 || p.code_cala == code_cala)).ToList();
+        }
     }
 }

@@ -76,7 +76,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
                 // The component's price is written to pprii before the second pass reads the rows
                 // again. The second pass depends on this write to find components still at zero.
                 clsDAL._DoCommand("UPDATE anbar2 SET pprii = " + _price.ToString() + " WHERE recIndex = " + dr["recIndex"].ToString(),
-                    isViewMessage: false, ShowWaitOrYesOrNoQ: true);
+                    ShowException: false);
             }
             // If anbar2 has no rows at all, dt is cleared and the fallback loop does nothing.
             clsDAL._Select(ref dt, "SELECT * FROM anbar2 "
