@@ -5,6 +5,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax
     using System.Linq;
     using Zalmerex.Utilities;
     using Zalmerex.ViewModel.F_Factor;
+    using Zalmerex.ViewModel.F_Tax;
 
     /// <summary>
     /// The rows that record an invoice's sending to the tax system (factorheadergovtax).
@@ -47,6 +48,113 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax
                     TaxBillTypeName = ((EnGovTaxType)r.g.TaxBillType).ToString().Replace('_', ' ')
                 };
             }).ToList();
+        }
+
+        /// <summary>
+        /// Every sending to the tax system, newest first, with its invoice's title, date and
+        /// account; a kh_for or factor of 0 takes every one, and SalMali (a year) keeps the
+        /// invoices dated in it.
+        /// </summary>
+        public List<clsViewGovTaxReport> SelectListViewFactorHeaderGovTaxe(int kh_for, int factor, string SalMali, LinqDataBaseDataContext db = null)
+        {
+            if (db == null)
+                db = clsDAL.SetLinqTransaction();
+            string year = SalMali ?? "";
+            var rows = (from g in db.factorheadergovtaxes
+                        join h in db.factorheaders on new { k = g.kh_for, f = g.factor } equals new { k = (decimal?)h.kh_for, f = (decimal?)h.factor }
+                        join t in db.titles on h.kh_for equals t.Code into ts
+                        from t in ts.DefaultIfEmpty()
+                        where (kh_for == 0 || g.kh_for == kh_for) && (factor == 0 || g.factor == factor) && (year == "" || h.date.StartsWith(year))
+                        orderby g.ID descending
+                        select new
+                        {
+                            g,
+                            h.date,
+                            TitleName = t == null ? "" : t.Name,
+                            code_kf = db.factors.Where(f => f.kh_for == h.kh_for && f.factor1 == h.factor).Select(f => (decimal?)f.code_kf).FirstOrDefault() ?? 0
+                        }).ToList();
+            var onvan = db.hesabs.Where(p => rows.Select(r => r.code_kf).Contains(p.code)).ToDictionary(p => p.code, p => p.onvan);
+            return rows.Select(r => new clsViewGovTaxReport
+            {
+                FactorHeaderGovTaxeID = r.g.ID,
+                TaxeSerial = r.g.TaxeSerial,
+                Date = r.date,
+                kh_for = r.g.kh_for,
+                factor = r.g.factor,
+                Namekh_for = r.TitleName,
+                Code_kf = r.code_kf,
+                OnvanCode_kf = onvan.ContainsKey(r.code_kf) ? onvan[r.code_kf] : "",
+                TaxBillStatus = r.g.TaxBillStatus,
+                StrTaxBillStatus = r.g.TaxBillStatus,
+                Taxid = r.g.TaxBillID,
+                TaxBillInquiryData = r.g.TaxBillInquiryDate,
+                TaxBillPacketType = r.g.TaxBillPacketType,
+                DataTimeSend = r.g.DataTimeSend,
+                DataSend = r.g.DataTimeSend.HasValue ? clsUtDateTime.GetPersianDate(clsCnf.___ECalendarType, r.g.DataTimeSend.Value) : "",
+                TimeSend = r.g.DataTimeSend.HasValue ? r.g.DataTimeSend.Value.ToString("HH:mm:ss") : "",
+                TaxBillSendState = r.g.TaxBillSendState,
+                TaxBillSubject = r.g.TaxBillSubject,
+                strTaxBillSubject = ((EnGovTaxSubject)r.g.TaxBillSubject).ToString().Replace('_', ' '),
+                TaxBillPattern = r.g.TaxBillPattern,
+                strTaxBillPattern = ((EnGovTaxPattern)r.g.TaxBillPattern).ToString().Replace('_', ' '),
+                TaxBillReferenceNumber = r.g.TaxBillReferenceNumber,
+                TaxBillUID = r.g.TaxBillUID,
+                Insr = r.g.insr,
+                StrInsr = ((EnGovTaxInsr)r.g.insr).ToString().Replace('_', ' '),
+                InsrDateTime = r.g.insrDateTime
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The sendings that name TaxBillParentID as their parent bill, oldest first.
+        /// </summary>
+        public List<factorheadergovtax> GetListFactorHeaderGovTaxe(string TaxBillParentID, LinqDataBaseDataContext db = null)
+        {
+            if (db == null)
+                db = clsDAL.SetLinqTransaction();
+            return db.factorheadergovtaxes.Where(p => p.TaxBillParentID == TaxBillParentID).OrderBy(p => p.ID).ToList();
+        }
+
+        /// <summary>
+        /// The bill that a correction, return or cancellation refers to: the last sending's own
+        /// tax id when the tax system accepted it (and UseAcceptedBill is set), otherwise the
+        /// parent bill that the last sending named.
+        /// </summary>
+        public string SetTaxBillParentID(string TaxBillStatus, string Taxid, string TaxBillParentID, bool UseAcceptedBill)
+        {
+            if (UseAcceptedBill && TaxBillStatus == EnGovTaxTaxBillStatus.SUCCESS.ToString() && !string.IsNullOrEmpty(Taxid))
+                return Taxid;
+            return string.IsNullOrEmpty(TaxBillParentID) ? Taxid : TaxBillParentID;
+        }
+
+        /// <summary>
+        /// Records a sending of an invoice: a new row when ID is null (or names no row), else
+        /// the row ID takes the new state.
+        /// </summary>
+        public void Insert(int? ID, decimal kh_for, decimal factor, EnGovTaxType ETaxBillType, EnGovTaxFactorState ESendState, EnGovTaxSubject ESubject,
+            EnGovTaxPattern EPattern, EnGovTaxSendDescription ESendDescription, string TaxBillParentID, string CustomDateTime, EnGovTaxInsr EInsr, string insrDateTime,
+            LinqDataBaseDataContext db = null)
+        {
+            if (db == null)
+                db = clsDAL.SetLinqTransaction();
+            factorheadergovtax row = ID.HasValue && ID.Value > 0 ? db.factorheadergovtaxes.FirstOrDefault(p => p.ID == ID.Value) : null;
+            if (row == null)
+            {
+                row = new factorheadergovtax { TaxBillID = "", TaxBillReferenceNumber = "", TaxBillUID = "", TaxBillPacketType = "", TaxBillStatus = "", TaxBillInquiryDate = "" };
+                db.factorheadergovtaxes.InsertOnSubmit(row);
+            }
+            row.kh_for = kh_for;
+            row.factor = factor;
+            row.TaxBillType = clsMath.val_byteEnum(ETaxBillType);
+            row.TaxBillSendState = clsMath.val_byteEnum(ESendState);
+            row.TaxBillSubject = clsMath.val_byteEnum(ESubject);
+            row.TaxBillPattern = clsMath.val_byteEnum(EPattern);
+            row.SendDescription = clsMath.val_byteEnum(ESendDescription);
+            row.TaxBillParentID = TaxBillParentID ?? "";
+            row.CustomDateTime = CustomDateTime ?? "";
+            row.insr = clsMath.val_byteEnum(EInsr);
+            row.insrDateTime = insrDateTime ?? "";
+            db.SubmitChanges();
         }
     }
 }
