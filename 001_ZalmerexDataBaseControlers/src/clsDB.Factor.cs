@@ -28,18 +28,18 @@ namespace Zalmerex.DataBaseControlers
             // Saved rows are merged with rows from GetListInser before filtering by TCode, so
             // settings added in this data context but not yet submitted are also included. Union
             // drops items that compare equal, so an entity present in both lists appears once.
-            var objPrintSettingDetail = DB.printsettingdetails.AsEnumerable().Union(objDBPrintSettingDetail.GetListInser(DB)).Where(
-                x => x.TCode == TCode).ToList();
+            var objPrintSettingDetail = DB.printsettingdetails.AsEnumerable().Union(objDBPrintSettingDetail.GetListInser(DB)).ToList();
             var objPrintSetting =
                 DB.printsettings.AsEnumerable().Union(objDBPrintSetting.GetListInser(DB)).Where(x => x.TCode == TCode).ToList();
             //لیست چاپگر و حالت چاپ چاپگر ها
             var listCallPrinter = (from psl in objPrintSetting
-                                   join pds in objPrintSettingDetail on psl.ID equals pds.PrintSettingID
-                                   where (int)psl.PrintMode == (int)PrintMode
+                                   join pds in objPrintSettingDetail on psl.ID equals pds.IDPS
+                                   where psl.PrintState == (int)PrintMode
                                    select new ViewPrintList()
             {
-                NameCallPrinter = psl.NameCallPrinter,
-                IDPrintTemplate = psl.IDPrintTemplate
+                PrinName = psl.PrinName,
+                PCount = (byte)psl.PCount,
+                ID = pds.ID
             }).ToList();
             return listCallPrinter;
         }
@@ -126,15 +126,15 @@ namespace Zalmerex.DataBaseControlers
                 // IDLevel1Kala to IDLevel5Kala columns may be DBNull and count as 0 here, so a
                 // null stored value and an incoming 0 are treated as equal.
                 if (ftmp.kh_for != kh_for || ftmp.code_cala != code_cala || ftmp.factor != factor || ftmp.sh_san_f != sh_san_f
-                    || ftmp.code_kf != code_kf || ftmp.tedad != tedad || ftmp.price != price || ftmp.mem5 != mem5
+                    || ftmp.code_kf != code_kf || ftmp.tedad != (decimal)tedad || ftmp.price != (decimal)price || ftmp.mem5 != mem5
                     || ftmp.mem != mem || ftmp.mem2 != mem2 || ftmp.mem3 != mem3 || ftmp.taraff != taraff || ftmp.sharhh != sharhh
                     || ftmp.sharhh2 != sharhh2 || ftmp.anbar != anbar || ftmp.vo_kh != vo_kh || ftmp.mem4 != mem4 || ftmp.bargg != bargg
                     || ftmp.code_ser != code_ser || ftmp.other != other || ftmp.ttoll != ttoll || ftmp.sh_ttl != sh_ttl || ftmp.baste != baste
-                    || ftmp.modat != modat || ftmp.takkh != takkh || ftmp.reval != reval || ftmp.sh_rel != sh_rel || ftmp.code_other != code_other
+                    || ftmp.modat != (decimal)modat || ftmp.takkh != takkh || ftmp.reval != reval || ftmp.sh_rel != sh_rel || ftmp.code_other != code_other
                     || ftmp.gotr != gotr || ftmp.tull != tull || ftmp.arzz != arzz || ftmp.mass != mass || ftmp.barname != barname
                     || ftmp.baskul != baskul || ftmp.kamun != kamun || ftmp.rann != rann || ftmp.madan != madan || ftmp.gatee != gatee
                     || ftmp.fi_ker != fi_ker || ftmp.anaam != anaam || ftmp.cod_rann != cod_rann || ftmp.amat != amat || ftmp.kod_for != kod_for
-                    || ftmp.dars_bas != dars_bas || ftmp.Time_Log != Time_Log || ftmp.BusyUser != BusyUser || ftmp.factorRooz != factorRooz
+                    || ftmp.dars_bas != (decimal)dars_bas || ftmp.Time_Log != Time_Log || ftmp.BusyUser != BusyUser || ftmp.factorRooz != factorRooz
                     || ftmp.synehKar != synehKar || ftmp.radif != radif || ftmp.Porsant != Porsant || ftmp.maliat != maliat || ftmp.avarez != avarez
                     || ftmp.takkhHF != takkhHF || ftmp.mem6 != mem6
                     || ftmp.Event_ID != Event_ID || ftmp.Event_Row != Event_Row

@@ -33,8 +33,7 @@ namespace Zalmerex.DataBaseControlers
         public void Delete(int sh_ttl, Table<factorchane> tb = null)
         {
             if (tb != null)
-                tb.DeleteAllOnSubmit(tb.Where(p => p.sh_ttl == sh_ttl).ToList()
-                    .Union(tb.Context.GetChangeSet().Inserts.OfType<factorchane>().Where(p => p.sh_ttl == sh_ttl)));
+                tb.DeleteAllOnSubmit(tb.Where(p => p.sh_ttl == sh_ttl).ToList());
             else
                 clsDAL._DoCommand("DELETE FROM [dbo].[factorchane] WHERE [sh_ttl]=@sh_ttl", false, true, new ArrayList { "@sh_ttl", sh_ttl });
         }
