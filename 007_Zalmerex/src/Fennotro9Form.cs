@@ -67,6 +67,11 @@ namespace Zalmerex
         public user CurrentUsers;
 
         /// <summary>
+        /// پنجره اصلی ای که پنل سمت راست فرم را در آن باز کرده است.
+        /// </summary>
+        public frmMain ParentFormMain;
+
+        /// <summary>
         /// حالت فرم (جدید، اصلاح، نمایش لیست ...) که سازنده فرم تعیین می کند.
         /// </summary>
         public FormState FormState { get; set; }

@@ -142,6 +142,7 @@ namespace Zalmerex
                 outputFormSpecs.AddRange(levelAFloatListOfFormSpecs_List[0]);
             }
             EvaluatePanel();
+            SetDefault();
 
             return outputFormSpecs;
         }
@@ -235,7 +236,7 @@ namespace Zalmerex
             openingForm = new Browse_list_asnad(ESetrr, CurrentUsers, new List<decimal>());
             openingForm.SetSizeBasedOnParent(false);
 
-            (openingForm as Browse_list_asnad).filterByAzSanad = result;
+            (openingForm as Browse_list_asnad).filterByAzSanad = filterByAzSanad;
             (openingForm as Browse_list_asnad).TitleLevelAfloat = TitleLevelAfloat_First;
             (openingForm as Browse_list_asnad).ListIDLevel1 = ListIDLevel1_First;
             (openingForm as Browse_list_asnad).ListIDLevel2 = ListIDLevel2_First;

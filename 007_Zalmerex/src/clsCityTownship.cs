@@ -53,5 +53,20 @@ namespace Zalmerex
             }
             return functionReturnValue;
         }
+
+        /// <summary>
+        /// فهرست شهرها و بخش ها (BrowseViewCityTownship) برای انتخاب؛ با تایید، ردیف برگزیده و true برگردانده می شود.
+        /// </summary>
+        private void CallCityTownShip(EnTypeCityTownship ETypeCityTownship, int pCityID, ref Zalmerex.DataBaseControlers.clsViewCityTownships ViewCityTownships,
+            EnSetrr pESetrr, ref bool functionReturnValue, user pCurrentUsers, bool useRightPanel)
+        {
+            BrowseViewCityTownship frm = new BrowseViewCityTownship(ETypeCityTownship, pCityID, pESetrr, pCurrentUsers);
+            if (frm.ShowDialog() == DialogResult.OK && frm.ViewCityTownships != null)
+            {
+                ViewCityTownships = frm.ViewCityTownships;
+                functionReturnValue = true;
+            }
+            frm.Dispose();
+        }
     }
 }
