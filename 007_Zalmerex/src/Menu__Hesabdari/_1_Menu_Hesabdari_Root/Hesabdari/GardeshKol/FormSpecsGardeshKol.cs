@@ -20,6 +20,12 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.Hesabdari.GardeshKol
         FormSpecs formSpecs_AzTarikhTaTarikh;
 
         public EnPresentStateSelectHesab EPresentStateSelectHesab;
+        List<viewhesab> ListViewHesab = new List<viewhesab>();
+        string accountTypeName = "";
+        List<decimal> ListCodeHesab { get { return ListViewHesab.Select(x => x.code).ToList(); } }
+        new decimal CodeHesab { get { return clsMath.val_Decimal(formSpecs_CodeHesab.DoubleTextEdit.Text); } }
+        new string AzTarikh { get { return formSpecs_AzTarikhTaTarikh.FromToTextEdit1.Text; } }
+        new string TaTarikh { get { return formSpecs_AzTarikhTaTarikh.FromToTextEdit2.Text; } }
 
 
         public override List<FormSpecs> getFormSpecs()
