@@ -10,22 +10,17 @@ namespace Zalmerex
     /// تعریف، ویرایش و حذف شعبه ها: جدول شعبه ها ویرایش می شود و دکمه ثبت، ردیف های تازه را با شماره بعدی
     /// (clsDBSubstation.GetMaxID) می افزاید، نام ها را به روز می کند و ردیف های حذف شده را پاک می کند
     /// </summary>
-    public class frmAddEditDelSubstation : Fennotro9Form
+    public class frmAddEditDelSubstation : BrowseResultForm
     {
         LinqDataBaseDataContext db;
         BindingList<substation> ListSubstation;
-        readonly DataGridView dataGridView1 = new DataGridView();
         readonly Button btnSabt = new Button();
 
         public frmAddEditDelSubstation(EnSetrr pESetrr, user pCurrentUser)
+            : base(pESetrr, pCurrentUser, clsUTSanad.GetNameESetrr(pESetrr), 500, 400)
         {
-            ESetrr = pESetrr;
-            CurrentUsers = pCurrentUser;
-            Text = clsUTSanad.GetNameESetrr(ESetrr);
-            RightToLeft = RightToLeft.Yes;
-            Width = 500; Height = 400;
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            dataGridView1.ReadOnly = false;
+            dataGridView1.AllowUserToAddRows = true;
             dataGridView1.UserDeletingRow += (s, e) =>
             {
                 substation item = e.Row.DataBoundItem as substation;
@@ -35,9 +30,7 @@ namespace Zalmerex
             btnSabt.Text = UtilitiesMessage.ثبت;
             btnSabt.Dock = DockStyle.Bottom;
             btnSabt.Click += (s, e) => DoSabt();
-            Controls.Add(dataGridView1);
             Controls.Add(btnSabt);
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
             Load += (s, e) => fetch();
         }
 

@@ -12,46 +12,27 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_Reports
     /// کارت حساب ارزی: ردیف های ClsDBReportCurrencyAccountCard.Select برای حساب ها، بازه تاریخ و ارز پنل، و زیر آن
     /// مانده هر ارز
     /// </summary>
-    public class BrowseCurrencyAccountCard : Fennotro9Form
+    public class BrowseCurrencyAccountCard : BrowseResultForm
     {
-        readonly List<viewhesab> ListViewHesab;
-        readonly string AzTarikh, TaTarikh;
-        readonly int CurrencyUnitID;
-        readonly DataGridView dataGridView1 = new DataGridView();
         readonly DataGridView dataGridViewRemain = new DataGridView();
 
         public BrowseCurrencyAccountCard(List<viewhesab> ListViewHesab, string AzTarikh, string TaTarikh, int CurrencyUnitID, string CurrencyUnitName,
             EnSetrr pESetrr, user pCurrentUser)
+            : base(pESetrr, pCurrentUser, clsUTSanad.GetNameESetrr(pESetrr) + " - " + CurrencyUnitName)
         {
-            ESetrr = pESetrr;
-            CurrentUsers = pCurrentUser;
-            this.ListViewHesab = ListViewHesab ?? new List<viewhesab>();
-            this.AzTarikh = AzTarikh;
-            this.TaTarikh = TaTarikh;
-            this.CurrencyUnitID = CurrencyUnitID;
-            Text = clsUTSanad.GetNameESetrr(ESetrr) + " - " + CurrencyUnitName;
-            RightToLeft = RightToLeft.Yes;
-            Width = 900; Height = 600;
-            foreach (DataGridView grid in new[] { dataGridView1, dataGridViewRemain })
-            {
-                grid.ReadOnly = true;
-                grid.AllowUserToAddRows = false;
-                grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            }
-            dataGridView1.Dock = DockStyle.Fill;
+            dataGridViewRemain.ReadOnly = true;
+            dataGridViewRemain.AllowUserToAddRows = false;
+            dataGridViewRemain.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             dataGridViewRemain.Dock = DockStyle.Bottom;
             dataGridViewRemain.Height = 120;
-            Controls.Add(dataGridView1);
             Controls.Add(dataGridViewRemain);
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
-            Load += (s, e) => fetch();
-        }
-
-        private void fetch()
-        {
-            ClsDtoCurrencyAccountCard card = new ClsDBReportCurrencyAccountCard().Select(ListViewHesab.Select(z => z.code).ToList(), AzTarikh, TaTarikh, CurrencyUnitID);
-            dataGridView1.DataSource = card.ListViewCurrencyAccountCard;
-            dataGridViewRemain.DataSource = card.ListViewCurrencyUnitsRemain;
+            List<decimal> ListCodeHesab = (ListViewHesab ?? new List<viewhesab>()).Select(z => z.code).ToList();
+            Load += (s, e) =>
+            {
+                ClsDtoCurrencyAccountCard card = new ClsDBReportCurrencyAccountCard().Select(ListCodeHesab, AzTarikh, TaTarikh, CurrencyUnitID);
+                dataGridView1.DataSource = card.ListViewCurrencyAccountCard;
+                dataGridViewRemain.DataSource = card.ListViewCurrencyUnitsRemain;
+            };
         }
     }
 }

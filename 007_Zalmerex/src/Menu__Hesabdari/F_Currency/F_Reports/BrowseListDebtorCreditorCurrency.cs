@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.DataBaseControlers.Class.F_Currency.F_Reports;
 using Zalmerex.Utilities;
@@ -11,32 +10,15 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_Reports
     /// لیست بدهکاران ارزی، یا بستانکاران در کار لیست_بستانکاران: ردیف های ClsDBReportDebtorCreditorCurrency.Select تا تاریخ و
     /// با ارز پنل
     /// </summary>
-    public class BrowseListDebtorCreditorCurrency : Fennotro9Form
+    public class BrowseListDebtorCreditorCurrency : BrowseResultForm
     {
-        readonly List<viewhesab> ListViewHesab;
-        readonly string TaTarikh;
-        readonly int CurrencyUnitID;
-        readonly DataGridView dataGridView1 = new DataGridView();
-
         public BrowseListDebtorCreditorCurrency(List<viewhesab> ListViewHesab, string TaTarikh, int CurrencyUnitID, string CurrencyUnitName,
             EnSetrr pESetrr, user pCurrentUser)
+            : base(pESetrr, pCurrentUser, clsUTSanad.GetNameESetrr(pESetrr) + " - " + CurrencyUnitName)
         {
-            ESetrr = pESetrr;
-            CurrentUsers = pCurrentUser;
-            this.ListViewHesab = ListViewHesab ?? new List<viewhesab>();
-            this.TaTarikh = TaTarikh;
-            this.CurrencyUnitID = CurrencyUnitID;
-            Text = clsUTSanad.GetNameESetrr(ESetrr) + " - " + CurrencyUnitName;
-            RightToLeft = RightToLeft.Yes;
-            Width = 900; Height = 600;
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            Controls.Add(dataGridView1);
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
+            List<decimal> ListCodeHesab = (ListViewHesab ?? new List<viewhesab>()).Select(z => z.code).ToList();
             Load += (s, e) => dataGridView1.DataSource = new ClsDBReportDebtorCreditorCurrency().Select(ESetrr != EnSetrr.لیست_بستانکاران,
-                this.ListViewHesab.Select(z => z.code).ToList(), TaTarikh, CurrencyUnitID);
+                ListCodeHesab, TaTarikh, CurrencyUnitID);
         }
     }
 }

@@ -10,42 +10,19 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root
     /// لیست شماره اسناد: سرهای سند (roozheader) از نوع داده شده و با شرح شامل متن داده شده، با جمع بدهکار و بستانکار هر سند، در
     /// جدول برنامه؛ اسناد SanadSelected برگزیده می شوند و Enter اسناد برگزیده را در SanadSelected برمی گرداند و فرم را با OK می بندد
     /// </summary>
-    public class BrowselistSanNumber : Fennotro9Form
+    public class BrowselistSanNumber : BrowseResultForm
     {
         public List<viewSanNumber> SanadSelected;
-        readonly EnSanadType ESanadType;
-        readonly string SharhSanadTxt;
         List<viewSanNumber> ListViewSanNumber = new List<viewSanNumber>();
-        readonly DataGridView dataGridView1 = new DataGridView();
 
         public BrowselistSanNumber(EnSetrr pESetrr, user pCurrentUser, EnSanadType ESanadType, string SharhSanadTxt)
+            : base(pESetrr, pCurrentUser, clsUTSanad.GetNameESetrr(pESetrr))
         {
-            ESetrr = pESetrr;
-            CurrentUsers = pCurrentUser;
-            this.ESanadType = ESanadType;
-            this.SharhSanadTxt = SharhSanadTxt ?? "";
-            Text = clsUTSanad.GetNameESetrr(ESetrr);
-            RightToLeft = RightToLeft.Yes;
-            Width = 900; Height = 600;
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            Controls.Add(dataGridView1);
-            KeyDown += (s, e) =>
-            {
-                if (e.KeyCode == Keys.Escape) Close();
-                else if (e.KeyCode == Keys.Return && dataGridView1.SelectedRows.Count > 0)
-                {
-                    SanadSelected = dataGridView1.SelectedRows.Cast<DataGridViewRow>().Select(r => ListViewSanNumber[r.Index]).ToList();
-                    DialogResult = DialogResult.OK;
-                }
-            };
-            Shown += (s, e) => fetch();
+            SelectOnEnter(rows => SanadSelected = rows.Select(i => ListViewSanNumber[i]).ToList());
+            Shown += (s, e) => fetch(ESanadType, SharhSanadTxt ?? "");
         }
 
-        private void fetch()
+        private void fetch(EnSanadType ESanadType, string SharhSanadTxt)
         {
             byte typeSanad = clsMath.val_byteEnum(ESanadType);
             ListViewSanNumber = (from rh in clsDAL.SetLinqTransaction().roozheaders

@@ -9,23 +9,14 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.DasteChek
     /// ویرایش و حذف دسته چک های یک بانک: ردیف های clsDBDasteChek.selectListDasteChek در جدول برنامه؛ تاریخ دریافت و
     /// بازه شماره ها ویرایش می شوند (clsDBDasteChek.UPDATE) و حذف ردیف دسته را پاک می کند (clsDBDasteChek.Delete)
     /// </summary>
-    public class BrowseDeleteEditDasteChek : Fennotro9Form
+    public class BrowseDeleteEditDasteChek : BrowseResultForm
     {
-        readonly decimal CodeBank;
         List<dastechek> ListDasteChek = new List<dastechek>();
-        readonly DataGridView dataGridView1 = new DataGridView();
 
         public BrowseDeleteEditDasteChek(EnSetrr pESetrr, user pCurrentUser, decimal CodeBank)
+            : base(pESetrr, pCurrentUser, clsUTSanad.GetNameESetrr(pESetrr))
         {
-            ESetrr = pESetrr;
-            CurrentUsers = pCurrentUser;
-            this.CodeBank = CodeBank;
-            Text = clsUTSanad.GetNameESetrr(ESetrr);
-            RightToLeft = RightToLeft.Yes;
-            Width = 900; Height = 600;
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            dataGridView1.ReadOnly = false;
             dataGridView1.CellEndEdit += (s, e) =>
             {
                 dastechek item = ListDasteChek[e.RowIndex];
@@ -37,19 +28,15 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.DasteChek
                 dastechek item = ListDasteChek[e.Row.Index];
                 new clsDBDasteChek().Delete(item.CodeBank, item.Serial, item.ShomareHesab);
             };
-            Controls.Add(dataGridView1);
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
-            Load += (s, e) => fetch();
-        }
-
-        private void fetch()
-        {
-            ListDasteChek = new clsDBDasteChek().selectListDasteChek(new List<dastechek>(), CodeBank);
-            dataGridView1.DataSource = new System.ComponentModel.BindingList<dastechek>(ListDasteChek);
-            foreach (DataGridViewColumn column in dataGridView1.Columns)
-                column.ReadOnly = column.Name != "DateDaryaft" && column.Name != "ShomareAval" && column.Name != "ShomareAkhar";
-            dataGridView1.Columns["recIndex"].Visible = false;
-            dataGridView1.Columns["hesab"].Visible = false;
+            Load += (s, e) =>
+            {
+                ListDasteChek = new clsDBDasteChek().selectListDasteChek(new List<dastechek>(), CodeBank);
+                dataGridView1.DataSource = new System.ComponentModel.BindingList<dastechek>(ListDasteChek);
+                foreach (DataGridViewColumn column in dataGridView1.Columns)
+                    column.ReadOnly = column.Name != "DateDaryaft" && column.Name != "ShomareAval" && column.Name != "ShomareAkhar";
+                dataGridView1.Columns["recIndex"].Visible = false;
+                dataGridView1.Columns["hesab"].Visible = false;
+            };
         }
     }
 }

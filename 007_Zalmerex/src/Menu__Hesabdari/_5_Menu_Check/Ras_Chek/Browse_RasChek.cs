@@ -10,28 +10,17 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.Ras_Chek
     /// راس چک: ردیف های clsDBRasChek.SelectListRasChek در جدول برنامه، و زیر آن راس آنها از تاریخ مبنا: میانگین روزهای
     /// هر چک تا سررسیدش (clsDBRasChek.ted_ruuz_Ras_Chek) به وزن مبلغ چک، و تاریخ آن
     /// </summary>
-    public class Browse_RasChek : Fennotro9Form
+    public class Browse_RasChek : BrowseResultForm
     {
         readonly string DateMabna;
-        readonly DataGridView dataGridView1 = new DataGridView();
         readonly Label lblRas = new Label();
 
         public Browse_RasChek(EnSetrr pESetrr, user pCurrentUser, string DateMabna)
+            : base(pESetrr, pCurrentUser, clsUTSanad.GetNameESetrr(pESetrr) + " - " + DateMabna)
         {
-            ESetrr = pESetrr;
-            CurrentUsers = pCurrentUser;
             this.DateMabna = DateMabna;
-            Text = clsUTSanad.GetNameESetrr(ESetrr) + " - " + DateMabna;
-            RightToLeft = RightToLeft.Yes;
-            Width = 900; Height = 600;
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             lblRas.Dock = DockStyle.Bottom;
-            Controls.Add(dataGridView1);
             Controls.Add(lblRas);
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
             Load += (s, e) => fetch();
         }
 

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Utilities;
+
+namespace Zalmerex
+{
+    /// <summary>
+    /// فرم نتیجه: جدول فقط خواندنی که همه فرم را می گیرد، عنوان، راست به چپ و Escape که فرم را می بندد؛ فرم های Browse_* که
+    /// ردیف های کنترلر را نشان می دهند از آن می آیند و آن را با ردیف ها پر می کنند.
+    /// </summary>
+    public class BrowseResultForm : Fennotro9Form
+    {
+        protected readonly DataGridView dataGridView1 = new DataGridView();
+
+        protected BrowseResultForm(EnSetrr pESetrr, user pCurrentUser, string title, int width = 900, int height = 600)
+        {
+            ESetrr = pESetrr;
+            CurrentUsers = pCurrentUser;
+            Text = title;
+            RightToLeft = RightToLeft.Yes;
+            Width = width; Height = height;
+            dataGridView1.Dock = DockStyle.Fill;
+            dataGridView1.ReadOnly = true;
+            dataGridView1.AllowUserToAddRows = false;
+            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            Controls.Add(dataGridView1);
+            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
+        }
+
+        /// <summary>
+        /// انتخاب با Enter: شماره ردیف های برگزیده به onSelect داده می شود و فرم با OK بسته می شود.
+        /// </summary>
+        protected void SelectOnEnter(Action<List<int>> onSelect)
+        {
+            dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Return && dataGridView1.SelectedRows.Count > 0)
+                {
+                    onSelect(dataGridView1.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToList());
+                    DialogResult = DialogResult.OK;
+                }
+            };
+        }
+    }
+}
