@@ -1,0 +1,79 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.UserControls;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Menu4__Emkanat.Emkanat_Digar.IP
+{
+    /// <summary>
+    /// The IP addresses of this computer (IPv4 first), under its name, for the other computers of
+    /// the network to reach it.
+    /// </summary>
+    public partial class FrmShowListIP : Fennotro9Form
+    {
+        private IContainer components = null;
+        private NewUCGroupPanel newUCGroupPanel1;
+        private Fennotro9DataGridView dataGridView1;
+
+        public FrmShowListIP(user pCurrentUsers, EnSetrr pESetrr)
+        {
+            InitializeComponent();
+            CurrentUsers = pCurrentUsers;
+            ESetrr = pESetrr;
+            Text = newUCGroupPanel1.TextHeader = clsUTSanad.GetNameESetrr(ESetrr);
+            lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
+        }
+
+        private void FrmShowListIP_Shown(object sender, EventArgs e)
+        {
+            string host = Dns.GetHostName();
+            dataGridView1.DataSource = Dns.GetHostAddresses(host)
+                .OrderBy(a => a.AddressFamily == AddressFamily.InterNetwork ? 0 : 1)
+                .Select(a => new { ComputerName = host, Address = a.ToString() }).ToList();
+            dataGridView1.Columns["ComputerName"].HeaderText = UtilitiesMessage.نام_کامپيوتر;
+            dataGridView1.Columns["Address"].HeaderText = UtilitiesMessage.آدرس;
+            dataGridView1.Focus();
+        }
+
+        private void DoExit()
+        {
+            safeCloseWhenOnTabContorl();
+        }
+
+        private void InitializeComponent()
+        {
+            components = new Container();
+            newUCGroupPanel1 = new NewUCGroupPanel(components);
+            dataGridView1 = new Fennotro9DataGridView(components);
+            dataGridView1.Name = "dataGridView1";
+            dataGridView1.Dock = DockStyle.Fill;
+            dataGridView1.ReadOnly = true;
+            dataGridView1.AllowUserToAddRows = false;
+            dataGridView1.AllowUserToDeleteRows = false;
+            dataGridView1.RowHeadersVisible = false;
+            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            dataGridView1.RightToLeft = RightToLeft.Yes;
+            newUCGroupPanel1.Name = "newUCGroupPanel1";
+            newUCGroupPanel1.Dock = DockStyle.Fill;
+            newUCGroupPanel1.Panel2.Controls.Add(dataGridView1);
+            ClientSize = new System.Drawing.Size(500, 300);
+            Controls.Add(newUCGroupPanel1);
+            Name = "FrmShowListIP";
+            RightToLeft = RightToLeft.Yes;
+            RightToLeftLayout = true;
+            Shown += FrmShowListIP_Shown;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
