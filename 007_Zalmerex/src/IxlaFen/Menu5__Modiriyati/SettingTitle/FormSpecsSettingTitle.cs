@@ -9,6 +9,9 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
         {
         }
 
+        private readonly Zalmerex.Utilities.EN_Factor EFactor;
+        private readonly Zalmerex.Utilities.FormState EFormState = Zalmerex.Utilities.FormState.Insert;
+
         public override void acceptButtonAction()
         {
             // The panel call runs only when isMinimized is false.

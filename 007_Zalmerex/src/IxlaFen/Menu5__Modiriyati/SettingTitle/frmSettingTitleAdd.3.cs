@@ -427,6 +427,11 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             lstDefineKey.Add(new DefineKey(Keys.Enter, false, false, false, DoEnter, EnKeyDefineTitle.بعدی));
 
         }
+        private void DoEnter()
+        {
+            DoSelectNextControl(true, null);
+        }
+
         private void DoExit()
         {
             // Escape closes the form only while one of the three dialog buttons has focus.

@@ -586,7 +586,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
                                         // Clearing the visitor code deletes the old priority row,
                                         // whatever the visitor checkbox now shows.
                                         if (sOldTitle.CodeVisitor > 0 && _Title.CodeVisitor == 0)
-                                            objDBTitleOlaviat.Delete(sOldTitle.CodeVisitor, _Title.Code, EnTypeOlaviat.Visitor, 0, EnTitleHesabRelType.نرم_افزارصندوق);
+                                            objDBTitleOlaviat.Delete(sOldTitle.CodeVisitor, _Title.Code, EnTypeOlaviat.Visitor, 0, (byte)EnTitleHesabRelType.نرم_افزارصندوق);
 
                                         // With the visitor type on: a first code inserts a row,
                                         // and a changed code updates the old row, keyed by the old
@@ -596,7 +596,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
                                             if (sOldTitle.CodeVisitor == 0 && _Title.CodeVisitor > 0)
                                                 objDBTitleOlaviat.Insert(_Title.CodeVisitor, _Title.Code, EnTypeOlaviat.Visitor, EnTitleHesabRelType.نرم_افزارصندوق, 0);
                                             else if (sOldTitle.CodeVisitor != _Title.CodeVisitor)
-                                                objDBTitleOlaviat.Update(sOldTitle.CodeVisitor, sOldTitle.Code, EnTypeOlaviat.Visitor, EnTitleHesabRelType.نرم_افزارصندوق, _Title.CodeVisitor, _Title.Code, EnTypeOlaviat.Visitor, 0, EnTitleHesabRelType.نرم_افزارصندوق);
+                                                objDBTitleOlaviat.Update(sOldTitle.CodeVisitor, sOldTitle.Code, EnTypeOlaviat.Visitor, (byte)EnTitleHesabRelType.نرم_افزارصندوق, _Title.CodeVisitor, _Title.Code, EnTypeOlaviat.Visitor, 0, (byte)EnTitleHesabRelType.نرم_افزارصندوق);
                                         }
 
                                         clsDBTitleChild objDBTitleChild = new clsDBTitleChild();
