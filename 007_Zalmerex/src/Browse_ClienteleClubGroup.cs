@@ -39,7 +39,7 @@ namespace Zalmerex
             clsShowMessage ShowMessage = new clsShowMessage();
             // The busy message stays up only while the rows load. Focus then moves to the grid so
             // the arrow keys and Enter work at once.
-            Zalmerex.Utilities.frmMessage frm = ShowMessage.ShowWaitForBusy(null, "", EnTypeMessage.KatebRah, ESetrr, true);
+            frmMessage frm = ShowMessage.ShowWaitForBusy(null, "", EnTypeMessage.KatebRah, ESetrr, true);
             fetch();
             ShowMessage.CloseWaitForBusy(frm);
             dataGridView1.Focus();
@@ -185,7 +185,7 @@ namespace Zalmerex
                 ColumnProperties.InFilterData = true;
                 ColumnProperties.InDefaultSearchData = true;
                 ColumnProperties.InExport = true;
-                ColumnProperties.TypeSerach = EnTypeSerach.Text;
+                ColumnProperties.TypeSerach = EnTypeSerach.text;
                 GridColumnProperties.ListColumnProperties.Add(ColumnProperties);
             }
             {
@@ -226,7 +226,7 @@ namespace Zalmerex
         {
             clsPublicFunction.Common com = new clsPublicFunction.Common();
             clsShowMessage ShowMessage = new clsShowMessage();
-            Zalmerex.Utilities.frmMessage frm = ShowMessage.ShowWaitForBusy(null, "", EnTypeMessage.KatebRah, ESetrr, true);
+            frmMessage frm = ShowMessage.ShowWaitForBusy(null, "", EnTypeMessage.KatebRah, ESetrr, true);
 
             string st;
             DataTable dt;

@@ -304,11 +304,11 @@ namespace Zalmerex.Menu__EShop.F_ReportEshop
                     // Rows are matched by product code against the grid key, so checking a group
                     // marks or unmarks every product under that group and all its descendant
                     // groups in one call.
-                    dGView.setSeclectRowWidthKey(List3, dGView.setKey, false, e.Node.Checked);
+                    dGView.setSeclectRowWidthKey(List3.Select(p => clsMath.val_int(p)).ToList(), dGView.setKey, false, e.Node.Checked);
                     tvType.SuspendLayout();
                     // Children follow the check state of the selected node, which the lines above
                     // set to the node that raised the event unless it was already selected.
-                    tvType.SetItemsChecked(e.Node.Name, pKey, tvType.SelectedNode.Checked);
+                    tvType.SetItemsChecked(e.Node.Name, pKey, tvType.SelectedNode.Checked, true);
                     tvType.ResumeLayout();
                 }
             }
