@@ -13,6 +13,10 @@ namespace Zalmerex
 {
     public partial class BrowsePishKhForVaTahvel : Fennotro9Form
     {
+        /// <summary>Blank rows of the two grids whose property names key their columns.</summary>
+        viewPishForVaTahvel PishForVaTahvel = new viewPishForVaTahvel();
+        viewPishForVaTahvelBRez PishForVaTahvelBRez = new viewPishForVaTahvelBRez();
+
         /// <summary>
         /// Builds a predicate that keeps rows of viewPishForVaTahvel whose chosen column, turned to
         /// text by ToStringNull(true), matches filterString by the given operand. It returns an

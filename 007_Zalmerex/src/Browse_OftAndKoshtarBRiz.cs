@@ -9,6 +9,10 @@ namespace Zalmerex
 {
     public partial class Browse_OftAndKoshtarBRiz : Fennotro9Form
     {
+        /// <summary>Blank rows of the first two grids whose property names key their columns.</summary>
+        clsViewOftAndKoshtarBRiz VOftAndKoshtarBRiz1 = new clsViewOftAndKoshtarBRiz();
+        clsViewOftAndKoshtarBRiz VOftAndKoshtarBRiz2 = new clsViewOftAndKoshtarBRiz();
+
         /// <summary>
         /// Builds a row predicate that compares one column's text form against filterString using
         /// the chosen operand. It returns null when propertyName matches no listed column, when the
