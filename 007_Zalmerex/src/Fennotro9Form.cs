@@ -215,6 +215,17 @@ namespace Zalmerex
         }
 
         /// <summary>
+        /// کنترلی که اکنون فوکوس دارد (درونی ترین کنترل فعال، درون پنل ها و گروه ها).
+        /// </summary>
+        public Control DoFindFocusedControl()
+        {
+            Control control = ActiveControl;
+            while (control is ContainerControl container && container.ActiveControl != null)
+                control = container.ActiveControl;
+            return control;
+        }
+
+        /// <summary>
         /// رفتن به کنترل بعدی (کلید Enter یا Ctrl+Down در فرم های ورود اطلاعات).
         /// </summary>
         public void DoNext()
@@ -341,6 +352,26 @@ namespace Zalmerex
         public void DoReverseSelect()
         {
             if (CurrentDataGridView != null) CurrentDataGridView.reverseRowSelected();
+        }
+
+        /// <summary>
+        /// The list buttons of the bubble bar that every result form shares (home, end, exit, marking,
+        /// search, sort), by the button's Name; false for the others, which the form itself handles.
+        /// </summary>
+        public bool DoBubbleButton(object sender)
+        {
+            switch (((DevComponents.DotNetBar.BubbleButton)sender).Name.ToUpper())
+            {
+                case "MBTNHOME": DoHome(); return true;
+                case "MBTNEND": DoEnd(); return true;
+                case "MBTNEXIT": DoExit(); return true;
+                case "MBTNSELECTFORPRINT": DoSelectRow(); return true;
+                case "MBTNREVERSESELECT": DoReverseSelect(); return true;
+                case "MBTNSELECTALL": DoSelectAll(); return true;
+                case "MBTNSEARCH": DoSearch(); return true;
+                case "MBTNSORT": DoSort(); return true;
+            }
+            return false;
         }
         #endregion
     }
