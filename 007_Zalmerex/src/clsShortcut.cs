@@ -75,7 +75,7 @@ namespace Zalmerex
             clsDBCommon dbcom = new clsDBCommon();
             int ChkTemplate_ID = -1;
             clsDBTblChkTemplate dbChk = new clsDBTblChkTemplate();
-            List<tblchktemplate> locLst = dbChk.Select((int)TemplateType.Shortcuts, 0,null, EnTemplateType.TitleValue, -1);
+            List<tblchktemplate> locLst = dbChk.Select(TemplateType.Shortcuts, 0,null, EnTemplateType.TitleValue, -1);
             if (locLst.Count > 0)
             {
                 ChkTemplate_ID = locLst[0].ChkTemplate_ID;
@@ -150,7 +150,7 @@ namespace Zalmerex
             clsDBCommon dbcom = new clsDBCommon();
             int ChkTemplate_ID = -1;
             clsDBTblChkTemplate dbChk = new clsDBTblChkTemplate();
-            List<tblchktemplate> locLst = dbChk.Select((int)TemplateType.Shortcuts, 0, null, EnTemplateType.TitleValue, -1);
+            List<tblchktemplate> locLst = dbChk.Select(TemplateType.Shortcuts, 0, null, EnTemplateType.TitleValue, -1);
             if (locLst.Count > 0)
             {
                 ChkTemplate_ID = locLst[0].ChkTemplate_ID.val_int();

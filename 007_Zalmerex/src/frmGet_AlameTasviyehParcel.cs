@@ -61,7 +61,7 @@ namespace Zalmerex
             clsString objStirng = new clsString();
             string MinDate, MaxDate;
             // The range spans the invoices whose parcel status is open.
-            objfactor.GetMinMax(out MinDate, out MaxDate, null, null,typeStatusParcel : EnTypeStatusParcel.باز);
+            objfactor.GetMinMax(out MinDate, out MaxDate, null, null,ETypeStatusParcel: EnTypeStatusParcel.باز);
 
             txtAzTarikh.Text = MinDate;
             txtTaTarikh.Text = MaxDate;
@@ -292,8 +292,8 @@ namespace Zalmerex
                     {
                        clsDBFactorRoozH DbFactorRoozh = new clsDBFactorRoozH();
                         var qury = DbFactorRoozh.Select(null, null,
-                                                        sanType: EnSanadType.موزع,
-                                                        sanNo: (decimal?) clsMath.val_int(txtSanadTasviyeh.Text));
+                                                        ESanadType: EnSanadType.موزع,
+                                                        san_no: (decimal?) clsMath.val_int(txtSanadTasviyeh.Text));
                         if (qury.Any())
                             newSanad = false;
                         else
