@@ -4,6 +4,7 @@ namespace Zalmerex.DataBaseControlers
     using System.Data;
     using System.Data.Common;
     using System.Data.SqlClient;
+    using System.Linq;
 
     public class clsDB_UserDefineType
     {
@@ -68,7 +69,7 @@ namespace Zalmerex.DataBaseControlers
             // Insert for each entry.
             string cmd1 = "Delete From _UserDefineType WHERE nameType=@nameType";
             SqlParameter[] spr = { new SqlParameter("@nameType", nameType ?? string.Empty) };
-            clsDAL._DoCommand(cmd1, false, true, null, null, spr, true, null);
+            clsDAL._DoCommand(cmd1, false, true, new System.Collections.ArrayList(spr.SelectMany(p => new object[] { p.ParameterName, p.Value }).ToArray()), null, null, true, null);
         }
 
         public void Insert(string nameType, string number, string value, string user)
@@ -81,7 +82,7 @@ namespace Zalmerex.DataBaseControlers
                                      new SqlParameter("@value", value ?? string.Empty),
                                      new SqlParameter("@user", user ?? string.Empty)
                                  };
-            clsDAL._DoCommand(cmd1, false, true, null, null, spr, true, null);
+            clsDAL._DoCommand(cmd1, false, true, new System.Collections.ArrayList(spr.SelectMany(p => new object[] { p.ParameterName, p.Value }).ToArray()), null, null, true, null);
         }
     }
 }

@@ -94,7 +94,7 @@ namespace Zalmerex
                     {
                         // Insert and update both run in a read-committed transaction for the
                         // current year and month.
-                        Zalmerex.DataBaseControlers.clsDAL._BeginTransaction(isGroup: false, isTransactionFa: true, isolationLevel: IsolationLevel.ReadCommitted, db: null);
+                        Zalmerex.DataBaseControlers.clsDAL._BeginTransaction(IL: IsolationLevel.ReadCommitted, db: null);
                         new Zalmerex.DataBaseControlers.clsDB_Group().Insert(Zalmerex.Utilities.clsYearMonth.year, Zalmerex.Utilities.clsYearMonth.month, NameGroup);
                         Zalmerex.DataBaseControlers.clsDAL._CommitTransaction(false, true);
                         break;
@@ -122,7 +122,7 @@ namespace Zalmerex
                 {
                     try
                     {
-                Zalmerex.DataBaseControlers.clsDAL._BeginTransaction(isGroup: false, isTransactionFa: true, isolationLevel: IsolationLevel.ReadCommitted, db: null);
+                Zalmerex.DataBaseControlers.clsDAL._BeginTransaction(IL: IsolationLevel.ReadCommitted, db: null);
                         new Zalmerex.DataBaseControlers.clsDB_Group().Update(Zalmerex.Utilities.clsYearMonth.year, Zalmerex.Utilities.clsYearMonth.month, Code, NameGroup);
                         Zalmerex.DataBaseControlers.clsDAL._CommitTransaction(false, true);
                         break;
