@@ -174,5 +174,69 @@ namespace Zalmerex.DataBaseControlers
                     SumCurrencyTotalPrice = grp.Sum(p => p.CurrencyTotalPrice)
                 }).ToList();
         }
+
+        /// <summary>
+        /// The goods rows of a factor (dstFactor.BFactor; deleted rows and rows without goods aside)
+        /// summed per goods and floating level, for the permanent-inventory document: name, unit,
+        /// inventory (CodeMojodi) and cost (CodeBaha) accounts, quantity, amounts, discounts and
+        /// carriage, and the cost of the quantity (BahayeTamamShode, rounded by the decimal
+        /// setting): the quantity at the average purchase price of the goods, that is the amount
+        /// less discount over the quantity of the purchase rows (operations of Bargg 2) up to the
+        /// factor's date, the factors of Factors (the one being edited) aside. Services (khdm) cost
+        /// nothing. Title, factor, Code, TypeSerialCount and RowIndex do not change the rows.
+        /// </summary>
+        public List<ListDaemiCala> GetListForDaemiCala(DstFactor dstFactor, stTitle Title, int factor, int Code, byte TypeSerialCount,
+            List<ListFactorKHFor> Factors, long? RowIndex, bool ISActiveDecimalAmount)
+        {
+            var rows = dstFactor.BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0).ToList();
+            string date = dstFactor.HFactor.Count > 0 ? dstFactor.HFactor[0].date : "";
+            decimal exchangeRate = dstFactor.HFactor.Count > 0 ? dstFactor.HFactor[0].ExchangeRate : 0;
+            List<decimal> codes = rows.Select(p => (decimal)p.codeKalaFactor).Distinct().ToList();
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = "t.Bargg = 2 and f.code_cala in " + SqlInList(codes, "k", parameters);
+            if (!string.IsNullOrEmpty(date))
+            {
+                where += " and h.date <= @date";
+                parameters.Add(new SqlParameter("@date", date));
+            }
+            foreach (ListFactorKHFor item in Factors ?? new List<ListFactorKHFor>())
+            {
+                int n = parameters.Count;
+                where += " and not (f.kh_for = @kf" + n + " and f.factor = @f" + n + ")";
+                parameters.Add(new SqlParameter("@kf" + n, item.kh_for));
+                parameters.Add(new SqlParameter("@f" + n, item.factor));
+            }
+            DataTable dtPrice = new DataTable();
+            if (codes.Count > 0)
+                clsDAL._Select(ref dtPrice, "select f.code_cala, case when sum(f.tedad) = 0 then 0 else (sum(f.tedad * f.price) - sum(f.takkh)) / sum(f.tedad) end price" +
+                    " from factor f inner join factorheader h on f.kh_for = h.kh_for and f.factor = h.factor inner join title t on t.Code = f.kh_for" +
+                    " where " + where + " group by f.code_cala", pParameters: parameters.ToArray());
+            Dictionary<decimal, decimal> price = dtPrice.AsEnumerable().ToDictionary(p => clsMath.val_Decimal(p["code_cala"]), p => clsMath.val_Decimal(p["price"]));
+            return rows.GroupBy(p => new { p.codeKalaFactor, p.IDLevelAfloat })
+                .Select(grp =>
+                {
+                    DstFactor.BFactorRow first = grp.First();
+                    double tedad = grp.Sum(p => p.tedadFactor);
+                    decimal cost = first.khdm != 0 || !price.ContainsKey(first.codeKalaFactor) ? 0
+                        : ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, (decimal)tedad * price[first.codeKalaFactor]);
+                    return new ListDaemiCala
+                    {
+                        code_cala = first.codeKalaFactor,
+                        name = first.nameKalaFactor,
+                        vahedKala = first.vahedKala,
+                        IDLevelAfloat = grp.Key.IDLevelAfloat,
+                        CodeMojodi = first.CodeMojodi,
+                        CodeBaha = first.CodeBaha,
+                        khdm = first.khdm,
+                        sumTedad = tedad,
+                        sumPricekol = grp.Sum(p => ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, p.PriceKol)),
+                        sumPricekolAshari = grp.Sum(p => (decimal)p.PriceKol),
+                        sumTakhfif = grp.Sum(p => p._takkh + p._takkhHF),
+                        SumKerayeAnam = grp.Sum(p => p._ker),
+                        BahayeTamamShode = cost,
+                        SumCurrencyCostTotalPrice = exchangeRate > 0 ? Math.Round(cost / exchangeRate, 3) : 0
+                    };
+                }).ToList();
+        }
     }
 }

@@ -35,5 +35,15 @@ namespace Zalmerex.DataBaseControlers
         /// The cost price of the quantity (its inventory value).
         /// </summary>
         public decimal BahayeTamamShode { get; set; }
+
+        /// <summary>
+        /// The goods' cost-of-goods account (the price pattern's account, BFactor.CodeBaha).
+        /// </summary>
+        public decimal CodeBaha { get; set; }
+
+        /// <summary>
+        /// BahayeTamamShode in the factor's currency (0 without an exchange rate).
+        /// </summary>
+        public decimal SumCurrencyCostTotalPrice { get; set; }
     }
 }
