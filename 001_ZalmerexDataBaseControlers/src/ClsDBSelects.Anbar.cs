@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using Zalmerex.Utilities;
 
@@ -39,5 +40,83 @@ namespace Zalmerex.DataBaseControlers
                 .Where(p => p.tedad > 0)
                 .OrderBy(p => p.code_cala).ToList();
         }
+
+        #region Stock check of a factor
+        /// <summary>
+        /// Quantities of goods rows per goods, as the stock check of a factor compares them: one row
+        /// a goods (its code, name, unit and store anbar) with the sum of its quantities.
+        /// </summary>
+        static List<ViewKalaCodeMojodi> SumPerKala(IEnumerable<Tuple<int, string, string, double>> rows, int anbar)
+        {
+            return rows.GroupBy(p => p.Item1)
+                .Select(grp => new ViewKalaCodeMojodi
+                {
+                    code_cala = grp.Key,
+                    name = grp.First().Item2,
+                    vahed = grp.First().Item3,
+                    anbar = anbar,
+                    tedad = grp.Sum(p => p.Item4)
+                }).OrderBy(p => p.code_cala).ToList();
+        }
+
+        /// <summary>
+        /// The quantities that the factor kh_for/factor of the period DBName ("" the current one)
+        /// holds as stored, per goods, of its rows in the store anbar (0: all stores) and of the goods
+        /// Code_Cala (0: all). The lists of rows, Serial, the level views, ISActiveDecimalAmount and
+        /// WithSerial do not change the rows.
+        /// </summary>
+        public List<ViewKalaCodeMojodi> SelectGroupTedadInFactor(bool ISActiveDecimalAmount, int kh_for, int factor, int Code_Cala,
+            List<int> ListKh_for, List<int> ListFactor, List<int> ListRadif, List<int> ListTarsh, List<int> ListSeriGestCount, int anbar,
+            string Serial, ViewLevelAfloat MinLevelAfloat, ViewLevelAfloat MaxLevelAfloat, ViewLevelAfloat MaxSerilShow, bool WithSerial, string DBName = "")
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
+            var rows = (from f in db.factors
+                        join a in db.anbars on f.code_cala equals a.code_cala
+                        where f.kh_for == kh_for && f.factor1 == factor && (anbar == 0 || f.anbar == anbar) && (Code_Cala == 0 || f.code_cala == Code_Cala)
+                        select new { f.code_cala, a.name, a.vahed, f.tedad }).ToList();
+            return SumPerKala(rows.Select(p => Tuple.Create((int)p.code_cala, p.name, p.vahed, p.tedad)), anbar);
+        }
+
+        /// <summary>
+        /// The quantities of the goods rows of a factor being written (BFactor; deleted rows and rows
+        /// without goods aside), per goods, in the store anbar (0: all stores) and of the goods
+        /// Code_Cala (0: all). tozih, N_factor, mm, TypeGotr, TypeSerialCount, the lists of rows,
+        /// Serial, the level views and WithSerial do not change the rows.
+        /// </summary>
+        public List<ViewKalaCodeMojodi> SelectGroupTedadInFactor(DstFactor.BFactorDataTable BFactor, DstFactor.tozihDataTable tozih, string N_factor,
+            int mm, byte TypeGotr, ENTypeSerialCount TypeSerialCount, int Code_Cala, List<int> ListKh_for, List<int> ListFactor, List<int> ListRadif,
+            List<int> ListTarsh, List<int> ListSeriGestCount, int anbar, string Serial, ViewLevelAfloat MinLevelAfloat, ViewLevelAfloat MaxLevelAfloat,
+            ViewLevelAfloat MaxSerilShow, bool WithSerial)
+        {
+            return SumPerKala(BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0 && (Code_Cala == 0 || p.codeKalaFactor == Code_Cala))
+                .Select(p => Tuple.Create(p.codeKalaFactor, p.nameKalaFactor, p.vahedKala, p.tedadFactor)), anbar);
+        }
+
+        /// <summary>
+        /// The stock of the goods of a factor being written (BFactor, of the goods Code_Cala, 0: all):
+        /// per goods, the quantities of the rows that come in (vo_kh 1) less those that go out (vo_kh
+        /// 2) of the store anbar (0: all stores), as stored. The lists of rows, Serial, the level
+        /// views, WithTarkibi and TypeRadif do not change the rows.
+        /// </summary>
+        public List<ViewKalaCodeMojodi> GetListKala(DstFactor.BFactorDataTable BFactor, int Code_Cala, List<int> ListKh_for, List<int> ListFactor,
+            List<int> ListRadif, List<int> ListTarsh, List<int> ListSeriGestCount, int anbar, string Serial, ViewLevelAfloat MinLevelAfloat,
+            ViewLevelAfloat MaxLevelAfloat, ViewLevelAfloat MaxSerilShow, bool WithTarkibi, byte? TypeRadif = 0)
+        {
+            List<decimal> codes = BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0 && (Code_Cala == 0 || p.codeKalaFactor == Code_Cala))
+                .Select(p => (decimal)p.codeKalaFactor).Distinct().ToList();
+            if (codes.Count == 0)
+                return new List<ViewKalaCodeMojodi>();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            var rows = (from a in db.anbars
+                        where codes.Contains(a.code_cala)
+                        select new
+                        {
+                            a.code_cala, a.name, a.vahed,
+                            tedad = db.factors.Where(f => f.code_cala == a.code_cala && (anbar == 0 || f.anbar == anbar) && (f.vo_kh == 1 || f.vo_kh == 2))
+                                .Sum(f => (double?)(f.vo_kh == 1 ? f.tedad : -f.tedad)) ?? 0
+                        }).ToList();
+            return SumPerKala(rows.Select(p => Tuple.Create((int)p.code_cala, p.name, p.vahed, p.tedad)), anbar);
+        }
+        #endregion
     }
 }
