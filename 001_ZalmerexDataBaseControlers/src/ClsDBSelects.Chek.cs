@@ -158,5 +158,51 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+
+        /// <summary>
+        /// The cheques with their operations (TFViewAmaliatChek; with OnlyLastAmaliat only the last
+        /// operation of each cheque, with WithOldChek also the cheques of earlier periods) of the
+        /// operation EAmaliatChek (همه, All, ALL or هیچکدام: all), the side ED_P (Unspecified: both),
+        /// the cheque row radif_ch, number and period doreh (0: all), the state Active
+        /// (UnSpecific, All or non: all), the account CodeHesabDarPar (0: all), the amounts AzMablag
+        /// to TaMablag and the due dates AzTarikh to TaTarikh (0 or empty: open) and the branch
+        /// IDSubstation (null or 0: all); StrNumberOrRadif (empty: all) keeps the cheques whose
+        /// number or row is that text. In the order of their due dates and rows. The other
+        /// arguments do not change the rows.
+        /// </summary>
+        public List<TFViewAmaliatChekResult> SelectViewAmaliatChek(EnAmaliatChek EAmaliatChek, EnD_P ED_P, List<int> ListRadif_ch, bool OnlyLastAmaliat,
+            bool WithOldChek, int radif_ch, decimal number, byte doreh, EnSetrr ESetrr = EnSetrr.هیچکدام, EnActive Active = EnActive.UnSpecific,
+            decimal CodeHesabDarPar = 0, List<long> ListIDLevel1DarPar = null, List<long> ListIDLevel2DarPar = null, List<long> ListIDLevel3DarPar = null,
+            decimal CodeHesab = 0, List<long> ListIDLevel1 = null, List<long> ListIDLevel2 = null, List<long> ListIDLevel3 = null,
+            decimal CodeHesabBed = 0, List<long> ListIDLevel1Bed = null, List<long> ListIDLevel2Bed = null, List<long> ListIDLevel3Bed = null,
+            decimal AzMablag = 0, decimal TaMablag = 0, decimal AzNumber = 0, decimal TaNumber = 0, string AzTarikh = "", string TaTarikh = "",
+            string AzTarikhSodoor = "", string TaTarikhSodoor = "", string AzDateAmaliat = "", string TaDateAmaliat = "",
+            List<decimal> ListCodeHesab = null, List<long> ListUserID = null, List<byte> ListIDSubstation = null, string sh_hesab = "",
+            List<string> ListChekSerial = null, EnCallAmaliatAs ECallAmaliatAs = EnCallAmaliatAs.non, List<decimal> ListSan_no = null,
+            List<decimal> ListFactor = null, decimal San_no = 0, decimal factor = 0, string Sharh = "", long barat = 0, long RowIndex = 0,
+            List<long> ListRecIndex = null, List<long> ListRowIndex = null, byte? IDSubstation = null, long UserID = 0,
+            List<clsSearchField> ListSearchField = null, string StrNumberOrRadif = "")
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            bool allAmaliat = EAmaliatChek == EnAmaliatChek.همه || EAmaliatChek == EnAmaliatChek.All || EAmaliatChek == EnAmaliatChek.هیچکدام;
+            byte amaliat = allAmaliat ? (byte)0 : (byte)EAmaliatChek;
+            string d_p = ED_P == EnD_P.Unspecified ? "" : ED_P.ToString();
+            bool allActive = Active == EnActive.UnSpecific || Active == EnActive.All || Active == EnActive.non;
+            int active = (int)Active;
+            byte substation = IDSubstation ?? 0;
+            string az = AzTarikh ?? "", ta = TaTarikh ?? "", text = (StrNumberOrRadif ?? "").Trim();
+            var rows = (from p in db.TFViewAmaliatChek(OnlyLastAmaliat, (int)(WithOldChek ? EnISOldChek.با_چک_های_قبلی : EnISOldChek.فقط_چک_های_همین_دوره))
+                        where (allAmaliat || p.Amaliat == amaliat) && (d_p == "" || p.d_p == d_p)
+                            && (radif_ch == 0 || p.radif_ch == radif_ch) && (number == 0 || p.number == number) && (doreh == 0 || p.doreh == doreh)
+                            && (allActive || p.Active == active) && (CodeHesabDarPar == 0 || p.codehesabDarPar == CodeHesabDarPar)
+                            && (AzMablag == 0 || p.mablag >= AzMablag) && (TaMablag == 0 || p.mablag <= TaMablag)
+                            && (az == "" || p.date_ch.CompareTo(az) >= 0) && (ta == "" || p.date_ch.CompareTo(ta) <= 0)
+                            && (substation == 0 || p.IDSubstation == substation)
+                        orderby p.date_ch, p.radif_ch
+                        select p).ToList();
+            if (text != "")
+                rows = rows.Where(p => p.number.ToString() == text || p.radif_ch.ToString() == text).ToList();
+            return rows;
+        }
     }
 }
