@@ -1956,7 +1956,7 @@ namespace Zalmerex.DataBaseControlers
                             // .Value throws if the summed Price is null. Otherwise the result is
                             // one row with today's date and the total. For example, items priced
                             // 100 and 250 give 350.
-                            Price = (double)lstMojodi.Sum(x => x.Price).Value;
+                            Price = (double)lstMojodi.Sum(x => x.priceKol).Value;
                             DataRow row = dtResult.NewRow();
                             row["TaTarikh"] = TaTarikh;
                             row["Price"] = Price;
