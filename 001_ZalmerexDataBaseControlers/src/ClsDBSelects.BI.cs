@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel;
@@ -182,6 +183,112 @@ namespace Zalmerex.DataBaseControlers
                     _IDLevelAfloat3 = p.r.ID_Level3, RecordID = p.r.RecordID, DateTraking = p.t.DateTraking, TrakingNumber = p.t.TrakingNumber
                 });
             return PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
+
+        /// <summary>
+        /// The goods list (anbar) of the group CodeGroupKala (0: all) in dt: code, name, unit,
+        /// group and the prices asked for (PriceForoosh price_for, PriceOmdeh price_for2,
+        /// PriceHamkar price_for3, PriceKharid price_kh, PriceMasraf ConsumerPrice), with
+        /// CalaBarcode their barcodes (joined by ","), with WithTraking their tracking rows only
+        /// (traking_anbar), without the goods hidden from the user UserID (hidencala; 0: none
+        /// hidden); filtered, sorted and paged like the other lists. WithImage and OnlyActive do
+        /// not change the rows.
+        /// </summary>
+        public void SelectAsamiKala(ref DataTable dt, int CodeGroupKala, string DBName, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
+            List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation, bool WithTraking, bool PriceForoosh, bool PriceOmdeh,
+            bool PriceHamkar, bool PriceKharid, bool PriceMasraf, bool WithImage, EnShowType ShowType, bool OnlyActive, long UserID)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
+            var goods = (from a in db.anbars
+                         join ty in db.types on a.type_code equals ty.code into tys
+                         from ty in tys.DefaultIfEmpty()
+                         join tr in db.traking_anbars on a.RecordID equals tr.RecordID into trs
+                         from tr in trs.DefaultIfEmpty()
+                         where (CodeGroupKala == 0 || a.type_code == CodeGroupKala)
+                             && (UserID == 0 || !db.hidencalas.Any(h => h.code_cala == a.code_cala && h.User_ID == UserID))
+                             && (!WithTraking || tr != null)
+                         orderby a.code_cala
+                         select new { a, type_name = ty == null ? "" : ty.name, tr }).ToList();
+            Dictionary<decimal, string> barcodes = ShowType != EnShowType.CalaBarcode ? new Dictionary<decimal, string>()
+                : db.barcodes.ToList().GroupBy(p => p.code_cala).ToDictionary(p => p.Key, p => string.Join(",", p.Select(z => z.barcode1)));
+            var rows = goods.Select(p => new
+            {
+                code_cala = p.a.code_cala, name = p.a.name, vahed = p.a.vahed, type_code = p.a.type_code, type_name = p.type_name,
+                price_for = p.a.price_for, price_for2 = p.a.price_for2, price_for3 = p.a.price_for3, price_kh = p.a.price_kh,
+                ConsumerPrice = p.a.ConsumerPrice, barcode = barcodes.ContainsKey(p.a.code_cala) ? barcodes[p.a.code_cala] : "",
+                RecordID = p.a.RecordID, DateTraking = p.tr == null ? (DateTime?)null : p.tr.DateTraking,
+                TrakingNumber = p.tr == null ? (long?)null : p.tr.TrakingNumber
+            });
+            DataTable result = clsStaticFunction.ToDataTable(PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation), "", true, true);
+            string[] hidden = { PriceForoosh ? "" : "price_for", PriceOmdeh ? "" : "price_for2", PriceHamkar ? "" : "price_for3",
+                PriceKharid ? "" : "price_kh", PriceMasraf ? "" : "ConsumerPrice", ShowType == EnShowType.CalaBarcode ? "" : "barcode",
+                WithTraking ? "" : "DateTraking", WithTraking ? "" : "TrakingNumber" };
+            foreach (string column in hidden.Where(p => p != "" && result.Columns.Contains(p)))
+                result.Columns.Remove(column);
+            dt = result;
+        }
+
+        /// <summary>
+        /// The serials (tozih.seri) of the goods CodeKala (Serial: that serial only, empty: all) in
+        /// the factors of the party CodeKF of the period DBName: serial, goods, factor, its
+        /// operation and date, in the order of their dates; filtered, sorted and paged like the
+        /// other lists. EBargg and WithTraking do not change the rows.
+        /// </summary>
+        public DataTable SelectSerialWidthBarg(bargg EBargg, int CodeKala, string Serial, long CodeKF, int? PageIndex, int? PageSize,
+            List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation,
+            bool WithTraking, string DBName)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
+            string serial = (Serial ?? "").Trim();
+            var rows = (from z in db.tozihs
+                        join f in db.factors on new { z.kh_for, z.factor, z.Radif } equals new { f.kh_for, factor = f.factor1, Radif = f.radif }
+                        join h in db.factorheaders on new { f.kh_for, factor = f.factor1 } equals new { h.kh_for, h.factor }
+                        join t in db.titles on f.kh_for equals t.Code
+                        where f.code_cala == CodeKala && f.code_kf == CodeKF && (serial == "" || z.seri == serial)
+                        orderby h.date, f.kh_for, f.factor1
+                        select new { Serial = z.seri, code_cala = f.code_cala, kh_for = f.kh_for, NameTitle = t.Name, factor = f.factor1, date = h.date }).ToList();
+            return clsStaticFunction.ToDataTable(PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation), "", true, true);
+        }
+
+        /// <summary>
+        /// The turnover of the account codeHesab and the accounts under it by month, for a chart:
+        /// dtResult has a row a month (Month, Bedeh, Bestan, Mande) of the document rows of the
+        /// dates AzTarikh to TaTarikh (empty: open) of the period DBName; onvan1 is the account's
+        /// name, onvan2 and onvan3 the names of the debit and credit series. ListMessage tells when
+        /// the account is not found (false). The other arguments do not change the rows.
+        /// </summary>
+        public bool selectCahrtKarkerclOneHesab(decimal codeHesab, string onvanHesab, bool WithSubHesab, string AzTarikh, string AzSanad, string TaTarikh,
+            EnBedBes EBedBes, string TaSanad, string DBName, out List<string> ListMessage, out string onvan1, out string onvan2, out string onvan3,
+            out DataTable dtResult, int TypeChart, long IDLevel)
+        {
+            ListMessage = new List<string>();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
+            onvan1 = db.hesabs.Where(p => p.code == codeHesab).Select(p => p.onvan).FirstOrDefault();
+            onvan2 = UtilitiesMessage.بدهکار;
+            onvan3 = UtilitiesMessage.بستانکار;
+            dtResult = new DataTable();
+            dtResult.Columns.Add("Month", typeof(string));
+            dtResult.Columns.Add("Bedeh", typeof(decimal));
+            dtResult.Columns.Add("Bestan", typeof(decimal));
+            dtResult.Columns.Add("Mande", typeof(decimal));
+            if (onvan1 == null)
+            {
+                ListMessage.Add(codeHesab + " : " + UtilitiesMessage.کد_حساب__در_سیستم_یافت_نشد);
+                onvan1 = "";
+                return false;
+            }
+            string az = AzTarikh ?? "", ta = TaTarikh ?? "", prefix = codeHesab.ToString();
+            var rows = (from r in db.roozs
+                        where (az == "" || r.roozheader.date.CompareTo(az) >= 0) && (ta == "" || r.roozheader.date.CompareTo(ta) <= 0)
+                        select new { r.code, r.roozheader.date, r.bedeh, r.bestan }).ToList()
+                .Where(p => p.code.ToString().StartsWith(prefix) && p.date.Length >= 7).ToList();
+            for (int i = 1; i <= 12; i++)
+            {
+                var month = rows.Where(p => p.date.Substring(5, 2) == i.ToString("00")).ToList();
+                decimal bedeh = month.Sum(p => p.bedeh), bestan = month.Sum(p => p.bestan);
+                dtResult.Rows.Add(clsUtDateTime.getMonthName(i, false), bedeh, bestan, bedeh - bestan);
+            }
+            return true;
         }
     }
 }
