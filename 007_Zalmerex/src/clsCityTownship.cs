@@ -55,6 +55,7 @@ namespace Zalmerex
         }
 
         /// <summary>
+<<<<<<< HEAD
         /// فهرست شهرها و بخش ها (BrowseViewCityTownship) برای انتخاب؛ با تایید، ردیف برگزیده و true برگردانده می شود.
         /// </summary>
         private void CallCityTownShip(EnTypeCityTownship ETypeCityTownship, int pCityID, ref Zalmerex.DataBaseControlers.clsViewCityTownships ViewCityTownships,
@@ -67,6 +68,19 @@ namespace Zalmerex
                 functionReturnValue = true;
             }
             frm.Dispose();
+=======
+        /// The picker: the list of the kind asked for, in a dialog; OK hands back the chosen row.
+        /// </summary>
+        private static void CallCityTownShip(EnTypeCityTownship ETypeCityTownship, int pCityID, ref clsViewCityTownships ViewCityTownships, EnSetrr pESetrr, ref bool result, user pCurrentUsers, bool useRightPanel = false)
+        {
+            BrowseViewCityTownship Browse = new BrowseViewCityTownship(ETypeCityTownship, pCityID, pESetrr, pCurrentUsers);
+            if (Browse.ShowDialog() == System.Windows.Forms.DialogResult.OK && Browse.ViewCityTownships != null)
+            {
+                ViewCityTownships = Browse.ViewCityTownships;
+                result = true;
+            }
+            Browse.Dispose();
+>>>>>>> main
         }
     }
 }
