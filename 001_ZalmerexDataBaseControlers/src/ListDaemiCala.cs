@@ -14,7 +14,12 @@ namespace Zalmerex.DataBaseControlers
 
         public long IDLevelAfloat { get; set; }
 
-        public decimal CodeMojodi { get; set; }
+        public long CodeMojodi { get; set; }
+
+        /// <summary>
+        /// The goods' cost-price account (anbar.CodeBaha).
+        /// </summary>
+        public decimal CodeBaha { get; set; }
 
         public double sumTedad { get; set; }
 
@@ -37,12 +42,16 @@ namespace Zalmerex.DataBaseControlers
         public decimal BahayeTamamShode { get; set; }
 
         /// <summary>
+<<<<<<< HEAD
         /// The goods' cost-of-goods account (the price pattern's account, BFactor.CodeBaha).
         /// </summary>
         public decimal CodeBaha { get; set; }
 
         /// <summary>
         /// BahayeTamamShode in the factor's currency (0 without an exchange rate).
+=======
+        /// The cost price of the quantity in the factor's currency.
+>>>>>>> main
         /// </summary>
         public decimal SumCurrencyCostTotalPrice { get; set; }
     }
