@@ -1,0 +1,200 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.UserControls;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.SyriLor.Menu__ClienteleClub
+{
+    /// <summary>
+    /// The window that links a club group to one item (a prestige pattern, a price list or an SMS
+    /// pattern): both codes show their names, save adds the link when it is not there yet, and
+    /// delete removes it. Each link form says what its item is and how its link table is read and
+    /// written.
+    /// </summary>
+    public abstract class frmClienteleClubGroupLink : Fennotro9Form
+    {
+        private System.ComponentModel.IContainer components = null;
+        private NewUCGroupPanel groupBox1;
+        private UCTableLayoutPanel ucTableLayoutPanel1;
+        private UCLabel ucLabel1;
+        private Fennotro9TextBox TxtGroupID;
+        private UCLabel LabGroupName;
+        private UCLabel LabItem;
+        private Fennotro9TextBox TxtItemID;
+        private UCLabel LabItemName;
+        private UCButton btnSave;
+        private UCButton BtnDelete;
+        private UCButton btnCancel;
+
+        /// <summary>The caption of the item's code box.</summary>
+        protected abstract string ItemCaption { get; }
+        /// <summary>The item's name, or null when no item has this code.</summary>
+        protected abstract string ItemName(int itemID);
+        protected abstract bool ExistLink(int groupID, int itemID);
+        protected abstract void InsertLink(int groupID, int itemID);
+        protected abstract void DeleteLink(int groupID, int itemID);
+
+        public int GroupID
+        {
+            set { TxtGroupID.Text = (value > 0) ? value.ToString() : string.Empty; }
+            get { return TxtGroupID.Text.val_int(); }
+        }
+
+        public int ItemID
+        {
+            set { TxtItemID.Text = (value > 0) ? value.ToString() : string.Empty; }
+            get { return TxtItemID.Text.val_int(); }
+        }
+
+        protected frmClienteleClubGroupLink(EnSetrr pESetrr, user pCurrentUsers)
+        {
+            InitializeComponent();
+            ESetrr = pESetrr;
+            CurrentUsers = pCurrentUsers;
+            Text = groupBox1.TextHeader = pESetrr.GetNameESetrr();
+            LabItem.Text = ItemCaption;
+            DefineKey();
+        }
+
+        private void TxtGroupID_Leave(object sender, EventArgs e)
+        {
+            clienteleclubgroup group = GroupID > 0 ? new clsDBClienteleClubGroup().Select(GroupID).FirstOrDefault() : null;
+            GroupID = group == null ? 0 : group.ID;
+            LabGroupName.Text = group == null ? string.Empty : group.GroupName;
+        }
+
+        private void TxtItemID_Leave(object sender, EventArgs e)
+        {
+            string name = ItemID > 0 ? ItemName(ItemID) : null;
+            if (name == null) ItemID = 0;
+            LabItemName.Text = name ?? string.Empty;
+        }
+
+        private bool CheckInput(EnCheckNamayeshi ENCHNType)
+        {
+            if (!new clsPublicFunction.Common().notNamayeshi_isPermission(CurrentUsers, ENCHNType))
+                return false;
+            if (GroupID == 0)
+            {
+                TxtGroupID.Focus();
+                return false;
+            }
+            if (ItemID == 0)
+            {
+                TxtItemID.Focus();
+                return false;
+            }
+            return true;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!CheckInput(EnCheckNamayeshi.Ijad))
+                return;
+            if (!ExistLink(GroupID, ItemID))
+                InsertLink(GroupID, ItemID);
+            ClearItem();
+        }
+
+        private void BtnDelete_Click(object sender, EventArgs e)
+        {
+            if (!CheckInput(EnCheckNamayeshi.حذف))
+                return;
+            DeleteLink(GroupID, ItemID);
+            ClearItem();
+        }
+
+        /// <summary>
+        /// The group stays, so that several items can be linked to it one after another.
+        /// </summary>
+        private void ClearItem()
+        {
+            ItemID = 0;
+            LabItemName.Text = string.Empty;
+            TxtItemID.Focus();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DoExit();
+        }
+
+        private void SelectPreviousControl()
+        {
+            DoSelectNextControl(false);
+        }
+
+        private void SelectNextControl()
+        {
+            DoSelectNextControl(true);
+        }
+
+        private void DoExit()
+        {
+            DialogResult = DialogResult.Cancel;
+            safeCloseWhenOnTabContorl();
+        }
+
+        private void DefineKey()
+        {
+            lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
+            lstDefineKey.Add(new DefineKey(Keys.Return, false, false, false, SelectNextControl, EnKeyDefineTitle.بعدی));
+            lstDefineKey.Add(new DefineKey(Keys.Down, true, false, false, SelectNextControl, EnKeyDefineTitle.بعدی));
+            lstDefineKey.Add(new DefineKey(Keys.Up, true, false, false, SelectPreviousControl, EnKeyDefineTitle.قبلی));
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.groupBox1 = new NewUCGroupPanel(this.components);
+            this.ucTableLayoutPanel1 = new UCTableLayoutPanel();
+            this.ucLabel1 = new UCLabel();
+            this.TxtGroupID = new Fennotro9TextBox();
+            this.LabGroupName = new UCLabel();
+            this.LabItem = new UCLabel();
+            this.TxtItemID = new Fennotro9TextBox();
+            this.LabItemName = new UCLabel();
+            this.btnSave = new UCButton();
+            this.BtnDelete = new UCButton();
+            this.btnCancel = new UCButton();
+            this.SuspendLayout();
+            this.ucTableLayoutPanel1.ColumnCount = 3;
+            this.ucTableLayoutPanel1.RowCount = 3;
+            this.ucTableLayoutPanel1.Dock = DockStyle.Fill;
+            this.ucTableLayoutPanel1.Controls.Add(this.ucLabel1, 0, 0);
+            this.ucTableLayoutPanel1.Controls.Add(this.TxtGroupID, 1, 0);
+            this.ucTableLayoutPanel1.Controls.Add(this.LabGroupName, 2, 0);
+            this.ucTableLayoutPanel1.Controls.Add(this.LabItem, 0, 1);
+            this.ucTableLayoutPanel1.Controls.Add(this.TxtItemID, 1, 1);
+            this.ucTableLayoutPanel1.Controls.Add(this.LabItemName, 2, 1);
+            this.ucTableLayoutPanel1.Controls.Add(this.btnSave, 0, 2);
+            this.ucTableLayoutPanel1.Controls.Add(this.BtnDelete, 1, 2);
+            this.ucTableLayoutPanel1.Controls.Add(this.btnCancel, 2, 2);
+            this.ucLabel1.Text = "کد گروه";
+            this.TxtGroupID.Leave += new EventHandler(this.TxtGroupID_Leave);
+            this.TxtItemID.Leave += new EventHandler(this.TxtItemID_Leave);
+            this.btnSave.Text = "ثبت";
+            this.btnSave.Click += new EventHandler(this.btnSave_Click);
+            this.BtnDelete.Text = "حذف";
+            this.BtnDelete.Click += new EventHandler(this.BtnDelete_Click);
+            this.btnCancel.Text = "انصراف";
+            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
+            this.groupBox1.Dock = DockStyle.Fill;
+            this.groupBox1.Panel2.Controls.Add(this.ucTableLayoutPanel1);
+            this.ClientSize = new System.Drawing.Size(440, 150);
+            this.Controls.Add(this.groupBox1);
+            this.RightToLeft = RightToLeft.Yes;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.ResumeLayout(false);
+        }
+    }
+}
