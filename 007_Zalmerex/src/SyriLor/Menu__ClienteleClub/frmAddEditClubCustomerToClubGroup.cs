@@ -18,11 +18,11 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
         private NewUCGroupPanel groupBox1;
         private UCTableLayoutPanel ucTableLayoutPanel1;
         private UCLabel ucLabel1;
-        private Fennotro9TextBox TxtTelID;
+        protected Fennotro9TextBox TxtTelID;
         private UCLabel LabTelName;
         private UCLabel ucLabel2;
         private Fennotro9TextBox TxtGroupID;
-        private UCLabel LabGroupName;
+        protected UCLabel LabGroupName;
         private UCButton btnSave;
         private UCButton btnCancel;
 
@@ -50,7 +50,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
         /// <summary>
         /// A code that names no member is cleared; a member's present group is shown.
         /// </summary>
-        private void TxtTelID_Leave(object sender, EventArgs e)
+        protected void TxtTelID_Leave(object sender, EventArgs e)
         {
             long id = TelID;
             tel member = id > 0 ? clsDAL.SetLinqTransaction().tels.FirstOrDefault(t => t.telId == id) : null;
@@ -90,6 +90,14 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             // Only the group is written: the type stays as it is (نامشخض) and the other fields
             // keep their "no change" defaults.
             new clsDBTel().UpDate(eventID, TelID, ETypeTel: EnTypeTel.نامشخض, ClienteleClubGroupID: GroupID);
+            Saved();
+        }
+
+        /// <summary>
+        /// After a save the form stays open, empty, for the next member.
+        /// </summary>
+        protected virtual void Saved()
+        {
             TelID = 0;
             GroupID = 0;
             LabTelName.Text = LabGroupName.Text = string.Empty;
