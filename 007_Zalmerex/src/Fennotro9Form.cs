@@ -39,6 +39,11 @@ namespace Zalmerex
                 Title = title;
             }
 
+            public DefineKey(Keys key, bool control, bool alt, bool shift, Delegate method, Enum title = null)
+                : this(key, control, alt, shift, (MethodName)method, title)
+            {
+            }
+
             public bool Matches(Keys keyData)
             {
                 return (keyData & Keys.KeyCode) == Key
@@ -347,6 +352,26 @@ namespace Zalmerex
         public void DoReverseSelect()
         {
             if (CurrentDataGridView != null) CurrentDataGridView.reverseRowSelected();
+        }
+
+        /// <summary>
+        /// The list buttons of the bubble bar that every result form shares (home, end, exit, marking,
+        /// search, sort), by the button's Name; false for the others, which the form itself handles.
+        /// </summary>
+        public bool DoBubbleButton(object sender)
+        {
+            switch (((DevComponents.DotNetBar.BubbleButton)sender).Name.ToUpper())
+            {
+                case "MBTNHOME": DoHome(); return true;
+                case "MBTNEND": DoEnd(); return true;
+                case "MBTNEXIT": DoExit(); return true;
+                case "MBTNSELECTFORPRINT": DoSelectRow(); return true;
+                case "MBTNREVERSESELECT": DoReverseSelect(); return true;
+                case "MBTNSELECTALL": DoSelectAll(); return true;
+                case "MBTNSEARCH": DoSearch(); return true;
+                case "MBTNSORT": DoSort(); return true;
+            }
+            return false;
         }
         #endregion
     }
