@@ -92,16 +92,6 @@ namespace Zalmerex.Menu__ClienteleClub.F_SettingClienteleClub
             DoExit(DialogResult.Cancel);
         }
 
-        private void SelectPreviousControl()
-        {
-            DoSelectNextControl(false);
-        }
-
-        private void SelectNextControl()
-        {
-            DoSelectNextControl(true);
-        }
-
         private void DoEscape()
         {
             DoExit(DialogResult.Cancel);
@@ -110,9 +100,9 @@ namespace Zalmerex.Menu__ClienteleClub.F_SettingClienteleClub
         private void DefineKey()
         {
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoEscape, EnKeyDefineTitle.انصراف));
-            lstDefineKey.Add(new DefineKey(Keys.Return, false, false, false, SelectNextControl, EnKeyDefineTitle.بعدی));
-            lstDefineKey.Add(new DefineKey(Keys.Down, true, false, false, SelectNextControl, EnKeyDefineTitle.بعدی));
-            lstDefineKey.Add(new DefineKey(Keys.Up, true, false, false, SelectPreviousControl, EnKeyDefineTitle.قبلی));
+            lstDefineKey.Add(new DefineKey(Keys.Return, false, false, false, DoNext, EnKeyDefineTitle.بعدی));
+            lstDefineKey.Add(new DefineKey(Keys.Down, true, false, false, DoNext, EnKeyDefineTitle.بعدی));
+            lstDefineKey.Add(new DefineKey(Keys.Up, true, false, false, DoPre, EnKeyDefineTitle.قبلی));
         }
 
         protected override void Dispose(bool disposing)

@@ -17,25 +17,25 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
 
         protected override string ItemCaption { get { return "کد الگوی امتیاز"; } }
 
-        protected override string ItemName(int itemID)
+        protected override string ItemName(long itemID)
         {
             clienteleclubprestigepattern pattern = clsDAL.SetLinqTransaction().clienteleclubprestigepatterns.FirstOrDefault(p => p.ID == itemID);
             return pattern == null ? null : pattern.PatternName;
         }
 
-        protected override bool ExistLink(int groupID, int itemID)
+        protected override bool ExistLink(int groupID, long itemID)
         {
-            return new clsDBClienteleClubGroupPattern().GetList(groupID, itemID).Any();
+            return new clsDBClienteleClubGroupPattern().GetList(groupID, (int)itemID).Any();
         }
 
-        protected override void InsertLink(int groupID, int itemID)
+        protected override void InsertLink(int groupID, long itemID)
         {
-            new clsDBClienteleClubGroupPattern().Insert(groupID, itemID, Guid.NewGuid(), null);
+            new clsDBClienteleClubGroupPattern().Insert(groupID, (int)itemID, Guid.NewGuid(), null);
         }
 
-        protected override void DeleteLink(int groupID, int itemID)
+        protected override void DeleteLink(int groupID, long itemID)
         {
-            new clsDBClienteleClubGroupPattern().Delete(groupID, itemID);
+            new clsDBClienteleClubGroupPattern().Delete(groupID, (int)itemID);
         }
     }
 }

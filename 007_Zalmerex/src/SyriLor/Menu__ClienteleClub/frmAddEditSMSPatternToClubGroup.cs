@@ -17,25 +17,25 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
 
         protected override string ItemCaption { get { return "کد الگوی پیامک"; } }
 
-        protected override string ItemName(int itemID)
+        protected override string ItemName(long itemID)
         {
             smspattern pattern = clsDAL.SetLinqTransaction().smspatterns.FirstOrDefault(p => p.ID == itemID);
             return pattern == null ? null : pattern.Name;
         }
 
-        protected override bool ExistLink(int groupID, int itemID)
+        protected override bool ExistLink(int groupID, long itemID)
         {
             return clsDAL.SetLinqTransaction().clienteleclubgroupsmspatterns.Any(p => p.GroupID == groupID && p.SMSPatternID == itemID);
         }
 
-        protected override void InsertLink(int groupID, int itemID)
+        protected override void InsertLink(int groupID, long itemID)
         {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
-            db.clienteleclubgroupsmspatterns.InsertOnSubmit(new clienteleclubgroupsmspattern() { GroupID = groupID, SMSPatternID = itemID });
+            db.clienteleclubgroupsmspatterns.InsertOnSubmit(new clienteleclubgroupsmspattern() { GroupID = groupID, SMSPatternID = (int)itemID });
             db.SubmitChanges();
         }
 
-        protected override void DeleteLink(int groupID, int itemID)
+        protected override void DeleteLink(int groupID, long itemID)
         {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             db.clienteleclubgroupsmspatterns.DeleteAllOnSubmit(db.clienteleclubgroupsmspatterns.Where(p => p.GroupID == groupID && p.SMSPatternID == itemID));

@@ -14,9 +14,9 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
         public frmAddOldCustomerToClub(long telID, EnSetrr pESetrr, user pCurrentUsers)
             : base(pESetrr, pCurrentUsers)
         {
-            TelID = telID;
-            TxtTelID_Leave(TxtTelID, EventArgs.Empty);
-            TxtTelID.Enabled = false;
+            ItemID = telID;
+            TxtItemID_Leave(TxtItemID, EventArgs.Empty);
+            TxtItemID.Enabled = false;
         }
 
         /// <summary>The chosen group's ID.</summary>

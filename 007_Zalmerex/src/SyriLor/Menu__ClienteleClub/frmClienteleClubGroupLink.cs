@@ -20,9 +20,9 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
         private UCTableLayoutPanel ucTableLayoutPanel1;
         private UCLabel ucLabel1;
         private Fennotro9TextBox TxtGroupID;
-        private UCLabel LabGroupName;
+        protected UCLabel LabGroupName;
         private UCLabel LabItem;
-        private Fennotro9TextBox TxtItemID;
+        protected Fennotro9TextBox TxtItemID;
         private UCLabel LabItemName;
         private UCButton btnSave;
         private UCButton BtnDelete;
@@ -31,10 +31,10 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
         /// <summary>The caption of the item's code box.</summary>
         protected abstract string ItemCaption { get; }
         /// <summary>The item's name, or null when no item has this code.</summary>
-        protected abstract string ItemName(int itemID);
-        protected abstract bool ExistLink(int groupID, int itemID);
-        protected abstract void InsertLink(int groupID, int itemID);
-        protected abstract void DeleteLink(int groupID, int itemID);
+        protected abstract string ItemName(long itemID);
+        protected abstract bool ExistLink(int groupID, long itemID);
+        protected abstract void InsertLink(int groupID, long itemID);
+        protected abstract void DeleteLink(int groupID, long itemID);
 
         public int GroupID
         {
@@ -42,10 +42,10 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             get { return TxtGroupID.Text.val_int(); }
         }
 
-        public int ItemID
+        public long ItemID
         {
             set { TxtItemID.Text = (value > 0) ? value.ToString() : string.Empty; }
-            get { return TxtItemID.Text.val_int(); }
+            get { return TxtItemID.Text.val_long(); }
         }
 
         protected frmClienteleClubGroupLink(EnSetrr pESetrr, user pCurrentUsers)
@@ -65,7 +65,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             LabGroupName.Text = group == null ? string.Empty : group.GroupName;
         }
 
-        private void TxtItemID_Leave(object sender, EventArgs e)
+        protected void TxtItemID_Leave(object sender, EventArgs e)
         {
             string name = ItemID > 0 ? ItemName(ItemID) : null;
             if (name == null) ItemID = 0;
@@ -95,7 +95,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
                 return;
             if (!ExistLink(GroupID, ItemID))
                 InsertLink(GroupID, ItemID);
-            ClearItem();
+            Saved();
         }
 
         private void BtnDelete_Click(object sender, EventArgs e)
@@ -107,8 +107,14 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
         }
 
         /// <summary>
-        /// The group stays, so that several items can be linked to it one after another.
+        /// After a save the group stays, so that several items can be linked to it one after
+        /// another.
         /// </summary>
+        protected virtual void Saved()
+        {
+            ClearItem();
+        }
+
         private void ClearItem()
         {
             ItemID = 0;
@@ -121,28 +127,12 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             DoExit();
         }
 
-        private void SelectPreviousControl()
-        {
-            DoSelectNextControl(false);
-        }
-
-        private void SelectNextControl()
-        {
-            DoSelectNextControl(true);
-        }
-
-        private void DoExit()
-        {
-            DialogResult = DialogResult.Cancel;
-            safeCloseWhenOnTabContorl();
-        }
-
         private void DefineKey()
         {
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
-            lstDefineKey.Add(new DefineKey(Keys.Return, false, false, false, SelectNextControl, EnKeyDefineTitle.بعدی));
-            lstDefineKey.Add(new DefineKey(Keys.Down, true, false, false, SelectNextControl, EnKeyDefineTitle.بعدی));
-            lstDefineKey.Add(new DefineKey(Keys.Up, true, false, false, SelectPreviousControl, EnKeyDefineTitle.قبلی));
+            lstDefineKey.Add(new DefineKey(Keys.Return, false, false, false, DoNext, EnKeyDefineTitle.بعدی));
+            lstDefineKey.Add(new DefineKey(Keys.Down, true, false, false, DoNext, EnKeyDefineTitle.بعدی));
+            lstDefineKey.Add(new DefineKey(Keys.Up, true, false, false, DoPre, EnKeyDefineTitle.قبلی));
         }
 
         protected override void Dispose(bool disposing)

@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.UserControls;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Menu__ClienteleClub
+{
+    /// <summary>
+    /// A list of rows to pick from, in the program's grid with its search, filter and sort: Enter
+    /// hands the marked rows, or else the current one, to Choose, and closes with OK when Choose
+    /// takes them. Each list says its rows, columns and filter.
+    /// </summary>
+    public abstract class Browse_PickList<T> : Fennotro9Form where T : class
+    {
+        private System.ComponentModel.IContainer components = null;
+        private NewUCGroupPanel fennotro8GroupPanel1;
+        private NewFennotro9DataGridView dataGridView1;
+        private UCLabel lab_search;
+        private BindingSource ds;
+
+        protected abstract List<T> SelectRows();
+        /// <summary>Adds the grid's columns and sets its key column.</summary>
+        protected abstract void SetColumns(clsGridColumnProperties GridColumnProperties);
+        public abstract Expression<Func<T, bool>> filterMethod(string propertyName, string filterString, FilterOperand filterOperand);
+        /// <summary>Takes the chosen rows (one or more); false leaves the list open.</summary>
+        protected abstract bool Choose(List<T> rows);
+
+        /// <summary>
+        /// The filter of one text column (a field or a number's text): equal to, starting with,
+        /// ending with or containing the text; null for any other operand.
+        /// </summary>
+        protected static Expression<Func<T, bool>> TextFilter(Expression<Func<T, string>> field, string filterString, FilterOperand filterOperand)
+        {
+            string method;
+            switch (filterOperand)
+            {
+                case FilterOperand.Equals: method = "Equals"; break;
+                case FilterOperand.StartsWith: method = "StartsWith"; break;
+                case FilterOperand.EndsWith: method = "EndsWith"; break;
+                case FilterOperand.Contains: method = "Contains"; break;
+                default: return null;
+            }
+            Expression body = Expression.Call(field.Body, typeof(string).GetMethod(method, new[] { typeof(string) }), Expression.Constant(filterString, typeof(string)));
+            return Expression.Lambda<Func<T, bool>>(body, field.Parameters);
+        }
+
+        protected Browse_PickList(EnSetrr pESetrr, user pCurrentUser, int width)
+        {
+            InitializeComponent();
+            ClientSize = new System.Drawing.Size(width, 480);
+            ESetrr = pESetrr;
+            CurrentUsers = pCurrentUser;
+            Text = fennotro8GroupPanel1.TextHeader = clsUTSanad.GetNameESetrr(ESetrr, true);
+            lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
+        }
+
+        private void Browse_PickList_Shown(object sender, EventArgs e)
+        {
+            fetch();
+            dataGridView1.Focus();
+        }
+
+        private void Browse_PickList_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (dataGridView1.CurrentRow != null && e.KeyCode == Keys.Return && !e.Control && !e.Alt && !e.Shift)
+            {
+                List<T> rows = dataGridView1.GetRowSelected<T>();
+                if (!rows.Any() && dataGridView1.CurrentRow.DataBoundItem is T current)
+                    rows.Add(current);
+                if (rows.Any() && Choose(rows))
+                    DialogResult = DialogResult.OK;
+            }
+        }
+
+        void fetch()
+        {
+            clsGridColumnProperties GridColumnProperties = new clsGridColumnProperties();
+            SetColumns(GridColumnProperties);
+            GridColumnProperties.DoFilter = GridColumnProperties.DoSearch = GridColumnProperties.DoSort = true;
+            GridColumnProperties.Search = lab_search;
+            dataGridView1.SetColumnProperties(GridColumnProperties);
+            dataGridView1.GridSetStyles(ESetrr, CurrentUsers, true);
+            ds.DataSource = new Fennotro8BindingList<T>(SelectRows(), filterMethod);
+            dataGridView1.DataSource = ds;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.fennotro8GroupPanel1 = new NewUCGroupPanel(this.components);
+            this.dataGridView1 = new NewFennotro9DataGridView(this.components);
+            this.lab_search = new UCLabel();
+            this.ds = new BindingSource(this.components);
+            this.SuspendLayout();
+            this.fennotro8GroupPanel1.Dock = DockStyle.Fill;
+            this.fennotro8GroupPanel1.Panel2.Controls.Add(this.dataGridView1);
+            this.fennotro8GroupPanel1.Panel2.Controls.Add(this.lab_search);
+            this.dataGridView1.Dock = DockStyle.Fill;
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.ReadOnly = true;
+            this.lab_search.Dock = DockStyle.Bottom;
+            this.Controls.Add(this.fennotro8GroupPanel1);
+            this.KeyPreview = true;
+            this.RightToLeft = RightToLeft.Yes;
+            this.Shown += new EventHandler(this.Browse_PickList_Shown);
+            this.KeyDown += new KeyEventHandler(this.Browse_PickList_KeyDown);
+            this.ResumeLayout(false);
+        }
+    }
+}
