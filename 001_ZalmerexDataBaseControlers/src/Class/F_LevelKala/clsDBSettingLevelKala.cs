@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Linq;
+using Zalmerex.Utilities;
 
 namespace Zalmerex.DataBaseControlers.Class.F_LevelKala
 {
@@ -24,6 +26,27 @@ namespace Zalmerex.DataBaseControlers.Class.F_LevelKala
             return new ClsViewUCWithLevelKala(active(1), active(2), active(3), active(4), active(5),
                 active(1), active(2), active(3), active(4), active(5),
                 onvan(1), onvan(2), onvan(3), onvan(4), onvan(5));
+        }
+
+        /// <summary>
+        /// The settings of the goods levels, in the order of their IDs.
+        /// </summary>
+        public List<clsViewSettingLevelKala> Select(LinqDataBaseDataContext db = null)
+        {
+            if (db == null) db = clsDAL.SetLinqTransaction();
+            return (from p in db.settinglevelkalas
+                    orderby p.ID
+                    select new clsViewSettingLevelKala { ID = p.ID, OnvanLevelKala = p.OnvanLevelKala, TypeLevelKala = p.TypeLevelKala, IsActive = p.IsActive }).ToList();
+        }
+
+        /// <summary>
+        /// The setting of one level out of the list; a level without a setting row is not in use
+        /// and has no title.
+        /// </summary>
+        public clsViewSettingLevelKala GetViewSettingLevelKala(List<clsViewSettingLevelKala> ListSetting, EnIDSettingLevelKala EIDSettingLevelKala)
+        {
+            byte id = clsMath.val_byteEnum(EIDSettingLevelKala);
+            return ListSetting.FirstOrDefault(p => p.ID == id) ?? new clsViewSettingLevelKala { ID = id, OnvanLevelKala = string.Empty };
         }
     }
 }
