@@ -108,7 +108,7 @@ namespace Zalmerex.DataBaseControlers
         /// Any argument at zero or below adds no filter, so all zeros deletes every row in the
         /// table.
         /// </summary>
-        public void Delete(int kh_for, int factor, long radif, long id = 0L)
+        public void Delete(int kh_for, int factor, long radif = 0L, long id = 0L)
         {
             clsDAL._DoCommand("delete from [dbo].[clienteleclubprestigefactor] where  1=1 " + ((kh_for > 0) ? (" and kh_for =" + kh_for.ToString()) : "") + ((factor > 0) ? (" and factor =" + factor.ToString()) : "") + ((radif > 0L) ? (" and radif =" + radif.ToString()) : "") + ((id > 0L) ? (" and ID =" + id.ToString()) : ""), false, true, null, null, null, true, null);
         }

@@ -104,7 +104,7 @@ namespace Zalmerex.DataBaseControlers
         /// is visible and editable, and fills or clears its values from the customer account's
         /// level setup. Levels the title does not show are left untouched.
         /// </summary>
-        public void SetLevelCodeKF(DstFactor dstFactor, stTitle _Title, bool ClearIfNotFix, LinqDataBaseDataContext db = null)
+        public void SetLevelCodeKF(DstFactor dstFactor, stTitle _Title, bool ClearIfNotFix = false, LinqDataBaseDataContext db = null)
         {
             ClsDBSelectsLevel objSels = new ClsDBSelectsLevel();
             if (

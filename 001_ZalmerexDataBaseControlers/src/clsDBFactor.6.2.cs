@@ -474,7 +474,7 @@ namespace Zalmerex.DataBaseControlers
 
                 foreach (var grp in tozihGoup)
                 {
-                    int radif = grp.Key;
+                    int radif = (int)grp.Key;
 
                     if (budyfactorDict.TryGetValue(radif, out var item))
                     {
