@@ -55,20 +55,6 @@ namespace Zalmerex
         }
 
         /// <summary>
-<<<<<<< HEAD
-        /// فهرست شهرها و بخش ها (BrowseViewCityTownship) برای انتخاب؛ با تایید، ردیف برگزیده و true برگردانده می شود.
-        /// </summary>
-        private void CallCityTownShip(EnTypeCityTownship ETypeCityTownship, int pCityID, ref Zalmerex.DataBaseControlers.clsViewCityTownships ViewCityTownships,
-            EnSetrr pESetrr, ref bool functionReturnValue, user pCurrentUsers, bool useRightPanel)
-        {
-            BrowseViewCityTownship frm = new BrowseViewCityTownship(ETypeCityTownship, pCityID, pESetrr, pCurrentUsers);
-            if (frm.ShowDialog() == DialogResult.OK && frm.ViewCityTownships != null)
-            {
-                ViewCityTownships = frm.ViewCityTownships;
-                functionReturnValue = true;
-            }
-            frm.Dispose();
-=======
         /// The picker: the list of the kind asked for, in a dialog; OK hands back the chosen row.
         /// </summary>
         private static void CallCityTownShip(EnTypeCityTownship ETypeCityTownship, int pCityID, ref clsViewCityTownships ViewCityTownships, EnSetrr pESetrr, ref bool result, user pCurrentUsers, bool useRightPanel = false)
@@ -80,7 +66,6 @@ namespace Zalmerex
                 result = true;
             }
             Browse.Dispose();
->>>>>>> main
         }
     }
 }
