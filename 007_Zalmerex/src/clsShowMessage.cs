@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
@@ -55,6 +56,15 @@ namespace Zalmerex
         {
             return ShowMessages(string.Join("\r\n", messages), "", title, btnTextOk, ShowMsgStyle, lengthCountdown, btnTextCancel,
                 DetailButtonVisible, waitTime, WaitForTime, DefaultBtn, btn);
+        }
+
+        /// <summary>
+        /// فهرست پیام ها (هر viewMessage در یک سطر) با دکمه های داده شده؛ OK یا Cancel برمی گرداند.
+        /// </summary>
+        public DialogResult ShowMessagesInGrid(EnSetrr ESetrr, user CurrentUsers, List<viewMessage> ListMessage, string title, string detail,
+            string btnTextOk, string btnTextCancel, EnFrmShowMessage ShowMsgStyle, Form owner)
+        {
+            return ShowMessages(ListMessage.Select(m => m.ViewMessage), title, btnTextOk, ShowMsgStyle, 0, btnTextCancel, btn: owner);
         }
 
         /// <summary>
