@@ -122,5 +122,121 @@ namespace Zalmerex.DataBaseControlers
                             " where " + where + ") t where rn = 1 order by code_cala";
             return clsDAL._Select(ref dt, strSql, pParameters: parameters.ToArray());
         }
+
+        /// <summary>
+        /// The carriers (barbari, kept in factor.mem5) written in factors, each once and in order of
+        /// name, numbered from 1 in Radif. N_factor (the N_factor of their operations) limits them to
+        /// the factors of those operations; empty: all factors.
+        /// </summary>
+        public List<ViewBarbari> SelectBarbari(string N_factor = "")
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            string nFactor = N_factor ?? "";
+            List<string> names = (from f in db.factors
+                                  join t in db.titles on f.kh_for equals t.Code
+                                  where f.mem5 != "" && (nFactor == "" || t.N_factor == nFactor)
+                                  select f.mem5).Distinct().ToList();
+            return names.Select(p => p.Trim()).Where(p => p != "").Distinct().OrderBy(p => p)
+                .Select((p, i) => new ViewBarbari { Radif = i + 1, Name = p }).ToList();
+        }
+
+        /// <summary>
+        /// The goods rows of a factor (BFactor; deleted rows and rows without goods aside) summed per
+        /// floating level of the row (IDLevelAfloat, with its TypeLevel), for posting its document:
+        /// the amounts (PriceKol, rounded by the decimal setting in SumPrice, as entered in
+        /// SumPriceAshari) of the rows without a related account, and in SumMortabet those of the
+        /// rows posted to their related account (hes_codd), the row (_takkh) and header (_takkhHF)
+        /// discounts, commission, tax, duties, carriage (_ker), quantity and currency amount.
+        /// Title and HFactor do not change the sums.
+        /// </summary>
+        public List<ListGroupLevelAfloat> GetListForSabtSanad(DstFactor.BFactorDataTable BFactor, stTitle Title, DstFactor.HFactorRow HFactor,
+            bool ISActiveDecimalAmount)
+        {
+            return BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0)
+                .GroupBy(p => p.IDLevelAfloat)
+                .Select(grp => new ListGroupLevelAfloat
+                {
+                    IDLevelAfloat = grp.Key,
+                    TypeLevel = grp.First().TypeLevel,
+                    SumPrice = grp.Where(p => p.hes_codd <= 0).Sum(p => ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, p.PriceKol)),
+                    SumPriceAshari = grp.Where(p => p.hes_codd <= 0).Sum(p => (decimal)p.PriceKol),
+                    SumMortabet = grp.Where(p => p.hes_codd > 0).Sum(p => ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, p.PriceKol)),
+                    TakhfifRadifiFactor = grp.Sum(p => p._takkh),
+                    TakhfifHesabFactor = grp.Sum(p => p._takkhHF),
+                    SumTakhfif = grp.Sum(p => p._takkh + p._takkhHF),
+                    SumPorsant = grp.Sum(p => p.Porsant),
+                    SumMaliat = grp.Sum(p => p.Maliat),
+                    SumAvarez = grp.Sum(p => p.Avarez),
+                    SumMaliatAvarez = grp.Sum(p => p.Maliat + p.Avarez),
+                    SumKer = grp.Sum(p => p._ker),
+                    SumKerayeAnam = grp.Sum(p => p._ker),
+                    SumTedad = grp.Sum(p => (decimal)p.tedadFactor),
+                    SumCurrencyTotalPrice = grp.Sum(p => p.CurrencyTotalPrice)
+                }).ToList();
+        }
+
+        /// <summary>
+        /// The goods rows of a factor (dstFactor.BFactor; deleted rows and rows without goods aside)
+        /// summed per goods and floating level, for the permanent-inventory document: name, unit,
+        /// inventory (CodeMojodi) and cost (CodeBaha) accounts, quantity, amounts, discounts and
+        /// carriage, and the cost of the quantity (BahayeTamamShode, rounded by the decimal
+        /// setting): the quantity at the average purchase price of the goods, that is the amount
+        /// less discount over the quantity of the purchase rows (operations of Bargg 2) up to the
+        /// factor's date, the factors of Factors (the one being edited) aside. Services (khdm) cost
+        /// nothing. Title, factor, Code, TypeSerialCount and RowIndex do not change the rows.
+        /// </summary>
+        public List<ListDaemiCala> GetListForDaemiCala(DstFactor dstFactor, stTitle Title, int factor, int Code, byte TypeSerialCount,
+            List<ListFactorKHFor> Factors, long? RowIndex, bool ISActiveDecimalAmount)
+        {
+            var rows = dstFactor.BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0).ToList();
+            string date = dstFactor.HFactor.Count > 0 ? dstFactor.HFactor[0].date : "";
+            decimal exchangeRate = dstFactor.HFactor.Count > 0 ? dstFactor.HFactor[0].ExchangeRate : 0;
+            List<decimal> codes = rows.Select(p => (decimal)p.codeKalaFactor).Distinct().ToList();
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = "t.Bargg = 2 and f.code_cala in " + SqlInList(codes, "k", parameters);
+            if (!string.IsNullOrEmpty(date))
+            {
+                where += " and h.date <= @date";
+                parameters.Add(new SqlParameter("@date", date));
+            }
+            foreach (ListFactorKHFor item in Factors ?? new List<ListFactorKHFor>())
+            {
+                int n = parameters.Count;
+                where += " and not (f.kh_for = @kf" + n + " and f.factor = @f" + n + ")";
+                parameters.Add(new SqlParameter("@kf" + n, item.kh_for));
+                parameters.Add(new SqlParameter("@f" + n, item.factor));
+            }
+            DataTable dtPrice = new DataTable();
+            if (codes.Count > 0)
+                clsDAL._Select(ref dtPrice, "select f.code_cala, case when sum(f.tedad) = 0 then 0 else (sum(f.tedad * f.price) - sum(f.takkh)) / sum(f.tedad) end price" +
+                    " from factor f inner join factorheader h on f.kh_for = h.kh_for and f.factor = h.factor inner join title t on t.Code = f.kh_for" +
+                    " where " + where + " group by f.code_cala", pParameters: parameters.ToArray());
+            Dictionary<decimal, decimal> price = dtPrice.AsEnumerable().ToDictionary(p => clsMath.val_Decimal(p["code_cala"]), p => clsMath.val_Decimal(p["price"]));
+            return rows.GroupBy(p => new { p.codeKalaFactor, p.IDLevelAfloat })
+                .Select(grp =>
+                {
+                    DstFactor.BFactorRow first = grp.First();
+                    double tedad = grp.Sum(p => p.tedadFactor);
+                    decimal cost = first.khdm != 0 || !price.ContainsKey(first.codeKalaFactor) ? 0
+                        : ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, (decimal)tedad * price[first.codeKalaFactor]);
+                    return new ListDaemiCala
+                    {
+                        code_cala = first.codeKalaFactor,
+                        name = first.nameKalaFactor,
+                        vahedKala = first.vahedKala,
+                        IDLevelAfloat = grp.Key.IDLevelAfloat,
+                        CodeMojodi = first.CodeMojodi,
+                        CodeBaha = first.CodeBaha,
+                        khdm = first.khdm,
+                        sumTedad = tedad,
+                        sumPricekol = grp.Sum(p => ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, p.PriceKol)),
+                        sumPricekolAshari = grp.Sum(p => (decimal)p.PriceKol),
+                        sumTakhfif = grp.Sum(p => p._takkh + p._takkhHF),
+                        SumKerayeAnam = grp.Sum(p => p._ker),
+                        BahayeTamamShode = cost,
+                        SumCurrencyCostTotalPrice = exchangeRate > 0 ? Math.Round(cost / exchangeRate, 3) : 0
+                    };
+                }).ToList();
+        }
     }
 }

@@ -72,6 +72,11 @@ namespace Zalmerex
         public user CurrentUsers;
 
         /// <summary>
+        /// پنجره اصلی ای که پنل سمت راست فرم را در آن باز کرده است.
+        /// </summary>
+        public frmMain ParentFormMain;
+
+        /// <summary>
         /// حالت فرم (جدید، اصلاح، نمایش لیست ...) که سازنده فرم تعیین می کند.
         /// </summary>
         public FormState FormState { get; set; }
@@ -212,6 +217,17 @@ namespace Zalmerex
         public void SelectNextControl()
         {
             DoSelectNextControl(true);
+        }
+
+        /// <summary>
+        /// کنترلی که اکنون فوکوس دارد (درونی ترین کنترل فعال، درون پنل ها و گروه ها).
+        /// </summary>
+        public Control DoFindFocusedControl()
+        {
+            Control control = ActiveControl;
+            while (control is ContainerControl container && container.ActiveControl != null)
+                control = container.ActiveControl;
+            return control;
         }
 
         /// <summary>
