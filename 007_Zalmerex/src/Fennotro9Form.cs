@@ -111,6 +111,14 @@ namespace Zalmerex
         }
 
         /// <summary>
+        /// عنوان پنجره را نام کار (ESetrr) می گذارد.
+        /// </summary>
+        protected void Evaluate()
+        {
+            Text = clsUTSanad.GetNameESetrr(ESetrr, true);
+        }
+
+        /// <summary>
         /// پیش از اجرای کلید میانبر کاربر، مقادیر ردیف جاری فرم را در objHotkeyParameter می گذارد.
         /// </summary>
         protected virtual void DoSetHotkeyParams()

@@ -118,6 +118,29 @@ namespace Zalmerex
         protected string azTarikh = "";
         protected string taTarikh = "";
 
+        /// <summary>
+        /// نخستین کنترل بازه تاریخ پنل (از تاریخ ... تا تاریخ) در outputFormSpecs؛ بی آن، null.
+        /// </summary>
+        FormSpecs DateRangeSpecs
+        {
+            get { return outputFormSpecs == null ? null : outputFormSpecs.Find(f => f != null && f.ControlType == ControlTypes.fromToTextbox && f.ControlDataType == ControlDataTypes.Date); }
+        }
+
+        /// <summary>
+        /// از تاریخ و تا تاریخ بازه تاریخ پنل؛ پنل بی بازه تاریخ azTarikh و taTarikh را می خواند و می نویسد.
+        /// </summary>
+        public string MinDate
+        {
+            get { FormSpecs fs = DateRangeSpecs; return fs != null ? fs.FromToTextEdit1.Text : azTarikh; }
+            set { FormSpecs fs = DateRangeSpecs; if (fs != null) fs.FromToTextEdit1.Text = value; else azTarikh = value; }
+        }
+
+        public string MaxDate
+        {
+            get { FormSpecs fs = DateRangeSpecs; return fs != null ? fs.FromToTextEdit2.Text : taTarikh; }
+            set { FormSpecs fs = DateRangeSpecs; if (fs != null) fs.FromToTextEdit2.Text = value; else taTarikh = value; }
+        }
+
         public decimal CodeHesab;
         public string NameHesab = "";
         public string OnvanHesab = "";

@@ -19,7 +19,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
                 Program.MainForm.clsNewRightPanelObject.expansionButtonAction(true);
             if (openingForm != null)
                 openingForm.Dispose();
-            openingForm = new Menu__Modiriyati.F_TaxStuff.Browse_GovTaxReport(ESetrr, CurrentUsers);
+            openingForm = new IxlaFen._Factor._Detial_.Form.Browse_ViewFactorHeaderGovTaxe(ESetrr, CurrentUsers, null);
             openingForm.SetSizeBasedOnParent(false);
             openingForm.WindowState = FormWindowState.Normal;
             showOutputWindow(ESetrr);
