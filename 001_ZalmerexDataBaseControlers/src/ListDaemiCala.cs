@@ -42,16 +42,7 @@ namespace Zalmerex.DataBaseControlers
         public decimal BahayeTamamShode { get; set; }
 
         /// <summary>
-<<<<<<< HEAD
-        /// The goods' cost-of-goods account (the price pattern's account, BFactor.CodeBaha).
-        /// </summary>
-        public decimal CodeBaha { get; set; }
-
-        /// <summary>
-        /// BahayeTamamShode in the factor's currency (0 without an exchange rate).
-=======
         /// The cost price of the quantity in the factor's currency.
->>>>>>> main
         /// </summary>
         public decimal SumCurrencyCostTotalPrice { get; set; }
     }
