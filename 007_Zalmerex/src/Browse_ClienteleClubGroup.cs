@@ -185,7 +185,7 @@ namespace Zalmerex
                 ColumnProperties.InFilterData = true;
                 ColumnProperties.InDefaultSearchData = true;
                 ColumnProperties.InExport = true;
-                ColumnProperties.TypeSerach = EnTypeSerach.Text;
+                ColumnProperties.TypeSerach = EnTypeSerach.text;
                 GridColumnProperties.ListColumnProperties.Add(ColumnProperties);
             }
             {

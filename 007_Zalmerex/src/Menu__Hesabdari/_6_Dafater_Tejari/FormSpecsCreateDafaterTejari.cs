@@ -51,7 +51,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
                 formSpecs_TypeHesab, formSpecs_TypeEf, formSpecs_TypeEhk, formSpecs_TypeMovaghat, formSpecs_CSVSeperatorCombo, formSpecs_EcodingCombo
             };
 
-            EvaluatePanel(); SetLocSize();
+            EvaluatePanel(); SetDefault(); SetLocSize();
 
             return outputFormSpecs;
         }
