@@ -238,5 +238,89 @@ namespace Zalmerex.DataBaseControlers
                     };
                 }).ToList();
         }
+
+        /// <summary>
+        /// The goods that the marketers' factors sold, one row a goods numbered from 1: quantity, in
+        /// packs of the goods' in_baste, amount (quantity times price), row discounts (takkh),
+        /// prizes (anaam), share of the factor discounts (takkhHF) and the net (amount less both
+        /// discounts). The rows are those of the operations in dtSelected (column code; no rows:
+        /// all), of the factors azFactor to taFactor and the dates azTarikh to taTarikh (0 or empty:
+        /// open), of the goods group codeGorouhKala, the store codeAnbar and the party codeHesab
+        /// and the parties under it (0: all), of the goods AzCodeKala to TaCodeKala (0: open), of
+        /// the floating levels ListIDLevelN (empty: all) and of the SQL condition expLevelAfloat on
+        /// the floating levels (empty: none). titleExpLevelAfloat and Bargg do not change the rows.
+        /// </summary>
+        public List<clsViewKalaForoushBazaryab> selectKalaForoushBazaryab(string azTarikh, string taTarikh, DataTable dtSelected, int azFactor, int taFactor,
+            int codeGorouhKala, int codeAnbar, decimal codeHesab, string titleExpLevelAfloat, string expLevelAfloat, List<long> ListIDLevel1,
+            List<long> ListIDLevel2, List<long> ListIDLevel3, int Bargg, decimal AzCodeKala, decimal TaCodeKala)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = " 1=1 ";
+            if (dtSelected != null && dtSelected.Rows.Count > 0 && dtSelected.Columns.Contains("code"))
+                where += " and f.kh_for in " + SqlInList(dtSelected.AsEnumerable().Select(p => clsMath.val_Decimal(p["code"])), "t", parameters);
+            Action<string, string, object> add = (condition, name, value) => { where += " and " + condition; parameters.Add(new SqlParameter(name, value)); };
+            if (azFactor > 0) add("f.factor >= @azFactor", "@azFactor", azFactor);
+            if (taFactor > 0) add("f.factor <= @taFactor", "@taFactor", taFactor);
+            if (!string.IsNullOrEmpty(azTarikh)) add("h.date >= @azTarikh", "@azTarikh", azTarikh);
+            if (!string.IsNullOrEmpty(taTarikh)) add("h.date <= @taTarikh", "@taTarikh", taTarikh);
+            if (codeGorouhKala > 0) add("a.type_code = @codeGorouhKala", "@codeGorouhKala", codeGorouhKala);
+            if (codeAnbar > 0) add("f.anbar = @codeAnbar", "@codeAnbar", codeAnbar);
+            if (AzCodeKala > 0) add("f.code_cala >= @AzCodeKala", "@AzCodeKala", AzCodeKala);
+            if (TaCodeKala > 0) add("f.code_cala <= @TaCodeKala", "@TaCodeKala", TaCodeKala);
+            if (codeHesab > 0)
+            {
+                add("left(ltrim(str(f.code_kf, 18)), @lenKf) = @codeHesab", "@codeHesab", codeHesab.ToString());
+                parameters.Add(new SqlParameter("@lenKf", codeHesab.ToString().Length));
+            }
+            List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
+            for (int i = 0; i < levels.Length; i++)
+                if (levels[i] != null && levels[i].Count > 0)
+                    where += " and f.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
+            if (!string.IsNullOrWhiteSpace(expLevelAfloat))
+                where += " and (" + expLevelAfloat + ")";
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select f.code_cala, a.name, a.vahed, a.in_baste, sum(f.tedad) tedad, sum(f.tedad * f.price) mablag," +
+                " sum(f.takkh) takkh, sum(f.anaam) anaam, sum(f.takkhHF) takkhHF" +
+                " from factor f inner join factorheader h on f.kh_for = h.kh_for and f.factor = h.factor inner join anbar a on a.code_cala = f.code_cala" +
+                " where " + where + " group by f.code_cala, a.name, a.vahed, a.in_baste order by f.code_cala", pParameters: parameters.ToArray());
+            return dt.AsEnumerable().Select((p, i) =>
+            {
+                double tedad = clsMath.val_double(p["tedad"]), inBaste = clsMath.val_double(p["in_baste"]);
+                decimal mablag = clsMath.val_Decimal(p["mablag"]), takkh = clsMath.val_Decimal(p["takkh"]), takkhHF = clsMath.val_Decimal(p["takkhHF"]);
+                return new clsViewKalaForoushBazaryab
+                {
+                    Radif = i + 1,
+                    CodeKala = clsMath.val_Decimal(p["code_cala"]),
+                    NameKala = clsStaticFunction.ToStringNull(p["name"]),
+                    Vahed = clsStaticFunction.ToStringNull(p["vahed"]),
+                    TedadInBaste = inBaste,
+                    BasteForoush = inBaste > 0 ? Math.Round(tedad / inBaste, 3) : 0,
+                    TedadForoush = tedad,
+                    MablagForoush = mablag,
+                    TakhfifRadifi = takkh,
+                    Javayez = clsMath.val_Decimal(p["anaam"]),
+                    TakhfifHF = takkhHF,
+                    Khales = mablag - takkh - takkhHF
+                };
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The loading sheets (reportbargkhorojkala) of ID (0: all), with their date and the driver's
+        /// account and name, in the order of their IDs.
+        /// </summary>
+        public List<Class.F_ReportBargKhorojKala.View.ClsViewReportBargKhorojKala> SelectViewReportBargKhorojKala(int ID)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            return (from r in db.reportbargkhorojkalas
+                    join h in db.hesabs on r.codeHesab equals h.code into hs
+                    from h in hs.DefaultIfEmpty()
+                    where ID == 0 || r.ID == ID
+                    orderby r.ID
+                    select new Class.F_ReportBargKhorojKala.View.ClsViewReportBargKhorojKala
+                    {
+                        ID = r.ID, Date = r.date, Code_ran = r.codeHesab, Onvan_ran = h == null ? "" : h.onvan
+                    }).ToList();
+        }
     }
 }
