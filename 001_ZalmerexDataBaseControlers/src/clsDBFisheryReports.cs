@@ -63,7 +63,7 @@ namespace Zalmerex.DataBaseControlers
                 if (lstFactor.Count > 0)
                 {
                     clsDBStore dbStore = new clsDBStore();
-                    List<ClsViewStore> lstStores = dbStore.GetStores(StoreType: StoreType);
+                    List<ClsViewStore> lstStores = dbStore.GetStores(EStoreType: StoreType);
                     // For the input/output report the title is matched on the absolute kh_for, so
                     // negative and positive codes of the same title both pass; the food and
                     // medicine branches match on the signed value.

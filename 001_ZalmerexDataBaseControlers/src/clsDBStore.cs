@@ -123,6 +123,47 @@ namespace Zalmerex.DataBaseControlers
             clsDAL._DoCommand(strQ);
         }
 
+        public List<ClsViewStore> GetStores(int? code_anb = null, bool ExceptCode = false, EnStoreType EStoreType = EnStoreType.nothing, int? PageIndex = null, int? PageSize = null
+             , List<clsSearchField> ListSearchField = null, List<clsOrderby> ArrclsOrderby = null, string DBName = "", List<clsColumnTotalOperation> lstColumnTotalOperation = null, bool WithTraking = false, LinqDataBaseDataContext db = null)
+        {
+            if (ArrclsOrderby == null)
+                ArrclsOrderby = new List<clsOrderby>();
+            if (ListSearchField == null)
+                ListSearchField = new List<clsSearchField>();
+            if (lstColumnTotalOperation == null)
+                lstColumnTotalOperation = new List<clsColumnTotalOperation>();
+            if (DBName != "")
+                DBName = new clsUTDataBase().correctDBName(DBName);
+            clsUTCommon cls = new clsUTCommon();
+            cls.SetOrderTableName<ClsViewStore>(ArrclsOrderby);
+            cls.SetSearchTableName<ClsViewStore>(ListSearchField);
+            string sqlSum = cls.SetTotalOperation<ClsViewStore>(lstColumnTotalOperation, false);
+            if (db == null)
+                db = clsDAL.SetLinqTransaction(null, null, DBName);
+            FilterSearch<ClsViewStore> fs = new FilterSearch<ClsViewStore>();
+
+            // A code of 0 or none takes every store; nothing, All and همه take every store type.
+            IQueryable<store> stores = db.stores;
+            if (code_anb > 0)
+                stores = ExceptCode ? stores.Where(p => p.Cc_anb != code_anb.Value) : stores.Where(p => p.Cc_anb == code_anb.Value);
+            if (EStoreType != EnStoreType.nothing && EStoreType != EnStoreType.All && EStoreType != EnStoreType.همه)
+                stores = stores.Where(p => p.Type == (short)EStoreType);
+
+            IQueryable<ClsViewStore> iq = WithTraking
+                ? from p in stores
+                  join tp in db.traking_stores on p.RecordID equals tp.RecordID
+                  select new ClsViewStore { Cc_anb = p.Cc_anb, Nn_anb = p.Nn_anb, Type = p.Type, RecordID = p.RecordID, SendInventoryTo = p.SendInventoryTo, DateTraking = tp.DateTraking, TrakingNumber = tp.TrakingNumber }
+                : from p in stores
+                  select new ClsViewStore { Cc_anb = p.Cc_anb, Nn_anb = p.Nn_anb, Type = p.Type, RecordID = p.RecordID, SendInventoryTo = p.SendInventoryTo };
+            iq = iq.Where(fs.GetWherePredicate(ListSearchField));
+            iq = ArrclsOrderby.Count > 0 ? iq.OrderByDynamic(ArrclsOrderby).AsQueryable() : iq.OrderBy(p => p.Cc_anb);
+            if (PageIndex == 1)
+                cls.SetTotalOperationValue(iq, sqlSum, PageIndex, lstColumnTotalOperation);
+            if (PageSize > 0 && PageIndex > 0)
+                iq = iq.Skip((PageIndex.Value - 1) * PageSize.Value).Take(PageSize.Value);
+            return iq.ToList();
+        }
+
         public List<int> GelListSendInventoryTo(EnSendInventoryTo ESendInventoryTo,LinqDataBaseDataContext DB)
         {
             if (DB == null)

@@ -631,12 +631,12 @@ namespace Zalmerex.Utilities
         HesabMGoodsGroupLevel3 = 111,
         HesabMGoodsGroupLevel4 = 112,
         HesabMGoodsGroupLevel5 = 113,
-        MachineriesCost = 114,
-        dtConcourseSMS = 115,
-        شهر_شهرستان_روستا_های_واسط_کاربران = 116,
-        تنظیمات_توقفهای_ماشین_آلات = 117,
-        Afloats_View_LevelAfloatslast_LevelAfloat = 118,
-        view_LevelAfloatslast_SubVerifyOrderTransferToSalesPOS = 119,
+        MachineriesCost = del_CostMachinery_ID,
+        dtConcourseSMS = del_concourse,
+        شهر_شهرستان_روستا_های_واسط_کاربران = del_citytownship,
+        تنظیمات_توقفهای_ماشین_آلات = del_CostMachineryInteruptionReason_ID,
+        Afloats_View_LevelAfloatslast_LevelAfloat = del_levelafloat,
+        view_LevelAfloatslast_SubVerifyOrderTransferToSalesPOS = del_levelafloat_UQ,
     }
     //---------
     public enum ColumnFormat

@@ -339,7 +339,7 @@ namespace Zalmerex
                 // The table and view are both replaced. Assigning DataSource raises
                 // DataSourceChanged, which resizes the grid and reapplies its columns, search,
                 // sort and filter settings after every fetch.
-                dtAnbar = new clsDBStore().GetStores(storeType:storeType).ToDataTable();
+                dtAnbar = new clsDBStore().GetStores(EStoreType: storeType).ToDataTable();
 
                 dv = new DataView(dtAnbar);
                 dataGridView1.DataSource = dv;
