@@ -42,7 +42,7 @@ namespace Zalmerex.DataBaseControlers
         public decimal BahayeTamamShode { get; set; }
 
         /// <summary>
-        /// The cost price of the quantity in the factor's currency.
+        /// BahayeTamamShode in the factor's currency (0 without an exchange rate).
         /// </summary>
         public decimal SumCurrencyCostTotalPrice { get; set; }
     }
