@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Utilities;
 
 namespace Zalmerex.Menu__Warehouse.Level_Afloat.F_LastLevelAfloatNoUse
 {
