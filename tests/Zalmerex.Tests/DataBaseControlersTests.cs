@@ -41,6 +41,45 @@ namespace Zalmerex.Tests
 
 namespace Zalmerex.Tests
 {
+    public class BindingListTests
+    {
+        public class Row { public string name { get; set; } public int code { get; set; } public decimal price { get; set; } }
+
+        static Fennotro8BindingList<Row> Rows()
+        {
+            return new Fennotro8BindingList<Row>(new List<Row> {
+                new Row { name = "Ali", code = 1, price = 10m }, new Row { name = "Amir", code = 2, price = 5m },
+                new Row { name = "Bahram", code = 3, price = 7m }, new Row { name = "Sara", code = 4, price = 20m } }, null);
+        }
+
+        static string Names(Fennotro8BindingList<Row> rows, string filter)
+        {
+            rows.Filter = filter;
+            return string.Join(",", rows.Select(r => r.name));
+        }
+
+        // A browse grid's search text becomes the list's filter: like patterns by their % signs,
+        // comparisons, "and" before "or", parentheses; a sort holds while the filter changes.
+        [Fact]
+        public void TheGridFilterParsesConditionsAndKeepsTheSort()
+        {
+            var rows = Rows();
+            Assert.Equal("Ali,Amir", Names(rows, "name LIKE 'a%'@#$"));
+            Assert.Equal("Bahram", Names(rows, "name like '%am'@#$"));
+            Assert.Equal("Amir,Bahram,Sara", Names(rows, "name like '%r%'@#$"));
+            Assert.Equal("Amir,Bahram,Sara", Names(rows, "code>=2@#$"));
+            Assert.Equal("Ali,Amir,Bahram", Names(rows, "name <> 'Sara'@#$"));
+            Assert.Equal("Ali", Names(rows, "code = 1 or name like 'b%' and price > 100@#$"));
+            Assert.Equal("Ali,Bahram", Names(rows, "(code = 1 or name like 'b%') and price > 6@#$"));
+            Assert.Equal("Ali,Amir,Bahram,Sara", Names(rows, ""));
+
+            rows = Rows();
+            rows.Sort("price", System.ComponentModel.ListSortDirection.Descending);
+            Assert.Equal("Sara,Ali,Bahram,Amir", string.Join(",", rows.Select(r => r.name)));
+            Assert.Equal("Sara,Bahram,Amir", Names(rows, "code >= 2@#$"));
+        }
+    }
+
     public class LicenceTests
     {
         // The licence check of the start: with no dongle on the machine the lock is not found and the
