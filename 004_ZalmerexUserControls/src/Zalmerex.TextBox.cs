@@ -552,9 +552,8 @@ namespace Zalmerex.UserControls
             if (_Type == tType.Date)
             {
                 correctDate(Text);
-                // This takes the characters from just after the first '/' up to and including the
-                // last '/'.
-                tex =clsMath.val_int( Text.Substring(Text.IndexOf("/") + 1, Text.LastIndexOf("/") - Text.IndexOf("/")));
+                // The month stands between the first and the last '/'.
+                tex =clsMath.val_int( Text.Substring(Text.IndexOf("/") + 1, Text.LastIndexOf("/") - Text.IndexOf("/") - 1));
             }
             return tex;
         }
