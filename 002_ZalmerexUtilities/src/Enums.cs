@@ -1556,11 +1556,11 @@ namespace Zalmerex.Utilities
         ارسال_هم_نام_محصول_و_هم_توضیحات_ردیف = 3,
         ارسال_نشده = 4,
         NONE = هیچکدام,
-        SendFilePayCode = 5,
-        CombinationDescriptionAndFilePayCode = 6,
+        SendFilePayCode = ارسال_نام_کالا,
+        CombinationDescriptionAndFilePayCode = ارسال_شرح_ستاره,
         none = هیچکدام,
-        OutAddress = 7,
-        OutTariffHead = 8,
+        OutAddress = ارسال_نام_کالا,
+        OutTariffHead = ارسال_شرح_ستاره,
     }
 
     public enum EnGovTaxSubject

@@ -20,7 +20,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
                 Program.MainForm.clsNewRightPanelObject.expansionButtonAction(true);
             if (openingForm != null)
                 openingForm.Dispose();
-            openingForm = new Menu__Modiriyati.F_TaxStuff.frm_SettingTax(ESetrr, CurrentUsers);
+            openingForm = new Menu_Tax.F_cnfTax.frm_SaveCnfTax(ESetrr, CurrentUsers);
             openingForm.SetSizeBasedOnParent(false);
             openingForm.WindowState = FormWindowState.Normal;
             showOutputWindow(ESetrr);
