@@ -331,6 +331,19 @@ namespace Zalmerex
             }
             #endregion
 
+            #region TableColumnSetting
+            /// <summary>
+            /// یک ستون از ستون های جدول TableName (شرح جدول در clsFaDB؛ InImport و IsIdentity: فقط ستون های قابل ورود
+            /// و شناسه ای یا غیر آن) برای انتخاب؛ ستونی خالی (بی نام) اگر انتخابی نشد.
+            /// </summary>
+            public TableColumnSetting selectTableColumnSetting(user CurrentUsers, string TableName, bool? InImport, bool? IsIdentity)
+            {
+                List<TableColumnSetting> all = new Zalmerex.Facets.clsFaDB(true).ListTableColumnSetting(TableName, InImport, IsIdentity, true);
+                return PickRows(all, UtilitiesMessage.ستون, false, "ColumnName", "Description").Cast<TableColumnSetting>().FirstOrDefault()
+                    ?? new TableColumnSetting();
+            }
+            #endregion
+
             #region PricePattern
             /// <summary>نوع بهای الگوی قیمت کالای codeCala (دستی اگر کالا الگویی ندارد)</summary>
             public PricePatternType GetBahaTypeCala(int codeCala)
