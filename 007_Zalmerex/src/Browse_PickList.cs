@@ -7,7 +7,7 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 
-namespace Zalmerex.Menu__ClienteleClub
+namespace Zalmerex
 {
     /// <summary>
     /// A list of rows to pick from, in the program's grid with its search, filter and sort: Enter
