@@ -16,7 +16,8 @@ namespace Zalmerex
     {
         /// <summary>
         /// The cost domain with this ID; when there is none, the domains are listed to pick one
-        /// (an empty domain, ID 0, when nothing is picked).
+        /// (an empty domain, ID 0, when nothing is picked). The list opens as a dialog also when
+        /// useRightPanel is asked: no right-panel list of domains exists.
         /// </summary>
         public clsViewCostDomain CostDomain(long ID, user CurrentUsers, bool useRightPanel = false)
         {
