@@ -78,7 +78,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
             decimal sum = (from r in DB.roozs
                            where (ListCostDomainID.Any() ? ListCostDomainID.Contains(r.roozheader.CostDomain_ID)
                                   : (r.roozheader.date.CompareTo(AzTarikh) >= 0 && r.roozheader.date.CompareTo(TaTarikh) <= 0))
-                           && codes.Any(c => r.code.ToString().StartsWith(c))
+                           && codes.Any(c => r.code.ToString().Length >= c.Length && r.code.ToString().Substring(0, c.Length) == c)
                            select (decimal?)(r.bedeh - r.bestan)).Sum() ?? 0;
             return EDirectType == EnDirectType.Bestan ? -sum : sum;
         }
