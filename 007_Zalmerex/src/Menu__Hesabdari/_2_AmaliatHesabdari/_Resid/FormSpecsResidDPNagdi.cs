@@ -2,7 +2,6 @@ using Zalmerex.Utilities;
 using Zalmerex.UserControls;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Menu__Hesabdari._3_Menu_Taraz;
 
 namespace Zalmerex.Menu__Hesabdari._2_AmaliatHesabdari._Resid
 {
