@@ -141,6 +141,16 @@ namespace Zalmerex
             set { FormSpecs fs = DateRangeSpecs; if (fs != null) fs.FromToTextEdit2.Text = value; else taTarikh = value; }
         }
 
+        /// <summary>
+        /// کاربران برگزیده پنل (clsDataBase.Selects.selectUser)؛ پنل بی انتخاب کاربر، خالی.
+        /// </summary>
+        protected List<user> _ListUser = new List<user>();
+
+        public List<user> ListUser
+        {
+            get { return _ListUser; }
+        }
+
         public decimal CodeHesab;
         public string NameHesab = "";
         public string OnvanHesab = "";
