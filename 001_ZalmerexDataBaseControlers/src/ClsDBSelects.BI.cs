@@ -18,7 +18,7 @@ namespace Zalmerex.DataBaseControlers
         /// (from 1) of PageSize rows (either 0 or null: all); the totals that
         /// lstColumnTotalOperation asks for are computed over all filtered rows.
         /// </summary>
-        static List<T> PageRows<T>(IEnumerable<T> rows, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
+        internal static List<T> PageRows<T>(IEnumerable<T> rows, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
             List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation)
         {
             if (ArrclsOrderby == null) ArrclsOrderby = new List<clsOrderby>();

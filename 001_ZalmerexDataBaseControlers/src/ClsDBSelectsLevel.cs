@@ -109,5 +109,28 @@ namespace Zalmerex.DataBaseControlers
                     orderby v.TAfloat, v.CodeAfloat, v.Level1, v.Level2, v.Level3
                     select v).ToList();
         }
+
+        /// <summary>
+        /// The goods hidden from the marketer IDVisitor (his floating level, hidencalalevelafloat),
+        /// with their names and tracking rows (traking_hidencalalevelafloat), numbered from 1;
+        /// filtered, sorted and paged like the other lists.
+        /// </summary>
+        public List<clsViewHidenCalaLevelAfloat> SelectViewHidenCalaLevelAfloat(long IDVisitor, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
+            List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            var rows = (from h in db.hidencalalevelafloats
+                        join t in db.traking_hidencalalevelafloats on h.RecordID equals t.RecordID into ts
+                        from t in ts.DefaultIfEmpty()
+                        where h.IDLevelAfloat == IDVisitor
+                        orderby h.code_cala
+                        select new { h.code_cala, nameCala = h.anbar.name, h.IDLevelAfloat, NameLevelAfloat = h.levelafloat.name, h.RecordID, t }).ToList()
+                .Select((p, i) => new clsViewHidenCalaLevelAfloat
+                {
+                    RowIndex = i + 1, Code_Cala = p.code_cala, nameCala = p.nameCala, IDLevelAfloat = p.IDLevelAfloat, NameLevelAfloat = p.NameLevelAfloat,
+                    RecordID = p.RecordID, DateTraking = p.t == null ? default(DateTime) : p.t.DateTraking, TrakingNumber = p.t == null ? 0 : p.t.TrakingNumber
+                });
+            return ClsDBSelects.PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
     }
 }
