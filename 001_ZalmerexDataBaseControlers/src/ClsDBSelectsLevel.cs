@@ -132,5 +132,66 @@ namespace Zalmerex.DataBaseControlers
                 });
             return ClsDBSelects.PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
         }
+
+        /// <summary>
+        /// The floating levels of the type ETypeAfloat (levelafloat.IDType; 0: all) of the period
+        /// DBName, with their tracking rows (traking_levelafloat), in the order of their codes;
+        /// filtered, sorted and paged like the other lists. PresentState does not change the rows.
+        /// </summary>
+        public List<viewTourPlan> selectViewTourPlan(EnTypeAfloat ETypeAfloat, string DBName, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
+            List<clsOrderby> ArrclsOrderby, EnLevelAfloatPresentState PresentState, List<clsColumnTotalOperation> lstColumnTotalOperation)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
+            byte type = (byte)ETypeAfloat;
+            var rows = (from l in db.levelafloats
+                        join tr in db.traking_levelafloats on l.RecordID equals tr.RecordID into trs
+                        from tr in trs.DefaultIfEmpty()
+                        where type == 0 || l.IDType == type
+                        orderby l.TAfloat, l.CodeAfloat, l.Level1, l.Level2, l.Level3
+                        select new { l, tr }).ToList()
+                .Select(p => new viewTourPlan
+                {
+                    IDLevelAfloat = p.l.IDLevelAfloat, TAfloat = p.l.TAfloat, CodeAfloat = p.l.CodeAfloat, Level1 = p.l.Level1, Level2 = p.l.Level2,
+                    Level3 = p.l.Level3, Name = p.l.name, RecordID = p.l.RecordID,
+                    DateTraking = p.tr == null ? default(DateTime) : p.tr.DateTraking, TrakingNumber = p.tr == null ? 0 : p.tr.TrakingNumber
+                });
+            return ClsDBSelects.PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
+
+        /// <summary>
+        /// The floating levels fixed for accounts and operations (levelafloathesabtitle) of the
+        /// levels of the type ETypeAfloat (0: all) of the period DBName, with their tracking rows
+        /// (traking_levelafloathesabtitle); filtered, sorted and paged like the other lists.
+        /// </summary>
+        public List<viewTourPlanCustomer> selectViewTourPlanCustomer(EnTypeAfloat ETypeAfloat, string DBName, int? PageIndex, int? PageSize,
+            List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
+            byte type = (byte)ETypeAfloat;
+            var rows = (from lh in db.levelafloathesabtitles
+                        join tr in db.traking_levelafloathesabtitles on lh.RecordID equals tr.RecordID into trs
+                        from tr in trs.DefaultIfEmpty()
+                        where type == 0 || db.levelafloats.Any(l => l.TAfloat == lh.TAfloat && l.CodeAfloat == lh.CodeAfloat && l.Level1 == lh.Level1
+                                  && l.Level2 == lh.Level2 && l.Level3 == lh.Level3 && l.IDType == type)
+                        orderby lh.TAfloat, lh.CodeAfloat, lh.Level1, lh.Level2, lh.Level3
+                        select new { lh, tr }).ToList()
+                .Select(p => new viewTourPlanCustomer
+                {
+                    CodeHesab = p.lh.CodeHesab, TAfloat = p.lh.TAfloat, CodeAfloat = p.lh.CodeAfloat, Level1 = p.lh.Level1, Level2 = p.lh.Level2,
+                    Level3 = p.lh.Level3, CodeTitle = p.lh.CodeTitle, Level = p.lh.Level, RecordID = p.lh.RecordID,
+                    DateTraking = p.tr == null ? default(DateTime) : p.tr.DateTraking, TrakingNumber = p.tr == null ? 0 : p.tr.TrakingNumber
+                });
+            return ClsDBSelects.PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
+
+        /// <summary>
+        /// All the floating levels fixed for accounts and operations (levelafloathesabtitle) of the
+        /// period DBName; see selectViewTourPlanCustomer.
+        /// </summary>
+        public List<viewTourPlanCustomer> selectViewLevelAfloatTitle(string DBName, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
+            List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation)
+        {
+            return selectViewTourPlanCustomer(EnTypeAfloat.None, DBName, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
     }
 }
