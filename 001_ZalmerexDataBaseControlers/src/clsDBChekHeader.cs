@@ -16,6 +16,11 @@ namespace Zalmerex.DataBaseControlers
     /// </summary>
     public class clsDBChekHeader
     {
+        /// <summary>
+        /// The column of DstFactor.chekheader that holds the order cheque (orderscheque.ChequeID)
+        /// that a header was added for, so that the caller finds the header again after the save.
+        /// </summary>
+        public const string ChequeIDColumn = "ChequeID";
         public void Insert(int radif_ch, string d_p, byte doreh, string shobe, long number, decimal SayadNumber, bool ElectronicCheck,
             string date_ch, decimal mablag, string sh_hesab, string mem, string chek_Serial, long recIndex,
             DstFactor.chekheaderDataTable DTchekHeader = null, long Event_ID = -1, bool ChangeLog = false,
@@ -183,6 +188,24 @@ namespace Zalmerex.DataBaseControlers
             return (from h in db.chekheaders
                     where db.chekroozs.Any(r => r.San_no == san_no && r.radif_ch == h.radif_ch && r.d_p == h.d_p && r.doreh == h.doreh)
                     select h).ToList();
+        }
+
+        /// <summary>
+        /// The cheque headers of DstBodySanad by key (zero or empty parts match all), by the
+        /// document san_no they are linked to (chekrooz), by installment use (VamDarParChek) and
+        /// by the order cheque they were added for (ChequeIDColumn).
+        /// </summary>
+        public List<DstFactor.chekheaderRow> SelectInDT(DstFactor DstBodySanad, int radif_ch, string d_p, byte doreh, decimal? san_no,
+            EnSelectchekheader ESelectchekheader, Guid ChequeID)
+        {
+            bool HasChequeID = DstBodySanad.chekheader.Columns.Contains(ChequeIDColumn);
+            return DstBodySanad.chekheader.Where(h => h.RowState != DataRowState.Deleted
+                && (radif_ch == 0 || h.radif_ch == radif_ch) && (string.IsNullOrEmpty(d_p) || h.d_p == d_p) && (doreh == 0 || h.doreh == doreh)
+                && (san_no == null || DstBodySanad.chekrooz.Any(r => r.RowState != DataRowState.Deleted && r.san_no == san_no && r.radif_ch == h.radif_ch && r.d_p == h.d_p && r.doreh == h.doreh))
+                && (ChequeID == Guid.Empty || (HasChequeID && ChequeID.Equals(h[ChequeIDColumn])))
+                && (ESelectchekheader != EnSelectchekheader.OnlyShowVamDarparCheck && ESelectchekheader != EnSelectchekheader.WithOutShowVamDarparCheck
+                    || DstBodySanad.VamDarParChek.Any(v => v.RowState != DataRowState.Deleted && v.radif_ch == h.radif_ch && v.d_p == h.d_p && v.doreh == h.doreh)
+                        == (ESelectchekheader == EnSelectchekheader.OnlyShowVamDarparCheck))).ToList();
         }
 
         /// <summary>
