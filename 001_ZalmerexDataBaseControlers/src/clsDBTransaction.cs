@@ -563,7 +563,7 @@ namespace Zalmerex.DataBaseControlers
                     TSpan = objUTTimeSpan.createTimeList("DeletedDt_FactorAvamelRooz.RejectChanges", TSpan);
                 foreach (DstFactor.factoravamelroozRow dr in DeletedDt_FactorAvamelRooz)
                 {
-                    objDBFactorAvamelRooz.Delete(dr.Avamel_ID, clsMath.val_int(dr.factor_factor), clsMath.val_int(dr.factor_kh_for), clsMath.val_int(dr.san_no), clsMath.val_int(dr.radif), db == null ? null : db.factoravamelroozs);
+                    objDBFactorAvamelRooz.Delete(dr.Avamel_ID, clsMath.val_int(dr.factor_factor), clsMath.val_int(dr.factor_kh_for), clsMath.val_int(dr.San_no), clsMath.val_int(dr.Radif), db == null ? null : db.factoravamelroozs);
                 }
                 if (objUTTimeSpan != null)
                     TSpan = objUTTimeSpan.createTimeList("foreach (DstFactor.factoravamelroozRow", TSpan);
@@ -963,7 +963,7 @@ namespace Zalmerex.DataBaseControlers
 
                 foreach (DstFactor.tozihRow dr in DeletedDt_TozihEsl.Rows)
                 {
-                    objDBTozih.Delete(dr.kh_for, dr.factor, dr.radif, dr.seri, null, null, db == null ? null : db.tozihs);
+                    objDBTozih.Delete((int)dr.kh_for, (int)dr.factor, (int)dr.radif, dr.seri, null, null, db == null ? null : db.tozihs);
                 }
                 if (objUTTimeSpan != null)
                     TSpan = objUTTimeSpan.createTimeList("foreach (DstFactor.tozihRow", TSpan);
@@ -1097,7 +1097,7 @@ namespace Zalmerex.DataBaseControlers
                     TSpan = objUTTimeSpan.createTimeList("DeletedDt_FactorRoozH.RejectChanges", TSpan);
                 foreach (DstFactor.factorroozhRow dr in DeletedDt_FactorRoozH.Rows)
                 {
-                    objDBFactorRoozH.Delete(null, dr.kh_for, dr.factor, null, db == null ? null : db.factorroozhs);
+                    objDBFactorRoozH.Delete(null, (int)dr.kh_for, (int)dr.factor, null, db == null ? null : db.factorroozhs);
                 }
 
                 if (objUTTimeSpan != null)
@@ -1372,7 +1372,7 @@ namespace Zalmerex.DataBaseControlers
                                     clsMath.val_int(dr[dstFactor.factor.factorColumn.ColumnName, DataRowVersion.Original]), (int)dr.kh_for,
                                     NewFactor, max_SH_TTL, 0, dr.date, NewFactorRooz, Event_ID, (EnTypeStatusParcel)dr.TypeStatusParcel, null,
                                     null, dr.UserID, null, dr.SharhHeader, dr.DayCount, dr.TimeCount,
-                                    dr.CostDomain_ID, dr.Miz, db == null ? null : db.factorheaders, dr.Currency, dr.CostWorkStation_ID,
+                                    dr.CostDomain_ID, (int)dr.Miz, db == null ? null : db.factorheaders, (int)dr.Currency, dr.CostWorkStation_ID,
                                     dr.TypeTasvieh, dr.MablagBedBes, dr.MablagNaghd, dr.MablagPishPardakht, dr.WaznBarname,
                                     dr.IsCurrencyUnitsIDNull() || dr.CurrencyUnitsID == 0 ? (int?)null : dr.CurrencyUnitsID, dr.ExchangeRate, dr.NumberKotaz, dr.DateKotaz, dr.TaxBillIDParent);
                             }
@@ -1384,7 +1384,7 @@ namespace Zalmerex.DataBaseControlers
                                     .Insert((int)dr.kh_for, ref NewFactor, max_SH_TTL, 0, dr.date,
                                     ref NewFactorRooz, Event_ID, clsMath.val_int(Title.Code_ser), Title.RecIdxFactorRoozReset, dr.IsIDSubstationNull() ? (byte)0 : dr.IDSubstation, (EnTypeStatusParcel)dr.TypeStatusParcel, dr.UserID, dr.timeOutput,
                                     dr.RecordID == Guid.Empty ? Guid.NewGuid() : dr.RecordID, dr.SharhHeader, dr.DayCount,
-                                    dr.TimeCount, dr.CostDomain_ID, dr.Miz, dr.Currency, dr.IsCostWorkStation_IDNull() ? 0 : dr.CostWorkStation_ID,
+                                    dr.TimeCount, dr.CostDomain_ID, (int)dr.Miz, (int)dr.Currency, dr.IsCostWorkStation_IDNull() ? 0 : dr.CostWorkStation_ID,
                                     dr.TypeTasvieh, dr.MablagBedBes, dr.MablagNaghd, dr.MablagPishPardakht, dr.WaznBarname, dr.IsCurrencyUnitsIDNull() ? (int?)null : dr.CurrencyUnitsID,
                                     dr.ExchangeRate, dr.NumberKotaz, dr.DateKotaz, dr.TaxBillIDParent, dr.RowIndex, null, (EnTypeFactor)dr.TypeFactor,
                                     db == null ? null : db.factorheaders);
@@ -1585,7 +1585,7 @@ namespace Zalmerex.DataBaseControlers
                         else if (dr.RowState == DataRowState.Added)//if drwRooz.RowState == DataRowState.Added
                         {
                             objDBRoozHeader.insert(NewSanad
-                                , dr.date, dr.IsIDSubstationNull() ? (byte)0 : dr.IDSubstation, dr.RecordID == Guid.Empty ? Guid.NewGuid() : dr.RecordID, (byte)dr.vazz, dr.sharhSanad, dr.TypeSanad, 0, Event_ID, 0, dr.CostDomain_ID, null, db == null ? null : db.roozheaders);
+                                , dr.date, dr.IsIDSubstationNull() ? (byte)0 : (byte)dr.IDSubstation, dr.RecordID == Guid.Empty ? Guid.NewGuid() : dr.RecordID, (byte)dr.vazz, dr.sharhSanad, dr.TypeSanad, 0, Event_ID, 0, dr.CostDomain_ID, null, db == null ? null : db.roozheaders);
                         }
                         break;
 
@@ -1624,7 +1624,7 @@ namespace Zalmerex.DataBaseControlers
             {
                 if (dr.RowState == DataRowState.Added)
                 {
-                    objDBFactorRoozH.Insert(dr.kh_for, NewFactor, NewSanad, Event_ID, 0, null, db == null ? null : db.factorroozhs);
+                    objDBFactorRoozH.Insert((int)dr.kh_for, NewFactor, NewSanad, Event_ID, 0, null, db == null ? null : db.factorroozhs);
                 }
                 else if (dr.RowState == DataRowState.Modified)
                 {
@@ -1884,7 +1884,7 @@ namespace Zalmerex.DataBaseControlers
                     }
                     objDBChekAmaliat.Insert(dr.radif_ch, dr.d_p, dr.doreh, dr.Amaliat,
                                         dr.RadifAmaliat, dr.UserID, dr.Time_Log, dr.DateAmaliat, dr.barat, 0,
-                                        dr.IsIDSubstationNull() ? (byte)0 : dr.IDSubstation, dr.SayadCode, dr.SayadName, dr.BusyUser, null, Event_ID, false,
+                                        dr.IsIDSubstationNull() ? (byte)0 : (byte)dr.IDSubstation, dr.SayadCode, dr.SayadName, dr.BusyUser, null, Event_ID, false,
                                         db == null ? null : db.chekamaliats, dr.RowIndex, -1);
                 }
                 else if (dr.RowState == DataRowState.Modified)
@@ -2366,14 +2366,14 @@ namespace Zalmerex.DataBaseControlers
                 {
                     // ta at this point is the number of ledger and line updates that succeeded so
                     // far.
-                    objDBRoozUser.Insert(NewSanad, dr.userID, dr.Time, dr.TypeSabt, dr.Date, Event_ID, ta, null, db == null ? null : db.roozusers, "", null);
+                    objDBRoozUser.Insert(NewSanad, (long)dr.userID, dr.Time, dr.TypeSabt, dr.Date, Event_ID, ta, null, db == null ? null : db.roozusers, "", null);
 
                 }
                 else if (dr.RowState == DataRowState.Modified)
                 {
                     objDBRoozUser.Update(clsMath.val_int(dr[dstFactor.roozuser.san_noColumn.ColumnName, DataRowVersion.Original]), clsMath.val_int(dr[dstFactor.roozuser.TypeSabtColumn.ColumnName, DataRowVersion.Original]),
                         NewSanad,
-                        dr.userID,
+                        (long)dr.userID,
                         dr.Time, clsMath.val_long(dr.TypeSabt), dr.Date,
                         Event_ID, ta, null, null, db == null ? null : db.roozusers, null);
 
@@ -2534,8 +2534,8 @@ namespace Zalmerex.DataBaseControlers
             {
                 if (dr.RowState == DataRowState.Added)
                 {
-                    objDBTozih.Insert(Event_ID, ta, dr.kh_for, NewFactor, dr.seri,
-                        dr.codeRahgiri, dr.radif, null, db == null ? null : db.tozihs);
+                    objDBTozih.Insert(Event_ID, ta, (int)dr.kh_for, NewFactor, dr.seri,
+                        dr.codeRahgiri, (int)dr.radif, null, db == null ? null : db.tozihs);
                 }
                 ta++;
             }
@@ -2572,7 +2572,7 @@ namespace Zalmerex.DataBaseControlers
                 }
                 else if (dr.RowState == DataRowState.Modified)
                 {
-                    objClienteleclubPrestigeFactorHeader.Update(clsMath.val_long(dr[dstFactor.ClienteleclubPrestigeFactorHeader.IDColumn.ColumnName, DataRowVersion.Original]), dr.ID, dr.CCP_ID, dr.kh_for, dr.factor, dr.UsePrice, null);
+                    objClienteleclubPrestigeFactorHeader.Update(clsMath.val_long(dr[dstFactor.ClienteleclubPrestigeFactorHeader.IDColumn.ColumnName, DataRowVersion.Original]), dr.ID, dr.CCP_ID, (int)dr.kh_for, (int)dr.factor, dr.UsePrice, null);
 
                 }
             }
@@ -2613,7 +2613,7 @@ namespace Zalmerex.DataBaseControlers
                         objDBFactorAvamel.Insert(Event_ID, 0, dr.Avamel_ID, NewFactor, (int)dr.factor_kh_for,
                              dr.value, dr.mablagh,
                              dr.CurrencyValue, dr.CurrencyMablagh,
-                             dr.Bed_Code, dr.Bes_Code, dr.Type, clsMath.val_Decimal(dr.DefaultValue), dr.Sharh, dr.code_cala, null
+                             (long)dr.Bed_Code, (long)dr.Bes_Code, dr.Type, clsMath.val_Decimal(dr.DefaultValue), dr.Sharh, dr.code_cala, null
                              , db == null ? null : db.factoravamels);
 
                         ta++;
@@ -2693,7 +2693,7 @@ namespace Zalmerex.DataBaseControlers
                         // Cost-factor voucher links always use NewSanad.
                         objDBFactorAvamelRooz.Insert(dr.Avamel_ID, NewFactor, (int)dr.factor_kh_for
                             , NewSanad,
-                            (int)dr.radif, null,
+                            (int)dr.Radif, null,
                             db == null ? null : db.factoravamelroozs);
 
                     }
@@ -2839,8 +2839,8 @@ namespace Zalmerex.DataBaseControlers
                         User_ID, 1, clsUtDateTime.GetPersianDate(CalendarType, clsDBDateTime.GetServerDate()), clsDBDateTime.GetServerTime(false), "", "", "", "", 0, "");
                     // Each workflow creates a pending task, links it to this invoice, and sends it
                     // to the task's receiver or, when none is set, to User_ID.
-                    var CRMTodoWorkflow = new clsDBCRMTodoWorkflow().Insert(todo.ID, workflowTask.First().ID, KH_FOR: NewKh_For, FACTOR: NewFactor, Flow_ID: new clsDBCRMTodoWorkflow().GetMaxFlow_ID());
-                    var cartable = new clsDBCRMCartable().Insert(Event_ID, todo.ID, workflowTask.First().ReceiverUser_ID.HasValue ? workflowTask.First().ReceiverUser_ID : User_ID, clsUtDateTime.GetPersianDate(CalendarType, clsDBDateTime.GetServerDate()), clsDBDateTime.GetServerTime(false), 0, 0, 0, "", "", "");
+                    new clsDBCRMTodoWorkflow().Insert(todo.ID, workflowTask.First().ID, kh_for: NewKh_For, factor: NewFactor, Flow_ID: new clsDBCRMTodoWorkflow().GetMaxFlow_ID());
+                    new clsDBCRMCartable().Insert(Event_ID, todo.ID, workflowTask.First().ReceiverUser_ID.HasValue ? workflowTask.First().ReceiverUser_ID : User_ID, clsUtDateTime.GetPersianDate(CalendarType, clsDBDateTime.GetServerDate()), clsDBDateTime.GetServerTime(false), 0, 0, 0, "", "", "");
 
                     // The new task ids are returned so the caller can open or refresh them.
                     ChangeSave.CrmTodo_ID.Add(todo.ID);

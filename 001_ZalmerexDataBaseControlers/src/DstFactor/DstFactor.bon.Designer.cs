@@ -26,6 +26,8 @@ namespace Zalmerex.DataBaseControlers {
             
             private global::System.Data.DataColumn columnStatus;
             
+            internal global::System.Data.DataColumn columnDBID;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public bonDataTable() {
@@ -151,6 +153,7 @@ namespace Zalmerex.DataBaseControlers {
                 this.columnID = base.Columns["ID"];
                 this.columnMablag = base.Columns["Mablag"];
                 this.columnStatus = base.Columns["Status"];
+                this.columnDBID = base.Columns["DBID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -162,6 +165,10 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnMablag);
                 this.columnStatus = new global::System.Data.DataColumn("Status", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStatus);
+                // DBID: the id that the save gave a new coupon in the database (0 until then).
+                this.columnDBID = new global::System.Data.DataColumn("DBID", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnDBID.DefaultValue = 0;
+                base.Columns.Add(this.columnDBID);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -290,6 +297,15 @@ namespace Zalmerex.DataBaseControlers {
                 }
                 set {
                     this[this.tablebon.MablagColumn] = value;
+                }
+            }
+            
+            public int DBID {
+                get {
+                    return ((int)(this[this.tablebon.columnDBID]));
+                }
+                set {
+                    this[this.tablebon.columnDBID] = value;
                 }
             }
             

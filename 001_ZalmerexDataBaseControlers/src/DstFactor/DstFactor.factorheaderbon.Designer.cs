@@ -305,6 +305,14 @@ namespace Zalmerex.DataBaseControlers {
                 }
             }
             
+            /// <summary>The coupon (bon) of the DataSet that Bon_ID names.</summary>
+            public bonRow bonRow {
+                get {
+                    return global::System.Linq.Enumerable.FirstOrDefault(((DstFactor)(this.Table.DataSet)).bon,
+                        b => b.RowState != global::System.Data.DataRowState.Deleted && b.ID == this.Bon_ID);
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public int Bon_ID {

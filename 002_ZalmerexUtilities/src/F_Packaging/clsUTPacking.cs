@@ -16,7 +16,9 @@ namespace Zalmerex.Utilities.F_Packaging
             Available,
             Not_Available,
             همه = Both,
-            بسته_بندی_شده = Available
+            بسته_بندی_شده = Available,
+            Invoice = 3,
+            Packing = 4
         }
         //-------
 
