@@ -41,6 +41,25 @@ namespace Zalmerex.DataBaseControlers
             return value == null ? null : value.Replace("'", "''");
         }
 
+        /// <summary>
+        /// Goods from ViewKala: one good when afloatID (its code) is above 0, those of group level2 or
+        /// of the KalaType groups, and those whose code or name holds CodeOrName.
+        /// </summary>
+        public List<ViewKala> GetCala(int afloatID = 0, string TitlesccanType = "", LinqDataBaseDataContext linqDataBase = null, int anbar = 0, int level2 = 0,
+            List<int> KalaType = null, string CodeOrName = "", EnFilterCala calaFilter = EnFilterCala.All, int b_vahed = 0, bool IsFilter = false,
+            bool isAnbarKhadamatidha = true, bool isTablilKala = false, bool isTmzn = false)
+        {
+            LinqDataBaseDataContext db = linqDataBase ?? clsDAL.SetLinqTransaction();
+            CodeOrName = CodeOrName ?? "";
+            return (from p in db.ViewKalas
+                    where (afloatID <= 0 || p.code_cala == afloatID)
+                       && (level2 <= 0 || p.type_code == level2)
+                       && (KalaType == null || KalaType.Contains((int)p.type_code))
+                       && (CodeOrName == "" || p.name.Contains(CodeOrName) || p.code_cala.ToString() == CodeOrName)
+                    orderby p.code_cala
+                    select p).ToList();
+        }
+
         #region Insert
         public anbar Insert(string name, double tedad, string vahed, int decim, int type_code, int code_cala, decimal price_for
             , decimal price_for2, decimal price_kh, decimal price_for4, int TypeShow,
