@@ -21,11 +21,36 @@ namespace Zalmerex.DataBaseControlers
             List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int codeAnbar, decimal codeHesab,
             List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, byte? IDSubstation)
         {
+            return SelectTedadForosh<clsViewTedadForoshRooz>(sal.ToString("0000") + "/" + mah.ToString("00") + "/%", "right(h.date, 2)", "Rooz", 31, false,
+                dtSelected, azFactor, taFactor, ListCodeGorouhKala, ListCodeKala, codeAnbar, codeHesab, ListIDLevel1, ListIDLevel2, ListIDLevel3, IDSubstation);
+        }
+
+        /// <summary>
+        /// The same for each month of the year sal (Mah1 .. Mah12). With Tajmie the rows that bring the
+        /// goods back in (vo_kh 1, the returns of the sales) are taken off the quantity.
+        /// </summary>
+        public List<clsViewTedadForoshMah> selectTedadForoshMah(int sal, DataTable dtSelected, int azFactor, int taFactor,
+            List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int codeAnbar, decimal codeHesab,
+            List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, byte? IDSubstation, bool Tajmie)
+        {
+            return SelectTedadForosh<clsViewTedadForoshMah>(sal.ToString("0000") + "/%", "substring(h.date, 6, 2)", "Mah", 12, Tajmie,
+                dtSelected, azFactor, taFactor, ListCodeGorouhKala, ListCodeKala, codeAnbar, codeHesab, ListIDLevel1, ListIDLevel2, ListIDLevel3, IDSubstation);
+        }
+
+        /// <summary>
+        /// One row a goods: its quantity in each of the count periods (column prefix + 1 .. count, the
+        /// period being the two digits that periodSql takes from the date) and in all (Jam), over the
+        /// factors whose date is like datePattern and that pass the filters above.
+        /// </summary>
+        List<T> SelectTedadForosh<T>(string datePattern, string periodSql, string prefix, int count, bool netOfReturns, DataTable dtSelected,
+            int azFactor, int taFactor, List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int codeAnbar, decimal codeHesab,
+            List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, byte? IDSubstation)
+        {
             List<object> args = new List<object>();
             System.Func<object, string> arg = v => { args.Add(v); return "{" + (args.Count - 1) + "}"; };
             System.Func<IEnumerable<object>, string> inList = vs => "(" + string.Join(",", vs.Select(arg)) + ")";
 
-            string where = "h.date like " + arg(sal.ToString("0000") + "/" + mah.ToString("00") + "/%");
+            string where = "h.date like " + arg(datePattern);
             List<object> titles = dtSelected == null ? new List<object>() : dtSelected.AsEnumerable().Select(r => (object)System.Convert.ToInt32(r["code"])).ToList();
             if (titles.Count > 0)
                 where += " and f.kh_for in " + inList(titles);
@@ -48,14 +73,15 @@ namespace Zalmerex.DataBaseControlers
             if (IDSubstation != null)
                 where += " and h.IDSubstation = " + arg(IDSubstation.Value);
 
-            string days = string.Join(",", Enumerable.Range(1, 31).Select(d =>
-                "cast(sum(case when right(h.date, 2) = '" + d.ToString("00") + "' then f.tedad else 0 end) as float) Rooz" + d));
-            string strSql = "select row_number() over (order by f.code_cala) Radif, f.code_cala CodeKala, a.name NameKala, " + days +
-                            ", cast(sum(f.tedad) as float) Jam" +
+            string tedad = netOfReturns ? "(case when f.vo_kh = 1 then -f.tedad else f.tedad end)" : "f.tedad";
+            string periods = string.Join(",", Enumerable.Range(1, count).Select(d =>
+                "cast(sum(case when " + periodSql + " = '" + d.ToString("00") + "' then " + tedad + " else 0 end) as float) " + prefix + d));
+            string strSql = "select row_number() over (order by f.code_cala) Radif, f.code_cala CodeKala, a.name NameKala, " + periods +
+                            ", cast(sum(" + tedad + ") as float) Jam" +
                             " from factor f inner join factorheader h on f.kh_for = h.kh_for and f.factor = h.factor" +
                             " inner join anbar a on a.code_cala = f.code_cala" +
                             " where " + where + " group by f.code_cala, a.name order by f.code_cala";
-            return clsDAL.SetLinqTransaction().ExecuteQuery<clsViewTedadForoshRooz>(strSql, args.ToArray()).ToList();
+            return clsDAL.SetLinqTransaction().ExecuteQuery<T>(strSql, args.ToArray()).ToList();
         }
     }
 }

@@ -18,6 +18,25 @@ namespace Zalmerex.PriroTia.TedadForosh
         }
 
 
+        #region Properties
+        /// <summary>The year and month of the report (the combo's month index from 0).</summary>
+        public int Sal { get { return clsMath.val_int(formSpecs_SalMah.FromToTextEdit1.Text); } }
+        public int Mah { get { return formSpecs_SalMah.MainComboEdit.SelectedIndex + 1; } }
+        public int AzFactor { get { return clsMath.val_int(formSpecs_AzTaFactor.FromToTextEdit1.Text); } }
+        public int TaFactor { get { return clsMath.val_int(formSpecs_AzTaFactor.FromToTextEdit2.Text); } }
+        /// <summary>The one user chosen (0 and "" when none or several).</summary>
+        public int UserID { get { return _ListUser.Count == 1 ? (int)_ListUser[0].ID : 0; } }
+        public string UserName { get { return _ListUser.Count == 1 ? _ListUser[0].UserName : ""; } }
+        public bool Tajmie { get { return formSpecs_TajmiForush.MainCheckEdit.Checked; } }
+        /// <summary>The store, account, goods and group as the panel's boxes and labels show them.</summary>
+        public new int CodeAnbar { get { return clsMath.val_int(formSpecs_CodeAnbar.DoubleTextEdit.Text); } }
+        public new string NameAnbar { get { return formSpecs_CodeAnbar.DoubleLabelControl.Text; } }
+        public new decimal CodeHesab { get { return clsMath.val_Decimal(formSpecs_CodeHesab.DoubleTextEdit.Text); } }
+        public new string NameHesab { get { return formSpecs_CodeHesab.DoubleLabelControl.Text; } }
+        public new string NameKala { get { return formSpecs_CodeKala.DoubleLabelControl.Text; } }
+        public new string NameGorouhKala { get { return formSpecs_CodeGoruh.DoubleLabelControl.Text; } }
+        #endregion
+
         #region formSpecs
 
         FormSpecs formSpecs_SalMah;
@@ -73,7 +92,7 @@ namespace Zalmerex.PriroTia.TedadForosh
 
             // This checkbox only matters for the monthly report; SetDefault hides it for the daily
             // one, and only the monthly browse form receives Tajmie.
-            formSpecs_TajmiForush = new FormSpecs(ControlTypes.checkbox, "فروش و برگشت از فروش تجمیع شود");
+            formSpecs_TajmiForush = new FormSpecs(ControlTypes.checkbox, "فروش و برگشت از فروش تجمیع شود", "");
 
 
             // The level filter controls, when enabled, are placed between the account code and the
