@@ -290,5 +290,70 @@ namespace Zalmerex.DataBaseControlers
             }
             return true;
         }
+
+        /// <summary>
+        /// The accounts of viewhesab of the level PresentState (kol, moin, tafzil1..4; LastLevel:
+        /// those with no account under them; other states: all) under CodeHesab (0: all) that meet
+        /// the SQL conditions Where1 and Where2 on viewhesab's columns, with their contacts, credit
+        /// and, with WithMandeh, their balance (debit less credit of their rows and those of the
+        /// accounts under them) in Mandeh; filtered, sorted and paged like the other lists.
+        /// DateLastAsnadBime is empty. CalendarType, UserID, Olaviat, CodeTitle, IDSubstation,
+        /// WithLevel, WithDetail, ListCodeHesab, OnlyActive and TypeThrongHesab do not change the rows.
+        /// </summary>
+        public void selectHesab(out List<viewSelectHesab> ListViewSelectHesab, out string DateLastAsnadBime, EnCalendarType CalendarType, string Where1,
+            string Where2, long UserID, EnPresentStateSelectHesab PresentState, int Olaviat, int CodeTitle, int IDSubstation, bool WithLevel, bool WithDetail,
+            bool WithMandeh, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby, string DBName,
+            decimal CodeHesab, List<decimal> ListCodeHesab, bool OnlyActive, int TypeThrongHesab)
+        {
+            DateLastAsnadBime = "";
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
+            string where = "(" + (string.IsNullOrWhiteSpace(Where1) ? "1=1" : Where1) + ") and (" + (string.IsNullOrWhiteSpace(Where2) ? "1=1" : Where2) + ")";
+            List<viewhesab> hesabs = db.ExecuteQuery<viewhesab>("select * from viewhesab where " + where.Replace("{", "{{").Replace("}", "}}") + " order by code").ToList();
+            string prefix = CodeHesab > 0 ? CodeHesab.ToString() : "";
+            clsUtHesab utHesab = new clsUtHesab();
+            Func<decimal, bool> ofLevel = code =>
+            {
+                EnTypeHesab type = utHesab.GetTypeHesab(code);
+                switch (PresentState)
+                {
+                    case EnPresentStateSelectHesab.kol: return type == EnTypeHesab.کل;
+                    case EnPresentStateSelectHesab.moin: return type == EnTypeHesab.معین;
+                    case EnPresentStateSelectHesab.tafzil1: return type == EnTypeHesab.تفصیل1;
+                    case EnPresentStateSelectHesab.tafzil2: return type == EnTypeHesab.تفصیل2;
+                    case EnPresentStateSelectHesab.tafzil3: return type == EnTypeHesab.تفصیل3;
+                    case EnPresentStateSelectHesab.tafzil4: return type == EnTypeHesab.تفصیل4;
+                    case EnPresentStateSelectHesab.LastLevel:
+                        return !hesabs.Any(p => p.code != code && p.code.ToString().StartsWith(code.ToString()));
+                    default: return true;
+                }
+            };
+            List<viewhesab> selected = hesabs.Where(p => p.code.ToString().StartsWith(prefix) && ofLevel(p.code)).ToList();
+            var sums = !WithMandeh ? null : db.roozs.GroupBy(r => r.code).Select(g => new { code = g.Key, mande = g.Sum(r => r.bedeh - r.bestan) }).ToList();
+            var rows = selected.Select(p => new viewSelectHesab
+            {
+                Recindex = p.recIndex, Code = p.code, onvan = p.onvan, codeMeli = p.codeMeli, TOnvan = p.tonvan, ShSabt = p.shSabt, ShAghtsadi = p.codeAgh,
+                Phone = p.tel, CodeCity1 = p.CodeCity1, phone2 = p.phone2, CodeCity2 = p.CodeCity2, phone3 = p.phone3, CodeCity3 = p.CodeCity3,
+                Mobile = p.Mobile1, Mobile2 = p.Mobile2, Mobile3 = p.Mobile3, CodePosti = p.CodePosti, Etebar = p.etebar, TypeEtebar = p.TypeEtebar,
+                CThrongHesab = p.CodeThrongHesab, SelModeLevel1 = p.SelModeLevel1, SelModeLevel2 = p.SelModeLevel2, SelModeLevel3 = p.SelModeLevel3,
+                Mandeh = sums == null ? "" : sums.Where(s => s.code.ToString().StartsWith(p.code.ToString())).Sum(s => s.mande).ToString()
+            });
+            ListViewSelectHesab = PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, null);
+        }
+
+        /// <summary>
+        /// The accounts of the last level (no account under them) under CodeHesab (0: all) of the
+        /// period DBName, with their contacts and balances; see selectHesab. CalendarType, UserID
+        /// and PresentState do not change the rows.
+        /// </summary>
+        public List<viewSelectHesab> selectLastHesabTafzilVizitor(EnCalendarType CalendarType, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
+            List<clsOrderby> ArrclsOrderby, string DBName, decimal CodeHesab, List<clsColumnTotalOperation> lstColumnTotalOperation, long UserID,
+            EnPresentStateSelectHesab PresentState)
+        {
+            List<viewSelectHesab> list;
+            string dateLastAsnadBime;
+            selectHesab(out list, out dateLastAsnadBime, CalendarType, "1=1", "1=1", UserID, EnPresentStateSelectHesab.LastLevel, 0, 0, 0, false, false, true,
+                PageIndex, PageSize, ListSearchField, ArrclsOrderby, DBName, CodeHesab, null, false, 0);
+            return list;
+        }
     }
 }
