@@ -193,5 +193,61 @@ namespace Zalmerex.DataBaseControlers
         {
             return selectViewTourPlanCustomer(EnTypeAfloat.None, DBName, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
         }
+
+        /// <summary>
+        /// The streets of the marketers (levelafloatrelation: a street's row under its marketer's
+        /// row), of the marketers' levels ListIDLevelVisitor and the streets' levels
+        /// ListIDLevelStreet (empty: all), with the codes and names of both levels and the street
+        /// row's tracking (traking_levelafloatrelation); filtered, sorted and paged like the other
+        /// lists. PresentState does not change the rows.
+        /// </summary>
+        public List<clsViewVisitorStreet> SelectVisitorStreet(List<long> ListIDLevelVisitor, List<long> ListIDLevelStreet, string DBName, int? PageIndex,
+            int? PageSize, List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby, EnLevelAfloatPresentState PresentState,
+            List<clsColumnTotalOperation> lstColumnTotalOperation)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
+            bool allVisitors = ListIDLevelVisitor == null || ListIDLevelVisitor.Count == 0, allStreets = ListIDLevelStreet == null || ListIDLevelStreet.Count == 0;
+            var rows = (from s in db.levelafloatrelations
+                        join v in db.levelafloatrelations on s.parentID equals (int?)v.ID
+                        join lv in db.View_LevelAfloats on v.ID_Level equals lv.IDLevelAfloat
+                        join ls in db.View_LevelAfloats on s.ID_Level equals ls.IDLevelAfloat
+                        join tr in db.traking_levelafloatrelations on s.RecordID equals tr.RecordID into trs
+                        from tr in trs.DefaultIfEmpty()
+                        where (allVisitors || ListIDLevelVisitor.Contains(v.ID_Level)) && (allStreets || ListIDLevelStreet.Contains(s.ID_Level))
+                        orderby v.ID, s.ID
+                        select new { v, s, lv, ls, tr }).ToList()
+                .Select(p => new clsViewVisitorStreet
+                {
+                    IDVisitor = p.v.ID, IDLevelVisitor = p.v.ID_Level, CodeConcatVisitor = p.lv.codeConcat, NameVisitor = p.lv.nameLevelAfloat,
+                    IDStreet = p.s.ID, IDLevelStreet = p.s.ID_Level, CodeConcatStreet = p.ls.codeConcat, NameStreet = p.ls.nameLevelAfloat,
+                    RecordID = p.s.RecordID, DateTraking = p.tr == null ? default(DateTime) : p.tr.DateTraking, TrakingNumber = p.tr == null ? 0 : p.tr.TrakingNumber
+                });
+            return ClsDBSelects.PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
+
+        /// <summary>
+        /// The visiting times of the marketer IDVisitor (his level; 0: all): one row a day of his
+        /// schedule (levelafloatschedulingdetail) with its day name, hours, and the schedule's
+        /// interval and least distance (levelafloatscheduling); filtered, sorted and paged like
+        /// the other lists.
+        /// </summary>
+        public List<clsViewVisitorScheduling> selectViewVisitorScheduling(long IDVisitor, string DBName, int? PageIndex, int? PageSize,
+            List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
+            var days = clsUtDateTime.GetPersianWeekDay();
+            var rows = (from s in db.levelafloatschedulings
+                        join d in db.levelafloatschedulingdetails on s.ID_Level equals d.IDScheduling
+                        where IDVisitor == 0 || s.ID_Level == IDVisitor
+                        orderby s.ID_Level, d.DayOfWeek, d.StartTime
+                        select new { s, d }).ToList()
+                .Select(p => new clsViewVisitorScheduling
+                {
+                    IDVisitor = p.s.ID_Level, DayOfWeek = (byte)p.d.DayOfWeek,
+                    StrDayOfWeek = days.ContainsKey((DayOfWeek)p.d.DayOfWeek) ? days[(DayOfWeek)p.d.DayOfWeek] : "",
+                    TimeInterval = (byte)p.s.TimeInterval, Mindistance = p.s.Mindistance, StartTime = p.d.StartTime, EndTime = p.d.EndTime
+                });
+            return ClsDBSelects.PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
+        }
     }
 }
