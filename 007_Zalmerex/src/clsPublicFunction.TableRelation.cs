@@ -31,8 +31,9 @@ namespace Zalmerex
                 dt.Columns.Add("FieldName", typeof(string));
                 dt.Columns.Add("Count", typeof(int));
 
-                // ردیف های یک کلید خارجی (بخش اول fkey) با هم، و ستون مرجع هر کدام بخش سوم fkey است.
-                foreach (var key in rel.Where(p => p["fkey"].ToString().Split(',')[3] == "0")
+                // ردیف های یک کلید خارجی (بخش اول fkey) با هم، و ستون مرجع هر کدام بخش سوم fkey است؛ کلیدی که
+                // با حذف رکورد اصلی حذف یا خالی می شود (بخش پنجم fkey، canDelete، غیر صفر) مانع حذف نیست.
+                foreach (var key in rel.Where(p => p["fkey"].ToString().Split(',')[4] == "0")
                     .GroupBy(p => p.Table.TableName + "," + p["fkey"].ToString().Split(',')[0].ToLower()))
                 {
                     List<string> conditions = new List<string>();
