@@ -10,6 +10,12 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
         {
         }
 
+        /// <summary>
+        /// سند ارزی ای که باز می شود (صفر: سند تازه) و ردیفی که مکان نما روی آن می ایستد.
+        /// </summary>
+        decimal VoucherNumber;
+        int GoToRowNumber = 1;
+
 		public override void acceptButtonAction()
 		{
 			if (!Program.MainForm.clsNewRightPanelObject.isMinimized)
