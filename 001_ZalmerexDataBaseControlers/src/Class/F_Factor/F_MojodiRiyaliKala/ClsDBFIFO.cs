@@ -12,6 +12,81 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
 {
     public class ClsDBFIFO  
     {
+        /// <summary>
+        /// FIFO cost of the stock movements that the filters leave: every entry row, and for every exit
+        /// the rows that SetBeforeFIFO makes from the oldest open entries, with their cost in MPrice.
+        /// Each good of lstViewBKala gets in priceKol its quantity times the FIFO cost of a unit that
+        /// went out. The With* flags keep the stock of each warehouse, serial or level apart;
+        /// OnlyKhoroj lists the exit rows alone, and AzTarikh the rows from that date on.
+        /// </summary>
+        public List<ViewFIFOSud> selectFIFO(bool isDaemi, ref List<ViewKalaCodeMojodi> lstViewBKala, List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala
+            , List<int> ListIDLevel1Kala, List<int> ListIDLevel2Kala, List<int> ListIDLevel3Kala, List<int> ListIDLevel4Kala, List<int> ListIDLevel5Kala
+            , string Serial, int CodeAnbar, string TaTarikh
+            , ApplyAvamelType applyLevelAfloat1, ApplyAvamelType applyLevelAfloat2, ApplyAvamelType applyLevelAfloat3, List<int> title
+            , ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, bool ISActiveDecimalAmount
+            , List<ListFactorKHFor> lstNotInFactors = null, bool CalculateSud = false, object codeAnbars = null, string DBName = ""
+            , bool WithLevel1Kala = false, bool WithLevel2Kala = false, bool WithLevel3Kala = false, bool WithLevel4Kala = false, bool WithLevel5Kala = false
+            , bool WithAnbar = false, bool WithSerial = false, bool WithLevel1 = false, bool WithLevel2 = false, bool WithLevel3 = false, bool OnlyKhoroj = false
+            , LinqDataBaseDataContext db = null, long? UserID = null, byte? IDSubstation = 0, string AzTarikh = "")
+        {
+            List<string> keyNames;
+            bool[] withLevelKala = { WithLevel1Kala, WithLevel2Kala, WithLevel3Kala, WithLevel4Kala, WithLevel5Kala };
+            bool[] withLevel = { WithLevel1, WithLevel2, WithLevel3 };
+            DataTable dtMove = new ClsDBMoadel().SelectMoves(out keyNames, ListCodeGorouhKala, ListCodeKala, ListIDLevel1Kala, ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala, ListIDLevel5Kala,
+                CodeAnbar, Serial, TaTarikh, title, lstNotInFactors, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, null, DBName, codeAnbars, null, IDSubstation, 0,
+                WithAnbar, WithSerial, withLevelKala, withLevel);
+
+            List<ViewFIFOSud> lstvf = new List<ViewFIFOSud>();
+            Dictionary<string, ViewFIFOSud> lastOf = new Dictionary<string, ViewFIFOSud>();
+            foreach (DataRow r in dtMove.Rows)
+            {
+                decimal input = clsMath.val_Decimal(r["input"]), output = clsMath.val_Decimal(r["output"]);
+                if (input == 0 && output == 0) continue;
+                string key = string.Join("|", new[] { "Code_Cala" }.Concat(keyNames).Select(c => r[c].ToString()));
+                ViewFIFOSud before;
+                lastOf.TryGetValue(key, out before);
+                ViewFIFOSud vf = new ViewFIFOSud()
+                {
+                    radif = lstvf.Count + 1, Code_Cala = clsMath.val_Decimal(r["Code_Cala"]), kh_for = clsMath.val_int(r["kh_for"]), factor = clsMath.val_Decimal(r["factor"]),
+                    Date = r["Date"].ToString(), anbar = clsMath.val_Decimal(r["anbar"]), bargg = clsMath.val_Decimal(r["bargg"]), code_kf = clsMath.val_Decimal(r["code_kf"]),
+                    vo_kh = input > 0 ? (int)EnVo_Kh.vorod : clsMath.val_Decimal(r["vo_kh"]),
+                    Serial = WithSerial ? r["Serial"].ToString() : null,
+                };
+                int?[] idLevelKala = new int?[5];
+                for (int i = 0; i < 5; i++) idLevelKala[i] = withLevelKala[i] ? clsMath.val_int(r["IDLevel" + (i + 1) + "Kala"]) : 0;
+                vf.IDLevel1Kala = idLevelKala[0]; vf.IDLevel2Kala = idLevelKala[1]; vf.IDLevel3Kala = idLevelKala[2]; vf.IDLevel4Kala = idLevelKala[3]; vf.IDLevel5Kala = idLevelKala[4];
+                long[] idLevel = new long[3];
+                for (int i = 0; i < 3; i++) idLevel[i] = withLevel[i] ? clsMath.val_long(r["ID_Level" + (i + 1)]) : -1;
+                vf.ID_Level1 = idLevel[0]; vf.ID_Level2 = idLevel[1]; vf.ID_Level3 = idLevel[2];
+                if (input > 0)
+                {
+                    vf.Vcount = vf.MandehKhoroj = input;
+                    vf.VAllPrice = clsMath.val_Decimal(r["inputValue"]);
+                    vf.VPrice = vf.MPrice = vf.VAllPrice / input;
+                    vf.Mcount = (before == null ? 0 : before.Mcount) + input;
+                    vf.MAllPrice = (before == null ? 0 : before.MAllPrice) + vf.VAllPrice;
+                    lstvf.Add(vf);
+                }
+                else
+                {
+                    vf.KPrice = clsMath.val_Decimal(r["price"]);
+                    SetBeforeFIFO(ISActiveDecimalAmount, ref lstvf, ref vf, before, output, vf.Code_Cala, CalculateSud, idLevelKala[0], idLevelKala[1], idLevelKala[2], idLevelKala[3], idLevelKala[4],
+                        vf.Serial, idLevel[0], idLevel[1], idLevel[2], WithAnbar ? (int)vf.anbar : -1);
+                }
+                lastOf[key] = lstvf[lstvf.Count - 1];
+            }
+
+            List<ViewFIFOSud> lstOut = lstvf.Where(p => p.vo_kh != (int)EnVo_Kh.vorod).ToList();
+            if (lstViewBKala != null)
+                foreach (ViewKalaCodeMojodi item in lstViewBKala)
+                {
+                    var exits = lstOut.Where(p => p.Code_Cala == item.code_cala && p.Kcount > 0).ToList();
+                    decimal count = exits.Sum(p => p.Kcount);
+                    item.priceKol = count == 0 ? 0 : clsMath.val_Decimal(item.tedad) * exits.Sum(p => p.Kcount * p.MPrice) / count;
+                }
+            return (OnlyKhoroj ? lstOut : lstvf).Where(p => string.IsNullOrEmpty(AzTarikh) || string.CompareOrdinal(p.Date, AzTarikh) >= 0).ToList();
+        }
+
         public void SetBeforeFIFO(bool ISActiveDecimalAmount, ref List<ViewFIFOSud> lstvf, ref ViewFIFOSud vf, ViewFIFOSud beforvf, decimal Tedad, decimal newCala, bool CalculateSud, int? newIDLevel1Kala = 0, int? newIDLevel2Kala = 0, int? newIDLevel3Kala = 0, int? newIDLevel4Kala = 0, int? newIDLevel5Kala = 0, string newSerial = null, long newID_Level1 = -1, long newID_Level2 = -1, long newID_Level3 = -1, int newAnbar = -1)
         {
             //1=>در حالت فروش نسیه و فروش نقدی به هر دو صورت قوانین فایفو بایستی رعایت شود

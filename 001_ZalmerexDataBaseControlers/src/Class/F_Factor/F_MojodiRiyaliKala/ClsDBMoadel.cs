@@ -33,6 +33,58 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
             , bool WithSerial = false, bool WithLevel1 = false, bool WithLevel2 = false, bool WithLevel3 = false, bool OnlyMojodi = false
             , long? UserID = null, byte? IDSubstation = 0, long CostDomainID = 0)
         {
+            List<string> keyNames;
+            DataTable dtMove = SelectMoves(out keyNames, listRecords, listCodeKala, Idlevel1, Idlevel2, Idlevel3, Idlevel4, Idlevel5, intAnbar, serialKala, factorDate,
+                title, lstNotInFactors, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, LstKala, DBName, codeAnbars, rowindex, IDSubstation, CostDomainID,
+                WithAnbar, WithSerial, new[] { WithLevel1Kala, WithLevel2Kala, WithLevel3Kala, WithLevel4Kala, WithLevel5Kala }, new[] { WithLevel1, WithLevel2, WithLevel3 });
+
+            DataTable result = new DataTable();
+            foreach (DataColumn col in dtMove.Columns)
+                if (col.ColumnName == "Code_Cala" || keyNames.Contains(col.ColumnName) || showAll)
+                    result.Columns.Add(col.ColumnName, col.DataType);
+            result.Columns.Add("Count", typeof(double));
+            result.Columns.Add("MPrice", typeof(double));
+            result.Columns.Add("MAllPrice", typeof(double));
+
+            foreach (var grp in dtMove.AsEnumerable().GroupBy(r => string.Join("|", new[] { "Code_Cala" }.Concat(keyNames).Select(c => r[c].ToString()))))
+            {
+                decimal count = 0, value = 0, avg = 0;
+                if (!isDaemi)
+                {
+                    decimal sumIn = grp.Sum(r => clsMath.val_Decimal(r["input"]));
+                    avg = sumIn == 0 ? 0 : grp.Sum(r => clsMath.val_Decimal(r["inputValue"])) / sumIn;
+                }
+                foreach (DataRow r in grp)
+                {
+                    decimal output = clsMath.val_Decimal(r["output"]);
+                    count += clsMath.val_Decimal(r["input"]) - output;
+                    if (isDaemi)
+                    {
+                        value += clsMath.val_Decimal(r["inputValue"]) - output * avg;
+                        if (count > 0) avg = value / count;
+                        else value = 0;
+                    }
+                    else value = count * avg;
+                    if (showAll) AddRow(result, r, count, avg, value, ISActiveDecimalAmount);
+                }
+                if (!showAll && !(OnlyMojodi && count == 0)) AddRow(result, grp.Last(), count, avg, value, ISActiveDecimalAmount);
+            }
+            if (result.Rows.Count > 0) price = (double)result.Rows[result.Rows.Count - 1]["MPrice"];
+            dtHereGet = result;
+        }
+
+        /// <summary>
+        /// The stock movements that the filters leave, oldest first for each good: Code_Cala, the key
+        /// columns named in keyNames, Date, kh_for, factor, radif, anbar, vo_kh, bargg, code_kf, price,
+        /// input and output (quantity) and inputValue (the entry's value).
+        /// </summary>
+        internal DataTable SelectMoves(out List<string> keyNames, List<decimal> listRecords, List<decimal> listCodeKala
+            , List<int> Idlevel1, List<int> Idlevel2, List<int> Idlevel3, List<int> Idlevel4, List<int> Idlevel5
+            , int intAnbar, string serialKala, string factorDate, List<int> title, List<ListFactorKHFor> lstNotInFactors
+            , ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3
+            , List<decimal> LstKala, string DBName, object codeAnbars, long? rowindex, byte? IDSubstation, long CostDomainID
+            , bool WithAnbar, bool WithSerial, bool[] withLevelKala, bool[] withLevel)
+        {
             clsUTCommon UTCommon = new clsUTCommon();
             string strdb = string.IsNullOrEmpty(DBName) ? "" : new clsUTDataBase().correctDBName(DBName) + ".dbo.";
             List<SqlParameter> parameters = new List<SqlParameter>();
@@ -46,11 +98,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
             string exp_code_Kala = listCodeKala != null && listCodeKala.Any() ? UTCommon.GetExpCodeKala(clsMath.val_int(listCodeKala.First()), listCodeKala, typeof(anbar).Name) : " 1=1 ";
             string exp_LstKala = LstKala == null ? " 1=1 " : UTCommon.GetListWhere("factor", "code_cala", LstKala);
             string exp_CodeAnbar = codeAnbars == null ? UTCommon.GetExpCodeAnbar(intAnbar, "factor", "anbar") : UTCommon.GetListWhere("factor", "anbar", (List<int>)codeAnbars);
-            string exp_level12345Kala = new clsDBLevelKala().GetCondition(Idlevel1, "IDLevel1Kala", "factor") + " AND "
-                                      + new clsDBLevelKala().GetCondition(Idlevel2, "IDLevel2Kala", "factor") + " AND "
-                                      + new clsDBLevelKala().GetCondition(Idlevel3, "IDLevel3Kala", "factor") + " AND "
-                                      + new clsDBLevelKala().GetCondition(Idlevel4, "IDLevel4Kala", "factor") + " AND "
-                                      + new clsDBLevelKala().GetCondition(Idlevel5, "IDLevel5Kala", "factor");
+            List<int>[] idLevels = { Idlevel1, Idlevel2, Idlevel3, Idlevel4, Idlevel5 };
+            string exp_level12345Kala = string.Join(" AND ", idLevels.Select((l, i) => new clsDBLevelKala().GetCondition(l ?? new List<int>(), "IDLevel" + (i + 1) + "Kala", "factor")));
             string exp_LevelAfloat = "";
             foreach (EnLevel level in new[] { EnLevel.l1, EnLevel.l2, EnLevel.l3 })
             {
@@ -80,17 +129,16 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
 
             // The columns that split one good's stock into several rows.
             List<string> keys = new List<string>();
-            if (WithAnbar) keys.Add("factor.anbar AS anbar");
-            if (WithSerial) keys.Add("isnull(tozih.seri, N'') AS seri");
-            bool[] withLevelKala = { WithLevel1Kala, WithLevel2Kala, WithLevel3Kala, WithLevel4Kala, WithLevel5Kala };
+            if (WithSerial) keys.Add("isnull(tozih.seri, N'') AS Serial");
             for (int i = 0; i < withLevelKala.Length; i++)
                 if (withLevelKala[i]) keys.Add("isnull(factor.IDLevel" + (i + 1) + "Kala, 0) AS IDLevel" + (i + 1) + "Kala");
-            bool[] withLevel = { WithLevel1, WithLevel2, WithLevel3 };
             for (int i = 0; i < withLevel.Length; i++)
                 if (withLevel[i]) keys.Add("isnull(factor.ID_Level" + (i + 1) + ", 0) AS ID_Level" + (i + 1));
+            keyNames = keys.Select(k => k.Substring(k.LastIndexOf(' ') + 1)).ToList();
+            if (WithAnbar) keyNames.Add("anbar");
 
             string StrSQL = "SELECT factor.code_cala AS Code_Cala, " + string.Join("", keys.Select(k => k + ", ")) +
-                            "factorheader.date AS Date, factor.kh_for, factor.factor, factor.radif, " +
+                            "factorheader.date AS Date, factor.kh_for, factor.factor, factor.radif, factor.anbar, factor.vo_kh, title.bargg, factor.code_kf, factor.price, " +
                             UTCommon.GetExpVorod() + " AS input, " + UTCommon.GetExpKhoroj() + " AS output, " +
                             "(case when " + UTCommon.GetExpWhereVorod() + " then " + UTCommon.GetExpPriceKol() + " else 0 end) AS inputValue " + Environment.NewLine +
                             "FROM " + strdb + "factor " + Environment.NewLine +
@@ -105,43 +153,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
                             "ORDER BY factor.code_cala, factorheader.date, factor.recIndex";
             DataTable dtMove = new DataTable();
             clsDAL._Select(ref dtMove, StrSQL, pParameters: parameters.ToArray());
-
-            List<string> keyNames = keys.Select(k => k.Substring(k.LastIndexOf(' ') + 1)).ToList();
-            DataTable result = new DataTable();
-            foreach (DataColumn col in dtMove.Columns)
-                if (col.ColumnName == "Code_Cala" || keyNames.Contains(col.ColumnName) || showAll)
-                    result.Columns.Add(col.ColumnName, col.DataType);
-            result.Columns.Add("Count", typeof(double));
-            result.Columns.Add("MPrice", typeof(double));
-            result.Columns.Add("MAllPrice", typeof(double));
-
-            var groups = dtMove.AsEnumerable().GroupBy(r => string.Join("|", new[] { "Code_Cala" }.Concat(keyNames).Select(c => r[c].ToString())));
-            foreach (var grp in groups)
-            {
-                decimal count = 0, value = 0, avg = 0;
-                if (!isDaemi)
-                {
-                    decimal sumIn = grp.Sum(r => clsMath.val_Decimal(r["input"]));
-                    avg = sumIn == 0 ? 0 : grp.Sum(r => clsMath.val_Decimal(r["inputValue"])) / sumIn;
-                }
-                foreach (DataRow r in grp)
-                {
-                    decimal input = clsMath.val_Decimal(r["input"]);
-                    decimal output = clsMath.val_Decimal(r["output"]);
-                    count += input - output;
-                    if (isDaemi)
-                    {
-                        value += clsMath.val_Decimal(r["inputValue"]) - output * avg;
-                        if (count > 0) avg = value / count;
-                        else value = 0;
-                    }
-                    else value = count * avg;
-                    if (showAll) AddRow(result, r, count, avg, value, ISActiveDecimalAmount);
-                }
-                if (!showAll && !(OnlyMojodi && count == 0)) AddRow(result, grp.Last(), count, avg, value, ISActiveDecimalAmount);
-            }
-            if (result.Rows.Count > 0) price = (double)result.Rows[result.Rows.Count - 1]["MPrice"];
-            dtHereGet = result;
+            return dtMove;
         }
 
         private void AddRow(DataTable result, DataRow source, decimal count, decimal avg, decimal value, bool ISActiveDecimalAmount)
