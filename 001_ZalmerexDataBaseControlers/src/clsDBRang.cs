@@ -10,8 +10,8 @@ using Zalmerex.DataBaseControlers.Class.F_LevelKala;
 namespace Zalmerex.DataBaseControlers
 {
     /// <summary>
-    /// Data access for rang (colour/grade) rows, keyed by the text column code_rang that holds an
-    /// integer.
+    /// Data access for the goods-level rows of level1kala (the rang table of older databases,
+    /// whose code_rang is IDLevel1 there).
     /// </summary>
     public class clsDBRang
     {
@@ -30,11 +30,11 @@ namespace Zalmerex.DataBaseControlers
             if (db == null) db = clsDAL.SetLinqTransaction(null, null, "");
             // Grouping every row under the constant 1 makes Max run over the whole table; an empty
             // table yields no group, and Max stays 0.
-            var MaxCodeRang1 = from p in db.rangs
+            var MaxCodeRang1 = from p in db.level1kalas
                                group p by 1
                                    into grp
 
-                                   select grp.Max(z => Convert.ToInt32(z.code_rang));
+                                   select grp.Max(z => Convert.ToInt32(z.IDLevel1));
 
             List<int> t = MaxCodeRang1.ToList();
 
@@ -93,20 +93,20 @@ namespace Zalmerex.DataBaseControlers
             clsDAL._DoCommand(str);
         }
 
-        public List<rang> GetRang(string codeRang=null, LinqDataBaseDataContext db=null)
+        public List<level1kala> GetRang(string codeRang=null, LinqDataBaseDataContext db=null)
         {
             if (db == null) db = clsDAL.SetLinqTransaction(null, null, "");
-            IQueryable<rang> Table1 = from p in db.rangs
-                                      where p.code_rang == codeRang || codeRang==null
+            IQueryable<level1kala> Table1 = from p in db.level1kalas
+                                      where p.IDLevel1.ToString() == codeRang || codeRang==null
                                       select p;
             return Table1.ToList();
         }
 
-        public List<rang> GetRangOfValue(double value, LinqDataBaseDataContext db = null)
+        public List<level1kala> GetRangOfValue(double value, LinqDataBaseDataContext db = null)
         {
             if (db == null) db = clsDAL.SetLinqTransaction(null, null, "");
-            IQueryable<rang> Table1 = from p in db.rangs
-                                      where p.value== value
+            IQueryable<level1kala> Table1 = from p in db.level1kalas
+                                      where p.WeightAverageLevel1Kala== value
                                       select p;
             return Table1.ToList();
         }
@@ -115,17 +115,17 @@ namespace Zalmerex.DataBaseControlers
         /// Returns the first rang with this value, or creates one named after the value with the
         /// next numeric code.
         /// </summary>
-        public rang GetRangOfValue_CreateIfNotExist(double value, long User__ID, LinqDataBaseDataContext db = null)
+        public level1kala GetRangOfValue_CreateIfNotExist(double value, long User__ID, LinqDataBaseDataContext db = null)
         {
             if (db == null) db = clsDAL.SetLinqTransaction(null, null, "");
-            IQueryable<rang> Table1 = from p in db.rangs
-                                      where p.value == value
+            IQueryable<level1kala> Table1 = from p in db.level1kalas
+                                      where p.WeightAverageLevel1Kala == value
                                       select p;
             if (Table1.Any())
                 return Table1.First();
             else
             {
-                rang row = new rang();
+                level1kala row = new level1kala();
 
                 ErrorTypes _ET = ErrorTypes.OK;
                 // A result of -1 means no event was opened, and then the new row is returned
@@ -133,18 +133,17 @@ namespace Zalmerex.DataBaseControlers
                 long _Event_ID = clsDAL.GetEvent(EventTypes.CreateRang, User__ID, true, "");
                 if (_Event_ID != -1)
                 {
-                    row.sshhr = string.Format("ماهی {0} گرمی", value.ToString());
-                    // Loads every rang to find the highest code; int.Parse throws on any
-                    // non-numeric code.
-                    List<rang> list = db.rangs.ToList();
-                    int Max = list.Any() ? list.Max(m => int.Parse(m.code_rang)) : 0;
-                    row.code_rang = (Max + 1).ToString();
-                    
-                    row.value = value;
-                    row.Event_ID = _Event_ID;
+                    row.nameLevel1Kala = string.Format("ماهی {0} گرمی", value.ToString());
+                    // Loads every level to find the highest code.
+                    List<level1kala> list = db.level1kalas.ToList();
+                    int Max = list.Any() ? list.Max(m => m.IDLevel1) : 0;
+                    row.IDLevel1 = Max + 1;
+                    row.ProductionDateLevel1Kala = row.ExpiryDateLevel1Kala = row.AlarmDateLevel1Kala = string.Empty;
+                    row.WeightAverageLevel1Kala = value;
+                    row.Event_ID = (int)_Event_ID;
                     row.Event_Row = 0;
 
-                    db.rangs.InsertOnSubmit(row);
+                    db.level1kalas.InsertOnSubmit(row);
 
                     clsDAL._BeginTransaction();
                     db.Transaction = clsDAL.tn;
@@ -178,8 +177,8 @@ namespace Zalmerex.DataBaseControlers
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null, "");
             
             // CompareTo runs as an exact string comparison in the translated SQL.
-            return db.rangs.Any(z =>
-                                                       z.code_rang.CompareTo(code_rang) == 0);
+            return db.level1kalas.Any(z =>
+                                                       z.IDLevel1.ToString().CompareTo(code_rang) == 0);
         }
 
         public List<clsViewBIRang> GetViewBIRang(
@@ -214,19 +213,20 @@ namespace Zalmerex.DataBaseControlers
                 db = clsDAL.SetLinqTransaction(null, null, DBName);
 
 
-            IQueryable<clsViewBIRang> Table1 = Table1 = from r in db.rangs
+            IQueryable<clsViewBIRang> Table1 = Table1 = from r in db.level1kalas
                                                          join tr in db.traking_rangs on r.RecordID equals
                                                              tr.RecordID
                                                          select new clsViewBIRang
                                                          {
                                                              //Rang
-                                                             AlarmDate = r.AlarmDate,
-                                                             code_rang = r.code_rang,
-                                                             ExpiryDate = r.ExpiryDate,
-                                                             ProductionDate = r.ProductionDate,
-                                                             sshhr = r.sshhr,
-                                                             TypeAfloat = r.TypeAfloat,
-                                                             value = r.value,
+                                                             AlarmDate = r.AlarmDateLevel1Kala,
+                                                             code_rang = r.IDLevel1.ToString(),
+                                                             ExpiryDate = r.ExpiryDateLevel1Kala,
+                                                             ProductionDate = r.ProductionDateLevel1Kala,
+                                                             sshhr = r.nameLevel1Kala,
+                                                             // level1kala holds the rows that CopyRangToLevelKala copies from the types other than Level2 and Level5.
+                                                             TypeAfloat = (byte)EnTypeLevelAfloatCala.کالا,
+                                                             value = r.WeightAverageLevel1Kala,
                                                              //Traking_Rang
                                                              TrakingNumber = tr.TrakingNumber,
                                                              RecordID = tr.RecordID,

@@ -161,14 +161,14 @@ namespace Zalmerex.DataBaseControlers.Class.F_AnbarRang
             #endregion
 
             // The delegate filter means every anbarrangs row is loaded, then filtered and
-            // projected in memory; anbar and rang are navigation loads per row unless preloaded.
+            // projected in memory; anbar is a navigation load and the level1kala name a query per row.
             var q = from p in db.anbarrangs.Where(exp)
                     select new clsViewAnbarRang()
                     {
                         code_cala = p.code_cala,
                         code_rang = int.Parse(p.code_rang),
                         nameKala = p.anbar.name,
-                        nameKala2 = p.rang.sshhr,
+                        nameKala2 = db.level1kalas.First(l => l.IDLevel1 == int.Parse(p.code_rang)).nameLevel1Kala,
                         RecordID = p.RecordID
                     };
 

@@ -48,5 +48,26 @@ namespace Zalmerex.DataBaseControlers.Class.F_LevelKala
             byte id = clsMath.val_byteEnum(EIDSettingLevelKala);
             return ListSetting.FirstOrDefault(p => p.ID == id) ?? new clsViewSettingLevelKala { ID = id, OnvanLevelKala = string.Empty };
         }
+
+        /// <summary>
+        /// Saves one level's setting: whether it is in use, its title and its type; a level without
+        /// a setting row gets one. The row is looked up in the database, so ListSetting, the list
+        /// the caller read before, may be stale.
+        /// </summary>
+        public void Save(List<clsViewSettingLevelKala> ListSetting, bool IsActive, EnIDSettingLevelKala EIDSettingLevelKala, string OnvanLevelKala, EnTypeLevelAfloatCala ETypeLevelKala)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            byte id = clsMath.val_byteEnum(EIDSettingLevelKala);
+            settinglevelkala row = db.settinglevelkalas.SingleOrDefault(p => p.ID == id);
+            if (row == null)
+            {
+                row = new settinglevelkala { ID = id, RecordID = System.Guid.NewGuid() };
+                db.settinglevelkalas.InsertOnSubmit(row);
+            }
+            row.IsActive = IsActive;
+            row.OnvanLevelKala = OnvanLevelKala;
+            row.TypeLevelKala = (byte)ETypeLevelKala;
+            db.SubmitChanges();
+        }
     }
 }
