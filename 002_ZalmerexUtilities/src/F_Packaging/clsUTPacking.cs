@@ -16,7 +16,11 @@ namespace Zalmerex.Utilities.F_Packaging
             Available,
             Not_Available,
             همه = Both,
-            بسته_بندی_شده = Available
+            بسته_بندی_شده = Available,
+            // Free for an invoice: no invoice holds it yet.
+            Invoice = Available,
+            // Packed: an invoice holds it.
+            Packing = Not_Available
         }
         //-------
 
