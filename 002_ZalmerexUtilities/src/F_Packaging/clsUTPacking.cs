@@ -17,8 +17,10 @@ namespace Zalmerex.Utilities.F_Packaging
             Not_Available,
             همه = Both,
             بسته_بندی_شده = Available,
-            Invoice = 3,
-            Packing = 4
+            // Free for an invoice: no invoice holds it yet.
+            Invoice = Available,
+            // Packed: an invoice holds it.
+            Packing = Not_Available
         }
         //-------
 
