@@ -89,5 +89,15 @@ namespace Zalmerex.DataBaseControlers
                 && (recIndex == 0 || p.recIndex == recIndex) && (sh_san_f == "" || p.sh_san_f == sh_san_f)
                 && (code_cala == 0 || p.code_cala == code_cala)).ToList();
         }
+
+        /// <summary>
+        /// The rows of the invoice whose header has this recIndex.
+        /// </summary>
+        public List<factor> GetFactorByFactorHeaderRecIndex(long recIndex, LinqDataBaseDataContext db = null)
+        {
+            if (db == null)
+                db = clsDAL.SetLinqTransaction();
+            return db.factors.Where(p => p.factorheader.recIndex == recIndex).ToList();
+        }
     }
 }
