@@ -1,7 +1,11 @@
 using System;
+using System.Collections;
+using System.Data;
 using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
+using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 
 namespace Zalmerex
@@ -61,6 +65,38 @@ namespace Zalmerex
             if (!inside)
                 new clsShowMessage().WaitForKey(message, start + " - " + end);
             return inside;
+        }
+
+        /// <summary>
+        /// ردیف های فاکتور factor با نوع عملیات kh_for را در جدولی فقط خواندنی نشان می دهد (Escape می بندد).
+        /// false اگر فاکتور ردیفی نداشت (پیام داده می شود)؛ true پس از نمایش، تا فهرست فراخواننده دوباره خوانده شود.
+        /// </summary>
+        public bool ShowFactor(user CurrentUsers, int factor, int kh_for, EN_Factor EFactor)
+        {
+            string tedad = new clsUTCommon().GetTedad(factorName: "factor");
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select factor.radif, factor.code_cala, ltrim(rtrim(isnull(anbar.name, ''))) as name, " + tedad + " as tedad,"
+                + " factor.price, " + tedad + " * factor.price as mablag from factor left outer join anbar on factor.code_cala = anbar.code_cala"
+                + " where factor.kh_for = @kh_for and factor.factor = @factor order by factor.radif",
+                pParameters: new[] { new System.Data.SqlClient.SqlParameter("@kh_for", kh_for), new System.Data.SqlClient.SqlParameter("@factor", factor) });
+            if (dt.Rows.Count == 0)
+            {
+                new clsShowMessage().WaitForKey(UtilitiesMessage.فاکتور__وجود_ندارد, UtilitiesMessage.شماره + " " + factor);
+                return false;
+            }
+            using (Fennotro9Form frm = new Fennotro9Form { CurrentUsers = CurrentUsers, Text = UtilitiesMessage.فاکتور + " " + factor, RightToLeft = RightToLeft.Yes,
+                StartPosition = FormStartPosition.CenterScreen, Width = 800, Height = 500, KeyPreview = true })
+            {
+                DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false,
+                    AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, RightToLeft = RightToLeft.Yes };
+                frm.Controls.Add(grid);
+                grid.DataSource = dt;
+                string[] headers = { UtilitiesMessage.ردیف, UtilitiesMessage.کد_کالا, UtilitiesMessage.نام_کالا, UtilitiesMessage.تعداد, UtilitiesMessage.فی, UtilitiesMessage.مبلغ };
+                grid.DataBindingComplete += (s, e) => { for (int i = 0; i < headers.Length; i++) grid.Columns[i].HeaderText = headers[i]; };
+                frm.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) frm.Close(); };
+                frm.ShowDialog();
+            }
+            return true;
         }
     }
 }
