@@ -849,7 +849,7 @@ namespace Zalmerex.DataBaseControlers
                             // a null serial list, all of the line's serials are deleted.
                             List<Int64> lstRadifSerial = DS.tozih.Where(p => p.RowState != DataRowState.Deleted && p.radif == drBody.radif && p.recIndex > 0)
                                 .Where(p => OrderItem.LstSerial == null || !OrderItem.LstSerial.Any(z => z.RecIndex == p.recIndex))
-                                .Select(p => p.recIndex)
+                                .Select(p => (long)p.recIndex)
                                 .ToList();
 
                             foreach (var RadifItem in lstRadifSerial)

@@ -23,7 +23,7 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// tb takes precedence. If tb is null, entitySet must be supplied.
         /// </summary>
-        public void insert(Guid RecordID, Guid ChequeID, decimal CustomerCode, EntitySet<orderschequehesab> entitySet, Table<orderschequehesab> tb)
+        public void insert(Guid RecordID, Guid ChequeID, decimal CustomerCode, EntitySet<orderschequehesab> entitySet, Table<orderschequehesab> tb = null)
         {
             orderschequehesab dboOrdersChequeHesab = new orderschequehesab();
             dboOrdersChequeHesab.RecordID = RecordID;

@@ -33,7 +33,7 @@ namespace Zalmerex.DataBaseControlers
         /// <param name="CustomerCode">کد طرف حساب</param>
         /// <param name="entitySet"></param>
         /// <param name="tb"></param>
-        public void insert(Guid RecordID, Guid PayID, decimal CustomerCode, EntitySet<orderspayhesab> entitySet, Table<orderspayhesab> tb)
+        public void insert(Guid RecordID, Guid PayID, decimal CustomerCode, EntitySet<orderspayhesab> entitySet, Table<orderspayhesab> tb = null)
         {
             orderspayhesab pt = new orderspayhesab();
             pt.RecordID = RecordID;

@@ -33,7 +33,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Orders
        Guid PayID,
        decimal CodeHesab,
        EntitySet<orderspaytarafhesab> entitySet,
-       Table<orderspaytarafhesab> tb
+       Table<orderspaytarafhesab> tb = null
             
             )
         {

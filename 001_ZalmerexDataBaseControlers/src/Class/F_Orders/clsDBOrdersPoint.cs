@@ -41,7 +41,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Orders
            , double Distance
            , double Speed
            , EntitySet<orderspoint> entitySet
-            , Table<orderspoint> TB
+            , Table<orderspoint> TB = null
             )
         {
             orderspoint lnq = new orderspoint();
