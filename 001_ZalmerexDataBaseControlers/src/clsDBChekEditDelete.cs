@@ -115,7 +115,8 @@ namespace Zalmerex.DataBaseControlers
         /// id_cod_moin on (which is left at the next free row), and points the link at it: the
         /// account of the link's operation row, debited for the side that receives the cheque
         /// (the other side of a received cheque, the payee of a paid one) and credited otherwise,
-        /// with its floating levels. A line already at that row is overwritten.
+        /// with its floating levels; its text is the cheque's (GetSharhChek) then sharhSanad and
+        /// AshKhasMotafareghe. A line already at that row is overwritten.
         /// </summary>
         public void AddAllChekRooz(DstFactor dstFactor, ref int id_cod_moin, EnDarParVamRound EDarParVamRound, decimal MablagRound,
             string Star_Sharh, string AshKhasMotafareghe, EnCallAsAghsat cCallAsAghsat, string sharhSanad, string TempSharhAshKhasMotafareghe)
@@ -148,12 +149,13 @@ namespace Zalmerex.DataBaseControlers
                     DstFactor.roozRow line = dstFactor.rooz.First(p => p.RowState != DataRowState.Deleted && p.radif == radif);
                     dbRooz.Update(line.san_no, link.san_no, radif, hesab.CodeHesab, bedeh, bestan, sharh, OldRadif: radif,
                         ID_Level1: ID_Level[0], TAfloat1: TAfloat[0], ID_Level2: ID_Level[1], TAfloat2: TAfloat[1],
-                        ID_Level3: ID_Level[2], TAfloat3: TAfloat[2], MablagAshari: header.mablag, dtRooz: dstFactor.rooz);
+                        ID_Level3: ID_Level[2], TAfloat3: TAfloat[2], MablagAshari: bedeh - bestan, dtRooz: dstFactor.rooz);
                 }
                 else
-                    dbRooz.insert(link.san_no, radif, hesab.CodeHesab, bedeh, bestan, sharh, link.Event_ID, -1, Guid.NewGuid(),
+                    dbRooz.insert(link.san_no, radif, hesab.CodeHesab, bedeh, bestan, sharh, link.Event_ID, -1, Guid.NewGuid(), Star_Sharh,
                         ID_Level1: ID_Level[0], TAfloat1: TAfloat[0], ID_Level2: ID_Level[1], TAfloat2: TAfloat[1],
-                        ID_Level3: ID_Level[2], TAfloat3: TAfloat[2], MablagAshari: header.mablag, dtRooz: dstFactor.rooz);
+                        ID_Level3: ID_Level[2], TAfloat3: TAfloat[2], MablagAshari: bedeh - bestan, dtRooz: dstFactor.rooz,
+                        TempSharhAshKhasMotafareghe: TempSharhAshKhasMotafareghe);
                 if (link.Radif != radif)
                     link.Radif = radif;
             }
@@ -210,7 +212,7 @@ namespace Zalmerex.DataBaseControlers
         {
             return new DataTable[] { DstBodySanad.chekamaliat, DstBodySanad.chekamaliathesab, DstBodySanad.cheklevel, DstBodySanad.chekrooz }
                 .SelectMany(t => t.Rows.Cast<DataRow>()).Where(p => p.RowState != DataRowState.Deleted
-                    && (radif_ch == 0 || (int)p["radif_ch"] == radif_ch) && (string)p["d_p"] == d_p && (byte)p["doreh"] == doreh).ToList();
+                    && (radif_ch == 0 || Equals(p["radif_ch"], radif_ch)) && Equals(p["d_p"], d_p) && Equals(p["doreh"], doreh)).ToList();
         }
     }
 }
