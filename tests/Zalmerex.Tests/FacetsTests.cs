@@ -41,5 +41,25 @@ namespace Zalmerex.Tests
             Assert.Equal("alter TABLE users  ADD  CONSTRAINT [DF_users_ID] DEFAULT ((0)) FOR [ID]", db.AddDFCommand("users", "ID", users.Select("name='id'")[0]));
             Assert.Equal("", db.AddDFCommand("users", "recIndex", users.Select("name='recindex'")[0]));
         }
+
+        // Rows that an import brings in are checked against the same column descriptions before
+        // they are saved: lengths, then the number's own rule; the first failing field stops it.
+        [Fact]
+        public void AnImportedMobileRowIsCheckedAgainstItsColumnDescriptions()
+        {
+            System.Func<string, string, string> check = (onvan, mobile) =>
+            {
+                var validation = new Zalmerex.Facets.validation.ClsValidationMobile();
+                bool valid = validation.IsValid(new Zalmerex.DataBaseControlers.telmobile { tel_Id = 1, ID = 1, onvan = onvan, Mobile = mobile, RecordID = System.Guid.NewGuid() });
+                return valid ? "" : string.Join(";", validation.GetListStrMessage());
+            };
+
+            Assert.Equal("", check("همراه", "09121234567"));
+            Assert.Equal("", check("", ""));
+            Assert.StartsWith("onvan", check(new string('x', 16), "09121234567"));
+            Assert.Contains("11", check("همراه", "0912123456789"));
+            Assert.Contains("0912123", check("همراه", "0912123"));
+            Assert.StartsWith("onvan", check("همراه", ""));
+        }
     }
 }
