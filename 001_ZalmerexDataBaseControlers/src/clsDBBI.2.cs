@@ -797,9 +797,9 @@ namespace Zalmerex.DataBaseControlers
                         // Invoice lines whose recIndex no longer appears among the order items are
                         // removed. Removing them from the highest radif down keeps the lower row
                         // numbers valid during renumbering.
-                        List<Int64> lstRadifKala = DS.BFactor.Where(p => !(p.RowState == DataRowState.Deleted))
+                        List<int> lstRadifKala = DS.BFactor.Where(p => !(p.RowState == DataRowState.Deleted))
                             .Where(p => !SaveOrders.LstOrdersItem.Any(z => z.RecIndex == p.recIndex))
-                            .OrderByDescending(p => p.radif).Select(p => p.recIndex).ToList();
+                            .OrderByDescending(p => p.radif).Select(p => p.radif).ToList();
 
                         foreach (var RadifItem in lstRadifKala)
                         {

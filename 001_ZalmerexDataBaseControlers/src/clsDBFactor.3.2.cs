@@ -17,7 +17,7 @@ namespace Zalmerex.DataBaseControlers
         /// ENSetDefaultMode.ALL run only in that mode; the numbering, document number, sh_san_f and
         /// payment-amount resets run in every mode.
         /// </summary>
-        public void SetDefaultValue(EnCalendarType CalendarType, DstFactor dstFactor, stTitle _Title, stTitle Old_Title, FormState FormState, user CurrentUser, int sh_ttl, ENSetDefaultMode ESetDefaultMode, bool clearMem7 = true, LinqDataBaseDataContext db = null)
+        public void SetDefaultValue(EnCalendarType CalendarType, DstFactor dstFactor, stTitle _Title, stTitle Old_Title, FormState FormState, user CurrentUser, int sh_ttl, ENSetDefaultMode ESetDefaultMode = ENSetDefaultMode.none, bool clearMem7 = true, LinqDataBaseDataContext db = null)
         {
             clsDBHesab DBHesab = new clsDBHesab();
             clsDBCnfHesab DBCnfHesab = new clsDBCnfHesab();

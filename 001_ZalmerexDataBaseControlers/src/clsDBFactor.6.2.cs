@@ -388,7 +388,7 @@ namespace Zalmerex.DataBaseControlers
                     item.TakhDarsad = (decimal) takhfif.TakhValue;
         }
 
-        public void FillStart(DstFactor dstFactor, user CurrentUser, bool FillPOS, bool FillBon)
+        public void FillStart(DstFactor dstFactor, user CurrentUser, bool FillPOS, bool FillBon = false)
         {
             // This adds the single header row that the other methods read at index 0.
             var row = dstFactor.HFactor.NewHFactorRow();

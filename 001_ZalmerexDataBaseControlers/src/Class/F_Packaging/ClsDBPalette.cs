@@ -31,7 +31,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
                db.Transaction = clsDAL.tn;
                // New item IDs continue from the current maximum. With a maximum of 41, three added
                // items get 42, 43 and 44. An empty table starts them at 1.
-               Int64 currentMaxItemID = db.palettes.Max(x => x.PaletteItemID) ?? 0;
+               Int64 currentMaxItemID = db.palettes.Max(x => (long?)x.PaletteItemID) ?? 0;
              // The selector runs during ToList and writes the new IDs back onto the view items, so
              // the caller sees them after the call.
              List < palette > paletteInert= paletteKalas.Where(x => x.State == TrackingState.Added).Select(x =>
