@@ -202,7 +202,7 @@ namespace Zalmerex
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Zalmerex.Browse_ListFactor1234));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Zalmerex.Browse_ListSangTolidi));
             this.labSearchJamTedadFactor = new Zalmerex.UserControls.UCLabel();
             this.labSearchTedadFactor = new Zalmerex.UserControls.UCLabel();
             this.labSearchJamTakhfif = new Zalmerex.UserControls.UCLabel();
