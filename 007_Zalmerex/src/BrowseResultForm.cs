@@ -8,7 +8,7 @@ using Zalmerex.Utilities;
 namespace Zalmerex
 {
     /// <summary>
-    /// فرم نتیجه: جدول فقط خواندنی که همه فرم را می گیرد، عنوان، راست به چپ و Escape که فرم را می بندد؛ فرم های Browse_* که
+    /// فرم نتیجه: جدول فقط خواندنی که همه فرم را می گیرد، عنوان، راست به چپ و Escape که فرم را مانند فرم های دیگر با DoExit می بندد؛ فرم های Browse_* که
     /// ردیف های کنترلر را نشان می دهند از آن می آیند و آن را با ردیف ها پر می کنند.
     /// </summary>
     public class BrowseResultForm : Fennotro9Form
@@ -27,7 +27,7 @@ namespace Zalmerex
             dataGridView1.AllowUserToAddRows = false;
             dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             Controls.Add(dataGridView1);
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
+            lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
         }
 
         /// <summary>
@@ -36,14 +36,14 @@ namespace Zalmerex
         protected void SelectOnEnter(Action<List<int>> onSelect)
         {
             dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            KeyDown += (s, e) =>
+            lstDefineKey.Add(new DefineKey(Keys.Return, false, false, false, () =>
             {
-                if (e.KeyCode == Keys.Return && dataGridView1.SelectedRows.Count > 0)
+                if (dataGridView1.SelectedRows.Count > 0)
                 {
                     onSelect(dataGridView1.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToList());
                     DialogResult = DialogResult.OK;
                 }
-            };
+            }, EnKeyDefineTitle.انتخاب));
         }
     }
 }

@@ -12,31 +12,19 @@ namespace Zalmerex.PriroTia.FishEdited
     /// MaxDate ("" no limit), of the operations in the column "code" of DtSelected (empty: all) and of the
     /// users of ListUser (empty: all), with who changed it, when, and whether it was deleted.
     /// </summary>
-    public class Browse_FishEdited : Fennotro9Form
+    public class Browse_FishEdited : BrowseResultForm
     {
         readonly string MinDate, MaxDate;
         readonly List<decimal> ListKhFor;
         readonly List<long> ListUserID;
-        readonly DataGridView dataGridView1 = new DataGridView();
-
         public Browse_FishEdited(EnSetrr pESetrr, user pCurrentUser, string MinDate, string MaxDate, DataTable DtSelected, List<user> ListUser)
+            : base(pESetrr, pCurrentUser, clsUTSanad.GetNameESetrr(pESetrr, true))
         {
-            ESetrr = pESetrr;
-            CurrentUsers = pCurrentUser;
             this.MinDate = MinDate ?? "";
             this.MaxDate = MaxDate ?? "";
             ListKhFor = DtSelected == null ? new List<decimal>() : DtSelected.AsEnumerable().Select(r => clsMath.val_Decimal(r["code"])).ToList();
             ListUserID = (ListUser ?? new List<user>()).Select(u => u.ID).ToList();
 
-            Text = clsUTSanad.GetNameESetrr(ESetrr, true);
-            RightToLeft = RightToLeft.Yes;
-            Width = 900; Height = 600;
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            Controls.Add(dataGridView1);
-            lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
             Load += (s, e) => fetch();
         }
 

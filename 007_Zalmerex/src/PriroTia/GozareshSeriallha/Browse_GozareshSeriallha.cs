@@ -9,23 +9,11 @@ namespace Zalmerex.PriroTia.GozareshSeriallha
     /// The serials of the goods: one row a goods, serial and tracking code with how many times the
     /// factors' rows brought it in (vo_kh 1), took it out (vo_kh 2) and what remains.
     /// </summary>
-    public class Browse_GozareshSeriallha : Fennotro9Form
+    public class Browse_GozareshSeriallha : BrowseResultForm
     {
-        readonly DataGridView dataGridView1 = new DataGridView();
-
         public Browse_GozareshSeriallha(EnSetrr pESetrr, user pCurrentUser)
+            : base(pESetrr, pCurrentUser, clsUTSanad.GetNameESetrr(pESetrr, true))
         {
-            ESetrr = pESetrr;
-            CurrentUsers = pCurrentUser;
-            Text = clsUTSanad.GetNameESetrr(ESetrr, true);
-            RightToLeft = RightToLeft.Yes;
-            Width = 900; Height = 600;
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            Controls.Add(dataGridView1);
-            lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
             Load += (s, e) => fetch();
         }
 
