@@ -54,6 +54,8 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _PaletteNo;
 
+		private string _SharhStar;
+
 		private System.Data.Linq.EntityRef<anbar> _anbar;
 
 		private System.Data.Linq.EntityRef<level1kala> _level1kala;
@@ -492,6 +494,24 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._PaletteNo = value;
 					this.SendPropertyChanged("PaletteNo");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SharhStar", DbType="NVarChar(1000)")]
+		public string SharhStar
+		{
+			get
+			{
+				return this._SharhStar;
+			}
+			set
+			{
+				if ((this._SharhStar != value))
+				{
+					this.SendPropertyChanging();
+					this._SharhStar = value;
+					this.SendPropertyChanged("SharhStar");
 				}
 			}
 		}

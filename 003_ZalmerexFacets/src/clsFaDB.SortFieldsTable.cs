@@ -184,6 +184,11 @@ namespace Zalmerex.Facets
             new FKey(),
             "((-1))", false,
             "شماره سطر رخداد");
+            AddColumnToDT(dtPalette,
+            "SharhStar", EnSqlType.nvarchar, 1000, false, false,
+            new FKey(),
+            "('')", true,
+            UtilitiesMessage.شرح_ستاره);
             #endregion
 
 

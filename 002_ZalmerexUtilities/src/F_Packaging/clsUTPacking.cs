@@ -19,6 +19,7 @@ namespace Zalmerex.Utilities.F_Packaging
             بسته_بندی_شده = Available,
             // Free for an invoice: no invoice holds it yet.
             Invoice = Available,
+            ثبت_نشده = Invoice,
             // Packed: an invoice holds it.
             Packing = Not_Available
         }
