@@ -789,6 +789,7 @@ namespace Zalmerex.Utilities
         non = هیچکدام,
         LoadReturn = 5,
         IsWebAssistant_1 = 6,
+        Checked = بررسی_تنظیمات,
     }
 
     /// <summary>
