@@ -230,5 +230,20 @@ namespace Zalmerex.Utilities
         {
             return (decimal)Math.Round(CurrencyUnitPrice, 2);
         }
+
+        /// <summary>
+        /// The area of tedad pieces of a stone of length tull and width arz, in the unit that the
+        /// dimensions divided by sadd give in meters (as clsUTCommon.GetTedad keeps mas): with the
+        /// thickness gotr times or over zaribGotr by the title's TypeGotr; for a perimeter service
+        /// (SangKhdmMohit) the pieces' perimeter.
+        /// </summary>
+        public decimal ComputeMasahat(byte TypeGotr, decimal gotr, decimal zaribGotr, decimal tull, decimal arz, decimal tedad, int sadd, byte SangKhdmMohit)
+        {
+            if (SangKhdmMohit > 0)
+                return (tull + arz) * 2 * tedad;
+            decimal gotrCal = TypeGotr == (byte)EnTypeGotr.در_محاسبات_سنگ_عدد_حاصل_بر_ضریب_قطر_ضرب_شود ? gotr * zaribGotr
+                : TypeGotr == (byte)EnTypeGotr.در_محاسبات_سنگ_عدد_حاصل_بر_ضریب_قطر_تقسیم_شود && zaribGotr != 0 ? gotr / zaribGotr : 1;
+            return gotrCal * tull * arz * tedad / (sadd == 0 ? 1 : sadd);
+        }
     }
 }

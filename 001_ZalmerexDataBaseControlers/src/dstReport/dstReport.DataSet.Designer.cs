@@ -16,6 +16,8 @@ namespace Zalmerex.DataBaseControlers {
         
         private PackagingDataTable tablePackaging;
         
+        private C_HFactorDataTable tableC_HFactor;
+        
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -94,6 +96,14 @@ namespace Zalmerex.DataBaseControlers {
         public PackagingDataTable Packaging {
             get {
                 return this.tablePackaging;
+            }
+        }
+        
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public C_HFactorDataTable C_HFactor {
+            get {
+                return this.tableC_HFactor;
             }
         }
         
@@ -234,6 +244,8 @@ namespace Zalmerex.DataBaseControlers {
             base.Tables.Add(this.tablepalette);
             this.tablePackaging = new PackagingDataTable();
             base.Tables.Add(this.tablePackaging);
+            this.tableC_HFactor = new C_HFactorDataTable();
+            base.Tables.Add(this.tableC_HFactor);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -255,6 +267,12 @@ namespace Zalmerex.DataBaseControlers {
             if ((initTable == true)) {
                 if ((this.tablePackaging != null)) {
                     this.tablePackaging.InitVars();
+                }
+            }
+            this.tableC_HFactor = ((C_HFactorDataTable)(base.Tables["C_HFactor"]));
+            if ((initTable == true)) {
+                if ((this.tableC_HFactor != null)) {
+                    this.tableC_HFactor.InitVars();
                 }
             }
         }
