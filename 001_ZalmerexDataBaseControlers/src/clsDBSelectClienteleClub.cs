@@ -572,7 +572,7 @@ namespace Zalmerex.DataBaseControlers
                                                            {
                                                                ID = h.p.ID,
                                                                PatternName = h.p.PatternName,
-                                                               PatternType = h.p.PatternType,
+                                                               PatternType = (byte)h.p.PatternType,
                                                                FromDate = h.p.AzTarikh,
                                                                ToDate = h.p.TaTarikh,
                                                                RecordID = h.p.RecordID,
@@ -663,7 +663,7 @@ namespace Zalmerex.DataBaseControlers
                 {
                     clsDAL._BeginTransaction(true, true);
                     var ListViewClubRemain = SelectViewClienteleClubPrestigeRemain(clsCnf.___ECalendarType, 0, 0, 0, 0, true,
-                        clsDBDateTime.GetCurrentDate(clsCnf.___ECalendarType, true), 0, new List<clsViewListFactorForCalculateEtbarClub>());
+                        clsDBDateTime.pjts(clsCnf.___ECalendarType, true), 0, new List<clsViewListFactorForCalculateEtbarClub>());
                     ClsDBTempClienteleClubRemain clsClubRemain = new ClsDBTempClienteleClubRemain();
                     var itmExsestList = clsClubRemain.GetListCustomerID(DB);
 
