@@ -1,3 +1,4 @@
+using Zalmerex.Utilities;
 namespace Zalmerex
 {
     public partial class Browse_ListFactor1234

@@ -190,7 +190,7 @@ namespace Zalmerex
                 param[4] = formSpecs_AzTaTarikh.FromToTextEdit2.Text;
             }
             param[5] = Title;
-            string exp_levelA_First = ExpLevelAfloat_First;
+            string exp_levelA_First = GetExpLevelAfloat_First;
             bool tafkikLevelafloat = this.BTafkikLevelafloat;
 
 
