@@ -25,7 +25,7 @@ namespace Zalmerex
         /// mainText2 and labelText2 go to the second check box, the "to" box or the second label,
         /// listTexts to radio buttons and combos, noOfRadios to the radio grid height.
         /// </summary>
-        public FormSpecs(ControlTypes controlType, string mainText, string labelText, string titleText = "", string labelText2 = "", string mainText2 = "", ControlDataTypes cdt = ControlDataTypes.Simple, List<string> listTexts = null, int noOfRadios = 0, bool fromToCheckBoxSelected = true)
+        public FormSpecs(ControlTypes controlType, string mainText, string labelText = "", string titleText = "", string labelText2 = "", string mainText2 = "", ControlDataTypes cdt = ControlDataTypes.Simple, List<string> listTexts = null, int noOfRadios = 0, bool fromToCheckBoxSelected = true)
         {
             MainText = mainText;
             LabelText = labelText;

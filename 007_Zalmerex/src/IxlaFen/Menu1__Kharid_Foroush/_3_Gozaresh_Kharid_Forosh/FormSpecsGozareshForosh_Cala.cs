@@ -43,6 +43,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._3_Gozaresh_Kharid_Forosh
         System.Collections.ArrayList m_SelectedRows;
         int m_ShowKharidar;
         string m_HesabOnvam;
+        bargg Bargg = bargg.forush;
 
         #endregion
         #region Property
