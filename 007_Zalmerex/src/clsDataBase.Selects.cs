@@ -142,7 +142,7 @@ namespace Zalmerex
             public DataTable factorType(user CurrentUsers, int code = 0, string condition = "1=1", string mainFactor = "",
                 int voKh = -1, bool showStatusTitle = true, List<long> lstTitleCode = null,
                 EnTypeUseNFactor typeUseNFactor = default(EnTypeUseNFactor), List<long> lstNotTitleCode = null,
-                List<int> lstBargg = null, bool onlyOne = false, string orderBy = null)
+                List<int> lstBargg = null, bool onlyOne = false, bool? WithSanad = null, string orderBy = null)
             {
                 string where = "(" + (string.IsNullOrWhiteSpace(condition) ? "1=1" : condition) + ")";
                 List<SqlParameter> prms = new List<SqlParameter>();
@@ -165,6 +165,12 @@ namespace Zalmerex
                     where += " and title.Code in " + inList(lstTitleCode, "t");
                 if (lstNotTitleCode != null && lstNotTitleCode.Count > 0)
                     where += " and title.Code not in " + inList(lstNotTitleCode, "n");
+                if (WithSanad != null)
+                {
+                    // عنوان هایی که سند می زنند (HasSanadType سند)، یا (false) آن ها که نمی زنند.
+                    where += " and title.HasSanadType " + (WithSanad.Value ? "=" : "<>") + " @hasSanad";
+                    prms.Add(new SqlParameter("@hasSanad", clsMath.val_byteEnum(EnHasSanadType.Sanad)));
+                }
                 DataTable dt = new DataTable();
                 string sql = "select * from title where " + where;
                 if (code > 0)
@@ -240,11 +246,12 @@ namespace Zalmerex
                 EnFilterCala EFilterCala = default(EnFilterCala), List<int> fSelectKalaGroup = null,
                 bool MustSelectSeriAndTarikh = false, bool MustSelectPishLoad = false, bool? fIsEnable = null,
                 bool CodeGorouhTaraazForService = false, decimal fRialVerifyCodeMelli_Mobile = -1, int fMablaghShakhsCount = -1,
-                int fSarresidChek = 0, List<decimal> ListCodeGorouhKala = null, string filterBy = "")
+                int fSarresidChek = 0, List<decimal> ListCodeGorouhKala = null, string filterBy = "",
+                List<decimal> listKalaInSubStationTable = null)
             {
                 List<anbar> lst = selectKalaList(CurrentUsers, ESetrr, code, fTO_Code, fCondition, fFilterByExistance,
                     selectSarfasliPId, State, codeEtebar, EFilterCala, -1,
-                    fSelectKalaGroup == null ? null : fSelectKalaGroup.Select(p => (decimal)p).ToList(), ListCodeGorouhKala);
+                    fSelectKalaGroup == null ? null : fSelectKalaGroup.Select(p => (decimal)p).ToList(), ListCodeGorouhKala ?? listKalaInSubStationTable);
                 return lst.ToDataTable();
             }
 

@@ -10,7 +10,7 @@ using static Zalmerex.Utilities.UtilitiesMessage;
 
 namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
 {
-    public class FormSpecsFactorhayeYekAmaliyat : FormSpecsParent
+    public partial class FormSpecsFactorhayeYekAmaliyat : FormSpecsParent
     {
         /// <summary>The lists this panel reads are keyed by its own job number.</summary>
         public FormSpecsFactorhayeYekAmaliyat(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
@@ -72,11 +72,11 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
 
             formSpecs_NoeFactor = new FormSpecs(ControlTypes.buttonAndLabel, انتخاب_کنید, "...", نوع_فاکتور, "", "", ControlDataTypes.Simple, null, 0, true);
             formSpecs_NoeFactor.DoubleSimpleButton.Click += DoubleSimpleButton_Click;
-            formSpecs_CodeAnbar = new FormSpecs(ControlTypes.textboxAndLabel, "", "...", کد_انبار, "", "", ControlDataTypes.Numeric, null, 0, true);
+            formSpecs_CodeAnbar = new FormSpecs(ControlTypes.textboxAndLabel, "", "...", UtilitiesMessage.کد_انبار, "", "", ControlDataTypes.Numeric, null, 0, true);
             formSpecs_CodeAnbar.DoubleTextEdit.Leave += DoubleTextEdit_CodeAnbar_Leave;
             formSpecs_CodeGoruh = new FormSpecs(ControlTypes.textboxAndLabel, "", "...", کد_گروه, "", "", ControlDataTypes.Numeric, null, 0, true);
             formSpecs_CodeGoruh.DoubleTextEdit.Leave += DoubleTextEdit_CodeGoruh_Leave;
-            formSpecs_CodeKala = new FormSpecs(ControlTypes.textboxAndLabel, "", "...", کد_کالا, "", "", ControlDataTypes.Numeric, null, 0, true);
+            formSpecs_CodeKala = new FormSpecs(ControlTypes.textboxAndLabel, "", "...", UtilitiesMessage.کد_کالا, "", "", ControlDataTypes.Numeric, null, 0, true);
             formSpecs_CodeKala.DoubleTextEdit.Leave += DoubleTextEdit_CodeKala_Leave;
             formSpecs_BeTafkikShenavarHesab = new FormSpecs(ControlTypes.checkbox, به_تفکیک_شناور_حساب, "", "", "", "", ControlDataTypes.Simple, null, 0, true);
             formSpecs_AzTaTarikh = new FormSpecs(ControlTypes.fromToTextbox, "", از, تاریخ, تا, "", ControlDataTypes.Date, null, 0, true);
