@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
@@ -28,6 +29,16 @@ namespace Zalmerex
             dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             Controls.Add(dataGridView1);
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
+        }
+
+        /// <summary>
+        /// ردیف های گزارشی که پنل آن، query، را ساخته است در جدول فرم.
+        /// </summary>
+        protected void FillFromQuery(string query)
+        {
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, query);
+            dataGridView1.DataSource = dt;
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace Zalmerex
     /// <summary>
     /// Browse_GozareshKhFSang 
     /// </summary>
-    public partial class Browse_GozareshKhFSang : Fennotro9Form
+    public partial class Browse_GozareshKhFSang : BrowseResultForm
     {
 
     }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Data;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 
@@ -14,12 +13,7 @@ namespace Zalmerex.Browse._6_VizitorySanad
             string onvan, Dictionary<string, string> dicReportPara, user pCurrentUser, EnSetrr pESetrr, bargg EBarg)
             : base(pESetrr, pCurrentUser, onvan)
         {
-            Load += (s, e) =>
-            {
-                DataTable dt = new DataTable();
-                clsDAL._Select(ref dt, query);
-                dataGridView1.DataSource = dt;
-            };
+            Load += (s, e) => FillFromQuery(query);
         }
     }
 }
