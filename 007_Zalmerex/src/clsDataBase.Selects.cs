@@ -311,7 +311,7 @@ namespace Zalmerex
             /// سطح شناور view (با شناسه یا کد آن در سطح level)؛ اگر نبود و showForm باشد فهرست سطوح برای انتخاب.
             /// view با سطح پیدا شده پر می شود.
             /// </summary>
-            public bool selectLevelAfloat(ref ViewLevelAfloat view, bool showForm, EnLevelAfloatPresentState presentState = default(EnLevelAfloatPresentState),
+            public bool selectLevelAfloat(ref ViewLevelAfloat view, bool showForm = true, EnLevelAfloatPresentState presentState = default(EnLevelAfloatPresentState),
                 EnLevel level = default(EnLevel), EnSetrr ESetrr = default(EnSetrr),
                 EnRoozHeaderGroupLevelStatus groupLevelStatus = default(EnRoozHeaderGroupLevelStatus), bool onlyActive = true,
                 string onvan = null, string OnvanLevel1InChek = null)
