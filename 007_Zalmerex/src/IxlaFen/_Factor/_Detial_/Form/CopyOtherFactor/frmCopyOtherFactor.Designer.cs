@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Zalmerex.Utilities;
 
 namespace Zalmerex.IxlaFen._Factor._Detial_.Form.CopyOtherFactor
 {
