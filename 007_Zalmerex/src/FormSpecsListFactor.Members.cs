@@ -6,7 +6,7 @@ using Zalmerex.Utilities;
 namespace Zalmerex
 {
     /// <summary>
-    /// پنل لیست فاکتورها: نوع فاکتور (barg) از کار پنل، همان نگاشتی که transformBargToEsetrr از نوع به کار دارد؛
+    /// پنل لیست فاکتورها: نوع فاکتور (barg) و عنوان لیست از کار پنل، با همان نگاشتی که transformBargToEsetrr از نوع به کار و عنوان دارد؛
     /// دو جعبه تیک پنل از کنترل هایشان خوانده می شوند.
     /// </summary>
     partial class FormSpecsListFactor
@@ -20,7 +20,10 @@ namespace Zalmerex
                 EnSetrr eSetrr;
                 transformBargToEsetrr(out title, out eSetrr, b, pCurrentUsers);
                 if (eSetrr == pESetrr)
+                {
                     barg = b;
+                    Title = title;
+                }
             }
         }
 
