@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
-using Zalmerex.Menu__Hesabdari._Sanad;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using DevExpress.XtraEditors.Mask;

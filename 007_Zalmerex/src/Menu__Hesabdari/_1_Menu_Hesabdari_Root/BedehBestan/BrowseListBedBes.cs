@@ -610,7 +610,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             fennotro8DataGridView1.AddToListChang(
                          ColumnNameSelected: new string[] { ColPro__mandeh.Name, ColPro__code.Name, ColPro__mandehModat.Name },
                          Summary: new string[] { string.Empty, string.Empty, string.Empty },
-                         LCM: new EListChangMode[] { EListChangMode.Summary, EListChangMode.Count, EListChangMode.Summary },
+                         LCM: new EListChangMode[] { EListChangMode.Summary, EListChangMode.count, EListChangMode.Summary },
                          labs: new Control[] { this.labSumMandeh, this.labCount, this.labSumMandehModat },
                          CallAs: new EnGridSummaryCall[] { EnGridSummaryCall.Total, EnGridSummaryCall.Total, EnGridSummaryCall.Total },
                          AllowEmpty: new EnEmptyGrid[] { EnEmptyGrid.ZeroToZero, EnEmptyGrid.ZeroToZero, EnEmptyGrid.ZeroToZero }

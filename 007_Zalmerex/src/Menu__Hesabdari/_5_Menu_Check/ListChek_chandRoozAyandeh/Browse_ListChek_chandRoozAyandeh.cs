@@ -416,7 +416,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             dataGridView_P.AddToListChang(
                 new[] { clsStaticFunction.GetPropertName(() => VAmaliatChek.mablag), clsStaticFunction.GetPropertName(() => VAmaliatChek.number) },
                 new[] { string.Empty, string.Empty },
-                new[] { EListChangMode.Column, EListChangMode.Count },
+                new[] { EListChangMode.Column, EListChangMode.count },
                 new Control[] { labJamP, labTedadP },
                 new EnGridSummaryCall[2],
                 new[] { EnEmptyGrid.Zero, EnEmptyGrid.Zero }
@@ -749,7 +749,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             dataGridView_D.AddToListChang(
                  new[] { "mablag", "mablag" },
                  new[] { string.Empty, string.Empty },
-                 new[] { EListChangMode.Column, EListChangMode.Count },
+                 new[] { EListChangMode.Column, EListChangMode.count },
                  new Control[] { labJamD, labTedadD },
                  new EnGridSummaryCall[2],
                  new[] { EnEmptyGrid.Zero, EnEmptyGrid.Zero }

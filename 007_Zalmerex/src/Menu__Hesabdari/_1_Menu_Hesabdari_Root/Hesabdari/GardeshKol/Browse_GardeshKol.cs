@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
+using Zalmerex.DataBaseControlers.Class.F_Report.F_GardeshKol;
 
 namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.Hesabdari.GardeshKol
 {
