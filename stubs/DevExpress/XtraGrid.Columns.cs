@@ -41,17 +41,21 @@ namespace DevExpress.XtraGrid.Columns
         private bool visible;
         public string Name { get; set; }
         public string FieldName { get; set; } = "";
-        public string Caption { get; set; }
-        public int Width { get; set; } = 75;
+        private string caption;
+        private int width = 75;
+        /// <summary>Caption, width and visibility set after the grid is bound reach the shown column at once.</summary>
+        public string Caption { get => caption; set { caption = value; if (Shown != null) Shown.HeaderText = HeaderText; } }
+        public int Width { get => width; set { width = value; if (Shown != null) Shown.Width = value; } }
         public object Tag { get; set; }
         /// <summary>Position among the view's visible columns (-1 when hidden).</summary>
         public int VisibleIndex
         {
             get => !Visible ? -1 : View != null && Shown?.DataGridView != null ? View.VisibleColumns.IndexOf(this) : visibleIndex;
-            set { visibleIndex = value; visible = value >= 0; }
+            set { visibleIndex = value; Visible = value >= 0; }
         }
         internal int StoredVisibleIndex => Visible ? visibleIndex : -1;
-        public virtual bool Visible { get => visible; set => visible = value; }
+        public virtual bool Visible { get => visible; set { visible = value; if (Shown != null) Shown.Visible = Visible; } }
+        private string HeaderText => OptionsColumn.ShowCaption ? (Caption ?? FieldName) : "";
         public RepositoryItem ColumnEdit { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
@@ -70,7 +74,7 @@ namespace DevExpress.XtraGrid.Columns
                 : (DataGridViewColumn)new DataGridViewColumn(new GridEditorCell());
             c.Name = string.IsNullOrEmpty(Name) ? FieldName : Name;
             c.DataPropertyName = FieldName;
-            c.HeaderText = OptionsColumn.ShowCaption ? (Caption ?? FieldName) : "";
+            c.HeaderText = HeaderText;
             c.Width = Width;
             c.Visible = Visible;
             c.ReadOnly = !OptionsColumn.AllowEdit || OptionsColumn.ReadOnly || !view.Editable;
