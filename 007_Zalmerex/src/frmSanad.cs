@@ -478,7 +478,7 @@ namespace Zalmerex
             this.lblSumBestan.TabIndex = 1072;
             this.lblSumBestan.Text = "0";
             this.lblSumBestan.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblSumBestan.TimeBlinker = ((uint)(400u));
+            this.lblSumBestan.TimeBlinker = 400;
             this.lblSumBestan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // laSumMaliatAvarez
@@ -500,7 +500,7 @@ namespace Zalmerex
             this.laSumMaliatAvarez.TabIndex = 1071;
             this.laSumMaliatAvarez.Text = "جمع  :";
             this.laSumMaliatAvarez.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.laSumMaliatAvarez.TimeBlinker = ((uint)(400u));
+            this.laSumMaliatAvarez.TimeBlinker = 400;
             this.laSumMaliatAvarez.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fennotro8Label10
@@ -521,7 +521,7 @@ namespace Zalmerex
             this.fennotro8Label10.TabIndex = 0;
             this.fennotro8Label10.Text = " ردیف .. از ...";
             this.fennotro8Label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.fennotro8Label10.TimeBlinker = ((uint)(400u));
+            this.fennotro8Label10.TimeBlinker = 400;
             this.fennotro8Label10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSumBedeh
@@ -541,7 +541,7 @@ namespace Zalmerex
             this.lblSumBedeh.TabIndex = 3;
             this.lblSumBedeh.Text = "0";
             this.lblSumBedeh.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblSumBedeh.TimeBlinker = ((uint)(400u));
+            this.lblSumBedeh.TimeBlinker = 400;
             this.lblSumBedeh.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lblSumTakhfif
@@ -562,7 +562,7 @@ namespace Zalmerex
             this.lblSumTakhfif.TabIndex = 5;
             this.lblSumTakhfif.Text = "0";
             this.lblSumTakhfif.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblSumTakhfif.TimeBlinker = ((uint)(400u));
+            this.lblSumTakhfif.TimeBlinker = 400;
             this.lblSumTakhfif.Type = Zalmerex.Utilities.ColumnFormat.Tedad;
             this.lblSumTakhfif.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
@@ -584,7 +584,7 @@ namespace Zalmerex
             this.fennotro8Label8.TabIndex = 4;
             this.fennotro8Label8.Text = "تفاوت :";
             this.fennotro8Label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.fennotro8Label8.TimeBlinker = ((uint)(400u));
+            this.fennotro8Label8.TimeBlinker = 400;
             this.fennotro8Label8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // fKroozheaderroozBindingSource
@@ -664,7 +664,7 @@ namespace Zalmerex
             this.Lab_Count_D.Tag = "";
             this.Lab_Count_D.Text = "0";
             this.Lab_Count_D.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.Lab_Count_D.TimeBlinker = ((uint)(400u));
+            this.Lab_Count_D.TimeBlinker = 400;
             this.Lab_Count_D.Type = Zalmerex.Utilities.ColumnFormat.Tedad;
             this.Lab_Count_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
@@ -687,7 +687,7 @@ namespace Zalmerex
             this.Lab_Topic_D.Tag = "";
             this.Lab_Topic_D.Text = "چک دريافتي به مبلغ";
             this.Lab_Topic_D.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.Lab_Topic_D.TimeBlinker = ((uint)(400u));
+            this.Lab_Topic_D.TimeBlinker = 400;
             this.Lab_Topic_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_D
@@ -710,7 +710,7 @@ namespace Zalmerex
             this.Lab_Sum_D.Tag = "";
             this.Lab_Sum_D.Text = "0";
             this.Lab_Sum_D.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Lab_Sum_D.TimeBlinker = ((uint)(400u));
+            this.Lab_Sum_D.TimeBlinker = 400;
             this.Lab_Sum_D.Type = Zalmerex.Utilities.ColumnFormat.Yolk;
             this.Lab_Sum_D.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
@@ -756,7 +756,7 @@ namespace Zalmerex
             this.Lab_Count_DarJaryan.Tag = "";
             this.Lab_Count_DarJaryan.Text = "0";
             this.Lab_Count_DarJaryan.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.Lab_Count_DarJaryan.TimeBlinker = ((uint)(400u));
+            this.Lab_Count_DarJaryan.TimeBlinker = 400;
             this.Lab_Count_DarJaryan.Type = Zalmerex.Utilities.ColumnFormat.Tedad;
             this.Lab_Count_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
@@ -780,7 +780,7 @@ namespace Zalmerex
             this.Lab_Topic_DarJaryan.Tag = "";
             this.Lab_Topic_DarJaryan.Text = "چک درجریان وصول به مبلغ";
             this.Lab_Topic_DarJaryan.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.Lab_Topic_DarJaryan.TimeBlinker = ((uint)(400u));
+            this.Lab_Topic_DarJaryan.TimeBlinker = 400;
             this.Lab_Topic_DarJaryan.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // Lab_Sum_DarJaryan
