@@ -28,6 +28,11 @@ namespace Zalmerex.PriroTia.SanadMahaneh
         FormSpecs formSpecs_TypeHesabRadio;
         FormSpecs formSpecs_CodeHesab;
 
+        /// <summary>The year, the month (0 opening voucher, 1 to 12, 13 closing voucher) and the account type chosen.</summary>
+        public int Sal { get { return clsMath.val_int(formSpecs_Sal.DoubleTextEdit.Text); } }
+        public int Mah { get { return clsMath.val_int(formSpecs_MahCombo.MainComboEdit.SelectedValue); } }
+        public EnPresentStateSelectHesab EPresentStateSelectHesab { get { return GetPresentStateSelectHesab(); } }
+
         public override List<FormSpecs> getFormSpecs()
         {
 
@@ -54,6 +59,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
 
 
             EvaluatePanel();
+            fetchMah();
             // SetDefault and SetLocSize run after EvaluatePanel, once every field exists in
             // outputFormSpecs.
             SetDefault();
