@@ -83,6 +83,22 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
+        /// The fixed floating level of the account and/or the operation for the level slot
+        /// ELevel, read from the database (Value is left as it was when there is none).
+        /// </summary>
+        public bool SelectFixLevelAfloat(ref ViewLevelAfloatHesabTitle Value, EnSelModeLevel SelModeLevel1, EnSelModeLevel SelModeLevel2,
+            EnSelModeLevel SelModeLevel3, decimal? CodeHesab, decimal? CodeTitle, EnLevel ELevel)
+        {
+            List<ViewLevelAfloatHesabTitle> ListLevel;
+            ViewLevelAfloatHesabTitle found;
+            SelectFixLevelAfloat(out ListLevel, SelModeLevel1, SelModeLevel2, SelModeLevel3, CodeHesab, CodeTitle, ELevel);
+            if (!SelectFixLevelAfloat(out found, ListLevel, SelModeLevel1, SelModeLevel2, SelModeLevel3, CodeHesab, CodeTitle, ELevel))
+                return false;
+            Value = found;
+            return true;
+        }
+
+        /// <summary>
         /// The fixed floating levels of an account and/or an operation, read from the database, for
         /// the level slot ELevel (non: all three slots).
         /// </summary>

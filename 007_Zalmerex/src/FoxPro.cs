@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Utilities;
 
 namespace Zalmerex
 {
@@ -15,6 +18,14 @@ namespace Zalmerex
     public class FoxPro : Fennotro9Form
     {
         static int keyCount;
+
+        public FoxPro() { }
+
+        /// <param name="keyPreview">the form sees each key before its boxes do (its KeyDown handlers run while a box has the focus)</param>
+        public FoxPro(bool keyPreview)
+        {
+            KeyPreview = keyPreview;
+        }
         readonly Dictionary<string, DefineKey.MethodName> keyLabels = new Dictionary<string, DefineKey.MethodName>();
         readonly Stack<Dictionary<string, DefineKey.MethodName>> pushedKeys = new Stack<Dictionary<string, DefineKey.MethodName>>();
 
@@ -154,6 +165,126 @@ namespace Zalmerex
             }
             foreach (Button b in buttons) b.Click -= click;
             return chosen;
+        }
+        /// <summary>
+        /// کد حساب با سطح هایش جدا با ویرگول، به طول های clsCnf.tpl1 تا tpl3 (مانند تابع sttr_hes پایگاه داده): 1020305 با
+        /// طول های 1، 2 و 2 می شود 1,02,03؛ کد صفر "0".
+        /// </summary>
+        public static string sttr_hes(long code)
+        {
+            if (code == 0) return "0";
+            string s = code.ToString();
+            int[] lengths = { clsCnf.tpl1, clsCnf.tpl2, clsCnf.tpl3 };
+            string result = string.Empty;
+            int at = 0;
+            foreach (int len in lengths)
+            {
+                if (at >= s.Length || (at > 0 && len <= 0)) break;
+                result += (at > 0 ? "," : "") + s.Substring(at, Math.Min(len, s.Length - at));
+                at += len;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// CLEAR TYPEAHEAD: کلیدهایی که در صف پیام ها مانده اند دور ریخته می شوند و آخرین کلید پاک می شود.
+        /// </summary>
+        public static void push_key_clear()
+        {
+            Message m;
+            while (PeekMessage(out m, IntPtr.Zero, 0x0100, 0x0109, 1)) { }
+            clsPublicVariable.___LastKey = 0;
+        }
+
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        static extern bool PeekMessage(out Message msg, IntPtr hWnd, uint filterMin, uint filterMax, uint remove);
+
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        static extern IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
+
+        /// <summary>
+        /// گردش حساب code: ردیف های اسناد آن به ترتیب تاریخ و شماره سند، با مانده پس از هر ردیف.
+        /// </summary>
+        public static void GAR_HES(long code)
+        {
+            if (code <= 0) return;
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select roozheader.date, rooz.San_no, rooz.sharh, rooz.bedeh, rooz.bestan, cast(0 as numeric(25, 0)) as mandeh" +
+                " from rooz join roozheader on roozheader.San_no = rooz.San_no where rooz.code = @code order by roozheader.date, rooz.San_no, rooz.Radif",
+                pParameters: new[] { new System.Data.SqlClient.SqlParameter("@code", code) });
+            decimal mandeh = 0;
+            foreach (DataRow r in dt.Rows)
+                r["mandeh"] = mandeh += clsMath.val_Decimal(r["bedeh"]) - clsMath.val_Decimal(r["bestan"]);
+            ShowRows(UtilitiesMessage.حساب + " " + sttr_hes(code), dt);
+        }
+
+        /// <summary>
+        /// سند san_no در فرم سند، با ردیف radif در دید؛ true پس از بسته شدن فرم سند تا فراخواننده فهرستش را دوباره بخواند.
+        /// </summary>
+        public static bool SANAD(int san_no, int radif = 1)
+        {
+            using (frmNewSanad frm = new frmNewSanad(san_no, radif))
+                frm.ShowDialog();
+            return true;
+        }
+
+        /// <summary>
+        /// دفتر تلفن: نام، کد حساب و تلفن های همراه اشخاص.
+        /// </summary>
+        public static void tel()
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            ShowRows(UtilitiesMessage.دفترچه_تلفن, db.tels.OrderBy(p => p.name).ToList()
+                .Select(p => new { p.name, p.code, Tel = string.Join(" - ", p.telmobiles.Select(m => m.Mobile)) }).ToList());
+        }
+
+        /// <summary>
+        /// چک های سررسید ماه جاری (clsPublicUtilityVariable.cur_date) به ترتیب سررسید.
+        /// </summary>
+        public static void LIS_CH_M_inMain()
+        {
+            string month = clsPublicUtilityVariable.cur_date.Length >= 8 ? clsPublicUtilityVariable.cur_date.Substring(0, 8) : clsPublicUtilityVariable.cur_date;
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            ShowRows(UtilitiesMessage.چک, db.chekheaders.Where(p => p.date_ch.StartsWith(month)).OrderBy(p => p.date_ch)
+                .Select(p => new { p.date_ch, p.number, p.mablag, p.d_p, p.sh_hesab, p.shobe, p.mem }).ToList());
+        }
+
+        /// <summary>
+        /// ردیف ها در جدولی فقط خواندنی با عنوان title؛ Escape می بندد.
+        /// </summary>
+        static void ShowRows(string title, object rows)
+        {
+            using (Fennotro9Form frm = new Fennotro9Form { Text = title, RightToLeft = RightToLeft.Yes, KeyPreview = true,
+                StartPosition = FormStartPosition.CenterScreen, Width = 800, Height = 500 })
+            {
+                DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false,
+                    AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, RightToLeft = RightToLeft.Yes, DataSource = rows };
+                frm.Controls.Add(grid);
+                frm.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) frm.Close(); };
+                frm.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// محافظ صفحه ویندوز را روشن می کند.
+        /// </summary>
+        public static void ScreenSaver_inMain()
+        {
+            try
+            {
+                if (Form.ActiveForm != null)
+                    SendMessage(Form.ActiveForm.Handle, 0x0112, (IntPtr)0xF140, IntPtr.Zero);
+            }
+            catch (Exception) { }
+        }
+
+        /// <summary>
+        /// ماشین حساب ویندوز.
+        /// </summary>
+        public static void CALC()
+        {
+            try { System.Diagnostics.Process.Start("calc.exe"); }
+            catch (Exception ex) { new clsError().ShowError(ex, "calc"); }
         }
     }
 }

@@ -331,6 +331,25 @@ namespace Zalmerex
             }
             #endregion
 
+            #region Format
+            /// <summary>
+            /// قالب سند (شرح های ScrFormatFactor در ssharh) برای انتخاب؛ کد و نام قالب برگزیده در code و name
+            /// (بی تغییر اگر انتخابی نشد).
+            /// </summary>
+            public bool selectFormat(EnSetrr ESetrr, user CurrentUsers, ref int code, ref string name)
+            {
+                string tcc = Enssharh.ScrFormatFactor.ToString();
+                var db = clsDAL.SetLinqTransaction();
+                ssharh picked = PickRows(db.ssharhs.Where(p => p.t_cc == tcc).OrderBy(p => p.code).ToList(), UtilitiesMessage.قالب_سند, false, "code", "sshhr")
+                    .Cast<ssharh>().FirstOrDefault();
+                if (picked == null)
+                    return false;
+                code = (int)picked.code;
+                name = picked.sshhr;
+                return true;
+            }
+            #endregion
+
             #region TableColumnSetting
             /// <summary>
             /// یک ستون از ستون های جدول TableName (شرح جدول در clsFaDB؛ InImport و IsIdentity: فقط ستون های قابل ورود

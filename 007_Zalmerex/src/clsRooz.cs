@@ -155,5 +155,120 @@ namespace Zalmerex
             new clsShowMessage().WaitForKey(string.Join("\r\n", ListMessage), "", ESetrr);
             return false;
         }
+
+        /// <summary>
+        /// Saves the voucher held in DstBodySanad, its header and its rows with an account and an
+        /// amount, under a new event of EvtType: the rows stored under the number it was read with
+        /// are replaced. When the voucher is being edited it is first checked that no other user
+        /// changed it since it was read (ChangeSanad). dtSanadNo gets the saved number (column
+        /// san_no). With ShowMessage the reason of a failure is shown under Title.
+        /// </summary>
+        public bool Insert_Concurrency(EnSetrr ESetrr, DstFactor DstBodySanad, ref System.Data.DataTable dtSanadNo, ref long Event_ID, EventTypes EvtType,
+            string Title, string SubTitle, string Description, bool CommitTn, bool ShowMessage, EnStateFrmSanad StateFrmSanad, List<StruPkChek> ListChek)
+        {
+            DstFactor.roozheaderRow header = DstBodySanad.roozheader.FirstOrDefault(p => p.RowState != System.Data.DataRowState.Deleted);
+            if (header == null)
+                return false;
+            decimal san_no = clsMath.val_Decimal(header[DstBodySanad.roozheader.san_noColumn]);
+            decimal old_no = header.RowState == System.Data.DataRowState.Modified
+                ? clsMath.val_Decimal(header[DstBodySanad.roozheader.san_noColumn, System.Data.DataRowVersion.Original]) : san_no;
+            if (StateFrmSanad == EnStateFrmSanad.eslah && ChangeSanad(new clsDBRooz().SelectViewLockRooz(new List<decimal>() { old_no }), ESetrr))
+                return false;
+            Event_ID = clsDAL.GetEvent(EvtType, clsPublicVariable.ActiveUser.ID, true);
+            clsDAL._BeginTransaction(true);
+            try
+            {
+                LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+                db.roozs.DeleteAllOnSubmit(db.roozs.Where(p => p.San_no == old_no));
+                roozheader h = db.roozheaders.FirstOrDefault(p => p.San_no == old_no);
+                if (h != null && old_no != san_no)
+                {
+                    db.roozheaders.DeleteOnSubmit(h);
+                    h = null;
+                }
+                if (h == null)
+                {
+                    h = new roozheader() { San_no = san_no, RecordID = Guid.NewGuid() };
+                    db.roozheaders.InsertOnSubmit(h);
+                }
+                h.date = header[DstBodySanad.roozheader.dateColumn].ToStringNull(true);
+                h.sharhSanad = header[DstBodySanad.roozheader.sharhSanadColumn].ToStringNull(true);
+                h.vazz = clsMath.val_int(header[DstBodySanad.roozheader.vazzColumn]);
+                h.TypeSanad = clsMath.val_Byte(header[DstBodySanad.roozheader.TypeSanadColumn]);
+                h.IDSubstation = clsMath.val_Byte(header[DstBodySanad.roozheader.IDSubstationColumn]);
+                h.BusyUser = 0;
+                h.Event_ID = Event_ID;
+                int Event_Row = 1;
+                foreach (DstFactor.roozRow r in DstBodySanad.rooz.Where(p => p.RowState != System.Data.DataRowState.Deleted))
+                {
+                    if (clsMath.val_Decimal(r[DstBodySanad.rooz.codeColumn]) == 0
+                        || clsMath.val_Decimal(r[DstBodySanad.rooz.bedehColumn]) + clsMath.val_Decimal(r[DstBodySanad.rooz.bestanColumn]) == 0)
+                        continue;
+                    db.roozs.InsertOnSubmit(new rooz()
+                    {
+                        San_no = san_no,
+                        Radif = clsMath.val_Decimal(r[DstBodySanad.rooz.radifColumn]),
+                        code = clsMath.val_Decimal(r[DstBodySanad.rooz.codeColumn]),
+                        bedeh = clsMath.val_Decimal(r[DstBodySanad.rooz.bedehColumn]),
+                        bestan = clsMath.val_Decimal(r[DstBodySanad.rooz.bestanColumn]),
+                        sharh = r[DstBodySanad.rooz.sharhColumn].ToStringNull(true).Trim(),
+                        Star_Sharh = r[DstBodySanad.rooz.Star_SharhColumn].ToStringNull(true),
+                        @checked = clsMath.val_long(r[DstBodySanad.rooz.checkedColumn]),
+                        typeCodeHesab = clsMath.val_Decimal(r[DstBodySanad.rooz.typeCodeHesabColumn]),
+                        ID_Level1 = clsMath.val_long(r[DstBodySanad.rooz.ID_Level1Column]),
+                        ID_Level2 = clsMath.val_long(r[DstBodySanad.rooz.ID_Level2Column]),
+                        ID_Level3 = clsMath.val_long(r[DstBodySanad.rooz.ID_Level3Column]),
+                        MablagAshari = clsMath.val_Decimal(r[DstBodySanad.rooz.MablagAshariColumn]),
+                        RecordID = Guid.NewGuid(),
+                        Event_ID = Event_ID,
+                        Event_Row = Event_Row++
+                    });
+                }
+                db.SubmitChanges();
+                if (CommitTn)
+                    clsDAL._CommitTransaction(true);
+            }
+            catch (Exception ex)
+            {
+                clsDAL._RollBackTransaction(true);
+                clsDAL.UpdateEvent(Event_ID, ErrorTypes.فعاليت_ناموفق);
+                if (ShowMessage)
+                    new clsError().ShowError(ex, Title);
+                return false;
+            }
+            clsDAL.UpdateEvent(Event_ID, ErrorTypes.فعاليت_موفق);
+            dtSanadNo = new System.Data.DataTable();
+            dtSanadNo.Columns.Add("san_no", typeof(decimal));
+            dtSanadNo.Rows.Add(san_no);
+            return true;
+        }
+
+        /// <summary>
+        /// Deletes voucher san_no from the database (its rows, users and header) under a new event
+        /// of EvtType; the caller has refused a voucher that has cheques or loans.
+        /// </summary>
+        public bool del_san(EventTypes EvtType, int san_no, user CurrentUsers)
+        {
+            long Event_ID = clsDAL.GetEvent(EvtType, CurrentUsers.ID, true);
+            clsDAL._BeginTransaction(true);
+            try
+            {
+                LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+                db.roozs.DeleteAllOnSubmit(db.roozs.Where(p => p.San_no == san_no));
+                db.roozusers.DeleteAllOnSubmit(db.roozusers.Where(p => p.San_no == san_no));
+                db.roozheaders.DeleteAllOnSubmit(db.roozheaders.Where(p => p.San_no == san_no));
+                db.SubmitChanges();
+                clsDAL._CommitTransaction(true);
+                clsDAL.UpdateEvent(Event_ID, ErrorTypes.فعاليت_موفق);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                clsDAL._RollBackTransaction(true);
+                clsDAL.UpdateEvent(Event_ID, ErrorTypes.فعاليت_ناموفق);
+                new clsError().ShowError(ex, "حذف سند");
+                return false;
+            }
+        }
     }
 }

@@ -319,8 +319,8 @@ namespace Zalmerex
                         {
                             DataBaseControlers.ClsDBSelects dbs = new ClsDBSelects();
                             dbs.SelectSand(ref DstBodySanad, (decimal)sanad_no, false,
-                                0, 0, 0, 0, 0, 0,
-                                true, CurrentUsers, 0, 0, (EnAmaliatChek)(-2));
+                                0, 0, 0, 0, 0,
+                                true, null, 0, 0, (EnAmaliatChek)(-2));
                             // tt_ss becomes the row count, and it sets max_i_ and max_radif at
                             // 323.
                             tt_ss = DstBodySanad.rooz.Rows.Count;
@@ -1413,8 +1413,8 @@ namespace Zalmerex
                                     {
                                         break;
                                     }
-                                    // maxLen is set to -1 before the description is entered.
-                                    arrNameHesab_SharhG[satr + 1 - line_1].maxLen = -1;
+                                    // MaxLen is set to -1 before the description is entered.
+                                    arrNameHesab_SharhG[satr + 1 - line_1].MaxLen = -1;
                                     arrNameHesab_SharhG[satr + 1 - line_1].GetBody(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SharhColumn.ColumnName], sayGetEColorSahrh, sayGetLColorSahrh);
                                     
                                     Chek_HotKey3();

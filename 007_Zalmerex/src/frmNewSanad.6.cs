@@ -431,7 +431,7 @@ namespace Zalmerex
         /// saving, not already saved, state, balance, then each row. Nothing is written until the
         /// user confirms.
         /// </summary>
-        private void ssabt_ssan(EnVazzSanad EVazzSanad)
+        private void ssabt_ssan(EnVazzSanad EVazzSanad = EnVazzSanad.Sort)
         {
 
             clsPublicFunction.sanad objString = new clsPublicFunction.sanad();

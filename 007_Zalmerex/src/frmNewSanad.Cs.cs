@@ -67,8 +67,8 @@ namespace Zalmerex
                 (int)Zalmerex.Utilities.EnSanadType.SodoorAzeNoghsanKala
                 )
             {
-                int factor = DstBodySanad.factorroozh.First().factor;
-                int kh_for = Math.Abs(DstBodySanad.factorroozh.First().kh_for);
+                int factor = (int)DstBodySanad.factorroozh.First().factor;
+                int kh_for = (int)Math.Abs(DstBodySanad.factorroozh.First().kh_for);
 
                 if (factor > 0)
                 {
@@ -227,7 +227,7 @@ namespace Zalmerex
                         {
                             clsUtUsers objUtUsers = new clsUtUsers();
                             new clsShowMessage().WaitForKey("نمیتوانید این سند را حذف نمائید.", "سند " +
-                                objUtUsers.GetOnvanEUserTypeSabt(TypeSabtCurrentSanad) + " شده است", ESetrr);
+                                objUtUsers.GetOnvanEUserTypeSabt(TypeSabtCurrentSanad, false) + " شده است", ESetrr);
                             System.Windows.Forms.Application.DoEvents();
                         }
                         #endregion if (CurrentUsers.TypeSabt < (decimal)TypeSabtCurrentSanad)
@@ -289,7 +289,7 @@ namespace Zalmerex
                                 intSan_no = Zalmerex.Utilities.clsMath.val_int(DstBodySanad.roozheader.Rows[0]["san_no", DataRowVersion.Original]);
                             }
 
-                            List<Zalmerex.Utilities.StruPkChek> ListChek = objDBChekHeader.SelectInDT(DstBodySanad.chekheader, 0, "", 0).Select(
+                            List<Zalmerex.Utilities.StruPkChek> ListChek = objDBChekHeader.SelectInDT(DstBodySanad, 0, "", 0, null, Zalmerex.Utilities.EnSelectchekheader.ALLCheck, Guid.Empty).Select(
                                 (p) => new Zalmerex.Utilities.StruPkChek()
                                 {
                                     radif_ch = p.radif_ch,
@@ -353,7 +353,7 @@ namespace Zalmerex
         /// Prints the current voucher alone, because the start and end numbers of the range are
         /// both sanad_no. This variant passes false as the last argument.
         /// </summary>
-        private void chap_sa0(bool Preview)
+        private void chap_sa0(bool Preview = false)
         {
             Zalmerex.clsAmaliatSanad objAmaliatSanad = new Zalmerex.clsAmaliatSanad();
             objAmaliatSanad.chapSanadTaSanad(CurrentUsers, sanad_no, sanad_no, Preview, false);
@@ -362,7 +362,7 @@ namespace Zalmerex
         /// <summary>
         /// Same single-voucher print as chap_sa0, but passes true as the last argument.
         /// </summary>
-        private void chap_saAltF3(bool Preview)
+        private void chap_saAltF3(bool Preview = false)
         {
             Zalmerex.clsAmaliatSanad objAmaliatSanad = new Zalmerex.clsAmaliatSanad();
             objAmaliatSanad.chapSanadTaSanad(CurrentUsers, sanad_no, sanad_no, Preview, true);
@@ -372,7 +372,7 @@ namespace Zalmerex
         /// Prints the current voucher through chapF3Sanad, again with start and end both set to
         /// sanad_no.
         /// </summary>
-        private void cha_sa33(bool Preview)
+        private void cha_sa33(bool Preview = false)
         {
             string ch = string.Empty;
             string fh = string.Empty;

@@ -3,9 +3,13 @@ using Zalmerex.Utilities;
 
 namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek {
     class FormSpecsSearchChekF9 : FormSpecsParent{
-        public FormSpecsSearchChekF9(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+        long numberChek;
+
+        /// <param name="numberChek">the cheque number the panel starts with (0: none)</param>
+        public FormSpecsSearchChekF9(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers, long numberChek = 0)
             : base(pESetrr, pCurrentUsers)
         {
+            this.numberChek = numberChek;
         }
         FormSpecs formSpecs_numberChek;
         public override List<FormSpecs> getFormSpecs() {
@@ -14,6 +18,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek {
             outputFormSpecs = new List<FormSpecs> {formSpecs_numberChek};
             EvaluatePanel();
             SetDefault();
+            if (numberChek != 0) formSpecs_numberChek.DoubleTextEdit.Text = numberChek.ToString();
             SetLocSize();
             return outputFormSpecs;
         }
