@@ -247,17 +247,17 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             // onvanDarPar and shobe, the columns at Count - 3 and Count - 2 while only six columns
             // precede this point. With all three levels on, both go from 0.34 to 0.22. Any column
             // inserted earlier moves which columns get reduced.
-            if (showLevel1)
+            if (ShowLevel1)
             {
                 dGPrm_Column.ListColumnProperties[dGPrm_Column.ListColumnProperties.Count - 3].Width -= 0.04;
                 dGPrm_Column.ListColumnProperties[dGPrm_Column.ListColumnProperties.Count - 2].Width -= 0.04;
             }
-            if (showLevel2)
+            if (ShowLevel2)
             {
                 dGPrm_Column.ListColumnProperties[dGPrm_Column.ListColumnProperties.Count - 3].Width -= 0.04;
                 dGPrm_Column.ListColumnProperties[dGPrm_Column.ListColumnProperties.Count - 2].Width -= 0.04;
             }
-            if (showLevel3)
+            if (ShowLevel3)
             {
                 dGPrm_Column.ListColumnProperties[dGPrm_Column.ListColumnProperties.Count - 3].Width -= 0.04;
                 dGPrm_Column.ListColumnProperties[dGPrm_Column.ListColumnProperties.Count - 2].Width -= 0.04;
@@ -579,17 +579,17 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
             // level-name column added below. With all three levels on, each of those columns drops
             // from 0.34 to 0.22. The indexes only hold while exactly six columns come first, so
             // adding or moving a column above here changes which widths shrink.
-            if (showLevel1)
+            if (ShowLevel1)
             {
                 dGPrm_Column.ListColumnProperties[dGPrm_Column.ListColumnProperties.Count - 3].Width -= 0.04;
                 dGPrm_Column.ListColumnProperties[dGPrm_Column.ListColumnProperties.Count - 2].Width -= 0.04;
             }
-            if (showLevel2)
+            if (ShowLevel2)
             {
                 dGPrm_Column.ListColumnProperties[dGPrm_Column.ListColumnProperties.Count - 3].Width -= 0.04;
                 dGPrm_Column.ListColumnProperties[dGPrm_Column.ListColumnProperties.Count - 2].Width -= 0.04;
             }
-            if (showLevel3)
+            if (ShowLevel3)
             {
                 dGPrm_Column.ListColumnProperties[dGPrm_Column.ListColumnProperties.Count - 3].Width -= 0.04;
                 dGPrm_Column.ListColumnProperties[dGPrm_Column.ListColumnProperties.Count - 2].Width -= 0.04;
