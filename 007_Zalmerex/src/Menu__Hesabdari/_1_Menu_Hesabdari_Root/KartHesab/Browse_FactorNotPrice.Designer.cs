@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using Zalmerex.Utilities;
 
 namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab {
 
