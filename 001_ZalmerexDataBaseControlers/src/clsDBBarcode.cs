@@ -8,7 +8,7 @@ namespace Zalmerex.DataBaseControlers
 {
     public class clsDBBarcode
     {
-        public barcode NewItem(decimal code_cala, string strBarcode)
+        public barcode NewItem(decimal code_cala = 0, string strBarcode = "")
         {
             return new barcode { code_cala = code_cala, barcode1 = strBarcode };
         }

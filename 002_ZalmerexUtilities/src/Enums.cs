@@ -1091,6 +1091,7 @@ namespace Zalmerex.Utilities
         Accept = 10,
         Btn2 = 11,
         default1 = 12,
+        Left = 13,
     }
 
     public enum EnDeleteFactor

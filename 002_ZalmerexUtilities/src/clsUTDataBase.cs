@@ -59,5 +59,37 @@ namespace Zalmerex.Utilities
                 return name;
             return GetDBName() + name;
         }
+
+        /// <summary>
+        /// The kind of search that a grid column of the given SQL type takes: whole numbers search as
+        /// numbers, amounts as amounts, dates as dates, bit as a check and the rest as text.
+        /// </summary>
+        public EnTypeSerach ConvertSqlTypeToEnTypeSerach(EnSqlType sqlType)
+        {
+            switch (sqlType)
+            {
+                case EnSqlType.bigint:
+                case EnSqlType.@int:
+                case EnSqlType.smallint:
+                case EnSqlType.tinyint:
+                    return EnTypeSerach.Number;
+                case EnSqlType.@float:
+                case EnSqlType.real:
+                case EnSqlType.money:
+                case EnSqlType.numeric:
+                case EnSqlType.@decimal:
+                    return EnTypeSerach.Riyal;
+                case EnSqlType.datetime:
+                case EnSqlType.smalldatetime:
+                case EnSqlType.date:
+                    return EnTypeSerach.Date;
+                case EnSqlType.time:
+                    return EnTypeSerach.Timer;
+                case EnSqlType.bit:
+                    return EnTypeSerach.Check;
+                default:
+                    return EnTypeSerach.String;
+            }
+        }
     }
 }

@@ -68,6 +68,20 @@ namespace Zalmerex
         }
 
         /// <summary>
+        /// پیام (یا پیام های) خطا را با شماره بعدی به فهرست پیام ها (که ShowMessagesInGrid نشان می دهد) می افزاید.
+        /// </summary>
+        public void AddToListViewMessage(List<viewMessage> ListMessage, string message)
+        {
+            ListMessage.Add(new viewMessage { ID = ListMessage.Count + 1, ETypeMessageError = EnTypeMessageError.خطا, Message = message });
+        }
+
+        public void AddToListViewMessage(List<viewMessage> ListMessage, IEnumerable<string> messages)
+        {
+            foreach (string message in messages)
+                AddToListViewMessage(ListMessage, message);
+        }
+
+        /// <summary>
         /// پرسش با دو دکمه (متن های داده شده)؛ OK برای دکمه اول و Cancel برای دوم. اگر defaultButton
         /// برابر BtnPressed.No باشد دکمه دوم پیش فرض است.
         /// </summary>
