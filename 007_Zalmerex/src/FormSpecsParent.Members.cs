@@ -109,8 +109,20 @@ namespace Zalmerex
             set { dtSelected = value; }
         }
 
-        public string AzTarikh = "";
-        public string TaTarikh = "";
+        /// <summary>
+        /// از تاریخ و تا تاریخ که پنل به فرم خروجی می دهد: همان بازه تاریخ پنل (MinDate و MaxDate).
+        /// </summary>
+        public string AzTarikh
+        {
+            get { return MinDate; }
+            set { MinDate = value; }
+        }
+
+        public string TaTarikh
+        {
+            get { return MaxDate; }
+            set { MaxDate = value; }
+        }
 
         /// <summary>
         /// بازه تاریخ پیش فرض پنل (پنل ها آن را با GetMinMax پر می کنند).

@@ -21,6 +21,12 @@ namespace Zalmerex.PriroTia.KhalaseKharidForoush
 
         #endregion Controls
 
+        /// <summary>برگشت از خرید از خرید کسر شود.</summary>
+        bool Bkh { get { return formSpecs_Bargasht.MainCheckEdit.Checked; } }
+
+        /// <summary>برگشت از فروش از فروش کسر شود.</summary>
+        bool Bf { get { return formSpecs_Bargasht.MainCheckEdit2.Checked; } }
+
         #endregion Fields
 
         #region Methods
@@ -90,6 +96,8 @@ namespace Zalmerex.PriroTia.KhalaseKharidForoush
             // A zero ID empties the box, and the label shows whatever title came back.
             formSpecs_CodeAnbar.DoubleTextEdit.Text = CheckIDAnbar != 0 ? CheckIDAnbar.ToString() : "";
             formSpecs_CodeAnbar.DoubleLabelControl.Text = CheckOnvanAnbar;
+            CodeAnbar = CheckIDAnbar;
+            NameAnbar = CheckOnvanAnbar;
         }
 
         #endregion Events
