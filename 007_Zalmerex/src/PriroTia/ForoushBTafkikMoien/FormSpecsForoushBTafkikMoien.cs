@@ -119,6 +119,8 @@ namespace Zalmerex.PriroTia.ForoushBTafkikMoien
                 txtAnbar.Text = "";
                 lblAnbar.Text = "";
             }
+            CodeAnbar = clsMath.val_int(txtAnbar.Text);
+            NameAnbar = lblAnbar.Text;
         }
 
         /// <summary>
@@ -138,6 +140,8 @@ namespace Zalmerex.PriroTia.ForoushBTafkikMoien
 
             formSpecs_CodeHesabMoin.DoubleTextEdit.Text = htafsili.code > 0 ? htafsili.code.ToString() : "";
             formSpecs_CodeHesabMoin.DoubleLabelControl.Text = htafsili.onvan.ToStringNull();
+            CodeHesab = htafsili.code;
+            NameHesab = htafsili.onvan.ToStringNull();
         }
 
         /// <summary>
