@@ -289,9 +289,9 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             // The permission check differs by path: Add is checked for a new record and Edit for a
             // change. Both return silently if the check fails.
             clsPublicFunction.Common DbCommon = new clsPublicFunction.Common();
-            // Any FormState other than InsertNew is treated as an edit of the record loaded under
+            // Any FormState other than Insert is treated as an edit of the record loaded under
             // oldCode.
-            if (FormState == Utilities.FormState.InsertNew)
+            if (FormState == Utilities.FormState.Insert)
             {
                 if (!DbCommon.notNamayeshi_isPermission(CurrentUsers, EnCheckNamayeshi.Add, true))
                 {

@@ -481,7 +481,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
 
             // The code-for-edit label and box only appear in edit mode. Insert mode leaves them at
             // their designer visibility.
-            if (FState == FormState.Edite)
+            if (FState == FormState.Edit)
             {
                 this.la_CodeForEdit.Visible = true;
                 this.txt_CodeForEdit.Visible = true;
