@@ -99,6 +99,11 @@ namespace Zalmerex
         protected clsDataBase.Selects objSelects = new clsDataBase.Selects();
 
         /// <summary>
+        /// شرط عملیات هایی که دکمه نوع عملیات پنل پیشنهاد می کند (پنل آن را در SetDefault می سازد).
+        /// </summary>
+        protected string cond = "";
+
+        /// <summary>
         /// ردیف های برگزیده در پنجره انتخاب (مانند نوع عملیات)؛ DtSelected نام دیگر همین جدول است.
         /// </summary>
         protected DataTable dtSelected = new DataTable();

@@ -241,6 +241,8 @@ namespace Zalmerex.PriroTia.OftTozie
             }
             formSpecs_CodeAnbar.DoubleTextEdit.Text = num != 0 ? num.ToString() : "";
             formSpecs_CodeAnbar.DoubleLabelControl.Text = str;
+            CodeAnbar = num;
+            NameAnbar = str;
         }
 
         private void SetDefault()
