@@ -223,6 +223,8 @@ namespace Zalmerex.PriroTia.OftBar
             }
             formSpecs_CodeAnbar.DoubleTextEdit.Text = codeAnbar != 0 ? codeAnbar.ToString() : "";
             formSpecs_CodeAnbar.DoubleLabelControl.Text = nameAnbar;
+            CodeAnbar = codeAnbar;
+            NameAnbar = nameAnbar;
         }
         #endregion
         #region Functions
