@@ -26,6 +26,16 @@ namespace Zalmerex.PriroTia.OftTozieAnbar
         private FormSpecs formSpecs_AnbarRanande;
         private FormSpecs formSpecs_AmaliatSadere;
         private FormSpecs formSpecs_AmaliatVarede;
+
+        /// <summary>عملیات های ورود و خروج که دکمه های عملیات پنل برمی گزینند.</summary>
+        private DataTable dtSelectedVoroud;
+        private DataTable dtSelectedKhoroji;
+        public DataTable DtSelectedVoroud { get { return dtSelectedVoroud; } }
+        public DataTable DtSelectedKhoroji { get { return dtSelectedKhoroji; } }
+
+        /// <summary>انبارهای برگزیده دکمه انبار راننده.</summary>
+        private List<ClsViewStore> lstAnbar = new List<ClsViewStore>();
+        public List<ClsViewStore> LstAnbar { get { return lstAnbar; } }
         public override void acceptButtonAction()
         {
             // Any report window from an earlier accept is disposed before the checks, so it is
