@@ -107,6 +107,40 @@ namespace Zalmerex.DataBaseControlers
             else
                 return false;
         }
+        /// <summary>
+        /// The goods prices of the price list PriceList_ID, with the goods' names and their goods levels' names, in
+        /// the order of the goods' codes.
+        /// </summary>
+        public List<clsViewPriceKala2> SelectViewPriceKala2(int PriceList_ID)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            List<clsViewPriceKala2> rows = (from p in db.pricekala2s
+                                            join a in db.anbars on p.code_cala equals a.code_cala into anbars
+                                            from a in anbars.DefaultIfEmpty()
+                                            where p.PriceList_ID == PriceList_ID
+                                            orderby p.code_cala
+                                            select new clsViewPriceKala2
+                                            {
+                                                ID = p.ID, CodeCala = p.code_cala ?? 0, NameCala = a == null ? "" : a.name,
+                                                IDLevel1Kala = p.IDLevel1Kala, IDLevel2Kala = p.IDLevel2Kala, IDLevel3Kala = p.IDLevel3Kala,
+                                                IDLevel4Kala = p.IDLevel4Kala, IDLevel5Kala = p.IDLevel5Kala,
+                                                Price_for = p.price_for, Price_for2 = p.price_for2, Price_for3 = p.price_for3, Price_for4 = p.price_for4,
+                                                ConsumerPrice = p.ConsumerPrice, ConsumerPrice2 = p.ConsumerPrice2, ConsumerPrice3 = p.ConsumerPrice3
+                                            }).ToList();
+            clsDBLevelKala levels = new clsDBLevelKala();
+            Func<int?, EnIDSettingLevelKala, string> name = (id, level) => id.GetValueOrDefault() == 0 ? "" :
+                levels.Select(new List<decimal>(), level, id.Value, "").Where(l => l.ID == id.Value).Select(l => l.NameLevelKala).FirstOrDefault() ?? "";
+            foreach (clsViewPriceKala2 row in rows)
+            {
+                row.NameLevel1Kala = name(row.IDLevel1Kala, EnIDSettingLevelKala.Level1);
+                row.NameLevel2Kala = name(row.IDLevel2Kala, EnIDSettingLevelKala.Level2);
+                row.NameLevel3Kala = name(row.IDLevel3Kala, EnIDSettingLevelKala.Level3);
+                row.NameLevel4Kala = name(row.IDLevel4Kala, EnIDSettingLevelKala.Level4);
+                row.NameLevel5Kala = name(row.IDLevel5Kala, EnIDSettingLevelKala.Level5);
+            }
+            return rows;
+        }
+
         public bool DeletePriceList(long PriceList_ID)
         {
             // Removes the price rows of a list but not the pricelist row itself.
