@@ -3,6 +3,11 @@ using System.Windows.Forms;namespace Zalmerex.Menu__Tax.F_cnfTax
 {
     public class FormSpecsSaveCnfTax : FormSpecsParent
     {
+        public FormSpecsSaveCnfTax(EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers)
+        {
+        }
+
         public override void acceptButtonAction()
         {
             // Collapse the side panel first, so the form opens into the full output area.

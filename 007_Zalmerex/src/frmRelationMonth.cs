@@ -153,6 +153,48 @@ namespace Zalmerex
 
         }
 
+
+        private void frmRelation_Load(object sender, EventArgs e)
+        {
+            relationDetailValueName[(int)EnRelationType.none] = "بدون ارتباط";
+            relationDetailValueName[(int)EnRelationType.decreas_percent] = "کاهش درصدی";
+            cbRelationType.DisplayMember = "Value";
+            cbRelationType.ValueMember = "Key";
+            cbRelationType.DataSource = new List<KeyValuePair<int, string>>(relationDetailValueName);
+            loadData();
+        }
+
+        /// <summary>
+        /// پارامترهای ماه جاری (clsYearMonth) در هر دو فهرست، و ارتباط های ثبت شده (relation غیر خالی) در جدول.
+        /// هر دو فهرست از یک جدول پر می شوند تا یک پارامتر در هر دو همان شیء باشد.
+        /// </summary>
+        private void loadData()
+        {
+            dt_Parent = new DataTable();
+            clsDAL._Select(ref dt_Parent, "SELECT code, paraName, relation, relationType FROM _Parameter WHERE Sal = @Sal AND Mah = @Mah ORDER BY code",
+                pParameters: new[] { new System.Data.SqlClient.SqlParameter("@Sal", clsYearMonth.year.ToString()), new System.Data.SqlClient.SqlParameter("@Mah", clsYearMonth.month.ToString()) });
+            dt_Child = dt_Parent;
+            cbParaMonth.Items.Clear();
+            cbMonthChild.Items.Clear();
+            foreach (DataRow row in dt_Parent.Rows)
+            {
+                cbParaMonth.Items.Add(row["paraName"]);
+                cbMonthChild.Items.Add(row["paraName"]);
+            }
+            SetGrid();
+            foreach (DataRow row in dt_Parent.Rows)
+            {
+                string childCode = row["relation"].ToString().Trim();
+                if (childCode == "")
+                    continue;
+                DataRow[] child = dt_Child.Select("code = '" + EscapeSqlLiteral(childCode) + "'");
+                int type = clsMath.val_int(row["relationType"]);
+                string nameRelation;
+                relationDetailValueName.TryGetValue(type, out nameRelation);
+                DtGrid.Rows.Add(row["code"], row["paraName"], type, nameRelation, childCode, child.Length > 0 ? child[0]["paraName"] : "");
+            }
+        }
+
         Dictionary<int, string> relationDetailValueName = new Dictionary<int, string>();
 
         #region Windows Form Designer generated code
@@ -202,7 +244,6 @@ namespace Zalmerex
             // 
             // labMonth
             // 
-            this.labMonth.AsharNumber = Zalmerex.UserControls.UCLabel.enAsharNumber.Persian;
             this.labMonth.AutoSize = true;
             this.labMonth.BackColor = System.Drawing.Color.Transparent;
             this.labMonth.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
@@ -367,7 +408,6 @@ namespace Zalmerex
             // laA_Anbar
             // 
             this.laA_Anbar.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.laA_Anbar.AsharNumber = Zalmerex.UserControls.UCLabel.enAsharNumber.Persian;
             this.laA_Anbar.AutoSize = true;
             this.laA_Anbar.BackColor = System.Drawing.Color.Transparent;
             this.laA_Anbar.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
@@ -411,7 +451,6 @@ namespace Zalmerex
             // label1
             // 
             this.label1.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.label1.AsharNumber = Zalmerex.UserControls.UCLabel.enAsharNumber.Persian;
             this.label1.AutoSize = true;
             this.label1.BackColor = System.Drawing.Color.Transparent;
             this.label1.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
@@ -591,7 +630,6 @@ namespace Zalmerex
             // ucLabel1
             // 
             this.ucLabel1.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.ucLabel1.AsharNumber = Zalmerex.UserControls.UCLabel.enAsharNumber.Persian;
             this.ucLabel1.AutoSize = true;
             this.ucLabel1.BackColor = System.Drawing.Color.Transparent;
             this.ucLabel1.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
