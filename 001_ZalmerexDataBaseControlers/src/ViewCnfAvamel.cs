@@ -6,7 +6,7 @@ namespace Zalmerex.DataBaseControlers
     /// </summary>
     public class ViewCnfAvamel
     {
-        public int Avamel_ID { get; set; }
+        public short Avamel_ID { get; set; }
 
         public string name { get; set; }
 

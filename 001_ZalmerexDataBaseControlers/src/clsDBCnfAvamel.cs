@@ -33,7 +33,7 @@ namespace Zalmerex.DataBaseControlers
                         
                         select new ViewCnfAvamel
                         {
-                            Avamel_ID = ca.Avamel_ID,
+                            Avamel_ID = (short)ca.Avamel_ID,
                             name = a.Name,
                             Type=ca.Type
                         }).ToList();
