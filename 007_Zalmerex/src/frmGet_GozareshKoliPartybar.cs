@@ -7,7 +7,6 @@ using static Zalmerex.clsPublicFunction;
 
 using System.Windows.Forms.DataVisualization.Charting;
 
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
 using Zalmerex.Utilities;
 
