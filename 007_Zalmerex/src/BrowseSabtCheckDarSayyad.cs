@@ -521,6 +521,7 @@ namespace Zalmerex
             this.btnEdit.UseVisualStyleBackColor = true;
             this.btnEdit.ZStyle = UCButton.ButtonStyle.FennotroTheme;
             this.btnEdit.Click += new EventHandler(this.btnEdit_Click);
+            this.btnSelectChecks.Click += new EventHandler(this.btnSelectChecks_Click);
             // 
             // BrowseSabtCheckDarSayyad
             // 

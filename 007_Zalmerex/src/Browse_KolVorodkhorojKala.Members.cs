@@ -14,28 +14,10 @@ namespace Zalmerex
             dataGridView1.Focus();
         }
 
-        /// <summary>
-        /// The grid's search on one column: the column's text (ToStringNull) equal to, starting
-        /// with, ending with or containing filterString; null for another operand or column.
-        /// </summary>
+        /// <summary>The grid's search on one column, by the column's text.</summary>
         public Expression<Func<ClsViewKolVorodkhorojKala, bool>> filterMethod(string propertyName, string filterString, FilterOperand filterOperand)
         {
-            string method;
-            switch (filterOperand)
-            {
-                case FilterOperand.Equals: method = "Equals"; break;
-                case FilterOperand.StartsWith: method = "StartsWith"; break;
-                case FilterOperand.EndsWith: method = "EndsWith"; break;
-                case FilterOperand.Contains: method = "Contains"; break;
-                default: return null;
-            }
-            if (typeof(ClsViewKolVorodkhorojKala).GetProperty(propertyName) == null)
-                return null;
-            ParameterExpression e = Expression.Parameter(typeof(ClsViewKolVorodkhorojKala), "e");
-            Expression text = Expression.Call(typeof(clsStaticFunction).GetMethod("ToStringNull", new[] { typeof(object), typeof(bool) }),
-                Expression.Convert(Expression.Property(e, propertyName), typeof(object)), Expression.Constant(true));
-            Expression body = Expression.Call(text, typeof(string).GetMethod(method, new[] { typeof(string) }), Expression.Constant(filterString, typeof(string)));
-            return Expression.Lambda<Func<ClsViewKolVorodkhorojKala, bool>>(body, e);
+            return clsStaticFunction.TextFilter<ClsViewKolVorodkhorojKala>(propertyName, filterString, filterOperand);
         }
     }
 }
