@@ -169,9 +169,10 @@ namespace Zalmerex
             DstFactor.roozheaderRow header = DstBodySanad.roozheader.FirstOrDefault(p => p.RowState != System.Data.DataRowState.Deleted);
             if (header == null)
                 return false;
-            decimal san_no = clsMath.val_Decimal(header[DstBodySanad.roozheader.san_noColumn]);
-            decimal old_no = header.RowState == System.Data.DataRowState.Modified
-                ? clsMath.val_Decimal(header[DstBodySanad.roozheader.san_noColumn, System.Data.DataRowVersion.Original]) : san_no;
+            System.Data.DataRowVersion original = header.RowState == System.Data.DataRowState.Modified ? System.Data.DataRowVersion.Original : System.Data.DataRowVersion.Current;
+            // The header carries the number under San_no and san_no; the one that is set is taken.
+            decimal san_no = Math.Max(clsMath.val_Decimal(header[DstBodySanad.roozheader.san_noColumn]), clsMath.val_Decimal(header[DstBodySanad.roozheader.San_noColumn]));
+            decimal old_no = Math.Max(clsMath.val_Decimal(header[DstBodySanad.roozheader.san_noColumn, original]), clsMath.val_Decimal(header[DstBodySanad.roozheader.San_noColumn, original]));
             if (StateFrmSanad == EnStateFrmSanad.eslah && ChangeSanad(new clsDBRooz().SelectViewLockRooz(new List<decimal>() { old_no }), ESetrr))
                 return false;
             Event_ID = clsDAL.GetEvent(EvtType, clsPublicVariable.ActiveUser.ID, true);
@@ -195,7 +196,8 @@ namespace Zalmerex
                 h.sharhSanad = header[DstBodySanad.roozheader.sharhSanadColumn].ToStringNull(true);
                 h.vazz = clsMath.val_int(header[DstBodySanad.roozheader.vazzColumn]);
                 h.TypeSanad = clsMath.val_Byte(header[DstBodySanad.roozheader.TypeSanadColumn]);
-                h.IDSubstation = clsMath.val_Byte(header[DstBodySanad.roozheader.IDSubstationColumn]);
+                byte IDSubstation = clsMath.val_Byte(header[DstBodySanad.roozheader.IDSubstationColumn]);
+                h.IDSubstation = IDSubstation > 0 ? IDSubstation : (byte?)null;
                 h.BusyUser = 0;
                 h.Event_ID = Event_ID;
                 int Event_Row = 1;
