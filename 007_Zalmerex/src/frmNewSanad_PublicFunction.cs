@@ -196,14 +196,13 @@ namespace Zalmerex
 
 
         /// <summary>
-        /// Blanks the fixed index range 0 to 11 of every per-line array, whatever line_1 and
-        /// max_satr are. For example, lou_ = 16 clears indices 10 and 11. The loop uses the lou_
-        /// field as its counter, leaving it at 18.
+        /// Blanks the index range 0 to 9 of every per-line array (the ten screen lines, whatever
+        /// line_1 and max_satr are). The loop uses the lou_ field as its counter, leaving it at 16.
         /// </summary>
         private void SaySpace_All_Sanad()
         {
 
-            for (lou_ = 6; lou_ <= 16; lou_ += 2)
+            for (lou_ = 6; lou_ <= 14; lou_ += 2)
             {
                 saySpace(this.arrRadif[lou_ - 6], this.sayDeBColorRadif, this.sayDeFColorRadif);
                 saySpace(this.arrCodeHesab[lou_ - 6], this.sayDeBColorCode, this.sayDeFColorCode);
