@@ -187,17 +187,14 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// CLEAR TYPEAHEAD: کلیدهایی که در صف پیام ها مانده اند دور ریخته می شوند و آخرین کلید پاک می شود.
+        /// CLEAR TYPEAHEAD: کلیدهایی که در صف پیام ها مانده اند (پیش از آنکه GET ای منتظر باشد) خوانده و کنار گذاشته
+        /// می شوند و آخرین کلید پاک می شود.
         /// </summary>
         public static void push_key_clear()
         {
-            Message m;
-            while (PeekMessage(out m, IntPtr.Zero, 0x0100, 0x0109, 1)) { }
+            Application.DoEvents();
             clsPublicVariable.___LastKey = 0;
         }
-
-        [System.Runtime.InteropServices.DllImport("user32.dll")]
-        static extern bool PeekMessage(out Message msg, IntPtr hWnd, uint filterMin, uint filterMax, uint remove);
 
         [System.Runtime.InteropServices.DllImport("user32.dll")]
         static extern IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
