@@ -13,6 +13,8 @@ namespace Zalmerex.Phase4 {
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class MaxForoushKalaRow : global::System.Data.DataRow {
+            internal MaxForoushKalaRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Expr1 {
@@ -50,6 +52,8 @@ namespace Zalmerex.Phase4 {
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ForoushMahanehRow : global::System.Data.DataRow {
+            internal ForoushMahanehRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Month {
@@ -98,6 +102,8 @@ namespace Zalmerex.Phase4 {
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ChekDaryaftiChartRow : global::System.Data.DataRow {
+            internal ChekDaryaftiChartRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Expr1 {
@@ -168,6 +174,8 @@ namespace Zalmerex.Phase4 {
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ChekPardakhtiChartRow : global::System.Data.DataRow {
+            internal ChekPardakhtiChartRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Expr1 {
@@ -238,6 +246,8 @@ namespace Zalmerex.Phase4 {
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ChekDaryPardChartRow : global::System.Data.DataRow {
+            internal ChekDaryPardChartRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Expr1 {
@@ -286,6 +296,8 @@ namespace Zalmerex.Phase4 {
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ChekDaryaftiSodoorRow : global::System.Data.DataRow {
+            internal ChekDaryaftiSodoorRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Expr1 {
@@ -356,6 +368,9 @@ namespace Zalmerex.Phase4 {
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ChekPardakhtiSodoorRow : global::System.Data.DataRow {
+            internal ChekPardakhtiSodoorRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Expr1 {
@@ -426,6 +441,9 @@ namespace Zalmerex.Phase4 {
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class MinForoushKalaRow : global::System.Data.DataRow {
+            internal MinForoushKalaRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Expr1 {

@@ -316,7 +316,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
                 WithMonth = this.WithMonth;
             }
             else
-                if (ESetrr == EFunctionSet.ClienteleClubAlarmSpouseBirthDate)
+                if (ESetrr == EnSetrr.ClienteleClubAlarmSpouseBirthDate)
             {
                 // A null setting turns this alarm off, so nothing is queried and no browse form is
                 // built.
@@ -332,7 +332,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
                 }
             }
             else
-                if (ESetrr == EFunctionSet.ClienteleClubAlarmBirthDate)
+                if (ESetrr == EnSetrr.ClienteleClubAlarmBirthDate)
             {
                 HasClienteleClubAlarm = clsCnf.ClienteleClubAlarmBirthDate != null;
                 if (HasClienteleClubAlarm)
@@ -438,7 +438,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
             formSpecs_TarikhTavalodFarzand6.FromToTextEdit1.Enabled = formSpecs_TarikhTavalodFarzand6.FromToTextEdit2.Enabled = Bairn6BirthDate;
             if (Bairn6BirthDate)
             {
-                objDBTelDetails.GeMinMaxBairn6BirthDate(ref MinDate, ref MaxDate);
+                objDBTelDetails.GeMinMaxBairn6BirthDate(out MinDate, out MaxDate);
                 FromBairn6BirthDate = MinDate;
                 ToBairn6BirthDate = MaxDate;
             }
@@ -448,7 +448,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
             formSpecs_TarikhTavalodFarzand5.FromToTextEdit1.Enabled = formSpecs_TarikhTavalodFarzand5.FromToTextEdit2.Enabled = Bairn5BirthDate;
             if (Bairn5BirthDate)
             {
-                objDBTelDetails.GeMinMaxBairn5BirthDate(ref MinDate, ref MaxDate);
+                objDBTelDetails.GeMinMaxBairn5BirthDate(out MinDate, out MaxDate);
                 FromBairn5BirthDate = MinDate;
                 ToBairn5BirthDate = MaxDate;
             }
@@ -458,7 +458,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
             formSpecs_TarikhTavalodFarzand4.FromToTextEdit1.Enabled = formSpecs_TarikhTavalodFarzand4.FromToTextEdit2.Enabled = Bairn4BirthDate;
             if (Bairn4BirthDate)
             {
-                objDBTelDetails.GeMinMaxBairn4BirthDate(ref MinDate, ref MaxDate);
+                objDBTelDetails.GeMinMaxBairn4BirthDate(out MinDate, out MaxDate);
                 FromBairn4BirthDate = MinDate;
                 ToBairn4BirthDate = MaxDate;
             }
@@ -469,7 +469,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
             formSpecs_TarikhTavalodFarzand3.FromToTextEdit1.Enabled = formSpecs_TarikhTavalodFarzand3.FromToTextEdit2.Enabled = Bairn3BirthDate;
             if (Bairn3BirthDate)
             {
-                objDBTelDetails.GeMinMaxBairn3BirthDate(ref MinDate, ref MaxDate);
+                objDBTelDetails.GeMinMaxBairn3BirthDate(out MinDate, out MaxDate);
                 FromBairn3BirthDate = MinDate;
                 ToBairn3BirthDate = MaxDate;
             }
@@ -479,7 +479,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
             formSpecs_TarikhTavalodFarzand2.FromToTextEdit1.Enabled = formSpecs_TarikhTavalodFarzand2.FromToTextEdit2.Enabled = Bairn2BirthDate;
             if (Bairn2BirthDate)
             {
-                objDBTelDetails.GeMinMaxBairn2BirthDate(ref MinDate, ref MaxDate);
+                objDBTelDetails.GeMinMaxBairn2BirthDate(out MinDate, out MaxDate);
                 FromBairn2BirthDate = MinDate;
                 ToBairn2BirthDate = MaxDate;
             }
@@ -489,7 +489,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
             formSpecs_TarikhTavalodFarzand1.FromToTextEdit1.Enabled = formSpecs_TarikhTavalodFarzand1.FromToTextEdit2.Enabled = Bairn1BirthDate;
             if (Bairn1BirthDate)
             {
-                objDBTelDetails.GeMinMaxBairn1BirthDate(ref MinDate, ref MaxDate);
+                objDBTelDetails.GeMinMaxBairn1BirthDate(out MinDate, out MaxDate);
                 FromBairn1BirthDate = MinDate;
                 ToBairn1BirthDate = MaxDate;
             }
@@ -499,7 +499,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
             formSpecs_TarikhTavalodHamsar.FromToTextEdit1.Enabled = formSpecs_TarikhTavalodHamsar.FromToTextEdit2.Enabled = SpouseBirthDate;
             if (SpouseBirthDate)
             {
-                objDBTelDetails.GeMinMaxSpouseBirthDate(ref MinDate, ref MaxDate);
+                objDBTelDetails.GeMinMaxSpouseBirthDate(out MinDate, out MaxDate);
                 FromSpouseBirthDate = MinDate;
                 ToSpouseBirthDate = MaxDate;
             }
@@ -509,7 +509,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
             formSpecs_TarikhEzdevaj.FromToTextEdit1.Enabled = formSpecs_TarikhEzdevaj.FromToTextEdit2.Enabled = MarriageDate;
             if (MarriageDate)
             {
-                objDBTelDetails.GeMinMaxMarriageDate(ref MinDate, ref MaxDate);
+                objDBTelDetails.GeMinMaxMarriageDate(out MinDate, out MaxDate);
                 FromMarriageDate = MinDate;
                 ToMarriageDate = MaxDate;
             }
@@ -526,7 +526,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
             {
                 // MinDate and MaxDate are shared by every row's handler and overwritten by each
                 // lookup, so they are copied into the boxes straight away.
-                objDBTelDetails.GeMinMaxBirthDate(ref MinDate, ref MaxDate);
+                objDBTelDetails.GeMinMaxBirthDate(out MinDate, out MaxDate);
                 FromBirthDate = MinDate;
                 ToBirthDate = MaxDate;
             }
