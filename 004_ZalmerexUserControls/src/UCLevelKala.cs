@@ -65,8 +65,13 @@ namespace Zalmerex.UserControls
             for (int i = 0; i < 5; i++)
             {
                 lblOnvan[i].Text = onvan[i];
-                lblOnvan[i].Visible = txtID[i].Visible = lblName[i].Visible = active[i];
+                ShowRow(i, active[i]);
             }
+        }
+
+        void ShowRow(int level, bool visible)
+        {
+            lblOnvan[level].Visible = txtID[level].Visible = lblName[level].Visible = visible;
         }
 
         /// <summary>Only the levels of these goods are found (null or empty: all levels).</summary>
@@ -115,29 +120,29 @@ namespace Zalmerex.UserControls
         public TextBox txtIDLevel4Kala { get { return txtID[3]; } }
         public TextBox txtIDLevel5Kala { get { return txtID[4]; } }
 
-        public bool IsActiveLevel1Kala { get { return view.IsActiveLevel1Kala; } }
-        public bool IsActiveLevel2Kala { get { return view.IsActiveLevel2Kala; } }
-        public bool IsActiveLevel3Kala { get { return view.IsActiveLevel3Kala; } }
-        public bool IsActiveLevel4Kala { get { return view.IsActiveLevel4Kala; } }
-        public bool IsActiveLevel5Kala { get { return view.IsActiveLevel5Kala; } }
+        public bool IsActiveLevel1Kala { get { return view.IsActiveLevel1Kala; } set { ShowRow(0, value); } }
+        public bool IsActiveLevel2Kala { get { return view.IsActiveLevel2Kala; } set { ShowRow(1, value); } }
+        public bool IsActiveLevel3Kala { get { return view.IsActiveLevel3Kala; } set { ShowRow(2, value); } }
+        public bool IsActiveLevel4Kala { get { return view.IsActiveLevel4Kala; } set { ShowRow(3, value); } }
+        public bool IsActiveLevel5Kala { get { return view.IsActiveLevel5Kala; } set { ShowRow(4, value); } }
 
-        public string OnvanLevel1Kala { get { return view.OnvanLevel1Kala; } }
-        public string OnvanLevel2Kala { get { return view.OnvanLevel2Kala; } }
-        public string OnvanLevel3Kala { get { return view.OnvanLevel3Kala; } }
-        public string OnvanLevel4Kala { get { return view.OnvanLevel4Kala; } }
-        public string OnvanLevel5Kala { get { return view.OnvanLevel5Kala; } }
+        public string OnvanLevel1Kala { get { return view.OnvanLevel1Kala; } set { lblOnvan[0].Text = value; } }
+        public string OnvanLevel2Kala { get { return view.OnvanLevel2Kala; } set { lblOnvan[1].Text = value; } }
+        public string OnvanLevel3Kala { get { return view.OnvanLevel3Kala; } set { lblOnvan[2].Text = value; } }
+        public string OnvanLevel4Kala { get { return view.OnvanLevel4Kala; } set { lblOnvan[3].Text = value; } }
+        public string OnvanLevel5Kala { get { return view.OnvanLevel5Kala; } set { lblOnvan[4].Text = value; } }
 
-        public int IDLevel1 { get { return id[0]; } }
-        public int IDLevel2 { get { return id[1]; } }
-        public int IDLevel3 { get { return id[2]; } }
-        public int IDLevel4 { get { return id[3]; } }
-        public int IDLevel5 { get { return id[4]; } }
+        public int IDLevel1 { get { return id[0]; } set { SetID(0, value); } }
+        public int IDLevel2 { get { return id[1]; } set { SetID(1, value); } }
+        public int IDLevel3 { get { return id[2]; } set { SetID(2, value); } }
+        public int IDLevel4 { get { return id[3]; } set { SetID(3, value); } }
+        public int IDLevel5 { get { return id[4]; } set { SetID(4, value); } }
 
-        public string NameLevel1 { get { return name[0]; } }
-        public string NameLevel2 { get { return name[1]; } }
-        public string NameLevel3 { get { return name[2]; } }
-        public string NameLevel4 { get { return name[3]; } }
-        public string NameLevel5 { get { return name[4]; } }
+        public string NameLevel1 { get { return name[0]; } set { name[0] = value; lblName[0].Text = value; } }
+        public string NameLevel2 { get { return name[1]; } set { name[1] = value; lblName[1].Text = value; } }
+        public string NameLevel3 { get { return name[2]; } set { name[2] = value; lblName[2].Text = value; } }
+        public string NameLevel4 { get { return name[3]; } set { name[3] = value; lblName[3].Text = value; } }
+        public string NameLevel5 { get { return name[4]; } set { name[4] = value; lblName[4].Text = value; } }
 
         public void SetIDLevel1Kala(int code) { SetID(0, code); }
         public void SetIDLevel2Kala(int code) { SetID(1, code); }

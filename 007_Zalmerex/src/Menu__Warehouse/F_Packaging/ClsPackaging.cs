@@ -88,12 +88,12 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
         {
             // The record is chosen through the modal picker, because useRightPanel defaults to
             // false, so its ID is known before the panel form is built.
-            ClsViewPackaging clsForEdit = SelectViewPackaging(pESetrr, pCurrentUsers, clsUTPacking.En_PackSituation.Normal);
+            ClsViewPackaging clsForEdit = SelectViewPackaging(pESetrr, pCurrentUsers, clsUTPacking.En_PackSituation.همه);
             FormSpecsAddEditPackaging _tempFormSpecs = new FormSpecsAddEditPackaging(pESetrr, pCurrentUsers, clsForEdit.ID);
         }
         public void EditSelectedPackaging_Old(EnSetrr pESetrr, user pCurrentUsers)
         {
-            ClsViewPackaging clsForEdit = SelectViewPackaging(pESetrr, pCurrentUsers, clsUTPacking.En_PackSituation.Normal);
+            ClsViewPackaging clsForEdit = SelectViewPackaging(pESetrr, pCurrentUsers, clsUTPacking.En_PackSituation.همه);
             frmAddEditPackaging frm = new frmAddEditPackaging(pESetrr, pCurrentUsers, clsForEdit.ID);
             if (frm.ShowDialog() == DialogResult.OK)
             {
@@ -108,7 +108,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
         /// </summary>
         public void DeleteSelectedPackaging(EnSetrr pESetrr, user pCurrentUsers)
         {
-            ClsViewPackaging clsForDel = this.SelectViewPackaging(pESetrr, pCurrentUsers, clsUTPacking.En_PackSituation.Normal);
+            ClsViewPackaging clsForDel = this.SelectViewPackaging(pESetrr, pCurrentUsers, clsUTPacking.En_PackSituation.همه);
 
             clsShowMessage clsSM = new clsShowMessage();
             DialogResult pDR = clsSM.ShowMessages("از حذف این پکینگ مطمئن هستید؟", "در صورت حذف پکینگ پالتهای این پکینگ در لیست جداگانه قابل دسترسی است.", "هشدار", "", EnFrmShowMessage.AlarmWarning, 4, "انصراف", true);

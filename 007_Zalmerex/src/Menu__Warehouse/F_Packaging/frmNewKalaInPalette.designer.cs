@@ -32,7 +32,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
         {
             this.components = new System.ComponentModel.Container();
             this.newUCGroupPanel1 = new Zalmerex.UserControls.NewUCGroupPanel(this.components);
-            this.ucLevelKala1 = new Zalmerex.Menu__Warehouse.F_Packaging.UCLevelKala();
+            this.ucLevelKala1 = new Zalmerex.UserControls.UCLevelKala();
             this.lblCodeSang = new Zalmerex.UserControls.UCLabel();
             this.lblCodeKala = new Zalmerex.UserControls.UCLabel();
             this.txtMasahat = new Zalmerex.UserControls.Fennotro9TextBox();
@@ -735,7 +735,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
         private Zalmerex.UserControls.UCLabel ucLabel1;
         private UserControls.UCLabel lblCodeKala;
         private UserControls.UCLabel lblCodeSang;
-        private UCLevelKala ucLevelKala1;
+        private UserControls.UCLevelKala ucLevelKala1;
         private UserControls.Fennotro9TextBox txtTedad;
         private UserControls.Fennotro9TextBox txtGhotr;
         private UserControls.Fennotro9TextBox txtArz;
