@@ -1,14 +1,18 @@
 namespace Zalmerex.Utilities
 {
+    /// <summary>
+    /// The prices that the goods list shows; clsCnf.SetPriceInListKala holds the sum of the chosen ones, so each is
+    /// a bit of its own.
+    /// </summary>
     public enum EnSetPriceInListKala
     {
-        PriceFor = 0,
-        PriceFor2 = 1,
-        PriceFor3 = 2,
-        PriceFor4 = 3,
-        ConsumerPrice = 4,
-        ConsumerPrice2 = 5,
-        ConsumerPrice3 = 6,
-        نامشخص = 7
+        نامشخص = 0,
+        PriceFor = 1,
+        PriceFor2 = 2,
+        PriceFor3 = 4,
+        PriceFor4 = 8,
+        ConsumerPrice = 16,
+        ConsumerPrice2 = 32,
+        ConsumerPrice3 = 64
     }
 }

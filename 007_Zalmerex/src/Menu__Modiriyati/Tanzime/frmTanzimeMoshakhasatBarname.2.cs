@@ -16,7 +16,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
         void Btn_ok_Click(object sender, EventArgs e)
         {
             // Non-numeric text also yields zero here and is rejected by the zero check.
-            int toInt = TxtBackupTime.Text.ToInt();
+            int toInt = TxtBackupTime.Text.val_int();
             if (toInt == 0)
             {
                 new clsShowMessage().WaitForKey(UtilitiesMessage.فاصله_زمانی_صفر_است, UtilitiesMessage.فاصله_زمانی_حداقل_عدد_1_و_حداکثر_5_می_تواند_باشد);
@@ -61,7 +61,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
                 {
                     // On a demo lock the company name is always replaced by the demo label,
                     // whatever was typed.
-                    clsCnf.___ATLAS1 = clsPublicUtilityVariable.objLockValues.Demo.ToInt() > 0 ? UtilitiesMessage.نسخه_آزمایشی : txtName.Text.Trim();
+                    clsCnf.___ATLAS1 = clsPublicUtilityVariable.objLockValues.Demo.val_int() > 0 ? UtilitiesMessage.نسخه_آزمایشی : txtName.Text.Trim();
                     clsCnf.___addr = txtAddress.Text.Trim();
                     clsCnf.___tel = txtTel.Text.Trim();
                     clsCnf.___NumberEconomic = txt___NumberEconomic.Text.Trim();
@@ -85,7 +85,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
                     clsCnf.___RepeatFanni = cbRepeatFanni.Checked;
                     clsCnf.Number_sh_san_f = cbNumber_sh_san_f.Checked;
                     clsCnf.___OldDoreh = oldsalmali;
-                    clsCnf.___CountDayInspected = txt___CountDayInspected.Text.ToInt();
+                    clsCnf.___CountDayInspected = txt___CountDayInspected.Text.val_int();
                     clsCnf.___startDateDoreh = !txt___startDateDoreh.isEmpty() ? txt___startDateDoreh.Text : "";
                     clsCnf.___endDateDoreh = !txt___endDateDoreh.isEmpty() ? txt___endDateDoreh.Text : "";
                     clsCnf.___startDateDoreh_UnEditable = !txt___startDateDoreh_UnEditable.isEmpty() ? txt___startDateDoreh_UnEditable.Text : "";
@@ -96,7 +96,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
                     clsCnf.tpl4 = Tpl4;
                     clsCnf.tpl5 = Tpl5;
                     clsCnf.tpl6 = Tpl6;
-                    clsCnf.___sagf_ch_v= txt___sagf_ch_v.Text.ToInt();
+                    clsCnf.___sagf_ch_v= txt___sagf_ch_v.Text.val_int();
                     clsCnf.___EtebarWithChek = ChBox___EtebarWithChek.Checked ? EnEtebarChekType.EtebarWithDateKhorojVojod : EnEtebarChekType.EtebarWithMojodiVoroodVakHarAmalyat;
                     clsCnf.computeBaste = chBoxComputeBaste.Checked;
                     clsCnf.computeBasteType = rdbTB.Checked ? 0 : 1;
@@ -110,8 +110,8 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
                     clsCnf.___LeveInBarChekParChekStatus =ChBox___LeveInBarChekParChekStatus.Checked ?EnLeveInAmaliatChekStatus.TeghirVaziatDodei : EnLeveInAmaliatChekStatus.TeghirVaziateBedehkar;
 
                     clsCnf.DetailListCala = ChBoxDetailListCala.Checked ? EnTypeDetailListCala.DetailTedad : EnTypeDetailListCala.oTedad;
-                    clsCnf.TimeSeeAlarmNoticeBoard = TxtTimeSeeAlarmNoticeBoard.Text.ToInt();
-                    clsCnf.TimeSeedNewOrdersAlarm = TxtTimeSeedNewOrdersAlarm.Text.ToInt();
+                    clsCnf.TimeSeeAlarmNoticeBoard = TxtTimeSeeAlarmNoticeBoard.Text.val_int();
+                    clsCnf.TimeSeedNewOrdersAlarm = TxtTimeSeedNewOrdersAlarm.Text.val_int();
                     clsCnf.ShowDetailSelectHesab = ChBoxShowDetailSelectHesab.Checked;
                     clsCnf.ShowMojodiKalaInAnbar = ChBoxDetailListCalaInAnbar.Checked;
                     clsCnf.___ECompulsoryAccountDetailR = ChBoxCompulsoryAccountDetailR.Checked ? EnCompulsoryAccountDetailR.InJaryan : EnCompulsoryAccountDetailR.DarhameOmoomi;
@@ -137,7 +137,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
                     clsCnf.___NameConsumerPrice = TxtNameConsumerPrice.Text.Trim();
                     clsCnf.___NameConsumerPrice2 = TxtNameConsumerPrice2.Text.Trim();
                     clsCnf.___NameConsumerPrice3 = TxtNameConsumerPrice3.Text.Trim();
-                    clsCnf.TulFani = txtTulFani.Text.ToInt();
+                    clsCnf.TulFani = txtTulFani.Text.val_int();
                     clsCnf.AddressListCala = ChBoxAddressListCala.Checked;
                     clsCnf.SefareshWithArz = chBoxWithArz.Checked;
                     clsCnf.SefareshWithBaste = chBoxWithBaste.Checked;
@@ -164,7 +164,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
 
                     // The title lists, the serial count setting, the folders, the config file and
                     // the timers are only updated when the settings save succeeds.
-                    if (cls_Cnf.SaveCnf())
+                    if (clsDBCnf.SaveCnfInDB())
                     {
                         clsDBCnfTitle dbCnfTitle = new clsDBCnfTitle();
                         LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
@@ -177,18 +177,18 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
                         // first average-date row gets 43.
                         int code = dbCnfTitle.GetMax(db);
                         for (int i = 0; i < dtOperationPriceKh.Rows.Count; i++)
-                            dbCnfTitle.Insert(++code, clsMath.val_byteEnum(EnTitleOperationType.NoeAmaliatVorodForPriceInfo), dtOperationPriceKh.Rows[i]["code"].ToInt(), clsMath.val_byteEnum(EnTitleType.AllOperationType), db.cnftitles);
+                            dbCnfTitle.Insert(++code, clsMath.val_byteEnum(EnTitleOperationType.NoeAmaliatVorodForPriceInfo), dtOperationPriceKh.Rows[i]["code"].val_int(), clsMath.val_byteEnum(EnTitleType.AllOperationType), db.cnftitles);
 
                         dbCnfTitle = new clsDBCnfTitle();
                         dbCnfTitle.DeleteOperationType(clsMath.val_byteEnum(EnTitleOperationType.SetDateMoadelForPriceInfo), db);
                         for (int i = 0; i < dtOperationMoadelPrice.Rows.Count; i++)
-                            dbCnfTitle.Insert(++code, clsMath.val_byteEnum(EnTitleOperationType.SetDateMoadelForPriceInfo), dtOperationMoadelPrice.Rows[i]["code"].ToInt(), clsMath.val_byteEnum(EnTitleType.OnlyVorood), db.cnftitles);
+                            dbCnfTitle.Insert(++code, clsMath.val_byteEnum(EnTitleOperationType.SetDateMoadelForPriceInfo), dtOperationMoadelPrice.Rows[i]["code"].val_int(), clsMath.val_byteEnum(EnTitleType.OnlyVorood), db.cnftitles);
 
                         //Update setting SerialCount;
                         db.SubmitChanges();
                         // The serial count type is stored separately after the title changes have
                         // been submitted.
-                        new clsDBNfactorSetting().Update("factorr", cbTypeSerialCount.Checked ? ENTypeSerialCount.ETecrary.clsMath_intEnum() : ENTypeSerialCount.ONormal.clsMath_intEnum());
+                        new clsDBNfactorSetting().Update("factorr", cbTypeSerialCount.Checked ? ENTypeSerialCount.ETecrary.val_intEnum() : ENTypeSerialCount.ONormal.val_intEnum());
                         //check and create directory if doesn't exists
                         try { if (!Directory.Exists(clsCnf.pathBackup)) Directory.CreateDirectory(clsCnf.pathBackup); }
                         catch { }
@@ -199,7 +199,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
                         x.writeFennotroConfig(clsPublicUtilityVariable.serverIP, salmali, NameSalmali, clsFennotroText.BarcodeReaders, clsPublicUtilityVariable.serverIPOnline, ELanguage, "");
                         // The backup interval is entered in hours and converted to milliseconds
                         // for the timer. For example, 2 hours becomes 2 * 3600000 = 7200000.
-                        toInt = TxtBackupTime.Text.ToInt() * 3600000; //3600000  1 Hour
+                        toInt = TxtBackupTime.Text.val_int() * 3600000; //3600000  1 Hour
                         // A zero interval leaves the timer unchanged. The interval is only
                         // reassigned when it actually differs from the current one.
                         if (toInt > 0 && Program.MainForm.tmBackUp.Interval != toInt)
@@ -243,7 +243,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
         {
             // Only incoming operation types are offered, excluding the two plain incoming and
             // outgoing invoice types.
-            dtOperationPriceKh = new clsDataBase.Selects().factorType(CurrentUsers, 0, "bargg not in(" + bargg.Factor_VOROOD.clsMath_byteEnum() + "," + bargg.Factor_KHOROJ.clsMath_byteEnum() + ") and vo_kh=" + EnVo_Kh.Vorood.clsMath_byteEnum());
+            dtOperationPriceKh = new clsDataBase.Selects().factorType(CurrentUsers, 0, "bargg not in(" + bargg.Factor_VOROOD.val_byteEnum() + "," + bargg.Factor_KHOROJ.val_byteEnum() + ") and vo_kh=" + EnVo_Kh.Vorood.val_byteEnum());
             if (dtOperationPriceKh != null)
             {
                 if (dtOperationPriceKh.Rows.Count > 0)
