@@ -46,6 +46,9 @@ namespace Zalmerex.Menu__Warehouse.serial
         public List<decimal> ListCodeGorouhKala = new List<decimal>();
         int codeCala = 0;
         string name_cala = "";
+        /// <summary>سریال، کد رهگیری، کالای سریال و دوره ای که گزارش در آن خوانده می شود، چنان که جعبه ها آنها را یافته اند.</summary>
+        string Seri = "", codeRahgiri = "", Name_cala = "", DBName1 = "", NameDBName1 = "";
+        int CodeCala;
 
         #endregion
         clsDataBase.Selects objSelects = new clsDataBase.Selects();
@@ -175,6 +178,13 @@ namespace Zalmerex.Menu__Warehouse.serial
                 objSelects.selectAnbar(CurrentUsers, ref codeAnbar, ref name_Anbar, FormState.start, EnStoreType.Store);
             formSpecs_CodeAnbar.DoubleTextEdit.Text = (codeAnbar == 0 ? "" : codeAnbar.ToString());
             formSpecs_CodeAnbar.DoubleLabelControl.Text = name_Anbar;
+            CodeAnbar = codeAnbar;
+            NameAnbar = name_Anbar;
+        }
+
+        void DoubleTextEdit_CodeRahgiri_Leave(object sender, EventArgs e)
+        {
+            codeRahgiri = formSpecs_CodeRahgiri.DoubleTextEdit.Text.Trim();
         }
 
     }
