@@ -19,6 +19,9 @@ namespace Zalmerex.Menu__BuySell.Kup
         }
 
         FormSpecs formSpecs_ShomareSerial;
+        /// <summary>سریال، و کد و نام کالایی که جعبه سریال برای آن یافته است.</summary>
+        string str_seri = "", name_cala = "";
+        int code_cala;
 
         public override void acceptButtonAction()
         {
