@@ -29,7 +29,7 @@ namespace Zalmerex.DataBaseControlers
             var qLevel = qf.GroupBy(p => new { p.Id_Level }).Select(grp => new { grp.Key.Id_Level });
             List<VisitorPorsant> lst = new List<VisitorPorsant>();
 
-            var qVisitor = new clsDBVisitor().Select(levelAfloats: qLevel.Select(p => p.Id_Level).ToList());
+            var qVisitor = new clsDBVisitor().Select(lstIDLevelAfloat: qLevel.Select(p => p.Id_Level).ToList());
             var qNotVisit = from p in qLevel
                             where !qVisitor.Any(z => z.IDLevelAfloat == p.Id_Level)
                             select p;
@@ -54,7 +54,7 @@ namespace Zalmerex.DataBaseControlers
                     {
                         var q =
                             from detail in qf.Where(p => p.TypeFactor == EnTypeFactor.فروش || p.TypeFactor == EnTypeFactor.برگشت_از_فروش)
-                            group detail by new { detail.code_kf, detail.kh_for, detail.Code_cala, detail.Type_code, detail.Id_Level1, detail.Id_Level2, detail.Id_Level3, detail.TAfloat1, detail.TAfloat2, detail.TAfloat3, detail.Bargg } into g
+                            group detail by new { detail.Code_KF, detail.Kh_for, detail.Code_cala, detail.Type_code, detail.Id_Level1, detail.Id_Level2, detail.Id_Level3, detail.TAfloat1, detail.TAfloat2, detail.TAfloat3, detail.Bargg } into g
                             select new VisitorPorsant
                             {
                                 Id_Level1 = g.Key.Id_Level1,
@@ -77,7 +77,7 @@ namespace Zalmerex.DataBaseControlers
                     {
                         var q =
                             from detail in qf.Where(p => p.TypeFactor == EnTypeFactor.برگشت_از_فروش || p.TypeFactor == EnTypeFactor.فروش)
-                            group detail by new { detail.code_kf, detail.kh_for, detail.Code_cala, detail.Type_code, detail.Type_code1, detail.Type_code2, detail.Id_Level1, detail.Id_Level2, detail.Id_Level3, detail.TAfloat1, detail.TAfloat2, detail.TAfloat3, detail.Bargg } into g
+                            group detail by new { detail.Code_KF, detail.Kh_for, detail.Code_cala, detail.Type_code, detail.Type_code1, detail.Type_code2, detail.Id_Level1, detail.Id_Level2, detail.Id_Level3, detail.TAfloat1, detail.TAfloat2, detail.TAfloat3, detail.Bargg } into g
                             select new VisitorPorsant
                             {
                                 Id_Level1 = g.Key.Id_Level1,

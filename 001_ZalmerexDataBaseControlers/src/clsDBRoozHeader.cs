@@ -653,5 +653,32 @@ select username,id from users where id= @BusyUser";
             // True means at least one selected voucher already exists in the destination database.
             return Dbu.Rows.Count > 0;
         }
+
+        /// <summary>
+        /// The last settlement voucher of a visitor (or distributor) already issued for the commission
+        /// period ShDoreh (the month yyyy/mm, MonthToMonth) between FromDate and ToDate: a voucher of
+        /// the visitor-settlement type whose level is IDLevelAfloat and that is linked to one of the
+        /// invoices lstFactors of that period; 0 when there is none.
+        /// </summary>
+        public decimal GetSanadTasviehVisitor(EnTypePeriodPorsant TypePeriod, string FromDate, string ToDate, string ShDoreh, long IDLevelAfloat, LinqDataBaseDataContext db, List<ListFactorKHFor> lstFactors)
+        {
+            if (db == null) db = clsDAL.SetLinqTransaction();
+            byte[] types = { (byte)EnSanadType.سند_تسویه_ویزیتور, (byte)EnSanadType.سند_تسویه_موزع };
+            List<decimal> san_nos = new List<decimal>();
+            foreach (var grp in lstFactors.GroupBy(p => (decimal)p.kh_for))
+            {
+                List<decimal> numbers = grp.Select(p => (decimal)p.factor).ToList();
+                san_nos.AddRange(from h in db.factorheaders
+                                 join fr in db.factorroozhs on new { h.kh_for, h.factor } equals new { fr.kh_for, fr.factor }
+                                 join rh in db.roozheaders on fr.san_no equals rh.San_no
+                                 join gl in db.roozheadergrouplevels on rh.San_no equals gl.San_no
+                                 where h.kh_for == grp.Key && numbers.Contains(h.factor) && h.date.StartsWith(ShDoreh)
+                                       && (FromDate == null || FromDate == "" || string.Compare(h.date, FromDate) >= 0)
+                                       && (ToDate == null || ToDate == "" || string.Compare(h.date, ToDate) <= 0)
+                                       && types.Contains(rh.TypeSanad) && gl.IDLevelAfloat == IDLevelAfloat
+                                 select rh.San_no);
+            }
+            return san_nos.Any() ? san_nos.Max() : 0;
+        }
     }
 }

@@ -200,5 +200,15 @@ namespace Zalmerex.DataBaseControlers
             get { return bargg; }
             set { bargg = value; }
         }
+        /// <summary>
+        /// The visitor's (marketer's) level of the line, the one of Id_Level1..3 whose level is of
+        /// that type; the parent and grandparent groups of its goods' group; the kind of its invoice
+        /// (sale or return of sale); the month of its date (yyyy/mm) that a commission period is.
+        /// </summary>
+        public long Id_Level { get; set; }
+        public decimal Type_code1 { get; set; }
+        public decimal Type_code2 { get; set; }
+        public Zalmerex.Utilities.EnTypeFactor TypeFactor { get; set; }
+        public string ShDoreh { get; set; }
     }
 }
