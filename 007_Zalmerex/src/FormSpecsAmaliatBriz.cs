@@ -18,7 +18,7 @@ namespace Zalmerex
     /// hides fields that do not apply to that operation, fills defaults and opens
     /// Browse_AmaliatBRiz on accept.
     /// </summary>
-    public class FormSpecsAmaliatBriz : FormSpecsParent
+    public partial class FormSpecsAmaliatBriz : FormSpecsParent
     {
         FormSpecs formSpecs_NoeFactor;
         FormSpecs formSpecs_CodeHesab;
@@ -435,8 +435,8 @@ namespace Zalmerex
                         // The item search is limited to the goods groups chosen in the group
                         // field, so that field should be filled first.
                         DataTable x = objSelects.selectKala(CurrentUsers, EnSetrr.عملیات__نگهداری_کالا, clsMath.val_int(text), 0, "",
-                                                    clsCnf.DetailListCala, true, filterCala: EnFilterCala.نمایش_نکن, formState: FormState.None,
-                                                    listCodeGorouhKala: ListCodeGorouhKala);
+                                                    clsCnf.DetailListCala, true, EFilterCala: EnFilterCala.نمایش_نکن, State: FormState.None,
+                                                    ListCodeGorouhKala: ListCodeGorouhKala);
 
                         ListCodeKala = x.AsEnumerable().Select(p => clsMath.val_Decimal(p["code_cala"])).ToList();
                         if (ListCodeKala.Count == 1)
