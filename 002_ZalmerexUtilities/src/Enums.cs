@@ -789,6 +789,7 @@ namespace Zalmerex.Utilities
         non = هیچکدام,
         LoadReturn = 5,
         IsWebAssistant_1 = 6,
+        Checked = بررسی_تنظیمات,
     }
 
     /// <summary>
@@ -1091,6 +1092,7 @@ namespace Zalmerex.Utilities
         Accept = 10,
         Btn2 = 11,
         default1 = 12,
+        Left = 13,
     }
 
     public enum EnDeleteFactor
