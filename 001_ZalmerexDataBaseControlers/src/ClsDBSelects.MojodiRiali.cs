@@ -14,11 +14,13 @@ namespace Zalmerex.DataBaseControlers
     {
         /// <summary>
         /// The stock of each goods (ClsDBMojodiKala.DtSelectMojodi of the mode mojType, up to TaTarikh,
-        /// the page PageIndex of PageSize rows, null all) with its value in priceKol, its quantity times
-        /// the unit cost of the price mode PriceMode: FIFO and FIMatrix the cost of the oldest entries
-        /// (ClsDBFIFO), the last-buy modes the last buy price (GetDtLastPrice), the others the average
-        /// cost (ClsDBMoadel). With CodeKalaIsGroup the codes of ListCodeKala are codes of groups or
-        /// goods (clsUTCommon.GetExpCodeGroupKala), else of goods.
+        /// the page PageIndex of PageSize rows, null all; goods out of stock have no value and are
+        /// left out) with its value in priceKol, its quantity times the unit cost of the price mode
+        /// PriceMode: FIFO and FIMatrix the cost of the oldest entries (ClsDBFIFO), the last-buy
+        /// modes the last price that brought the goods in (GetDtLastPrice), the others the average
+        /// cost (ClsDBMoadel).
+        /// With CodeKalaIsGroup the codes of ListCodeKala are codes of groups or goods
+        /// (clsUTCommon.GetExpCodeGroupKala), else of goods.
         /// </summary>
         public List<ViewKalaCodeMojodi> SelectMojodiRialiOlgo(bool isDaemi, bool EMADNM, bool EPKH, bool KMAMND, bool KPF,
             List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int CodeAnbar, string TaTarikh,
@@ -31,8 +33,8 @@ namespace Zalmerex.DataBaseControlers
         {
             List<int>[] levels = { ListIDLevel1Kala, ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala, ListIDLevel5Kala };
             for (int i = 0; i < levels.Length; i++) levels[i] = levels[i] ?? new List<int>();
-            List<decimal> groups = CodeKalaIsGroup ? ListCodeKala : ListCodeGorouhKala ?? new List<decimal>();
-            List<decimal> codes = CodeKalaIsGroup ? new List<decimal>() : ListCodeKala ?? new List<decimal>();
+            List<decimal> groups = (CodeKalaIsGroup ? ListCodeKala : ListCodeGorouhKala) ?? new List<decimal>();
+            List<decimal> codes = (CodeKalaIsGroup ? null : ListCodeKala) ?? new List<decimal>();
 
             DataTable dt = new DataTable();
             new ClsDBMojodiKala().DtSelectMojodi(mojType, ref dt, WithSerial, false, false, false, false, false, false, EMADNM, EPKH, KMAMND, KPF,
@@ -42,7 +44,7 @@ namespace Zalmerex.DataBaseControlers
                 lstColumnTotalOperation: lstColumnTotalOperation, ShowFanni: ShowFanni, UserID: UserID ?? 0, IDSubstation: IDSubstation, OnlyAvalDore: OnlyAvalDore,
                 tedadiWithOneSerial: tedadiWithOneSerial, workStationID: workStationID, pert: pert, withID: withID);
 
-            List<ViewKalaCodeMojodi> lstMojodi = dt.AsEnumerable().Select(p => new ViewKalaCodeMojodi()
+            List<ViewKalaCodeMojodi> lstMojodi = dt.AsEnumerable().Where(p => clsMath.val_double(p["tedad"]) != 0).Select(p => new ViewKalaCodeMojodi()
             {
                 code_cala = clsMath.val_int(p["code_cala"]),
                 tedad = clsMath.val_double(p["tedad"]),
@@ -71,7 +73,7 @@ namespace Zalmerex.DataBaseControlers
                 case EnPriceMode.Last_BuyPrice:
                 case EnPriceMode.Latest:
                 case EnPriceMode.LastPlusMarket:
-                    GetDtLastPrice(ref dtPrice, new List<decimal>(), lstKala, null, null, null, null, null, CodeAnbar, "", false, SelectedTitles,
+                    GetDtLastPrice(ref dtPrice, new List<decimal>(), lstKala, null, null, null, null, null, CodeAnbar, "", false, new clsDBTitle().GetDefaultMojudiTitle(KMAMND, KPF, EMADNM, EPKH),
                         vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, false, true, TaTarikh ?? "", null, false, false, false, false, false,
                         EnBuyFactorPriceMode.خرید, false, false, false, UserID, IDSubstation, false);
                     foreach (DataRow row in dtPrice.Rows)
