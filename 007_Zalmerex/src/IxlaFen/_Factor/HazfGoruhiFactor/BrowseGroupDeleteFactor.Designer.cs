@@ -315,7 +315,7 @@ namespace Zalmerex.IxlaFen._Factor.HazfGoruhiFactor
             // 
             // lblProgressText
             // 
-            this.lblProgressText.AsharNumber = Zalmerex.UserControls.UCLabel.EnAsharNumber.None;
+            this.lblProgressText.AsharNumber = 0;
             this.lblProgressText.BackColor = System.Drawing.Color.Transparent;
             this.lblProgressText.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
             this.lblProgressText.BlinkerForeColor = System.Drawing.Color.LightSteelBlue;

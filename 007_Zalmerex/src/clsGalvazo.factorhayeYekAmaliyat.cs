@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using System.Data;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor;
+using Zalmerex.Utilities;
+
+namespace Zalmerex
+{
+    internal partial class clsGalvazo
+    {
+        /// <summary>
+        /// فاکتورهای یک عملیات برای انتخاب: با type 1 نوع های عملیات از فهرست برگزیده می شوند (همانند پنل فاکتورهای یک عملیات)،
+        /// سپس فاکتورهای آن ها در لیست فاکتورها نشان داده می شوند و آن ها که کاربر با Enter برمی گزیند برگردانده می شوند.
+        /// </summary>
+        public List<ViewFactorAmaliat> factorhayeYekAmaliyat(user CurrentUsers, int type, FormState EFormState)
+        {
+            List<int> titles = new List<int>();
+            if (type == 1)
+            {
+                DataTable dt = new clsDataBase.Selects().factorType(CurrentUsers);
+                if (dt.Rows.Count == 0)
+                    return new List<ViewFactorAmaliat>();
+                titles = new clsUTCommon().GetTilesFromTable(dt);
+            }
+            using (Browse_FactorhayeYekAmaliyat frm = new Browse_FactorhayeYekAmaliyat(UtilitiesMessage.لیست_انتخابی_عملیات_فاکتور, titles, new List<decimal>(),
+                new List<decimal>(), 0, "", "", EFormState, CurrentUsers, EnSetrr.هیچکدام, "", "", null, null, null, null, null, false, false, false, "", false,
+                bargg.همه, null))
+            {
+                frm.ShowDialog();
+                return frm.SelectedFactors;
+            }
+        }
+    }
+}
