@@ -105,7 +105,7 @@ namespace Zalmerex.Utilities
         }
 
         /// <summary>A shown decimal point becomes the Persian '/' separator.</summary>
-        public static string ReplaceDot(string text)
+        public static string ReplaceDot(this string text)
         {
             return text.ToStringNull().Replace('.', '/');
         }

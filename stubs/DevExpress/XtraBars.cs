@@ -92,6 +92,7 @@ namespace DevExpress.XtraBars.Docking2010
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
         public object Tag { get; set; }
+        public bool Checked { get; set; }
     }
 
     public interface IButton
@@ -123,7 +124,7 @@ namespace DevExpress.XtraBars.Docking
         {
             var p = Properties;
             p.Caption = caption; p.Image = image as Image; p.ImageUri = image as string; p.Style = style;
-            p.ToolTip = toolTip; p.Visible = visible; p.Enabled = enabled; p.Tag = tag;
+            p.ToolTip = toolTip; p.Visible = visible; p.Enabled = enabled; p.Tag = tag; p.Checked = isChecked;
         }
         public CustomHeaderButton(string caption, string imageUri, HorizontalImageLocation imageLocation, ButtonStyle style,
             string toolTip, bool isChecked, int groupIndex, bool visible, SuperToolTip superTip, bool enabled, bool useCaption,

@@ -167,6 +167,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void ShowEditor() { if (grid?.CurrentCell != null && !grid.CurrentCell.ReadOnly) grid.BeginEdit(false); }
         public void CancelUpdateCurrentRow() { grid?.CancelEdit(); }
+        public void CloseEditor() { grid?.EndEdit(); }
+        public bool UpdateCurrentRow() { CloseEditor(); grid?.BindingContext?[grid.DataSource ?? new object()]?.EndCurrentEdit(); return true; }
+        /// <summary>Shows the message on the focused row's cell of the column (the grid's error mark).</summary>
+        public void SetColumnError(GridColumn column, string errorText)
+        {
+            var row = Row(FocusedRowHandle);
+            if (row != null && column?.Shown != null) row.Cells[column.Shown.Index].ErrorText = errorText;
+        }
         public void AddNewRow() { if (grid != null && grid.NewRowIndex >= 0) FocusedRowHandle = GridControl.NewItemRowHandle; }
         public void DeleteRow(int rowHandle)
         {

@@ -330,6 +330,11 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnReceivedCurrencyUnitPrice);
                 this.columnReceivedCurrencyAmount = new global::System.Data.DataColumn("ReceivedCurrencyAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReceivedCurrencyAmount);
+                // What the voucher grid shows beside the stored fields: the account title, the currency name and the account's balance.
+                base.Columns.Add(new global::System.Data.DataColumn("onvan", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("CurrencyUnitsName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TempMandehBed", typeof(decimal), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TempMandehBes", typeof(decimal), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -667,6 +672,16 @@ namespace Zalmerex.DataBaseControlers {
                 set {
                     this[this.tablecurrencyvouchersitem.ReceivedCurrencyAmountColumn] = value;
                 }
+            }
+            
+            public string onvan {
+                get { return this.IsNull("onvan") ? string.Empty : ((string)(this["onvan"])); }
+                set { this["onvan"] = value; }
+            }
+            
+            public string CurrencyUnitsName {
+                get { return this.IsNull("CurrencyUnitsName") ? string.Empty : ((string)(this["CurrencyUnitsName"])); }
+                set { this["CurrencyUnitsName"] = value; }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

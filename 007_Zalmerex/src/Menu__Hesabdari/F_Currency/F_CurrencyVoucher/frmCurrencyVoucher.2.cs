@@ -312,7 +312,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
                 return 0;
         }
 
-        bool SetSan_no(ChekMode mode, bool showMessage)
+        bool SetSan_no(ChekMode mode = ChekMode.textChange, bool showMessage = true)
         {
             bool increase = false;
 

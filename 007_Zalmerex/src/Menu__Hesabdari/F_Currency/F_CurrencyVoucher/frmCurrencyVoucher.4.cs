@@ -116,7 +116,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher {
                 if (PkChek.TypeChek != EnD_P.None && (PkChek.radif_ch != 0 || PkChek.radif_ag != 0) && PkChek.doreh != 0 && ((int)Amaliat != -2)) {
 
                     StruPkSanad strPkSanBedd = new StruPkSanad();
-                    strPkSanBedd.san_no = VoucherNumber;
+                    strPkSanBedd.san_no = clsMath.val_int(VoucherNumber);
                     strPkSanBedd.radif = clsMath.val_int(rwBedd.radif);
 
                     if (PkChek.TypeChek == EnD_P.BestankariNezd || PkChek.TypeChek == EnD_P.BestankariWaghfeh) {
@@ -220,7 +220,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher {
                 if (PkChek.TypeChek != EnD_P.None && (PkChek.radif_ch != 0 || PkChek.radif_ag != 0) && PkChek.doreh != 0 && (int)Amaliat != -2) {
 
                     StruPkSanad strPkSanBess = new StruPkSanad();
-                    strPkSanBess.san_no = VoucherNumber;
+                    strPkSanBess.san_no = clsMath.val_int(VoucherNumber);
                     strPkSanBess.radif = clsMath.val_int(rwBess.radif);
                 }
             }
@@ -367,7 +367,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher {
         /// <summary>
         /// حذف سطر
         /// </summary>
-        void del_satr(int Radif) {
+        void del_satr(int Radif = -1) {
             // While the voucher is in edit state, rows cannot be deleted here. The user is told to
             // go through voucher correction instead.
             if (FormState == Utilities.FormState.Edit) {

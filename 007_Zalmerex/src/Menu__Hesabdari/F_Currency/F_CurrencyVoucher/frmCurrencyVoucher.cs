@@ -563,7 +563,7 @@ private void advBandedGridView1_ValidateRow(object sender, ValidateRowEventArgs 
 
     // The running debit and credit balances are recomputed after every validation, whether the row
     // was accepted, rejected or cancelled.
-    SetTempMandehBedBes();
+    ShowMandeh(EnLevel.حساب);
 
 
 }
