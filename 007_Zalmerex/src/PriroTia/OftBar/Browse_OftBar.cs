@@ -18,29 +18,13 @@ namespace Zalmerex.PriroTia.OftBar
             string titleLevelAfloat, string expLevelAfloat, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3)
             : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh, nameGorouhKala, nameKala, nameAnbar, titleLevelAfloat }.Where(x => !string.IsNullOrEmpty(x))))
         {
-            azTarikh = azTarikh ?? "";
-            taTarikh = taTarikh ?? "";
             List<decimal> khFors = DtSelected == null ? new List<decimal>() : DtSelected.AsEnumerable().Select(r => clsMath.val_Decimal(r["code"])).ToList();
-            ListCodeGorouhKala = ListCodeGorouhKala ?? new List<decimal>();
-            ListCodeKala = ListCodeKala ?? new List<decimal>();
-            ListIDLevel1 = ListIDLevel1 ?? new List<long>();
-            ListIDLevel2 = ListIDLevel2 ?? new List<long>();
-            ListIDLevel3 = ListIDLevel3 ?? new List<long>();
             Load += (s, e) =>
             {
                 LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
-                List<decimal> shTtls = (from f in db.factors
-                                        join h in db.factorheaders on new { f.kh_for, factor = f.factor1 } equals new { h.kh_for, h.factor }
-                                        join a in db.anbars on f.code_cala equals a.code_cala
-                                        where f.sh_ttl > 0 && (khFors.Count == 0 || khFors.Contains(f.kh_for))
-                                              && (azTarikh == "" || h.date.CompareTo(azTarikh) >= 0) && (taTarikh == "" || h.date.CompareTo(taTarikh) <= 0)
-                                              && (codeAnbar <= 0 || f.anbar == codeAnbar)
-                                              && (ListCodeKala.Count == 0 || ListCodeKala.Contains(f.code_cala))
-                                              && (ListCodeGorouhKala.Count == 0 || ListCodeGorouhKala.Contains(a.type_code))
-                                              && (ListIDLevel1.Count == 0 || ListIDLevel1.Contains(f.ID_Level1))
-                                              && (ListIDLevel2.Count == 0 || ListIDLevel2.Contains(f.ID_Level2))
-                                              && (ListIDLevel3.Count == 0 || ListIDLevel3.Contains(f.ID_Level3))
-                                        select f.sh_ttl).Distinct().ToList();
+                ClsDBSelects selects = new ClsDBSelects();
+                List<decimal> shTtls = selects.SelectFactorRows(db, khFors, azTarikh, taTarikh, codeAnbar, null, ListCodeKala, ListCodeGorouhKala, ListIDLevel1, ListIDLevel2, ListIDLevel3)
+                                              .Where(f => f.sh_ttl > 0).Select(f => f.sh_ttl).Distinct().ToList();
                 var linked = (from f in db.factors
                               join h in db.factorheaders on new { f.kh_for, factor = f.factor1 } equals new { h.kh_for, h.factor }
                               join t in db.titles on f.kh_for equals t.Code
@@ -48,8 +32,7 @@ namespace Zalmerex.PriroTia.OftBar
                               where shTtls.Contains(f.sh_ttl) && (t.Ttoll == (short)EnTtoll.Tolid || t.Ttoll == (short)EnTtoll.Masraf)
                               orderby f.sh_ttl, h.date, f.factor1, f.radif
                               select new { f.sh_ttl, t.Ttoll, f.factor1, f.kh_for, TitleName = t.Name, h.date, NameKala = a.name, f.tedad, f.price, f.ID_Level1, f.ID_Level2, f.ID_Level3 }).ToList();
-                Dictionary<long, string> levelNames = db.levelafloats.Select(l => new { l.IDLevelAfloat, l.name }).ToList()
-                                                        .GroupBy(l => l.IDLevelAfloat).ToDictionary(g => g.Key, g => g.First().name);
+                Dictionary<long, string> levelNames = selects.SelectLevelAfloatNames(db);
                 System.Func<long, string> levelName = id => levelNames.ContainsKey(id) ? levelNames[id] : "";
                 List<clsViewOftBar> rows = new List<clsViewOftBar>();
                 foreach (var sh in linked.GroupBy(r => r.sh_ttl))

@@ -18,31 +18,17 @@ namespace Zalmerex.PriroTia.OftTozieAnbar
             string titleLevelAfloat, string expLevelAfloat, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3)
             : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh, nameGorouhKala, nameKala, titleLevelAfloat }.Where(x => !string.IsNullOrEmpty(x))))
         {
-            azTarikh = azTarikh ?? "";
-            taTarikh = taTarikh ?? "";
             System.Func<DataTable, List<decimal>> codes = dt => dt == null ? new List<decimal>() : dt.AsEnumerable().Select(r => clsMath.val_Decimal(r["code"])).ToList();
             List<decimal> voroud = codes(DtSelectedVoroud), khoroj = codes(DtSelectedKhoroji);
             List<decimal> khFors = voroud.Union(khoroj).ToList();
             List<decimal> anbars = (LstAnbar ?? new List<ClsViewStore>()).Select(a => a.Cc_anb).ToList();
-            ListCodeGorouhKala = ListCodeGorouhKala ?? new List<decimal>();
-            ListCodeKala = ListCodeKala ?? new List<decimal>();
-            ListIDLevel1 = ListIDLevel1 ?? new List<long>();
-            ListIDLevel2 = ListIDLevel2 ?? new List<long>();
-            ListIDLevel3 = ListIDLevel3 ?? new List<long>();
             Load += (s, e) =>
             {
                 LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
-                var rows = (from f in db.factors
+                ClsDBSelects selects = new ClsDBSelects();
+                var rows = (from f in selects.SelectFactorRows(db, khFors, azTarikh, taTarikh, 0, anbars, ListCodeKala, ListCodeGorouhKala, ListIDLevel1, ListIDLevel2, ListIDLevel3)
                             join h in db.factorheaders on new { f.kh_for, factor = f.factor1 } equals new { h.kh_for, h.factor }
                             join a in db.anbars on f.code_cala equals a.code_cala
-                            where khFors.Contains(f.kh_for)
-                                  && (azTarikh == "" || h.date.CompareTo(azTarikh) >= 0) && (taTarikh == "" || h.date.CompareTo(taTarikh) <= 0)
-                                  && (anbars.Count == 0 || anbars.Contains(f.anbar))
-                                  && (ListCodeKala.Count == 0 || ListCodeKala.Contains(f.code_cala))
-                                  && (ListCodeGorouhKala.Count == 0 || ListCodeGorouhKala.Contains(a.type_code))
-                                  && (ListIDLevel1.Count == 0 || ListIDLevel1.Contains(f.ID_Level1))
-                                  && (ListIDLevel2.Count == 0 || ListIDLevel2.Contains(f.ID_Level2))
-                                  && (ListIDLevel3.Count == 0 || ListIDLevel3.Contains(f.ID_Level3))
                             group new { f.kh_for, f.tedad } by new { f.ID_Level1, f.ID_Level2, f.ID_Level3, h.date, f.anbar, f.code_cala, a.name } into g
                             orderby g.Key.date, g.Key.anbar, g.Key.code_cala
                             select new
@@ -51,8 +37,7 @@ namespace Zalmerex.PriroTia.OftTozieAnbar
                                 Voroud = g.Sum(x => voroud.Contains(x.kh_for) ? x.tedad : 0),
                                 Khoroj = g.Sum(x => khoroj.Contains(x.kh_for) ? x.tedad : 0)
                             }).ToList();
-                Dictionary<long, string> levelNames = db.levelafloats.Select(l => new { l.IDLevelAfloat, l.name }).ToList()
-                                                        .GroupBy(l => l.IDLevelAfloat).ToDictionary(g => g.Key, g => g.First().name);
+                Dictionary<long, string> levelNames = selects.SelectLevelAfloatNames(db);
                 Dictionary<decimal, string> storeNames = db.stores.Select(st => new { st.Cc_anb, st.Nn_anb }).ToList()
                                                        .GroupBy(st => st.Cc_anb).ToDictionary(g => g.Key, g => g.First().Nn_anb);
                 System.Func<long, string> levelName = id => levelNames.ContainsKey(id) ? levelNames[id] : "";
