@@ -134,6 +134,8 @@ namespace Zalmerex.PriroTia.CardexAkharinKharidForoushAshkhas
                 clsSelect.selectHesab(out clsViewHesab,clsMath.val_long(formSpecs_CodeHesab.DoubleTextEdit.Text.Trim()),CurrentUsers," 1=1 ",true);
                 formSpecs_CodeHesab.DoubleTextEdit.Text = clsViewHesab.code > 0 ? clsViewHesab.code.ToString() : "";
                 formSpecs_CodeHesab.DoubleLabelControl.Text = clsStaticFunction.ToStringNull(clsViewHesab.onvan);
+                CodeHesab = clsViewHesab.code;
+                NameHesab = clsStaticFunction.ToStringNull(clsViewHesab.onvan);
 
             }
         }
