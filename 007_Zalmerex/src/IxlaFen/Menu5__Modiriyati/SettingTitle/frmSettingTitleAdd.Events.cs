@@ -467,7 +467,8 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             // انبار مقصد فقط برای انتقال (جابجایی) است.
             bAnbarDestinationVisible = rb_Shift.Checked;
             la_AnbarDestination.Visible = cb_AnbarDestination.Visible = rb_Shift.Checked;
-            la_Anbar.Visible = cb_Anbar.Visible = !rb_NothingIO.Checked;
+            // بی جهت ورود و خروج انبار ندارد (GetAnbar انبار را از cb_Anbar غیرفعال «هیچکدام» می گیرد).
+            cb_Anbar.Enabled = !rb_NothingIO.Checked;
             entTolMas();
         }
 
