@@ -279,6 +279,15 @@ namespace Zalmerex
             }
             #endregion
 
+            #region Avamel
+            /// <summary>عوامل (جدول avamel) برای انتخاب چند عامل؛ عوامل انتخاب شده (خالی اگر انتخابی نشد)</summary>
+            public List<avamel> selectAvamel(user CurrentUsers)
+            {
+                var db = clsDAL.SetLinqTransaction();
+                return PickRows(db.avamels.OrderBy(p => p.ID).ToList(), UtilitiesMessage.لیست_عوامل, true, "ID", "Name").Cast<avamel>().ToList();
+            }
+            #endregion
+
             #region SalMali
             /// <summary>
             /// دوره های مالی (پایگاه داده ها) برای انتخاب چند دوره؛ Where شرط فهرست است (خالی: همه)
@@ -334,6 +343,25 @@ namespace Zalmerex
                 view.nameLevelAfloat = found.name;
                 view.codeConcat = found.nameConcat;
                 view.IDTypeAfloat = found.IDType;
+                return true;
+            }
+            #endregion
+
+            #region Format
+            /// <summary>
+            /// قالب سند (شرح های ScrFormatFactor در ssharh) برای انتخاب؛ کد و نام قالب برگزیده در code و name
+            /// (بی تغییر اگر انتخابی نشد).
+            /// </summary>
+            public bool selectFormat(EnSetrr ESetrr, user CurrentUsers, ref int code, ref string name)
+            {
+                string tcc = Enssharh.ScrFormatFactor.ToString();
+                var db = clsDAL.SetLinqTransaction();
+                ssharh picked = PickRows(db.ssharhs.Where(p => p.t_cc == tcc).OrderBy(p => p.code).ToList(), UtilitiesMessage.قالب_سند, false, "code", "sshhr")
+                    .Cast<ssharh>().FirstOrDefault();
+                if (picked == null)
+                    return false;
+                code = (int)picked.code;
+                name = picked.sshhr;
                 return true;
             }
             #endregion
