@@ -65,8 +65,13 @@ namespace Zalmerex.UserControls
             for (int i = 0; i < 5; i++)
             {
                 lblOnvan[i].Text = onvan[i];
-                lblOnvan[i].Visible = txtID[i].Visible = lblName[i].Visible = active[i];
+                ShowRow(i, active[i]);
             }
+        }
+
+        void ShowRow(int level, bool visible)
+        {
+            lblOnvan[level].Visible = txtID[level].Visible = lblName[level].Visible = visible;
         }
 
         /// <summary>Only the levels of these goods are found (null or empty: all levels).</summary>
@@ -115,11 +120,11 @@ namespace Zalmerex.UserControls
         public TextBox txtIDLevel4Kala { get { return txtID[3]; } }
         public TextBox txtIDLevel5Kala { get { return txtID[4]; } }
 
-        public bool IsActiveLevel1Kala { get { return view.IsActiveLevel1Kala; } set { lblOnvan[0].Visible = txtID[0].Visible = lblName[0].Visible = value; } }
-        public bool IsActiveLevel2Kala { get { return view.IsActiveLevel2Kala; } set { lblOnvan[1].Visible = txtID[1].Visible = lblName[1].Visible = value; } }
-        public bool IsActiveLevel3Kala { get { return view.IsActiveLevel3Kala; } set { lblOnvan[2].Visible = txtID[2].Visible = lblName[2].Visible = value; } }
-        public bool IsActiveLevel4Kala { get { return view.IsActiveLevel4Kala; } set { lblOnvan[3].Visible = txtID[3].Visible = lblName[3].Visible = value; } }
-        public bool IsActiveLevel5Kala { get { return view.IsActiveLevel5Kala; } set { lblOnvan[4].Visible = txtID[4].Visible = lblName[4].Visible = value; } }
+        public bool IsActiveLevel1Kala { get { return view.IsActiveLevel1Kala; } set { ShowRow(0, value); } }
+        public bool IsActiveLevel2Kala { get { return view.IsActiveLevel2Kala; } set { ShowRow(1, value); } }
+        public bool IsActiveLevel3Kala { get { return view.IsActiveLevel3Kala; } set { ShowRow(2, value); } }
+        public bool IsActiveLevel4Kala { get { return view.IsActiveLevel4Kala; } set { ShowRow(3, value); } }
+        public bool IsActiveLevel5Kala { get { return view.IsActiveLevel5Kala; } set { ShowRow(4, value); } }
 
         public string OnvanLevel1Kala { get { return view.OnvanLevel1Kala; } set { lblOnvan[0].Text = value; } }
         public string OnvanLevel2Kala { get { return view.OnvanLevel2Kala; } set { lblOnvan[1].Text = value; } }
