@@ -17,7 +17,7 @@ namespace Zalmerex.DataBaseControlers
         /// PageIndex/PageSize filter, sort and page the result; lstColumnTotalOperation,
         /// WithTraking, WithImage, ShowLevel, Shafaf and UserID do not change the rows.
         /// </summary>
-        public List<viewTypeKala> selectGorouhKala(int? CodeGroup, int PageIndex = 0, int PageSize = 0, List<clsSearchField> ListSearchField = null,
+        public List<viewTypeKala> selectGorouhKala(int? CodeGroup, int? PageIndex = 0, int? PageSize = 0, List<clsSearchField> ListSearchField = null,
             List<clsOrderby> ArrclsOrderby = null, List<clsColumnTotalOperation> lstColumnTotalOperation = null, LinqDataBaseDataContext db = null,
             bool WithTraking = false, bool WithImage = false, byte? TypeShow = null, bool OnlyLastLevel = false, bool ShowLevel = false, bool Shafaf = false, long UserID = 0)
         {
@@ -43,7 +43,7 @@ namespace Zalmerex.DataBaseControlers
             if (ArrclsOrderby != null && ArrclsOrderby.Count > 0)
                 result = result.OrderByDynamic(ArrclsOrderby);
             if (PageSize > 0 && PageIndex > 0)
-                result = result.Skip((PageIndex - 1) * PageSize).Take(PageSize);
+                result = result.Skip((PageIndex.Value - 1) * PageSize.Value).Take(PageSize.Value);
             return result.ToList();
         }
     }
