@@ -160,7 +160,7 @@ namespace Zalmerex
             relationDetailValueName[(int)EnRelationType.decreas_percent] = "کاهش درصدی";
             cbRelationType.DisplayMember = "Value";
             cbRelationType.ValueMember = "Key";
-            cbRelationType.DataSource = new List<KeyValuePair<int, string>>(relationDetailValueName);
+            cbRelationType.DataSource = new List<KeyValuePair<int, string>> { new KeyValuePair<int, string>((int)EnRelationType.decreas_percent, relationDetailValueName[(int)EnRelationType.decreas_percent]) };
             loadData();
         }
 
