@@ -97,6 +97,14 @@ namespace Zalmerex.Menu__BuySell.AmarRepor.FRM
         }
 
         /// <summary>
+        /// The chosen total type needs no other control changed: BtnBedah reads the radios when the
+        /// chart is asked for.
+        /// </summary>
+        private void R_HesabType_CheckedChanged(object sender, System.EventArgs e)
+        {
+        }
+
+        /// <summary>
         /// Defaults the date range to the earliest and latest dates from the day-header data, and
         /// stores them in azTarikh and taTarikh as well.
         /// </summary>
