@@ -22,7 +22,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
         int Tpl6 { get { return clsMath.val_int(txtTpl6.Text); } }
 
         /// <summary>
-        /// تنظیمات برنامه (clsCnf، فایل پیکربندی و عنوان های عملیات) در کنترل ها نوشته می شود، همان که Btn_ok_Click
+        /// تنظیمات برنامه (clsCnf، دوره پیکربندی و عنوان های عملیات) در کنترل ها نوشته می شود، همان که Btn_ok_Click
         /// از آنها برمی دارد؛ فرم بسته (فقط خواندنی) باز می شود تا اصلاح آن را باز کند.
         /// </summary>
         private void frmTanzimeMoshakhasatBarname_Load(object sender, EventArgs e)
@@ -30,9 +30,10 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             Text = clsUTSanad.GetNameESetrr(ESetrr);
             SetEnabled(false);
 
-            string serverIP = "", serverIPOnline = "";
-            string[] barcodeReaders = clsFennotroText.BarcodeReaders;
-            new clsFennotroText().readFennotroConfig(ref serverIP, ref salmali, ref NameSalmali, ref barcodeReaders, ref serverIPOnline, ref ELanguage);
+            // The period and language as the start read them from the config file, which Btn_ok_Click writes back.
+            salmali = clsPublicUtilityVariable.salmali;
+            NameSalmali = clsPublicUtilityVariable.NameSalmali;
+            ELanguage = clsPublicUtilityVariable.CurrentLanguage;
             txtSalMali.Text = NameSalmali;
             oldsalmali = clsCnf.___OldDoreh;
             List<clsViewDatabase> periods = new List<clsViewDatabase>();
