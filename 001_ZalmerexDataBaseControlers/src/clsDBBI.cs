@@ -1943,7 +1943,7 @@ namespace Zalmerex.DataBaseControlers
                             string Serial = "";
                             // The stock value is computed as of today's date. Every report filter
                             // still applies, but paging is disabled by the null page arguments.
-                            string TaTarikh = clsDBDateTime.pjts(EnCalendar, true);
+                            string TaTarikh = clsDBDateTime.GetDateNow(EnCalendar, true);
                             double Price = 0;
                             dtResult = new DataTable("");
                             dtResult.Columns.Add("TaTarikh");
@@ -2010,7 +2010,7 @@ namespace Zalmerex.DataBaseControlers
                             // A missing date falls back to today in the configured calendar, and
                             // the date is then validated. An invalid date adds a message.
                             if (string.IsNullOrEmpty(DateOfWeek))
-                                DateOfWeek = clsDBDateTime.pjts(clsCnf.___ECalendarType, true);
+                                DateOfWeek = clsDBDateTime.GetDateNow(clsCnf.___ECalendarType, true);
                             if (clsUtDateTime.isCorrectDate(clsCnf.___ECalendarType, DateOfWeek))
                             {
                                 List<clsViewComparisonProdactCapacityAndProdactInDay> lstComparison = eReportCode == EnSetrr.frm_ComparisonKupCapacity

@@ -236,7 +236,7 @@ namespace Zalmerex.DataBaseControlers
                                 // This call reuses ArrMessage, so any message it returns replaces
                                 // the validation messages. Those are the messages reported below
                                 // if no customer ID results.
-                                var resInsertHesabTafzil = objDBHesabTel.InsertHesabTafzil(out ArrMessage, 1, EventTypes.WebService_239, null, null, objTel, objTelMobileArr, null, objTelDetail, null, null, null, null, null, false, objLinqDB);
+                                var resInsertHesabTafzil = objDBHesabTel.InsertHesabTafzil(out ArrMessage, 1, (int)EventTypes.WebService_239, null, null, objTel, objTelMobileArr, null, objTelDetail, null, null, null, null, null, false, objLinqDB);
                                 // CustomerID is set only on success. If the call fails, CustomerID
                                 // keeps the value the caller sent, and the check below decides
                                 // whether the item is saved.
