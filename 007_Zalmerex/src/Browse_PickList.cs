@@ -29,23 +29,10 @@ namespace Zalmerex
         /// <summary>Takes the chosen rows (one or more); false leaves the list open.</summary>
         protected abstract bool Choose(List<T> rows);
 
-        /// <summary>
-        /// The filter of one text column (a field or a number's text): equal to, starting with,
-        /// ending with or containing the text; null for any other operand.
-        /// </summary>
+        /// <summary>The filter of one text column (a field or a number's text), as clsStaticFunction.TextFilter.</summary>
         protected static Expression<Func<T, bool>> TextFilter(Expression<Func<T, string>> field, string filterString, FilterOperand filterOperand)
         {
-            string method;
-            switch (filterOperand)
-            {
-                case FilterOperand.Equals: method = "Equals"; break;
-                case FilterOperand.StartsWith: method = "StartsWith"; break;
-                case FilterOperand.EndsWith: method = "EndsWith"; break;
-                case FilterOperand.Contains: method = "Contains"; break;
-                default: return null;
-            }
-            Expression body = Expression.Call(field.Body, typeof(string).GetMethod(method, new[] { typeof(string) }), Expression.Constant(filterString, typeof(string)));
-            return Expression.Lambda<Func<T, bool>>(body, field.Parameters);
+            return clsStaticFunction.TextFilter(field, filterString, filterOperand);
         }
 
         protected Browse_PickList(EnSetrr pESetrr, user pCurrentUser, int width)
