@@ -25,11 +25,11 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// همه قالب های پیامک به ترتیب کد.
+        /// همه قالب های پیامک (clsDBSMSPattern.Select) به ترتیب کد.
         /// </summary>
         internal static List<clsViewSMSPattern> SelectAll()
         {
-            return (from p in clsDAL.SetLinqTransaction().smspatterns
+            return (from p in new clsDBSMSPattern().Select(0, onlyScheduling: false)
                     orderby p.ID
                     select new clsViewSMSPattern
                     {
