@@ -112,3 +112,35 @@ namespace Zalmerex.Tests
         }
     }
 }
+
+namespace Zalmerex.Tests
+{
+    using Zalmerex.DataBaseControlers.Class.F_Factor.Price;
+    using Zalmerex.Utilities;
+
+    public class PriceTests
+    {
+        // An invoice line's unit price: the price type picks the stored price column (the values the
+        // line already holds stand in for the goods' row), and an active reval picks its own column first.
+        static decimal Price(EnTypePrice type, bool activeReval = false, clsEnm.EnReval reval = clsEnm.EnReval.هیچکدام)
+        {
+            return new clsPrice().GetPriceVahed(activeReval, type, default(bargg), "1405/01/01", 0, (int)reval, 7,
+                null, null, null, null, null, 0, "", 0, null, 1, null, null, null, null, false,
+                price_for: 1, price_for2: 2, price_for3: 3, price_for4: 4,
+                ConsumerPrice: 5, ConsumerPrice2: 6, ConsumerPrice3: 7, price_kh: 8);
+        }
+
+        [Fact]
+        public void ThePriceTypeAndRevalPickTheStoredPriceColumn()
+        {
+            Assert.Equal(1, Price(EnTypePrice.آخرین_خرید));
+            Assert.Equal(2, Price(EnTypePrice.فروش));
+            Assert.Equal(3, Price(EnTypePrice.آخرین_فروش));
+            Assert.Equal(4, Price(EnTypePrice.آخرین_قیمت_فروش));
+            Assert.Equal(6, Price(EnTypePrice.نرخ_مصرف_کننده2));
+            Assert.Equal(8, Price(EnTypePrice.قیمت_ثابت));
+            Assert.Equal(3, Price(EnTypePrice.فروش, true, clsEnm.EnReval.DemandForecast));
+            Assert.Equal(2, Price(EnTypePrice.فروش, false, clsEnm.EnReval.DemandForecast));
+        }
+    }
+}
