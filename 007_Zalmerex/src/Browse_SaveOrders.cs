@@ -71,7 +71,10 @@ namespace Zalmerex
                           {
                               o,
                               customer = db.ordershesabs.Where(h => h.OrderID == o.RecordID).Select(h => (decimal?)h.CustomerCode).FirstOrDefault(),
-                              marketer = db.orderslevels.Where(l => l.OrderID == o.RecordID).Select(l => (long?)l.MarketerCode).FirstOrDefault(),
+                              marketer = (from l in db.orderslevels
+                                          join a in db.levelafloats on l.MarketerCode equals a.IDLevelAfloat
+                                          where l.OrderID == o.RecordID
+                                          select new { a.IDLevelAfloat, a.name, a.CodeAfloat, a.TAfloat }).FirstOrDefault(),
                           }).ToList();
             ListOrders = orders.Select((r, i) => new clsOrders
             {
@@ -79,7 +82,10 @@ namespace Zalmerex
                 RecordID = r.o.RecordID,
                 CustomerCode = (long)(r.customer ?? 0),
                 CustomerName = r.o.CustomerName,
-                MarketerCode = r.marketer ?? 0,
+                MarketerCode = r.marketer != null ? r.marketer.IDLevelAfloat : 0,
+                MarketerName = r.marketer != null ? r.marketer.name : "",
+                MarketerCodeConcat = r.marketer != null ? r.marketer.CodeAfloat.ToString() : "",
+                MarketerTAfloat = r.marketer != null ? r.marketer.TAfloat : 0,
                 OrderDate = r.o.OrderDate,
                 OrderTime = r.o.OrderTime,
                 Description = r.o.Description,
