@@ -125,6 +125,15 @@ namespace Zalmerex
                         r.i.RecordID, n + 1, r.i.recIndex, (EnTypeReval)r.i.TypePrice, r.i.Diagonal, r.i.CoefficientDiagonal, r.i.Length, r.i.Width, r.i.Area,
                         r.i.Piece, null, 0, r.i.Parent_RecordID, pCode_Rang: r.i.code_rang)
                     { NameKala = r.name, OrderRecordID = order.RecordID, Packet = r.i.Packet, TypeApproved = r.i.TypeApproved, Selected = true }).ToList();
+                // پرداخت ها و چک هایی که دستیار با سفارش فرستاده و هنوز سند نخورده اند، برای آن که با فاکتور سند بخورند.
+                order.ListPay = (from p in db.orderspays
+                                 where p.OrderID == order.RecordID && p.San_no == null
+                                 select new { p, code = p.orderspayhesabs.Select(h => (decimal?)h.CustomerCode).FirstOrDefault() }).ToList()
+                    .Select(r => new clsViewPay(r.p.RecordID, r.p.PayType, r.p.DateReg, r.p.Price, r.p.Description, order.CustomerCode, order.MarketerCode, order.RecordID)
+                    { CodeNaghd = r.code ?? 0, Mablag = r.p.Price }).ToList();
+                order.ListCheque = db.orderscheques.Where(c => c.OrderID == order.RecordID && c.radif_ch == null).ToList()
+                    .Select(c => new clsViewCheque(c.RecordID, c.ChequeType, c.DateReg, c.ChequeDate, c.ChequeNumber, c.Price, c.AccountNo, c.Description, c.Bank,
+                        order.RecordID, order.CustomerCode, order.MarketerCode, 0)).ToList();
             }
             bndOrderItem.DataSource = order != null ? order.LstOrdersItem : new List<clsOrdersItem>();
             grdOrderItem.DataSource = bndOrderItem;
