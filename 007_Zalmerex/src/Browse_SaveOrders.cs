@@ -316,19 +316,14 @@ namespace Zalmerex
             {
                 ShowItemsOf(order);
                 List<string> lstChangeSave = new List<string>();
-                bool saved = false;
-                SaveOrder(order, ref lstChangeSave, ref saved);
+                bool saved = new clsDBFactor().SaveOrders(clsCnf.___ECalendarType, order, TitleCode, CurrentUsers, ref lstChangeSave, false, true, false,
+                    ESetrr, null, order.OrderDate, 0, order.OrderDate, clsCnf.ISActiveDecimalAmount, clsCnf.___ECalendarType, CodeKF);
                 messages.Add(order.Order_No + ": " + (saved ? UtilitiesMessage.اطلاعات_ثبت_شد : string.Join(" ", lstChangeSave)));
             }
             if (messages.Count > 0)
                 new clsShowMessage().ShowMessages(messages, Text);
             FillOrders();
         }
-
-        /// <summary>
-        /// فاکتور یک سفارش (clsDBFactor.SaveOrders)، در Browse_SaveOrders.Register.cs.
-        /// </summary>
-        partial void SaveOrder(clsOrders order, ref List<string> lstChangeSave, ref bool saved);
 
         void ShowItemsOf(clsOrders order)
         {
