@@ -213,7 +213,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
         void SetImageDockPanePin()
         {
             IButton pin = GetDockPanelCustomHeaderButtons(dockPaneHeaderBtnPin);
-            if (pin != null) pin.Properties.Checked = CurrentUsers.ShowDetaiPanleInSanad;
+            if (pin != null && CurrentUsers != null) pin.Properties.Checked = CurrentUsers.ShowDetaiPanleInSanad;
         }
 
         /// <summary>
@@ -523,7 +523,6 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
         {
             PreviousRow = CurrentItemRowNumber - 1;
             OnvanPreviousRow = true;
-            ShowMandeh(EnLevel.حساب);
         }
 
         private void advBandedGridView1_FocusedColumnChanged(object sender, FocusedColumnChangedEventArgs e)
