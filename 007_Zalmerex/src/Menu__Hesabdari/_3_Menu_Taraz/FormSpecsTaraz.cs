@@ -100,7 +100,7 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
             if (ESetrr == Sotoon.ت10_تراز_تفصیلی)
             {
                 openingForm = new Browse_Traz10
-                (ESetrr, CurrentUsers, AzTarikh, TaTarikh, CodeHesab, nameHesab, TitleLevelAfloat_First,
+                (ESetrr, CurrentUsers, AzTarikh, TaTarikh, CodeHesab, NameHesab, TitleLevelAfloat_First,
                                      ListIDLevel1_First, ListIDLevel2_First, ListIDLevel3_First,
                                     TaCode, AzCode, MandeKam, MandeBish, JustBedeh, JustBestan, WithOutGardesh_0, WithOutMandeh_0, ETypeHesab);
             }
@@ -108,7 +108,7 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
             {
                 // The code bounds are cast to decimal for this constructor, while Browse_Traz10
                 // receives them as they are.
-                openingForm = new Browse_Traz(ESetrr, CurrentUsers, AsSanad, TaSanad, AzTarikh, TaTarikh, CodeHesab, nameHesab, ShowLevel1_First, ShowLevel2_First, ShowLevel3_First, TitleLevelAfloat_First, GetExpLevelAfloat_First,
+                openingForm = new Browse_Traz(ESetrr, CurrentUsers, AsSanad, TaSanad, AzTarikh, TaTarikh, CodeHesab, NameHesab, ShowLevel1_First, ShowLevel2_First, ShowLevel3_First, TitleLevelAfloat_First, GetExpLevelAfloat_First,
                 (decimal)TaCode, (decimal)AzCode, MandeKam, MandeBish, JustBedeh, JustBestan, WithOutGardesh_0, WithOutMandeh_0);
             }
             openingForm.WindowState = FormWindowState.Normal;
@@ -174,13 +174,13 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
                 )
                 {
                     CodeHesab = sViewHesab.code;
-                    nameHesab = sViewHesab.onvan;
+                    NameHesab = sViewHesab.onvan;
                 }
             }
             // This runs whether or not the lookup succeeded, so a failed or skipped lookup
             // overwrites the account with whatever sViewHesab holds. A code of zero or below is
             // stored as 0.
-            nameHesab = sViewHesab.onvan; CodeHesab = sViewHesab.code > 0 ? sViewHesab.code : 0;
+            NameHesab = sViewHesab.onvan; CodeHesab = sViewHesab.code > 0 ? sViewHesab.code : 0;
         }
     }
 }
