@@ -1092,6 +1092,7 @@ namespace Zalmerex.Utilities
         Accept = 10,
         Btn2 = 11,
         default1 = 12,
+        Left = 13,
     }
 
     public enum EnDeleteFactor
@@ -2236,9 +2237,9 @@ namespace Zalmerex.Utilities
         Online = 277,
         Sabtnashodeh = 278,
         خودم = 279,
-        دستیار_HTML = 280,
-        دستیار_ویزیتور = 281,
-        دستیار_فروش = 282,
+        دستیار_HTML = از_فروشگاه_اینترنتی,
+        دستیار_ویزیتور = از_دستیار_ویزیتور,
+        دستیار_فروش = از_دستیار_فروش,
     }
 
     public enum EnPaperKind

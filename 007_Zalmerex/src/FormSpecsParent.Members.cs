@@ -99,6 +99,11 @@ namespace Zalmerex
         protected clsDataBase.Selects objSelects = new clsDataBase.Selects();
 
         /// <summary>
+        /// شرط عملیات هایی که دکمه نوع عملیات پنل پیشنهاد می کند (پنل آن را در SetDefault می سازد).
+        /// </summary>
+        protected string cond = "";
+
+        /// <summary>
         /// ردیف های برگزیده در پنجره انتخاب (مانند نوع عملیات)؛ DtSelected نام دیگر همین جدول است.
         /// </summary>
         protected DataTable dtSelected = new DataTable();
@@ -109,8 +114,20 @@ namespace Zalmerex
             set { dtSelected = value; }
         }
 
-        public string AzTarikh = "";
-        public string TaTarikh = "";
+        /// <summary>
+        /// از تاریخ و تا تاریخ که پنل به فرم خروجی می دهد: همان بازه تاریخ پنل (MinDate و MaxDate).
+        /// </summary>
+        public string AzTarikh
+        {
+            get { return MinDate; }
+            set { MinDate = value; }
+        }
+
+        public string TaTarikh
+        {
+            get { return MaxDate; }
+            set { MaxDate = value; }
+        }
 
         /// <summary>
         /// بازه تاریخ پیش فرض پنل (پنل ها آن را با GetMinMax پر می کنند).
