@@ -354,16 +354,17 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
                     objDBCurrencyVoucher.insert(VoucherNumber, DateCurrency, "", EVoucherType, EVoucherStatus, idev, 0);
                 foreach (DstFactor.currencyvouchersitemDeletedRow deleted in DstBodySanad.currencyvouchersitemDeleted)
                     objDBCurrencyVouchersItem.Delete(deleted.VoucherNumber, deleted.RowNumber);
-                foreach (DstFactor.currencyvouchersitemRow row in DstBodySanad.currencyvouchersitem.Where(z => z.RowState != DataRowState.Deleted && z.CodeHesab > 0))
+                // A changed row is written again: first removed under its original key (the items' Update only goes
+                // through LINQ to SQL tables), then inserted with the new and added rows.
+                var changed = DstBodySanad.currencyvouchersitem.Where(z => z.RowState == DataRowState.Added || z.RowState == DataRowState.Modified).ToList();
+                foreach (DstFactor.currencyvouchersitemRow row in changed.Where(z => z.RowState == DataRowState.Modified))
+                    objDBCurrencyVouchersItem.Delete(VoucherNumber, (int)row["RowNumber", DataRowVersion.Original]);
+                foreach (DstFactor.currencyvouchersitemRow row in changed.Where(z => z.CodeHesab > 0))
                 {
                     int? unit = row.IsCurrencyUnitsIDNull() ? (int?)null : row.CurrencyUnitsID;
                     int? received = row.IsReceivedCurrencyUnitsIDNull() ? (int?)null : row.ReceivedCurrencyUnitsID;
-                    if (row.RowState == DataRowState.Added)
-                        objDBCurrencyVouchersItem.insert(VoucherNumber, row.RowNumber, row.CodeHesab, row.Debtor, row.Creditor, row.VoucherItemDescription,
-                            (EnVoucherItemTypeCodeHesab)row.typeCodeHesab, unit, row.CurrencyUnitPrice, idev, row.RowNumber, received, row.ReceivedCurrencyUnitPrice, row.ReceivedCurrencyAmount);
-                    else
-                        objDBCurrencyVouchersItem.Update(VoucherNumber, row.RowNumber, row.CodeHesab, row.Debtor, row.Creditor, row.VoucherItemDescription,
-                            (EnVoucherItemTypeCodeHesab)row.typeCodeHesab, unit, row.CurrencyUnitPrice, idev, received, row.ReceivedCurrencyUnitPrice, row.ReceivedCurrencyAmount);
+                    objDBCurrencyVouchersItem.insert(VoucherNumber, row.RowNumber, row.CodeHesab, row.Debtor, row.Creditor, row.VoucherItemDescription,
+                        (EnVoucherItemTypeCodeHesab)row.typeCodeHesab, unit, row.CurrencyUnitPrice, idev, row.RowNumber, received, row.ReceivedCurrencyUnitPrice, row.ReceivedCurrencyAmount);
                 }
                 clsDAL._CommitTransaction();
                 result = ErrorTypes.success;
