@@ -1,5 +1,10 @@
+using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
+using Zalmerex.DataBaseControlers.Class.F_LevelKala;
+using Zalmerex.Utilities;
 
 namespace Zalmerex.DataBaseControlers
 {
@@ -37,6 +42,63 @@ namespace Zalmerex.DataBaseControlers
                          && (ListIDLevel2.Count == 0 || ListIDLevel2.Contains(f.ID_Level2))
                          && (ListIDLevel3.Count == 0 || ListIDLevel3.Contains(f.ID_Level3))
                    select f;
+        }
+
+        /// <summary>
+        /// The quantity of each goods in each operation and day: the rows of the operations of dtSelected (column
+        /// code; empty: all), of the party codeHesab (0: all), the groups, goods and store (empty or 0: all), the goods
+        /// levels of ViewUCLevelKala (a level without choice: all), the factors azFactor to taFactor and the dates
+        /// azTarikh to taTarikh (0 or empty: open) and the SQL condition expLevelAfloat on the factor's floating levels
+        /// (empty: none); the floating levels showLevelN split the rows by that level.
+        /// </summary>
+        public List<clsViewSarJamTedadiKala> selectSarJamTedadiKala(DataTable dtSelected, decimal codeHesab, List<decimal> ListCodeGorouhKala,
+            List<decimal> ListCodeKala, ClsViewUCLevelKala ViewUCLevelKala, int codeAnbar, string expLevelAfloat, int azFactor, int taFactor,
+            string azTarikh, string taTarikh, bool showLevel1, bool showLevel2, bool showLevel3)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = " 1=1 ";
+            if (dtSelected != null && dtSelected.Rows.Count > 0 && dtSelected.Columns.Contains("code"))
+                where += " and factor.kh_for in " + SqlInList(dtSelected.AsEnumerable().Select(p => clsMath.val_Decimal(p["code"])), "t", parameters);
+            Action<string, string, object> add = (condition, name, value) => { where += " and " + condition; parameters.Add(new SqlParameter(name, value)); };
+            if (codeHesab > 0) add("factor.code_kf = @codeHesab", "@codeHesab", codeHesab);
+            if (codeAnbar > 0) add("factor.anbar = @codeAnbar", "@codeAnbar", codeAnbar);
+            if (azFactor > 0) add("factor.factor >= @azFactor", "@azFactor", azFactor);
+            if (taFactor > 0) add("factor.factor <= @taFactor", "@taFactor", taFactor);
+            if (!string.IsNullOrEmpty(azTarikh)) add("h.date >= @azTarikh", "@azTarikh", azTarikh);
+            if (!string.IsNullOrEmpty(taTarikh)) add("h.date <= @taTarikh", "@taTarikh", taTarikh);
+            if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
+                where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
+            if (ListCodeKala != null && ListCodeKala.Count > 0)
+                where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
+            if (ViewUCLevelKala != null)
+            {
+                List<clsViewLevelKala>[] levelsKala = { ViewUCLevelKala.ListViewLevel1Kala, ViewUCLevelKala.ListViewLevel2Kala, ViewUCLevelKala.ListViewLevel3Kala,
+                                                        ViewUCLevelKala.ListViewLevel4Kala, ViewUCLevelKala.ListViewLevel5Kala };
+                for (int i = 0; i < levelsKala.Length; i++)
+                    if (levelsKala[i] != null && levelsKala[i].Count > 0)
+                        where += " and factor.IDLevel" + (i + 1) + "Kala in " + SqlInList(levelsKala[i].Select(l => l.ID), "lk" + (i + 1) + "_", parameters);
+            }
+            if (!string.IsNullOrWhiteSpace(expLevelAfloat))
+                where += " and (" + expLevelAfloat + ")";
+            bool[] show = { showLevel1, showLevel2, showLevel3 };
+            string levels = string.Join(", ", show.Select((v, i) => (v ? "factor.ID_Level" + (i + 1) : "0") + " L" + (i + 1)));
+            string groupLevels = string.Concat(show.Select((v, i) => v ? ", factor.ID_Level" + (i + 1) : ""));
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select t.Name NameKh_for, q.L1, q.L2, q.L3, q.date, q.code_cala, a.name, a.fanni, q.tedad from" +
+                " (select factor.kh_for, " + levels + ", h.date, factor.code_cala, sum(factor.tedad) tedad" +
+                " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
+                " where " + where + " group by factor.kh_for" + groupLevels + ", h.date, factor.code_cala) q" +
+                " inner join title t on t.Code = q.kh_for inner join anbar a on a.code_cala = q.code_cala order by q.date, q.kh_for, q.code_cala", pParameters: parameters.ToArray());
+            Dictionary<long, string> names = SelectLevelAfloatNames(clsDAL.SetLinqTransaction());
+            Func<object, string> levelName = id => names.ContainsKey(clsMath.val_long(id)) ? names[clsMath.val_long(id)] : "";
+            return dt.AsEnumerable().Select((p, i) => new clsViewSarJamTedadiKala
+            {
+                Radif = i + 1, NameKh_for = clsStaticFunction.ToStringNull(p["NameKh_for"]),
+                NameLevel1 = levelName(p["L1"]), NameLevel2 = levelName(p["L2"]), NameLevel3 = levelName(p["L3"]),
+                Date = clsStaticFunction.ToStringNull(p["date"]), CodeKala = clsMath.val_Decimal(p["code_cala"]),
+                NameKala = clsStaticFunction.ToStringNull(p["name"]), Fanni = clsStaticFunction.ToStringNull(p["fanni"]),
+                Tedad = clsMath.val_double(p["tedad"])
+            }).ToList();
         }
 
         /// <summary>

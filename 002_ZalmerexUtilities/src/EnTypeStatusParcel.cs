@@ -22,5 +22,6 @@ namespace Zalmerex.Utilities
         Null = هیچکدام,
         باز = 11,
         All = 12,
+        IsDefined = هیچکدام_نمی_باشد,
     }
 }

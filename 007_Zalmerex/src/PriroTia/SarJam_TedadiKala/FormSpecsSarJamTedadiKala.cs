@@ -13,7 +13,7 @@ namespace Zalmerex.PriroTia.SarJam_TedadiKala
     /// Filter panel for the item quantity-turnover report; builds the field list shown in the right
     /// panel and opens Browse_SarJamTedadiKala on accept.
     /// </summary>
-    public class FormSpecsSarJamTedadiKala : FormSpecsParent
+    public partial class FormSpecsSarJamTedadiKala : FormSpecsParent
     {
         /// <summary>The lists this panel reads are keyed by its own job number.</summary>
         public FormSpecsSarJamTedadiKala(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
@@ -31,7 +31,6 @@ namespace Zalmerex.PriroTia.SarJam_TedadiKala
 
         Fennotro9TextBox txtNoeFactor;
         Label labNoeFactor;
-        DataTable dtSelected;
 
         public override List<FormSpecs> getFormSpecs()
         {
@@ -202,6 +201,8 @@ namespace Zalmerex.PriroTia.SarJam_TedadiKala
                     txt.Text = "";
                     lab.Text = "";
                 }
+                CodeAnbar = clsMath.val_int(txt.Text);
+                NameAnbar = lab.Text;
             }
         }
 
@@ -224,7 +225,7 @@ namespace Zalmerex.PriroTia.SarJam_TedadiKala
                     {
                         // The item search is limited to the currently chosen item groups.
                         DataTable dt = objSelects.selectKala(CurrentUsers, EnSetrr.کالا | EnSetrr.اطلاعات_کالا, clsMath.val_int(Code), 0, "", clsCnf.DetailListCala, true,
-                            null, FormState.Pick, 0, EnFilterCala.None, null, false, false, null, false, -1, codeAPLevel: 0, codeGorouhKalaBiogotic: ListCodeGorouhKala);
+                            null, FormState.Pick, 0, EnFilterCala.None, null, false, false, null, false, -1, fSarresidChek: 0, ListCodeGorouhKala: ListCodeGorouhKala);
                         ListCodeKala = dt.AsEnumerable().Select(p => clsMath.val_Decimal(p["code_cala"])).ToList();
                         if (ListCodeKala.Count == 1)
                         {
@@ -329,10 +330,12 @@ namespace Zalmerex.PriroTia.SarJam_TedadiKala
                 viewhesab viewhesab = new viewhesab();
                 if (Code != "")
                 {
-                    objSelects.selectHesab(out viewhesab, clsMath.val_long(Code), CurrentUsers, dtFilter: " 1=1 ");
+                    objSelects.selectHesab(out viewhesab, clsMath.val_long(Code), CurrentUsers, " 1=1 ");
                 }
                 txt.Text = (viewhesab.code > 0) ? viewhesab.code.ToString() : "";
                 lab.Text = viewhesab.onvan.ToStringNull();
+                CodeHesab = viewhesab.code;
+                NameHesab = viewhesab.onvan.ToStringNull();
             }
 
 
@@ -367,12 +370,12 @@ namespace Zalmerex.PriroTia.SarJam_TedadiKala
             }
             openingForm = new Browse_SarJamTedadiKala(ESetrr, CurrentUsers,
                                                     codeTitle, nameTitle, CodeHesab, ListCodeGorouhKala,
-                                                    ListCodeKala, ViewUCLevelKala, CodeAnbar, ExpLevelAfloat, TitleExpLevelAfloat, fromFactor, toFactor, fromTarikh, toTarikh,
+                                                    ListCodeKala, ViewUCLevelKala, CodeAnbar, GetExpLevelAfloat_First, TitleLevelAfloat_First, fromFactor, toFactor, fromTarikh, toTarikh,
                                                     (CodeHesab > 0) ? NameHesab : "",
                                                     (ListCodeGorouhKala.Count == 1) ? NameGorouhKala : "",
                                                     (ListCodeKala.Count == 1) ? NameKala : "",
                                                     (CodeAnbar > 0) ? NameAnbar : "",
-                                                    DtSelected, ShowLevel1, ShowLevel2, ShowLevel3);
+                                                    DtSelected, ShowLevel1_First, ShowLevel2_First, ShowLevel3_First);
 
             openingForm.WindowState = System.Windows.Forms.FormWindowState.Normal;
             showOutputWindow(ESetrr);
