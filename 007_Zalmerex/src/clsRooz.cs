@@ -157,9 +157,9 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// Saves the voucher held in DstBodySanad, its header and its rows with an account and an
-        /// amount, under a new event of EvtType: the rows stored under the number it was read with
-        /// are replaced. When the voucher is being edited it is first checked that no other user
+        /// Saves the voucher held in DstBodySanad (header, rows with an account and an amount,
+        /// users, cheques and loans) through clsDBTransaction.Insert_Tran_Factor under a new event
+        /// of EvtType. When the voucher is being edited it is first checked that no other user
         /// changed it since it was read (ChangeSanad). dtSanadNo gets the saved number (column
         /// san_no). With ShowMessage the reason of a failure is shown under Title.
         /// </summary>
@@ -169,64 +169,24 @@ namespace Zalmerex
             DstFactor.roozheaderRow header = DstBodySanad.roozheader.FirstOrDefault(p => p.RowState != System.Data.DataRowState.Deleted);
             if (header == null)
                 return false;
-            System.Data.DataRowVersion original = header.RowState == System.Data.DataRowState.Modified ? System.Data.DataRowVersion.Original : System.Data.DataRowVersion.Current;
-            // The header carries the number under San_no and san_no; the one that is set is taken.
-            decimal san_no = Math.Max(clsMath.val_Decimal(header[DstBodySanad.roozheader.san_noColumn]), clsMath.val_Decimal(header[DstBodySanad.roozheader.San_noColumn]));
-            decimal old_no = Math.Max(clsMath.val_Decimal(header[DstBodySanad.roozheader.san_noColumn, original]), clsMath.val_Decimal(header[DstBodySanad.roozheader.San_noColumn, original]));
+            decimal old_no = header.RowState == System.Data.DataRowState.Modified
+                ? clsMath.val_Decimal(header[DstBodySanad.roozheader.san_noColumn, System.Data.DataRowVersion.Original]) : header.san_no;
             if (StateFrmSanad == EnStateFrmSanad.eslah && ChangeSanad(new clsDBRooz().SelectViewLockRooz(new List<decimal>() { old_no }), ESetrr))
                 return false;
+            // The screen keeps an open entry row; rows without an account or an amount are not saved.
+            DstFactor dstSave = (DstFactor)DstBodySanad.Copy();
+            foreach (DstFactor.roozRow r in dstSave.rooz.Where(p => p.RowState != System.Data.DataRowState.Deleted
+                && (clsMath.val_Decimal(p[dstSave.rooz.codeColumn]) == 0 || clsMath.val_Decimal(p[dstSave.rooz.bedehColumn]) + clsMath.val_Decimal(p[dstSave.rooz.bestanColumn]) == 0)).ToList())
+                r.Delete();
             Event_ID = clsDAL.GetEvent(EvtType, clsPublicVariable.ActiveUser.ID, true);
+            clsChangeSave ChangeSave = new clsChangeSave();
+            int max_SH_TTL = 0, parent_factor = 0;
             clsDAL._BeginTransaction(true);
             try
             {
-                LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
-                db.roozs.DeleteAllOnSubmit(db.roozs.Where(p => p.San_no == old_no));
-                roozheader h = db.roozheaders.FirstOrDefault(p => p.San_no == old_no);
-                if (h != null && old_no != san_no)
-                {
-                    db.roozheaders.DeleteOnSubmit(h);
-                    h = null;
-                }
-                if (h == null)
-                {
-                    h = new roozheader() { San_no = san_no, RecordID = Guid.NewGuid() };
-                    db.roozheaders.InsertOnSubmit(h);
-                }
-                h.date = header[DstBodySanad.roozheader.dateColumn].ToStringNull(true);
-                h.sharhSanad = header[DstBodySanad.roozheader.sharhSanadColumn].ToStringNull(true);
-                h.vazz = clsMath.val_int(header[DstBodySanad.roozheader.vazzColumn]);
-                h.TypeSanad = clsMath.val_Byte(header[DstBodySanad.roozheader.TypeSanadColumn]);
-                byte IDSubstation = clsMath.val_Byte(header[DstBodySanad.roozheader.IDSubstationColumn]);
-                h.IDSubstation = IDSubstation > 0 ? IDSubstation : (byte?)null;
-                h.BusyUser = 0;
-                h.Event_ID = Event_ID;
-                int Event_Row = 1;
-                foreach (DstFactor.roozRow r in DstBodySanad.rooz.Where(p => p.RowState != System.Data.DataRowState.Deleted))
-                {
-                    if (clsMath.val_Decimal(r[DstBodySanad.rooz.codeColumn]) == 0
-                        || clsMath.val_Decimal(r[DstBodySanad.rooz.bedehColumn]) + clsMath.val_Decimal(r[DstBodySanad.rooz.bestanColumn]) == 0)
-                        continue;
-                    db.roozs.InsertOnSubmit(new rooz()
-                    {
-                        San_no = san_no,
-                        Radif = clsMath.val_Decimal(r[DstBodySanad.rooz.radifColumn]),
-                        code = clsMath.val_Decimal(r[DstBodySanad.rooz.codeColumn]),
-                        bedeh = clsMath.val_Decimal(r[DstBodySanad.rooz.bedehColumn]),
-                        bestan = clsMath.val_Decimal(r[DstBodySanad.rooz.bestanColumn]),
-                        sharh = r[DstBodySanad.rooz.sharhColumn].ToStringNull(true).Trim(),
-                        Star_Sharh = r[DstBodySanad.rooz.Star_SharhColumn].ToStringNull(true),
-                        @checked = clsMath.val_long(r[DstBodySanad.rooz.checkedColumn]),
-                        typeCodeHesab = clsMath.val_Decimal(r[DstBodySanad.rooz.typeCodeHesabColumn]),
-                        ID_Level1 = clsMath.val_long(r[DstBodySanad.rooz.ID_Level1Column]),
-                        ID_Level2 = clsMath.val_long(r[DstBodySanad.rooz.ID_Level2Column]),
-                        ID_Level3 = clsMath.val_long(r[DstBodySanad.rooz.ID_Level3Column]),
-                        MablagAshari = clsMath.val_Decimal(r[DstBodySanad.rooz.MablagAshariColumn]),
-                        RecordID = Guid.NewGuid(),
-                        Event_ID = Event_ID,
-                        Event_Row = Event_Row++
-                    });
-                }
-                db.SubmitChanges();
+                if (!new clsDBTransaction().Insert_Tran_Factor(clsCnf.___ECalendarType, ref Event_ID, EvtType, dstSave, ref ChangeSave, ref max_SH_TTL, 0, ref parent_factor,
+                    clsPublicVariable.ActiveUser.ID, true, clsCnf.ISActiveDecimalAmount))
+                    throw new Exception(string.Join("\r\n", new clsDBCommon().GetChangeSaveList(ChangeSave, true, true, true, true, true, true)));
                 if (CommitTn)
                     clsDAL._CommitTransaction(true);
             }
@@ -239,15 +199,18 @@ namespace Zalmerex
                 return false;
             }
             clsDAL.UpdateEvent(Event_ID, ErrorTypes.فعاليت_موفق);
+            // A number taken meanwhile by another voucher is replaced by the next free one.
+            if (header.san_no != ChangeSave.ObjChangeSanad.NewSanad)
+                header.san_no = ChangeSave.ObjChangeSanad.NewSanad;
             dtSanadNo = new System.Data.DataTable();
             dtSanadNo.Columns.Add("san_no", typeof(decimal));
-            dtSanadNo.Rows.Add(san_no);
+            dtSanadNo.Rows.Add(header.san_no);
             return true;
         }
 
         /// <summary>
-        /// Deletes voucher san_no from the database (its rows, users and header) under a new event
-        /// of EvtType; the caller has refused a voucher that has cheques or loans.
+        /// Deletes voucher san_no from the database (its loans, cheques, currency vouchers, rows,
+        /// users and header, through clsDBRooz.DeleteAll) under a new event of EvtType.
         /// </summary>
         public bool del_san(EventTypes EvtType, int san_no, user CurrentUsers)
         {
@@ -255,11 +218,7 @@ namespace Zalmerex
             clsDAL._BeginTransaction(true);
             try
             {
-                LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
-                db.roozs.DeleteAllOnSubmit(db.roozs.Where(p => p.San_no == san_no));
-                db.roozusers.DeleteAllOnSubmit(db.roozusers.Where(p => p.San_no == san_no));
-                db.roozheaders.DeleteAllOnSubmit(db.roozheaders.Where(p => p.San_no == san_no));
-                db.SubmitChanges();
+                new clsDBRooz().DeleteAll(null, san_no, Event_ID);
                 clsDAL._CommitTransaction(true);
                 clsDAL.UpdateEvent(Event_ID, ErrorTypes.فعاليت_موفق);
                 return true;
