@@ -104,7 +104,7 @@ namespace Zalmerex
 
             ESetrr = EnSetrr.frmNewSanad;
             // When no DstBodySanad is passed, the default null replaces the dataset built by the
-            // field initializer, and the Alt+Q handler reads its Newsanadbody table.
+            // field initializer, and the Alt+Q handler reads its rooz table.
             this.DstBodySanad = DstBodySanad;
             SaveResize();
 
@@ -173,9 +173,9 @@ namespace Zalmerex
                 // on all rows. Both work only in Show state.
                 if (!e.Control && !e.Shift && e.Alt && e.KeyCode == Keys.Q)
                 {
-                    // The row's Flag_Ghanoni value goes through string to bool and is negated, so
+                    // The row's ISGhanone value goes through string to bool and is negated, so
                     // each Alt+Q toggles the flag on row i_ rather than always setting it.
-                    bool _flagGhanoni = !Zalmerex.Utilities.clsMath.val_bool(Zalmerex.Utilities.clsStaticFunction.ToStringNull(DstBodySanad.Tables[EnTableInDStBSanad.Newsanadbody.ToString()].Rows[i_][IDColumnDtRoozInSanad.Flag_Ghanoni.ToString()], true));
+                    bool _flagGhanoni = !Zalmerex.Utilities.clsMath.val_bool(Zalmerex.Utilities.clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ISGhanoneColumn.ColumnName], true));
 
                     SetRadifGhanone(i_, _flagGhanoni, satr - line_1);
                 }

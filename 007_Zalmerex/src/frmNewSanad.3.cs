@@ -442,10 +442,10 @@ namespace Zalmerex
                         // stops at max_satr or after max_i_.
                         while (lou_ <= max_satr)
                         {
-                            say(arrRadif[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.IDRadifColumn.ColumnName], sayDeBColorRadif, sayDeFColorRadif);
-                            say(arrCodeHesab[lou_ - line_1], sttr_hes(DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.IDCodeColumn.ColumnName].val_long()), sayDeBColorCode, sayDeFColorCode);
-                            say(arrNameHesab_Sharh[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.OnvanColumn.ColumnName].ToStringNull(true), sayDeBColorOnvan, sayDeFColorOnvan);
-                            say(arrLevel1[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.codeConcatLevel1Column.ColumnName], sayDeBColorlevel1, sayDeFColorlevel1);
+                            say(arrRadif[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.radifColumn.ColumnName], sayDeBColorRadif, sayDeFColorRadif);
+                            say(arrCodeHesab[lou_ - line_1], sttr_hes(DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.codeColumn.ColumnName].val_long()), sayDeBColorCode, sayDeFColorCode);
+                            say(arrNameHesab_Sharh[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.onvanColumn.ColumnName].ToStringNull(true), sayDeBColorOnvan, sayDeFColorOnvan);
+                            say(arrLevel1[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.CConcatLevel1Column.ColumnName], sayDeBColorlevel1, sayDeFColorlevel1);
 
 
 
@@ -454,19 +454,19 @@ namespace Zalmerex
                             // These labels are shared rather than per row. Each pass overwrites
                             // them, so after the loop they show the level names of the last row
                             // drawn.
-                            say(labNameConcatLevel1, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameConcatLevel1Column.ColumnName], sayBColorNLevel1, sayFColorNLevel1);
-                            say(lblHeaderLevel1, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameTypeLevel1Column.ColumnName], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
-                            say(labOnvanColLevel1, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameTypeLevel1Column.ColumnName], sayBColorHeader2Level1, sayFColorHeader2Level1);
+                            say(labNameConcatLevel1, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameLevel1Column.ColumnName], sayBColorNLevel1, sayFColorNLevel1);
+                            say(lblHeaderLevel1, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
+                            say(labOnvanColLevel1, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeader2Level1, sayFColorHeader2Level1);
 
-                            say(arrLevel2[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.codeConcatLevel2Column.ColumnName], sayDeBColorlevel2, sayDeFColorlevel2);
-                            say(labNameConcatLevel2, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameConcatLevel2Column.ColumnName], sayBColorNLevel2, sayFColorNLevel2);
-                            say(lblHeaderLevel2, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameTypeLevel2Column.ColumnName], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
-                            say(labOnvanColLevel2, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameTypeLevel2Column.ColumnName], sayBColorHeader2Level2, sayFColorHeader2Level2);
+                            say(arrLevel2[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.CConcatLevel2Column.ColumnName], sayDeBColorlevel2, sayDeFColorlevel2);
+                            say(labNameConcatLevel2, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameLevel2Column.ColumnName], sayBColorNLevel2, sayFColorNLevel2);
+                            say(lblHeaderLevel2, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
+                            say(labOnvanColLevel2, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeader2Level2, sayFColorHeader2Level2);
 
-                            say(arrLevel3[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.codeConcatLevel3Column.ColumnName], sayDeBColorlevel3, sayDeFColorlevel3);
-                            say(labNameConcatLevel3, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameConcatLevel3Column.ColumnName], sayBColorNLevel3, sayFColorNLevel3);
-                            say(lblHeaderLevel3, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameTypeLevel3Column.ColumnName], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
-                            say(labOnvanColLevel3, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameTypeLevel3Column.ColumnName], sayBColorHeader2Level3, sayFColorHeader2Level3);
+                            say(arrLevel3[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.CConcatLevel3Column.ColumnName], sayDeBColorlevel3, sayDeFColorlevel3);
+                            say(labNameConcatLevel3, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameLevel3Column.ColumnName], sayBColorNLevel3, sayFColorNLevel3);
+                            say(lblHeaderLevel3, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
+                            say(labOnvanColLevel3, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeader2Level3, sayFColorHeader2Level3);
 
                             // splitBedBes consumes part of ok on each call through the ref
                             // argument. The four calls fill the four amount cells in order, so
@@ -483,10 +483,10 @@ namespace Zalmerex
                             say(arrBes_4[lou_ - line_1], splitBedBes(ref ok), sayDeBColorBestan, sayDeFColorBestan);
                             // The description is drawn on the second screen line of the row, at
                             // lou_ + 1.
-                            say(arrNameHesab_Sharh[lou_ + 1 - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.SharhColumn.ColumnName].ToStringNull(true), sayDeBColorSahrh, sayDeFColorSahrh);
+                            say(arrNameHesab_Sharh[lou_ + 1 - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.sharhColumn.ColumnName].ToStringNull(true), sayDeBColorSahrh, sayDeFColorSahrh);
 
-                            // Any non-blank isSharhSetarh value marks the row with "*".
-                            if (DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.isSharhSetarhColumn.ColumnName].ToStringNull(true).Trim() != string.Empty)
+                            // Any non-blank Star_Sharh value marks the row with "*".
+                            if (DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.Star_SharhColumn.ColumnName].ToStringNull(true).Trim() != string.Empty)
                                 arrSharhSetarh[lou_ - line_1].Text = "*";
                             else arrSharhSetarh[lou_ - line_1].Text = string.Empty;
 
@@ -502,7 +502,7 @@ namespace Zalmerex
 
 
 
-                            say(LabOnvanThrong, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.OnvanthrongColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
+                            say(LabOnvanThrong, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.onvanThrongColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
                             say(labOnvanKol, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.onvanKolColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
                             say(labOnvanMoin, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.onvanMoinColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
                             say(labOnvanCode, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.onvanTafzil1Column.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
@@ -591,7 +591,7 @@ namespace Zalmerex
                     }
                     // On key code 27, when the voucher has at most one line and that line has no
                     // account code, the whole voucher is dropped and the form closes.
-                    if (clsPublicVariable.___LastKey == 27 && max_i_ < 2 && clsMath.val_long(DstBodySanad.rooz.Rows[1][DstBodySanad.rooz.IDCodeColumn.ColumnName]) == 0)
+                    if (clsPublicVariable.___LastKey == 27 && max_i_ < 2 && clsMath.val_long(DstBodySanad.rooz.Rows[1][DstBodySanad.rooz.codeColumn.ColumnName]) == 0)
                     {
                         Del_Sanad_Natamam();
                         Close();
@@ -626,23 +626,23 @@ namespace Zalmerex
                         // input.
                         last_ = false;
                         lblLastRadif.Text = ShowCurentRow();
-                        say(arrRadif[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDRadifColumn.ColumnName], sayAcBColorRadif, sayACFColorRadif);
-                        say(arrCodeHesab[satr - line_1], sttr_hes(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeColumn.ColumnName].val_long()), sayAcBColorCode, sayAcFColorCode);
-                        say(arrNameHesab_Sharh[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanColumn.ColumnName], sayAcBColorOnvan, sayAcFColorOnvan);
-                        say(arrLevel1[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel1Column.ColumnName], sayAcBColorlevel1, sayAcFColorlevel1);
-                        say(labNameConcatLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel1Column.ColumnName], sayBColorNLevel1, sayFColorNLevel1);
-                        say(lblHeaderLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel1Column.ColumnName], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
-                        say(labOnvanColLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel1Column.ColumnName], sayBColorHeader2Level1, sayFColorHeader2Level1);
+                        say(arrRadif[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.radifColumn.ColumnName], sayAcBColorRadif, sayACFColorRadif);
+                        say(arrCodeHesab[satr - line_1], sttr_hes(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeColumn.ColumnName].val_long()), sayAcBColorCode, sayAcFColorCode);
+                        say(arrNameHesab_Sharh[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanColumn.ColumnName], sayAcBColorOnvan, sayAcFColorOnvan);
+                        say(arrLevel1[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel1Column.ColumnName], sayAcBColorlevel1, sayAcFColorlevel1);
+                        say(labNameConcatLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel1Column.ColumnName], sayBColorNLevel1, sayFColorNLevel1);
+                        say(lblHeaderLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
+                        say(labOnvanColLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeader2Level1, sayFColorHeader2Level1);
                         
-                        say(arrLevel2[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel2Column.ColumnName], sayAcBColorlevel2, sayAcFColorlevel2);
-                        say(labNameConcatLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel2Column.ColumnName], sayBColorNLevel2, sayFColorNLevel2);
-                        say(lblHeaderLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel2Column.ColumnName], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
-                        say(labOnvanColLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel2Column.ColumnName], sayBColorHeader2Level2, sayFColorHeader2Level2);
+                        say(arrLevel2[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel2Column.ColumnName], sayAcBColorlevel2, sayAcFColorlevel2);
+                        say(labNameConcatLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel2Column.ColumnName], sayBColorNLevel2, sayFColorNLevel2);
+                        say(lblHeaderLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
+                        say(labOnvanColLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeader2Level2, sayFColorHeader2Level2);
                         
-                        say(arrLevel3[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel3Column.ColumnName], sayAcBColorlevel3, sayAcFColorlevel3);
-                        say(labNameConcatLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel3Column.ColumnName], sayBColorNLevel3, sayFColorNLevel3);
-                        say(lblHeaderLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel3Column.ColumnName], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
-                        say(labOnvanColLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel3Column.ColumnName], sayBColorHeader2Level3, sayFColorHeader2Level3);
+                        say(arrLevel3[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel3Column.ColumnName], sayAcBColorlevel3, sayAcFColorlevel3);
+                        say(labNameConcatLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel3Column.ColumnName], sayBColorNLevel3, sayFColorNLevel3);
+                        say(lblHeaderLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
+                        say(labOnvanColLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeader2Level3, sayFColorHeader2Level3);
                         
                         string s_s = DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.bedehColumn.ColumnName].ToStringNull(true);
                         say(arrBed_1[satr - line_1], splitBedBes(ref s_s), sayAcBColorBedeh, sayAcFColorBedeh); say(arrBed_2[satr - line_1], splitBedBes(ref s_s), sayAcBColorBedeh, sayAcFColorBedeh);
@@ -650,16 +650,16 @@ namespace Zalmerex
                         s_s = DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.bestanColumn.ColumnName].ToStringNull(true);
                         say(arrBes_1[satr - line_1], splitBedBes(ref s_s), sayAcBColorBestan, sayAcFColorBestan); say(arrBes_2[satr - line_1], splitBedBes(ref s_s), sayAcBColorBestan, sayAcFColorBestan);
                         say(arrBes_3[satr - line_1], splitBedBes(ref s_s), sayAcBColorBestan, sayAcFColorBestan); say(arrBes_4[satr - line_1], splitBedBes(ref s_s), sayAcBColorBestan, sayAcFColorBestan);
-                        say(arrNameHesab_Sharh[satr + 1 - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SharhColumn.ColumnName], sayAcBColorSahrh, sayAcFColorSahrh);
+                        say(arrNameHesab_Sharh[satr + 1 - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.sharhColumn.ColumnName], sayAcBColorSahrh, sayAcFColorSahrh);
 
-                        if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.isSharhSetarhColumn.ColumnName].ToStringNull(true).Trim() != string.Empty)
+                        if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.Star_SharhColumn.ColumnName].ToStringNull(true).Trim() != string.Empty)
                             arrSharhSetarh[satr - line_1].Text = "*";
                         else arrSharhSetarh[satr - line_1].Text = string.Empty;
 
                         arrISGhanone[satr - line_1].Checked = DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ISGhanoneColumn.ColumnName].ToStringNull(true).val_bool();
 
                         say(labSharhChek, SharhChek(i_), sayBColorSharhChek, sayFColorSharhChek);
-                        say(LabOnvanThrong, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanthrongColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
+                        say(LabOnvanThrong, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanThrongColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
                         say(labOnvanKol, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanKolColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
                         say(labOnvanMoin, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanMoinColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
                         say(labOnvanCode, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTafzil1Column.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
@@ -690,7 +690,7 @@ namespace Zalmerex
                                 // Rows for which IsRadifChek returns true are shown read-only only
                                 // during GetBody. The flag is cleared again right after.
                                 arrCodeHesabG[satr - line_1].ReadOnly = IsRadifChek(i_);
-                                arrCodeHesabG[satr - line_1].GetBody(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeColumn.ColumnName].ToString(), sayGetEColorCode, sayGetLColorCode);
+                                arrCodeHesabG[satr - line_1].GetBody(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeColumn.ColumnName].ToString(), sayGetEColorCode, sayGetLColorCode);
                                 arrCodeHesabG[satr - line_1].ReadOnly = false;
                                 Chek_HotKey2();
                                 if (exit_sand)
@@ -750,8 +750,8 @@ namespace Zalmerex
                                     if (vh.Count == 0)
                                     {
                                         clsPublicVariable.___LastKey = 0;
-                                        DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanColumn.ColumnName] = string.Empty;
-                                        DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeColumn.ColumnName] = 0;
+                                        DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanColumn.ColumnName] = string.Empty;
+                                        DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeColumn.ColumnName] = 0;
                                     }
                                     else
                                     {
@@ -762,21 +762,21 @@ namespace Zalmerex
                                             // Each column is written only when its value differs,
                                             // so a lookup that finds the same account leaves the
                                             // row values as they were.
-                                            if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanColumn.ColumnName].ToStringNull(true) != _onvan) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanColumn.ColumnName] = _onvan;
-                                            if ((decimal)DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeColumn.ColumnName].val_long() != cod) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeColumn.ColumnName] = cod;
-                                            if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.MalekiatLevel1Column.ColumnName].val_int() != vh[0].SelModeLevel1.val_int()) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.MalekiatLevel1Column.ColumnName] = vh[0].SelModeLevel1.val_int();
-                                            if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.MalekiatLevel2Column.ColumnName].val_int() != vh[0].SelModeLevel2.val_int()) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.MalekiatLevel2Column.ColumnName] = vh[0].SelModeLevel2.val_int();
-                                            if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.MalekiatLevel3Column.ColumnName].val_int() != vh[0].SelModeLevel3.val_int()) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.MalekiatLevel3Column.ColumnName] = vh[0].SelModeLevel3.val_int();
-                                            if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ID_MahHesabColumn.ColumnName].val_int() != vh[0].IDMahHesab.val_int()) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ID_MahHesabColumn.ColumnName] = vh[0].IDMahHesab.val_int();
-                                            if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanthrongColumn.ColumnName].ToStringNull(true) != vh[0].tonvan.ToStringNull(true)) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanthrongColumn.ColumnName] = vh[0].tonvan.ToStringNull(true);
+                                            if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanColumn.ColumnName].ToStringNull(true) != _onvan) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanColumn.ColumnName] = _onvan;
+                                            if ((decimal)DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeColumn.ColumnName].val_long() != cod) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeColumn.ColumnName] = cod;
+                                            if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel1Column.ColumnName].val_int() != vh[0].SelModeLevel1.val_int()) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel1Column.ColumnName] = vh[0].SelModeLevel1.val_int();
+                                            if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel2Column.ColumnName].val_int() != vh[0].SelModeLevel2.val_int()) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel2Column.ColumnName] = vh[0].SelModeLevel2.val_int();
+                                            if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel3Column.ColumnName].val_int() != vh[0].SelModeLevel3.val_int()) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel3Column.ColumnName] = vh[0].SelModeLevel3.val_int();
+                                            if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.mahHesabColumn.ColumnName].val_int() != vh[0].IDMahHesab.val_int()) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.mahHesabColumn.ColumnName] = vh[0].IDMahHesab.val_int();
+                                            if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanThrongColumn.ColumnName].ToStringNull(true) != vh[0].tonvan.ToStringNull(true)) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanThrongColumn.ColumnName] = vh[0].tonvan.ToStringNull(true);
                                             if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanKolColumn.ColumnName].ToStringNull(true) != vh[0].OnvanKol.ToStringNull(true)) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanKolColumn.ColumnName] = vh[0].OnvanKol.ToStringNull(true);
                                             if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanMoinColumn.ColumnName].ToStringNull(true) != vh[0].OnvanMoin.ToStringNull(true)) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanMoinColumn.ColumnName] = vh[0].OnvanMoin.ToStringNull(true);
                                             if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTafzil1Column.ColumnName].ToStringNull(true) != vh[0].OnvanTafzil1.ToStringNull(true)) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTafzil1Column.ColumnName] = vh[0].OnvanTafzil1.ToStringNull(true);
                                         }
                                         else
                                         {
-                                            DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanColumn.ColumnName] = string.Empty;
-                                            DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeColumn.ColumnName] = 0;
+                                            DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanColumn.ColumnName] = string.Empty;
+                                            DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeColumn.ColumnName] = 0;
                                         }
                                     }
                                     #endregion
@@ -791,24 +791,24 @@ namespace Zalmerex
                             // level.
                             if (checkChangeLevelAfloat(DstBodySanad.rooz[i_], EnLevel.L1))
                             {
-                                say(arrLevel1[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel1Column.ColumnName], sayAcBColorlevel1, sayAcFColorlevel1);
-                                say(labNameConcatLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel1Column.ColumnName], sayBColorNLevel1, sayFColorNLevel1);
-                                say(lblHeaderLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel1Column.ColumnName], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
-                                say(labOnvanColLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel1Column.ColumnName], sayBColorHeader2Level1, sayFColorHeader2Level1);
+                                say(arrLevel1[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel1Column.ColumnName], sayAcBColorlevel1, sayAcFColorlevel1);
+                                say(labNameConcatLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel1Column.ColumnName], sayBColorNLevel1, sayFColorNLevel1);
+                                say(lblHeaderLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
+                                say(labOnvanColLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeader2Level1, sayFColorHeader2Level1);
                             }
                             if (checkChangeLevelAfloat(DstBodySanad.rooz[i_], EnLevel.L2))
                             {
-                                say(arrLevel2[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel2Column.ColumnName], sayAcBColorlevel2, sayAcFColorlevel2);
-                                say(labNameConcatLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel2Column.ColumnName], sayBColorNLevel2, sayFColorNLevel2);
-                                say(lblHeaderLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel2Column.ColumnName], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
-                                say(labOnvanColLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel2Column.ColumnName], sayBColorHeader2Level2, sayFColorHeader2Level2);
+                                say(arrLevel2[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel2Column.ColumnName], sayAcBColorlevel2, sayAcFColorlevel2);
+                                say(labNameConcatLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel2Column.ColumnName], sayBColorNLevel2, sayFColorNLevel2);
+                                say(lblHeaderLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
+                                say(labOnvanColLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeader2Level2, sayFColorHeader2Level2);
                             }
                             if (checkChangeLevelAfloat(DstBodySanad.rooz[i_], EnLevel.L3))
                             {
-                                say(arrLevel3[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel3Column.ColumnName], sayAcBColorlevel3, sayAcFColorlevel3);
-                                say(labNameConcatLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel3Column.ColumnName], sayBColorNLevel3, sayFColorNLevel3);
-                                say(lblHeaderLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel3Column.ColumnName], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
-                                say(labOnvanColLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel3Column.ColumnName], sayBColorHeader2Level3, sayFColorHeader2Level3);
+                                say(arrLevel3[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel3Column.ColumnName], sayAcBColorlevel3, sayAcFColorlevel3);
+                                say(labNameConcatLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel3Column.ColumnName], sayBColorNLevel3, sayFColorNLevel3);
+                                say(lblHeaderLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
+                                say(labOnvanColLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeader2Level3, sayFColorHeader2Level3);
                             }
 
                             #endregion
@@ -816,9 +816,9 @@ namespace Zalmerex
                             // ended code entry.
                             if (clsPublicVariable.___LastKey == 13) { ShowMandeh(satr + 1 - line_1, DstBodySanad.rooz.Rows[i_], EnLevel.L0); }
                             summ_taraz();
-                            say(arrCodeHesab[satr - line_1], sttr_hes(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeColumn.ColumnName].val_long()), sayAcBColorCode, sayAcFColorCode);
-                            say(arrNameHesab_Sharh[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanColumn.ColumnName], sayAcBColorOnvan, sayAcFColorOnvan);
-                            say(LabOnvanThrong, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanthrongColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
+                            say(arrCodeHesab[satr - line_1], sttr_hes(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeColumn.ColumnName].val_long()), sayAcBColorCode, sayAcFColorCode);
+                            say(arrNameHesab_Sharh[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanColumn.ColumnName], sayAcBColorOnvan, sayAcFColorOnvan);
+                            say(LabOnvanThrong, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanThrongColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
                             say(labOnvanKol, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanKolColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
                             say(labOnvanMoin, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanMoinColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
                             say(labOnvanCode, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTafzil1Column.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
@@ -853,7 +853,7 @@ namespace Zalmerex
                         #region <sath 1>
                          // Level 1 is asked only when it is shown, flagged, the row has an account
                          // title, and CanGetLevel allows the MalekiatLevel1 value of the row.
-                         if (showLevel1 && Level1_ && DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty && CanGetLevel(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.MalekiatLevel1Column.ColumnName].val_int()))
+                         if (showLevel1 && Level1_ && DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty && CanGetLevel(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel1Column.ColumnName].val_int()))
                         {
                             s = 0;
                             OldSatrLevel1 = i_;
@@ -865,7 +865,7 @@ namespace Zalmerex
                                     break;
                                 }
                                 arrLevel1G[satr - line_1].ReadOnly = IsRadifChek(i_);
-                                arrLevel1G[satr - line_1].GetBody(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel1Column.ColumnName].ToStringNull(true), sayGetEColorlevel1, sayGetLColorlevel1);
+                                arrLevel1G[satr - line_1].GetBody(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel1Column.ColumnName].ToStringNull(true), sayGetEColorlevel1, sayGetLColorlevel1);
                                 arrLevel1G[satr - line_1].ReadOnly = false;
                                 Chek_HotKeyL1();
                                 if (exit_sand)
@@ -904,34 +904,34 @@ namespace Zalmerex
                                 // when checkCodeConcatLevelAfloat rejects it, and key code 0 is
                                 // stored when a choice is made there.
                                 if (!checkCodeConcatLevelAfloat(out sla11, DstBodySanad.rooz[i_], arrLevel1G[satr - line_1].Text.Trim(), EnLevel.L1))
-                                    if(objSelects.selectLevelAfloat(ref sla11, true, EnLevelAfloatPresentState._default, EnLevel.L1, (EnSetrr)(-1), EnRoozHeaderGroupLevelStatus.L1, true, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel1Column.ColumnName].ToStringNull(true), null))
+                                    if(objSelects.selectLevelAfloat(ref sla11, true, EnLevelAfloatPresentState._default, EnLevel.L1, (EnSetrr)(-1), EnRoozHeaderGroupLevelStatus.L1, true, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName].ToStringNull(true), null))
                                     clsPublicVariable.___LastKey = 0;
 
                                 // Whatever sla11 holds is copied into the row, writing only the
                                 // columns that differ.
                                 if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ID_Level1Column.ColumnName].val_long() != sla11.IDLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ID_Level1Column.ColumnName] = sla11.IDLevelAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDTafsil1Column.ColumnName].val_long() != sla11.TAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDTafsil1Column.ColumnName] = sla11.TAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeConcatL1Column.ColumnName].val_long() != sla11.CodeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeConcatL1Column.ColumnName] = sla11.CodeAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeLevel1Column.ColumnName].ToStringNull(true) != sla11.Level1) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeLevel1Column.ColumnName] = sla11.Level1;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeLevel2Column.ColumnName].ToStringNull(true) != sla11.Level2) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeLevel2Column.ColumnName] = sla11.Level2;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeLevel3Column.ColumnName].ToStringNull(true) != sla11.Level3) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeLevel3Column.ColumnName] = sla11.Level3;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel1Column.ColumnName].ToStringNull(true) != sla11.codeConcat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel1Column.ColumnName] = sla11.codeConcat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel1Column.ColumnName].ToStringNull(true) != sla11.nameLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel1Column.ColumnName] = sla11.nameLevelAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel1Column.ColumnName].ToStringNull(true) != sla11.nameTypeLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel1Column.ColumnName] = sla11.nameTypeLevelAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeTypeLevel1Column.ColumnName].val_Byte() != sla11.IDTypeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeTypeLevel1Column.ColumnName] = sla11.IDTypeAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTypeLevel1Column.ColumnName].ToStringNull(true) != sla11.onvanTypeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTypeLevel1Column.ColumnName] = sla11.onvanTypeAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.TALevel1Column.ColumnName].val_long() != sla11.TAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.TALevel1Column.ColumnName] = sla11.TAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CALevel1Column.ColumnName].val_long() != sla11.CodeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CALevel1Column.ColumnName] = sla11.CodeAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L1Level1Column.ColumnName].ToStringNull(true) != sla11.Level1) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L1Level1Column.ColumnName] = sla11.Level1;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L2Level1Column.ColumnName].ToStringNull(true) != sla11.Level2) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L2Level1Column.ColumnName] = sla11.Level2;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L3Level1Column.ColumnName].ToStringNull(true) != sla11.Level3) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L3Level1Column.ColumnName] = sla11.Level3;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel1Column.ColumnName].ToStringNull(true) != sla11.codeConcat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel1Column.ColumnName] = sla11.codeConcat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel1Column.ColumnName].ToStringNull(true) != sla11.nameLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel1Column.ColumnName] = sla11.nameLevelAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName].ToStringNull(true) != sla11.nameTypeLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName] = sla11.nameTypeLevelAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDTypeLevel1Column.ColumnName].val_Byte() != sla11.IDTypeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDTypeLevel1Column.ColumnName] = sla11.IDTypeAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTypeAfloat1Column.ColumnName].ToStringNull(true) != sla11.onvanTypeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTypeAfloat1Column.ColumnName] = sla11.onvanTypeAfloat;
                             }
 
                             #endregion
                             // Puts the stored code back into the entry box, so the box always
                             // shows the value that was kept.
-                            arrLevel1G[satr - line_1].Text = DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel1Column.ColumnName].ToStringNull(true);
+                            arrLevel1G[satr - line_1].Text = DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel1Column.ColumnName].ToStringNull(true);
                             summ_taraz();
                             ShowMandeh(satr - line_1 + 1, DstBodySanad.rooz.Rows[i_], EnLevel.L1);
-                            say(arrLevel1[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel1Column.ColumnName], sayAcBColorlevel1, sayAcFColorlevel1);
-                            say(labNameConcatLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel1Column.ColumnName], sayBColorNLevel1, sayFColorNLevel1);
-                            say(lblHeaderLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel1Column.ColumnName], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
-                            say(labOnvanColLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel1Column.ColumnName], sayBColorHeader2Level1, sayFColorHeader2Level1);
+                            say(arrLevel1[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel1Column.ColumnName], sayAcBColorlevel1, sayAcFColorlevel1);
+                            say(labNameConcatLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel1Column.ColumnName], sayBColorNLevel1, sayFColorNLevel1);
+                            say(lblHeaderLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
+                            say(labOnvanColLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeader2Level1, sayFColorHeader2Level1);
                             cod_ = false;
                             bedd_ = false;
                             bess_ = false;
@@ -962,7 +962,7 @@ namespace Zalmerex
                         #region <sath 2>
                         // Level 2 follows the same rules as level 1, using its own columns and the
                         // MalekiatLevel2 value.
-                        if (showLevel2 && Level2_ && DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty && CanGetLevel(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.MalekiatLevel2Column.ColumnName].val_int()))
+                        if (showLevel2 && Level2_ && DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty && CanGetLevel(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel2Column.ColumnName].val_int()))
                         {
                             s = 0;
                             OldSatrLevel2 = i_;
@@ -974,7 +974,7 @@ namespace Zalmerex
                                     break;
                                 }
                                 arrLevel2G[satr - line_1].ReadOnly = IsRadifChek(i_);
-                                arrLevel2G[satr - line_1].GetBody(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel2Column.ColumnName].ToStringNull(true), sayGetEColorlevel2, sayGetLColorlevel2);
+                                arrLevel2G[satr - line_1].GetBody(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel2Column.ColumnName].ToStringNull(true), sayGetEColorlevel2, sayGetLColorlevel2);
                                 arrLevel2G[satr - line_1].ReadOnly = false;
                                 Chek_HotKeyL2();
                                 if (exit_sand)
@@ -1009,30 +1009,30 @@ namespace Zalmerex
 
                                 ViewLevelAfloat sla11 = new ViewLevelAfloat();
                                 if (!checkCodeConcatLevelAfloat(out sla11, DstBodySanad.rooz[i_], arrLevel2G[satr - line_1].Text.Trim(), EnLevel.L2))
-                                   if( objSelects.selectLevelAfloat(ref sla11, true, EnLevelAfloatPresentState._default, EnLevel.L2, (EnSetrr)(-1), EnRoozHeaderGroupLevelStatus.L1, true, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel2Column.ColumnName].ToStringNull(true), null))
+                                   if( objSelects.selectLevelAfloat(ref sla11, true, EnLevelAfloatPresentState._default, EnLevel.L2, (EnSetrr)(-1), EnRoozHeaderGroupLevelStatus.L1, true, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName].ToStringNull(true), null))
                                     clsPublicVariable.___LastKey = 0;
 
                                 if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ID_Level2Column.ColumnName].val_long() != sla11.IDLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ID_Level2Column.ColumnName] = sla11.IDLevelAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDTafsil2Column.ColumnName].val_long() != sla11.TAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDTafsil2Column.ColumnName] = sla11.TAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeTafsil1Column.ColumnName].val_long() != sla11.CodeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeTafsil1Column.ColumnName] = sla11.CodeAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.code1Level2Column.ColumnName].ToStringNull(true) != sla11.Level1) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.code1Level2Column.ColumnName] = sla11.Level1;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.code2Level2Column.ColumnName].ToStringNull(true) != sla11.Level2) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.code2Level2Column.ColumnName] = sla11.Level2;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.code3Level2Column.ColumnName].ToStringNull(true) != sla11.Level3) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.code3Level2Column.ColumnName] = sla11.Level3;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel2Column.ColumnName].ToStringNull(true) != sla11.codeConcat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel2Column.ColumnName] = sla11.codeConcat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel2Column.ColumnName].ToStringNull(true) != sla11.nameLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel2Column.ColumnName] = sla11.nameLevelAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel2Column.ColumnName].ToStringNull(true) != sla11.nameTypeLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel2Column.ColumnName] = sla11.nameTypeLevelAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeTypeLevel2Column.ColumnName].val_Byte() != sla11.IDTypeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeTypeLevel2Column.ColumnName] = sla11.IDTypeAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.TALevel2Column.ColumnName].val_long() != sla11.TAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.TALevel2Column.ColumnName] = sla11.TAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CALevel2Column.ColumnName].val_long() != sla11.CodeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CALevel2Column.ColumnName] = sla11.CodeAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L1Level2Column.ColumnName].ToStringNull(true) != sla11.Level1) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L1Level2Column.ColumnName] = sla11.Level1;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L2Level2Column.ColumnName].ToStringNull(true) != sla11.Level2) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L2Level2Column.ColumnName] = sla11.Level2;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L3Level2Column.ColumnName].ToStringNull(true) != sla11.Level3) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L3Level2Column.ColumnName] = sla11.Level3;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel2Column.ColumnName].ToStringNull(true) != sla11.codeConcat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel2Column.ColumnName] = sla11.codeConcat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel2Column.ColumnName].ToStringNull(true) != sla11.nameLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel2Column.ColumnName] = sla11.nameLevelAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName].ToStringNull(true) != sla11.nameTypeLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName] = sla11.nameTypeLevelAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDTypeLevel2Column.ColumnName].val_Byte() != sla11.IDTypeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDTypeLevel2Column.ColumnName] = sla11.IDTypeAfloat;
                                 if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTafzil2Column.ColumnName].ToStringNull(true) != sla11.onvanTypeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTafzil2Column.ColumnName] = sla11.onvanTypeAfloat;
                             }
 
                             #endregion
-                            arrLevel2G[satr - line_1].Text = DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel2Column.ColumnName].ToStringNull(true);
+                            arrLevel2G[satr - line_1].Text = DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel2Column.ColumnName].ToStringNull(true);
                             summ_taraz();
                             ShowMandeh(satr - line_1 + 1, DstBodySanad.rooz.Rows[i_], EnLevel.L2);
-                            say(arrLevel2[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel2Column.ColumnName], sayAcBColorlevel2, sayAcFColorlevel2);
-                            say(labNameConcatLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel2Column.ColumnName], sayBColorNLevel2, sayFColorNLevel2);
-                            say(lblHeaderLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel2Column.ColumnName], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
-                            say(labOnvanColLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel2Column.ColumnName], sayBColorHeader2Level2, sayFColorHeader2Level2);
+                            say(arrLevel2[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel2Column.ColumnName], sayAcBColorlevel2, sayAcFColorlevel2);
+                            say(labNameConcatLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel2Column.ColumnName], sayBColorNLevel2, sayFColorNLevel2);
+                            say(lblHeaderLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
+                            say(labOnvanColLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeader2Level2, sayFColorHeader2Level2);
                             cod_ = false;
                             bedd_ = false;
                             bess_ = false;
@@ -1061,7 +1061,7 @@ namespace Zalmerex
                         #region <sath 3>
                         // Level 3 follows the same rules as level 1, using its own columns and the
                         // MalekiatLevel3 value.
-                        if (showLevel3 && Level3_ && DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty && CanGetLevel(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.MalekiatLevel3Column.ColumnName].val_int()))
+                        if (showLevel3 && Level3_ && DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty && CanGetLevel(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel3Column.ColumnName].val_int()))
                         {
                             s = 0;
                             OldSatrLevel3 = i_;
@@ -1073,7 +1073,7 @@ namespace Zalmerex
                                     break;
                                 }
                                 arrLevel3G[satr - line_1].ReadOnly = IsRadifChek(i_);
-                                arrLevel3G[satr - line_1].GetBody(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel3Column.ColumnName].ToStringNull(true), sayGetEColorlevel3, sayGetLColorlevel3);
+                                arrLevel3G[satr - line_1].GetBody(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel3Column.ColumnName].ToStringNull(true), sayGetEColorlevel3, sayGetLColorlevel3);
                                 arrLevel3G[satr - line_1].ReadOnly = false;
                                 Chek_HotKeyL3();
                                 if (exit_sand)
@@ -1108,29 +1108,29 @@ namespace Zalmerex
 
                                 ViewLevelAfloat sla11 = new ViewLevelAfloat();
                                 if (!checkCodeConcatLevelAfloat(out sla11, DstBodySanad.rooz[i_], arrLevel3G[satr - line_1].Text.Trim(), EnLevel.L3))
-                                   if( objSelects.selectLevelAfloat(ref sla11, true, EnLevelAfloatPresentState._default, EnLevel.L3, (EnSetrr)(-1), EnRoozHeaderGroupLevelStatus.L1, true, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel3Column.ColumnName].ToStringNull(true), null))
+                                   if( objSelects.selectLevelAfloat(ref sla11, true, EnLevelAfloatPresentState._default, EnLevel.L3, (EnSetrr)(-1), EnRoozHeaderGroupLevelStatus.L1, true, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName].ToStringNull(true), null))
                                     clsPublicVariable.___LastKey = 0;
 
                                 if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ID_Level3Column.ColumnName].val_long() != sla11.IDLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ID_Level3Column.ColumnName] = sla11.IDLevelAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDTafsil3Column.ColumnName].val_long() != sla11.TAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDTafsil3Column.ColumnName] = sla11.TAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeTafsil2Column.ColumnName].val_long() != sla11.CodeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeTafsil2Column.ColumnName] = sla11.CodeAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.code1Level3Column.ColumnName].ToStringNull(true) != sla11.Level1) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.code1Level3Column.ColumnName] = sla11.Level1;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.code2Level3Column.ColumnName].ToStringNull(true) != sla11.Level2) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.code2Level3Column.ColumnName] = sla11.Level2;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.code3Level3Column.ColumnName].ToStringNull(true) != sla11.Level3) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.code3Level3Column.ColumnName] = sla11.Level3;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel3Column.ColumnName].ToStringNull(true) != sla11.codeConcat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel3Column.ColumnName] = sla11.codeConcat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel3Column.ColumnName].ToStringNull(true) != sla11.nameLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel3Column.ColumnName] = sla11.nameLevelAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel3Column.ColumnName].ToStringNull(true) != sla11.nameTypeLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel3Column.ColumnName] = sla11.nameTypeLevelAfloat;
-                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeTypeLevel3Column.ColumnName].val_Byte() != sla11.IDTypeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDCodeTypeLevel3Column.ColumnName] = sla11.IDTypeAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.TALevel3Column.ColumnName].val_long() != sla11.TAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.TALevel3Column.ColumnName] = sla11.TAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CALevel3Column.ColumnName].val_long() != sla11.CodeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CALevel3Column.ColumnName] = sla11.CodeAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L1Level3Column.ColumnName].ToStringNull(true) != sla11.Level1) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L1Level3Column.ColumnName] = sla11.Level1;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L2Level3Column.ColumnName].ToStringNull(true) != sla11.Level2) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L2Level3Column.ColumnName] = sla11.Level2;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L3Level3Column.ColumnName].ToStringNull(true) != sla11.Level3) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.L3Level3Column.ColumnName] = sla11.Level3;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel3Column.ColumnName].ToStringNull(true) != sla11.codeConcat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel3Column.ColumnName] = sla11.codeConcat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel3Column.ColumnName].ToStringNull(true) != sla11.nameLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel3Column.ColumnName] = sla11.nameLevelAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName].ToStringNull(true) != sla11.nameTypeLevelAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName] = sla11.nameTypeLevelAfloat;
+                                if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDTypeLevel3Column.ColumnName].val_Byte() != sla11.IDTypeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.IDTypeLevel3Column.ColumnName] = sla11.IDTypeAfloat;
                                 if (DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTafzil3Column.ColumnName].ToStringNull(true) != sla11.onvanTypeAfloat) DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTafzil3Column.ColumnName] = sla11.onvanTypeAfloat;
                             }
                             #endregion
                             summ_taraz();
                             ShowMandeh(satr - line_1 + 1, DstBodySanad.rooz.Rows[i_], EnLevel.L3);
 
-                            say(arrLevel3[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeConcatLevel3Column.ColumnName].ToStringNull(true), sayAcBColorlevel3, sayAcFColorlevel3);
-                            say(labNameConcatLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameConcatLevel3Column.ColumnName].ToStringNull(true), sayBColorNLevel3, sayFColorNLevel3);
-                            say(labOnvanColLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel3Column.ColumnName].ToStringNull(true), sayBColorHeader2Level3, sayFColorHeader2Level3);
-                            say(lblHeaderLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameTypeLevel3Column.ColumnName].ToStringNull(true), sayBColorHeaderLevel3, sayFColorHeaderLevel3);
+                            say(arrLevel3[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel3Column.ColumnName].ToStringNull(true), sayAcBColorlevel3, sayAcFColorlevel3);
+                            say(labNameConcatLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel3Column.ColumnName].ToStringNull(true), sayBColorNLevel3, sayFColorNLevel3);
+                            say(labOnvanColLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName].ToStringNull(true), sayBColorHeader2Level3, sayFColorHeader2Level3);
+                            say(lblHeaderLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName].ToStringNull(true), sayBColorHeaderLevel3, sayFColorHeaderLevel3);
 
                             cod_ = false;
                             bedd_ = false;
@@ -1159,7 +1159,7 @@ namespace Zalmerex
                         #endregion
                         #region <bed>
                         // Debit is asked only while bedd_ is set and the row has an account title.
-                        if (bedd_ && DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty)
+                        if (bedd_ && DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty)
                         {
                             s = 0;
                             OldSatrMablag = i_;
@@ -1248,7 +1248,7 @@ namespace Zalmerex
                             max_i_ = DstBodySanad.rooz.Rows.Count - 1;
                             for (int ii = 1; ii <= max_i_; ii++)
                             {
-                                if (DstBodySanad.rooz.Rows[ii][DstBodySanad.rooz.OnvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty)
+                                if (DstBodySanad.rooz.Rows[ii][DstBodySanad.rooz.onvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty)
                                 {
                                     max_radif++;
                                 }
@@ -1283,7 +1283,7 @@ namespace Zalmerex
                         List<string> sh = new List<string>();
                         // Credit follows the same entry, retry, total and Abs rules as debit, on
                         // the bestan column.
-                        if (bess_ && DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty)
+                        if (bess_ && DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty)
                         {
                             s = 0;
                             OldSatrMablag = i_;
@@ -1365,7 +1365,7 @@ namespace Zalmerex
                             max_radif = 0;
                             for (int ii = 1; ii <= max_i_; ii++)
                             {
-                                if (DstBodySanad.rooz.Rows[ii][DstBodySanad.rooz.OnvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty)
+                                if (DstBodySanad.rooz.Rows[ii][DstBodySanad.rooz.onvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty)
                                 {
                                     max_radif++;
                                 }
@@ -1399,7 +1399,7 @@ namespace Zalmerex
                         #region <shar>
                         // The description loop takes keys that copy text from other rows. Any
                         // other key ends it.
-                        if (shar_ && DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty)
+                        if (shar_ && DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanColumn.ColumnName].ToStringNull(true).Trim() != string.Empty)
                         {
                             s = 0;
                             // j walks through the other rows and starts at the current one.
@@ -1415,7 +1415,7 @@ namespace Zalmerex
                                     }
                                     // MaxLen is set to -1 before the description is entered.
                                     arrNameHesab_SharhG[satr + 1 - line_1].MaxLen = -1;
-                                    arrNameHesab_SharhG[satr + 1 - line_1].GetBody(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SharhColumn.ColumnName], sayGetEColorSahrh, sayGetLColorSahrh);
+                                    arrNameHesab_SharhG[satr + 1 - line_1].GetBody(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.sharhColumn.ColumnName], sayGetEColorSahrh, sayGetLColorSahrh);
                                     
                                     Chek_HotKey3();
                                     if (exit_sand)
@@ -1436,7 +1436,7 @@ namespace Zalmerex
 
                                 arrNameHesab_Sharh[satr + 1 - line_1].Text = arrNameHesab_SharhG[satr + 1 - line_1].Text;
                                 // The description is stored trimmed.
-                                DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SharhColumn.ColumnName] = arrNameHesab_SharhG[satr + 1 - line_1].Text.Trim();
+                                DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.sharhColumn.ColumnName] = arrNameHesab_SharhG[satr + 1 - line_1].Text.Trim();
                                 // The first key 33 copies the row's own account title into the
                                 // description. Later 33 presses copy the description of row j and
                                 // move j up, but never above 1. Key 34 copies row j and moves j
@@ -1444,17 +1444,17 @@ namespace Zalmerex
                                 // title, then row 3's description, then row 2's description.
                                 if (clsPublicVariable.___LastKey == 33 && j == i_)
                                 {
-                                    DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SharhColumn.ColumnName] = DstBodySanad.rooz.Rows[j][DstBodySanad.rooz.OnvanColumn.ColumnName];
+                                    DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.sharhColumn.ColumnName] = DstBodySanad.rooz.Rows[j][DstBodySanad.rooz.onvanColumn.ColumnName];
                                     if (j > 1) j--;
                                 }
                                 else if (clsPublicVariable.___LastKey == 33)
                                 {
-                                    DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SharhColumn.ColumnName] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[j][DstBodySanad.rooz.SharhColumn.ColumnName], true).Trim();
+                                    DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.sharhColumn.ColumnName] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[j][DstBodySanad.rooz.sharhColumn.ColumnName], true).Trim();
                                     if (j > 1) j--;
                                 }
                                 else if (clsPublicVariable.___LastKey == 34)
                                 {
-                                    DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SharhColumn.ColumnName] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[j][DstBodySanad.rooz.SharhColumn.ColumnName], true).Trim();
+                                    DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.sharhColumn.ColumnName] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[j][DstBodySanad.rooz.sharhColumn.ColumnName], true).Trim();
                                     if (j < max_i_) j++;
                                 }
                                 else break;

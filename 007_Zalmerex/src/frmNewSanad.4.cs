@@ -26,10 +26,10 @@ namespace Zalmerex
             // the early return after a cancelled description dialog.
             backToGet = true;
 
-            // Flips the level4 flag of the current row. The screen slot is satr - line_1, the same
+            // Flips the ISGhanone flag of the current row. The screen slot is satr - line_1, the same
             // index inc_row uses to paint the row.
             if (oldKey == 8100)
-                SetRadifGhanone(i_, !clsMath.val_bool(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.level4.ToString()].ToString()),
+                SetRadifGhanone(i_, !clsMath.val_bool(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ISGhanoneColumn.ColumnName].ToString()),
                     satr - line_1);
 
             if (oldKey == 810000)
@@ -120,7 +120,7 @@ namespace Zalmerex
 
             else if (oldKey == 107)// "+"
                 FoxPro.GAR_HES(
-                    DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.cod.ToString()].val_long());
+                    DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeColumn.ColumnName].val_long());
 
             else if (oldKey == 112000)
                 show_HotKey(lstDefineKey);
@@ -234,49 +234,49 @@ namespace Zalmerex
                 (i_ < DstBodySanad.rooz.Rows.Count - 1 && DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.onvan.ToString()].ToStringNull(true).Trim() == string.Empty))
             {
                 // Each record takes two screen lines. The second line, satr + 1, carries the
-                // AdamSharh text, so satr steps by 2.
+                // sharh text, so satr steps by 2.
                 if (satr < max_satr)
                 {
                     // This painting block matches the loop body in scro_dn. A change to one must
                     // be made in the other too.
                     say(arrRadif[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.radif.ToString()], sayDeBColorRadif, sayDeFColorRadif);
-                    say(arrCodeHesab[satr - line_1], FoxPro.sttr_hes(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.cod.ToString()].val_long()), sayDeBColorCode, sayDeFColorCode);
+                    say(arrCodeHesab[satr - line_1], FoxPro.sttr_hes(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeColumn.ColumnName].val_long()), sayDeBColorCode, sayDeFColorCode);
                     say(arrNameHesab_Sharh[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.onvan.ToString()], sayDeBColorOnvan, sayDeFColorOnvan);
-                    say(arrLevel1[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode1.ToString()], sayDeBColorlevel1, sayDeFColorlevel1);
-                    say(labNameConcatLevel1, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCodeName_1.ToString()], sayBColorNLevel1, sayFColorNLevel1);
-                    say(lblHeaderLevel1, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode1With.ToString()], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
-                    say(labOnvanColLevel1, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode1With.ToString()], sayBColorHeader2Level1, sayFColorHeader2Level1);
-                    say(arrLevel2[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode2.ToString()], sayDeBColorlevel2, sayDeFColorlevel2);
-                    say(labNameConcatLevel2, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCodeName_2.ToString()], sayBColorNLevel2, sayFColorNLevel2);
-                    say(lblHeaderLevel2, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode2With.ToString()], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
-                    say(labOnvanColLevel2, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode2With.ToString()], sayBColorHeader2Level2, sayFColorHeader2Level2);
-                    say(arrLevel3[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode3.ToString()], sayDeBColorlevel3, sayDeFColorlevel3);
-                    say(labNameConcatLevel3, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCodeName_3.ToString()], sayBColorNLevel3, sayFColorNLevel3);
-                    say(lblHeaderLevel3, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode3With.ToString()], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
-                    say(labOnvanColLevel3, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode3With.ToString()], sayBColorHeader2Level3, sayFColorHeader2Level3);
-                    var v_m_bed = DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.bede.ToString()].ToStringNull(true);
+                    say(arrLevel1[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel1Column.ColumnName], sayDeBColorlevel1, sayDeFColorlevel1);
+                    say(labNameConcatLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel1Column.ColumnName], sayBColorNLevel1, sayFColorNLevel1);
+                    say(lblHeaderLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
+                    say(labOnvanColLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeader2Level1, sayFColorHeader2Level1);
+                    say(arrLevel2[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel2Column.ColumnName], sayDeBColorlevel2, sayDeFColorlevel2);
+                    say(labNameConcatLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel2Column.ColumnName], sayBColorNLevel2, sayFColorNLevel2);
+                    say(lblHeaderLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
+                    say(labOnvanColLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeader2Level2, sayFColorHeader2Level2);
+                    say(arrLevel3[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel3Column.ColumnName], sayDeBColorlevel3, sayDeFColorlevel3);
+                    say(labNameConcatLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel3Column.ColumnName], sayBColorNLevel3, sayFColorNLevel3);
+                    say(lblHeaderLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
+                    say(labOnvanColLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeader2Level3, sayFColorHeader2Level3);
+                    var v_m_bed = DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.bedehColumn.ColumnName].ToStringNull(true);
                     // v_m_bed is passed by ref and shortened on each call, so these four calls
                     // must stay in this order: group 1 is the lowest three digits.
                     say(arrBed_1[satr - line_1], splitBedBes(ref v_m_bed), sayDeBColorBedeh, sayDeFColorBedeh);
                     say(arrBed_2[satr - line_1], splitBedBes(ref v_m_bed), sayDeBColorBedeh, sayDeFColorBedeh);
                     say(arrBed_3[satr - line_1], splitBedBes(ref v_m_bed), sayDeBColorBedeh, sayDeFColorBedeh);
                     say(arrBed_4[satr - line_1], splitBedBes(ref v_m_bed), sayDeBColorBedeh, sayDeFColorBedeh);
-                    var v_m_bes = DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.bees.ToString()].ToStringNull(true);
+                    var v_m_bes = DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.bestanColumn.ColumnName].ToStringNull(true);
                     say(arrBes_1[satr - line_1], splitBedBes(ref v_m_bes), sayDeBColorBestan, sayDeFColorBestan);
                     say(arrBes_2[satr - line_1], splitBedBes(ref v_m_bes), sayDeBColorBestan, sayDeFColorBestan);
                     say(arrBes_3[satr - line_1], splitBedBes(ref v_m_bes), sayDeBColorBestan, sayDeFColorBestan);
                     say(arrBes_4[satr - line_1], splitBedBes(ref v_m_bes), sayDeBColorBestan, sayDeFColorBestan);
-                    say(arrNameHesab_Sharh[satr + 1 - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.AdamSharh.ToString()], sayDeBColorSahrh, sayDeFColorSahrh);
+                    say(arrNameHesab_Sharh[satr + 1 - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.sharhColumn.ColumnName], sayDeBColorSahrh, sayDeFColorSahrh);
                     if (DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.sharh.ToString()].ToStringNull(true).Trim() != string.Empty)
                         arrSharhSetarh[satr - line_1].Text = "*";
                     else
                         arrSharhSetarh[satr - line_1].Text = string.Empty;
-                    arrISGhanone[satr - line_1].Checked = clsMath.val_bool(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.level4.ToString()].ToStringNull(true));
+                    arrISGhanone[satr - line_1].Checked = clsMath.val_bool(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ISGhanoneColumn.ColumnName].ToStringNull(true));
                     say(labSharhChek, SharhChek(i_), sayBColorSharhChek, sayFColorSharhChek);
-                    say(LabOnvanThrong, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.name_code.ToString()].ToStringNull(true), sayBColorCCode, sayFColorCCode);
-                    say(labOnvanKol, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Kol_p.ToString()].ToStringNull(true), sayBColorCCode, sayFColorCCode);
-                    say(labOnvanMoin, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.moin_p.ToString()].ToStringNull(true), sayBColorCCode, sayFColorCCode);
-                    say(labOnvanCode, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.code_p.ToString()].ToStringNull(true), sayBColorCCode, sayFColorCCode);
+                    say(LabOnvanThrong, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanThrongColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
+                    say(labOnvanKol, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanKolColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
+                    say(labOnvanMoin, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanMoinColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
+                    say(labOnvanCode, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTafzil1Column.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
                     satr += 2;
                     i_++;
                 }
@@ -320,17 +320,17 @@ namespace Zalmerex
                         // Looks for the first level, in order 1, 2, 3, that CanGetLevel allows for
                         // this row's account, and sets only that level's flag. If none is allowed,
                         // all three flags keep their old values.
-                        if (CanGetLevel(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.cod_mo1.ToString()].val_int()))
+                        if (CanGetLevel(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel1Column.ColumnName].val_int()))
                         {
                             Level1_ = true;
                             Level3_ = Level2_ = false;
                         }
-                        else if (CanGetLevel(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.cod_mo2.ToString()].val_int()))
+                        else if (CanGetLevel(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel2Column.ColumnName].val_int()))
                         {
                             Level2_ = true;
                             Level3_ = Level1_ = false;
                         }
-                        else if (CanGetLevel(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.cod_mo3.ToString()].val_int()))
+                        else if (CanGetLevel(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel3Column.ColumnName].val_int()))
                         {
                             Level3_ = true;
                             Level2_ = Level1_ = false;
@@ -338,12 +338,12 @@ namespace Zalmerex
                     }
                     else if (Level1_ && showLevel2)
                     {
-                        if (CanGetLevel(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.cod_mo2.ToString()].val_int()))
+                        if (CanGetLevel(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel2Column.ColumnName].val_int()))
                         {
                             Level2_ = true;
                             Level3_ = Level1_ = false;
                         }
-                        else if (CanGetLevel(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.cod_mo3.ToString()].val_int()))
+                        else if (CanGetLevel(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel3Column.ColumnName].val_int()))
                         {
                             Level3_ = true;
                             Level2_ = Level1_ = false;
@@ -352,17 +352,17 @@ namespace Zalmerex
                     }
                     else if (Level2_ && showLevel3)
                     {
-                        if (CanGetLevel(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.cod_mo1.ToString()].val_int()))
+                        if (CanGetLevel(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel1Column.ColumnName].val_int()))
                         {
                             Level1_ = true;
                             Level3_ = Level2_ = false;
                         }
-                        else if (CanGetLevel(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.cod_mo2.ToString()].val_int()))
+                        else if (CanGetLevel(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel2Column.ColumnName].val_int()))
                         {
                             Level2_ = true;
                             Level3_ = Level1_ = false;
                         }
-                        else if (CanGetLevel(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.cod_mo3.ToString()].val_int()))
+                        else if (CanGetLevel(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.SelModeLevel3Column.ColumnName].val_int()))
                         {
                             Level3_ = true;
                             Level2_ = Level1_ = false;
@@ -392,41 +392,41 @@ namespace Zalmerex
                 satr += 2;
                 i_ += 1;
                 say(arrRadif[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.radif.ToString()], sayDeBColorRadif, sayDeFColorRadif);
-                say(arrCodeHesab[satr - line_1], FoxPro.sttr_hes(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.cod.ToString()].val_long()), sayDeBColorCode, sayDeFColorCode);
+                say(arrCodeHesab[satr - line_1], FoxPro.sttr_hes(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.codeColumn.ColumnName].val_long()), sayDeBColorCode, sayDeFColorCode);
                 say(arrNameHesab_Sharh[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.onvan.ToString()], sayDeBColorOnvan, sayDeFColorOnvan);
-                say(arrLevel1[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode1.ToString()], sayDeBColorlevel1, sayDeFColorlevel1);
-                say(labNameConcatLevel1, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCodeName_1.ToString()], sayBColorNLevel1, sayFColorNLevel1);
-                say(lblHeaderLevel1, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode1With.ToString()], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
-                say(labOnvanColLevel1, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode1With.ToString()], sayBColorHeader2Level1, sayFColorHeader2Level1);
-                say(arrLevel2[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode2.ToString()], sayDeBColorlevel2, sayDeFColorlevel2);
-                say(labNameConcatLevel2, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCodeName_2.ToString()], sayBColorNLevel2, sayFColorNLevel2);
-                say(lblHeaderLevel2, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode2With.ToString()], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
-                say(labOnvanColLevel2, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode2With.ToString()], sayBColorHeader2Level2, sayFColorHeader2Level2);
-                say(arrLevel3[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode3.ToString()], sayDeBColorlevel3, sayDeFColorlevel3);
-                say(labNameConcatLevel3, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCodeName_3.ToString()], sayBColorNLevel3, sayFColorNLevel3);
-                say(lblHeaderLevel3, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode3With.ToString()], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
-                say(labOnvanColLevel3, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.LevelCode3With.ToString()], sayBColorHeader2Level3, sayFColorHeader2Level3);
-                var v_m_bed = DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.bede.ToString()].ToStringNull(true);
+                say(arrLevel1[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel1Column.ColumnName], sayDeBColorlevel1, sayDeFColorlevel1);
+                say(labNameConcatLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel1Column.ColumnName], sayBColorNLevel1, sayFColorNLevel1);
+                say(lblHeaderLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
+                say(labOnvanColLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeader2Level1, sayFColorHeader2Level1);
+                say(arrLevel2[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel2Column.ColumnName], sayDeBColorlevel2, sayDeFColorlevel2);
+                say(labNameConcatLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel2Column.ColumnName], sayBColorNLevel2, sayFColorNLevel2);
+                say(lblHeaderLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
+                say(labOnvanColLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeader2Level2, sayFColorHeader2Level2);
+                say(arrLevel3[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel3Column.ColumnName], sayDeBColorlevel3, sayDeFColorlevel3);
+                say(labNameConcatLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel3Column.ColumnName], sayBColorNLevel3, sayFColorNLevel3);
+                say(lblHeaderLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
+                say(labOnvanColLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeader2Level3, sayFColorHeader2Level3);
+                var v_m_bed = DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.bedehColumn.ColumnName].ToStringNull(true);
                 say(arrBed_1[satr - line_1], splitBedBes(ref v_m_bed), sayDeBColorBedeh, sayDeFColorBedeh);
                 say(arrBed_2[satr - line_1], splitBedBes(ref v_m_bed), sayDeBColorBedeh, sayDeFColorBedeh);
                 say(arrBed_3[satr - line_1], splitBedBes(ref v_m_bed), sayDeBColorBedeh, sayDeFColorBedeh);
                 say(arrBed_4[satr - line_1], splitBedBes(ref v_m_bed), sayDeBColorBedeh, sayDeFColorBedeh);
-                var v_m_bes = DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.bees.ToString()].ToStringNull(true);
+                var v_m_bes = DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.bestanColumn.ColumnName].ToStringNull(true);
                 say(arrBes_1[satr - line_1], splitBedBes(ref v_m_bes), sayDeBColorBestan, sayDeFColorBestan);
                 say(arrBes_2[satr - line_1], splitBedBes(ref v_m_bes), sayDeBColorBestan, sayDeFColorBestan);
                 say(arrBes_3[satr - line_1], splitBedBes(ref v_m_bes), sayDeBColorBestan, sayDeFColorBestan);
                 say(arrBes_4[satr - line_1], splitBedBes(ref v_m_bes), sayDeBColorBestan, sayDeFColorBestan);
-                say(arrNameHesab_Sharh[satr + 1 - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.AdamSharh.ToString()], sayDeBColorSahrh, sayDeFColorSahrh);
+                say(arrNameHesab_Sharh[satr + 1 - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.sharhColumn.ColumnName], sayDeBColorSahrh, sayDeFColorSahrh);
                 if (DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.sharh.ToString()].ToStringNull(true).Trim() != string.Empty)
                     arrSharhSetarh[satr - line_1].Text = "*";
                 else
                     arrSharhSetarh[satr - line_1].Text = string.Empty;
-                arrISGhanone[satr - line_1].Checked = clsMath.val_bool(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.level4.ToString()].ToStringNull(true));
+                arrISGhanone[satr - line_1].Checked = clsMath.val_bool(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ISGhanoneColumn.ColumnName].ToStringNull(true));
                 say(labSharhChek, SharhChek(i_), sayBColorSharhChek, sayFColorSharhChek);
-                say(LabOnvanThrong, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.name_code.ToString()].ToStringNull(true), sayBColorCCode, sayFColorCCode);
-                say(labOnvanKol, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Kol_p.ToString()].ToStringNull(true), sayBColorCCode, sayFColorCCode);
-                say(labOnvanMoin, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.moin_p.ToString()].ToStringNull(true), sayBColorCCode, sayFColorCCode);
-                say(labOnvanCode, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.code_p.ToString()].ToStringNull(true), sayBColorCCode, sayFColorCCode);
+                say(LabOnvanThrong, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanThrongColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
+                say(labOnvanKol, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanKolColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
+                say(labOnvanMoin, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanMoinColumn.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
+                say(labOnvanCode, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTafzil1Column.ColumnName].ToStringNull(true), sayBColorCCode, sayFColorCCode);
             }
             // Leaves satr and i_ one record past the last painted row, the same state inc_row
             // leaves after painting a row.

@@ -32,28 +32,28 @@ namespace Zalmerex
                 say(arrRadif[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Radif.ToString()], sayDeBColorRadif, sayDeFColorRadif);
                 say(arrCodeHesab[satr - line_1], FoxPro.sttr_hes(clsMath.val_long(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Code.ToString()])), sayDeBColorCode, sayDeFColorCode);
                 say(arrNameHesab_Sharh[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Onvan.ToString()], sayDeBColorOnvan, sayDeFColorOnvan);
-                say(arrLevel1[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Level1.ToString()], sayDeBColorlevel1, sayDeFColorlevel1);
+                say(arrLevel1[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel1Column.ColumnName], sayDeBColorlevel1, sayDeFColorlevel1);
                 // These header labels are single controls, not per-slot arrays, so after the loop
                 // they show the last row drawn.
-                say(labNameConcatLevel1, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.NameConcatLevel1.ToString()], sayBColorNLevel1, sayFColorNLevel1);
-                say(lblHeaderLevel1, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.CodeOnvanLevel1.ToString()], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
-                say(labOnvanColLevel1, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.CodeOnvanLevel1.ToString()], sayBColorHeader2Level1, sayFColorHeader2Level1);
-                say(arrLevel2[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Level2.ToString()], sayDeBColorlevel2, sayDeFColorlevel2);
-                say(labNameConcatLevel2, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.NameConcatLevel2.ToString()], sayBColorNLevel2, sayFColorNLevel2);
-                say(lblHeaderLevel2, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.CodeOnvanLevel2.ToString()], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
-                say(labOnvanColLevel2, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.CodeOnvanLevel2.ToString()], sayBColorHeader2Level2, sayFColorHeader2Level2);
-                say(arrLevel3[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Level3.ToString()], sayDeBColorlevel3, sayDeFColorlevel3);
-                say(labNameConcatLevel3, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.NameConcatLevel3.ToString()], sayBColorNLevel3, sayFColorNLevel3);
-                say(lblHeaderLevel3, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.CodeOnvanLevel3.ToString()], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
-                say(labOnvanColLevel3, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.CodeOnvanLevel3.ToString()], sayBColorHeader2Level3, sayFColorHeader2Level3);
+                say(labNameConcatLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel1Column.ColumnName], sayBColorNLevel1, sayFColorNLevel1);
+                say(lblHeaderLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
+                say(labOnvanColLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeader2Level1, sayFColorHeader2Level1);
+                say(arrLevel2[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel2Column.ColumnName], sayDeBColorlevel2, sayDeFColorlevel2);
+                say(labNameConcatLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel2Column.ColumnName], sayBColorNLevel2, sayFColorNLevel2);
+                say(lblHeaderLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
+                say(labOnvanColLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeader2Level2, sayFColorHeader2Level2);
+                say(arrLevel3[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel3Column.ColumnName], sayDeBColorlevel3, sayDeFColorlevel3);
+                say(labNameConcatLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel3Column.ColumnName], sayBColorNLevel3, sayFColorNLevel3);
+                say(lblHeaderLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
+                say(labOnvanColLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeader2Level3, sayFColorHeader2Level3);
                 // tmpBedBes is passed by ref to four calls in a row, so each call can change what
                 // the next one sees. Keep the _1 to _4 order as it is.
-                string tmpBedBes = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Bed.ToString()], true);
+                string tmpBedBes = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.bedehColumn.ColumnName], true);
                 say(arrBed_1[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBedeh, sayDeFColorBedeh);
                 say(arrBed_2[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBedeh, sayDeFColorBedeh);
                 say(arrBed_3[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBedeh, sayDeFColorBedeh);
                 say(arrBed_4[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBedeh, sayDeFColorBedeh);
-                tmpBedBes = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Bes.ToString()], true);
+                tmpBedBes = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.bestanColumn.ColumnName], true);
                 say(arrBes_1[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBestan, sayDeFColorBestan);
                 say(arrBes_2[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBestan, sayDeFColorBestan);
                 say(arrBes_3[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBestan, sayDeFColorBestan);
@@ -61,17 +61,17 @@ namespace Zalmerex
                 // The description goes on the second screen line of the row (satr + 1), in the
                 // same column array as the account title.
                 say(arrNameHesab_Sharh[satr + 1 - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Sharh.ToString()], sayDeBColorSahrh, sayDeFColorSahrh);
-                // A "*" marks a row whose Org field holds something other than blanks.
-                if (clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Org.ToString()], true).Trim() != string.Empty)
+                // A "*" marks a row whose Star_Sharh field holds something other than blanks.
+                if (clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.Star_SharhColumn.ColumnName], true).Trim() != string.Empty)
                     arrSharhSetarh[satr - line_1].Text = "*";
                 else
                     arrSharhSetarh[satr - line_1].Text = string.Empty;
-                arrISGhanone[satr - line_1].Checked = clsMath.val_bool(clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.IsGhantal.ToString()], true));
+                arrISGhanone[satr - line_1].Checked = clsMath.val_bool(clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ISGhanoneColumn.ColumnName], true));
                 say(labSharhChek, SharhChek(i_), sayBColorSharhChek, sayFColorSharhChek);
-                say(LabOnvanThrong, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.FactorHeadId.ToString()], true), sayBColorCCode, sayFColorCCode);
-                say(labOnvanKol, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.KolOnvan.ToString()], true), sayBColorCCode, sayFColorCCode);
-                say(labOnvanMoin, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.MoinOnvan.ToString()], true), sayBColorCCode, sayFColorCCode);
-                say(labOnvanCode, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.CodeOnvan.ToString()], true), sayBColorCCode, sayFColorCCode);
+                say(LabOnvanThrong, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanThrongColumn.ColumnName], true), sayBColorCCode, sayFColorCCode);
+                say(labOnvanKol, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanKolColumn.ColumnName], true), sayBColorCCode, sayFColorCCode);
+                say(labOnvanMoin, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanMoinColumn.ColumnName], true), sayBColorCCode, sayFColorCCode);
+                say(labOnvanCode, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTafzil1Column.ColumnName], true), sayBColorCCode, sayFColorCCode);
             }
             // Puts the cursor back on the top screen line, with i_ one row above where it started.
             satr = line_1;
@@ -88,40 +88,40 @@ namespace Zalmerex
             say(arrRadif[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Radif.ToString()], sayDeBColorRadif, sayDeFColorRadif);
             say(arrCodeHesab[satr - line_1], FoxPro.sttr_hes(clsMath.val_long(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Code.ToString()])), sayDeBColorCode, sayDeFColorCode); ;
             say(arrNameHesab_Sharh[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Onvan.ToString()], sayDeBColorOnvan, sayDeFColorOnvan);
-            say(arrLevel1[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Level1.ToString()], sayDeBColorlevel1, sayDeFColorlevel1);
-            say(labNameConcatLevel1, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.NameConcatLevel1.ToString()], sayBColorNLevel1, sayFColorNLevel1);
-            say(lblHeaderLevel1, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.CodeOnvanLevel1.ToString()], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
-            say(labOnvanColLevel1, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.CodeOnvanLevel1.ToString()], sayBColorHeader2Level1, sayFColorHeader2Level1);
-            say(arrLevel2[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Level2.ToString()], sayDeBColorlevel2, sayDeFColorlevel2);
-            say(labNameConcatLevel2, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.NameConcatLevel2.ToString()], sayBColorNLevel2, sayFColorNLevel2);
-            say(lblHeaderLevel2, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.CodeOnvanLevel2.ToString()], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
-            say(labOnvanColLevel2, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.CodeOnvanLevel2.ToString()], sayBColorHeader2Level2, sayFColorHeader2Level2);
-            say(arrLevel3[satr - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Level3.ToString()], sayDeBColorlevel3, sayDeFColorlevel3);
-            say(labNameConcatLevel3, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.NameConcatLevel3.ToString()], sayBColorNLevel3, sayFColorNLevel3);
-            say(lblHeaderLevel3, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.CodeOnvanLevel3.ToString()], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
-            say(labOnvanColLevel3, DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.CodeOnvanLevel3.ToString()], sayBColorHeader2Level3, sayFColorHeader2Level3);
-            string tmpBedBes = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Bed.ToString()], true);
+            say(arrLevel1[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel1Column.ColumnName], sayDeBColorlevel1, sayDeFColorlevel1);
+            say(labNameConcatLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel1Column.ColumnName], sayBColorNLevel1, sayFColorNLevel1);
+            say(lblHeaderLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
+            say(labOnvanColLevel1, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeader2Level1, sayFColorHeader2Level1);
+            say(arrLevel2[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel2Column.ColumnName], sayDeBColorlevel2, sayDeFColorlevel2);
+            say(labNameConcatLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel2Column.ColumnName], sayBColorNLevel2, sayFColorNLevel2);
+            say(lblHeaderLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
+            say(labOnvanColLevel2, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeader2Level2, sayFColorHeader2Level2);
+            say(arrLevel3[satr - line_1], DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.CConcatLevel3Column.ColumnName], sayDeBColorlevel3, sayDeFColorlevel3);
+            say(labNameConcatLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.nameLevel3Column.ColumnName], sayBColorNLevel3, sayFColorNLevel3);
+            say(lblHeaderLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
+            say(labOnvanColLevel3, DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeader2Level3, sayFColorHeader2Level3);
+            string tmpBedBes = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.bedehColumn.ColumnName], true);
             say(arrBed_1[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBedeh, sayDeFColorBedeh);
             say(arrBed_2[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBedeh, sayDeFColorBedeh);
             say(arrBed_3[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBedeh, sayDeFColorBedeh);
             say(arrBed_4[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBedeh, sayDeFColorBedeh);
-            tmpBedBes = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Bes.ToString()], true);
+            tmpBedBes = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.bestanColumn.ColumnName], true);
             say(arrBes_1[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBestan, sayDeFColorBestan);
             say(arrBes_2[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBestan, sayDeFColorBestan);
             say(arrBes_3[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBestan, sayDeFColorBestan);
             say(arrBes_4[satr - line_1], splitBedBes(ref tmpBedBes), sayDeBColorBestan, sayDeFColorBestan);
             say(arrNameHesab_Sharh[satr + 1 - line_1], DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Sharh.ToString()], sayDeBColorSahrh, sayDeFColorSahrh);
-            if (clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.Org.ToString()], true).Trim() != string.Empty)
+            if (clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.Star_SharhColumn.ColumnName], true).Trim() != string.Empty)
                 arrSharhSetarh[satr - line_1].Text = "*";
             else
                 arrSharhSetarh[satr - line_1].Text = string.Empty;
-            arrISGhanone[satr - line_1].Checked = clsMath.val_bool(clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.IsGhantal.ToString()], true));
+            arrISGhanone[satr - line_1].Checked = clsMath.val_bool(clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.ISGhanoneColumn.ColumnName], true));
 
             say(labSharhChek, SharhChek(i_), sayBColorSharhChek, sayFColorSharhChek);
-            say(LabOnvanThrong, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.FactorHeadId.ToString()], true), sayBColorCCode, sayFColorCCode);
-            say(labOnvanKol, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.KolOnvan.ToString()], true), sayBColorCCode, sayFColorCCode);
-            say(labOnvanMoin, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.MoinOnvan.ToString()], true), sayBColorCCode, sayFColorCCode);
-            say(labOnvanCode, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][IDColumnDtRoozInSanad.CodeOnvan.ToString()], true), sayBColorCCode, sayFColorCCode);
+            say(LabOnvanThrong, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanThrongColumn.ColumnName], true), sayBColorCCode, sayFColorCCode);
+            say(labOnvanKol, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanKolColumn.ColumnName], true), sayBColorCCode, sayFColorCCode);
+            say(labOnvanMoin, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanMoinColumn.ColumnName], true), sayBColorCCode, sayFColorCCode);
+            say(labOnvanCode, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[i_][DstBodySanad.rooz.onvanTafzil1Column.ColumnName], true), sayBColorCCode, sayFColorCCode);
 
 
             // The empty last row is blanked, not shown with its stored values. A row counts as

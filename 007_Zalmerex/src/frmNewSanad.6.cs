@@ -74,13 +74,13 @@ namespace Zalmerex
                     {
 
                         sObject[0] = clsMath.val_int(DstBodySanad.rooz.Rows[OldSatrLevel1][IDColumnDtRoozInSanad.ID_Level1.ToString()]);
-                        sObject[1] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel1][IDColumnDtRoozInSanad.Level1_Name.ToString()], true);
-                        sObject[2] = clsMath.val_int(DstBodySanad.rooz.Rows[OldSatrLevel1][IDColumnDtRoozInSanad.Level1_Code.ToString()]);
+                        sObject[1] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel1][DstBodySanad.rooz.nameLevel1Column.ColumnName], true);
+                        sObject[2] = clsMath.val_int(DstBodySanad.rooz.Rows[OldSatrLevel1][DstBodySanad.rooz.CALevel1Column.ColumnName]);
 
-                        sObject[3] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel1][IDColumnDtRoozInSanad.Level1_Title1.ToString()], true);
-                        sObject[4] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel1][IDColumnDtRoozInSanad.Level1_Title2.ToString()], true);
-                        sObject[5] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel1][IDColumnDtRoozInSanad.Level1_Title3.ToString()], true);
-                        sObject[6] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel1][IDColumnDtRoozInSanad.Level1_Title4.ToString()], true);
+                        sObject[3] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel1][DstBodySanad.rooz.L1Level1Column.ColumnName], true);
+                        sObject[4] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel1][DstBodySanad.rooz.L2Level1Column.ColumnName], true);
+                        sObject[5] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel1][DstBodySanad.rooz.L3Level1Column.ColumnName], true);
+                        sObject[6] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel1][DstBodySanad.rooz.CConcatLevel1Column.ColumnName], true);
                     }
                     else
                     {
@@ -100,14 +100,14 @@ namespace Zalmerex
                     {
                         sObject[0] = clsMath.val_int(DstBodySanad.rooz.Rows[OldSatrLevel2][IDColumnDtRoozInSanad.ID_Level2.ToString()]);
 
-                        sObject[1] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel2][IDColumnDtRoozInSanad.Level2_Name.ToString()], true);
-                        sObject[2] = clsMath.val_int(DstBodySanad.rooz.Rows[OldSatrLevel2][IDColumnDtRoozInSanad.Level2_Code.ToString()]);
-                        sObject[3] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel2][IDColumnDtRoozInSanad.Level2_Title1.ToString()], true);
-                        sObject[4] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel2][IDColumnDtRoozInSanad.Level2_Title2.ToString()], true);
+                        sObject[1] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel2][DstBodySanad.rooz.nameLevel2Column.ColumnName], true);
+                        sObject[2] = clsMath.val_int(DstBodySanad.rooz.Rows[OldSatrLevel2][DstBodySanad.rooz.CALevel2Column.ColumnName]);
+                        sObject[3] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel2][DstBodySanad.rooz.L1Level2Column.ColumnName], true);
+                        sObject[4] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel2][DstBodySanad.rooz.L2Level2Column.ColumnName], true);
 
 
-                        sObject[5] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel2][IDColumnDtRoozInSanad.Level2_Title3.ToString()], true);
-                        sObject[6] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel2][IDColumnDtRoozInSanad.Level2_Title4.ToString()], true);
+                        sObject[5] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel2][DstBodySanad.rooz.L3Level2Column.ColumnName], true);
+                        sObject[6] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel2][DstBodySanad.rooz.CConcatLevel2Column.ColumnName], true);
                     }
                 }
                 else if (IColumn == IDColumnDtRoozInSanad.ID_Level3)
@@ -125,15 +125,15 @@ namespace Zalmerex
                     {
 
                         sObject[0] = clsMath.val_int(DstBodySanad.rooz.Rows[OldSatrLevel3][IDColumnDtRoozInSanad.ID_Level3.ToString()]);
-                        sObject[1] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel3][IDColumnDtRoozInSanad.Level3_Name.ToString()], true);
+                        sObject[1] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel3][DstBodySanad.rooz.nameLevel3Column.ColumnName], true);
                         // These reads go through clsMath.val_intEnum instead of the column name.
                         // They depend on that value matching the column's position in rooz.
-                        sObject[2] = clsMath.val_int(DstBodySanad.rooz.Rows[OldSatrLevel3][clsMath.val_intEnum(IDColumnDtRoozInSanad.Level3_Code)]);
+                        sObject[2] = clsMath.val_int(DstBodySanad.rooz.Rows[OldSatrLevel3][DstBodySanad.rooz.CALevel3Column.ColumnName]);
 
-                        sObject[3] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel3][clsMath.val_intEnum(IDColumnDtRoozInSanad.Level3_Title1)], true);
-                        sObject[4] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel3][clsMath.val_intEnum(IDColumnDtRoozInSanad.Level3_Title2)], true);
-                        sObject[5] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel3][clsMath.val_intEnum(IDColumnDtRoozInSanad.Level3_Title3)], true);
-                        sObject[6] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel3][clsMath.val_intEnum(IDColumnDtRoozInSanad.Level3_Title4)], true);
+                        sObject[3] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel3][DstBodySanad.rooz.L1Level3Column.ColumnName], true);
+                        sObject[4] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel3][DstBodySanad.rooz.L2Level3Column.ColumnName], true);
+                        sObject[5] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel3][DstBodySanad.rooz.L3Level3Column.ColumnName], true);
+                        sObject[6] = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[OldSatrLevel3][DstBodySanad.rooz.CConcatLevel3Column.ColumnName], true);
                     }
 
                 }
@@ -591,11 +591,11 @@ namespace Zalmerex
                     if (clsCnf.___LavelAfloatOptional == EnLavelAfloatOptional.Ghabl)
                     {
 
-                        if (showLevel1 && CanGetLevel(clsMath.val_int(rw[IDColumnDtRoozInSanad.Level1_Type.ToString()]))
+                        if (showLevel1 && CanGetLevel(clsMath.val_int(rw[DstBodySanad.rooz.SelModeLevel1Column.ColumnName]))
                             && clsMath.val_long(rw[DstBodySanad.rooz.ID_Level1Column.ColumnName]) <= 0
-                            || showLevel2 && CanGetLevel(clsMath.val_int(rw[IDColumnDtRoozInSanad.Level2_Type.ToString()]))
+                            || showLevel2 && CanGetLevel(clsMath.val_int(rw[DstBodySanad.rooz.SelModeLevel2Column.ColumnName]))
                             && clsMath.val_long(rw[DstBodySanad.rooz.ID_Level2Column.ColumnName]) <= 0
-                            || showLevel3 && CanGetLevel(clsMath.val_int(rw[IDColumnDtRoozInSanad.Level3_Type.ToString()]))
+                            || showLevel3 && CanGetLevel(clsMath.val_int(rw[DstBodySanad.rooz.SelModeLevel3Column.ColumnName]))
                             && clsMath.val_long(rw[DstBodySanad.rooz.ID_Level3Column.ColumnName]) <= 0)
                         {
 

@@ -403,10 +403,10 @@ namespace Zalmerex
                 arrISGhanone[lou_ - line_1].Checked = clsMath.val_bool(((DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.ISGhanone.ToString()])).ToStringNull());
                 // As with the level labels, only the last row drawn remains visible here.
                 say(labSharhChek, SharhChek(lli_), sayBColorSharhChek, sayFColorSharhChek);
-                say(LabOnvanThrong, (DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.tonvan.ToString()].ToStringNull()), sayBColorCCode, sayFColorCCode);
+                say(LabOnvanThrong, (DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.onvanThrongColumn.ColumnName].ToStringNull()), sayBColorCCode, sayFColorCCode);
                 say(labOnvanKol, (DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.OnvanKol.ToString()].ToStringNull()), sayBColorCCode, sayFColorCCode);
                 say(labOnvanMoin, (DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.OnvanMoin.ToString()].ToStringNull()), sayBColorCCode, sayFColorCCode);
-                say(labOnvanCode, (DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.OnvanCode.ToString()].ToStringNull()), sayBColorCCode, sayFColorCCode);
+                say(labOnvanCode, (DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.onvanTafzil1Column.ColumnName].ToStringNull()), sayBColorCCode, sayFColorCCode);
                 lli_++;
                 // Stops after the last filled row. After a break, lou_ still points at the line
                 // just drawn because the loop increment is skipped.

@@ -451,7 +451,7 @@ namespace Zalmerex
             // positive ID_Level1.
             if (DstBodySanad.rooz.Rows.Count > rowNumber && 0 < rowNumber)
             {
-                if ((clsMath.val_long(DstBodySanad.rooz.Rows[rowNumber][IDColumnDtRoozInSanad.code.ToString()]) > 0 || clsMath.val_long(DstBodySanad.rooz.Rows[rowNumber][IDColumnDtRoozInSanad.ghanone.ToString()]) > 0)
+                if ((clsMath.val_long(DstBodySanad.rooz.Rows[rowNumber][IDColumnDtRoozInSanad.code.ToString()]) > 0 || clsMath.val_long(DstBodySanad.rooz.Rows[rowNumber][DstBodySanad.rooz.ISGhanoneColumn.ColumnName]) > 0)
                     && clsMath.val_long(DstBodySanad.rooz.Rows[rowNumber][IDColumnDtRoozInSanad.ID_Level1.ToString()]) > 0)
                 {
                     DstBodySanad.rooz.Rows[rowNumber][IDColumnDtRoozInSanad.isghanone.ToString()] = Value;

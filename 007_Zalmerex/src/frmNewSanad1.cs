@@ -38,49 +38,49 @@ namespace Zalmerex
             // the second (lou_ + 1) holds the comment. The arrays are indexed relative to line_1.
             for (; lou_ <= max_satr; lou_ += 2)
             {
-                say(arrRadif[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.id_moin.ToString()], sayDeBColorRadif, sayDeFColorRadif);
-                say(arrCodeHesab[lou_ - line_1], FoxPro.sttr_hes(clsMath.val_long(DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.cod_hes.ToString()])), sayDeBColorCode, sayDeFColorCode);
-                say(arrNameHesab_Sharh[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.onvan_moin.ToString()], sayDeBColorOnvan, sayDeFColorOnvan);
+                say(arrRadif[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.radifColumn.ColumnName], sayDeBColorRadif, sayDeFColorRadif);
+                say(arrCodeHesab[lou_ - line_1], FoxPro.sttr_hes(clsMath.val_long(DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.codeColumn.ColumnName])), sayDeBColorCode, sayDeFColorCode);
+                say(arrNameHesab_Sharh[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.onvanColumn.ColumnName], sayDeBColorOnvan, sayDeFColorOnvan);
 
-                say(arrLevel1[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.codeConcatLevel1.ToString()], sayDeBColorlevel1, sayDeFColorlevel1);
+                say(arrLevel1[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.CConcatLevel1Column.ColumnName], sayDeBColorlevel1, sayDeFColorlevel1);
                 // These single labels are overwritten on every pass, so after the loop they show
                 // the last row drawn, not a chosen one.
-                say(labNameConcatLevel1, DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.NameConcatLevel1.ToString()], sayBColorNLevel1, sayFColorNLevel1);
-                say(lblHeaderLevel1, DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.typeLevel1.ToString()], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
-                say(labOnvanColLevel1, DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.typeLevel1.ToString()], sayBColorHeader2Level1, sayFColorHeader2Level1);
+                say(labNameConcatLevel1, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameLevel1Column.ColumnName], sayBColorNLevel1, sayFColorNLevel1);
+                say(lblHeaderLevel1, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeaderLevel1, sayFColorHeaderLevel1);
+                say(labOnvanColLevel1, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], sayBColorHeader2Level1, sayFColorHeader2Level1);
 
 
-                say(arrLevel2[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.codeConcatLevel2.ToString()], sayDeBColorlevel2, sayDeFColorlevel2);
-                say(labNameConcatLevel2, DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.NameConcatLevel2.ToString()], sayBColorNLevel2, sayFColorNLevel2);
-                say(lblHeaderLevel2, DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.typeLevel2.ToString()], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
-                say(labOnvanColLevel2, DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.typeLevel2.ToString()], sayBColorHeader2Level2, sayFColorHeader2Level2);
+                say(arrLevel2[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.CConcatLevel2Column.ColumnName], sayDeBColorlevel2, sayDeFColorlevel2);
+                say(labNameConcatLevel2, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameLevel2Column.ColumnName], sayBColorNLevel2, sayFColorNLevel2);
+                say(lblHeaderLevel2, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeaderLevel2, sayFColorHeaderLevel2);
+                say(labOnvanColLevel2, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], sayBColorHeader2Level2, sayFColorHeader2Level2);
 
-                say(arrLevel3[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.codeConcatLevel3.ToString()], sayDeBColorlevel3, sayDeFColorlevel3);
-                say(labNameConcatLevel3, DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.NameConcatLevel3.ToString()], sayBColorNLevel3, sayFColorNLevel3);
-                say(lblHeaderLevel3, DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.typeLevel3.ToString()], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
-                say(labOnvanColLevel3, DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.typeLevel3.ToString()], sayBColorHeader2Level3, sayFColorHeader2Level3);
+                say(arrLevel3[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.CConcatLevel3Column.ColumnName], sayDeBColorlevel3, sayDeFColorlevel3);
+                say(labNameConcatLevel3, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.nameLevel3Column.ColumnName], sayBColorNLevel3, sayFColorNLevel3);
+                say(lblHeaderLevel3, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeaderLevel3, sayFColorHeaderLevel3);
+                say(labOnvanColLevel3, DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], sayBColorHeader2Level3, sayFColorHeader2Level3);
 
                 // The four calls share S by reference, so their order decides which digit group
                 // lands in which box. Keep arr*_1 through arr*_4 in this order.
-                string S = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.bdh.ToString()]);
+                string S = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.bedehColumn.ColumnName]);
 
                 say(arrBed_1[lou_ - line_1], splitBedBes(ref S), sayDeBColorBedeh, sayDeFColorBedeh);
                 say(arrBed_2[lou_ - line_1], splitBedBes(ref S), sayDeBColorBedeh, sayDeFColorBedeh);
                 say(arrBed_3[lou_ - line_1], splitBedBes(ref S), sayDeBColorBedeh, sayDeFColorBedeh);
                 say(arrBed_4[lou_ - line_1], splitBedBes(ref S), sayDeBColorBedeh, sayDeFColorBedeh);
 
-                S = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.bds.ToString()]);
+                S = clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.bestanColumn.ColumnName]);
 
                 say(arrBes_1[lou_ - line_1], splitBedBes(ref S), sayDeBColorBestan, sayDeFColorBestan);
                 say(arrBes_2[lou_ - line_1], splitBedBes(ref S), sayDeBColorBestan, sayDeFColorBestan);
                 say(arrBes_3[lou_ - line_1], splitBedBes(ref S), sayDeBColorBestan, sayDeFColorBestan);
                 say(arrBes_4[lou_ - line_1], splitBedBes(ref S), sayDeBColorBestan, sayDeFColorBestan);
 
-                say(arrNameHesab_Sharh[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.onvan_moin.ToString()], sayDeBColorOnvan, sayDeFColorOnvan); //'نام حساب
+                say(arrNameHesab_Sharh[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.onvanColumn.ColumnName], sayDeBColorOnvan, sayDeFColorOnvan); //'نام حساب
 
-                say(arrNameHesab_Sharh[lou_ + 1 - line_1], DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.comment.ToString()], sayDeBColorSahrh, sayDeFColorSahrh);
+                say(arrNameHesab_Sharh[lou_ + 1 - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.sharhColumn.ColumnName], sayDeBColorSahrh, sayDeFColorSahrh);
                 // A "*" marks a line whose sharh_s holds more than blanks.
-                if (clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.sharh_s.ToString()]).Trim() != string.Empty) arrSharhSetarh[lou_ - line_1].Text = "*"; else arrSharhSetarh[lou_ - line_1].Text = string.Empty;
+                if (clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.Star_SharhColumn.ColumnName]).Trim() != string.Empty) arrSharhSetarh[lou_ - line_1].Text = "*"; else arrSharhSetarh[lou_ - line_1].Text = string.Empty;
 
                 arrISGhanone[lou_ - line_1].Checked = clsMath.val_bool((object)clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.IsGhanone.ToString()]));
 
@@ -88,10 +88,10 @@ namespace Zalmerex
                 // showing the last row drawn.
                 say(labSharhChek, SharhChek(lli_), sayBColorSharhChek, sayFColorSharhChek); //'اطلاعات اضافي سند
 
-                say(LabOnvanThrong, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.AttributeAsal.ToString()]), sayBColorCCode, sayFColorCCode);
-                say(labOnvanKol, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.AttributeKol.ToString()]), sayBColorCCode, sayFColorCCode);
-                say(labOnvanMoin, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.AttributeMoin.ToString()]), sayBColorCCode, sayFColorCCode);
-                say(labOnvanCode, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][IDColumnDtRoozInSanad.AttributeCode.ToString()]), sayBColorCCode, sayFColorCCode);
+                say(LabOnvanThrong, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.onvanThrongColumn.ColumnName]), sayBColorCCode, sayFColorCCode);
+                say(labOnvanKol, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.onvanKolColumn.ColumnName]), sayBColorCCode, sayFColorCCode);
+                say(labOnvanMoin, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.onvanMoinColumn.ColumnName]), sayBColorCCode, sayFColorCCode);
+                say(labOnvanCode, clsStaticFunction.ToStringNull(DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.onvanTafzil1Column.ColumnName]), sayBColorCCode, sayFColorCCode);
 
 
                 lli_++;
@@ -205,58 +205,58 @@ namespace Zalmerex
 
                 // The account code goes to the debit side only when the debit amount is above
                 // zero, and to the credit side the same way. If both amounts are positive, l_Value
-                // takes the credit amount. For example, bdh 0, bds 5000 and cod_hes 1101 give
+                // takes the credit amount. For example, bedeh 0, bestan 5000 and code 1101 give
                 // l_value_bed 0, l_Value_bes 1101 and l_Value 5000. If both are zero, both codes
                 // are 0 and the value is 0.
-                long l_value_bed = (clsMath.val_long(dr[IDColumnDtRoozInSanad.bdh.ToString()]) > 0) ?
-                     clsMath.val_long(dr[IDColumnDtRoozInSanad.cod_hes.ToString()]) : 0;
-                long l_Value_bes = (clsMath.val_long(dr[IDColumnDtRoozInSanad.bds.ToString()]) > 0) ?
-                  clsMath.val_long(dr[IDColumnDtRoozInSanad.cod_hes.ToString()]) : 0;
-                long l_Value = (clsMath.val_long(dr[IDColumnDtRoozInSanad.bds.ToString()]) > 0) ?
-                   clsMath.val_long(dr[IDColumnDtRoozInSanad.bds.ToString()]) : clsMath.val_long(dr[IDColumnDtRoozInSanad.bdh.ToString()]);
-                string ls_Value = dr[IDColumnDtRoozInSanad.comment.ToString()].ToStringNull();
-                string ls_sharh_s = dr[IDColumnDtRoozInSanad.sharh_s.ToString()].ToStringNull();
+                long l_value_bed = (clsMath.val_long(dr[DstBodySanad.rooz.bedehColumn.ColumnName]) > 0) ?
+                     clsMath.val_long(dr[DstBodySanad.rooz.codeColumn.ColumnName]) : 0;
+                long l_Value_bes = (clsMath.val_long(dr[DstBodySanad.rooz.bestanColumn.ColumnName]) > 0) ?
+                  clsMath.val_long(dr[DstBodySanad.rooz.codeColumn.ColumnName]) : 0;
+                long l_Value = (clsMath.val_long(dr[DstBodySanad.rooz.bestanColumn.ColumnName]) > 0) ?
+                   clsMath.val_long(dr[DstBodySanad.rooz.bestanColumn.ColumnName]) : clsMath.val_long(dr[DstBodySanad.rooz.bedehColumn.ColumnName]);
+                string ls_Value = dr[DstBodySanad.rooz.sharhColumn.ColumnName].ToStringNull();
+                string ls_sharh_s = dr[DstBodySanad.rooz.Star_SharhColumn.ColumnName].ToStringNull();
                 bool isghanone = clsMath.val_bool((object)dr[IDColumnDtRoozInSanad.IsGhanone.ToString()].ToStringNull());
 
                 // 'Level
-                stuMoin.TAfloat = clsMath.val_int(dr[IDColumnDtRoozInSanad.TAfloat_Moin.ToString()]);
-                stuMoin.CodeAfloat = clsMath.val_int(dr[IDColumnDtRoozInSanad.CodeAfloat_Moin.ToString()]);
-                stuMoin.Level1 = dr[IDColumnDtRoozInSanad.dislevel_Moin.ToString()].ToStringNull();
-                stuMoin.Level2 = dr[IDColumnDtRoozInSanad.codLev2_Moin.ToString()].ToStringNull();
-                stuMoin.Level3 = dr[IDColumnDtRoozInSanad.codLev3_Moin.ToString()].ToStringNull();
-                stuMoin.nameLevelAfloat = dr[IDColumnDtRoozInSanad.NameConcatLevel1.ToString()].ToStringNull();
-                stuMoin.IDLevelAfloat = clsMath.val_int(dr[IDColumnDtRoozInSanad.AttributeConcat_Moin.ToString()]);
-                stuMoin.codeConcat = dr[IDColumnDtRoozInSanad.codeConcatLevel1.ToString()].ToStringNull();
+                stuMoin.TAfloat = clsMath.val_int(dr[DstBodySanad.rooz.TALevel1Column.ColumnName]);
+                stuMoin.CodeAfloat = clsMath.val_int(dr[DstBodySanad.rooz.CALevel1Column.ColumnName]);
+                stuMoin.Level1 = dr[DstBodySanad.rooz.L1Level1Column.ColumnName].ToStringNull();
+                stuMoin.Level2 = dr[DstBodySanad.rooz.L2Level1Column.ColumnName].ToStringNull();
+                stuMoin.Level3 = dr[DstBodySanad.rooz.L3Level1Column.ColumnName].ToStringNull();
+                stuMoin.nameLevelAfloat = dr[DstBodySanad.rooz.nameLevel1Column.ColumnName].ToStringNull();
+                stuMoin.IDLevelAfloat = clsMath.val_int(dr[DstBodySanad.rooz.ID_Level1Column.ColumnName]);
+                stuMoin.codeConcat = dr[DstBodySanad.rooz.CConcatLevel1Column.ColumnName].ToStringNull();
                 stuMoin.nameTypeLevelAfloat =
-                     dr[IDColumnDtRoozInSanad.typeLevel1.ToString()].ToStringNull();
+                     dr[DstBodySanad.rooz.OnvanLevel1Column.ColumnName].ToStringNull();
 
 
 
-                stuKol.TAfloat = clsMath.val_int(dr[IDColumnDtRoozInSanad.TAfloat_Kol.ToString()]);
-                stuKol.CodeAfloat = clsMath.val_int(dr[IDColumnDtRoozInSanad.CodeAfloat_Kol.ToString()]);
-                stuKol.Level1 = dr[IDColumnDtRoozInSanad.dislevel_Kol.ToString()].ToStringNull();
-                stuKol.Level2 = dr[IDColumnDtRoozInSanad.codLev2_Kol.ToString()].ToStringNull();
-                stuKol.Level3 = dr[IDColumnDtRoozInSanad.codLev3_Kol.ToString()].ToStringNull();
-                stuKol.nameLevelAfloat = dr[IDColumnDtRoozInSanad.NameConcatLevel2.ToString()].ToStringNull();
-                stuKol.IDLevelAfloat = clsMath.val_int(dr[IDColumnDtRoozInSanad.AttributeConcat_Kol.ToString()]);
-                stuKol.codeConcat = dr[IDColumnDtRoozInSanad.codeConcatLevel2.ToString()].ToStringNull();
+                stuKol.TAfloat = clsMath.val_int(dr[DstBodySanad.rooz.TALevel2Column.ColumnName]);
+                stuKol.CodeAfloat = clsMath.val_int(dr[DstBodySanad.rooz.CALevel2Column.ColumnName]);
+                stuKol.Level1 = dr[DstBodySanad.rooz.L1Level2Column.ColumnName].ToStringNull();
+                stuKol.Level2 = dr[DstBodySanad.rooz.L2Level2Column.ColumnName].ToStringNull();
+                stuKol.Level3 = dr[DstBodySanad.rooz.L3Level2Column.ColumnName].ToStringNull();
+                stuKol.nameLevelAfloat = dr[DstBodySanad.rooz.nameLevel2Column.ColumnName].ToStringNull();
+                stuKol.IDLevelAfloat = clsMath.val_int(dr[DstBodySanad.rooz.ID_Level2Column.ColumnName]);
+                stuKol.codeConcat = dr[DstBodySanad.rooz.CConcatLevel2Column.ColumnName].ToStringNull();
                 stuKol.nameTypeLevelAfloat =
-                     dr[IDColumnDtRoozInSanad.typeLevel2.ToString()].ToStringNull();
+                     dr[DstBodySanad.rooz.OnvanLevel2Column.ColumnName].ToStringNull();
 
 
 
                 // These columns are read by position through val_intEnum, so the enum value must
                 // equal the column index in rooz. The other levels are read by column name.
-                stuCol.TAfloat = clsMath.val_int(dr[clsMath.val_intEnum(IDColumnDtRoozInSanad.TAfloat_Col)]);
-                stuCol.CodeAfloat = clsMath.val_int(dr[clsMath.val_intEnum(IDColumnDtRoozInSanad.CodeAfloat_Col)]);
-                stuCol.Level1 = dr[clsMath.val_intEnum(IDColumnDtRoozInSanad.dislevel_Col)].ToStringNull();
-                stuCol.Level2 = dr[clsMath.val_intEnum(IDColumnDtRoozInSanad.codLev2_Col)].ToStringNull();
-                stuCol.Level3 = dr[clsMath.val_intEnum(IDColumnDtRoozInSanad.codLev3_Col)].ToStringNull();
-                stuCol.nameLevelAfloat = dr[IDColumnDtRoozInSanad.NameConcatLevel3.ToString()].ToStringNull();
-                stuCol.IDLevelAfloat = clsMath.val_int(dr[IDColumnDtRoozInSanad.AttributeConcat_Col.ToString()]);
-                stuCol.codeConcat = dr[IDColumnDtRoozInSanad.codeConcatLevel3.ToString()].ToStringNull();
+                stuCol.TAfloat = clsMath.val_int(dr[DstBodySanad.rooz.TALevel3Column.ColumnName]);
+                stuCol.CodeAfloat = clsMath.val_int(dr[DstBodySanad.rooz.CALevel3Column.ColumnName]);
+                stuCol.Level1 = dr[DstBodySanad.rooz.L1Level3Column.ColumnName].ToStringNull();
+                stuCol.Level2 = dr[DstBodySanad.rooz.L2Level3Column.ColumnName].ToStringNull();
+                stuCol.Level3 = dr[DstBodySanad.rooz.L3Level3Column.ColumnName].ToStringNull();
+                stuCol.nameLevelAfloat = dr[DstBodySanad.rooz.nameLevel3Column.ColumnName].ToStringNull();
+                stuCol.IDLevelAfloat = clsMath.val_int(dr[DstBodySanad.rooz.ID_Level3Column.ColumnName]);
+                stuCol.codeConcat = dr[DstBodySanad.rooz.CConcatLevel3Column.ColumnName].ToStringNull();
                 stuCol.nameTypeLevelAfloat =
-                     dr[IDColumnDtRoozInSanad.typeLevel3.ToString()].ToStringNull();
+                     dr[DstBodySanad.rooz.OnvanLevel3Column.ColumnName].ToStringNull();
 
                 Zalmerex.Utilities.StruPkChek objStruPkChek = new Zalmerex.Utilities.StruPkChek();
                 long l_id_My_Self_Sanad = -1;

@@ -95,21 +95,21 @@ namespace Zalmerex
             {
                 say(arrRadif[lou_ - line_1], clsMath.val_int(this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.radif).ToString()]).ToString(), this.sayDeBColorRadif, this.sayDeFColorRadif);
                 say(arrCodeHesab[lou_ - line_1], FoxPro.sttr_hes(clsMath.val_long(this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Code).ToString()])), this.sayDeBColorCode, this.sayDeFColorCode);
-                say(arrNameHesab_Sharh[lou_ - line_1], this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.NamehesabSharh).ToString()], this.sayDeBColorOnvan, this.sayDeFColorOnvan);
-                say(arrLevel1[lou_ - line_1], this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.level1).ToString()], this.sayDeBColorlevel1, this.sayDeFColorlevel1);
+                say(arrNameHesab_Sharh[lou_ - line_1], this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.onvanColumn.ColumnName], this.sayDeBColorOnvan, this.sayDeFColorOnvan);
+                say(arrLevel1[lou_ - line_1], this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.CConcatLevel1Column.ColumnName], this.sayDeBColorlevel1, this.sayDeFColorlevel1);
                 // The level name and header labels are single controls, not per-line arrays, so
                 // after the loop they show the last drawn row.
-                say(labNameConcatLevel1, this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Level1NameConcat).ToString()], sayBColorNLevel1, sayFColorNLevel1);
-                say(lblHeaderLevel1, this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Level1Header).ToString()], this.sayBColorHeaderLevel1, this.sayFColorHeaderLevel1);
-                say(labOnvanColLevel1, this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Level1Header).ToString()], this.sayBColorHeader2Level1, this.sayFColorHeader2Level1);
-                say(arrLevel2[lou_ - line_1], this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.level2).ToString()], this.sayDeBColorlevel2, this.sayDeFColorlevel2);
-                say(labNameConcatLevel2, this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Level2NameConcat).ToString()], sayBColorNLevel2, sayFColorNLevel2);
-                say(lblHeaderLevel2, this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Level2Header).ToString()], this.sayBColorHeaderLevel2, this.sayFColorHeaderLevel2);
-                say(labOnvanColLevel2, this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Level2Header).ToString()], this.sayBColorHeader2Level2, this.sayFColorHeader2Level2);
-                say(arrLevel3[lou_ - line_1], this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.level3).ToString()], this.sayDeBColorlevel3, this.sayDeFColorlevel3);
-                say(labNameConcatLevel3, this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Level3NameConcat).ToString()], sayBColorNLevel3, sayFColorNLevel3);
-                say(lblHeaderLevel3, this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Level3Header).ToString()], this.sayBColorHeaderLevel3, this.sayFColorHeaderLevel3);
-                say(labOnvanColLevel3, this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Level3Header).ToString()], this.sayBColorHeader2Level3, this.sayFColorHeader2Level3);
+                say(labNameConcatLevel1, this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.nameLevel1Column.ColumnName], sayBColorNLevel1, sayFColorNLevel1);
+                say(lblHeaderLevel1, this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], this.sayBColorHeaderLevel1, this.sayFColorHeaderLevel1);
+                say(labOnvanColLevel1, this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.OnvanLevel1Column.ColumnName], this.sayBColorHeader2Level1, this.sayFColorHeader2Level1);
+                say(arrLevel2[lou_ - line_1], this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.CConcatLevel2Column.ColumnName], this.sayDeBColorlevel2, this.sayDeFColorlevel2);
+                say(labNameConcatLevel2, this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.nameLevel2Column.ColumnName], sayBColorNLevel2, sayFColorNLevel2);
+                say(lblHeaderLevel2, this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], this.sayBColorHeaderLevel2, this.sayFColorHeaderLevel2);
+                say(labOnvanColLevel2, this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.OnvanLevel2Column.ColumnName], this.sayBColorHeader2Level2, this.sayFColorHeader2Level2);
+                say(arrLevel3[lou_ - line_1], this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.CConcatLevel3Column.ColumnName], this.sayDeBColorlevel3, this.sayDeFColorlevel3);
+                say(labNameConcatLevel3, this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.nameLevel3Column.ColumnName], sayBColorNLevel3, sayFColorNLevel3);
+                say(lblHeaderLevel3, this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], this.sayBColorHeaderLevel3, this.sayFColorHeaderLevel3);
+                say(labOnvanColLevel3, this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.OnvanLevel3Column.ColumnName], this.sayBColorHeader2Level3, this.sayFColorHeader2Level3);
                 // splitBedBes takes tempnum by ref, so each of the four calls gets whatever the
                 // previous call left in it. Keep the arrBed_1 to arrBed_4 order when changing
                 // these lines.
@@ -129,7 +129,7 @@ namespace Zalmerex
                 say(arrNameHesab_Sharh[lou_ + 1 - line_1], this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Sharh).ToString()], this.sayDeBColorSahrh, this.sayDeFColorSahrh);
                 
                 // A star marks a row whose sharhsetarh text is not blank.
-                if (clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.sharhsetarh).ToString()], true).Trim() != string.Empty)
+                if (clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.Star_SharhColumn.ColumnName], true).Trim() != string.Empty)
                 {
                     this.arrSharhSetarh[lou_ - line_1].Text = "*";
                 }
@@ -142,10 +142,10 @@ namespace Zalmerex
 
                 //-------------------------------------------------------
                 say(this.labSharhChek, this.SharhChek(x), this.sayBColorSharhChek, this.sayFColorSharhChek);
-                say(this.LabOnvanThrong, clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Level4NameConcat).ToString()], true), sayBColorCCode, sayFColorCCode);
-                say(this.labOnvanKol, clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.KolOnvan).ToString()], true), sayBColorCCode, sayFColorCCode);
-                say(this.labOnvanMoin, clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.MoinOnvan).ToString()], true), sayBColorCCode, sayFColorCCode);
-                say(this.labOnvanCode, clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.CodeOnvan).ToString()], true), sayBColorCCode, sayFColorCCode);
+                say(this.LabOnvanThrong, clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.onvanThrongColumn.ColumnName], true), sayBColorCCode, sayFColorCCode);
+                say(this.labOnvanKol, clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.onvanKolColumn.ColumnName], true), sayBColorCCode, sayFColorCCode);
+                say(this.labOnvanMoin, clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.onvanMoinColumn.ColumnName], true), sayBColorCCode, sayFColorCCode);
+                say(this.labOnvanCode, clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.onvanTafzil1Column.ColumnName], true), sayBColorCCode, sayFColorCCode);
                 //-------------------------------------------------------
                 x++;
                 if (x > max_i_)
