@@ -62,6 +62,7 @@ namespace Zalmerex
         public int RadioButtonsSelectedIndex
         {
             get { return MainRadioButtons == null ? -1 : MainRadioButtons.FindIndex(rb => rb.Checked); }
+            set { MainRadioButtons[value].Checked = true; }
         }
 
         /// <summary>

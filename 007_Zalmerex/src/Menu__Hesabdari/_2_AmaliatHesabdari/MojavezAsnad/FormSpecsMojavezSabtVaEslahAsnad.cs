@@ -12,7 +12,7 @@ namespace Zalmerex.Menu__Hesabdari._2_AmaliatHesabdari.MojavezAsnad
     /// Parameter panel for the voucher-permission report: choose a date range or a voucher-number
     /// range, and which permission kinds (entry, review, approval) to list.
     /// </summary>
-    class FormSpecsMojavezSabtVaEslahAsnad:FormSpecsParent 
+    partial class FormSpecsMojavezSabtVaEslahAsnad:FormSpecsParent 
     {
         public FormSpecsMojavezSabtVaEslahAsnad(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
             : base(pESetrr, pCurrentUsers)
@@ -174,7 +174,7 @@ namespace Zalmerex.Menu__Hesabdari._2_AmaliatHesabdari.MojavezAsnad
             decimal _max_san_no;
             // The voucher range is filled here too, so it already holds the full first-to-last
             // span if the user switches to it.
-            clsDBRoozHeader.GetMinMaxSan_no(out _min_san_no, out _max_san_no);
+            new clsDBRoozHeader().GetMinMaxSan_no(out _min_san_no, out _max_san_no);
             AzSan_no = _min_san_no;
             TaSan_no = _max_san_no;
 
@@ -241,7 +241,7 @@ namespace Zalmerex.Menu__Hesabdari._2_AmaliatHesabdari.MojavezAsnad
 
                 decimal _min_san_no;
                 decimal _max_san_no;
-                clsDBRoozHeader.GetMinMaxSan_no(out _min_san_no, out _max_san_no);
+                new clsDBRoozHeader().GetMinMaxSan_no(out _min_san_no, out _max_san_no);
 
                 AzSan_no = _min_san_no;
                 TaSan_no = _max_san_no;
@@ -255,7 +255,7 @@ namespace Zalmerex.Menu__Hesabdari._2_AmaliatHesabdari.MojavezAsnad
                 string _max_date;
                 // Switching back to dates likewise resets From and To to the earliest and latest
                 // stored dates.
-                clsDBRoozHeader.GetMinMaxDate(out _min_date, out _max_date);
+                new clsDBRoozHeader().GetMinMaxDate(out _min_date, out _max_date);
 
                 AzTarikh = _min_date;
                 TaTarikh = _max_date;
