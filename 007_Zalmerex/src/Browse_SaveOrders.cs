@@ -71,7 +71,10 @@ namespace Zalmerex
                           {
                               o,
                               customer = db.ordershesabs.Where(h => h.OrderID == o.RecordID).Select(h => (decimal?)h.CustomerCode).FirstOrDefault(),
-                              marketer = db.orderslevels.Where(l => l.OrderID == o.RecordID).Select(l => (long?)l.MarketerCode).FirstOrDefault(),
+                              marketer = (from l in db.orderslevels
+                                          join a in db.levelafloats on l.MarketerCode equals a.IDLevelAfloat
+                                          where l.OrderID == o.RecordID
+                                          select new { a.IDLevelAfloat, a.name, a.CodeAfloat, a.TAfloat }).FirstOrDefault(),
                           }).ToList();
             ListOrders = orders.Select((r, i) => new clsOrders
             {
@@ -79,7 +82,10 @@ namespace Zalmerex
                 RecordID = r.o.RecordID,
                 CustomerCode = (long)(r.customer ?? 0),
                 CustomerName = r.o.CustomerName,
-                MarketerCode = r.marketer ?? 0,
+                MarketerCode = r.marketer != null ? r.marketer.IDLevelAfloat : 0,
+                MarketerName = r.marketer != null ? r.marketer.name : "",
+                MarketerCodeConcat = r.marketer != null ? r.marketer.CodeAfloat.ToString() : "",
+                MarketerTAfloat = r.marketer != null ? r.marketer.TAfloat : 0,
                 OrderDate = r.o.OrderDate,
                 OrderTime = r.o.OrderTime,
                 Description = r.o.Description,
@@ -119,6 +125,15 @@ namespace Zalmerex
                         r.i.RecordID, n + 1, r.i.recIndex, (EnTypeReval)r.i.TypePrice, r.i.Diagonal, r.i.CoefficientDiagonal, r.i.Length, r.i.Width, r.i.Area,
                         r.i.Piece, null, 0, r.i.Parent_RecordID, pCode_Rang: r.i.code_rang)
                     { NameKala = r.name, OrderRecordID = order.RecordID, Packet = r.i.Packet, TypeApproved = r.i.TypeApproved, Selected = true }).ToList();
+                // پرداخت ها و چک هایی که دستیار با سفارش فرستاده و هنوز سند نخورده اند، برای آن که با فاکتور سند بخورند.
+                order.ListPay = (from p in db.orderspays
+                                 where p.OrderID == order.RecordID && p.San_no == null
+                                 select new { p, code = p.orderspayhesabs.Select(h => (decimal?)h.CustomerCode).FirstOrDefault() }).ToList()
+                    .Select(r => new clsViewPay(r.p.RecordID, r.p.PayType, r.p.DateReg, r.p.Price, r.p.Description, order.CustomerCode, order.MarketerCode, order.RecordID)
+                    { CodeNaghd = r.code ?? 0, Mablag = r.p.Price }).ToList();
+                order.ListCheque = db.orderscheques.Where(c => c.OrderID == order.RecordID && c.radif_ch == null).ToList()
+                    .Select(c => new clsViewCheque(c.RecordID, c.ChequeType, c.DateReg, c.ChequeDate, c.ChequeNumber, c.Price, c.AccountNo, c.Description, c.Bank,
+                        order.RecordID, order.CustomerCode, order.MarketerCode, 0)).ToList();
             }
             bndOrderItem.DataSource = order != null ? order.LstOrdersItem : new List<clsOrdersItem>();
             grdOrderItem.DataSource = bndOrderItem;
@@ -301,19 +316,14 @@ namespace Zalmerex
             {
                 ShowItemsOf(order);
                 List<string> lstChangeSave = new List<string>();
-                bool saved = false;
-                SaveOrder(order, ref lstChangeSave, ref saved);
+                bool saved = new clsDBFactor().SaveOrders(clsCnf.___ECalendarType, order, TitleCode, CurrentUsers, ref lstChangeSave, false, true, false,
+                    ESetrr, null, order.OrderDate, 0, order.OrderDate, clsCnf.ISActiveDecimalAmount, clsCnf.___ECalendarType, CodeKF);
                 messages.Add(order.Order_No + ": " + (saved ? UtilitiesMessage.اطلاعات_ثبت_شد : string.Join(" ", lstChangeSave)));
             }
             if (messages.Count > 0)
                 new clsShowMessage().ShowMessages(messages, Text);
             FillOrders();
         }
-
-        /// <summary>
-        /// فاکتور یک سفارش (clsDBFactor.SaveOrders)، در Browse_SaveOrders.Register.cs.
-        /// </summary>
-        partial void SaveOrder(clsOrders order, ref List<string> lstChangeSave, ref bool saved);
 
         void ShowItemsOf(clsOrders order)
         {
