@@ -17,7 +17,7 @@ namespace Zalmerex.DataBaseControlers
         /// The parameters @p0, @p1 ... of a list of values, and the SQL list "(@p0,@p1)" that names
         /// them ("(null)" for an empty list, which matches nothing).
         /// </summary>
-        static string SqlInList<T>(IEnumerable<T> values, string prefix, List<SqlParameter> parameters)
+        internal static string SqlInList<T>(IEnumerable<T> values, string prefix, List<SqlParameter> parameters)
         {
             List<string> names = new List<string>();
             foreach (T v in values)

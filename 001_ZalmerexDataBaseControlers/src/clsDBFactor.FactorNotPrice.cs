@@ -23,15 +23,7 @@ namespace Zalmerex.DataBaseControlers
                 + new FilterSearch<factor>().GetExpSubStation(IDSubstation, "factorheader")
                 + (string.IsNullOrWhiteSpace(codeExp) ? "" : " and " + codeExp);
             if (ListCode != null && ListCode.Count > 0)
-            {
-                List<string> names = new List<string>();
-                for (int i = 0; i < ListCode.Count; i++)
-                {
-                    names.Add("@c" + i);
-                    prms.Add(new SqlParameter("@c" + i, ListCode[i]));
-                }
-                where += " and factor.code_kf in (" + string.Join(",", names) + ")";
-            }
+                where += " and factor.code_kf in " + ClsDBSelects.SqlInList(ListCode, "c", prms);
             if (IDUser > 1)
             {
                 where += " and charindex(N',' + @user + ',', isnull(hesab.OPN, '')) = 0";

@@ -29,15 +29,9 @@ namespace Zalmerex.DataBaseControlers.Class.F_Reports.F_KolVorodkhorojKala
             };
             Action<string, System.Collections.IEnumerable> inList = (column, values) =>
             {
-                List<string> names = new List<string>();
-                if (values != null)
-                    foreach (object value in values)
-                    {
-                        names.Add("@p" + prms.Count);
-                        prms.Add(new SqlParameter("@p" + prms.Count, value));
-                    }
-                if (names.Count > 0)
-                    where.Add(column + " in (" + string.Join(",", names) + ")");
+                List<object> list = values == null ? new List<object>() : values.Cast<object>().ToList();
+                if (list.Count > 0)
+                    where.Add(column + " in " + ClsDBSelects.SqlInList(list, "p" + prms.Count + "_", prms));
             };
             if (!string.IsNullOrWhiteSpace(TaTarikh))
             {
