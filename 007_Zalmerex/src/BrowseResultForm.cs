@@ -32,6 +32,18 @@ namespace Zalmerex
         }
 
         /// <summary>
+        /// ردیف ها در جدول فرم با عنوان title، به صورت گفتگو؛ Escape می بندد.
+        /// </summary>
+        public static void ShowRows(string title, object rows)
+        {
+            using (BrowseResultForm frm = new BrowseResultForm(EnSetrr.هیچکدام, clsPublicVariable.ActiveUser, title, 800, 500) { StartPosition = FormStartPosition.CenterScreen })
+            {
+                frm.dataGridView1.DataSource = rows;
+                frm.ShowDialog();
+            }
+        }
+
+        /// <summary>
         /// ردیف های گزارشی که پنل آن، query، را ساخته است در جدول فرم.
         /// </summary>
         protected void FillFromQuery(string query)

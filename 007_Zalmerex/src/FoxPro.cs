@@ -212,7 +212,7 @@ namespace Zalmerex
             decimal mandeh = 0;
             foreach (DataRow r in dt.Rows)
                 r["mandeh"] = mandeh += clsMath.val_Decimal(r["bedeh"]) - clsMath.val_Decimal(r["bestan"]);
-            ShowRows(UtilitiesMessage.حساب + " " + sttr_hes(code), dt);
+            BrowseResultForm.ShowRows(UtilitiesMessage.حساب + " " + sttr_hes(code), dt);
         }
 
         /// <summary>
@@ -231,7 +231,7 @@ namespace Zalmerex
         public static void tel()
         {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
-            ShowRows(UtilitiesMessage.دفترچه_تلفن, db.tels.OrderBy(p => p.name).ToList()
+            BrowseResultForm.ShowRows(UtilitiesMessage.دفترچه_تلفن, db.tels.OrderBy(p => p.name).ToList()
                 .Select(p => new { p.name, p.code, Tel = string.Join(" - ", p.telmobiles.Select(m => m.Mobile)) }).ToList());
         }
 
@@ -242,24 +242,8 @@ namespace Zalmerex
         {
             string month = clsPublicUtilityVariable.cur_date.Length >= 8 ? clsPublicUtilityVariable.cur_date.Substring(0, 8) : clsPublicUtilityVariable.cur_date;
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
-            ShowRows(UtilitiesMessage.چک, db.chekheaders.Where(p => p.date_ch.StartsWith(month)).OrderBy(p => p.date_ch)
+            BrowseResultForm.ShowRows(UtilitiesMessage.چک, db.chekheaders.Where(p => p.date_ch.StartsWith(month)).OrderBy(p => p.date_ch)
                 .Select(p => new { p.date_ch, p.number, p.mablag, p.d_p, p.sh_hesab, p.shobe, p.mem }).ToList());
-        }
-
-        /// <summary>
-        /// ردیف ها در جدولی فقط خواندنی با عنوان title؛ Escape می بندد.
-        /// </summary>
-        static void ShowRows(string title, object rows)
-        {
-            using (Fennotro9Form frm = new Fennotro9Form { Text = title, RightToLeft = RightToLeft.Yes, KeyPreview = true,
-                StartPosition = FormStartPosition.CenterScreen, Width = 800, Height = 500 })
-            {
-                DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false,
-                    AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, RightToLeft = RightToLeft.Yes, DataSource = rows };
-                frm.Controls.Add(grid);
-                frm.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) frm.Close(); };
-                frm.ShowDialog();
-            }
         }
 
         /// <summary>
