@@ -789,7 +789,6 @@ namespace Zalmerex.Utilities
         non = هیچکدام,
         LoadReturn = 5,
         IsWebAssistant_1 = 6,
-        Checked = بررسی_تنظیمات,
     }
 
     /// <summary>
