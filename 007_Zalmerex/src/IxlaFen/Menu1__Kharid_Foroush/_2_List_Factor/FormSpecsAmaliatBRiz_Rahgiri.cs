@@ -16,7 +16,7 @@ using Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor;
 
 namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
 {
-    public class FormSpecsAmaliatBRiz_Rahgiri : FormSpecsParent
+    public partial class FormSpecsAmaliatBRiz_Rahgiri : FormSpecsParent
     {
         /// <summary>The lists this panel reads are keyed by its own job number.</summary>
         public FormSpecsAmaliatBRiz_Rahgiri(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
@@ -45,7 +45,6 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
         FormSpecs formSpecs18;
         FormSpecs formSpecs19;
         FormSpecs formSpecs20;
-        DataTable dtSelected;
         Fennotro9TextBox txtNoeFactor;
         Label labNoeFactor;
 
@@ -202,7 +201,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
                 // A type filter is only passed for sale or purchase screens (1527 or the
                 // purchases-done value). Every other screen passes "" so that all invoice types
                 // are offered.
-                dtSelected = objSelects.factorType(CurrentUsers, 0, condition, enFactor == EN_Factor.انتخاب_همه ? "" : enFactor.ToString());
+                dtSelected = objSelects.factorType(CurrentUsers, 0, cond, enFactor == EN_Factor.انتخاب_همه ? "" : enFactor.ToString());
                 // If the picker returns no rows, the current selection and label stay unchanged.
                 if (dtSelected.Rows.Count == 0)
                 {
@@ -246,7 +245,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
                 EN_Factor enFactor = ((int)ESetrr == 1527) ? EN_Factor.فاکتور_فروش : (int)ESetrr == (int)EnSetrr.خریدهای_انجام_شده ? EN_Factor.فاکتور_خرید : EN_Factor.انتخاب_همه;
                 if ((int)ESetrr != (int)EnSetrr.MojoodiKalaDar_YekPaye && (int)ESetrr != (int)EnSetrr.MojoodiKala_YekPaye_Kol)
                 {
-                    dtSelected = objSelects.factorType(CurrentUsers, 0, condition, enFactor == EN_Factor.انتخاب_همه ? "" : enFactor.ToString());
+                    dtSelected = objSelects.factorType(CurrentUsers, 0, cond, enFactor == EN_Factor.انتخاب_همه ? "" : enFactor.ToString());
                     if (dtSelected.Rows.Count == 0)
                     {
                         return;
@@ -532,8 +531,8 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
                 openingForm = new Browse_RahgiriWithLevelafloat(
                     ESetrr, CurrentUsers,
                     codeTitle, nameTitle,
-                    CodeHesab, ListCodeGorouhKala, ListCodeKala, ViewUCLevelKala, CodeAnbar, ExpLevelAfloat,
-                    TitleExpLevelAfloat,
+                    CodeHesab, ListCodeGorouhKala, ListCodeKala, ViewUCLevelKala, CodeAnbar, GetExpLevelAfloat_First,
+                    TitleLevelAfloat_First,
                     m_gazFactor,
                     m_taFactor,
                      m_gazTarikh,
