@@ -25,7 +25,7 @@ namespace Zalmerex
         /// mainText2 and labelText2 go to the second check box, the "to" box or the second label,
         /// listTexts to radio buttons and combos, noOfRadios to the radio grid height.
         /// </summary>
-        public FormSpecs(ControlTypes controlType, string mainText, string labelText = "", string titleText = "", string labelText2 = "", string mainText2 = "", ControlDataTypes cdt = ControlDataTypes.Simple, List<string> listTexts = null, int noOfRadios = 0, bool fromToCheckBoxSelected = true)
+        public FormSpecs(ControlTypes controlType, string mainText, string labelText = "", string titleText = "", string labelText2 = "", string mainText2 = "", ControlDataTypes cdt = ControlDataTypes.Simple, List<string> listTexts = null, int noOfRadios = 0, bool fromToCheckBoxSelected = true, bool _IsVisible = true)
         {
             MainText = mainText;
             LabelText = labelText;
@@ -36,8 +36,8 @@ namespace Zalmerex
             ControlDataType = cdt;
             ListTexts = listTexts;
             FromToCheckBoxSelected = fromToCheckBoxSelected;
-            // A new row starts visible; changeItemsVisiblity is what later changes this flag.
-            IsVisible = true;
+            // A new row starts visible unless _IsVisible says otherwise; changeItemsVisiblity is what later changes this flag.
+            IsVisible = _IsVisible;
             NoOfRadioButtons = noOfRadios;
 
             // Each type that has more than one control wraps them in a FlowLayoutPanel with

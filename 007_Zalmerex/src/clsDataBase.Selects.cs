@@ -106,8 +106,9 @@ namespace Zalmerex
                 bool showForm = true, bool multiSelect = false, EnPresentStateSelectHesab Presentstate = EnPresentStateSelectHesab.All,
                 EnTypeOlaviat typeOlaviat = EnTypeOlaviat.None, int codeTitle = 0, bool isF12 = false,
                 EnCallSelectHesab callType = EnCallSelectHesab.non, bool checkCode = true, int idSubstation = -1,
-                EnTypeThrongHesab typeThrongHesab = default(EnTypeThrongHesab))
+                EnTypeThrongHesab typeThrongHesab = default(EnTypeThrongHesab), bool selectAmalTable = false)
             {
+                // selectAmalTable (پنل فروش ویزیتور آن را false می دهد): حساب در هر دو حال از viewhesab خوانده می شود.
                 List<viewhesab> lst;
                 bool found = selectHesab(out lst, code, CurrentUsers, _fltrhesab, showForm, false, Presentstate, typeOlaviat, codeTitle,
                     isF12, callType, checkCode, idSubstation, typeThrongHesab);

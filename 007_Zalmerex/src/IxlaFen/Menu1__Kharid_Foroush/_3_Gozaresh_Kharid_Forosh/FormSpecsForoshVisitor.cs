@@ -373,8 +373,8 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._3_Gozaresh_Kharid_Forosh
                 // The product search is narrowed to the groups already chosen, so the group box
                 // should be filled first.
                 var dt = objSelects.selectKala(CurrentUsers,EnSetrr.Archive, clsMath.val_int(textEdit),
-                    detailListCala: Zalmerex.Utilities.clsCnf.DetailListCala,
-                    formState: FormState.Default, filterCala: EnFilterCala.Active, codeGorouhKala: ListCodeGorouhKala);
+                    EShowDetail: Zalmerex.Utilities.clsCnf.DetailListCala,
+                    State: FormState.Default, EFilterCala: EnFilterCala.Active, ListCodeGorouhKala: ListCodeGorouhKala);
 
                 // One match fills the box and label. Several matches clear the box and leave all
                 // of them in ListCodeKala, with their codes joined by "-" in the label.
