@@ -178,12 +178,17 @@ namespace Zalmerex
             foreach (DstFactor.roozRow r in dstSave.rooz.Where(p => p.RowState != System.Data.DataRowState.Deleted
                 && (clsMath.val_Decimal(p[dstSave.rooz.codeColumn]) == 0 || clsMath.val_Decimal(p[dstSave.rooz.bedehColumn]) + clsMath.val_Decimal(p[dstSave.rooz.bestanColumn]) == 0)).ToList())
                 r.Delete();
+            // The screen clears and refills its rows (sorting, inserting), so the rows are all
+            // written again in place of those stored under the number the voucher was read with.
+            dstSave.rooz.AcceptChanges();
+            new clsDBRooz().SetRowStateAdd(dstSave.rooz);
             Event_ID = clsDAL.GetEvent(EvtType, clsPublicVariable.ActiveUser.ID, true);
             clsChangeSave ChangeSave = new clsChangeSave();
             int max_SH_TTL = 0, parent_factor = 0;
             clsDAL._BeginTransaction(true);
             try
             {
+                new clsDBRooz().DELETE(old_no);
                 if (!new clsDBTransaction().Insert_Tran_Factor(clsCnf.___ECalendarType, ref Event_ID, EvtType, dstSave, ref ChangeSave, ref max_SH_TTL, 0, ref parent_factor,
                     clsPublicVariable.ActiveUser.ID, true, clsCnf.ISActiveDecimalAmount))
                     throw new Exception(string.Join("\r\n", new clsDBCommon().GetChangeSaveList(ChangeSave, true, true, true, true, true, true)));
