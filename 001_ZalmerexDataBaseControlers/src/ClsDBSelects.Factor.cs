@@ -30,8 +30,8 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
-        /// Loads documents (sanad) into dst: their headers into roozheader and their rows into
-        /// rooz, in the order of recIndex. The document is sanad, or, when sanad is null or 0, those
+        /// Loads documents (sanad) into dst: their headers into roozheader, their users (the stages
+        /// each was registered at) into roozuser and their rows into rooz, in the order of recIndex. The document is sanad, or, when sanad is null or 0, those
         /// that the factor kh_for/factor posted (factorroozh). With SandRec only that row of a
         /// document is loaded. WinCurrYear, anbar_ser, d_p, Operator, ModeAmalkard, kh_cala,
         /// RefAktiv and AND_OR do not change the rows. Returns false when there is no such document.
@@ -58,6 +58,9 @@ namespace Zalmerex.DataBaseControlers
             DataTable dtHeader = new DataTable();
             clsDAL._Select(ref dtHeader, "select * from roozheader where San_no in " + inList + " order by San_no",
                 pParameters: parameters.Select(p => new SqlParameter(p.ParameterName, p.Value)).ToArray());
+            DataTable dtUsers = new DataTable();
+            clsDAL._Select(ref dtUsers, "select * from roozuser where San_no in " + inList,
+                pParameters: parameters.Select(p => new SqlParameter(p.ParameterName, p.Value)).ToArray());
             if (SandRec != null)
                 parameters.Add(new SqlParameter("@Radif", SandRec.Radif));
             DataTable dtRows = new DataTable();
@@ -65,6 +68,7 @@ namespace Zalmerex.DataBaseControlers
                 pParameters: parameters.ToArray());
             dst.roozheader.Merge(dtHeader, false, MissingSchemaAction.Ignore);
             dst.rooz.Merge(dtRows, false, MissingSchemaAction.Ignore);
+            dst.roozuser.Merge(dtUsers, false, MissingSchemaAction.Ignore);
             return dtRows.Rows.Count > 0 || dtHeader.Rows.Count > 0;
         }
 
