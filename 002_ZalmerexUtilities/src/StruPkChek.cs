@@ -11,5 +11,7 @@ namespace Zalmerex.Utilities
         /// <summary>The cheque operation (vos_pas) of the row.</summary>
         public int vos_pas;
         public string mem;
+        /// <summary>The cheque's number.</summary>
+        public long numer;
     }
 }

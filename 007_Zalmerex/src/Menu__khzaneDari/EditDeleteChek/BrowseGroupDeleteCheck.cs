@@ -79,35 +79,35 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
             var lst=new List<ListCombo>();
              if (rbCheckDaryafti.Checked)
             {
-                lst.Add(new ListCombo{ ID = EnAmaliatChek.None.Val_Int(), Name = objUTCheckHeader.OnvanAmaliatChek(EnD_P.Daryafti,EnAmaliatChek.None) });
-                lst.Add(new ListCombo{ ID = EnAmaliatChek.DaryaftVosol.Val_Int(), Name = EnAmaliatChek.DaryaftVosol.GetNameESetrr() });
-                lst.Add(new ListCombo { ID = EnAmaliatChek.BargashtPasAzVosol.Val_Int(), Name = EnAmaliatChek.BargashtPasAzVosol.GetNameESetrr() });
-                lst.Add(new ListCombo{ ID = EnAmaliatChek.EkhtarTahsili.Val_Int(), Name = EnAmaliatChek.EkhtarTahsili.GetNameESetrr()});
-                lst.Add(new ListCombo { ID = EnAmaliatChek.HazineOuzatSanad.Val_Int(), Name = EnAmaliatChek.HazineOuzatSanad.GetNameESetrr() });
-                lst.Add(new ListCombo { ID = EnAmaliatChek.EkhtarTaAsnadPardakhtani.Val_Int(), Name = EnAmaliatChek.EkhtarTaAsnadPardakhtani.GetNameESetrr() });
-                lst.Add(new ListCombo { ID = EnAmaliatChek.BedehKararDadan.Val_Int(), Name = EnAmaliatChek.BedehKararDadan.GetNameESetrr() });
-                lst.Add(new ListCombo { ID = EnAmaliatChek.Bargasht.Val_Int(), Name = EnAmaliatChek.Bargasht.GetNameESetrr() });
-                lst.Add(new ListCombo { ID = EnAmaliatChek.BestanKararDadan.Val_Int(), Name = EnAmaliatChek.BestanKararDadan.GetNameESetrr() });
+                lst.Add(new ListCombo{ ID = EnAmaliatChek.None.val_intEnum(), Name = objUTCheckHeader.OnvanAmaliatChek(EnD_P.Daryafti,EnAmaliatChek.None) });
+                lst.Add(new ListCombo{ ID = EnAmaliatChek.DaryaftVosol.val_intEnum(), Name = EnAmaliatChek.DaryaftVosol.GetNameESetrr() });
+                lst.Add(new ListCombo { ID = EnAmaliatChek.BargashtPasAzVosol.val_intEnum(), Name = EnAmaliatChek.BargashtPasAzVosol.GetNameESetrr() });
+                lst.Add(new ListCombo{ ID = EnAmaliatChek.EkhtarTahsili.val_intEnum(), Name = EnAmaliatChek.EkhtarTahsili.GetNameESetrr()});
+                lst.Add(new ListCombo { ID = EnAmaliatChek.HazineOuzatSanad.val_intEnum(), Name = EnAmaliatChek.HazineOuzatSanad.GetNameESetrr() });
+                lst.Add(new ListCombo { ID = EnAmaliatChek.EkhtarTaAsnadPardakhtani.val_intEnum(), Name = EnAmaliatChek.EkhtarTaAsnadPardakhtani.GetNameESetrr() });
+                lst.Add(new ListCombo { ID = EnAmaliatChek.BedehKararDadan.val_intEnum(), Name = EnAmaliatChek.BedehKararDadan.GetNameESetrr() });
+                lst.Add(new ListCombo { ID = EnAmaliatChek.Bargasht.val_intEnum(), Name = EnAmaliatChek.Bargasht.GetNameESetrr() });
+                lst.Add(new ListCombo { ID = EnAmaliatChek.BestanKararDadan.val_intEnum(), Name = EnAmaliatChek.BestanKararDadan.GetNameESetrr() });
                 ED_P = EnD_P.Daryafti;
             }
             else if (rbCheckPardakhti.Checked)
             {
-                lst.Add(new ListCombo{ ID = EnAmaliatChek.None.Val_Int(), Name = objUTCheckHeader.OnvanAmaliatChek(EnD_P.Pardakhti,EnAmaliatChek.None) });
-                lst.Add(new ListCombo{ ID = EnAmaliatChek.PardakhtSanad.Val_Int(), Name = EnAmaliatChek.PardakhtSanad.GetNameESetrr() });
-                lst.Add(new ListCombo { ID = EnAmaliatChek.TasviehSanadi.Val_Int(), Name = EnAmaliatChek.TasviehSanadi.GetNameESetrr() });
-                lst.Add(new ListCombo{ ID = EnAmaliatChek.EkhtarPardakhti.Val_Int(), Name = EnAmaliatChek.EkhtarPardakhti.GetNameESetrr() });
+                lst.Add(new ListCombo{ ID = EnAmaliatChek.None.val_intEnum(), Name = objUTCheckHeader.OnvanAmaliatChek(EnD_P.Pardakhti,EnAmaliatChek.None) });
+                lst.Add(new ListCombo{ ID = EnAmaliatChek.PardakhtSanad.val_intEnum(), Name = EnAmaliatChek.PardakhtSanad.GetNameESetrr() });
+                lst.Add(new ListCombo { ID = EnAmaliatChek.TasviehSanadi.val_intEnum(), Name = EnAmaliatChek.TasviehSanadi.GetNameESetrr() });
+                lst.Add(new ListCombo{ ID = EnAmaliatChek.EkhtarPardakhti.val_intEnum(), Name = EnAmaliatChek.EkhtarPardakhti.GetNameESetrr() });
                 ED_P = EnD_P.Pardakhti;
             }
             else if (rbCheckDaryaftiEntezami.Checked)
             {
-                lst.Add(new ListCombo{ ID = EnAmaliatChek.None.Val_Int(), Name = objUTCheckHeader.OnvanAmaliatChek(EnD_P.DaryaftiEntezami, EnAmaliatChek.None) });
-                lst.Add(new ListCombo{ ID = EnAmaliatChek.DaryaftVosoleEntezami.Val_Int(), Name = EnAmaliatChek.DaryaftVosoleEntezami.GetNameESetrr() });
+                lst.Add(new ListCombo{ ID = EnAmaliatChek.None.val_intEnum(), Name = objUTCheckHeader.OnvanAmaliatChek(EnD_P.DaryaftiEntezami, EnAmaliatChek.None) });
+                lst.Add(new ListCombo{ ID = EnAmaliatChek.DaryaftVosoleEntezami.val_intEnum(), Name = EnAmaliatChek.DaryaftVosoleEntezami.GetNameESetrr() });
                 ED_P = EnD_P.DaryaftiEntezami;
             }
             else if (rbCheckPardakhtiEntezami.Checked)
             {
-                lst.Add(new ListCombo { ID = EnAmaliatChek.None.Val_Int(), Name = objUTCheckHeader.OnvanAmaliatChek(EnD_P.PardakhtiEntezami, EnAmaliatChek.None) });
-                lst.Add(new ListCombo{ ID = EnAmaliatChek.PardakhtiEntezami.Val_Int(), Name = EnAmaliatChek.PardakhtiEntezami.GetNameESetrr() });
+                lst.Add(new ListCombo { ID = EnAmaliatChek.None.val_intEnum(), Name = objUTCheckHeader.OnvanAmaliatChek(EnD_P.PardakhtiEntezami, EnAmaliatChek.None) });
+                lst.Add(new ListCombo{ ID = EnAmaliatChek.PardakhtiEntezami.val_intEnum(), Name = EnAmaliatChek.PardakhtiEntezami.GetNameESetrr() });
                 ED_P = EnD_P.PardakhtiEntezami;
             }
             // Display and value members are set before DataSource so that binding picks them up on
@@ -176,7 +176,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
             }
             else
             {
-                // SelectedValue holds the Val_Int of the enum, so the cast restores the operation
+                // SelectedValue holds the val_intEnum of the enum, so the cast restores the operation
                 // chosen in fillCombos.
                 EAmaliatChek=(EnAmaliatChek)cmbNoeAmaliatCheck.SelectedValue;
             }
@@ -368,9 +368,9 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
                 // The highest registration level of any row decides the rule. For example, rows at
                 // levels 1 and 3 require a user at level 3 or above.
                 EnUserTypeSabt eUserTypeSabt = (EnUserTypeSabt)lst.Select(p => p.TypeSabt).Max();
-                if (CurrentUsers.TypeSabt < eUserTypeSabt.Val_Int())
+                if (CurrentUsers.TypeSabt < eUserTypeSabt.val_intEnum())
                 {
-                    new clsShowMessage().WaitForKey(UtilitiesMessage.سند_شماره + san_noAmaliat_int.ToString() + " " + obj.GetOnvanEUserTypeSabt(eUserTypeSabt) + UtilitiesMessage.شده_است, UtilitiesMessage.جهت_حذف_ردیف_سند_ابتدا_سند_را_به_حالت + obj.GetOnvanEUserTypeSabt(EnUserTypeSabt.emda_yekbar) + UtilitiesMessage.ببرید_یا_با_کاربر + obj.GetOnvanEUserTypeSabt(eUserTypeSabt) + UtilitiesMessage.وارد_شوید);
+                    new clsShowMessage().WaitForKey(UtilitiesMessage.سند_شماره + san_noAmaliat_int.ToString() + " " + obj.GetOnvanEUserTypeSabt(eUserTypeSabt, false) + UtilitiesMessage.شده_است, UtilitiesMessage.جهت_حذف_ردیف_سند_ابتدا_سند_را_به_حالت + obj.GetOnvanEUserTypeSabt(EnUserTypeSabt.emda_yekbar, false) + UtilitiesMessage.ببرید_یا_با_کاربر + obj.GetOnvanEUserTypeSabt(eUserTypeSabt, true) + UtilitiesMessage.وارد_شوید);
                 // The message names the level the document reached and tells the user either to
                 // move it back to the emda_yekbar state or to sign in as a user of that level.
                 return false;
@@ -561,7 +561,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
            Struct.radif_ch = viewCheck.radif_ch;
            // The d_p code is narrowed to short before being mapped back to the cheque-kind value
            // stored in the key.
-           Struct.TypeChek = new clsUTChekHeader().GetED_P((short)viewCheck.d_p, true);
+           Struct.TypeChek = new clsUTChekHeader().GetED_P(viewCheck.d_p, true);
            Struct.doreh = viewCheck.doreh;
            // The cast to long drops any fractional part of the decimal cheque number.
            Struct.numer = (long)viewCheck.number;
