@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
+using static Zalmerex.Utilities.clsStaticFunction;
 
 namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
 {
