@@ -240,6 +240,8 @@ namespace Zalmerex.PriroTia.TolidMasraf
                 formSpecs_CodeAnbar.DoubleTextEdit.Text = "";
                 formSpecs_CodeAnbar.DoubleLabelControl.Text = "";
             }
+            CodeAnbar = Zalmerex.Utilities.clsMath.val_int(formSpecs_CodeAnbar.DoubleTextEdit.Text);
+            NameAnbar = formSpecs_CodeAnbar.DoubleLabelControl.Text;
         }
         void SetDefault()
         {
