@@ -45,6 +45,21 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
+        /// The rows of the production and consumption factors (title Ttoll) that share a production number (sh_ttl)
+        /// with the factor rows that SelectFactorRows gives for the same filters.
+        /// </summary>
+        public IQueryable<factor> SelectTolidMasrafRows(LinqDataBaseDataContext db, List<decimal> khFors, string azTarikh, string taTarikh,
+            int codeAnbar, List<decimal> ListCodeKala, List<decimal> ListCodeGorouhKala, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3)
+        {
+            List<decimal> shTtls = SelectFactorRows(db, khFors, azTarikh, taTarikh, codeAnbar, null, ListCodeKala, ListCodeGorouhKala, ListIDLevel1, ListIDLevel2, ListIDLevel3)
+                                   .Where(f => f.sh_ttl > 0).Select(f => f.sh_ttl).Distinct().ToList();
+            return from f in db.factors
+                   where shTtls.Contains(f.sh_ttl)
+                         && db.titles.Any(t => t.Code == f.kh_for && (t.Ttoll == (short)EnTtoll.Tolid || t.Ttoll == (short)EnTtoll.Masraf))
+                   select f;
+        }
+
+        /// <summary>
         /// The quantity of each goods in each operation and day: the rows of the operations of dtSelected (column
         /// code; empty: all), of the party codeHesab (0: all), the groups, goods and store (empty or 0: all), the goods
         /// levels of ViewUCLevelKala (a level without choice: all), the factors azFactor to taFactor and the dates

@@ -9,7 +9,7 @@ namespace Zalmerex.PriroTia.OftBar
     /// <summary>
     /// افت بار: هر فاکتور تولید (عنوان با Ttoll تولید) که با فاکتورهای عملیات های DtSelected از azTarikh تا taTarikh
     /// ("" بی حد)، با گروه ها، کالاها، انبار (0: همه) و سطح های شناور برگزیده (فهرست خالی: همه) یک شماره تولید
-    /// (sh_ttl) دارد، با جمع تعداد و مبلغ فاکتور مصرف همان شماره؛ افت، مصرف منهای تولید و درصد آن از مصرف است.
+    /// (sh_ttl) دارد (ClsDBSelects.SelectTolidMasrafRows)، با جمع تعداد و مبلغ فاکتور مصرف همان شماره؛ افت، مصرف منهای تولید و درصد آن از مصرف است.
     /// </summary>
     public class Browse_OftBar : BrowseResultForm
     {
@@ -23,13 +23,10 @@ namespace Zalmerex.PriroTia.OftBar
             {
                 LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
                 ClsDBSelects selects = new ClsDBSelects();
-                List<decimal> shTtls = selects.SelectFactorRows(db, khFors, azTarikh, taTarikh, codeAnbar, null, ListCodeKala, ListCodeGorouhKala, ListIDLevel1, ListIDLevel2, ListIDLevel3)
-                                              .Where(f => f.sh_ttl > 0).Select(f => f.sh_ttl).Distinct().ToList();
-                var linked = (from f in db.factors
+                var linked = (from f in selects.SelectTolidMasrafRows(db, khFors, azTarikh, taTarikh, codeAnbar, ListCodeKala, ListCodeGorouhKala, ListIDLevel1, ListIDLevel2, ListIDLevel3)
                               join h in db.factorheaders on new { f.kh_for, factor = f.factor1 } equals new { h.kh_for, h.factor }
                               join t in db.titles on f.kh_for equals t.Code
                               join a in db.anbars on f.code_cala equals a.code_cala
-                              where shTtls.Contains(f.sh_ttl) && (t.Ttoll == (short)EnTtoll.Tolid || t.Ttoll == (short)EnTtoll.Masraf)
                               orderby f.sh_ttl, h.date, f.factor1, f.radif
                               select new { f.sh_ttl, t.Ttoll, f.factor1, f.kh_for, TitleName = t.Name, h.date, NameKala = a.name, f.tedad, f.price, f.ID_Level1, f.ID_Level2, f.ID_Level3 }).ToList();
                 Dictionary<long, string> levelNames = selects.SelectLevelAfloatNames(db);

@@ -23,13 +23,10 @@ namespace Zalmerex.PriroTia.TolidMasraf
             {
                 LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
                 ClsDBSelects selects = new ClsDBSelects();
-                List<decimal> shTtls = selects.SelectFactorRows(db, khFors, azTarikh, taTarikh, codeAnbar, null, ListCodeKala, ListCodeGorouhKala, ListIDLevel1, ListIDLevel2, ListIDLevel3)
-                                              .Where(f => f.sh_ttl > 0).Select(f => f.sh_ttl).Distinct().ToList();
-                var rows = (from f in db.factors
+                var rows = (from f in selects.SelectTolidMasrafRows(db, khFors, azTarikh, taTarikh, codeAnbar, ListCodeKala, ListCodeGorouhKala, ListIDLevel1, ListIDLevel2, ListIDLevel3)
                             join h in db.factorheaders on new { f.kh_for, factor = f.factor1 } equals new { h.kh_for, h.factor }
                             join t in db.titles on f.kh_for equals t.Code
                             join a in db.anbars on f.code_cala equals a.code_cala
-                            where shTtls.Contains(f.sh_ttl) && (t.Ttoll == (short)EnTtoll.Tolid || t.Ttoll == (short)EnTtoll.Masraf)
                             orderby f.sh_ttl, t.Ttoll, h.date, f.factor1, f.radif
                             select new { f.sh_ttl, t.Ttoll, NameOperation = t.Name, f.factor1, h.date, f.code_cala, NameKala = a.name, f.tedad, f.price }).ToList();
                 dataGridView1.DataSource = rows.Select((r, i) => new
