@@ -45,7 +45,8 @@ namespace DevExpress.XtraGrid.Columns
         private int width = 75;
         /// <summary>Caption, width and visibility set after the grid is bound reach the shown column at once.</summary>
         public string Caption { get => caption; set { caption = value; if (Shown != null) Shown.HeaderText = HeaderText; } }
-        public int Width { get => width; set { width = value; if (Shown != null) Shown.Width = value; } }
+        /// <summary>A width below the shown column's minimum is held at that minimum, as a grid column does.</summary>
+        public int Width { get => width; set { width = value; if (Shown != null) Shown.Width = System.Math.Max(value, Shown.MinimumWidth); } }
         public object Tag { get; set; }
         /// <summary>Position among the view's visible columns (-1 when hidden).</summary>
         public int VisibleIndex

@@ -87,8 +87,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private DataGridView grid;
 
+        /// <summary>The column panel is the grid's client width less its row headers: the room the columns share.</summary>
         public GridViewInfo GetViewInfo()
-            => new GridViewInfo(grid == null ? 0 : grid.Columns.GetColumnsWidth(DataGridViewElementStates.Visible));
+            => new GridViewInfo(grid == null ? 0 : grid.ClientSize.Width - (grid.RowHeadersVisible ? grid.RowHeadersWidth : 0));
 
         internal override void ApplyOptions(DataGridView g)
         {

@@ -38,6 +38,15 @@ namespace DevExpress.XtraGrid
             Controls.Add(Grid);
         }
 
+        /// <summary>The column header panel is as high as its largest caption font, so that captions show whole.</summary>
+        private void FitHeaderHeight()
+        {
+            int height = Grid.Columns.Cast<DataGridViewColumn>()
+                .Select(c => (c.HeaderCell.Style.Font ?? Grid.ColumnHeadersDefaultCellStyle.Font ?? Grid.Font).Height + 10)
+                .DefaultIfEmpty(0).Max();
+            if (height > Grid.ColumnHeadersHeight) Grid.ColumnHeadersHeight = height;
+        }
+
         private void EditorKeyDownForward(object sender, KeyEventArgs e) => EditorKeyDown?.Invoke(sender, e);
 
         public object DataSource { get => dataSource; set { dataSource = value; Bind(); } }
@@ -78,6 +87,7 @@ namespace DevExpress.XtraGrid
             }
             Grid.DataSource = dataSource;
             view?.Attach(Grid);
+            FitHeaderHeight();
         }
     }
 
