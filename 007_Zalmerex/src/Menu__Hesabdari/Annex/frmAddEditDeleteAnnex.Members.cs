@@ -82,17 +82,7 @@ namespace Zalmerex.Menu__Hesabdari.Annex
             };
             Expression<Func<ViewListAsnad, string>> field;
             if (!columns.TryGetValue(propertyName, out field)) return null;
-            string method;
-            switch (filterOperand)
-            {
-                case FilterOperand.Equal: method = "Equals"; break;
-                case FilterOperand.BeginWith: method = "StartsWith"; break;
-                case FilterOperand.EndWith: method = "EndsWith"; break;
-                case FilterOperand.Contain: method = "Contains"; break;
-                default: return null;
-            }
-            Expression body = Expression.Call(field.Body, typeof(string).GetMethod(method, new[] { typeof(string) }), Expression.Constant(filterString, typeof(string)));
-            return Expression.Lambda<Func<ViewListAsnad, bool>>(body, field.Parameters);
+            return clsStaticFunction.TextFilter(field, filterString, filterOperand);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Linq.Expressions;
-using System.Reflection;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.DataBaseControlers.Class.F_Packaging;
 using Zalmerex.Utilities;
@@ -67,31 +66,12 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
 
         public Expression<Func<ClsViewPalletInPackaging, bool>> filterMethod_Header(string propertyName, string filterString, FilterOperand filterOperand)
         {
-            return TextFilter(propertyName, filterString, filterOperand);
+            return clsStaticFunction.TextFilter<ClsViewPalletInPackaging>(propertyName, filterString, filterOperand);
         }
 
         public Expression<Func<ClsViewPalletInPackaging, bool>> filterMethod_Items(string propertyName, string filterString, FilterOperand filterOperand)
         {
-            return TextFilter(propertyName, filterString, filterOperand);
-        }
-
-        /// <summary>
-        /// فیلتر ستون propertyName بر متن مقدار آن: برابر، آغاز، پایان یا شامل filterString؛ برای عملگر یا ستون دیگر null.
-        /// </summary>
-        static Expression<Func<ClsViewPalletInPackaging, bool>> TextFilter(string propertyName, string filterString, FilterOperand filterOperand)
-        {
-            PropertyInfo property = typeof(ClsViewPalletInPackaging).GetProperty(propertyName);
-            Func<string, bool> match;
-            switch (filterOperand)
-            {
-                case FilterOperand.Equals: match = t => t == filterString; break;
-                case FilterOperand.StartsWith: match = t => t.StartsWith(filterString); break;
-                case FilterOperand.EndsWith: match = t => t.EndsWith(filterString); break;
-                case FilterOperand.Contains: match = t => t.Contains(filterString); break;
-                default: return null;
-            }
-            if (property == null) return null;
-            return e => match(Convert.ToString(property.GetValue(e, null)));
+            return clsStaticFunction.TextFilter<ClsViewPalletInPackaging>(propertyName, filterString, filterOperand);
         }
     }
 }
