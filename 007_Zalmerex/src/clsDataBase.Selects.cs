@@ -280,15 +280,6 @@ namespace Zalmerex
             }
             #endregion
 
-            #region Avamel
-            /// <summary>عوامل (جدول avamel) برای انتخاب چند عامل؛ عوامل انتخاب شده (خالی اگر انتخابی نشد)</summary>
-            public List<avamel> selectAvamel(user CurrentUsers)
-            {
-                var db = clsDAL.SetLinqTransaction();
-                return PickRows(db.avamels.OrderBy(p => p.ID).ToList(), UtilitiesMessage.لیست_عوامل, true, "ID", "Name").Cast<avamel>().ToList();
-            }
-            #endregion
-
             #region SalMali
             /// <summary>
             /// دوره های مالی (پایگاه داده ها) برای انتخاب چند دوره؛ Where شرط فهرست است (خالی: همه)

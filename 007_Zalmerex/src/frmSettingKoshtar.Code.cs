@@ -143,11 +143,15 @@ namespace Zalmerex
             }
             else
             {
-                List<avamel> picked = selects.selectAvamel(CurrentUsers);
-                if (picked.Count == 0)
+                Browse_Avamel frm = new Browse_Avamel(UtilitiesMessage.لیست_عوامل, FormState.List, CurrentUsers, ESetrr);
+                frm.ShowDialog();
+                DataTable dt = frm.dtSelected;
+                frm.Dispose();
+                if (dt == null || dt.Rows.Count == 0)
                     return;
+                List<int> ids = dt.Rows.Cast<DataRow>().Select(r => (int)r["ID"]).ToList();
                 lstAvamel.Clear();
-                lstAvamel.AddRange(picked);
+                lstAvamel.AddRange(new clsDBAvamel().GetAvamel().Where(a => ids.Contains((int)a.ID)));
                 lstKala.Clear();
                 lab.Text = string.Join("، ", lstAvamel.Select(p => p.Name));
             }
