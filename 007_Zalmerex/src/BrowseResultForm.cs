@@ -44,6 +44,32 @@ namespace Zalmerex
         }
 
         /// <summary>
+        /// ردیف ها برای انتخاب (تنها ستون های shownColumns، خالی: همه)؛ Enter یا دوبار کلیک ردیف های برگزیده را
+        /// برمی گرداند و Escape هیچ ردیفی را.
+        /// </summary>
+        public static List<object> PickRows(string title, object rows, bool multiSelect, params string[] shownColumns)
+        {
+            List<object> picked = new List<object>();
+            using (BrowseResultForm frm = new BrowseResultForm(EnSetrr.هیچکدام, clsPublicVariable.ActiveUser, title, 600, 450) { StartPosition = FormStartPosition.CenterScreen })
+            {
+                DataGridView grid = frm.dataGridView1;
+                grid.MultiSelect = multiSelect;
+                grid.DataBindingComplete += (s, e) =>
+                {
+                    foreach (DataGridViewColumn c in grid.Columns)
+                        c.Visible = shownColumns.Length == 0 || shownColumns.Any(n => string.Equals(n, c.DataPropertyName, StringComparison.OrdinalIgnoreCase));
+                };
+                grid.DataSource = rows;
+                Action<List<int>> select = indexes => picked.AddRange(indexes.Select(i => grid.Rows[i].DataBoundItem));
+                frm.SelectOnEnter(select);
+                grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) { select(new List<int> { e.RowIndex }); frm.DialogResult = DialogResult.OK; } };
+                if (frm.ShowDialog() != DialogResult.OK)
+                    picked.Clear();
+            }
+            return picked;
+        }
+
+        /// <summary>
         /// ردیف های گزارشی که پنل آن، query، را ساخته است در جدول فرم.
         /// </summary>
         protected void FillFromQuery(string query)

@@ -17,58 +17,12 @@ namespace Zalmerex
         public partial class Selects
         {
             #region PickList
-            /// <summary>
-            /// ردیف ها را در جدول برنامه نشان می دهد؛ Enter یا دوبار کلیک ردیف های علامت خورده (یا ردیف جاری) را
-            /// برمی گرداند و Escape هیچ ردیفی را.
-            /// </summary>
+            /// <summary>ردیف ها برای انتخاب در BrowseResultForm.PickRows</summary>
             static List<object> PickRows(object dataSource, string title, bool multiSelect, params string[] shownColumns)
             {
-                List<object> picked = new List<object>();
-                using (Fennotro9Form frm = new Fennotro9Form())
-                {
-                    DataGridView grid = new DataGridView
-                    {
-                        Dock = DockStyle.Fill,
-                        ReadOnly = true,
-                        AllowUserToAddRows = false,
-                        AllowUserToDeleteRows = false,
-                        SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-                        MultiSelect = multiSelect,
-                        AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
-                        RightToLeft = RightToLeft.Yes
-                    };
-                    frm.Text = title;
-                    frm.RightToLeft = RightToLeft.Yes;
-                    frm.StartPosition = FormStartPosition.CenterScreen;
-                    frm.Width = 600; frm.Height = 450;
-                    frm.Controls.Add(grid);
-                    grid.DataBindingComplete += (s, e) =>
-                    {
-                        foreach (DataGridViewColumn c in grid.Columns)
-                            c.Visible = shownColumns.Length == 0 || shownColumns.Any(n => string.Equals(n, c.DataPropertyName, StringComparison.OrdinalIgnoreCase));
-                    };
-                    grid.DataSource = dataSource;
-                    Action accept = () =>
-                    {
-                        foreach (DataGridViewRow r in grid.SelectedRows)
-                            picked.Add(r.DataBoundItem);
-                        if (picked.Count == 0 && grid.CurrentRow != null)
-                            picked.Add(grid.CurrentRow.DataBoundItem);
-                        frm.DialogResult = DialogResult.OK;
-                    };
-                    grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) accept(); };
-                    frm.KeyDown += (s, e) =>
-                    {
-                        if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; accept(); }
-                        else if (e.KeyCode == Keys.Escape) frm.DialogResult = DialogResult.Cancel;
-                    };
-                    if (frm.ShowDialog() != DialogResult.OK)
-                        picked.Clear();
-                }
-                return picked;
+                return BrowseResultForm.PickRows(title, dataSource, multiSelect, shownColumns);
             }
 
-            /// <summary>ردیف های انتخاب شده از یک جدول، در جدولی با همان ستون ها</summary>
             static DataTable PickRows(DataTable dt, string title, bool multiSelect, params string[] shownColumns)
             {
                 DataTable result = dt.Clone();
@@ -152,20 +106,10 @@ namespace Zalmerex
                     where += " and title.Vo_kh = @voKh";
                     prms.Add(new SqlParameter("@voKh", voKh));
                 }
-                Func<List<long>, string, string> inList = (lst, name) =>
-                {
-                    List<string> names = new List<string>();
-                    for (int i = 0; i < lst.Count; i++)
-                    {
-                        names.Add("@" + name + i);
-                        prms.Add(new SqlParameter("@" + name + i, lst[i]));
-                    }
-                    return "(" + string.Join(",", names) + ")";
-                };
                 if (lstTitleCode != null && lstTitleCode.Count > 0)
-                    where += " and title.Code in " + inList(lstTitleCode, "t");
+                    where += " and title.Code in " + ClsDBSelects.SqlInList(lstTitleCode, "t", prms);
                 if (lstNotTitleCode != null && lstNotTitleCode.Count > 0)
-                    where += " and title.Code not in " + inList(lstNotTitleCode, "n");
+                    where += " and title.Code not in " + ClsDBSelects.SqlInList(lstNotTitleCode, "n", prms);
                 if (WithSanad != null)
                 {
                     // عنوان هایی که سند می زنند (HasSanadType سند)، یا (false) آن ها که نمی زنند.
