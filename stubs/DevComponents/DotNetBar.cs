@@ -96,7 +96,7 @@ namespace DevComponents.DotNetBar
         private BubbleButton hover;
         private BubbleBarTab selected;
 
-        public BubbleBar() { DoubleBuffered = true; ResizeRedraw = true; Tabs.Changed = Invalidate; }
+        public BubbleBar() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); DoubleBuffered = true; ResizeRedraw = true; Tabs.Changed = Invalidate; }
         public BubbleBar(IContainer container) : this() { container?.Add(this); }
 
         public BubbleBarTabCollection Tabs { get; } = new BubbleBarTabCollection();
