@@ -80,14 +80,14 @@ namespace Zalmerex.Menu__BuySell.Kup.daftarKup
                 AzTarikh = AzTarikh;
                 TaTarikh = TaTarikh;
                 var _codeHesab = CodeHesab;
-                string _nameHesab = nameHesab;
+                string _nameHesab = NameHesab;
                 // The id is the first item code, else the first group code, else 0; for example
                 // items {12, 15} give 12, and no items with groups {4} give 4.
                 var _kalaId = ListCodeKala.Any() ? clsMath.val_int(ListCodeKala.First()) : (ListCodeGorouhKala.Any() ? clsMath.val_int(ListCodeGorouhKala.First()) : 0);
                 string _kala = ListCodeKala.Any() ? NameKala : NameGorouhKala;
                 ClsViewUCLevelKala _ViewUCLevelKala = ViewUCLevelKala;
                 int _codeAnbar = CodeAnbar;
-                string _nameAnbar = nameAnbar;
+                string _nameAnbar = NameAnbar;
                 var _forushOrKharid = ForushOrKharid;
                 var _synehKar = SynehKar;
                 var _nameSynehKar = nameSynehKar;
@@ -104,12 +104,12 @@ namespace Zalmerex.Menu__BuySell.Kup.daftarKup
                 AzTarikh = AzTarikh;
                 TaTarikh = TaTarikh;
                 var _codeHesab = CodeHesab;
-                string _nameHesab = nameHesab;
+                string _nameHesab = NameHesab;
                 var _kalaId = ListCodeKala.Any() ? clsMath.val_int(ListCodeKala.First()) : (ListCodeGorouhKala.Any() ? clsMath.val_int(ListCodeGorouhKala.First()) : 0);
                 string _kala = ListCodeKala.Any() ? NameKala : NameGorouhKala;
                 ClsViewUCLevelKala _ViewUCLevelKala = ViewUCLevelKala;
                 int _codeAnbar = CodeAnbar;
-                string _nameAnbar = nameAnbar;
+                string _nameAnbar = NameAnbar;
                 var _forushOrKharid = ForushOrKharid;
                 var _synehKar = SynehKar;
                 var _nameSynehKar = nameSynehKar;
@@ -124,12 +124,12 @@ namespace Zalmerex.Menu__BuySell.Kup.daftarKup
                 AzTarikh = AzTarikh;
                 TaTarikh = TaTarikh;
                 var _codeHesab = CodeHesab;
-                string _nameHesab = nameHesab;
+                string _nameHesab = NameHesab;
                 var _kalaId = ListCodeKala.Any() ? clsMath.val_int(ListCodeKala.First()) : (ListCodeGorouhKala.Any() ? clsMath.val_int(ListCodeGorouhKala.First()) : 0);
                 string _kala = ListCodeKala.Any() ? NameKala : NameGorouhKala;
                 ClsViewUCLevelKala _ViewUCLevelKala = ViewUCLevelKala;
                 int _codeAnbar = CodeAnbar;
-                string _nameAnbar = nameAnbar;
+                string _nameAnbar = NameAnbar;
                 var _synehKar = SynehKar;
                 var _nameSynehKar = nameSynehKar;
                 var _ForushOrKharid = ForushOrKharid;//useage by BrowseSumTedadGroupByKala
