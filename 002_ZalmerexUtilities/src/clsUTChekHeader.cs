@@ -60,7 +60,7 @@ namespace Zalmerex.Utilities
         /// Received codes come first, then paid codes. Callers get a plain list, so duplicates
         /// between the two parts are kept.
         /// </summary>
-        public List<byte> GetListAmaliatDarPar(bool whitInvalid)
+        public List<byte> GetListAmaliatDarPar(bool whitInvalid = false)
         {
             List<byte> amaliats = new List<byte>();
             amaliats.AddRange(GetListAmaliatDar());
@@ -75,7 +75,7 @@ namespace Zalmerex.Utilities
             amaliats.Add(clsMath.val_byteEnum(EnAmaliatChek.دريافت_چک));
             return amaliats;
         }
-        public List<byte> GetListAmaliatPar(bool whitInvalid)
+        public List<byte> GetListAmaliatPar(bool whitInvalid = false)
         {
             List<byte> amaliats = new List<byte>();
             amaliats.Add(clsMath.val_byteEnum(EnAmaliatChek.دريافت_چک));

@@ -11,6 +11,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using EnDefaultValue = Zalmerex.Menu__Chart.CharForm.frmGetChart.EnDefaultValue;
+using EnTitleYearTarikh = Zalmerex.Menu__Chart.CharForm.frmGetChart.EnTitleYearTarikh;
 namespace Zalmerex.Menu__Chart.CharForm
 {
     public partial class FormSpecsChart : Zalmerex.FormSpecsParent
@@ -163,7 +165,7 @@ namespace Zalmerex.Menu__Chart.CharForm
             // Reads the chosen report and sets the show and optional flags before defaults are
             // applied and before the list is built; SetDefault and the list order both depend on
             // those flags.
-            EvaluatePanel();
+            EvaluateForm();
             #endregion
             #region "SetDefault"
             SetDefault();
@@ -710,11 +712,11 @@ namespace Zalmerex.Menu__Chart.CharForm
             if (showGetCala && (formSpecs_CodeKala.DoubleTextEdit.Text.Trim() != "" || !GetCalaIsOptional))
             {
                 codeKala = clsMath.val_int(formSpecs_CodeKala.DoubleTextEdit.Text.Trim());
-                List<int> listCost = new List<int>();
+                List<decimal> listCost = new List<decimal>();
                 // Reports limited to cost products pass only the product codes of the cost module;
                 // otherwise the empty list adds no limit.
                 if (onlyCostProduct)
-                    listCost = new clsDBCostProduct().SelectCodeProduct(0, true).Select(z => (int)z).ToList();
+                    listCost = new clsDBCostProduct().SelectCodeProduct(0, true).Select(z => (decimal)z).ToList();
                 // The search is also limited by the group codes typed in the group box, so the
                 // group should be entered before the product.
                 var temp = objSelects.selectKalaList(CurrentUsers, EnSetrr.کال_پرنٹ, clsMath.val_int(formSpecs_CodeKala.DoubleTextEdit.Text), 0, "", true, null, Zalmerex.Utilities.FormState.AddNew, 0, EnFilterCala.kol, -1, listCost, clsStaticFunction.GetListDecimal(formSpecs_CodeGoruh.DoubleTextEdit.Text));//کد هستند

@@ -9,12 +9,12 @@ namespace Zalmerex.Menu__Chart.CharForm
         /// <summary>
         /// 0 is non in both enums, so an unset value matches no choice.
         /// </summary>
-        enum EnDefaultValue
+        internal enum EnDefaultValue
         {
             non = 0,
             مقدار_پیش_فرض_غیر_قابل_اصلاح = 1
         }
-        enum EnTitleYearTarikh
+        internal enum EnTitleYearTarikh
         {
             non = 0,
             فروشی = 1,
