@@ -76,5 +76,68 @@ namespace Zalmerex
                 BlameMachinery = reason.BlameMachinery
             };
         }
+            /// <summary>
+        /// Adds a changed piece: its install date, part code, cost domain, workstation and default use
+        /// (days) are asked for and written with clsDBCostChangePiece.insert.
+        /// </summary>
+        public void ChangePiece(EnSetrr ESetrr, user CurrentUsers)
+        {
+            string[] values = { clsDBDateTime.pjts(clsCnf.___ECalendarType, true), "", "", "", "" };
+            if (!AskValues(clsUTSanad.GetNameESetrr(ESetrr), new[] { UtilitiesMessage.تاریخ, UtilitiesMessage.کد_کالا, UtilitiesMessage.بازه_زمانی,
+                UtilitiesMessage.ایستگاه_کاری, UtilitiesMessage.تعداد }, values))
+                return;
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            clsDBCostChangePiece piece = new clsDBCostChangePiece();
+            piece.insert(piece.GetMaxID(true), values[0], "", clsMath.val_Decimal(values[1]), clsMath.val_long(values[2]), clsMath.val_long(values[3]),
+                clsMath.val_int(values[4]), null, db.costchangepieces);
+            db.SubmitChanges();
+        }
+
+        /// <summary>
+        /// The name of the cost domain with this ID (a new domain when ID is 0) is asked for and written;
+        /// true when it was written.
+        /// </summary>
+        public bool AddEditCostDomain(EnSetrr ESetrr, user CurrentUsers, int ID)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            costdomain domain = ID > 0 ? db.costdomains.FirstOrDefault(p => p.ID == ID) : null;
+            string[] values = { domain == null ? "" : domain.DomainName };
+            if (!AskValues(clsUTSanad.GetNameESetrr(ESetrr), new[] { UtilitiesMessage.بازه_زمانی }, values) || values[0].Trim() == "")
+                return false;
+            if (domain == null)
+                new clsDBCostDomain().Insert(db.costdomains, values[0].Trim());
+            else
+                new clsDBCostDomain().Update(db.costdomains, domain.ID, values[0].Trim());
+            db.SubmitChanges();
+            return true;
+        }
+
+        /// <summary>A dialog of one text box per caption, filled from values and read back into it on OK.</summary>
+        static bool AskValues(string title, string[] captions, string[] values)
+        {
+            using (Form frm = new Form { Text = title, RightToLeft = RightToLeft.Yes, RightToLeftLayout = true, StartPosition = FormStartPosition.CenterScreen,
+                FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink })
+            {
+                TableLayoutPanel table = new TableLayoutPanel { ColumnCount = 2, AutoSize = true, Dock = DockStyle.Fill, Padding = new Padding(8) };
+                TextBox[] boxes = new TextBox[captions.Length];
+                for (int i = 0; i < captions.Length; i++)
+                {
+                    table.Controls.Add(new Label { Text = captions[i], AutoSize = true, Anchor = AnchorStyles.Right }, 0, i);
+                    table.Controls.Add(boxes[i] = new TextBox { Text = values[i], Width = 200 }, 1, i);
+                }
+                Button ok = new Button { Text = UtilitiesMessage.ذخیره, DialogResult = DialogResult.OK };
+                Button cancel = new Button { Text = UtilitiesMessage.انصراف, DialogResult = DialogResult.Cancel };
+                table.Controls.Add(ok, 0, captions.Length);
+                table.Controls.Add(cancel, 1, captions.Length);
+                frm.Controls.Add(table);
+                frm.AcceptButton = ok;
+                frm.CancelButton = cancel;
+                if (frm.ShowDialog() != DialogResult.OK)
+                    return false;
+                for (int i = 0; i < captions.Length; i++)
+                    values[i] = boxes[i].Text;
+                return true;
+            }
+        }
     }
 }

@@ -305,7 +305,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
                 // The report name is built from the numeric ESetrr value. For example, a value of
                 // 512 gives "rpt512". Keys and Values are read from the same dictionary, so the
                 // parameter names and values stay paired by position.
-                new Zalmerex.DataBaseControlers.clsPrint().DoPrint(ESetrr, CurrentUsers, "rpt" + (int)ESetrr, Collvalue.Keys.ToArray(), Collvalue.Values.ToArray(), Preview, dtbl);
+                new clsPrint().DoPrint(ESetrr, CurrentUsers, "rpt" + (int)ESetrr, Collvalue.Keys.ToArray(), Collvalue.Values.ToArray(), Preview, dtbl);
             }
             catch (Exception ex)
             {
