@@ -122,19 +122,20 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
                            && (level5.Count == 0 || level5.Contains(f.IDLevel5Kala ?? 0))
                            && (afloat1.Count == 0 || afloat1.Contains(f.ID_Level1)) && (afloat2.Count == 0 || afloat2.Contains(f.ID_Level2))
                            && (afloat3.Count == 0 || afloat3.Contains(f.ID_Level3))
-                        group new { f, t, k, h } by new { f.kh_for, f.factor1, f.code_cala, f.IDLevel1Kala, f.IDLevel2Kala, f.IDLevel3Kala, f.IDLevel4Kala, f.IDLevel5Kala } into g
-                        let first = g.First()
-                        orderby first.f.factorheader.date, g.Key.factor1
-                        select new ClsViewReportDaftarKupFactor
-                        {
-                            date = first.f.factorheader.date, Kh_for = g.Key.kh_for, NameKhfor = first.t.Name, factor = g.Key.factor1,
-                            code_kf = first.f.code_kf, onvan = first.h == null ? "" : first.h.onvan, code_cala = g.Key.code_cala, NameKala = first.k.name,
-                            IDLevel1Kala = g.Key.IDLevel1Kala, IDLevel2Kala = g.Key.IDLevel2Kala, IDLevel3Kala = g.Key.IDLevel3Kala,
-                            IDLevel4Kala = g.Key.IDLevel4Kala, IDLevel5Kala = g.Key.IDLevel5Kala,
-                            SumTedad = g.Sum(p => p.f.tedad), SumGate = g.Sum(p => p.f.gatee), SumPrice = g.Sum(p => p.f.tedad * p.f.price),
-                            madan = first.f.madan, kamun = first.f.kamun, code_Ran = first.f.cod_rann, NameRann = first.f.rann,
-                            baskul = first.f.baskul, barname = first.f.barname, mem4 = first.f.mem4, fiker = (double)first.f.fi_ker, Anam = (double)first.f.anaam
-                        }).ToList();
+                        select new { f, f.factorheader.date, t.Name, k.name, onvan = h == null ? "" : h.onvan }).ToList()
+                .GroupBy(p => new { p.f.kh_for, p.f.factor1, p.f.code_cala, p.f.IDLevel1Kala, p.f.IDLevel2Kala, p.f.IDLevel3Kala, p.f.IDLevel4Kala, p.f.IDLevel5Kala })
+                .Select(g => new { g, first = g.First() })
+                .OrderBy(x => x.first.date).ThenBy(x => x.g.Key.factor1)
+                .Select(x => new ClsViewReportDaftarKupFactor
+                {
+                    date = x.first.date, Kh_for = x.g.Key.kh_for, NameKhfor = x.first.Name, factor = x.g.Key.factor1,
+                    code_kf = x.first.f.code_kf, onvan = x.first.onvan, code_cala = x.g.Key.code_cala, NameKala = x.first.name,
+                    IDLevel1Kala = x.g.Key.IDLevel1Kala, IDLevel2Kala = x.g.Key.IDLevel2Kala, IDLevel3Kala = x.g.Key.IDLevel3Kala,
+                    IDLevel4Kala = x.g.Key.IDLevel4Kala, IDLevel5Kala = x.g.Key.IDLevel5Kala,
+                    SumTedad = x.g.Sum(p => p.f.tedad), SumGate = x.g.Sum(p => p.f.gatee), SumPrice = x.g.Sum(p => p.f.tedad * p.f.price),
+                    madan = x.first.f.madan, kamun = x.first.f.kamun, code_Ran = x.first.f.cod_rann, NameRann = x.first.f.rann,
+                    baskul = x.first.f.baskul, barname = x.first.f.barname, mem4 = x.first.f.mem4, fiker = (double)x.first.f.fi_ker, Anam = (double)x.first.f.anaam
+                }).ToList();
             Dictionary<int, string>[] names = {
                 db.level1kalas.ToDictionary(p => p.IDLevel1, p => p.nameLevel1Kala), db.level2kalas.ToDictionary(p => p.IDLevel2, p => p.nameLevel2Kala),
                 db.level3kalas.ToDictionary(p => p.IDLevel3, p => p.nameLevel3Kala), db.level4kalas.ToDictionary(p => p.IDLevel4, p => p.nameLevel4Kala),
