@@ -62,5 +62,14 @@ namespace Zalmerex.DataBaseControlers
                 bFactor.TakhTypeKala = takhfif == null ? (byte)0 : takhfif.TakhTypeKala;
             }
         }
+
+        /// <summary>
+        /// Deletes the rule with this id; false when the delete failed.
+        /// </summary>
+        public bool Delete(int ID)
+        {
+            clsDAL._DoCommand("DELETE FROM [dbo].[takhfifat] WHERE [ID] = @ID", Params: new System.Collections.ArrayList { new System.Data.SqlClient.SqlParameter("@ID", ID) });
+            return clsDAL.err == string.Empty;
+        }
     }
 }

@@ -100,9 +100,9 @@ namespace Zalmerex
                 // receives.
                 if (f.set_rrr(ref p,
                     e,
-                    eva: true,
-                    bagani: true,
-                    edit: true))
+                    true,
+                    true,
+                    true))
                 {
                     int id = grdBayGani.CurrentRow.Cells[clsStaticFunction.GetPropertName(() => vt.ID)].Value.val_int();
                     // The edit form loads the rule by its ID.
