@@ -1,0 +1,145 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.UserControls;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.SyriLor.Menu__ClienteleClub
+{
+    /// <summary>
+    /// The window that writes a member's club credit (a clienteleclubprestige entry, of no rule)
+    /// on a date: the member's code shows the member's name and credit left
+    /// (SelectViewClienteleClubPrestigeRemain); each window says what kind of entry it writes and
+    /// whether the value may pass the credit left.
+    /// </summary>
+    public abstract class frmClienteleClubEtebarEntry : Fennotro9Form
+    {
+        private System.ComponentModel.IContainer components = null;
+        private NewUCGroupPanel groupBox1;
+        private UCTableLayoutPanel ucTableLayoutPanel1;
+        private UCLabel ucLabel1;
+        private Fennotro9TextBox TxtTelID;
+        private UCLabel LabName;
+        private UCLabel ucLabel2;
+        private UCLabel LabRemain;
+        private UCLabel ucLabel3;
+        private Fennotro9TextBox TxtDate;
+        private UCLabel ucLabel4;
+        private Fennotro9TextBox TxtValue;
+        private UCButton btnSave;
+        private UCButton btnCancel;
+
+        protected abstract EnTypePrestigeClienteleClubPrestige TypePrestige { get; }
+        /// <summary>True when the value may not be more than the member's credit left.</summary>
+        protected abstract bool WithinRemain { get; }
+
+        long TelID;
+        double Remain;
+
+        protected frmClienteleClubEtebarEntry(EnSetrr pESetrr, user pCurrentUsers)
+        {
+            InitializeComponent();
+            ESetrr = pESetrr;
+            CurrentUsers = pCurrentUsers;
+            Text = groupBox1.TextHeader = pESetrr.GetNameESetrr();
+            TxtDate.Text = clsUtDateTime.GetCurrPersianDate(clsCnf.___ECalendarType);
+            lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
+            lstDefineKey.Add(new DefineKey(Keys.Return, false, false, false, DoNext, EnKeyDefineTitle.بعدی));
+        }
+
+        private void TxtTelID_Leave(object sender, EventArgs e)
+        {
+            long id = TxtTelID.Text.val_long();
+            string name = id <= 0 ? null : clsDAL.SetLinqTransaction().tels.Where(t => t.telId == id).Select(t => t.name).FirstOrDefault();
+            TelID = name == null ? 0 : id;
+            clsViewClienteleClubPrestigeRemain remain = TelID == 0 ? null : new clsDBSelectClienteleClub()
+                .SelectViewClienteleClubPrestigeRemain(clsCnf.___ECalendarType, TelID, 0, 0, 0, true, string.Empty, 0, null).FirstOrDefault();
+            Remain = remain == null ? 0 : remain.RemainPrestige.GetValueOrDefault();
+            LabName.Text = name ?? string.Empty;
+            LabRemain.Text = TelID == 0 ? string.Empty : Remain.ToString();
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!new clsPublicFunction.Common().notNamayeshi_isPermission(CurrentUsers, EnCheckNamayeshi.Ijad))
+                return;
+            double value = TxtValue.Text.val_double();
+            if (TelID == 0)
+            {
+                TxtTelID.Focus();
+                return;
+            }
+            if (value <= 0 || (WithinRemain && value > Remain))
+            {
+                TxtValue.Focus();
+                return;
+            }
+            new clsDBClienteleClubPrestige().Insert(TxtDate.Text.Trim(), TypePrestige, value, 0, TelID);
+            TxtValue.Text = string.Empty;
+            TxtTelID_Leave(sender, e);
+            TxtTelID.Focus();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DoExit();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.groupBox1 = new NewUCGroupPanel(this.components);
+            this.ucTableLayoutPanel1 = new UCTableLayoutPanel();
+            this.ucLabel1 = new UCLabel();
+            this.TxtTelID = new Fennotro9TextBox();
+            this.LabName = new UCLabel();
+            this.ucLabel2 = new UCLabel();
+            this.LabRemain = new UCLabel();
+            this.ucLabel3 = new UCLabel();
+            this.TxtDate = new Fennotro9TextBox();
+            this.ucLabel4 = new UCLabel();
+            this.TxtValue = new Fennotro9TextBox();
+            this.btnSave = new UCButton();
+            this.btnCancel = new UCButton();
+            this.SuspendLayout();
+            this.ucTableLayoutPanel1.ColumnCount = 3;
+            this.ucTableLayoutPanel1.RowCount = 5;
+            this.ucTableLayoutPanel1.Dock = DockStyle.Fill;
+            this.ucTableLayoutPanel1.Controls.Add(this.ucLabel1, 0, 0);
+            this.ucTableLayoutPanel1.Controls.Add(this.TxtTelID, 1, 0);
+            this.ucTableLayoutPanel1.Controls.Add(this.LabName, 2, 0);
+            this.ucTableLayoutPanel1.Controls.Add(this.ucLabel2, 0, 1);
+            this.ucTableLayoutPanel1.Controls.Add(this.LabRemain, 1, 1);
+            this.ucTableLayoutPanel1.Controls.Add(this.ucLabel3, 0, 2);
+            this.ucTableLayoutPanel1.Controls.Add(this.TxtDate, 1, 2);
+            this.ucTableLayoutPanel1.Controls.Add(this.ucLabel4, 0, 3);
+            this.ucTableLayoutPanel1.Controls.Add(this.TxtValue, 1, 3);
+            this.ucTableLayoutPanel1.Controls.Add(this.btnSave, 0, 4);
+            this.ucTableLayoutPanel1.Controls.Add(this.btnCancel, 2, 4);
+            this.ucLabel1.Text = UtilitiesMessage.کد_مشتری;
+            this.ucLabel2.Text = "مانده اعتبار";
+            this.ucLabel3.Text = UtilitiesMessage.تاریخ;
+            this.ucLabel4.Text = "اعتبار";
+            this.TxtTelID.Leave += new EventHandler(this.TxtTelID_Leave);
+            this.btnSave.Text = "ثبت";
+            this.btnSave.Click += new EventHandler(this.btnSave_Click);
+            this.btnCancel.Text = "انصراف";
+            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
+            this.groupBox1.Dock = DockStyle.Fill;
+            this.groupBox1.Panel2.Controls.Add(this.ucTableLayoutPanel1);
+            this.ClientSize = new System.Drawing.Size(440, 210);
+            this.Controls.Add(this.groupBox1);
+            this.RightToLeft = RightToLeft.Yes;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.ResumeLayout(false);
+        }
+    }
+}
