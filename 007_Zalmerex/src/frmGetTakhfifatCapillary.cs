@@ -135,14 +135,15 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// A code of a goods group (at most four digits) names the group, otherwise the goods.
+        /// A goods code (clsUtAnbar.IsCodeCala) names the goods, another code the goods group.
         /// </summary>
         private void txtCodeGorouhKala_Leave(object sender, EventArgs e)
         {
             decimal code = txtCodeGorouhKala.Text.val_Decimal();
+            bool isKala = new clsUtAnbar().IsCodeCala((int)code);
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
-            string group = code == 0 || code > 9999 ? null : db.types.Where(g => g.code == code).Select(g => g.name).FirstOrDefault();
-            string kala = code == 0 || group != null ? null : db.anbars.Where(a => a.code_cala == code).Select(a => a.name).FirstOrDefault();
+            string group = code == 0 || isKala ? null : db.types.Where(g => g.code == code).Select(g => g.name).FirstOrDefault();
+            string kala = code == 0 || !isKala ? null : db.anbars.Where(a => a.code_cala == code).Select(a => a.name).FirstOrDefault();
             CodeTypeKala = group == null ? 0 : code;
             CodeCala = kala == null ? 0 : code;
             labNameGorouhKala.Text = group ?? kala ?? string.Empty;
