@@ -33,10 +33,10 @@ namespace Zalmerex
            // it.
            int Index = 0;
            // The name comes from a property lambda that the compiler checks. Renaming or removing
-           // a VForoushRoozBazaryab property therefore breaks the build here, rather than leaving
+           // a clsViewForoushRoozBazaryab property therefore breaks the build here, rather than leaving
            // a column bound to a name that no longer exists. Every Name in this method follows the
            // same pattern.
-           ColRadif.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().Radif);
+           ColRadif.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().Radif);
            ColRadif.Txt = UtilitiesMessage.ردیف;
            // Radif is added for every ESetrr value and always takes position 0. Unlike every other
            // column here, it sets no sort, search or filter flag. Its property name is also used
@@ -59,7 +59,7 @@ namespace Zalmerex
                    // IdLevel1 and CodeVisitor match by prefix, and NameVisitor matches by
                    // substring. Code and name columns in the route, account and product sets below
                    // follow the same split.
-                   ColIdLevel1.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().IdLevel1);
+                   ColIdLevel1.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().IdLevel1);
                    ColIdLevel1.Txt = "IdLevel1";
                    ColIdLevel1.InSortData = true;
                    ColIdLevel1.InSearchData = true;
@@ -76,7 +76,7 @@ namespace Zalmerex
                    // The visitor set takes positions 1 to 3: hidden IdLevel1, then code, then
                    // name. The route set after it starts at 4 when this set is present and at 1
                    // when it is not.
-                   ColCodeVisitor.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().CodeVisitor);
+                   ColCodeVisitor.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().CodeVisitor);
                    ColCodeVisitor.Txt = "کد ویزيتور";
                    ColCodeVisitor.InSortData = true;
                    ColCodeVisitor.InSearchData = true;
@@ -85,7 +85,7 @@ namespace Zalmerex
                    ColCodeVisitor.DisplayIndex = Index++;
                    GridColumnProperties.ListColumnProperties.Add(ColCodeVisitor);
 
-                   ColNameVisitor.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().NameVisitor);
+                   ColNameVisitor.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().NameVisitor);
                    ColNameVisitor.Txt = "نام ویزيتور";
                    ColNameVisitor.InSortData = true;
                    ColNameVisitor.InSearchData = true;
@@ -101,7 +101,7 @@ namespace Zalmerex
                // both sets, six columns after Radif.
                if (ESetrr != EnSetrr.PcPosMini && ESetrr != EnSetrr.PcPosShop)
                {
-                   ColIdLevel2.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().IdLevel2);
+                   ColIdLevel2.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().IdLevel2);
                    ColIdLevel2.Txt = "IdLevel2";
                    ColIdLevel2.InSortData = true;
                    ColIdLevel2.InSearchData = true;
@@ -118,7 +118,7 @@ namespace Zalmerex
                    // With both visitor and route sets present, CodeStreet lands at position 5 and
                    // NameStreet at 6. With the route set alone, as for pcpos and PcPosIran, they
                    // land at 2 and 3.
-                   ColCodeStreet.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().CodeStreet);
+                   ColCodeStreet.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().CodeStreet);
                    ColCodeStreet.Txt = "کد مسیر";
                    ColCodeStreet.InSortData = true;
                    ColCodeStreet.InSearchData = true;
@@ -127,7 +127,7 @@ namespace Zalmerex
                    ColCodeStreet.DisplayIndex = Index++;
                    GridColumnProperties.ListColumnProperties.Add(ColCodeStreet);
 
-                   ColNameStreet.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().NameStreet);
+                   ColNameStreet.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().NameStreet);
                    ColNameStreet.Txt = "نام مسیر";
                    ColNameStreet.InSortData = true;
                    ColNameStreet.InSearchData = true;
@@ -141,7 +141,7 @@ namespace Zalmerex
            {
                // Only PcPos and PcPosPlus reach this branch. The account code and title take
                // positions 1 and 2, and no visitor or route column is added for these two values.
-               ColCodeHesab.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().CodeHesab);
+               ColCodeHesab.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().CodeHesab);
                ColCodeHesab.Txt = UtilitiesMessage.کـــد_حساب;
                ColCodeHesab.InSortData = true;
                ColCodeHesab.InSearchData = true;
@@ -150,7 +150,7 @@ namespace Zalmerex
                ColCodeHesab.DisplayIndex = Index++;
                GridColumnProperties.ListColumnProperties.Add(ColCodeHesab);
 
-               ColOnvanHesab.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().OnvanHesab);
+               ColOnvanHesab.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().OnvanHesab);
                ColOnvanHesab.Txt = UtilitiesMessage.عنوان_حساب;
                ColOnvanHesab.InSortData = true;
                ColOnvanHesab.InSearchData = true;
@@ -169,7 +169,7 @@ namespace Zalmerex
                // The product set is four columns: code, name, unit and pack count. For PcPosPlus
                // they take positions 3 to 6. For PcPosShop and PcPosIran they take 4 to 7. For
                // PcPosTouch they take 7 to 10.
-               ColCodeKala.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().CodeKala);
+               ColCodeKala.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().CodeKala);
                ColCodeKala.Txt = UtilitiesMessage.کد_کالا;
                ColCodeKala.InSortData = true;
                ColCodeKala.InSearchData = true;
@@ -178,7 +178,7 @@ namespace Zalmerex
                ColCodeKala.DisplayIndex = Index++;
                GridColumnProperties.ListColumnProperties.Add(ColCodeKala);
 
-               ColNameKala.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().NameKala);
+               ColNameKala.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().NameKala);
                ColNameKala.Txt   = UtilitiesMessage.نام_کالا;
                ColNameKala.InSortData = true;
                ColNameKala.InSearchData = true;
@@ -187,7 +187,7 @@ namespace Zalmerex
                ColNameKala.DisplayIndex = Index++;
                GridColumnProperties.ListColumnProperties.Add(ColNameKala);
 
-               ColVahed.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().Vahed);
+               ColVahed.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().Vahed);
                ColVahed.Txt = UtilitiesMessage.واحد;
                ColVahed.InSortData = true;
                ColVahed.InSearchData = true;
@@ -196,7 +196,7 @@ namespace Zalmerex
                ColVahed.DisplayIndex = Index++;
                GridColumnProperties.ListColumnProperties.Add(ColVahed);
 
-               ColTedadInBaste.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadInBaste);
+               ColTedadInBaste.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadInBaste);
                ColTedadInBaste.Txt = UtilitiesMessage.تعداد_در_بسته;
                ColTedadInBaste.InSortData = true;
                ColTedadInBaste.InSearchData = true;
@@ -216,7 +216,7 @@ namespace Zalmerex
            // PcPosPlus and for any value not named above, 8 for PcPosShop and PcPosIran, and 11
            // for PcPosTouch. With start s, day d's quantity column is at s + 4 × (d − 1). For
            // example, with s = 7, day 10's quantity column is at 43 and its net column at 46.
-           ColTedadRooz1.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz1);
+           ColTedadRooz1.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz1);
            // The header is the label, a line break, then mah and the day number. With mah = 7 this
            // column reads the quantity label over "7/1". All four columns of a day share the same
            // second line, and only the label tells them apart. The line break is why the header
@@ -233,7 +233,7 @@ namespace Zalmerex
 
            // Within every day group the order is quantity, gross sales, row discount, then net
            // sales. The four month totals at the end keep the same order.
-           ColForoushRooz1.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz1);
+           ColForoushRooz1.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz1);
            ColForoushRooz1.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/1";
            ColForoushRooz1.InSortData = true;
            ColForoushRooz1.InSearchData = true;
@@ -246,7 +246,7 @@ namespace Zalmerex
 
            // The row discount column of each day uses TakhfifRadifiRoozN as its property. Its
            // header label comes from UtilitiesMessage, the same as the other day labels.
-           ColTakhfifRadifiRooz1.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz1);
+           ColTakhfifRadifiRooz1.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz1);
            ColTakhfifRadifiRooz1.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/1";
            ColTakhfifRadifiRooz1.InSortData = true;
            ColTakhfifRadifiRooz1.InSearchData = true;
@@ -257,7 +257,7 @@ namespace Zalmerex
            ColTakhfifRadifiRooz1.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTakhfifRadifiRooz1);
 
-           ColForoushKhalesRooz1.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz1);
+           ColForoushKhalesRooz1.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz1);
            ColForoushKhalesRooz1.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/1";
            ColForoushKhalesRooz1.InSortData = true;
            ColForoushKhalesRooz1.InSearchData = true;
@@ -270,7 +270,7 @@ namespace Zalmerex
 
            // Day 2 starts four positions after day 1. In the default layout, with seven leading
            // columns, it takes 11 to 14. For PcPos it takes 7 to 10.
-           ColTedadRooz2.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz2);
+           ColTedadRooz2.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz2);
            ColTedadRooz2.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/2";
            ColTedadRooz2.InSortData = true;
            ColTedadRooz2.InSearchData = true;
@@ -281,7 +281,7 @@ namespace Zalmerex
            ColTedadRooz2.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz2);
 
-           ColForoushRooz2.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz2);
+           ColForoushRooz2.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz2);
            ColForoushRooz2.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/2";
            ColForoushRooz2.InSortData = true;
            ColForoushRooz2.InSearchData = true;
@@ -292,7 +292,7 @@ namespace Zalmerex
            ColForoushRooz2.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz2);
 
-           ColTakhfifRadifiRooz2.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz2);
+           ColTakhfifRadifiRooz2.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz2);
            ColTakhfifRadifiRooz2.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/2";
            ColTakhfifRadifiRooz2.InSortData = true;
            ColTakhfifRadifiRooz2.InSearchData = true;
@@ -303,7 +303,7 @@ namespace Zalmerex
            ColTakhfifRadifiRooz2.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTakhfifRadifiRooz2);
 
-           ColForoushKhalesRooz2.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz2);
+           ColForoushKhalesRooz2.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz2);
            ColForoushKhalesRooz2.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/2";
            ColForoushKhalesRooz2.InSortData = true;
            ColForoushKhalesRooz2.InSearchData = true;
@@ -315,7 +315,7 @@ namespace Zalmerex
            GridColumnProperties.ListColumnProperties.Add(ColForoushKhalesRooz2);
 
            // Day 3 takes positions 15 to 18 in the default layout and 19 to 22 for PcPosTouch.
-           ColTedadRooz3.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz3);
+           ColTedadRooz3.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz3);
            ColTedadRooz3.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/3";
            ColTedadRooz3.InSortData = true;
            ColTedadRooz3.InSearchData = true;
@@ -326,7 +326,7 @@ namespace Zalmerex
            ColTedadRooz3.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz3);
 
-           ColForoushRooz3.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz3);
+           ColForoushRooz3.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz3);
            ColForoushRooz3.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/3";
            ColForoushRooz3.InSortData = true;
            ColForoushRooz3.InSearchData = true;
@@ -337,7 +337,7 @@ namespace Zalmerex
            ColForoushRooz3.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz3);
 
-           ColTakhfifRadifiRooz3.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz3);
+           ColTakhfifRadifiRooz3.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz3);
            ColTakhfifRadifiRooz3.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/3";
            ColTakhfifRadifiRooz3.InSortData = true;
            ColTakhfifRadifiRooz3.InSearchData = true;
@@ -348,7 +348,7 @@ namespace Zalmerex
            ColTakhfifRadifiRooz3.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTakhfifRadifiRooz3);
 
-           ColForoushKhalesRooz3.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz3);
+           ColForoushKhalesRooz3.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz3);
            ColForoushKhalesRooz3.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/3";
            ColForoushKhalesRooz3.InSortData = true;
            ColForoushKhalesRooz3.InSearchData = true;
@@ -361,7 +361,7 @@ namespace Zalmerex
 
            // Day 4 takes positions 19 to 22 in the default layout. Its second header line is mah
            // followed by "/4", for example "12/4" when mah is 12.
-           ColTedadRooz4.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz4);
+           ColTedadRooz4.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz4);
            ColTedadRooz4.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/4";
            ColTedadRooz4.InSortData = true;
            ColTedadRooz4.InSearchData = true;
@@ -372,7 +372,7 @@ namespace Zalmerex
            ColTedadRooz4.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz4);
 
-           ColForoushRooz4.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz4);
+           ColForoushRooz4.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz4);
            ColForoushRooz4.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/4";
            ColForoushRooz4.InSortData = true;
            ColForoushRooz4.InSearchData = true;
@@ -383,7 +383,7 @@ namespace Zalmerex
            ColForoushRooz4.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz4);
 
-           ColTakhfifRadifiRooz4.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz4);
+           ColTakhfifRadifiRooz4.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz4);
            ColTakhfifRadifiRooz4.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/4";
            ColTakhfifRadifiRooz4.InSortData = true;
            ColTakhfifRadifiRooz4.InSearchData = true;
@@ -394,7 +394,7 @@ namespace Zalmerex
            ColTakhfifRadifiRooz4.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTakhfifRadifiRooz4);
 
-           ColForoushKhalesRooz4.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz4);
+           ColForoushKhalesRooz4.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz4);
            ColForoushKhalesRooz4.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/4";
            ColForoushKhalesRooz4.InSortData = true;
            ColForoushKhalesRooz4.InSearchData = true;
@@ -407,7 +407,7 @@ namespace Zalmerex
 
            // Day 5 takes positions 23 to 26 in the default layout and 20 to 23 for PcPosMini and
            // pcpos.
-           ColTedadRooz5.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz5);
+           ColTedadRooz5.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz5);
            ColTedadRooz5.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/5";
            ColTedadRooz5.InSortData = true;
            ColTedadRooz5.InSearchData = true;
@@ -418,7 +418,7 @@ namespace Zalmerex
            ColTedadRooz5.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz5);
 
-           ColForoushRooz5.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz5);
+           ColForoushRooz5.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz5);
            ColForoushRooz5.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/5";
            ColForoushRooz5.InSortData = true;
            ColForoushRooz5.InSearchData = true;
@@ -432,7 +432,7 @@ namespace Zalmerex
            // From day 5 onward, the row discount field is named ColtakhfifRadifiRoozN with a
            // lower-case t, while days 1 to 4 use ColTakhfifRadifiRoozN. The bound property keeps
            // the name TakhfifRadifiRoozN in every day. A search for one spelling misses the other.
-           ColtakhfifRadifiRooz5.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz5);
+           ColtakhfifRadifiRooz5.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz5);
            ColtakhfifRadifiRooz5.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/5";
            ColtakhfifRadifiRooz5.InSortData = true;
            ColtakhfifRadifiRooz5.InSearchData = true;
@@ -443,7 +443,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz5.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz5);
 
-           ColForoushKhalesRooz5.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz5);
+           ColForoushKhalesRooz5.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz5);
            ColForoushKhalesRooz5.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/5";
            ColForoushKhalesRooz5.InSortData = true;
            ColForoushKhalesRooz5.InSearchData = true;
@@ -456,7 +456,7 @@ namespace Zalmerex
 
            // Day 6 takes positions 27 to 30 in the default layout and 28 to 31 for PcPosShop and
            // PcPosIran.
-           ColTedadRooz6.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz6);
+           ColTedadRooz6.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz6);
            ColTedadRooz6.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/6";
            ColTedadRooz6.InSortData = true;
            ColTedadRooz6.InSearchData = true;
@@ -467,7 +467,7 @@ namespace Zalmerex
            ColTedadRooz6.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz6);
 
-           ColForoushRooz6.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz6);
+           ColForoushRooz6.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz6);
            ColForoushRooz6.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/6";
            ColForoushRooz6.InSortData = true;
            ColForoushRooz6.InSearchData = true;
@@ -478,7 +478,7 @@ namespace Zalmerex
            ColForoushRooz6.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz6);
 
-           ColtakhfifRadifiRooz6.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz6);
+           ColtakhfifRadifiRooz6.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz6);
            ColtakhfifRadifiRooz6.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/6";
            ColtakhfifRadifiRooz6.InSortData = true;
            ColtakhfifRadifiRooz6.InSearchData = true;
@@ -489,7 +489,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz6.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz6);
 
-           ColForoushKhalesRooz6.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz6);
+           ColForoushKhalesRooz6.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz6);
            ColForoushKhalesRooz6.Txt = UtilitiesMessage.خالص  + "\n" + mah.ToString() + "/6";
            ColForoushKhalesRooz6.InSortData = true;
            ColForoushKhalesRooz6.InSearchData = true;
@@ -502,7 +502,7 @@ namespace Zalmerex
 
            // Day 7 takes positions 31 to 34 in the default layout. The end of week one sits at the
            // same place for PcPosPlus, because PcPosPlus also has seven leading columns.
-           ColTedadRooz7.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz7);
+           ColTedadRooz7.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz7);
            ColTedadRooz7.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/7";
            ColTedadRooz7.InSortData = true;
            ColTedadRooz7.InSearchData = true;
@@ -513,7 +513,7 @@ namespace Zalmerex
            ColTedadRooz7.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz7);
 
-           ColForoushRooz7.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz7);
+           ColForoushRooz7.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz7);
            ColForoushRooz7.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/7";
            ColForoushRooz7.InSortData = true;
            ColForoushRooz7.InSearchData = true;
@@ -524,7 +524,7 @@ namespace Zalmerex
            ColForoushRooz7.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz7);
 
-           ColtakhfifRadifiRooz7.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz7);
+           ColtakhfifRadifiRooz7.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz7);
            ColtakhfifRadifiRooz7.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/7";
            ColtakhfifRadifiRooz7.InSortData = true;
            ColtakhfifRadifiRooz7.InSearchData = true;
@@ -535,7 +535,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz7.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz7);
 
-           ColForoushKhalesRooz7.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz7);
+           ColForoushKhalesRooz7.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz7);
            ColForoushKhalesRooz7.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/7";
            ColForoushKhalesRooz7.InSortData = true;
            ColForoushKhalesRooz7.InSearchData = true;
@@ -547,7 +547,7 @@ namespace Zalmerex
            GridColumnProperties.ListColumnProperties.Add(ColForoushKhalesRooz7);
 
            // Day 8 takes positions 35 to 38 in the default layout and 31 to 34 for PcPos.
-           ColTedadRooz8.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz8);
+           ColTedadRooz8.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz8);
            ColTedadRooz8.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/8";
            ColTedadRooz8.InSortData = true;
            ColTedadRooz8.InSearchData = true;
@@ -558,7 +558,7 @@ namespace Zalmerex
            ColTedadRooz8.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz8);
 
-           ColForoushRooz8.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz8);
+           ColForoushRooz8.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz8);
            ColForoushRooz8.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/8";
            ColForoushRooz8.InSortData = true;
            ColForoushRooz8.InSearchData = true;
@@ -569,7 +569,7 @@ namespace Zalmerex
            ColForoushRooz8.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz8);
 
-           ColtakhfifRadifiRooz8.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz8);
+           ColtakhfifRadifiRooz8.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz8);
            ColtakhfifRadifiRooz8.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/8";
            ColtakhfifRadifiRooz8.InSortData = true;
            ColtakhfifRadifiRooz8.InSearchData = true;
@@ -580,7 +580,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz8.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz8);
 
-           ColForoushKhalesRooz8.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz8);
+           ColForoushKhalesRooz8.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz8);
            ColForoushKhalesRooz8.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/8";
            ColForoushKhalesRooz8.InSortData = true;
            ColForoushKhalesRooz8.InSearchData = true;
@@ -592,7 +592,7 @@ namespace Zalmerex
            GridColumnProperties.ListColumnProperties.Add(ColForoushKhalesRooz8);
 
            // Day 9 takes positions 39 to 42 in the default layout and 43 to 46 for PcPosTouch.
-           ColTedadRooz9.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz9);
+           ColTedadRooz9.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz9);
            ColTedadRooz9.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/9";
            ColTedadRooz9.InSortData = true;
            ColTedadRooz9.InSearchData = true;
@@ -603,7 +603,7 @@ namespace Zalmerex
            ColTedadRooz9.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz9);
 
-           ColForoushRooz9.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz9);
+           ColForoushRooz9.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz9);
            ColForoushRooz9.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/9";
            ColForoushRooz9.InSortData = true;
            ColForoushRooz9.InSearchData = true;
@@ -614,7 +614,7 @@ namespace Zalmerex
            ColForoushRooz9.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz9);
 
-           ColtakhfifRadifiRooz9.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz9);
+           ColtakhfifRadifiRooz9.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz9);
            ColtakhfifRadifiRooz9.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/9";
            ColtakhfifRadifiRooz9.InSortData = true;
            ColtakhfifRadifiRooz9.InSearchData = true;
@@ -625,7 +625,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz9.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz9);
 
-           ColForoushKhalesRooz9.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz9);
+           ColForoushKhalesRooz9.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz9);
            ColForoushKhalesRooz9.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/9";
            ColForoushKhalesRooz9.InSortData = true;
            ColForoushKhalesRooz9.InSearchData = true;
@@ -638,7 +638,7 @@ namespace Zalmerex
 
            // From day 10 the second header line has two digits after the slash, for example "3/10"
            // when mah is 3. Day 10 takes positions 43 to 46 in the default layout.
-           ColTedadRooz10.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz10);
+           ColTedadRooz10.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz10);
            ColTedadRooz10.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/10";
            ColTedadRooz10.InSortData = true;
            ColTedadRooz10.InSearchData = true;
@@ -649,7 +649,7 @@ namespace Zalmerex
            ColTedadRooz10.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz10);
 
-           ColForoushRooz10.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz10);
+           ColForoushRooz10.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz10);
            ColForoushRooz10.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/10";
            ColForoushRooz10.InSortData = true;
            ColForoushRooz10.InSearchData = true;
@@ -660,7 +660,7 @@ namespace Zalmerex
            ColForoushRooz10.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz10);
 
-           ColtakhfifRadifiRooz10.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz10);
+           ColtakhfifRadifiRooz10.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz10);
            ColtakhfifRadifiRooz10.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/10";
            ColtakhfifRadifiRooz10.InSortData = true;
            ColtakhfifRadifiRooz10.InSearchData = true;
@@ -671,7 +671,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz10.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz10);
 
-           ColForoushKhalesRooz10.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz10);
+           ColForoushKhalesRooz10.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz10);
            ColForoushKhalesRooz10.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/10";
            ColForoushKhalesRooz10.InSortData = true;
            ColForoushKhalesRooz10.InSearchData = true;
@@ -684,7 +684,7 @@ namespace Zalmerex
 
            // Day 11 takes positions 47 to 50 in the default layout and 44 to 47 for PcPosMini and
            // pcpos.
-           ColTedadRooz11.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz11);
+           ColTedadRooz11.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz11);
            ColTedadRooz11.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/11";
            ColTedadRooz11.InSortData = true;
            ColTedadRooz11.InSearchData = true;
@@ -695,7 +695,7 @@ namespace Zalmerex
            ColTedadRooz11.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz11);
 
-           ColForoushRooz11.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz11);
+           ColForoushRooz11.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz11);
            ColForoushRooz11.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/11";
            ColForoushRooz11.InSortData = true;
            ColForoushRooz11.InSearchData = true;
@@ -706,7 +706,7 @@ namespace Zalmerex
            ColForoushRooz11.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz11);
 
-           ColtakhfifRadifiRooz11.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz11);
+           ColtakhfifRadifiRooz11.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz11);
            ColtakhfifRadifiRooz11.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/11";
            ColtakhfifRadifiRooz11.InSortData = true;
            ColtakhfifRadifiRooz11.InSearchData = true;
@@ -717,7 +717,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz11.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz11);
 
-           ColForoushKhalesRooz11.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz11);
+           ColForoushKhalesRooz11.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz11);
            ColForoushKhalesRooz11.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/11";
            ColForoushKhalesRooz11.InSortData = true;
            ColForoushKhalesRooz11.InSearchData = true;
@@ -730,7 +730,7 @@ namespace Zalmerex
 
            // Day 12 takes positions 51 to 54 in the default layout and 52 to 55 for PcPosShop and
            // PcPosIran.
-           ColTedadRooz12.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz12);
+           ColTedadRooz12.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz12);
            ColTedadRooz12.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/12";
            ColTedadRooz12.InSortData = true;
            ColTedadRooz12.InSearchData = true;
@@ -741,7 +741,7 @@ namespace Zalmerex
            ColTedadRooz12.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz12);
 
-           ColForoushRooz12.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz12);
+           ColForoushRooz12.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz12);
            ColForoushRooz12.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/12";
            ColForoushRooz12.InSortData = true;
            ColForoushRooz12.InSearchData = true;
@@ -752,7 +752,7 @@ namespace Zalmerex
            ColForoushRooz12.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz12);
 
-           ColtakhfifRadifiRooz12.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz12);
+           ColtakhfifRadifiRooz12.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz12);
            ColtakhfifRadifiRooz12.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/12";
            ColtakhfifRadifiRooz12.InSortData = true;
            ColtakhfifRadifiRooz12.InSearchData = true;
@@ -763,7 +763,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz12.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz12);
 
-           ColForoushKhalesRooz12.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz12);
+           ColForoushKhalesRooz12.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz12);
            ColForoushKhalesRooz12.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/12";
            ColForoushKhalesRooz12.InSortData = true;
            ColForoushKhalesRooz12.InSearchData = true;
@@ -775,7 +775,7 @@ namespace Zalmerex
            GridColumnProperties.ListColumnProperties.Add(ColForoushKhalesRooz12);
 
            // Day 13 takes positions 55 to 58 in the default layout and for PcPosPlus.
-           ColTedadRooz13.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz13);
+           ColTedadRooz13.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz13);
            ColTedadRooz13.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/13";
            ColTedadRooz13.InSortData = true;
            ColTedadRooz13.InSearchData = true;
@@ -786,7 +786,7 @@ namespace Zalmerex
            ColTedadRooz13.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz13);
 
-           ColForoushRooz13.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz13);
+           ColForoushRooz13.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz13);
            ColForoushRooz13.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/13";
            ColForoushRooz13.InSortData = true;
            ColForoushRooz13.InSearchData = true;
@@ -797,7 +797,7 @@ namespace Zalmerex
            ColForoushRooz13.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz13);
 
-           ColtakhfifRadifiRooz13.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz13);
+           ColtakhfifRadifiRooz13.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz13);
            ColtakhfifRadifiRooz13.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/13";
            ColtakhfifRadifiRooz13.InSortData = true;
            ColtakhfifRadifiRooz13.InSearchData = true;
@@ -808,7 +808,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz13.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz13);
 
-           ColForoushKhalesRooz13.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz13);
+           ColForoushKhalesRooz13.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz13);
            ColForoushKhalesRooz13.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/13";
            ColForoushKhalesRooz13.InSortData = true;
            ColForoushKhalesRooz13.InSearchData = true;
@@ -820,7 +820,7 @@ namespace Zalmerex
            GridColumnProperties.ListColumnProperties.Add(ColForoushKhalesRooz13);
 
            // Day 14 takes positions 59 to 62 in the default layout and 55 to 58 for PcPos.
-           ColTedadRooz14.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz14);
+           ColTedadRooz14.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz14);
            ColTedadRooz14.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/14";
            ColTedadRooz14.InSortData = true;
            ColTedadRooz14.InSearchData = true;
@@ -831,7 +831,7 @@ namespace Zalmerex
            ColTedadRooz14.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz14);
 
-           ColForoushRooz14.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz14);
+           ColForoushRooz14.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz14);
            ColForoushRooz14.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/14";
            ColForoushRooz14.InSortData = true;
            ColForoushRooz14.InSearchData = true;
@@ -842,7 +842,7 @@ namespace Zalmerex
            ColForoushRooz14.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz14);
 
-           ColtakhfifRadifiRooz14.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz14);
+           ColtakhfifRadifiRooz14.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz14);
            ColtakhfifRadifiRooz14.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/14";
            ColtakhfifRadifiRooz14.InSortData = true;
            ColtakhfifRadifiRooz14.InSearchData = true;
@@ -853,7 +853,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz14.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz14);
 
-           ColForoushKhalesRooz14.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz14);
+           ColForoushKhalesRooz14.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz14);
            ColForoushKhalesRooz14.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/14";
            ColForoushKhalesRooz14.InSortData = true;
            ColForoushKhalesRooz14.InSearchData = true;
@@ -865,7 +865,7 @@ namespace Zalmerex
            GridColumnProperties.ListColumnProperties.Add(ColForoushKhalesRooz14);
 
            // Day 15 takes positions 63 to 66 in the default layout and 67 to 70 for PcPosTouch.
-           ColTedadRooz15.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz15);
+           ColTedadRooz15.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz15);
            ColTedadRooz15.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/15";
            ColTedadRooz15.InSortData = true;
            ColTedadRooz15.InSearchData = true;
@@ -876,7 +876,7 @@ namespace Zalmerex
            ColTedadRooz15.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz15);
 
-           ColForoushRooz15.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz15);
+           ColForoushRooz15.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz15);
            ColForoushRooz15.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/15";
            ColForoushRooz15.InSortData = true;
            ColForoushRooz15.InSearchData = true;
@@ -887,7 +887,7 @@ namespace Zalmerex
            ColForoushRooz15.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz15);
 
-           ColtakhfifRadifiRooz15.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz15);
+           ColtakhfifRadifiRooz15.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz15);
            ColtakhfifRadifiRooz15.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/15";
            ColtakhfifRadifiRooz15.InSortData = true;
            ColtakhfifRadifiRooz15.InSearchData = true;
@@ -898,7 +898,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz15.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz15);
 
-           ColForoushKhalesRooz15.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz15);
+           ColForoushKhalesRooz15.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz15);
            ColForoushKhalesRooz15.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/15";
            ColForoushKhalesRooz15.InSortData = true;
            ColForoushKhalesRooz15.InSearchData = true;
@@ -911,7 +911,7 @@ namespace Zalmerex
 
            // Day 16 takes positions 67 to 70 in the default layout. Each group is sortable,
            // searchable and filterable on all four columns, with prefix matching.
-           ColTedadRooz16.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz16);
+           ColTedadRooz16.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz16);
            ColTedadRooz16.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/16";
            ColTedadRooz16.InSortData = true;
            ColTedadRooz16.InSearchData = true;
@@ -922,7 +922,7 @@ namespace Zalmerex
            ColTedadRooz16.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz16);
 
-           ColForoushRooz16.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz16);
+           ColForoushRooz16.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz16);
            ColForoushRooz16.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/16";
            ColForoushRooz16.InSortData = true;
            ColForoushRooz16.InSearchData = true;
@@ -933,7 +933,7 @@ namespace Zalmerex
            ColForoushRooz16.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz16);
 
-           ColtakhfifRadifiRooz16.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz16);
+           ColtakhfifRadifiRooz16.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz16);
            ColtakhfifRadifiRooz16.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/16";
            ColtakhfifRadifiRooz16.InSortData = true;
            ColtakhfifRadifiRooz16.InSearchData = true;
@@ -944,7 +944,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz16.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz16);
 
-           ColForoushKhalesRooz16.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz16);
+           ColForoushKhalesRooz16.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz16);
            ColForoushKhalesRooz16.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/16";
            ColForoushKhalesRooz16.InSortData = true;
            ColForoushKhalesRooz16.InSearchData = true;
@@ -957,7 +957,7 @@ namespace Zalmerex
 
            // Day 17 takes positions 71 to 74 in the default layout and 68 to 71 for PcPosMini and
            // pcpos.
-           ColTedadRooz17.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz17);
+           ColTedadRooz17.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz17);
            ColTedadRooz17.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/17";
            ColTedadRooz17.InSortData = true;
            ColTedadRooz17.InSearchData = true;
@@ -968,7 +968,7 @@ namespace Zalmerex
            ColTedadRooz17.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz17);
 
-           ColForoushRooz17.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz17);
+           ColForoushRooz17.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz17);
            ColForoushRooz17.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/17";
            ColForoushRooz17.InSortData = true;
            ColForoushRooz17.InSearchData = true;
@@ -979,7 +979,7 @@ namespace Zalmerex
            ColForoushRooz17.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz17);
 
-           ColtakhfifRadifiRooz17.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz17);
+           ColtakhfifRadifiRooz17.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz17);
            ColtakhfifRadifiRooz17.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/17";
            ColtakhfifRadifiRooz17.InSortData = true;
            ColtakhfifRadifiRooz17.InSearchData = true;
@@ -990,7 +990,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz17.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz17);
 
-           ColForoushKhalesRooz17.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz17);
+           ColForoushKhalesRooz17.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz17);
            ColForoushKhalesRooz17.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/17";
            ColForoushKhalesRooz17.InSortData = true;
            ColForoushKhalesRooz17.InSearchData = true;
@@ -1003,7 +1003,7 @@ namespace Zalmerex
 
            // Day 18 takes positions 75 to 78 in the default layout and 76 to 79 for PcPosShop and
            // PcPosIran.
-           ColTedadRooz18.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz18);
+           ColTedadRooz18.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz18);
            ColTedadRooz18.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/18";
            ColTedadRooz18.InSortData = true;
            ColTedadRooz18.InSearchData = true;
@@ -1014,7 +1014,7 @@ namespace Zalmerex
            ColTedadRooz18.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz18);
 
-           ColForoushRooz18.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz18);
+           ColForoushRooz18.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz18);
            ColForoushRooz18.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/18";
            ColForoushRooz18.InSortData = true;
            ColForoushRooz18.InSearchData = true;
@@ -1025,7 +1025,7 @@ namespace Zalmerex
            ColForoushRooz18.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz18);
 
-           ColtakhfifRadifiRooz18.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz18);
+           ColtakhfifRadifiRooz18.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz18);
            ColtakhfifRadifiRooz18.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/18";
            ColtakhfifRadifiRooz18.InSortData = true;
            ColtakhfifRadifiRooz18.InSearchData = true;
@@ -1036,7 +1036,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz18.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz18);
 
-           ColForoushKhalesRooz18.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz18);
+           ColForoushKhalesRooz18.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz18);
            ColForoushKhalesRooz18.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/18";
            // In this net column RightLeft is set before the sort, search and filter flags, but it
            // ends up with the same values as the other net columns.
@@ -1050,7 +1050,7 @@ namespace Zalmerex
            GridColumnProperties.ListColumnProperties.Add(ColForoushKhalesRooz18);
 
            // Day 19 takes positions 79 to 82 in the default layout and for PcPosPlus.
-           ColTedadRooz19.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz19);
+           ColTedadRooz19.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz19);
            ColTedadRooz19.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/19";
            ColTedadRooz19.InSortData = true;
            ColTedadRooz19.InSearchData = true;
@@ -1061,7 +1061,7 @@ namespace Zalmerex
            ColTedadRooz19.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz19);
 
-           ColForoushRooz19.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz19);
+           ColForoushRooz19.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz19);
            ColForoushRooz19.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/19";
            ColForoushRooz19.InSortData = true;
            ColForoushRooz19.InSearchData = true;
@@ -1072,7 +1072,7 @@ namespace Zalmerex
            ColForoushRooz19.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz19);
 
-           ColtakhfifRadifiRooz19.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz19);
+           ColtakhfifRadifiRooz19.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz19);
            ColtakhfifRadifiRooz19.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/19";
            ColtakhfifRadifiRooz19.InSortData = true;
            ColtakhfifRadifiRooz19.InSearchData = true;
@@ -1083,7 +1083,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz19.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz19);
 
-           ColForoushKhalesRooz19.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz19);
+           ColForoushKhalesRooz19.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz19);
            ColForoushKhalesRooz19.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/19";
            ColForoushKhalesRooz19.InSortData = true;
            ColForoushKhalesRooz19.InSearchData = true;
@@ -1095,7 +1095,7 @@ namespace Zalmerex
            GridColumnProperties.ListColumnProperties.Add(ColForoushKhalesRooz19);
 
            // Day 20 takes positions 83 to 86 in the default layout and 79 to 82 for PcPos.
-           ColTedadRooz20.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz20);
+           ColTedadRooz20.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz20);
            ColTedadRooz20.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/20";
            ColTedadRooz20.InSortData = true;
            ColTedadRooz20.InSearchData = true;
@@ -1106,7 +1106,7 @@ namespace Zalmerex
            ColTedadRooz20.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz20);
 
-           ColForoushRooz20.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz20);
+           ColForoushRooz20.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz20);
            ColForoushRooz20.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/20";
            ColForoushRooz20.InSortData = true;
            ColForoushRooz20.InSearchData = true;
@@ -1117,7 +1117,7 @@ namespace Zalmerex
            ColForoushRooz20.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz20);
 
-           ColtakhfifRadifiRooz20.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz20);
+           ColtakhfifRadifiRooz20.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz20);
            ColtakhfifRadifiRooz20.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/20";
            ColtakhfifRadifiRooz20.InSortData = true;
            ColtakhfifRadifiRooz20.InSearchData = true;
@@ -1128,7 +1128,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz20.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz20);
 
-           ColForoushKhalesRooz20.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz20);
+           ColForoushKhalesRooz20.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz20);
            ColForoushKhalesRooz20.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/20";
            ColForoushKhalesRooz20.InSortData = true;
            ColForoushKhalesRooz20.InSearchData = true;
@@ -1140,7 +1140,7 @@ namespace Zalmerex
            GridColumnProperties.ListColumnProperties.Add(ColForoushKhalesRooz20);
 
            // Day 21 takes positions 87 to 90 in the default layout and 91 to 94 for PcPosTouch.
-           ColTedadRooz21.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz21);
+           ColTedadRooz21.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz21);
            ColTedadRooz21.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/21";
            ColTedadRooz21.InSortData = true;
            ColTedadRooz21.InSearchData = true;
@@ -1151,7 +1151,7 @@ namespace Zalmerex
            ColTedadRooz21.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz21);
 
-           ColForoushRooz21.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz21);
+           ColForoushRooz21.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz21);
            ColForoushRooz21.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/21";
            ColForoushRooz21.InSortData = true;
            ColForoushRooz21.InSearchData = true;
@@ -1162,7 +1162,7 @@ namespace Zalmerex
            ColForoushRooz21.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz21);
 
-           ColtakhfifRadifiRooz21.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz21);
+           ColtakhfifRadifiRooz21.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz21);
            ColtakhfifRadifiRooz21.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/21";
            ColtakhfifRadifiRooz21.InSortData = true;
            ColtakhfifRadifiRooz21.InSearchData = true;
@@ -1173,7 +1173,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz21.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz21);
 
-           ColForoushKhalesRooz21.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz21);
+           ColForoushKhalesRooz21.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz21);
            ColForoushKhalesRooz21.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/21";
            ColForoushKhalesRooz21.InSortData = true;
            ColForoushKhalesRooz21.InSearchData = true;
@@ -1186,7 +1186,7 @@ namespace Zalmerex
 
            // Day 22 takes positions 91 to 94 in the default layout and 88 to 91 for PcPosMini and
            // pcpos.
-           ColTedadRooz22.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz22);
+           ColTedadRooz22.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz22);
            ColTedadRooz22.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/22";
            ColTedadRooz22.InSortData = true;
            ColTedadRooz22.InSearchData = true;
@@ -1197,7 +1197,7 @@ namespace Zalmerex
            ColTedadRooz22.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz22);
 
-           ColForoushRooz22.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz22);
+           ColForoushRooz22.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz22);
            ColForoushRooz22.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/22";
            ColForoushRooz22.InSortData = true;
            ColForoushRooz22.InSearchData = true;
@@ -1208,7 +1208,7 @@ namespace Zalmerex
            ColForoushRooz22.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz22);
 
-           ColtakhfifRadifiRooz22.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz22);
+           ColtakhfifRadifiRooz22.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz22);
            ColtakhfifRadifiRooz22.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/22";
            ColtakhfifRadifiRooz22.InSortData = true;
            ColtakhfifRadifiRooz22.InSearchData = true;
@@ -1219,7 +1219,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz22.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz22);
 
-           ColForoushKhalesRooz22.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz22);
+           ColForoushKhalesRooz22.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz22);
            ColForoushKhalesRooz22.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/22";
            ColForoushKhalesRooz22.InSortData = true;
            ColForoushKhalesRooz22.InSearchData = true;
@@ -1232,7 +1232,7 @@ namespace Zalmerex
 
            // Day 23 takes positions 95 to 98 in the default layout and 96 to 99 for PcPosShop and
            // PcPosIran.
-           ColTedadRooz23.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz23);
+           ColTedadRooz23.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz23);
            ColTedadRooz23.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/23";
            ColTedadRooz23.InSortData = true;
            ColTedadRooz23.InSearchData = true;
@@ -1243,7 +1243,7 @@ namespace Zalmerex
            ColTedadRooz23.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz23);
 
-           ColForoushRooz23.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz23);
+           ColForoushRooz23.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz23);
            ColForoushRooz23.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/23";
            ColForoushRooz23.InSortData = true;
            ColForoushRooz23.InSearchData = true;
@@ -1254,7 +1254,7 @@ namespace Zalmerex
            ColForoushRooz23.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz23);
 
-           ColtakhfifRadifiRooz23.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz23);
+           ColtakhfifRadifiRooz23.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz23);
            ColtakhfifRadifiRooz23.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/23";
            ColtakhfifRadifiRooz23.InSortData = true;
            ColtakhfifRadifiRooz23.InSearchData = true;
@@ -1265,7 +1265,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz23.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz23);
 
-           ColForoushKhalesRooz23.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz23);
+           ColForoushKhalesRooz23.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz23);
            ColForoushKhalesRooz23.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/23";
            ColForoushKhalesRooz23.InSortData = true;
            ColForoushKhalesRooz23.InSearchData = true;
@@ -1278,7 +1278,7 @@ namespace Zalmerex
 
            // Day 24 takes positions 99 to 102 in the default layout. This is the first group whose
            // positions reach three digits there.
-           ColTedadRooz24.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz24);
+           ColTedadRooz24.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz24);
            ColTedadRooz24.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/24";
            ColTedadRooz24.InSortData = true;
            ColTedadRooz24.InSearchData = true;
@@ -1289,7 +1289,7 @@ namespace Zalmerex
            ColTedadRooz24.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz24);
 
-           ColForoushRooz24.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz24);
+           ColForoushRooz24.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz24);
            ColForoushRooz24.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/24";
            ColForoushRooz24.InSortData = true;
            ColForoushRooz24.InSearchData = true;
@@ -1300,7 +1300,7 @@ namespace Zalmerex
            ColForoushRooz24.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz24);
 
-           ColtakhfifRadifiRooz24.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz24);
+           ColtakhfifRadifiRooz24.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz24);
            ColtakhfifRadifiRooz24.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/24";
            ColtakhfifRadifiRooz24.InSortData = true;
            ColtakhfifRadifiRooz24.InSearchData = true;
@@ -1311,7 +1311,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz24.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz24);
 
-           ColForoushKhalesRooz24.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz24);
+           ColForoushKhalesRooz24.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz24);
            ColForoushKhalesRooz24.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/24";
            ColForoushKhalesRooz24.InSortData = true;
            ColForoushKhalesRooz24.InSearchData = true;
@@ -1323,7 +1323,7 @@ namespace Zalmerex
            GridColumnProperties.ListColumnProperties.Add(ColForoushKhalesRooz24);
 
            // Day 25 takes positions 103 to 106 in the default layout and 99 to 102 for PcPos.
-           ColTedadRooz25.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz25);
+           ColTedadRooz25.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz25);
            ColTedadRooz25.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/25";
            ColTedadRooz25.InSortData = true;
            ColTedadRooz25.InSearchData = true;
@@ -1334,7 +1334,7 @@ namespace Zalmerex
            ColTedadRooz25.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz25);
 
-           ColForoushRooz25.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz25);
+           ColForoushRooz25.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz25);
            ColForoushRooz25.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/25";
            ColForoushRooz25.InSortData = true;
            ColForoushRooz25.InSearchData = true;
@@ -1345,7 +1345,7 @@ namespace Zalmerex
            ColForoushRooz25.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz25);
 
-           ColtakhfifRadifiRooz25.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz25);
+           ColtakhfifRadifiRooz25.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz25);
            ColtakhfifRadifiRooz25.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/25";
            ColtakhfifRadifiRooz25.InSortData = true;
            ColtakhfifRadifiRooz25.InSearchData = true;
@@ -1356,7 +1356,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz25.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz25);
 
-           ColForoushKhalesRooz25.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz25);
+           ColForoushKhalesRooz25.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz25);
            ColForoushKhalesRooz25.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/25";
            ColForoushKhalesRooz25.InSortData = true;
            ColForoushKhalesRooz25.InSearchData = true;
@@ -1369,7 +1369,7 @@ namespace Zalmerex
 
            // Day 26 takes positions 107 to 110 in the default layout and 111 to 114 for
            // PcPosTouch.
-           ColTedadRooz26.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz26);
+           ColTedadRooz26.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz26);
            ColTedadRooz26.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/26";
            ColTedadRooz26.InSortData = true;
            ColTedadRooz26.InSearchData = true;
@@ -1380,7 +1380,7 @@ namespace Zalmerex
            ColTedadRooz26.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz26);
 
-           ColForoushRooz26.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz26);
+           ColForoushRooz26.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz26);
            ColForoushRooz26.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/26";
            ColForoushRooz26.InSortData = true;
            ColForoushRooz26.InSearchData = true;
@@ -1391,7 +1391,7 @@ namespace Zalmerex
            ColForoushRooz26.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz26);
 
-           ColtakhfifRadifiRooz26.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz26);
+           ColtakhfifRadifiRooz26.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz26);
            ColtakhfifRadifiRooz26.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/26";
            ColtakhfifRadifiRooz26.InSortData = true;
            ColtakhfifRadifiRooz26.InSearchData = true;
@@ -1402,7 +1402,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz26.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz26);
 
-           ColForoushKhalesRooz26.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz26);
+           ColForoushKhalesRooz26.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz26);
            ColForoushKhalesRooz26.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/26";
            ColForoushKhalesRooz26.InSortData = true;
            ColForoushKhalesRooz26.InSearchData = true;
@@ -1416,7 +1416,7 @@ namespace Zalmerex
 
            // Day 27 takes positions 111 to 114 in the default layout and 108 to 111 for PcPosMini
            // and pcpos.
-           ColTedadRooz27.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz27);
+           ColTedadRooz27.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz27);
            ColTedadRooz27.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/27";
            ColTedadRooz27.InSortData = true;
            ColTedadRooz27.InSearchData = true;
@@ -1427,7 +1427,7 @@ namespace Zalmerex
            ColTedadRooz27.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz27);
 
-           ColForoushRooz27.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz27);
+           ColForoushRooz27.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz27);
            ColForoushRooz27.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/27";
            ColForoushRooz27.InSortData = true;
            ColForoushRooz27.InSearchData = true;
@@ -1438,7 +1438,7 @@ namespace Zalmerex
            ColForoushRooz27.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz27);
 
-           ColtakhfifRadifiRooz27.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz27);
+           ColtakhfifRadifiRooz27.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz27);
            ColtakhfifRadifiRooz27.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/27";
            ColtakhfifRadifiRooz27.InSortData = true;
            ColtakhfifRadifiRooz27.InSearchData = true;
@@ -1449,7 +1449,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz27.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz27);
 
-           ColForoushKhalesRooz27.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz27);
+           ColForoushKhalesRooz27.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz27);
            ColForoushKhalesRooz27.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/27";
            ColForoushKhalesRooz27.InSortData = true;
            ColForoushKhalesRooz27.InSearchData = true;
@@ -1463,7 +1463,7 @@ namespace Zalmerex
            // Day 28 takes positions 115 to 118 in the default layout. Days 29 to 31 follow
            // whatever mah is. Their headers carry mah and the day number even for a month that has
            // fewer days.
-           ColTedadRooz28.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz28);
+           ColTedadRooz28.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz28);
            ColTedadRooz28.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/28";
            ColTedadRooz28.InSortData = true;
            ColTedadRooz28.InSearchData = true;
@@ -1474,7 +1474,7 @@ namespace Zalmerex
            ColTedadRooz28.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz28);
 
-           ColForoushRooz28.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz28);
+           ColForoushRooz28.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz28);
            ColForoushRooz28.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/28";
            ColForoushRooz28.InSortData = true;
            ColForoushRooz28.InSearchData = true;
@@ -1485,7 +1485,7 @@ namespace Zalmerex
            ColForoushRooz28.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz28);
 
-           ColtakhfifRadifiRooz28.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz28);
+           ColtakhfifRadifiRooz28.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz28);
            ColtakhfifRadifiRooz28.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/28";
            ColtakhfifRadifiRooz28.InSortData = true;
            ColtakhfifRadifiRooz28.InSearchData = true;
@@ -1496,7 +1496,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz28.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz28);
 
-           ColForoushKhalesRooz28.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz28);
+           ColForoushKhalesRooz28.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz28);
            ColForoushKhalesRooz28.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/28";
            ColForoushKhalesRooz28.InSortData = true;
            ColForoushKhalesRooz28.InSearchData = true;
@@ -1509,7 +1509,7 @@ namespace Zalmerex
 
            // Day 29 takes positions 119 to 122 in the default layout and 120 to 123 for PcPosShop
            // and PcPosIran.
-           ColTedadRooz29.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz29);
+           ColTedadRooz29.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz29);
            ColTedadRooz29.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/29";
            ColTedadRooz29.InSortData = true;
            ColTedadRooz29.InSearchData = true;
@@ -1520,7 +1520,7 @@ namespace Zalmerex
            ColTedadRooz29.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz29);
 
-           ColForoushRooz29.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz29);
+           ColForoushRooz29.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz29);
            ColForoushRooz29.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/29";
            ColForoushRooz29.InSortData = true;
            ColForoushRooz29.InSearchData = true;
@@ -1531,7 +1531,7 @@ namespace Zalmerex
            ColForoushRooz29.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz29);
 
-           ColtakhfifRadifiRooz29.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz29);
+           ColtakhfifRadifiRooz29.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz29);
            ColtakhfifRadifiRooz29.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/29";
            ColtakhfifRadifiRooz29.InSortData = true;
            ColtakhfifRadifiRooz29.InSearchData = true;
@@ -1542,7 +1542,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz29.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz29);
 
-           ColForoushKhalesRooz29.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz29);
+           ColForoushKhalesRooz29.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz29);
            ColForoushKhalesRooz29.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/29";
            ColForoushKhalesRooz29.InSortData = true;
            ColForoushKhalesRooz29.InSearchData = true;
@@ -1554,7 +1554,7 @@ namespace Zalmerex
            GridColumnProperties.ListColumnProperties.Add(ColForoushKhalesRooz29);
 
            // Day 30 takes positions 123 to 126 in the default layout and for PcPosPlus.
-           ColTedadRooz30.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz30);
+           ColTedadRooz30.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz30);
            ColTedadRooz30.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/30";
            ColTedadRooz30.InSortData = true;
            ColTedadRooz30.InSearchData = true;
@@ -1565,7 +1565,7 @@ namespace Zalmerex
            ColTedadRooz30.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz30);
 
-           ColForoushRooz30.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz30);
+           ColForoushRooz30.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz30);
            ColForoushRooz30.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/30";
            ColForoushRooz30.InSortData = true;
            ColForoushRooz30.InSearchData = true;
@@ -1576,7 +1576,7 @@ namespace Zalmerex
            ColForoushRooz30.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz30);
 
-           ColtakhfifRadifiRooz30.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz30);
+           ColtakhfifRadifiRooz30.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz30);
            ColtakhfifRadifiRooz30.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/30";
            ColtakhfifRadifiRooz30.InSortData = true;
            ColtakhfifRadifiRooz30.InSearchData = true;
@@ -1587,7 +1587,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz30.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz30);
 
-           ColForoushKhalesRooz30.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz30);
+           ColForoushKhalesRooz30.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz30);
            ColForoushKhalesRooz30.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/30";
            ColForoushKhalesRooz30.InSortData = true;
            ColForoushKhalesRooz30.InSearchData = true;
@@ -1600,7 +1600,7 @@ namespace Zalmerex
 
            // Day 31 is the last group. It takes positions 127 to 130 in the default layout, 123 to
            // 126 for PcPos and 131 to 134 for PcPosTouch.
-           ColTedadRooz31.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TedadRooz31);
+           ColTedadRooz31.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TedadRooz31);
            ColTedadRooz31.Txt = UtilitiesMessage.تعداد + "\n" + mah.ToString() + "/31";
            ColTedadRooz31.InSortData = true;
            ColTedadRooz31.InSearchData = true;
@@ -1611,7 +1611,7 @@ namespace Zalmerex
            ColTedadRooz31.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColTedadRooz31);
 
-           ColForoushRooz31.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushRooz31);
+           ColForoushRooz31.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushRooz31);
            ColForoushRooz31.Txt = UtilitiesMessage.فروش + "\n" + mah.ToString() + "/31";
            ColForoushRooz31.InSortData = true;
            ColForoushRooz31.InSearchData = true;
@@ -1622,7 +1622,7 @@ namespace Zalmerex
            ColForoushRooz31.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColForoushRooz31);
 
-           ColtakhfifRadifiRooz31.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().TakhfifRadifiRooz31);
+           ColtakhfifRadifiRooz31.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().TakhfifRadifiRooz31);
            ColtakhfifRadifiRooz31.Txt = UtilitiesMessage.تخفیف_ردیفی + "\n" + mah.ToString() + "/31";
            ColtakhfifRadifiRooz31.InSortData = true;
            ColtakhfifRadifiRooz31.InSearchData = true;
@@ -1633,7 +1633,7 @@ namespace Zalmerex
            ColtakhfifRadifiRooz31.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColtakhfifRadifiRooz31);
 
-           ColForoushKhalesRooz31.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().ForoushKhalesRooz31);
+           ColForoushKhalesRooz31.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().ForoushKhalesRooz31);
            ColForoushKhalesRooz31.Txt = UtilitiesMessage.خالص + "\n" + mah.ToString() + "/31";
            ColForoushKhalesRooz31.InSortData = true;
            ColForoushKhalesRooz31.InSearchData = true;
@@ -1647,7 +1647,7 @@ namespace Zalmerex
            // default layout, 127 to 130 for PcPos and 135 to 138 for PcPosTouch. That gives 135,
            // 131 and 139 columns in all. Their headers are literal strings with no line break and
            // no mah, unlike the day headers, which come from UtilitiesMessage.
-           ColJamTedad.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().JamTedad);
+           ColJamTedad.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().JamTedad);
            ColJamTedad.Txt = "جمع تعداد";
            ColJamTedad.RightLeft = true;
            ColJamTedad.InSortData = true;
@@ -1659,7 +1659,7 @@ namespace Zalmerex
            GridColumnProperties.ListColumnProperties.Add(ColJamTedad);
            // The sales total follows the quantity total in the same order used inside each day
            // group. Net comes last.
-           ColJamForoush.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().JamForoush);
+           ColJamForoush.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().JamForoush);
            ColJamForoush.Txt = "جمع فروش";
            ColJamForoush.InSortData = true;
            ColJamForoush.InSearchData = true;
@@ -1672,7 +1672,7 @@ namespace Zalmerex
 
            // The row discount total sits between the gross and net totals, matching the day
            // groups.
-           ColJamTakhfifRadifi.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().JamTakhfifRadifi);
+           ColJamTakhfifRadifi.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().JamTakhfifRadifi);
            ColJamTakhfifRadifi.Txt = "جمع تخفیف ردیفی";
            ColJamTakhfifRadifi.InSortData = true;
            ColJamTakhfifRadifi.InSearchData = true;
@@ -1683,7 +1683,7 @@ namespace Zalmerex
            ColJamTakhfifRadifi.DisplayIndex = Index++;
            GridColumnProperties.ListColumnProperties.Add(ColJamTakhfifRadifi);
 
-           ColJamForoushKhales.Name = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().JamForoushKhales);
+           ColJamForoushKhales.Name = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().JamForoushKhales);
            ColJamForoushKhales.Txt = "جمع خالص";
            ColJamForoushKhales.InSortData = true;
            ColJamForoushKhales.InSearchData = true;
@@ -1701,7 +1701,7 @@ namespace Zalmerex
            GridColumnProperties.DoSort = true;
            // The key is built from the same Radif property expression as the Radif column's Name,
            // so the key always names a column that is in the list.
-           GridColumnProperties.Key = clsStaticFunction.GetPropertName(() => new VForoushRoozBazaryab().Radif);
+           GridColumnProperties.Key = clsStaticFunction.GetPropertName(() => new DataBaseControlers.clsViewForoushRoozBazaryab().Radif);
            // lab_search goes to the grid inside the same object as the columns.
            GridColumnProperties.Search = lab_search;
            
