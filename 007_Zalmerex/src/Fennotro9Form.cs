@@ -387,5 +387,17 @@ namespace Zalmerex
             return false;
         }
         #endregion
+
+        /// <summary>
+        /// Enter in a box moves to the next control (the KeyDown handler of the entry boxes).
+        /// </summary>
+        protected void NextOnEnter(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                e.SuppressKeyPress = true;
+                DoSelectNextControl(true, (Control)sender);
+            }
+        }
     }
 }

@@ -38,15 +38,6 @@ namespace Zalmerex
             txtTafavot.Text = Tafavot.ToString("#,0");
         }
 
-        void NextOnEnter(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Return)
-            {
-                e.SuppressKeyPress = true;
-                SelectNextControl((Control)sender, true, true, true, true);
-            }
-        }
-
         /// <summary>An empty amount box takes the rest (the difference).</summary>
         void FillWithRest(Fennotro9TextBox txt)
         {

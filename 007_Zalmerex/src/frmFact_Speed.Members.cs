@@ -15,15 +15,6 @@ namespace Zalmerex
     /// </summary>
     public partial class frmFact_Speed
     {
-        void NextOnEnter(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Return)
-            {
-                e.SuppressKeyPress = true;
-                SelectNextControl((Control)sender, true, true, true, true);
-            }
-        }
-
         /// <summary>Writes the header boxes' values to the current HFactor row.</summary>
         void EndEditHeader(object sender, EventArgs e)
         {

@@ -16,15 +16,6 @@ namespace Zalmerex
     /// </summary>
     public partial class frmFactor
     {
-        void NextOnEnter(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Return)
-            {
-                e.SuppressKeyPress = true;
-                SelectNextControl((Control)sender, true, true, true, true);
-            }
-        }
-
         /// <summary>Writes the header boxes' values to the current HFactor row.</summary>
         void EndEditHeader(object sender, EventArgs e)
         {
@@ -79,7 +70,13 @@ namespace Zalmerex
 
         private void frmFactor_FormClosed(object sender, FormClosedEventArgs e) { dstFactor.Dispose(); }
 
-        private void flowLayoutPanel1_SizeChanged(object sender, EventArgs e) { splFirst.SplitterDistance = Math.Min(flowLayoutPanel1.Height, splFirst.Height - splFirst.Panel2MinSize); }
+        /// <summary>The header part of the screen grows and shrinks with the header boxes that show.</summary>
+        private void flowLayoutPanel1_SizeChanged(object sender, EventArgs e)
+        {
+            int distance = Math.Min(flowLayoutPanel1.Height, splFirst.Height - splFirst.Panel2MinSize - splFirst.SplitterWidth);
+            if (distance >= splFirst.Panel1MinSize)
+                splFirst.SplitterDistance = distance;
+        }
 
         #region header boxes
         private void txtShomarhFactor_Enter(object sender, EventArgs e) { txtShomarhFactor.SelectAll(); }

@@ -86,18 +86,6 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// Enter به کنترل بعدی می رود.
-        /// </summary>
-        void NextOnEnter(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Return)
-            {
-                e.SuppressKeyPress = true;
-                SelectNextControl((Control)sender, true, true, true, true);
-            }
-        }
-
-        /// <summary>
         /// جعبه مبلغ خالی، با مانده (تفاوت) پر می شود.
         /// </summary>
         void FillWithRest(Fennotro9TextBox txt)
