@@ -28,7 +28,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
                 openingForm.Dispose();
             Program.MainForm.clsNewRightPanelObject.expansionButtonAction(true);
 
-            openingForm = new Menu__Modiriyati.F_TaxStuff.Browse_ReportGovTaxeSend(ESetrr, CurrentUsers, AzTarikh, TaTarikh, EGovTaxTaxBillStatus, ListETypeTasvieh, ListEGovTaxSubject);
+            openingForm = new Menu__Modiriyati.F_TaxStuff.Browse_ReportGovTaxeSend(ESetrr, CurrentUsers, AzTarikh, TaTarikh, EGovTaxTaxBillStatus, GetListETypeTasvieh(), GetListEGovTaxSubject());
             openingForm.WindowState = FormWindowState.Normal;
             showOutputWindow(ESetrr);
         }

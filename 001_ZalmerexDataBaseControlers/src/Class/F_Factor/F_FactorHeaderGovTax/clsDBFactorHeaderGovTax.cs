@@ -156,5 +156,57 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax
             row.insrDateTime = insrDateTime ?? "";
             db.SubmitChanges();
         }
+    
+
+        /// <summary>
+        /// The invoices dated azTarikh to taTarikh (empty: open) whose settlement (TypeTasvieh) is one of
+        /// ListETypeTasvieh, each with its last sending to the tax system: with SUCCESS only those that
+        /// were sent and accepted, with FAILED those not sent or not accepted, else all; a sent invoice
+        /// stays only when its subject is one of ListEGovTaxSubject (empty: any).
+        /// </summary>
+        public List<clsViewGovTaxReport> SelectReportGovTaxeSend(string azTarikh, string taTarikh, EnGovTaxTaxBillStatus EGovTaxTaxBillStatus,
+            List<EnTypeTasvieh> ListETypeTasvieh, List<EnGovTaxSubject> ListEGovTaxSubject)
+        {
+            var db = clsDAL.SetLinqTransaction();
+            string az = azTarikh ?? "", ta = taTarikh ?? "";
+            List<byte> tasvieh = ListETypeTasvieh.Select(t => clsMath.val_byteEnum(t)).ToList();
+            List<byte> subjects = ListEGovTaxSubject.Select(t => clsMath.val_byteEnum(t)).ToList();
+            var rows = (from h in db.factorheaders
+                        join t in db.titles on h.kh_for equals t.Code into ts
+                        from t in ts.DefaultIfEmpty()
+                        where (az == "" || h.date.CompareTo(az) >= 0) && (ta == "" || h.date.CompareTo(ta) <= 0) && tasvieh.Contains(h.TypeTasvieh)
+                        orderby h.date, h.kh_for, h.factor
+                        select new
+                        {
+                            h.kh_for,
+                            h.factor,
+                            h.date,
+                            TitleName = t == null ? "" : t.Name,
+                            g = db.factorheadergovtaxes.Where(x => x.kh_for == (decimal?)h.kh_for && x.factor == (decimal?)h.factor).OrderByDescending(x => x.ID).FirstOrDefault(),
+                            code_kf = db.factors.Where(f => f.kh_for == h.kh_for && f.factor1 == h.factor).Select(f => (decimal?)f.code_kf).FirstOrDefault() ?? 0
+                        }).ToList();
+            string success = EnGovTaxTaxBillStatus.SUCCESS.ToString();
+            rows = rows.Where(r => (EGovTaxTaxBillStatus != EnGovTaxTaxBillStatus.SUCCESS || (r.g != null && r.g.TaxBillStatus == success))
+                && (EGovTaxTaxBillStatus != EnGovTaxTaxBillStatus.FAILED || r.g == null || r.g.TaxBillStatus != success)
+                && (r.g == null || subjects.Count == 0 || subjects.Contains(r.g.TaxBillSubject))).ToList();
+            var onvan = db.hesabs.Where(p => rows.Select(r => r.code_kf).Contains(p.code)).ToDictionary(p => p.code, p => p.onvan);
+            return rows.Select(r => new clsViewGovTaxReport
+            {
+                FactorHeaderGovTaxeID = r.g == null ? 0 : r.g.ID,
+                Date = r.date,
+                kh_for = r.kh_for,
+                factor = r.factor,
+                Namekh_for = r.TitleName,
+                Code_kf = r.code_kf,
+                OnvanCode_kf = onvan.ContainsKey(r.code_kf) ? onvan[r.code_kf] : "",
+                TaxBillStatus = r.g == null ? "" : r.g.TaxBillStatus,
+                StrTaxBillStatus = r.g == null ? "" : r.g.TaxBillStatus,
+                Taxid = r.g == null ? "" : r.g.TaxBillID,
+                DataTimeSend = r.g == null ? null : r.g.DataTimeSend,
+                DataSend = r.g != null && r.g.DataTimeSend.HasValue ? clsUtDateTime.GetPersianDate(clsCnf.___ECalendarType, r.g.DataTimeSend.Value) : "",
+                TaxBillSubject = r.g == null ? (byte)0 : r.g.TaxBillSubject,
+                strTaxBillSubject = r.g == null ? "" : ((EnGovTaxSubject)r.g.TaxBillSubject).ToString().Replace('_', ' ')
+            }).ToList();
+        }
     }
 }
