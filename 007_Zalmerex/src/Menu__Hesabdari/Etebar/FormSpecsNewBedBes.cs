@@ -66,7 +66,7 @@ namespace Zalmerex.Menu__Hesabdari.Etebar
 
             // Only the debtor list takes the cut-off date; the other branch opens without
             // TaTarikh.
-            if ((int)ESetrr == (int)EDBSetrr.بدهکار)
+            if ((int)ESetrr == (int)EnSetrr.BedBesBedehkar)
             {
                 openingForm = new Browse_NewBedBes(ESetrr, CurrentUsers, CodeHesab,TaTarikh, IsMoein, IsTafzel);
             }

@@ -97,7 +97,7 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
             // Only the detailed-account level opens Browse_Traz10, which takes no document range
             // and no level flags but does take the account type. Every other report type opens
             // Browse_Traz with the document range.
-            if (ESetrr == Sotoon.ت10_تراز_تفصیلی)
+            if (ESetrr == EnSetrr.ت10_تراز_تفصیلی)
             {
                 openingForm = new Browse_Traz10
                 (ESetrr, CurrentUsers, AzTarikh, TaTarikh, CodeHesab, NameHesab, TitleLevelAfloat_First,
@@ -119,18 +119,18 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
         {
             // The detailed-account trial balance hides the single-account box and the document
             // range. Only this report keeps the account-level radio group visible.
-            if (ESetrr == Sotoon.ت10_تراز_تفصیلی)
+            if (ESetrr == EnSetrr.ت10_تراز_تفصیلی)
             {
                 formSpecs_CodeHesab.IsVisible = formSpecs_AzTaSanad.IsVisible = false;
             }
-            if (ESetrr != Sotoon.ت10_تراز_تفصیلی)
+            if (ESetrr != EnSetrr.ت10_تراز_تفصیلی)
             {
                 formSpecs_Type.IsVisible = false;
             }
 
             // The cheque trial balance also hides the single-account box, while its document range
             // stays visible.
-            if (ESetrr == Sotoon.تراز_چک)
+            if (ESetrr == EnSetrr.تراز_چک)
             {
                 formSpecs_CodeHesab.IsVisible = false;
             }

@@ -13,7 +13,7 @@ namespace Zalmerex.Menu__Hesabdari.Baresiye.Miyangin
     /// Parameter panel for the account-average report: a date range plus one or more account codes,
     /// with the first level selector added when levels are in use.
     /// </summary>
-    class FormSpecsMiyanginHesab : FormSpecsParent
+    partial class FormSpecsMiyanginHesab : FormSpecsParent
     {
         /// <summary>The lists this panel reads are keyed by its own job number.</summary>
         public FormSpecsMiyanginHesab(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
