@@ -680,5 +680,19 @@ select username,id from users where id= @BusyUser";
             }
             return san_nos.Any() ? san_nos.Max() : 0;
         }
+
+        /// <summary>
+        /// A new sanad (number: the largest one plus one) of type ESanadType on date, its rows (code, bedeh, bestan, sharh) in order
+        /// as radif 1, 2, ...; returns its number.
+        /// </summary>
+        public decimal InsertSanad(string date, EnSanadType ESanadType, string sharhSanad, byte? IDSubstation, List<Tuple<decimal, decimal, decimal, string>> rows)
+        {
+            decimal san_no = GetMaxSan_no() + 1;
+            insert(san_no, date, IDSubstation, Guid.NewGuid(), SharhSanad: sharhSanad, ESanadType: clsMath.val_byteEnum(ESanadType));
+            clsDBRooz dbRooz = new clsDBRooz();
+            for (int i = 0; i < rows.Count; i++)
+                dbRooz.insert(san_no, i + 1, rows[i].Item1, rows[i].Item2, rows[i].Item3, rows[i].Item4, -1, -1, Guid.NewGuid());
+            return san_no;
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
@@ -73,14 +74,10 @@ namespace Zalmerex.Menu__khzaneDari.VarizBeBank
                 return;
             }
             clsDBRoozHeader dbRoozHeader = new clsDBRoozHeader();
-            decimal sanNo = dbRoozHeader.GetMaxSan_no() + 1;
             long numberVariz = dbRoozHeader.GetMaxVarizBeBankNumber() + 1;
             string sharh = txtSharh.Text.Trim() != "" ? txtSharh.Text.Trim() : Text + " " + numberVariz;
-            dbRoozHeader.insert(sanNo, txtDate.Text.Trim(), CurrentUsers.CurrentIDSubstation, Guid.NewGuid(), SharhSanad: numberVariz.ToString(),
-                ESanadType: clsMath.val_byteEnum(EnSanadType.VaziatBank_بدهكاركردن_حساب_بانکی));
-            clsDBRooz dbRooz = new clsDBRooz();
-            dbRooz.insert(sanNo, 1, codeBank, mablag, 0, sharh, -1, -1, Guid.NewGuid());
-            dbRooz.insert(sanNo, 2, codeSandogh, 0, mablag, sharh, -1, -1, Guid.NewGuid());
+            decimal sanNo = dbRoozHeader.InsertSanad(txtDate.Text.Trim(), EnSanadType.VaziatBank_بدهكاركردن_حساب_بانکی, numberVariz.ToString(), CurrentUsers.CurrentIDSubstation,
+                new List<Tuple<decimal, decimal, decimal, string>> { Tuple.Create(codeBank, mablag, 0m, sharh), Tuple.Create(codeSandogh, 0m, mablag, sharh) });
             new clsShowMessage().WaitForKey(UtilitiesMessage.شماره_سند + " " + sanNo, Text + " " + numberVariz);
             txtMablag.Text = txtSharh.Text = "";
         }
