@@ -775,8 +775,8 @@ namespace Zalmerex.Utilities
         changeInEditAccHsab_NeedCalcKol = 7,
         changeEditAccHsab_CalcedBefor = 8,
         normal = 9,
-        چک = 10,
-        خالی = 11,
+        چک = Checked,
+        خالی = non,
     }
 
     public enum EnCheckedSand

@@ -17,14 +17,14 @@ namespace Zalmerex.Utilities
     public static partial class clsStaticFunction
     {
         /// <summary>
-        /// The text of a value; null and DBNull give "". With trim the text is trimmed.
+        /// The text of a value; null and DBNull give "". With limitLeftReq the text is trimmed.
         /// </summary>
-        public static string ToStringNull(this object value, bool trim = false)
+        public static string ToStringNull(this object value, bool limitLeftReq = false)
         {
             if (value == null || value == DBNull.Value)
                 return string.Empty;
             string text = value.ToString();
-            return trim ? text.Trim() : text;
+            return limitLeftReq ? text.Trim() : text;
         }
 
         /// <summary>

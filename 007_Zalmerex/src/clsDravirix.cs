@@ -98,5 +98,20 @@ namespace Zalmerex
             }
             return true;
         }
+
+        /// <summary>
+        /// میانگین کارکرد حساب code: جمع بدهکار و بستانکار همه ردیف های حساب، تاریخ مبنا و تاریخ رأس (میانگین وزنی به مبلغ)
+        /// هر سو، با ClsDBReportRasHesab.CalculateRasHesab.
+        /// </summary>
+        public void MiyanginKartHesab(long code, user CurrentUsers)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            Zalmerex.ViewModel.F_Report.F_ReportRasHesab.ClsViewReportRasHesab ras = new Zalmerex.ViewModel.F_Report.F_ReportRasHesab.ClsViewReportRasHesab { CodeHesab = code };
+            ras.ΚartΗesab = db.TFRoozWithDetail("0", false, false).Where(p => p.code == code)
+                .Select(p => new Zalmerex.ViewModel.F_Report.F_ReportRasHesab.clsΚartΗesabRas { Bedeh = p.bedeh, Bestan = p.bestan, date = p.dateRas }).ToList();
+            new Zalmerex.DataBaseControlers.Class.F_Report.F_ReportRasHesab.ClsDBReportRasHesab().CalculateRasHesab(ras, "", clsDBDateTime.pjts(clsCnf.___ECalendarType, true));
+            BrowseResultForm.ShowRows(clsUTSanad.GetNameESetrr(EnKeyDefineTitle.میانگین_کارکرد_حساب) + " " + code, new[] { ras }
+                .Select(r => new { r.CodeHesab, r.SumBed, r.TarikhMabRasBed, r.RasBed, r.TarikhRasBed, r.SumBes, r.TarikhMabRasBes, r.RasBes, r.TarikhRasBes }).ToList());
+        }
     }
 }

@@ -20,5 +20,24 @@ namespace Zalmerex
                 new clsShowMessage().WaitForKey(string.Join("\r\n", result.Item2));
             return result.Item1;
         }
+
+        /// <summary>
+        /// عکس حساب code (clsDBHesabImage) در پنجره ای؛ حسابی که عکس ندارد پیام می گیرد.
+        /// </summary>
+        public void ShowImage(Zalmerex.Utilities.EnSetrr ESetrr, user CurrentUsers, long code)
+        {
+            hesabimage image = new clsDBHesabImage().select(code);
+            if (image.PicHesab == null || image.PicHesab.Length == 0)
+            {
+                new clsShowMessage().WaitForKey(Zalmerex.Utilities.UtilitiesMessage.امکان_بازکردن_فایل_تصویری_وجود_ندارد);
+                return;
+            }
+            using (System.IO.MemoryStream stream = new System.IO.MemoryStream(image.PicHesab.ToArray()))
+            using (System.Windows.Forms.Form frm = new System.Windows.Forms.Form { Text = code.ToString(), Width = 600, Height = 500, StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen })
+            {
+                frm.Controls.Add(new System.Windows.Forms.PictureBox { Dock = System.Windows.Forms.DockStyle.Fill, Image = System.Drawing.Image.FromStream(stream), SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom });
+                frm.ShowDialog();
+            }
+        }
     }
 }

@@ -52,6 +52,18 @@ namespace Zalmerex
             {
                 return new clsUsers().CheckPermission(CurrentUsers, ENCHNType, showMessage, checkDate);
             }
+
+            /// <summary>
+            /// کار title در گزارشی که دوره مالی دیگری (SalMali) را می خواند انجام نمی شود: پیام می دهد و false؛
+            /// در دوره جاری (SalMali تهی) true.
+            /// </summary>
+            public bool DoScrutinySalMali(EnSetrr ESetrr, string SalMali, string title)
+            {
+                if (string.IsNullOrEmpty(SalMali))
+                    return true;
+                new clsShowMessage().WaitForKey(title, UtilitiesMessage.امکان_انجام_عملیات_وجود_ندارد);
+                return false;
+            }
         }
     }
 }

@@ -434,7 +434,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
                     break;
 
                 case "MBTNCTRLB":
-                    SelectRow();
+                    DoSelectRow();
                     break;
                 case "MBTNCTRLD":
                     DoChangeSalMali();
