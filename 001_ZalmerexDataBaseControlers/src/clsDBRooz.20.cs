@@ -67,6 +67,28 @@ namespace Zalmerex.DataBaseControlers
 
             return returnValue;
         }
+
+        /// <summary>
+        /// واپسین تسویه حساب code تا ToDate: تاریخ واپسین ردیفی که پس از آن مانده حساب به صفر رسید یا از سوی مانده
+        /// کنونی (mandeh، بدهکار یا بستانکار) بیرون رفت؛ حسابی که هرگز تسویه نشده "" می گیرد.
+        /// </summary>
+        public string GetLastDateTasvi(decimal code, decimal mandeh, string ToDate)
+        {
+            LinqDataBaseDataContext o = clsDAL.SetLinqTransaction(null, null, "");
+            var rows = (from p in o.roozs
+                        where p.code == code && (ToDate == "" || string.Compare(p.roozheader.date, ToDate) <= 0)
+                        orderby p.roozheader.date, p.San_no, p.Radif
+                        select new { p.roozheader.date, p.bedeh, p.bestan }).ToList();
+            string returnValue = "";
+            decimal running = 0;
+            foreach (var row in rows)
+            {
+                running += row.bedeh - row.bestan;
+                if (mandeh >= 0 ? running <= 0 : running >= 0)
+                    returnValue = row.date;
+            }
+            return returnValue;
+        }
         #endregion
         #region Validate
 

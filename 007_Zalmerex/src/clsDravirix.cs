@@ -113,5 +113,29 @@ namespace Zalmerex
             BrowseResultForm.ShowRows(clsUTSanad.GetNameESetrr(EnKeyDefineTitle.میانگین_کارکرد_حساب) + " " + code, new[] { ras }
                 .Select(r => new { r.CodeHesab, r.SumBed, r.TarikhMabRasBed, r.RasBed, r.TarikhRasBed, r.SumBes, r.TarikhMabRasBes, r.RasBes, r.TarikhRasBes }).ToList());
         }
+
+        /// <summary>
+        /// رأس مانده mandeh حساب code در date2: تازه ترین ردیف های بدهکار (isBedeh) یا بستانکار تا date2 که مانده را
+        /// می سازند؛ StatSdate تاریخ نخستین آنها، EnDate تاریخ رأس (میانگین وزنی به مبلغ) و Zded روزهای از رأس تا date2.
+        /// </summary>
+        public void tedRoozNew(bool isBedeh, long code, string date2, long mandeh, out long Zded, out string StatSdate, out string EnDate)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            var rows = db.TFRoozWithDetail("0", false, false)
+                .Where(p => p.code == code && (date2 == "" || p.date.CompareTo(date2) <= 0) && (isBedeh ? p.bedeh > 0 : p.bestan > 0))
+                .OrderByDescending(p => p.date).Select(p => new { p.date, amount = isBedeh ? p.bedeh : p.bestan }).ToList();
+            Zalmerex.ViewModel.F_Report.F_ReportRasHesab.ClsViewReportRasHesab ras = new Zalmerex.ViewModel.F_Report.F_ReportRasHesab.ClsViewReportRasHesab();
+            decimal rest = Math.Abs(mandeh);
+            foreach (var row in rows.TakeWhile(r => rest > 0))
+            {
+                decimal part = Math.Min(row.amount, rest);
+                rest -= part;
+                ras.ΚartΗesab.Add(new Zalmerex.ViewModel.F_Report.F_ReportRasHesab.clsΚartΗesabRas { Bedeh = part, date = row.date });
+            }
+            new Zalmerex.DataBaseControlers.Class.F_Report.F_ReportRasHesab.ClsDBReportRasHesab().CalculateRasHesab(ras, "", date2);
+            StatSdate = ras.TarikhMabRasBed;
+            EnDate = ras.ΚartΗesab.Any() ? ras.TarikhRasBed : "";
+            Zded = EnDate == "" ? 0 : clsUtDateTime.ted_ruuz_Long(clsCnf.___ECalendarType, date2, EnDate);
+        }
     }
 }

@@ -37,6 +37,7 @@ namespace DevComponents.DotNetBar
         internal BubbleBarTab Owner;
         public new void Add(BubbleButton b) { b.Parent = Owner; base.Add(b); }
         public new void AddRange(IEnumerable<BubbleButton> bs) { foreach (var b in bs) Add(b); }
+        public BubbleButton this[string name] { get { return Find(b => string.Equals(b.Name, name, StringComparison.OrdinalIgnoreCase)); } }
     }
 
     public class BubbleBarTab : BaseItem

@@ -749,8 +749,8 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             }
             if (this.fennotro8DataGridView1.CurrentRow != null &&  String.IsNullOrEmpty(clsStaticFunction.ToStringNull(this.fennotro8DataGridView1.CurrentRow.Cells[this.ColPro__LastDateTasvi.Name].Value, true)))
             {
-                DateTime? LastDate = new clsDBRooz().GetLastDateTasvi(clsMath.val_Decimal(this.fennotro8DataGridView1.CurrentRow.Cells[this.ColPro__code.Name].Value),
-                    clsMath.val_Decimal(this.fennotro8DataGridView1.CurrentRow.Cells[this.ColPro__mandeh.Name].Value), code1: date1);
+                string LastDate = new clsDBRooz().GetLastDateTasvi(clsMath.val_Decimal(this.fennotro8DataGridView1.CurrentRow.Cells[this.ColPro__code.Name].Value),
+                    clsMath.val_Decimal(this.fennotro8DataGridView1.CurrentRow.Cells[this.ColPro__mandeh.Name].Value), ToDate: date1);
                 this.fennotro8DataGridView1.CurrentRow.Cells[this.ColPro__LastDateTasvi.Name].Value = LastDate;
             }
         }
@@ -788,9 +788,9 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             // calls.
             if (this.fennotro8DataGridView1.Rows[RowIndex] != null && String.IsNullOrEmpty(clsStaticFunction.ToStringNull(this.fennotro8DataGridView1.Rows[RowIndex].Cells[this.ColPro__LastDateFactorAfterTasvi.Name].Value, true)))
             {
-                DateTime? LastDate = new clsDBRooz().GetLastDateFactorAfterTasvi(
+                string LastDate = new clsDBRooz().GetLastDateFactorAfterTasvi(
                     clsMath.val_Decimal(this.fennotro8DataGridView1.Rows[RowIndex].Cells[this.ColPro__code.Name].Value),
-                    clsMath.val_Decimal(this.fennotro8DataGridView1.Rows[RowIndex].Cells[this.ColPro__mandeh.Name].Value), code1: date1);
+                    clsMath.val_Decimal(this.fennotro8DataGridView1.Rows[RowIndex].Cells[this.ColPro__mandeh.Name].Value), ToDate: date1);
                 this.fennotro8DataGridView1.Rows[RowIndex].Cells[this.ColPro__LastDateFactorAfterTasvi.Name].Value = LastDate;
             }
         }
