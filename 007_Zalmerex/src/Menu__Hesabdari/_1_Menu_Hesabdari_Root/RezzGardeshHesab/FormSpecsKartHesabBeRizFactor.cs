@@ -12,7 +12,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.RezzGardeshHesab
     /// Parameter panel for an account ledger with invoice detail: account, date range, optional
     /// level filters, and merging the cheques of one voucher.
     /// </summary>
-    class FormSpecsKartHesabBeRizFactor : FormSpecsParent
+    partial class FormSpecsKartHesabBeRizFactor : FormSpecsParent
     {
         /// <summary>The lists this panel reads are keyed by its own job number.</summary>
         public FormSpecsKartHesabBeRizFactor(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)

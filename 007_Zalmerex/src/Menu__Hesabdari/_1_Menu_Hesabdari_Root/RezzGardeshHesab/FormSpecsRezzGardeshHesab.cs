@@ -12,7 +12,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.RezzGardeshHesab
     /// Parameter panel for an account's turnover, either over a date range or from its last
     /// settlement, optionally with the balance brought forward.
     /// </summary>
-    class FormSpecsRezzGardeshHesab : FormSpecsParent
+    partial class FormSpecsRezzGardeshHesab : FormSpecsParent
     {
         public FormSpecsRezzGardeshHesab(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
             : base(pESetrr, pCurrentUsers)
