@@ -40,6 +40,15 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             labSumMandehModat.SetCurrencySetting();
         }
 
+        /// <summary>
+        /// تاریخ نخستین خرید پس از واپسین تسویه، برای ردیف جاری (Ctrl+F).
+        /// </summary>
+        private void DoLastDateFactorAfterTasvi()
+        {
+            if (fennotro8DataGridView1.CurrentRow != null)
+                DoLastDateFactorAfterTasvi(fennotro8DataGridView1.CurrentRow.Index);
+        }
+
         private void DoSetPoint()
         {
             splitContainer1.SplitterDistance = (splitContainer1.Orientation == System.Windows.Forms.Orientation.Horizontal ? splitContainer1.Height : splitContainer1.Width) / 2;
