@@ -1,0 +1,90 @@
+using System;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Utilities;
+
+namespace Zalmerex
+{
+    public partial class FormSpecsParent
+    {
+        #region گزینه های موجودی، سطح شناور و سریال که پنل ها به فرم خروجی می دهند
+
+        /// <summary>
+        /// گزینه های موجودی پنل (ucMojodi) چنان که GetobjMojodi آنها را می دهد.
+        /// </summary>
+        public bool KMAMND
+        {
+            get { return GetobjMojodi().KMAMND; }
+        }
+
+        public bool EMADNM
+        {
+            get { return GetobjMojodi().EMADNM; }
+        }
+
+        public bool KPF
+        {
+            get { return GetobjMojodi().KPF; }
+        }
+
+        public bool EPKH
+        {
+            get { return GetobjMojodi().EPKH; }
+        }
+
+        /// <summary>
+        /// عنوان و سطح شناور برگزیده هر سطح در نخستین گروه سطح پنل (ucLevels[0]).
+        /// </summary>
+        public string OnvanLevel1
+        {
+            get { return ucLevels[0].OnvanLevel1; }
+        }
+
+        public string OnvanLevel2
+        {
+            get { return ucLevels[0].OnvanLevel2; }
+        }
+
+        public string OnvanLevel3
+        {
+            get { return ucLevels[0].OnvanLevel3; }
+        }
+
+        public ViewLevelAfloat VLevelAfloat1
+        {
+            get { return ucLevels[0].VLevelAfloat1; }
+        }
+
+        public ViewLevelAfloat VLevelAfloat2
+        {
+            get { return ucLevels[0].VLevelAfloat2; }
+        }
+
+        public ViewLevelAfloat VLevelAfloat3
+        {
+            get { return ucLevels[0].VLevelAfloat3; }
+        }
+
+        /// <summary>
+        /// تیک "با در نظر گرفتن سریال کالا" پنل (کادری با همین عنوان در outputFormSpecs)؛ بی آن، false.
+        /// </summary>
+        public bool WithSerial
+        {
+            get
+            {
+                FormSpecs fs = outputFormSpecs == null ? null : outputFormSpecs.Find(f => f != null && f.ControlType == ControlTypes.checkbox
+                    && f.MainCheckEdit.Text == UtilitiesMessage.با_در_نظر_گرفتن_سریال_کالا);
+                return fs != null && fs.MainCheckEdit.Checked;
+            }
+        }
+
+        /// <summary>
+        /// روش بهای کالا (میانگین، آخرین خرید، الگوی تعیین بها): پنل گزینه را هنگام تایید (mode) می خواند
+        /// و کنترل دیگری به آن بسته نیست.
+        /// </summary>
+        protected void R_KharidRadios_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
+    }
+}
