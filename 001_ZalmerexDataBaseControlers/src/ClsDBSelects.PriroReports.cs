@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala;
 using Zalmerex.Utilities;
 
 namespace Zalmerex.DataBaseControlers
@@ -98,6 +99,98 @@ namespace Zalmerex.DataBaseControlers
                 Code_kf = clsMath.val_Decimal(p["code_kf"]),
                 Code_kf_onvan = clsStaticFunction.ToStringNull(p["onvan"]),
                 Price = clsMath.val_double(p["price"])
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The unit cost of each of the goods kalas in the store codeAnbar (0: all) up to taTarikh ("": open) by the
+        /// pricing mode of the report panels: 2 the last price that brought the goods in (GetDtLastPrice), any other
+        /// the average cost (ClsDBMoadel), as SelectMojodiRialiOlgo values the stock.
+        /// </summary>
+        public Dictionary<decimal, decimal> SelectUnitCost(int mode, List<decimal> kalas, int codeAnbar, string taTarikh,
+            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3)
+        {
+            Dictionary<decimal, decimal> unitPrice = new Dictionary<decimal, decimal>();
+            if (kalas.Count == 0) return unitPrice;
+            DataTable dtPrice = new DataTable();
+            if (mode == 2)
+            {
+                GetDtLastPrice(ref dtPrice, new List<decimal>(), kalas, null, null, null, null, null, codeAnbar, "", false,
+                    new clsDBTitle().GetDefaultMojudiTitle(clsCnf.___KMAMND, clsCnf.___KPF, clsCnf.___EMADNM, clsCnf.___EPKH),
+                    vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, false, true, taTarikh ?? "", null, false, false, false, false, false,
+                    EnBuyFactorPriceMode.خرید, false, false, false, null, null, false);
+                foreach (DataRow row in dtPrice.Rows)
+                    unitPrice[clsMath.val_Decimal(row["code_cala"])] = clsMath.val_Decimal(row["price"]);
+            }
+            else
+            {
+                double price = 0, exchangeRate = 0;
+                new ClsDBMoadel().SelectMoadel(clsCnf.___isDaemi, false, ref price, ref exchangeRate, ref dtPrice, new List<decimal>(), kalas,
+                    new List<int>(), new List<int>(), new List<int>(), new List<int>(), new List<int>(), codeAnbar, "", taTarikh ?? "",
+                    ApplyAvamelType.Both, ApplyAvamelType.Both, ApplyAvamelType.Both, null, null, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3,
+                    clsCnf.ISActiveDecimalAmount);
+                foreach (DataRow row in dtPrice.Rows)
+                    unitPrice[clsMath.val_Decimal(row["Code_Cala"])] = clsMath.val_Decimal(row["MPrice"]);
+            }
+            return unitPrice;
+        }
+
+        /// <summary>
+        /// The profit of each sales factor (title bargg._FactorForosh) and sales return (_FactorBargashty, counted
+        /// negative) of the buyer codeHesab and the visitor codeVisitor (0: all), the store codeAnbar (0: all), the dates
+        /// azTarikh to taTarikh ("": open) and the SQL condition expLevelAfloat on the factor rows (empty: none): the
+        /// rows' amount less their discounts and less their quantity at the unit cost of mode (SelectUnitCost).
+        /// </summary>
+        public List<clsViewSudBTafkikFactor> selectSudBTafkikFactor(decimal codeHesab, decimal codeVisitor, int codeAnbar, string expLevelAfloat,
+            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, string azTarikh, string taTarikh, int mode)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and t.Bargg in (@forosh, @bargashty)";
+            parameters.Add(new SqlParameter("@forosh", (int)bargg._FactorForosh));
+            parameters.Add(new SqlParameter("@bargashty", (int)bargg._FactorBargashty));
+            if (codeHesab > 0) { where += " and factor.code_kf = @codeHesab"; parameters.Add(new SqlParameter("@codeHesab", codeHesab)); }
+            if (codeVisitor > 0) { where += " and factor.kod_for = @codeVisitor"; parameters.Add(new SqlParameter("@codeVisitor", codeVisitor)); }
+            if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
+            if (!string.IsNullOrWhiteSpace(expLevelAfloat))
+                where += " and (" + expLevelAfloat + ")";
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select factor.kh_for, t.Name, t.Bargg, t.Ssett, t.N_factor, t.TypeGotr, factor.factor, h.date, h.RowIndex," +
+                " hk.onvan onvanKharidar, hv.onvan onvanVisitor, factor.code_cala, factor.tedad, factor.tedad * factor.price mablag, factor.takkh + factor.takkhHF takhfif" +
+                " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join title t on t.Code = factor.kh_for" +
+                " left join hesab hk on hk.code = factor.code_kf left join hesab hv on hv.code = factor.kod_for" +
+                " where " + where + " order by h.date, factor.kh_for, factor.factor", pParameters: parameters.ToArray());
+            List<DataRow> rows = dt.AsEnumerable().ToList();
+            Dictionary<decimal, decimal> unitCost = SelectUnitCost(mode, rows.Select(p => clsMath.val_Decimal(p["code_cala"])).Distinct().ToList(),
+                codeAnbar, taTarikh, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3);
+            return rows.GroupBy(p => new { kh_for = clsMath.val_Decimal(p["kh_for"]), factor = clsMath.val_Decimal(p["factor"]) }).Select((g, i) =>
+            {
+                DataRow first = g.First();
+                int sign = clsMath.val_int(first["Bargg"]) == (int)bargg._FactorBargashty ? -1 : 1;
+                double mablag = g.Sum(p => clsMath.val_double(p["mablag"]));
+                decimal takhfif = g.Sum(p => clsMath.val_Decimal(p["takhfif"]));
+                decimal cost = g.Sum(p =>
+                {
+                    decimal unit;
+                    return unitCost.TryGetValue(clsMath.val_Decimal(p["code_cala"]), out unit) ? clsMath.val_Decimal(p["tedad"]) * unit : 0;
+                });
+                return new clsViewSudBTafkikFactor
+                {
+                    Radif = i + 1,
+                    Kh_for = g.Key.kh_for,
+                    NameKh_for = clsStaticFunction.ToStringNull(first["Name"]),
+                    Factor = g.Key.factor,
+                    Date = clsStaticFunction.ToStringNull(first["date"]),
+                    OnvanKharidar = clsStaticFunction.ToStringNull(first["onvanKharidar"]),
+                    OnvanVisitor = clsStaticFunction.ToStringNull(first["onvanVisitor"]),
+                    PriceKol = sign * mablag,
+                    Takhfif = sign * takhfif,
+                    Sud = sign * (clsMath.val_Decimal(mablag) - takhfif - cost),
+                    Ssett = clsStaticFunction.ToStringNull(first["Ssett"]),
+                    N_factor = clsStaticFunction.ToStringNull(first["N_factor"]),
+                    TypeGotr = (byte)clsMath.val_int(first["TypeGotr"]),
+                    RowIndex = clsMath.val_long(first["RowIndex"]),
+                    Bargg = clsMath.val_Decimal(first["Bargg"])
+                };
             }).ToList();
         }
     }
