@@ -193,5 +193,70 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+        /// <summary>
+        /// The movement of each goods up to taTarikh ("": open) in the store codeAnbar (0: all), of the operations of
+        /// dtSelected (column code; empty: all) and the SQL condition expLevelAfloat (empty: none), by the kind of each
+        /// factor row as clsUTCommon.GetNumberOrderVOKH ranks it: opening (bargg.AvalDore), purchase, sales return,
+        /// production (ttoll Tolid), surplus (Ezafi) and the other entries make the inputs (Vorodi); sales, purchase
+        /// return, consumption (ttoll Masraf), shortage (Kasri) and the other exits the outputs (Khoroj); Amadeh is the
+        /// opening plus the inputs, Khales the inputs less the outputs and Mandeh what is left. Every quantity is valued
+        /// at the goods' unit cost of mode (SelectUnitCost); pre-sales and pre-purchases move no stock and are left out.
+        /// </summary>
+        public List<clsViewGardeshMavadVaKala> selectGardeshMavadVaKala(string taTarikh, int codeAnbar, string expLevelAfloat,
+            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, DataTable dtSelected, int mode)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(dtSelected, "", taTarikh, "factor.kh_for", parameters);
+            if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
+            if (!string.IsNullOrWhiteSpace(expLevelAfloat))
+                where += " and (" + expLevelAfloat + ")";
+            where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select factor.code_cala, a.name, a.fanni, factor.vo_kh, factor.bargg, factor.ttoll, sum(factor.tedad) tedad" +
+                " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
+                " where " + where + " group by factor.code_cala, a.name, a.fanni, factor.vo_kh, factor.bargg, factor.ttoll order by factor.code_cala", pParameters: parameters.ToArray());
+            List<DataRow> rows = dt.AsEnumerable().ToList();
+            Dictionary<decimal, decimal> unitCost = SelectUnitCost(mode, rows.Select(p => clsMath.val_Decimal(p["code_cala"])).Distinct().ToList(),
+                codeAnbar, taTarikh, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3);
+            return rows.GroupBy(p => clsMath.val_Decimal(p["code_cala"])).Select((g, i) =>
+            {
+                decimal unit;
+                double fi = unitCost.TryGetValue(g.Key, out unit) ? clsMath.val_double(unit) : 0;
+                Func<Func<int, int, int, bool>, double> tedad = kind => g.Where(p => kind(clsMath.val_int(p["vo_kh"]), clsMath.val_int(p["bargg"]), clsMath.val_int(p["ttoll"])))
+                    .Sum(p => clsMath.val_double(p["tedad"]));
+                Func<int, bool> isVorod = v => v == (int)EnVo_Kh.Vorod || v == (int)EnVo_Kh.VEnteghal;
+                double aval = tedad((v, b, t) => isVorod(v) && b == (int)bargg.AvalDore);
+                double vorodi = tedad((v, b, t) => isVorod(v) && b != (int)bargg.AvalDore);
+                double khoroj = tedad((v, b, t) => !isVorod(v));
+                clsViewGardeshMavadVaKala row = new clsViewGardeshMavadVaKala
+                {
+                    Radif = i + 1,
+                    CodeKala = g.Key,
+                    NameKala = clsStaticFunction.ToStringNull(g.First()["name"]),
+                    Fanni = clsStaticFunction.ToStringNull(g.First()["fanni"]),
+                    TedadAval = aval,
+                    TedadTolid = tedad((v, b, t) => isVorod(v) && b != (int)bargg.AvalDore && t == (int)EnTtoll.Tolid),
+                    TedadKharid = tedad((v, b, t) => isVorod(v) && b == (int)bargg.kharid && t != (int)EnTtoll.Tolid),
+                    TedadBargfor = tedad((v, b, t) => isVorod(v) && b == (int)bargg.BForosh && t != (int)EnTtoll.Tolid),
+                    TedadAzafi = tedad((v, b, t) => isVorod(v) && b == (int)bargg.Ezafi && t != (int)EnTtoll.Tolid),
+                    TedadVorodi = vorodi,
+                    TedadAmadeh = aval + vorodi,
+                    TedadMasraf = tedad((v, b, t) => !isVorod(v) && t == (int)EnTtoll.Masraf),
+                    TedadForosh = tedad((v, b, t) => !isVorod(v) && b == (int)bargg.Forosh && t != (int)EnTtoll.Masraf),
+                    TedadBargKhar = tedad((v, b, t) => !isVorod(v) && b == (int)bargg.Bkharid && t != (int)EnTtoll.Masraf),
+                    TedadKasri = tedad((v, b, t) => !isVorod(v) && b == (int)bargg.Kasri && t != (int)EnTtoll.Masraf),
+                    TedadKhoroj = khoroj,
+                    TedadKhales = vorodi - khoroj,
+                    TedadMandeh = aval + vorodi - khoroj,
+                    Fi = fi
+                };
+                row.PriceAval = row.TedadAval * fi; row.PriceTolid = row.TedadTolid * fi; row.PriceKharid = row.TedadKharid * fi;
+                row.PriceBargfor = row.TedadBargfor * fi; row.PriceAzafi = row.TedadAzafi * fi; row.PriceVorodi = row.TedadVorodi * fi;
+                row.PriceAmadeh = row.TedadAmadeh * fi; row.PriceMasraf = row.TedadMasraf * fi; row.PriceForosh = row.TedadForosh * fi;
+                row.PriceBargKhar = row.TedadBargKhar * fi; row.PriceKasri = row.TedadKasri * fi; row.PriceKhoroj = row.TedadKhoroj * fi;
+                row.PriceKhales = row.TedadKhales * fi; row.PriceMandeh = row.TedadMandeh * fi;
+                return row;
+            }).ToList();
+        }
     }
 }

@@ -85,6 +85,14 @@ namespace Zalmerex
         {
         }
 
+        /// <summary>
+        /// ترک جعبه تاریخ تک پنل (در تاریخ / تا تاریخ): تاریخ در TaTarikh نوشته می شود تا پنل آن را به فرم خروجی بدهد.
+        /// </summary>
+        protected void DoubleTextEdit_DarTarikh_Leave(object sender, EventArgs e)
+        {
+            TaTarikh = ((System.Windows.Forms.Control)sender).Text.Trim();
+        }
+
         #endregion
     }
 }
