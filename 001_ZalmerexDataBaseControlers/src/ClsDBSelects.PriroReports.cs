@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiKala;
 using Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala;
 using Zalmerex.Utilities;
 
@@ -256,6 +257,56 @@ namespace Zalmerex.DataBaseControlers
                 row.PriceBargKhar = row.TedadBargKhar * fi; row.PriceKasri = row.TedadKasri * fi; row.PriceKhoroj = row.TedadKhoroj * fi;
                 row.PriceKhales = row.TedadKhales * fi; row.PriceMandeh = row.TedadMandeh * fi;
                 return row;
+            }).ToList();
+        }
+        /// <summary>
+        /// The pre-sales (factor rows vo_kh PishForosh) dated azTarikh to taTarikh, by day and goods, against the stock of
+        /// the goods up to taTarikhMojoudi (ClsDBMojodiKala.DtSelectMojodi with the stock options and, with
+        /// mojodiWithKasrSefaresh, less the order point): the stock left by the earlier days' pre-sales covers each day,
+        /// and what it does not cover is the shortage (TedadKasri) that a pre-purchase has to order (Sefaresh).
+        /// </summary>
+        public List<clsViewListSefareshForPishKharid> selectListSefareshForPishKharid(string taTarikhMojoudi, string azTarikh, string taTarikh,
+            bool KMAMND, bool EMADNM, bool KPF, bool EPKH, bool mojodiWithKasrSefaresh)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and factor.vo_kh = @pishForosh";
+            parameters.Add(new SqlParameter("@pishForosh", (int)EnVo_Kh.PishForosh));
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select h.date, factor.code_cala, a.name, sum(factor.tedad) tedad" +
+                " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
+                " where " + where + " group by h.date, factor.code_cala, a.name order by factor.code_cala, h.date", pParameters: parameters.ToArray());
+            List<DataRow> rows = dt.AsEnumerable().ToList();
+            Dictionary<decimal, double> mojodi = new Dictionary<decimal, double>();
+            List<decimal> kalas = rows.Select(p => clsMath.val_Decimal(p["code_cala"])).Distinct().ToList();
+            if (kalas.Count > 0)
+            {
+                DataTable dtMojodi = new DataTable();
+                new ClsDBMojodiKala().DtSelectMojodi(MojodiMode.Tedadi, ref dtMojodi, false, false, false, false, false, false, false, EMADNM, EPKH, KMAMND, KPF,
+                    new List<decimal>(), kalas, new List<int>(), new List<int>(), new List<int>(), new List<int>(), new List<int>(), 0, taTarikhMojoudi ?? "",
+                    null, null, null, null, null, MojodiWithKasrSefaresh: mojodiWithKasrSefaresh);
+                foreach (DataRow row in dtMojodi.Rows)
+                    mojodi[clsMath.val_Decimal(row["code_cala"])] = clsMath.val_double(row["tedad"]);
+            }
+            Dictionary<decimal, double> left = new Dictionary<decimal, double>();
+            return rows.Select((p, i) =>
+            {
+                decimal code = clsMath.val_Decimal(p["code_cala"]);
+                if (!left.ContainsKey(code)) left[code] = mojodi.ContainsKey(code) ? mojodi[code] : 0;
+                double tedad = clsMath.val_double(p["tedad"]);
+                double mojoud = left[code];
+                double kasri = Math.Max(0, tedad - Math.Max(0, mojoud));
+                left[code] = mojoud - tedad;
+                return new clsViewListSefareshForPishKharid
+                {
+                    Radif = i + 1,
+                    Date = clsStaticFunction.ToStringNull(p["date"]),
+                    CodeKala = clsMath.val_int(code),
+                    NameKala = clsStaticFunction.ToStringNull(p["name"]),
+                    TedadPishForoush = tedad,
+                    TedadMojoud = mojoud,
+                    TedadKasri = kasri,
+                    Sefaresh = kasri
+                };
             }).ToList();
         }
     }
