@@ -309,5 +309,42 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+        /// <summary>
+        /// The stock of each goods azCodeKala to taCodeKala (0: open) up to taTarikh in the stores codeAnbar1..3 (0: not
+        /// used) by the stock options, the sales orders still open (pre-sales less their deliveries and cancellings,
+        /// DtSelectMojodi onlySefareshatForosh) and what the three stores keep after those orders.
+        /// </summary>
+        public List<clsViewMandehMojoudiPasAsKasrSefaresh> selectMandehMojoudiPasAsKasrSefaresh(int azCodeKala, int taCodeKala, string taTarikh,
+            int codeAnbar1, int codeAnbar2, int codeAnbar3, bool KMAMND, bool EMADNM, bool KPF, bool EPKH)
+        {
+            Func<int, bool, Dictionary<decimal, DataRow>> mojodi = (codeAnbar, sefaresh) =>
+            {
+                DataTable dt = new DataTable();
+                new ClsDBMojodiKala().DtSelectMojodi(MojodiMode.Tedadi, ref dt, false, false, false, false, false, false, false, EMADNM, EPKH, KMAMND,
+                    sefaresh || KPF, new List<decimal>(), new List<decimal>(), new List<int>(), new List<int>(), new List<int>(), new List<int>(), new List<int>(),
+                    codeAnbar, taTarikh ?? "", null, null, null, null, null, AsKala: azCodeKala, Takala: taCodeKala, onlySefareshatForosh: sefaresh);
+                return dt.AsEnumerable().GroupBy(p => clsMath.val_Decimal(p["code_cala"])).ToDictionary(g => g.Key, g => g.First());
+            };
+            int[] stores = { codeAnbar1, codeAnbar2, codeAnbar3 };
+            Dictionary<decimal, DataRow>[] inStore = stores.Select(c => c > 0 ? mojodi(c, false) : new Dictionary<decimal, DataRow>()).ToArray();
+            Dictionary<decimal, DataRow> sefareshat = mojodi(0, true);
+            Func<Dictionary<decimal, DataRow>, decimal, double> tedad = (d, code) => d.ContainsKey(code) ? clsMath.val_double(d[code]["tedad"]) : 0;
+            return inStore.SelectMany(d => d.Keys).Distinct().OrderBy(c => c).Select((code, i) =>
+            {
+                DataRow any = inStore.First(d => d.ContainsKey(code))[code];
+                clsViewMandehMojoudiPasAsKasrSefaresh row = new clsViewMandehMojoudiPasAsKasrSefaresh
+                {
+                    Radif = i + 1,
+                    CodeKala = code,
+                    NameKala = any.Table.Columns.Contains("name") ? clsStaticFunction.ToStringNull(any["name"]) : "",
+                    TedadAnbar1 = tedad(inStore[0], code),
+                    TedadAnbar2 = tedad(inStore[1], code),
+                    TedadAnbar3 = tedad(inStore[2], code),
+                    TedadSefaresh = tedad(sefareshat, code)
+                };
+                row.TedadMandeh = row.TedadAnbar1 + row.TedadAnbar2 + row.TedadAnbar3 - row.TedadSefaresh;
+                return row;
+            }).ToList();
+        }
     }
 }
