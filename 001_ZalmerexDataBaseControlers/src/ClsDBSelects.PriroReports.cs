@@ -346,5 +346,67 @@ namespace Zalmerex.DataBaseControlers
                 return row;
             }).ToList();
         }
+        /// <summary>
+        /// The entries, exits and balance of each goods in each of up to three financial periods (the databases of
+        /// databases, in their order): the factor rows dated azTarikh to taTarikh ("": open), of the operations of
+        /// dtSelected (column code; empty: all), the factors azFactor to taFactor, the groups, goods, store and party (empty
+        /// or 0: all), the floating levels ListIDLevel1..3 and the SQL condition expLevelAfloat (empty: none).
+        /// </summary>
+        public List<clsViewGardeshVoroudKhoroujKala> selectGardeshVoroudKhoroujKala(List<clsViewDatabase> databases, string azTarikh, string taTarikh,
+            DataTable dtSelected, int azFactor, int taFactor, List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int codeAnbar, decimal codeHesab,
+            string expLevelAfloat, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(dtSelected, azTarikh, taTarikh, "factor.kh_for", parameters);
+            Action<string, string, object> add = (condition, name, value) => { where += " and " + condition; parameters.Add(new SqlParameter(name, value)); };
+            if (azFactor > 0) add("factor.factor >= @azFactor", "@azFactor", azFactor);
+            if (taFactor > 0) add("factor.factor <= @taFactor", "@taFactor", taFactor);
+            if (codeAnbar > 0) add("factor.anbar = @codeAnbar", "@codeAnbar", codeAnbar);
+            if (codeHesab > 0) add("factor.code_kf = @codeHesab", "@codeHesab", codeHesab);
+            if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
+                where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
+            if (ListCodeKala != null && ListCodeKala.Count > 0)
+                where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
+            List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
+            for (int i = 0; i < levels.Length; i++)
+                if (levels[i] != null && levels[i].Count > 0)
+                    where += " and factor.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
+            if (!string.IsNullOrWhiteSpace(expLevelAfloat))
+                where += " and (" + expLevelAfloat + ")";
+            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
+            parameters.Add(new SqlParameter("@khoroj", (int)EnVo_Kh.Khoroj));
+            parameters.Add(new SqlParameter("@khEnteghal", (int)EnVo_Kh.KhEnteghal));
+            List<Dictionary<decimal, DataRow>> periods = new List<Dictionary<decimal, DataRow>>();
+            foreach (clsViewDatabase database in (databases ?? new List<clsViewDatabase>()).Take(3))
+            {
+                string name = new clsUTDataBase().correctDBName(database.Name);
+                string db = name == string.Empty ? "" : "[" + name.Replace("]", "]]") + "].dbo.";
+                DataTable dt = new DataTable();
+                clsDAL._Select(ref dt, "select factor.code_cala, a.name, a.fanni," +
+                    " sum(case when factor.vo_kh in (@vorod, @vEnteghal) then factor.tedad else 0 end) vorod," +
+                    " sum(case when factor.vo_kh in (@khoroj, @khEnteghal) then factor.tedad else 0 end) khoroj" +
+                    " from " + db + "factor factor inner join " + db + "factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
+                    " inner join " + db + "anbar a on a.code_cala = factor.code_cala" +
+                    " where " + where + " group by factor.code_cala, a.name, a.fanni", pParameters: parameters.Select(p => new SqlParameter(p.ParameterName, p.Value)).ToArray());
+                periods.Add(dt.AsEnumerable().ToDictionary(p => clsMath.val_Decimal(p["code_cala"])));
+            }
+            Func<int, decimal, string, double> value = (period, code, column) =>
+                period < periods.Count && periods[period].ContainsKey(code) ? clsMath.val_double(periods[period][code][column]) : 0;
+            return periods.SelectMany(d => d.Keys).Distinct().OrderBy(c => c).Select((code, i) =>
+            {
+                DataRow any = periods.First(d => d.ContainsKey(code))[code];
+                return new clsViewGardeshVoroudKhoroujKala
+                {
+                    Radif = i + 1,
+                    CodeKala = code,
+                    NameKala = clsStaticFunction.ToStringNull(any["name"]),
+                    Fanni = clsStaticFunction.ToStringNull(any["fanni"]),
+                    TedadVorod1 = value(0, code, "vorod"), TedadKhoroj1 = value(0, code, "khoroj"), Mandeh1 = value(0, code, "vorod") - value(0, code, "khoroj"),
+                    TedadVorod2 = value(1, code, "vorod"), TedadKhoroj2 = value(1, code, "khoroj"), Mandeh2 = value(1, code, "vorod") - value(1, code, "khoroj"),
+                    TedadVorod3 = value(2, code, "vorod"), TedadKhoroj3 = value(2, code, "khoroj"), Mandeh3 = value(2, code, "vorod") - value(2, code, "khoroj")
+                };
+            }).ToList();
+        }
     }
 }

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Zalmerex.PriroTia
 {
-    public class FormSpecsGardeshVoroudKhoroujKala : FormSpecsParent
+    public partial class FormSpecsGardeshVoroudKhoroujKala : FormSpecsParent
     {
         /// <summary>The lists this panel reads are keyed by its own job number.</summary>
         public FormSpecsGardeshVoroudKhoroujKala(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
