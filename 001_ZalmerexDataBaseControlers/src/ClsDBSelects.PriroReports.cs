@@ -408,5 +408,28 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+        /// <summary>
+        /// The stock of each goods in each store up to darTarikh ("": open): the groups and goods (empty: all), the store
+        /// codeAnbar (0: all), the floating levels vLevelAfloat1..3, the stock options and titles of objMojodi, split by the
+        /// goods levels of ViewUCWithLevelKala and, with withLevel1..3, by the floating levels
+        /// (ClsDBMojodiKala.DtSelectMojodi); onlyNegative keeps the goods whose stock in a store is below zero.
+        /// </summary>
+        public DataTable selectMojoudiKalaDarAnbarha(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, string darTarikh, UserControls.clsMojodi options,
+            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, ClsViewUCWithLevelKala ViewUCWithLevelKala,
+            bool withLevel1, bool withLevel2, bool withLevel3, int codeAnbar, bool onlyNegative)
+        {
+            DataTable dt = new DataTable();
+            bool[] withLevelKala = ViewUCWithLevelKala == null ? new bool[5] : new[] { ViewUCWithLevelKala.WithLevel1Kala, ViewUCWithLevelKala.WithLevel2Kala,
+                ViewUCWithLevelKala.WithLevel3Kala, ViewUCWithLevelKala.WithLevel4Kala, ViewUCWithLevelKala.WithLevel5Kala };
+            new ClsDBMojodiKala().DtSelectMojodi(MojodiMode.Tedadi, ref dt, false, withLevelKala[0], withLevelKala[1], withLevelKala[2], withLevelKala[3],
+                withLevelKala[4], false, options.EMADNM, options.EPKH, options.KMAMND, options.KPF, ListCodeGorouhKala ?? new List<decimal>(),
+                ListCodeKala ?? new List<decimal>(), new List<int>(), new List<int>(), new List<int>(), new List<int>(), new List<int>(), codeAnbar, darTarikh ?? "",
+                vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, options.SelectedTitles, null, WithAnbar: true, WithLevel1: withLevel1, WithLevel2: withLevel2,
+                WithLevel3: withLevel3, ShowAnbar: true);
+            if (onlyNegative)
+                foreach (DataRow row in dt.AsEnumerable().Where(p => clsMath.val_double(p["tedad"]) >= 0).ToList())
+                    dt.Rows.Remove(row);
+            return dt;
+        }
     }
 }

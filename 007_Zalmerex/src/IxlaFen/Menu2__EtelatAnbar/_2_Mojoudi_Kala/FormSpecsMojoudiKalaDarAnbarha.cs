@@ -7,6 +7,7 @@ using Zalmerex.Utilities;
 using System.Data;
 using Zalmerex.DataBaseControlers;
 using DevExpress.XtraEditors;
+using Zalmerex.UserControls;
 
 namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._2_Mojoudi_Kala
 {
