@@ -431,5 +431,72 @@ namespace Zalmerex.DataBaseControlers
                     dt.Rows.Remove(row);
             return dt;
         }
+        /// <summary>
+        /// The stock of each goods of the store codeAnbar (0: all), the group codeGoruh (0: all) and the codes azCode to
+        /// taCode (0: open) up to tarikh, by the stock options of objMojodi and the floating levels, with the goods' sale,
+        /// buy and consumer prices, its average cost and its last buy price (SelectUnitCost).
+        /// </summary>
+        public List<ViewMojodiKalaPrice> selectMojodiKalaPrice(int codeAnbar, int codeGoruh, int azCode, int taCode, string tarikh, UserControls.clsMojodi objMojodi,
+            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3)
+        {
+            DataTable dt = new DataTable();
+            new ClsDBMojodiKala().DtSelectMojodi(MojodiMode.Tedadi, ref dt, false, false, false, false, false, false, false, objMojodi.EMADNM, objMojodi.EPKH,
+                objMojodi.KMAMND, objMojodi.KPF, codeGoruh > 0 ? new List<decimal> { codeGoruh } : new List<decimal>(), new List<decimal>(), new List<int>(),
+                new List<int>(), new List<int>(), new List<int>(), new List<int>(), codeAnbar, tarikh ?? "", vLevelAfloat1, vLevelAfloat2, vLevelAfloat3,
+                objMojodi.SelectedTitles, null, AsKala: azCode, Takala: taCode, ShowPrice_kh: true, ShowPrice_for: true, ShowPrice_for2: true,
+                ShowPrice_for3: true, ShowPrice_for4: true, ShowConsumerPrice: true, ShowConsumerPrice2: true, ShowConsumerPrice3: true);
+            List<decimal> kalas = dt.AsEnumerable().Select(p => clsMath.val_Decimal(p["code_cala"])).Distinct().ToList();
+            Dictionary<decimal, decimal> moadel = SelectUnitCost(1, kalas, codeAnbar, tarikh, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3);
+            Dictionary<decimal, decimal> lastPrice = SelectUnitCost(2, kalas, codeAnbar, tarikh, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3);
+            Func<DataRow, string, double> value = (p, column) => dt.Columns.Contains(column) ? clsMath.val_double(p[column]) : 0;
+            return dt.AsEnumerable().Select(p =>
+            {
+                decimal code = clsMath.val_Decimal(p["code_cala"]), m, l;
+                return new ViewMojodiKalaPrice
+                {
+                    code_cala = clsMath.val_long(code),
+                    name_cala = dt.Columns.Contains("name") ? clsStaticFunction.ToStringNull(p["name"]) : "",
+                    fanni = dt.Columns.Contains("fanni") ? clsStaticFunction.ToStringNull(p["fanni"]) : "",
+                    mojodi = value(p, "tedad"),
+                    price_kh = value(p, "Price_kh"), price_for = value(p, "Price_for"), price_for2 = value(p, "Price_for2"),
+                    price_for3 = value(p, "Price_for3"), price_for4 = value(p, "Price_for4"),
+                    ConsumerPrice = value(p, "ConsumerPrice"), ConsumerPrice2 = value(p, "ConsumerPrice2"), ConsumerPrice3 = value(p, "ConsumerPrice3"),
+                    moadel = moadel.TryGetValue(code, out m) ? clsMath.val_double(m) : 0,
+                    lastPrice = lastPrice.TryGetValue(code, out l) ? clsMath.val_double(l) : 0
+                };
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The goods list of the kind typeKalaPosNag: "Kala" the names of the goods of the groups and codes (table anbar),
+        /// "Pos" the goods with stock above zero and "Nag" below zero up to tarikh in the stores anbars (empty: all), by the
+        /// stock options and titles, the floating levels, the work station and its scrap percent (DtSelectMojodi).
+        /// </summary>
+        public DataTable selectKalaPosNag(string typeKalaPosNag, List<int> anbars, int codeGorouhKala, int azCode, int taCode, string tarikh,
+            bool EMADNM, bool EPKH, bool KMAMND, bool KPF, List<int> selectedTitles, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2,
+            ViewLevelAfloat vLevelAfloat3, List<decimal> ListCodeGorouhKala, long workStationID, long pert)
+        {
+            List<decimal> groups = ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0 ? ListCodeGorouhKala
+                : codeGorouhKala > 0 ? new List<decimal> { codeGorouhKala } : new List<decimal>();
+            DataTable dt = new DataTable();
+            if (typeKalaPosNag == "Kala")
+            {
+                List<SqlParameter> parameters = new List<SqlParameter>();
+                string where = " 1=1 ";
+                if (groups.Count > 0) where += " and type_code in " + SqlInList(groups, "g", parameters);
+                if (azCode > 0) { where += " and code_cala >= @azCode"; parameters.Add(new SqlParameter("@azCode", azCode)); }
+                if (taCode > 0) { where += " and code_cala <= @taCode"; parameters.Add(new SqlParameter("@taCode", taCode)); }
+                clsDAL._Select(ref dt, "select code_cala, name, vahed, fanni from anbar where " + where + " order by code_cala", pParameters: parameters.ToArray());
+                return dt;
+            }
+            new ClsDBMojodiKala().DtSelectMojodi(MojodiMode.Tedadi, ref dt, false, false, false, false, false, false, false, EMADNM, EPKH, KMAMND, KPF,
+                groups, new List<decimal>(), new List<int>(), new List<int>(), new List<int>(), new List<int>(), new List<int>(), 0, tarikh ?? "",
+                vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, selectedTitles, null, AsKala: azCode, Takala: taCode,
+                codeAnbars: anbars != null && anbars.Count > 0 ? anbars : null, workStationID: workStationID, pert: pert);
+            bool positive = typeKalaPosNag == "Pos";
+            foreach (DataRow row in dt.AsEnumerable().Where(p => positive ? clsMath.val_double(p["tedad"]) <= 0 : clsMath.val_double(p["tedad"]) >= 0).ToList())
+                dt.Rows.Remove(row);
+            return dt;
+        }
     }
 }

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
+using Zalmerex.ViewModel.F_Cost;
 
 namespace Zalmerex
 {
@@ -91,6 +93,38 @@ namespace Zalmerex
         protected void DoubleTextEdit_DarTarikh_Leave(object sender, EventArgs e)
         {
             TaTarikh = ((System.Windows.Forms.Control)sender).Text.Trim();
+        }
+
+        /// <summary>
+        /// نوع انبارهایی که جستجوی انبار پنل نشان می دهد (nothing: همه).
+        /// </summary>
+        protected EnStoreType EStoreType = EnStoreType.nothing;
+
+        /// <summary>
+        /// انبارهایی که پنل برگزیده است؛ SelectedStores نام دیگر همین فهرست است.
+        /// </summary>
+        protected List<ClsViewStore> lstStore = new List<ClsViewStore>();
+
+        public List<ClsViewStore> SelectedStores
+        {
+            get { return lstStore; }
+        }
+
+        /// <summary>
+        /// ایستگاه کاری (سالن) برگزیده پنل و شناسه و نام آن؛ بی ایستگاه، 0 و "".
+        /// </summary>
+        protected clsViewCostWorkStation ViewCostWorkStation = new clsViewCostWorkStation();
+        protected long WorkStationID;
+        protected string WorkStationName = "";
+
+        /// <summary>
+        /// درصد پرت که جعبه درصد پرت پنل نشان می دهد (هنگام ترک آن نوشته می شود).
+        /// </summary>
+        protected long Pert;
+
+        protected void DoubleTextEdit_DarsadPert_Leave(object sender, EventArgs e)
+        {
+            Pert = clsMath.val_long(((System.Windows.Forms.Control)sender).Text);
         }
 
         #endregion
