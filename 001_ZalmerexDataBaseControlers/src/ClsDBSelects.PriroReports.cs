@@ -498,5 +498,61 @@ namespace Zalmerex.DataBaseControlers
                 dt.Rows.Remove(row);
             return dt;
         }
+        /// <summary>
+        /// The purchase and sales summary of each goods of the groups and goods (empty: all): the quantity and amount of
+        /// its purchases, purchase returns, sales (less their discounts) and sales returns by the rows' kind
+        /// (clsUTCommon.GetNumberOrderVOKH), its stock by the stock options and titles (DtSelectMojodi), the unit cost of
+        /// mode (SelectUnitCost) and the gross profit of the net sales at that cost.
+        /// </summary>
+        public DataTable selectKholaseKharidForoush(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, bool KMAMND, bool EMADNM, bool KPF, bool EPKH,
+            int mode, List<int> titles)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = " 1=1 ";
+            if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
+                where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
+            if (ListCodeKala != null && ListCodeKala.Count > 0)
+                where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
+            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@khoroj", (int)EnVo_Kh.Khoroj));
+            parameters.Add(new SqlParameter("@kharid", (int)bargg.kharid));
+            parameters.Add(new SqlParameter("@bkharid", (int)bargg.Bkharid));
+            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@bforosh", (int)bargg.BForosh));
+            Func<string, string, string, string> sum = (voKh, barg, value) => "sum(case when factor.vo_kh = " + voKh + " and factor.bargg = " + barg + " then " + value + " else 0 end)";
+            const string tedad = "factor.tedad", mablag = "factor.tedad * factor.price - factor.takkh - factor.takkhHF";
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select factor.code_cala CodeKala, a.name NameKala," +
+                " " + sum("@vorod", "@kharid", tedad) + " TedadKharid, " + sum("@vorod", "@kharid", mablag) + " MablagKharid," +
+                " " + sum("@khoroj", "@bkharid", tedad) + " TedadBargashtKharid, " + sum("@khoroj", "@bkharid", mablag) + " MablagBargashtKharid," +
+                " " + sum("@khoroj", "@forosh", tedad) + " TedadForosh, " + sum("@khoroj", "@forosh", mablag) + " MablagForosh," +
+                " " + sum("@vorod", "@bforosh", tedad) + " TedadBargashtForosh, " + sum("@vorod", "@bforosh", mablag) + " MablagBargashtForosh" +
+                " from factor inner join anbar a on a.code_cala = factor.code_cala where " + where +
+                " group by factor.code_cala, a.name order by factor.code_cala", pParameters: parameters.ToArray());
+            List<decimal> kalas = dt.AsEnumerable().Select(p => clsMath.val_Decimal(p["CodeKala"])).ToList();
+            Dictionary<decimal, double> mojodi = new Dictionary<decimal, double>();
+            if (kalas.Count > 0)
+            {
+                DataTable dtMojodi = new DataTable();
+                new ClsDBMojodiKala().DtSelectMojodi(MojodiMode.Tedadi, ref dtMojodi, false, false, false, false, false, false, false, EMADNM, EPKH, KMAMND, KPF,
+                    new List<decimal>(), kalas, new List<int>(), new List<int>(), new List<int>(), new List<int>(), new List<int>(), 0, "", null, null, null, titles, null);
+                foreach (DataRow row in dtMojodi.Rows)
+                    mojodi[clsMath.val_Decimal(row["code_cala"])] = clsMath.val_double(row["tedad"]);
+            }
+            Dictionary<decimal, decimal> unitCost = SelectUnitCost(mode, kalas, 0, "", null, null, null);
+            dt.Columns.Add("Mojodi", typeof(double));
+            dt.Columns.Add("BahaVahed", typeof(decimal));
+            dt.Columns.Add("Sud", typeof(decimal));
+            foreach (DataRow row in dt.Rows)
+            {
+                decimal code = clsMath.val_Decimal(row["CodeKala"]), unit;
+                unitCost.TryGetValue(code, out unit);
+                row["Mojodi"] = mojodi.ContainsKey(code) ? mojodi[code] : 0;
+                row["BahaVahed"] = unit;
+                row["Sud"] = clsMath.val_Decimal(row["MablagForosh"]) - clsMath.val_Decimal(row["MablagBargashtForosh"])
+                    - (clsMath.val_Decimal(row["TedadForosh"]) - clsMath.val_Decimal(row["TedadBargashtForosh"])) * unit;
+            }
+            return dt;
+        }
     }
 }

@@ -131,7 +131,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush
                 {
                     if (val != "")
                     {
-                        DataTable dt = objSelects.selectKala(CurrentUsers, EnSetrr.Kala, clsMath.val_int(val), 0, "", clsCnf.DetailListCala, true, rowState: Utilities.FormState.Insert, selectGorouhKala: ListCodeGorouhKala);
+                        DataTable dt = objSelects.selectKala(CurrentUsers, EnSetrr.Kala, clsMath.val_int(val), 0, "", clsCnf.DetailListCala, true, State: Utilities.FormState.Insert, ListCodeGorouhKala: ListCodeGorouhKala);
                         ListCodeKala = dt.AsEnumerable().Select(p => clsMath.val_Decimal(p["code_cala"])).ToList();
                         // One match shows its code and name; several matches clear the box and
                         // list the codes in the label.
@@ -200,9 +200,9 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush
                     "",
                     "",
                     "",
-                    dataType: ControlDataTypes.Simple,
-                    listMemeberName: new List<string>() { UtilitiesMessage.ميانگين_موزون_خريد, UtilitiesMessage.آخرین_خرید, UtilitiesMessage.الگوي_تعيين_بهاي_صادره },
-                    intSelectedIndexRadioButton: 3);
+                    cdt: ControlDataTypes.Simple,
+                    listTexts: new List<string>() { UtilitiesMessage.ميانگين_موزون_خريد, UtilitiesMessage.آخرین_خرید, UtilitiesMessage.الگوي_تعيين_بهاي_صادره },
+                    noOfRadios: 3);
                 foreach (var item in formSpecs_KharidRadios.MainRadioButtons)
                 {
                     item.CheckedChanged += R_KharidRadios_CheckedChanged;
