@@ -554,5 +554,84 @@ namespace Zalmerex.DataBaseControlers
             }
             return dt;
         }
+        /// <summary>
+        /// The advanced stock report: the stock up to taTarikh of the groups, goods and store codeAnbar (empty or 0: all) by
+        /// the stock options and titles, split by the goods levels of ViewUCWithLevelKala, the serial, the floating levels
+        /// withLevel1..3 and the diameter, length and width (DtSelectMojodi), each row with the unit cost of mode
+        /// (SelectUnitCost) in Price and its value in PriceKol.
+        /// </summary>
+        public DataTable selectMojoudiAdvanceKala(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int codeAnbar,
+            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, string taTarikh, ClsViewUCWithLevelKala ViewUCWithLevelKala,
+            bool withSerial, bool withLevel1, bool withLevel2, bool withLevel3, bool gotr, bool tull, bool arzz, bool KMAMND, bool EMADNM, bool KPF, bool EPKH,
+            int mode, List<int> selectedTitles)
+        {
+            bool[] withLevelKala = ViewUCWithLevelKala == null ? new bool[5] : new[] { ViewUCWithLevelKala.WithLevel1Kala, ViewUCWithLevelKala.WithLevel2Kala,
+                ViewUCWithLevelKala.WithLevel3Kala, ViewUCWithLevelKala.WithLevel4Kala, ViewUCWithLevelKala.WithLevel5Kala };
+            DataTable dt = new DataTable();
+            new ClsDBMojodiKala().DtSelectMojodi(MojodiMode.Tedadi, ref dt, withSerial, withLevelKala[0], withLevelKala[1], withLevelKala[2], withLevelKala[3],
+                withLevelKala[4], false, EMADNM, EPKH, KMAMND, KPF, ListCodeGorouhKala ?? new List<decimal>(), ListCodeKala ?? new List<decimal>(), new List<int>(),
+                new List<int>(), new List<int>(), new List<int>(), new List<int>(), codeAnbar, taTarikh ?? "", vLevelAfloat1, vLevelAfloat2, vLevelAfloat3,
+                selectedTitles, null, WithLevel1: withLevel1, WithLevel2: withLevel2, WithLevel3: withLevel3, WithGotr: gotr, WithTull: tull, WithArz: arzz);
+            Dictionary<decimal, decimal> unitCost = SelectUnitCost(mode, dt.AsEnumerable().Select(p => clsMath.val_Decimal(p["code_cala"])).Distinct().ToList(),
+                codeAnbar, taTarikh, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3);
+            dt.Columns.Add("Price", typeof(decimal));
+            dt.Columns.Add("PriceKol", typeof(decimal));
+            foreach (DataRow row in dt.Rows)
+            {
+                decimal unit;
+                unitCost.TryGetValue(clsMath.val_Decimal(row["code_cala"]), out unit);
+                row["Price"] = unit;
+                row["PriceKol"] = ClsUTDecimalSettings.GetFloorPriceDecimal(clsCnf.ISActiveDecimalAmount, clsMath.val_Decimal(row["tedad"]) * unit);
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// The entries and exits of the goods ListCodeKala (and groups) in the store codeAnbar (0: all) up to taTarikh, row by
+        /// row in date order: each with its quantity, price and amount, the running stock (CurTedad) and, at the unit cost
+        /// of mode (MPrice, SelectUnitCost), the running value (VPriceKol).
+        /// </summary>
+        public List<clsViewMojoudiAdvanceBRiz> selectMojoudiAdvanceBRiz(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int codeAnbar,
+            string expLevelAfloat, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, string taTarikh, int mode)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, "", taTarikh, "factor.kh_for", parameters);
+            if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
+            if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
+                where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
+            if (ListCodeKala != null && ListCodeKala.Count > 0)
+                where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
+            if (!string.IsNullOrWhiteSpace(expLevelAfloat))
+                where += " and (" + expLevelAfloat + ")";
+            where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select h.date, factor.factor, t.Name, t.Tasir, a.fanni, factor.bargg, factor.code_kf, factor.code_cala, factor.ID_Level1, factor.ID_Level2," +
+                " factor.ID_Level3, factor.tedad, factor.price, factor.vo_kh, factor.amat from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
+                " inner join title t on t.Code = factor.kh_for inner join anbar a on a.code_cala = factor.code_cala" +
+                " where " + where + " order by factor.code_cala, h.date, factor.factor", pParameters: parameters.ToArray());
+            List<DataRow> rows = dt.AsEnumerable().ToList();
+            Dictionary<decimal, decimal> unitCost = SelectUnitCost(mode, rows.Select(p => clsMath.val_Decimal(p["code_cala"])).Distinct().ToList(),
+                codeAnbar, taTarikh, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3);
+            Dictionary<decimal, double> stock = new Dictionary<decimal, double>();
+            return rows.Select((p, i) =>
+            {
+                decimal code = clsMath.val_Decimal(p["code_cala"]), unit;
+                unitCost.TryGetValue(code, out unit);
+                int voKh = clsMath.val_int(p["vo_kh"]);
+                double tedad = clsMath.val_double(p["tedad"]), price = clsMath.val_double(p["price"]);
+                double signed = voKh == (int)EnVo_Kh.Vorod || voKh == (int)EnVo_Kh.VEnteghal ? tedad : -tedad;
+                stock[code] = (stock.ContainsKey(code) ? stock[code] : 0) + signed;
+                return new clsViewMojoudiAdvanceBRiz
+                {
+                    Radif = i + 1, Date = clsStaticFunction.ToStringNull(p["date"]), Factor = clsMath.val_Decimal(p["factor"]),
+                    Name = clsStaticFunction.ToStringNull(p["Name"]), Fanni = clsStaticFunction.ToStringNull(p["fanni"]),
+                    Bargg = clsMath.val_Decimal(p["bargg"]), Code_KF = clsMath.val_Decimal(p["code_kf"]), Code_cala = code,
+                    ID_Level1 = clsMath.val_long(p["ID_Level1"]), ID_Level2 = clsMath.val_long(p["ID_Level2"]), ID_Level3 = clsMath.val_long(p["ID_Level3"]),
+                    Tedad = tedad, Price = price, PriceKol = tedad * price, Vo_kh = voKh, Amat = clsMath.val_Decimal(p["amat"]),
+                    Tasir = clsMath.val_Decimal(p["Tasir"]), MPrice = clsMath.val_double(unit), MAllPrice = tedad * clsMath.val_double(unit),
+                    CurTedad = stock[code], VTedad = signed, VPrice = clsMath.val_double(unit), VPriceKol = stock[code] * clsMath.val_double(unit)
+                };
+            }).ToList();
+        }
     }
 }
