@@ -633,5 +633,75 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+        /// <summary>
+        /// The gross profit of each goods sold: the sales (bargg.Forosh) and sales returns (BForosh) of the factor rows of the
+        /// groups, goods, store, party, operation khFor, factors azFactor to taFactor, dates azTarikh to taTarikh (empty or
+        /// 0: all) and the chosen floating levels vLevelAfloat1..3, their net amount, their cost at the unit cost of mode
+        /// (SelectUnitCost) and the gross profit and its percent of the net sales; with notPresentNotForoush false the
+        /// other goods of the groups and goods come too, with zeros.
+        /// </summary>
+        public DataTable selectSoudNaKhalesForoush(int mode, List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int codeAnbar, decimal codeHesab,
+            int azFactor, int taFactor, string azTarikh, string taTarikh, int khFor, bool notPresentNotForoush,
+            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters);
+            Action<string, string, object> add = (condition, name, value) => { where += " and " + condition; parameters.Add(new SqlParameter(name, value)); };
+            if (codeAnbar > 0) add("factor.anbar = @codeAnbar", "@codeAnbar", codeAnbar);
+            if (codeHesab > 0) add("factor.code_kf = @codeHesab", "@codeHesab", codeHesab);
+            if (azFactor > 0) add("factor.factor >= @azFactor", "@azFactor", azFactor);
+            if (taFactor > 0) add("factor.factor <= @taFactor", "@taFactor", taFactor);
+            if (khFor != 0) add("factor.kh_for = @khFor", "@khFor", khFor);
+            ViewLevelAfloat[] levels = { vLevelAfloat1, vLevelAfloat2, vLevelAfloat3 };
+            for (int i = 0; i < levels.Length; i++)
+                if (levels[i] != null && levels[i].IDLevelAfloat > 0)
+                    add("factor.ID_Level" + (i + 1) + " = @level" + i, "@level" + i, levels[i].IDLevelAfloat);
+            string whereKala = " 1=1 ";
+            if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
+                whereKala += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
+            if (ListCodeKala != null && ListCodeKala.Count > 0)
+                whereKala += " and a.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
+            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@bforosh", (int)bargg.BForosh));
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select a.code_cala CodeKala, a.name NameKala, isnull(q.TedadForosh, 0) TedadForosh, isnull(q.MablagForosh, 0) MablagForosh," +
+                " isnull(q.TedadBargasht, 0) TedadBargasht, isnull(q.MablagBargasht, 0) MablagBargasht from anbar a " + (notPresentNotForoush ? "inner" : "left") + " join" +
+                " (select factor.code_cala," +
+                " sum(case when factor.bargg = @forosh then factor.tedad else 0 end) TedadForosh," +
+                " sum(case when factor.bargg = @forosh then factor.tedad * factor.price - factor.takkh - factor.takkhHF else 0 end) MablagForosh," +
+                " sum(case when factor.bargg = @bforosh then factor.tedad else 0 end) TedadBargasht," +
+                " sum(case when factor.bargg = @bforosh then factor.tedad * factor.price - factor.takkh - factor.takkhHF else 0 end) MablagBargasht" +
+                " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
+                " where " + where + " and factor.bargg in (@forosh, @bforosh) group by factor.code_cala) q on q.code_cala = a.code_cala" +
+                " where " + whereKala + " order by a.code_cala", pParameters: parameters.ToArray());
+            Dictionary<decimal, decimal> unitCost = SelectUnitCost(mode, dt.AsEnumerable().Select(p => clsMath.val_Decimal(p["CodeKala"])).ToList(),
+                codeAnbar, taTarikh, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3);
+            dt.Columns.Add("BahaTamamShode", typeof(decimal));
+            dt.Columns.Add("SoudNaKhales", typeof(decimal));
+            dt.Columns.Add("DarsadSoud", typeof(decimal));
+            foreach (DataRow row in dt.Rows)
+            {
+                decimal unit;
+                unitCost.TryGetValue(clsMath.val_Decimal(row["CodeKala"]), out unit);
+                decimal khales = clsMath.val_Decimal(row["MablagForosh"]) - clsMath.val_Decimal(row["MablagBargasht"]);
+                decimal baha = (clsMath.val_Decimal(row["TedadForosh"]) - clsMath.val_Decimal(row["TedadBargasht"])) * unit;
+                row["BahaTamamShode"] = baha;
+                row["SoudNaKhales"] = khales - baha;
+                row["DarsadSoud"] = khales != 0 ? Math.Round((khales - baha) * 100 / khales, 2) : 0;
+            }
+            return dt;
+        }
+        /// <summary>
+        /// The serials of the goods codeKala in stock (DtSelectMojodi with the serial split and the program's stock
+        /// settings) in the store codeAnbar (0: all) up to taTarikh ("": open), with their quantity (columns seri, tedad).
+        /// </summary>
+        public DataTable selectListSerial(int codeKala, int codeAnbar, string taTarikh)
+        {
+            DataTable dt = new DataTable();
+            new ClsDBMojodiKala().DtSelectMojodi(MojodiMode.Tedadi, ref dt, true, false, false, false, false, false, false, clsCnf.___EMADNM, clsCnf.___EPKH,
+                clsCnf.___KMAMND, clsCnf.___KPF, new List<decimal>(), new List<decimal> { codeKala }, new List<int>(), new List<int>(), new List<int>(),
+                new List<int>(), new List<int>(), codeAnbar, taTarikh ?? "", null, null, null, null, null);
+            return dt;
+        }
     }
 }

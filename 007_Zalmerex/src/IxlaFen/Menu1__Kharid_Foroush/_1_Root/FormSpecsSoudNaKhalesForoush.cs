@@ -10,7 +10,7 @@ using Zalmerex.ServiceControlers;
 
 namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
 {
-    public class FormSpecsSoudNaKhalesForoush : FormSpecsParent
+    public partial class FormSpecsSoudNaKhalesForoush : FormSpecsParent
     {
         #region FormSpecs
 
@@ -372,7 +372,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
                 {
                     // The lookup is limited to the groups chosen in the group filter, so pick the
                     // group before the item.
-                    DataTable data = objSelects.selectKala(CurrentUsers, EnSetrr.هیچکدام, clsMath.val_int(codekala), 0, "", clsCnf.DetailListCala, true, null, FormState.browse, 0, EnFilterCala.non, null, isdivfullload: false, iscashless: false, forceloadalltipss: null,isfilterbayegani:false, filteranbar: -1, codeAnbarMotefavet: -1, select_Top: 0, listGorouh: ListCodeGorouhKala);
+                    DataTable data = objSelects.selectKala(CurrentUsers, EnSetrr.هیچکدام, clsMath.val_int(codekala), 0, "", clsCnf.DetailListCala, true, null, FormState.browse, 0, EnFilterCala.non, null, MustSelectSeriAndTarikh: false, MustSelectPishLoad: false, fIsEnable: null,CodeGorouhTaraazForService:false, fRialVerifyCodeMelli_Mobile: -1, fMablaghShakhsCount: -1, fSarresidChek: 0, ListCodeGorouhKala: ListCodeGorouhKala);
                     ListCodeKala = data.AsEnumerable().Select(p => clsMath.val_Decimal(p["code_cala"])).ToList();
                     if (ListCodeKala.Count == 1)
                     {
