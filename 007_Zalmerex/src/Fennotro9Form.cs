@@ -386,6 +386,16 @@ namespace Zalmerex
             }
             return false;
         }
+
+        /// <summary>
+        /// کلید Space: گزینه (CheckBox) فوکوس دار را برعکس و گزینه رادیویی فوکوس دار را انتخاب می کند.
+        /// </summary>
+        public void DoSpaceSelect()
+        {
+            Control c = DoFindFocusedControl();
+            if (c is CheckBox) ((CheckBox)c).Checked = !((CheckBox)c).Checked;
+            else if (c is RadioButton) ((RadioButton)c).Checked = true;
+        }
         #endregion
     }
 }

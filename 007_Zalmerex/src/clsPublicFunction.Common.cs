@@ -52,6 +52,19 @@ namespace Zalmerex
             {
                 return new clsUsers().CheckPermission(CurrentUsers, ENCHNType, showMessage, checkDate);
             }
+
+            /// <summary>
+            /// به اندازه ms میلی ثانیه صبر می کند و در این مدت پیام های پنجره ها پردازش می شوند.
+            /// </summary>
+            public void DelayMs(int ms)
+            {
+                System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
+                while (watch.ElapsedMilliseconds < ms)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+            }
         }
     }
 }

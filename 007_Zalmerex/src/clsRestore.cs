@@ -240,7 +240,7 @@ namespace Zalmerex
 						{
 							// After a successful version-7 restore, the database named salMali
 							// plus "log" is dropped.
-							clsFaDB.DropDB(ref ErrorMessage, salMali + "log");
+							clsFaDB.DropDB(out ErrorMessage, salMali + "log");
 						}
 					}
 					catch {}

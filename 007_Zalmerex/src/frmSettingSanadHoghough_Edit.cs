@@ -244,11 +244,12 @@ namespace Zalmerex
         {
             txtCodeHoghogh.Text = codeHoghogh.Trim();
             string s = txtCodeHoghogh.Text;
-            // The lookup only searches codes under the Riyal prefix. Input without that prefix is
+            // The lookup only searches the monthly codes (prefix B, whose amounts the payroll
+            // voucher posts; "Riyal" is the type passed below). Input without that prefix is
             // replaced by the bare prefix, so the lookup runs on the prefix alone instead of
             // failing outright.
-            if (!s.StartsWith(clsDB_parameter.ParameterCode.Riyal.ToString()))
-                s = clsDB_parameter.ParameterCode.Riyal.ToString();
+            if (!s.StartsWith(clsDB_parameter.ParameterCode.B.ToString()))
+                s = clsDB_parameter.ParameterCode.B.ToString();
 
             _parameter _parameter = new _parameter();
             clsDataBase.Selects selects = new Selects();

@@ -444,13 +444,6 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
             _Title.ListViewLevelAfloatHesabTitleL3 = lists[2];
         }
 
-        private void DoSpaceSelect()
-        {
-            Control c = DoFindFocusedControl();
-            if (c is CheckBox) ((CheckBox)c).Checked = !((CheckBox)c).Checked;
-            else if (c is RadioButton) ((RadioButton)c).Checked = true;
-        }
-
         #endregion
 
         #region گزینه ها
