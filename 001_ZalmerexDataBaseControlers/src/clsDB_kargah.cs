@@ -51,5 +51,30 @@ namespace Zalmerex.DataBaseControlers
             dx.SubmitChanges();
         }
 
+        /// <summary>
+        /// کارگاه با شناسه kargah.recIndex را با مقدارهای kargah به روز می کند.
+        /// </summary>
+        public void Update(_kargah kargah)
+        {
+            LinqDataBaseDataContext dx = clsDAL.SetLinqTransaction(null, null);
+            _kargah item = dx._kargahs.Single(p => p.recIndex == kargah.recIndex);
+            item.codeKargah = kargah.codeKargah;
+            item.peyman = kargah.peyman;
+            item.nameKargah = kargah.nameKargah;
+            item.nameKarfarma = kargah.nameKarfarma;
+            item.shobe = kargah.shobe;
+            item.codeMelli = kargah.codeMelli;
+            item.codePosti = kargah.codePosti;
+            item.address = kargah.address;
+            dx.SubmitChanges();
+        }
+
+        public void Delete(long recIndex)
+        {
+            LinqDataBaseDataContext dx = clsDAL.SetLinqTransaction(null, null);
+            dx._kargahs.DeleteAllOnSubmit(dx._kargahs.Where(p => p.recIndex == recIndex));
+            dx.SubmitChanges();
+        }
+
     }
 }

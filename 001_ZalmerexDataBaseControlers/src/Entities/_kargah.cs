@@ -11,23 +11,23 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _recIndex;
+		private long _recIndex;
 
-		private System.Nullable<byte> _codeKargah;
+		private System.Nullable<decimal> _codeKargah;
 
 		private string _nameKargah;
 
 		private string _nameKarfarma;
 
-		private System.Nullable<byte> _codeMelli;
+		private System.Nullable<decimal> _codeMelli;
 
 		private string _address;
 
-		private System.Nullable<byte> _codePosti;
+		private System.Nullable<decimal> _codePosti;
 
 		private string _shobe;
 
-		private System.Nullable<byte> _peyman;
+		private System.Nullable<decimal> _peyman;
 
 		private string _ParameterKargah;
 
@@ -37,8 +37,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public long recIndex
 		{
 			get
 			{
@@ -55,8 +55,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codeKargah", DbType="TinyInt")]
-		public System.Nullable<byte> codeKargah
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codeKargah", DbType="Decimal(11,0)")]
+		public System.Nullable<decimal> codeKargah
 		{
 			get
 			{
@@ -109,8 +109,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codeMelli", DbType="TinyInt")]
-		public System.Nullable<byte> codeMelli
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codeMelli", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> codeMelli
 		{
 			get
 			{
@@ -145,8 +145,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codePosti", DbType="TinyInt")]
-		public System.Nullable<byte> codePosti
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_codePosti", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> codePosti
 		{
 			get
 			{
@@ -181,8 +181,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_peyman", DbType="TinyInt")]
-		public System.Nullable<byte> peyman
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_peyman", DbType="Decimal(3,0)")]
+		public System.Nullable<decimal> peyman
 		{
 			get
 			{
