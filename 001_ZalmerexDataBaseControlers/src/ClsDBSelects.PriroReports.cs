@@ -703,5 +703,40 @@ namespace Zalmerex.DataBaseControlers
                 new List<int>(), new List<int>(), codeAnbar, taTarikh ?? "", null, null, null, null, null);
             return dt;
         }
+        /// <summary>
+        /// The value of the stock of the groups, goods, goods levels, serial and store (empty or 0: all) at tarikh by the
+        /// stock options and titles of objMojodi and the floating levels, at the price mode priceMode, split by serial and
+        /// store as asked, for the work station and its scrap percent (SelectMojodiRialiOlgo).
+        /// </summary>
+        public List<ViewKalaCodeMojodi> selectMojoudiRiyali(EnPriceMode priceMode, List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala,
+            ClsViewUCLevelKala ViewUCLevelKala, string serial, int codeAnbar, string tarikh, UserControls.clsMojodi objMojodi,
+            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, bool withSerial, bool withAnbar, long workStationID, long pert)
+        {
+            ClsViewUCLevelKala levels = ViewUCLevelKala ?? new ClsViewUCLevelKala();
+            return SelectMojodiRialiOlgo(clsCnf.___isDaemi, objMojodi.EMADNM, objMojodi.EPKH, objMojodi.KMAMND, objMojodi.KPF, ListCodeGorouhKala, ListCodeKala,
+                codeAnbar, tarikh, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, objMojodi.SelectedTitles, serial, clsCnf.ISActiveDecimalAmount, priceMode,
+                levels.ListIDLevel1Kala, levels.ListIDLevel2Kala, levels.ListIDLevel3Kala, levels.ListIDLevel4Kala, levels.ListIDLevel5Kala,
+                null, null, null, null, "", null, false, withSerial, null, null, withAnbar, true, false, true, MojodiMode.Tedadi, workStationID, pert, true);
+        }
+
+        /// <summary>
+        /// The quantity and net amount sold (factor rows bargg.Forosh less BForosh) of each goods up to taTarikh ("": open) in
+        /// the store codeAnbar (0: all), by goods code.
+        /// </summary>
+        public Dictionary<decimal, DataRow> selectMizanForosh(List<decimal> kalas, int codeAnbar, string taTarikh)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, "", taTarikh, "factor.kh_for", parameters) + " and factor.code_cala in " + SqlInList(kalas, "k", parameters);
+            if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
+            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@bforosh", (int)bargg.BForosh));
+            DataTable dt = new DataTable();
+            if (kalas.Count > 0)
+                clsDAL._Select(ref dt, "select factor.code_cala, sum(case when factor.bargg = @forosh then factor.tedad else -factor.tedad end) tedadForosh," +
+                    " sum((case when factor.bargg = @forosh then 1 else -1 end) * (factor.tedad * factor.price - factor.takkh - factor.takkhHF)) mablagForosh" +
+                    " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
+                    " where " + where + " and factor.bargg in (@forosh, @bforosh) group by factor.code_cala", pParameters: parameters.ToArray());
+            return dt.AsEnumerable().ToDictionary(p => clsMath.val_Decimal(p["code_cala"]));
+        }
     }
 }

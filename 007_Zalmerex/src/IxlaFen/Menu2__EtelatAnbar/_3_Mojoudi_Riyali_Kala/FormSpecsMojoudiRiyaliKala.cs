@@ -6,6 +6,7 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 using System;
 using Zalmerex.ViewModel.F_Cost;
+using Zalmerex.UserControls;
 
 namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._3_Mojoudi_Riyali_Kala
 {
