@@ -2,6 +2,7 @@ using System.Collections.Generic;
 // ReSharper disable once IdentifierTypo
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
+using Zalmerex.Forms.Form1_Kharid;
 using Zalmerex.UserControls;
 
 // ReSharper disable once CheckNamespace

@@ -32,6 +32,8 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : CheckBox
     {
         public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
+        private readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
+        public string ToolTip { get => tip.GetToolTip(this); set => tip.SetToolTip(this, value); }
     }
 
     public class SimpleButton : Button { }

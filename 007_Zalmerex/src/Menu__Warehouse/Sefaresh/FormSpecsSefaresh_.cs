@@ -44,10 +44,10 @@ namespace Zalmerex.Menu__Warehouse.Sefaresh
             if (openingForm != null) openingForm.Dispose();
             // Snapshots the warehouse and account values into locals before the browser is built
             // from them.
-            int code = CodeAnbar; String nameAnbar = NameAnbar; long codehes = CodeHesab; String namehesab = NameHesab;
+            int code = CodeAnbar; String nameAnbar = NameAnbar; long codehes = (long)CodeHesab; String namehesab = NameHesab;
 
             openingForm = new Forms.Form1_Kharid.BrowseVorodVaEslahSefaresh(ESetrr, CurrentUsers, code, nameAnbar, ShowOrEdit,
-                                                                ListCodeGorouhKala, NameGorouhKala, ListCodeKala, NameKala, codehes, namehesab, AzTarikh, TaTarikh, mojodi);
+                                                                ListCodeGorouhKala, NameGorouhKala, ListCodeKala, NameKala, codehes, namehesab, AzTarikh, TaTarikh, GetobjMojodi());
             openingForm.WindowState = FormWindowState.Normal;
             showOutputWindow(ESetrr);
         }
@@ -105,6 +105,8 @@ namespace Zalmerex.Menu__Warehouse.Sefaresh
             }
             formSpecs_CodeHesab.DoubleTextEdit.Text = hes.code > 0 ? hes.code.ToString() : "";
             formSpecs_CodeHesab.DoubleLabelControl.Text = hes.onvan;
+            CodeHesab = hes.code;
+            NameHesab = hes.onvan;
         }
 
         private void DoubleTextEdit_CodeKala_Leave(object sender, System.EventArgs e)
@@ -160,6 +162,8 @@ namespace Zalmerex.Menu__Warehouse.Sefaresh
             }
             formSpecs_CodeAnbar.DoubleTextEdit.Text = code != 0 ? code.ToString() : "";
             formSpecs_CodeAnbar.DoubleLabelControl.Text = name;
+            CodeAnbar = code;
+            NameAnbar = name;
         }
 
         private void DoubleTextEdit_CodeGoruh_Leave(object sender, System.EventArgs e)

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using Zalmerex.DataBaseControlers;
+using Zalmerex.Forms.Form1_Kharid;
 
 namespace Zalmerex.Menu__Warehouse.Sefaresh
 {
