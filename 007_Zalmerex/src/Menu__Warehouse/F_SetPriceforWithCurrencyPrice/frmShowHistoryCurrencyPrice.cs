@@ -306,7 +306,7 @@ namespace Zalmerex.Menu__Warehouse.F_SetPriceforWithCurrencyPrice
             // The report is looked up by name as "rpt_" plus the integer value of ESetrr, so an
             // enum value of 42 loads "rpt_42"; renumbering the enum breaks the link to the report
             // file.
-            new clsPublicFunction.clsPrint().DoPrint(this.ESetrr, this.CurrentUsers, "rpt_" + clsMath.val_intEnum(this.ESetrr),
+            new clsPrint().DoPrint(this.ESetrr, this.CurrentUsers, "rpt_" + clsMath.val_intEnum(this.ESetrr),
                  reporgparam.Keys.ToArray(), reporgparam.Values.ToArray(), Preview,
                  dt, "", 0, null, "",
                  CrystalDecisions.Shared.PaperSize.DefaultPaperSize,
