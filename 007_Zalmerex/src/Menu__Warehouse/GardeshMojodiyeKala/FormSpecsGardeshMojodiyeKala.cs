@@ -247,7 +247,7 @@ namespace Zalmerex.Menu__Warehouse.GardeshMojodiyeKala
 
             clsDBFactorHeader clsFHeader = new clsDBFactorHeader();
             // The default date range runs from the earliest to the latest factor header date.
-            clsFHeader.GetMinMax(out AzTarikh, out TaTarikh);
+            clsFHeader.GetMinMax(out azTarikh, out taTarikh);
 
             formSpecs_AzTaTarikh.FromToTextEdit1.Text = AzTarikh;
             formSpecs_AzTaTarikh.FromToTextEdit2.Text = TaTarikh;

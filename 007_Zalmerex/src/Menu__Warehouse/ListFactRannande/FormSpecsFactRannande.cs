@@ -11,7 +11,7 @@ namespace Zalmerex.Menu__Warehouse.ListFactRannande
     /// Filter panel for a driver's invoice list. It needs a driver code and at least one of the
     /// inbound or outbound boxes ticked.
     /// </summary>
-    public class FormSpecsFactRannande : FormSpecsParent
+    public partial class FormSpecsFactRannande : FormSpecsParent
     {
         FormSpecs formSpecs_AzTaTarikh, formSpecs_CodeKala, formSpecs_CodeRanande, formSpecs_vorudihaKhorujiha;
 

@@ -12,7 +12,7 @@ namespace Zalmerex.Menu__Warehouse.MojodiAMAT
     /// Filter panel for the stock list: account, product, a person-code switch and floating-level
     /// breakdown switches. It then opens the stock-list browser.
     /// </summary>
-    public class FormSpecsLitsMojode : FormSpecsParent
+    public partial class FormSpecsLitsMojode : FormSpecsParent
     {
         /// <summary>The lists this panel reads are keyed by its own job number.</summary>
         public FormSpecsLitsMojode(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
@@ -87,6 +87,7 @@ namespace Zalmerex.Menu__Warehouse.MojodiAMAT
             }
             formSpecs_CodeHesab.DoubleTextEdit.Text = hes.code > 0 ? hes.code.ToString() : "";
             formSpecs_CodeHesab.DoubleLabelControl.Text = hes.onvan;
+            CodeHesab = hes.code;
         }
 
         private void DoubleTextEdit_CodeKala_Leave(object sender, System.EventArgs e)

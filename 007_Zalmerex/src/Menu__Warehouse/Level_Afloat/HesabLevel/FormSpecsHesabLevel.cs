@@ -9,7 +9,7 @@ namespace Zalmerex.Menu__Warehouse.Level_Afloat.HesabLevel
     /// <summary>
     /// Filter panel for the account-level report. It has no validation before opening.
     /// </summary>
-    class FormSpecsHesabLevel : FormSpecsParent
+    partial class FormSpecsHesabLevel : FormSpecsParent
     {
         /// <summary>The lists this panel reads are keyed by its own job number.</summary>
         public FormSpecsHesabLevel(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
