@@ -13,7 +13,7 @@ namespace Zalmerex.Menu__Warehouse.F_ReportWarehouse
     /// Filter screen shared by the idle-goods, stock and building-supervision history reports;
     /// ESetrr decides which fields show and which browse form opens.
     /// </summary>
-    public class FormSpecsGoodsSleepReport : FormSpecsParent
+    public partial class FormSpecsGoodsSleepReport : FormSpecsParent
     {
         #region define new forms
         FormSpecs formSpecs_Sath1_2;
