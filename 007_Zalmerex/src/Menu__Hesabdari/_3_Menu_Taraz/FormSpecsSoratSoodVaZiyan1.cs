@@ -14,7 +14,7 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
     /// Options form for the profit-and-loss statement. It collects the period, and, unless IsDaemi
     /// is set, the stock valuation settings and the opening and closing stock values.
     /// </summary>
-    public class FormSpecsSoratSoodVaZiyan1 : FormSpecsParent
+    public partial class FormSpecsSoratSoodVaZiyan1 : FormSpecsParent
     {
         private FormSpecs formSpecs_AzEbtedaAzTarikh;
         private FormSpecs formSpecs_AzTaTarikh;
