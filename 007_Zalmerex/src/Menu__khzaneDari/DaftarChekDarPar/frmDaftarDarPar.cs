@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Menu__khzaneDari.DaftarChekDarPar
+{
+    /// <summary>
+    /// دفترهای چک دریافتی و پرداختی (chekdaftar): فهرست دفترها و کادرهای دفتر جاری (نوع، شماره دوره، عنوان، از ردیف و تا ردیف،
+    /// اولویت)؛ ذخیره دفتر جاری را می نویسد (دفتر تازه یا همان دفتری که برگزیده شده)، حذف آن را پاک می کند. OldVChekDaftar دفتری است که
+    /// فرم با آن باز می شود (دوره صفر: دفتر تازه).
+    /// </summary>
+    public class frmDaftarDarPar : Fennotro9Form
+    {
+        viewChekDaftar OldVChekDaftar;
+        readonly ComboBox cmbD_P = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+        readonly TextBox txtDoreh = new TextBox(), txtOnvan = new TextBox { Width = 250 }, txtAzRadif = new TextBox(), txtTaRadif = new TextBox(), txtSortingBy = new TextBox();
+        readonly DataGridView dataGridView1 = new DataGridView
+        {
+            Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, MultiSelect = false,
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
+        };
+
+        public frmDaftarDarPar(EnSetrr pESetrr, user pCurrentUser, viewChekDaftar OldVChekDaftar)
+        {
+            ESetrr = pESetrr;
+            CurrentUsers = pCurrentUser;
+            this.OldVChekDaftar = OldVChekDaftar ?? new viewChekDaftar();
+            Text = clsUTSanad.GetNameESetrr(pESetrr);
+            RightToLeft = RightToLeft.Yes;
+            Width = 800; Height = 550;
+            cmbD_P.Items.AddRange(new object[] { UtilitiesMessage.دریافت, UtilitiesMessage.پرداخت });
+            TableLayoutPanel tbl = new TableLayoutPanel { ColumnCount = 4, AutoSize = true, Dock = DockStyle.Top };
+            foreach (var item in new[] { Tuple.Create(UtilitiesMessage.نوع, (Control)cmbD_P), Tuple.Create(UtilitiesMessage.شماره, (Control)txtDoreh),
+                Tuple.Create(UtilitiesMessage.عنوان, (Control)txtOnvan), Tuple.Create(UtilitiesMessage.از_ردیف, (Control)txtAzRadif),
+                Tuple.Create(UtilitiesMessage.تا + " " + UtilitiesMessage.ردیف, (Control)txtTaRadif), Tuple.Create(UtilitiesMessage.اولویت, (Control)txtSortingBy) })
+            {
+                tbl.Controls.Add(new Label { Text = item.Item1, AutoSize = true });
+                tbl.Controls.Add(item.Item2);
+            }
+            Button btnNew = new Button { Text = UtilitiesMessage.ایجاد }, btnSave = new Button { Text = UtilitiesMessage.ذخیره }, btnDelete = new Button { Text = UtilitiesMessage.حذف };
+            tbl.Controls.AddRange(new Control[] { btnNew, btnSave, btnDelete });
+            Controls.Add(dataGridView1);
+            Controls.Add(tbl);
+            btnNew.Click += (s, e) => ShowDaftar(new viewChekDaftar { d_p = cmbD_P.SelectedIndex == 1 ? EnD_P.P.ToString() : EnD_P.D.ToString() });
+            btnSave.Click += (s, e) => DoSave();
+            btnDelete.Click += (s, e) => DoDelete();
+            dataGridView1.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) ShowDaftar((viewChekDaftar)dataGridView1.Rows[e.RowIndex].DataBoundItem); };
+            lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
+            Load += (s, e) => { Fetch(); ShowDaftar(this.OldVChekDaftar); };
+        }
+
+        private void Fetch()
+        {
+            dataGridView1.DataSource = new clsDBChekDaftar().selectviewChekDaftar(EnD_P.All, null, new List<string> { EnD_P.D.ToString(), EnD_P.P.ToString() });
+        }
+
+        /// <summary>دفتر daftar در کادرها؛ دفتر تازه (دوره صفر) شماره یکی بیش از بیشترین دوره نوع خود را می گیرد.</summary>
+        private void ShowDaftar(viewChekDaftar daftar)
+        {
+            OldVChekDaftar = daftar;
+            bool isP = daftar.d_p == EnD_P.P.ToString();
+            cmbD_P.SelectedIndex = isP ? 1 : 0;
+            txtDoreh.Text = (daftar.doreh > 0 ? daftar.doreh : new clsDBChekDaftar().GetMaxDoreh(isP ? EnD_P.P : EnD_P.D) + 1).ToString();
+            txtOnvan.Text = daftar.onvan;
+            txtAzRadif.Text = daftar.AzRadif.ToString();
+            txtTaRadif.Text = daftar.TaRadif.ToString();
+            txtSortingBy.Text = daftar.sortingby.HasValue ? daftar.sortingby.ToString() : "";
+        }
+
+        private void DoSave()
+        {
+            string d_p = cmbD_P.SelectedIndex == 1 ? EnD_P.P.ToString() : EnD_P.D.ToString();
+            byte doreh = clsMath.val_Byte(txtDoreh.Text);
+            int sortingBy = clsMath.val_int(txtSortingBy.Text);
+            List<string> messages;
+            clsDBChekDaftar dbChekDaftar = new clsDBChekDaftar();
+            if (doreh == 0 || txtOnvan.Text.Trim() == "")
+            {
+                new clsShowMessage().WaitForKey("", UtilitiesMessage.ورود + (doreh == 0 ? UtilitiesMessage.شماره : UtilitiesMessage.عنوان) + UtilitiesMessage.الزامی_است);
+                return;
+            }
+            if (!dbChekDaftar.ChekSortingBy(sortingBy, OldVChekDaftar.doreh > 0 ? OldVChekDaftar.recIndex : 0, out messages))
+            {
+                new clsShowMessage().WaitForKey(messages.First(), messages.Last());
+                return;
+            }
+            if (OldVChekDaftar.doreh > 0)
+                dbChekDaftar.update(OldVChekDaftar.d_p, OldVChekDaftar.doreh, d_p, doreh, txtOnvan.Text.Trim(), clsMath.val_int(txtAzRadif.Text), clsMath.val_int(txtTaRadif.Text), -1, -1, sortingBy);
+            else
+                dbChekDaftar.Insert(d_p, doreh, txtOnvan.Text.Trim(), clsMath.val_int(txtAzRadif.Text), clsMath.val_int(txtTaRadif.Text), -1, -1, sortingBy);
+            Fetch();
+            ShowDaftar(new clsDBChekDaftar().selectviewChekDaftar(d_p == EnD_P.P.ToString() ? EnD_P.P : EnD_P.D, doreh, new List<string>()).FirstOrDefault() ?? new viewChekDaftar { d_p = d_p });
+        }
+
+        /// <summary>دفتر برگزیده (دوره بیش از صفر) پس از پرسش پاک می شود.</summary>
+        private void DoDelete()
+        {
+            if (OldVChekDaftar.doreh == 0) return;
+            if (new clsShowMessage().MsgBox(UtilitiesMessage.حذف_اطلاعات, OldVChekDaftar.onvan + UtilitiesMessage.حذف_شود, UtilitiesMessage.بله, UtilitiesMessage.خیر,
+                (int)clsShowMessage.BtnPressed.No, (int)clsShowMessage.BtnStyle.ButtonYesNo, EnSetrr.هیچکدام) != DialogResult.OK)
+                return;
+            new clsDBChekDaftar().delete(OldVChekDaftar.d_p, OldVChekDaftar.doreh);
+            Fetch();
+            ShowDaftar(new viewChekDaftar { d_p = OldVChekDaftar.d_p });
+        }
+    }
+}
