@@ -53,8 +53,8 @@ namespace Zalmerex
             row("", btnOk, btnCancel);
             AcceptButton = btnOk; CancelButton = btnCancel;
             Controls.Add(tbl);
-            ucLevel.setEnSetrr(pESetrr);
             txtCodeHesab.Leave += txtCodeHesab_Leave;
+            Load += (s, e) => ucLevel.setEnSetrr(ESetrr);
         }
 
         /// <summary>حساب (ها)ی کد نوشته شده؛ یک حساب: کد و عنوان آن و سطح های شناور آن حساب.</summary>
