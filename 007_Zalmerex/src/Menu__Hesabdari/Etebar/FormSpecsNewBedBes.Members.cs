@@ -4,6 +4,12 @@ namespace Zalmerex.Menu__Hesabdari.Etebar
 {
     partial class FormSpecsNewBedBes
     {
+        /// <summary>تا تاریخ: کادر تاریخ پنل (پنل بازه تاریخ ندارد).</summary>
+        new string TaTarikh
+        {
+            get { return formSpecs_TaTarikh.DoubleTextEdit.Text.Trim(); }
+        }
+
         /// <summary>تنها حساب های معین (تیک پنل).</summary>
         bool IsMoein
         {

@@ -85,7 +85,7 @@ namespace Zalmerex.Menu__Hesabdari.Etebar
             {
                 clsDataBase.Selects Sel = new clsDataBase.Selects();
                 viewhesab vHesab;
-                Sel.selectHesab(out vHesab, CodeHesab, CurrentUsers, " 1=1 ", true, false, EnPresentStateSelectHesab.همه, EnTypeOlaviat.Code_Hesab, 0, false, EnCallSelectHesab.System, true);
+                Sel.selectHesab(out vHesab, clsMath.val_Decimal(formSpecs_CodeHesab.DoubleTextEdit.Text), CurrentUsers, " 1=1 ", true, false, EnPresentStateSelectHesab.همه, EnTypeOlaviat.Code_Hesab, 0, false, EnCallSelectHesab.System, true);
 
                 // A code above zero marks a match; the stored code and title are taken from the
                 // record.

@@ -348,7 +348,7 @@ namespace Zalmerex.Menu__Hesabdari.KartLevelAfloat
             if (this.formSpecs_CodeHesab.DoubleTextEdit.Text.Trim() != "")
             {
                 clsDataBase.Selects objSelect = new clsDataBase.Selects();
-                objSelect.selectHesab(out _ListViewHesab, this.CodeHesab, this.CurrentUsers,
+                objSelect.selectHesab(out _ListViewHesab, clsMath.val_Decimal(this.formSpecs_CodeHesab.DoubleTextEdit.Text), this.CurrentUsers,
                     " 1=1 ", true, false, EnPresentStateSelectHesab.Birun_Sanad,
                     EnTypeOlaviat.Nothing, 0, false, EnCallSelectHesab.Simple, true,
                     -1, EnTypeThrongHesab.Nothing);
