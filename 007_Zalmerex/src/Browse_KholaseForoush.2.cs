@@ -60,10 +60,10 @@ namespace Zalmerex
             dst.Tables.Add(dtabSelectBon);
             dst.Tables.Add(dtabSelectPos);
 
-            // Any value other than KholaseForoush prints the purchase report; keys and values come
+            // Any value other than KholaseForosh prints the purchase report; keys and values come
             // from the same dictionary, so their orders match.
             new clsPrint().DoPrint(ESetrr, CurrentUsers,
-                ESetrr == EnSetrr.KholaseForoush ? "c_KholaseForoush" : "c_KholaseKharid",
+                ESetrr == EnSetrr.KholaseForosh ? "c_KholaseForoush" : "c_KholaseKharid",
                 param.Keys.ToArray(), param.Values.ToArray(),
                  Preview, null, string.Empty,(short)0, dst, string.Empty);
 

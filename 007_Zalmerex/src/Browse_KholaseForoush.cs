@@ -178,7 +178,7 @@ namespace Zalmerex
             // totalled.
             if (dataGridView1.SelectedCount > 0)
             {
-                List<decimal> lstSelectedRecIndexes = dataGridView1.GetListInt64RowsSelected().Cast<decimal>().ToList();
+                List<decimal> lstSelectedRecIndexes = dataGridView1.GetListInt64RowsSelected().Select(x => (decimal)x).ToList();
                 // Selected row keys are matched against cTitle, so each grid row is identified by
                 // its cTitle value.
                 ListCalculate = ListViewKholaseForoush.Where(w => lstSelectedRecIndexes.Contains(w.cTitle)).ToList();
