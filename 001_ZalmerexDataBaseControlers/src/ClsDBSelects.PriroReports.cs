@@ -738,5 +738,59 @@ namespace Zalmerex.DataBaseControlers
                     " where " + where + " and factor.bargg in (@forosh, @bforosh) group by factor.code_cala", pParameters: parameters.ToArray());
             return dt.AsEnumerable().ToDictionary(p => clsMath.val_Decimal(p["code_cala"]));
         }
+        /// <summary>
+        /// The value card of the goods codeKala (0: all goods) in the store codeAnbar (0: all) up to taTarikh ("": open) for
+        /// the floating levels ListIDLevel1..3 (empty: all): the entries and exits row by row in date order, each entry at
+        /// its own price, each exit at the running average cost (or, with lastBuy, at the price of the last entry), with the
+        /// running stock (Supply), its unit cost (priceSupply) and its value (priceKol); the cards of the goods follow each
+        /// other, each row with its goods code and name.
+        /// </summary>
+        public List<Tuple<decimal, string, ViewModel.F_Factor.clsViewKartRyaliAnbar>> selectKartRyali(int codeKala, int codeAnbar, string taTarikh,
+            List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, bool lastBuy)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, "", taTarikh, "factor.kh_for", parameters);
+            if (codeKala > 0) { where += " and factor.code_cala = @codeKala"; parameters.Add(new SqlParameter("@codeKala", codeKala)); }
+            if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
+            List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
+            for (int i = 0; i < levels.Length; i++)
+                if (levels[i] != null && levels[i].Count > 0)
+                    where += " and factor.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
+            where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select factor.recIndex, h.RowIndex, h.date, factor.code_cala, a.name, factor.vo_kh, factor.tedad, factor.price" +
+                " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
+                " where " + where + " order by factor.code_cala, h.date, h.RowIndex, factor.recIndex", pParameters: parameters.ToArray());
+            List<Tuple<decimal, string, ViewModel.F_Factor.clsViewKartRyaliAnbar>> card = new List<Tuple<decimal, string, ViewModel.F_Factor.clsViewKartRyaliAnbar>>();
+            decimal current = -1;
+            double supply = 0, value = 0, lastPrice = 0;
+            foreach (DataRow p in dt.Rows)
+            {
+                decimal code = clsMath.val_Decimal(p["code_cala"]);
+                if (code != current) { current = code; supply = 0; value = 0; lastPrice = 0; }
+                int voKh = clsMath.val_int(p["vo_kh"]);
+                double tedad = clsMath.val_double(p["tedad"]), price = clsMath.val_double(p["price"]);
+                ViewModel.F_Factor.clsViewKartRyaliAnbar row = new ViewModel.F_Factor.clsViewKartRyaliAnbar
+                {
+                    RecIndex = clsMath.val_long(p["recIndex"]), RowIndex = clsMath.val_long(p["RowIndex"]), Date = clsStaticFunction.ToStringNull(p["date"])
+                };
+                if (voKh == (int)EnVo_Kh.Vorod || voKh == (int)EnVo_Kh.VEnteghal)
+                {
+                    row.TedadIn = tedad; row.priceIn = price; row.priceKolIn = tedad * price;
+                    supply += tedad; value += tedad * price; lastPrice = price;
+                }
+                else
+                {
+                    double cost = lastBuy ? lastPrice : (supply != 0 ? value / supply : 0);
+                    row.TedadOut = tedad; row.priceOut = cost; row.priceKolOut = tedad * cost;
+                    supply -= tedad; value -= tedad * cost;
+                }
+                row.Supply = supply;
+                row.priceSupply = supply != 0 ? value / supply : 0;
+                row.priceKol = value;
+                card.Add(Tuple.Create(code, clsStaticFunction.ToStringNull(p["name"]), row));
+            }
+            return card;
+        }
     }
 }
