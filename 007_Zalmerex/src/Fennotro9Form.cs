@@ -386,6 +386,28 @@ namespace Zalmerex
             }
             return false;
         }
+
+        /// <summary>
+        /// کلید Space: گزینه (CheckBox) فوکوس دار را برعکس و گزینه رادیویی فوکوس دار را انتخاب می کند.
+        /// </summary>
+        public void DoSpaceSelect()
+        {
+            Control c = DoFindFocusedControl();
+            if (c is CheckBox) ((CheckBox)c).Checked = !((CheckBox)c).Checked;
+            else if (c is RadioButton) ((RadioButton)c).Checked = true;
+        }
         #endregion
+
+        /// <summary>
+        /// Enter in a box moves to the next control (the KeyDown handler of the entry boxes).
+        /// </summary>
+        protected void NextOnEnter(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                e.SuppressKeyPress = true;
+                DoSelectNextControl(true, (Control)sender);
+            }
+        }
     }
 }
