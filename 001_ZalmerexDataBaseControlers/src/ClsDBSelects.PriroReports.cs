@@ -792,5 +792,53 @@ namespace Zalmerex.DataBaseControlers
             }
             return card;
         }
+        /// <summary>
+        /// The seasonal tax list: the sales (typeFasli Sood: factor rows bargg.Forosh, returns BForosh) or purchases (Zarar:
+        /// kharid, returns Bkharid) dated azTarikh to taTarikh ("": open) of each party with its tax identity (table tel:
+        /// national and economic code, post code, first mobile; hesab: registration number and legal kind), per goods or,
+        /// with merge, one row for all the goods of a party, and with allFactorShow one row per factor (MaxFac, MaxDate); the
+        /// rows' amount, discounts, net, tax and duties and their total. moshakhase keeps the parties with (HasMaliati) or
+        /// without (NoMaliati) a national or economic code; with typeMablag 1 only the rows whose total is above maxMablag.
+        /// </summary>
+        public List<ViewFasliMaliat> selectFasliMaliat(string azTarikh, string taTarikh, EnTypeFasliMaliat typeFasli, int typeMablag,
+            EnTypeMoshakhaseMaliati moshakhase, decimal maxMablag, bool allFactorShow, bool merge)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and factor.bargg in (@barg, @bargashti)";
+            parameters.Add(new SqlParameter("@barg", (int)(typeFasli == EnTypeFasliMaliat.Sood ? bargg.Forosh : bargg.kharid)));
+            parameters.Add(new SqlParameter("@bargashti", (int)(typeFasli == EnTypeFasliMaliat.Sood ? bargg.BForosh : bargg.Bkharid)));
+            if (moshakhase == EnTypeMoshakhaseMaliati.HasMaliati)
+                where += " and (isnull(t.codeMeli, '') <> '' or isnull(t.codeAgh, '') <> '')";
+            else if (moshakhase == EnTypeMoshakhaseMaliati.NoMaliati)
+                where += " and isnull(t.codeMeli, '') = '' and isnull(t.codeAgh, '') = ''";
+            string keys = "factor.code_kf, hs.onvan, hs.shSabt, hs.TypeJuridical, t.codeMeli, t.codePosti, t.codeAgh, t.Township_ID, t.telId, factor.bargg"
+                + (merge ? "" : ", a.name") + (allFactorShow ? ", factor.factor, h.date" : "");
+            string having = "";
+            if (typeMablag == 1) { having = " having sum(factor.tedad * factor.price - factor.takkh - factor.takkhHF + factor.maliat + factor.avarez) > @maxMablag"; parameters.Add(new SqlParameter("@maxMablag", maxMablag)); }
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select " + keys + ", (select top 1 m.Mobile from telmobile m where m.tel_Id = t.telId) Mobile1," +
+                " max(h.date) MaxDate, max(factor.factor) MaxFac, sum(factor.tedad * factor.price) MablagFactor, sum(factor.takkh + factor.takkhHF) TakhfifFactor," +
+                " sum(factor.maliat) MaliatFactor, sum(factor.avarez) AvarezFactor" +
+                " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
+                " left join hesab hs on hs.code = factor.code_kf left join tel t on t.code = factor.code_kf" +
+                " where " + where + " group by " + keys + having + " order by factor.code_kf", pParameters: parameters.ToArray());
+            return dt.AsEnumerable().Select(p =>
+            {
+                double mablag = clsMath.val_double(p["MablagFactor"]), takhfif = clsMath.val_double(p["TakhfifFactor"]);
+                double maliat = clsMath.val_double(p["MaliatFactor"]), avarez = clsMath.val_double(p["AvarezFactor"]);
+                return new ViewFasliMaliat
+                {
+                    code_kf = clsMath.val_long(p["code_kf"]), code_kfOnvan = clsStaticFunction.ToStringNull(p["onvan"]),
+                    isBarghashti = clsMath.val_int(p["bargg"]) != (int)(typeFasli == EnTypeFasliMaliat.Sood ? bargg.Forosh : bargg.kharid),
+                    MablagFactor = mablag, TakhfifFactor = takhfif, KhalesFactor = mablag - takhfif, MaliatFactor = maliat, AvarezFactor = avarez,
+                    MablagKol = mablag - takhfif + maliat + avarez,
+                    codeMeli = clsStaticFunction.ToStringNull(p["codeMeli"]), codePosti = clsStaticFunction.ToStringNull(p["codePosti"]),
+                    codeAgh = clsStaticFunction.ToStringNull(p["codeAgh"]), Mobile1 = clsStaticFunction.ToStringNull(p["Mobile1"]),
+                    shSabt = clsStaticFunction.ToStringNull(p["shSabt"]), TypeJuridical = (byte)clsMath.val_int(p["TypeJuridical"]),
+                    TownshipID = clsMath.val_int(p["Township_ID"]), NameKala = merge ? "" : clsStaticFunction.ToStringNull(p["name"]),
+                    MaxDate = clsStaticFunction.ToStringNull(p["MaxDate"]), MaxFac = clsMath.val_Decimal(p["MaxFac"])
+                };
+            }).ToList();
+        }
     }
 }
