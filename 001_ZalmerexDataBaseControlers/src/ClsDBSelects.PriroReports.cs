@@ -840,5 +840,35 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+        /// <summary>
+        /// The factor rows of the consignments (the floating level of the first level list, joined to levelafloat) for the
+        /// consignment reports: of the party codeHesab, the title kinds bargs (title.Bargg; empty: all), the operations of
+        /// dtSelected (column code; empty: all), the dates azTarikh to taTarikh, the floating levels ListIDLevel1..3, the store
+        /// codeAnbar and the goods or goods group codeKalaOrGroup (0 or empty: all), with the party, store, goods and
+        /// consignment names, in date and factor order.
+        /// </summary>
+        public List<DataRow> selectMarsaleRows(decimal codeHesab, List<int> bargs, DataTable dtSelected, string azTarikh, string taTarikh,
+            List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, int codeAnbar, int codeKalaOrGroup)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(dtSelected, azTarikh, taTarikh, "factor.kh_for", parameters);
+            if (codeHesab > 0) { where += " and factor.code_kf = @codeHesab"; parameters.Add(new SqlParameter("@codeHesab", codeHesab)); }
+            if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
+            if (codeKalaOrGroup > 0) { where += " and (factor.code_cala = @codeKala or a.type_code = @codeKala)"; parameters.Add(new SqlParameter("@codeKala", codeKalaOrGroup)); }
+            if (bargs != null && bargs.Count > 0)
+                where += " and t.Bargg in " + SqlInList(bargs, "b", parameters);
+            List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
+            for (int i = 0; i < levels.Length; i++)
+                if (levels[i] != null && levels[i].Count > 0)
+                    where += " and factor.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select h.date, factor.factor, factor.kh_for, factor.code_kf, hs.onvan, factor.anbar, s.Nn_anb nameAnbar, factor.code_cala," +
+                " a.name nameCala, a.fanni, factor.baste, factor.tedad, factor.price, factor.vo_kh, factor.barname, factor.kamun, factor.fi_ker, factor.anaam," +
+                " l.CodeAfloat, l.nameConcat from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
+                " inner join title t on t.Code = factor.kh_for inner join anbar a on a.code_cala = factor.code_cala left join hesab hs on hs.code = factor.code_kf" +
+                " left join store s on s.Cc_anb = factor.anbar left join levelafloat l on l.IDLevelAfloat = factor.ID_Level1" +
+                " where " + where + " order by h.date, factor.kh_for, factor.factor", pParameters: parameters.ToArray());
+            return dt.AsEnumerable().ToList();
+        }
     }
 }

@@ -10,7 +10,7 @@ using System.Linq.Expressions;
 
 namespace Zalmerex.PriroTia
 {
-   public class FormSpecsMarsaleShakhs : FormSpecsParent
+   public partial class FormSpecsMarsaleShakhs : FormSpecsParent
     {
        /// <summary>The group-level state that the floating-level box leaves out (ForoushBerizeMarsale passes it).</summary>
        private Zalmerex.Utilities.EnRoozHeaderGroupLevelStatus WithOutEGroupLevelStatus;
@@ -139,7 +139,7 @@ namespace Zalmerex.PriroTia
             {
                 // The search is limited by codeGorouh_MatchWith to the groups already chosen.
                 // Enter the group before the item, or the match runs against an empty group list.
-                var toSelect = objSelects.selectKala(CurrentUsers, EnSetrr.MoeDetailCala, clsMath.val_int(str), 0, "", clsCnf.DetailListCala, true, null, FormState.Browsh, 0, EnFilterCala.زیر_گروه, null, false, false, setFilter: false, codeGorouh_MatchWith: ListCodeGorouhKala);
+                var toSelect = objSelects.selectKala(CurrentUsers, EnSetrr.MoeDetailCala, clsMath.val_int(str), 0, "", clsCnf.DetailListCala, true, null, FormState.Browsh, 0, EnFilterCala.زیر_گروه, null, false, false, ListCodeGorouhKala: ListCodeGorouhKala);
                 ListCodeKala = toSelect.AsEnumerable().Select(p => clsMath.val_Decimal(p["code_cala"])).ToList();
                 // With one match, show its code and name. With several, leave the box blank and
                 // list the codes in the label, for example "101-102". With none, clear both.
