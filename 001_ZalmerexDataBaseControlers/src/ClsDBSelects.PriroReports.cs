@@ -870,5 +870,81 @@ namespace Zalmerex.DataBaseControlers
                 " where " + where + " order by h.date, factor.kh_for, factor.factor", pParameters: parameters.ToArray());
             return dt.AsEnumerable().ToList();
         }
+        /// <summary>
+        /// The drivers (factor.rann) written in factors, each once and in order of name, numbered from 1 in Radif; N_factor
+        /// (the N_factor of their operations) limits them to the factors of those operations, empty: all (as SelectBarbari).
+        /// </summary>
+        public List<ViewRanandeh> SelectRanandeh(string N_factor = "")
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            string nFactor = N_factor ?? "";
+            List<string> names = (from f in db.factors
+                                  join t in db.titles on f.kh_for equals t.Code
+                                  where f.rann != "" && (nFactor == "" || t.N_factor == nFactor)
+                                  select f.rann).Distinct().ToList();
+            return names.Select(p => p.Trim()).Where(p => p != "").Distinct().OrderBy(p => p)
+                .Select((p, i) => new ViewRanandeh { Radif = i + 1, Name = p }).ToList();
+        }
+
+        /// <summary>
+        /// The goods card (kardex): the factor rows of the goods codeKala, store codeAnbar, party codeHesab, goods levels of
+        /// ViewUCLevelKala (table tblcalaaddress), floating levels vLevelAfloat1..3, release account azadSazi (factor.code_other),
+        /// driver (code ranandeCode or name ranandeName), carrier barbari (factor.mem5), sizes tull/arzz/gotr and currency
+        /// unit (0 or empty: all), dated azTarikh to taTarikh, service goods only with kalaKhadamati, in date order with the
+        /// running stock of each goods.
+        /// </summary>
+        public DataTable selectCardex(int codeAnbar, long codeHesab, int codeKala, ClsViewUCLevelKala ViewUCLevelKala, string azTarikh, string taTarikh,
+            bool kalaKhadamati, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, long azadSazi, long ranandeCode,
+            string ranandeName, string barbari, double arzz, double gotr, double tull, int currencyUnitID)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters);
+            Action<string, string, object> add = (condition, name, value) => { where += " and " + condition; parameters.Add(new SqlParameter(name, value)); };
+            if (codeAnbar > 0) add("factor.anbar = @codeAnbar", "@codeAnbar", codeAnbar);
+            if (codeHesab > 0) add("factor.code_kf = @codeHesab", "@codeHesab", codeHesab);
+            if (codeKala > 0) add("factor.code_cala = @codeKala", "@codeKala", codeKala);
+            if (azadSazi > 0) add("factor.code_other = @azadSazi", "@azadSazi", azadSazi);
+            if (ranandeCode > 0) add("factor.cod_rann = @ranandeCode", "@ranandeCode", ranandeCode);
+            else if (!string.IsNullOrEmpty(ranandeName)) add("factor.rann = @ranandeName", "@ranandeName", ranandeName);
+            if (!string.IsNullOrEmpty(barbari)) add("factor.mem5 = @barbari", "@barbari", barbari);
+            if (tull > 0) add("factor.tull = @tull", "@tull", tull);
+            if (arzz > 0) add("factor.arzz = @arzz", "@arzz", arzz);
+            if (gotr > 0) add("factor.gotr = @gotr", "@gotr", gotr);
+            if (currencyUnitID > 0) add("a.CurrencyUnitsID = @currencyUnitID", "@currencyUnitID", currencyUnitID);
+            if (!kalaKhadamati) where += " and isnull(a.khdm, 0) = 0";
+            ViewLevelAfloat[] levels = { vLevelAfloat1, vLevelAfloat2, vLevelAfloat3 };
+            for (int i = 0; i < levels.Length; i++)
+                if (levels[i] != null && levels[i].IDLevelAfloat > 0)
+                    add("factor.ID_Level" + (i + 1) + " = @level" + i, "@level" + i, levels[i].IDLevelAfloat);
+            if (ViewUCLevelKala != null)
+            {
+                List<int>[] levelsKala = { ViewUCLevelKala.ListIDLevel1Kala, ViewUCLevelKala.ListIDLevel2Kala, ViewUCLevelKala.ListIDLevel3Kala,
+                                           ViewUCLevelKala.ListIDLevel4Kala, ViewUCLevelKala.ListIDLevel5Kala };
+                for (int i = 0; i < levelsKala.Length; i++)
+                    if (levelsKala[i].Count > 0)
+                        where += " and factor.code_cala in (select ca.code_cala from tblcalaaddress ca where ca.IDLevel" + (i + 1) + "Kala in "
+                            + SqlInList(levelsKala[i], "lk" + (i + 1) + "_", parameters) + ")";
+            }
+            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select h.date Tarikh, t.Name Amaliat, factor.factor Factor, factor.code_kf CodeHesab, hs.onvan OnvanHesab, factor.code_cala CodeKala," +
+                " a.name NameKala, factor.anbar Anbar, case when factor.vo_kh in (@vorod, @vEnteghal) then factor.tedad else 0 end Vorod," +
+                " case when factor.vo_kh in (@vorod, @vEnteghal) then 0 else factor.tedad end Khoroj, factor.price Price, factor.tedad * factor.price Mablag," +
+                " factor.rann Ranande, factor.mem5 Barbari from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
+                " inner join title t on t.Code = factor.kh_for inner join anbar a on a.code_cala = factor.code_cala left join hesab hs on hs.code = factor.code_kf" +
+                " where " + where + " order by factor.code_cala, h.date, h.RowIndex, factor.recIndex", pParameters: parameters.ToArray());
+            dt.Columns.Add("Mandeh", typeof(double));
+            decimal current = -1;
+            double mandeh = 0;
+            foreach (DataRow row in dt.Rows)
+            {
+                decimal code = clsMath.val_Decimal(row["CodeKala"]);
+                if (code != current) { current = code; mandeh = 0; }
+                mandeh += clsMath.val_double(row["Vorod"]) - clsMath.val_double(row["Khoroj"]);
+                row["Mandeh"] = mandeh;
+            }
+            return dt;
+        }
     }
 }

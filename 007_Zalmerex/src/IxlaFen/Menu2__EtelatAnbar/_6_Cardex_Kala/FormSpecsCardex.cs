@@ -7,6 +7,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using static Zalmerex.clsPublicFunction;
+using sanad = Zalmerex.clsPublicFunction.sanad;
 
 namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._6_Cardex_Kala
 {
@@ -28,7 +29,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._6_Cardex_Kala
         private FormSpecs formSpecs_RanandeSelect;
 
         public FormSpecsCardex(EnSetrr pESetrr, user pCurrentUsers, EnCardexType typeCardex, int codeKala, string Serial, int IDLevel1Kala, int IDLevel2Kala, int IDLevel3Kala, int IDLevel4Kala, int IDLevel5Kala, int codeAnbar, frmMain prntFormMain = null)
-            : base(pESetrr, pCurrentUsers, prntFormMain, true, new List<EnSetrr> { EnSetrr.Vorod_Mojoodi_otomati },hasPrintButton:true)
+            : base(pESetrr, pCurrentUsers, prntFormMain, true, new List<EnSetrr> { EnSetrr.Vorod_Mojoodi_otomati })
         {
             this.typeCardex = typeCardex;
             this.IDLevel1Kala = IDLevel1Kala;
@@ -153,7 +154,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._6_Cardex_Kala
 
             // The title chain below has no final else. Any kind not listed keeps the window's own
             // default text, though the earlier chain already returned for unknown kinds.
-            openingForm.SetSizeBasedOnParent();
+            openingForm.SetSizeBasedOnParent(false);
             if (this.typeCardex == EnCardexType.Sang)
             {
                 this.openingForm.Text = UtilitiesMessage.کاردکس_کالا_سنگ;
