@@ -946,5 +946,56 @@ namespace Zalmerex.DataBaseControlers
             }
             return dt;
         }
+        /// <summary>
+        /// The stone stock of the groups, goods, goods levels (tblcalaaddress), store anbar and floating levels (empty or 0:
+        /// all) by goods or, with bySize, by goods and size (factor.tull, factor.arzz; tull and arzz above 0 keep that
+        /// size): the pieces in less out (tedad) and their area in square metres (length times width over 1000 squared for
+        /// millimetre sizes, 100 squared for centimetre ones); mojodiMode MojodiMusbat keeps the rows above zero,
+        /// MojodiManfi those below; faniID (1 to 5) names the goods' technical number column shown (Fanni).
+        /// </summary>
+        public DataTable selectMojodeSang(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int anbar, ClsViewUCLevelKala ViewUCLevelKala,
+            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, bool isMillimeter, double tull, double arzz,
+            bool bySize, int faniID, MojodiMode mojodiMode)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, "", "", "factor.kh_for", parameters);
+            Action<string, string, object> add = (condition, name, value) => { where += " and " + condition; parameters.Add(new SqlParameter(name, value)); };
+            if (anbar > 0) add("factor.anbar = @anbar", "@anbar", anbar);
+            if (tull > 0) add("factor.tull = @tull", "@tull", tull);
+            if (arzz > 0) add("factor.arzz = @arzz", "@arzz", arzz);
+            if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
+                where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
+            if (ListCodeKala != null && ListCodeKala.Count > 0)
+                where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
+            ViewLevelAfloat[] levels = { vLevelAfloat1, vLevelAfloat2, vLevelAfloat3 };
+            for (int i = 0; i < levels.Length; i++)
+                if (levels[i] != null && levels[i].IDLevelAfloat > 0)
+                    add("factor.ID_Level" + (i + 1) + " = @level" + i, "@level" + i, levels[i].IDLevelAfloat);
+            if (ViewUCLevelKala != null)
+            {
+                List<int>[] levelsKala = { ViewUCLevelKala.ListIDLevel1Kala, ViewUCLevelKala.ListIDLevel2Kala, ViewUCLevelKala.ListIDLevel3Kala,
+                                           ViewUCLevelKala.ListIDLevel4Kala, ViewUCLevelKala.ListIDLevel5Kala };
+                for (int i = 0; i < levelsKala.Length; i++)
+                    if (levelsKala[i].Count > 0)
+                        where += " and factor.code_cala in (select ca.code_cala from tblcalaaddress ca where ca.IDLevel" + (i + 1) + "Kala in "
+                            + SqlInList(levelsKala[i], "lk" + (i + 1) + "_", parameters) + ")";
+            }
+            where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
+            parameters.Add(new SqlParameter("@mesahat", isMillimeter ? 1000000.0 : 10000.0));
+            string fanni = "a.fanni" + (faniID > 1 && faniID <= 5 ? faniID.ToString() : "");
+            string keys = "factor.code_cala, a.name, " + fanni + (bySize ? ", factor.tull, factor.arzz" : "");
+            const string signed = "(case when factor.vo_kh in (@vorod, @vEnteghal) then factor.tedad else -factor.tedad end)";
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select factor.code_cala CodeKala, a.name NameKala, " + fanni + " Fanni" + (bySize ? ", factor.tull Tull, factor.arzz Arzz" : "") +
+                ", sum(" + signed + ") Tedad, sum(" + signed + " * factor.tull * factor.arzz) / @mesahat Masahat" +
+                " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
+                " where " + where + " group by " + keys + " order by " + keys, pParameters: parameters.ToArray());
+            if (mojodiMode == MojodiMode.MojodiMusbat || mojodiMode == MojodiMode.MojodiManfi)
+                foreach (DataRow row in dt.AsEnumerable().Where(p => mojodiMode == MojodiMode.MojodiMusbat ? clsMath.val_double(p["Tedad"]) <= 0 : clsMath.val_double(p["Tedad"]) >= 0).ToList())
+                    dt.Rows.Remove(row);
+            return dt;
+        }
     }
 }

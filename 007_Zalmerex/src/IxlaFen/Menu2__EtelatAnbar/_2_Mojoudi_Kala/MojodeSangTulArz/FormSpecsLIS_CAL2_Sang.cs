@@ -10,7 +10,7 @@ using Zalmerex.DataBaseControlers;
 
 namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._2_Mojoudi_Kala.MojodeSangTulArz
 {
-    public class FormSpecsLIS_CAL2_Sang : FormSpecsParent
+    public partial class FormSpecsLIS_CAL2_Sang : FormSpecsParent
     {
          #region Members
         FormSpecs formSpecs_CodeGoruh, formSpecs_CodeKala, formSpecs_CodeAnbar, formSpecs_TulArz, formSpecs_MiliOrCenti, formSpecs_ShomareFaniCombo, formSpecs_MojodiMode;
@@ -37,7 +37,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._2_Mojoudi_Kala.MojodeSangTulArz
         ,true                       
         ,EnSetrr.آماده_سازی_مجدد_خودکار_وزنی_دابل_نت
         ,false                      
-        ,ESetr_GridEX_for_Setup.نامشخص
+        ,EnSetrr.هیچکدام
         ,false                      )
         {
         }

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using System.Linq;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Menu__Warehouse.F_ReportWarehouse
+{
+    /// <summary>
+    /// موجودی سایز و تعداد سنگ: تعداد قطعه ها و مساحت (متر مربع) هر کالا در هر طول و عرض با گروه، کالا، انبار، سطح ها و اندازه برگزیده و شماره فنی برگزیده (ClsDBSelects.selectMojodeSang).
+    /// </summary>
+    public class BrowseMojodeSizeTedadMsahatSang : BrowseResultForm
+    {
+        public BrowseMojodeSizeTedadMsahatSang(EnSetrr pESetrr, user pCurrentUser, List<decimal> ListCodeGorouhKala, string nameGorouhKala, List<decimal> ListCodeKala,
+            string nameKala, int anbar, string nameAnbar, ClsViewUCLevelKala ViewUCLevelKala, ViewLevelAfloat VLevelAfloat1, ViewLevelAfloat VLevelAfloat2,
+            ViewLevelAfloat VLevelAfloat3, bool isMillimeter, double tull, double arzz, int faniID)
+            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), nameGorouhKala, nameKala, nameAnbar }.Where(x => !string.IsNullOrEmpty(x))))
+        {
+            Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectMojodeSang(ListCodeGorouhKala, ListCodeKala, anbar, ViewUCLevelKala,
+                VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, isMillimeter, tull, arzz, true, faniID, MojodiMode.none);
+        }
+    }
+}
