@@ -39,5 +39,28 @@ namespace Zalmerex
                 frm.ShowDialog();
             }
         }
+    
+
+        /// <summary>
+        /// اصلاح حساب code: the account's person type and whether it is an end consumer, the fields
+        /// that sending invoices to the tax system reads (the program's full account editor is not
+        /// in this build).
+        /// </summary>
+        public void DoEdit(decimal code)
+        {
+            hesab h = System.Linq.Queryable.FirstOrDefault(clsDAL.SetLinqTransaction().hesabs, p => p.code == code);
+            if (h == null)
+                return;
+            using (System.Windows.Forms.Form frm = new System.Windows.Forms.Form { Text = code + " " + h.onvan, Width = 360, Height = 160, StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen, RightToLeft = System.Windows.Forms.RightToLeft.Yes })
+            {
+                var cmb = new System.Windows.Forms.ComboBox { DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList, Dock = System.Windows.Forms.DockStyle.Top, DataSource = System.Enum.GetValues(typeof(Zalmerex.Utilities.EnTypeJuridical)) };
+                var chk = new System.Windows.Forms.CheckBox { Text = "مصرف کننده نهایی", Dock = System.Windows.Forms.DockStyle.Top, Checked = h.IsEndConsumer };
+                var ok = new System.Windows.Forms.Button { Text = "ذخیره", Dock = System.Windows.Forms.DockStyle.Bottom, DialogResult = System.Windows.Forms.DialogResult.OK };
+                frm.Controls.AddRange(new System.Windows.Forms.Control[] { ok, chk, cmb });
+                frm.Load += (s, e) => cmb.SelectedItem = (Zalmerex.Utilities.EnTypeJuridical)h.TypeJuridical;
+                if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    new clsDBHesab().upDate(ETypeJuridical: (Zalmerex.Utilities.EnTypeJuridical)cmb.SelectedItem, IsEndConsumer: chk.Checked, Oldcode: code);
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using Zalmerex.DataBaseControlers;
+using Zalmerex.DataBaseControlers.Class.F_Factor.F_FactorHeaderGovTax;
 using Zalmerex.Facets;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Tax;
@@ -190,19 +191,19 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
         /// </summary>
         private EnGovTaxSubject GetEnGovTaxSubject()
         {
-            if (ESetrr == EN_Factor.ArzeshAfzodeByFacetor)
+            if ((EN_Factor)ESetrr == EN_Factor.ArzeshAfzodeByFacetor)
             {
                 return EnGovTaxSubject.Main;
             }
-            else if (ESetrr == EN_Factor.IslahByFacetor)
+            else if ((EN_Factor)ESetrr == EN_Factor.IslahByFacetor)
             {
                 return EnGovTaxSubject.Edited;
             }
-            else if (ESetrr == EN_Factor.AsnadByFactor)
+            else if ((EN_Factor)ESetrr == EN_Factor.AsnadByFactor)
             {
                 return EnGovTaxSubject.Return;
             }
-            else if (ESetrr == EN_Factor.AtfByFactor)
+            else if ((EN_Factor)ESetrr == EN_Factor.AtfByFactor)
             {
                 return EnGovTaxSubject.Delete;
             }
@@ -338,7 +339,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
             }
             // The correction date is required only when the form is opened for corrections,
             // whatever subject is chosen for the new submission.
-            if (Result && ESetrr == EN_Factor.IslahByFacetor && string.IsNullOrEmpty(dto.DateEdit))
+            if (Result && (EN_Factor)ESetrr == EN_Factor.IslahByFacetor && string.IsNullOrEmpty(dto.DateEdit))
             {
                 AddViewMessage("تاریخ اصلاح فاکتور " + dto.factor + UtilitiesMessage.عملیات + dto.kh_for + UtilitiesMessage.مشخص_نشده_است);
                 Result = false;
