@@ -212,7 +212,7 @@ namespace Zalmerex.DataBaseControlers
                 select ct.TitleCode).ToList<decimal>();
         }
 
-        public List<decimal> GetListCode(LinqDataBaseDataContext db, EnTitleOperationType OT, List<int> ListEnType, long CostWorkStation_ID)
+        public List<decimal> GetListCode(LinqDataBaseDataContext db, EnTitleOperationType OT, List<int> ListEnType, long CostWorkStation_ID = 0L)
         {
             if (db == null)
             {

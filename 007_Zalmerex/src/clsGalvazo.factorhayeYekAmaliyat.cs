@@ -30,5 +30,31 @@ namespace Zalmerex
                 return frm.SelectedFactors;
             }
         }
+    
+
+        /// <summary>
+        /// فاکتورهای عملیات های SelectedTitles (با type 1 نوع های عملیات از فهرست برگزیده می شوند) در لیست فاکتورها با
+        /// گزینه های آن؛ آن ها که کاربر با Enter برمی گزیند برگردانده می شوند. ShowOnlyOne: نشان نمی دهد که چه می گزیند و به کار نمی رود.
+        /// </summary>
+        public List<ViewFactorAmaliat> factorhayeYekAmaliyat(user CurrentUsers, int type, FormState EFormState, bool OnlyModat, bool WithDateSarResid,
+            List<long> ListIDLevel1, long? Code_kf, bool BTafkikLevelafloat, bargg Ebargg, List<decimal> ListFactorNumber, List<int> SelectedTitles,
+            bool chekHidHesab, bool ShowOnlyOne, EnSetrr ESetrr)
+        {
+            List<int> titles = SelectedTitles ?? new List<int>();
+            if (type == 1)
+            {
+                DataTable dt = new clsDataBase.Selects().factorType(CurrentUsers);
+                if (dt.Rows.Count == 0)
+                    return new List<ViewFactorAmaliat>();
+                titles = new clsUTCommon().GetTilesFromTable(dt);
+            }
+            using (Browse_FactorhayeYekAmaliyat frm = new Browse_FactorhayeYekAmaliyat(UtilitiesMessage.لیست_انتخابی_عملیات_فاکتور, titles, new List<decimal>(),
+                new List<decimal>(), 0, "", "", EFormState, CurrentUsers, ESetrr, "", "", ListIDLevel1, null, null, Code_kf, null, OnlyModat, WithDateSarResid,
+                BTafkikLevelafloat, "", chekHidHesab, Ebargg, ListFactorNumber))
+            {
+                frm.ShowDialog();
+                return frm.SelectedFactors;
+            }
+        }
     }
 }
