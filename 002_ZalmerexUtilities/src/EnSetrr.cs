@@ -1137,6 +1137,10 @@ namespace Zalmerex.Utilities
         ثبت_پوزéواریزی_دستیار = 1153,
         ثبت_چک_دریافتی_دستیار = 1154,
         ت10_تراز_تفصیلی = 1155,
-        تراز_چک = 1156
+        تراز_چک = 1156,
+        __ApprovalInvoicesTax = 1157,
+        __ApprovalInvoicesMabTax = 1158,
+        __ApprovalReturnedInvoicesTax = 1159,
+        __ApprovalReturnedInvoicesMabTax = 1160
     }
 }

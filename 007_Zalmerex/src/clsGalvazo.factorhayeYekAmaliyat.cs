@@ -14,31 +14,17 @@ namespace Zalmerex
         /// </summary>
         public List<ViewFactorAmaliat> factorhayeYekAmaliyat(user CurrentUsers, int type, FormState EFormState)
         {
-            List<int> titles = new List<int>();
-            if (type == 1)
-            {
-                DataTable dt = new clsDataBase.Selects().factorType(CurrentUsers);
-                if (dt.Rows.Count == 0)
-                    return new List<ViewFactorAmaliat>();
-                titles = new clsUTCommon().GetTilesFromTable(dt);
-            }
-            using (Browse_FactorhayeYekAmaliyat frm = new Browse_FactorhayeYekAmaliyat(UtilitiesMessage.لیست_انتخابی_عملیات_فاکتور, titles, new List<decimal>(),
-                new List<decimal>(), 0, "", "", EFormState, CurrentUsers, EnSetrr.هیچکدام, "", "", null, null, null, null, null, false, false, false, "", false,
-                bargg.همه, null))
-            {
-                frm.ShowDialog();
-                return frm.SelectedFactors;
-            }
+            return factorhayeYekAmaliyat(CurrentUsers, type, EFormState, false, false, null, null, false, bargg.همه, null, new List<int>(), false, false, EnSetrr.هیچکدام);
         }
     
 
         /// <summary>
         /// فاکتورهای عملیات های SelectedTitles (با type 1 نوع های عملیات از فهرست برگزیده می شوند) در لیست فاکتورها با
-        /// گزینه های آن؛ آن ها که کاربر با Enter برمی گزیند برگردانده می شوند. ShowOnlyOne: نشان نمی دهد که چه می گزیند و به کار نمی رود.
+        /// گزینه های آن؛ آن ها که کاربر با Enter برمی گزیند برگردانده می شوند. UnknownOption: هیچ فراخوانی نشان نمی دهد چه گزینه ای است و به کار نمی رود.
         /// </summary>
         public List<ViewFactorAmaliat> factorhayeYekAmaliyat(user CurrentUsers, int type, FormState EFormState, bool OnlyModat, bool WithDateSarResid,
             List<long> ListIDLevel1, long? Code_kf, bool BTafkikLevelafloat, bargg Ebargg, List<decimal> ListFactorNumber, List<int> SelectedTitles,
-            bool chekHidHesab, bool ShowOnlyOne, EnSetrr ESetrr)
+            bool chekHidHesab, bool UnknownOption, EnSetrr ESetrr)
         {
             List<int> titles = SelectedTitles ?? new List<int>();
             if (type == 1)

@@ -192,16 +192,16 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
             #region Gov Bill Factor State
             switch (ESetrr)
             {
-                case Utilities.enSetrr.__ApprovalInvoicesTax:
+                case Utilities.EnSetrr.__ApprovalInvoicesTax:
                     EGovTaxFactorStateFilter = Utilities.EnGovTaxFactorState.____________TTR;
                     break;
-                case Utilities.enSetrr.__ApprovalInvoicesMabTax:
+                case Utilities.EnSetrr.__ApprovalInvoicesMabTax:
                     EGovTaxFactorStateFilter = Utilities.EnGovTaxFactorState._SEND_WITH_ERORR;
                     break;
-                case Utilities.enSetrr.__ApprovalReturnedInvoicesTax:
+                case Utilities.EnSetrr.__ApprovalReturnedInvoicesTax:
                     EGovTaxFactorStateFilter = Utilities.EnGovTaxFactorState.____________TTR;
                     break;
-                case Utilities.enSetrr.__ApprovalReturnedInvoicesMabTax:
+                case Utilities.EnSetrr.__ApprovalReturnedInvoicesMabTax:
                     EGovTaxFactorStateFilter = Utilities.EnGovTaxFactorState._SEND_WITH_ERORR;
                     break;
             }
