@@ -232,23 +232,24 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
             formSpecs_MozuSuratHesab.MainComboEdit.DataSource = ListTashkilVahed;
             formSpecs_MozuSuratHesab.MainComboEdit.DisplayMember = clsStaticFunction.GetPropertName(() => varListCombo.Name);
             formSpecs_MozuSuratHesab.MainComboEdit.ValueMember = clsStaticFunction.GetPropertName(() => varListCombo.ID);
-            // Starts on the first subject, which GetCurrentSubject maps to InvoiceArchive, and
+            // Starts on the first subject, which GetCurrentSubject maps to None (not sent), and
             // calls the handler directly so its effects apply without a user click.
             formSpecs_CurrentSubjectRadio.MainRadioButtons[0].Checked = true;
             CurrentSubjectRadio_SelectedIndexChanged(null, null);
         }
 
         /// <summary>
-        /// Radio order must match this chain: index 0 to 4 map in turn; with none checked, sending
+        /// Radio order must match this chain: index 0 to 4 map in turn to the subjects that
+        /// FrmSelectFactorToSend's filter buttons of the same captions name; with none checked, sending
         /// is returned.
         /// </summary>
         EnGovTaxSubject GetCurrentSubject()
         {
-            return formSpecs_CurrentSubjectRadio.MainRadioButtons[0].Checked ? EnGovTaxSubject.InvoiceArchive :
-                formSpecs_CurrentSubjectRadio.MainRadioButtons[1].Checked ? EnGovTaxSubject.AdditionalPricingFactor :
-                formSpecs_CurrentSubjectRadio.MainRadioButtons[2].Checked ? EnGovTaxSubject.AmendedInvoice :
-                formSpecs_CurrentSubjectRadio.MainRadioButtons[3].Checked ? EnGovTaxSubject.CancellationFactor :
-                formSpecs_CurrentSubjectRadio.MainRadioButtons[4].Checked ? EnGovTaxSubject.DeficitAmendedInvoice :
+            return formSpecs_CurrentSubjectRadio.MainRadioButtons[0].Checked ? EnGovTaxSubject.None :
+                formSpecs_CurrentSubjectRadio.MainRadioButtons[1].Checked ? EnGovTaxSubject.Main :
+                formSpecs_CurrentSubjectRadio.MainRadioButtons[2].Checked ? EnGovTaxSubject.Edited :
+                formSpecs_CurrentSubjectRadio.MainRadioButtons[3].Checked ? EnGovTaxSubject.Delete :
+                formSpecs_CurrentSubjectRadio.MainRadioButtons[4].Checked ? EnGovTaxSubject.Return :
                 EnGovTaxSubject.sending;
         }
     }
