@@ -124,7 +124,7 @@ namespace Zalmerex.Menu__Warehouse.Cala_2
             NameKalaVM = NameKala;
             ViewUCLevelKalaVM = ViewUCLevelKala;
             ViewUCWithLevelKalaVM = ViewUCWithLevelKala;
-            CodeHesabVM = CodeHesab;
+            CodeHesabVM = (long)CodeHesab;
             nameHesabVM = nameHesab;
             TitleLevelAfloat_FirstVM = TitleLevelAfloat_First;
             GetExpLevelAfloat_FirstVM = GetExpLevelAfloat_First;
@@ -466,6 +466,8 @@ namespace Zalmerex.Menu__Warehouse.Cala_2
             }
             formSpecs_CodeHesab.DoubleTextEdit.Text = objHesabVM.code > 0 ? objHesabVM.code.ToString() : "";
             formSpecs_CodeHesab.DoubleLabelControl.Text = objHesabVM.onvan;
+            CodeHesab = objHesabVM.code;
+            NameHesab = objHesabVM.onvan;
         }
 
         /// <summary>
@@ -486,6 +488,8 @@ namespace Zalmerex.Menu__Warehouse.Cala_2
 
             formSpecs_CodeAnbar.DoubleTextEdit.Text = codeAnbar != 0 ? codeAnbar.ToString() : "";
             formSpecs_CodeAnbar.DoubleLabelControl.Text = nameAnbar;
+            CodeAnbar = codeAnbar;
+            NameAnbar = nameAnbar;
         }
 
         /// <summary>

@@ -237,6 +237,8 @@ namespace Zalmerex.Menu__Warehouse.Cala_2
             // A code of zero or less means no account was found, and the text box is emptied.
             formSpecs_CodeHesab.DoubleTextEdit.Text = objHesab.code > 0 ? objHesab.code.ToString() : "";
             formSpecs_CodeHesab.DoubleLabelControl.Text = objHesab.onvan;
+            CodeHesab = objHesab.code;
+            NameHesab = objHesab.onvan;
         }
 
         private void DoubleTextEdit_CodeAnbar_Leave(object sender, EventArgs e)
@@ -255,6 +257,8 @@ namespace Zalmerex.Menu__Warehouse.Cala_2
             // than showing "0".
             formSpecs_CodeAnbar.DoubleTextEdit.Text = codeAnbar != 0 ? codeAnbar.ToString() : "";
             formSpecs_CodeAnbar.DoubleLabelControl.Text = nameAnbar;
+            CodeAnbar = codeAnbar;
+            NameAnbar = nameAnbar;
         }
 
         /// <summary>

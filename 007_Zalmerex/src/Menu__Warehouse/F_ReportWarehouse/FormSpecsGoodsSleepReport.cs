@@ -206,6 +206,8 @@ namespace Zalmerex.Menu__Warehouse.F_ReportWarehouse
             }
             formSpecs_CodeHesab.DoubleTextEdit.Text = selectedHesabe.code > 0 ? selectedHesabe.code.ToString() : "";
             formSpecs_CodeHesab.DoubleLabelControl.Text = selectedHesabe.onvan;
+            CodeHesab = selectedHesabe.code;
+            NameHesab = selectedHesabe.onvan;
         }
         void DoubleTextEdit_CodeKala_Leave(object sender, EventArgs e)
         {
@@ -270,6 +272,8 @@ namespace Zalmerex.Menu__Warehouse.F_ReportWarehouse
             }
             (formSpecs_CodeAnbar.DoubleTextEdit).Text = storeCode != 0 ? storeCode.ToString() : "";
             formSpecs_CodeAnbar.DoubleLabelControl.Text = title;
+            CodeAnbar = storeCode;
+            NameAnbar = title;
         }
 
         void DoubleTextEdit_FactorType_Leave(object sender, EventArgs e)
