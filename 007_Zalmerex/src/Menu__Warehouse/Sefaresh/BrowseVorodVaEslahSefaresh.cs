@@ -56,7 +56,8 @@ namespace Zalmerex.Forms.Form1_Kharid
                 for (int i = 0; i < headers.Length; i++)
                 {
                     dataGridView1.Columns[i].HeaderText = headers[i];
-                    dataGridView1.Columns[i].ReadOnly = i < 3;
+                    if (!onlyReached)
+                        dataGridView1.Columns[i].ReadOnly = i < 3;
                 }
             };
             dataGridView1.CellEndEdit += (s, e) =>
