@@ -1004,5 +1004,113 @@ namespace Zalmerex.DataBaseControlers
         }
         #endregion
 
+        #region user activity (frmUserActivitCount)
+        /// <summary>
+        /// The events of User_ID between StartDate and EndDate; User_ID 0 or below and an empty
+        /// date set no bound, as in GetCondUser and GetCondEventDate.
+        /// </summary>
+        IQueryable<tblevent> GetUserEvents(LinqDataBaseDataContext dbLinq, long User_ID, string StartDate, string EndDate)
+        {
+            return dbLinq.tblevents.Where(e => (User_ID <= 0 || e.User_ID == User_ID)
+                && (StartDate == "" || e.EventDate.CompareTo(StartDate) >= 0)
+                && (EndDate == "" || e.EventDate.CompareTo(EndDate) <= 0));
+        }
+
+        /// <summary>
+        /// One TView for each logged row and the event that wrote (or deleted) it: the row's
+        /// columns, then the event's, and tblName (the name GetCurrentBeforeFactor takes).
+        /// </summary>
+        List<TView> ToView<TRow, TView>(IEnumerable<Tuple<TRow, tblevent>> rows, string tblName, Dictionary<string, string> dicPropName = null) where TView : new()
+        {
+            return rows.Select(r =>
+            {
+                TView view = new TView();
+                clsStaticFunction.CopyIfExist(r.Item1, view, dicPropName);
+                clsStaticFunction.CopyIfExist(r.Item2, view, null);
+                clsStaticFunction.CopyIfExist(new { tblName }, view, null);
+                return view;
+            }).ToList();
+        }
+
+        // Each logged table keeps a row's live version and, in its log, the earlier versions:
+        // Event_Row -1 marks the version an event inserted, 0 one it edited, and a log row with
+        // Deleted 1 was deleted by its Event_After. Event_Row null below asks for the deleted ones.
+        List<ViewLogFactor> GetFactorEvents(long User_ID, string StartDate, string EndDate, int? Event_Row)
+        {
+            LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
+            var events = GetUserEvents(dbLinq, User_ID, StartDate, EndDate);
+            var names = new Dictionary<string, string> { { "SharhHeader", "Sharh" } };
+            if (Event_Row == null)
+                return ToView<factorheaderlog, ViewLogFactor>(from h in dbLinq.factorheaderlogs join e in events on h.Event_After equals e.Event_ID where h.Deleted == 1 select Tuple.Create(h, e), "factor", names);
+            int row = Event_Row.Value;
+            return ToView<factorheader, ViewLogFactor>(from h in dbLinq.factorheaders join e in events on h.Event_ID equals e.Event_ID where h.Event_Row == row select Tuple.Create(h, e), "factor", names)
+                .Concat(ToView<factorheaderlog, ViewLogFactor>(from h in dbLinq.factorheaderlogs join e in events on h.Event_ID equals e.Event_ID where h.Event_Row == row select Tuple.Create(h, e), "factor", names)).ToList();
+        }
+        public List<ViewLogFactor> GetSabtFactorEvent(long User_ID, string StartDate, string EndDate) { return GetFactorEvents(User_ID, StartDate, EndDate, -1); }
+        public List<ViewLogFactor> GetEslaheFactorEvent(long User_ID, string StartDate, string EndDate) { return GetFactorEvents(User_ID, StartDate, EndDate, 0); }
+        public List<ViewLogFactor> GetDeleteFactorEvent(long User_ID, string StartDate, string EndDate) { return GetFactorEvents(User_ID, StartDate, EndDate, null); }
+
+        List<ViewLogRooz> GetRoozEvents(long User_ID, string StartDate, string EndDate, int? Event_Row)
+        {
+            LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
+            var events = GetUserEvents(dbLinq, User_ID, StartDate, EndDate);
+            var names = new Dictionary<string, string> { { "San_no", "san_no" }, { "sharhSanad", "Sharh" } };
+            if (Event_Row == null)
+                return ToView<roozheaderlog, ViewLogRooz>(from h in dbLinq.roozheaderlogs join e in events on h.Event_After equals e.Event_ID where h.Deleted == 1 select Tuple.Create(h, e), "rooz", names);
+            int row = Event_Row.Value;
+            return ToView<roozheader, ViewLogRooz>(from h in dbLinq.roozheaders join e in events on h.Event_ID equals e.Event_ID where h.Event_Row == row select Tuple.Create(h, e), "rooz", names)
+                .Concat(ToView<roozheaderlog, ViewLogRooz>(from h in dbLinq.roozheaderlogs join e in events on (long)h.Event_ID equals e.Event_ID where h.Event_Row == row select Tuple.Create(h, e), "rooz", names)).ToList();
+        }
+        public List<ViewLogRooz> GetSabtRoozEvent(long User_ID, string StartDate, string EndDate) { return GetRoozEvents(User_ID, StartDate, EndDate, -1); }
+        public List<ViewLogRooz> GetEslaheRoozEvent(long User_ID, string StartDate, string EndDate) { return GetRoozEvents(User_ID, StartDate, EndDate, 0); }
+        public List<ViewLogRooz> GetDeleteRoozEvent(long User_ID, string StartDate, string EndDate) { return GetRoozEvents(User_ID, StartDate, EndDate, null); }
+
+        List<ViewLogAnbar> GetAnbarEvents(long User_ID, string StartDate, string EndDate, int? Event_Row)
+        {
+            LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
+            var events = GetUserEvents(dbLinq, User_ID, StartDate, EndDate);
+            var names = new Dictionary<string, string> { { "code_cala", "CodeCala" }, { "name", "Name" }, { "fanni", "Sharh" } };
+            if (Event_Row == null)
+                return ToView<anbarlog, ViewLogAnbar>(from h in dbLinq.anbarlogs join e in events on h.Event_After equals e.Event_ID where h.Deleted == 1 select Tuple.Create(h, e), "anbar", names);
+            int row = Event_Row.Value;
+            return ToView<anbar, ViewLogAnbar>(from h in dbLinq.anbars join e in events on h.Event_ID equals e.Event_ID where h.Event_Row == row select Tuple.Create(h, e), "anbar", names)
+                .Concat(ToView<anbarlog, ViewLogAnbar>(from h in dbLinq.anbarlogs join e in events on h.Event_ID equals e.Event_ID where h.Event_Row == row select Tuple.Create(h, e), "anbar", names)).ToList();
+        }
+        public List<ViewLogAnbar> GetAnbarInsertEvents(long User_ID, string StartDate, string EndDate) { return GetAnbarEvents(User_ID, StartDate, EndDate, -1); }
+        public List<ViewLogAnbar> GetAnbarUpdateEvents(long User_ID, string StartDate, string EndDate) { return GetAnbarEvents(User_ID, StartDate, EndDate, 0); }
+        public List<ViewLogAnbar> GetAnbarDeleteEvents(long User_ID, string StartDate, string EndDate) { return GetAnbarEvents(User_ID, StartDate, EndDate, null); }
+
+        List<ViewLogHesab> GetHesabEvents(long User_ID, string StartDate, string EndDate, int? Event_Row)
+        {
+            LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
+            var events = GetUserEvents(dbLinq, User_ID, StartDate, EndDate);
+            var names = new Dictionary<string, string> { { "code", "Code" }, { "onvan", "Onvan" }, { "sharhHesab", "Sharh" } };
+            if (Event_Row == null)
+                return ToView<hesablog, ViewLogHesab>(from h in dbLinq.hesablogs join e in events on h.Event_After equals e.Event_ID where h.Deleted == 1 select Tuple.Create(h, e), "hesab", names);
+            int row = Event_Row.Value;
+            return ToView<hesab, ViewLogHesab>(from h in dbLinq.hesabs join e in events on h.Event_ID equals e.Event_ID where h.Event_Row == row select Tuple.Create(h, e), "hesab", names)
+                .Concat(ToView<hesablog, ViewLogHesab>(from h in dbLinq.hesablogs join e in events on h.Event_ID equals e.Event_ID where h.Event_Row == row select Tuple.Create(h, e), "hesab", names)).ToList();
+        }
+        public List<ViewLogHesab> GetHesabInsertEvents(long User_ID, string StartDate, string EndDate) { return GetHesabEvents(User_ID, StartDate, EndDate, -1); }
+        public List<ViewLogHesab> GetHesabUpdateEvents(long User_ID, string StartDate, string EndDate) { return GetHesabEvents(User_ID, StartDate, EndDate, 0); }
+        public List<ViewLogHesab> GetHesabDeleteEvents(long User_ID, string StartDate, string EndDate) { return GetHesabEvents(User_ID, StartDate, EndDate, null); }
+
+        /// <summary>
+        /// The cheque operations of User_ID's events in the date range, every Event_Row (or, with
+        /// Deleted, the deleted ones), of operation Amaliat (HameErja: all operations). The list
+        /// keeps every direction: the caller reads each d_p from one list, ED_P filters nothing.
+        /// </summary>
+        public List<ViewLogChek> GetQueryAmaliat(EnD_P ED_P, EnAmaliatChek Amaliat, string StartDate, string EndDate, long User_ID, bool Deleted)
+        {
+            LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
+            var events = GetUserEvents(dbLinq, User_ID, StartDate, EndDate);
+            bool all = Amaliat == EnAmaliatChek.HameErja;
+            int amaliat = clsMath.val_intEnum(Amaliat);
+            if (Deleted)
+                return ToView<chekamaliatlog, ViewLogChek>(from h in dbLinq.chekamaliatlogs join e in events on h.Event_After equals e.Event_ID where h.Deleted == 1 && (all || h.Amaliat == amaliat) select Tuple.Create(h, e), "chek");
+            return ToView<chekamaliat, ViewLogChek>(from h in dbLinq.chekamaliats join e in events on h.Event_ID equals e.Event_ID where all || h.Amaliat == amaliat select Tuple.Create(h, e), "chek")
+                .Concat(ToView<chekamaliatlog, ViewLogChek>(from h in dbLinq.chekamaliatlogs join e in events on h.Event_ID equals e.Event_ID where all || h.Amaliat == amaliat select Tuple.Create(h, e), "chek")).ToList();
+        }
+        #endregion
     }
 }
