@@ -9,7 +9,7 @@ using Zalmerex.Utilities;
 
 namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
 {
-    public class FormSpecsClienteleClubPrestigeRemain : FormSpecsParent
+    public partial class FormSpecsClienteleClubPrestigeRemain : FormSpecsParent
     {
         public FormSpecsClienteleClubPrestigeRemain(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
             : base(pESetrr, pCurrentUsers)
@@ -157,7 +157,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
             // leaves CodeCustomer and nameCustomer as they were.
             if (Str != string.Empty)
             {
-                var Result = new SyriLor.Menu__ClienteleClub.clsClienteleClub().ClienteleClubCustomer(EnSetrr.گزارش_نرم_افزاري_به_گزارش_ساز_مالي_سلفونيک_ـ_صفحه_گزارش_استعلام_اطلاعات_حملو_نقل_و_ارسالي_جز, CurrentUsers, true, EnTypeVahed.AllValues, CodeCustomer, string.Empty, FormWindowState.Maximized, EnTypeTel.موبايل, false);
+                var Result = new SyriLor.Menu__ClienteleClub.clsClienteleClub().ClienteleClubCustomer(EnSetrr.گزارش_نرم_افزاري_به_گزارش_ساز_مالي_سلفونيک_ـ_صفحه_گزارش_استعلام_اطلاعات_حملو_نقل_و_ارسالي_جز, CurrentUsers, true, (int)EnTypeVahed.AllValues, CodeCustomer, string.Empty, FormWindowState.Maximized, EnTypeTel.موبايل, false);
                 if (Result.Any())
                 {
                     // With several matches only the first is used.
@@ -305,7 +305,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
     /// Filter panel for the QR-serial text-message report. It combines a sent/not-sent/all choice
     /// with operation type, product and customer filters.
     /// </summary>
-    class FormSpecsReportVewReportQRSerialsKalaSMS : FormSpecsParent
+    partial class FormSpecsReportVewReportQRSerialsKalaSMS : FormSpecsParent
     {
         public FormSpecsReportVewReportQRSerialsKalaSMS(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
             : base(pESetrr, pCurrentUsers)
@@ -458,7 +458,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
             string Str = formSpecs_CodeMoshtari.DoubleTextEdit.Text.Trim();
             if (Str != string.Empty)
             {
-                var Result = new SyriLor.Menu__ClienteleClub.clsClienteleClub().ClienteleClubCustomer(EnSetrr.گزارش_نرم_افزاري_به_گزارش_ساز_مالي_سلفونيک_ـ_صفحه_گزارش_استعلام_اطلاعات_حملو_نقل_و_ارسالي_جز, CurrentUsers, true, EnTypeVahed.AllValues, CodeCustomer, string.Empty, FormWindowState.Maximized, EnTypeTel.موبايل, false);
+                var Result = new SyriLor.Menu__ClienteleClub.clsClienteleClub().ClienteleClubCustomer(EnSetrr.گزارش_نرم_افزاري_به_گزارش_ساز_مالي_سلفونيک_ـ_صفحه_گزارش_استعلام_اطلاعات_حملو_نقل_و_ارسالي_جز, CurrentUsers, true, (int)EnTypeVahed.AllValues, CodeCustomer, string.Empty, FormWindowState.Maximized, EnTypeTel.موبايل, false);
                 if (Result.Any())
                 {
                     // All three values come from the same first result, so the account code, id

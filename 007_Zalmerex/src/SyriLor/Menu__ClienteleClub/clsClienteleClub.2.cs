@@ -354,11 +354,11 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
 
 
                 List<TFClienteleClubCustomerResult> ListTFTelDetails = dbSelectClienteleClub.selectTFTelDetails(
-                    TelID, CodeCompanies: null, p_DataBaseDataContext: null,
-                    ID: pCurrentUsers.ID, IShowcntHesab: clsCnf.___EShowhideHesabInPhonBook == EnShowhideHesabInPhonBook.Show,
-                    IsDetails: EnTFTelDetails.All, ETypeTel: ETypeTel,
-                    Welfare: Welfare, Welfare_G: Welfare_G, Welfare_Back_G: Welfare_Back_G, Welfare_Back: Welfare_Back,
-                    Codehesabrial_jari: CodeHesabCurrency, ClienteleClubGroupID: ClienteleClubGroupID, Mobile: Mobile
+                    TelID, codeHesab: null, db: null,
+                    UserID: pCurrentUsers.ID, WithoutHidHesab: clsCnf.___EShowhideHesabInPhonBook == EnShowhideHesabInPhonBook.Show,
+                    ETFTelDetails: EnTFTelDetails.All, ETypeTel: ETypeTel,
+                    FromBirthDate: Welfare, TOBirthDate: Welfare_G, FromSpouseBirthDate: Welfare_Back_G, TOSpouseBirthDate: Welfare_Back,
+                    LeftCodeHesab: CodeHesabCurrency, ClienteleClubGroupID: ClienteleClubGroupID, Mobile: Mobile
                 );
 
                 // Open rule. From code (IsMenu false), an empty result returns the empty list
@@ -721,7 +721,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             clsPublicFunction.sanad clssanad = new clsPublicFunction.sanad();
             if (!clssanad.set_rrr(ref pCurrentUsers, pESetrr, true, true, true))
                 return;
-            frmChangeClubCustomerInClubGroup frmChangeClubCustomerInClubGroup1 = new frmChangeClubCustomerInClubGroup(pESetrr, pCurrentUsers);
+            frmAddEditClubCustomerToClubGroup frmChangeClubCustomerInClubGroup1 = new frmAddEditClubCustomerToClubGroup(pESetrr, pCurrentUsers);
             frmChangeClubCustomerInClubGroup1.ShowDialog();
             frmChangeClubCustomerInClubGroup1.Dispose();
         }
@@ -1653,17 +1653,17 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
                     // Every range goes to the query by name; the null ones are those not chosen.
                     List<TFClienteleClubCustomerResult> ListTFTelDetails_Result = dbSelectClienteleClub.ClienteleClubBirthDateReport(
                     withYear, withMonth,
-                    p_DataBaseDataContext: null,
-                    BirthDate1_G: BirthDate1_G, BirthDate2_G: BirthDate2_G,
+                    db: null,
+                    FromBirthDate: BirthDate1_G, ToBirthDate: BirthDate2_G,
 
-                     BirthDate1: BirthDate1, BirthDate2: BirthDate2,
-                    MarriageDate_G: MarriageDate_G, MarriageDate: MarriageDate,
-                     Bairn1Birt_G: Bairn1Birt_G, Bairn1Birt: Bairn1Birt,
-                       Bairn2Birt_G: Bairn2Birt_G, Bairn2Birt: Bairn2Birt,
-                       Bairn3Birt_G: Bairn3Birt_G, Bairn3Birt: Bairn3Birt,
-                       Bairn4Birt_G: Bairn4Birt_G, Bairn4Birt: Bairn4Birt,
-                       Bairn5Birt_G: Bairn5Birt_G, Bairn5Birt: Bairn5Birt,
-                       Bairn6Birt_G: Bairn6Birt_G, Bairn6Birt: Bairn6Birt
+                     FromSpouseBirthDate: BirthDate1, ToSpouseBirthDate: BirthDate2,
+                    FromMarriageDate: MarriageDate_G, ToMarriageDate: MarriageDate,
+                     FromBairn1BirthDate: Bairn1Birt_G, ToBairn1BirthDate: Bairn1Birt,
+                       FromBairn2BirthDate: Bairn2Birt_G, ToBairn2BirthDate: Bairn2Birt,
+                       FromBairn3BirthDate: Bairn3Birt_G, ToBairn3BirthDate: Bairn3Birt,
+                       FromBairn4BirthDate: Bairn4Birt_G, ToBairn4BirthDate: Bairn4Birt,
+                       FromBairn5BirthDate: Bairn5Birt_G, ToBairn5BirthDate: Bairn5Birt,
+                       FromBairn6BirthDate: Bairn6Birt_G, ToBairn6BirthDate: Bairn6Birt
                     );
 
 

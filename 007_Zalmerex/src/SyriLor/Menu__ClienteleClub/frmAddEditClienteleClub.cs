@@ -16,7 +16,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             if (Mobile3 != "")
             {
                 // This is a warning only; leaving the field is never blocked.
-                if (this.objDBTel.ExistsMobile(ref this.ListStrMess, Mobile3, OldTelID))
+                if (this.objDBTel.ExistsMobile(out this.ListStrMess, Mobile3, OldTelID))
                     new clsShowMessage().ShowMessages(this.ListStrMess ,this.Text, "قبول", EnFrmShowMessage.Information, 4, "انصراف");
             }
         }
@@ -154,7 +154,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             if (isChange)
             {
                 // The lookup is keyed on Reagent_telID, not on the typed text.
-                var objRetVals = new clsClienteleClub().ClienteleClubCustomer(EnSetrr.دسترسی__آزاد, this.CurrentUsers, true, 0, in_by_telID: this.Reagent_telID);
+                var objRetVals = new clsClienteleClub().ClienteleClubCustomer(EnSetrr.دسترسی__آزاد, this.CurrentUsers, true, 0, TelID: this.Reagent_telID, Mobile: string.Empty);
                 if (objRetVals.Any())
                 {
                     // Only the first match is used; the parent comes from its relation, or 0 when
