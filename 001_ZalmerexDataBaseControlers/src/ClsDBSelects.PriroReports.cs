@@ -738,5 +738,264 @@ namespace Zalmerex.DataBaseControlers
                     " where " + where + " and factor.bargg in (@forosh, @bforosh) group by factor.code_cala", pParameters: parameters.ToArray());
             return dt.AsEnumerable().ToDictionary(p => clsMath.val_Decimal(p["code_cala"]));
         }
+        /// <summary>
+        /// The value card of the goods codeKala (0: all goods) in the store codeAnbar (0: all) up to taTarikh ("": open) for
+        /// the floating levels ListIDLevel1..3 (empty: all): the entries and exits row by row in date order, each entry at
+        /// its own price, each exit at the running average cost (or, with lastBuy, at the price of the last entry), with the
+        /// running stock (Supply), its unit cost (priceSupply) and its value (priceKol); the cards of the goods follow each
+        /// other, each row with its goods code and name.
+        /// </summary>
+        public List<Tuple<decimal, string, ViewModel.F_Factor.clsViewKartRyaliAnbar>> selectKartRyali(int codeKala, int codeAnbar, string taTarikh,
+            List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, bool lastBuy)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, "", taTarikh, "factor.kh_for", parameters);
+            if (codeKala > 0) { where += " and factor.code_cala = @codeKala"; parameters.Add(new SqlParameter("@codeKala", codeKala)); }
+            if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
+            List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
+            for (int i = 0; i < levels.Length; i++)
+                if (levels[i] != null && levels[i].Count > 0)
+                    where += " and factor.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
+            where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select factor.recIndex, h.RowIndex, h.date, factor.code_cala, a.name, factor.vo_kh, factor.tedad, factor.price" +
+                " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
+                " where " + where + " order by factor.code_cala, h.date, h.RowIndex, factor.recIndex", pParameters: parameters.ToArray());
+            List<Tuple<decimal, string, ViewModel.F_Factor.clsViewKartRyaliAnbar>> card = new List<Tuple<decimal, string, ViewModel.F_Factor.clsViewKartRyaliAnbar>>();
+            decimal current = -1;
+            double supply = 0, value = 0, lastPrice = 0;
+            foreach (DataRow p in dt.Rows)
+            {
+                decimal code = clsMath.val_Decimal(p["code_cala"]);
+                if (code != current) { current = code; supply = 0; value = 0; lastPrice = 0; }
+                int voKh = clsMath.val_int(p["vo_kh"]);
+                double tedad = clsMath.val_double(p["tedad"]), price = clsMath.val_double(p["price"]);
+                ViewModel.F_Factor.clsViewKartRyaliAnbar row = new ViewModel.F_Factor.clsViewKartRyaliAnbar
+                {
+                    RecIndex = clsMath.val_long(p["recIndex"]), RowIndex = clsMath.val_long(p["RowIndex"]), Date = clsStaticFunction.ToStringNull(p["date"])
+                };
+                if (voKh == (int)EnVo_Kh.Vorod || voKh == (int)EnVo_Kh.VEnteghal)
+                {
+                    row.TedadIn = tedad; row.priceIn = price; row.priceKolIn = tedad * price;
+                    supply += tedad; value += tedad * price; lastPrice = price;
+                }
+                else
+                {
+                    double cost = lastBuy ? lastPrice : (supply != 0 ? value / supply : 0);
+                    row.TedadOut = tedad; row.priceOut = cost; row.priceKolOut = tedad * cost;
+                    supply -= tedad; value -= tedad * cost;
+                }
+                row.Supply = supply;
+                row.priceSupply = supply != 0 ? value / supply : 0;
+                row.priceKol = value;
+                card.Add(Tuple.Create(code, clsStaticFunction.ToStringNull(p["name"]), row));
+            }
+            return card;
+        }
+        /// <summary>
+        /// The seasonal tax list: the sales (typeFasli Sood: factor rows bargg.Forosh, returns BForosh) or purchases (Zarar:
+        /// kharid, returns Bkharid) dated azTarikh to taTarikh ("": open) of each party with its tax identity (table tel:
+        /// national and economic code, post code, first mobile; hesab: registration number and legal kind), per goods or,
+        /// with merge, one row for all the goods of a party, and with allFactorShow one row per factor (MaxFac, MaxDate); the
+        /// rows' amount, discounts, net, tax and duties and their total. moshakhase keeps the parties with (HasMaliati) or
+        /// without (NoMaliati) a national or economic code; with typeMablag 1 only the rows whose total is above maxMablag.
+        /// </summary>
+        public List<ViewFasliMaliat> selectFasliMaliat(string azTarikh, string taTarikh, EnTypeFasliMaliat typeFasli, int typeMablag,
+            EnTypeMoshakhaseMaliati moshakhase, decimal maxMablag, bool allFactorShow, bool merge)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and factor.bargg in (@barg, @bargashti)";
+            parameters.Add(new SqlParameter("@barg", (int)(typeFasli == EnTypeFasliMaliat.Sood ? bargg.Forosh : bargg.kharid)));
+            parameters.Add(new SqlParameter("@bargashti", (int)(typeFasli == EnTypeFasliMaliat.Sood ? bargg.BForosh : bargg.Bkharid)));
+            if (moshakhase == EnTypeMoshakhaseMaliati.HasMaliati)
+                where += " and (isnull(t.codeMeli, '') <> '' or isnull(t.codeAgh, '') <> '')";
+            else if (moshakhase == EnTypeMoshakhaseMaliati.NoMaliati)
+                where += " and isnull(t.codeMeli, '') = '' and isnull(t.codeAgh, '') = ''";
+            string keys = "factor.code_kf, hs.onvan, hs.shSabt, hs.TypeJuridical, t.codeMeli, t.codePosti, t.codeAgh, t.Township_ID, t.telId, factor.bargg"
+                + (merge ? "" : ", a.name") + (allFactorShow ? ", factor.factor, h.date" : "");
+            string having = "";
+            if (typeMablag == 1) { having = " having sum(factor.tedad * factor.price - factor.takkh - factor.takkhHF + factor.maliat + factor.avarez) > @maxMablag"; parameters.Add(new SqlParameter("@maxMablag", maxMablag)); }
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select " + keys + ", (select top 1 m.Mobile from telmobile m where m.tel_Id = t.telId) Mobile1," +
+                " max(h.date) MaxDate, max(factor.factor) MaxFac, sum(factor.tedad * factor.price) MablagFactor, sum(factor.takkh + factor.takkhHF) TakhfifFactor," +
+                " sum(factor.maliat) MaliatFactor, sum(factor.avarez) AvarezFactor" +
+                " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
+                " left join hesab hs on hs.code = factor.code_kf left join tel t on t.code = factor.code_kf" +
+                " where " + where + " group by " + keys + having + " order by factor.code_kf", pParameters: parameters.ToArray());
+            return dt.AsEnumerable().Select(p =>
+            {
+                double mablag = clsMath.val_double(p["MablagFactor"]), takhfif = clsMath.val_double(p["TakhfifFactor"]);
+                double maliat = clsMath.val_double(p["MaliatFactor"]), avarez = clsMath.val_double(p["AvarezFactor"]);
+                return new ViewFasliMaliat
+                {
+                    code_kf = clsMath.val_long(p["code_kf"]), code_kfOnvan = clsStaticFunction.ToStringNull(p["onvan"]),
+                    isBarghashti = clsMath.val_int(p["bargg"]) != (int)(typeFasli == EnTypeFasliMaliat.Sood ? bargg.Forosh : bargg.kharid),
+                    MablagFactor = mablag, TakhfifFactor = takhfif, KhalesFactor = mablag - takhfif, MaliatFactor = maliat, AvarezFactor = avarez,
+                    MablagKol = mablag - takhfif + maliat + avarez,
+                    codeMeli = clsStaticFunction.ToStringNull(p["codeMeli"]), codePosti = clsStaticFunction.ToStringNull(p["codePosti"]),
+                    codeAgh = clsStaticFunction.ToStringNull(p["codeAgh"]), Mobile1 = clsStaticFunction.ToStringNull(p["Mobile1"]),
+                    shSabt = clsStaticFunction.ToStringNull(p["shSabt"]), TypeJuridical = (byte)clsMath.val_int(p["TypeJuridical"]),
+                    TownshipID = clsMath.val_int(p["Township_ID"]), NameKala = merge ? "" : clsStaticFunction.ToStringNull(p["name"]),
+                    MaxDate = clsStaticFunction.ToStringNull(p["MaxDate"]), MaxFac = clsMath.val_Decimal(p["MaxFac"])
+                };
+            }).ToList();
+        }
+        /// <summary>
+        /// The factor rows of the consignments (the floating level of the first level list, joined to levelafloat) for the
+        /// consignment reports: of the party codeHesab, the title kinds bargs (title.Bargg; empty: all), the operations of
+        /// dtSelected (column code; empty: all), the dates azTarikh to taTarikh, the floating levels ListIDLevel1..3, the store
+        /// codeAnbar and the goods or goods group codeKalaOrGroup (0 or empty: all), with the party, store, goods and
+        /// consignment names, in date and factor order.
+        /// </summary>
+        public List<DataRow> selectMarsaleRows(decimal codeHesab, List<int> bargs, DataTable dtSelected, string azTarikh, string taTarikh,
+            List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, int codeAnbar, int codeKalaOrGroup)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(dtSelected, azTarikh, taTarikh, "factor.kh_for", parameters);
+            if (codeHesab > 0) { where += " and factor.code_kf = @codeHesab"; parameters.Add(new SqlParameter("@codeHesab", codeHesab)); }
+            if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
+            if (codeKalaOrGroup > 0) { where += " and (factor.code_cala = @codeKala or a.type_code = @codeKala)"; parameters.Add(new SqlParameter("@codeKala", codeKalaOrGroup)); }
+            if (bargs != null && bargs.Count > 0)
+                where += " and t.Bargg in " + SqlInList(bargs, "b", parameters);
+            List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
+            for (int i = 0; i < levels.Length; i++)
+                if (levels[i] != null && levels[i].Count > 0)
+                    where += " and factor.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select h.date, factor.factor, factor.kh_for, factor.code_kf, hs.onvan, factor.anbar, s.Nn_anb nameAnbar, factor.code_cala," +
+                " a.name nameCala, a.fanni, factor.baste, factor.tedad, factor.price, factor.vo_kh, factor.barname, factor.kamun, factor.fi_ker, factor.anaam," +
+                " l.CodeAfloat, l.nameConcat from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
+                " inner join title t on t.Code = factor.kh_for inner join anbar a on a.code_cala = factor.code_cala left join hesab hs on hs.code = factor.code_kf" +
+                " left join store s on s.Cc_anb = factor.anbar left join levelafloat l on l.IDLevelAfloat = factor.ID_Level1" +
+                " where " + where + " order by h.date, factor.kh_for, factor.factor", pParameters: parameters.ToArray());
+            return dt.AsEnumerable().ToList();
+        }
+        /// <summary>
+        /// The drivers (factor.rann) written in factors, each once and in order of name, numbered from 1 in Radif; N_factor
+        /// (the N_factor of their operations) limits them to the factors of those operations, empty: all (as SelectBarbari).
+        /// </summary>
+        public List<ViewRanandeh> SelectRanandeh(string N_factor = "")
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            string nFactor = N_factor ?? "";
+            List<string> names = (from f in db.factors
+                                  join t in db.titles on f.kh_for equals t.Code
+                                  where f.rann != "" && (nFactor == "" || t.N_factor == nFactor)
+                                  select f.rann).Distinct().ToList();
+            return names.Select(p => p.Trim()).Where(p => p != "").Distinct().OrderBy(p => p)
+                .Select((p, i) => new ViewRanandeh { Radif = i + 1, Name = p }).ToList();
+        }
+
+        /// <summary>
+        /// The goods card (kardex): the factor rows of the goods codeKala, store codeAnbar, party codeHesab, goods levels of
+        /// ViewUCLevelKala (table tblcalaaddress), floating levels vLevelAfloat1..3, release account azadSazi (factor.code_other),
+        /// driver (code ranandeCode or name ranandeName), carrier barbari (factor.mem5), sizes tull/arzz/gotr and currency
+        /// unit (0 or empty: all), dated azTarikh to taTarikh, service goods only with kalaKhadamati, in date order with the
+        /// running stock of each goods.
+        /// </summary>
+        public DataTable selectCardex(int codeAnbar, long codeHesab, int codeKala, ClsViewUCLevelKala ViewUCLevelKala, string azTarikh, string taTarikh,
+            bool kalaKhadamati, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, long azadSazi, long ranandeCode,
+            string ranandeName, string barbari, double arzz, double gotr, double tull, int currencyUnitID)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters);
+            Action<string, string, object> add = (condition, name, value) => { where += " and " + condition; parameters.Add(new SqlParameter(name, value)); };
+            if (codeAnbar > 0) add("factor.anbar = @codeAnbar", "@codeAnbar", codeAnbar);
+            if (codeHesab > 0) add("factor.code_kf = @codeHesab", "@codeHesab", codeHesab);
+            if (codeKala > 0) add("factor.code_cala = @codeKala", "@codeKala", codeKala);
+            if (azadSazi > 0) add("factor.code_other = @azadSazi", "@azadSazi", azadSazi);
+            if (ranandeCode > 0) add("factor.cod_rann = @ranandeCode", "@ranandeCode", ranandeCode);
+            else if (!string.IsNullOrEmpty(ranandeName)) add("factor.rann = @ranandeName", "@ranandeName", ranandeName);
+            if (!string.IsNullOrEmpty(barbari)) add("factor.mem5 = @barbari", "@barbari", barbari);
+            if (tull > 0) add("factor.tull = @tull", "@tull", tull);
+            if (arzz > 0) add("factor.arzz = @arzz", "@arzz", arzz);
+            if (gotr > 0) add("factor.gotr = @gotr", "@gotr", gotr);
+            if (currencyUnitID > 0) add("a.CurrencyUnitsID = @currencyUnitID", "@currencyUnitID", currencyUnitID);
+            if (!kalaKhadamati) where += " and isnull(a.khdm, 0) = 0";
+            ViewLevelAfloat[] levels = { vLevelAfloat1, vLevelAfloat2, vLevelAfloat3 };
+            for (int i = 0; i < levels.Length; i++)
+                if (levels[i] != null && levels[i].IDLevelAfloat > 0)
+                    add("factor.ID_Level" + (i + 1) + " = @level" + i, "@level" + i, levels[i].IDLevelAfloat);
+            if (ViewUCLevelKala != null)
+            {
+                List<int>[] levelsKala = { ViewUCLevelKala.ListIDLevel1Kala, ViewUCLevelKala.ListIDLevel2Kala, ViewUCLevelKala.ListIDLevel3Kala,
+                                           ViewUCLevelKala.ListIDLevel4Kala, ViewUCLevelKala.ListIDLevel5Kala };
+                for (int i = 0; i < levelsKala.Length; i++)
+                    if (levelsKala[i].Count > 0)
+                        where += " and factor.code_cala in (select ca.code_cala from tblcalaaddress ca where ca.IDLevel" + (i + 1) + "Kala in "
+                            + SqlInList(levelsKala[i], "lk" + (i + 1) + "_", parameters) + ")";
+            }
+            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select h.date Tarikh, t.Name Amaliat, factor.factor Factor, factor.code_kf CodeHesab, hs.onvan OnvanHesab, factor.code_cala CodeKala," +
+                " a.name NameKala, factor.anbar Anbar, case when factor.vo_kh in (@vorod, @vEnteghal) then factor.tedad else 0 end Vorod," +
+                " case when factor.vo_kh in (@vorod, @vEnteghal) then 0 else factor.tedad end Khoroj, factor.price Price, factor.tedad * factor.price Mablag," +
+                " factor.rann Ranande, factor.mem5 Barbari from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
+                " inner join title t on t.Code = factor.kh_for inner join anbar a on a.code_cala = factor.code_cala left join hesab hs on hs.code = factor.code_kf" +
+                " where " + where + " order by factor.code_cala, h.date, h.RowIndex, factor.recIndex", pParameters: parameters.ToArray());
+            dt.Columns.Add("Mandeh", typeof(double));
+            decimal current = -1;
+            double mandeh = 0;
+            foreach (DataRow row in dt.Rows)
+            {
+                decimal code = clsMath.val_Decimal(row["CodeKala"]);
+                if (code != current) { current = code; mandeh = 0; }
+                mandeh += clsMath.val_double(row["Vorod"]) - clsMath.val_double(row["Khoroj"]);
+                row["Mandeh"] = mandeh;
+            }
+            return dt;
+        }
+        /// <summary>
+        /// The stone stock of the groups, goods, goods levels (tblcalaaddress), store anbar and floating levels (empty or 0:
+        /// all) by goods or, with bySize, by goods and size (factor.tull, factor.arzz; tull and arzz above 0 keep that
+        /// size): the pieces in less out (tedad) and their area in square metres (length times width over 1000 squared for
+        /// millimetre sizes, 100 squared for centimetre ones); mojodiMode MojodiMusbat keeps the rows above zero,
+        /// MojodiManfi those below; faniID (1 to 5) names the goods' technical number column shown (Fanni).
+        /// </summary>
+        public DataTable selectMojodeSang(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int anbar, ClsViewUCLevelKala ViewUCLevelKala,
+            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, bool isMillimeter, double tull, double arzz,
+            bool bySize, int faniID, MojodiMode mojodiMode)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, "", "", "factor.kh_for", parameters);
+            Action<string, string, object> add = (condition, name, value) => { where += " and " + condition; parameters.Add(new SqlParameter(name, value)); };
+            if (anbar > 0) add("factor.anbar = @anbar", "@anbar", anbar);
+            if (tull > 0) add("factor.tull = @tull", "@tull", tull);
+            if (arzz > 0) add("factor.arzz = @arzz", "@arzz", arzz);
+            if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
+                where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
+            if (ListCodeKala != null && ListCodeKala.Count > 0)
+                where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
+            ViewLevelAfloat[] levels = { vLevelAfloat1, vLevelAfloat2, vLevelAfloat3 };
+            for (int i = 0; i < levels.Length; i++)
+                if (levels[i] != null && levels[i].IDLevelAfloat > 0)
+                    add("factor.ID_Level" + (i + 1) + " = @level" + i, "@level" + i, levels[i].IDLevelAfloat);
+            if (ViewUCLevelKala != null)
+            {
+                List<int>[] levelsKala = { ViewUCLevelKala.ListIDLevel1Kala, ViewUCLevelKala.ListIDLevel2Kala, ViewUCLevelKala.ListIDLevel3Kala,
+                                           ViewUCLevelKala.ListIDLevel4Kala, ViewUCLevelKala.ListIDLevel5Kala };
+                for (int i = 0; i < levelsKala.Length; i++)
+                    if (levelsKala[i].Count > 0)
+                        where += " and factor.code_cala in (select ca.code_cala from tblcalaaddress ca where ca.IDLevel" + (i + 1) + "Kala in "
+                            + SqlInList(levelsKala[i], "lk" + (i + 1) + "_", parameters) + ")";
+            }
+            where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
+            parameters.Add(new SqlParameter("@mesahat", isMillimeter ? 1000000.0 : 10000.0));
+            string fanni = "a.fanni" + (faniID > 1 && faniID <= 5 ? faniID.ToString() : "");
+            string keys = "factor.code_cala, a.name, " + fanni + (bySize ? ", factor.tull, factor.arzz" : "");
+            const string signed = "(case when factor.vo_kh in (@vorod, @vEnteghal) then factor.tedad else -factor.tedad end)";
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select factor.code_cala CodeKala, a.name NameKala, " + fanni + " Fanni" + (bySize ? ", factor.tull Tull, factor.arzz Arzz" : "") +
+                ", sum(" + signed + ") Tedad, sum(" + signed + " * factor.tull * factor.arzz) / @mesahat Masahat" +
+                " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
+                " where " + where + " group by " + keys + " order by " + keys, pParameters: parameters.ToArray());
+            if (mojodiMode == MojodiMode.MojodiMusbat || mojodiMode == MojodiMode.MojodiManfi)
+                foreach (DataRow row in dt.AsEnumerable().Where(p => mojodiMode == MojodiMode.MojodiMusbat ? clsMath.val_double(p["Tedad"]) <= 0 : clsMath.val_double(p["Tedad"]) >= 0).ToList())
+                    dt.Rows.Remove(row);
+            return dt;
+        }
     }
 }
