@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 
@@ -29,9 +31,19 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
         }
 
         /// <summary>
-        /// گروه های کالای برگزیده (selectGorouhKala) و عنوان آنها در پنل.
+        /// گروه های کالای برگزیده (selectGorouhKala، ستون code) که کدهای آنها ListCodeGorouhKala است، و عنوان آنها در پنل.
         /// </summary>
-        private DataTable DtGorouhKala = new DataTable();
+        private DataTable DtGorouhKala
+        {
+            get { return dtGorouhKala; }
+            set
+            {
+                dtGorouhKala = value;
+                ListCodeGorouhKala = value.Columns.Contains("code") ? value.Rows.Cast<DataRow>().Select(r => r["code"].val_Decimal()).ToList() : new List<decimal>();
+            }
+        }
+
+        private DataTable dtGorouhKala = new DataTable();
 
         private string GorouhKala
         {

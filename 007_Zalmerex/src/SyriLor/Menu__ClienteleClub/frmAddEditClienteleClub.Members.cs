@@ -170,6 +170,12 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
                 RBtnMarried.Checked = !string.IsNullOrEmpty(detail.MarriageDate) || !string.IsNullOrEmpty(detail.SpouseBirthDate);
                 RBtnHaveChild.Checked = bairns.Any(b => !string.IsNullOrEmpty(b));
             }
+            hesabimage image = OldCodeHesab > 0 ? new clsDBHesabImage().select(OldCodeHesab) : null;
+            if (image != null && image.PicHesab != null && image.PicHesab.Length > 0)
+            {
+                pictureBox1.BackgroundImage = System.Drawing.Image.FromStream(new System.IO.MemoryStream(image.PicHesab.ToArray()));
+                btnHazfPicture.Enabled = true;
+            }
             telrelation own = db.telrelations.FirstOrDefault(r => r.tel_Id == telID && r.parentID != null);
             telrelation parent = own == null ? null : db.telrelations.FirstOrDefault(r => r.ID == own.parentID);
             if (parent != null)
@@ -257,6 +263,16 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
                 db.telrelations.InsertOnSubmit(new clsDBTelRelation().NewItem(id, parentID, telID));
             }
             db.SubmitChanges();
+
+            // The picture is the account's (hesabimage): kept with an account code, removed when cleared.
+            if (code > 0 && pictureBox1.BackgroundImage != null)
+                using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
+                {
+                    new System.Drawing.Bitmap(pictureBox1.BackgroundImage).Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                    new clsDBHesabImage().Insert(code, stream.ToArray());
+                }
+            else if (code > 0)
+                new clsDBHesabImage().delete(code);
 
             TelID = telID;
             CodeHesab = code;
