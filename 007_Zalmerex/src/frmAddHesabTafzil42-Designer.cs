@@ -1,6 +1,6 @@
 namespace Zalmerex
 {
-    public partial class frmAddHesabTafzil4 : Fennotro9Form
+    public partial class frmAddHesabTafzil4 : frmHesabLevelBase
     {
 
         /// <summary>
