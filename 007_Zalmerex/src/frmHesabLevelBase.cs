@@ -56,7 +56,13 @@ namespace Zalmerex
 
         static decimal Code(Control box) { return clsMath.val_Decimal(box.Text); }
 
-        EnTypeHesab LevelType { get { return EnTypeHesab.ETypeHesabKol + (CodeBoxes.Length - 1); } }
+        EnTypeHesab LevelType
+        {
+            get
+            {
+                return new[] { EnTypeHesab.کل, EnTypeHesab.معین, EnTypeHesab.تفصیل1, EnTypeHesab.تفصیل2, EnTypeHesab.تفصیل3, EnTypeHesab.تفصیل4 }[CodeBoxes.Length - 1];
+            }
+        }
 
         #region Load, Shown, FormClosed, KeyDown
         protected void HesabForm_Load()
