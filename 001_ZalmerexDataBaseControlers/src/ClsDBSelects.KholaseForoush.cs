@@ -12,7 +12,8 @@ namespace Zalmerex.DataBaseControlers
     public partial class ClsDBSelects
     {
         /// <summary>
-        /// The factors of the summary as a common table "fh" (kh_for, factor, Miz, code_kf, forosh, maliat, avarez): the
+        /// The factors of the summary as a common table "fh" (kh_for, Name, bargg, factor, date, factorRooz, Miz, code_kf, onvan,
+        /// forosh, maliat, avarez): the
         /// operations ListCodeTitle (empty: the sales or purchase operations of ESetrr), the party CodeHesab (0: all, else
         /// its code and its sub-accounts), the dates azTarikh to taTarikh ("": open), the users ListUserID (empty: all),
         /// the floating levels of the rows (empty: all) and the work station IDSubstation (0: all). With chekHid the
@@ -36,7 +37,7 @@ namespace Zalmerex.DataBaseControlers
             if (IDSubstation > 0) { where += " and h.IDSubstation = @IDSubstation"; parameters.Add(new SqlParameter("@IDSubstation", IDSubstation)); }
             if (chekHid && ActiveUserID > 1) { where += " and charindex(N',' + @activeUser + ',', isnull(hs.OPN, '')) = 0"; parameters.Add(new SqlParameter("@activeUser", ActiveUserID.ToString())); }
             string amount = iSActiveDecimalAmount ? "tedad * price" : "floor(tedad * price)";
-            return "with fh as (select h.kh_for, h.factor, h.Miz, q.code_kf, q.forosh, q.maliat, q.avarez from factorheader h" +
+            return "with fh as (select h.kh_for, t.Name, t.bargg, h.factor, h.date, h.factorRooz, h.Miz, q.code_kf, hs.onvan, q.forosh, q.maliat, q.avarez from factorheader h" +
                 " inner join (select kh_for, factor, max(code_kf) code_kf, sum(" + amount + ") forosh, sum(maliat) maliat, sum(avarez) avarez" +
                 " from factor where " + rowWhere + " group by kh_for, factor) q on q.kh_for = h.kh_for and q.factor = h.factor" +
                 " inner join title t on t.Code = h.kh_for left join hesab hs on hs.code = q.code_kf where " + where + ") ";
@@ -52,13 +53,94 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
-        /// The sales (ESetrr KholaseForosh) or purchase summary, one row per operation (cTitle): gross amount of the rows,
-        /// tax, duties, decreasing and increasing factors (avamel), and from the factors' vouchers (rooz by typeCodeHesab,
-        /// as the factor's settlement reads them) cash, cheque, discount, card reader (pos) and voucher (bon), service,
-        /// courier, rounding up and down, and what stays on the party's account (bedeh, bestan, their difference).
-        /// With ISNaghd also the cash and card reader of the courier's settlement vouchers, the factors served in the hall
-        /// (SumIn) and taken away (SumOut, clsUTOrders.EnMiz.بیرون_بر) and the deleted factors of the operation.
-        /// ListBon, ListPos and ListNaghd get the voucher, card reader and cash amounts of each operation by account.
+        /// Each factor of KholaseForoushFactors with its operation (Name, bargg), date, daily number (factorRooz), party
+        /// (code_kf, onvan), voucher (san_no), table (Miz) and amounts: gross amount of the rows, tax, duties, decreasing and
+        /// increasing factors (avamel), and from the factor's own voucher (rooz by typeCodeHesab, as the factor's
+        /// settlement reads them) cash, cheque, discount, card reader (pos), voucher (bon), club credit, service, courier,
+        /// rounding up and down and the party's debit and credit; from its settlement vouchers (clsUTRooz
+        /// GetESanadTypeVistorParcel) the cash and cheques and the party's debit and credit, and of these the
+        /// cash and card reader of the courier's (سند_تسویه_پیک). Sales are paid on the debit side, purchases on the credit.
+        /// </summary>
+        DataTable SelectKholaseForoushFactorRows(bool sales, decimal CodeHesab, string azTarikh, string taTarikh, List<decimal> ListCodeTitle,
+            List<long> ListUserID, long ActiveUserID, bool chekHid, bool iSActiveDecimalAmount,
+            List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, byte IDSubstation)
+        {
+            string pay = sales ? "r.bedeh" : "r.bestan", other = sales ? "r.bestan" : "r.bedeh";
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string fh = KholaseForoushFactors(sales, CodeHesab, azTarikh, taTarikh, ListCodeTitle, ListUserID, ActiveUserID, chekHid, iSActiveDecimalAmount,
+                ListIDLevel1, ListIDLevel2, ListIDLevel3, IDSubstation, parameters);
+            parameters.AddRange(KholaseForoushTypes(sales));
+            parameters.AddRange(new[] { new SqlParameter("@service", (int)EnTypeCodeHesab.ServiceFactorForush),
+                new SqlParameter("@peyk", (int)EnTypeCodeHesab.PeykFactorForush), new SqlParameter("@round1", (int)EnTypeCodeHesab.RoundHesabFactorForush),
+                new SqlParameter("@round2", (int)EnTypeCodeHesab.RoundNomHesabFactorForush),
+                new SqlParameter("@club", (int)EnTypeCodeHesab.استفاده_از_امتیاز_باشگاه_مورد_بدهی),
+                new SqlParameter("@tasviyePeyk", (int)EnSanadType.سند_تسویه_پیک) });
+            string settlement = SqlInList(new clsUTRooz().GetESanadTypeVistorParcel(), "ts", parameters);
+            string query = fh + "select fh.*, isnull(av.kahandeh, 0) kahandeh, isnull(av.afzayandeh, 0) afzayandeh, isnull(ro.san_no, 0) san_no," +
+                " isnull(ro.nagh, 0) nagh, isnull(ro.chek, 0) chek, isnull(ro.takh, 0) takh, isnull(ro.pos, 0) pos, isnull(ro.bon, 0) bon, isnull(ro.club, 0) club," +
+                " isnull(ro.service, 0) service, isnull(ro.peyk, 0) peyk, isnull(ro.roundUp, 0) roundUp, isnull(ro.roundDown, 0) roundDown," +
+                " isnull(ro.bedeh, 0) bedeh, isnull(ro.bestan, 0) bestan, isnull(tp.nagh, 0) naghTasvieh, isnull(tp.chek, 0) chekTasvieh," +
+                " isnull(tp.naghPeyk, 0) naghPeyk, isnull(tp.posPeyk, 0) posPeyk, isnull(tp.bedeh, 0) bedehTasvieh, isnull(tp.bestan, 0) bestanTasvieh from fh" +
+                " left join (select fa.factor_kh_for, fa.factor_factor, sum(case when a.AvType = 0 then fa.mablagh else 0 end) kahandeh," +
+                " sum(case when a.AvType = 1 then fa.mablagh else 0 end) afzayandeh from factoravamel fa inner join avamel a on a.ID = fa.Avamel_ID" +
+                " group by fa.factor_kh_for, fa.factor_factor) av on av.factor_kh_for = fh.kh_for and av.factor_factor = fh.factor" +
+                " left join (select fh.kh_for, fh.factor, max(r.San_no) san_no, sum(case when r.typeCodeHesab = @nagh then " + pay + " else 0 end) nagh," +
+                " sum(case when r.typeCodeHesab = @chek then " + pay + " else 0 end) chek, sum(case when r.typeCodeHesab = @takh then " + pay + " else 0 end) takh," +
+                " sum(case when r.typeCodeHesab = @pos then " + pay + " else 0 end) pos, sum(case when r.typeCodeHesab = @bon then " + pay + " else 0 end) bon," +
+                " sum(case when r.typeCodeHesab = @club then " + pay + " else 0 end) club," +
+                " sum(case when r.typeCodeHesab = @service then " + other + " else 0 end) service, sum(case when r.typeCodeHesab = @peyk then " + other + " else 0 end) peyk," +
+                " sum(case when r.typeCodeHesab in (@round1, @round2) then " + other + " else 0 end) roundUp," +
+                " sum(case when r.typeCodeHesab in (@round1, @round2) then " + pay + " else 0 end) roundDown," +
+                " sum(case when r.code = fh.code_kf then r.bedeh else 0 end) bedeh, sum(case when r.code = fh.code_kf then r.bestan else 0 end) bestan from fh" +
+                KholaseForoushRooz(parameters) + " group by fh.kh_for, fh.factor) ro on ro.kh_for = fh.kh_for and ro.factor = fh.factor" +
+                " left join (select fz.kh_for, fz.factor, sum(case when r.typeCodeHesab = @nagh then " + pay + " else 0 end) nagh," +
+                " sum(case when r.typeCodeHesab = @chek then " + pay + " else 0 end) chek," +
+                " sum(case when rh.TypeSanad = @tasviyePeyk and r.typeCodeHesab = @nagh then " + pay + " else 0 end) naghPeyk," +
+                " sum(case when rh.TypeSanad = @tasviyePeyk and r.typeCodeHesab = @pos then " + pay + " else 0 end) posPeyk," +
+                " sum(case when r.code = f.code_kf then r.bedeh else 0 end) bedeh, sum(case when r.code = f.code_kf then r.bestan else 0 end) bestan" +
+                " from fh f inner join factorroozh fz on fz.kh_for = f.kh_for and fz.factor = f.factor inner join roozheader rh on rh.San_no = fz.san_no" +
+                " inner join rooz r on r.San_no = fz.san_no where rh.TypeSanad in " + settlement + " group by fz.kh_for, fz.factor) tp" +
+                " on tp.kh_for = fh.kh_for and tp.factor = fh.factor order by fh.date, fh.kh_for, fh.factor";
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, query, pParameters: parameters.ToArray());
+            return dt;
+        }
+
+        /// <summary>
+        /// The typeCodeHesab of the payments of a sales (else purchase) factor's voucher: @nagh cash, @chek cheque, @takh
+        /// discount, @pos card reader and @bon voucher (purchases have none).
+        /// </summary>
+        static SqlParameter[] KholaseForoushTypes(bool sales)
+        {
+            return new[] {
+                new SqlParameter("@nagh", (int)(sales ? EnTypeCodeHesab.Money_Fees_Sale_Pre : EnTypeCodeHesab.Money_Fees_Pay)),
+                new SqlParameter("@chek", (int)(sales ? EnTypeCodeHesab.Moaseseh_Bank_Sale_Pre : EnTypeCodeHesab.Moaseseh_Bank_Pay)),
+                new SqlParameter("@takh", (int)(sales ? EnTypeCodeHesab.Discount_Sale_Pre : EnTypeCodeHesab.Discount_Pay)),
+                new SqlParameter("@pos", (int)(sales ? EnTypeCodeHesab.Pos_Sale_Pre : EnTypeCodeHesab.Pos_Pay)),
+                new SqlParameter("@bon", sales ? (int)EnTypeCodeHesab.Credit_Sale_Pre : -1) };
+        }
+
+        static decimal Amount(DataRow p, string column)
+        {
+            return clsMath.val_Decimal(p[column]);
+        }
+
+        /// <summary>
+        /// What stays on the party's account of a sales factor after its own voucher and its settlement vouchers.
+        /// </summary>
+        static decimal MandehFactor(DataRow p)
+        {
+            return Amount(p, "bedeh") - Amount(p, "bestan") + Amount(p, "bedehTasvieh") - Amount(p, "bestanTasvieh");
+        }
+
+        /// <summary>
+        /// The sales (ESetrr KholaseForosh) or purchase (KholaseKharid) summary, one row per operation (cTitle), the sums of
+        /// SelectKholaseForoushFactorRows; the party's debit, credit and their difference are those of the factors'
+        /// vouchers. With ISNaghd also service, courier, the courier's settlement cash and card reader, the factors
+        /// served in the hall (SumIn) and taken away (SumOut, clsUTOrders.EnMiz.بیرون_بر) and the deleted factors of the
+        /// operation. ListBon, ListPos and ListNaghd get the voucher, card reader and cash amounts of each operation by
+        /// account. Without iSActiveDecimalAmount each row amount is floored; with chekHid the accounts hidden from
+        /// ActiveUserID are left out.
         /// </summary>
         public List<ViewKholaseForoush> SelectFor(EnSetrr ESetrr, decimal CodeHesab, string azTarikh, string taTarikh, List<decimal> ListCodeTitle,
             List<long> ListUserID, long ActiveUserID, bool ISNaghd,
@@ -66,47 +148,8 @@ namespace Zalmerex.DataBaseControlers
             bool chekHid, bool iSActiveDecimalAmount, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, byte IDSubstation)
         {
             bool sales = ESetrr != EnSetrr.KholaseKharid;
-            // Sales are paid on the debit side of their vouchers, purchases on the credit side.
-            string pay = sales ? "r.bedeh" : "r.bestan", other = sales ? "r.bestan" : "r.bedeh";
-            int nagh = (int)(sales ? EnTypeCodeHesab.Money_Fees_Sale_Pre : EnTypeCodeHesab.Money_Fees_Pay);
-            int chek = (int)(sales ? EnTypeCodeHesab.Moaseseh_Bank_Sale_Pre : EnTypeCodeHesab.Moaseseh_Bank_Pay);
-            int takh = (int)(sales ? EnTypeCodeHesab.Discount_Sale_Pre : EnTypeCodeHesab.Discount_Pay);
-            int pos = (int)(sales ? EnTypeCodeHesab.Pos_Sale_Pre : EnTypeCodeHesab.Pos_Pay);
-            int bon = sales ? (int)EnTypeCodeHesab.Credit_Sale_Pre : -1;
-
-            List<SqlParameter> parameters = new List<SqlParameter>();
-            string fh = KholaseForoushFactors(sales, CodeHesab, azTarikh, taTarikh, ListCodeTitle, ListUserID, ActiveUserID, chekHid, iSActiveDecimalAmount,
-                ListIDLevel1, ListIDLevel2, ListIDLevel3, IDSubstation, parameters);
-            parameters.AddRange(new[] { new SqlParameter("@nagh", nagh), new SqlParameter("@chek", chek), new SqlParameter("@takh", takh),
-                new SqlParameter("@pos", pos), new SqlParameter("@bon", bon), new SqlParameter("@service", (int)EnTypeCodeHesab.ServiceFactorForush),
-                new SqlParameter("@peyk", (int)EnTypeCodeHesab.PeykFactorForush), new SqlParameter("@round1", (int)EnTypeCodeHesab.RoundHesabFactorForush),
-                new SqlParameter("@round2", (int)EnTypeCodeHesab.RoundNomHesabFactorForush), new SqlParameter("@beronBar", (int)clsUTOrders.EnMiz.بیرون_بر),
-                new SqlParameter("@tasviyePeyk", (int)EnSanadType.سند_تسویه_پیک) });
-            string query = fh + "select t.Code, t.Name, t.bargg, sum(fh.forosh) forosh, sum(fh.maliat) maliat, sum(fh.avarez) avarez," +
-                " sum(isnull(av.kahandeh, 0)) kahandeh, sum(isnull(av.afzayandeh, 0)) afzayandeh, sum(isnull(ro.nagh, 0)) nagh, sum(isnull(ro.chek, 0)) chek," +
-                " sum(isnull(ro.takh, 0)) takh, sum(isnull(ro.pos, 0)) pos, sum(isnull(ro.bon, 0)) bon, sum(isnull(ro.service, 0)) service, sum(isnull(ro.peyk, 0)) peyk," +
-                " sum(isnull(ro.roundUp, 0)) roundUp, sum(isnull(ro.roundDown, 0)) roundDown, sum(isnull(ro.bedeh, 0)) bedeh, sum(isnull(ro.bestan, 0)) bestan," +
-                " sum(isnull(tp.nagh, 0)) naghPeyk, sum(isnull(tp.pos, 0)) posPeyk," +
-                " sum(case when fh.Miz = @beronBar then 0 else 1 end) factorIn, sum(case when fh.Miz = @beronBar then 1 else 0 end) factorOut from fh" +
-                " inner join title t on t.Code = fh.kh_for" +
-                " left join (select fa.factor_kh_for, fa.factor_factor, sum(case when a.AvType = 0 then fa.mablagh else 0 end) kahandeh," +
-                " sum(case when a.AvType = 1 then fa.mablagh else 0 end) afzayandeh from factoravamel fa inner join avamel a on a.ID = fa.Avamel_ID" +
-                " group by fa.factor_kh_for, fa.factor_factor) av on av.factor_kh_for = fh.kh_for and av.factor_factor = fh.factor" +
-                " left join (select fh.kh_for, fh.factor, sum(case when r.typeCodeHesab = @nagh then " + pay + " else 0 end) nagh," +
-                " sum(case when r.typeCodeHesab = @chek then " + pay + " else 0 end) chek, sum(case when r.typeCodeHesab = @takh then " + pay + " else 0 end) takh," +
-                " sum(case when r.typeCodeHesab = @pos then " + pay + " else 0 end) pos, sum(case when r.typeCodeHesab = @bon then " + pay + " else 0 end) bon," +
-                " sum(case when r.typeCodeHesab = @service then " + other + " else 0 end) service, sum(case when r.typeCodeHesab = @peyk then " + other + " else 0 end) peyk," +
-                " sum(case when r.typeCodeHesab in (@round1, @round2) then " + other + " else 0 end) roundUp," +
-                " sum(case when r.typeCodeHesab in (@round1, @round2) then " + pay + " else 0 end) roundDown," +
-                " sum(case when r.code = fh.code_kf then r.bedeh else 0 end) bedeh, sum(case when r.code = fh.code_kf then r.bestan else 0 end) bestan from fh" +
-                KholaseForoushRooz(parameters) + " group by fh.kh_for, fh.factor) ro on ro.kh_for = fh.kh_for and ro.factor = fh.factor" +
-                " left join (select fz.kh_for, fz.factor, sum(case when r.typeCodeHesab = @nagh then " + pay + " else 0 end) nagh," +
-                " sum(case when r.typeCodeHesab = @pos then " + pay + " else 0 end) pos from factorroozh fz inner join roozheader rh on rh.San_no = fz.san_no" +
-                " inner join rooz r on r.San_no = fz.san_no where rh.TypeSanad = @tasviyePeyk group by fz.kh_for, fz.factor) tp" +
-                " on tp.kh_for = fh.kh_for and tp.factor = fh.factor" +
-                " group by t.Code, t.Name, t.bargg order by t.Code";
-            DataTable dt = new DataTable();
-            clsDAL._Select(ref dt, query, pParameters: parameters.ToArray());
+            DataTable dt = SelectKholaseForoushFactorRows(sales, CodeHesab, azTarikh, taTarikh, ListCodeTitle, ListUserID, ActiveUserID, chekHid,
+                iSActiveDecimalAmount, ListIDLevel1, ListIDLevel2, ListIDLevel3, IDSubstation);
 
             Dictionary<decimal, int> invalid = new Dictionary<decimal, int>();
             if (ISNaghd)
@@ -119,52 +162,51 @@ namespace Zalmerex.DataBaseControlers
                 invalid = dtInvalid.AsEnumerable().ToDictionary(p => clsMath.val_Decimal(p["kh_for"]), p => clsMath.val_int(p["c"]));
             }
 
-            List<ViewKholaseForoush> list = dt.AsEnumerable().Select(p =>
+            int beronBar = (int)clsUTOrders.EnMiz.بیرون_بر;
+            List<ViewKholaseForoush> list = dt.AsEnumerable().GroupBy(p => clsMath.val_Decimal(p["kh_for"])).Select(g =>
             {
-                decimal code = clsMath.val_Decimal(p["Code"]);
-                decimal bedeh = clsMath.val_Decimal(p["bedeh"]), bestan = clsMath.val_Decimal(p["bestan"]);
+                decimal bedeh = g.Sum(p => Amount(p, "bedeh")), bestan = g.Sum(p => Amount(p, "bestan"));
                 return new ViewKholaseForoush
                 {
-                    cTitle = code,
-                    nTitle = clsStaticFunction.ToStringNull(p["Name"]),
-                    Bargg = clsMath.val_Decimal(p["bargg"]),
-                    SumForosh = clsMath.val_Decimal(p["forosh"]),
-                    sumMaliat = clsMath.val_Decimal(p["maliat"]),
-                    sumAvarez = clsMath.val_Decimal(p["avarez"]),
-                    sumAvamelKahandeh = clsMath.val_Decimal(p["kahandeh"]),
-                    sumAvamelAfzayandeh = clsMath.val_Decimal(p["afzayandeh"]),
-                    SumNagh = clsMath.val_Decimal(p["nagh"]),
-                    SumChek = clsMath.val_Decimal(p["chek"]),
-                    SumTakh = clsMath.val_Decimal(p["takh"]),
-                    SumPos = clsMath.val_Decimal(p["pos"]),
-                    SumBon = clsMath.val_Decimal(p["bon"]),
-                    sumRoundUp = clsMath.val_Decimal(p["roundUp"]),
-                    sumRoundDown = clsMath.val_Decimal(p["roundDown"]),
+                    cTitle = g.Key,
+                    nTitle = clsStaticFunction.ToStringNull(g.First()["Name"]),
+                    Bargg = Amount(g.First(), "bargg"),
+                    SumForosh = g.Sum(p => Amount(p, "forosh")),
+                    sumMaliat = g.Sum(p => Amount(p, "maliat")),
+                    sumAvarez = g.Sum(p => Amount(p, "avarez")),
+                    sumAvamelKahandeh = g.Sum(p => Amount(p, "kahandeh")),
+                    sumAvamelAfzayandeh = g.Sum(p => Amount(p, "afzayandeh")),
+                    SumNagh = g.Sum(p => Amount(p, "nagh")),
+                    SumChek = g.Sum(p => Amount(p, "chek")),
+                    SumTakh = g.Sum(p => Amount(p, "takh")),
+                    SumPos = g.Sum(p => Amount(p, "pos")),
+                    SumBon = g.Sum(p => Amount(p, "bon")),
+                    sumRoundUp = g.Sum(p => Amount(p, "roundUp")),
+                    sumRoundDown = g.Sum(p => Amount(p, "roundDown")),
                     SumBedeh = bedeh,
                     SumBestan = bestan,
                     SumBedBes = bedeh - bestan,
-                    sumService = ISNaghd ? clsMath.val_Decimal(p["service"]) : 0,
-                    SumPeyk = ISNaghd ? clsMath.val_Decimal(p["peyk"]) : 0,
-                    SumNaghdTasviPeyk = ISNaghd ? clsMath.val_Decimal(p["naghPeyk"]) : 0,
-                    SumPosTasviPeyk = ISNaghd ? clsMath.val_Decimal(p["posPeyk"]) : 0,
-                    SumIn = ISNaghd ? clsMath.val_int(p["factorIn"]) : 0,
-                    SumOut = ISNaghd ? clsMath.val_int(p["factorOut"]) : 0,
-                    CountInvalidFactor = invalid.ContainsKey(code) ? invalid[code] : 0
+                    sumService = ISNaghd ? g.Sum(p => Amount(p, "service")) : 0,
+                    SumPeyk = ISNaghd ? g.Sum(p => Amount(p, "peyk")) : 0,
+                    SumNaghdTasviPeyk = ISNaghd ? g.Sum(p => Amount(p, "naghPeyk")) : 0,
+                    SumPosTasviPeyk = ISNaghd ? g.Sum(p => Amount(p, "posPeyk")) : 0,
+                    SumIn = ISNaghd ? g.Count(p => clsMath.val_int(p["Miz"]) != beronBar) : 0,
+                    SumOut = ISNaghd ? g.Count(p => clsMath.val_int(p["Miz"]) == beronBar) : 0,
+                    CountInvalidFactor = invalid.ContainsKey(g.Key) ? invalid[g.Key] : 0
                 };
             }).ToList();
 
-            // The cash, card reader and voucher rows of the factors' vouchers, by operation and account.
             List<SqlParameter> byAccount = new List<SqlParameter>();
             string fhByAccount = KholaseForoushFactors(sales, CodeHesab, azTarikh, taTarikh, ListCodeTitle, ListUserID, ActiveUserID, chekHid, iSActiveDecimalAmount,
                 ListIDLevel1, ListIDLevel2, ListIDLevel3, IDSubstation, byAccount);
-            byAccount.AddRange(new[] { new SqlParameter("@nagh", nagh), new SqlParameter("@pos", pos), new SqlParameter("@bon", bon) });
+            byAccount.AddRange(KholaseForoushTypes(sales));
             DataTable dtByAccount = new DataTable();
-            clsDAL._Select(ref dtByAccount, fhByAccount + "select fh.kh_for, r.code, r.typeCodeHesab, max(ha.onvan) onvan, sum(" + pay + ") amount from fh" +
-                KholaseForoushRooz(byAccount) + " and r.typeCodeHesab in (@nagh, @pos, @bon) group by fh.kh_for, r.code, r.typeCodeHesab" +
+            clsDAL._Select(ref dtByAccount, fhByAccount + "select fh.kh_for, r.code, r.typeCodeHesab, max(ha.onvan) onvan, sum(" + (sales ? "r.bedeh" : "r.bestan") +
+                ") amount from fh" + KholaseForoushRooz(byAccount) + " and r.typeCodeHesab in (@nagh, @pos, @bon) group by fh.kh_for, r.code, r.typeCodeHesab" +
                 " order by fh.kh_for, r.code", pParameters: byAccount.ToArray());
             var rows = dtByAccount.AsEnumerable().Select(p => new
             {
-                type = clsMath.val_int(p["typeCodeHesab"]),
+                type = (int)clsMath.val_int(p["typeCodeHesab"]),
                 row = new ViewKholaseForoushBonPosNaghd
                 {
                     cTitle = clsMath.val_Decimal(p["kh_for"]),
@@ -173,10 +215,126 @@ namespace Zalmerex.DataBaseControlers
                     BonPosNaghd = clsMath.val_Decimal(p["amount"])
                 }
             }).ToList();
-            ListBon = rows.Where(p => p.type == bon).Select(p => p.row).ToList();
-            ListPos = rows.Where(p => p.type == pos).Select(p => p.row).ToList();
-            ListNaghd = rows.Where(p => p.type == nagh).Select(p => p.row).ToList();
+            ListBon = rows.Where(p => p.type == (int)EnTypeCodeHesab.Credit_Sale_Pre && sales).Select(p => p.row).ToList();
+            ListPos = rows.Where(p => p.type == (int)(sales ? EnTypeCodeHesab.Pos_Sale_Pre : EnTypeCodeHesab.Pos_Pay)).Select(p => p.row).ToList();
+            ListNaghd = rows.Where(p => p.type == (int)(sales ? EnTypeCodeHesab.Money_Fees_Sale_Pre : EnTypeCodeHesab.Money_Fees_Pay)).Select(p => p.row).ToList();
             return list;
+        }
+
+        /// <summary>
+        /// The sales factors of the summary's filters one by one with their amounts (SelectKholaseForoushFactorRows) and what
+        /// stays on the party's account (MandehFactor): EFactorStatus تسویه_نشده those with a balance, تسویه_شده those
+        /// without, any other all. The cash and cheques of the settlement vouchers are NagTasviyeh and ChekTasviyeh, the
+        /// courier's settlement cash and card reader NaghdPayk and PosPayk.
+        /// </summary>
+        public List<clsViewMandehForoush> SelectMandehForoush(decimal CodeHesab, string azTarikh, string taTarikh, List<decimal> ListCodeTitle,
+            List<long> ListUserID, long ActiveUserID, EnFactorStatus EFactorStatus, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3)
+        {
+            DataTable dt = SelectKholaseForoushFactorRows(true, CodeHesab, azTarikh, taTarikh, ListCodeTitle, ListUserID, ActiveUserID, true, false,
+                ListIDLevel1, ListIDLevel2, ListIDLevel3, 0);
+            return dt.AsEnumerable().Where(p => EFactorStatus == EnFactorStatus.تسویه_نشده ? MandehFactor(p) != 0
+                : EFactorStatus == EnFactorStatus.تسویه_شده ? MandehFactor(p) == 0 : true).Select((p, i) =>
+            {
+                decimal forosh = Amount(p, "forosh");
+                return new clsViewMandehForoush
+                {
+                    Radif = i + 1,
+                    Kh_for = Amount(p, "kh_for"),
+                    ShFactor = Amount(p, "factor"),
+                    FactorRooz = Amount(p, "factorRooz"),
+                    San_no = Amount(p, "san_no"),
+                    Date = clsStaticFunction.ToStringNull(p["date"]),
+                    CodeHesab = Amount(p, "code_kf"),
+                    OnvanHesab = clsStaticFunction.ToStringNull(p["onvan"]),
+                    MablagFactor = FactorTotal(p),
+                    MandehFactor = MandehFactor(p),
+                    AvamelAfzayandeh = Amount(p, "afzayandeh"),
+                    RoundTop = Amount(p, "roundUp"),
+                    RoundDown = Amount(p, "roundDown"),
+                    Takhfif = Amount(p, "takh") + Amount(p, "kahandeh"),
+                    DarsadTakhfif = forosh == 0 ? 0 : System.Math.Round((Amount(p, "takh") + Amount(p, "kahandeh")) * 100 / forosh, 2),
+                    UseEtbarClub = Amount(p, "club"),
+                    Naghd = Amount(p, "nagh"),
+                    NagTasviyeh = Amount(p, "naghTasvieh"),
+                    Bon = Amount(p, "bon"),
+                    Pos = Amount(p, "pos"),
+                    Chek = Amount(p, "chek"),
+                    ChekTasviyeh = Amount(p, "chekTasvieh"),
+                    Service = Amount(p, "service"),
+                    Peyk = Amount(p, "peyk"),
+                    NaghdPayk = Amount(p, "naghPeyk"),
+                    PosPayk = Amount(p, "posPeyk"),
+                    Maliat = Amount(p, "maliat") + Amount(p, "avarez")
+                };
+            }).ToList();
+        }
+
+        /// <summary>
+        /// A factor's total: its rows, tax, duties, increasing factors, service, courier and rounding up, less its
+        /// decreasing factors and rounding down.
+        /// </summary>
+        static decimal FactorTotal(DataRow p)
+        {
+            return Amount(p, "forosh") + Amount(p, "maliat") + Amount(p, "avarez") + Amount(p, "afzayandeh") + Amount(p, "service") + Amount(p, "peyk")
+                + Amount(p, "roundUp") - Amount(p, "kahandeh") - Amount(p, "roundDown");
+        }
+
+        /// <summary>
+        /// The sales factors of the summary's filters that a courier took (their voucher has a courier row) and that still
+        /// have a balance on the party's account (MandehFactor).
+        /// </summary>
+        public List<clsViewFactorNotTasviehPeyk> SelectFactorNotTasviehPeyk(decimal CodeHesab, string azTarikh, string taTarikh, List<decimal> ListCodeTitle,
+            List<long> ListUserID, long ActiveUserID)
+        {
+            DataTable dt = SelectKholaseForoushFactorRows(true, CodeHesab, azTarikh, taTarikh, ListCodeTitle, ListUserID, ActiveUserID, true, false,
+                null, null, null, 0);
+            return dt.AsEnumerable().Where(p => Amount(p, "peyk") != 0 && MandehFactor(p) != 0).Select((p, i) => new clsViewFactorNotTasviehPeyk
+            {
+                Radif = i + 1,
+                Kh_for = Amount(p, "kh_for"),
+                ShFactor = Amount(p, "factor"),
+                FactorRooz = Amount(p, "factorRooz"),
+                San_no = Amount(p, "san_no"),
+                Date = clsStaticFunction.ToStringNull(p["date"]),
+                CodeHesab = Amount(p, "code_kf"),
+                OnvanHesab = clsStaticFunction.ToStringNull(p["onvan"]),
+                MablagFactor = FactorTotal(p),
+                AvamelAfzayandeh = Amount(p, "afzayandeh"),
+                RoundTop = Amount(p, "roundUp"),
+                RoundDown = Amount(p, "roundDown"),
+                Takhfif = Amount(p, "takh") + Amount(p, "kahandeh"),
+                Naghd = Amount(p, "nagh"),
+                Bon = Amount(p, "bon"),
+                Pos = Amount(p, "pos"),
+                Chek = Amount(p, "chek"),
+                Service = Amount(p, "service"),
+                Peyk = Amount(p, "peyk"),
+                Maliat = Amount(p, "maliat") + Amount(p, "avarez"),
+                MandehFactor = MandehFactor(p)
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The cash box of the sales of the summary's filters: the cash, card reader and voucher amounts of the factors'
+        /// vouchers by account (SelectFor's lists), with their kind (Type) and side (Tash).
+        /// </summary>
+        public List<ViewTasviehSandogh> SelectTasviehSandogh(decimal CodeHesab, string azTarikh, string taTarikh, List<decimal> ListCodeTitle,
+            List<long> ListUserID, long ActiveUserID)
+        {
+            List<ViewKholaseForoushBonPosNaghd> bon = null, pos = null, naghd = null;
+            SelectFor(EnSetrr.KholaseForosh, CodeHesab, azTarikh, taTarikh, ListCodeTitle, ListUserID, ActiveUserID, false, ref bon, ref pos, ref naghd,
+                true, false, null, null, null, 0);
+            clsUTRooz utRooz = new clsUTRooz();
+            System.Func<List<ViewKholaseForoushBonPosNaghd>, string, IEnumerable<ViewTasviehSandogh>> byAccount = (rows, type) =>
+                rows.GroupBy(r => r.Code).Select(g => new ViewTasviehSandogh
+                {
+                    CodeHesab = g.Key,
+                    OnvanHesab = g.First().Onvan ?? "",
+                    Mablag = g.Sum(r => r.BonPosNaghd),
+                    Tash = utRooz.strTash(g.Sum(r => r.BonPosNaghd)),
+                    Type = type
+                });
+            return byAccount(naghd, "نقد").Concat(byAccount(pos, "کارتخوان")).Concat(byAccount(bon, "بن")).ToList();
         }
 
         /// <summary>
