@@ -40,7 +40,7 @@ namespace Zalmerex.DataBaseControlers
             return "with fh as (select h.kh_for, t.Name, t.bargg, h.factor, h.date, h.factorRooz, h.Miz, q.code_kf, hs.onvan, q.forosh, q.maliat, q.avarez from factorheader h" +
                 " inner join (select kh_for, factor, max(code_kf) code_kf, sum(" + amount + ") forosh, sum(maliat) maliat, sum(avarez) avarez" +
                 " from factor where " + rowWhere + " group by kh_for, factor) q on q.kh_for = h.kh_for and q.factor = h.factor" +
-                " inner join title t on t.Code = h.kh_for left join hesab hs on hs.code = q.code_kf where " + where + ") ";
+                " inner join title t on t.Code = h.kh_for left join viewhesab hs on hs.code = q.code_kf where " + where + ") ";
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace Zalmerex.DataBaseControlers
                 new SqlParameter("@bon", sales ? (int)EnTypeCodeHesab.Credit_Sale_Pre : -1) };
         }
 
-        static decimal Amount(DataRow p, string column)
+        static decimal RowAmount(DataRow p, string column)
         {
             return clsMath.val_Decimal(p[column]);
         }
@@ -128,9 +128,9 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// What stays on the party's account of a sales factor after its own voucher and its settlement vouchers.
         /// </summary>
-        static decimal MandehFactor(DataRow p)
+        static decimal FactorMandeh(DataRow p)
         {
-            return Amount(p, "bedeh") - Amount(p, "bestan") + Amount(p, "bedehTasvieh") - Amount(p, "bestanTasvieh");
+            return RowAmount(p, "bedeh") - RowAmount(p, "bestan") + RowAmount(p, "bedehTasvieh") - RowAmount(p, "bestanTasvieh");
         }
 
         /// <summary>
@@ -165,31 +165,31 @@ namespace Zalmerex.DataBaseControlers
             int beronBar = (int)clsUTOrders.EnMiz.بیرون_بر;
             List<ViewKholaseForoush> list = dt.AsEnumerable().GroupBy(p => clsMath.val_Decimal(p["kh_for"])).Select(g =>
             {
-                decimal bedeh = g.Sum(p => Amount(p, "bedeh")), bestan = g.Sum(p => Amount(p, "bestan"));
+                decimal bedeh = g.Sum(p => RowAmount(p, "bedeh")), bestan = g.Sum(p => RowAmount(p, "bestan"));
                 return new ViewKholaseForoush
                 {
                     cTitle = g.Key,
                     nTitle = clsStaticFunction.ToStringNull(g.First()["Name"]),
-                    Bargg = Amount(g.First(), "bargg"),
-                    SumForosh = g.Sum(p => Amount(p, "forosh")),
-                    sumMaliat = g.Sum(p => Amount(p, "maliat")),
-                    sumAvarez = g.Sum(p => Amount(p, "avarez")),
-                    sumAvamelKahandeh = g.Sum(p => Amount(p, "kahandeh")),
-                    sumAvamelAfzayandeh = g.Sum(p => Amount(p, "afzayandeh")),
-                    SumNagh = g.Sum(p => Amount(p, "nagh")),
-                    SumChek = g.Sum(p => Amount(p, "chek")),
-                    SumTakh = g.Sum(p => Amount(p, "takh")),
-                    SumPos = g.Sum(p => Amount(p, "pos")),
-                    SumBon = g.Sum(p => Amount(p, "bon")),
-                    sumRoundUp = g.Sum(p => Amount(p, "roundUp")),
-                    sumRoundDown = g.Sum(p => Amount(p, "roundDown")),
+                    Bargg = RowAmount(g.First(), "bargg"),
+                    SumForosh = g.Sum(p => RowAmount(p, "forosh")),
+                    sumMaliat = g.Sum(p => RowAmount(p, "maliat")),
+                    sumAvarez = g.Sum(p => RowAmount(p, "avarez")),
+                    sumAvamelKahandeh = g.Sum(p => RowAmount(p, "kahandeh")),
+                    sumAvamelAfzayandeh = g.Sum(p => RowAmount(p, "afzayandeh")),
+                    SumNagh = g.Sum(p => RowAmount(p, "nagh")),
+                    SumChek = g.Sum(p => RowAmount(p, "chek")),
+                    SumTakh = g.Sum(p => RowAmount(p, "takh")),
+                    SumPos = g.Sum(p => RowAmount(p, "pos")),
+                    SumBon = g.Sum(p => RowAmount(p, "bon")),
+                    sumRoundUp = g.Sum(p => RowAmount(p, "roundUp")),
+                    sumRoundDown = g.Sum(p => RowAmount(p, "roundDown")),
                     SumBedeh = bedeh,
                     SumBestan = bestan,
                     SumBedBes = bedeh - bestan,
-                    sumService = ISNaghd ? g.Sum(p => Amount(p, "service")) : 0,
-                    SumPeyk = ISNaghd ? g.Sum(p => Amount(p, "peyk")) : 0,
-                    SumNaghdTasviPeyk = ISNaghd ? g.Sum(p => Amount(p, "naghPeyk")) : 0,
-                    SumPosTasviPeyk = ISNaghd ? g.Sum(p => Amount(p, "posPeyk")) : 0,
+                    sumService = ISNaghd ? g.Sum(p => RowAmount(p, "service")) : 0,
+                    SumPeyk = ISNaghd ? g.Sum(p => RowAmount(p, "peyk")) : 0,
+                    SumNaghdTasviPeyk = ISNaghd ? g.Sum(p => RowAmount(p, "naghPeyk")) : 0,
+                    SumPosTasviPeyk = ISNaghd ? g.Sum(p => RowAmount(p, "posPeyk")) : 0,
                     SumIn = ISNaghd ? g.Count(p => clsMath.val_int(p["Miz"]) != beronBar) : 0,
                     SumOut = ISNaghd ? g.Count(p => clsMath.val_int(p["Miz"]) == beronBar) : 0,
                     CountInvalidFactor = invalid.ContainsKey(g.Key) ? invalid[g.Key] : 0
@@ -223,7 +223,7 @@ namespace Zalmerex.DataBaseControlers
 
         /// <summary>
         /// The sales factors of the summary's filters one by one with their amounts (SelectKholaseForoushFactorRows) and what
-        /// stays on the party's account (MandehFactor): EFactorStatus تسویه_نشده those with a balance, تسویه_شده those
+        /// stays on the party's account (FactorMandeh): EFactorStatus تسویه_نشده those with a balance, تسویه_شده those
         /// without, any other all. The cash and cheques of the settlement vouchers are NagTasviyeh and ChekTasviyeh, the
         /// courier's settlement cash and card reader NaghdPayk and PosPayk.
         /// </summary>
@@ -232,39 +232,39 @@ namespace Zalmerex.DataBaseControlers
         {
             DataTable dt = SelectKholaseForoushFactorRows(true, CodeHesab, azTarikh, taTarikh, ListCodeTitle, ListUserID, ActiveUserID, true, false,
                 ListIDLevel1, ListIDLevel2, ListIDLevel3, 0);
-            return dt.AsEnumerable().Where(p => EFactorStatus == EnFactorStatus.تسویه_نشده ? MandehFactor(p) != 0
-                : EFactorStatus == EnFactorStatus.تسویه_شده ? MandehFactor(p) == 0 : true).Select((p, i) =>
+            return dt.AsEnumerable().Where(p => EFactorStatus == EnFactorStatus.تسویه_نشده ? FactorMandeh(p) != 0
+                : EFactorStatus == EnFactorStatus.تسویه_شده ? FactorMandeh(p) == 0 : true).Select((p, i) =>
             {
-                decimal forosh = Amount(p, "forosh");
+                decimal forosh = RowAmount(p, "forosh");
                 return new clsViewMandehForoush
                 {
                     Radif = i + 1,
-                    Kh_for = Amount(p, "kh_for"),
-                    ShFactor = Amount(p, "factor"),
-                    FactorRooz = Amount(p, "factorRooz"),
-                    San_no = Amount(p, "san_no"),
+                    Kh_for = RowAmount(p, "kh_for"),
+                    ShFactor = RowAmount(p, "factor"),
+                    FactorRooz = RowAmount(p, "factorRooz"),
+                    San_no = RowAmount(p, "san_no"),
                     Date = clsStaticFunction.ToStringNull(p["date"]),
-                    CodeHesab = Amount(p, "code_kf"),
+                    CodeHesab = RowAmount(p, "code_kf"),
                     OnvanHesab = clsStaticFunction.ToStringNull(p["onvan"]),
                     MablagFactor = FactorTotal(p),
-                    MandehFactor = MandehFactor(p),
-                    AvamelAfzayandeh = Amount(p, "afzayandeh"),
-                    RoundTop = Amount(p, "roundUp"),
-                    RoundDown = Amount(p, "roundDown"),
-                    Takhfif = Amount(p, "takh") + Amount(p, "kahandeh"),
-                    DarsadTakhfif = forosh == 0 ? 0 : System.Math.Round((Amount(p, "takh") + Amount(p, "kahandeh")) * 100 / forosh, 2),
-                    UseEtbarClub = Amount(p, "club"),
-                    Naghd = Amount(p, "nagh"),
-                    NagTasviyeh = Amount(p, "naghTasvieh"),
-                    Bon = Amount(p, "bon"),
-                    Pos = Amount(p, "pos"),
-                    Chek = Amount(p, "chek"),
-                    ChekTasviyeh = Amount(p, "chekTasvieh"),
-                    Service = Amount(p, "service"),
-                    Peyk = Amount(p, "peyk"),
-                    NaghdPayk = Amount(p, "naghPeyk"),
-                    PosPayk = Amount(p, "posPeyk"),
-                    Maliat = Amount(p, "maliat") + Amount(p, "avarez")
+                    MandehFactor = FactorMandeh(p),
+                    AvamelAfzayandeh = RowAmount(p, "afzayandeh"),
+                    RoundTop = RowAmount(p, "roundUp"),
+                    RoundDown = RowAmount(p, "roundDown"),
+                    Takhfif = RowAmount(p, "takh") + RowAmount(p, "kahandeh"),
+                    DarsadTakhfif = forosh == 0 ? 0 : System.Math.Round((RowAmount(p, "takh") + RowAmount(p, "kahandeh")) * 100 / forosh, 2),
+                    UseEtbarClub = RowAmount(p, "club"),
+                    Naghd = RowAmount(p, "nagh"),
+                    NagTasviyeh = RowAmount(p, "naghTasvieh"),
+                    Bon = RowAmount(p, "bon"),
+                    Pos = RowAmount(p, "pos"),
+                    Chek = RowAmount(p, "chek"),
+                    ChekTasviyeh = RowAmount(p, "chekTasvieh"),
+                    Service = RowAmount(p, "service"),
+                    Peyk = RowAmount(p, "peyk"),
+                    NaghdPayk = RowAmount(p, "naghPeyk"),
+                    PosPayk = RowAmount(p, "posPeyk"),
+                    Maliat = RowAmount(p, "maliat") + RowAmount(p, "avarez")
                 };
             }).ToList();
         }
@@ -275,42 +275,42 @@ namespace Zalmerex.DataBaseControlers
         /// </summary>
         static decimal FactorTotal(DataRow p)
         {
-            return Amount(p, "forosh") + Amount(p, "maliat") + Amount(p, "avarez") + Amount(p, "afzayandeh") + Amount(p, "service") + Amount(p, "peyk")
-                + Amount(p, "roundUp") - Amount(p, "kahandeh") - Amount(p, "roundDown");
+            return RowAmount(p, "forosh") + RowAmount(p, "maliat") + RowAmount(p, "avarez") + RowAmount(p, "afzayandeh") + RowAmount(p, "service") + RowAmount(p, "peyk")
+                + RowAmount(p, "roundUp") - RowAmount(p, "kahandeh") - RowAmount(p, "roundDown");
         }
 
         /// <summary>
         /// The sales factors of the summary's filters that a courier took (their voucher has a courier row) and that still
-        /// have a balance on the party's account (MandehFactor).
+        /// have a balance on the party's account (FactorMandeh).
         /// </summary>
         public List<clsViewFactorNotTasviehPeyk> SelectFactorNotTasviehPeyk(decimal CodeHesab, string azTarikh, string taTarikh, List<decimal> ListCodeTitle,
             List<long> ListUserID, long ActiveUserID)
         {
             DataTable dt = SelectKholaseForoushFactorRows(true, CodeHesab, azTarikh, taTarikh, ListCodeTitle, ListUserID, ActiveUserID, true, false,
                 null, null, null, 0);
-            return dt.AsEnumerable().Where(p => Amount(p, "peyk") != 0 && MandehFactor(p) != 0).Select((p, i) => new clsViewFactorNotTasviehPeyk
+            return dt.AsEnumerable().Where(p => RowAmount(p, "peyk") != 0 && FactorMandeh(p) != 0).Select((p, i) => new clsViewFactorNotTasviehPeyk
             {
                 Radif = i + 1,
-                Kh_for = Amount(p, "kh_for"),
-                ShFactor = Amount(p, "factor"),
-                FactorRooz = Amount(p, "factorRooz"),
-                San_no = Amount(p, "san_no"),
+                Kh_for = RowAmount(p, "kh_for"),
+                ShFactor = RowAmount(p, "factor"),
+                FactorRooz = RowAmount(p, "factorRooz"),
+                San_no = RowAmount(p, "san_no"),
                 Date = clsStaticFunction.ToStringNull(p["date"]),
-                CodeHesab = Amount(p, "code_kf"),
+                CodeHesab = RowAmount(p, "code_kf"),
                 OnvanHesab = clsStaticFunction.ToStringNull(p["onvan"]),
                 MablagFactor = FactorTotal(p),
-                AvamelAfzayandeh = Amount(p, "afzayandeh"),
-                RoundTop = Amount(p, "roundUp"),
-                RoundDown = Amount(p, "roundDown"),
-                Takhfif = Amount(p, "takh") + Amount(p, "kahandeh"),
-                Naghd = Amount(p, "nagh"),
-                Bon = Amount(p, "bon"),
-                Pos = Amount(p, "pos"),
-                Chek = Amount(p, "chek"),
-                Service = Amount(p, "service"),
-                Peyk = Amount(p, "peyk"),
-                Maliat = Amount(p, "maliat") + Amount(p, "avarez"),
-                MandehFactor = MandehFactor(p)
+                AvamelAfzayandeh = RowAmount(p, "afzayandeh"),
+                RoundTop = RowAmount(p, "roundUp"),
+                RoundDown = RowAmount(p, "roundDown"),
+                Takhfif = RowAmount(p, "takh") + RowAmount(p, "kahandeh"),
+                Naghd = RowAmount(p, "nagh"),
+                Bon = RowAmount(p, "bon"),
+                Pos = RowAmount(p, "pos"),
+                Chek = RowAmount(p, "chek"),
+                Service = RowAmount(p, "service"),
+                Peyk = RowAmount(p, "peyk"),
+                Maliat = RowAmount(p, "maliat") + RowAmount(p, "avarez"),
+                MandehFactor = FactorMandeh(p)
             }).ToList();
         }
 
