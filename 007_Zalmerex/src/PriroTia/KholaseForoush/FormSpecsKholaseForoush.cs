@@ -190,11 +190,15 @@ namespace Zalmerex.PriroTia.KholaseForoush
                 txt.Text = (CheckHesab.code > 0) ? CheckHesab.code.ToString() : "";
                 formSpecs_CodeHesab.LabelText = CheckHesab.onvan;
                 lbl.Text = formSpecs_CodeHesab.LabelText;
+                CodeHesab = CheckHesab.code > 0 ? CheckHesab.code : 0;
+                NameHesab = CheckHesab.onvan;
             }
             else
             {
                 formSpecs_CodeHesab.LabelText = "";
                 lbl.Text = formSpecs_CodeHesab.LabelText;
+                CodeHesab = 0;
+                NameHesab = "";
             }
         }
 
