@@ -997,5 +997,43 @@ namespace Zalmerex.DataBaseControlers
                     dt.Rows.Remove(row);
             return dt;
         }
+        /// <summary>
+        /// The sales factors of the summary (KholaseForoushFactors: operations ListCodeTitle, party, dates, users, floating
+        /// levels) one row each, with their header (date, factorRooz, user), first voucher, party, amount, tax, increasing
+        /// factors (avamel), and from the factors' vouchers, as SelectFor reads them, cash, cheque, discount, card reader,
+        /// voucher (bon), service, courier and rounding, what stays on the party's account (bedeh, bestan) and the cash and
+        /// card reader of the courier's settlement vouchers (naghPeyk, posPeyk).
+        /// </summary>
+        public DataTable selectForoushFactors(decimal CodeHesab, string azTarikh, string taTarikh, List<decimal> ListCodeTitle, List<long> ListUserID,
+            List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string fh = KholaseForoushFactors(true, CodeHesab, azTarikh, taTarikh, ListCodeTitle, ListUserID, 0, false, clsCnf.ISActiveDecimalAmount,
+                ListIDLevel1, ListIDLevel2, ListIDLevel3, 0, parameters);
+            parameters.AddRange(new[] { new SqlParameter("@nagh", (int)EnTypeCodeHesab.Money_Fees_Sale_Pre), new SqlParameter("@chek", (int)EnTypeCodeHesab.Moaseseh_Bank_Sale_Pre),
+                new SqlParameter("@takh", (int)EnTypeCodeHesab.Discount_Sale_Pre), new SqlParameter("@pos", (int)EnTypeCodeHesab.Pos_Sale_Pre),
+                new SqlParameter("@bon", (int)EnTypeCodeHesab.Credit_Sale_Pre), new SqlParameter("@service", (int)EnTypeCodeHesab.ServiceFactorForush),
+                new SqlParameter("@peyk", (int)EnTypeCodeHesab.PeykFactorForush), new SqlParameter("@round1", (int)EnTypeCodeHesab.RoundHesabFactorForush),
+                new SqlParameter("@round2", (int)EnTypeCodeHesab.RoundNomHesabFactorForush), new SqlParameter("@tasviyePeyk", (int)EnSanadType.سند_تسویه_پیک) });
+            Func<string, string, string> sum = (type, side) => "sum(case when r.typeCodeHesab " + type + " then r." + side + " else 0 end)";
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, fh + "select fh.kh_for, fh.factor, h.date, h.factorRooz, h.UserID, fh.code_kf, hs.onvan, fh.forosh, fh.maliat," +
+                " (select min(z.san_no) from factorroozh z where z.kh_for = fh.kh_for and z.factor = fh.factor) san_no," +
+                " isnull((select sum(fa.mablagh) from factoravamel fa inner join avamel a on a.ID = fa.Avamel_ID where a.AvType = 1 and fa.factor_kh_for = fh.kh_for" +
+                " and fa.factor_factor = fh.factor), 0) afzayandeh, isnull(ro.nagh, 0) nagh, isnull(ro.chek, 0) chek, isnull(ro.takh, 0) takh, isnull(ro.pos, 0) pos," +
+                " isnull(ro.bon, 0) bon, isnull(ro.service, 0) service, isnull(ro.peyk, 0) peyk, isnull(ro.roundUp, 0) roundUp, isnull(ro.roundDown, 0) roundDown," +
+                " isnull(ro.bedeh, 0) bedeh, isnull(ro.bestan, 0) bestan, isnull(tp.nagh, 0) naghPeyk, isnull(tp.pos, 0) posPeyk from fh" +
+                " inner join factorheader h on h.kh_for = fh.kh_for and h.factor = fh.factor left join hesab hs on hs.code = fh.code_kf" +
+                " left join (select fh.kh_for, fh.factor, " + sum("= @nagh", "bedeh") + " nagh, " + sum("= @chek", "bedeh") + " chek, " + sum("= @takh", "bedeh") + " takh, " +
+                sum("= @pos", "bedeh") + " pos, " + sum("= @bon", "bedeh") + " bon, " + sum("= @service", "bestan") + " service, " + sum("= @peyk", "bestan") + " peyk, " +
+                sum("in (@round1, @round2)", "bestan") + " roundUp, " + sum("in (@round1, @round2)", "bedeh") + " roundDown," +
+                " sum(case when r.code = fh.code_kf then r.bedeh else 0 end) bedeh, sum(case when r.code = fh.code_kf then r.bestan else 0 end) bestan from fh" +
+                KholaseForoushRooz(parameters) + " group by fh.kh_for, fh.factor) ro on ro.kh_for = fh.kh_for and ro.factor = fh.factor" +
+                " left join (select fz.kh_for, fz.factor, " + sum("= @nagh", "bedeh") + " nagh, " + sum("= @pos", "bedeh") + " pos from factorroozh fz" +
+                " inner join roozheader rh on rh.San_no = fz.san_no inner join rooz r on r.San_no = fz.san_no where rh.TypeSanad = @tasviyePeyk" +
+                " group by fz.kh_for, fz.factor) tp on tp.kh_for = fh.kh_for and tp.factor = fh.factor order by h.date, fh.kh_for, fh.factor",
+                pParameters: parameters.ToArray());
+            return dt;
+        }
     }
 }
