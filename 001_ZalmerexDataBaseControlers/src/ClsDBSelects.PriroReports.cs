@@ -1035,5 +1035,56 @@ namespace Zalmerex.DataBaseControlers
                 pParameters: parameters.ToArray());
             return dt;
         }
+        /// <summary>
+        /// The daily loss and slaughter summary dated azTarikh to taTarikh ("": open): the warm-weight purchases (factor rows
+        /// bargg.kharid) into the drivers' stores anbars (empty: all), the entries (vo_kh Vorod) and the slaughter
+        /// (consumption rows, ttoll Masraf) of the entry store codeAnbarVoroud (0: all), the sales (bargg.Forosh) and their
+        /// discounts, each as weight and amount; the freight charge codeAmelKerayeh and the driver's charge
+        /// codeAmelRanandeh (factoravamel; the driver's counted against the cost when bedAmelRanandeh, he is debtor) of the
+        /// day's factors; the profit (sales less discounts, purchases and charges) and the weight lost between the warm
+        /// purchase and the sale, in percent of the purchase.
+        /// </summary>
+        public List<clsViewOftAndKoshtar> selectOftAndKoshtar(string azTarikh, string taTarikh, List<int> anbars, int codeAmelRanandeh, int codeAmelKerayeh,
+            bool bedAmelRanandeh, int codeAnbarVoroud)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters);
+            string inAnbars = anbars != null && anbars.Count > 0 ? "factor.anbar in " + SqlInList(anbars, "a", parameters) : "1=1";
+            string inVoroud = codeAnbarVoroud > 0 ? "factor.anbar = @anbarVoroud" : "1=1";
+            parameters.AddRange(new[] { new SqlParameter("@anbarVoroud", codeAnbarVoroud), new SqlParameter("@kharid", (int)bargg.kharid),
+                new SqlParameter("@forosh", (int)bargg.Forosh), new SqlParameter("@vorod", (int)EnVo_Kh.Vorod), new SqlParameter("@masraf", (int)EnTtoll.Masraf),
+                new SqlParameter("@amelKerayeh", codeAmelKerayeh), new SqlParameter("@amelRanandeh", codeAmelRanandeh),
+                new SqlParameter("@signRanandeh", bedAmelRanandeh ? -1 : 1) });
+            Func<string, string, string> sum = (condition, value) => "sum(case when " + condition + " then " + value + " else 0 end)";
+            string kharid = "factor.bargg = @kharid and " + inAnbars, voroud = "factor.vo_kh = @vorod and " + inVoroud,
+                koshtar = "factor.ttoll = @masraf and " + inVoroud, forosh = "factor.bargg = @forosh";
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select h.date, " + sum(kharid, "factor.tedad") + " waznKharid, " + sum(kharid, "factor.tedad * factor.price") + " priceKharid, " +
+                sum(voroud, "factor.tedad") + " waznVoroud, " + sum(voroud, "factor.tedad * factor.price") + " priceVoroud, " +
+                sum(koshtar, "factor.tedad") + " waznKoshtar, " + sum(koshtar, "factor.tedad * factor.price") + " priceKoshtar, " +
+                sum(forosh, "factor.tedad") + " waznForosh, " + sum(forosh, "factor.tedad * factor.price") + " priceForosh, " +
+                sum(forosh, "factor.takkh + factor.takkhHF") + " takhfif," +
+                " isnull((select sum(case when fa.Avamel_ID = @amelRanandeh then @signRanandeh * fa.mablagh else fa.mablagh end) from factoravamel fa" +
+                " inner join factorheader fh on fh.kh_for = fa.factor_kh_for and fh.factor = fa.factor_factor where fh.date = h.date" +
+                " and fa.Avamel_ID in (@amelKerayeh, @amelRanandeh)), 0) kerayeh" +
+                " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
+                " where " + where + " group by h.date order by h.date", pParameters: parameters.ToArray());
+            return dt.AsEnumerable().Select((p, i) =>
+            {
+                double waznKharid = clsMath.val_double(p["waznKharid"]), waznForosh = clsMath.val_double(p["waznForosh"]);
+                double priceKharid = clsMath.val_double(p["priceKharid"]), priceForosh = clsMath.val_double(p["priceForosh"]);
+                double takhfif = clsMath.val_double(p["takhfif"]), kerayeh = clsMath.val_double(p["kerayeh"]);
+                return new clsViewOftAndKoshtar
+                {
+                    Radif = i + 1, Date = clsStaticFunction.ToStringNull(p["date"]),
+                    PriceKharid = priceKharid, WaznKharidGarm = waznKharid,
+                    PriceVoroud = clsMath.val_double(p["priceVoroud"]), WaznVoroud = clsMath.val_double(p["waznVoroud"]),
+                    PriceKoshtar = clsMath.val_double(p["priceKoshtar"]), WaznKoshtar = clsMath.val_double(p["waznKoshtar"]),
+                    PriceForoush = priceForosh, WaznForoush = waznForosh, PriceTakhfif = takhfif, PriceKerayehAnam = kerayeh,
+                    Sud = priceForosh - takhfif - priceKharid - kerayeh,
+                    DarsadOft = waznKharid > 0 ? Math.Round((waznKharid - waznForosh) * 100 / waznKharid, 2) : 0
+                };
+            }).ToList();
+        }
     }
 }
