@@ -1086,5 +1086,66 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+        /// <summary>
+        /// The general report of the cargo batches (partybar) dated azTarikh to taTarikh: one row per batch, the floating level
+        /// of the first level of its factor rows (levelafloat), with its purchase (factor rows bargg.kharid: party, driver and
+        /// his first mobile, waybill, truck, goods, crates, birds, weight, average weight, the loss on the way against the
+        /// waybill weight, unit price and cost with freight and tips, and the shortage rows bargg.Kasri as losses), its
+        /// slaughter (consumption rows, ttoll Masraf: weight, loss against the purchase, cost) and its packing (production
+        /// rows, ttoll Tolid: packs, crates, weight, loss against the slaughter, cost).
+        /// </summary>
+        public List<clsViewGozareshKoliPartybar> selectGozareshKoliPartybar(string azTarikh, string taTarikh)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and factor.ID_Level1 > 0";
+            parameters.AddRange(new[] { new SqlParameter("@kharid", (int)bargg.kharid), new SqlParameter("@kasri", (int)bargg.Kasri),
+                new SqlParameter("@masraf", (int)EnTtoll.Masraf), new SqlParameter("@tolid", (int)EnTtoll.Tolid) });
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select factor.ID_Level1, l.CodeAfloat, l.name nameLevel, factor.bargg, factor.ttoll, factor.code_kf, hs.onvan, factor.cod_rann, factor.rann," +
+                " (select top 1 m.Mobile from tel t inner join telmobile m on m.tel_Id = t.telId where t.code = factor.cod_rann) mobile, factor.barname, factor.kamun," +
+                " factor.code_cala, a.name nameKala, factor.gatee, factor.baste, factor.tedad, factor.TedadInOut, factor.price, factor.fi_ker, factor.anaam, h.WaznBarname," +
+                " factor.kh_for, factor.factor from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
+                " inner join anbar a on a.code_cala = factor.code_cala left join hesab hs on hs.code = factor.code_kf left join levelafloat l on l.IDLevelAfloat = factor.ID_Level1" +
+                " where " + where + " and (factor.bargg in (@kharid, @kasri) or factor.ttoll in (@masraf, @tolid)) order by factor.ID_Level1, h.date",
+                pParameters: parameters.ToArray());
+            Func<double, double, double> percent = (part, whole) => whole != 0 ? Math.Round(part * 100 / whole, 2) : 0;
+            return dt.AsEnumerable().GroupBy(p => clsMath.val_long(p["ID_Level1"])).Select((g, i) =>
+            {
+                List<DataRow> kharid = g.Where(p => clsMath.val_int(p["bargg"]) == (int)bargg.kharid && clsMath.val_int(p["ttoll"]) == 0).ToList();
+                List<DataRow> kasri = g.Where(p => clsMath.val_int(p["bargg"]) == (int)bargg.Kasri).ToList();
+                List<DataRow> koshtar = g.Where(p => clsMath.val_int(p["ttoll"]) == (int)EnTtoll.Masraf).ToList();
+                List<DataRow> gatebandi = g.Where(p => clsMath.val_int(p["ttoll"]) == (int)EnTtoll.Tolid).ToList();
+                DataRow first = kharid.FirstOrDefault() ?? g.First();
+                double tedad = kharid.Sum(p => clsMath.val_double(p["tedad"]));
+                double waznBarname = kharid.GroupBy(p => new { k = clsMath.val_Decimal(p["kh_for"]), f = clsMath.val_Decimal(p["factor"]) })
+                    .Sum(f => clsMath.val_double(f.First()["WaznBarname"]));
+                double hazinehKharid = kharid.Sum(p => clsMath.val_double(p["tedad"]) * clsMath.val_double(p["price"]) + clsMath.val_double(p["fi_ker"]) + clsMath.val_double(p["anaam"]));
+                double mablagKharid = kharid.Sum(p => clsMath.val_double(p["tedad"]) * clsMath.val_double(p["price"]));
+                decimal tedadInOut = kharid.Sum(p => clsMath.val_Decimal(p["TedadInOut"]));
+                double waznKoshtar = koshtar.Sum(p => clsMath.val_double(p["tedad"]));
+                double hazinehKoshtar = koshtar.Sum(p => clsMath.val_double(p["tedad"]) * clsMath.val_double(p["price"]));
+                double waznGatebandi = gatebandi.Sum(p => clsMath.val_double(p["tedad"]));
+                return new clsViewGozareshKoliPartybar
+                {
+                    Radif = i + 1, CodeCancate = clsStaticFunction.ToStringNull(first["CodeAfloat"]), NameLevel1 = clsStaticFunction.ToStringNull(first["nameLevel"]),
+                    Codekf = clsMath.val_Decimal(first["code_kf"]), CodekfOnvan = clsStaticFunction.ToStringNull(first["onvan"]),
+                    CodeRannadeh = clsMath.val_Decimal(first["cod_rann"]), NameRannadeh = clsStaticFunction.ToStringNull(first["rann"]),
+                    MobileRannadeh = clsStaticFunction.ToStringNull(first["mobile"]), Barname = clsMath.val_Decimal(first["barname"]),
+                    Kamun = clsStaticFunction.ToStringNull(first["kamun"]), Mabda = "", CodeKala = clsMath.val_Decimal(first["code_cala"]),
+                    NameKala = clsStaticFunction.ToStringNull(first["nameKala"]), Gate = kharid.Sum(p => clsMath.val_double(p["gatee"])),
+                    Baste = kharid.Sum(p => clsMath.val_Decimal(p["baste"])), Tedad = tedad, TedadInOut = tedadInOut,
+                    AvgWazn = tedadInOut != 0 ? Math.Round(tedad / clsMath.val_double(tedadInOut), 3) : 0,
+                    OftRah = waznBarname > 0 ? waznBarname - tedad : 0, DarsadOftRah = waznBarname > 0 ? percent(waznBarname - tedad, waznBarname) : 0,
+                    PriceVahedKharid = tedad != 0 ? mablagKharid / tedad : 0, PriceVahedBahaKharid = tedad != 0 ? hazinehKharid / tedad : 0, HazinehKharid = hazinehKharid,
+                    TedadTalafatKharid = kasri.Sum(p => clsMath.val_Decimal(p["TedadInOut"])), WaznTalafatKharid = kasri.Sum(p => clsMath.val_double(p["tedad"])),
+                    WaznKoshtar = waznKoshtar, OftKoshtar = koshtar.Any() ? tedad - waznKoshtar : 0, DarsadOftKoshtar = koshtar.Any() ? percent(tedad - waznKoshtar, tedad) : 0,
+                    PriceVahedBahaKoshtar = waznKoshtar != 0 ? hazinehKoshtar / waznKoshtar : 0, HazinehKoshtar = hazinehKoshtar,
+                    SendBasteBandi = gatebandi.Sum(p => clsMath.val_double(p["baste"])), SendGateBandi = gatebandi.Sum(p => clsMath.val_double(p["gatee"])),
+                    JamWaznGatebandi = waznGatebandi, OftGatebandi = gatebandi.Any() ? waznKoshtar - waznGatebandi : 0,
+                    DarsadOftGatebandi = gatebandi.Any() ? percent(waznKoshtar - waznGatebandi, waznKoshtar) : 0,
+                    HazinehGatebandi = gatebandi.Sum(p => clsMath.val_double(p["tedad"]) * clsMath.val_double(p["price"]))
+                };
+            }).ToList();
+        }
     }
 }
