@@ -41,8 +41,8 @@ namespace Zalmerex.DataBaseControlers
             string where = WhereTitlesAndDates(dtSelected, azTarikh, taTarikh, "h.kh_for", parameters);
             if (users != null && users.Count > 0)
                 where += " and h.UserID in " + SqlInList(users.Select(u => u.ID), "u", parameters);
-            parameters.Add(new SqlParameter("@beronBar", (int)clsUTOrders.EnMiz.بیرون_بر));
-            parameters.Add(new SqlParameter("@hozouri", (int)clsUTOrders.EnMiz.حضوری));
+            parameters.Add(new SqlParameter("@beronBar", (object)(int)clsUTOrders.EnMiz.بیرون_بر));
+            parameters.Add(new SqlParameter("@hozouri", (object)(int)clsUTOrders.EnMiz.حضوری));
             if (salon || beronBar || hozouri)
                 where += " and (" + string.Join(" or ", new[] {
                     salon ? "(h.Miz <> @beronBar and h.Miz <> @hozouri and h.Miz > 0)" : null,
@@ -147,8 +147,8 @@ namespace Zalmerex.DataBaseControlers
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and t.Bargg in (@forosh, @bargashty)";
-            parameters.Add(new SqlParameter("@forosh", (int)bargg._FactorForosh));
-            parameters.Add(new SqlParameter("@bargashty", (int)bargg._FactorBargashty));
+            parameters.Add(new SqlParameter("@forosh", (object)(int)bargg._FactorForosh));
+            parameters.Add(new SqlParameter("@bargashty", (object)(int)bargg._FactorBargashty));
             if (codeHesab > 0) { where += " and factor.code_kf = @codeHesab"; parameters.Add(new SqlParameter("@codeHesab", codeHesab)); }
             if (codeVisitor > 0) { where += " and factor.kod_for = @codeVisitor"; parameters.Add(new SqlParameter("@codeVisitor", codeVisitor)); }
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
@@ -270,7 +270,7 @@ namespace Zalmerex.DataBaseControlers
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and factor.vo_kh = @pishForosh";
-            parameters.Add(new SqlParameter("@pishForosh", (int)EnVo_Kh.PishForosh));
+            parameters.Add(new SqlParameter("@pishForosh", (object)(int)EnVo_Kh.PishForosh));
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select h.date, factor.code_cala, a.name, sum(factor.tedad) tedad" +
                 " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
@@ -373,10 +373,10 @@ namespace Zalmerex.DataBaseControlers
                     where += " and factor.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
-            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
-            parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
-            parameters.Add(new SqlParameter("@khoroj", (int)EnVo_Kh.Khoroj));
-            parameters.Add(new SqlParameter("@khEnteghal", (int)EnVo_Kh.KhEnteghal));
+            parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@vEnteghal", (object)(int)EnVo_Kh.VEnteghal));
+            parameters.Add(new SqlParameter("@khoroj", (object)(int)EnVo_Kh.Khoroj));
+            parameters.Add(new SqlParameter("@khEnteghal", (object)(int)EnVo_Kh.KhEnteghal));
             List<Dictionary<decimal, DataRow>> periods = new List<Dictionary<decimal, DataRow>>();
             foreach (clsViewDatabase database in (databases ?? new List<clsViewDatabase>()).Take(3))
             {
@@ -513,12 +513,12 @@ namespace Zalmerex.DataBaseControlers
                 where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
             if (ListCodeKala != null && ListCodeKala.Count > 0)
                 where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
-            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
-            parameters.Add(new SqlParameter("@khoroj", (int)EnVo_Kh.Khoroj));
-            parameters.Add(new SqlParameter("@kharid", (int)bargg.kharid));
-            parameters.Add(new SqlParameter("@bkharid", (int)bargg.Bkharid));
-            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
-            parameters.Add(new SqlParameter("@bforosh", (int)bargg.BForosh));
+            parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@khoroj", (object)(int)EnVo_Kh.Khoroj));
+            parameters.Add(new SqlParameter("@kharid", (object)(int)bargg.kharid));
+            parameters.Add(new SqlParameter("@bkharid", (object)(int)bargg.Bkharid));
+            parameters.Add(new SqlParameter("@forosh", (object)(int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@bforosh", (object)(int)bargg.BForosh));
             Func<string, string, string, string> sum = (voKh, barg, value) => "sum(case when factor.vo_kh = " + voKh + " and factor.bargg = " + barg + " then " + value + " else 0 end)";
             const string tedad = "factor.tedad", mablag = "factor.tedad * factor.price - factor.takkh - factor.takkhHF";
             DataTable dt = new DataTable();
@@ -661,8 +661,8 @@ namespace Zalmerex.DataBaseControlers
                 whereKala += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
             if (ListCodeKala != null && ListCodeKala.Count > 0)
                 whereKala += " and a.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
-            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
-            parameters.Add(new SqlParameter("@bforosh", (int)bargg.BForosh));
+            parameters.Add(new SqlParameter("@forosh", (object)(int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@bforosh", (object)(int)bargg.BForosh));
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select a.code_cala CodeKala, a.name NameKala, isnull(q.TedadForosh, 0) TedadForosh, isnull(q.MablagForosh, 0) MablagForosh," +
                 " isnull(q.TedadBargasht, 0) TedadBargasht, isnull(q.MablagBargasht, 0) MablagBargasht from anbar a " + (notPresentNotForoush ? "inner" : "left") + " join" +
@@ -728,8 +728,8 @@ namespace Zalmerex.DataBaseControlers
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, "", taTarikh, "factor.kh_for", parameters) + " and factor.code_cala in " + SqlInList(kalas, "k", parameters);
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
-            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
-            parameters.Add(new SqlParameter("@bforosh", (int)bargg.BForosh));
+            parameters.Add(new SqlParameter("@forosh", (object)(int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@bforosh", (object)(int)bargg.BForosh));
             DataTable dt = new DataTable();
             if (kalas.Count > 0)
                 clsDAL._Select(ref dt, "select factor.code_cala, sum(case when factor.bargg = @forosh then factor.tedad else -factor.tedad end) tedadForosh," +
@@ -925,8 +925,8 @@ namespace Zalmerex.DataBaseControlers
                         where += " and factor.code_cala in (select ca.code_cala from tblcalaaddress ca where ca.IDLevel" + (i + 1) + "Kala in "
                             + SqlInList(levelsKala[i], "lk" + (i + 1) + "_", parameters) + ")";
             }
-            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
-            parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
+            parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@vEnteghal", (object)(int)EnVo_Kh.VEnteghal));
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select h.date Tarikh, t.Name Amaliat, factor.factor Factor, factor.code_kf CodeHesab, hs.onvan OnvanHesab, factor.code_cala CodeKala," +
                 " a.name NameKala, factor.anbar Anbar, case when factor.vo_kh in (@vorod, @vEnteghal) then factor.tedad else 0 end Vorod," +
@@ -981,8 +981,8 @@ namespace Zalmerex.DataBaseControlers
                             + SqlInList(levelsKala[i], "lk" + (i + 1) + "_", parameters) + ")";
             }
             where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
-            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
-            parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
+            parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@vEnteghal", (object)(int)EnVo_Kh.VEnteghal));
             parameters.Add(new SqlParameter("@mesahat", isMillimeter ? 1000000.0 : 10000.0));
             string fanni = "a.fanni" + (faniID > 1 && faniID <= 5 ? faniID.ToString() : "");
             string keys = "factor.code_cala, a.name, " + fanni + (bySize ? ", factor.tull, factor.arzz" : "");
@@ -996,6 +996,118 @@ namespace Zalmerex.DataBaseControlers
                 foreach (DataRow row in dt.AsEnumerable().Where(p => mojodiMode == MojodiMode.MojodiMusbat ? clsMath.val_double(p["Tedad"]) <= 0 : clsMath.val_double(p["Tedad"]) >= 0).ToList())
                     dt.Rows.Remove(row);
             return dt;
+        }
+        /// <summary>
+        /// The daily loss and slaughter summary dated azTarikh to taTarikh ("": open): the warm-weight purchases (factor rows
+        /// bargg.kharid) into the drivers' stores anbars (empty: all), the entries (vo_kh Vorod) and the slaughter
+        /// (consumption rows, ttoll Masraf) of the entry store codeAnbarVoroud (0: all), the sales (bargg.Forosh) and their
+        /// discounts, each as weight and amount; the freight charge codeAmelKerayeh and the driver's charge
+        /// codeAmelRanandeh (factoravamel; the driver's counted against the cost when bedAmelRanandeh, he is debtor) of the
+        /// day's factors; the profit (sales less discounts, purchases and charges) and the weight lost between the warm
+        /// purchase and the sale, in percent of the purchase.
+        /// </summary>
+        public List<clsViewOftAndKoshtar> selectOftAndKoshtar(string azTarikh, string taTarikh, List<int> anbars, int codeAmelRanandeh, int codeAmelKerayeh,
+            bool bedAmelRanandeh, int codeAnbarVoroud)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters);
+            string inAnbars = anbars != null && anbars.Count > 0 ? "factor.anbar in " + SqlInList(anbars, "a", parameters) : "1=1";
+            string inVoroud = codeAnbarVoroud > 0 ? "factor.anbar = @anbarVoroud" : "1=1";
+            parameters.AddRange(new[] { new SqlParameter("@anbarVoroud", codeAnbarVoroud), new SqlParameter("@kharid", (object)(int)bargg.kharid),
+                new SqlParameter("@forosh", (object)(int)bargg.Forosh), new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod), new SqlParameter("@masraf", (object)(int)EnTtoll.Masraf),
+                new SqlParameter("@amelKerayeh", codeAmelKerayeh), new SqlParameter("@amelRanandeh", codeAmelRanandeh),
+                new SqlParameter("@signRanandeh", bedAmelRanandeh ? -1 : 1) });
+            Func<string, string, string> sum = (condition, value) => "sum(case when " + condition + " then " + value + " else 0 end)";
+            string kharid = "factor.bargg = @kharid and " + inAnbars, voroud = "factor.vo_kh = @vorod and " + inVoroud,
+                koshtar = "factor.ttoll = @masraf and " + inVoroud, forosh = "factor.bargg = @forosh";
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select h.date, " + sum(kharid, "factor.tedad") + " waznKharid, " + sum(kharid, "factor.tedad * factor.price") + " priceKharid, " +
+                sum(voroud, "factor.tedad") + " waznVoroud, " + sum(voroud, "factor.tedad * factor.price") + " priceVoroud, " +
+                sum(koshtar, "factor.tedad") + " waznKoshtar, " + sum(koshtar, "factor.tedad * factor.price") + " priceKoshtar, " +
+                sum(forosh, "factor.tedad") + " waznForosh, " + sum(forosh, "factor.tedad * factor.price") + " priceForosh, " +
+                sum(forosh, "factor.takkh + factor.takkhHF") + " takhfif," +
+                " isnull((select sum(case when fa.Avamel_ID = @amelRanandeh then @signRanandeh * fa.mablagh else fa.mablagh end) from factoravamel fa" +
+                " inner join factorheader fh on fh.kh_for = fa.factor_kh_for and fh.factor = fa.factor_factor where fh.date = h.date" +
+                " and fa.Avamel_ID in (@amelKerayeh, @amelRanandeh)), 0) kerayeh" +
+                " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
+                " where " + where + " group by h.date order by h.date", pParameters: parameters.ToArray());
+            return dt.AsEnumerable().Select((p, i) =>
+            {
+                double waznKharid = clsMath.val_double(p["waznKharid"]), waznForosh = clsMath.val_double(p["waznForosh"]);
+                double priceKharid = clsMath.val_double(p["priceKharid"]), priceForosh = clsMath.val_double(p["priceForosh"]);
+                double takhfif = clsMath.val_double(p["takhfif"]), kerayeh = clsMath.val_double(p["kerayeh"]);
+                return new clsViewOftAndKoshtar
+                {
+                    Radif = i + 1, Date = clsStaticFunction.ToStringNull(p["date"]),
+                    PriceKharid = priceKharid, WaznKharidGarm = waznKharid,
+                    PriceVoroud = clsMath.val_double(p["priceVoroud"]), WaznVoroud = clsMath.val_double(p["waznVoroud"]),
+                    PriceKoshtar = clsMath.val_double(p["priceKoshtar"]), WaznKoshtar = clsMath.val_double(p["waznKoshtar"]),
+                    PriceForoush = priceForosh, WaznForoush = waznForosh, PriceTakhfif = takhfif, PriceKerayehAnam = kerayeh,
+                    Sud = priceForosh - takhfif - priceKharid - kerayeh,
+                    DarsadOft = waznKharid > 0 ? Math.Round((waznKharid - waznForosh) * 100 / waznKharid, 2) : 0
+                };
+            }).ToList();
+        }
+        /// <summary>
+        /// The general report of the cargo batches (partybar) dated azTarikh to taTarikh: one row per batch, the floating level
+        /// of the first level of its factor rows (levelafloat), with its purchase (factor rows bargg.kharid: party, driver and
+        /// his first mobile, waybill, truck, goods, crates, birds, weight, average weight, the loss on the way against the
+        /// waybill weight, unit price and cost with freight and tips, and the shortage rows bargg.Kasri as losses), its
+        /// slaughter (consumption rows, ttoll Masraf: weight, loss against the purchase, cost) and its packing (production
+        /// rows, ttoll Tolid: packs, crates, weight, loss against the slaughter, cost).
+        /// </summary>
+        public List<clsViewGozareshKoliPartybar> selectGozareshKoliPartybar(string azTarikh, string taTarikh)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and factor.ID_Level1 > 0";
+            parameters.AddRange(new[] { new SqlParameter("@kharid", (object)(int)bargg.kharid), new SqlParameter("@kasri", (object)(int)bargg.Kasri),
+                new SqlParameter("@masraf", (object)(int)EnTtoll.Masraf), new SqlParameter("@tolid", (object)(int)EnTtoll.Tolid) });
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select factor.ID_Level1, l.CodeAfloat, l.name nameLevel, factor.bargg, factor.ttoll, factor.code_kf, hs.onvan, factor.cod_rann, factor.rann," +
+                " (select top 1 m.Mobile from tel t inner join telmobile m on m.tel_Id = t.telId where t.code = factor.cod_rann) mobile, factor.barname, factor.kamun," +
+                " factor.code_cala, a.name nameKala, factor.gatee, factor.baste, factor.tedad, factor.TedadInOut, factor.price, factor.fi_ker, factor.anaam, h.WaznBarname," +
+                " factor.kh_for, factor.factor from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
+                " inner join anbar a on a.code_cala = factor.code_cala left join hesab hs on hs.code = factor.code_kf left join levelafloat l on l.IDLevelAfloat = factor.ID_Level1" +
+                " where " + where + " and (factor.bargg in (@kharid, @kasri) or factor.ttoll in (@masraf, @tolid)) order by factor.ID_Level1, h.date",
+                pParameters: parameters.ToArray());
+            Func<double, double, double> percent = (part, whole) => whole != 0 ? Math.Round(part * 100 / whole, 2) : 0;
+            return dt.AsEnumerable().GroupBy(p => clsMath.val_long(p["ID_Level1"])).Select((g, i) =>
+            {
+                List<DataRow> kharid = g.Where(p => clsMath.val_int(p["bargg"]) == (int)bargg.kharid && clsMath.val_int(p["ttoll"]) == 0).ToList();
+                List<DataRow> kasri = g.Where(p => clsMath.val_int(p["bargg"]) == (int)bargg.Kasri).ToList();
+                List<DataRow> koshtar = g.Where(p => clsMath.val_int(p["ttoll"]) == (int)EnTtoll.Masraf).ToList();
+                List<DataRow> gatebandi = g.Where(p => clsMath.val_int(p["ttoll"]) == (int)EnTtoll.Tolid).ToList();
+                DataRow first = kharid.FirstOrDefault() ?? g.First();
+                double tedad = kharid.Sum(p => clsMath.val_double(p["tedad"]));
+                double waznBarname = kharid.GroupBy(p => new { k = clsMath.val_Decimal(p["kh_for"]), f = clsMath.val_Decimal(p["factor"]) })
+                    .Sum(f => clsMath.val_double(f.First()["WaznBarname"]));
+                double hazinehKharid = kharid.Sum(p => clsMath.val_double(p["tedad"]) * clsMath.val_double(p["price"]) + clsMath.val_double(p["fi_ker"]) + clsMath.val_double(p["anaam"]));
+                double mablagKharid = kharid.Sum(p => clsMath.val_double(p["tedad"]) * clsMath.val_double(p["price"]));
+                decimal tedadInOut = kharid.Sum(p => clsMath.val_Decimal(p["TedadInOut"]));
+                double waznKoshtar = koshtar.Sum(p => clsMath.val_double(p["tedad"]));
+                double hazinehKoshtar = koshtar.Sum(p => clsMath.val_double(p["tedad"]) * clsMath.val_double(p["price"]));
+                double waznGatebandi = gatebandi.Sum(p => clsMath.val_double(p["tedad"]));
+                return new clsViewGozareshKoliPartybar
+                {
+                    Radif = i + 1, CodeCancate = clsStaticFunction.ToStringNull(first["CodeAfloat"]), NameLevel1 = clsStaticFunction.ToStringNull(first["nameLevel"]),
+                    Codekf = clsMath.val_Decimal(first["code_kf"]), CodekfOnvan = clsStaticFunction.ToStringNull(first["onvan"]),
+                    CodeRannadeh = clsMath.val_Decimal(first["cod_rann"]), NameRannadeh = clsStaticFunction.ToStringNull(first["rann"]),
+                    MobileRannadeh = clsStaticFunction.ToStringNull(first["mobile"]), Barname = clsMath.val_Decimal(first["barname"]),
+                    Kamun = clsStaticFunction.ToStringNull(first["kamun"]), Mabda = "", CodeKala = clsMath.val_Decimal(first["code_cala"]),
+                    NameKala = clsStaticFunction.ToStringNull(first["nameKala"]), Gate = kharid.Sum(p => clsMath.val_double(p["gatee"])),
+                    Baste = kharid.Sum(p => clsMath.val_Decimal(p["baste"])), Tedad = tedad, TedadInOut = tedadInOut,
+                    AvgWazn = tedadInOut != 0 ? Math.Round(tedad / clsMath.val_double(tedadInOut), 3) : 0,
+                    OftRah = waznBarname > 0 ? waznBarname - tedad : 0, DarsadOftRah = waznBarname > 0 ? percent(waznBarname - tedad, waznBarname) : 0,
+                    PriceVahedKharid = tedad != 0 ? mablagKharid / tedad : 0, PriceVahedBahaKharid = tedad != 0 ? hazinehKharid / tedad : 0, HazinehKharid = hazinehKharid,
+                    TedadTalafatKharid = kasri.Sum(p => clsMath.val_Decimal(p["TedadInOut"])), WaznTalafatKharid = kasri.Sum(p => clsMath.val_double(p["tedad"])),
+                    WaznKoshtar = waznKoshtar, OftKoshtar = koshtar.Any() ? tedad - waznKoshtar : 0, DarsadOftKoshtar = koshtar.Any() ? percent(tedad - waznKoshtar, tedad) : 0,
+                    PriceVahedBahaKoshtar = waznKoshtar != 0 ? hazinehKoshtar / waznKoshtar : 0, HazinehKoshtar = hazinehKoshtar,
+                    SendBasteBandi = gatebandi.Sum(p => clsMath.val_double(p["baste"])), SendGateBandi = gatebandi.Sum(p => clsMath.val_double(p["gatee"])),
+                    JamWaznGatebandi = waznGatebandi, OftGatebandi = gatebandi.Any() ? waznKoshtar - waznGatebandi : 0,
+                    DarsadOftGatebandi = gatebandi.Any() ? percent(waznKoshtar - waznGatebandi, waznKoshtar) : 0,
+                    HazinehGatebandi = gatebandi.Sum(p => clsMath.val_double(p["tedad"]) * clsMath.val_double(p["price"]))
+                };
+            }).ToList();
         }
     }
 }

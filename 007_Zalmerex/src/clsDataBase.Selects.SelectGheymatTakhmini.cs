@@ -24,7 +24,7 @@ namespace Zalmerex
                     " from factor inner join factorheader rooz on factor.kh_for = rooz.kh_for and factor.factor = rooz.factor" +
                     " inner join title t on t.Code = factor.kh_for inner join anbar a on a.code_cala = factor.code_cala" +
                     " where t.Ttoll = @tolid and " + sqlAz + " and " + sqlTa + " group by factor.code_cala, a.name order by factor.code_cala",
-                    pParameters: new[] { new SqlParameter("@tolid", (int)EnTtoll.Tolid) });
+                    pParameters: new[] { new SqlParameter("@tolid", (object)(int)EnTtoll.Tolid) });
                 foreach (DataColumn column in dt.Columns)
                     column.ReadOnly = false;
             }
