@@ -18,7 +18,7 @@ namespace Zalmerex.Utilities
         موبايل = 10,
         کد_تعرفه = 11,
         EnTypeTelTarafHesab = 12,
-        Hagig = 13,
+        Hagig = حقيقي,
         None = non,
     }
 }
