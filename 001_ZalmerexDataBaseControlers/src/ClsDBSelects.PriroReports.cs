@@ -29,6 +29,49 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
+        /// The condition that the factor rows move stock: an entry or exit (vo_kh Vorod, VEnteghal, Khoroj, KhEnteghal).
+        /// </summary>
+        static string WhereStockMovement(List<SqlParameter> parameters)
+        {
+            return " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+        }
+
+        /// <summary>
+        /// The conditions on the factor rows' floating levels: the IDs ListIDLevel1..3 (null or empty: all).
+        /// </summary>
+        static string WhereLevelIDs(List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, List<SqlParameter> parameters)
+        {
+            string where = "";
+            List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
+            for (int i = 0; i < levels.Length; i++)
+                if (levels[i] != null && levels[i].Count > 0)
+                    where += " and factor.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
+            return where;
+        }
+
+        /// <summary>
+        /// The conditions on the factor rows' floating levels chosen in vLevelAfloat1..3 (none chosen: all) and on the goods
+        /// levels of ViewUCLevelKala (table tblcalaaddress; null or a level without choice: all).
+        /// </summary>
+        static string WhereLevels(ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, ClsViewUCLevelKala ViewUCLevelKala,
+            List<SqlParameter> parameters)
+        {
+            List<long>[] ids = new[] { vLevelAfloat1, vLevelAfloat2, vLevelAfloat3 }
+                .Select(v => v != null && v.IDLevelAfloat > 0 ? new List<long> { v.IDLevelAfloat } : null).ToArray();
+            string where = WhereLevelIDs(ids[0], ids[1], ids[2], parameters);
+            if (ViewUCLevelKala != null)
+            {
+                List<int>[] levelsKala = { ViewUCLevelKala.ListIDLevel1Kala, ViewUCLevelKala.ListIDLevel2Kala, ViewUCLevelKala.ListIDLevel3Kala,
+                                           ViewUCLevelKala.ListIDLevel4Kala, ViewUCLevelKala.ListIDLevel5Kala };
+                for (int i = 0; i < levelsKala.Length; i++)
+                    if (levelsKala[i].Count > 0)
+                        where += " and factor.code_cala in (select ca.code_cala from tblcalaaddress ca where ca.IDLevel" + (i + 1) + "Kala in "
+                            + SqlInList(levelsKala[i], "lk" + (i + 1) + "_", parameters) + ")";
+            }
+            return where;
+        }
+
+        /// <summary>
         /// Each sales factor with its net amount (rows less row and footer discounts) and its service type, which the
         /// factor's table number (Miz) gives: clsUTOrders.EnMiz.بیرون_بر (0) take-away, حضوری (255) in person, any
         /// other table number the hall. Only the checked service types are listed (none checked: all); the users
@@ -194,6 +237,7 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+
         /// <summary>
         /// The movement of each goods up to taTarikh ("": open) in the store codeAnbar (0: all), of the operations of
         /// dtSelected (column code; empty: all) and the SQL condition expLevelAfloat (empty: none), by the kind of each
@@ -211,7 +255,7 @@ namespace Zalmerex.DataBaseControlers
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
-            where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+            where += WhereStockMovement(parameters);
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select factor.code_cala, a.name, a.fanni, factor.vo_kh, factor.bargg, factor.ttoll, sum(factor.tedad) tedad" +
                 " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
@@ -259,6 +303,7 @@ namespace Zalmerex.DataBaseControlers
                 return row;
             }).ToList();
         }
+
         /// <summary>
         /// The pre-sales (factor rows vo_kh PishForosh) dated azTarikh to taTarikh, by day and goods, against the stock of
         /// the goods up to taTarikhMojoudi (ClsDBMojodiKala.DtSelectMojodi with the stock options and, with
@@ -309,6 +354,7 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+
         /// <summary>
         /// The stock of each goods azCodeKala to taCodeKala (0: open) up to taTarikh in the stores codeAnbar1..3 (0: not
         /// used) by the stock options, the sales orders still open (pre-sales less their deliveries and cancellings,
@@ -346,6 +392,7 @@ namespace Zalmerex.DataBaseControlers
                 return row;
             }).ToList();
         }
+
         /// <summary>
         /// The entries, exits and balance of each goods in each of up to three financial periods (the databases of
         /// databases, in their order): the factor rows dated azTarikh to taTarikh ("": open), of the operations of
@@ -367,10 +414,7 @@ namespace Zalmerex.DataBaseControlers
                 where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
             if (ListCodeKala != null && ListCodeKala.Count > 0)
                 where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
-            List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
-            for (int i = 0; i < levels.Length; i++)
-                if (levels[i] != null && levels[i].Count > 0)
-                    where += " and factor.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
+            where += WhereLevelIDs(ListIDLevel1, ListIDLevel2, ListIDLevel3, parameters);
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
             parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
@@ -408,6 +452,7 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+
         /// <summary>
         /// The stock of each goods in each store up to darTarikh ("": open): the groups and goods (empty: all), the store
         /// codeAnbar (0: all), the floating levels vLevelAfloat1..3, the stock options and titles of objMojodi, split by the
@@ -431,6 +476,7 @@ namespace Zalmerex.DataBaseControlers
                     dt.Rows.Remove(row);
             return dt;
         }
+
         /// <summary>
         /// The stock of each goods of the store codeAnbar (0: all), the group codeGoruh (0: all) and the codes azCode to
         /// taCode (0: open) up to tarikh, by the stock options of objMojodi and the floating levels, with the goods' sale,
@@ -498,6 +544,7 @@ namespace Zalmerex.DataBaseControlers
                 dt.Rows.Remove(row);
             return dt;
         }
+
         /// <summary>
         /// The purchase and sales summary of each goods of the groups and goods (empty: all): the quantity and amount of
         /// its purchases, purchase returns, sales (less their discounts) and sales returns by the rows' kind
@@ -554,6 +601,7 @@ namespace Zalmerex.DataBaseControlers
             }
             return dt;
         }
+
         /// <summary>
         /// The advanced stock report: the stock up to taTarikh of the groups, goods and store codeAnbar (empty or 0: all) by
         /// the stock options and titles, split by the goods levels of ViewUCWithLevelKala, the serial, the floating levels
@@ -603,7 +651,7 @@ namespace Zalmerex.DataBaseControlers
                 where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
-            where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+            where += WhereStockMovement(parameters);
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select h.date, factor.factor, t.Name, t.Tasir, a.fanni, factor.bargg, factor.code_kf, factor.code_cala, factor.ID_Level1, factor.ID_Level2," +
                 " factor.ID_Level3, factor.tedad, factor.price, factor.vo_kh, factor.amat from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
@@ -633,6 +681,7 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+
         /// <summary>
         /// The gross profit of each goods sold: the sales (bargg.Forosh) and sales returns (BForosh) of the factor rows of the
         /// groups, goods, store, party, operation khFor, factors azFactor to taFactor, dates azTarikh to taTarikh (empty or
@@ -652,10 +701,7 @@ namespace Zalmerex.DataBaseControlers
             if (azFactor > 0) add("factor.factor >= @azFactor", "@azFactor", azFactor);
             if (taFactor > 0) add("factor.factor <= @taFactor", "@taFactor", taFactor);
             if (khFor != 0) add("factor.kh_for = @khFor", "@khFor", khFor);
-            ViewLevelAfloat[] levels = { vLevelAfloat1, vLevelAfloat2, vLevelAfloat3 };
-            for (int i = 0; i < levels.Length; i++)
-                if (levels[i] != null && levels[i].IDLevelAfloat > 0)
-                    add("factor.ID_Level" + (i + 1) + " = @level" + i, "@level" + i, levels[i].IDLevelAfloat);
+            where += WhereLevels(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, null, parameters);
             string whereKala = " 1=1 ";
             if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
                 whereKala += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
@@ -691,6 +737,7 @@ namespace Zalmerex.DataBaseControlers
             }
             return dt;
         }
+
         /// <summary>
         /// The serials of the goods codeKala in stock (DtSelectMojodi with the serial split and the program's stock
         /// settings) in the store codeAnbar (0: all) up to taTarikh ("": open), with their quantity (columns seri, tedad).
@@ -703,6 +750,7 @@ namespace Zalmerex.DataBaseControlers
                 new List<int>(), new List<int>(), codeAnbar, taTarikh ?? "", null, null, null, null, null);
             return dt;
         }
+
         /// <summary>
         /// The value of the stock of the groups, goods, goods levels, serial and store (empty or 0: all) at tarikh by the
         /// stock options and titles of objMojodi and the floating levels, at the price mode priceMode, split by serial and
@@ -738,6 +786,7 @@ namespace Zalmerex.DataBaseControlers
                     " where " + where + " and factor.bargg in (@forosh, @bforosh) group by factor.code_cala", pParameters: parameters.ToArray());
             return dt.AsEnumerable().ToDictionary(p => clsMath.val_Decimal(p["code_cala"]));
         }
+
         /// <summary>
         /// The value card of the goods codeKala (0: all goods) in the store codeAnbar (0: all) up to taTarikh ("": open) for
         /// the floating levels ListIDLevel1..3 (empty: all): the entries and exits row by row in date order, each entry at
@@ -752,11 +801,8 @@ namespace Zalmerex.DataBaseControlers
             string where = WhereTitlesAndDates(null, "", taTarikh, "factor.kh_for", parameters);
             if (codeKala > 0) { where += " and factor.code_cala = @codeKala"; parameters.Add(new SqlParameter("@codeKala", codeKala)); }
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
-            List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
-            for (int i = 0; i < levels.Length; i++)
-                if (levels[i] != null && levels[i].Count > 0)
-                    where += " and factor.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
-            where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+            where += WhereLevelIDs(ListIDLevel1, ListIDLevel2, ListIDLevel3, parameters);
+            where += WhereStockMovement(parameters);
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select factor.recIndex, h.RowIndex, h.date, factor.code_cala, a.name, factor.vo_kh, factor.tedad, factor.price" +
                 " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
@@ -792,6 +838,7 @@ namespace Zalmerex.DataBaseControlers
             }
             return card;
         }
+
         /// <summary>
         /// The seasonal tax list: the sales (typeFasli Sood: factor rows bargg.Forosh, returns BForosh) or purchases (Zarar:
         /// kharid, returns Bkharid) dated azTarikh to taTarikh ("": open) of each party with its tax identity (table tel:
@@ -840,6 +887,7 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+
         /// <summary>
         /// The factor rows of the consignments (the floating level of the first level list, joined to levelafloat) for the
         /// consignment reports: of the party codeHesab, the title kinds bargs (title.Bargg; empty: all), the operations of
@@ -857,10 +905,7 @@ namespace Zalmerex.DataBaseControlers
             if (codeKalaOrGroup > 0) { where += " and (factor.code_cala = @codeKala or a.type_code = @codeKala)"; parameters.Add(new SqlParameter("@codeKala", codeKalaOrGroup)); }
             if (bargs != null && bargs.Count > 0)
                 where += " and t.Bargg in " + SqlInList(bargs, "b", parameters);
-            List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
-            for (int i = 0; i < levels.Length; i++)
-                if (levels[i] != null && levels[i].Count > 0)
-                    where += " and factor.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
+            where += WhereLevelIDs(ListIDLevel1, ListIDLevel2, ListIDLevel3, parameters);
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select h.date, factor.factor, factor.kh_for, factor.code_kf, hs.onvan, factor.anbar, s.Nn_anb nameAnbar, factor.code_cala," +
                 " a.name nameCala, a.fanni, factor.baste, factor.tedad, factor.price, factor.vo_kh, factor.barname, factor.kamun, factor.fi_ker, factor.anaam," +
@@ -870,6 +915,7 @@ namespace Zalmerex.DataBaseControlers
                 " where " + where + " order by h.date, factor.kh_for, factor.factor", pParameters: parameters.ToArray());
             return dt.AsEnumerable().ToList();
         }
+
         /// <summary>
         /// The drivers (factor.rann) written in factors, each once and in order of name, numbered from 1 in Radif; N_factor
         /// (the N_factor of their operations) limits them to the factors of those operations, empty: all (as SelectBarbari).
@@ -912,19 +958,7 @@ namespace Zalmerex.DataBaseControlers
             if (gotr > 0) add("factor.gotr = @gotr", "@gotr", gotr);
             if (currencyUnitID > 0) add("a.CurrencyUnitsID = @currencyUnitID", "@currencyUnitID", currencyUnitID);
             if (!kalaKhadamati) where += " and isnull(a.khdm, 0) = 0";
-            ViewLevelAfloat[] levels = { vLevelAfloat1, vLevelAfloat2, vLevelAfloat3 };
-            for (int i = 0; i < levels.Length; i++)
-                if (levels[i] != null && levels[i].IDLevelAfloat > 0)
-                    add("factor.ID_Level" + (i + 1) + " = @level" + i, "@level" + i, levels[i].IDLevelAfloat);
-            if (ViewUCLevelKala != null)
-            {
-                List<int>[] levelsKala = { ViewUCLevelKala.ListIDLevel1Kala, ViewUCLevelKala.ListIDLevel2Kala, ViewUCLevelKala.ListIDLevel3Kala,
-                                           ViewUCLevelKala.ListIDLevel4Kala, ViewUCLevelKala.ListIDLevel5Kala };
-                for (int i = 0; i < levelsKala.Length; i++)
-                    if (levelsKala[i].Count > 0)
-                        where += " and factor.code_cala in (select ca.code_cala from tblcalaaddress ca where ca.IDLevel" + (i + 1) + "Kala in "
-                            + SqlInList(levelsKala[i], "lk" + (i + 1) + "_", parameters) + ")";
-            }
+            where += WhereLevels(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ViewUCLevelKala, parameters);
             parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
             parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
             DataTable dt = new DataTable();
@@ -946,6 +980,7 @@ namespace Zalmerex.DataBaseControlers
             }
             return dt;
         }
+
         /// <summary>
         /// The stone stock of the groups, goods, goods levels (tblcalaaddress), store anbar and floating levels (empty or 0:
         /// all) by goods or, with bySize, by goods and size (factor.tull, factor.arzz; tull and arzz above 0 keep that
@@ -967,20 +1002,8 @@ namespace Zalmerex.DataBaseControlers
                 where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
             if (ListCodeKala != null && ListCodeKala.Count > 0)
                 where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
-            ViewLevelAfloat[] levels = { vLevelAfloat1, vLevelAfloat2, vLevelAfloat3 };
-            for (int i = 0; i < levels.Length; i++)
-                if (levels[i] != null && levels[i].IDLevelAfloat > 0)
-                    add("factor.ID_Level" + (i + 1) + " = @level" + i, "@level" + i, levels[i].IDLevelAfloat);
-            if (ViewUCLevelKala != null)
-            {
-                List<int>[] levelsKala = { ViewUCLevelKala.ListIDLevel1Kala, ViewUCLevelKala.ListIDLevel2Kala, ViewUCLevelKala.ListIDLevel3Kala,
-                                           ViewUCLevelKala.ListIDLevel4Kala, ViewUCLevelKala.ListIDLevel5Kala };
-                for (int i = 0; i < levelsKala.Length; i++)
-                    if (levelsKala[i].Count > 0)
-                        where += " and factor.code_cala in (select ca.code_cala from tblcalaaddress ca where ca.IDLevel" + (i + 1) + "Kala in "
-                            + SqlInList(levelsKala[i], "lk" + (i + 1) + "_", parameters) + ")";
-            }
-            where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+            where += WhereLevels(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ViewUCLevelKala, parameters);
+            where += WhereStockMovement(parameters);
             parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
             parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
             parameters.Add(new SqlParameter("@mesahat", isMillimeter ? 1000000.0 : 10000.0));
@@ -997,6 +1020,7 @@ namespace Zalmerex.DataBaseControlers
                     dt.Rows.Remove(row);
             return dt;
         }
+
         /// <summary>
         /// The sales factors of the summary (KholaseForoushFactors: operations ListCodeTitle, party, dates, users, floating
         /// levels) one row each, with their header (date, factorRooz, user), first voucher, party, amount, tax, increasing
@@ -1035,6 +1059,7 @@ namespace Zalmerex.DataBaseControlers
                 pParameters: parameters.ToArray());
             return dt;
         }
+
         /// <summary>
         /// The daily loss and slaughter summary dated azTarikh to taTarikh ("": open): the warm-weight purchases (factor rows
         /// bargg.kharid) into the drivers' stores anbars (empty: all), the entries (vo_kh Vorod) and the slaughter
@@ -1086,6 +1111,7 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+
         /// <summary>
         /// The general report of the cargo batches (partybar) dated azTarikh to taTarikh: one row per batch, the floating level
         /// of the first level of its factor rows (levelafloat), with its purchase (factor rows bargg.kharid: party, driver and
