@@ -18,13 +18,14 @@ namespace Zalmerex.DataBaseControlers
         /// An invoice never sent stays only when CurrentGovTaxSubject is None; a sent one only when the
         /// subject of its last sending is in ListGovTaxSubject (empty: any), its state is
         /// EGovTaxFactorStateFilter (None: any), and, without WithSendSuccess, it was not accepted.
+        /// Without OnlyLastSending a sent invoice comes once for each of its sendings.
         /// With DoNotSendRowsWithoutPriceAndID set, item rows without a price or a tax stuff id are left out.
         /// Not filled, as nothing here holds them: Inno, Tins, Billid, and of a payment pmt and the card fields.
         /// </summary>
         public void ViewReportTaxToList(ref List<ViewHeadreSendInvoiceToGovTax> ListHeader, ref List<ViewBodySendInvoiceToGovTax> ListBody,
             ref List<PaymentDto> ListPayment, EnGovTaxFactorState EGovTaxFactorStateFilter, List<int> ListGovTaxSubject,
             string AzTarikh, string TaTarikh, decimal CodeHesab, List<ViewFactorAmaliat> ListViewFactorAmaliat, List<decimal> ListTitilCodeTax,
-            bool WithSendSuccess, EnGovTaxSubject CurrentGovTaxSubject, EnDoNotSendRowsInGovTax DoNotSendRowsWithoutPriceAndID)
+            bool WithSendSuccess, EnGovTaxSubject CurrentGovTaxSubject, EnDoNotSendRowsInGovTax DoNotSendRowsWithoutPriceAndID, bool OnlyLastSending = true)
         {
             ListHeader = new List<ViewHeadreSendInvoiceToGovTax>();
             ListBody = new List<ViewBodySendInvoiceToGovTax>();
@@ -52,6 +53,15 @@ namespace Zalmerex.DataBaseControlers
                         }).ToList();
             if (byChoice)
                 rows = rows.Where(r => chosen.Any(p => p.kh_for == r.h.kh_for && p.factor == r.h.factor)).ToList();
+            if (!OnlyLastSending)
+            {
+                List<decimal?> sentKhFors = rows.Where(r => r.g != null).Select(r => (decimal?)r.h.kh_for).Distinct().ToList();
+                List<decimal?> sentFactors = rows.Where(r => r.g != null).Select(r => (decimal?)r.h.factor).Distinct().ToList();
+                var sendings = db.factorheadergovtaxes.Where(x => sentKhFors.Contains(x.kh_for) && sentFactors.Contains(x.factor)).OrderBy(x => x.ID).ToList()
+                    .ToLookup(x => new { kh_for = x.kh_for ?? 0, factor = x.factor ?? 0 });
+                rows = rows.SelectMany(r => r.g == null ? new[] { r } : sendings[new { r.h.kh_for, r.h.factor }]
+                    .Select(x => new { r.h, r.TitleName, g = x, r.code_kf, r.currency }).ToArray()).ToList();
+            }
             string success = EnGovTaxTaxBillStatus.SUCCESS.ToString();
             List<int> subjects = ListGovTaxSubject ?? new List<int>();
             rows = rows.Where(r => r.g == null ? CurrentGovTaxSubject == EnGovTaxSubject.None

@@ -76,7 +76,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
 
         /// <summary>
         /// Lists the invoices of the panel's filters under the checked subject filter, with the
-        /// bill status filter (all, not sent or sent) and, when asked, only each invoice's last state.
+        /// bill status filter (all, not sent or sent) and, with the last-state box, only each invoice's last sending.
         /// </summary>
         void fetch(bool IsLoad)
         {
@@ -89,7 +89,7 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
             EnGovTaxSubject ECurrentSubject = GetCurrentSubject();
             List<int> ListSubject = ECurrentSubject == EnGovTaxSubject.None ? new List<int>() : new List<int> { ECurrentSubject.val_intEnum() };
             new clsDBTaxStuff().ViewReportTaxToList(ref LstHeader, ref ListBodyDto, ref LstPaymentDtos, EnGovTaxFactorState.None, ListSubject,
-                AzTarikh, TaTarikh, CodeHesab, ListViewFactorAmaliat, ListTitilCodeTax, !RBtnBillStatusFailed.Checked, ECurrentSubject, DoNotSendRows);
+                AzTarikh, TaTarikh, CodeHesab, ListViewFactorAmaliat, ListTitilCodeTax, !RBtnBillStatusFailed.Checked, ECurrentSubject, DoNotSendRows, ChBoxLastState.Checked);
             if (RBtnBillStatusSuccess.Checked)
                 LstHeader = LstHeader.Where(z => z.TaxBillStatus.GetEnGovTaxTaxBillStatus() == EnGovTaxTaxBillStatus.SUCCESS).ToList();
             if (ECurrentSubject == EnGovTaxSubject.None)
