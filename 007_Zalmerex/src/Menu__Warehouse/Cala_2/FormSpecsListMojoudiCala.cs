@@ -115,7 +115,7 @@ namespace Zalmerex.Menu__Warehouse.Cala_2
             AzTarikhVM = AzTarikh;
             TaTarikhVM = TaTarikh;
             CodeAnbarVM = CodeAnbar;
-            nameAnbarVM = nameAnbar;
+            nameAnbarVM = NameAnbar;
             // The group and item lists are passed by reference, not copied, so later Leave
             // handlers that clear or replace them act on the same list objects the open form got.
             ListCodeGorouhKalaVM = ListCodeGorouhKala;
@@ -125,7 +125,7 @@ namespace Zalmerex.Menu__Warehouse.Cala_2
             ViewUCLevelKalaVM = ViewUCLevelKala;
             ViewUCWithLevelKalaVM = ViewUCWithLevelKala;
             CodeHesabVM = (long)CodeHesab;
-            nameHesabVM = nameHesab;
+            nameHesabVM = NameHesab;
             TitleLevelAfloat_FirstVM = TitleLevelAfloat_First;
             GetExpLevelAfloat_FirstVM = GetExpLevelAfloat_First;
             vLevelAfloat1VM = vLevelAfloat1;

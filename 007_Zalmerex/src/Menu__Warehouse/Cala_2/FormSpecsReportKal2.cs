@@ -41,7 +41,7 @@ namespace Zalmerex.Menu__Warehouse.Cala_2
             Program.MainForm.clsNewRightPanelObject.expansionButtonAction(true);
 
             openingForm = new Browse_report_Kal2(ESetrr, CurrentUsers, AzTarikh, TaTarikh, ListCodeGorouhKala,
-                NameGorouhKala, ListCodeKala, NameKala, CodeAnbar, nameAnbar, CodeHesab, nameHesab, TitleLevelAfloat_First,
+                NameGorouhKala, ListCodeKala, NameKala, CodeAnbar, NameAnbar, CodeHesab, NameHesab, TitleLevelAfloat_First,
                 GetExpLevelAfloat_First, ViewUCLevelKala, ViewUCWithLevelKala);
 
             openingForm.WindowState = System.Windows.Forms.FormWindowState.Normal;

@@ -58,7 +58,7 @@ namespace Zalmerex.Menu__Warehouse.list_3faresh
                 ListCodeGorouhKala, NameGorouhKala,
                 ListCodeKala, NameKala,
                 ViewUCLevelKala,
-                CodeAnbar, nameAnbar,
+                CodeAnbar, NameAnbar,
                 ESetrr,
                 GetExpLevelAfloat_First, TitleLevelAfloat_First,
                 EMandeh3faresh,
@@ -79,7 +79,7 @@ namespace Zalmerex.Menu__Warehouse.list_3faresh
                 ListCodeGorouhKala, NameGorouhKala,
                 ListCodeKala, NameKala,
                 ViewUCLevelKala,
-                CodeAnbar, nameAnbar,
+                CodeAnbar, NameAnbar,
                 TitleLevelAfloat_First, GetExpLevelAfloat_First,
                 ListIDLevel1_First, ListIDLevel2_First, ListIDLevel3_First,
                 ShowLevel1_First, ShowLevel2_First, ShowLevel3_First,
@@ -216,7 +216,7 @@ namespace Zalmerex.Menu__Warehouse.list_3faresh
                 objSelects.selectAnbar(CurrentUsers, ref CodeAn, ref NmAn, FormState.dataIsReady);
             }
             CodeAnbar = CodeAn;
-            nameAnbar = NmAn;
+            NameAnbar = NmAn;
         }
         private void DoubleTextEdit_CodeKala_Leave(object sender, EventArgs e)
         {
