@@ -70,11 +70,11 @@ namespace Zalmerex.DataBaseControlers
             string fh = KholaseForoushFactors(sales, CodeHesab, azTarikh, taTarikh, ListCodeTitle, ListUserID, ActiveUserID, chekHid, iSActiveDecimalAmount,
                 ListIDLevel1, ListIDLevel2, ListIDLevel3, IDSubstation, parameters);
             parameters.AddRange(KholaseForoushTypes(sales));
-            parameters.AddRange(new[] { new SqlParameter("@service", (int)EnTypeCodeHesab.ServiceFactorForush),
-                new SqlParameter("@peyk", (int)EnTypeCodeHesab.PeykFactorForush), new SqlParameter("@round1", (int)EnTypeCodeHesab.RoundHesabFactorForush),
-                new SqlParameter("@round2", (int)EnTypeCodeHesab.RoundNomHesabFactorForush),
-                new SqlParameter("@club", (int)EnTypeCodeHesab.استفاده_از_امتیاز_باشگاه_مورد_بدهی),
-                new SqlParameter("@tasviyePeyk", (int)EnSanadType.سند_تسویه_پیک) });
+            parameters.AddRange(new[] { new SqlParameter("@service", (object)(int)EnTypeCodeHesab.ServiceFactorForush),
+                new SqlParameter("@peyk", (object)(int)EnTypeCodeHesab.PeykFactorForush), new SqlParameter("@round1", (object)(int)EnTypeCodeHesab.RoundHesabFactorForush),
+                new SqlParameter("@round2", (object)(int)EnTypeCodeHesab.RoundNomHesabFactorForush),
+                new SqlParameter("@club", (object)(int)EnTypeCodeHesab.استفاده_از_امتیاز_باشگاه_مورد_بدهی),
+                new SqlParameter("@tasviyePeyk", (object)(int)EnSanadType.سند_تسویه_پیک) });
             string settlement = SqlInList(new clsUTRooz().GetESanadTypeVistorParcel(), "ts", parameters);
             string query = fh + "select fh.*, isnull(av.kahandeh, 0) kahandeh, isnull(av.afzayandeh, 0) afzayandeh, isnull(ro.san_no, 0) san_no," +
                 " isnull(ro.nagh, 0) nagh, isnull(ro.chek, 0) chek, isnull(ro.takh, 0) takh, isnull(ro.pos, 0) pos, isnull(ro.bon, 0) bon, isnull(ro.club, 0) club," +

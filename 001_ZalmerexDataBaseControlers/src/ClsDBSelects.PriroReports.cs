@@ -29,6 +29,49 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
+        /// The condition that the factor rows move stock: an entry or exit (vo_kh Vorod, VEnteghal, Khoroj, KhEnteghal).
+        /// </summary>
+        static string WhereStockMovement(List<SqlParameter> parameters)
+        {
+            return " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+        }
+
+        /// <summary>
+        /// The conditions on the factor rows' floating levels: the IDs ListIDLevel1..3 (null or empty: all).
+        /// </summary>
+        static string WhereLevelIDs(List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, List<SqlParameter> parameters)
+        {
+            string where = "";
+            List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
+            for (int i = 0; i < levels.Length; i++)
+                if (levels[i] != null && levels[i].Count > 0)
+                    where += " and factor.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
+            return where;
+        }
+
+        /// <summary>
+        /// The conditions on the factor rows' floating levels chosen in vLevelAfloat1..3 (none chosen: all) and on the goods
+        /// levels of ViewUCLevelKala (table tblcalaaddress; null or a level without choice: all).
+        /// </summary>
+        static string WhereLevels(ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, ClsViewUCLevelKala ViewUCLevelKala,
+            List<SqlParameter> parameters)
+        {
+            List<long>[] ids = new[] { vLevelAfloat1, vLevelAfloat2, vLevelAfloat3 }
+                .Select(v => v != null && v.IDLevelAfloat > 0 ? new List<long> { v.IDLevelAfloat } : null).ToArray();
+            string where = WhereLevelIDs(ids[0], ids[1], ids[2], parameters);
+            if (ViewUCLevelKala != null)
+            {
+                List<int>[] levelsKala = { ViewUCLevelKala.ListIDLevel1Kala, ViewUCLevelKala.ListIDLevel2Kala, ViewUCLevelKala.ListIDLevel3Kala,
+                                           ViewUCLevelKala.ListIDLevel4Kala, ViewUCLevelKala.ListIDLevel5Kala };
+                for (int i = 0; i < levelsKala.Length; i++)
+                    if (levelsKala[i].Count > 0)
+                        where += " and factor.code_cala in (select ca.code_cala from tblcalaaddress ca where ca.IDLevel" + (i + 1) + "Kala in "
+                            + SqlInList(levelsKala[i], "lk" + (i + 1) + "_", parameters) + ")";
+            }
+            return where;
+        }
+
+        /// <summary>
         /// Each sales factor with its net amount (rows less row and footer discounts) and its service type, which the
         /// factor's table number (Miz) gives: clsUTOrders.EnMiz.بیرون_بر (0) take-away, حضوری (255) in person, any
         /// other table number the hall. Only the checked service types are listed (none checked: all); the users
@@ -41,8 +84,8 @@ namespace Zalmerex.DataBaseControlers
             string where = WhereTitlesAndDates(dtSelected, azTarikh, taTarikh, "h.kh_for", parameters);
             if (users != null && users.Count > 0)
                 where += " and h.UserID in " + SqlInList(users.Select(u => u.ID), "u", parameters);
-            parameters.Add(new SqlParameter("@beronBar", (int)clsUTOrders.EnMiz.بیرون_بر));
-            parameters.Add(new SqlParameter("@hozouri", (int)clsUTOrders.EnMiz.حضوری));
+            parameters.Add(new SqlParameter("@beronBar", (object)(int)clsUTOrders.EnMiz.بیرون_بر));
+            parameters.Add(new SqlParameter("@hozouri", (object)(int)clsUTOrders.EnMiz.حضوری));
             if (salon || beronBar || hozouri)
                 where += " and (" + string.Join(" or ", new[] {
                     salon ? "(h.Miz <> @beronBar and h.Miz <> @hozouri and h.Miz > 0)" : null,
@@ -147,8 +190,8 @@ namespace Zalmerex.DataBaseControlers
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and t.Bargg in (@forosh, @bargashty)";
-            parameters.Add(new SqlParameter("@forosh", (int)bargg._FactorForosh));
-            parameters.Add(new SqlParameter("@bargashty", (int)bargg._FactorBargashty));
+            parameters.Add(new SqlParameter("@forosh", (object)(int)bargg._FactorForosh));
+            parameters.Add(new SqlParameter("@bargashty", (object)(int)bargg._FactorBargashty));
             if (codeHesab > 0) { where += " and factor.code_kf = @codeHesab"; parameters.Add(new SqlParameter("@codeHesab", codeHesab)); }
             if (codeVisitor > 0) { where += " and factor.kod_for = @codeVisitor"; parameters.Add(new SqlParameter("@codeVisitor", codeVisitor)); }
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
@@ -194,6 +237,7 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+
         /// <summary>
         /// The movement of each goods up to taTarikh ("": open) in the store codeAnbar (0: all), of the operations of
         /// dtSelected (column code; empty: all) and the SQL condition expLevelAfloat (empty: none), by the kind of each
@@ -211,7 +255,7 @@ namespace Zalmerex.DataBaseControlers
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
-            where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+            where += WhereStockMovement(parameters);
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select factor.code_cala, a.name, a.fanni, factor.vo_kh, factor.bargg, factor.ttoll, sum(factor.tedad) tedad" +
                 " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
@@ -259,6 +303,7 @@ namespace Zalmerex.DataBaseControlers
                 return row;
             }).ToList();
         }
+
         /// <summary>
         /// The pre-sales (factor rows vo_kh PishForosh) dated azTarikh to taTarikh, by day and goods, against the stock of
         /// the goods up to taTarikhMojoudi (ClsDBMojodiKala.DtSelectMojodi with the stock options and, with
@@ -270,7 +315,7 @@ namespace Zalmerex.DataBaseControlers
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and factor.vo_kh = @pishForosh";
-            parameters.Add(new SqlParameter("@pishForosh", (int)EnVo_Kh.PishForosh));
+            parameters.Add(new SqlParameter("@pishForosh", (object)(int)EnVo_Kh.PishForosh));
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select h.date, factor.code_cala, a.name, sum(factor.tedad) tedad" +
                 " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
@@ -309,6 +354,7 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+
         /// <summary>
         /// The stock of each goods azCodeKala to taCodeKala (0: open) up to taTarikh in the stores codeAnbar1..3 (0: not
         /// used) by the stock options, the sales orders still open (pre-sales less their deliveries and cancellings,
@@ -346,6 +392,7 @@ namespace Zalmerex.DataBaseControlers
                 return row;
             }).ToList();
         }
+
         /// <summary>
         /// The entries, exits and balance of each goods in each of up to three financial periods (the databases of
         /// databases, in their order): the factor rows dated azTarikh to taTarikh ("": open), of the operations of
@@ -367,16 +414,13 @@ namespace Zalmerex.DataBaseControlers
                 where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
             if (ListCodeKala != null && ListCodeKala.Count > 0)
                 where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
-            List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
-            for (int i = 0; i < levels.Length; i++)
-                if (levels[i] != null && levels[i].Count > 0)
-                    where += " and factor.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
+            where += WhereLevelIDs(ListIDLevel1, ListIDLevel2, ListIDLevel3, parameters);
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
-            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
-            parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
-            parameters.Add(new SqlParameter("@khoroj", (int)EnVo_Kh.Khoroj));
-            parameters.Add(new SqlParameter("@khEnteghal", (int)EnVo_Kh.KhEnteghal));
+            parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@vEnteghal", (object)(int)EnVo_Kh.VEnteghal));
+            parameters.Add(new SqlParameter("@khoroj", (object)(int)EnVo_Kh.Khoroj));
+            parameters.Add(new SqlParameter("@khEnteghal", (object)(int)EnVo_Kh.KhEnteghal));
             List<Dictionary<decimal, DataRow>> periods = new List<Dictionary<decimal, DataRow>>();
             foreach (clsViewDatabase database in (databases ?? new List<clsViewDatabase>()).Take(3))
             {
@@ -408,6 +452,7 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+
         /// <summary>
         /// The stock of each goods in each store up to darTarikh ("": open): the groups and goods (empty: all), the store
         /// codeAnbar (0: all), the floating levels vLevelAfloat1..3, the stock options and titles of objMojodi, split by the
@@ -431,6 +476,7 @@ namespace Zalmerex.DataBaseControlers
                     dt.Rows.Remove(row);
             return dt;
         }
+
         /// <summary>
         /// The stock of each goods of the store codeAnbar (0: all), the group codeGoruh (0: all) and the codes azCode to
         /// taCode (0: open) up to tarikh, by the stock options of objMojodi and the floating levels, with the goods' sale,
@@ -498,6 +544,7 @@ namespace Zalmerex.DataBaseControlers
                 dt.Rows.Remove(row);
             return dt;
         }
+
         /// <summary>
         /// The purchase and sales summary of each goods of the groups and goods (empty: all): the quantity and amount of
         /// its purchases, purchase returns, sales (less their discounts) and sales returns by the rows' kind
@@ -513,12 +560,12 @@ namespace Zalmerex.DataBaseControlers
                 where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
             if (ListCodeKala != null && ListCodeKala.Count > 0)
                 where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
-            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
-            parameters.Add(new SqlParameter("@khoroj", (int)EnVo_Kh.Khoroj));
-            parameters.Add(new SqlParameter("@kharid", (int)bargg.kharid));
-            parameters.Add(new SqlParameter("@bkharid", (int)bargg.Bkharid));
-            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
-            parameters.Add(new SqlParameter("@bforosh", (int)bargg.BForosh));
+            parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@khoroj", (object)(int)EnVo_Kh.Khoroj));
+            parameters.Add(new SqlParameter("@kharid", (object)(int)bargg.kharid));
+            parameters.Add(new SqlParameter("@bkharid", (object)(int)bargg.Bkharid));
+            parameters.Add(new SqlParameter("@forosh", (object)(int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@bforosh", (object)(int)bargg.BForosh));
             Func<string, string, string, string> sum = (voKh, barg, value) => "sum(case when factor.vo_kh = " + voKh + " and factor.bargg = " + barg + " then " + value + " else 0 end)";
             const string tedad = "factor.tedad", mablag = "factor.tedad * factor.price - factor.takkh - factor.takkhHF";
             DataTable dt = new DataTable();
@@ -554,6 +601,7 @@ namespace Zalmerex.DataBaseControlers
             }
             return dt;
         }
+
         /// <summary>
         /// The advanced stock report: the stock up to taTarikh of the groups, goods and store codeAnbar (empty or 0: all) by
         /// the stock options and titles, split by the goods levels of ViewUCWithLevelKala, the serial, the floating levels
@@ -603,7 +651,7 @@ namespace Zalmerex.DataBaseControlers
                 where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
-            where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+            where += WhereStockMovement(parameters);
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select h.date, factor.factor, t.Name, t.Tasir, a.fanni, factor.bargg, factor.code_kf, factor.code_cala, factor.ID_Level1, factor.ID_Level2," +
                 " factor.ID_Level3, factor.tedad, factor.price, factor.vo_kh, factor.amat from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
@@ -633,6 +681,7 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+
         /// <summary>
         /// The gross profit of each goods sold: the sales (bargg.Forosh) and sales returns (BForosh) of the factor rows of the
         /// groups, goods, store, party, operation khFor, factors azFactor to taFactor, dates azTarikh to taTarikh (empty or
@@ -652,17 +701,14 @@ namespace Zalmerex.DataBaseControlers
             if (azFactor > 0) add("factor.factor >= @azFactor", "@azFactor", azFactor);
             if (taFactor > 0) add("factor.factor <= @taFactor", "@taFactor", taFactor);
             if (khFor != 0) add("factor.kh_for = @khFor", "@khFor", khFor);
-            ViewLevelAfloat[] levels = { vLevelAfloat1, vLevelAfloat2, vLevelAfloat3 };
-            for (int i = 0; i < levels.Length; i++)
-                if (levels[i] != null && levels[i].IDLevelAfloat > 0)
-                    add("factor.ID_Level" + (i + 1) + " = @level" + i, "@level" + i, levels[i].IDLevelAfloat);
+            where += WhereLevels(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, null, parameters);
             string whereKala = " 1=1 ";
             if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
                 whereKala += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
             if (ListCodeKala != null && ListCodeKala.Count > 0)
                 whereKala += " and a.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
-            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
-            parameters.Add(new SqlParameter("@bforosh", (int)bargg.BForosh));
+            parameters.Add(new SqlParameter("@forosh", (object)(int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@bforosh", (object)(int)bargg.BForosh));
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select a.code_cala CodeKala, a.name NameKala, isnull(q.TedadForosh, 0) TedadForosh, isnull(q.MablagForosh, 0) MablagForosh," +
                 " isnull(q.TedadBargasht, 0) TedadBargasht, isnull(q.MablagBargasht, 0) MablagBargasht from anbar a " + (notPresentNotForoush ? "inner" : "left") + " join" +
@@ -691,6 +737,7 @@ namespace Zalmerex.DataBaseControlers
             }
             return dt;
         }
+
         /// <summary>
         /// The serials of the goods codeKala in stock (DtSelectMojodi with the serial split and the program's stock
         /// settings) in the store codeAnbar (0: all) up to taTarikh ("": open), with their quantity (columns seri, tedad).
@@ -703,6 +750,7 @@ namespace Zalmerex.DataBaseControlers
                 new List<int>(), new List<int>(), codeAnbar, taTarikh ?? "", null, null, null, null, null);
             return dt;
         }
+
         /// <summary>
         /// The value of the stock of the groups, goods, goods levels, serial and store (empty or 0: all) at tarikh by the
         /// stock options and titles of objMojodi and the floating levels, at the price mode priceMode, split by serial and
@@ -728,8 +776,8 @@ namespace Zalmerex.DataBaseControlers
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, "", taTarikh, "factor.kh_for", parameters) + " and factor.code_cala in " + SqlInList(kalas, "k", parameters);
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
-            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
-            parameters.Add(new SqlParameter("@bforosh", (int)bargg.BForosh));
+            parameters.Add(new SqlParameter("@forosh", (object)(int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@bforosh", (object)(int)bargg.BForosh));
             DataTable dt = new DataTable();
             if (kalas.Count > 0)
                 clsDAL._Select(ref dt, "select factor.code_cala, sum(case when factor.bargg = @forosh then factor.tedad else -factor.tedad end) tedadForosh," +
@@ -738,6 +786,7 @@ namespace Zalmerex.DataBaseControlers
                     " where " + where + " and factor.bargg in (@forosh, @bforosh) group by factor.code_cala", pParameters: parameters.ToArray());
             return dt.AsEnumerable().ToDictionary(p => clsMath.val_Decimal(p["code_cala"]));
         }
+
         /// <summary>
         /// The value card of the goods codeKala (0: all goods) in the store codeAnbar (0: all) up to taTarikh ("": open) for
         /// the floating levels ListIDLevel1..3 (empty: all): the entries and exits row by row in date order, each entry at
@@ -752,11 +801,8 @@ namespace Zalmerex.DataBaseControlers
             string where = WhereTitlesAndDates(null, "", taTarikh, "factor.kh_for", parameters);
             if (codeKala > 0) { where += " and factor.code_cala = @codeKala"; parameters.Add(new SqlParameter("@codeKala", codeKala)); }
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
-            List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
-            for (int i = 0; i < levels.Length; i++)
-                if (levels[i] != null && levels[i].Count > 0)
-                    where += " and factor.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
-            where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
+            where += WhereLevelIDs(ListIDLevel1, ListIDLevel2, ListIDLevel3, parameters);
+            where += WhereStockMovement(parameters);
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select factor.recIndex, h.RowIndex, h.date, factor.code_cala, a.name, factor.vo_kh, factor.tedad, factor.price" +
                 " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
@@ -792,6 +838,7 @@ namespace Zalmerex.DataBaseControlers
             }
             return card;
         }
+
         /// <summary>
         /// The seasonal tax list: the sales (typeFasli Sood: factor rows bargg.Forosh, returns BForosh) or purchases (Zarar:
         /// kharid, returns Bkharid) dated azTarikh to taTarikh ("": open) of each party with its tax identity (table tel:
@@ -840,6 +887,7 @@ namespace Zalmerex.DataBaseControlers
                 };
             }).ToList();
         }
+
         /// <summary>
         /// The factor rows of the consignments (the floating level of the first level list, joined to levelafloat) for the
         /// consignment reports: of the party codeHesab, the title kinds bargs (title.Bargg; empty: all), the operations of
@@ -857,10 +905,7 @@ namespace Zalmerex.DataBaseControlers
             if (codeKalaOrGroup > 0) { where += " and (factor.code_cala = @codeKala or a.type_code = @codeKala)"; parameters.Add(new SqlParameter("@codeKala", codeKalaOrGroup)); }
             if (bargs != null && bargs.Count > 0)
                 where += " and t.Bargg in " + SqlInList(bargs, "b", parameters);
-            List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
-            for (int i = 0; i < levels.Length; i++)
-                if (levels[i] != null && levels[i].Count > 0)
-                    where += " and factor.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "l" + (i + 1) + "_", parameters);
+            where += WhereLevelIDs(ListIDLevel1, ListIDLevel2, ListIDLevel3, parameters);
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select h.date, factor.factor, factor.kh_for, factor.code_kf, hs.onvan, factor.anbar, s.Nn_anb nameAnbar, factor.code_cala," +
                 " a.name nameCala, a.fanni, factor.baste, factor.tedad, factor.price, factor.vo_kh, factor.barname, factor.kamun, factor.fi_ker, factor.anaam," +
@@ -870,6 +915,7 @@ namespace Zalmerex.DataBaseControlers
                 " where " + where + " order by h.date, factor.kh_for, factor.factor", pParameters: parameters.ToArray());
             return dt.AsEnumerable().ToList();
         }
+
         /// <summary>
         /// The drivers (factor.rann) written in factors, each once and in order of name, numbered from 1 in Radif; N_factor
         /// (the N_factor of their operations) limits them to the factors of those operations, empty: all (as SelectBarbari).
@@ -912,21 +958,9 @@ namespace Zalmerex.DataBaseControlers
             if (gotr > 0) add("factor.gotr = @gotr", "@gotr", gotr);
             if (currencyUnitID > 0) add("a.CurrencyUnitsID = @currencyUnitID", "@currencyUnitID", currencyUnitID);
             if (!kalaKhadamati) where += " and isnull(a.khdm, 0) = 0";
-            ViewLevelAfloat[] levels = { vLevelAfloat1, vLevelAfloat2, vLevelAfloat3 };
-            for (int i = 0; i < levels.Length; i++)
-                if (levels[i] != null && levels[i].IDLevelAfloat > 0)
-                    add("factor.ID_Level" + (i + 1) + " = @level" + i, "@level" + i, levels[i].IDLevelAfloat);
-            if (ViewUCLevelKala != null)
-            {
-                List<int>[] levelsKala = { ViewUCLevelKala.ListIDLevel1Kala, ViewUCLevelKala.ListIDLevel2Kala, ViewUCLevelKala.ListIDLevel3Kala,
-                                           ViewUCLevelKala.ListIDLevel4Kala, ViewUCLevelKala.ListIDLevel5Kala };
-                for (int i = 0; i < levelsKala.Length; i++)
-                    if (levelsKala[i].Count > 0)
-                        where += " and factor.code_cala in (select ca.code_cala from tblcalaaddress ca where ca.IDLevel" + (i + 1) + "Kala in "
-                            + SqlInList(levelsKala[i], "lk" + (i + 1) + "_", parameters) + ")";
-            }
-            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
-            parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
+            where += WhereLevels(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ViewUCLevelKala, parameters);
+            parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@vEnteghal", (object)(int)EnVo_Kh.VEnteghal));
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select h.date Tarikh, t.Name Amaliat, factor.factor Factor, factor.code_kf CodeHesab, hs.onvan OnvanHesab, factor.code_cala CodeKala," +
                 " a.name NameKala, factor.anbar Anbar, case when factor.vo_kh in (@vorod, @vEnteghal) then factor.tedad else 0 end Vorod," +
@@ -946,6 +980,7 @@ namespace Zalmerex.DataBaseControlers
             }
             return dt;
         }
+
         /// <summary>
         /// The stone stock of the groups, goods, goods levels (tblcalaaddress), store anbar and floating levels (empty or 0:
         /// all) by goods or, with bySize, by goods and size (factor.tull, factor.arzz; tull and arzz above 0 keep that
@@ -967,22 +1002,10 @@ namespace Zalmerex.DataBaseControlers
                 where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
             if (ListCodeKala != null && ListCodeKala.Count > 0)
                 where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
-            ViewLevelAfloat[] levels = { vLevelAfloat1, vLevelAfloat2, vLevelAfloat3 };
-            for (int i = 0; i < levels.Length; i++)
-                if (levels[i] != null && levels[i].IDLevelAfloat > 0)
-                    add("factor.ID_Level" + (i + 1) + " = @level" + i, "@level" + i, levels[i].IDLevelAfloat);
-            if (ViewUCLevelKala != null)
-            {
-                List<int>[] levelsKala = { ViewUCLevelKala.ListIDLevel1Kala, ViewUCLevelKala.ListIDLevel2Kala, ViewUCLevelKala.ListIDLevel3Kala,
-                                           ViewUCLevelKala.ListIDLevel4Kala, ViewUCLevelKala.ListIDLevel5Kala };
-                for (int i = 0; i < levelsKala.Length; i++)
-                    if (levelsKala[i].Count > 0)
-                        where += " and factor.code_cala in (select ca.code_cala from tblcalaaddress ca where ca.IDLevel" + (i + 1) + "Kala in "
-                            + SqlInList(levelsKala[i], "lk" + (i + 1) + "_", parameters) + ")";
-            }
-            where += " and factor.vo_kh in " + SqlInList(new[] { EnVo_Kh.Vorod, EnVo_Kh.VEnteghal, EnVo_Kh.Khoroj, EnVo_Kh.KhEnteghal }.Select(v => (int)v), "v", parameters);
-            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
-            parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
+            where += WhereLevels(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ViewUCLevelKala, parameters);
+            where += WhereStockMovement(parameters);
+            parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@vEnteghal", (object)(int)EnVo_Kh.VEnteghal));
             parameters.Add(new SqlParameter("@mesahat", isMillimeter ? 1000000.0 : 10000.0));
             string fanni = "a.fanni" + (faniID > 1 && faniID <= 5 ? faniID.ToString() : "");
             string keys = "factor.code_cala, a.name, " + fanni + (bySize ? ", factor.tull, factor.arzz" : "");
@@ -996,6 +1019,120 @@ namespace Zalmerex.DataBaseControlers
                 foreach (DataRow row in dt.AsEnumerable().Where(p => mojodiMode == MojodiMode.MojodiMusbat ? clsMath.val_double(p["Tedad"]) <= 0 : clsMath.val_double(p["Tedad"]) >= 0).ToList())
                     dt.Rows.Remove(row);
             return dt;
+        }
+
+        /// <summary>
+        /// The daily loss and slaughter summary dated azTarikh to taTarikh ("": open): the warm-weight purchases (factor rows
+        /// bargg.kharid) into the drivers' stores anbars (empty: all), the entries (vo_kh Vorod) and the slaughter
+        /// (consumption rows, ttoll Masraf) of the entry store codeAnbarVoroud (0: all), the sales (bargg.Forosh) and their
+        /// discounts, each as weight and amount; the freight charge codeAmelKerayeh and the driver's charge
+        /// codeAmelRanandeh (factoravamel; the driver's counted against the cost when bedAmelRanandeh, he is debtor) of the
+        /// day's factors; the profit (sales less discounts, purchases and charges) and the weight lost between the warm
+        /// purchase and the sale, in percent of the purchase.
+        /// </summary>
+        public List<clsViewOftAndKoshtar> selectOftAndKoshtar(string azTarikh, string taTarikh, List<int> anbars, int codeAmelRanandeh, int codeAmelKerayeh,
+            bool bedAmelRanandeh, int codeAnbarVoroud)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters);
+            string inAnbars = anbars != null && anbars.Count > 0 ? "factor.anbar in " + SqlInList(anbars, "a", parameters) : "1=1";
+            string inVoroud = codeAnbarVoroud > 0 ? "factor.anbar = @anbarVoroud" : "1=1";
+            parameters.AddRange(new[] { new SqlParameter("@anbarVoroud", codeAnbarVoroud), new SqlParameter("@kharid", (object)(int)bargg.kharid),
+                new SqlParameter("@forosh", (object)(int)bargg.Forosh), new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod), new SqlParameter("@masraf", (object)(int)EnTtoll.Masraf),
+                new SqlParameter("@amelKerayeh", codeAmelKerayeh), new SqlParameter("@amelRanandeh", codeAmelRanandeh),
+                new SqlParameter("@signRanandeh", bedAmelRanandeh ? -1 : 1) });
+            Func<string, string, string> sum = (condition, value) => "sum(case when " + condition + " then " + value + " else 0 end)";
+            string kharid = "factor.bargg = @kharid and " + inAnbars, voroud = "factor.vo_kh = @vorod and " + inVoroud,
+                koshtar = "factor.ttoll = @masraf and " + inVoroud, forosh = "factor.bargg = @forosh";
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select h.date, " + sum(kharid, "factor.tedad") + " waznKharid, " + sum(kharid, "factor.tedad * factor.price") + " priceKharid, " +
+                sum(voroud, "factor.tedad") + " waznVoroud, " + sum(voroud, "factor.tedad * factor.price") + " priceVoroud, " +
+                sum(koshtar, "factor.tedad") + " waznKoshtar, " + sum(koshtar, "factor.tedad * factor.price") + " priceKoshtar, " +
+                sum(forosh, "factor.tedad") + " waznForosh, " + sum(forosh, "factor.tedad * factor.price") + " priceForosh, " +
+                sum(forosh, "factor.takkh + factor.takkhHF") + " takhfif," +
+                " isnull((select sum(case when fa.Avamel_ID = @amelRanandeh then @signRanandeh * fa.mablagh else fa.mablagh end) from factoravamel fa" +
+                " inner join factorheader fh on fh.kh_for = fa.factor_kh_for and fh.factor = fa.factor_factor where fh.date = h.date" +
+                " and fa.Avamel_ID in (@amelKerayeh, @amelRanandeh)), 0) kerayeh" +
+                " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
+                " where " + where + " group by h.date order by h.date", pParameters: parameters.ToArray());
+            return dt.AsEnumerable().Select((p, i) =>
+            {
+                double waznKharid = clsMath.val_double(p["waznKharid"]), waznForosh = clsMath.val_double(p["waznForosh"]);
+                double priceKharid = clsMath.val_double(p["priceKharid"]), priceForosh = clsMath.val_double(p["priceForosh"]);
+                double takhfif = clsMath.val_double(p["takhfif"]), kerayeh = clsMath.val_double(p["kerayeh"]);
+                return new clsViewOftAndKoshtar
+                {
+                    Radif = i + 1, Date = clsStaticFunction.ToStringNull(p["date"]),
+                    PriceKharid = priceKharid, WaznKharidGarm = waznKharid,
+                    PriceVoroud = clsMath.val_double(p["priceVoroud"]), WaznVoroud = clsMath.val_double(p["waznVoroud"]),
+                    PriceKoshtar = clsMath.val_double(p["priceKoshtar"]), WaznKoshtar = clsMath.val_double(p["waznKoshtar"]),
+                    PriceForoush = priceForosh, WaznForoush = waznForosh, PriceTakhfif = takhfif, PriceKerayehAnam = kerayeh,
+                    Sud = priceForosh - takhfif - priceKharid - kerayeh,
+                    DarsadOft = waznKharid > 0 ? Math.Round((waznKharid - waznForosh) * 100 / waznKharid, 2) : 0
+                };
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The general report of the cargo batches (partybar) dated azTarikh to taTarikh: one row per batch, the floating level
+        /// of the first level of its factor rows (levelafloat), with its purchase (factor rows bargg.kharid: party, driver and
+        /// his first mobile, waybill, truck, goods, crates, birds, weight, average weight, the loss on the way against the
+        /// waybill weight, unit price and cost with freight and tips, and the shortage rows bargg.Kasri as losses), its
+        /// slaughter (consumption rows, ttoll Masraf: weight, loss against the purchase, cost) and its packing (production
+        /// rows, ttoll Tolid: packs, crates, weight, loss against the slaughter, cost).
+        /// </summary>
+        public List<clsViewGozareshKoliPartybar> selectGozareshKoliPartybar(string azTarikh, string taTarikh)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and factor.ID_Level1 > 0";
+            parameters.AddRange(new[] { new SqlParameter("@kharid", (object)(int)bargg.kharid), new SqlParameter("@kasri", (object)(int)bargg.Kasri),
+                new SqlParameter("@masraf", (object)(int)EnTtoll.Masraf), new SqlParameter("@tolid", (object)(int)EnTtoll.Tolid) });
+            DataTable dt = new DataTable();
+            clsDAL._Select(ref dt, "select factor.ID_Level1, l.CodeAfloat, l.name nameLevel, factor.bargg, factor.ttoll, factor.code_kf, hs.onvan, factor.cod_rann, factor.rann," +
+                " (select top 1 m.Mobile from tel t inner join telmobile m on m.tel_Id = t.telId where t.code = factor.cod_rann) mobile, factor.barname, factor.kamun," +
+                " factor.code_cala, a.name nameKala, factor.gatee, factor.baste, factor.tedad, factor.TedadInOut, factor.price, factor.fi_ker, factor.anaam, h.WaznBarname," +
+                " factor.kh_for, factor.factor from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
+                " inner join anbar a on a.code_cala = factor.code_cala left join hesab hs on hs.code = factor.code_kf left join levelafloat l on l.IDLevelAfloat = factor.ID_Level1" +
+                " where " + where + " and (factor.bargg in (@kharid, @kasri) or factor.ttoll in (@masraf, @tolid)) order by factor.ID_Level1, h.date",
+                pParameters: parameters.ToArray());
+            Func<double, double, double> percent = (part, whole) => whole != 0 ? Math.Round(part * 100 / whole, 2) : 0;
+            return dt.AsEnumerable().GroupBy(p => clsMath.val_long(p["ID_Level1"])).Select((g, i) =>
+            {
+                List<DataRow> kharid = g.Where(p => clsMath.val_int(p["bargg"]) == (int)bargg.kharid && clsMath.val_int(p["ttoll"]) == 0).ToList();
+                List<DataRow> kasri = g.Where(p => clsMath.val_int(p["bargg"]) == (int)bargg.Kasri).ToList();
+                List<DataRow> koshtar = g.Where(p => clsMath.val_int(p["ttoll"]) == (int)EnTtoll.Masraf).ToList();
+                List<DataRow> gatebandi = g.Where(p => clsMath.val_int(p["ttoll"]) == (int)EnTtoll.Tolid).ToList();
+                DataRow first = kharid.FirstOrDefault() ?? g.First();
+                double tedad = kharid.Sum(p => clsMath.val_double(p["tedad"]));
+                double waznBarname = kharid.GroupBy(p => new { k = clsMath.val_Decimal(p["kh_for"]), f = clsMath.val_Decimal(p["factor"]) })
+                    .Sum(f => clsMath.val_double(f.First()["WaznBarname"]));
+                double hazinehKharid = kharid.Sum(p => clsMath.val_double(p["tedad"]) * clsMath.val_double(p["price"]) + clsMath.val_double(p["fi_ker"]) + clsMath.val_double(p["anaam"]));
+                double mablagKharid = kharid.Sum(p => clsMath.val_double(p["tedad"]) * clsMath.val_double(p["price"]));
+                decimal tedadInOut = kharid.Sum(p => clsMath.val_Decimal(p["TedadInOut"]));
+                double waznKoshtar = koshtar.Sum(p => clsMath.val_double(p["tedad"]));
+                double hazinehKoshtar = koshtar.Sum(p => clsMath.val_double(p["tedad"]) * clsMath.val_double(p["price"]));
+                double waznGatebandi = gatebandi.Sum(p => clsMath.val_double(p["tedad"]));
+                return new clsViewGozareshKoliPartybar
+                {
+                    Radif = i + 1, CodeCancate = clsStaticFunction.ToStringNull(first["CodeAfloat"]), NameLevel1 = clsStaticFunction.ToStringNull(first["nameLevel"]),
+                    Codekf = clsMath.val_Decimal(first["code_kf"]), CodekfOnvan = clsStaticFunction.ToStringNull(first["onvan"]),
+                    CodeRannadeh = clsMath.val_Decimal(first["cod_rann"]), NameRannadeh = clsStaticFunction.ToStringNull(first["rann"]),
+                    MobileRannadeh = clsStaticFunction.ToStringNull(first["mobile"]), Barname = clsMath.val_Decimal(first["barname"]),
+                    Kamun = clsStaticFunction.ToStringNull(first["kamun"]), Mabda = "", CodeKala = clsMath.val_Decimal(first["code_cala"]),
+                    NameKala = clsStaticFunction.ToStringNull(first["nameKala"]), Gate = kharid.Sum(p => clsMath.val_double(p["gatee"])),
+                    Baste = kharid.Sum(p => clsMath.val_Decimal(p["baste"])), Tedad = tedad, TedadInOut = tedadInOut,
+                    AvgWazn = tedadInOut != 0 ? Math.Round(tedad / clsMath.val_double(tedadInOut), 3) : 0,
+                    OftRah = waznBarname > 0 ? waznBarname - tedad : 0, DarsadOftRah = waznBarname > 0 ? percent(waznBarname - tedad, waznBarname) : 0,
+                    PriceVahedKharid = tedad != 0 ? mablagKharid / tedad : 0, PriceVahedBahaKharid = tedad != 0 ? hazinehKharid / tedad : 0, HazinehKharid = hazinehKharid,
+                    TedadTalafatKharid = kasri.Sum(p => clsMath.val_Decimal(p["TedadInOut"])), WaznTalafatKharid = kasri.Sum(p => clsMath.val_double(p["tedad"])),
+                    WaznKoshtar = waznKoshtar, OftKoshtar = koshtar.Any() ? tedad - waznKoshtar : 0, DarsadOftKoshtar = koshtar.Any() ? percent(tedad - waznKoshtar, tedad) : 0,
+                    PriceVahedBahaKoshtar = waznKoshtar != 0 ? hazinehKoshtar / waznKoshtar : 0, HazinehKoshtar = hazinehKoshtar,
+                    SendBasteBandi = gatebandi.Sum(p => clsMath.val_double(p["baste"])), SendGateBandi = gatebandi.Sum(p => clsMath.val_double(p["gatee"])),
+                    JamWaznGatebandi = waznGatebandi, OftGatebandi = gatebandi.Any() ? waznKoshtar - waznGatebandi : 0,
+                    DarsadOftGatebandi = gatebandi.Any() ? percent(waznKoshtar - waznGatebandi, waznKoshtar) : 0,
+                    HazinehGatebandi = gatebandi.Sum(p => clsMath.val_double(p["tedad"]) * clsMath.val_double(p["price"]))
+                };
+            }).ToList();
         }
     }
 }
