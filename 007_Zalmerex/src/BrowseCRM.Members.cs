@@ -51,6 +51,7 @@ namespace Zalmerex
                 || (ckBaygani.Checked && (p.baygani ?? 0) > 0)).ToList();
             bindingSource1.DataSource = lstBayGani;
             grdBayGani.DataSource = bindingSource1;
+            labTedad.Text = "تعداد کل: " + lstBayGani.Count;
         }
 
         bayganilist CurrentBayGani { get { return bindingSource1.Current as bayganilist; } }
@@ -118,7 +119,6 @@ namespace Zalmerex
 
         private void grdBayGani_DataSourceChanged(object sender, EventArgs e)
         {
-            labTedad.Text = "تعداد کل: " + lstBayGani.Count;
             // The search row above the list has one column for each column of the list.
             dgvSearch.Columns.Clear();
             foreach (DataGridViewColumn column in grdBayGani.Columns)
