@@ -41,7 +41,9 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// The BayganiList entries that the filter boxes choose (no box ticked: all of them).
+        /// The BayganiList entries that the filter boxes choose (no box ticked: all of them):
+        /// ckActive those not archived, ckBaygani the archived ones; no column of BayganiList
+        /// marks an entry inactive, so ckDeActive adds none.
         /// </summary>
         void fetch()
         {
