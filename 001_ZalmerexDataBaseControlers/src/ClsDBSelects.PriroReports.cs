@@ -180,8 +180,8 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
-        /// The profit of each sales factor (title bargg._FactorForosh) and sales return (_FactorBargashty, counted
-        /// negative) of the buyer codeHesab and the visitor codeVisitor (0: all), the store codeAnbar (0: all), the dates
+        /// The profit of each sales factor and sales return (factor rows bargg.Forosh and BForosh, the kinds that
+        /// clsUTCommon.GetNumberOrderVOKH ranks; returns counted negative) of the buyer codeHesab and the visitor codeVisitor (0: all), the store codeAnbar (0: all), the dates
         /// azTarikh to taTarikh ("": open) and the SQL condition expLevelAfloat on the factor rows (empty: none): the
         /// rows' amount less their discounts and less their quantity at the unit cost of mode (SelectUnitCost).
         /// </summary>
@@ -189,16 +189,16 @@ namespace Zalmerex.DataBaseControlers
             ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, string azTarikh, string taTarikh, int mode)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
-            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and t.Bargg in (@forosh, @bargashty)";
-            parameters.Add(new SqlParameter("@forosh", (int)bargg._FactorForosh));
-            parameters.Add(new SqlParameter("@bargashty", (int)bargg._FactorBargashty));
+            string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and factor.bargg in (@forosh, @bargashty)";
+            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@bargashty", (int)bargg.BForosh));
             if (codeHesab > 0) { where += " and factor.code_kf = @codeHesab"; parameters.Add(new SqlParameter("@codeHesab", codeHesab)); }
             if (codeVisitor > 0) { where += " and factor.kod_for = @codeVisitor"; parameters.Add(new SqlParameter("@codeVisitor", codeVisitor)); }
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
             DataTable dt = new DataTable();
-            clsDAL._Select(ref dt, "select factor.kh_for, t.Name, t.Bargg, t.Ssett, t.N_factor, t.TypeGotr, factor.factor, h.date, h.RowIndex," +
+            clsDAL._Select(ref dt, "select factor.kh_for, t.Name, factor.bargg Bargg, t.Ssett, t.N_factor, t.TypeGotr, factor.factor, h.date, h.RowIndex," +
                 " hk.onvan onvanKharidar, hv.onvan onvanVisitor, factor.code_cala, factor.tedad, factor.tedad * factor.price mablag, factor.takkh + factor.takkhHF takhfif" +
                 " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join title t on t.Code = factor.kh_for" +
                 " left join hesab hk on hk.code = factor.code_kf left join hesab hv on hv.code = factor.kod_for" +
@@ -209,7 +209,7 @@ namespace Zalmerex.DataBaseControlers
             return rows.GroupBy(p => new { kh_for = clsMath.val_Decimal(p["kh_for"]), factor = clsMath.val_Decimal(p["factor"]) }).Select((g, i) =>
             {
                 DataRow first = g.First();
-                int sign = clsMath.val_int(first["Bargg"]) == (int)bargg._FactorBargashty ? -1 : 1;
+                int sign = clsMath.val_int(first["Bargg"]) == (int)bargg.BForosh ? -1 : 1;
                 double mablag = g.Sum(p => clsMath.val_double(p["mablag"]));
                 decimal takhfif = g.Sum(p => clsMath.val_Decimal(p["takhfif"]));
                 decimal cost = g.Sum(p =>
