@@ -74,7 +74,7 @@ namespace Zalmerex
             get
             {
                 FormSpecs fs = outputFormSpecs == null ? null : outputFormSpecs.Find(f => f != null && f.ControlType == ControlTypes.checkbox
-                    && f.MainCheckEdit.Text == UtilitiesMessage.با_در_نظر_گرفتن_سریال_کالا);
+                    && f.MainText == UtilitiesMessage.با_در_نظر_گرفتن_سریال_کالا);
                 return fs != null && fs.MainCheckEdit.Checked;
             }
         }
