@@ -84,8 +84,8 @@ namespace Zalmerex.DataBaseControlers
             string where = WhereTitlesAndDates(dtSelected, azTarikh, taTarikh, "h.kh_for", parameters);
             if (users != null && users.Count > 0)
                 where += " and h.UserID in " + SqlInList(users.Select(u => u.ID), "u", parameters);
-            parameters.Add(new SqlParameter("@beronBar", (int)clsUTOrders.EnMiz.بیرون_بر));
-            parameters.Add(new SqlParameter("@hozouri", (int)clsUTOrders.EnMiz.حضوری));
+            parameters.Add(new SqlParameter("@beronBar", (object)(int)clsUTOrders.EnMiz.بیرون_بر));
+            parameters.Add(new SqlParameter("@hozouri", (object)(int)clsUTOrders.EnMiz.حضوری));
             if (salon || beronBar || hozouri)
                 where += " and (" + string.Join(" or ", new[] {
                     salon ? "(h.Miz <> @beronBar and h.Miz <> @hozouri and h.Miz > 0)" : null,
@@ -190,8 +190,8 @@ namespace Zalmerex.DataBaseControlers
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and factor.bargg in (@forosh, @bargashty)";
-            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
-            parameters.Add(new SqlParameter("@bargashty", (int)bargg.BForosh));
+            parameters.Add(new SqlParameter("@forosh", (object)(int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@bargashty", (object)(int)bargg.BForosh));
             if (codeHesab > 0) { where += " and factor.code_kf = @codeHesab"; parameters.Add(new SqlParameter("@codeHesab", codeHesab)); }
             if (codeVisitor > 0) { where += " and factor.kod_for = @codeVisitor"; parameters.Add(new SqlParameter("@codeVisitor", codeVisitor)); }
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
@@ -315,7 +315,7 @@ namespace Zalmerex.DataBaseControlers
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and factor.vo_kh = @pishForosh";
-            parameters.Add(new SqlParameter("@pishForosh", (int)EnVo_Kh.PishForosh));
+            parameters.Add(new SqlParameter("@pishForosh", (object)(int)EnVo_Kh.PishForosh));
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select h.date, factor.code_cala, a.name, sum(factor.tedad) tedad" +
                 " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
@@ -417,10 +417,10 @@ namespace Zalmerex.DataBaseControlers
             where += WhereLevelIDs(ListIDLevel1, ListIDLevel2, ListIDLevel3, parameters);
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
-            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
-            parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
-            parameters.Add(new SqlParameter("@khoroj", (int)EnVo_Kh.Khoroj));
-            parameters.Add(new SqlParameter("@khEnteghal", (int)EnVo_Kh.KhEnteghal));
+            parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@vEnteghal", (object)(int)EnVo_Kh.VEnteghal));
+            parameters.Add(new SqlParameter("@khoroj", (object)(int)EnVo_Kh.Khoroj));
+            parameters.Add(new SqlParameter("@khEnteghal", (object)(int)EnVo_Kh.KhEnteghal));
             List<Dictionary<decimal, DataRow>> periods = new List<Dictionary<decimal, DataRow>>();
             foreach (clsViewDatabase database in (databases ?? new List<clsViewDatabase>()).Take(3))
             {
@@ -560,12 +560,12 @@ namespace Zalmerex.DataBaseControlers
                 where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
             if (ListCodeKala != null && ListCodeKala.Count > 0)
                 where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
-            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
-            parameters.Add(new SqlParameter("@khoroj", (int)EnVo_Kh.Khoroj));
-            parameters.Add(new SqlParameter("@kharid", (int)bargg.kharid));
-            parameters.Add(new SqlParameter("@bkharid", (int)bargg.Bkharid));
-            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
-            parameters.Add(new SqlParameter("@bforosh", (int)bargg.BForosh));
+            parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@khoroj", (object)(int)EnVo_Kh.Khoroj));
+            parameters.Add(new SqlParameter("@kharid", (object)(int)bargg.kharid));
+            parameters.Add(new SqlParameter("@bkharid", (object)(int)bargg.Bkharid));
+            parameters.Add(new SqlParameter("@forosh", (object)(int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@bforosh", (object)(int)bargg.BForosh));
             Func<string, string, string, string> sum = (voKh, barg, value) => "sum(case when factor.vo_kh = " + voKh + " and factor.bargg = " + barg + " then " + value + " else 0 end)";
             const string tedad = "factor.tedad", mablag = "factor.tedad * factor.price - factor.takkh - factor.takkhHF";
             DataTable dt = new DataTable();
@@ -707,8 +707,8 @@ namespace Zalmerex.DataBaseControlers
                 whereKala += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
             if (ListCodeKala != null && ListCodeKala.Count > 0)
                 whereKala += " and a.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
-            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
-            parameters.Add(new SqlParameter("@bforosh", (int)bargg.BForosh));
+            parameters.Add(new SqlParameter("@forosh", (object)(int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@bforosh", (object)(int)bargg.BForosh));
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select a.code_cala CodeKala, a.name NameKala, isnull(q.TedadForosh, 0) TedadForosh, isnull(q.MablagForosh, 0) MablagForosh," +
                 " isnull(q.TedadBargasht, 0) TedadBargasht, isnull(q.MablagBargasht, 0) MablagBargasht from anbar a " + (notPresentNotForoush ? "inner" : "left") + " join" +
@@ -776,8 +776,8 @@ namespace Zalmerex.DataBaseControlers
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, "", taTarikh, "factor.kh_for", parameters) + " and factor.code_cala in " + SqlInList(kalas, "k", parameters);
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
-            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
-            parameters.Add(new SqlParameter("@bforosh", (int)bargg.BForosh));
+            parameters.Add(new SqlParameter("@forosh", (object)(int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@bforosh", (object)(int)bargg.BForosh));
             DataTable dt = new DataTable();
             if (kalas.Count > 0)
                 clsDAL._Select(ref dt, "select factor.code_cala, sum(case when factor.bargg = @forosh then factor.tedad else -factor.tedad end) tedadForosh," +
@@ -959,8 +959,8 @@ namespace Zalmerex.DataBaseControlers
             if (currencyUnitID > 0) add("a.CurrencyUnitsID = @currencyUnitID", "@currencyUnitID", currencyUnitID);
             if (!kalaKhadamati) where += " and isnull(a.khdm, 0) = 0";
             where += WhereLevels(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ViewUCLevelKala, parameters);
-            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
-            parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
+            parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@vEnteghal", (object)(int)EnVo_Kh.VEnteghal));
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select h.date Tarikh, t.Name Amaliat, factor.factor Factor, factor.code_kf CodeHesab, hs.onvan OnvanHesab, factor.code_cala CodeKala," +
                 " a.name NameKala, factor.anbar Anbar, case when factor.vo_kh in (@vorod, @vEnteghal) then factor.tedad else 0 end Vorod," +
@@ -1004,8 +1004,8 @@ namespace Zalmerex.DataBaseControlers
                 where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
             where += WhereLevels(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ViewUCLevelKala, parameters);
             where += WhereStockMovement(parameters);
-            parameters.Add(new SqlParameter("@vorod", (int)EnVo_Kh.Vorod));
-            parameters.Add(new SqlParameter("@vEnteghal", (int)EnVo_Kh.VEnteghal));
+            parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
+            parameters.Add(new SqlParameter("@vEnteghal", (object)(int)EnVo_Kh.VEnteghal));
             parameters.Add(new SqlParameter("@mesahat", isMillimeter ? 1000000.0 : 10000.0));
             string fanni = "a.fanni" + (faniID > 1 && faniID <= 5 ? faniID.ToString() : "");
             string keys = "factor.code_cala, a.name, " + fanni + (bySize ? ", factor.tull, factor.arzz" : "");
@@ -1018,45 +1018,6 @@ namespace Zalmerex.DataBaseControlers
             if (mojodiMode == MojodiMode.MojodiMusbat || mojodiMode == MojodiMode.MojodiManfi)
                 foreach (DataRow row in dt.AsEnumerable().Where(p => mojodiMode == MojodiMode.MojodiMusbat ? clsMath.val_double(p["Tedad"]) <= 0 : clsMath.val_double(p["Tedad"]) >= 0).ToList())
                     dt.Rows.Remove(row);
-            return dt;
-        }
-
-        /// <summary>
-        /// The sales factors of the summary (KholaseForoushFactors: operations ListCodeTitle, party, dates, users, floating
-        /// levels) one row each, with their header (date, factorRooz, user), first voucher, party, amount, tax, increasing
-        /// factors (avamel), and from the factors' vouchers, as SelectFor reads them, cash, cheque, discount, card reader,
-        /// voucher (bon), service, courier and rounding, what stays on the party's account (bedeh, bestan) and the cash and
-        /// card reader of the courier's settlement vouchers (naghPeyk, posPeyk).
-        /// </summary>
-        public DataTable selectForoushFactors(decimal CodeHesab, string azTarikh, string taTarikh, List<decimal> ListCodeTitle, List<long> ListUserID,
-            List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3)
-        {
-            List<SqlParameter> parameters = new List<SqlParameter>();
-            string fh = KholaseForoushFactors(true, CodeHesab, azTarikh, taTarikh, ListCodeTitle, ListUserID, 0, false, clsCnf.ISActiveDecimalAmount,
-                ListIDLevel1, ListIDLevel2, ListIDLevel3, 0, parameters);
-            parameters.AddRange(new[] { new SqlParameter("@nagh", (int)EnTypeCodeHesab.Money_Fees_Sale_Pre), new SqlParameter("@chek", (int)EnTypeCodeHesab.Moaseseh_Bank_Sale_Pre),
-                new SqlParameter("@takh", (int)EnTypeCodeHesab.Discount_Sale_Pre), new SqlParameter("@pos", (int)EnTypeCodeHesab.Pos_Sale_Pre),
-                new SqlParameter("@bon", (int)EnTypeCodeHesab.Credit_Sale_Pre), new SqlParameter("@service", (int)EnTypeCodeHesab.ServiceFactorForush),
-                new SqlParameter("@peyk", (int)EnTypeCodeHesab.PeykFactorForush), new SqlParameter("@round1", (int)EnTypeCodeHesab.RoundHesabFactorForush),
-                new SqlParameter("@round2", (int)EnTypeCodeHesab.RoundNomHesabFactorForush), new SqlParameter("@tasviyePeyk", (int)EnSanadType.سند_تسویه_پیک) });
-            Func<string, string, string> sum = (type, side) => "sum(case when r.typeCodeHesab " + type + " then r." + side + " else 0 end)";
-            DataTable dt = new DataTable();
-            clsDAL._Select(ref dt, fh + "select fh.kh_for, fh.factor, h.date, h.factorRooz, h.UserID, fh.code_kf, hs.onvan, fh.forosh, fh.maliat," +
-                " (select min(z.san_no) from factorroozh z where z.kh_for = fh.kh_for and z.factor = fh.factor) san_no," +
-                " isnull((select sum(fa.mablagh) from factoravamel fa inner join avamel a on a.ID = fa.Avamel_ID where a.AvType = 1 and fa.factor_kh_for = fh.kh_for" +
-                " and fa.factor_factor = fh.factor), 0) afzayandeh, isnull(ro.nagh, 0) nagh, isnull(ro.chek, 0) chek, isnull(ro.takh, 0) takh, isnull(ro.pos, 0) pos," +
-                " isnull(ro.bon, 0) bon, isnull(ro.service, 0) service, isnull(ro.peyk, 0) peyk, isnull(ro.roundUp, 0) roundUp, isnull(ro.roundDown, 0) roundDown," +
-                " isnull(ro.bedeh, 0) bedeh, isnull(ro.bestan, 0) bestan, isnull(tp.nagh, 0) naghPeyk, isnull(tp.pos, 0) posPeyk from fh" +
-                " inner join factorheader h on h.kh_for = fh.kh_for and h.factor = fh.factor left join hesab hs on hs.code = fh.code_kf" +
-                " left join (select fh.kh_for, fh.factor, " + sum("= @nagh", "bedeh") + " nagh, " + sum("= @chek", "bedeh") + " chek, " + sum("= @takh", "bedeh") + " takh, " +
-                sum("= @pos", "bedeh") + " pos, " + sum("= @bon", "bedeh") + " bon, " + sum("= @service", "bestan") + " service, " + sum("= @peyk", "bestan") + " peyk, " +
-                sum("in (@round1, @round2)", "bestan") + " roundUp, " + sum("in (@round1, @round2)", "bedeh") + " roundDown," +
-                " sum(case when r.code = fh.code_kf then r.bedeh else 0 end) bedeh, sum(case when r.code = fh.code_kf then r.bestan else 0 end) bestan from fh" +
-                KholaseForoushRooz(parameters) + " group by fh.kh_for, fh.factor) ro on ro.kh_for = fh.kh_for and ro.factor = fh.factor" +
-                " left join (select fz.kh_for, fz.factor, " + sum("= @nagh", "bedeh") + " nagh, " + sum("= @pos", "bedeh") + " pos from factorroozh fz" +
-                " inner join roozheader rh on rh.San_no = fz.san_no inner join rooz r on r.San_no = fz.san_no where rh.TypeSanad = @tasviyePeyk" +
-                " group by fz.kh_for, fz.factor) tp on tp.kh_for = fh.kh_for and tp.factor = fh.factor order by h.date, fh.kh_for, fh.factor",
-                pParameters: parameters.ToArray());
             return dt;
         }
 
@@ -1076,8 +1037,8 @@ namespace Zalmerex.DataBaseControlers
             string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters);
             string inAnbars = anbars != null && anbars.Count > 0 ? "factor.anbar in " + SqlInList(anbars, "a", parameters) : "1=1";
             string inVoroud = codeAnbarVoroud > 0 ? "factor.anbar = @anbarVoroud" : "1=1";
-            parameters.AddRange(new[] { new SqlParameter("@anbarVoroud", codeAnbarVoroud), new SqlParameter("@kharid", (int)bargg.kharid),
-                new SqlParameter("@forosh", (int)bargg.Forosh), new SqlParameter("@vorod", (int)EnVo_Kh.Vorod), new SqlParameter("@masraf", (int)EnTtoll.Masraf),
+            parameters.AddRange(new[] { new SqlParameter("@anbarVoroud", codeAnbarVoroud), new SqlParameter("@kharid", (object)(int)bargg.kharid),
+                new SqlParameter("@forosh", (object)(int)bargg.Forosh), new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod), new SqlParameter("@masraf", (object)(int)EnTtoll.Masraf),
                 new SqlParameter("@amelKerayeh", codeAmelKerayeh), new SqlParameter("@amelRanandeh", codeAmelRanandeh),
                 new SqlParameter("@signRanandeh", bedAmelRanandeh ? -1 : 1) });
             Func<string, string, string> sum = (condition, value) => "sum(case when " + condition + " then " + value + " else 0 end)";
@@ -1124,8 +1085,8 @@ namespace Zalmerex.DataBaseControlers
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters) + " and factor.ID_Level1 > 0";
-            parameters.AddRange(new[] { new SqlParameter("@kharid", (int)bargg.kharid), new SqlParameter("@kasri", (int)bargg.Kasri),
-                new SqlParameter("@masraf", (int)EnTtoll.Masraf), new SqlParameter("@tolid", (int)EnTtoll.Tolid) });
+            parameters.AddRange(new[] { new SqlParameter("@kharid", (object)(int)bargg.kharid), new SqlParameter("@kasri", (object)(int)bargg.Kasri),
+                new SqlParameter("@masraf", (object)(int)EnTtoll.Masraf), new SqlParameter("@tolid", (object)(int)EnTtoll.Tolid) });
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select factor.ID_Level1, l.CodeAfloat, l.name nameLevel, factor.bargg, factor.ttoll, factor.code_kf, hs.onvan, factor.cod_rann, factor.rann," +
                 " (select top 1 m.Mobile from tel t inner join telmobile m on m.tel_Id = t.telId where t.code = factor.cod_rann) mobile, factor.barname, factor.kamun," +
