@@ -1141,6 +1141,8 @@ namespace Zalmerex.Utilities
         __ApprovalInvoicesTax = 1157,
         __ApprovalInvoicesMabTax = 1158,
         __ApprovalReturnedInvoicesTax = 1159,
-        __ApprovalReturnedInvoicesMabTax = 1160
+        __ApprovalReturnedInvoicesMabTax = 1160,
+        نمودار_مانده_حساب = 1161,
+        نمودار_مانده_حساب_براساس_زمان = 1162
     }
 }

@@ -71,13 +71,13 @@ namespace Zalmerex.Menu__BuySell.AmarRepor.FRM
                 ClsDBSelects sl = new ClsDBSelects();
                 // The final flag asks for the time-based rows only in the over-time mode. The same
                 // flag also picks the "_Zaman" report file below.
-                List<viewMandeHesab> ll = sl.selectMandeHesab(CurrentUsers, tempCodeHesab, tempListIDLevel1_First, tempListIDLevel2_First, tempListIDLevel3_First, tempAzTarikh, tempTaTarikh, tempKol, tempMoeen, tempTafzil, ESetrr == EnSetrrStimul.frmReportChartMandeHesabZaman);
+                List<viewMandeHesab> ll = sl.selectMandeHesab(CurrentUsers, tempCodeHesab, tempListIDLevel1_First, tempListIDLevel2_First, tempListIDLevel3_First, tempAzTarikh, tempTaTarikh, tempKol, tempMoeen, tempTafzil, ESetrr == EnSetrr.نمودار_مانده_حساب_براساس_زمان);
 
                 // The by-account report takes 7 parameters and the time report takes 8. The extra
                 // slot 7 is the chart title, so the array size must match the report file chosen
                 // below.
                 ReportParameter[] reportParameters;
-                if (ESetrr == EnSetrrStimul.frmReportChartMandeHesab)
+                if (ESetrr == EnSetrr.نمودار_مانده_حساب)
                     reportParameters = new ReportParameter[7];
                 else
                 {
@@ -105,7 +105,7 @@ namespace Zalmerex.Menu__BuySell.AmarRepor.FRM
                 // The report resource name is the base name plus ".rdlc" or "_Zaman.rdlc".
                 // Renaming a report file breaks this lookup at run time.
                 openingForm = new frmReportService(ESetrr, CurrentUsers, "DataSet1", dt, "Zalmerex.Phase4.AmarReport.RDL.MandeHesab" +
-                                                   (ESetrr == EnSetrrStimul.frmReportChartMandeHesab ? ".rdlc" : "_Zaman.rdlc"),
+                                                   (ESetrr == EnSetrr.نمودار_مانده_حساب ? ".rdlc" : "_Zaman.rdlc"),
                                                    reportParameters);
                 openingForm.WindowState = FormWindowState.Normal;
                 showOutputWindow(ESetrr);
@@ -251,7 +251,7 @@ namespace Zalmerex.Menu__BuySell.AmarRepor.FRM
         /// </summary>
         private void EvaluatePanel()
         {
-            if (ESetrr == EnSetrrStimul.frmReportChartMandeHesab)
+            if (ESetrr == EnSetrr.نمودار_مانده_حساب)
             {
                 Title = UtilitiesMessage.گزارش_مانده_حساب_úهزینهéدرآمدù_به_تفکيک_شناور_حساب;
                 formSpecs_NoeHesabLabelRadios.IsVisible = formSpecs_NoeHesabLabel.IsVisible = true;
@@ -274,7 +274,7 @@ namespace Zalmerex.Menu__BuySell.AmarRepor.FRM
 
             // GetComboListEnum is expected to return at least one entry, because lstH[0] is read
             // below.
-            if (ESetrr == EnSetrrStimul.frmReportChartMandeHesab)
+            if (ESetrr == EnSetrr.نمودار_مانده_حساب)
                 lstH = objCommon.GetComboListEnum(typeof(EnHAxis_MandeHesab));
             else
                 lstH = objCommon.GetComboListEnum(typeof(EnHAxis_MandeHesab_Zaman));

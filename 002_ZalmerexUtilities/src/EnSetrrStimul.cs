@@ -1,8 +1,0 @@
-namespace Zalmerex.Utilities
-{
-    public enum EnSetrrStimul
-    {
-        frmReportChartMandeHesabZaman = 0,
-        frmReportChartMandeHesab = 1
-    }
-}
