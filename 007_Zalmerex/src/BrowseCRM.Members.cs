@@ -41,7 +41,9 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// The BayganiList entries that the filter boxes choose (no box ticked: all of them).
+        /// The BayganiList entries that the filter boxes choose (no box ticked: all of them):
+        /// ckActive those not archived, ckBaygani the archived ones; no column of BayganiList
+        /// marks an entry inactive, so ckDeActive adds none.
         /// </summary>
         void fetch()
         {
@@ -51,6 +53,7 @@ namespace Zalmerex
                 || (ckBaygani.Checked && (p.baygani ?? 0) > 0)).ToList();
             bindingSource1.DataSource = lstBayGani;
             grdBayGani.DataSource = bindingSource1;
+            labTedad.Text = "تعداد کل: " + lstBayGani.Count;
         }
 
         bayganilist CurrentBayGani { get { return bindingSource1.Current as bayganilist; } }
@@ -118,7 +121,6 @@ namespace Zalmerex
 
         private void grdBayGani_DataSourceChanged(object sender, EventArgs e)
         {
-            labTedad.Text = "تعداد کل: " + lstBayGani.Count;
             // The search row above the list has one column for each column of the list.
             dgvSearch.Columns.Clear();
             foreach (DataGridViewColumn column in grdBayGani.Columns)
