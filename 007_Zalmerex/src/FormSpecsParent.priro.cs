@@ -67,15 +67,14 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// تیک "با در نظر گرفتن سریال کالا" پنل (کادری با همین عنوان در outputFormSpecs)؛ بی آن، false.
+        /// تیک "با در نظر گرفتن سریال کالا" یا "با در نظر گرفتن سریال" پنل (تک تیک یا یکی از دو تیک یک ردیف)؛ بی آن، false.
         /// </summary>
         public bool WithSerial
         {
             get
             {
-                FormSpecs fs = outputFormSpecs == null ? null : outputFormSpecs.Find(f => f != null && f.ControlType == ControlTypes.checkbox
-                    && f.MainText == UtilitiesMessage.با_در_نظر_گرفتن_سریال_کالا);
-                return fs != null && fs.MainCheckEdit.Checked;
+                DevExpress.XtraEditors.CheckEdit check = CheckOf(UtilitiesMessage.با_در_نظر_گرفتن_سریال_کالا) ?? CheckOf(UtilitiesMessage.با_در_نظر_گرفتن_سریال);
+                return check != null && check.Checked;
             }
         }
 
