@@ -12,11 +12,8 @@ namespace Zalmerex.Menu__ClienteleClub
     /// chosen old code is loaded, then saved under its new name or deleted. Each such window says
     /// how its rows are read and written.
     /// </summary>
-    public abstract class frmAddEditCodeName : Fennotro9Form
+    public abstract class frmAddEditCodeName : frmClienteleClubWindow
     {
-        private System.ComponentModel.IContainer components = null;
-        private NewUCGroupPanel groupBox1;
-        protected UCTableLayoutPanel ucTableLayoutPanel1;
         private UCLabel ucLabel1;
         private Fennotro9TextBox TxtOldID;
         private UCLabel LabOldName;
@@ -48,11 +45,9 @@ namespace Zalmerex.Menu__ClienteleClub
         }
 
         protected frmAddEditCodeName(EnSetrr pESetrr, user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, 420, 180)
         {
             InitializeComponent();
-            ESetrr = pESetrr;
-            CurrentUsers = pCurrentUsers;
-            Text = groupBox1.TextHeader = pESetrr.GetNameESetrr();
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
             lstDefineKey.Add(new DefineKey(Keys.Return, false, false, false, DoNext, EnKeyDefineTitle.بعدی));
             lstDefineKey.Add(new DefineKey(Keys.Down, true, false, false, DoNext, EnKeyDefineTitle.بعدی));
@@ -105,11 +100,6 @@ namespace Zalmerex.Menu__ClienteleClub
             ClearForm();
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            DoExit();
-        }
-
         /// <summary>
         /// After a save or delete the form stays open, empty, for the next row.
         /// </summary>
@@ -121,18 +111,8 @@ namespace Zalmerex.Menu__ClienteleClub
             TxtOldID.Focus();
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
-            this.groupBox1 = new NewUCGroupPanel(this.components);
-            this.ucTableLayoutPanel1 = new UCTableLayoutPanel();
             this.ucLabel1 = new UCLabel();
             this.TxtOldID = new Fennotro9TextBox();
             this.LabOldName = new UCLabel();
@@ -144,7 +124,6 @@ namespace Zalmerex.Menu__ClienteleClub
             this.SuspendLayout();
             this.ucTableLayoutPanel1.ColumnCount = 3;
             this.ucTableLayoutPanel1.RowCount = 4;
-            this.ucTableLayoutPanel1.Dock = DockStyle.Fill;
             this.ucTableLayoutPanel1.Controls.Add(this.ucLabel1, 0, 0);
             this.ucTableLayoutPanel1.Controls.Add(this.TxtOldID, 1, 0);
             this.ucTableLayoutPanel1.Controls.Add(this.LabOldName, 2, 0);
@@ -165,12 +144,6 @@ namespace Zalmerex.Menu__ClienteleClub
             this.BtnDelete.Click += new EventHandler(this.BtnDelete_Click);
             this.btnCancel.Text = "انصراف";
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.groupBox1.Dock = DockStyle.Fill;
-            this.groupBox1.Panel2.Controls.Add(this.ucTableLayoutPanel1);
-            this.ClientSize = new System.Drawing.Size(420, 180);
-            this.Controls.Add(this.groupBox1);
-            this.RightToLeft = RightToLeft.Yes;
-            this.StartPosition = FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
         }
     }

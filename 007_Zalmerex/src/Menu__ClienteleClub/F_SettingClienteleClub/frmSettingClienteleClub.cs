@@ -12,11 +12,8 @@ namespace Zalmerex.Menu__ClienteleClub.F_SettingClienteleClub
     /// mobile-number option), saved with the other settings by clsDBCnf.SaveCnfInDB, as
     /// frmStartAlarm saves the alarm settings.
     /// </summary>
-    public class frmSettingClienteleClub : Fennotro9Form
+    public class frmSettingClienteleClub : frmClienteleClubWindow
     {
-        private System.ComponentModel.IContainer components = null;
-        private NewUCGroupPanel groupBox1;
-        private UCTableLayoutPanel ucTableLayoutPanel1;
         private UCLabel ucLabel1;
         private Fennotro9TextBox TxtGroupID;
         private UCLabel LabGroupName;
@@ -33,11 +30,9 @@ namespace Zalmerex.Menu__ClienteleClub.F_SettingClienteleClub
         }
 
         public frmSettingClienteleClub(EnSetrr pESetrr, user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, 440, 190)
         {
             InitializeComponent();
-            ESetrr = pESetrr;
-            CurrentUsers = pCurrentUsers;
-            Text = groupBox1.TextHeader = pESetrr.GetNameESetrr();
             DefineKey();
             CmBoxFormType.DataSource = Enum.GetValues(typeof(EnClienteleClubFormType));
         }
@@ -87,11 +82,6 @@ namespace Zalmerex.Menu__ClienteleClub.F_SettingClienteleClub
             }
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            DoExit(DialogResult.Cancel);
-        }
-
         private void DoEscape()
         {
             DoExit(DialogResult.Cancel);
@@ -105,18 +95,8 @@ namespace Zalmerex.Menu__ClienteleClub.F_SettingClienteleClub
             lstDefineKey.Add(new DefineKey(Keys.Up, true, false, false, DoPre, EnKeyDefineTitle.قبلی));
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
-            this.groupBox1 = new NewUCGroupPanel(this.components);
-            this.ucTableLayoutPanel1 = new UCTableLayoutPanel();
             this.ucLabel1 = new UCLabel();
             this.TxtGroupID = new Fennotro9TextBox();
             this.LabGroupName = new UCLabel();
@@ -128,7 +108,6 @@ namespace Zalmerex.Menu__ClienteleClub.F_SettingClienteleClub
             this.SuspendLayout();
             this.ucTableLayoutPanel1.ColumnCount = 3;
             this.ucTableLayoutPanel1.RowCount = 4;
-            this.ucTableLayoutPanel1.Dock = DockStyle.Fill;
             this.ucTableLayoutPanel1.Controls.Add(this.ucLabel1, 0, 0);
             this.ucTableLayoutPanel1.Controls.Add(this.TxtGroupID, 1, 0);
             this.ucTableLayoutPanel1.Controls.Add(this.LabGroupName, 2, 0);
@@ -146,13 +125,7 @@ namespace Zalmerex.Menu__ClienteleClub.F_SettingClienteleClub
             this.btnSave.Text = "ثبت";
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
             this.btnCancel.Text = "انصراف";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.groupBox1.Dock = DockStyle.Fill;
-            this.groupBox1.Panel2.Controls.Add(this.ucTableLayoutPanel1);
-            this.ClientSize = new System.Drawing.Size(440, 190);
-            this.Controls.Add(this.groupBox1);
-            this.RightToLeft = RightToLeft.Yes;
-            this.StartPosition = FormStartPosition.CenterScreen;
+            this.btnCancel.Click += (s, e) => DoEscape();
             this.Load += new EventHandler(this.frmSettingClienteleClub_Load);
             this.ResumeLayout(false);
         }

@@ -13,11 +13,8 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
     /// (SelectViewClienteleClubPrestigeRemain); each window says what kind of entry it writes and
     /// whether the value may pass the credit left.
     /// </summary>
-    public abstract class frmClienteleClubEtebarEntry : Fennotro9Form
+    public abstract class frmClienteleClubEtebarEntry : Zalmerex.Menu__ClienteleClub.frmClienteleClubWindow
     {
-        private System.ComponentModel.IContainer components = null;
-        private NewUCGroupPanel groupBox1;
-        private UCTableLayoutPanel ucTableLayoutPanel1;
         private UCLabel ucLabel1;
         private Fennotro9TextBox TxtTelID;
         private UCLabel LabName;
@@ -38,11 +35,9 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
         double Remain;
 
         protected frmClienteleClubEtebarEntry(EnSetrr pESetrr, user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, 440, 210)
         {
             InitializeComponent();
-            ESetrr = pESetrr;
-            CurrentUsers = pCurrentUsers;
-            Text = groupBox1.TextHeader = pESetrr.GetNameESetrr();
             TxtDate.Text = clsUtDateTime.GetCurrPersianDate(clsCnf.___ECalendarType);
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
             lstDefineKey.Add(new DefineKey(Keys.Return, false, false, false, DoNext, EnKeyDefineTitle.بعدی));
@@ -81,23 +76,8 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             TxtTelID.Focus();
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            DoExit();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
-            this.groupBox1 = new NewUCGroupPanel(this.components);
-            this.ucTableLayoutPanel1 = new UCTableLayoutPanel();
             this.ucLabel1 = new UCLabel();
             this.TxtTelID = new Fennotro9TextBox();
             this.LabName = new UCLabel();
@@ -112,7 +92,6 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.SuspendLayout();
             this.ucTableLayoutPanel1.ColumnCount = 3;
             this.ucTableLayoutPanel1.RowCount = 5;
-            this.ucTableLayoutPanel1.Dock = DockStyle.Fill;
             this.ucTableLayoutPanel1.Controls.Add(this.ucLabel1, 0, 0);
             this.ucTableLayoutPanel1.Controls.Add(this.TxtTelID, 1, 0);
             this.ucTableLayoutPanel1.Controls.Add(this.LabName, 2, 0);
@@ -133,12 +112,6 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
             this.btnCancel.Text = "انصراف";
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.groupBox1.Dock = DockStyle.Fill;
-            this.groupBox1.Panel2.Controls.Add(this.ucTableLayoutPanel1);
-            this.ClientSize = new System.Drawing.Size(440, 210);
-            this.Controls.Add(this.groupBox1);
-            this.RightToLeft = RightToLeft.Yes;
-            this.StartPosition = FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
         }
     }

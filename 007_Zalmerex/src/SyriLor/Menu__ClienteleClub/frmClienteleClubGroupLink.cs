@@ -13,11 +13,8 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
     /// delete removes it. Each link form says what its item is and how its link table is read and
     /// written.
     /// </summary>
-    public abstract class frmClienteleClubGroupLink : Fennotro9Form
+    public abstract class frmClienteleClubGroupLink : Zalmerex.Menu__ClienteleClub.frmClienteleClubWindow
     {
-        private System.ComponentModel.IContainer components = null;
-        private NewUCGroupPanel groupBox1;
-        private UCTableLayoutPanel ucTableLayoutPanel1;
         private UCLabel ucLabel1;
         private Fennotro9TextBox TxtGroupID;
         protected UCLabel LabGroupName;
@@ -49,11 +46,9 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
         }
 
         protected frmClienteleClubGroupLink(EnSetrr pESetrr, user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, 440, 150)
         {
             InitializeComponent();
-            ESetrr = pESetrr;
-            CurrentUsers = pCurrentUsers;
-            Text = groupBox1.TextHeader = pESetrr.GetNameESetrr();
             LabItem.Text = ItemCaption;
             DefineKey();
         }
@@ -122,11 +117,6 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             TxtItemID.Focus();
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            DoExit();
-        }
-
         private void DefineKey()
         {
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
@@ -135,18 +125,8 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             lstDefineKey.Add(new DefineKey(Keys.Up, true, false, false, DoPre, EnKeyDefineTitle.قبلی));
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
-            this.groupBox1 = new NewUCGroupPanel(this.components);
-            this.ucTableLayoutPanel1 = new UCTableLayoutPanel();
             this.ucLabel1 = new UCLabel();
             this.TxtGroupID = new Fennotro9TextBox();
             this.LabGroupName = new UCLabel();
@@ -159,7 +139,6 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.SuspendLayout();
             this.ucTableLayoutPanel1.ColumnCount = 3;
             this.ucTableLayoutPanel1.RowCount = 3;
-            this.ucTableLayoutPanel1.Dock = DockStyle.Fill;
             this.ucTableLayoutPanel1.Controls.Add(this.ucLabel1, 0, 0);
             this.ucTableLayoutPanel1.Controls.Add(this.TxtGroupID, 1, 0);
             this.ucTableLayoutPanel1.Controls.Add(this.LabGroupName, 2, 0);
@@ -178,12 +157,6 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.BtnDelete.Click += new EventHandler(this.BtnDelete_Click);
             this.btnCancel.Text = "انصراف";
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.groupBox1.Dock = DockStyle.Fill;
-            this.groupBox1.Panel2.Controls.Add(this.ucTableLayoutPanel1);
-            this.ClientSize = new System.Drawing.Size(440, 150);
-            this.Controls.Add(this.groupBox1);
-            this.RightToLeft = RightToLeft.Yes;
-            this.StartPosition = FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
         }
     }

@@ -16,11 +16,8 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
     /// the rule, which is saved again with its lines or deleted. Each window says which rule types
     /// it keeps.
     /// </summary>
-    public abstract class frmClienteleClubPrestigePatternEdit : Fennotro9Form
+    public abstract class frmClienteleClubPrestigePatternEdit : Zalmerex.Menu__ClienteleClub.frmClienteleClubWindow
     {
-        private System.ComponentModel.IContainer components = null;
-        private NewUCGroupPanel groupBox1;
-        private UCTableLayoutPanel ucTableLayoutPanel1;
         private Fennotro9TextBox TxtID;
         private Fennotro9TextBox TxtName;
         private ComboBox CmbType;
@@ -36,11 +33,9 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
         int OldID;
 
         protected frmClienteleClubPrestigePatternEdit(EnSetrr pESetrr, user pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, 820, 480)
         {
             InitializeComponent();
-            ESetrr = pESetrr;
-            CurrentUsers = pCurrentUsers;
-            Text = groupBox1.TextHeader = pESetrr.GetNameESetrr();
             CmbType.DataSource = PatternTypes;
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
         }
@@ -153,18 +148,6 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             TxtID.Focus();
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            DoExit();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
-        }
-
         private static DataGridViewComboBoxColumn EnumColumn(string header, Type enumType)
         {
             return new DataGridViewComboBoxColumn { HeaderText = header, DataSource = Enum.GetValues(enumType), ValueType = enumType };
@@ -172,9 +155,6 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
 
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
-            this.groupBox1 = new NewUCGroupPanel(this.components);
-            this.ucTableLayoutPanel1 = new UCTableLayoutPanel();
             this.TxtID = new Fennotro9TextBox();
             this.TxtName = new Fennotro9TextBox();
             this.CmbType = new ComboBox();
@@ -187,7 +167,6 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.SuspendLayout();
             this.ucTableLayoutPanel1.ColumnCount = 4;
             this.ucTableLayoutPanel1.RowCount = 5;
-            this.ucTableLayoutPanel1.Dock = DockStyle.Fill;
             this.ucTableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.ucTableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.ucTableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.AutoSize));
@@ -227,12 +206,6 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             this.BtnDelete.Click += new EventHandler(this.BtnDelete_Click);
             this.btnCancel.Text = "انصراف";
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.groupBox1.Dock = DockStyle.Fill;
-            this.groupBox1.Panel2.Controls.Add(this.ucTableLayoutPanel1);
-            this.ClientSize = new System.Drawing.Size(820, 480);
-            this.Controls.Add(this.groupBox1);
-            this.RightToLeft = RightToLeft.Yes;
-            this.StartPosition = FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
         }
     }
