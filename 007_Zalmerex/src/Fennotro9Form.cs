@@ -409,5 +409,15 @@ namespace Zalmerex
                 DoSelectNextControl(true, (Control)sender);
             }
         }
+
+        /// <summary>
+        /// A row of a table of three columns laid out in code: the caption, the box and what stands beside it (none: an empty label).
+        /// </summary>
+        protected static void AddTableRow(TableLayoutPanel tbl, string title, Control c1, Control c2)
+        {
+            tbl.Controls.Add(new Label { Text = title, AutoSize = true });
+            tbl.Controls.Add(c1);
+            tbl.Controls.Add(c2 ?? new Label());
+        }
     }
 }

@@ -45,27 +45,21 @@ namespace Zalmerex
             StartPosition = FormStartPosition.CenterScreen;
             AutoSize = true;
             TableLayoutPanel tbl = new TableLayoutPanel { ColumnCount = 3, AutoSize = true, Dock = DockStyle.Fill };
-            Action<string, Control, Control> row = (title, c1, c2) =>
-            {
-                tbl.Controls.Add(new Label { Text = title, AutoSize = true });
-                tbl.Controls.Add(c1);
-                tbl.Controls.Add(c2 ?? new Label());
-            };
-            row(UtilitiesMessage.سند, txtAsSanad, txtTaSanad);
-            row(UtilitiesMessage.تاریخ, txtAzTarikh, txtTaTarikh);
-            row(UtilitiesMessage.حساب, txtCodeHesab, lblNameHesab);
-            row(UtilitiesMessage.کد, txtAzCode, txtTaCode);
-            row(UtilitiesMessage.مانده, txtMandeKam, txtMandeBish);
+            AddTableRow(tbl, UtilitiesMessage.سند, txtAsSanad, txtTaSanad);
+            AddTableRow(tbl, UtilitiesMessage.تاریخ, txtAzTarikh, txtTaTarikh);
+            AddTableRow(tbl, UtilitiesMessage.حساب, txtCodeHesab, lblNameHesab);
+            AddTableRow(tbl, UtilitiesMessage.کد, txtAzCode, txtTaCode);
+            AddTableRow(tbl, UtilitiesMessage.مانده, txtMandeKam, txtMandeBish);
             chkJustBedeh.Text = UtilitiesMessage.بدهکار; chkJustBestan.Text = UtilitiesMessage.بستانکار;
-            row("", chkJustBedeh, chkJustBestan);
+            AddTableRow(tbl, "", chkJustBedeh, chkJustBestan);
             chkWithOutGardesh_0.Text = "0"; chkWithOutMandeh_0.Text = UtilitiesMessage.مانده + " 0";
-            row("", chkWithOutGardesh_0, chkWithOutMandeh_0);
+            AddTableRow(tbl, "", chkWithOutGardesh_0, chkWithOutMandeh_0);
             chkLevel1.Text = "1"; chkLevel2.Text = "2"; chkLevel3.Text = "3";
-            row(UtilitiesMessage.سطح_شناور, chkLevel1, chkLevel2);
-            row("", chkLevel3, null);
+            AddTableRow(tbl, UtilitiesMessage.سطح_شناور, chkLevel1, chkLevel2);
+            AddTableRow(tbl, "", chkLevel3, null);
             Button btnOk = new Button { Text = UtilitiesMessage.قبول, DialogResult = DialogResult.OK };
             Button btnCancel = new Button { Text = UtilitiesMessage.انصراف, DialogResult = DialogResult.Cancel };
-            row("", btnOk, btnCancel);
+            AddTableRow(tbl, "", btnOk, btnCancel);
             AcceptButton = btnOk; CancelButton = btnCancel;
             Controls.Add(tbl);
             txtCodeHesab.Leave += txtCodeHesab_Leave;

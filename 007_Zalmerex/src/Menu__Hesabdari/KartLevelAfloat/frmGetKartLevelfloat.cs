@@ -38,19 +38,13 @@ namespace Zalmerex
             txtAzTarikh.Text = AzTarikh;
             txtTaTarikh.Text = TaTarikh;
             TableLayoutPanel tbl = new TableLayoutPanel { ColumnCount = 3, AutoSize = true, Dock = DockStyle.Fill };
-            Action<string, Control, Control> row = (title, c1, c2) =>
-            {
-                tbl.Controls.Add(new Label { Text = title, AutoSize = true });
-                tbl.Controls.Add(c1);
-                tbl.Controls.Add(c2 ?? new Label());
-            };
-            row(UtilitiesMessage.تاریخ, txtAzTarikh, txtTaTarikh);
-            row(UtilitiesMessage.کـــد_حساب, txtCodeHesab, lblHesab);
+            AddTableRow(tbl, UtilitiesMessage.تاریخ, txtAzTarikh, txtTaTarikh);
+            AddTableRow(tbl, UtilitiesMessage.کـــد_حساب, txtCodeHesab, lblHesab);
             tbl.Controls.Add(ucLevel);
             tbl.SetColumnSpan(ucLevel, 3);
             Button btnOk = new Button { Text = UtilitiesMessage.قبول, DialogResult = DialogResult.OK };
             Button btnCancel = new Button { Text = UtilitiesMessage.انصراف, DialogResult = DialogResult.Cancel };
-            row("", btnOk, btnCancel);
+            AddTableRow(tbl, "", btnOk, btnCancel);
             AcceptButton = btnOk; CancelButton = btnCancel;
             Controls.Add(tbl);
             txtCodeHesab.Leave += txtCodeHesab_Leave;

@@ -25,19 +25,13 @@ namespace Zalmerex.Menu__khzaneDari.VarizBeBank
             RightToLeft = RightToLeft.Yes;
             AutoSize = true;
             TableLayoutPanel tbl = new TableLayoutPanel { ColumnCount = 3, AutoSize = true, Dock = DockStyle.Fill };
-            Action<string, Control, Control> row = (title, c1, c2) =>
-            {
-                tbl.Controls.Add(new Label { Text = title, AutoSize = true });
-                tbl.Controls.Add(c1);
-                tbl.Controls.Add(c2 ?? new Label());
-            };
-            row(UtilitiesMessage.تاریخ, txtDate, null);
-            row(UtilitiesMessage.بانک, txtCodeBank, lblBank);
-            row(UtilitiesMessage.صندوق, txtCodeSandogh, lblSandogh);
-            row(UtilitiesMessage.مبلغ, txtMablag, null);
-            row(UtilitiesMessage.شرح, txtSharh, null);
+            AddTableRow(tbl, UtilitiesMessage.تاریخ, txtDate, null);
+            AddTableRow(tbl, UtilitiesMessage.بانک, txtCodeBank, lblBank);
+            AddTableRow(tbl, UtilitiesMessage.صندوق, txtCodeSandogh, lblSandogh);
+            AddTableRow(tbl, UtilitiesMessage.مبلغ, txtMablag, null);
+            AddTableRow(tbl, UtilitiesMessage.شرح, txtSharh, null);
             Button btnSave = new Button { Text = UtilitiesMessage.ذخیره };
-            row("", btnSave, null);
+            AddTableRow(tbl, "", btnSave, null);
             Controls.Add(tbl);
             btnSave.Click += (s, e) => DoSave();
             txtCodeBank.Leave += (s, e) => SelectHesab(txtCodeBank, lblBank);

@@ -27,20 +27,14 @@ namespace Zalmerex.Menu__khzaneDari._Naghdi
             RightToLeft = RightToLeft.Yes;
             Width = 900; Height = 600;
             TableLayoutPanel tbl = new TableLayoutPanel { ColumnCount = 3, AutoSize = true, Dock = DockStyle.Top };
-            Action<string, Control, Control> row = (title, c1, c2) =>
-            {
-                tbl.Controls.Add(new Label { Text = title, AutoSize = true });
-                tbl.Controls.Add(c1);
-                tbl.Controls.Add(c2 ?? new Label());
-            };
-            row(UtilitiesMessage.تاریخ, txtDate, null);
-            row(UtilitiesMessage.دریافت_از, txtCodeHesab, lblHesab);
-            row(UtilitiesMessage.صندوق, txtCodeSandogh, lblSandogh);
-            row(UtilitiesMessage.مبلغ, txtMablag, null);
-            row(UtilitiesMessage.شرح, txtBabat, null);
-            row(UtilitiesMessage.تحویل, txtTahvil, null);
+            AddTableRow(tbl, UtilitiesMessage.تاریخ, txtDate, null);
+            AddTableRow(tbl, UtilitiesMessage.دریافت_از, txtCodeHesab, lblHesab);
+            AddTableRow(tbl, UtilitiesMessage.صندوق, txtCodeSandogh, lblSandogh);
+            AddTableRow(tbl, UtilitiesMessage.مبلغ, txtMablag, null);
+            AddTableRow(tbl, UtilitiesMessage.شرح, txtBabat, null);
+            AddTableRow(tbl, UtilitiesMessage.تحویل, txtTahvil, null);
             Button btnSave = new Button { Text = UtilitiesMessage.ذخیره };
-            row("", btnSave, null);
+            AddTableRow(tbl, "", btnSave, null);
             Controls.Add(dataGridView1);
             Controls.Add(tbl);
             btnSave.Click += (s, e) => DoSave();
