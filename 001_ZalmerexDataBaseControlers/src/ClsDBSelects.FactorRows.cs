@@ -81,10 +81,7 @@ namespace Zalmerex.DataBaseControlers
             if (taFactor > 0) add("factor.factor <= @taFactor", "@taFactor", taFactor);
             if (!string.IsNullOrEmpty(azTarikh)) add("h.date >= @azTarikh", "@azTarikh", azTarikh);
             if (!string.IsNullOrEmpty(taTarikh)) add("h.date <= @taTarikh", "@taTarikh", taTarikh);
-            if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
-                where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
-            if (ListCodeKala != null && ListCodeKala.Count > 0)
-                where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
+            where += WhereKala(ListCodeGorouhKala, ListCodeKala, parameters);
             if (ViewUCLevelKala != null)
             {
                 List<clsViewLevelKala>[] levelsKala = { ViewUCLevelKala.ListViewLevel1Kala, ViewUCLevelKala.ListViewLevel2Kala, ViewUCLevelKala.ListViewLevel3Kala,

@@ -410,10 +410,7 @@ namespace Zalmerex.DataBaseControlers
             if (taFactor > 0) add("factor.factor <= @taFactor", "@taFactor", taFactor);
             if (codeAnbar > 0) add("factor.anbar = @codeAnbar", "@codeAnbar", codeAnbar);
             if (codeHesab > 0) add("factor.code_kf = @codeHesab", "@codeHesab", codeHesab);
-            if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
-                where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
-            if (ListCodeKala != null && ListCodeKala.Count > 0)
-                where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
+            where += WhereKala(ListCodeGorouhKala, ListCodeKala, parameters);
             where += WhereLevelIDs(ListIDLevel1, ListIDLevel2, ListIDLevel3, parameters);
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
@@ -556,10 +553,7 @@ namespace Zalmerex.DataBaseControlers
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = " 1=1 ";
-            if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
-                where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
-            if (ListCodeKala != null && ListCodeKala.Count > 0)
-                where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
+            where += WhereKala(ListCodeGorouhKala, ListCodeKala, parameters);
             parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
             parameters.Add(new SqlParameter("@khoroj", (object)(int)EnVo_Kh.Khoroj));
             parameters.Add(new SqlParameter("@kharid", (object)(int)bargg.kharid));
@@ -645,10 +639,7 @@ namespace Zalmerex.DataBaseControlers
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, "", taTarikh, "factor.kh_for", parameters);
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
-            if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
-                where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
-            if (ListCodeKala != null && ListCodeKala.Count > 0)
-                where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
+            where += WhereKala(ListCodeGorouhKala, ListCodeKala, parameters);
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
             where += WhereStockMovement(parameters);
@@ -998,10 +989,7 @@ namespace Zalmerex.DataBaseControlers
             if (anbar > 0) add("factor.anbar = @anbar", "@anbar", anbar);
             if (tull > 0) add("factor.tull = @tull", "@tull", tull);
             if (arzz > 0) add("factor.arzz = @arzz", "@arzz", arzz);
-            if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
-                where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
-            if (ListCodeKala != null && ListCodeKala.Count > 0)
-                where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
+            where += WhereKala(ListCodeGorouhKala, ListCodeKala, parameters);
             where += WhereLevels(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ViewUCLevelKala, parameters);
             where += WhereStockMovement(parameters);
             parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
@@ -1133,6 +1121,15 @@ namespace Zalmerex.DataBaseControlers
                     HazinehGatebandi = gatebandi.Sum(p => clsMath.val_double(p["tedad"]) * clsMath.val_double(p["price"]))
                 };
             }).ToList();
+        }
+
+        /// <summary>
+        /// The conditions on the factor rows' goods groups (anbar a) and goods: ListCodeGorouhKala and ListCodeKala (null or empty: all).
+        /// </summary>
+        static string WhereKala(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, List<SqlParameter> parameters)
+        {
+            return (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0 ? " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters) : "")
+                + (ListCodeKala != null && ListCodeKala.Count > 0 ? " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters) : "");
         }
     }
 }

@@ -38,10 +38,7 @@ namespace Zalmerex.DataBaseControlers
             if (!string.IsNullOrEmpty(taTarikh)) add(date + " <= @taTarikh", "@taTarikh", taTarikh);
             if (codeHesab > 0) add("factor.code_kf = @codeHesab", "@codeHesab", codeHesab);
             if (codeAnbar > 0) add("factor.anbar = @codeAnbar", "@codeAnbar", codeAnbar);
-            if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
-                where += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
-            if (ListCodeKala != null && ListCodeKala.Count > 0)
-                where += " and factor.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
+            where += WhereKala(ListCodeGorouhKala, ListCodeKala, parameters);
             if (ViewUCLevelKala != null)
             {
                 List<int>[] levelsKala = { ViewUCLevelKala.ListIDLevel1Kala, ViewUCLevelKala.ListIDLevel2Kala, ViewUCLevelKala.ListIDLevel3Kala,
