@@ -23,10 +23,7 @@ namespace Zalmerex.DataBaseControlers
             List<long> ListUserID, long ActiveUserID, bool chekHid, bool iSActiveDecimalAmount,
             List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, byte IDSubstation, List<SqlParameter> parameters)
         {
-            string rowWhere = " 1=1 ";
-            if (ListIDLevel1 != null && ListIDLevel1.Count > 0) rowWhere += " and ID_Level1 in " + SqlInList(ListIDLevel1, "la", parameters);
-            if (ListIDLevel2 != null && ListIDLevel2.Count > 0) rowWhere += " and ID_Level2 in " + SqlInList(ListIDLevel2, "lb", parameters);
-            if (ListIDLevel3 != null && ListIDLevel3.Count > 0) rowWhere += " and ID_Level3 in " + SqlInList(ListIDLevel3, "lc", parameters);
+            string rowWhere = " 1=1 " + WhereLevelIDs(ListIDLevel1, ListIDLevel2, ListIDLevel3, parameters);
             string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "h.kh_for", parameters);
             if (ListCodeTitle != null && ListCodeTitle.Count > 0)
                 where += " and h.kh_for in " + SqlInList(ListCodeTitle, "t", parameters);
