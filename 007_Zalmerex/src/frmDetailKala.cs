@@ -76,6 +76,7 @@ namespace Zalmerex
             txtPriceForMasrafkonnandeh3.Text = Kala.ConsumerPrice3.ToString();
 
             Barcodes = new clsDBBarcode().Select(CodeCala);
+            dgv.AllowUserToAddRows = false;
             dgv.DataSource = Barcodes;
 
             rdbDarsad.Checked = Kala.porsantType == clsMath.val_byteEnum(PorsantType.درصد);
@@ -145,6 +146,8 @@ namespace Zalmerex
 
         private void btnGhabol_Click(object sender, EventArgs e)
         {
+            if (Kala == null)
+                return;
             dgv.EndEdit();
             byte porsantType = rdbDarsad.Checked ? clsMath.val_byteEnum(PorsantType.درصد)
                 : rdbMablag.Checked ? clsMath.val_byteEnum(PorsantType.مبلغ) : clsMath.val_byteEnum(PorsantType._Null);
@@ -175,7 +178,8 @@ namespace Zalmerex
                 mojoudiType: (byte)Math.Max(0, cmbMojoudiType.SelectedIndex));
 
             clsDBBarcode dbBarcode = new clsDBBarcode();
-            dbBarcode.Delete(CodeCala);
+            if (Barcodes.GetChanges() != null)
+                dbBarcode.Delete(CodeCala);
             foreach (string barcode in Barcodes.AsEnumerable().Where(r => r.RowState != DataRowState.Deleted)
                          .Select(r => r["barcode"].ToString().Trim()).Where(b => b != "").Distinct())
                 dbBarcode.Insert(CodeCala, barcode);
