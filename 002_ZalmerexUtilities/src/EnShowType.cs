@@ -13,6 +13,6 @@ namespace Zalmerex.Utilities
         Show = 7,
         BaseGoods = 8,
         ShowAll = 9,
-        سایت = 10
+        سایت = WebSite
     }
 }
