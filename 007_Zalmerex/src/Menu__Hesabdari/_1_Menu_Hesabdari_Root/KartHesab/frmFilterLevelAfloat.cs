@@ -40,9 +40,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
                 Label lblNames = new Label { AutoSize = true };
                 Button btnPick = new Button { Text = "..." };
                 btnPick.Click += (s, e) => lblNames.Text = PickLevel(l);
-                tbl.Controls.Add(new Label { Text = titles[l - 1], AutoSize = true });
-                tbl.Controls.Add(btnPick);
-                tbl.Controls.Add(lblNames);
+                AddTableRow(tbl, titles[l - 1], btnPick, lblNames);
             }
             Button btnOk = new Button { Text = UtilitiesMessage.قبول, DialogResult = DialogResult.OK };
             Button btnCancel = new Button { Text = UtilitiesMessage.انصراف, DialogResult = DialogResult.Cancel };
