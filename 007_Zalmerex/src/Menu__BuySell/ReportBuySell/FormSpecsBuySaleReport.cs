@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using Zalmerex.Utilities;
 using System.Windows.Forms;
