@@ -26,7 +26,7 @@ namespace Zalmerex.DataBaseControlers
                         join k in db.anbars on f.code_cala equals k.code_cala
                         join h in db.hesabs on f.code_kf equals h.code into hs
                         from h in hs.DefaultIfEmpty()
-                        where f.vo_kh == 2 && (transfer ? t.anbar2 > 0 : t.anbar2 == 0 && f.bargg == 0)
+                        where f.vo_kh == 2 && (transfer && t.anbar2 > 0 || !transfer && t.anbar2 == 0 && f.bargg == 0)
                            && (az == "" || f.factorheader.date.CompareTo(az) >= 0) && (ta == "" || f.factorheader.date.CompareTo(ta) <= 0)
                            && (gorouh.Count == 0 || gorouh.Contains(k.type_code)) && (kala.Count == 0 || kala.Contains(f.code_cala))
                         orderby f.factorheader.date, f.kh_for, f.factor1, f.radif
