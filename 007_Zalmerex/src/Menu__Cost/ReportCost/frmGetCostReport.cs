@@ -28,9 +28,9 @@ namespace Zalmerex.Menu__Cost.ReportCost {
             if(paDate.Visible == true) {
                 if(ESetrr == Zalmerex.Utilities.EnSetrr.خروجی_و_توقفات_قابل_استفاده_بعد_از_تأیید___گروهی___تاریخ_از_تا) {
 
-                    // The range is filled through ref, so the fields' current values go in before
-                    // the text boxes are copied from them.
-                    new Zalmerex.DataBaseControlers.Class.F_Cost.clsDBCostMachineryInteruption().SelectMinMax(ref azTarikh, ref taTarikh);
+                    // The range comes back through out into the fields, and the text boxes are
+                    // copied from them.
+                    new Zalmerex.DataBaseControlers.Class.F_Cost.clsDBCostMachineryInteruption().SelectMinMax(out azTarikh, out taTarikh);
 
                     txtAzTarikh.Text = azTarikh;
                     txtTaTarikh.Text = taTarikh;
