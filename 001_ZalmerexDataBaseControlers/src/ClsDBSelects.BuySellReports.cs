@@ -168,5 +168,37 @@ namespace Zalmerex.DataBaseControlers
             for (int i = 0; i < result.Count; i++) result[i].Radif = i + 1;
             return result;
         }
+        /// <summary>
+        /// The sales (vo_kh 2, no return) between azTarikh and taTarikh ("": open) of the party codeHesab and goods group
+        /// codeGorouhKala (0: all) and the floating levels ListIDLevel1..3 (empty: all), for each visitor (a visitor is a
+        /// floating level: the factor's first level that is one) and party: the factors counted, the quantity, amount and weight.
+        /// </summary>
+        public List<ClsViewReportSellVisitor> selectReportSellVisitor(string azTarikh, string taTarikh, decimal codeHesab, int codeGorouhKala,
+            List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3)
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            string az = azTarikh ?? "", ta = taTarikh ?? "";
+            List<long> l1 = ListIDLevel1 ?? new List<long>(), l2 = ListIDLevel2 ?? new List<long>(), l3 = ListIDLevel3 ?? new List<long>();
+            Dictionary<long, levelafloat> visitors = (from v in db.visitors join l in db.levelafloats on v.IDLevelAfloat equals l.IDLevelAfloat select l).ToList()
+                .GroupBy(p => p.IDLevelAfloat).ToDictionary(g => g.Key, g => g.First());
+            var rows = (from f in db.factors
+                        join k in db.anbars on f.code_cala equals k.code_cala
+                        join h in db.hesabs on f.code_kf equals h.code into hs
+                        from h in hs.DefaultIfEmpty()
+                        where f.vo_kh == 2 && f.bargg == 0
+                           && (az == "" || f.factorheader.date.CompareTo(az) >= 0) && (ta == "" || f.factorheader.date.CompareTo(ta) <= 0)
+                           && (codeHesab == 0 || f.code_kf == codeHesab) && (codeGorouhKala == 0 || k.type_code == codeGorouhKala)
+                           && (l1.Count == 0 || l1.Contains(f.ID_Level1)) && (l2.Count == 0 || l2.Contains(f.ID_Level2)) && (l3.Count == 0 || l3.Contains(f.ID_Level3))
+                        select new { f.kh_for, f.factor1, f.code_kf, f.ID_Level1, f.ID_Level2, f.ID_Level3, f.tedad, f.price, k.weight, onvan = h == null ? "" : h.onvan }).ToList();
+            long radif = 0;
+            return rows.Select(p => new { p, visitor = new[] { p.ID_Level1, p.ID_Level2, p.ID_Level3 }.FirstOrDefault(id => visitors.ContainsKey(id)) })
+                .Where(p => p.visitor != 0).GroupBy(p => new { p.visitor, p.p.code_kf })
+                .OrderBy(g => visitors[g.Key.visitor].name).ThenBy(g => g.Key.code_kf).Select(g => new ClsViewReportSellVisitor
+                {
+                    Radif = ++radif, ID_Visitor = g.Key.visitor, NameVisitor = visitors[g.Key.visitor].name, CodeVisitor = visitors[g.Key.visitor].CodeAfloat.ToString(),
+                    CodeHesab = g.Key.code_kf, OnvanHesab = g.First().p.onvan, CountFactor = g.Select(p => new { p.p.kh_for, p.p.factor1 }).Distinct().Count(),
+                    TedadForoush = g.Sum(p => p.p.tedad), PriceForoush = g.Sum(p => p.p.tedad * p.p.price), weightForoush = g.Sum(p => p.p.tedad * (double)p.p.weight)
+                }).ToList();
+        }
     }
 }
