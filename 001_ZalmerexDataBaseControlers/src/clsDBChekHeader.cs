@@ -245,5 +245,15 @@ namespace Zalmerex.DataBaseControlers
             CurrentBusyUserName = string.Empty;
             return true;
         }
+
+        /// <summary>
+        /// The largest cheque row number (radif_ch) of the cheques of the side ED_P in the period
+        /// doreh; 0 when there is none.
+        /// </summary>
+        public int GetMaxRadif(byte doreh, EnD_P ED_P)
+        {
+            string d_p = ED_P.ToString();
+            return clsDAL.SetLinqTransaction().chekheaders.Where(p => p.d_p == d_p && p.doreh == doreh).Select(p => (int?)p.radif_ch).Max() ?? 0;
+        }
     }
 }

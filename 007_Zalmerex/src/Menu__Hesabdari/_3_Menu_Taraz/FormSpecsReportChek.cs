@@ -4,6 +4,7 @@ using Zalmerex.Utilities;
 using Zalmerex.UserControls;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
+using Zalmerex.Menu__Hesabdari._4_BrowseList;
 using Zalmerex.Menu__Hesabdari._3_Menu_Taraz;
 
 namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
@@ -11,7 +12,7 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
     public partial class FormSpecsReportChek : FormSpecsParent
     {
         public FormSpecsReportChek(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
-            : base(pESetrr, pCurrentUsers)
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new List<Zalmerex.Utilities.EnSetrr> { pESetrr, pESetrr, pESetrr })
         {
         }
 
