@@ -159,7 +159,7 @@ namespace Zalmerex.Menu__Hesabdari.Hesab
                 // returns 2 and GetMaxLenCode returns 4, the condition is " len(code) > 2 And
                 // len(code) <= 4". Here the bounds follow SelectHesab, unlike the level lookups
                 // below, which use fixed levels.
-                objSelects.selectHesab(out this.ViewCodeHesab, (decimal)loTxt, this.CurrentUsers, " len(code) > " + GetMinLenCode(this.SelectHesab) + " And len(code) <= " + GetMaxLenCode(this.SelectHesab), true, false, EnPresentStateSelectHesab.Haml,EnTypeOlaviat.Code ,0,false, EnCallSelectHesab.frmConvertHesab , true);
+                objSelects.selectHesab(out this.ViewCodeHesab, (decimal)loTxt, this.CurrentUsers, " len(code) > " + objUTHesab.GetMinLenCode(this.SelectHesab) + " And len(code) <= " + objUTHesab.GetMaxLenCode(this.SelectHesab), true, false, EnPresentStateSelectHesab.Haml,EnTypeOlaviat.Code ,0,false, EnCallSelectHesab.frmConvertHesab , true);
                 if (ViewCodeHesab.code > 0)
                 {
                     CodeHesab = this.ViewCodeHesab.code;
@@ -238,7 +238,7 @@ namespace Zalmerex.Menu__Hesabdari.Hesab
             {
                 viewhesab ViewCode = new viewhesab();
 
-                objSelects.selectHesab(out ViewCode, (decimal)loTxt, this.CurrentUsers, " len(code) > " + GetMinLenCode(EnTypeHesab.Kol) + " And len(code) <= " + GetMaxLenCode(EnTypeHesab.Kol), true, false, EnPresentStateSelectHesab.Kol , EnTypeOlaviat.Code, 0, false, EnCallSelectHesab.frmConvertHesab , true);
+                objSelects.selectHesab(out ViewCode, (decimal)loTxt, this.CurrentUsers, " len(code) > " + objUTHesab.GetMinLenCode(EnTypeHesab.Kol) + " And len(code) <= " + objUTHesab.GetMaxLenCode(EnTypeHesab.Kol), true, false, EnPresentStateSelectHesab.Kol , EnTypeOlaviat.Code, 0, false, EnCallSelectHesab.frmConvertHesab , true);
                 if (ViewCode.code > 0)
                 {
                     CodeKol = ViewCode.code;
@@ -323,7 +323,7 @@ namespace Zalmerex.Menu__Hesabdari.Hesab
             {
                 viewhesab ViewCode = new viewhesab();
 
-                objSelects.selectHesab(out ViewCode, (decimal)loTxt, this.CurrentUsers, " Kol= " + CodeKol.ToString() + " And len(code) > " + GetMinLenCode(EnTypeHesab.Moin) + " And len(code) <= " + GetMaxLenCode(EnTypeHesab.Moin), true, false, EnPresentStateSelectHesab.Moin, EnTypeOlaviat.Code, 0, false, EnCallSelectHesab.frmConvertHesab , true);
+                objSelects.selectHesab(out ViewCode, (decimal)loTxt, this.CurrentUsers, " Kol= " + CodeKol.ToString() + " And len(code) > " + objUTHesab.GetMinLenCode(EnTypeHesab.Moin) + " And len(code) <= " + objUTHesab.GetMaxLenCode(EnTypeHesab.Moin), true, false, EnPresentStateSelectHesab.Moin, EnTypeOlaviat.Code, 0, false, EnCallSelectHesab.frmConvertHesab , true);
                 if (ViewCode.code > 0)
                 {
                     // CodeKol and OnvanKol are overwritten from the found row, so the Kol fields
@@ -415,7 +415,7 @@ namespace Zalmerex.Menu__Hesabdari.Hesab
 
                 // The moin column is matched against objUTHesab.GetCodeMoin(CodeMoin), not against
                 // CodeMoin itself.
-                objSelects.selectHesab(out ViewCode, loTxt, this.CurrentUsers, " Kol= " + CodeKol + " And moin= " + objUTHesab.GetCodeMoin(CodeMoin) + " And len(code) > " + GetMinLenCode(EnTypeHesab.Tafzil1) + " And len(code) <= " + GetMaxLenCode(EnTypeHesab.Tafzil1), true, false, EnPresentStateSelectHesab.Tafzil1, EnTypeOlaviat.Code, 0, false, EnCallSelectHesab.frmConvertHesab , true);
+                objSelects.selectHesab(out ViewCode, loTxt, this.CurrentUsers, " Kol= " + CodeKol + " And moin= " + objUTHesab.GetCodeMoin(CodeMoin) + " And len(code) > " + objUTHesab.GetMinLenCode(EnTypeHesab.Tafzil1) + " And len(code) <= " + objUTHesab.GetMaxLenCode(EnTypeHesab.Tafzil1), true, false, EnPresentStateSelectHesab.Tafzil1, EnTypeOlaviat.Code, 0, false, EnCallSelectHesab.frmConvertHesab , true);
                 if (ViewCode.code > 0)
                 {
                     CodeKol = ViewCode.kol;
@@ -513,7 +513,7 @@ namespace Zalmerex.Menu__Hesabdari.Hesab
                 // GetCodeTafzil1, not from the raw codes.
                 objSelects.selectHesab(out ViewCode, loTxt, this.CurrentUsers, "     Kol= " + CodeKol + " And moin= " + 
                     objUTHesab.GetCodeMoin(CodeMoin) + " And Tafzil1 = " + objUTHesab.GetCodeTafzil1(CodeTafzil1) + " And len(code) > " + 
-                    GetMinLenCode(EnTypeHesab.Tafzil2) + " And len(code) <= " + GetMaxLenCode(EnTypeHesab.Tafzil2), true, false,
+                    objUTHesab.GetMinLenCode(EnTypeHesab.Tafzil2) + " And len(code) <= " + objUTHesab.GetMaxLenCode(EnTypeHesab.Tafzil2), true, false,
                     EnPresentStateSelectHesab.Tafzil2, EnTypeOlaviat.Code,0, false, EnCallSelectHesab.frmConvertHesab , true);
                 if (ViewCode.code > 0)
                 {
