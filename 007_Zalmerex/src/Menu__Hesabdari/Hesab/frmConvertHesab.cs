@@ -563,7 +563,7 @@ namespace Zalmerex.Menu__Hesabdari.Hesab
         }
         private void txtCodeTafzil3_Leave(object sender, EventArgs e)
         {
-            if (this.txtCodeMoin.lastKey == 13)
+            if (this.txtCodeTafzil3.lastKey == 13)
                 return;
             GetCodeTafzil3(ChekMode.Leave);
         }
