@@ -41,5 +41,21 @@ namespace Zalmerex.Tests
             Assert.Equal(" 1=1  and s.kol=12 and s.moin=3", hesab.GetWhereCode(1203m, "s", 2, 2, 3));
             Assert.Equal(" 1=1  and 1=1 ", hesab.GetWhereCode(0m, "s", 2, 2, 3));
         }
+
+        // The account screens name the levels Kol, Moin, Tafzil1... and the helpers they call
+        // (code lengths, next free code) read the same levels under their Persian names; a code's
+        // level comes from its length in the configured lengths (here 2, 2 and 3 digits).
+        [Fact]
+        public void AnAccountLevelGivesTheLengthsOfItsCodesUnderEitherName()
+        {
+            clsCnf.tpl1 = 2; clsCnf.tpl2 = 2; clsCnf.tpl3 = 3;
+            var hesab = new clsUtHesab();
+
+            Assert.Equal(EnTypeHesab.Kol, hesab.GetTypeHesab(12m));
+            Assert.Equal(EnTypeHesab.Moin, hesab.GetTypeHesab(1203m));
+            Assert.Equal(EnTypeHesab.Tafzil1, hesab.GetTypeHesab(1203005m));
+            Assert.Equal(3, hesab.GetMinLenCode(EnTypeHesab.Moin));
+            Assert.Equal(7, hesab.GetMaxLenCode(EnTypeHesab.Tafzil1));
+        }
     }
 }
