@@ -375,32 +375,32 @@ namespace Zalmerex.DataBaseControlers
             decimal MaxCode = default(decimal);
             clsUtHesab objUtHesab = new clsUtHesab();
 
-            if (ETypeHesab == EnTypeHesab.کل)
+            if (ETypeHesab == EnTypeHesab.ETypeHesabKol)
             {
                 MaxCode = GetMaxCodeKol(1, DB);
             }
-            else if (ETypeHesab == EnTypeHesab.معین)
+            else if (ETypeHesab == EnTypeHesab.ETypeHesabMoin)
             {
                 // At moin level, moin is passed by ref, so GetMaxCodeMoin may change it.
                 decimal moin = objUtHesab.GetCodeMoin(code.ToString());
                 decimal kol = objUtHesab.GetCodeHesabKol(code.ToString());
                 MaxCode = GetMaxCodeMoin(ref moin, kol, 1, DB);
             }
-            else if (ETypeHesab == EnTypeHesab.تفصیل1)
+            else if (ETypeHesab == EnTypeHesab.ETypeHesabTafzil1)
             {
                 string moin = objUtHesab.GetStrCodeMoin(code.ToString());
                 decimal kol = objUtHesab.GetCodeHesabKol(code.ToString());
                 MaxCode = (decimal)GetMaxCodeTafzil1(kol, moin, 1, DB);
             }
-            else if (ETypeHesab == EnTypeHesab.تفصیل2)
+            else if (ETypeHesab == EnTypeHesab.ETypeHesabTafzil2)
             {
                 MaxCode = GetMaxCodeTafzil2(code, 1, DB);
             }
-            else if (ETypeHesab == EnTypeHesab.تفصیل3)
+            else if (ETypeHesab == EnTypeHesab.ETypeHesabTafzil3)
             {
                 MaxCode = GetMaxCodeTafzil3(code, 1, DB);
             }
-            else if (ETypeHesab == EnTypeHesab.تفصیل4)
+            else if (ETypeHesab == EnTypeHesab.ETypeHesabTafzil4)
             {
                 MaxCode = GetMaxCodeTafzil4(code, 1, DB);
             }
