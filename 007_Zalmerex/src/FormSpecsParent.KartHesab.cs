@@ -23,17 +23,17 @@ namespace Zalmerex
 
         public string OnvanLevel1_First
         {
-            get { return ucLevels != null && ucLevels.Count > 0 ? ucLevels[0].OnvanLevel1 : ""; }
+            get { return FirstLevelAfloat != null ? FirstLevelAfloat.OnvanLevel1 : ""; }
         }
 
         public string OnvanLevel2_First
         {
-            get { return ucLevels != null && ucLevels.Count > 0 ? ucLevels[0].OnvanLevel2 : ""; }
+            get { return FirstLevelAfloat != null ? FirstLevelAfloat.OnvanLevel2 : ""; }
         }
 
         public string OnvanLevel3_First
         {
-            get { return ucLevels != null && ucLevels.Count > 0 ? ucLevels[0].OnvanLevel3 : ""; }
+            get { return FirstLevelAfloat != null ? FirstLevelAfloat.OnvanLevel3 : ""; }
         }
 
         /// <summary>
