@@ -77,13 +77,6 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             return box;
         }
 
-        protected TextBox[] AddFromTo(string caption, string from = "", string to = "")
-        {
-            TextBox[] boxes = { new TextBox { Text = from }, new TextBox { Text = to } };
-            AddRow(caption, boxes[0], boxes[1]);
-            return boxes;
-        }
-
         /// <summary>
         /// A code box with the name of what its code names beside it; lookup (code, name label) runs on Leave.
         /// </summary>
