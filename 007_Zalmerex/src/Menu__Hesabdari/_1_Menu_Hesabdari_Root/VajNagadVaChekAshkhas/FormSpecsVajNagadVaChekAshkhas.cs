@@ -14,7 +14,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.VajNagadVaChekAshkhas
     /// Parameter panel for persons' cash and cheque balances over a date range, for purchases,
     /// sales or both, optionally only for accounts that still have a balance.
     /// </summary>
-    class FormSpecsVajNagadVaChekAshkhas : FormSpecsParent
+    partial class FormSpecsVajNagadVaChekAshkhas : FormSpecsParent
     {
         public FormSpecsVajNagadVaChekAshkhas(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
             : base(pESetrr, pCurrentUsers)
@@ -129,6 +129,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.VajNagadVaChekAshkhas
             // limited to an earlier choice.
             if (((Control)formSpecs_CodeHesab.DoubleTextEdit).Text.Trim() != string.Empty)
             {
+                CodeHesab = clsMath.val_Decimal(((Control)formSpecs_CodeHesab.DoubleTextEdit).Text);
                 clsDataBase.Selects C_clsSelect = new clsDataBase.Selects();
                 C_clsSelect.selectHesab(out listViewHesab,
                     CodeHesab,
