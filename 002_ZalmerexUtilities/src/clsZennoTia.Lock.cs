@@ -58,6 +58,15 @@ namespace Zalmerex.Utilities
         }
 
         /// <summary>
+        /// Whether the licence opens the tracking code (کد رهگیری) of serial goods. No option of the licence that
+        /// the program reads (clsLockValues) names it, so it is never opened: the serial panels hide the box.
+        /// </summary>
+        public bool isActiveCodeRahgiri()
+        {
+            return false;
+        }
+
+        /// <summary>
         /// True, with a message added, when the licence is the demo edition (Dramatic N, or N of a
         /// V7 lock): the demo edition saves and changes nothing.
         /// </summary>
