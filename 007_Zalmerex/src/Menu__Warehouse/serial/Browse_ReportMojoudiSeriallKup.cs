@@ -11,7 +11,8 @@ namespace Zalmerex.Menu__Warehouse.serial
     /// The serials of the goods up to taTarikh, a row per goods, serial, tracking code and store with what came in, went out
     /// and stays, counted by the program's stock query (ClsDBMojodiKala with its serials). The job picks the rows: the entry
     /// list those that came in, the exit and sold lists those that went out, the others those in stock (the trust list counts
-    /// only goods held in trust). The other arguments narrow the query (0 or empty: all).
+    /// only goods held in trust). The other arguments narrow the query (0 or empty: all). The stock query counts up to a
+    /// date and takes no start date or invoice range, so the panel's from-date and invoice boxes do not narrow it.
     /// </summary>
     public class Browse_ReportMojoudiSeriallKup : BrowseResultForm
     {
