@@ -11,8 +11,7 @@ namespace Zalmerex
     public class BrowseKholaseForoushBRizCala : BrowseResultForm
     {
         public BrowseKholaseForoushBRizCala(user pCurrentUsers, EnSetrr pESetrr, decimal CodeKharidar, string nameKharidar, string azTarikh, string taTarikh, int cTitle)
-            : base(pESetrr, pCurrentUsers, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), cTitle.ToString(), CodeKharidar > 0 ? CodeKharidar + " " + nameKharidar : null, azTarikh, taTarikh }
-                .Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUsers, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), cTitle.ToString(), CodeKharidar > 0 ? CodeKharidar + " " + nameKharidar : null, azTarikh, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().SelectKholaseForoushBRizCala(CodeKharidar, azTarikh, taTarikh, cTitle);
         }

@@ -27,7 +27,7 @@ namespace Zalmerex
             InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
-            Text = newFennotro8GroupPanel1.TextHeader = string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, hesab_name, NameGorouhKala, NameKala, nameAnbar, TitleLevelAfloat }.Where(x => !string.IsNullOrEmpty(x)));
+            Text = newFennotro8GroupPanel1.TextHeader = BrowseResultForm.JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, hesab_name, NameGorouhKala, NameKala, nameAnbar, TitleLevelAfloat);
             ViewUCWithLevelKala = ViewUCWithLevelKala ?? new ClsViewUCWithLevelKala();
             ClsViewUCWithLevelKala withKala = ViewUCWithLevelKala;
             keyOf = r => string.Join("|", WithCode_Cala ? r.codeCala : 0, WithCodeShakhs ? r.code_kf : 0,

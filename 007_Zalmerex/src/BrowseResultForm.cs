@@ -32,6 +32,14 @@ namespace Zalmerex
         }
 
         /// <summary>
+        /// عنوان فرم نتیجه: بخش های نا تهی parts با فاصله.
+        /// </summary>
+        public static string JoinTitle(params string[] parts)
+        {
+            return string.Join(" ", parts.Where(x => !string.IsNullOrEmpty(x)));
+        }
+
+        /// <summary>
         /// ردیف ها در جدول فرم با عنوان title، به صورت گفتگو؛ Escape می بندد.
         /// </summary>
         public static void ShowRows(string title, object rows)

@@ -56,8 +56,7 @@ namespace Zalmerex
             this.ListIDLevel1 = ListIDLevel1 ?? new List<long>();
             this.ListIDLevel2 = ListIDLevel2 ?? new List<long>();
             this.ListIDLevel3 = ListIDLevel3 ?? new List<long>();
-            Text = string.Join(" ", new[] { clsUTSanad.GetNameESetrr(ESetrr, true), CodeHesab > 0 ? CodeHesab + " " + NameHesab : null, MinDate, MaxDate, TitleLevelAfloat }
-                .Where(x => !string.IsNullOrEmpty(x)));
+            Text = BrowseResultForm.JoinTitle(clsUTSanad.GetNameESetrr(ESetrr, true), CodeHesab > 0 ? CodeHesab + " " + NameHesab : null, MinDate, MaxDate, TitleLevelAfloat);
             DefineKey();
         }
 

@@ -14,7 +14,7 @@ namespace Zalmerex.PriroTia
     {
         public Browse_BargeSafi(user pCurrentUser, EnSetrr pESetrr, bool isForoush, decimal codeHesab, List<int> LstBargs, string azTarikh, string taTarikh,
             List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, string titleLevelAfloat, DataTable DtSelected, int codeAnbar, string nameAnbar)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), titleLevelAfloat, nameAnbar, azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), titleLevelAfloat, nameAnbar, azTarikh, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectMarsaleRows(codeHesab, LstBargs, DtSelected, azTarikh, taTarikh,
                 ListIDLevel1, ListIDLevel2, ListIDLevel3, codeAnbar, 0).Select((p, i) =>

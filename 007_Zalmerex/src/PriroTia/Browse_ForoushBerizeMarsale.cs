@@ -15,7 +15,7 @@ namespace Zalmerex.PriroTia
         public Browse_ForoushBerizeMarsale(user pCurrentUser, EnSetrr pESetrr, int codeAnbar, string nameAnbar, decimal codeHesab, string onvanHesab,
             List<int> LstBargs, string azTarikh, string taTarikh, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3,
             string titleLevelAfloat, DataTable DtSelected)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), onvanHesab, titleLevelAfloat, nameAnbar, azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), onvanHesab, titleLevelAfloat, nameAnbar, azTarikh, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectMarsaleRows(codeHesab, LstBargs, DtSelected, azTarikh, taTarikh,
                 ListIDLevel1, ListIDLevel2, ListIDLevel3, codeAnbar, 0).Select((p, i) =>

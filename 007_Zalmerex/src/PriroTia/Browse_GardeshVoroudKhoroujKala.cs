@@ -17,8 +17,8 @@ namespace Zalmerex.PriroTia
             DataTable DtSelected, int azFactor, int taFactor, List<decimal> ListCodeGorouhKala, string nameGorouhKala, List<decimal> ListCodeKala,
             string nameKala, int codeAnbar, string nameAnbar, decimal codeHesab, string nameHesab, string titleLevelAfloat, string expLevelAfloat,
             List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, int updateTime)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), string.Join("-", ListViewDatabase.Select(d => d.NamesalMali)),
-                nameGorouhKala, nameKala, nameAnbar, nameHesab, titleLevelAfloat, azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), string.Join("-", ListViewDatabase.Select(d => d.NamesalMali)),
+                nameGorouhKala, nameKala, nameAnbar, nameHesab, titleLevelAfloat, azTarikh, taTarikh))
         {
             MethodInvoker fill = () => dataGridView1.DataSource = new ClsDBSelects().selectGardeshVoroudKhoroujKala(ListViewDatabase, azTarikh, taTarikh,
                 DtSelected, azFactor, taFactor, ListCodeGorouhKala, ListCodeKala, codeAnbar, codeHesab, expLevelAfloat, ListIDLevel1, ListIDLevel2, ListIDLevel3);

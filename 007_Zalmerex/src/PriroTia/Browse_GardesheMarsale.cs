@@ -12,7 +12,7 @@ namespace Zalmerex.PriroTia
     {
         public Browse_GardesheMarsale(user pCurrentUser, EnSetrr pESetrr, decimal codeHesab, string onvanHesab, List<long> ListIDLevel1, List<long> ListIDLevel2,
             List<long> ListIDLevel3, string titleLevelAfloat, int codeAnbar, string nameAnbar, EnRoozHeaderGroupLevelStatus EGroupLevelStatus, string azTarikh, string taTarikh)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), onvanHesab, titleLevelAfloat, nameAnbar, azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), onvanHesab, titleLevelAfloat, nameAnbar, azTarikh, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectMarsaleRows(codeHesab, null, null, azTarikh, taTarikh,
                 ListIDLevel1, ListIDLevel2, ListIDLevel3, codeAnbar, 0)

@@ -13,7 +13,7 @@ namespace Zalmerex.IxlaFen.GozareshatFasli
         public Browse_FasliMaliat(user pCurrentUser, EnSetrr pESetrr, string azTarikh, string taTarikh, ApplyAvamelType EApplyAvamel,
             EnTypeFasliMaliat typeFasliMaliat, int typeMablagMaliati, EnTypeMoshakhaseMaliati typeMoshakhaseMaliati, decimal maxMablagFactor,
             bool allFactorShow, bool merge)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectFasliMaliat(azTarikh, taTarikh, typeFasliMaliat, typeMablagMaliati,
                 typeMoshakhaseMaliati, maxMablagFactor, allFactorShow, merge);

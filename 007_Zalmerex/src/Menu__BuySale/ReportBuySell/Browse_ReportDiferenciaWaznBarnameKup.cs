@@ -13,8 +13,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
     {
         public Browse_ReportDiferenciaWaznBarnameKup(EnSetrr pESetrr, user pCurrentUser, string AzTarikh, string TaTarikh, decimal CodeHesab, string NameHesab,
             int CodeAnbar, string NameAnbar, string TitleLevelAfloat, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, NameHesab, NameAnbar, TitleLevelAfloat }
-                .Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, NameHesab, NameAnbar, TitleLevelAfloat))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectReportWaznBarnameKup(AzTarikh, TaTarikh, CodeHesab, CodeAnbar,
                 ListIDLevel1, ListIDLevel2, ListIDLevel3);

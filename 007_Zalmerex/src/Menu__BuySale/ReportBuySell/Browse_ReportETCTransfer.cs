@@ -12,7 +12,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
     public class Browse_ReportETCTransfer : BrowseResultForm
     {
         public Browse_ReportETCTransfer(EnSetrr pESetrr, user pCurrentUser, string AzTarikh, string TaTarikh, List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectReportETCTransfer(AzTarikh, TaTarikh, ListCodeGorouhKala, ListCodeKala);
         }

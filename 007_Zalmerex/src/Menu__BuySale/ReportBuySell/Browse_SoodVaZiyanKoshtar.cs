@@ -14,8 +14,7 @@ namespace Zalmerex.Menu__BuySale.ReportBuySell
         public Browse_SoodVaZiyanKoshtar(EnSetrr pESetrr, user pCurrentUser, string AzTarikh, string TaTarikh, List<int> listTitleCode, List<int> listTitleCode_2,
             int CodeAnbar, string NameAnbar, List<decimal> ListCodeGorouhKala, string NameGorouhKala, List<decimal> ListCodeKala, string NameKala,
             List<ClsViewStore> ListViewAnbar)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, NameAnbar, NameGorouhKala, NameKala }
-                .Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, NameAnbar, NameGorouhKala, NameKala))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectSoodVaZiyanKoshtar(AzTarikh, TaTarikh, listTitleCode, listTitleCode_2, CodeAnbar,
                 ListCodeGorouhKala, ListCodeKala, ListViewAnbar);

@@ -14,7 +14,7 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
     {
         public Browse_ReportGovTaxeSend(EnSetrr pESetrr, user pCurrentUser, string AzTarikh, string TaTarikh, EnGovTaxTaxBillStatus EGovTaxTaxBillStatus,
             List<EnTypeTasvieh> ListETypeTasvieh, List<EnGovTaxSubject> ListEGovTaxSubject)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new clsDBFactorHeaderGovTax().SelectReportGovTaxeSend(AzTarikh, TaTarikh, EGovTaxTaxBillStatus,
                 ListETypeTasvieh, ListEGovTaxSubject);

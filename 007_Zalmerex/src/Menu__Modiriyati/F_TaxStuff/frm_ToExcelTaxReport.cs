@@ -23,7 +23,7 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
 
         public frm_ToExcelTaxReport(EnSetrr pESetrr, user pCurrentUser, string AzTarikh, string TaTarikh, List<ViewFactorAmaliat> ListViewFactorAmaliat,
             List<decimal> ListTitilCodeTax)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh))
         {
             lstDefineKey.Add(new DefineKey(Keys.E, false, true, true, DoExcel, EnKeyDefineTitle.ذخیره_در_اکسل));
             Load += (s, e) =>

@@ -14,7 +14,7 @@ namespace Zalmerex.Menu__Warehouse.Cala_2
         public Browse_report_Kal2(EnSetrr pESetrr, user pCurrentUser, string AzTarikh, string TaTarikh, List<decimal> ListCodeGorouhKala, string NameGorouhKala,
             List<decimal> ListCodeKala, string NameKala, int CodeAnbar, string nameAnbar, decimal CodeHesab, string nameHesab, string TitleLevelAfloat,
             string codeLevelAfloat, ClsViewUCLevelKala ViewUCLevelKala, ClsViewUCWithLevelKala ViewUCWithLevelKala)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, NameGorouhKala, NameKala, nameAnbar, nameHesab, TitleLevelAfloat }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, NameGorouhKala, NameKala, nameAnbar, nameHesab, TitleLevelAfloat))
         {
             ViewUCWithLevelKala = ViewUCWithLevelKala ?? new ClsViewUCWithLevelKala();
             Load += (s, e) =>

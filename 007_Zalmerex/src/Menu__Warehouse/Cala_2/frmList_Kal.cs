@@ -18,7 +18,7 @@ namespace Zalmerex.Menu__Warehouse.Cala_2
             List<decimal> ListCodeGorouhKala, string NameGorouhKala, List<decimal> ListCodeKala, string NameKala, ClsViewUCLevelKala ViewUCLevelKala,
             ClsViewUCWithLevelKala ViewUCWithLevelKala, long CodeHesab, string nameHesab, string TitleLevelAfloat, string codeLevelAfloat, string fromDate,
             ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, bool WithLastPrice, bool WithMojudiZero)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), TaTarikh, nameAnbar, NameGorouhKala, NameKala, nameHesab, TitleLevelAfloat }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), TaTarikh, nameAnbar, NameGorouhKala, NameKala, nameHesab, TitleLevelAfloat))
         {
             ViewUCLevelKala = ViewUCLevelKala ?? new ClsViewUCLevelKala();
             ViewUCWithLevelKala = ViewUCWithLevelKala ?? new ClsViewUCWithLevelKala();

@@ -19,7 +19,7 @@ namespace Zalmerex.Menu__Warehouse.F_ReportWarehouse
             List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, bool ShowLevel1, bool ShowLevel2, bool ShowLevel3,
             ClsViewUCWithLevelKala ViewUCWithLevelKala, bool WithSerial, bool WithAnbar, bool WithLevel1, bool WithLevel2, bool WithLevel3,
             bool WithTol, double Tol, bool WithArz, double Arz, bool WithGhotr, double Ghotr, bool WithBaste, double Baste)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), TaTarikh, NameHesab, name, NameAnbar, TitleLevelAfloat }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), TaTarikh, NameHesab, name, NameAnbar, TitleLevelAfloat))
         {
             ViewUCLevelKala = ViewUCLevelKala ?? new ClsViewUCLevelKala();
             ViewUCWithLevelKala = ViewUCWithLevelKala ?? new ClsViewUCWithLevelKala();

@@ -20,7 +20,7 @@ namespace Zalmerex.Menu__Warehouse.F_ReportWarehouse
             ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, ClsViewUCWithLevelKala ViewUCWithLevelKala,
             bool WithSerial, bool WithAnbar, bool WithTol, double Tol, bool WithArz, double Arz, bool WithGhotr, double Ghotr, bool WithMass,
             bool EMADNM, bool EPKH, bool KMAMND, bool KPF, List<int> SelectedTitles, long CostDomainID, string CostDomainName)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), TaTarikh, NameGorouhKala, NameKala, NameAnbar, TitleLevelAfloat, CostDomainName }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), TaTarikh, NameGorouhKala, NameKala, NameAnbar, TitleLevelAfloat, CostDomainName))
         {
             ViewUCLevelKala = ViewUCLevelKala ?? new ClsViewUCLevelKala();
             ViewUCWithLevelKala = ViewUCWithLevelKala ?? new ClsViewUCWithLevelKala();

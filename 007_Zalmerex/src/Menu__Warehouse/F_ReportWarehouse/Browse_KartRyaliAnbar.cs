@@ -13,7 +13,7 @@ namespace Zalmerex.Menu__Warehouse.F_ReportWarehouse
     {
         public Browse_KartRyaliAnbar(string taTarikh, int codeKala, string nameKala, ClsViewUCLevelKala ViewUCLevelKala, int codeAnbar, string nameAnbar,
             List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, user pCurrentUser, EnSetrr pESetrr)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), codeKala.ToString(), nameKala, nameAnbar, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), codeKala.ToString(), nameKala, nameAnbar, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectKartRyali(codeKala, codeAnbar, taTarikh, ListIDLevel1, ListIDLevel2, ListIDLevel3, false)
                 .Select(r => r.Item3).ToList();

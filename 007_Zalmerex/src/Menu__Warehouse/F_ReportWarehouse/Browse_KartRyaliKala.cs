@@ -14,7 +14,7 @@ namespace Zalmerex.Menu__Warehouse.F_ReportWarehouse
     {
         public Browse_KartRyaliKala(string taTarikh, int codeKala, string nameKala, ClsViewUCLevelKala ViewUCLevelKala, int codeAnbar, string nameAnbar,
             List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, user pCurrentUser, EnSetrr pESetrr)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), nameKala, nameAnbar, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameKala, nameAnbar, taTarikh))
         {
             Load += (s, e) =>
             {

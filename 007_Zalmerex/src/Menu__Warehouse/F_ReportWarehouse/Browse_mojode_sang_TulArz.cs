@@ -14,7 +14,7 @@ namespace Zalmerex.Menu__Warehouse.F_ReportWarehouse
         public Browse_mojode_sang_TulArz(user pCurrentUser, EnSetrr pESetrr, MojodiMode EMojodiMode, List<decimal> ListCodeGorouhKala, string nameGorouhKala,
             List<decimal> ListCodeKala, string nameKala, int anbar, string nameAnbar, ClsViewUCLevelKala ViewUCLevelKala, ViewLevelAfloat VLevelAfloat1,
             ViewLevelAfloat VLevelAfloat2, ViewLevelAfloat VLevelAfloat3, bool isMillimeter, double tull, double arzz)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), nameGorouhKala, nameKala, nameAnbar }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameGorouhKala, nameKala, nameAnbar))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectMojodeSang(ListCodeGorouhKala, ListCodeKala, anbar, ViewUCLevelKala,
                 VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, isMillimeter, tull, arzz, true, 1, EMojodiMode);

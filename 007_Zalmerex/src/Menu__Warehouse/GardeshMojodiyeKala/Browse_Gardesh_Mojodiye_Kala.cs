@@ -18,7 +18,7 @@ namespace Zalmerex.Menu__Warehouse.GardeshMojodiyeKala
             List<decimal> groupCode, string groupName, List<decimal> goodCode, string goodName, string azTarikh, bool BaReset, string taTarikh,
             int AzMojudi, int LessMojudi, long acc_code, string acc_name, string titleLevelAfloat, string expLevelAfloat, string titleLevelAfloat2,
             clsMojodi mojodi, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), storeName, groupName, goodName, azTarikh, taTarikh, acc_name, titleLevelAfloat }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), storeName, groupName, goodName, azTarikh, taTarikh, acc_name, titleLevelAfloat))
         {
             List<decimal> titles = mojodi == null || mojodi.SelectedTitles == null ? null : mojodi.SelectedTitles.Select(t => (decimal)t).ToList();
             System.Func<ViewLevelAfloat, List<long>> level = v => v != null && v.IDLevelAfloat > 0 ? new List<long> { v.IDLevelAfloat } : null;

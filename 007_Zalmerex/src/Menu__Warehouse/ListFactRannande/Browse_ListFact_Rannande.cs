@@ -13,7 +13,7 @@ namespace Zalmerex.Menu__Warehouse.ListFactRannande
     {
         public Browse_ListFact_Rannande(EnSetrr pESetrr, user pCurrentUser, long Code_rann, string Name_rann, int codeCala, string nameCala,
             string azTarikh, string taTarikh, bool input, bool output)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), Name_rann, nameCala, azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), Name_rann, nameCala, azTarikh, taTarikh))
         {
             Load += (s, e) =>
             {

@@ -15,7 +15,7 @@ namespace Zalmerex.Forms.Form1_Kharid
         public Browse_lits_mojode(EnSetrr pESetrr, user pCurrentUser, int Code_cala, string NameCala, decimal CodeHesab, string Onvan, bool WithCodeHesab,
             bool WithLevel1, string OnvanLevel1, bool WithLevel2, string OnvanLevel2, bool WithLevel3, string OnvanLevel3,
             ViewLevelAfloat VLevelAfloat1, ViewLevelAfloat VLevelAfloat2, ViewLevelAfloat VLevelAfloat3)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), NameCala, Onvan }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), NameCala, Onvan))
         {
             System.Func<ViewLevelAfloat, List<long>> level = v => v != null && v.IDLevelAfloat > 0 ? new List<long> { v.IDLevelAfloat } : null;
             Load += (s, e) =>

@@ -20,7 +20,7 @@ namespace Zalmerex.Forms.Form1_Kharid
         public BrowseVorodVaEslahSefaresh(EnSetrr pESetrr, user pCurrentUser, int codeAnbar, string nameAnbar, string ShowOrEdit,
             List<decimal> ListCodeGorouhKala, string nameGorouhKala, List<decimal> ListCodeKala, string nameKala, long codeHesab, string nameHesab,
             string azTarikh, string taTarikh, clsMojodi mojodi)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), nameAnbar, nameGorouhKala, nameKala, nameHesab, azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameAnbar, nameGorouhKala, nameKala, nameHesab, azTarikh, taTarikh))
         {
             bool onlyReached = ShowOrEdit == "Show";
             mojodi = mojodi ?? new clsMojodi();

@@ -18,7 +18,7 @@ namespace Zalmerex.Menu__Warehouse.list_3faresh
             bool ShowLevel1, bool ShowLevel2, bool ShowLevel3, bool WithCodeShakhs, ClsViewUCWithLevelKala ViewUCWithLevelKala,
             bool WithLevel1, bool WithLevel2, bool WithLevel3, bool WithTol, double Tol, bool WithArz, double Arz, bool WithGhotr, double Ghotr,
             bool WithBaste, double Baste, bool WithCode_Cala, bool WithDate)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, hesab_name, NameGorouhKala, NameKala, nameAnbar, titleLevelAfloat }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, hesab_name, NameGorouhKala, NameKala, nameAnbar, titleLevelAfloat))
         {
             ViewUCWithLevelKala = ViewUCWithLevelKala ?? new ClsViewUCWithLevelKala();
             bool[] withLevelKala = { ViewUCWithLevelKala.WithLevel1Kala, ViewUCWithLevelKala.WithLevel2Kala, ViewUCWithLevelKala.WithLevel3Kala,

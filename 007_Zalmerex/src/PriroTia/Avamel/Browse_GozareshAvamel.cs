@@ -15,7 +15,7 @@ namespace Zalmerex.PriroTia.Avamel
     {
         public Browse_GozareshAvamel(EnSetrr pESetrr, user pCurrentUser, DataTable DtSelected, int codeAmel, string nameAmel,
             string azTarikh, string taTarikh, int azFactor, int taFactor)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), nameAmel, azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameAmel, azTarikh, taTarikh))
         {
             azTarikh = azTarikh ?? "";
             taTarikh = taTarikh ?? "";

@@ -14,7 +14,7 @@ namespace Zalmerex.PriroTia.CardexAkharinKharidForoushAshkhas
     {
         public Browse_CardexAkharinKharidForoushAshkhas(EnSetrr pESetrr, user pCurrentUser, decimal codeHesab, int codeKala, string azTarikh, string taTarikh,
             DataTable DtSelectedForoush, DataTable DtSelectedKharid, string nameHesab, string nameKala)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), nameKala, nameHesab, azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameKala, nameHesab, azTarikh, taTarikh))
         {
             System.Func<DataTable, IEnumerable<decimal>> codes = dt => dt == null ? new List<decimal>() : dt.AsEnumerable().Select(r => clsMath.val_Decimal(r["code"]));
             List<decimal> khFors = codes(DtSelectedForoush).Union(codes(DtSelectedKharid)).ToList();

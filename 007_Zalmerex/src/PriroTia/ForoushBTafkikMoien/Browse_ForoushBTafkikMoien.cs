@@ -14,7 +14,7 @@ namespace Zalmerex.PriroTia.ForoushBTafkikMoien
     {
         public Browse_ForoushBTafkikMoien(EnSetrr pESetrr, user pCurrentUser, decimal codeHesab, List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala,
             int codeAnbar, string azTarikh, string taTarikh, string nameHesab, string nameGorouhKala, string nameKala, string nameAnbar)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh, nameHesab, nameGorouhKala, nameKala, nameAnbar }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh, nameHesab, nameGorouhKala, nameKala, nameAnbar))
         {
             azTarikh = azTarikh ?? "";
             taTarikh = taTarikh ?? "";

@@ -14,7 +14,7 @@ namespace Zalmerex.PriroTia.ForoushWithTypeService
     {
         public Browse_ForoushWithTypeService(EnSetrr pESetrr, user pCurrentUser, string azTarikh, string taTarikh, DataTable DtSelected,
             List<user> ListUser, bool ckSalon, bool ckBeronBar, bool ckHozouri)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectForoushWithTypeService(azTarikh, taTarikh, DtSelected, ListUser,
                 ckSalon, ckBeronBar, ckHozouri);

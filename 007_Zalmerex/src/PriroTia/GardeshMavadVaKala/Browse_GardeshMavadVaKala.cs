@@ -14,7 +14,7 @@ namespace Zalmerex.PriroTia.GardeshMavadVaKala
         public Browse_GardeshMavadVaKala(EnSetrr pESetrr, user pCurrentUser, string taTarikh, int codeAnbar, string nameAnbar, string titleLevelAfloat,
             string expLevelAfloat, ViewLevelAfloat VLevelAfloat1, ViewLevelAfloat VLevelAfloat2, ViewLevelAfloat VLevelAfloat3, DataTable DtSelected,
             ClsViewUCWithLevelKala ViewUCWithLevelKala, bool WithSerial, bool KMAMND, bool EMADNM, bool KPF, bool EPKH, int mode)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), nameAnbar, titleLevelAfloat, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameAnbar, titleLevelAfloat, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectGardeshMavadVaKala(taTarikh, codeAnbar, expLevelAfloat,
                 VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, DtSelected, mode);

@@ -11,7 +11,7 @@ namespace Zalmerex.PriroTia.GozareshKoliPartybar
     public class Browse_GozareshKoliPartybar : BrowseResultForm
     {
         public Browse_GozareshKoliPartybar(EnSetrr pESetrr, user pCurrentUser, string azTarikh, string taTarikh)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectGozareshKoliPartybar(azTarikh, taTarikh);
         }

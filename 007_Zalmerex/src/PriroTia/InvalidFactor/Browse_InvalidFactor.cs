@@ -12,7 +12,7 @@ namespace Zalmerex.PriroTia.InvalidFactor
     public class Browse_InvalidFactor : BrowseResultForm
     {
         public Browse_InvalidFactor(EnSetrr pESetrr, user pCurrentUser, DataTable DtSelected, string azTarikh, string taTarikh, user user)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh, user == null ? null : user.UserName }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh, user == null ? null : user.UserName))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectInvalidFactor(DtSelected, azTarikh, taTarikh, user);
         }

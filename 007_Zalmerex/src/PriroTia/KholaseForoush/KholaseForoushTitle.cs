@@ -13,8 +13,7 @@ namespace Zalmerex.PriroTia.KholaseForoush
         /// <summary>The job's name, the party (when chosen), the dates and the other filters given, joined by spaces.</summary>
         public static string Of(EnSetrr ESetrr, decimal CodeHesab, string NameHesab, params string[] filters)
         {
-            return string.Join(" ", new[] { clsUTSanad.GetNameESetrr(ESetrr, true), CodeHesab > 0 ? CodeHesab + " " + NameHesab : null }.Concat(filters)
-                .Where(x => !string.IsNullOrEmpty(x)));
+            return BrowseResultForm.JoinTitle(new[] { clsUTSanad.GetNameESetrr(ESetrr, true), CodeHesab > 0 ? CodeHesab + " " + NameHesab : null }.Concat(filters).ToArray());
         }
 
         /// <summary>The codes of the operations chosen (column code); none chosen: empty.</summary>

@@ -12,7 +12,7 @@ namespace Zalmerex.PriroTia.ListSefareshForPishKharid
     {
         public Browse_ListSefareshForPishKharid(EnSetrr pESetrr, user pCurrentUser, string taTarikhMojoudi, string azTarikh, string taTarikh,
             bool KMAMND, bool EMADNM, bool KPF, bool EPKH, bool MojodiWithKasrSefaresh)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), taTarikhMojoudi, azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), taTarikhMojoudi, azTarikh, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectListSefareshForPishKharid(taTarikhMojoudi, azTarikh, taTarikh,
                 KMAMND, EMADNM, KPF, EPKH, MojodiWithKasrSefaresh);

@@ -16,7 +16,7 @@ namespace Zalmerex.PriroTia.MojoudiAdvance
             ViewLevelAfloat VLevelAfloat1, ViewLevelAfloat VLevelAfloat2, ViewLevelAfloat VLevelAfloat3, string taTarikh, ClsViewUCWithLevelKala ViewUCWithLevelKala,
             bool WithSerial, bool Level1, bool Level2, bool Level3, bool Gotr, bool Tull, bool Arzz, bool KMAMND, bool EMADNM, bool KPF, bool EPKH, int mode,
             string onvanLevel1, string onvanLevel2, string onvanLevel3, List<int> SelectedTitles)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), nameGorouhKala, nameKala, nameAnbar, titleLevelAfloat, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameGorouhKala, nameKala, nameAnbar, titleLevelAfloat, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectMojoudiAdvanceKala(ListCodeGorouhKala, ListCodeKala, codeAnbar,
                 VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, taTarikh, ViewUCWithLevelKala, WithSerial, Level1, Level2, Level3, Gotr, Tull, Arzz,

@@ -13,7 +13,7 @@ namespace Zalmerex.PriroTia.OftAndKoshtar
     {
         public Browse_OftAndKoshtar(EnSetrr pESetrr, user pCurrentUser, string azTarikh, string taTarikh, List<int> LstAnbar, int codeAmelRanandeh,
             int codeAmelKerayeh, bool bedAmelRanandeh, int codeAnbarVoroud)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectOftAndKoshtar(azTarikh, taTarikh, LstAnbar, codeAmelRanandeh, codeAmelKerayeh,
                 bedAmelRanandeh, codeAnbarVoroud);

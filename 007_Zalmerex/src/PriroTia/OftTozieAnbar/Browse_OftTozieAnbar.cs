@@ -16,7 +16,7 @@ namespace Zalmerex.PriroTia.OftTozieAnbar
         public Browse_OftTozieAnbar(EnSetrr pESetrr, user pCurrentUser, string azTarikh, string taTarikh, DataTable DtSelectedVoroud, DataTable DtSelectedKhoroji,
             List<decimal> ListCodeGorouhKala, string nameGorouhKala, List<decimal> ListCodeKala, string nameKala, List<ClsViewStore> LstAnbar,
             string titleLevelAfloat, string expLevelAfloat, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh, nameGorouhKala, nameKala, titleLevelAfloat }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), azTarikh, taTarikh, nameGorouhKala, nameKala, titleLevelAfloat))
         {
             System.Func<DataTable, List<decimal>> codes = dt => dt == null ? new List<decimal>() : dt.AsEnumerable().Select(r => clsMath.val_Decimal(r["code"])).ToList();
             List<decimal> voroud = codes(DtSelectedVoroud), khoroj = codes(DtSelectedKhoroji);

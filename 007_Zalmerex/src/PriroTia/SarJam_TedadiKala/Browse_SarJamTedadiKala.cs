@@ -16,7 +16,7 @@ namespace Zalmerex.PriroTia.SarJam_TedadiKala
             string expLevelAfloat, string titleExpLevelAfloat, int azFactor, int taFactor, string azTarikh, string taTarikh,
             string nameHesab, string nameGorouhKala, string nameKala, string nameAnbar, DataTable DtSelected,
             bool showLevel1, bool showLevel2, bool showLevel3)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), nameTitle, nameHesab, nameGorouhKala, nameKala, nameAnbar, titleExpLevelAfloat, azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameTitle, nameHesab, nameGorouhKala, nameKala, nameAnbar, titleExpLevelAfloat, azTarikh, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectSarJamTedadiKala(DtSelected, codeHesab, ListCodeGorouhKala, ListCodeKala,
                 ViewUCLevelKala, codeAnbar, expLevelAfloat, azFactor, taFactor, azTarikh, taTarikh, showLevel1, showLevel2, showLevel3);

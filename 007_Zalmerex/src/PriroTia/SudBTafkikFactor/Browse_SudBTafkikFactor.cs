@@ -14,7 +14,7 @@ namespace Zalmerex.PriroTia.SudBTafkikFactor
             int codeAnbar, string nameAnbar, string titleExpLevelAfloat, string expLevelAfloat,
             ViewLevelAfloat VLevelAfloat1, ViewLevelAfloat VLevelAfloat2, ViewLevelAfloat VLevelAfloat3, string azTarikh, string taTarikh,
             ClsViewUCWithLevelKala ViewUCWithLevelKala, bool WithSerial, int mode, string onvanLevel1, string onvanLevel2, string onvanLevel3)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), nameHesab, nameVisitor, nameAnbar, titleExpLevelAfloat, azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameHesab, nameVisitor, nameAnbar, titleExpLevelAfloat, azTarikh, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectSudBTafkikFactor(codeHesab, codeVisitor, codeAnbar, expLevelAfloat,
                 VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, azTarikh, taTarikh, mode);

@@ -14,7 +14,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
     {
         public Browse_ClienteleClubPrestigeRemain(EnSetrr pESetrr, user pCurrentUser, long CodeCustomer, string nameCustomer, int GroupID, string GroupName,
             long TownshipID, string TownshipName, int GuildID, string GuildName, bool OnlyHavRemain)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr), nameCustomer, GroupName, TownshipName, GuildName }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr), nameCustomer, GroupName, TownshipName, GuildName))
         {
             Load += (s, e) =>
             {

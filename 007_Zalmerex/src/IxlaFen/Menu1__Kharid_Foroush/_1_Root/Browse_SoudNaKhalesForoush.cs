@@ -14,7 +14,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
             ClsViewUCLevelKala ViewUCLevelKala, string serial, int codeAnbar, string nameAnbar, long codeHesab, string nameHesab, int azFactor, int taFactor,
             string azTarikh, string taTarikh, bool NotPresentNotForoush, bool Caculate, ClsViewUCWithLevelKala ViewUCWithLevelKala, bool WithLevelVorod,
             ViewLevelAfloat VLevelAfloat1, ViewLevelAfloat VLevelAfloat2, ViewLevelAfloat VLevelAfloat3, user pCurrentUser, EnSetrr pESetrr)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), nameGorouhKala, nameKala, serial, nameAnbar, nameHesab, azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameGorouhKala, nameKala, serial, nameAnbar, nameHesab, azTarikh, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectSoudNaKhalesForoush(mode, ListCodeGorouhKala, ListCodeKala, codeAnbar, codeHesab,
                 azFactor, taFactor, azTarikh, taTarikh, 0, NotPresentNotForoush, VLevelAfloat1, VLevelAfloat2, VLevelAfloat3);

@@ -16,7 +16,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._3_Mojoudi_Riyali_Kala
         public Browse_mojoudiRiyaliWithSaleMount(EnSetrr pESetrr, user pCurrentUser, List<decimal> ListCodeGorouhKala, string nameGorouhKala,
             List<decimal> ListCodeKala, string nameKala, ClsViewUCLevelKala ViewUCLevelKala, int codeAnbar, string nameAnbar, string titleLevelAfloat,
             string expLevelAfloat, string darTarikh, clsMojodi objMojodi, EnPriceMode priceMode)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), nameGorouhKala, nameKala, nameAnbar, titleLevelAfloat, darTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameGorouhKala, nameKala, nameAnbar, titleLevelAfloat, darTarikh))
         {
             Load += (s, e) =>
             {

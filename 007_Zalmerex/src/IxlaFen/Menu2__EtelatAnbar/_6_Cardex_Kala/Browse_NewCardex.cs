@@ -14,7 +14,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._6_Cardex_Kala
             int codeKala, ClsViewUCLevelKala ViewUCLevelKala, string azTarikh, string taTarikh, string serial, bool kalaKhadamati, Fennotro8LevelAfloat ucLevel,
             long azadSazi, long ranandeCode, string ranandeName, string barbari, double arzz, double gotr, double tull, string nameHesab, string nameKala,
             string nameAnbar, string titleLevelAfloat, int currencyUnitID, string currencyUnitName)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), additionalText, currencyUnitName, azTarikh, taTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), additionalText, currencyUnitName, azTarikh, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectCardex(codeAnbar, codeHesab, codeKala, ViewUCLevelKala, azTarikh, taTarikh,
                 kalaKhadamati, ucLevel.VLevelAfloat1, ucLevel.VLevelAfloat2, ucLevel.VLevelAfloat3, azadSazi, ranandeCode, ranandeName, barbari, arzz, gotr, tull,

@@ -18,8 +18,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_Reports
             string NameGorouhKala, List<decimal> ListCodeKala, string NameKala, List<long> ListIDLevel1, List<long> ListIDLevel2,
             List<long> ListIDLevel3, string TitleLevelAfloat, bool UsedCodeGorouh, bool UsedCodeKala, bool UsedCodeAnbar, bool UsedHesabTafsily,
             bool UsedLevelAfloat)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, NameHesab, CurrencyUnitName }
-                .Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, NameHesab, CurrencyUnitName))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBReportCurrencyAmaliat().SelectCurrencyTotal(clsDAL.SetLinqTransaction(), TitleCodes(dtSelected),
                 ListCodeKala, ListCodeGorouhKala, CodeHesab, CodeAnbar, CurrencyUnitID, AzTarikh, TaTarikh, ListIDLevel1, ListIDLevel2, ListIDLevel3);

@@ -15,7 +15,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
         public List<ClsViewReportBargKhorojKala> ListsViewReportBargKhorojKala = new List<ClsViewReportBargKhorojKala>();
 
         public Browse_ReportBargKhorojKala(EnSetrr pESetrr, user pCurrentUser, string AzTarikh, string TaTarikh)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().SelectViewReportBargKhorojKala(0)
                 .Where(p => (string.IsNullOrEmpty(AzTarikh) || p.Date.CompareTo(AzTarikh) >= 0) && (string.IsNullOrEmpty(TaTarikh) || p.Date.CompareTo(TaTarikh) <= 0)).ToList();

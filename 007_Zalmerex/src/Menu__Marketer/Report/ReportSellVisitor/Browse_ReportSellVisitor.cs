@@ -13,8 +13,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportSellVisitor
     {
         public Browse_ReportSellVisitor(EnSetrr pESetrr, user pCurrentUser, string AzTarikh, string TaTarikh, decimal CodeHesab, string NameHesab,
             int CodeGorouhKala, string NameGorouhKala, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, NameHesab, NameGorouhKala }
-                .Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, NameHesab, NameGorouhKala))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectReportSellVisitor(AzTarikh, TaTarikh, CodeHesab, CodeGorouhKala,
                 ListIDLevel1, ListIDLevel2, ListIDLevel3);

@@ -14,7 +14,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
     {
         public Browse_ClienteleClubDossierPrestige(EnSetrr pESetrr, user pCurrentUser, long IDCustomer, string nameCustomer, string MinDate, string MaxDate,
             double MinPrestige, double MaxPrestige, DataTable dtSelectedTitle)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr), nameCustomer, MinDate, MaxDate }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr), nameCustomer, MinDate, MaxDate))
         {
             List<decimal> titles = dtSelectedTitle == null ? new List<decimal>() : dtSelectedTitle.Rows.Cast<DataRow>().Select(r => r["code"].val_Decimal()).ToList();
             Load += (s, e) => dataGridView1.DataSource = new clsDBSelectClienteleClub()

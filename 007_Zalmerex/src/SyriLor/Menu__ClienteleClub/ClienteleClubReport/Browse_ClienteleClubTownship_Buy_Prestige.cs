@@ -14,7 +14,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
     {
         public Browse_ClienteleClubTownship_Buy_Prestige(EnSetrr pESetrr, user pCurrentUser, long TownshipID, string TownshipName, int GroupID, string GroupName,
             bool WithGuild, bool WithTownship, int GuildID, string GuildName)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr), TownshipName, GroupName, GuildName }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr), TownshipName, GroupName, GuildName))
         {
             Load += (s, e) => dataGridView1.DataSource = new clsDBSelectClienteleClub()
                 .SelectViewClienteleClubTownship_Buy_Prestige(clsCnf.___ECalendarType, TownshipID, GroupID, WithGuild, WithTownship, GuildID);

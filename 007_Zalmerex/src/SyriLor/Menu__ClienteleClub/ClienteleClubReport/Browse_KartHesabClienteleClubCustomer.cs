@@ -13,7 +13,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
     public class Browse_KartHesabClienteleClubCustomer : BrowseResultForm
     {
         public Browse_KartHesabClienteleClubCustomer(EnSetrr pESetrr, user pCurrentUser, string MinDate, string MaxDate, decimal? CodeHesabCustomer, long IDCustomer, string nameCustomer)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr), nameCustomer, MinDate, MaxDate }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr), nameCustomer, MinDate, MaxDate))
         {
             Load += (s, e) => dataGridView1.DataSource = new clsDBSelectClienteleClub().SelectViewKartHesabClienteleClubCustomer(CodeHesabCustomer ?? 0, MinDate, MaxDate);
         }

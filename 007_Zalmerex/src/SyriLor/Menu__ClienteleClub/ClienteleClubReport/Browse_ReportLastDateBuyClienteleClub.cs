@@ -14,7 +14,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
     {
         public Browse_ReportLastDateBuyClienteleClub(EnSetrr pESetrr, user pCurrentUser, decimal IDCustomer, string nameCustomer, decimal CodeKala, string NameKala,
             int GroupID, string GroupName, DataTable dtSelectedTitle, string MinDate, string MaxDate)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr), nameCustomer, NameKala, GroupName, MinDate, MaxDate }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr), nameCustomer, NameKala, GroupName, MinDate, MaxDate))
         {
             Load += (s, e) => dataGridView1.DataSource = new clsDBSelectClienteleClub()
                 .SelectViewLastDateBuyClienteleClub((long)IDCustomer, CodeKala, GroupID, dtSelectedTitle, MinDate, MaxDate,

@@ -15,7 +15,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
     {
         public Browse_ReportVafadariCustomerInBuy(EnSetrr pESetrr, user pCurrentUser, bool tedadOrRyal, string MinDate, string MaxDate, decimal IDCustomer, string nameCustomer,
             List<decimal> ListCodeGorouhKala, string GorouhKala, int GroupID, string GroupName)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr), nameCustomer, GorouhKala, GroupName, MinDate, MaxDate }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr), nameCustomer, GorouhKala, GroupName, MinDate, MaxDate))
         {
             Load += (s, e) => dataGridView1.DataSource = pESetrr == EnSetrr.RptClientClubDoesntPurchasedGorouh
                 ? new clsDBSelectClienteleClub().SelectViewCustomerNotBuyInGorouh(MinDate, MaxDate, (long)IDCustomer, ListCodeGorouhKala, GroupID)

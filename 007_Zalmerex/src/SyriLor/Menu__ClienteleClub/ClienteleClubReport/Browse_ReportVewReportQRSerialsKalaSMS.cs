@@ -14,7 +14,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
     {
         public Browse_ReportVewReportQRSerialsKalaSMS(EnSetrr pESetrr, user pCurrentUser, bool? OnlySendSMS, decimal? CodeHesabCustomer, string nameCustomer,
             decimal CodeKala, string NameKala, decimal kh_For, string Namekh_for)
-            : base(pESetrr, pCurrentUser, string.Join(" ", new[] { clsUTSanad.GetNameESetrr(pESetrr), nameCustomer, NameKala, Namekh_for }.Where(x => !string.IsNullOrEmpty(x))))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr), nameCustomer, NameKala, Namekh_for))
         {
             Load += (s, e) => dataGridView1.DataSource = new clsDBSelectClienteleClub().SelectVewReportQRSerialsKalaSMS(OnlySendSMS, CodeHesabCustomer, CodeKala, kh_For);
         }
