@@ -1,0 +1,319 @@
+// Part of the SQL Server replacement (stubs/SqlServer): T-SQL functions and triggers become PL/pgSQL. Scalar
+// functions keep their parameters as "@name" variables; an inline table function is a SQL function whose
+// columns are read off its query; a trigger fires once per statement with the rows as inserted/deleted
+// (transition tables).
+using System.Text;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+using Npgsql;
+
+namespace SqlServerReplacement.Engine
+{
+    /// <summary>Variables of PL/pgSQL code: "@name"; @@ROWCOUNT from GET DIAGNOSTICS.</summary>
+    sealed class PlBinder : IBinder
+    {
+        public readonly Dictionary<string, string> Substitute = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        public bool UsesRowCount;
+        public string Variable(string name) => Substitute.TryGetValue(name, out var s) ? s : Names.Quote(name);
+        public string Global(string name)
+        {
+            switch (name.ToUpperInvariant())
+            {
+                case "@@ROWCOUNT": UsesRowCount = true; return "\"@@rowcount\"";
+                case "@@SPID": return "sqlsys.spid()";
+                case "@@TRANCOUNT": return "1";
+                case "@@ERROR": return "0";
+                case "@@FETCH_STATUS": return "\"@@fetch_status\"";
+                case "@@ERROR_MESSAGE": return "SQLERRM";
+                case "@@ERROR_NUMBER": return "50000";
+            }
+            return "NULL";
+        }
+    }
+
+    sealed class PlWriter
+    {
+        readonly Translator tr;
+        readonly PlBinder binder;
+        public readonly List<string> Declarations = new List<string>();
+        readonly HashSet<string> declared = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        public readonly StringBuilder Body = new StringBuilder();
+        public Func<ScalarExpression, string> ReturnValue;      // how RETURN is written in this routine
+        public string ReturnTable;                            // a multi-statement table function's table
+        int loops;
+
+        public PlWriter(Translator tr, PlBinder binder) { this.tr = tr; this.binder = binder; }
+
+        public void Declare(string name, string type)
+        {
+            if (declared.Add(name)) Declarations.Add(Names.Quote(name) + " " + type + ";");
+        }
+
+        public void Write(IEnumerable<TSqlStatement> stmts) { foreach (var s in stmts) Write(s); }
+
+        void Line(string s) => Body.Append(s).Append('\n');
+
+        public void Write(TSqlStatement s)
+        {
+            switch (s)
+            {
+                case DeclareVariableStatement dv:
+                    foreach (var d in dv.Declarations)
+                    {
+                        Declare(d.VariableName.Value, Translator.Type(d.DataType));
+                        if (d.Value != null) Line(Names.Quote(d.VariableName.Value) + " := " + tr.Expr(d.Value) + ";");
+                    }
+                    return;
+                case SetVariableStatement sv:
+                    {
+                        string v = Names.Quote(sv.Variable.Name);
+                        string e = tr.Expr(sv.Expression);
+                        string op = sv.AssignmentKind switch { AssignmentKind.AddEquals => "+", AssignmentKind.SubtractEquals => "-", AssignmentKind.MultiplyEquals => "*", AssignmentKind.DivideEquals => "/", _ => null };
+                        Line(v + " := " + (op == null ? e : "(" + v + " " + op + " " + e + ")") + ";");
+                        return;
+                    }
+                case SelectStatement sel:
+                    {
+                        var spec = sel.QueryExpression as QuerySpecification;
+                        var sets = spec?.SelectElements.OfType<SelectSetVariable>().ToList();
+                        if (sets != null && sets.Count > 0)
+                        {
+                            string rec = "zx_r" + (++loops);
+                            Declarations.Add(rec + " record;");
+                            tr.AliasSetVariables = true;
+                            string q;
+                            try { q = tr.Select(sel); } finally { tr.AliasSetVariables = false; }
+                            Line("FOR " + rec + " IN " + q + " LOOP");
+                            for (int i = 0; i < sets.Count; i++)
+                            {
+                                string v = Names.Quote(sets[i].Variable.Name);
+                                Line(sets[i].AssignmentKind == AssignmentKind.AddEquals ? v + " := " + v + " + " + rec + ".c" + i + ";" : v + " := " + rec + ".c" + i + ";");
+                            }
+                            Line("END LOOP;");
+                            return;
+                        }
+                        Line("PERFORM * FROM (" + tr.Select(sel) + ") zx_q;");
+                        return;
+                    }
+                case InsertStatement ins: Line(tr.Insert(ins).Sql + ";"); RowCount(); return;
+                case UpdateStatement upd: Line(tr.Update(upd).Sql + ";"); RowCount(); return;
+                case DeleteStatement del: Line(tr.Delete(del).Sql + ";"); RowCount(); return;
+                case IfStatement ifs:
+                    Line("IF " + tr.Cond(ifs.Predicate) + " THEN");
+                    Write(ifs.ThenStatement);
+                    if (ifs.ElseStatement != null) { Line("ELSE"); Write(ifs.ElseStatement); }
+                    Line("END IF;");
+                    return;
+                case WhileStatement ws:
+                    Line("WHILE " + tr.Cond(ws.Predicate) + " LOOP");
+                    Write(ws.Statement);
+                    Line("END LOOP;");
+                    return;
+                case BeginEndBlockStatement be: Write(be.StatementList.Statements); return;
+                case ReturnStatement rs:
+                    if (ReturnTable != null) { Line("RETURN QUERY SELECT * FROM " + ReturnTable + ";"); Line("RETURN;"); }
+                    else Line(ReturnValue(rs.Expression) + ";");
+                    return;
+                case BreakStatement: Line("EXIT;"); return;
+                case ContinueStatement: Line("CONTINUE;"); return;
+                case PredicateSetStatement: case SetIdentityInsertStatement: case SetCommandStatement: case SetOnOffStatement: return;
+                case PrintStatement ps: Line("RAISE NOTICE '%', " + tr.Expr(ps.Expression) + ";"); return;
+                case RaiseErrorStatement re:
+                    {
+                        bool error = !(re.SecondParameter is IntegerLiteral il && int.Parse(il.Value) <= 10);
+                        Line("RAISE " + (error ? "EXCEPTION" : "NOTICE") + " '%', " + tr.Expr(re.FirstParameter) + ";");
+                        return;
+                    }
+                case ThrowStatement th:
+                    Line(th.Message == null ? "RAISE;" : "RAISE EXCEPTION '%', " + tr.Expr(th.Message) + ";");
+                    return;
+                case RollbackTransactionStatement:
+                    Line("RAISE EXCEPTION 'The transaction ended in the trigger. The batch has been aborted.';");
+                    return;
+                case CommitTransactionStatement: case BeginTransactionStatement: return;
+                case TryCatchStatement tc:
+                    Line("BEGIN");
+                    Write(tc.TryStatements.Statements);
+                    Line("EXCEPTION WHEN OTHERS THEN");
+                    Write(tc.CatchStatements.Statements);
+                    Line("NULL;");
+                    Line("END;");
+                    return;
+                case DeclareTableVariableStatement dt:
+                    {
+                        string name = Names.Quote(dt.Body.VariableName.Value);
+                        Line("DROP TABLE IF EXISTS " + name + ";");
+                        Line(TableText(name, dt.Body.Definition) + ";");
+                        return;
+                    }
+                case ExecuteStatement ex when ex.ExecuteSpecification.ExecutableEntity is ExecutableProcedureReference:
+                    throw new SqlError(557, 16, "Only functions and some extended stored procedures can be executed from within a function.");
+            }
+            throw new SqlError(102, 15, "statement " + s.GetType().Name + " is not supported in a function or trigger");
+        }
+
+        public string TableText(string name, TableDefinition def) =>
+            "CREATE TEMP TABLE " + name + " (" + string.Join(", ", def.ColumnDefinitions.Select(c =>
+                Translator.Q(c.ColumnIdentifier) + " " + Translator.Type(c.DataType)
+                + (c.IdentityOptions != null ? " generated by default as identity" : "")
+                + (c.DefaultConstraint != null ? " default " + tr.Expr(c.DefaultConstraint.Expression) : ""))) + ")";
+
+        void RowCount()
+        {
+            Declare("@@rowcount", "integer");
+            Line("GET DIAGNOSTICS \"@@rowcount\" = ROW_COUNT;");
+        }
+
+    }
+
+    public sealed partial class Session
+    {
+        string Schema => Names.Schema(Database);
+
+        void CreateFunction(FunctionStatementBody fn, Frame f)
+        {
+            string name = fn.Name.BaseIdentifier.Value;
+            string qname = Schema + "." + Names.Quote(name);
+            Names.Remember(name);
+            var pars = fn.Parameters.Select(p => Names.Quote(p.VariableName.Value) + " " + Translator.Type(p.DataType)
+                + (p.Value != null ? " default " + new Translator(new ConstantBinder()).Expr(p.Value) : "")).ToList();
+            string signature = qname + "(" + string.Join(", ", pars) + ")";
+            if (fn is CreateFunctionStatement && FunctionExists(name))
+                throw new SqlError(2714, 16, "There is already an object named '" + name + "' in the database.");
+            DropFunctionAll(name);
+            string dollar = "$zx$";
+            switch (fn.ReturnType)
+            {
+                case ScalarFunctionReturnType sr:
+                    {
+                        var binder = new PlBinder();
+                        var tr = new Translator(binder);
+                        var w = new PlWriter(tr, binder) { ReturnValue = e => "RETURN " + (e == null ? "NULL" : tr.Expr(e)) };
+                        w.Write(fn.StatementList.Statements);
+                        string sql = "create function " + signature + " returns " + Translator.Type(sr.DataType) + " language plpgsql stable as " + dollar + "\n"
+                            + (w.Declarations.Count > 0 ? "DECLARE\n" + string.Join("\n", w.Declarations) + "\n" : "")
+                            + "BEGIN\n" + w.Body + "RETURN NULL;\nEND " + dollar;
+                        Raw(sql);
+                        return;
+                    }
+                case SelectFunctionReturnType sel:
+                    {
+                        // the columns: a probe view of the query with each parameter a NULL of its type
+                        var probe = new PlBinder();
+                        foreach (var p in fn.Parameters) probe.Substitute[p.VariableName.Value] = "(NULL::" + Translator.Type(p.DataType) + ")";
+                        string probeSql = new Translator(probe).Select(sel.SelectStatement);
+                        var cols = new List<string>();
+                        Raw("drop view if exists pg_temp.zx_probe");
+                        Raw("create temp view zx_probe as " + probeSql);
+                        using (var cmd = new NpgsqlCommand("select attname::text, case when atttypid = 'unknown'::regtype then 'text' else format_type(atttypid, atttypmod) end from pg_attribute where attrelid = 'pg_temp.zx_probe'::regclass and attnum > 0 order by attnum", pg))
+                        using (var r = cmd.ExecuteReader())
+                            while (r.Read()) cols.Add(Names.Quote(r.GetString(0)) + " " + (r.GetString(1) == "unknown" ? "text" : r.GetString(1)));
+                        Raw("drop view if exists pg_temp.zx_probe");
+                        foreach (var d in Translator.DisplayNames(sel.SelectStatement.QueryExpression)) Names.Remember(d);
+                        string body = new Translator(new PlBinder()).Select(sel.SelectStatement);
+                        Raw("create function " + signature + " returns table(" + string.Join(", ", cols) + ") language sql stable as " + dollar + " " + body + " " + dollar);
+                        return;
+                    }
+                case TableValuedFunctionReturnType tv:
+                    {
+                        string tableVar = tv.DeclareTableVariableBody.VariableName.Value;
+                        string temp = Names.Quote(name + tableVar);
+                        string type = Schema + "." + Names.Quote(name + "$row");
+                        var binder = new PlBinder();
+                        var tr = new Translator(binder) { TableOverride = n => n.Equals(tableVar, StringComparison.OrdinalIgnoreCase) ? temp : null };
+                        var w = new PlWriter(tr, binder) { ReturnTable = temp };
+                        var def = tv.DeclareTableVariableBody.Definition;
+                        Raw("drop type if exists " + type + " cascade");
+                        Raw("create type " + type + " as (" + string.Join(", ", def.ColumnDefinitions.Select(c => Translator.Q(c.ColumnIdentifier) + " " + Translator.Type(c.DataType))) + ")");
+                        foreach (var c in def.ColumnDefinitions) Names.Remember(c.ColumnIdentifier.Value);
+                        w.Write(fn.StatementList.Statements);
+                        string sql = "create function " + signature + " returns setof " + type + " language plpgsql volatile as " + dollar + "\n"
+                            + (w.Declarations.Count > 0 ? "DECLARE\n" + string.Join("\n", w.Declarations) + "\n" : "")
+                            + "BEGIN\nDROP TABLE IF EXISTS " + temp + ";\n" + w.TableText(temp, def) + ";\n" + w.Body
+                            + "RETURN QUERY SELECT * FROM " + temp + ";\nEND " + dollar;
+                        Raw(sql);
+                        return;
+                    }
+            }
+            throw new SqlError(102, 15, "function " + name + " is not supported");
+        }
+
+        bool FunctionExists(string name) =>
+            Scalar("select 1 from pg_proc where pronamespace = to_regnamespace(@s) and proname = @n limit 1", ("s", "\"" + Names.Raw(Database) + "\""), ("n", Names.Raw(name))) != null;
+
+        void DropFunctionAll(string name)
+        {
+            var sigs = new List<string>();
+            using (var cmd = new NpgsqlCommand("select p.oid::regprocedure::text from pg_proc p where p.pronamespace = to_regnamespace(@s) and p.proname = @n", pg))
+            {
+                cmd.Parameters.AddWithValue("s", "\"" + Names.Raw(Database) + "\"");
+                cmd.Parameters.AddWithValue("n", Names.Raw(name));
+                using var rd = cmd.ExecuteReader();
+                while (rd.Read()) sigs.Add(rd.GetString(0));
+            }
+            foreach (var s in sigs) Raw("drop function " + s + " cascade");
+        }
+
+        void CreateTrigger(TriggerStatementBody tg, Frame f)
+        {
+            string name = tg.Name.BaseIdentifier.Value;
+            if (tg.TriggerObject.TriggerScope != TriggerScope.Normal) return;      // server / database (LOGON) triggers: nothing reads their effect here
+            var tableName = tg.TriggerObject.Name;
+            string table = new Translator(new ConstantBinder()).TableName(tableName);
+            if (tg is CreateTriggerStatement && Scalar("select 1 from sqlsys.triggers where db = @d and name = @n", ("d", Names.Raw(Database)), ("n", Names.Raw(name))) != null)
+                throw new SqlError(2714, 16, "There is already an object named '" + name + "' in the database.");
+            DropTrigger(name, true);
+            if (tg.TriggerType == TriggerType.InsteadOf) throw new SqlError(102, 15, "INSTEAD OF triggers are not supported");
+            var events = new List<string>();
+            foreach (var a in tg.TriggerActions)
+            {
+                string ev = a.TriggerActionType switch { TriggerActionType.Insert => "insert", TriggerActionType.Update => "update", TriggerActionType.Delete => "delete", _ => null };
+                if (ev == null) continue;
+                events.Add(ev);
+                string empty = "(SELECT * FROM " + table + " WHERE false)";
+                var binder = new PlBinder();
+                var tr = new Translator(binder)
+                {
+                    TableOverride = n => n.Equals("inserted", StringComparison.OrdinalIgnoreCase) ? (ev == "delete" ? empty : "\"inserted\"")
+                                       : n.Equals("deleted", StringComparison.OrdinalIgnoreCase) ? (ev == "insert" ? empty : "\"deleted\"") : null,
+                    UpdateCall = col => ev == "delete" ? "false" : "true"
+                };
+                var w = new PlWriter(tr, binder) { ReturnValue = e => "RETURN NULL" };
+                w.Write(tg.StatementList.Statements);
+                string fn = Schema + "." + Names.Quote("trg$" + name + "$" + ev);
+                string head = binder.UsesRowCount ? "\"@@rowcount\" := (SELECT count(*) FROM " + (ev == "delete" ? "\"deleted\"" : "\"inserted\"") + ");\n" : "";
+                if (binder.UsesRowCount) w.Declare("@@rowcount", "integer");
+                Raw("create or replace function " + fn + "() returns trigger language plpgsql as $zx$\n"
+                    + (w.Declarations.Count > 0 ? "DECLARE\n" + string.Join("\n", w.Declarations) + "\n" : "")
+                    + "BEGIN\n" + head + w.Body + "RETURN NULL;\nEND $zx$");
+                string refs = ev == "insert" ? "referencing new table as inserted" : ev == "delete" ? "referencing old table as deleted" : "referencing old table as deleted new table as inserted";
+                Raw("create trigger " + Names.Quote(name + "$" + ev) + " after " + ev + " on " + table + " " + refs + " for each statement execute function " + fn + "()");
+            }
+            Scalar("insert into sqlsys.triggers(db, name, spelling, tbl, events) values (@d, @n, @s, @t, @e)",
+                ("d", Names.Raw(Database)), ("n", Names.Raw(name)), ("s", name), ("t", Names.Raw(tableName.BaseIdentifier.Value)), ("e", string.Join(",", events)));
+            Names.Remember(name);
+        }
+
+        void DropTrigger(string name, bool ifExists)
+        {
+            string tbl = null, events = null;
+            using (var cmd = new NpgsqlCommand("select tbl, events from sqlsys.triggers where db = @d and name = @n", pg))
+            {
+                cmd.Parameters.AddWithValue("d", Names.Raw(Database));
+                cmd.Parameters.AddWithValue("n", Names.Raw(name));
+                using var r = cmd.ExecuteReader();
+                if (r.Read()) { tbl = r.GetString(0); events = r.GetString(1); }
+            }
+            if (tbl == null)
+            {
+                if (ifExists) return;
+                throw new SqlError(3701, 11, "Cannot drop the trigger '" + name + "', because it does not exist or you do not have permission.");
+            }
+            foreach (var ev in events.Split(',', StringSplitOptions.RemoveEmptyEntries))
+            {
+                Raw("drop trigger if exists " + Names.Quote(name + "$" + ev) + " on " + Schema + "." + Names.Quote(tbl));
+                Raw("drop function if exists " + Schema + "." + Names.Quote("trg$" + name + "$" + ev) + "()");
+            }
+            Scalar("delete from sqlsys.triggers where db = @d and name = @n", ("d", Names.Raw(Database)), ("n", Names.Raw(name)));
+        }
+    }
+}
