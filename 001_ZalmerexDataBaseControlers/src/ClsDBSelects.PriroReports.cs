@@ -928,9 +928,10 @@ namespace Zalmerex.DataBaseControlers
         /// ViewUCLevelKala (table tblcalaaddress), floating levels vLevelAfloat1..3, release account azadSazi (factor.code_other),
         /// driver (code ranandeCode or name ranandeName), carrier barbari (factor.mem5), sizes tull/arzz/gotr and currency
         /// unit (0 or empty: all), dated azTarikh to taTarikh, service goods only with kalaKhadamati, in date order with the
-        /// running stock of each goods.
+        /// running stock of each goods. The kind typeCardex picks the rows: the trust cardex (Amanati) only the trust
+        /// operations (title.amat), the persons' cardexes (Ashkhas, AshkhasSang) each party's goods with its own running stock.
         /// </summary>
-        public DataTable selectCardex(int codeAnbar, long codeHesab, int codeKala, ClsViewUCLevelKala ViewUCLevelKala, string azTarikh, string taTarikh,
+        public DataTable selectCardex(EnCardexType typeCardex, int codeAnbar, long codeHesab, int codeKala, ClsViewUCLevelKala ViewUCLevelKala, string azTarikh, string taTarikh,
             bool kalaKhadamati, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, long azadSazi, long ranandeCode,
             string ranandeName, string barbari, double arzz, double gotr, double tull, int currencyUnitID)
         {
@@ -949,6 +950,8 @@ namespace Zalmerex.DataBaseControlers
             if (gotr > 0) add("factor.gotr = @gotr", "@gotr", gotr);
             if (currencyUnitID > 0) add("a.CurrencyUnitsID = @currencyUnitID", "@currencyUnitID", currencyUnitID);
             if (!kalaKhadamati) where += " and isnull(a.khdm, 0) = 0";
+            if (typeCardex == EnCardexType.Amanati) add("t.amat = @amanati", "@amanati", (int)EnTypeAmanati.Amanati);
+            bool byParty = typeCardex == EnCardexType.Ashkhas || typeCardex == EnCardexType.AshkhasSang;
             where += WhereLevels(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ViewUCLevelKala, parameters);
             parameters.Add(new SqlParameter("@vorod", (object)(int)EnVo_Kh.Vorod));
             parameters.Add(new SqlParameter("@vEnteghal", (object)(int)EnVo_Kh.VEnteghal));
@@ -958,13 +961,13 @@ namespace Zalmerex.DataBaseControlers
                 " case when factor.vo_kh in (@vorod, @vEnteghal) then 0 else factor.tedad end Khoroj, factor.price Price, factor.tedad * factor.price Mablag," +
                 " factor.rann Ranande, factor.mem5 Barbari from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
                 " inner join title t on t.Code = factor.kh_for inner join anbar a on a.code_cala = factor.code_cala left join hesab hs on hs.code = factor.code_kf" +
-                " where " + where + " order by factor.code_cala, h.date, h.RowIndex, factor.recIndex", pParameters: parameters.ToArray());
+                " where " + where + " order by " + (byParty ? "factor.code_kf, " : "") + "factor.code_cala, h.date, h.RowIndex, factor.recIndex", pParameters: parameters.ToArray());
             dt.Columns.Add("Mandeh", typeof(double));
-            decimal current = -1;
+            string current = null;
             double mandeh = 0;
             foreach (DataRow row in dt.Rows)
             {
-                decimal code = clsMath.val_Decimal(row["CodeKala"]);
+                string code = (byParty ? row["CodeHesab"] + "/" : "") + row["CodeKala"];
                 if (code != current) { current = code; mandeh = 0; }
                 mandeh += clsMath.val_double(row["Vorod"]) - clsMath.val_double(row["Khoroj"]);
                 row["Mandeh"] = mandeh;

@@ -12,10 +12,18 @@ namespace Zalmerex
     /// The handlers that the designer pieces of frmFactor (the factor entry screen) wire. The header boxes
     /// are bound to HFactor and the items grid to bindingSource1: a box's value is written to its row when
     /// it is left, Enter moves to the next box, an account or floating-level code is looked up when its box
-    /// is left and picked from the list by its button. Nothing in the first commit opens this screen.
+    /// is left and picked from the list by its button. The main menu opens it for its invoice jobs (235, 236).
     /// </summary>
     public partial class frmFactor
     {
+        public frmFactor(EnSetrr pESetrr, user pCurrentUsers)
+        {
+            InitializeComponent();
+            ESetrr = pESetrr;
+            CurrentUsers = pCurrentUsers;
+            Evaluate();
+        }
+
         /// <summary>Writes the header boxes' values to the current HFactor row.</summary>
         void EndEditHeader(object sender, EventArgs e)
         {

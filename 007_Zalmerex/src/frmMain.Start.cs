@@ -122,8 +122,7 @@ namespace Zalmerex
         partial void CheckLock();
         partial void ShowNewOrders();
         /// <summary>
-        /// Opens the job of a menu number. The first commit names for no menu number the job it opens, so
-        /// nothing implements it yet and a click opens nothing.
+        /// Opens the job of a menu number (frmMain.Jobs.cs).
         /// </summary>
         partial void OpenJob(int tag);
 
@@ -314,7 +313,8 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// The menu: an item's Tag is its job number; the job opens when the user may use it.
+        /// The menu: an item's Tag is its job number; the job opens when the user may use it, else the program says
+        /// why not (set_rrr).
         /// </summary>
         private new void Click(object sender, EventArgs e)
         {
@@ -323,7 +323,8 @@ namespace Zalmerex
             if (item == null || !int.TryParse(Convert.ToString(item.Tag), out tag))
                 return;
             OldSelectedItem = item;
-            if (IsTakenAway(tag))
+            user currentUser = clsPublicVariable.ActiveUser;
+            if (!new clsPublicFunction.sanad().set_rrr(ref currentUser, (EnSetrr)tag))
                 return;
             formCalledFromMainMenu = true;
             try

@@ -21,6 +21,7 @@ namespace Zalmerex
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUsers;
             this.san_no = san_no;
+            Evaluate();
         }
 
         private void frmSanad_Load(object sender, EventArgs e)

@@ -251,7 +251,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar
                 clsDataBase.Selects SL = new clsDataBase.Selects();
                 // The search uses the text box again, not code_cala, so the value set to 0 for
                 // deleting has no effect on this call.
-                System.Data.DataTable dt = SL.selectKala(CurrentUsers, EnSetrr._294, clsMath.val_int(FormSpecs_CodeKala.DoubleTextEdit.Text), 0, "", clsCnf.DetailListCala, true, null, (FormState.Browse));
+                System.Data.DataTable dt = SL.selectKala(CurrentUsers, EnSetrr.لیست_اسامی_کالا, clsMath.val_int(FormSpecs_CodeKala.DoubleTextEdit.Text), 0, "", clsCnf.DetailListCala, true, null, (FormState.Browse));
                 if (dt.Rows.Count > 0)
                 {
                     // With no match, Code_Cala and the text stay as they were, and the serial
@@ -307,7 +307,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar
                 clsDataBase.Selects SL = new clsDataBase.Selects();
                 // An unknown code leaves the label and Code_Cala unchanged, so the name shown can
                 // belong to an earlier item.
-                System.Data.DataTable dt = SL.selectKala(CurrentUsers, EnSetrr._294, clsMath.val_int(FormSpecs_CodeKala.DoubleTextEdit.Text), 0, "", clsCnf.DetailListCala, true, null, (FormState.Browse));
+                System.Data.DataTable dt = SL.selectKala(CurrentUsers, EnSetrr.لیست_اسامی_کالا, clsMath.val_int(FormSpecs_CodeKala.DoubleTextEdit.Text), 0, "", clsCnf.DetailListCala, true, null, (FormState.Browse));
                 if (dt.Rows.Count > 0)
                 {
                     Code_Cala = clsMath.val_int(dt.Rows[0]["code_cala"]);

@@ -12,14 +12,46 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
         private clsDBChekRooz objDBChekRooz = new clsDBChekRooz();
         private clsDBChekHeader objDBChekHeader = new clsDBChekHeader();
 
+        /// <summary>The side of a cheque list of the menu (non for the panel's own cheque reports).</summary>
+        private EnD_P listED_P;
+
         /// <summary>
-        /// طرف چک های گزارش: پرداختی (P) برای گزارش چک های پرداختی و گزارش هایی که EvaluatePanel ردیف طرف حساب آنها را
-        /// «پرداخت شده به» می نامد، وگرنه دریافتی (D).
+        /// A cheque list of the menu (لیست چکهای دریافتی، واگذار شده، نزد صندوق ...) takes its side and the floating level of its
+        /// accounts from clsUTChekHeader.GetpED_POfEsetrr, which throws for the panel's own cheque reports (Chek_*).
+        /// </summary>
+        static bool ChekList(EnSetrr eSetrr, out EnSetrr level, out EnD_P d_p)
+        {
+            try
+            {
+                new clsUTChekHeader().GetpED_POfEsetrr(eSetrr, out level, out d_p);
+                return true;
+            }
+            catch (Exception)
+            {
+                level = eSetrr;
+                d_p = EnD_P.non;
+                return false;
+            }
+        }
+
+        static EnSetrr LevelOf(EnSetrr eSetrr)
+        {
+            EnSetrr level;
+            EnD_P d_p;
+            ChekList(eSetrr, out level, out d_p);
+            return level;
+        }
+
+        /// <summary>
+        /// طرف چک های گزارش: طرف فهرست چک منو (listED_P)؛ پرداختی (P) برای گزارش چک های پرداختی و گزارش هایی که EvaluatePanel ردیف
+        /// طرف حساب آنها را «پرداخت شده به» می نامد، وگرنه دریافتی (D).
         /// </summary>
         private EnD_P ED_P
         {
             get
             {
+                if (listED_P != EnD_P.non)
+                    return listED_P;
                 return ESetrr == EnSetrr.Chek_PardaxtCheck || ESetrr == EnSetrr.Chek_ResideAzDaftarMoadi || ESetrr == EnSetrr.Chek_ResidPardaxti
                     || ESetrr == EnSetrr.Chek_Wagozari || ESetrr == EnSetrr.Chek_BarghashtBeAssanad || ESetrr == EnSetrr.Chek_AssanadShode ? EnD_P.P : EnD_P.D;
             }

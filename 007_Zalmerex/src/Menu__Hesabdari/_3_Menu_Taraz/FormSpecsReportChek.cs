@@ -12,8 +12,10 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
     public partial class FormSpecsReportChek : FormSpecsParent
     {
         public FormSpecsReportChek(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
-            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new List<Zalmerex.Utilities.EnSetrr> { pESetrr, pESetrr, pESetrr })
+            : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new List<Zalmerex.Utilities.EnSetrr> { LevelOf(pESetrr), LevelOf(pESetrr), LevelOf(pESetrr) })
         {
+            EnSetrr level;
+            ChekList(pESetrr, out level, out listED_P);
         }
 
         #region Fields

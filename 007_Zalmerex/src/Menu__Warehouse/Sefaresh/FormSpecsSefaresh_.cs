@@ -16,10 +16,14 @@ namespace Zalmerex.Menu__Warehouse.Sefaresh
     /// </summary>
     public class FormSpecsSefaresh_ : FormSpecsParent
     {
-        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        /// <summary>
+        /// The lists this panel reads are keyed by its own job number; the entry job (ورود و اصلاح نقطه سفارش) opens the
+        /// order points to edit, the others show them.
+        /// </summary>
         public FormSpecsSefaresh_(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
             : base(pESetrr, pCurrentUsers, ucMojodiUsed: true)
         {
+            ShowOrEdit = pESetrr == EnSetrr.ورود_و_اصلاح_نقطه_سفارش ? "Edit" : "Show";
         }
 
         #region Panel

@@ -11,10 +11,15 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._2_Mojoudi_Kala
 {
     public partial class FormSpecsKalaPosNag : FormSpecsParent
     {
-        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        /// <summary>
+        /// The lists this panel reads are keyed by its own job number; the job gives the list: the goods' names (Kala), the
+        /// negative stock (Nag) or the stock (Pos), the stone stock as stone (sang).
+        /// </summary>
         public FormSpecsKalaPosNag(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
             : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr }, ucMojodiUsed: true)
         {
+            typeKalaPosNag = pESetrr == EnSetrr.لیست_اسامی_کالا ? "Kala" : pESetrr == EnSetrr.موجودی_منفی_کالا ? "Nag" : "Pos";
+            ver = pESetrr == EnSetrr.لیست_موجودی_سنگ ? "sang" : "";
         }
 
 

@@ -16,7 +16,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._6_Cardex_Kala
             string nameAnbar, string titleLevelAfloat, int currencyUnitID, string currencyUnitName)
             : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), additionalText, currencyUnitName, azTarikh, taTarikh))
         {
-            Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectCardex(codeAnbar, codeHesab, codeKala, ViewUCLevelKala, azTarikh, taTarikh,
+            Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectCardex(typeCardex, codeAnbar, codeHesab, codeKala, ViewUCLevelKala, azTarikh, taTarikh,
                 kalaKhadamati, ucLevel.VLevelAfloat1, ucLevel.VLevelAfloat2, ucLevel.VLevelAfloat3, azadSazi, ranandeCode, ranandeName, barbari, arzz, gotr, tull,
                 currencyUnitID);
         }

@@ -78,7 +78,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._8_ListBahaTamamShode
                                         // replaced by the matches.
                                         ListCodeKala = objAnbar2.SelectProductKalas();
                                         List<int> ListCodeKala__Int = ListCodeKala.Select(x => (int)x).ToList();
-                                        DataTable dtKala = objSelect.selectKala(CurrentUsers, EnSetrr._294, clsMath.val_int(strTxt), 0, "", clsCnf.DetailListCala, true, null, (FormState.Browse), 0, EnFilterCala.ALL, ListCodeKala__Int,false,false,null,false,-1,-1,0,ListCodeGorouhKala);
+                                        DataTable dtKala = objSelect.selectKala(CurrentUsers, EnSetrr.لیست_اسامی_کالا, clsMath.val_int(strTxt), 0, "", clsCnf.DetailListCala, true, null, (FormState.Browse), 0, EnFilterCala.ALL, ListCodeKala__Int,false,false,null,false,-1,-1,0,ListCodeGorouhKala);
 
                                         ListCodeKala = dtKala.AsEnumerable().Select(p => clsMath.val_Decimal(p["code_cala"])).ToList();
                                         if (ListCodeKala.Count == 1)

@@ -320,8 +320,9 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             // found" message.
             if (((int)this.ESetrr == 210 || (int)this.ESetrr == 211) || (int)this.ESetrr == 835)
             {
+                // The query reads the debtors' and creditors' lists as BedBesBedehkar and BedBesBestan.
                 selectListBedBes = new ClsDBBedehBestan().
-                    selectViewListBedBes(this.ESetrr, clsCnf.___ECalendarType,
+                    selectViewListBedBes((int)this.ESetrr == 210 ? EnSetrr.BedBesBedehkar : (int)this.ESetrr == 211 ? EnSetrr.BedBesBestan : this.ESetrr, clsCnf.___ECalendarType,
                       code_hesab,
                       ListIDLevel1, ListIDLevel2,
                       ListIDLevel3, ExpLevelAfloat,
