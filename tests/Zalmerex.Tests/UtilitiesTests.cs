@@ -57,5 +57,15 @@ namespace Zalmerex.Tests
             Assert.Equal(3, hesab.GetMinLenCode(EnTypeHesab.Moin));
             Assert.Equal(7, hesab.GetMaxLenCode(EnTypeHesab.Tafzil1));
         }
+
+        // The main menu opens the cardex panel with the kind of its job; the panel tells the kinds apart by its own names.
+        [Fact]
+        public void TheCardexJobsGiveTheKindsThatTheCardexPanelTests()
+        {
+            clsUTCommon common = new clsUTCommon();
+            Assert.Equal(EnCardexType.Sang, common.GetTypeCaredex((EnSetrr)219));
+            Assert.Equal(EnCardexType.Ashkhas, common.GetTypeCaredex((EnSetrr)213));
+            Assert.Equal(EnCardexType.Amaniati, common.GetTypeCaredex((EnSetrr)215));
+        }
     }
 }
