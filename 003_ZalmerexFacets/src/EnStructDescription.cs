@@ -2,11 +2,12 @@ namespace Zalmerex.Facets
 {
     /// <summary>
     /// Column names of the Cnf table, named Table___Column. Some columns of Cnf begin with three
-    /// underscores themselves (as clsDBCnf writes them), so the value is the column's own name.
+    /// underscores themselves (as clsDBCnf writes them), so the value is the column's own name,
+    /// the name that clsDBCnf's SQL reads and writes where it names the column.
     /// </summary>
     public static class EnStructDescription
     {
-        public const string Cnf___ATLAS_1 = "ATLAS_1";
+        public const string Cnf___ATLAS_1 = "___ATLAS1";
         public const string Cnf___AlarmBachNumber = "___AlarmBachNumber";
         public const string Cnf___AlarmMahHesab = "___AlarmMahHesab";
         public const string Cnf___BIDateFromSarver = "BIDateFromSarver";
@@ -59,7 +60,7 @@ namespace Zalmerex.Facets
         public const string Cnf___Ruz_AgsatPar = "___Ruz_AgsatPar";
         public const string Cnf___Ruz_DGC = "___Ruz_DGC";
         public const string Cnf___Ruz_PAE = "___Ruz_PAE";
-        public const string Cnf___Ruz_Q_Alarm_FACTOR = "Ruz_Q_Alarm_FACTOR";
+        public const string Cnf___Ruz_Q_Alarm_FACTOR = "RuzSeeAlarmModatFactor";
         public const string Cnf___Ruz_VamDar = "___Ruz_VamDar";
         public const string Cnf___Ruz_VamPar = "___Ruz_VamPar";
         public const string Cnf___SMTPPassword = "SMTPPassword";
@@ -82,7 +83,7 @@ namespace Zalmerex.Facets
         public const string Cnf___ShenaseMelli = "___ShenaseMelli";
         public const string Cnf___ShowDetailSelectHesab = "ShowDetailSelectHesab";
         public const string Cnf___ShowFM = "ShowFM";
-        public const string Cnf___ShowItemWithFani = "ShowItemWithFani";
+        public const string Cnf___ShowItemWithFani = "EShopItemWithFani";
         public const string Cnf___ShowMojodiKalaInAnbar = "ShowMojodiKalaInAnbar";
         public const string Cnf___ShowSanadUser = "___ShowSanadUser";
         public const string Cnf___ShowSefaresh = "ShowSefaresh";
@@ -91,8 +92,8 @@ namespace Zalmerex.Facets
         public const string Cnf___TypeCalculateCost = "TypeCalculateCost";
         public const string Cnf___UsageOfTheAbove = "UsageOfTheAbove";
         public const string Cnf___addr = "___addr";
-        public const string Cnf___aspassword = "aspassword";
-        public const string Cnf___asusername = "asusername";
+        public const string Cnf___aspassword = "___ASPassword";
+        public const string Cnf___asusername = "___ASUserName";
         public const string Cnf___countUpDateDateInspectedInfo = "___countUpDateDateInspectedInfo";
         public const string Cnf___dateModatWithChek = "___dateModatWithChek";
         public const string Cnf___endDateDoreh = "___endDateDoreh";

@@ -69,7 +69,7 @@ namespace Zalmerex.Facets
             // parameters default to.
             AddColumnToDT(dtAnbar, "BusyUser", EnSqlType.nvarchar, 50, false, false, new FKey(), null, true, "کاربر جاری" + "▓0", string.Empty, false);
             AddColumnToDT(dtAnbar, "chegali", EnSqlType.numeric, 7.2, false, false, new FKey(), "((0))", true, UtilitiesMessage.چگالی + "▓1", string.Empty, false);
-            AddColumnToDT(dtAnbar, "porsant", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", true, UtilitiesMessage.پورسانت + "▓1", string.Empty, false);
+            AddColumnToDT(dtAnbar, "porsant", EnSqlType.@float, 8, false, false, new FKey(), "((0))", true, UtilitiesMessage.پورسانت + "▓1", string.Empty, false);
             AddColumnToDT(dtAnbar, "porsantType", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, UtilitiesMessage.نوع_پورسانت + "▓1", string.Empty, false);
             // Event_ID and Event_Row default to -1 rather than 0, so 0 stays a possible real value
             // while -1 marks a row with no event.

@@ -16,7 +16,7 @@ namespace Zalmerex.Facets
         {
             //بارکد عنوان آیتم 
             #region fl_101
-            AddColumnToDT(dtBarcodePrintSettingDetail, "IDParent", EnSqlType.numeric, 4, false, false, new FKey(false, "BarcodePrintSetting", "ID", referential: 1, cascade: 1));
+            AddColumnToDT(dtBarcodePrintSettingDetail, "IDParent", EnSqlType.@int, 4, false, false, new FKey(false, "BarcodePrintSetting", "ID", referential: 1, cascade: 1));
             #endregion
             #region fl_102
             AddColumnToDT(dtBarcodePrintSettingDetail, "ID", EnSqlType.@int, 4, true, true, captionPersian: "کد آیتم", inDataGrid: true);
@@ -59,7 +59,7 @@ namespace Zalmerex.Facets
             // The default is built from the enum's default value rather than written as a literal,
             // so the column default follows the first member of EnBasketTypeUse if that enum is
             // reordered.
-            AddColumnToDT(dtBasket, "TypeUse", EnSqlType.numeric, 4, defaultVal: "((" + clsMath.val_byteEnum(default(EnBasketTypeUse)).ToString() + "))");
+            AddColumnToDT(dtBasket, "TypeUse", EnSqlType.tinyint, 4, defaultVal: "((" + clsMath.val_byteEnum(default(EnBasketTypeUse)).ToString() + "))");
             #endregion
             #region fl_1505
             AddColumnToDT(dtBasket, "Event_ID", EnSqlType.bigint, 8, defaultVal: "((-1))");
@@ -258,10 +258,10 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtBiometri, "WeatherHeat3", EnSqlType.@int, 4, defaultVal: string.Empty, nullKey: true);
             #endregion
             #region fl_1375
-            AddColumnToDT(dtBiometri, "Weight", EnSqlType.numeric, 8, defaultVal: "((0))");
+            AddColumnToDT(dtBiometri, "Weight", EnSqlType.@float, 8, defaultVal: "((0))");
             #endregion
             #region fl_1376
-            AddColumnToDT(dtBiometri, "Lenght", EnSqlType.numeric, 8, defaultVal: "((0))");
+            AddColumnToDT(dtBiometri, "Lenght", EnSqlType.@float, 8, defaultVal: "((0))");
             #endregion
             #region fl_1377
             AddColumnToDT(dtBiometri, "WaterStatus", EnSqlType.tinyint, 1, defaultVal: string.Empty, nullKey: true);

@@ -17,7 +17,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtChek, "recIndex", EnSqlType.bigint, 8, true, false, new FKey(), null, false, "شماره رکورد▓0");
             // Defaults are written as SQL Server default expressions: "((0))" for numeric columns
             // and "('')" for text columns.
-            AddColumnToDT(dtChek, "radif_ch", EnSqlType.numeric, 4, false, true, new FKey(), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChek, "radif_ch", EnSqlType.@int, 4, false, true, new FKey(), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtChek, "shobe", EnSqlType.nvarchar, 60, false, false, new FKey(), "('')", false, "بانک/شعبه چک▓1");
             AddColumnToDT(dtChek, "number", EnSqlType.numeric, 18, false, false, new FKey(), "((0))", false, UtilitiesMessage.شماره_چک+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtChek, "date_ch", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "تاریخ سررسید چک▓1");
@@ -42,7 +42,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtChek, "sssb", EnSqlType.numeric, 1, false, false, new FKey(), "((0))", false, "sssb▓0");
             AddColumnToDT(dtChek, "voss", EnSqlType.numeric, 17, false, false, new FKey(), "((0))", false, "voss▓0");
             AddColumnToDT(dtChek, "barat", EnSqlType.numeric, 7, false, false, new FKey(), "((0))", false, "برات چک▓0");
-            AddColumnToDT(dtChek, "radif_ag", EnSqlType.numeric, 4, false, true, new FKey(), "((0))", false, "شماره ردیف قسط▓1");
+            AddColumnToDT(dtChek, "radif_ag", EnSqlType.@int, 4, false, true, new FKey(), "((0))", false, "شماره ردیف قسط▓1");
             AddColumnToDT(dtChek, "factor", EnSqlType.numeric, 7, false, false, new FKey(true, "factor", "factor", 1, 0, "", ""), "((0))", false, "شماره فاکتور چک▓1");
             AddColumnToDT(dtChek, "man_gest", EnSqlType.numeric, 10, false, false, new FKey(), "((0))", false, "مانده قسط▓1");
             AddColumnToDT(dtChek, "uussrr", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, "کاربر اصلاح کننده▓1");
@@ -53,7 +53,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtChek, "doreh", EnSqlType.numeric, 4, false, true, new FKey(), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1");
             // Event_ID and Event_Row default to -1 here and in every table below, not to 0.
             AddColumnToDT(dtChek, "Event_ID", EnSqlType.bigint, 8, false, false, new FKey(), "((-1))", false, "شماره رخداد▓0");
-            AddColumnToDT(dtChek, "Event_Row", EnSqlType.numeric, 4, false, false, new FKey(), "((-1))", false, "ردیف رخداد▓0");
+            AddColumnToDT(dtChek, "Event_Row", EnSqlType.@int, 4, false, false, new FKey(), "((-1))", false, "ردیف رخداد▓0");
             AddColumnToDT(dtChek, "chek_Serial", EnSqlType.nvarchar, 15, false, false, new FKey(true, "DasteChek", "Serial", 1, 0, "", ""), "('')", false, "سریال چک▓0");
             // The three level columns share the target levelafloat.idlevelafloat and are told
             // apart by the tags "1" to "3".
@@ -80,12 +80,12 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtChekAmaliat, "RowIndex", EnSqlType.bigint, 0, false, false, new FKey(), "((0))", false, "شماره سطر", "UQ_ChekAmaliat_RowIndex");
             // radif_ch, d_p and doreh each reference the same-named column of ChekHeader, so
             // renaming any of them in ChekHeader breaks these references.
-            AddColumnToDT(dtChekAmaliat, "radif_ch", EnSqlType.smallint, 0, false, true, new FKey(false, "ChekHeader","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliat, "radif_ch", EnSqlType.@int, 0, false, true, new FKey(false, "ChekHeader","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtChekAmaliat, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(false, "ChekHeader","d_p",1,0), "('')", false, "نوع دریافت/پرداخت", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             // The caption here differs from the doreh caption used in the other tables.
-            AddColumnToDT(dtChekAmaliat, "doreh", EnSqlType.@int, 0, false, true, new FKey(false, "ChekHeader","doreh",1,0), "((0))", false, "دفتر چک");
-            AddColumnToDT(dtChekAmaliat, "Amaliat", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, UtilitiesMessage.عملیات, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtChekAmaliat, "RadifAmaliat", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, "ردیف عملیات", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliat, "doreh", EnSqlType.tinyint, 0, false, true, new FKey(false, "ChekHeader","doreh",1,0), "((0))", false, "دفتر چک");
+            AddColumnToDT(dtChekAmaliat, "Amaliat", EnSqlType.tinyint, 0, false, true, new FKey(), "((0))", false, UtilitiesMessage.عملیات, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliat, "RadifAmaliat", EnSqlType.tinyint, 0, false, true, new FKey(), "((0))", false, "ردیف عملیات", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtChekAmaliat, "UserID", EnSqlType.bigint, 0, false, false, new FKey(false,"Users","ID",1,0), "((0))", false, "کاربر اصلاح کننده");
             AddColumnToDT(dtChekAmaliat, "Time_Log", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "زمان انجام");
             AddColumnToDT(dtChekAmaliat, "DateAmaliat", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "تاریخ عملیات");
@@ -94,7 +94,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtChekAmaliat, "SayadName", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, "");
             AddColumnToDT(dtChekAmaliat, "BusyUser", EnSqlType.bigint, 0, false, false, new FKey(), "((0))", false, "کاربر جاری");
             AddColumnToDT(dtChekAmaliat, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد");
-            AddColumnToDT(dtChekAmaliat, "Event_Row", EnSqlType.smallint, 0, false, false, new FKey(), "((-1))", false, "ردیف رخداد");
+            AddColumnToDT(dtChekAmaliat, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "ردیف رخداد");
             AddColumnToDT(dtChekAmaliat, "ISOldChek", EnSqlType.bit, 0, false, false, new FKey(), "((0))", false, "چک انتقالی");
             // IDSubstation has no default, has true in the flag after the default, and its FKey
             // passes 0 where the other references pass 1.
@@ -107,7 +107,7 @@ namespace Zalmerex.Facets
             // the column default.
             AddColumnToDT(dtChekAmaliat, "checked", EnSqlType.numeric, 1, false, false, new FKey(), "((" + clsMath.val_intEnum(EnChecked.None).ToString() + "))", false, "بررسی شده");
             // SayyadSit follows the same rule, using EnCheckSituationInSayyad.None.
-            AddColumnToDT(dtChekAmaliat, "SayyadSit", EnSqlType.@int, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnCheckSituationInSayyad.None).ToString() + "))", false, UtilitiesMessage.وضعیت_در_صیاد);
+            AddColumnToDT(dtChekAmaliat, "SayyadSit", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnCheckSituationInSayyad.None).ToString() + "))", false, UtilitiesMessage.وضعیت_در_صیاد);
         }
 
         /// <summary>
@@ -123,16 +123,16 @@ namespace Zalmerex.Facets
             // The first five columns reference ChekAmaliat column for column: radif_ch, d_p,
             // doreh, Amaliat and RadifAmaliat. Their names and types must stay in step with
             // ChekAmaliat.
-            AddColumnToDT(dtChekAmaliatType, "radif_ch", EnSqlType.smallint, 4, false, true, new FKey(false, "ChekAmaliat","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatType, "radif_ch", EnSqlType.@int, 4, false, true, new FKey(false, "ChekAmaliat","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtChekAmaliatType, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(false, "ChekAmaliat","d_p",1,0), "('')", false, "نوع دریافت/پرداخت▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatType, "doreh", EnSqlType.@int, 4, false, true, new FKey(false, "ChekAmaliat","doreh",1,0), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatType, "Amaliat", EnSqlType.@int, 4, false, true, new FKey(false, "ChekAmaliat","Amaliat",1,0), "((0))", false, UtilitiesMessage.عملیات+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatType, "RadifAmaliat", EnSqlType.@int, 4, false, true, new FKey(false, "ChekAmaliat","RadifAmaliat",1,0), "((0))", false, "ردیف عملیات▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatType, "doreh", EnSqlType.tinyint, 4, false, true, new FKey(false, "ChekAmaliat","doreh",1,0), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatType, "Amaliat", EnSqlType.tinyint, 4, false, true, new FKey(false, "ChekAmaliat","Amaliat",1,0), "((0))", false, UtilitiesMessage.عملیات+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatType, "RadifAmaliat", EnSqlType.tinyint, 4, false, true, new FKey(false, "ChekAmaliat","RadifAmaliat",1,0), "((0))", false, "ردیف عملیات▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // TypeRadif has no reference. It is the column this table adds to the ChekAmaliat
             // columns it inherits.
-            AddColumnToDT(dtChekAmaliatType, "TypeRadif", EnSqlType.@int, 4, false, true, new FKey(), "((0))", false, "نوع ردیف▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatType, "Event_ID", EnSqlType.numeric, 4, false, false, new FKey(), "((-1))", false, "شماره رخداد▓0");
-            AddColumnToDT(dtChekAmaliatType, "Event_Row", EnSqlType.numeric, 4, false, false, new FKey(), "((-1))", false, "ردیف رخداد▓0");
+            AddColumnToDT(dtChekAmaliatType, "TypeRadif", EnSqlType.tinyint, 4, false, true, new FKey(), "((0))", false, "نوع ردیف▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatType, "Event_ID", EnSqlType.bigint, 4, false, false, new FKey(), "((-1))", false, "شماره رخداد▓0");
+            AddColumnToDT(dtChekAmaliatType, "Event_Row", EnSqlType.@int, 4, false, false, new FKey(), "((-1))", false, "ردیف رخداد▓0");
         }
 
         public void loadChekAmaliatHesabLog()
@@ -146,18 +146,18 @@ namespace Zalmerex.Facets
             // TypeRadif. This makes a chain ChekHeader → ChekAmaliat → ChekAmaliatType →
             // ChekAmaliatHesab, where each level carries its parent's columns plus one of its own.
             // Renaming a column upstream needs the same rename at every lower level.
-            AddColumnToDT(dtChekAmaliatHesab, "radif_ch", EnSqlType.smallint, 4, false, true, new FKey(false, "ChekAmaliatType","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatHesab, "radif_ch", EnSqlType.@int, 4, false, true, new FKey(false, "ChekAmaliatType","radif_ch",1,0), "((0))", false, UtilitiesMessage.ردیف_چک+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtChekAmaliatHesab, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(false, "ChekAmaliatType","d_p",1,0), "('')", false, "نوع دریافت/پرداخت▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatHesab, "doreh", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType","doreh",1,0), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatHesab, "Amaliat", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType","Amaliat",1,0), "((0))", false, UtilitiesMessage.عملیات+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtChekAmaliatHesab, "RadifAmaliat", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType","RadifAmaliat",1,0), "((0))", false, "ردیف عملیات▓1");
-            AddColumnToDT(dtChekAmaliatHesab, "TypeRadif", EnSqlType.@int, 1, false, true, new FKey(false, "ChekAmaliatType","TypeRadif",1,0), "((0))", false, "نوع ردیف▓1");
+            AddColumnToDT(dtChekAmaliatHesab, "doreh", EnSqlType.tinyint, 1, false, true, new FKey(false, "ChekAmaliatType","doreh",1,0), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatHesab, "Amaliat", EnSqlType.tinyint, 1, false, true, new FKey(false, "ChekAmaliatType","Amaliat",1,0), "((0))", false, UtilitiesMessage.عملیات+"▓1", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtChekAmaliatHesab, "RadifAmaliat", EnSqlType.tinyint, 1, false, true, new FKey(false, "ChekAmaliatType","RadifAmaliat",1,0), "((0))", false, "ردیف عملیات▓1");
+            AddColumnToDT(dtChekAmaliatHesab, "TypeRadif", EnSqlType.tinyint, 1, false, true, new FKey(false, "ChekAmaliatType","TypeRadif",1,0), "((0))", false, "نوع ردیف▓1");
             // CodeHesab references Hesab.code, in the same way as the account columns of the
             // cheque table.
             AddColumnToDT(dtChekAmaliatHesab, "CodeHesab", EnSqlType.numeric, 18, false, false, new FKey(false, "Hesab", "code", 1, 0), "((0))", false, UtilitiesMessage.کـــد_حساب+"▓0", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtChekAmaliatHesab, "AftIndexAH", EnSqlType.bigint, 8, false, false, new FKey(), "((0))", false, "");
             AddColumnToDT(dtChekAmaliatHesab, "Event_ID", EnSqlType.bigint, 8, false, false, new FKey(), "((-1))", false, "شماره رخداد▓0");
-            AddColumnToDT(dtChekAmaliatHesab, "Event_Row", EnSqlType.numeric, 4, false, false, new FKey(), "((-1))", false, "ردیف رخداد▓0");
+            AddColumnToDT(dtChekAmaliatHesab, "Event_Row", EnSqlType.@int, 4, false, false, new FKey(), "((-1))", false, "ردیف رخداد▓0");
             AddColumnToDT(dtChekAmaliatHesab, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "");
         }
 
@@ -165,18 +165,18 @@ namespace Zalmerex.Facets
         {
             AddColumnToDT(dtChekDaftar, "recIndex", EnSqlType.bigint, 8, true, false, new FKey(), null, false, "شماره رکورد▓0");
             AddColumnToDT(dtChekDaftar, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(), "('')", false, "نوع دریافت/پرداخت▓1");
-            AddColumnToDT(dtChekDaftar, "doreh", EnSqlType.@int, 1, false, true, new FKey(), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1");
+            AddColumnToDT(dtChekDaftar, "doreh", EnSqlType.tinyint, 1, false, true, new FKey(), "((0))", false, UtilitiesMessage.دوره_مالی+"▓1");
             AddColumnToDT(dtChekDaftar, "onvan", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, UtilitiesMessage.عنوان+"▓1");
             // AzRadif and TaRadif bound the range of cheque rows in one book. Nothing here
             // enforces that AzRadif is not greater than TaRadif.
-            AddColumnToDT(dtChekDaftar, "AzRadif", EnSqlType.numeric, 4, false, false, new FKey(), "((0))", false, "از ردیف▓1");
-            AddColumnToDT(dtChekDaftar, "TaRadif", EnSqlType.numeric, 4, false, false, new FKey(), "((0))", false, "تا ردیف▓1");
+            AddColumnToDT(dtChekDaftar, "AzRadif", EnSqlType.@int, 4, false, false, new FKey(), "((0))", false, "از ردیف▓1");
+            AddColumnToDT(dtChekDaftar, "TaRadif", EnSqlType.@int, 4, false, false, new FKey(), "((0))", false, "تا ردیف▓1");
             AddColumnToDT(dtChekDaftar, "Event_ID", EnSqlType.bigint, 8, false, false, new FKey(), "((-1))", false, "شماره رخداد▓0");
-            AddColumnToDT(dtChekDaftar, "Event_Row", EnSqlType.numeric, 4, false, false, new FKey(), "((-1))", false, "ردیف رخداد▓0");
+            AddColumnToDT(dtChekDaftar, "Event_Row", EnSqlType.@int, 4, false, false, new FKey(), "((-1))", false, "ردیف رخداد▓0");
             AddColumnToDT(dtChekDaftar, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "");
             // sortingby is the only column in this table with no default, and it passes true in
             // the flag after the default.
-            AddColumnToDT(dtChekDaftar, "sortingby", EnSqlType.smallint, 0, false, false, new FKey(), null, true, "");
+            AddColumnToDT(dtChekDaftar, "sortingby", EnSqlType.@int, 0, false, false, new FKey(), null, true, "");
         }
         public void loadChekDaftarLog()
         {

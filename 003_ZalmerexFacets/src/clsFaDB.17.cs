@@ -10,11 +10,11 @@ namespace Zalmerex.Facets
         #region ClienteleClubPrestigeFactor
         public void loadClienteleClubPrestigeFactor()
         {
-            AddColumnToDT(dtClienteleClubPrestigeFactor, "ID", EnSqlType.@int, 0, true, true, new FKey(), null                          , false, UtilitiesMessage.شناسه, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
+            AddColumnToDT(dtClienteleClubPrestigeFactor, "ID", EnSqlType.bigint, 0, true, true, new FKey(), null                          , false, UtilitiesMessage.شناسه, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
             // CCP_ID references the ID property of clienteleclubprestige, and GetPropertName
             // resolves that name from a lambda, so a property rename is caught at compile time.
             // The column is Int while the property is read as long.
-            AddColumnToDT(dtClienteleClubPrestigeFactor, "CCP_ID", EnSqlType.@int, 0, false, false, new FKey(false, typeof(clienteleclubprestige).Name, clsStaticFunction.GetPropertName<long>(() => new clienteleclubprestige().ID)), "((0))", false, UtilitiesMessage.کد, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
+            AddColumnToDT(dtClienteleClubPrestigeFactor, "CCP_ID", EnSqlType.bigint, 0, false, false, new FKey(false, typeof(clienteleclubprestige).Name, clsStaticFunction.GetPropertName<long>(() => new clienteleclubprestige().ID)), "((0))", false, UtilitiesMessage.کد, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
             // kh_for, factor and radif each reference the column of the same name in factor;
             // together they identify one invoice line against which credit was used.
             AddColumnToDT(dtClienteleClubPrestigeFactor, "kh_for", EnSqlType.numeric, 4, false, false, new FKey(false, typeof(factor).Name, "kh_for"), null, false, "برای عملیات" , string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
@@ -24,20 +24,20 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtClienteleClubPrestigeFactor, "radif", EnSqlType.numeric, 8, false, false, new FKey(false, typeof(factor).Name, "radif"), null, false, UtilitiesMessage.ردیف_فاکتور + "▓1", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             // UsePrice defaults to zero, so a row inserted without an amount records no credit
             // used.
-            AddColumnToDT(dtClienteleClubPrestigeFactor, "UsePrice", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "مبلغ استفاده شده", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigeFactor, "UsePrice", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "مبلغ استفاده شده", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
         }
         #endregion
 
         #region ClienteleClubPrestigeFactorHeader
         public void loadClienteleClubPrestigeFactorHeader()
         {
-            AddColumnToDT(dtClienteleClubPrestigeFactorHeader, "ID", EnSqlType.@int, 0, true, true, new FKey(), null                          , false, UtilitiesMessage.شناسه, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
+            AddColumnToDT(dtClienteleClubPrestigeFactorHeader, "ID", EnSqlType.bigint, 0, true, true, new FKey(), null                          , false, UtilitiesMessage.شناسه, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
             // The header variant carries no radif, so credit here is recorded against a whole
             // invoice through kh_for and factor of factorheader.
-            AddColumnToDT(dtClienteleClubPrestigeFactorHeader, "CCP_ID", EnSqlType.@int, 0, false, false, new FKey(false, typeof(clienteleclubprestige).Name, clsStaticFunction.GetPropertName<long>(() => new clienteleclubprestige().ID)), "((0))", false, UtilitiesMessage.کد, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
+            AddColumnToDT(dtClienteleClubPrestigeFactorHeader, "CCP_ID", EnSqlType.bigint, 0, false, false, new FKey(false, typeof(clienteleclubprestige).Name, clsStaticFunction.GetPropertName<long>(() => new clienteleclubprestige().ID)), "((0))", false, UtilitiesMessage.کد, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
             AddColumnToDT(dtClienteleClubPrestigeFactorHeader, "kh_for", EnSqlType.numeric, 4, false, false, new FKey(false, typeof(factorheader).Name, "kh_for"), null, false, "برای عملیات" , string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
             AddColumnToDT(dtClienteleClubPrestigeFactorHeader, "factor", EnSqlType.numeric, 7, false, false, new FKey(false, typeof(factorheader).Name, "factor"), null, false, "شماره فاکتور", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
-            AddColumnToDT(dtClienteleClubPrestigeFactorHeader, "UsePrice", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "مبلغ استفاده شده", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigeFactorHeader, "UsePrice", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "مبلغ استفاده شده", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
         }
         #endregion
 
@@ -46,7 +46,7 @@ namespace Zalmerex.Facets
         {
             // Unlike the ID columns of the invoice tables, this ID has a "((0))" default and a
             // different first flag, so its values are not produced the same way.
-            AddColumnToDT(dtClienteleClubPrestigePattern, "ID"          , EnSqlType.smallint, 0,  false, true, new FKey(), "((0))"                                                            , false, UtilitiesMessage.شناسه , string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigePattern, "ID"          , EnSqlType.@int, 0,  false, true, new FKey(), "((0))"                                                            , false, UtilitiesMessage.شناسه , string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             AddColumnToDT(dtClienteleClubPrestigePattern, "PatternName" , EnSqlType.nvarchar,      50, false, false, new FKey(), "('')"                                                              , false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             // The default is built from the enum's integer value at load time, so renumbering
             // EnPatternTypeClienteleClubPrestigePattern silently changes the default stored for
@@ -58,8 +58,8 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtClienteleClubPrestigePattern, "TaTarikh"    , EnSqlType.nvarchar,      10, false, false, new FKey(), "('')"                                                              , false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             // FromDay and ToDay have an empty default string and differ from the other columns in
             // the following boolean flag.
-            AddColumnToDT(dtClienteleClubPrestigePattern, "FromDay"     , EnSqlType.smallint,      0, false, false, new FKey(), ""                                                                   , true, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
-            AddColumnToDT(dtClienteleClubPrestigePattern, "ToDay"       , EnSqlType.smallint,      0, false, false, new FKey(), ""                                                                   , true, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigePattern, "FromDay"     , EnSqlType.@int,      0, false, false, new FKey(), ""                                                                   , true, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigePattern, "ToDay"       , EnSqlType.@int,      0, false, false, new FKey(), ""                                                                   , true, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             // newid() makes SQL Server generate a new GUID for each inserted row that gives no
             // RecordID.
             AddColumnToDT(dtClienteleClubPrestigePattern, "RecordID"    , EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())"                                                      , false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
@@ -69,28 +69,28 @@ namespace Zalmerex.Facets
         #region ClienteleClubPrestigePatternDetail
         public void loadClienteleClubPrestigePatternDetail()
         {
-            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "ID"            , EnSqlType.smallint, 0, false, true, new FKey()                                                                                  , "((0))"                                                                          , false, UtilitiesMessage.شناسه, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
+            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "ID"            , EnSqlType.@int, 0, false, true, new FKey()                                                                                  , "((0))"                                                                          , false, UtilitiesMessage.شناسه, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
             // The target table is named by a string literal rather than typeof(...).Name, so
             // renaming the pattern table breaks this key.
-            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "PatternID"     , EnSqlType.smallint, 0, false, false, new FKey(false, "ClienteleClubPrestigePattern", "ID", 1, 0, "1=1", ""), "((0))"                                                                         , false, UtilitiesMessage.شناسه_الگو, string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "PatternID"     , EnSqlType.@int, 0, false, false, new FKey(false, "ClienteleClubPrestigePattern", "ID", 1, 0, "1=1", ""), "((0))"                                                                         , false, UtilitiesMessage.شناسه_الگو, string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             // The default comes from the integer behind
             // EnDetailTypeClienteleClubPrestigePatternDetail.By_Anbar, so reordering that enum
             // moves the default to another detail type. This default relates a new detail to the
             // goods list in ClienteleClubPrestigePatternDetailAnbar rather than the goods groups
             // in ClienteleClubPrestigePatternDetailType.
-            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "DetailType"    , EnSqlType.@int,      0, false, false, new FKey()                                                                                  , "((" + clsMath.val_intEnum(EnDetailTypeClienteleClubPrestigePatternDetail.By_Anbar).ToString() + "))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "DetailType"    , EnSqlType.bigint,      0, false, false, new FKey()                                                                                  , "((" + clsMath.val_intEnum(EnDetailTypeClienteleClubPrestigePatternDetail.By_Anbar).ToString() + "))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             // This default is also taken from an enum's integer value, so the enum's numbering
             // must stay stable for stored rows to keep their meaning.
-            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "ProcedureType" , EnSqlType.numeric,      20, false, false, new FKey()                                                                                 , "((" + clsMath.val_intEnum(EnProcedureTypeClienteleClubPrestigePatternDetail.چند_مقداری).ToString() + "))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "ProcedureType" , EnSqlType.bigint,      20, false, false, new FKey()                                                                                 , "((" + clsMath.val_intEnum(EnProcedureTypeClienteleClubPrestigePatternDetail.چند_مقداری).ToString() + "))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             // FromValue and ToValue both default to zero, which gives a new detail an empty range
             // until real limits are set.
-            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "FromValue"     , EnSqlType.money,      0, false, false, new FKey()                                                                                 , "((0))"                                                                          , false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
-            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "ToValue"       , EnSqlType.money,      0, false, false, new FKey()                                                                                 , "((0))"                                                                          , false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "FromValue"     , EnSqlType.@float,      0, false, false, new FKey()                                                                                 , "((0))"                                                                          , false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "ToValue"       , EnSqlType.@float,      0, false, false, new FKey()                                                                                 , "((0))"                                                                          , false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             // TypeValue defaults to the integer of the percent member, so a new detail reads
             // percentPriceValue as a percentage unless another type is chosen.
-            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "TypeValue"     , EnSqlType.@int,      0, false, false, new FKey()                                                                                 , "((" + clsMath.val_intEnum(EnTypeValueClienteleClubPrestigePatternDetail.درصد).ToString() + "))"   , false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
-            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "percentPriceValue", EnSqlType.money,      0, false, false, new FKey()                                                                                 , "((0))"                                                                          , false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
-            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "ReagentValue"  , EnSqlType.money,      0, false, false, new FKey()                                                                                 , "((0))"                                                                          , false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "TypeValue"     , EnSqlType.bigint,      0, false, false, new FKey()                                                                                 , "((" + clsMath.val_intEnum(EnTypeValueClienteleClubPrestigePatternDetail.درصد).ToString() + "))"   , false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "percentPriceValue", EnSqlType.@float,      0, false, false, new FKey()                                                                                 , "((0))"                                                                          , false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigePatternDetail, "ReagentValue"  , EnSqlType.@float,      0, false, false, new FKey()                                                                                 , "((0))"                                                                          , false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             AddColumnToDT(dtClienteleClubPrestigePatternDetail, "RecordID"      , EnSqlType.uniqueidentifier, 0, false, false, new FKey()                                                                                , "(newid())"                                                                      , false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
         }
         #endregion
@@ -101,7 +101,7 @@ namespace Zalmerex.Facets
             // PatternDetailID and Code_Cala together tie one goods code to one pattern detail. The
             // key target is given by the literal table name "ClienteleClubPrestigePatternDetail",
             // so renaming that table requires changing this string.
-            AddColumnToDT(dtClienteleClubPrestigePatternDetailAnbar, "PatternDetailID", EnSqlType.smallint, 0, false, true , new FKey(false, "ClienteleClubPrestigePatternDetail", "ID", 1, 0, "1=1", ""), "((0))", false , UtilitiesMessage.شناسه_الگو, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
+            AddColumnToDT(dtClienteleClubPrestigePatternDetailAnbar, "PatternDetailID", EnSqlType.@int, 0, false, true , new FKey(false, "ClienteleClubPrestigePatternDetail", "ID", 1, 0, "1=1", ""), "((0))", false , UtilitiesMessage.شناسه_الگو, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
             AddColumnToDT(dtClienteleClubPrestigePatternDetailAnbar, "Code_Cala"       , EnSqlType.numeric,   8, false, true , new FKey(false, typeof(anbar).Name, "code_cala", 1, 1, "", ""), "((0))", false , UtilitiesMessage.کد_کالا, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
         }
         #endregion
@@ -111,7 +111,7 @@ namespace Zalmerex.Facets
         {
             // This mirrors the goods table above, but each row ties a goods group code, not a
             // single goods code, to a pattern detail.
-            AddColumnToDT(dtClienteleClubPrestigePatternDetailType, "PatternDetailID", EnSqlType.smallint, 0, false, true, new FKey(false, "ClienteleClubPrestigePatternDetail", "ID", 1, 0, "1=1", ""), "((0))", false, UtilitiesMessage.شناسه_الگو, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
+            AddColumnToDT(dtClienteleClubPrestigePatternDetailType, "PatternDetailID", EnSqlType.@int, 0, false, true, new FKey(false, "ClienteleClubPrestigePatternDetail", "ID", 1, 0, "1=1", ""), "((0))", false, UtilitiesMessage.شناسه_الگو, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
             // The caption carries the same "▓1" suffix as the invoice row captions; type_code
             // points at the code column of the type table.
             AddColumnToDT(dtClienteleClubPrestigePatternDetailType, "type_code", EnSqlType.numeric, 4, false, true, new FKey(false, typeof(type).Name, "code", 1, 0, "", ""), "((0))", false, UtilitiesMessage.کد_گروه+"▓1", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
@@ -121,8 +121,8 @@ namespace Zalmerex.Facets
         #region ClienteleClubPrestigeTozih
         public void loadClienteleClubPrestigeTozih()
         {
-            AddColumnToDT(dtClienteleClubPrestigeTozih, "ID", EnSqlType.@int, 0, true, true, new FKey(), null                          , false, UtilitiesMessage.شناسه, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
-            AddColumnToDT(dtClienteleClubPrestigeTozih, "CCP_ID", EnSqlType.@int, 0, false, false, new FKey(false, typeof(clienteleclubprestige).Name, clsStaticFunction.GetPropertName<long>(() => new clienteleclubprestige().ID)), "((0))", false, UtilitiesMessage.کد, string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigeTozih, "ID", EnSqlType.bigint, 0, true, true, new FKey(), null                          , false, UtilitiesMessage.شناسه, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
+            AddColumnToDT(dtClienteleClubPrestigeTozih, "CCP_ID", EnSqlType.bigint, 0, false, false, new FKey(false, typeof(clienteleclubprestige).Name, clsStaticFunction.GetPropertName<long>(() => new clienteleclubprestige().ID)), "((0))", false, UtilitiesMessage.کد, string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             // Each invoice column here references tozih with the filter " 1=1 ", which matches
             // every row. Unlike the factor table, these columns default to zero.
             AddColumnToDT(dtClienteleClubPrestigeTozih, "kh_for", EnSqlType.numeric, 4, false, false, new FKey(false, typeof(tozih).Name, "kh_for", 1, 1, " 1=1 ", ""), "((0))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
@@ -131,7 +131,7 @@ namespace Zalmerex.Facets
             // seri joins kh_for, factor and radif in referencing tozih and defaults to an empty
             // string.
             AddColumnToDT(dtClienteleClubPrestigeTozih, "seri", EnSqlType.nvarchar, 50, false, false, new FKey(false, typeof(tozih).Name, "seri", 1, 1, " 1=1 ", ""), "('')", false, UtilitiesMessage.سریال, string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
-            AddColumnToDT(dtClienteleClubPrestigeTozih, "UsePrice", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "مبلغ استفاده شده", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtClienteleClubPrestigeTozih, "UsePrice", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "مبلغ استفاده شده", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
         }
         #endregion
     }

@@ -78,7 +78,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___ShowFM, EnSqlType.bit, 1, false, false, new FKey(), "((0))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___isDaemi, EnSqlType.bit, 1, false, false, new FKey(), "((0))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___AlarmMahHesab, EnSqlType.numeric, 1, false, false, new FKey(), "((0))");
-            AddColumnToDT(dtCnf, "computeBasteType", EnSqlType.numeric, 1, false, false, new FKey(), "((1))");
+            AddColumnToDT(dtCnf, "computeBasteType", EnSqlType.@int, 1, false, false, new FKey(), "((1))");
 
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___EMADNM, EnSqlType.bit, 1, false, false, new FKey(), "((0))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___EPKH, EnSqlType.bit, 1, false, false, new FKey(), "((0))");
@@ -150,12 +150,12 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___EShowhideHesabInPhonBook, EnSqlType.@int, 0, false, false, new FKey(), "((" + ((int)EnShowhideHesabInPhonBook.ShowAll).ToString() + "))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___ShowItemWithFani, EnSqlType.bit, 0, false, false, new FKey(), "((1))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___EShopSyncGroupKala, EnSqlType.@int, 0, false, false, new FKey(), "((" + ((int)EnEShopSyncGroupKala.Deactive).ToString() + "))");
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___BarcodeType, EnSqlType.smallint, 0, false, false, new FKey(), "((0))"); //ذخیره یا استفاده از بارکد 4 شماره یا 5 شماره
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___BarcodeType, EnSqlType.numeric, 0, false, false, new FKey(), "((0))"); //ذخیره یا استفاده از بارکد 4 شماره یا 5 شماره
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___BarcodeLen, EnSqlType.@int, 0, false, false, new FKey(), "((0))");//طول بارکد
 
             // The column is SmallInt, but the default is the member's int value. That value has to
             // stay within SmallInt's range of -32768 to 32767.
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___BIDateFromSarver, EnSqlType.smallint, 0, false, false, new FKey(), "((" + ((int)EnBIDateFromSarver.None).ToString() + "))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___BIDateFromSarver, EnSqlType.numeric, 0, false, false, new FKey(), "((" + ((int)EnBIDateFromSarver.None).ToString() + "))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___TimeSeeAlarmNoticeBoard, EnSqlType.numeric, 4, false, false, new FKey(), "((15))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___Ruz_Q_Alarm_FACTOR, EnSqlType.numeric, 4, false, false, new FKey(), "((-1))");
 
@@ -171,15 +171,15 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___ClienteleClubAlarmBirthDate, EnSqlType.@int, 0, false, false, new FKey(), DBNull.Value.ToString(), true);
             // This SmallInt default comes from an enum member, so its integer value must fit
             // SmallInt.
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___ClienteleClubFormType, EnSqlType.smallint, 0, false, false, new FKey(), "((" + ((int)EnClienteleClubFormType.withMobileNumber).ToString() + "))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___ClienteleClubFormType, EnSqlType.numeric, 0, false, false, new FKey(), "((" + ((int)EnClienteleClubFormType.withMobileNumber).ToString() + "))");
             // This is the only column here with a populated foreign-key descriptor. The referenced
             // table name is taken from typeof(clienteleclubgroup).Name, and the column name from
             // an expression over its ID property instead of a string literal, so renaming the
             // class or the property carries over here at compile time.
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___ClienteleClubGroupID, EnSqlType.smallint, 0, false, false, new FKey(true, typeof(clienteleclubgroup).Name, clsStaticFunction.GetPropertName<int>(() => new clienteleclubgroup().ID), 1, 2, " 1=1 ", ""), DBNull.Value.ToString(), true, " ");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___ClienteleClubGroupID, EnSqlType.numeric, 0, false, false, new FKey(true, typeof(clienteleclubgroup).Name, clsStaticFunction.GetPropertName<int>(() => new clienteleclubgroup().ID), 1, 2, " 1=1 ", ""), DBNull.Value.ToString(), true, " ");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___RepeatFanni, EnSqlType.bit, 0, false, false, new FKey(), "((0))");
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___SetPriceInListKala, EnSqlType.smallint, 0, false, false, new FKey(), "((0))", true, " ");
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___TimeSeedNewOrdersAlarm, EnSqlType.smallint, 0, false, false, new FKey(), "((0))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___SetPriceInListKala, EnSqlType.numeric, 0, false, false, new FKey(), "((0))", true, " ");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___TimeSeedNewOrdersAlarm, EnSqlType.numeric, 0, false, false, new FKey(), "((0))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___ClienteleClubIsOptionMobile, EnSqlType.bit, 0, false, false, new FKey(), "((0))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___RememberMyPass, EnSqlType.bit, 0, false, false, new FKey(), "((0))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___ShowMojodiKalaInAnbar, EnSqlType.bit, 0, false, false, new FKey(), "((0))");
@@ -198,16 +198,16 @@ namespace Zalmerex.Facets
             // The default follows the numeric value of TypeCalculateCost.NewCostOrDiffrent, so
             // changing that enum changes it.
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___TypeCalculateCost, EnSqlType.@int, 0, false, false, new FKey(), "((" + ((int)TypeCalculateCost.NewCostOrDiffrent).ToString() + "))");
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___UsageOfTheAbove, EnSqlType.smallint, 0, false, false, new FKey(), "((0))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___UsageOfTheAbove, EnSqlType.numeric, 0, false, false, new FKey(), "((0))");
             // The seven price-name columns share a width of 15 characters and an empty-string
             // default. Longer labels do not fit.
-            AddColumnToDT(dtCnf, "Nameprice_for", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
-            AddColumnToDT(dtCnf, "Nameprice_for2", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
-            AddColumnToDT(dtCnf, "Nameprice_for3", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
-            AddColumnToDT(dtCnf, "Nameprice_for4", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
-            AddColumnToDT(dtCnf, "NameConsumerPrice", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
-            AddColumnToDT(dtCnf, "NameConsumerPrice2", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
-            AddColumnToDT(dtCnf, "NameConsumerPrice3", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
+            AddColumnToDT(dtCnf, "___Nameprice_for", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
+            AddColumnToDT(dtCnf, "___Nameprice_for2", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
+            AddColumnToDT(dtCnf, "___Nameprice_for3", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
+            AddColumnToDT(dtCnf, "___Nameprice_for4", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
+            AddColumnToDT(dtCnf, "___NameConsumerPrice", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
+            AddColumnToDT(dtCnf, "___NameConsumerPrice2", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
+            AddColumnToDT(dtCnf, "___NameConsumerPrice3", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
             AddColumnToDT(dtCnf, "TulFani", EnSqlType.@int, 0, false, false, new FKey(), "((0))");
 
             AddColumnToDT(dtCnf, "AddressListCala", EnSqlType.bit, 0, false, false, new FKey(), "((0))");
@@ -230,24 +230,24 @@ namespace Zalmerex.Facets
 
             // These three names start with three underscores and are passed as literal strings, so
             // they must match the stored column names exactly.
-            AddColumnToDT(dtCnf, "___ECalendarType", EnSqlType.smallint, 0, false, false, new FKey(), "((0))", true);
+            AddColumnToDT(dtCnf, "___ECalendarType", EnSqlType.numeric, 0, false, false, new FKey(), "((0))", true);
             // These two dates are 10 characters wide, the same as startDateDoreh and endDateDoreh,
             // so a value copied from one pair to the other fits.
             AddColumnToDT(dtCnf, "___startDateDoreh_UnEditable", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')");
             AddColumnToDT(dtCnf, "___endDateDoreh_UnEditable", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')");
 
-            AddColumnToDT(dtCnf, "GozareshDafaterMali_TypeMerge", EnSqlType.smallint, 0, false, false, new FKey(), "((0))");
-            AddColumnToDT(dtCnf, "GozareshDafaterMali_TypeHesab", EnSqlType.smallint, 0, false, false, new FKey(), "((2))");
+            AddColumnToDT(dtCnf, "GozareshDafaterMali_TypeMerge", EnSqlType.numeric, 0, false, false, new FKey(), "((0))");
+            AddColumnToDT(dtCnf, "GozareshDafaterMali_TypeHesab", EnSqlType.numeric, 0, false, false, new FKey(), "((2))");
             // The Bit defaults here are written as the strings '0' and '1'. SQL Server converts
             // those strings to bit 0 and 1, so they behave like the numeric ((0)) and ((1)) used
             // elsewhere.
             AddColumnToDT(dtCnf, "GozareshDafaterMali_WithSanadEf", EnSqlType.bit, 0, false, false, new FKey(), "('0')");
             AddColumnToDT(dtCnf, "GozareshDafaterMali_WithSanadEkh", EnSqlType.bit, 0, false, false, new FKey(), "('1')");
-            AddColumnToDT(dtCnf, "GozareshDafaterMali_CSVSeperator", EnSqlType.smallint, 0, false, false, new FKey(), "((3))");
+            AddColumnToDT(dtCnf, "GozareshDafaterMali_CSVSeperator", EnSqlType.numeric, 0, false, false, new FKey(), "((3))");
             // Here, too, the SmallInt defaults are quoted strings that SQL Server converts to the
             // numbers 0 and 1.
-            AddColumnToDT(dtCnf, "GozareshDafaterMali_Encoding", EnSqlType.smallint, 0, false, false, new FKey(), "('0')");
-            AddColumnToDT(dtCnf, "GozareshDafaterMali_StartRadif", EnSqlType.smallint, 0, false, false, new FKey(), "('1')");
+            AddColumnToDT(dtCnf, "GozareshDafaterMali_Encoding", EnSqlType.numeric, 0, false, false, new FKey(), "('0')");
+            AddColumnToDT(dtCnf, "GozareshDafaterMali_StartRadif", EnSqlType.numeric, 0, false, false, new FKey(), "('1')");
         }
     }
 }

@@ -210,7 +210,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCostMachineryInteruption, "ID", EnSqlType.@int, 0, true, true, new FKey(), null, false, "کلید اصلی", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // The start date is stored as a 10-character string.
             AddColumnToDT(dtCostMachineryInteruption, "Date", EnSqlType.nvarchar, 10, false, false, new FKey(), "('1')", false, "تاریخ شروع توقف", "", false, EnSetrr.هیچکدام, 1, 1, false);
-            AddColumnToDT(dtCostMachineryInteruption, "MachineryInteruptionReasonID", EnSqlType.smallint, 0, false, false, new FKey(false, "CostMachineryInteruptionReason", "ID", 1, 0, "", ""), "((0))", false, "کلید علت توقف", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtCostMachineryInteruption, "MachineryInteruptionReasonID", EnSqlType.@int, 0, false, false, new FKey(false, "CostMachineryInteruptionReason", "ID", 1, 0, "", ""), "((0))", false, "کلید علت توقف", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // The caption carries the rule: this column holds the stopped machine only when the
             // stop reason has blameMachinery set to 1, and is left empty otherwise.
             AddColumnToDT(dtCostMachineryInteruption, "MachineryID", EnSqlType.@int, 0, false, false, new FKey(false, "CostMachinery", "ID", 1, 0, "", ""), "((0))", true, "اگر علت توقف مربوط به ماشین آلات باشد، یعنی مقدار فیلد blameMachinery 1 باشد، کلید ماشین آلات متوقف شده در این فیلد قرار میگیرد", "", false, EnSetrr.هیچکدام, 1, 1, false);

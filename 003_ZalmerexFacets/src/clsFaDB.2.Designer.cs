@@ -28,7 +28,7 @@ namespace Zalmerex.Facets
         {
             AddColumnToDT(this.dtCRMCallTel, "ID", EnSqlType.@int, 4, true, true, new FKey(), null, false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(this.dtCRMCallTel, "telphone_telId", EnSqlType.bigint, 8, false, false, new FKey(false, "telPhone", "tel_Id", 1, 1), "((0))", false, "آی دی تلفن", "", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(this.dtCRMCallTel, "telphone_ID", EnSqlType.smallint, 4, false, false, new FKey(false, "telPhone", "ID", 1, 1), "((0))", false, "کد تلفن", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(this.dtCRMCallTel, "telphone_ID", EnSqlType.@int, 4, false, false, new FKey(false, "telPhone", "ID", 1, 1), "((0))", false, "کد تلفن", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(this.dtCRMCallTel, "telphone_Type", EnSqlType.tinyint, 1, false, false, new FKey(false, "telPhone", "Type", 1, 1), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false);
             AddColumnToDT(this.dtCRMCallTel, "Date", EnSqlType.nvarchar, 10, false, false, new FKey(), null, false, "", "", false, EnSetrr.هیچکدام, 1, 1, false);
             AddColumnToDT(this.dtCRMCallTel, "StartTime", EnSqlType.nvarchar, 10, false, false, new FKey(), null, false, "", "", false, EnSetrr.هیچکدام, 1, 1, false);

@@ -8,7 +8,7 @@ namespace Zalmerex.Facets
 
         public void loadCostMachineryInteruptionReason()
         {
-            AddColumnToDT(dtCostMachineryInteruptionReason, "ID", EnSqlType.smallint, 0, true, true, new FKey(), null, false, "کلید اصلی", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtCostMachineryInteruptionReason, "ID", EnSqlType.@int, 0, true, true, new FKey(), null, false, "کلید اصلی", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // The default of 1 is written as a byte. Its meaning comes from the enum named in the
             // caption, so values must stay within that enum's range.
             AddColumnToDT(dtCostMachineryInteruptionReason, "IsNormal", EnSqlType.tinyint, 0, false, false, new FKey(), "((1))", false, "عادی بودن یا نبودن، متصل به اینامریشن EnNormalMachineryInteruptionReason", "", false, EnSetrr.هیچکدام, 1, 1, false);
@@ -42,7 +42,7 @@ namespace Zalmerex.Facets
 
         public void loadCostPriceKala2()
         {
-            AddColumnToDT(dtCostPriceKala2, "ID", EnSqlType.@int, 0, true, true, new FKey(), null, false, "شناسه", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
+            AddColumnToDT(dtCostPriceKala2, "ID", EnSqlType.bigint, 0, true, true, new FKey(), null, false, "شناسه", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "");
             // The code_cala foreign key to anbar has no default and allows null.
             AddColumnToDT(dtCostPriceKala2, "code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", 1, 0, "", ""), null, true, UtilitiesMessage.کد_کالا, string.Empty, true, EnSetrr.هیچکدام, 1, 1, true, "");
             // The five level columns each reference their own levelNkala table and allow null, so
@@ -115,11 +115,11 @@ namespace Zalmerex.Facets
             // literal. Renaming that class therefore changes the target of this key. This is the
             // only column here that passes a constraint name, UQ_CostRelationHesab.
             AddColumnToDT(dtCostRelationHesab, "CodeHesab", EnSqlType.numeric, 18, false, false, new FKey(false, typeof(DataBaseControlers.hesab).Name, "code", 1, 0, "", ""), "((0))", false, UtilitiesMessage.کـــد_حساب, "UQ_CostRelationHesab", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtCostRelationHesab, "ID", EnSqlType.smallint, 0, false, true, new FKey(), "((0))", false, UtilitiesMessage.آی_دی, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtCostRelationHesab, "ID", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, UtilitiesMessage.آی_دی, string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             // This column references ID in its own table, so rows form a parent and child tree. It
             // is ShortInt to match ID above and allows null so a root row can have no parent. If
             // the type of ID changes, this column must change with it.
-            AddColumnToDT(dtCostRelationHesab, "parentID", EnSqlType.smallint, 0, false, false, new FKey(false, "CostRelationHesab", "ID", 0, 0, "", ""), null, true, "پرنت فیلد", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtCostRelationHesab, "parentID", EnSqlType.@int, 0, false, false, new FKey(false, "CostRelationHesab", "ID", 0, 0, "", ""), null, true, "پرنت فیلد", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
             // The default comes from EnCostRelationHesabTypeHesab.Normal. The enum's name is also
             // passed as the last argument.
             AddColumnToDT(dtCostRelationHesab, "TypeHesab", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnCostRelationHesabTypeHesab.Normal).ToString() + "))", false, "نوع هزینه", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true, "EnCostRelationHesabTypeHesab");

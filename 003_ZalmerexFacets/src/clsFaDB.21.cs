@@ -61,7 +61,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCRMTodo, "EndTime", EnSqlType.nvarchar, 10, false, false, new clsFaDB.FKey() { }, "('')", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
             AddColumnToDT(dtCRMTodo, "ReminderDate", EnSqlType.nvarchar, 10, false, false, new clsFaDB.FKey() { }, "('')", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
             AddColumnToDT(dtCRMTodo, "ReminderTime", EnSqlType.nvarchar, 10, false, false, new clsFaDB.FKey() { }, "('')", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
-            AddColumnToDT(dtCRMTodo, "Percent", EnSqlType.@decimal, 0, false, false, new clsFaDB.FKey() { }, "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtCRMTodo, "Percent", EnSqlType.@float, 0, false, false, new clsFaDB.FKey() { }, "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
             AddColumnToDT(dtCRMTodo, "Event_ID", EnSqlType.bigint, 8, false, false, new clsFaDB.FKey() { }, "((-1))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
             AddColumnToDT(dtCRMTodo, "Event_Row", EnSqlType.@int, 4, false, false, new clsFaDB.FKey() { }, "((-1))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
             AddColumnToDT(dtCRMTodo, "Summary", EnSqlType.nvarchar, -1, false, false, new clsFaDB.FKey() { }, "('')", true, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
@@ -143,7 +143,7 @@ AddColumnToDT(dtCurrencyVouchersItemRooz, "RowNumber", EnSqlType.@int, 0, false,
 // San_no and Radif reference rooz column by column. Both must be kept as they are for the link to
 // a rooz row to resolve.
 AddColumnToDT(dtCurrencyVouchersItemRooz, "San_no", EnSqlType.numeric, 7, false, true, new clsFaDB.FKey(false, "rooz", "San_no", 1, 0, "", ""){ }, "((0))", false, UtilitiesMessage.شماره_سند, "", true, EnSetrr.هیچکدام, 1, 1, true, "");
-AddColumnToDT(dtCurrencyVouchersItemRooz, "Radif", EnSqlType.bigint, 8, false, true, new clsFaDB.FKey(false, "rooz", "Radif", 1, 0, "", ""){ }, "((0))", false, UtilitiesMessage.ردیف_سند, "", true, EnSetrr.هیچکدام, 1, 1, true, "");
+AddColumnToDT(dtCurrencyVouchersItemRooz, "Radif", EnSqlType.numeric, 8, false, true, new clsFaDB.FKey(false, "rooz", "Radif", 1, 0, "", ""){ }, "((0))", false, UtilitiesMessage.ردیف_سند, "", true, EnSetrr.هیچکدام, 1, 1, true, "");
 
 }
 /// <summary>

@@ -14,34 +14,34 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtDayFood, "code_cala", EnSqlType.numeric, 8, false, true , new FKey(false, "anbar", "code_cala", 1, 0, "", ""), "", false, UtilitiesMessage.کد_کالا, "", false, EnSetrr.هیچکدام, 1, 1, true);
             // Each range bound is a float defaulting to "((0))", so a row that leaves both bounds
             // unset holds the range 0 to 0.
-            AddColumnToDT(dtDayFood, "WeightFrom", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "از وزن");
-            AddColumnToDT(dtDayFood, "WeightTo", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "تا وزن");
-            AddColumnToDT(dtDayFood, "LenghtFrom", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "از طول");
-            AddColumnToDT(dtDayFood, "LenghtTo", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "تا طول");
+            AddColumnToDT(dtDayFood, "WeightFrom", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "از وزن");
+            AddColumnToDT(dtDayFood, "WeightTo", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "تا وزن");
+            AddColumnToDT(dtDayFood, "LenghtFrom", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "از طول");
+            AddColumnToDT(dtDayFood, "LenghtTo", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "تا طول");
             // There are twenty fixed degree columns, Degree1 to Degree20. Adding a twenty-first
             // means adding another call here, because nothing is generated in a loop.
-            AddColumnToDT(dtDayFood, "Degree1", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "1 درجه");
-            AddColumnToDT(dtDayFood, "Degree2", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "2 درجه");
-            AddColumnToDT(dtDayFood, "Degree3", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "3 درجه");
-            AddColumnToDT(dtDayFood, "Degree4", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "4 درجه");
-            AddColumnToDT(dtDayFood, "Degree5", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "5 درجه");
-            AddColumnToDT(dtDayFood, "Degree6", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "6 درجه");
-            AddColumnToDT(dtDayFood, "Degree7", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "7 درجه");
-            AddColumnToDT(dtDayFood, "Degree8", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "8 درجه");
-            AddColumnToDT(dtDayFood, "Degree9", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "9 درجه");
-            AddColumnToDT(dtDayFood, "Degree10", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "10 درجه");
-            AddColumnToDT(dtDayFood, "Degree11", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "11 درجه");
-            AddColumnToDT(dtDayFood, "Degree12", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "12 درجه");
-            AddColumnToDT(dtDayFood, "Degree13", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "13 درجه");
-            AddColumnToDT(dtDayFood, "Degree14", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "14 درجه");
-            AddColumnToDT(dtDayFood, "Degree15", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "15 درجه");
-            AddColumnToDT(dtDayFood, "Degree16", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "16 درجه");
-            AddColumnToDT(dtDayFood, "Degree17", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "17 درجه");
-            AddColumnToDT(dtDayFood, "Degree18", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "18 درجه");
-            AddColumnToDT(dtDayFood, "Degree19", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "19 درجه");
-            AddColumnToDT(dtDayFood, "Degree20", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "20 درجه");
+            AddColumnToDT(dtDayFood, "Degree1", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "1 درجه");
+            AddColumnToDT(dtDayFood, "Degree2", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "2 درجه");
+            AddColumnToDT(dtDayFood, "Degree3", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "3 درجه");
+            AddColumnToDT(dtDayFood, "Degree4", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "4 درجه");
+            AddColumnToDT(dtDayFood, "Degree5", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "5 درجه");
+            AddColumnToDT(dtDayFood, "Degree6", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "6 درجه");
+            AddColumnToDT(dtDayFood, "Degree7", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "7 درجه");
+            AddColumnToDT(dtDayFood, "Degree8", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "8 درجه");
+            AddColumnToDT(dtDayFood, "Degree9", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "9 درجه");
+            AddColumnToDT(dtDayFood, "Degree10", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "10 درجه");
+            AddColumnToDT(dtDayFood, "Degree11", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "11 درجه");
+            AddColumnToDT(dtDayFood, "Degree12", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "12 درجه");
+            AddColumnToDT(dtDayFood, "Degree13", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "13 درجه");
+            AddColumnToDT(dtDayFood, "Degree14", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "14 درجه");
+            AddColumnToDT(dtDayFood, "Degree15", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "15 درجه");
+            AddColumnToDT(dtDayFood, "Degree16", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "16 درجه");
+            AddColumnToDT(dtDayFood, "Degree17", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "17 درجه");
+            AddColumnToDT(dtDayFood, "Degree18", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "18 درجه");
+            AddColumnToDT(dtDayFood, "Degree19", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "19 درجه");
+            AddColumnToDT(dtDayFood, "Degree20", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "20 درجه");
             // Radif is a small int with default 0, declared last after the data columns.
-            AddColumnToDT(dtDayFood, "Radif", EnSqlType.numeric, 4, false, true, new FKey(), "((0))", false, UtilitiesMessage.ردیف);
+            AddColumnToDT(dtDayFood, "Radif", EnSqlType.@int, 4, false, true, new FKey(), "((0))", false, UtilitiesMessage.ردیف);
         }
 
 
@@ -72,12 +72,12 @@ namespace Zalmerex.Facets
             // This code_cala passes null as its default and false after it, while the five range
             // columns that follow pass null with true.
             AddColumnToDT(dtDurationLenght, "code_cala", EnSqlType.numeric, 8, false, true, new FKey(false, "anbar", "code_cala", 1, 0, "",""), null, false, "کد کالا", "", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtDurationLenght, "HeatFrom", EnSqlType.numeric, 8, false, false, new FKey(), null, true);
-            AddColumnToDT(dtDurationLenght, "HeatTo", EnSqlType.numeric, 8, false, false, new FKey(), null, true);
-            AddColumnToDT(dtDurationLenght, "WeightFrom", EnSqlType.numeric, 8, false, false, new FKey(), null, true);
-            AddColumnToDT(dtDurationLenght, "WeightTo", EnSqlType.numeric, 8, false, false, new FKey(), null, true);
-            AddColumnToDT(dtDurationLenght, "Duration", EnSqlType.numeric, 4, false, false, new FKey(), null, true);
-            AddColumnToDT(dtDurationLenght, "Radif", EnSqlType.numeric, 4, false, true);
+            AddColumnToDT(dtDurationLenght, "HeatFrom", EnSqlType.@float, 8, false, false, new FKey(), null, true);
+            AddColumnToDT(dtDurationLenght, "HeatTo", EnSqlType.@float, 8, false, false, new FKey(), null, true);
+            AddColumnToDT(dtDurationLenght, "WeightFrom", EnSqlType.@float, 8, false, false, new FKey(), null, true);
+            AddColumnToDT(dtDurationLenght, "WeightTo", EnSqlType.@float, 8, false, false, new FKey(), null, true);
+            AddColumnToDT(dtDurationLenght, "Duration", EnSqlType.@int, 4, false, false, new FKey(), null, true);
+            AddColumnToDT(dtDurationLenght, "Radif", EnSqlType.@int, 4, false, true);
 
         }
 
@@ -97,7 +97,7 @@ namespace Zalmerex.Facets
             // recIndex here also passes true in that argument, like in dtDasteChek.
             AddColumnToDT(dtFactorHeader, "recIndex", EnSqlType.bigint, 8, true, false, new FKey(), "", false, "شماره رکورد▓1");
             AddColumnToDT(dtFactorHeader, "factorRooz", EnSqlType.numeric, 5, false, false, new FKey(), "((0))", false, UtilitiesMessage.فاکتور_روز + "▓1");
-            AddColumnToDT(dtFactorHeader, "Event_Row", EnSqlType.numeric, 4, false, false, new FKey(), "((-1))", false, "ردیف رخداد▓1");
+            AddColumnToDT(dtFactorHeader, "Event_Row", EnSqlType.@int, 4, false, false, new FKey(), "((-1))", false, "ردیف رخداد▓1");
             // The default is built at run time as "((n))", where n is the byte value of
             // EnTypeFactor.none. Changing that enum member changes the stored default. The
             // trailing "EnTypeFactor" argument names the enum type as a plain string, so it must
@@ -118,13 +118,13 @@ namespace Zalmerex.Facets
             // server fills these values when an insert leaves them out.
             AddColumnToDT(dtFactorHeader, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false);
             AddColumnToDT(dtFactorHeader, "SharhHeader", EnSqlType.nvarchar, 100, false, false, new FKey(), "('')", false, "شرح هدر");
-            AddColumnToDT(dtFactorHeader, "DayCount", EnSqlType.@int, 4, false, false, new FKey(), "((0))", false, "تعداد روز اطلاعات فاکتور");
+            AddColumnToDT(dtFactorHeader, "DayCount", EnSqlType.numeric, 4, false, false, new FKey(), "((0))", false, "تعداد روز اطلاعات فاکتور");
             AddColumnToDT(dtFactorHeader, "TimeCount", EnSqlType.numeric, 5.2, false, false, new FKey(), "((0))", false, "تعداد ساعت اطلاعات فاکتور");
             AddColumnToDT(dtFactorHeader, "CostDomain_ID", EnSqlType.bigint, 8, false, false, new FKey(false, "costdomain", "ID", 0, 0, "",""), null, true);
             // Currency and the amount columns pass clsFaDB.LengthPrice instead of a literal size,
             // so they resize together with the other price fields.
-            AddColumnToDT(dtFactorHeader, "Currency", EnSqlType.numeric, clsFaDB.LengthPrice, false, false, new FKey(), null, true,"قیمت ارز");
-            AddColumnToDT(dtFactorHeader, "Miz", EnSqlType.bigint, 8, false, false, new FKey(), "((0))", false, "شماره میز▓0");
+            AddColumnToDT(dtFactorHeader, "Currency", EnSqlType.@int, clsFaDB.LengthPrice, false, false, new FKey(), null, true,"قیمت ارز");
+            AddColumnToDT(dtFactorHeader, "Miz", EnSqlType.@int, 8, false, false, new FKey(), "((0))", false, "شماره میز▓0");
             AddColumnToDT(dtFactorHeader, "CostWorkStation_ID", EnSqlType.bigint, 8, false, false, new FKey(false, "costworkstation", "ID", 0, 0, "",""), null, true);
             // The default follows EnTypeTasvieh.none the same way, through clsMath.val_byteEnum.
             AddColumnToDT(dtFactorHeader, "TypeTasvieh", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnTypeTasvieh.none).ToString() + "))", false, UtilitiesMessage.نوع_فاکتور, "");
@@ -133,7 +133,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtFactorHeader, "MablagBedBes", EnSqlType.numeric, clsFaDB.LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.بدéبس, "", true);
             AddColumnToDT(dtFactorHeader, "MablagNaghd", EnSqlType.numeric, clsFaDB.LengthPrice, false, false, new FKey(), "((0))", false, "نقد فاکتور", "", true);
             AddColumnToDT(dtFactorHeader, "MablagPishPardakht", EnSqlType.numeric, clsFaDB.LengthPrice, false, false, new FKey(), "((0))", false, "نقد فاکتور", "", true);
-            AddColumnToDT(dtFactorHeader, "WaznBarname", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, UtilitiesMessage.وزن_بارنامه, "", true);
+            AddColumnToDT(dtFactorHeader, "WaznBarname", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, UtilitiesMessage.وزن_بارنامه, "", true);
             // This call and ExchangeRate pass a combined EnSetrr flag set where the earlier calls
             // pass EnSetrr.هیچکدام.
             AddColumnToDT(dtFactorHeader, "CurrencyUnitsID", EnSqlType.@int, 0, false, false, new FKey(false, "CurrencyUnits", "ID", 1, 2, "",""), null, true, UtilitiesMessage.نوع_ارز, "", true, EnSetrr.AllowTotalAndGroup | EnSetrr.AllowGroupAll | EnSetrr.AllowZeroValue);

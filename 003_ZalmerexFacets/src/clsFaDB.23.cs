@@ -415,7 +415,7 @@ namespace Zalmerex.Facets
             // The referenced column name comes from tel.EnumProperties.telId. Renaming that enum
             // member changes the foreign-key target.
             this.AddColumnToDT(dtFactorHeaderTel,
-            enTable.Tel_ID, EnSqlType.tinyint, 0
+            enTable.Tel_ID, EnSqlType.bigint, 0
             , false, true,
             new FKey(false, typeof(tel).Name, tel.EnumProperties.telId.ToString(), 1, 0), null, false, UtilitiesMessage.کد_تلفن);
 

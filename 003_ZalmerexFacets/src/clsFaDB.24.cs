@@ -18,8 +18,8 @@ namespace Zalmerex.Facets
             // same names to factor instead.
             AddColumnToDT(dtFactorAvamel, "factor_factor", EnSqlType.numeric, 7, false, true, new FKey(false, "factorheader", "factor", 1, 0, "", ""), "((0))", false, UtilitiesMessage.عملیات, "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtFactorAvamel, "factor_kh_for", EnSqlType.numeric, 4, false, true, new FKey(false, "factorheader", "kh_for", 1, 0, "", ""), "((0))", false, UtilitiesMessage.فاکتور, "", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtFactorAvamel, "value", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", true, "", "", false);
-            AddColumnToDT(dtFactorAvamel, "mablagh", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", true, "", "", false);
+            AddColumnToDT(dtFactorAvamel, "value", EnSqlType.@float, 8, false, false, new FKey(), "((0))", true, "", "", false);
+            AddColumnToDT(dtFactorAvamel, "mablagh", EnSqlType.@float, 8, false, false, new FKey(), "((0))", true, "", "", false);
             AddColumnToDT(dtFactorAvamel, "CurrencyValue", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "", "", false);
             AddColumnToDT(dtFactorAvamel, "CurrencyMablagh", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "", "", false);
             // Bed_Code and Bes_Code both point at hesab.code. The FKeys differ only in the last
@@ -29,7 +29,7 @@ namespace Zalmerex.Facets
             // The default is built from the enum's numeric value, not written as a literal.
             // Renumbering PriceType.KeyZarib changes the default this column is given.
             AddColumnToDT(dtFactorAvamel, "Type", EnSqlType.tinyint, 1, false, false, new FKey(), "((" + clsMath.val_intEnum(PriceType.KeyZarib).ToString() + "))", false, "", "", false);
-            AddColumnToDT(dtFactorAvamel, "DefaultValue", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", true, "", "", false);
+            AddColumnToDT(dtFactorAvamel, "DefaultValue", EnSqlType.@float, 8, false, false, new FKey(), "((0))", true, "", "", false);
             AddColumnToDT(dtFactorAvamel, "Sharh", EnSqlType.nvarchar, -1, false, false, new FKey(), "('')", false, "", "", false);
             // The caption carries a "▓1" suffix, as recIndex does with "▓0". Keep the suffix when
             // the caption text changes.
@@ -77,7 +77,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtFactorAvamelRooz, "San_no", EnSqlType.numeric, 7, false, true,
                 new FKey(false, typeof(rooz).Name, "San_no", 1, 0, "", ""),
                 "((0))", false, UtilitiesMessage.شماره_سند, "", true, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtFactorAvamelRooz, "Radif", EnSqlType.bigint, 8, false, true, new FKey(false, typeof(rooz).Name, "Radif", 1, 0, "", ""),
+            AddColumnToDT(dtFactorAvamelRooz, "Radif", EnSqlType.numeric, 8, false, true, new FKey(false, typeof(rooz).Name, "Radif", 1, 0, "", ""),
                 "((0))", false, UtilitiesMessage.ردیف_سند, "", true);
         }
 
@@ -96,8 +96,8 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtFeedingStructure, "ID_Level2", EnSqlType.bigint, 8, false, false, new FKey(), "((0))", false, "", "", false);
             AddColumnToDT(dtFeedingStructure, "anbar", EnSqlType.numeric, 3, false, false, new FKey(), "((0))", false, "", "", false);
             AddColumnToDT(dtFeedingStructure, "FishCount", EnSqlType.bigint, 8, false, false, new FKey(), "((0))", false, "", "", false);
-            AddColumnToDT(dtFeedingStructure, "FishWeight", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "", "", false);
-            AddColumnToDT(dtFeedingStructure, "FeedingCoefficient", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "", "", false);
+            AddColumnToDT(dtFeedingStructure, "FishWeight", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "", "", false);
+            AddColumnToDT(dtFeedingStructure, "FeedingCoefficient", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "", "", false);
             AddColumnToDT(dtFeedingStructure, "FeedingCount", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, "", "", false);
             AddColumnToDT(dtFeedingStructure, "MedicineCount", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, "", "", false);
             // Food_Code_Anbar and Medicine_Code_Anbar have the same Decimal(3) shape as the anbar
@@ -131,7 +131,7 @@ namespace Zalmerex.Facets
             // string "code_cala" on this line stays as written.
             AddColumnToDT(dtFeedingStructureFoods, "code_cala", EnSqlType.numeric, 8, false, false,
                 new FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName(() => new anbar().code_cala), 1, 0, "", ""), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtFeedingStructureFoods, "Weight", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "", "", false);
+            AddColumnToDT(dtFeedingStructureFoods, "Weight", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "", "", false);
         }
 
         public void loadFeedingStructureMedicines()
@@ -141,7 +141,7 @@ namespace Zalmerex.Facets
                "((0))", false, "کد ساختار", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtFeedingStructureMedicines, "code_cala", EnSqlType.numeric, 8, false, false,
                 new FKey(false, typeof(anbar).Name, clsStaticFunction.GetPropertName(() => new anbar().code_cala), 1, 0, "", ""), "((0))", false, UtilitiesMessage.کد_کالا, "", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtFeedingStructureMedicines, "Weight", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "", "", false);
+            AddColumnToDT(dtFeedingStructureMedicines, "Weight", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "", "", false);
         }
 
         public void loadGoodsAttribute()
@@ -219,7 +219,7 @@ namespace Zalmerex.Facets
                 null, false, "کد واحد کالا", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // UnitRelation has no default and the ninth argument set to true, unlike the Money
             // columns with "((0))" elsewhere.
-            AddColumnToDT(dtGoodsUnitRelation, "UnitRelation", EnSqlType.money, 0, false, false, new FKey(), null, true, "", "", false);
+            AddColumnToDT(dtGoodsUnitRelation, "UnitRelation", EnSqlType.@float, 0, false, false, new FKey(), null, true, "", "", false);
         }
 
         /// <summary>
@@ -234,11 +234,11 @@ namespace Zalmerex.Facets
                 null, false, "شناسه کاربر", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // InFormUniqueID is a 2-character Char column. Its default "((1))" is a numeric
             // literal, so the stored text depends on the database converting it.
-            AddColumnToDT(dtGridViewSetting, "InFormUniqueID", EnSqlType.nvarchar, 2, false, true, new FKey(), "((1))", false, "شناسه گریدویو", "", false);
+            AddColumnToDT(dtGridViewSetting, "InFormUniqueID", EnSqlType.smallint, 2, false, true, new FKey(), "((1))", false, "شناسه گریدویو", "", false);
             AddColumnToDT(dtGridViewSetting, "FillModeColumn", EnSqlType.bit, 1, false, false, new FKey(), "((0))", false, "ستون ها پهنای جدول را پر کنند", "", false);
             // Setting is a binary Image column with no default. Its content is whatever the grid
             // serializer writes, so readers and writers must agree on that format.
-            AddColumnToDT(dtGridViewSetting, "Setting", EnSqlType.image, -1, false, false, new FKey(), null, false, "تنظیمات", "", false);
+            AddColumnToDT(dtGridViewSetting, "Setting", EnSqlType.xml, -1, false, false, new FKey(), null, false, "تنظیمات", "", false);
         }
         #endregion
 

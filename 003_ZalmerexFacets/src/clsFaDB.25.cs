@@ -36,9 +36,9 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtHelpForUseFoods, "ID", EnSqlType.@int, 0, true, true, new FKey(), "", false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtHelpForUseFoods, "WaterHeat", EnSqlType.@float, 0, false, false, new FKey(), null, false, "دمای آب", "");
             AddColumnToDT(dtHelpForUseFoods, "code_rang", EnSqlType.@int, 0, false, false, new FKey(false, "level1kala", "IDLevel1", 1, 1, "", ""), null, true, "کد سطح شناور کالا", "", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtHelpForUseFoods, "feedingSize", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "سایز خوراک", "");
-            AddColumnToDT(dtHelpForUseFoods, "FeedingCount", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "دفعات خوراک دهی", "");
-            AddColumnToDT(dtHelpForUseFoods, "FCR1", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "FCR", "");
+            AddColumnToDT(dtHelpForUseFoods, "feedingSize", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "سایز خوراک", "");
+            AddColumnToDT(dtHelpForUseFoods, "FeedingCount", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "دفعات خوراک دهی", "");
+            AddColumnToDT(dtHelpForUseFoods, "FCR1", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "FCR", "");
         }
         /// <summary>
         /// Links guide rows to goods codes. HelpForUseFoodsID references HelpForUseFoods.ID, so the

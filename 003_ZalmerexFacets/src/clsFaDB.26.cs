@@ -75,15 +75,15 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtTypeAfloat, "onvan", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')", false, "عنوان نوع شناور", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
             // Event_ID and Event_Row default to -1 rather than 0. This is the same in
             // dtLevelAfloat.
-            AddColumnToDT(dtTypeAfloat, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
-            AddColumnToDT(dtTypeAfloat, "Event_Row", EnSqlType.smallint, 0, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtTypeAfloat, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtTypeAfloat, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
         }
 
         public void loadTblLastSyncRowVersion()
         {
             // The ID has an empty default, so every row must supply its own ID.
-            AddColumnToDT(dtTblLastSyncRowVersion, "ID", EnSqlType.smallint, 0, false, true, new FKey(), string.Empty, false, "شماره عملیات", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
-            AddColumnToDT(dtTblLastSyncRowVersion, "LastRowVersion", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, UtilitiesMessage.ورژن, string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtTblLastSyncRowVersion, "ID", EnSqlType.@int, 0, false, true, new FKey(), string.Empty, false, "شماره عملیات", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtTblLastSyncRowVersion, "LastRowVersion", EnSqlType.bigint, 0, false, false, new FKey(), "((0))", false, UtilitiesMessage.ورژن, string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
             // Both LastRowVersion and LastDateTimeSync use the same caption,
             // UtilitiesMessage.ورژن.
             AddColumnToDT(dtTblLastSyncRowVersion, "LastDateTimeSync", EnSqlType.datetime, 0, false, false, new FKey(), "(getdate())", false, UtilitiesMessage.ورژن, string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
@@ -92,8 +92,8 @@ namespace Zalmerex.Facets
         public void loadLiveTileItems()
         {
             // ID has both leading flags set and no default.
-            AddColumnToDT(dtLiveTileItems, "ID", EnSqlType.bigint, 8, true, true, new FKey(), string.Empty, false, "شماره رکورد", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
-            AddColumnToDT(dtLiveTileItems, "SubmitType", EnSqlType.bigint, 8, false, false, new FKey(), string.Empty, false, "نوع ثبت", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtLiveTileItems, "ID", EnSqlType.@int, 8, true, true, new FKey(), string.Empty, false, "شماره رکورد", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtLiveTileItems, "SubmitType", EnSqlType.@int, 8, false, false, new FKey(), string.Empty, false, "نوع ثبت", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
             // This foreign key to tblchktxtbox passes 0, 0 where most keys here pass 1, 1. The
             // column is also marked nullable.
             AddColumnToDT(dtLiveTileItems, "ShortcutID", EnSqlType.@int, 8, false, false, new FKey(false, "tblchktxtbox", "ChktxtBox_ID", 0, 0, "", ""), string.Empty, true, "کد شورتکات", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
@@ -109,11 +109,11 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtLiveTileItems, "text2", EnSqlType.nvarchar, 100, false, false, new FKey(), string.Empty, true, "متن2", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
             AddColumnToDT(dtLiveTileItems, "color2", EnSqlType.nvarchar, 20, false, false, new FKey(), string.Empty, true, "رنگ2", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
             AddColumnToDT(dtLiveTileItems, "hasAnimation", EnSqlType.bit, 0, false, false, new FKey(), string.Empty, true, "دارای انیمیشن", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
-            AddColumnToDT(dtLiveTileItems, "animDirection", EnSqlType.numeric, 4, false, false, new FKey(), string.Empty, true, "جهت انیمیشن", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
-            AddColumnToDT(dtLiveTileItems, "animTime", EnSqlType.smallint, 0, false, false, new FKey(), string.Empty, true, "زمان انیمیشن", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
-            AddColumnToDT(dtLiveTileItems, "size", EnSqlType.smallint, 0, false, false, new FKey(), string.Empty, false, "اندازه", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
-            AddColumnToDT(dtLiveTileItems, "groupID", EnSqlType.smallint, 0, false, false, new FKey(), string.Empty, false, "گروه", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
-            AddColumnToDT(dtLiveTileItems, "indexInGroup", EnSqlType.smallint, 0, false, false, new FKey(), string.Empty, false, "جایگاه در گروه", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtLiveTileItems, "animDirection", EnSqlType.@int, 4, false, false, new FKey(), string.Empty, true, "جهت انیمیشن", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtLiveTileItems, "animTime", EnSqlType.@int, 0, false, false, new FKey(), string.Empty, true, "زمان انیمیشن", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtLiveTileItems, "size", EnSqlType.@int, 0, false, false, new FKey(), string.Empty, false, "اندازه", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtLiveTileItems, "groupID", EnSqlType.@int, 0, false, false, new FKey(), string.Empty, false, "گروه", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtLiveTileItems, "indexInGroup", EnSqlType.@int, 0, false, false, new FKey(), string.Empty, false, "جایگاه در گروه", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
         }
         
 
@@ -133,8 +133,8 @@ namespace Zalmerex.Facets
             // TAfloat, CodeAfloat, Level1, Level2 and Level3 share the group "UQ_LevelAfloat_ID",
             // so the combination of all five is unique, not each column alone. Removing a column
             // from the group widens what counts as a duplicate.
-            AddColumnToDT(dtLevelAfloat, "TAfloat", EnSqlType.numeric, 4, false, false, new FKey(), "((0))", false, UtilitiesMessage.نوع_سطح_شناور, "UQ_LevelAfloat_ID", false, EnSetrr.هیچکدام, 1, 1, false);
-            AddColumnToDT(dtLevelAfloat, "CodeAfloat", EnSqlType.numeric, 4, false, false, new FKey(), "((0))", false, "کد نوع سطح شناور", "UQ_LevelAfloat_ID", false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtLevelAfloat, "TAfloat", EnSqlType.@int, 4, false, false, new FKey(), "((0))", false, UtilitiesMessage.نوع_سطح_شناور, "UQ_LevelAfloat_ID", false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtLevelAfloat, "CodeAfloat", EnSqlType.@int, 4, false, false, new FKey(), "((0))", false, "کد نوع سطح شناور", "UQ_LevelAfloat_ID", false, EnSetrr.هیچکدام, 1, 1, false);
             // Each level code is limited to 4 characters, and Level1 to Level3 in
             // dtLevelAfloatHesabTitle use the same size. Both must be changed together, or the
             // foreign keys stop matching.
@@ -146,7 +146,7 @@ namespace Zalmerex.Facets
             // length.
             AddColumnToDT(dtLevelAfloat, "nameConcat", EnSqlType.nvarchar, -1, false, false, new FKey(), "('')", false, "نام بهم چسبیده سطح شناور", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
             AddColumnToDT(dtLevelAfloat, "Event_ID", EnSqlType.bigint, 8, false, false, new FKey(), "((-1))", false, "شماره رخداد", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
-            AddColumnToDT(dtLevelAfloat, "Event_Row", EnSqlType.numeric, 4, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtLevelAfloat, "Event_Row", EnSqlType.@int, 4, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
             // parentID points back at IDLevelAfloat in this same table, so levels form a tree. It
             // has no default and its nullable flag is set, so a root level can leave it empty.
             AddColumnToDT(dtLevelAfloat, "parentID", EnSqlType.bigint, 0, false, false, new FKey(false, "levelAfloat", "IDLevelAfloat", 0, 0, "", ""), null, true, "پرنت فیلد", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
@@ -161,12 +161,12 @@ namespace Zalmerex.Facets
 
         public void loadLevelAfloatHesabTitle()
         {
-            AddColumnToDT(dtLevelAfloatHesabTitle, "ID", EnSqlType.smallint, 0, false, true, new FKey(), "((0))", false, string.Empty, string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtLevelAfloatHesabTitle, "ID", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, string.Empty, string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
             // These columns share the group "UQ_LevelAfloatHesabTitle". Each of TAfloat,
             // CodeAfloat and Level1 to Level3 has its own foreign key to the matching column of
             // levelAfloat.
-            AddColumnToDT(dtLevelAfloatHesabTitle, "TAfloat", EnSqlType.numeric, 4, false, false, new FKey(false, "levelAfloat", "TAfloat", 1, 1, "", ""), null, false, "نوع شناور", "UQ_LevelAfloatHesabTitle", false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtLevelAfloatHesabTitle, "CodeAfloat", EnSqlType.numeric, 4, false, false, new FKey(false, "levelAfloat", "CodeAfloat", 1, 1, "", ""), null, false, UtilitiesMessage.کد_شناور, "UQ_LevelAfloatHesabTitle", false, EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtLevelAfloatHesabTitle, "TAfloat", EnSqlType.@int, 4, false, false, new FKey(false, "levelAfloat", "TAfloat", 1, 1, "", ""), null, false, "نوع شناور", "UQ_LevelAfloatHesabTitle", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtLevelAfloatHesabTitle, "CodeAfloat", EnSqlType.@int, 4, false, false, new FKey(false, "levelAfloat", "CodeAfloat", 1, 1, "", ""), null, false, UtilitiesMessage.کد_شناور, "UQ_LevelAfloatHesabTitle", false, EnSetrr.هیچکدام, 1, 1, false);
             AddColumnToDT(dtLevelAfloatHesabTitle, "Level1", EnSqlType.nvarchar, 4, false, false, new FKey(false, "levelAfloat", "Level1", 1, 1, "", ""), null, false, UtilitiesMessage.سطح_1, "UQ_LevelAfloatHesabTitle", false, EnSetrr.هیچکدام, 1, 1, false);
             AddColumnToDT(dtLevelAfloatHesabTitle, "Level2", EnSqlType.nvarchar, 4, false, false, new FKey(false, "levelAfloat", "Level2", 1, 1, "", ""), null, false, UtilitiesMessage.سطح_2, "UQ_LevelAfloatHesabTitle", false, EnSetrr.هیچکدام, 1, 1, false);
             AddColumnToDT(dtLevelAfloatHesabTitle, "Level3", EnSqlType.nvarchar, 4, false, false, new FKey(false, "levelAfloat", "Level3", 1, 1, "", ""), null, false, UtilitiesMessage.سطح_3, "UQ_LevelAfloatHesabTitle", false, EnSetrr.هیچکدام, 1, 1, false);
@@ -186,7 +186,7 @@ namespace Zalmerex.Facets
         public void loadLevelAfloatPoint()
         {
             // ID has the key flag and defaults to 0, so callers must assign distinct IDs.
-            AddColumnToDT(dtLevelAfloatPoint, "ID", EnSqlType.@int, 0, false ,true, new FKey(), "((0))", false, "شناسه", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtLevelAfloatPoint, "ID", EnSqlType.bigint, 0, false ,true, new FKey(), "((0))", false, "شناسه", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtLevelAfloatPoint, "ID_Level", EnSqlType.bigint, 0, false, false, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1, "", ""), "((0))", false, string.Empty, string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
             AddColumnToDT(dtLevelAfloatPoint, "Lat", EnSqlType.@float, 0, false, false, new FKey(), "((0))", false, string.Empty, string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
             AddColumnToDT(dtLevelAfloatPoint, "Lan", EnSqlType.@float, 0, false, false, new FKey(), "((0))", false, string.Empty, string.Empty, false, EnSetrr.هیچکدام, 1, 1, false);
@@ -210,7 +210,7 @@ namespace Zalmerex.Facets
         {
             // This is the only column here given with the short overload. Its default is null, and
             // it has the same two leading flags as ID in dtLiveTileItems.
-            AddColumnToDT(dtLevelAfloatRelation,"ID" ,EnSqlType.smallint ,0 ,true,true,new FKey() ,null);
+            AddColumnToDT(dtLevelAfloatRelation,"ID" ,EnSqlType.@int ,0 ,true,true,new FKey() ,null);
             // ID_Level and Type together form the unique group "UQ_LevelAfloatRelation", so a
             // level has at most one relation of each type per parent.
             AddColumnToDT(dtLevelAfloatRelation, "ID_Level", EnSqlType.bigint, 0, false, false, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1, "", ""), "((0))", false, "کد سطح شناور", "UQ_LevelAfloatRelation", false, EnSetrr.هیچکدام, 1, 1, true);
@@ -219,7 +219,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtLevelAfloatRelation, "Type", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeLevelAfloatRelation.Hesab) + "))", false, "نوع", "UQ_LevelAfloatRelation", false, EnSetrr.هیچکدام, 1, 1, true, "EnTypeLevelAfloatRelation");
             // parentID refers to ID in this same relation table, so relations can nest. It has no
             // default, and the flag before the caption is set as for other optional columns.
-            AddColumnToDT(dtLevelAfloatRelation, "parentID", EnSqlType.smallint, 0, false, false,
+            AddColumnToDT(dtLevelAfloatRelation, "parentID", EnSqlType.@int, 0, false, false,
                 new FKey(false, "LevelAfloatRelation", "ID", 0, 0, "", ""), null, true, "پرنت فیلد", "UQ_LevelAfloatRelation");
             AddColumnToDT(dtLevelAfloatRelation, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())");
         }

@@ -54,7 +54,7 @@ namespace Zalmerex.Facets
         {
             // recIndex is the only column in each level table with the fifth argument set to true.
             // It serves as the record counter, while IDLevel1 carries the key flag.
-            AddColumnToDT(this.dtLevel1Kala, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", string.Empty);
+            AddColumnToDT(this.dtLevel1Kala, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false, "شماره رکورد", string.Empty);
             // IDLevel1 has a null default, so every insert must supply it.
             AddColumnToDT(this.dtLevel1Kala, "IDLevel1", EnSqlType.@int, 0, false, true, new FKey(), null, false, UtilitiesMessage.شناسه, string.Empty);
             AddColumnToDT(this.dtLevel1Kala, "nameLevel1Kala", EnSqlType.nvarchar, 50, false, false, new FKey(), @"('')", false, UtilitiesMessage.نام_نوع_شناور, string.Empty);
@@ -69,11 +69,14 @@ namespace Zalmerex.Facets
             AddColumnToDT(this.dtLevel1Kala, "WeightAverageLevel1Kala", EnSqlType.@float, 0, false, false, new FKey(), @"((0))", false, "میانگین سطح شناور کالا", string.Empty);
             // Event_ID and Event_Row default to -1, which marks a row that is not tied to any
             // event.
-            AddColumnToDT(this.dtLevel1Kala, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), @"((-1))", false, "شماره رخداد", string.Empty);
+            AddColumnToDT(this.dtLevel1Kala, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), @"((-1))", false, "شماره رخداد", string.Empty);
             AddColumnToDT(this.dtLevel1Kala, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد", string.Empty);
             // row_version is the concurrency column. The database sets it, which is why it is
             // nullable and has no default.
             AddColumnToDT(this.dtLevel1Kala, "row_version", EnSqlType.timestamp, 0, false, false, new FKey(), "", true, "رو ورژن", string.Empty);
+            // The shop sync (clsDBLevel1Kala ... clsDBLevel5kala) names each row by RecordID and stamps when it was sent.
+            AddColumnToDT(this.dtLevel1Kala, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", string.Empty);
+            AddColumnToDT(this.dtLevel1Kala, "DTSendToWC", EnSqlType.datetime, 0, false, false, new FKey(), null, true, "", string.Empty);
         }
 
         /// <summary>
@@ -81,16 +84,18 @@ namespace Zalmerex.Facets
         /// </summary>
         public void loadLevel2Kala()
         {
-            AddColumnToDT(this.dtLevel2Kala, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", string.Empty);
+            AddColumnToDT(this.dtLevel2Kala, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false, "شماره رکورد", string.Empty);
             AddColumnToDT(this.dtLevel2Kala, "IDLevel2", EnSqlType.@int, 0, false, true, new FKey(), null, false, UtilitiesMessage.شناسه, string.Empty);
             AddColumnToDT(this.dtLevel2Kala, "nameLevel2Kala", EnSqlType.nvarchar, 50, false, false, new FKey(), @"('')", false, UtilitiesMessage.نام_نوع_شناور, string.Empty);
             AddColumnToDT(this.dtLevel2Kala, "ProductionDateLevel2Kala", EnSqlType.nvarchar, 10, false, false, new FKey(), @"('')", false, UtilitiesMessage.تاریخ_تولید, string.Empty);
             AddColumnToDT(this.dtLevel2Kala, "ExpiryDateLevel2Kala", EnSqlType.nvarchar, 10, false, false, new FKey(), @"('')", false, UtilitiesMessage.تاریخ_انقضا, string.Empty);
             AddColumnToDT(this.dtLevel2Kala, "AlarmDateLevel2Kala", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "تاریخ هشدار", string.Empty);
             AddColumnToDT(this.dtLevel2Kala, "WeightAverageLevel2Kala", EnSqlType.@float, 0, false, false, new FKey(), @"((0))", false, "میانگین سطح شناور کالا", string.Empty);
-            AddColumnToDT(this.dtLevel2Kala, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), @"((-1))", false, "شماره رخداد", string.Empty);
+            AddColumnToDT(this.dtLevel2Kala, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), @"((-1))", false, "شماره رخداد", string.Empty);
             AddColumnToDT(this.dtLevel2Kala, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد", string.Empty);
             AddColumnToDT(this.dtLevel2Kala, "row_version", EnSqlType.timestamp, 0, false, false, new FKey(), "", true, "رو ورژن", string.Empty);
+            AddColumnToDT(this.dtLevel2Kala, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", string.Empty);
+            AddColumnToDT(this.dtLevel2Kala, "DTSendToWC", EnSqlType.datetime, 0, false, false, new FKey(), null, true, "", string.Empty);
         }
 
         /// <summary>
@@ -98,16 +103,18 @@ namespace Zalmerex.Facets
         /// </summary>
         public void loadLevel3Kala()
         {
-            AddColumnToDT(this.dtLevel3Kala, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", string.Empty);
+            AddColumnToDT(this.dtLevel3Kala, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false, "شماره رکورد", string.Empty);
             AddColumnToDT(this.dtLevel3Kala, "IDLevel3", EnSqlType.@int, 0, false, true, new FKey(), null, false, UtilitiesMessage.شناسه, string.Empty);
             AddColumnToDT(this.dtLevel3Kala, "nameLevel3Kala", EnSqlType.nvarchar, 50, false, false, new FKey(), @"('')", false, UtilitiesMessage.نام_نوع_شناور, string.Empty);
             AddColumnToDT(this.dtLevel3Kala, "ProductionDateLevel3Kala", EnSqlType.nvarchar, 10, false, false, new FKey(), @"('')", false, UtilitiesMessage.تاریخ_تولید, string.Empty);
             AddColumnToDT(this.dtLevel3Kala, "ExpiryDateLevel3Kala", EnSqlType.nvarchar, 10, false, false, new FKey(), @"('')", false, UtilitiesMessage.تاریخ_انقضا, string.Empty);
             AddColumnToDT(this.dtLevel3Kala, "AlarmDateLevel3Kala", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "تاریخ هشدار", string.Empty);
             AddColumnToDT(this.dtLevel3Kala, "WeightAverageLevel3Kala", EnSqlType.@float, 0, false, false, new FKey(), @"((0))", false, "میانگین سطح شناور کالا", string.Empty);
-            AddColumnToDT(this.dtLevel3Kala, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), @"((-1))", false, "شماره رخداد", string.Empty);
+            AddColumnToDT(this.dtLevel3Kala, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), @"((-1))", false, "شماره رخداد", string.Empty);
             AddColumnToDT(this.dtLevel3Kala, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد", string.Empty);
             AddColumnToDT(this.dtLevel3Kala, "row_version", EnSqlType.timestamp, 0, false, false, new FKey(), "", true, "رو ورژن", string.Empty);
+            AddColumnToDT(this.dtLevel3Kala, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", string.Empty);
+            AddColumnToDT(this.dtLevel3Kala, "DTSendToWC", EnSqlType.datetime, 0, false, false, new FKey(), null, true, "", string.Empty);
         }
 
         /// <summary>
@@ -115,16 +122,18 @@ namespace Zalmerex.Facets
         /// </summary>
         public void loadLevel4Kala()
         {
-            AddColumnToDT(this.dtLevel4Kala, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", string.Empty);
+            AddColumnToDT(this.dtLevel4Kala, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false, "شماره رکورد", string.Empty);
             AddColumnToDT(this.dtLevel4Kala, "IDLevel4", EnSqlType.@int, 0, false, true, new FKey(), null, false, UtilitiesMessage.شناسه, string.Empty);
             AddColumnToDT(this.dtLevel4Kala, "nameLevel4Kala", EnSqlType.nvarchar, 50, false, false, new FKey(), @"('')", false, UtilitiesMessage.نام_نوع_شناور, string.Empty);
             AddColumnToDT(this.dtLevel4Kala, "ProductionDateLevel4Kala", EnSqlType.nvarchar, 10, false, false, new FKey(), @"('')", false, UtilitiesMessage.تاریخ_تولید, string.Empty);
             AddColumnToDT(this.dtLevel4Kala, "ExpiryDateLevel4Kala", EnSqlType.nvarchar, 10, false, false, new FKey(), @"('')", false, UtilitiesMessage.تاریخ_انقضا, string.Empty);
             AddColumnToDT(this.dtLevel4Kala, "AlarmDateLevel4Kala", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "تاریخ هشدار", string.Empty);
             AddColumnToDT(this.dtLevel4Kala, "WeightAverageLevel4Kala", EnSqlType.@float, 0, false, false, new FKey(), @"((0))", false, "میانگین سطح شناور کالا", string.Empty);
-            AddColumnToDT(this.dtLevel4Kala, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), @"((-1))", false, "شماره رخداد", string.Empty);
+            AddColumnToDT(this.dtLevel4Kala, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), @"((-1))", false, "شماره رخداد", string.Empty);
             AddColumnToDT(this.dtLevel4Kala, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد", string.Empty);
             AddColumnToDT(this.dtLevel4Kala, "row_version", EnSqlType.timestamp, 0, false, false, new FKey(), "", true, "رو ورژن", string.Empty);
+            AddColumnToDT(this.dtLevel4Kala, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", string.Empty);
+            AddColumnToDT(this.dtLevel4Kala, "DTSendToWC", EnSqlType.datetime, 0, false, false, new FKey(), null, true, "", string.Empty);
         }
 
         /// <summary>
@@ -132,16 +141,18 @@ namespace Zalmerex.Facets
         /// </summary>
         public void loadLevel5Kala()
         {
-            AddColumnToDT(this.dtLevel5Kala, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", string.Empty);
+            AddColumnToDT(this.dtLevel5Kala, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false, "شماره رکورد", string.Empty);
             AddColumnToDT(this.dtLevel5Kala, "IDLevel5", EnSqlType.@int, 0, false, true, new FKey(), null, false, UtilitiesMessage.شناسه, string.Empty);
             AddColumnToDT(this.dtLevel5Kala, "nameLevel5Kala", EnSqlType.nvarchar, 50, false, false, new FKey(), @"('')", false, UtilitiesMessage.نام_نوع_شناور, string.Empty);
             AddColumnToDT(this.dtLevel5Kala, "ProductionDateLevel5Kala", EnSqlType.nvarchar, 10, false, false, new FKey(), @"('')", false, UtilitiesMessage.تاریخ_تولید, string.Empty);
             AddColumnToDT(this.dtLevel5Kala, "ExpiryDateLevel5Kala", EnSqlType.nvarchar, 10, false, false, new FKey(), @"('')", false, UtilitiesMessage.تاریخ_انقضا, string.Empty);
             AddColumnToDT(this.dtLevel5Kala, "AlarmDateLevel5Kala", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "تاریخ هشدار", string.Empty);
             AddColumnToDT(this.dtLevel5Kala, "WeightAverageLevel5Kala", EnSqlType.@float, 0, false, false, new FKey(), @"((0))", false, "میانگین سطح شناور کالا", string.Empty);
-            AddColumnToDT(this.dtLevel5Kala, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), @"((-1))", false, "شماره رخداد", string.Empty);
+            AddColumnToDT(this.dtLevel5Kala, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), @"((-1))", false, "شماره رخداد", string.Empty);
             AddColumnToDT(this.dtLevel5Kala, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد", string.Empty);
             AddColumnToDT(this.dtLevel5Kala, "row_version", EnSqlType.timestamp, 0, false, false, new FKey(), "", true, "رو ورژن", string.Empty);
+            AddColumnToDT(this.dtLevel5Kala, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", string.Empty);
+            AddColumnToDT(this.dtLevel5Kala, "DTSendToWC", EnSqlType.datetime, 0, false, false, new FKey(), null, true, "", string.Empty);
         }
         #endregion
         #region جدول دوره شیلات
@@ -185,7 +196,7 @@ namespace Zalmerex.Facets
             //شماره سند
             AddColumnToDT(dtNFactorSetting, "N_factor", EnSqlType.nvarchar, 10, false, true, new FKey(), "('')", false, "");
             //نوع شماره گیری
-            AddColumnToDT(dtNFactorSetting, "TypeSerialCount", EnSqlType.numeric, 1, false, false, new FKey(), "((" + (int)ENTypeSerialCount.هر_سال_از_اول + "))", false, "");
+            AddColumnToDT(dtNFactorSetting, "TypeSerialCount", EnSqlType.@int, 1, false, false, new FKey(), "((" + (int)ENTypeSerialCount.هر_سال_از_اول + "))", false, "");
             
         }
         #endregion
@@ -210,13 +221,13 @@ namespace Zalmerex.Facets
             // The default is built from the enum value, so new orders start as not approved.
             // Reordering EnStatusApproved changes what the database default means for rows already
             // stored.
-            AddColumnToDT(dtOrders, "StatusApproved", EnSqlType.numeric, 1, false, false, new FKey(), (("((" + ((byte)EnStatusApproved.تایید_نشده)).ToString()) + "))", false, "");
-            AddColumnToDT(dtOrders, "OrderDiscount", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "");
+            AddColumnToDT(dtOrders, "StatusApproved", EnSqlType.@int, 1, false, false, new FKey(), (("((" + ((byte)EnStatusApproved.تایید_نشده)).ToString()) + "))", false, "");
+            AddColumnToDT(dtOrders, "OrderDiscount", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "");
             // StoreCode is the only order column here with a NULL default and the nullable flag
             // set to true, so an order can exist without a store. When it is filled, it references
             // Store.Cc_anb.
             AddColumnToDT(dtOrders, "StoreCode", EnSqlType.numeric, 3, false, false, new FKey(false, "Store", "Cc_anb"), "(NULL)", true, "کد انبار", string.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
-            AddColumnToDT(dtOrders, "Order_No", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "");
+            AddColumnToDT(dtOrders, "Order_No", EnSqlType.bigint, 0, false, false, new FKey(), "((0))", false, "");
             // registrationBy defaults to the numeric value of EnOrderSendAs.خودم, written into the
             // SQL default text as ((n)). It must be kept in step with that enum.
             AddColumnToDT(dtOrders, "registrationBy", EnSqlType.@int, 0, false, false, new FKey(), (("((" + ((int)EnOrderSendAs.خودم)).ToString()) + "))", false, "");
@@ -227,7 +238,7 @@ namespace Zalmerex.Facets
             // OrderType defaults to the purchase value of clsUTOrders.EnOrderType. The default is
             // fixed in the schema, so changing the enum also requires the column default to
             // change.
-            AddColumnToDT(dtOrders, "OrderType", EnSqlType.numeric, 1, false, false, new FKey(), (("((" + ((byte)clsUTOrders.EnOrderType.خرید)).ToString()) + "))", false, "");
+            AddColumnToDT(dtOrders, "OrderType", EnSqlType.@int, 1, false, false, new FKey(), (("((" + ((byte)clsUTOrders.EnOrderType.خرید)).ToString()) + "))", false, "");
             // ID_WC has an empty default and is nullable, so orders that have no matching external
             // record keep it null.
             AddColumnToDT(dtOrders, "ID_WC", EnSqlType.@int, 0, false, false, new FKey(), "", true, "ادی وکامرس");

@@ -20,7 +20,7 @@ namespace Zalmerex.Facets
             // recIndex is the only column given the UQ_OrdersCheque key, so it must be unique
             // across all cheques. It has no default, so its value comes from the flag set on this
             // column alone.
-            AddColumnToDT(dtOrdersCheque, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", "UQ_OrdersCheque", false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtOrdersCheque, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false, "شماره رکورد", "UQ_OrdersCheque", false, EnSetrr.هیچکدام, 1, 1, false, "");
 
 
             // RecordID gets a new GUID from the server when none is supplied. Other tables link to
@@ -46,8 +46,8 @@ namespace Zalmerex.Facets
             // reorder them together. All three are nullable with no default, so a cheque may have
             // no chekheader row.
             AddColumnToDT(dtOrdersCheque,  "d_p",  EnSqlType.nvarchar ,  1 , false ,  false, new FKey(false, "chekheader", "d_p", 1, 2, "", ""), null, true, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
-            AddColumnToDT(dtOrdersCheque,  "doreh",  EnSqlType.@int ,  0 , false ,  false, new FKey(false, "chekheader", "doreh", 1, 2, "", ""), null, true, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
-            AddColumnToDT(dtOrdersCheque,  "radif_ch",  EnSqlType.smallint ,  0 , false ,  false, new FKey(false, "chekheader", "radif_ch", 1, 2, "", ""), null, true, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtOrdersCheque,  "doreh",  EnSqlType.tinyint ,  0 , false ,  false, new FKey(false, "chekheader", "doreh", 1, 2, "", ""), null, true, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtOrdersCheque,  "radif_ch",  EnSqlType.@int ,  0 , false ,  false, new FKey(false, "chekheader", "radif_ch", 1, 2, "", ""), null, true, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
 
             AddColumnToDT(dtOrdersCheque,  "OrderID",  EnSqlType.uniqueidentifier ,  0 , false ,  false, new FKey(false, "Orders", "RecordID", 1, 1, "", ""), null, true, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
 
@@ -91,7 +91,7 @@ namespace Zalmerex.Facets
             // The target table and column names come from the tel type and its telId property, not
             // from literals. Renaming either one in code changes the foreign key the schema asks
             // for.
-            AddColumnToDT(dtOrdersClienteleClub,  "CustomerID",  EnSqlType.@int ,  0 , false ,  false, new FKey(false, typeof(tel).Name, clsStaticFunction.GetPropertName(()=>new tel().telId), 1, 1, "", ""), "((0))", false, "کد تلفن", "", false, EnSetrr.هیچکدام, 1, 1, true, "");
+            AddColumnToDT(dtOrdersClienteleClub,  "CustomerID",  EnSqlType.bigint ,  0 , false ,  false, new FKey(false, typeof(tel).Name, clsStaticFunction.GetPropertName(()=>new tel().telId), 1, 1, "", ""), "((0))", false, "کد تلفن", "", false, EnSetrr.هیچکدام, 1, 1, true, "");
         }
 
         /// <summary>
@@ -103,9 +103,9 @@ namespace Zalmerex.Facets
 
             AddColumnToDT(dtOrdersCost, "RecordID", EnSqlType.uniqueidentifier, 0, false, true, new FKey(), "(newid())", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
             AddColumnToDT(dtOrdersCost,  "OrderID",  EnSqlType.uniqueidentifier ,  0 , false ,  false, new FKey(false, "Orders", "RecordID", 1, 1, "", ""), "(newid())", false, "شناسه سفارش", "", false, EnSetrr.هیچکدام, 1, 1, true, "");
-            AddColumnToDT(dtOrdersCost, "CostType", EnSqlType.smallint, 0, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtOrdersCost, "CostType", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
             AddColumnToDT(dtOrdersCost, "CostTitle", EnSqlType.nvarchar, 20, false, false, new FKey(), "('')", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
-            AddColumnToDT(dtOrdersCost, "Cost", EnSqlType.numeric, 10, false, false, new FKey(), "((0))", false, "عنوان هزینه", "", false, EnSetrr.هیچکدام, 1, 1, true, "");
+            AddColumnToDT(dtOrdersCost, "Cost", EnSqlType.@float, 10, false, false, new FKey(), "((0))", false, "عنوان هزینه", "", false, EnSetrr.هیچکدام, 1, 1, true, "");
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace Zalmerex.Facets
 
             AddColumnToDT(dtOrdersItem, "Code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", 1, 1, "", ""), "((0))", false, UtilitiesMessage.کد_کالا, "", false, EnSetrr.هیچکدام, 1, 1, true, "");
 
-            AddColumnToDT(dtOrdersItem, "Total", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtOrdersItem, "Total", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
 
             AddColumnToDT(dtOrdersItem, "Price", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
             AddColumnToDT(dtOrdersItem, "Discount", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
@@ -188,19 +188,19 @@ namespace Zalmerex.Facets
             // an existing Orders.RecordID on insert.
             AddColumnToDT(dtOrdersItem, "OrderRecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(false, "Orders", "RecordID", 1, 1, "", ""), null, false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
 
-            AddColumnToDT(dtOrdersItem, "Packet", EnSqlType.numeric, 4, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtOrdersItem, "Packet", EnSqlType.@int, 4, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
 
             // New items default to the EnTypeReval.Price value. This has the same enum-renumbering
             // caveat as the other enum defaults.
             AddColumnToDT(dtOrdersItem, "TypePrice", EnSqlType.tinyint, 1, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnTypeReval.Price) + "))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
 
-            AddColumnToDT(dtOrdersItem, "Diagonal", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
-            AddColumnToDT(dtOrdersItem, "CoefficientDiagonal", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtOrdersItem, "Diagonal", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtOrdersItem, "CoefficientDiagonal", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
 
-            AddColumnToDT(dtOrdersItem, "Length", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
-            AddColumnToDT(dtOrdersItem, "Width", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtOrdersItem, "Length", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtOrdersItem, "Width", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
 
-            AddColumnToDT(dtOrdersItem, "Area", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtOrdersItem, "Area", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
 
             AddColumnToDT(dtOrdersItem, "Piece", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
 
@@ -227,7 +227,7 @@ namespace Zalmerex.Facets
             // The target is levelafloat.IDLevelAfloat, taken from the type and property names. The
             // string-based MarketerCode links elsewhere point at the same column and will not
             // follow a rename.
-            AddColumnToDT(dtOrdersItemLevel,  "ID_Level",  EnSqlType.@int ,  0 , false ,  false, new FKey(false, typeof(levelafloat).Name, clsStaticFunction.GetPropertName(()=>new levelafloat().IDLevelAfloat), 1, 1, "", ""), "((0))", false, "کد سطح شناور کالا","",false,EnSetrr.هیچکدام,1,1,true,"");
+            AddColumnToDT(dtOrdersItemLevel,  "ID_Level",  EnSqlType.bigint ,  0 , false ,  false, new FKey(false, typeof(levelafloat).Name, clsStaticFunction.GetPropertName(()=>new levelafloat().IDLevelAfloat), 1, 1, "", ""), "((0))", false, "کد سطح شناور کالا","",false,EnSetrr.هیچکدام,1,1,true,"");
             // The default is the integer value of EnLevel.None, stored in a tinyint column.
             AddColumnToDT(dtOrdersItemLevel, "Level", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnLevel.None) + "))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
 
@@ -273,7 +273,7 @@ namespace Zalmerex.Facets
         /// </summary>
         public void loadOrdersDoc()
         {
-            AddColumnToDT(dtOrdersDoc, "ID", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
+            AddColumnToDT(dtOrdersDoc, "ID", EnSqlType.bigint, 0, false, true, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
 
             AddColumnToDT(dtOrdersDoc, "docNo", EnSqlType.numeric, 7, false, false, new FKey(), "((0))", false, "شماره مستند", "", false, EnSetrr.هیچکدام, 1, 1, true, "");
             AddColumnToDT(dtOrdersDoc, "date", EnSqlType.nvarchar, 10, false, false, new FKey(), "", false, "", "", false, EnSetrr.هیچکدام, 1, 1, false, "");

@@ -26,7 +26,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtOrdersDocItem, "sharh", EnSqlType.nvarchar, -1.0, false, false, new FKey(), "", false, "شرح", "", false, ~EnSetrr.هیچکدام, 1, 1, true);
             // OrdersDocID is a bigint pointing at OrdersDoc.ID, so its type has to stay in step
             // with that key column.
-            AddColumnToDT(dtOrdersDocItem, "OrdersDocID", EnSqlType.@int, 0.0, false, false, new FKey(false, "OrdersDoc", "ID", 1, 1, "", ""), "((0))", false, "", "", false, ~EnSetrr.هیچکدام, 1, 1, false);
+            AddColumnToDT(dtOrdersDocItem, "OrdersDocID", EnSqlType.bigint, 0.0, false, false, new FKey(false, "OrdersDoc", "ID", 1, 1, "", ""), "((0))", false, "", "", false, ~EnSetrr.هیچکدام, 1, 1, false);
         }
         public void loadOrdersItemFactor()
         {

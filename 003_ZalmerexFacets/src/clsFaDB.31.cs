@@ -28,7 +28,7 @@ namespace Zalmerex.Facets
             // the default 0.
             AddColumnToDT(dtPorsantPatternDetail,
                 FieldName: "PorsantPattern_ID",
-                SqlType: EnSqlType.numeric,
+                SqlType: EnSqlType.@int,
                 Length: 2,
                 fKey: new FKey(false, "PorsantPattern", "ID"),
                 DefaultValue: "((0))",
@@ -58,7 +58,7 @@ namespace Zalmerex.Facets
 
             AddColumnToDT(dtPorsantPatternDetail,
                 FieldName: "PorsantValue",
-                SqlType: EnSqlType.numeric,
+                SqlType: EnSqlType.@float,
                 Length: 8,
                 DefaultValue: ("((0))"));
 
@@ -66,13 +66,13 @@ namespace Zalmerex.Facets
             // a row inserted without them covers an empty zero-to-zero range.
             AddColumnToDT(dtPorsantPatternDetail,
                 FieldName: "FromValue",
-                SqlType: EnSqlType.numeric,
+                SqlType: EnSqlType.@float,
                 Length: 8,
                 DefaultValue: ("((0))"));
 
             AddColumnToDT(dtPorsantPatternDetail,
                 FieldName: "ToValue",
-                SqlType: EnSqlType.numeric,
+                SqlType: EnSqlType.@float,
                 Length: 8,
                 DefaultValue: ("((0))"));
 

@@ -57,7 +57,7 @@ namespace Zalmerex.Facets
         {
             // numberResid, radifResid, Type and San_no are passed with the same true flag in the
             // sixth argument, as the multi-column identity in other tables is.
-            AddColumnToDT(dtResid, "numberResid", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, "شماره رسید", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtResid, "numberResid", EnSqlType.bigint, 0, false, true, new FKey(), "((0))", false, "شماره رسید", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtResid, "radifResid", EnSqlType.numeric, 3, false, true, new FKey(), "((0))", false, "ردیف رسید", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // The extra trailing "EnTypeResid" ties this column to that enum name, which the other
             // Resid columns do not carry.
@@ -79,7 +79,7 @@ namespace Zalmerex.Facets
         }
         public void loadRooz()
         {
-            AddColumnToDT(dtRooz, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", "", false);
+            AddColumnToDT(dtRooz, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false, "شماره رکورد", "", false);
             // Each line points at its voucher header through San_no. It is defined with the same
             // bigint length 7 as roozHeader.San_no, so the two stay comparable.
             AddColumnToDT(dtRooz, "San_no", EnSqlType.numeric, 7, false, true, new FKey(false, "roozHeader", "San_no", 1, 0, "", ""), "((0))", false, UtilitiesMessage.شماره_سند, "", true, EnSetrr.هیچکدام, 1, 1, true);
@@ -89,16 +89,16 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtRooz, "sharh", EnSqlType.nvarchar, -1, false, false, new FKey(), "('')", false, UtilitiesMessage.شرح, "", true);
             AddColumnToDT(dtRooz, "Star_Sharh", EnSqlType.nvarchar, -1, false, false, new FKey(), "('')", false, UtilitiesMessage.شرح_ستاره, "", true);
             AddColumnToDT(dtRooz, "checked", EnSqlType.numeric, 1, false, false, new FKey(), "((0))", false, "بررسی شده", "", false);
-            AddColumnToDT(dtRooz, "Radif", EnSqlType.bigint, 8, false, true, new FKey(), "((0))", false, UtilitiesMessage.ردیف_سند, "", true, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtRooz, "Radif", EnSqlType.numeric, 8, false, true, new FKey(), "((0))", false, UtilitiesMessage.ردیف_سند, "", true, EnSetrr.هیچکدام, 1, 1, true);
             // The enum value is turned into SQL default text when the column is defined. If
             // EnTypeCodeHesab members are renumbered, the default written to the database changes
             // with them.
             AddColumnToDT(dtRooz, "typeCodeHesab", EnSqlType.numeric, 5, false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeCodeHesab.SelectCoding) + "))", false, "نوع کد حساب", "", false);
             // -1 is the default for Event_ID and Event_Row in rooz, roozHeader and the group-level
             // table. Keep the three in step so the same "no event" value is tested everywhere.
-            AddColumnToDT(dtRooz, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", "", false);
-            AddColumnToDT(dtRooz, "Event_Row", EnSqlType.smallint, 0, false, false, new FKey(), "((-1))", false, "ردیف رخداد", "", false);
-            AddColumnToDT(dtRooz, "FHChecked", EnSqlType.bigint, 0, false, false, new FKey(), "((0))", false, "مغایرت بانکی", "", false);
+            AddColumnToDT(dtRooz, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", "", false);
+            AddColumnToDT(dtRooz, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "ردیف رخداد", "", false);
+            AddColumnToDT(dtRooz, "FHChecked", EnSqlType.tinyint, 0, false, false, new FKey(), "((0))", false, "مغایرت بانکی", "", false);
             // The three floating-level keys share a target table and column and differ only in the
             // last FKey argument, "1", "2" or "3". Keep that argument matched to the column's
             // level number.
@@ -113,14 +113,14 @@ namespace Zalmerex.Facets
         }
         public void loadRoozAnnex()
         {
-            AddColumnToDT(dtRoozAnnex, "ID", EnSqlType.@int, 0, true, true, new FKey(), null, false, "شماره رکورد", String.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtRoozAnnex, "ID", EnSqlType.bigint, 0, true, true, new FKey(), null, false, "شماره رکورد", String.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             // The table and column names come from the rooz type and its San_no property rather
             // than literals, so renaming either moves this reference with it. The lambda only
             // names the property and is typed decimal even though the column is bigint.
             AddColumnToDT(dtRoozAnnex, "San_no", EnSqlType.numeric, 7, false, false, new FKey(false, typeof(rooz).Name, Zalmerex.Utilities.clsStaticFunction.GetPropertName<decimal>(() => new rooz().San_no), 1, 1, "", ""), "((0))", false, UtilitiesMessage.شماره_سند, "", false, EnSetrr.هیچکدام, 1, 1, true);
             // The Radif reference is built the same way. Together with San_no it points an
             // attachment at one voucher line.
-            AddColumnToDT(dtRoozAnnex, "Radif", EnSqlType.bigint, 8, false, false, new FKey(false, typeof(rooz).Name, Zalmerex.Utilities.clsStaticFunction.GetPropertName<decimal>(() => new rooz().Radif), 1, 1, "", ""), "((0))", false, UtilitiesMessage.ردیف_سند, "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtRoozAnnex, "Radif", EnSqlType.numeric, 8, false, false, new FKey(false, typeof(rooz).Name, Zalmerex.Utilities.clsStaticFunction.GetPropertName<decimal>(() => new rooz().Radif), 1, 1, "", ""), "((0))", false, UtilitiesMessage.ردیف_سند, "", false, EnSetrr.هیچکدام, 1, 1, true);
             // Length -1 marks this image column as unbounded, like the long text columns sharh,
             // Star_Sharh and sharhSanad.
             AddColumnToDT(dtRoozAnnex, "Annex", EnSqlType.image, -1, false, false, new FKey(), null, false, UtilitiesMessage.پیوست, String.Empty, false);
@@ -134,17 +134,17 @@ namespace Zalmerex.Facets
         }
         public void loadRoozHeader()
         {
-            AddColumnToDT(dtRoozHeader, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", "", false);
+            AddColumnToDT(dtRoozHeader, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false, "شماره رکورد", "", false);
             AddColumnToDT(dtRoozHeader, "San_no", EnSqlType.numeric, 7, false, true, new FKey(), "((0))", false, UtilitiesMessage.شماره_سند, "", true, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtRoozHeader, "date", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, UtilitiesMessage.تاریخ_سند, "", true);
             AddColumnToDT(dtRoozHeader, "sharhSanad", EnSqlType.nvarchar, -1, false, false, new FKey(), "('')", false, UtilitiesMessage.شرح_سند, "", false);
             // The new-voucher status default is fixed from EnVazzSanad.Chap when the column is
             // defined. Renumbering the enum changes the stored default.
             AddColumnToDT(dtRoozHeader, "vazz", EnSqlType.numeric, 1, false, false, new FKey(), "((" + clsMath.val_intEnum(EnVazzSanad.Chap) + "))", false, UtilitiesMessage.وضعیت, "", false);
-            AddColumnToDT(dtRoozHeader, "BusyUser", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "کاربر جاری", "", false);
-            AddColumnToDT(dtRoozHeader, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", "", false);
-            AddColumnToDT(dtRoozHeader, "Event_Row", EnSqlType.smallint, 0, false, false, new FKey(), "((-1))", false, "ردیف رخداد", "", false);
-            AddColumnToDT(dtRoozHeader, "TypeSanad", EnSqlType.bigint, 0, false, false, new FKey(), "((0))", false, UtilitiesMessage.نوع_سند, "", false);
+            AddColumnToDT(dtRoozHeader, "BusyUser", EnSqlType.bigint, 0, false, false, new FKey(), "((0))", false, "کاربر جاری", "", false);
+            AddColumnToDT(dtRoozHeader, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", "", false);
+            AddColumnToDT(dtRoozHeader, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "ردیف رخداد", "", false);
+            AddColumnToDT(dtRoozHeader, "TypeSanad", EnSqlType.tinyint, 0, false, false, new FKey(), "((0))", false, UtilitiesMessage.نوع_سند, "", false);
             AddColumnToDT(dtRoozHeader, "IDSubstation", EnSqlType.tinyint, 0, false, false, new FKey(false, "substation", "substationID", 0, 0, "", ""), null, true, "شماره مرکز", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtRoozHeader, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", String.Empty, false);
             // Passes 8 as a length on an int32 column, where the other int32 columns pass 0.
@@ -157,7 +157,7 @@ namespace Zalmerex.Facets
         }
         public void loadRoozHeaderGroupLevel()
         {
-            AddColumnToDT(dtRoozHeaderGroupLevel, "recIndex", EnSqlType.smallint, 0, true, true, new FKey(), null, false, UtilitiesMessage.شناسه, String.Empty, false);
+            AddColumnToDT(dtRoozHeaderGroupLevel, "recIndex", EnSqlType.@int, 0, true, true, new FKey(), null, false, UtilitiesMessage.شناسه, String.Empty, false);
             AddColumnToDT(dtRoozHeaderGroupLevel, "IDLevelAfloat", EnSqlType.bigint, 0, false, false, new FKey(false, "levelafloat", "IDLevelAfloat", 1, 1, "", ""), null, false, "شناسه سطح شناور حساب", String.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             // The referenced table and column are written here in lower case, "roozheader" and
             // "san_no", unlike "roozHeader"/"San_no" in rooz. The match therefore relies on
@@ -165,14 +165,14 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtRoozHeaderGroupLevel, "San_no", EnSqlType.numeric, 7, false, false, new FKey(false, "roozheader", "san_no", 1, 1, "", ""), null, true, UtilitiesMessage.شماره_سند, String.Empty, false, EnSetrr.هیچکدام, 1, 1, true);
             // A new group-level row defaults to DontLoad through val_byteEnum, because the column
             // is int8. The enum value must fit in a byte.
-            AddColumnToDT(dtRoozHeaderGroupLevel, "Status", EnSqlType.bigint, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnRoozHeaderGroupLevelStatus.DontLoad) + "))", false, UtilitiesMessage.وضعیت, String.Empty, false);
-            AddColumnToDT(dtRoozHeaderGroupLevel, "PerValue1", EnSqlType.real, 0, false, false, new FKey(), "((0))", false, "درصد فروش مستقیم", String.Empty, false);
-            AddColumnToDT(dtRoozHeaderGroupLevel, "PerValue2", EnSqlType.real, 0, false, false, new FKey(), "((0))", false, "درصد فروش کل", String.Empty, false);
-            AddColumnToDT(dtRoozHeaderGroupLevel, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", String.Empty, false);
-            AddColumnToDT(dtRoozHeaderGroupLevel, "Event_Row", EnSqlType.smallint, 0, false, false, new FKey(), "((-1))", false, "ردیف رخداد", String.Empty, false);
+            AddColumnToDT(dtRoozHeaderGroupLevel, "Status", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnRoozHeaderGroupLevelStatus.DontLoad) + "))", false, UtilitiesMessage.وضعیت, String.Empty, false);
+            AddColumnToDT(dtRoozHeaderGroupLevel, "PerValue1", EnSqlType.@float, 0, false, false, new FKey(), "((0))", false, "درصد فروش مستقیم", String.Empty, false);
+            AddColumnToDT(dtRoozHeaderGroupLevel, "PerValue2", EnSqlType.@float, 0, false, false, new FKey(), "((0))", false, "درصد فروش کل", String.Empty, false);
+            AddColumnToDT(dtRoozHeaderGroupLevel, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", String.Empty, false);
+            AddColumnToDT(dtRoozHeaderGroupLevel, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "ردیف رخداد", String.Empty, false);
             // The default comes from EnTypeGroupLevel.Compelete and is fixed in the SQL text the
             // same way as Status.
-            AddColumnToDT(dtRoozHeaderGroupLevel, "TypeGroupLevel", EnSqlType.bigint, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnTypeGroupLevel.Compelete) + "))", false, UtilitiesMessage.نوع, String.Empty, false);
+            AddColumnToDT(dtRoozHeaderGroupLevel, "TypeGroupLevel", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnTypeGroupLevel.Compelete) + "))", false, UtilitiesMessage.نوع, String.Empty, false);
         }
         public void loadRoozHeaderGroupLevelLog()
         {

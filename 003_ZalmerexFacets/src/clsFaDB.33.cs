@@ -225,6 +225,8 @@ namespace Zalmerex.Facets
             // given an empty default and the nullable flag instead of a value.
             AddColumnToDT(dtSettingLevelKala, "row_version", EnSqlType.timestamp, 0, false, false, new FKey(),
                 "", true, "رو ورژن", string.Empty, false,EnSetrr.هیچکدام,1,1);
+            // clsDBSettingLevelKala names each setting row by RecordID, as the goods levels do.
+            AddColumnToDT(dtSettingLevelKala, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "", string.Empty);
         }
 
         public void loadSequenceList()

@@ -18,7 +18,7 @@ namespace Zalmerex.Facets
             // error type.
             this.AddColumnToDT(this.dttblEvents, "ErrType", EnSqlType.@int, 0.0, false, false, new FKey(), null, true, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             this.AddColumnToDT(this.dttblEvents, "User_ID", EnSqlType.@int, 0.0, false, false, new FKey(), "((0))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
-            this.AddColumnToDT(this.dttblEvents, "EventStatus", EnSqlType.smallint, 0.0, false, false, new FKey(), "((0))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            this.AddColumnToDT(this.dttblEvents, "EventStatus", EnSqlType.tinyint, 0.0, false, false, new FKey(), "((0))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             this.AddColumnToDT(this.dttblEvents, "Login_Name", EnSqlType.nvarchar, 100.0, false, false, new FKey(), "('')", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             this.AddColumnToDT(this.dttblEvents, "Host_Name", EnSqlType.nvarchar, 100.0, false, false, new FKey(), "('')", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
         }
@@ -31,10 +31,10 @@ namespace Zalmerex.Facets
             // The default is built from the enum's numeric value. An enum value of 2 would give
             // the SQL default text "((2))". Changing ENCtrlType's numbering therefore changes the
             // default stored for new rows.
-            this.AddColumnToDT(this.dtTblTxtBoxType, "CtrlType", EnSqlType.smallint, 0.0, false, false, new FKey(), "((" + clsMath.val_byteEnum(ENCtrlType.eCtrl) + "))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            this.AddColumnToDT(this.dtTblTxtBoxType, "CtrlType", EnSqlType.tinyint, 0.0, false, false, new FKey(), "((" + clsMath.val_byteEnum(ENCtrlType.eCtrl) + "))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             // Same construction as CtrlType. The default follows the numeric value of
             // ENDefineType.eDefine.
-            this.AddColumnToDT(this.dtTblTxtBoxType, "DefineType", EnSqlType.smallint, 0.0, false, false, new FKey(), "((" + clsMath.val_byteEnum(ENDefineType.eDefine) + "))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            this.AddColumnToDT(this.dtTblTxtBoxType, "DefineType", EnSqlType.tinyint, 0.0, false, false, new FKey(), "((" + clsMath.val_byteEnum(ENDefineType.eDefine) + "))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
         }
 
         public void loadTblTxtBoxTypeValue()
@@ -49,8 +49,8 @@ namespace Zalmerex.Facets
             this.AddColumnToDT(this.dtTblTxtBoxTypeValue, "Value", EnSqlType.nvarchar, -1.0, false, false, new FKey(), "('')", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             // The default follows the numeric value of eTypeValueStandart. Reordering that enum
             // silently changes what existing defaults mean.
-            this.AddColumnToDT(this.dtTblTxtBoxTypeValue, "TypeValue", EnSqlType.numeric, 1.0, false, false, new FKey(), "((" + clsMath.val_byteEnum(Utilities.EnTxtBoxTypeValue.eTypeValueStandart) + "))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
-            this.AddColumnToDT(this.dtTblTxtBoxTypeValue, "DefineType", EnSqlType.numeric, 1.0, false, false, new FKey(), "((" + clsMath.val_byteEnum(ENDefineType.eStandart) + "))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            this.AddColumnToDT(this.dtTblTxtBoxTypeValue, "TypeValue", EnSqlType.tinyint, 1.0, false, false, new FKey(), "((" + clsMath.val_byteEnum(Utilities.EnTxtBoxTypeValue.eTypeValueStandart) + "))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+            this.AddColumnToDT(this.dtTblTxtBoxTypeValue, "DefineType", EnSqlType.tinyint, 1.0, false, false, new FKey(), "((" + clsMath.val_byteEnum(ENDefineType.eStandart) + "))", false, "", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
         }
 
         public void loadTblFilter()
@@ -112,11 +112,11 @@ namespace Zalmerex.Facets
             this.AddColumnToDT(this.dtTel, "Township_ID", EnSqlType.bigint, 0.0, false, false, new FKey(false, typeof(citytownship).Name, clsStaticFunction.GetPropertName<long>(() => new citytownship().TownshipID), 1, 2, "", ""), null, true, "شهرستان", string.Empty, true, EnSetrr.هیچکدام, 1, 1, true, "");
             // Same "((n))" default form, here assembled with string.Concat and an int conversion
             // of the enum. New contact rows default to the EnTypeTelTarafHesab kind.
-            this.AddColumnToDT(this.dtTel, "TypeTel", EnSqlType.smallint, 0.0, false, false, new FKey(), string.Concat(new object[] { "((", clsMath.val_intEnum(Utilities.EnTypeTel.EnTypeTelTarafHesab), "))" }), false, "نوع رکورد", string.Empty, true, EnSetrr.هیچکدام, 1, 1, false, "");
+            this.AddColumnToDT(this.dtTel, "TypeTel", EnSqlType.tinyint, 0.0, false, false, new FKey(), string.Concat(new object[] { "((", clsMath.val_intEnum(Utilities.EnTypeTel.EnTypeTelTarafHesab), "))" }), false, "نوع رکورد", string.Empty, true, EnSetrr.هیچکدام, 1, 1, false, "");
             this.AddColumnToDT(this.dtTel, "GuildId", EnSqlType.@int, 0.0, false, false, new FKey(false, typeof(guild).Name, "ID", 1, 0, "", ""), null, true, "آی دی صنف", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             // Same pattern as Township_ID: the table name and key column follow the
             // clienteleclubgroup type and its ID property.
-            this.AddColumnToDT(this.dtTel, "ClienteleClubGroupID", EnSqlType.smallint, 0.0, false, false, new FKey(false, typeof(clienteleclubgroup).Name, clsStaticFunction.GetPropertName<int>(() => new clienteleclubgroup().ID), 1, 2, " 1=1 ", ""), null, true, " ", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
+            this.AddColumnToDT(this.dtTel, "ClienteleClubGroupID", EnSqlType.@int, 0.0, false, false, new FKey(false, typeof(clienteleclubgroup).Name, clsStaticFunction.GetPropertName<int>(() => new clienteleclubgroup().ID), 1, 2, " 1=1 ", ""), null, true, " ", "", false, EnSetrr.هیچکدام, 1, 1, false, "");
             this.AddColumnToDT(this.dtTel, "ID_WC", EnSqlType.bigint, 0.0, false, false, new FKey(), "", true, "ادی وکامرس", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
             // A SQL Server timestamp column is filled by the server and changes on every write to
             // the row, so it must not be given a value on insert or update.

@@ -23,13 +23,13 @@ namespace Zalmerex.Facets
             // the positional arguments after the type are size, two key flags, a foreign key, a
             // SQL default expression, a nullability flag and a caption, so keep the argument order
             // when adding columns.
-            AddColumnToDT(this.dtTelPhone, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", "");
+            AddColumnToDT(this.dtTelPhone, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false, "شماره رکورد", "");
             // tel_Id and ID are both flagged as key columns here, so a phone row is identified by
             // the pair; the foreign key points at tel.telID.
             AddColumnToDT(this.dtTelPhone, "tel_Id", EnSqlType.bigint, 0, false, true, new FKey(false, "tel", "telID", 1, 1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(this.dtTelPhone, "Type", EnSqlType.tinyint , 0, false, true, new FKey(), "((0))", false, "");
             // ID is a SmallInt, so per-tel phone numbering is limited to 32767 rows.
-            AddColumnToDT(this.dtTelPhone, "ID", EnSqlType.smallint, 0, false, true, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(this.dtTelPhone, "ID", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // City code is capped at four characters and defaults to an empty string rather than
             // NULL.
             AddColumnToDT(this.dtTelPhone, "CodeCity", EnSqlType.nvarchar, 4, false, false, new FKey(), "('')", false, UtilitiesMessage.کد_شهر, "", true);
@@ -39,8 +39,8 @@ namespace Zalmerex.Facets
             AddColumnToDT(this.dtTelPhone, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false, "");
             // Event_ID and Event_Row default to -1 rather than 0, so a row not tied to an event
             // can be told apart from one tied to event zero.
-            AddColumnToDT(this.dtTelPhone, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", "");
-            AddColumnToDT(this.dtTelPhone, "Event_Row", EnSqlType.smallint , 0, false, false, new FKey(), "((-1))", false, "ردیف رخداد", "");
+            AddColumnToDT(this.dtTelPhone, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", "");
+            AddColumnToDT(this.dtTelPhone, "Event_Row", EnSqlType.@int , 0, false, false, new FKey(), "((-1))", false, "ردیف رخداد", "");
         }
 
         public void loadTelPhone_Log()
@@ -52,15 +52,15 @@ namespace Zalmerex.Facets
 
         public void loadTelRelation()
         {
-            AddColumnToDT(this.dtTelRelation, "ID", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false, UtilitiesMessage.آی_دی, "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(this.dtTelRelation, "ID", EnSqlType.bigint, 0, false, true, new FKey(), "((0))", false, UtilitiesMessage.آی_دی, "", false, EnSetrr.هیچکدام, 1, 1, true);
             // parentID refers back to TelRelation.ID in the same table and is the only nullable
             // column here, so a root relation has a NULL parent.
-            AddColumnToDT(this.dtTelRelation, "parentID", EnSqlType.@int, 0, false, false, new FKey(false, "TelRelation", "ID", 0, 0), null, true, "پرنت فیلد");
+            AddColumnToDT(this.dtTelRelation, "parentID", EnSqlType.bigint, 0, false, false, new FKey(false, "TelRelation", "ID", 0, 0), null, true, "پرنت فیلد");
             AddColumnToDT(this.dtTelRelation, "tel_Id", EnSqlType.bigint, 0, false, false, new FKey(false, "tel", "telID", 1, 1), "((0))", false, "شناسه تلفن", "", false, EnSetrr.هیچکدام, 1, 1, true);
         }
         public void loadTempClienteleClubHesabRemain()
         {
-            AddColumnToDT(dttempClienteleClubHesabRemain, "CustomerID", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dttempClienteleClubHesabRemain, "CustomerID", EnSqlType.bigint, 0, false, false, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // Unlike the other foreign keys in this file, this one passes true as its first
             // argument; the target table name comes from typeof(hesab).Name, so renaming that
             // class changes the referenced table.
@@ -82,11 +82,11 @@ namespace Zalmerex.Facets
         {
             // CustomerID is the key and defaults to 0; the column carries no foreign key to a
             // customer table.
-            AddColumnToDT(dttempClienteleClubRemain, "CustomerID", EnSqlType.@int, 0, false, true, new FKey(), "((0))", false);
+            AddColumnToDT(dttempClienteleClubRemain, "CustomerID", EnSqlType.bigint, 0, false, true, new FKey(), "((0))", false);
             // This Float column takes its default from the integer value of an enum member, so
             // changing the numbering of EnTypeGroupClienteleClubGroup changes the stored default
             // remain.
-            AddColumnToDT(dttempClienteleClubRemain, "ClubRemain", EnSqlType.numeric, 8, false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeGroupClienteleClubGroup.بر_اساس_اجمالی_خرید_کالا) + "))", false);
+            AddColumnToDT(dttempClienteleClubRemain, "ClubRemain", EnSqlType.@float, 8, false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeGroupClienteleClubGroup.بر_اساس_اجمالی_خرید_کالا) + "))", false);
             AddColumnToDT(dttempClienteleClubRemain, "RecordID", EnSqlType.uniqueidentifier, 0, false, false, new FKey(), "(newid())", false);
         }
 
@@ -145,18 +145,18 @@ namespace Zalmerex.Facets
         {
             // TrakingID is a SmallInt and is passed true for both key flags, so the
             // deleted-records log can hold at most 32767 distinct ids.
-            AddColumnToDT(this.dtTraking_Deleted, "TrakingID", EnSqlType.smallint, 0, true, true);
+            AddColumnToDT(this.dtTraking_Deleted, "TrakingID", EnSqlType.@int, 0, true, true);
             AddColumnToDT(this.dtTraking_Deleted, "RecordID", EnSqlType.uniqueidentifier, 0, false, false);
             // DateTraking defaults to getdate(), so the deletion time is taken from the database
             // server clock.
             AddColumnToDT(this.dtTraking_Deleted, "DateTraking", EnSqlType.smalldatetime, 1, false, false, new FKey(), "(getdate())");
-            AddColumnToDT(this.dtTraking_Deleted, "TrakingNumber", EnSqlType.@int, 0, false, false, new FKey(), "((0))");
+            AddColumnToDT(this.dtTraking_Deleted, "TrakingNumber", EnSqlType.bigint, 0, false, false, new FKey(), "((0))");
             // TableName is VarChar but its default is the numeric literal 0, which SQL Server
             // stores as the text "0" when no name is supplied.
             AddColumnToDT(this.dtTraking_Deleted, "TableName", EnSqlType.nvarchar, 50, false, false, new FKey(), "((0))");
             // An empty string is passed as the default for this column, unlike the NULL passed for
             // columns with no default elsewhere.
-            AddColumnToDT(this.dtTraking_Deleted, "PK_WC", EnSqlType.smallint, 0, false, false, new FKey(), "", true, "ادی وکامرس");
+            AddColumnToDT(this.dtTraking_Deleted, "PK_WC", EnSqlType.@int, 0, false, false, new FKey(), "", true, "ادی وکامرس");
             // A timestamp column is filled in by the server on every insert and update, so no
             // value is written to row_version.
             AddColumnToDT(this.dtTraking_Deleted, "row_version", EnSqlType.timestamp, 0, false, false, new FKey(), "", true, "رو ورژن");

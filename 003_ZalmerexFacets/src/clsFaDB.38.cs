@@ -45,8 +45,8 @@ namespace Zalmerex.Facets
 		AddColumnToDT(dtTitle, "C_sss", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "2"), "((0))", false, "طرف دوم فاکتور", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "C_che", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "3"), "((0))", false, "کد چک", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "C_san", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "4"), "((0))", false, "کد صندوق", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "Pricc", EnSqlType.smallint, ((double)2), false, false, new FKey(), "((0))", false, "نوع قیمت", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
-		AddColumnToDT(dtTitle, "Ttoll", EnSqlType.smallint, ((double)2), false, false, new FKey(), "((0))", false, "تولید/ مصرف", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "Pricc", EnSqlType.numeric, ((double)2), false, false, new FKey(), "((0))", false, "نوع قیمت", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "Ttoll", EnSqlType.numeric, ((double)2), false, false, new FKey(), "((0))", false, "تولید/ مصرف", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
 		// Ssett and Txtt are fixed-width char fields of 80 and 60 characters. Any setting packed
 		// into them must fit that width.
 		AddColumnToDT(dtTitle, "Ssett", EnSqlType.nvarchar, ((double)80), false, false, new FKey(), "('')", false, "تنظیمات فاکتور", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
@@ -67,7 +67,7 @@ namespace Zalmerex.Facets
 		AddColumnToDT(dtTitle, "F4", EnSqlType.nvarchar, ((double)25), false, false, new FKey(), "('')", false, "چاپ f4", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
 		// BackColor passes null as its default instead of an expression. Its flag after the
 		// default is true, a value shared only by SanadHazinehTolid, SanadMasraf and SMSTemplate.
-		AddColumnToDT(dtTitle, "BackColor", EnSqlType.bigint, ((double)8), false, false, new FKey(), null, true, "رنگ پس زمینه فاکتور", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
+		AddColumnToDT(dtTitle, "BackColor", EnSqlType.numeric, ((double)8), false, false, new FKey(), null, true, "رنگ پس زمینه فاکتور", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "C_maliat", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "5"), "((0))", false, "کد مالیات", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "C_avarez", EnSqlType.numeric, ((double)18), false, false, new FKey(true, "hesab", "code", 1, 0, "", "6"), "((0))", false, "کد عوارض", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");
 		AddColumnToDT(dtTitle, "Tasir", EnSqlType.numeric, ((double)1), false, false, new FKey(), "((0))", false, "تاثیر در معدل", string.Empty, false, EnSetrr.هیچکدام, 1, 1, false, "");

@@ -38,7 +38,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtTitleColumnLimited, "Title_Code", EnSqlType.numeric, 4, false, true, new FKey(false, "Title", "code", 1,1), "((0))", false, UtilitiesMessage.کد_عملیات_فاکتور, "", false, EnSetrr.هیچکدام, 1, 1, true);
             // Both defaults come from enum values. Keep the enum numbering stable, or new defaults
             // will stop matching rows already in the database.
-            AddColumnToDT(dtTitleColumnLimited, "columnID", EnSqlType.numeric, 4, false, true, new FKey(), "((" + clsMath.val_byteEnum(EnTitleColumnId.Kala).ToString() + "))", false, UtilitiesMessage.ستون, "", false, EnSetrr.هیچکدام, 1, 1);
+            AddColumnToDT(dtTitleColumnLimited, "columnID", EnSqlType.@int, 4, false, true, new FKey(), "((" + clsMath.val_byteEnum(EnTitleColumnId.Kala).ToString() + "))", false, UtilitiesMessage.ستون, "", false, EnSetrr.هیچکدام, 1, 1);
             AddColumnToDT(dtTitleColumnLimited, "limit", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnTitleColumnLimited.access).ToString() + "))", false, UtilitiesMessage.محدودیت, "", false, EnSetrr.هیچکدام, 1, 1);
         }
         public void loadTitleOlaviat()
@@ -66,7 +66,7 @@ namespace Zalmerex.Facets
         public void loadTozih()
         {
             // The recIndex columns take no default expression, unlike the data columns.
-            AddColumnToDT(dtTozih, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد", "", false, EnSetrr.هیچکدام, 1, 1);
+            AddColumnToDT(dtTozih, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false, "شماره رکورد", "", false, EnSetrr.هیچکدام, 1, 1);
             // The note row points to a factor line through kh_for, factor and Radif. Each points
             // to the column of the same name in factor.
             AddColumnToDT(dtTozih, "kh_for", EnSqlType.numeric, 4, false, true, new FKey(false,"factor","kh_for"), "((0))", false, UtilitiesMessage.عملیات_فاکتور, "", true, EnSetrr.هیچکدام, 1, 1, true);
@@ -76,14 +76,14 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtTozih, "codeRahgiri", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, "رهگیری", "", true, EnSetrr.هیچکدام, 1, 1);
             // Event columns default to -1, not 0, in every table in this class. Keep new tables
             // consistent with that.
-            AddColumnToDT(dtTozih, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد",  "", false, EnSetrr.هیچکدام, 1, 1);
-            AddColumnToDT(dtTozih, "Event_Row", EnSqlType.smallint, 0, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد",  "", false, EnSetrr.هیچکدام, 1, 1);
+            AddColumnToDT(dtTozih, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد",  "", false, EnSetrr.هیچکدام, 1, 1);
+            AddColumnToDT(dtTozih, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد",  "", false, EnSetrr.هیچکدام, 1, 1);
         }
         public void loadCalaFilter()
         {
 
             // The ID columns take no default expression.
-            AddColumnToDT(dtCalaFilter, "ID", EnSqlType.smallint, 0, true, true, new FKey(), null, false, "شماره رکورد",  "", false, EnSetrr.هیچکدام, 1, 1);
+            AddColumnToDT(dtCalaFilter, "ID", EnSqlType.@int, 0, true, true, new FKey(), null, false, "شماره رکورد",  "", false, EnSetrr.هیچکدام, 1, 1);
             // All three columns of the filter pass the same constraint name, UQ_CalaFilter. Keep
             // the name identical on all three when renaming, so they stay grouped under one
             // constraint.
@@ -97,7 +97,7 @@ namespace Zalmerex.Facets
 
         public void loadCalaImage()
         {
-            AddColumnToDT(dtCalaImage, "ID", EnSqlType.smallint, 0, true, true, new FKey(), null, false, "شماره رکورد",  "", false, EnSetrr.هیچکدام, 1, 1, true);
+            AddColumnToDT(dtCalaImage, "ID", EnSqlType.@int, 0, true, true, new FKey(), null, false, "شماره رکورد",  "", false, EnSetrr.هیچکدام, 1, 1, true);
             // Keeps the image in its own table keyed by product code, separate from dtType's own
             // Img column.
             AddColumnToDT(dtCalaImage, "code_cala", EnSqlType.numeric, 8, false, false, new FKey(false, "anbar", "code_cala", 1, 1), "((0))", false, UtilitiesMessage.کد_کالا, "", false, EnSetrr.هیچکدام, 1, 1, true);
@@ -112,12 +112,12 @@ namespace Zalmerex.Facets
 
         public void loadType()
         {
-            AddColumnToDT(dtType, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false, "شماره رکورد",  "", false, EnSetrr.هیچکدام, 1, 1);
+            AddColumnToDT(dtType, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false, "شماره رکورد",  "", false, EnSetrr.هیچکدام, 1, 1);
             AddColumnToDT(dtType, "name", EnSqlType.nvarchar, 200, false, false, new FKey(), "('')", false, UtilitiesMessage.نام_گروه_کالا, "", true, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtType, "code", EnSqlType.numeric, 4, false, true, new FKey(), "((0))", false, UtilitiesMessage.کد_گروه_کالا, "", true, EnSetrr.هیچکدام, 1, 1, true);
             AddColumnToDT(dtType, "BusyUser", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", true, "کاربر فعلی",  "", false, EnSetrr.هیچکدام, 1, 1);
-            AddColumnToDT(dtType, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد",  "", false, EnSetrr.هیچکدام, 1, 1);
-            AddColumnToDT(dtType, "Event_Row", EnSqlType.smallint, 0, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد",  "", false, EnSetrr.هیچکدام, 1, 1);
+            AddColumnToDT(dtType, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد",  "", false, EnSetrr.هیچکدام, 1, 1);
+            AddColumnToDT(dtType, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره سطر رخداد",  "", false, EnSetrr.هیچکدام, 1, 1);
             // The default follows the numeric value of EnShowType.ShowAll. Reordering that enum
             // changes it.
             AddColumnToDT(dtType, "TypeShow", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_intEnum(EnShowType.ShowAll).ToString() + "))", false, "نوع نمایش",  "", false, EnSetrr.هیچکدام, 1, 1);
@@ -154,7 +154,7 @@ namespace Zalmerex.Facets
         }
         public void loadUsers()
         {
-            AddColumnToDT(dtUsers, "recIndex", EnSqlType.@int, 0, true, false, new FKey(), null, false,"", "", false, EnSetrr.هیچکدام, 1, 1);
+            AddColumnToDT(dtUsers, "recIndex", EnSqlType.bigint, 0, true, false, new FKey(), null, false,"", "", false, EnSetrr.هیچکدام, 1, 1);
             AddColumnToDT(dtUsers, "ID", EnSqlType.bigint, 0, false, true, new FKey(), "((0))", false, "شناسه", "", false, EnSetrr.هیچکدام, 1, 1, true);
             // These text defaults are a single space, not an empty string as in most other tables.
             // Code that compares against the default must use the same value.
@@ -166,8 +166,8 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtUsers, "scr_s", EnSqlType.nvarchar, 100, false, false, new FKey(), "(' ')", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
             AddColumnToDT(dtUsers, "Exit_with", EnSqlType.bit, 0, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
             AddColumnToDT(dtUsers, "PassWord2", EnSqlType.nvarchar, 50, false, false, new FKey(), "(' ')", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
-            AddColumnToDT(dtUsers, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
-            AddColumnToDT(dtUsers, "Event_Row", EnSqlType.smallint, 0, false, false, new FKey(), "((-1))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
+            AddColumnToDT(dtUsers, "Event_ID", EnSqlType.bigint, 0, false, false, new FKey(), "((-1))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
+            AddColumnToDT(dtUsers, "Event_Row", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
             AddColumnToDT(dtUsers, "TypeSabt", EnSqlType.numeric, 1, false, false, new FKey(), "((1))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
             AddColumnToDT(dtUsers, "isActive", EnSqlType.bit, 0, false, false, new FKey(), "((1))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
             AddColumnToDT(dtUsers, "themeID", EnSqlType.tinyint, 0, false, false, new FKey(), "((1))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
@@ -194,11 +194,11 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtVamDarPar, "Mablag", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "",  "", false, EnSetrr.هیچکدام, 1, 1);
             AddColumnToDT(dtVamDarPar, "dar_sud", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
             AddColumnToDT(dtVamDarPar, "TedadGest", EnSqlType.tinyint, 0, false, false, new FKey(), "((0))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
-            AddColumnToDT(dtVamDarPar, "TedadRuz", EnSqlType.smallint, 0, false, false, new FKey(), "((0))", false, "",  "", false, EnSetrr.هیچکدام, 1, 1);
+            AddColumnToDT(dtVamDarPar, "TedadRuz", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "",  "", false, EnSetrr.هیچکدام, 1, 1);
             AddColumnToDT(dtVamDarPar, "sharhVam", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, "",  "", false, EnSetrr.هیچکدام, 1, 1);
             // Here BusyUser is a smallint defaulting to 0. In dtType the same name is a varchar
             // defaulting to an empty string.
-            AddColumnToDT(dtVamDarPar, "BusyUser", EnSqlType.smallint, 0, false, false, new FKey(), "((0))", false, "",  "", false, EnSetrr.هیچکدام, 1, 1);
+            AddColumnToDT(dtVamDarPar, "BusyUser", EnSqlType.@int, 0, false, false, new FKey(), "((0))", false, "",  "", false, EnSetrr.هیچکدام, 1, 1);
             AddColumnToDT(dtVamDarPar, "isOldDebt", EnSqlType.bit, 0, false, false, new FKey(), "((0))", false, "",  "", false, EnSetrr.هیچکدام, 1, 1);
             // The default follows EnDarParProfitType.Lnear. Keep the enum value stable, because
             // stored rows hold the number.

@@ -65,9 +65,9 @@ AddColumnToDT(dtVamDarParDetailRooz, "dateVOsPar", EnSqlType.nvarchar, 10, false
 // San_no and Radif refer to Rooz and are the only columns here passed true in that position,
 // unlike the loan key columns.
 AddColumnToDT(dtVamDarParDetailRooz, "San_no", EnSqlType.numeric, 7d, false, false, new FKey(fkey: false, t2: "Rooz", NameC2: "San_no", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", true, UtilMessage.شماره_سند, "UQ_VamDarParDetailRooz_ID", false, EnSetrr.Add, 1, 1, true);
-AddColumnToDT(dtVamDarParDetailRooz, "Radif", EnSqlType.bigint, 8d, false, false, new FKey(fkey: false, t2: "Rooz", NameC2: "Radif", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", true, UtilMessage.ردیف, "UQ_VamDarParDetailRooz_ID", false, EnSetrr.Add, 1, 1, true);
+AddColumnToDT(dtVamDarParDetailRooz, "Radif", EnSqlType.numeric, 8d, false, false, new FKey(fkey: false, t2: "Rooz", NameC2: "Radif", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", true, UtilMessage.ردیف, "UQ_VamDarParDetailRooz_ID", false, EnSetrr.Add, 1, 1, true);
 AddColumnToDT(dtVamDarParDetailRooz, "BusyUser", EnSqlType.@int);
-AddColumnToDT(dtVamDarParDetailRooz, "ID", EnSqlType.smallint, 000, false, true, new FKey(), "((0))");
+AddColumnToDT(dtVamDarParDetailRooz, "ID", EnSqlType.bigint, 000, false, true, new FKey(), "((0))");
 // The bit column gets no default expression, unlike the other columns here.
 AddColumnToDT(dtVamDarParDetailRooz, "isOldPayment", EnSqlType.bit, 000, false, false, new FKey());
         #endregion
@@ -85,7 +85,7 @@ AddColumnToDT(dtVamDarParRooz, "TypeVam", EnSqlType.tinyint, 000, false, false, 
 AddColumnToDT(dtVamDarParRooz, "San_no", EnSqlType.numeric, 7d, false, false, new FKey(fkey: false, t2: "RoozHeader", NameC2: "San_no", TypeField: 1, TypeForeignKeyWithCode: 1), null, true, UtilMessage.شماره_سند, "UQ_VamDarParRooz_ID", false, EnSetrr.Add, 1, 1, true);
 // ID is the only column in this table passed true in the fourth argument, as the other ID columns
 // are in Visitor, visitVisitor and Workflow.
-AddColumnToDT(dtVamDarParRooz, "ID", EnSqlType.smallint, 000, true, true, new FKey(), null, false, "", string.Empty, false, EnSetrr.Add, 1, 1, false);
+AddColumnToDT(dtVamDarParRooz, "ID", EnSqlType.bigint, 000, true, true, new FKey(), null, false, "", string.Empty, false, EnSetrr.Add, 1, 1, false);
         #endregion
         }
 
@@ -114,10 +114,10 @@ AddColumnToDT(dtVamDarParHesab, "CodeHesab", EnSqlType.numeric, 18d, false, true
         #region Insert Columns
 AddColumnToDT(dtVamDarParChek, "IDVam", EnSqlType.@int, 000, false, true, new FKey(fkey: false, t2: "VamDarPar", NameC2: "IDVam", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", false, UtilMessage.شماره_وام, string.Empty, false, EnSetrr.Add, 1, 1, true);
 AddColumnToDT(dtVamDarParChek, "TypeVam", EnSqlType.tinyint, 000, false, true, new FKey(fkey: false, t2: "VamDarPar", NameC2: "TypeVam", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", false, "نوع وام", string.Empty, false, EnSetrr.Add, 1, 1, true);
-AddColumnToDT(dtVamDarParChek, "radif_ch", EnSqlType.smallint, 000, false, true, new FKey(fkey: false, t2: "ChekHeader", NameC2: "radif_ch", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", false, UtilMessage.ردیف_چک, string.Empty, false, EnSetrr.Add, 1, 1, true);
+AddColumnToDT(dtVamDarParChek, "radif_ch", EnSqlType.@int, 000, false, true, new FKey(fkey: false, t2: "ChekHeader", NameC2: "radif_ch", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", false, UtilMessage.ردیف_چک, string.Empty, false, EnSetrr.Add, 1, 1, true);
 // d_p is a single character with an empty-string default.
 AddColumnToDT(dtVamDarParChek, "d_p", EnSqlType.nvarchar, 1, false, true, new FKey(fkey: false, t2: "ChekHeader", NameC2: "d_p", TypeField: 1, TypeForeignKeyWithCode: 1), "('')", false, "نوع دریافت/پرداخت", string.Empty, false, EnSetrr.Add, 1, 1, true);
-AddColumnToDT(dtVamDarParChek, "doreh", EnSqlType.@int, 000, false, true, new FKey(fkey: false, t2: "ChekHeader", NameC2: "doreh", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", false, "دفتر چک", string.Empty, false, EnSetrr.Add, 1, 1, true);
+AddColumnToDT(dtVamDarParChek, "doreh", EnSqlType.tinyint, 000, false, true, new FKey(fkey: false, t2: "ChekHeader", NameC2: "doreh", TypeField: 1, TypeForeignKeyWithCode: 1), "((0))", false, "دفتر چک", string.Empty, false, EnSetrr.Add, 1, 1, true);
         #endregion
         }
 
@@ -135,7 +135,7 @@ AddColumnToDT(dtVisitor, "IDLevelAfloat", EnSqlType.bigint, 8d, false, false, ne
 AddColumnToDT(dtVisitor, "TypeVisit", EnSqlType.tinyint, 1, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnTypeVisit.EnVazifeh).ToString() + "))", false, "", string.Empty, false, EnSetrr.Add, 1, 1, false);
 AddColumnToDT(dtVisitor, "PorsantType", EnSqlType.tinyint, 1, false, false, new FKey(), "((" + clsMath.val_byteEnum(PorsantType.EnTazmini).ToString() + "))", false, "", string.Empty, false, EnSetrr.Add, 1, 1, false);
 // The commission value uses float54, not the real and LengthPrice pair used for prices.
-AddColumnToDT(dtVisitor, "PorsantValue", EnSqlType.numeric, 8d, false, false, new FKey(), "((0))", false, "", string.Empty, false, EnSetrr.Add, 1, 1, false);
+AddColumnToDT(dtVisitor, "PorsantValue", EnSqlType.@float, 8d, false, false, new FKey(), "((0))", false, "", string.Empty, false, EnSetrr.Add, 1, 1, false);
         #endregion
         }
 
@@ -166,7 +166,7 @@ AddColumnToDT(dtvisitVisitor, "Description", EnSqlType.nvarchar, 1000, false, fa
         {
         #region Insert Columns
 AddColumnToDT(dtWorkflow, "ID", EnSqlType.@int, 000, true, true, new FKey(), null, false, UtilMessage.کد, string.Empty, false, EnSetrr.Add, 1, 1, false);
-AddColumnToDT(dtWorkflow, "Code", EnSqlType.numeric, 15, false, false, new FKey(), "((0))", false, "کد فرآیند", "UQ_Workflow_ID", false, EnSetrr.Add, 1, 1, true);
+AddColumnToDT(dtWorkflow, "Code", EnSqlType.@int, 15, false, false, new FKey(), "((0))", false, "کد فرآیند", "UQ_Workflow_ID", false, EnSetrr.Add, 1, 1, true);
 AddColumnToDT(dtWorkflow, "Name", EnSqlType.nvarchar, 0050, false, false, new FKey(), "('')", false, "نام فرآیند", string.Empty, false, EnSetrr.Add, 1, 1, false);
 AddColumnToDT(dtWorkflow, "Description", EnSqlType.nvarchar, 1000, false, false, new FKey(), "('')", false, "شرح فرآیند", string.Empty, false, EnSetrr.Add, 1, 1, false);
 // The last two FKey strings differ across the user and pattern columns ("1", "2" … "7"), so each
@@ -190,7 +190,7 @@ AddColumnToDT(dtWorkflow, "UserSendCartableStart", EnSqlType.bigint, 8d, false, 
 AddColumnToDT(dtWorkflow, "UserSendCartableFinish", EnSqlType.bigint, 8d, false, false, new FKey(false, "users", "ID", 0, 0, "", "6"), null, true, "کد کاربر دریافت کننده در کارتابل پایان", string.Empty, false, EnSetrr.Add, 1, 1, false);
 AddColumnToDT(dtWorkflow, "UserSendCartableDelay", EnSqlType.bigint, 8d, false, false, new FKey(false, "users", "ID", 0, 0, "", "7"), null, true, "کد کاربر دریافت کننده در کارتابل تاخیر", string.Empty, false, EnSetrr.Add, 1, 1, false);
 AddColumnToDT(dtWorkflow, "Ticket", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, "تیکت", string.Empty, false, EnSetrr.Add, 1, 1, false);
-AddColumnToDT(dtWorkflow, "TicketTaskDescription", EnSqlType.numeric, 15, false, false, new FKey(), "((0))", false, "نمایش شرح مرحله", string.Empty, false, EnSetrr.Add, 1, 1, false);
+AddColumnToDT(dtWorkflow, "TicketTaskDescription", EnSqlType.@int, 15, false, false, new FKey(), "((0))", false, "نمایش شرح مرحله", string.Empty, false, EnSetrr.Add, 1, 1, false);
         #endregion
         }
         #endregion

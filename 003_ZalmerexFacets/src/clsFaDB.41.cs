@@ -14,7 +14,7 @@ namespace Zalmerex.Facets
         { 
             this.AddColumnToDT(dtWorkflowTask, "ID", EnSqlType.@int, 0, true, true, new FKey(), null, false, UtilitiesMessage.کد.ToString(), "");
             this.AddColumnToDT(dtWorkflowTask, "Workflow_ID", EnSqlType.@int, 0, false, false, new FKey(false, "Workflow", "ID", 1, 1, "", ""), "((0))", false, "کد فرآیند", "", IsDesColum: true);
-            this.AddColumnToDT(dtWorkflowTask, "Code", EnSqlType.numeric, 15, false, false, new FKey(), "((0))", false, "کد وظیفه", "");
+            this.AddColumnToDT(dtWorkflowTask, "Code", EnSqlType.@int, 15, false, false, new FKey(), "((0))", false, "کد وظیفه", "");
             this.AddColumnToDT(dtWorkflowTask, "Name", EnSqlType.nvarchar, 100, false, false, new FKey(), "('')", false, "نام وظیفه", "");
             this.AddColumnToDT(dtWorkflowTask, "Description", EnSqlType.nvarchar, 1000, false, false, new FKey(), "('')", false, "شرح وظیفه", "");
             // The last FKey argument numbers this column among the references to the users table.
@@ -42,11 +42,11 @@ namespace Zalmerex.Facets
             this.AddColumnToDT(dtWorkflowTask, "NameState5", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, "نام حالت5", "");
             // These integer columns are given an empty-string default, unlike the "((0))" used for
             // the other integer columns.
-            this.AddColumnToDT(dtWorkflowTask, "NextStep1", EnSqlType.numeric, 15, false, false, new FKey(), "('')", false, "مرحله بعدی1", "");
-            this.AddColumnToDT(dtWorkflowTask, "NextStep2", EnSqlType.numeric, 15, false, false, new FKey(), "('')", false, "مرحله بعدی2", "");
-            this.AddColumnToDT(dtWorkflowTask, "NextStep3", EnSqlType.numeric, 15, false, false, new FKey(), "('')", false, "مرحله بعدی3", "");
-            this.AddColumnToDT(dtWorkflowTask, "NextStep4", EnSqlType.numeric, 15, false, false, new FKey(), "('')", false, "مرحله بعدی4", "");
-            this.AddColumnToDT(dtWorkflowTask, "NextStep5", EnSqlType.numeric, 15, false, false, new FKey(), "('')", false, "مرحله بعدی5", "");
+            this.AddColumnToDT(dtWorkflowTask, "NextStep1", EnSqlType.@int, 15, false, false, new FKey(), "('')", false, "مرحله بعدی1", "");
+            this.AddColumnToDT(dtWorkflowTask, "NextStep2", EnSqlType.@int, 15, false, false, new FKey(), "('')", false, "مرحله بعدی2", "");
+            this.AddColumnToDT(dtWorkflowTask, "NextStep3", EnSqlType.@int, 15, false, false, new FKey(), "('')", false, "مرحله بعدی3", "");
+            this.AddColumnToDT(dtWorkflowTask, "NextStep4", EnSqlType.@int, 15, false, false, new FKey(), "('')", false, "مرحله بعدی4", "");
+            this.AddColumnToDT(dtWorkflowTask, "NextStep5", EnSqlType.@int, 15, false, false, new FKey(), "('')", false, "مرحله بعدی5", "");
             this.AddColumnToDT(dtWorkflowTask, "End1", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, "پایان1", "");
             this.AddColumnToDT(dtWorkflowTask, "End2", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, "پایان2", "");
             this.AddColumnToDT(dtWorkflowTask, "End3", EnSqlType.tinyint, 1, false, false, new FKey(), "((0))", false, "پایان3", "");
@@ -197,6 +197,9 @@ namespace Zalmerex.Facets
                     break;
                 case EnSqlType.varbinary:
                     _returnvalue = len.ToString();
+                    break;
+                case EnSqlType.xml:
+                    _returnvalue = "-1";// max;
                     break;
                 case EnSqlType.timestamp:
                     _returnvalue = "8";

@@ -99,7 +99,7 @@ namespace Zalmerex.Facets {
             AddColumnToDT(dt_SettingSanadHoghough, "codeHesabdari", Zalmerex.Utilities.EnSqlType.numeric, 18, false, false, new FKey(false, "hesab", "code", ((byte)(1)), ((byte)(0)), "", ""), "((0))", false, "", "UQ_SettingSanadHoghough", false, (Zalmerex.Utilities.EnSetrr)((((Zalmerex.Utilities.EnSetrr.Selection | Zalmerex.Utilities.EnSetrr.Report) 
             | Zalmerex.Utilities.EnSetrr.Add) 
             | Zalmerex.Utilities.EnSetrr.Edit)), 1, 1, false, "Tsm855");
-            AddColumnToDT(dt_SettingSanadHoghough, "bedbes", Zalmerex.Utilities.EnSqlType.nvarchar, 1, false, false, new FKey(), "((0))", false, "", "UQ_SettingSanadHoghough", false, (Zalmerex.Utilities.EnSetrr)((((Zalmerex.Utilities.EnSetrr.Selection | Zalmerex.Utilities.EnSetrr.Report) 
+            AddColumnToDT(dt_SettingSanadHoghough, "bedbes", Zalmerex.Utilities.EnSqlType.@int, 1, false, false, new FKey(), "((0))", false, "", "UQ_SettingSanadHoghough", false, (Zalmerex.Utilities.EnSetrr)((((Zalmerex.Utilities.EnSetrr.Selection | Zalmerex.Utilities.EnSetrr.Report) 
             | Zalmerex.Utilities.EnSetrr.Add) 
             | Zalmerex.Utilities.EnSetrr.Edit)), 1, 1, false, "wKa802");
             AddColumnToDT(dt_SettingSanadHoghough, "comment", Zalmerex.Utilities.EnSqlType.nvarchar, 200, false, false, new FKey(), null, true, "", "", false, (Zalmerex.Utilities.EnSetrr)((((Zalmerex.Utilities.EnSetrr.Selection | Zalmerex.Utilities.EnSetrr.Report) 

@@ -37,6 +37,23 @@ namespace Zalmerex.Facets
             new FKey(),
             "('')", false,
             "مکان بارگیری");
+            // Where the load is put down, the exit number and the trailer, which ClsDBPackaging saves
+            // with the loading place.
+            AddColumnToDT(dtPackaging,
+            "UnloadingLocation", EnSqlType.nvarchar, 200, false, false,
+            new FKey(),
+            null, true,
+            "مکان تخلیه");
+            AddColumnToDT(dtPackaging,
+            "NumberExit", EnSqlType.nvarchar, 50, false, false,
+            new FKey(),
+            null, true,
+            "شماره خروج");
+            AddColumnToDT(dtPackaging,
+            "TrailerCode", EnSqlType.nvarchar, 50, false, false,
+            new FKey(),
+            null, true,
+            "کد تریلر");
             // kh_for and factor both reference factorheader, and together they point at one factor
             // header.
             AddColumnToDT(dtPackaging,
@@ -267,12 +284,12 @@ namespace Zalmerex.Facets
             "");
 
             AddColumnToDT(dtPremium,
-            "FromValue", EnSqlType.numeric, 8, false, false,
+            "FromValue", EnSqlType.@float, 8, false, false,
             new FKey(),
             "((0))", false,
             "");
             AddColumnToDT(dtPremium,
-            "ToValue", EnSqlType.numeric, 8, false, false,
+            "ToValue", EnSqlType.@float, 8, false, false,
             new FKey(),
             "((0))", false,
             "");
@@ -330,7 +347,7 @@ namespace Zalmerex.Facets
             "((" + ENTypeRelPremium.عملیات_ریالی.val_byteEnum().ToString() + "))", false,
             "");
             AddColumnToDT(dtPremiumAnbar,
-            "Value", EnSqlType.numeric, 8, false, false,
+            "Value", EnSqlType.@float, 8, false, false,
             new FKey(),
             "((0))", false,
             "");
@@ -381,12 +398,12 @@ namespace Zalmerex.Facets
 
 
             AddColumnToDT(dtPriceAnbardari,
-            "price1", EnSqlType.numeric, 8, false, false,
+            "price1", EnSqlType.@float, 8, false, false,
             new FKey(),
             "((0))", false,
             UtilitiesMessage.قیمت_واحد + "▓1");
             AddColumnToDT(dtPriceAnbardari,
-            "price2", EnSqlType.numeric, 8, false, false,
+            "price2", EnSqlType.@float, 8, false, false,
             new FKey(),
             "((0))", false,
             UtilitiesMessage.قیمت_واحد + "▓1");

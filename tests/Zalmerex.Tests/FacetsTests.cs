@@ -14,7 +14,7 @@ namespace Zalmerex.Tests
 
             string users = db.scriptCreateTable("USERS");
 
-            Assert.StartsWith("CREATE TABLE [dbo].[users]([recIndex] int IDENTITY(1,1)  NOT NULL,[ID] bigint NOT NULL,", users);
+            Assert.StartsWith("CREATE TABLE [dbo].[users]([recIndex] bigint IDENTITY(1,1)  NOT NULL,[ID] bigint NOT NULL,", users);
             Assert.Contains("[UserName] nvarchar(50) COLLATE Arabic_CI_AI_WS  NOT NULL,", users);
             Assert.Contains("[menu] nvarchar(max) COLLATE Arabic_CI_AI_WS  NOT NULL,", users);
             Assert.Contains("[IDSubstation] tinyint NULL,", users);
@@ -36,7 +36,7 @@ namespace Zalmerex.Tests
 
             Assert.Equal("alter TABLE users add [UserName] nvarchar(50) default(' ') NOT NULL ", db.GetChangeCommand(1, "users", "UserName", userName, null, true));
             Assert.Equal("alter TABLE users  alter column [UserName] nvarchar(50) NOT NULL ", db.GetChangeCommand(2, "users", "UserName", userName, null, true));
-            Assert.Equal("alter TABLE users add [recIndex] int IDENTITY (1,1)  NOT NULL ", db.GetChangeCommand(1, "users", "recIndex", users.Select("name='recindex'")[0], null, true));
+            Assert.Equal("alter TABLE users add [recIndex] bigint IDENTITY (1,1)  NOT NULL ", db.GetChangeCommand(1, "users", "recIndex", users.Select("name='recindex'")[0], null, true));
             Assert.Equal("alter TABLE users add [menu] nvarchar(max) default(' ') NOT NULL ", db.GetChangeCommand(1, "users", "menu", users.Select("name='menu'")[0], null, true));
             Assert.Equal("alter TABLE users  ADD  CONSTRAINT [DF_users_ID] DEFAULT ((0)) FOR [ID]", db.AddDFCommand("users", "ID", users.Select("name='id'")[0]));
             Assert.Equal("", db.AddDFCommand("users", "recIndex", users.Select("name='recindex'")[0]));
