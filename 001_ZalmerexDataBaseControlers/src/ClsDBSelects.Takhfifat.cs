@@ -34,7 +34,7 @@ namespace Zalmerex.DataBaseControlers
                         select new { t, HesabName = h == null ? null : h.onvan, KalaGroupName = g == null ? null : g.name }).ToList();
             IEnumerable<ViewTakhfifat> result = rows.Select(p => new ViewTakhfifat
             {
-                ID = p.t.ID,
+                ID = (int)p.t.ID,
                 TakhType = p.t.TakhType,
                 CodeHesab = (long)p.t.CodeHesab,
                 HesabName = p.HesabName,

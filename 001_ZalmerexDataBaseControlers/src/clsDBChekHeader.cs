@@ -37,7 +37,7 @@ namespace Zalmerex.DataBaseControlers
                 row.SayadNumber = SayadNumber;
                 row.ElectronicCheck = ElectronicCheck;
                 row.date_ch = date_ch;
-                row.mablag = (double)mablag;
+                row.mablag = mablag;
                 row.sh_hesab = sh_hesab;
                 row.mem = mem;
                 row.chek_Serial = chek_Serial;
@@ -96,7 +96,7 @@ namespace Zalmerex.DataBaseControlers
                     row.SayadNumber = SayadNumber;
                     row.ElectronicCheck = ElectronicCheck;
                     row.date_ch = date_ch;
-                    row.mablag = (double)mablag;
+                    row.mablag = mablag;
                     row.Event_ID = (int)Event_ID;
                     row.Event_Row = 0;
                     row.shobe = shobe;

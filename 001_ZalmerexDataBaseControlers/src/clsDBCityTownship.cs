@@ -66,7 +66,7 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// Rewrites the row keyed OldTownshipID and submits.
         /// </summary>
-        public void Update(int OldTownshipID, int CityID, string CityName, long TownshipID, string TownshipName, int ZoneID, string ZoneName,
+        public void Update(long OldTownshipID, int CityID, string CityName, long TownshipID, string TownshipName, int ZoneID, string ZoneName,
             double Cost1, double Cost2, double Cost3, double Cost4, double Cost5, double Cost6, double Cost7, double Cost8, double Cost9, double Cost10,
             LinqDataBaseDataContext db)
         {

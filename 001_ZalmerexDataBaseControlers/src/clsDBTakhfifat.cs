@@ -22,7 +22,7 @@ namespace Zalmerex.DataBaseControlers
             if (db == null)
                 db = clsDAL.SetLinqTransaction();
             byte type = clsMath.val_byteEnum(ETypeTakhfifat);
-            decimal tedad = (decimal)(Tedad ?? 0);
+            double tedad = Tedad ?? 0;
             string date = Date ?? "";
             var rules = from t in db.takhfifats
                         where t.TypeTakhfifat == type && t.HasTakh
@@ -50,7 +50,7 @@ namespace Zalmerex.DataBaseControlers
                 hFactor.takhType = takhfif == null ? 0 : takhfif.TakhType;
                 hFactor.TakhMax = takhfif == null ? (byte)0 : takhfif.Max;
                 hFactor.TakhArjah = takhfif == null ? (byte)0 : takhfif.Arjah;
-                hFactor.TakhValue = takhfif == null ? 0 : takhfif.TakhValue;
+                hFactor.TakhValue = takhfif == null ? 0 : (decimal)takhfif.TakhValue;
             }
             if (bFactor != null)
             {
@@ -58,7 +58,7 @@ namespace Zalmerex.DataBaseControlers
                 bFactor.takhType = takhfif == null ? 0 : takhfif.TakhType;
                 bFactor.TakhMax = takhfif == null ? (byte)0 : takhfif.Max;
                 bFactor.TakhArjah = takhfif == null ? (byte)0 : takhfif.Arjah;
-                bFactor.TakhValue = takhfif == null ? 0 : takhfif.TakhValue;
+                bFactor.TakhValue = takhfif == null ? 0 : (decimal)takhfif.TakhValue;
                 bFactor.TakhTypeKala = takhfif == null ? (byte)0 : takhfif.TakhTypeKala;
             }
         }

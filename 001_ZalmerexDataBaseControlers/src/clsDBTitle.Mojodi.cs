@@ -254,8 +254,8 @@ namespace Zalmerex.DataBaseControlers
         {
             if (db == null) db = clsDAL.SetLinqTransaction(null, null, DBName ?? "");
             List<string> nFactors = (ListNFactor ?? new List<EN_Factor>()).Select(p => p.ToString()).ToList();
-            List<short> barggs = (ListBargg ?? new List<decimal>()).Select(p => (short)p).ToList();
-            List<short> vo_khs = (ListVo_kh ?? new List<int>()).Select(p => (short)p).ToList();
+            List<decimal> barggs = ListBargg ?? new List<decimal>();
+            List<decimal> vo_khs = (ListVo_kh ?? new List<int>()).Select(p => (decimal)p).ToList();
             List<decimal> codes = ListCode ?? new List<decimal>();
             byte typeUse = clsMath.val_byteEnum(ETypeUseNFactor);
             byte titleType = clsMath.val_byteEnum(ETitleType);

@@ -57,7 +57,7 @@ namespace Zalmerex
         private void LoadRule(int id)
         {
             takhfifat t = id == 0 ? null : clsDAL.SetLinqTransaction().takhfifats.FirstOrDefault(p => p.ID == id && p.TypeTakhfifat == (byte)TypeTakhfifat);
-            ID = t == null ? 0 : t.ID;
+            ID = t == null ? 0 : (int)t.ID;
             btnEdit.Enabled = btnDelete.Enabled = ID > 0;
             btnRegister.Enabled = ID == 0;
             if (t == null)
@@ -220,15 +220,15 @@ namespace Zalmerex
             t.IDLevelPath = IDLevelPath;
             t.HasTakh = chkTakhfif.Checked;
             t.TakhType = (byte)(rdbTakhMablag.Checked ? EnTakhType.مبلغ : EnTakhType.درصد);
-            t.TakhValue = txtKalaTakh.Text.val_Decimal();
+            t.TakhValue = txtKalaTakh.Text.val_double();
             t.Max = (byte)((rdbKala.Checked ? chbTakhISMaxKala : chbTakhIsMax).Checked ? 1 : 0);
             t.Arjah = (byte)(ChBoxTakhOlav.Checked ? 1 : 0);
             t.TakhPeriodType = (byte)(rdbPeriod.Checked ? EnPeriodType.با_بازه_زمانی : EnPeriodType.بدون_بازه_زمانی);
             t.FromDate = txtAzTarikh.Text.Trim();
             t.ToDate = txtTaTarikh.Text.Trim();
             t.TakhTypeKala = (byte)(rdbConstTedad.Checked ? EnTypeKala.مسکوکات : rdbPrice.Checked ? EnTypeKala.کالاارزشی : EnTypeKala.کالاشماره);
-            t.FromValue = (rdbConstTedad.Checked ? txtConstTedad : rdbPrice.Checked ? txtFromPrice : txtFromTedad).Text.val_Decimal();
-            t.ToValue = rdbConstTedad.Checked ? 0 : (rdbPrice.Checked ? txtToPrice : txtToTedad).Text.val_Decimal();
+            t.FromValue = (rdbConstTedad.Checked ? txtConstTedad : rdbPrice.Checked ? txtFromPrice : txtFromTedad).Text.val_double();
+            t.ToValue = rdbConstTedad.Checked ? 0 : (rdbPrice.Checked ? txtToPrice : txtToTedad).Text.val_double();
             if (ID == 0)
                 db.takhfifats.InsertOnSubmit(t);
             db.SubmitChanges();

@@ -11,13 +11,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _recIndex;
+		private long _recIndex;
 
 		private string _Sal;
 
 		private System.Nullable<byte> _Type;
 
-		private System.Nullable<byte> _RadifMaliat;
+		private System.Nullable<decimal> _RadifMaliat;
 
 		private string _PHoghoughCode;
 
@@ -25,8 +25,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public long recIndex
 		{
 			get
 			{
@@ -79,8 +79,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifMaliat", DbType="TinyInt")]
-		public System.Nullable<byte> RadifMaliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifMaliat", DbType="Decimal(3,0)")]
+		public System.Nullable<decimal> RadifMaliat
 		{
 			get
 			{

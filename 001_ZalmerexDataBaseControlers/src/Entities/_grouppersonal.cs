@@ -11,13 +11,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _recIndex;
+		private long _recIndex;
 
 		private string _Sal;
 
 		private string _Mah;
 
-		private byte _CodeGroup;
+		private decimal _CodeGroup;
 
 		private string _CodeKar;
 
@@ -25,8 +25,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		public long recIndex
 		{
 			get
 			{
@@ -79,8 +79,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeGroup", DbType="TinyInt NOT NULL")]
-		public byte CodeGroup
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodeGroup", DbType="Decimal(6,0) NOT NULL")]
+		public decimal CodeGroup
 		{
 			get
 			{

@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _recIndex;
+		private long _recIndex;
 
 		private string _Sal;
 
@@ -38,8 +38,8 @@ namespace Zalmerex.DataBaseControlers
 			this.__markazroozhoghough_levels = new EntitySet<_markazroozhoghough_level>(new Action<_markazroozhoghough_level>(this.attach__markazroozhoghough_levels), new Action<_markazroozhoghough_level>(this.detach__markazroozhoghough_levels));
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public long recIndex
 		{
 			get
 			{

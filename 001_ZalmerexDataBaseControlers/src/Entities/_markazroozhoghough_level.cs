@@ -11,9 +11,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _ID;
+		private long _ID;
 
-		private int _MarkazRoozHoghoughRecIndex;
+		private long _MarkazRoozHoghoughRecIndex;
 
 		private long _IDLevelAfloat;
 
@@ -26,8 +26,8 @@ namespace Zalmerex.DataBaseControlers
 			this.__markazroozhoghough = default(EntityRef<_markazroozhoghough>);
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
-		public int ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public long ID
 		{
 			get
 			{
@@ -44,8 +44,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MarkazRoozHoghoughRecIndex", DbType="Int NOT NULL")]
-		public int MarkazRoozHoghoughRecIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MarkazRoozHoghoughRecIndex", DbType="BigInt NOT NULL")]
+		public long MarkazRoozHoghoughRecIndex
 		{
 			get
 			{

@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _recIndex;
+		private long _recIndex;
 
 		private decimal _cod_a;
 
@@ -19,11 +19,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private double _ttedd;
 
-		private decimal _pprii;
+		private double _pprii;
 
-		private long _khdm;
+		private decimal _khdm;
 
-		private System.Nullable<long> _hazineh;
+		private System.Nullable<decimal> _hazineh;
 
 		private long _IDLevelAfloat;
 
@@ -31,7 +31,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _TypeFormul;
 
-		private decimal _wazn;
+		private double _wazn;
 
 		private System.Nullable<long> _CodeFormul;
 
@@ -39,8 +39,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public long recIndex
 		{
 			get
 			{
@@ -111,8 +111,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_pprii", DbType="Decimal(8,0) NOT NULL")]
-		public decimal pprii
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_pprii", DbType="Float NOT NULL")]
+		public double pprii
 		{
 			get
 			{
@@ -129,8 +129,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_khdm", DbType="BigInt NOT NULL")]
-		public long khdm
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_khdm", DbType="Decimal(1,0) NOT NULL")]
+		public decimal khdm
 		{
 			get
 			{
@@ -147,8 +147,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_hazineh", DbType="BigInt")]
-		public System.Nullable<long> hazineh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_hazineh", DbType="Decimal(1,0)")]
+		public System.Nullable<decimal> hazineh
 		{
 			get
 			{
@@ -219,8 +219,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_wazn", DbType="Decimal(8,0) NOT NULL")]
-		public decimal wazn
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_wazn", DbType="Float NOT NULL")]
+		public double wazn
 		{
 			get
 			{

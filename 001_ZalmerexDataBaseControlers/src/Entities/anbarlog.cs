@@ -117,7 +117,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<System.DateTime> _DTSendToWC;
 
-		private System.Data.Linq.Binary _row_version;
+		private System.Nullable<long> _row_version;
 
 		private decimal _checked;
 
@@ -1107,8 +1107,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_row_version", AutoSync=AutoSync.Always, DbType="rowversion", IsDbGenerated=true, IsVersion=true, UpdateCheck=UpdateCheck.Never)]
-		public System.Data.Linq.Binary row_version
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_row_version", DbType="BigInt", UpdateCheck=UpdateCheck.Never)]
+		public System.Nullable<long> row_version
 		{
 			get
 			{

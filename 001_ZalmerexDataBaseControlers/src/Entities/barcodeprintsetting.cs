@@ -11,21 +11,21 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _IDPattern;
+		private int _IDPattern;
 
-		private short _ID;
+		private int _ID;
 
-		private long _Width;
+		private decimal _Width;
 
-		private long _Height;
+		private decimal _Height;
 
-		private long _PageWidth;
+		private decimal _PageWidth;
 
-		private long _PageHeight;
+		private decimal _PageHeight;
 
-		private long _XDistance;
+		private decimal _XDistance;
 
-		private long _YDistance;
+		private decimal _YDistance;
 
 		private byte _ShowBorder;
 
@@ -33,8 +33,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDPattern", DbType="SmallInt NOT NULL")]
-		public short IDPattern
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDPattern", DbType="Int NOT NULL")]
+		public int IDPattern
 		{
 			get
 			{
@@ -51,8 +51,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="SmallInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
-		public short ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int ID
 		{
 			get
 			{
@@ -69,8 +69,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Width", DbType="BigInt NOT NULL")]
-		public long Width
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Width", DbType="Decimal(4,0) NOT NULL")]
+		public decimal Width
 		{
 			get
 			{
@@ -87,8 +87,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Height", DbType="BigInt NOT NULL")]
-		public long Height
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Height", DbType="Decimal(4,0) NOT NULL")]
+		public decimal Height
 		{
 			get
 			{
@@ -105,8 +105,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PageWidth", DbType="BigInt NOT NULL")]
-		public long PageWidth
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PageWidth", DbType="Decimal(4,0) NOT NULL")]
+		public decimal PageWidth
 		{
 			get
 			{
@@ -123,8 +123,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PageHeight", DbType="BigInt NOT NULL")]
-		public long PageHeight
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PageHeight", DbType="Decimal(4,0) NOT NULL")]
+		public decimal PageHeight
 		{
 			get
 			{
@@ -141,8 +141,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_XDistance", DbType="BigInt NOT NULL")]
-		public long XDistance
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_XDistance", DbType="Decimal(4,0) NOT NULL")]
+		public decimal XDistance
 		{
 			get
 			{
@@ -159,8 +159,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_YDistance", DbType="BigInt NOT NULL")]
-		public long YDistance
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_YDistance", DbType="Decimal(4,0) NOT NULL")]
+		public decimal YDistance
 		{
 			get
 			{

@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _IDParent;
+		private int _IDParent;
 
 		private int _ID;
 
@@ -23,20 +23,20 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Font;
 
-		private double _X;
+		private decimal _X;
 
-		private double _Y;
+		private decimal _Y;
 
-		private double _Width;
+		private decimal _Width;
 
-		private double _Height;
+		private decimal _Height;
 
 		public barcodeprintsettingdetail()
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDParent", DbType="SmallInt NOT NULL")]
-		public short IDParent
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDParent", DbType="Int NOT NULL")]
+		public int IDParent
 		{
 			get
 			{
@@ -143,8 +143,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_X", DbType="Float NOT NULL")]
-		public double X
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_X", DbType="Decimal(4,0) NOT NULL")]
+		public decimal X
 		{
 			get
 			{
@@ -161,8 +161,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Y", DbType="Float NOT NULL")]
-		public double Y
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Y", DbType="Decimal(4,0) NOT NULL")]
+		public decimal Y
 		{
 			get
 			{
@@ -179,8 +179,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Width", DbType="Float NOT NULL")]
-		public double Width
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Width", DbType="Decimal(4,0) NOT NULL")]
+		public decimal Width
 		{
 			get
 			{
@@ -197,8 +197,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Height", DbType="Float NOT NULL")]
-		public double Height
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Height", DbType="Decimal(4,0) NOT NULL")]
+		public decimal Height
 		{
 			get
 			{

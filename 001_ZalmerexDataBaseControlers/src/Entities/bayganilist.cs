@@ -29,7 +29,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<byte> _baygani;
 
-		private double _checked;
+		private decimal _checked;
 
 		public bayganilist()
 		{
@@ -197,8 +197,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_checked", DbType="Float NOT NULL")]
-		public double @checked
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_checked", DbType="Decimal(1,0) NOT NULL")]
+		public decimal @checked
 		{
 			get
 			{

@@ -47,7 +47,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _code_cala;
 
-		private string _code_rang;
+		private System.Nullable<int> _code_rang;
 
 		public biometri()
 		{
@@ -377,8 +377,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_rang", DbType="NVarChar(MAX)")]
-		public string code_rang
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_rang", DbType="Int")]
+		public System.Nullable<int> code_rang
 		{
 			get
 			{

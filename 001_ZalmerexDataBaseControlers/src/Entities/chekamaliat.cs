@@ -23,7 +23,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _Amaliat;
 
-		private int _RadifAmaliat;
+		private byte _RadifAmaliat;
 
 		private long _UserID;
 
@@ -41,7 +41,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private bool _ISOldChek;
 
@@ -51,7 +51,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _checked;
 
-		private int _SayyadSit;
+		private byte _SayyadSit;
 
 		public chekamaliat()
 		{
@@ -165,8 +165,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int RadifAmaliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte RadifAmaliat
 		{
 			get
 			{
@@ -327,8 +327,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{
@@ -417,8 +417,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SayyadSit", DbType="Int NOT NULL")]
-		public int SayyadSit
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SayyadSit", DbType="TinyInt NOT NULL")]
+		public byte SayyadSit
 		{
 			get
 			{

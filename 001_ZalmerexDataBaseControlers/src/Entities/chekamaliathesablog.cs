@@ -19,17 +19,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _recIndex;
 
-		private short _radif_ch;
+		private int _radif_ch;
 
 		private string _d_p;
 
-		private int _doreh;
+		private byte _doreh;
 
-		private int _Amaliat;
+		private byte _Amaliat;
 
-		private int _RadifAmaliat;
+		private byte _RadifAmaliat;
 
-		private int _TypeRadif;
+		private byte _TypeRadif;
 
 		private decimal _CodeHesab;
 
@@ -37,7 +37,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private System.Guid _RecordID;
 
@@ -117,8 +117,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="SmallInt NOT NULL")]
-		public short radif_ch
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="Int NOT NULL")]
+		public int radif_ch
 		{
 			get
 			{
@@ -153,8 +153,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_doreh", DbType="Int NOT NULL")]
-		public int doreh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_doreh", DbType="TinyInt NOT NULL")]
+		public byte doreh
 		{
 			get
 			{
@@ -171,8 +171,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Amaliat", DbType="Int NOT NULL")]
-		public int Amaliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Amaliat", DbType="TinyInt NOT NULL")]
+		public byte Amaliat
 		{
 			get
 			{
@@ -189,8 +189,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="Int NOT NULL")]
-		public int RadifAmaliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="TinyInt NOT NULL")]
+		public byte RadifAmaliat
 		{
 			get
 			{
@@ -207,8 +207,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeRadif", DbType="Int NOT NULL")]
-		public int TypeRadif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeRadif", DbType="TinyInt NOT NULL")]
+		public byte TypeRadif
 		{
 			get
 			{
@@ -279,8 +279,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{

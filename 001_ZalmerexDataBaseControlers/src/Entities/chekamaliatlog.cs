@@ -21,15 +21,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _RowIndex;
 
-		private short _radif_ch;
+		private int _radif_ch;
 
 		private string _d_p;
 
-		private int _doreh;
+		private byte _doreh;
 
-		private int _Amaliat;
+		private byte _Amaliat;
 
-		private int _RadifAmaliat;
+		private byte _RadifAmaliat;
 
 		private long _UserID;
 
@@ -47,17 +47,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private bool _ISOldChek;
 
-		private System.Nullable<int> _IDSubstation;
+		private System.Nullable<byte> _IDSubstation;
 
 		private System.Guid _RecordID;
 
 		private decimal _checked;
 
-		private int _SayyadSit;
+		private byte _SayyadSit;
 
 		public chekamaliatlog()
 		{
@@ -153,8 +153,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="SmallInt NOT NULL")]
-		public short radif_ch
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="Int NOT NULL")]
+		public int radif_ch
 		{
 			get
 			{
@@ -189,8 +189,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_doreh", DbType="Int NOT NULL")]
-		public int doreh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_doreh", DbType="TinyInt NOT NULL")]
+		public byte doreh
 		{
 			get
 			{
@@ -207,8 +207,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Amaliat", DbType="Int NOT NULL")]
-		public int Amaliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Amaliat", DbType="TinyInt NOT NULL")]
+		public byte Amaliat
 		{
 			get
 			{
@@ -225,8 +225,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="Int NOT NULL")]
-		public int RadifAmaliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="TinyInt NOT NULL")]
+		public byte RadifAmaliat
 		{
 			get
 			{
@@ -387,8 +387,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{
@@ -423,8 +423,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDSubstation", DbType="Int")]
-		public System.Nullable<int> IDSubstation
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDSubstation", DbType="TinyInt")]
+		public System.Nullable<byte> IDSubstation
 		{
 			get
 			{
@@ -477,8 +477,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SayyadSit", DbType="Int NOT NULL")]
-		public int SayyadSit
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SayyadSit", DbType="TinyInt NOT NULL")]
+		public byte SayyadSit
 		{
 			get
 			{

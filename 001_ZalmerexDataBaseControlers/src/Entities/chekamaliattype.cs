@@ -21,9 +21,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _Amaliat;
 
-		private int _RadifAmaliat;
+		private byte _RadifAmaliat;
 
-		private int _TypeRadif;
+		private byte _TypeRadif;
 
 		private long _Event_ID;
 
@@ -123,8 +123,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int RadifAmaliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte RadifAmaliat
 		{
 			get
 			{
@@ -141,8 +141,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeRadif", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int TypeRadif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeRadif", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte TypeRadif
 		{
 			get
 			{

@@ -19,13 +19,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _onvan;
 
-		private short _AzRadif;
+		private int _AzRadif;
 
-		private short _TaRadif;
+		private int _TaRadif;
 
 		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private System.Guid _RecordID;
 
@@ -107,8 +107,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AzRadif", DbType="SmallInt NOT NULL")]
-		public short AzRadif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AzRadif", DbType="Int NOT NULL")]
+		public int AzRadif
 		{
 			get
 			{
@@ -125,8 +125,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaRadif", DbType="SmallInt NOT NULL")]
-		public short TaRadif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaRadif", DbType="Int NOT NULL")]
+		public int TaRadif
 		{
 			get
 			{
@@ -161,8 +161,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{
@@ -197,7 +197,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sortingby", DbType="SmallInt")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sortingby", DbType="Int")]
 		public System.Nullable<int> sortingby
 		{
 			get

@@ -21,21 +21,21 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _d_p;
 
-		private int _doreh;
+		private byte _doreh;
 
 		private string _onvan;
 
-		private short _AzRadif;
+		private int _AzRadif;
 
-		private short _TaRadif;
+		private int _TaRadif;
 
 		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private System.Guid _RecordID;
 
-		private System.Nullable<short> _sortingby;
+		private System.Nullable<int> _sortingby;
 
 		public chekdaftarlog()
 		{
@@ -131,8 +131,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_doreh", DbType="Int NOT NULL")]
-		public int doreh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_doreh", DbType="TinyInt NOT NULL")]
+		public byte doreh
 		{
 			get
 			{
@@ -167,8 +167,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AzRadif", DbType="SmallInt NOT NULL")]
-		public short AzRadif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AzRadif", DbType="Int NOT NULL")]
+		public int AzRadif
 		{
 			get
 			{
@@ -185,8 +185,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaRadif", DbType="SmallInt NOT NULL")]
-		public short TaRadif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaRadif", DbType="Int NOT NULL")]
+		public int TaRadif
 		{
 			get
 			{
@@ -221,8 +221,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{
@@ -257,8 +257,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sortingby", DbType="SmallInt")]
-		public System.Nullable<short> sortingby
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sortingby", DbType="Int")]
+		public System.Nullable<int> sortingby
 		{
 			get
 			{

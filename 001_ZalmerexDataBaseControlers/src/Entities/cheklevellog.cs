@@ -17,9 +17,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Deleted;
 
-		private int _recIndex;
+		private long _recIndex;
 
-		private short _radif_ch;
+		private int _radif_ch;
 
 		private string _d_p;
 
@@ -33,13 +33,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _level;
 
-		private int _ID_level;
+		private long _ID_level;
 
-		private int _AftIndexL;
+		private long _AftIndexL;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private System.Guid _RecordID;
 
@@ -101,8 +101,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long recIndex
 		{
 			get
 			{
@@ -119,8 +119,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="SmallInt NOT NULL")]
-		public short radif_ch
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="Int NOT NULL")]
+		public int radif_ch
 		{
 			get
 			{
@@ -245,8 +245,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_level", DbType="Int NOT NULL")]
-		public int ID_level
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_level", DbType="BigInt NOT NULL")]
+		public long ID_level
 		{
 			get
 			{
@@ -263,8 +263,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AftIndexL", DbType="Int NOT NULL")]
-		public int AftIndexL
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AftIndexL", DbType="BigInt NOT NULL")]
+		public long AftIndexL
 		{
 			get
 			{
@@ -281,8 +281,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long Event_ID
 		{
 			get
 			{
@@ -299,8 +299,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{

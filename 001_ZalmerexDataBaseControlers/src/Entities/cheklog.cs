@@ -19,7 +19,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _recIndex;
 
-		private short _radif_ch;
+		private int _radif_ch;
 
 		private string _shobe;
 
@@ -59,7 +59,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _barat;
 
-		private short _radif_ag;
+		private int _radif_ag;
 
 		private decimal _factor;
 
@@ -75,7 +75,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private string _chek_Serial;
 
@@ -161,8 +161,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="SmallInt NOT NULL")]
-		public short radif_ch
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="Int NOT NULL")]
+		public int radif_ch
 		{
 			get
 			{
@@ -521,8 +521,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ag", DbType="SmallInt NOT NULL")]
-		public short radif_ag
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ag", DbType="Int NOT NULL")]
+		public int radif_ag
 		{
 			get
 			{
@@ -665,8 +665,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{

@@ -25,7 +25,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _Amaliat;
 
-		private int _RadifAmaliat;
+		private byte _RadifAmaliat;
 
 		private byte _TypeRadif;
 
@@ -165,8 +165,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int RadifAmaliat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RadifAmaliat", DbType="TinyInt NOT NULL", IsPrimaryKey=true)]
+		public byte RadifAmaliat
 		{
 			get
 			{

@@ -17,13 +17,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Deleted;
 
-		private int _recIndex;
+		private long _recIndex;
 
 		private decimal _San_no;
 
 		private decimal _Radif;
 
-		private short _radif_ch;
+		private int _radif_ch;
 
 		private string _d_p;
 
@@ -35,9 +35,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _TypeRadif;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private System.Guid _RecordID;
 
@@ -99,8 +99,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long recIndex
 		{
 			get
 			{
@@ -153,8 +153,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="SmallInt NOT NULL")]
-		public short radif_ch
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_radif_ch", DbType="Int NOT NULL")]
+		public int radif_ch
 		{
 			get
 			{
@@ -261,8 +261,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long Event_ID
 		{
 			get
 			{
@@ -279,8 +279,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{

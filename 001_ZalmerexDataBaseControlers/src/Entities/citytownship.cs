@@ -11,15 +11,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _TownshipID;
+		private long _TownshipID;
 
 		private string _TownshipName;
 
-		private short _CityID;
+		private int _CityID;
 
 		private string _CityName;
 
-		private short _ZoneID;
+		private int _ZoneID;
 
 		private string _ZoneName;
 
@@ -49,8 +49,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TownshipID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int TownshipID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TownshipID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long TownshipID
 		{
 			get
 			{
@@ -85,8 +85,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CityID", DbType="SmallInt NOT NULL")]
-		public short CityID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CityID", DbType="Int NOT NULL")]
+		public int CityID
 		{
 			get
 			{
@@ -121,8 +121,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ZoneID", DbType="SmallInt NOT NULL")]
-		public short ZoneID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ZoneID", DbType="Int NOT NULL")]
+		public int ZoneID
 		{
 			get
 			{

@@ -15,15 +15,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _PatternID;
 
-		private int _DetailType;
+		private long _DetailType;
 
-		private decimal _ProcedureType;
+		private long _ProcedureType;
 
 		private double _FromValue;
 
 		private double _ToValue;
 
-		private int _TypeValue;
+		private long _TypeValue;
 
 		private double _percentPriceValue;
 
@@ -71,8 +71,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DetailType", DbType="Int NOT NULL")]
-		public int DetailType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DetailType", DbType="BigInt NOT NULL")]
+		public long DetailType
 		{
 			get
 			{
@@ -89,8 +89,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProcedureType", DbType="Decimal(20,0) NOT NULL")]
-		public decimal ProcedureType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProcedureType", DbType="BigInt NOT NULL")]
+		public long ProcedureType
 		{
 			get
 			{
@@ -143,8 +143,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeValue", DbType="Int NOT NULL")]
-		public int TypeValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeValue", DbType="BigInt NOT NULL")]
+		public long TypeValue
 		{
 			get
 			{

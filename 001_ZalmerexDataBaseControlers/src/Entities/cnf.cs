@@ -91,25 +91,25 @@ namespace Zalmerex.DataBaseControlers
 
 		private string ____NameSubMenuBaygani;
 
-		private System.Nullable<short> ____From_Ruz_PAE;
+		private System.Nullable<decimal> ____From_Ruz_PAE;
 
-		private System.Nullable<short> ____From_Ruz_DGC;
+		private System.Nullable<decimal> ____From_Ruz_DGC;
 
-		private short ____Ruz_PAE;
+		private decimal ____Ruz_PAE;
 
-		private short ____Ruz_DGC;
+		private decimal ____Ruz_DGC;
 
 		private string ____ShenaseMelli;
 
-		private short ____Ruz_VamPar;
+		private decimal ____Ruz_VamPar;
 
-		private short ____Ruz_VamDar;
+		private decimal ____Ruz_VamDar;
 
 		private bool ____dateModatWithChek;
 
 		private string _SMTPServer;
 
-		private int _SMTPPort;
+		private decimal _SMTPPort;
 
 		private string _SMTPUserName;
 
@@ -117,9 +117,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private bool _ShowSefaresh;
 
-		private short ____Ruz_AgsatPar;
+		private decimal ____Ruz_AgsatPar;
 
-		private short ____Ruz_AgsatDar;
+		private decimal ____Ruz_AgsatDar;
 
 		private bool ____SenWithWebSmsServer;
 
@@ -163,19 +163,18 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _EShowhideHesabInPhonBook;
 
-		private bool ____ShowItemWithFani;
 
 		private int _EShopSyncGroupKala;
 
-		private short _BarcodeType;
+		private decimal _BarcodeType;
 
 		private int _BarcodeLen;
 
-		private short _BIDateFromSarver;
+		private decimal _BIDateFromSarver;
 
 		private decimal _TimeSeeAlarmNoticeBoard;
 
-		private short ____Ruz_Q_Alarm_FACTOR;
+		private decimal ____Ruz_Q_Alarm_FACTOR;
 
 		private bool _ShowDetailSelectHesab;
 
@@ -187,15 +186,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<int> _ClienteleClubAlarmBirthDate;
 
-		private short _ClienteleClubFormType;
+		private decimal _ClienteleClubFormType;
 
-		private System.Nullable<int> _ClienteleClubGroupID;
+		private System.Nullable<decimal> _ClienteleClubGroupID;
 
 		private bool ____RepeatFanni;
 
-		private System.Nullable<short> _SetPriceInListKala;
+		private System.Nullable<decimal> _SetPriceInListKala;
 
-		private short _TimeSeedNewOrdersAlarm;
+		private decimal _TimeSeedNewOrdersAlarm;
 
 		private bool _ClienteleClubIsOptionMobile;
 
@@ -225,11 +224,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private bool _SefareshWithBaste;
 
-		private short _Mandeh3faresh;
+		private decimal _Mandeh3faresh;
 
 		private int _TypeCalculateCost;
 
-		private short ____UsageOfTheAbove;
+		private decimal ____UsageOfTheAbove;
 
 		private string _Nameprice_for;
 
@@ -263,25 +262,25 @@ namespace Zalmerex.DataBaseControlers
 
 		private string ____mapDrivePassword;
 
-		private System.Nullable<short> ____ECalendarType;
+		private System.Nullable<decimal> ____ECalendarType;
 
 		private string ____startDateDoreh_UnEditable;
 
 		private string ____endDateDoreh_UnEditable;
 
-		private short _GozareshDafaterMali_TypeMerge;
+		private decimal _GozareshDafaterMali_TypeMerge;
 
-		private short _GozareshDafaterMali_TypeHesab;
+		private decimal _GozareshDafaterMali_TypeHesab;
 
-		private string _GozareshDafaterMali_WithSanadEf;
+		private bool _GozareshDafaterMali_WithSanadEf;
 
-		private string _GozareshDafaterMali_WithSanadEkh;
+		private bool _GozareshDafaterMali_WithSanadEkh;
 
-		private short _GozareshDafaterMali_CSVSeperator;
+		private decimal _GozareshDafaterMali_CSVSeperator;
 
-		private string _GozareshDafaterMali_Encoding;
+		private decimal _GozareshDafaterMali_Encoding;
 
-		private string _GozareshDafaterMali_StartRadif;
+		private decimal _GozareshDafaterMali_StartRadif;
 
 		private bool _EShopItemWithFani;
 
@@ -343,7 +342,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl1", DbType="Int")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl1", DbType="Int NOT NULL")]
 		public System.Nullable<int> tpl1
 		{
 			get
@@ -361,7 +360,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl2", DbType="Int")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl2", DbType="Int NOT NULL")]
 		public System.Nullable<int> tpl2
 		{
 			get
@@ -379,7 +378,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl3", DbType="Int")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl3", DbType="Int NOT NULL")]
 		public System.Nullable<int> tpl3
 		{
 			get
@@ -397,7 +396,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl4", DbType="Int")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl4", DbType="Int NOT NULL")]
 		public System.Nullable<int> tpl4
 		{
 			get
@@ -415,7 +414,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl5", DbType="Int")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl5", DbType="Int NOT NULL")]
 		public System.Nullable<int> tpl5
 		{
 			get
@@ -433,7 +432,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl6", DbType="Int")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tpl6", DbType="Int NOT NULL")]
 		public System.Nullable<int> tpl6
 		{
 			get
@@ -1009,8 +1008,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____From_Ruz_PAE", DbType="SmallInt")]
-		public System.Nullable<short> ___From_Ruz_PAE
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____From_Ruz_PAE", DbType="Decimal(4,0)")]
+		public System.Nullable<decimal> ___From_Ruz_PAE
 		{
 			get
 			{
@@ -1027,8 +1026,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____From_Ruz_DGC", DbType="SmallInt")]
-		public System.Nullable<short> ___From_Ruz_DGC
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____From_Ruz_DGC", DbType="Decimal(4,0)")]
+		public System.Nullable<decimal> ___From_Ruz_DGC
 		{
 			get
 			{
@@ -1045,8 +1044,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_PAE", DbType="SmallInt NOT NULL")]
-		public short ___Ruz_PAE
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_PAE", DbType="Decimal(4,0) NOT NULL")]
+		public decimal ___Ruz_PAE
 		{
 			get
 			{
@@ -1063,8 +1062,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_DGC", DbType="SmallInt NOT NULL")]
-		public short ___Ruz_DGC
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_DGC", DbType="Decimal(4,0) NOT NULL")]
+		public decimal ___Ruz_DGC
 		{
 			get
 			{
@@ -1099,8 +1098,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_VamPar", DbType="SmallInt NOT NULL")]
-		public short ___Ruz_VamPar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_VamPar", DbType="Decimal(4,0) NOT NULL")]
+		public decimal ___Ruz_VamPar
 		{
 			get
 			{
@@ -1117,8 +1116,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_VamDar", DbType="SmallInt NOT NULL")]
-		public short ___Ruz_VamDar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_VamDar", DbType="Decimal(4,0) NOT NULL")]
+		public decimal ___Ruz_VamDar
 		{
 			get
 			{
@@ -1171,8 +1170,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SMTPPort", DbType="Int NOT NULL")]
-		public int SMTPPort
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SMTPPort", DbType="Decimal(4,0) NOT NULL")]
+		public decimal SMTPPort
 		{
 			get
 			{
@@ -1243,8 +1242,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_AgsatPar", DbType="SmallInt NOT NULL")]
-		public short ___Ruz_AgsatPar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_AgsatPar", DbType="Decimal(4,0) NOT NULL")]
+		public decimal ___Ruz_AgsatPar
 		{
 			get
 			{
@@ -1261,8 +1260,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_AgsatDar", DbType="SmallInt NOT NULL")]
-		public short ___Ruz_AgsatDar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_AgsatDar", DbType="Decimal(4,0) NOT NULL")]
+		public decimal ___Ruz_AgsatDar
 		{
 			get
 			{
@@ -1333,7 +1332,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____DefaultUserNumberForReceiveSms", DbType="NVarChar(30)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="DefaultUserNumberForReceiveSms", Storage="____DefaultUserNumberForReceiveSms", DbType="NVarChar(30)")]
 		public string ___DefaultUserNumberForReceiveSms
 		{
 			get
@@ -1351,7 +1350,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____CurrentCodePointForQRCode", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="CurrentCodePointForQRCode", Storage="____CurrentCodePointForQRCode", DbType="Int NOT NULL")]
 		public int ___CurrentCodePointForQRCode
 		{
 			get
@@ -1657,24 +1656,6 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____ShowItemWithFani", DbType="Bit NOT NULL")]
-		public bool ___ShowItemWithFani
-		{
-			get
-			{
-				return this.____ShowItemWithFani;
-			}
-			set
-			{
-				if ((this.____ShowItemWithFani != value))
-				{
-					this.SendPropertyChanging();
-					this.____ShowItemWithFani = value;
-					this.SendPropertyChanged("___ShowItemWithFani");
-				}
-			}
-		}
-
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EShopSyncGroupKala", DbType="Int NOT NULL")]
 		public int EShopSyncGroupKala
 		{
@@ -1693,8 +1674,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BarcodeType", DbType="SmallInt NOT NULL")]
-		public short BarcodeType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BarcodeType", DbType="Decimal(0,0) NOT NULL")]
+		public decimal BarcodeType
 		{
 			get
 			{
@@ -1729,8 +1710,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BIDateFromSarver", DbType="SmallInt NOT NULL")]
-		public short BIDateFromSarver
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BIDateFromSarver", DbType="Decimal(0,0) NOT NULL")]
+		public decimal BIDateFromSarver
 		{
 			get
 			{
@@ -1765,8 +1746,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_Q_Alarm_FACTOR", DbType="SmallInt NOT NULL")]
-		public short ___Ruz_Q_Alarm_FACTOR
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="RuzSeeAlarmModatFactor", Storage="____Ruz_Q_Alarm_FACTOR", DbType="Decimal(4,0) NOT NULL")]
+		public decimal ___Ruz_Q_Alarm_FACTOR
 		{
 			get
 			{
@@ -1873,8 +1854,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubFormType", DbType="SmallInt NOT NULL")]
-		public short ClienteleClubFormType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubFormType", DbType="Decimal(0,0) NOT NULL")]
+		public decimal ClienteleClubFormType
 		{
 			get
 			{
@@ -1891,8 +1872,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubGroupID", DbType="Int")]
-		public System.Nullable<int> ClienteleClubGroupID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubGroupID", DbType="Decimal(0,0)")]
+		public System.Nullable<decimal> ClienteleClubGroupID
 		{
 			get
 			{
@@ -1927,8 +1908,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SetPriceInListKala", DbType="SmallInt")]
-		public System.Nullable<short> SetPriceInListKala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SetPriceInListKala", DbType="Decimal(0,0)")]
+		public System.Nullable<decimal> SetPriceInListKala
 		{
 			get
 			{
@@ -1945,8 +1926,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TimeSeedNewOrdersAlarm", DbType="SmallInt NOT NULL")]
-		public short TimeSeedNewOrdersAlarm
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TimeSeedNewOrdersAlarm", DbType="Decimal(0,0) NOT NULL")]
+		public decimal TimeSeedNewOrdersAlarm
 		{
 			get
 			{
@@ -2215,8 +2196,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Mandeh3faresh", DbType="SmallInt NOT NULL")]
-		public short Mandeh3faresh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Mandeh3faresh", DbType="Decimal(1,0) NOT NULL")]
+		public decimal Mandeh3faresh
 		{
 			get
 			{
@@ -2251,8 +2232,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____UsageOfTheAbove", DbType="SmallInt NOT NULL")]
-		public short ___UsageOfTheAbove
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="UsageOfTheAbove", Storage="____UsageOfTheAbove", DbType="Decimal(0,0) NOT NULL")]
+		public decimal ___UsageOfTheAbove
 		{
 			get
 			{
@@ -2269,7 +2250,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nameprice_for", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="___Nameprice_for", Storage="_Nameprice_for", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
 		public string Nameprice_for
 		{
 			get
@@ -2287,7 +2268,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nameprice_for2", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="___Nameprice_for2", Storage="_Nameprice_for2", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
 		public string Nameprice_for2
 		{
 			get
@@ -2305,7 +2286,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nameprice_for3", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="___Nameprice_for3", Storage="_Nameprice_for3", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
 		public string Nameprice_for3
 		{
 			get
@@ -2323,7 +2304,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nameprice_for4", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="___Nameprice_for4", Storage="_Nameprice_for4", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
 		public string Nameprice_for4
 		{
 			get
@@ -2341,7 +2322,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameConsumerPrice", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="___NameConsumerPrice", Storage="_NameConsumerPrice", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
 		public string NameConsumerPrice
 		{
 			get
@@ -2359,7 +2340,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameConsumerPrice2", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="___NameConsumerPrice2", Storage="_NameConsumerPrice2", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
 		public string NameConsumerPrice2
 		{
 			get
@@ -2377,7 +2358,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameConsumerPrice3", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="___NameConsumerPrice3", Storage="_NameConsumerPrice3", DbType="NVarChar(15) NOT NULL", CanBeNull=false)]
 		public string NameConsumerPrice3
 		{
 			get
@@ -2557,8 +2538,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____ECalendarType", DbType="SmallInt")]
-		public System.Nullable<short> ___ECalendarType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____ECalendarType", DbType="Decimal(0,0)")]
+		public System.Nullable<decimal> ___ECalendarType
 		{
 			get
 			{
@@ -2611,8 +2592,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_TypeMerge", DbType="SmallInt NOT NULL")]
-		public short GozareshDafaterMali_TypeMerge
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_TypeMerge", DbType="Decimal(0,0) NOT NULL")]
+		public decimal GozareshDafaterMali_TypeMerge
 		{
 			get
 			{
@@ -2629,8 +2610,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_TypeHesab", DbType="SmallInt NOT NULL")]
-		public short GozareshDafaterMali_TypeHesab
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_TypeHesab", DbType="Decimal(0,0) NOT NULL")]
+		public decimal GozareshDafaterMali_TypeHesab
 		{
 			get
 			{
@@ -2647,8 +2628,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_WithSanadEf", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
-		public string GozareshDafaterMali_WithSanadEf
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_WithSanadEf", DbType="Bit NOT NULL")]
+		public bool GozareshDafaterMali_WithSanadEf
 		{
 			get
 			{
@@ -2665,8 +2646,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_WithSanadEkh", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
-		public string GozareshDafaterMali_WithSanadEkh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_WithSanadEkh", DbType="Bit NOT NULL")]
+		public bool GozareshDafaterMali_WithSanadEkh
 		{
 			get
 			{
@@ -2683,8 +2664,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_CSVSeperator", DbType="SmallInt NOT NULL")]
-		public short GozareshDafaterMali_CSVSeperator
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_CSVSeperator", DbType="Decimal(0,0) NOT NULL")]
+		public decimal GozareshDafaterMali_CSVSeperator
 		{
 			get
 			{
@@ -2701,8 +2682,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_Encoding", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
-		public string GozareshDafaterMali_Encoding
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_Encoding", DbType="Decimal(0,0) NOT NULL")]
+		public decimal GozareshDafaterMali_Encoding
 		{
 			get
 			{
@@ -2719,8 +2700,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_StartRadif", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
-		public string GozareshDafaterMali_StartRadif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_StartRadif", DbType="Decimal(0,0) NOT NULL")]
+		public decimal GozareshDafaterMali_StartRadif
 		{
 			get
 			{

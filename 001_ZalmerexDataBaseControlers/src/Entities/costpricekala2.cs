@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _ID;
+		private long _ID;
 
 		private System.Nullable<decimal> _code_cala;
 
@@ -27,19 +27,19 @@ namespace Zalmerex.DataBaseControlers
 
 		private long _CostDomain_ID;
 
-		private double _price_for;
+		private decimal _price_for;
 
-		private double _price_for2;
+		private decimal _price_for2;
 
-		private double _price_for3;
+		private decimal _price_for3;
 
-		private double _price_for4;
+		private decimal _price_for4;
 
-		private double _ConsumerPrice;
+		private decimal _ConsumerPrice;
 
-		private double _ConsumerPrice2;
+		private decimal _ConsumerPrice2;
 
-		private double _ConsumerPrice3;
+		private decimal _ConsumerPrice3;
 
 		private byte _PriceType;
 
@@ -51,8 +51,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
-		public int ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public long ID
 		{
 			get
 			{
@@ -195,8 +195,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_price_for", DbType="Float NOT NULL")]
-		public double price_for
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_price_for", DbType="Decimal(19,3) NOT NULL")]
+		public decimal price_for
 		{
 			get
 			{
@@ -213,8 +213,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_price_for2", DbType="Float NOT NULL")]
-		public double price_for2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_price_for2", DbType="Decimal(19,3) NOT NULL")]
+		public decimal price_for2
 		{
 			get
 			{
@@ -231,8 +231,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_price_for3", DbType="Float NOT NULL")]
-		public double price_for3
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_price_for3", DbType="Decimal(19,3) NOT NULL")]
+		public decimal price_for3
 		{
 			get
 			{
@@ -249,8 +249,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_price_for4", DbType="Float NOT NULL")]
-		public double price_for4
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_price_for4", DbType="Decimal(19,3) NOT NULL")]
+		public decimal price_for4
 		{
 			get
 			{
@@ -267,8 +267,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ConsumerPrice", DbType="Float NOT NULL")]
-		public double ConsumerPrice
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ConsumerPrice", DbType="Decimal(19,3) NOT NULL")]
+		public decimal ConsumerPrice
 		{
 			get
 			{
@@ -285,8 +285,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ConsumerPrice2", DbType="Float NOT NULL")]
-		public double ConsumerPrice2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ConsumerPrice2", DbType="Decimal(19,3) NOT NULL")]
+		public decimal ConsumerPrice2
 		{
 			get
 			{
@@ -303,8 +303,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ConsumerPrice3", DbType="Float NOT NULL")]
-		public double ConsumerPrice3
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ConsumerPrice3", DbType="Decimal(19,3) NOT NULL")]
+		public decimal ConsumerPrice3
 		{
 			get
 			{

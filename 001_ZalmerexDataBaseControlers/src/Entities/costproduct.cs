@@ -17,9 +17,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _Code_cala2;
 
-		private short _DailyWorkTime;
+		private decimal _DailyWorkTime;
 
-		private short _CountWorkDay;
+		private decimal _CountWorkDay;
 
 		private decimal _YearlyCapacity;
 
@@ -118,8 +118,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DailyWorkTime", DbType="SmallInt NOT NULL")]
-		public short DailyWorkTime
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DailyWorkTime", DbType="Decimal(5,2) NOT NULL")]
+		public decimal DailyWorkTime
 		{
 			get
 			{
@@ -136,8 +136,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CountWorkDay", DbType="SmallInt NOT NULL")]
-		public short CountWorkDay
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CountWorkDay", DbType="Decimal(3,0) NOT NULL")]
+		public decimal CountWorkDay
 		{
 			get
 			{

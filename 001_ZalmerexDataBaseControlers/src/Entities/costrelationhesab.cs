@@ -13,9 +13,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _CodeHesab;
 
-		private short _ID;
+		private int _ID;
 
-		private System.Nullable<short> _parentID;
+		private System.Nullable<int> _parentID;
 
 		private byte _TypeHesab;
 
@@ -50,8 +50,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int ID
 		{
 			get
 			{
@@ -68,8 +68,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_parentID", DbType="SmallInt")]
-		public System.Nullable<short> parentID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_parentID", DbType="Int")]
+		public System.Nullable<int> parentID
 		{
 			get
 			{

@@ -11,11 +11,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private double _Sal;
+		private decimal _Sal;
 
-		private double _Mah;
+		private decimal _Mah;
 
-		private double _Rooz;
+		private decimal _Rooz;
 
 		private byte __0;
 
@@ -69,8 +69,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Sal", DbType="Float NOT NULL", IsPrimaryKey=true)]
-		public double Sal
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Sal", DbType="Decimal(4,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Sal
 		{
 			get
 			{
@@ -87,8 +87,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Mah", DbType="Float NOT NULL", IsPrimaryKey=true)]
-		public double Mah
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Mah", DbType="Decimal(2,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Mah
 		{
 			get
 			{
@@ -105,8 +105,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Rooz", DbType="Float NOT NULL", IsPrimaryKey=true)]
-		public double Rooz
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Rooz", DbType="Decimal(2,0) NOT NULL", IsPrimaryKey=true)]
+		public decimal Rooz
 		{
 			get
 			{

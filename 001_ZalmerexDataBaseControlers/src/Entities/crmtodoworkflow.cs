@@ -17,9 +17,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Flow_ID;
 
-		private System.Nullable<double> _kh_for;
+		private System.Nullable<decimal> _kh_for;
 
-		private System.Nullable<double> _factor;
+		private System.Nullable<decimal> _factor;
 
 		public crmtodoworkflow()
 		{
@@ -79,8 +79,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Float")]
-		public System.Nullable<double> kh_for
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_kh_for", DbType="Decimal(4,0)")]
+		public System.Nullable<decimal> kh_for
 		{
 			get
 			{
@@ -97,8 +97,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Float")]
-		public System.Nullable<double> factor
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_factor", DbType="Decimal(7,0)")]
+		public System.Nullable<decimal> factor
 		{
 			get
 			{

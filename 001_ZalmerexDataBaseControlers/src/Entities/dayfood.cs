@@ -61,7 +61,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private double _Degree20;
 
-		private short _Radif;
+		private int _Radif;
 
 		public dayfood()
 		{
@@ -517,8 +517,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short Radif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int Radif
 		{
 			get
 			{

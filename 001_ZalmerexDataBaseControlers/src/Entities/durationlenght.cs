@@ -21,9 +21,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<double> _WeightTo;
 
-		private System.Nullable<short> _Duration;
+		private System.Nullable<int> _Duration;
 
-		private short _Radif;
+		private int _Radif;
 
 		public durationlenght()
 		{
@@ -119,8 +119,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Duration", DbType="SmallInt")]
-		public System.Nullable<short> Duration
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Duration", DbType="Int")]
+		public System.Nullable<int> Duration
 		{
 			get
 			{
@@ -137,8 +137,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short Radif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Radif", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int Radif
 		{
 			get
 			{

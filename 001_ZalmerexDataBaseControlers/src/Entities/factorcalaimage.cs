@@ -17,7 +17,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _radif;
 
-		private short _CalaImage_ID;
+		private int _CalaImage_ID;
 
 		public factorcalaimage()
 		{
@@ -77,8 +77,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CalaImage_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short CalaImage_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CalaImage_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int CalaImage_ID
 		{
 			get
 			{

@@ -45,7 +45,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _SharhHeader;
 
-		private int _DayCount;
+		private decimal _DayCount;
 
 		private decimal _TimeCount;
 
@@ -400,8 +400,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DayCount", DbType="Int NOT NULL")]
-		public int DayCount
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DayCount", DbType="Decimal(4,0) NOT NULL")]
+		public decimal DayCount
 		{
 			get
 			{
@@ -566,7 +566,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagBedBes", DbType="Decimal(18,0) NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagBedBes", DbType="Decimal(19,3) NOT NULL")]
 		public decimal MablagBedBes
 		{
 			get
@@ -584,7 +584,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagNaghd", DbType="Decimal(18,0) NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagNaghd", DbType="Decimal(19,3) NOT NULL")]
 		public decimal MablagNaghd
 		{
 			get
@@ -602,7 +602,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagPishPardakht", DbType="Decimal(18,0) NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagPishPardakht", DbType="Decimal(19,3) NOT NULL")]
 		public decimal MablagPishPardakht
 		{
 			get
@@ -656,7 +656,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExchangeRate", DbType="Decimal(18,0) NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExchangeRate", DbType="Decimal(19,3) NOT NULL")]
 		public decimal ExchangeRate
 		{
 			get

@@ -33,7 +33,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _factorRooz;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private byte _TypeFactor;
 
@@ -51,15 +51,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _SharhHeader;
 
-		private int _DayCount;
+		private decimal _DayCount;
 
 		private decimal _TimeCount;
 
 		private System.Nullable<long> _CostDomain_ID;
 
-		private System.Nullable<short> _Currency;
+		private System.Nullable<int> _Currency;
 
-		private short _Miz;
+		private int _Miz;
 
 		private System.Nullable<long> _CostWorkStation_ID;
 
@@ -69,17 +69,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<System.DateTime> _DataTimeEdit;
 
-		private int _MablagBedBes;
+		private decimal _MablagBedBes;
 
-		private int _MablagNaghd;
+		private decimal _MablagNaghd;
 
-		private int _MablagPishPardakht;
+		private decimal _MablagPishPardakht;
 
 		private double _WaznBarname;
 
-		private System.Nullable<short> _CurrencyUnitsID;
+		private System.Nullable<int> _CurrencyUnitsID;
 
-		private int _ExchangeRate;
+		private decimal _ExchangeRate;
 
 		private string _NumberKotaz;
 
@@ -289,8 +289,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{
@@ -451,8 +451,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DayCount", DbType="Int NOT NULL")]
-		public int DayCount
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DayCount", DbType="Decimal(4,0) NOT NULL")]
+		public decimal DayCount
 		{
 			get
 			{
@@ -505,8 +505,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Currency", DbType="SmallInt")]
-		public System.Nullable<short> Currency
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Currency", DbType="Int")]
+		public System.Nullable<int> Currency
 		{
 			get
 			{
@@ -523,8 +523,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Miz", DbType="SmallInt NOT NULL")]
-		public short Miz
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Miz", DbType="Int NOT NULL")]
+		public int Miz
 		{
 			get
 			{
@@ -613,8 +613,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagBedBes", DbType="Int NOT NULL")]
-		public int MablagBedBes
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagBedBes", DbType="Decimal(19,3) NOT NULL")]
+		public decimal MablagBedBes
 		{
 			get
 			{
@@ -631,8 +631,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagNaghd", DbType="Int NOT NULL")]
-		public int MablagNaghd
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagNaghd", DbType="Decimal(19,3) NOT NULL")]
+		public decimal MablagNaghd
 		{
 			get
 			{
@@ -649,8 +649,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagPishPardakht", DbType="Int NOT NULL")]
-		public int MablagPishPardakht
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MablagPishPardakht", DbType="Decimal(19,3) NOT NULL")]
+		public decimal MablagPishPardakht
 		{
 			get
 			{
@@ -685,8 +685,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurrencyUnitsID", DbType="SmallInt")]
-		public System.Nullable<short> CurrencyUnitsID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurrencyUnitsID", DbType="Int")]
+		public System.Nullable<int> CurrencyUnitsID
 		{
 			get
 			{
@@ -703,8 +703,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExchangeRate", DbType="Int NOT NULL")]
-		public int ExchangeRate
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExchangeRate", DbType="Decimal(19,3) NOT NULL")]
+		public decimal ExchangeRate
 		{
 			get
 			{

@@ -29,9 +29,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _code_kf;
 
-		private decimal _tedad;
+		private double _tedad;
 
-		private decimal _price;
+		private double _price;
 
 		private string _mem5;
 
@@ -77,13 +77,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _code_other;
 
-		private decimal _gotr;
+		private double _gotr;
 
-		private decimal _tull;
+		private double _tull;
 
-		private decimal _arzz;
+		private double _arzz;
 
-		private decimal _mass;
+		private double _mass;
 
 		private decimal _barname;
 
@@ -95,7 +95,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _madan;
 
-		private decimal _gatee;
+		private double _gatee;
 
 		private decimal _fi_ker;
 
@@ -149,17 +149,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _parent_radif;
 
-		private decimal _LastPriceKh;
+		private double _LastPriceKh;
 
-		private decimal _ZaribGotr;
+		private double _ZaribGotr;
 
-		private decimal _Cost;
+		private double _Cost;
 
 		private byte _TypeRadif;
 
 		private System.Guid _RecordID;
 
-		private short _GoodsUnit_IDChild;
+		private int _GoodsUnit_IDChild;
 
 		private decimal _CodeKerayeh;
 
@@ -173,15 +173,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _CurrencyUnitPrice;
 
-		private System.Nullable<short> _IDLevel1Kala;
+		private System.Nullable<int> _IDLevel1Kala;
 
-		private System.Nullable<short> _IDLevel2Kala;
+		private System.Nullable<int> _IDLevel2Kala;
 
-		private System.Nullable<short> _IDLevel3Kala;
+		private System.Nullable<int> _IDLevel3Kala;
 
-		private System.Nullable<short> _IDLevel4Kala;
+		private System.Nullable<int> _IDLevel4Kala;
 
-		private System.Nullable<short> _IDLevel5Kala;
+		private System.Nullable<int> _IDLevel5Kala;
 
 		public factorlog()
 		{
@@ -349,8 +349,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tedad", DbType="Decimal(8,0) NOT NULL")]
-		public decimal tedad
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tedad", DbType="Float NOT NULL")]
+		public double tedad
 		{
 			get
 			{
@@ -367,8 +367,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_price", DbType="Decimal(8,0) NOT NULL")]
-		public decimal price
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_price", DbType="Float NOT NULL")]
+		public double price
 		{
 			get
 			{
@@ -781,8 +781,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_gotr", DbType="Decimal(8,0) NOT NULL")]
-		public decimal gotr
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_gotr", DbType="Float NOT NULL")]
+		public double gotr
 		{
 			get
 			{
@@ -799,8 +799,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tull", DbType="Decimal(8,0) NOT NULL")]
-		public decimal tull
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tull", DbType="Float NOT NULL")]
+		public double tull
 		{
 			get
 			{
@@ -817,8 +817,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_arzz", DbType="Decimal(8,0) NOT NULL")]
-		public decimal arzz
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_arzz", DbType="Float NOT NULL")]
+		public double arzz
 		{
 			get
 			{
@@ -835,8 +835,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_mass", DbType="Decimal(8,0) NOT NULL")]
-		public decimal mass
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_mass", DbType="Float NOT NULL")]
+		public double mass
 		{
 			get
 			{
@@ -943,8 +943,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_gatee", DbType="Decimal(8,0) NOT NULL")]
-		public decimal gatee
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_gatee", DbType="Float NOT NULL")]
+		public double gatee
 		{
 			get
 			{
@@ -1159,7 +1159,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_synehKar", DbType="Decimal(2,0) NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_synehKar", DbType="Decimal(6,0) NOT NULL")]
 		public decimal synehKar
 		{
 			get
@@ -1429,8 +1429,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastPriceKh", DbType="Decimal(8,0) NOT NULL")]
-		public decimal LastPriceKh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastPriceKh", DbType="Float NOT NULL")]
+		public double LastPriceKh
 		{
 			get
 			{
@@ -1447,8 +1447,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ZaribGotr", DbType="Decimal(18,0) NOT NULL")]
-		public decimal ZaribGotr
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ZaribGotr", DbType="Float NOT NULL")]
+		public double ZaribGotr
 		{
 			get
 			{
@@ -1465,8 +1465,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost", DbType="Decimal(18,0) NOT NULL")]
-		public decimal Cost
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cost", DbType="Float NOT NULL")]
+		public double Cost
 		{
 			get
 			{
@@ -1519,8 +1519,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsUnit_IDChild", DbType="SmallInt NOT NULL")]
-		public short GoodsUnit_IDChild
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsUnit_IDChild", DbType="Int NOT NULL")]
+		public int GoodsUnit_IDChild
 		{
 			get
 			{
@@ -1645,8 +1645,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel1Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel1Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel1Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel1Kala
 		{
 			get
 			{
@@ -1663,8 +1663,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel2Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel2Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel2Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel2Kala
 		{
 			get
 			{
@@ -1681,8 +1681,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel3Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel3Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel3Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel3Kala
 		{
 			get
 			{
@@ -1699,8 +1699,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel4Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel4Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel4Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel4Kala
 		{
 			get
 			{
@@ -1717,8 +1717,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel5Kala", DbType="SmallInt")]
-		public System.Nullable<short> IDLevel5Kala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevel5Kala", DbType="Int")]
+		public System.Nullable<int> IDLevel5Kala
 		{
 			get
 			{

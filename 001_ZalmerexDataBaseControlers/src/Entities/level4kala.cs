@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _recIndex;
+		private long _recIndex;
 
 		private int _IDLevel4;
 
@@ -25,7 +25,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private double _WeightAverageLevel4Kala;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
 		private int _Event_Row;
 
@@ -45,8 +45,8 @@ namespace Zalmerex.DataBaseControlers
 			this._kalainputfloats = new EntitySet<kalainputfloat>(new Action<kalainputfloat>(this.attach_kalainputfloats), new Action<kalainputfloat>(this.detach_kalainputfloats));
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		public long recIndex
 		{
 			get
 			{
@@ -171,8 +171,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public long Event_ID
 		{
 			get
 			{

@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _recIndex;
+		private long _recIndex;
 
 		private long _IDLevelAfloat;
 
@@ -29,9 +29,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _nameConcat;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private System.Nullable<long> _parentID;
 
@@ -51,8 +51,8 @@ namespace Zalmerex.DataBaseControlers
 			this._visitors = new EntitySet<visitor>(new Action<visitor>(this.attach_visitors), new Action<visitor>(this.detach_visitors));
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		public long recIndex
 		{
 			get
 			{
@@ -213,8 +213,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL")]
+		public long Event_ID
 		{
 			get
 			{
@@ -231,8 +231,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{

@@ -17,7 +17,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Name;
 
-		private int _TypePeriod;
+		private byte _TypePeriod;
 
 		private string _FromDate;
 
@@ -87,8 +87,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypePeriod", DbType="Int NOT NULL")]
-		public int TypePeriod
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypePeriod", DbType="TinyInt NOT NULL")]
+		public byte TypePeriod
 		{
 			get
 			{

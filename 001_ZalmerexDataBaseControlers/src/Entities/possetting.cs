@@ -25,9 +25,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _PortNO;
 
-		private int _Type;
+		private byte _Type;
 
-		private int _TypeCommunication;
+		private byte _TypeCommunication;
 
 		private int _Timeout;
 
@@ -161,8 +161,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Type", DbType="Int NOT NULL")]
-		public int Type
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Type", DbType="TinyInt NOT NULL")]
+		public byte Type
 		{
 			get
 			{
@@ -179,8 +179,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeCommunication", DbType="Int NOT NULL")]
-		public int TypeCommunication
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeCommunication", DbType="TinyInt NOT NULL")]
+		public byte TypeCommunication
 		{
 			get
 			{

@@ -15,9 +15,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _PricePattern_ID;
 
-		private int _HesabType;
+		private byte _HesabType;
 
-		private int _SabtType;
+		private byte _SabtType;
 
 		private System.Nullable<decimal> _Code_Anbar;
 
@@ -63,8 +63,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HesabType", DbType="Int NOT NULL")]
-		public int HesabType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HesabType", DbType="TinyInt NOT NULL")]
+		public byte HesabType
 		{
 			get
 			{
@@ -81,8 +81,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SabtType", DbType="Int NOT NULL")]
-		public int SabtType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SabtType", DbType="TinyInt NOT NULL")]
+		public byte SabtType
 		{
 			get
 			{

@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _ID;
+		private long _ID;
 
 		private decimal _CodeHesab;
 
@@ -21,14 +21,14 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _telorance;
 
-		private int _TypeTelorance;
+		private byte _TypeTelorance;
 
 		public priceroozaneholgo()
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
-		public int ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public long ID
 		{
 			get
 			{
@@ -117,8 +117,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeTelorance", DbType="Int NOT NULL")]
-		public int TypeTelorance
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeTelorance", DbType="TinyInt NOT NULL")]
+		public byte TypeTelorance
 		{
 			get
 			{

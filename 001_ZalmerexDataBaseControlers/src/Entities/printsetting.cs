@@ -15,15 +15,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _TCode;
 
-		private int _PKeyCode;
+		private byte _PKeyCode;
 
 		private string _PrinName;
 
 		private string _PModel;
 
-		private int _PCount;
+		private byte _PCount;
 
-		private int _PrintState;
+		private byte _PrintState;
 
 		private EntitySet<printsettingdetail> _printsettingdetails;
 
@@ -68,8 +68,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PKeyCode", DbType="Int NOT NULL")]
-		public int PKeyCode
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PKeyCode", DbType="TinyInt NOT NULL")]
+		public byte PKeyCode
 		{
 			get
 			{
@@ -122,8 +122,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PCount", DbType="Int NOT NULL")]
-		public int PCount
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PCount", DbType="TinyInt NOT NULL")]
+		public byte PCount
 		{
 			get
 			{
@@ -140,8 +140,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PrintState", DbType="Int NOT NULL")]
-		public int PrintState
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PrintState", DbType="TinyInt NOT NULL")]
+		public byte PrintState
 		{
 			get
 			{

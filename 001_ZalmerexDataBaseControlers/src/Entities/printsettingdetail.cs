@@ -15,13 +15,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _IDPS;
 
-		private int _FType;
+		private byte _FType;
 
-		private int _Psize;
+		private byte _Psize;
 
-		private int _Add;
+		private byte _Add;
 
-		private int _FShape;
+		private byte _FShape;
 
 		private bool _Psan_no;
 
@@ -57,9 +57,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private bool _PUser;
 
-		private int _RoundPrice;
+		private byte _RoundPrice;
 
-		private int _tullPage;
+		private byte _tullPage;
 
 		private string _header;
 
@@ -75,9 +75,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Xml.Linq.XElement _orderItem;
 
-		private int _TypePrintInSabt;
+		private byte _TypePrintInSabt;
 
-		private int _TypePrintInTasvieh;
+		private byte _TypePrintInTasvieh;
 
 		private bool _PDate;
 
@@ -89,7 +89,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private bool _PMandehMojoudiKala;
 
-		private int _CloseAfterPrint;
+		private bool _CloseAfterPrint;
 
 		private bool _PRemoveVisitorMandeh;
 
@@ -143,8 +143,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FType", DbType="Int NOT NULL")]
-		public int FType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FType", DbType="TinyInt NOT NULL")]
+		public byte FType
 		{
 			get
 			{
@@ -161,8 +161,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Psize", DbType="Int NOT NULL")]
-		public int Psize
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Psize", DbType="TinyInt NOT NULL")]
+		public byte Psize
 		{
 			get
 			{
@@ -179,8 +179,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Add", DbType="Int NOT NULL")]
-		public int Add
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Add", DbType="TinyInt NOT NULL")]
+		public byte Add
 		{
 			get
 			{
@@ -197,8 +197,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FShape", DbType="Int NOT NULL")]
-		public int FShape
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FShape", DbType="TinyInt NOT NULL")]
+		public byte FShape
 		{
 			get
 			{
@@ -521,8 +521,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RoundPrice", DbType="Int NOT NULL")]
-		public int RoundPrice
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RoundPrice", DbType="TinyInt NOT NULL")]
+		public byte RoundPrice
 		{
 			get
 			{
@@ -539,8 +539,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tullPage", DbType="Int NOT NULL")]
-		public int tullPage
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tullPage", DbType="TinyInt NOT NULL")]
+		public byte tullPage
 		{
 			get
 			{
@@ -683,8 +683,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypePrintInSabt", DbType="Int NOT NULL")]
-		public int TypePrintInSabt
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypePrintInSabt", DbType="TinyInt NOT NULL")]
+		public byte TypePrintInSabt
 		{
 			get
 			{
@@ -701,8 +701,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypePrintInTasvieh", DbType="Int NOT NULL")]
-		public int TypePrintInTasvieh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypePrintInTasvieh", DbType="TinyInt NOT NULL")]
+		public byte TypePrintInTasvieh
 		{
 			get
 			{
@@ -809,8 +809,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CloseAfterPrint", DbType="Int NOT NULL")]
-		public int CloseAfterPrint
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CloseAfterPrint", DbType="Bit NOT NULL")]
+		public bool CloseAfterPrint
 		{
 			get
 			{

@@ -37,7 +37,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private bool _SenclResult;
 
-		private int _SentErrorCode;
+		private long _SentErrorCode;
 
 		private int _DeliveryMesRef;
 
@@ -307,8 +307,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SentErrorCode", DbType="Int NOT NULL")]
-		public int SentErrorCode
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SentErrorCode", DbType="BigInt NOT NULL")]
+		public long SentErrorCode
 		{
 			get
 			{

@@ -15,19 +15,19 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _NameReport;
 
-		private System.Nullable<int> _AsTarikhTaTarikh;
+		private System.Nullable<bool> _AsTarikhTaTarikh;
 
-		private System.Nullable<int> _AzSanadTaSanad;
+		private System.Nullable<bool> _AzSanadTaSanad;
 
-		private System.Nullable<int> _TarikhRooz;
+		private System.Nullable<bool> _TarikhRooz;
 
-		private System.Nullable<int> _SumColA;
+		private System.Nullable<bool> _SumColA;
 
-		private System.Nullable<int> _SumColB;
+		private System.Nullable<bool> _SumColB;
 
-		private System.Nullable<int> _SumColC;
+		private System.Nullable<bool> _SumColC;
 
-		private System.Nullable<int> _SumColD;
+		private System.Nullable<bool> _SumColD;
 
 		private string _NameColA;
 
@@ -45,7 +45,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _chapSetting;
 
-		private int _MarkazHazinh;
+		private bool _MarkazHazinh;
 
 		private string _FullRptName;
 
@@ -89,8 +89,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AsTarikhTaTarikh", DbType="Int")]
-		public System.Nullable<int> AsTarikhTaTarikh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AsTarikhTaTarikh", DbType="Bit")]
+		public System.Nullable<bool> AsTarikhTaTarikh
 		{
 			get
 			{
@@ -107,8 +107,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AzSanadTaSanad", DbType="Int")]
-		public System.Nullable<int> AzSanadTaSanad
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AzSanadTaSanad", DbType="Bit")]
+		public System.Nullable<bool> AzSanadTaSanad
 		{
 			get
 			{
@@ -125,8 +125,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TarikhRooz", DbType="Int")]
-		public System.Nullable<int> TarikhRooz
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TarikhRooz", DbType="Bit")]
+		public System.Nullable<bool> TarikhRooz
 		{
 			get
 			{
@@ -143,8 +143,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SumColA", DbType="Int")]
-		public System.Nullable<int> SumColA
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SumColA", DbType="Bit")]
+		public System.Nullable<bool> SumColA
 		{
 			get
 			{
@@ -161,8 +161,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SumColB", DbType="Int")]
-		public System.Nullable<int> SumColB
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SumColB", DbType="Bit")]
+		public System.Nullable<bool> SumColB
 		{
 			get
 			{
@@ -179,8 +179,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SumColC", DbType="Int")]
-		public System.Nullable<int> SumColC
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SumColC", DbType="Bit")]
+		public System.Nullable<bool> SumColC
 		{
 			get
 			{
@@ -197,8 +197,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SumColD", DbType="Int")]
-		public System.Nullable<int> SumColD
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SumColD", DbType="Bit")]
+		public System.Nullable<bool> SumColD
 		{
 			get
 			{
@@ -359,8 +359,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MarkazHazinh", DbType="Int NOT NULL")]
-		public int MarkazHazinh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MarkazHazinh", DbType="Bit NOT NULL")]
+		public bool MarkazHazinh
 		{
 			get
 			{

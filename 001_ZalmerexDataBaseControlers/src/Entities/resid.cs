@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _numberResid;
+		private long _numberResid;
 
 		private decimal _radifResid;
 
@@ -19,7 +19,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _date;
 
-		private long _Time;
+		private decimal _Time;
 
 		private decimal _NumberChek;
 
@@ -48,8 +48,8 @@ namespace Zalmerex.DataBaseControlers
 			this._hesab = default(EntityRef<hesab>);
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_numberResid", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int numberResid
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_numberResid", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long numberResid
 		{
 			get
 			{
@@ -120,8 +120,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Time", DbType="BigInt NOT NULL")]
-		public long Time
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Time", DbType="Decimal(4,0) NOT NULL")]
+		public decimal Time
 		{
 			get
 			{

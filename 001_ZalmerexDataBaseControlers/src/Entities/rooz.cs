@@ -25,7 +25,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Star_Sharh;
 
-		private long _checked;
+		private decimal _checked;
 
 		private decimal _Radif;
 
@@ -191,8 +191,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_checked", DbType="BigInt NOT NULL")]
-		public long @checked
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_checked", DbType="Decimal(1,0) NOT NULL")]
+		public decimal @checked
 		{
 			get
 			{

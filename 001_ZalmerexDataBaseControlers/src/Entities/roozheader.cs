@@ -19,7 +19,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _sharhSanad;
 
-		private int _vazz;
+		private decimal _vazz;
 
 		private long _BusyUser;
 
@@ -114,8 +114,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_vazz", DbType="Int NOT NULL")]
-		public int vazz
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_vazz", DbType="Decimal(1,0) NOT NULL")]
+		public decimal vazz
 		{
 			get
 			{

@@ -11,13 +11,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _recIndex;
+		private int _recIndex;
 
 		private long _IDLevelAfloat;
 
 		private System.Nullable<decimal> _San_no;
 
-		private long _Status;
+		private byte _Status;
 
 		private double _PerValue1;
 
@@ -27,14 +27,14 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Event_Row;
 
-		private long _TypeGroupLevel;
+		private byte _TypeGroupLevel;
 
 		public roozheadergrouplevel()
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.OnInsert, DbType="SmallInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
-		public short recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int recIndex
 		{
 			get
 			{
@@ -87,8 +87,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Status", DbType="BigInt NOT NULL")]
-		public long Status
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Status", DbType="TinyInt NOT NULL")]
+		public byte Status
 		{
 			get
 			{
@@ -177,8 +177,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeGroupLevel", DbType="BigInt NOT NULL")]
-		public long TypeGroupLevel
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeGroupLevel", DbType="TinyInt NOT NULL")]
+		public byte TypeGroupLevel
 		{
 			get
 			{

@@ -17,23 +17,23 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Deleted;
 
-		private short _recIndex;
+		private int _recIndex;
 
-		private int _IDLevelAfloat;
+		private long _IDLevelAfloat;
 
 		private System.Nullable<decimal> _San_no;
 
-		private long _Status;
+		private byte _Status;
 
-		private float _PerValue1;
+		private double _PerValue1;
 
-		private float _PerValue2;
+		private double _PerValue2;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
-		private long _TypeGroupLevel;
+		private byte _TypeGroupLevel;
 
 		public roozheadergrouplevellog()
 		{
@@ -93,8 +93,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int recIndex
 		{
 			get
 			{
@@ -111,8 +111,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="Int NOT NULL")]
-		public int IDLevelAfloat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDLevelAfloat", DbType="BigInt NOT NULL")]
+		public long IDLevelAfloat
 		{
 			get
 			{
@@ -147,8 +147,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Status", DbType="BigInt NOT NULL")]
-		public long Status
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Status", DbType="TinyInt NOT NULL")]
+		public byte Status
 		{
 			get
 			{
@@ -165,8 +165,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PerValue1", DbType="Real NOT NULL")]
-		public float PerValue1
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PerValue1", DbType="Float NOT NULL")]
+		public double PerValue1
 		{
 			get
 			{
@@ -183,8 +183,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PerValue2", DbType="Real NOT NULL")]
-		public float PerValue2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PerValue2", DbType="Float NOT NULL")]
+		public double PerValue2
 		{
 			get
 			{
@@ -201,8 +201,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long Event_ID
 		{
 			get
 			{
@@ -219,8 +219,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{
@@ -237,8 +237,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeGroupLevel", DbType="BigInt NOT NULL")]
-		public long TypeGroupLevel
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeGroupLevel", DbType="TinyInt NOT NULL")]
+		public byte TypeGroupLevel
 		{
 			get
 			{

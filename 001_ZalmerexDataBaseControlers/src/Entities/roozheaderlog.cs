@@ -17,7 +17,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Deleted;
 
-		private int _recIndex;
+		private long _recIndex;
 
 		private decimal _San_no;
 
@@ -25,21 +25,21 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _sharhSanad;
 
-		private long _vazz;
+		private decimal _vazz;
 
-		private int _BusyUser;
+		private long _BusyUser;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
-		private long _TypeSanad;
+		private byte _TypeSanad;
 
-		private System.Nullable<long> _IDSubstation;
+		private System.Nullable<byte> _IDSubstation;
 
 		private System.Guid _RecordID;
 
-		private System.Nullable<int> _CostDomain_ID;
+		private System.Nullable<long> _CostDomain_ID;
 
 		public roozheaderlog()
 		{
@@ -99,8 +99,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long recIndex
 		{
 			get
 			{
@@ -171,8 +171,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_vazz", DbType="BigInt NOT NULL")]
-		public long vazz
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_vazz", DbType="Decimal(1,0) NOT NULL")]
+		public decimal vazz
 		{
 			get
 			{
@@ -189,8 +189,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BusyUser", DbType="Int NOT NULL")]
-		public int BusyUser
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BusyUser", DbType="BigInt NOT NULL")]
+		public long BusyUser
 		{
 			get
 			{
@@ -207,8 +207,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long Event_ID
 		{
 			get
 			{
@@ -225,8 +225,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{
@@ -243,8 +243,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeSanad", DbType="BigInt NOT NULL")]
-		public long TypeSanad
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeSanad", DbType="TinyInt NOT NULL")]
+		public byte TypeSanad
 		{
 			get
 			{
@@ -261,8 +261,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDSubstation", DbType="BigInt")]
-		public System.Nullable<long> IDSubstation
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDSubstation", DbType="TinyInt")]
+		public System.Nullable<byte> IDSubstation
 		{
 			get
 			{
@@ -297,8 +297,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostDomain_ID", DbType="Int")]
-		public System.Nullable<int> CostDomain_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostDomain_ID", DbType="BigInt")]
+		public System.Nullable<long> CostDomain_ID
 		{
 			get
 			{

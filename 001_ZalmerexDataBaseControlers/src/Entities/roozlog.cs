@@ -17,7 +17,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Deleted;
 
-		private int _recIndex;
+		private long _recIndex;
 
 		private decimal _San_no;
 
@@ -31,23 +31,23 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Star_Sharh;
 
-		private long _checked;
+		private decimal _checked;
 
 		private decimal _Radif;
 
 		private decimal _typeCodeHesab;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
-		private long _FHChecked;
+		private byte _FHChecked;
 
-		private int _ID_Level1;
+		private long _ID_Level1;
 
-		private int _ID_Level2;
+		private long _ID_Level2;
 
-		private int _ID_Level3;
+		private long _ID_Level3;
 
 		private System.Guid _RecordID;
 
@@ -111,8 +111,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long recIndex
 		{
 			get
 			{
@@ -237,8 +237,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_checked", DbType="BigInt NOT NULL")]
-		public long @checked
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_checked", DbType="Decimal(1,0) NOT NULL")]
+		public decimal @checked
 		{
 			get
 			{
@@ -291,8 +291,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long Event_ID
 		{
 			get
 			{
@@ -309,8 +309,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{
@@ -327,8 +327,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FHChecked", DbType="BigInt NOT NULL")]
-		public long FHChecked
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FHChecked", DbType="TinyInt NOT NULL")]
+		public byte FHChecked
 		{
 			get
 			{
@@ -345,8 +345,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level1", DbType="Int NOT NULL")]
-		public int ID_Level1
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level1", DbType="BigInt NOT NULL")]
+		public long ID_Level1
 		{
 			get
 			{
@@ -363,8 +363,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level2", DbType="Int NOT NULL")]
-		public int ID_Level2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level2", DbType="BigInt NOT NULL")]
+		public long ID_Level2
 		{
 			get
 			{
@@ -381,8 +381,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level3", DbType="Int NOT NULL")]
-		public int ID_Level3
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_Level3", DbType="BigInt NOT NULL")]
+		public long ID_Level3
 		{
 			get
 			{

@@ -21,8 +21,6 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Data.Linq.Binary _row_version;
 
-		private System.Nullable<System.DateTime> _DTSendToWC;
-
 		private System.Guid _RecordID;
 
 		public settinglevelkala()
@@ -115,24 +113,6 @@ namespace Zalmerex.DataBaseControlers
 					this.SendPropertyChanging();
 					this._row_version = value;
 					this.SendPropertyChanged("row_version");
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DTSendToWC", DbType="DateTime", UpdateCheck=UpdateCheck.Never)]
-		public System.Nullable<System.DateTime> DTSendToWC
-		{
-			get
-			{
-				return this._DTSendToWC;
-			}
-			set
-			{
-				if ((this._DTSendToWC != value))
-				{
-					this.SendPropertyChanging();
-					this._DTSendToWC = value;
-					this.SendPropertyChanged("DTSendToWC");
 				}
 			}
 		}

@@ -25,7 +25,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _TypeBlock;
 
-		private short _oldPrivilege;
+		private int _oldPrivilege;
 
 		private System.Nullable<double> _Authenticity;
 
@@ -159,8 +159,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_oldPrivilege", DbType="SmallInt NOT NULL")]
-		public short oldPrivilege
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_oldPrivilege", DbType="Int NOT NULL")]
+		public int oldPrivilege
 		{
 			get
 			{

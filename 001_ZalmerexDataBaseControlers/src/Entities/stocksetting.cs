@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _ID;
+		private int _ID;
 
 		private decimal _CostShare;
 
@@ -25,14 +25,14 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _ProfitShare;
 
-		private float _coefficientAuthenticity;
+		private double _coefficientAuthenticity;
 
 		public stocksetting()
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int ID
 		{
 			get
 			{
@@ -157,8 +157,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_coefficientAuthenticity", DbType="Real NOT NULL")]
-		public float coefficientAuthenticity
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_coefficientAuthenticity", DbType="Float NOT NULL")]
+		public double coefficientAuthenticity
 		{
 			get
 			{

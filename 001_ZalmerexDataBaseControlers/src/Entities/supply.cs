@@ -63,7 +63,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_rang", DbType="NVarChar(MAX)", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_code_rang", DbType="Int", UpdateCheck=UpdateCheck.Never)]
 		public string code_rang
 		{
 			get

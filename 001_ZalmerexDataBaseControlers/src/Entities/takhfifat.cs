@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _ID;
+		private long _ID;
 
 		private decimal _CodeHesab;
 
@@ -21,11 +21,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _TakhType;
 
-		private decimal _TakhValue;
+		private double _TakhValue;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		private byte _Max;
 
@@ -43,9 +43,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _TakhTypeKala;
 
-		private decimal _FromValue;
+		private double _FromValue;
 
-		private decimal _ToValue;
+		private double _ToValue;
 
 		private System.Nullable<long> _IDLevelPath;
 
@@ -57,8 +57,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
-		public int ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public long ID
 		{
 			get
 			{
@@ -147,8 +147,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TakhValue", DbType="Decimal(18,0) NOT NULL")]
-		public decimal TakhValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TakhValue", DbType="Float NOT NULL")]
+		public double TakhValue
 		{
 			get
 			{
@@ -165,8 +165,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL")]
+		public long Event_ID
 		{
 			get
 			{
@@ -183,8 +183,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{
@@ -345,8 +345,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromValue", DbType="Decimal(8,0) NOT NULL")]
-		public decimal FromValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromValue", DbType="Float NOT NULL")]
+		public double FromValue
 		{
 			get
 			{
@@ -363,8 +363,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ToValue", DbType="Decimal(8,0) NOT NULL")]
-		public decimal ToValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ToValue", DbType="Float NOT NULL")]
+		public double ToValue
 		{
 			get
 			{

@@ -45,13 +45,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _roozActive;
 
-		private short _TopMargin;
+		private decimal _TopMargin;
 
-		private short _BottomMargin;
+		private decimal _BottomMargin;
 
-		private short _LeftMargin;
+		private decimal _LeftMargin;
 
-		private short _RightMargin;
+		private decimal _RightMargin;
 
 		public tblchktemplate()
 		{
@@ -363,8 +363,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TopMargin", DbType="SmallInt NOT NULL")]
-		public short TopMargin
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TopMargin", DbType="Decimal(4,0) NOT NULL")]
+		public decimal TopMargin
 		{
 			get
 			{
@@ -381,8 +381,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BottomMargin", DbType="SmallInt NOT NULL")]
-		public short BottomMargin
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BottomMargin", DbType="Decimal(4,0) NOT NULL")]
+		public decimal BottomMargin
 		{
 			get
 			{
@@ -399,8 +399,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LeftMargin", DbType="SmallInt NOT NULL")]
-		public short LeftMargin
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LeftMargin", DbType="Decimal(4,0) NOT NULL")]
+		public decimal LeftMargin
 		{
 			get
 			{
@@ -417,8 +417,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RightMargin", DbType="SmallInt NOT NULL")]
-		public short RightMargin
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RightMargin", DbType="Decimal(4,0) NOT NULL")]
+		public decimal RightMargin
 		{
 			get
 			{

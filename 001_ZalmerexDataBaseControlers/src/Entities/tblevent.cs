@@ -23,7 +23,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _User_ID;
 
-		private short _EventStatus;
+		private byte _EventStatus;
 
 		private string _Login_Name;
 
@@ -141,8 +141,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EventStatus", DbType="SmallInt NOT NULL")]
-		public short EventStatus
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EventStatus", DbType="TinyInt NOT NULL")]
+		public byte EventStatus
 		{
 			get
 			{

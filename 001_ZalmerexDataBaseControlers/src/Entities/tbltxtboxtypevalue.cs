@@ -19,9 +19,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Value;
 
-		private short _TypeValue;
+		private byte _TypeValue;
 
-		private short _DefineType;
+		private byte _DefineType;
 
 		public tbltxtboxtypevalue()
 		{
@@ -99,8 +99,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeValue", DbType="SmallInt NOT NULL")]
-		public short TypeValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeValue", DbType="TinyInt NOT NULL")]
+		public byte TypeValue
 		{
 			get
 			{
@@ -117,8 +117,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DefineType", DbType="SmallInt NOT NULL")]
-		public short DefineType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DefineType", DbType="TinyInt NOT NULL")]
+		public byte DefineType
 		{
 			get
 			{

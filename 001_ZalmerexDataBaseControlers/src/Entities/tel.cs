@@ -44,7 +44,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<long> _Township_ID;
 
-		private short _TypeTel;
+		private byte _TypeTel;
 
 		private System.Nullable<int> _GuildId;
 
@@ -330,8 +330,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeTel", DbType="SmallInt NOT NULL", UpdateCheck=UpdateCheck.Never)]
-		public short TypeTel
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeTel", DbType="TinyInt NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public byte TypeTel
 		{
 			get
 			{

@@ -45,7 +45,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<long> _Township_ID;
 
-		private short _TypeTel;
+		private byte _TypeTel;
 
 		private System.Nullable<int> _GuildId;
 
@@ -53,7 +53,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<long> _ID_WC;
 
-		private System.Data.Linq.Binary _row_version;
+		private System.Nullable<long> _row_version;
 
 		private long _Event_ID;
 
@@ -369,8 +369,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeTel", DbType="SmallInt NOT NULL", UpdateCheck=UpdateCheck.Never)]
-		public short TypeTel
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeTel", DbType="TinyInt NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public byte TypeTel
 		{
 			get
 			{
@@ -441,8 +441,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_row_version", AutoSync=AutoSync.Always, DbType="rowversion", IsDbGenerated=true, IsVersion=true, UpdateCheck=UpdateCheck.Never)]
-		public System.Data.Linq.Binary row_version
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_row_version", DbType="BigInt", UpdateCheck=UpdateCheck.Never)]
+		public System.Nullable<long> row_version
 		{
 			get
 			{

@@ -17,13 +17,13 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _Deleted;
 
-		private int _recIndex;
+		private long _recIndex;
 
-		private int _tel_Id;
+		private long _tel_Id;
 
 		private byte _Type;
 
-		private short _ID;
+		private int _ID;
 
 		private string _CodeCity;
 
@@ -31,9 +31,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Guid _RecordID;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		public telphonelog()
 		{
@@ -93,8 +93,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int recIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_recIndex", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long recIndex
 		{
 			get
 			{
@@ -111,8 +111,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tel_Id", DbType="Int NOT NULL")]
-		public int tel_Id
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_tel_Id", DbType="BigInt NOT NULL")]
+		public long tel_Id
 		{
 			get
 			{
@@ -147,8 +147,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="SmallInt NOT NULL")]
-		public short ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="Int NOT NULL")]
+		public int ID
 		{
 			get
 			{
@@ -219,8 +219,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long Event_ID
 		{
 			get
 			{
@@ -237,8 +237,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{

@@ -17,15 +17,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _Code;
 
-		private short _Code_ser;
+		private decimal _Code_ser;
 
-		private short _Cc_anb;
+		private decimal _Cc_anb;
 
 		private string _Nn_anb;
 
-		private short _Vo_kh;
+		private decimal _Vo_kh;
 
-		private short _Bargg;
+		private decimal _Bargg;
 
 		private decimal _C_bbb;
 
@@ -35,9 +35,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _C_san;
 
-		private short _Pricc;
+		private decimal _Pricc;
 
-		private short _Ttoll;
+		private decimal _Ttoll;
 
 		private string _Ssett;
 
@@ -47,7 +47,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _Txtt;
 
-		private short _amat;
+		private decimal _amat;
 
 		private string _Fifi1;
 
@@ -61,19 +61,19 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _F4;
 
-		private System.Nullable<short> _BackColor;
+		private System.Nullable<decimal> _BackColor;
 
 		private decimal _C_maliat;
 
 		private decimal _C_avarez;
 
-		private short _Tasir;
+		private decimal _Tasir;
 
 		private decimal _C_takh;
 
-		private System.Nullable<short> _SanadHazinehTolid;
+		private System.Nullable<decimal> _SanadHazinehTolid;
 
-		private short _anbar2;
+		private decimal _anbar2;
 
 		private decimal _C_mojKala;
 
@@ -87,7 +87,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _SelModeLevel3;
 
-		private System.Nullable<short> _SanadMasraf;
+		private System.Nullable<decimal> _SanadMasraf;
 
 		private byte _RadifiLevel;
 
@@ -97,7 +97,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _MizCount;
 
-		private short _AnbarMasraf;
+		private decimal _AnbarMasraf;
 
 		private byte _AutoTolid;
 
@@ -465,8 +465,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code_ser", DbType="SmallInt NOT NULL")]
-		public short Code_ser
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code_ser", DbType="Decimal(4,0) NOT NULL")]
+		public decimal Code_ser
 		{
 			get
 			{
@@ -483,8 +483,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cc_anb", DbType="SmallInt NOT NULL")]
-		public short Cc_anb
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cc_anb", DbType="Decimal(3,0) NOT NULL")]
+		public decimal Cc_anb
 		{
 			get
 			{
@@ -501,7 +501,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nn_anb", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nn_anb", DbType="NVarChar(35) NOT NULL", CanBeNull=false)]
 		public string Nn_anb
 		{
 			get
@@ -519,8 +519,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Vo_kh", DbType="SmallInt NOT NULL")]
-		public short Vo_kh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Vo_kh", DbType="Decimal(1,0) NOT NULL")]
+		public decimal Vo_kh
 		{
 			get
 			{
@@ -537,8 +537,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Bargg", DbType="SmallInt NOT NULL")]
-		public short Bargg
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Bargg", DbType="Decimal(1,0) NOT NULL")]
+		public decimal Bargg
 		{
 			get
 			{
@@ -627,8 +627,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Pricc", DbType="SmallInt NOT NULL")]
-		public short Pricc
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Pricc", DbType="Decimal(2,0) NOT NULL")]
+		public decimal Pricc
 		{
 			get
 			{
@@ -645,8 +645,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Ttoll", DbType="SmallInt NOT NULL")]
-		public short Ttoll
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Ttoll", DbType="Decimal(2,0) NOT NULL")]
+		public decimal Ttoll
 		{
 			get
 			{
@@ -663,7 +663,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Ssett", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Ssett", DbType="NVarChar(80) NOT NULL", CanBeNull=false)]
 		public string Ssett
 		{
 			get
@@ -681,7 +681,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_N_factor", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_N_factor", DbType="NVarChar(10) NOT NULL", CanBeNull=false)]
 		public string N_factor
 		{
 			get
@@ -699,7 +699,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Opn", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Opn", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
 		public string Opn
 		{
 			get
@@ -717,7 +717,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Txtt", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Txtt", DbType="NVarChar(60) NOT NULL", CanBeNull=false)]
 		public string Txtt
 		{
 			get
@@ -735,8 +735,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_amat", DbType="SmallInt NOT NULL")]
-		public short amat
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_amat", DbType="Decimal(1,0) NOT NULL")]
+		public decimal amat
 		{
 			get
 			{
@@ -807,7 +807,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_F2", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_F2", DbType="NVarChar(25) NOT NULL", CanBeNull=false)]
 		public string F2
 		{
 			get
@@ -825,7 +825,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_F3", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_F3", DbType="NVarChar(25) NOT NULL", CanBeNull=false)]
 		public string F3
 		{
 			get
@@ -843,7 +843,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_F4", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_F4", DbType="NVarChar(25) NOT NULL", CanBeNull=false)]
 		public string F4
 		{
 			get
@@ -861,8 +861,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BackColor", DbType="SmallInt")]
-		public System.Nullable<short> BackColor
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BackColor", DbType="Decimal(8,0)")]
+		public System.Nullable<decimal> BackColor
 		{
 			get
 			{
@@ -915,8 +915,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tasir", DbType="SmallInt NOT NULL")]
-		public short Tasir
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tasir", DbType="Decimal(1,0) NOT NULL")]
+		public decimal Tasir
 		{
 			get
 			{
@@ -951,8 +951,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SanadHazinehTolid", DbType="SmallInt")]
-		public System.Nullable<short> SanadHazinehTolid
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SanadHazinehTolid", DbType="Decimal(1,0)")]
+		public System.Nullable<decimal> SanadHazinehTolid
 		{
 			get
 			{
@@ -969,8 +969,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_anbar2", DbType="SmallInt NOT NULL")]
-		public short anbar2
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_anbar2", DbType="Decimal(3,0) NOT NULL")]
+		public decimal anbar2
 		{
 			get
 			{
@@ -1095,8 +1095,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SanadMasraf", DbType="SmallInt")]
-		public System.Nullable<short> SanadMasraf
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SanadMasraf", DbType="Decimal(1,0)")]
+		public System.Nullable<decimal> SanadMasraf
 		{
 			get
 			{
@@ -1185,8 +1185,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AnbarMasraf", DbType="SmallInt NOT NULL")]
-		public short AnbarMasraf
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AnbarMasraf", DbType="Decimal(3,0) NOT NULL")]
+		public decimal AnbarMasraf
 		{
 			get
 			{
@@ -1851,7 +1851,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameTedad", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameTedad", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
 		public string NameTedad
 		{
 			get
@@ -2121,7 +2121,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameBaste", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameBaste", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
 		public string NameBaste
 		{
 			get
@@ -2193,7 +2193,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameShomareDovom", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameShomareDovom", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
 		public string NameShomareDovom
 		{
 			get
@@ -2337,7 +2337,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameGatee", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameGatee", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
 		public string NameGatee
 		{
 			get
@@ -2355,7 +2355,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameTedadInOut", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameTedadInOut", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
 		public string NameTedadInOut
 		{
 			get
@@ -2535,7 +2535,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DifTime", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DifTime", DbType="NVarChar(8) NOT NULL", CanBeNull=false)]
 		public string DifTime
 		{
 			get
@@ -2607,7 +2607,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameGotr", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameGotr", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
 		public string NameGotr
 		{
 			get
@@ -2625,7 +2625,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameTul", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameTul", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
 		public string NameTul
 		{
 			get
@@ -2643,7 +2643,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameArz", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameArz", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
 		public string NameArz
 		{
 			get
@@ -2679,7 +2679,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameSharhRadifi", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameSharhRadifi", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
 		public string NameSharhRadifi
 		{
 			get

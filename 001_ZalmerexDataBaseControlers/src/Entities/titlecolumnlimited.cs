@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _Title_Code;
 
-		private short _columnID;
+		private int _columnID;
 
 		private byte _limit;
 
@@ -59,8 +59,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_columnID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short columnID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_columnID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int columnID
 		{
 			get
 			{

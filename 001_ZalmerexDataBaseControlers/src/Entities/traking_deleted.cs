@@ -11,17 +11,17 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _TrakingID;
+		private int _TrakingID;
 
 		private System.Guid _RecordID;
 
 		private System.DateTime _DateTraking;
 
-		private int _TrakingNumber;
+		private long _TrakingNumber;
 
 		private string _TableName;
 
-		private System.Nullable<short> _PK_WC;
+		private System.Nullable<int> _PK_WC;
 
 		private System.Data.Linq.Binary _row_version;
 
@@ -29,8 +29,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrakingID", AutoSync=AutoSync.OnInsert, DbType="SmallInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
-		public short TrakingID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrakingID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		public int TrakingID
 		{
 			get
 			{
@@ -65,7 +65,7 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DateTraking", DbType="DateTime NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DateTraking", DbType="SmallDateTime NOT NULL", UpdateCheck=UpdateCheck.Never)]
 		public System.DateTime DateTraking
 		{
 			get
@@ -83,8 +83,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrakingNumber", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
-		public int TrakingNumber
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrakingNumber", DbType="BigInt NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public long TrakingNumber
 		{
 			get
 			{
@@ -119,8 +119,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PK_WC", DbType="SmallInt", UpdateCheck=UpdateCheck.Never)]
-		public System.Nullable<short> PK_WC
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PK_WC", DbType="Int", UpdateCheck=UpdateCheck.Never)]
+		public System.Nullable<int> PK_WC
 		{
 			get
 			{

@@ -15,9 +15,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _onvan;
 
-		private int _Event_ID;
+		private long _Event_ID;
 
-		private short _Event_Row;
+		private int _Event_Row;
 
 		public typeafloat()
 		{
@@ -59,8 +59,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="Int NOT NULL")]
-		public int Event_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_ID", DbType="BigInt NOT NULL")]
+		public long Event_ID
 		{
 			get
 			{
@@ -77,8 +77,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="SmallInt NOT NULL")]
-		public short Event_Row
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Event_Row", DbType="Int NOT NULL")]
+		public int Event_Row
 		{
 			get
 			{

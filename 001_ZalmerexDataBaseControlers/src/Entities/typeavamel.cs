@@ -11,7 +11,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private short _Avamel_ID;
+		private int _Avamel_ID;
 
 		private decimal _type_code;
 
@@ -19,8 +19,8 @@ namespace Zalmerex.DataBaseControlers
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Avamel_ID", DbType="SmallInt NOT NULL", IsPrimaryKey=true)]
-		public short Avamel_ID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Avamel_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int Avamel_ID
 		{
 			get
 			{

@@ -27,7 +27,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private string _sharhVam;
 
-		private short _BusyUser;
+		private int _BusyUser;
 
 		private bool _isOldDebt;
 
@@ -181,8 +181,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BusyUser", DbType="SmallInt NOT NULL")]
-		public short BusyUser
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BusyUser", DbType="Int NOT NULL")]
+		public int BusyUser
 		{
 			get
 			{

@@ -51,7 +51,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private byte _Ticket;
 
-		private decimal _TicketTaskDescription;
+		private int _TicketTaskDescription;
 
 		public workflow()
 		{
@@ -417,8 +417,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TicketTaskDescription", DbType="Decimal(15,0) NOT NULL")]
-		public decimal TicketTaskDescription
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TicketTaskDescription", DbType="Int NOT NULL")]
+		public int TicketTaskDescription
 		{
 			get
 			{
