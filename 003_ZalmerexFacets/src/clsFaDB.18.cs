@@ -92,31 +92,31 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___NameSubMenuBaygani, EnSqlType.nvarchar, 50, false, false, new FKey(), "('" + NameSubMenuBaygani + "')");
 
 
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___From_Ruz_PAE, EnSqlType.numeric, 4, false, false, new FKey(), DBNull.Value.ToString(), true);
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___From_Ruz_DGC, EnSqlType.numeric, 4, false, false, new FKey(), DBNull.Value.ToString(), true);
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___From_Ruz_PAE, EnSqlType.@int, 4, false, false, new FKey(), DBNull.Value.ToString(), true);
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___From_Ruz_DGC, EnSqlType.@int, 4, false, false, new FKey(), DBNull.Value.ToString(), true);
 
 
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___Ruz_PAE, EnSqlType.numeric, 4, false, false, new FKey(), "((-1))");
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___Ruz_DGC, EnSqlType.numeric, 4, false, false, new FKey(), "((-1))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___Ruz_PAE, EnSqlType.@int, 4, false, false, new FKey(), "((-1))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___Ruz_DGC, EnSqlType.@int, 4, false, false, new FKey(), "((-1))");
 
 
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___ShenaseMelli, EnSqlType.nvarchar, 12, false, false, new FKey(), "('')");
 
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___Ruz_VamPar, EnSqlType.numeric, 4, false, false, new FKey(), "((-1))");
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___Ruz_VamDar, EnSqlType.numeric, 4, false, false, new FKey(), "((-1))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___Ruz_VamPar, EnSqlType.@int, 4, false, false, new FKey(), "((-1))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___Ruz_VamDar, EnSqlType.@int, 4, false, false, new FKey(), "((-1))");
 
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___dateModatWithChek, EnSqlType.bit, 1, false, false, new FKey(), "((0))");//تاریخ مدت دار با چک  
 
 
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___SMTPServer, EnSqlType.nvarchar, 50, false, false, new FKey(), "('')");
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___SMTPPort, EnSqlType.numeric, 4, false, false, new FKey(), "((0))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___SMTPPort, EnSqlType.@int, 4, false, false, new FKey(), "((0))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___SMTPUserName, EnSqlType.nvarchar, 50, false, false, new FKey(), "('')");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___SMTPPassword, EnSqlType.nvarchar, 50, false, false, new FKey(), "('')");
 
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___ShowSefaresh, EnSqlType.bit, 1, false, false, new FKey(), "((0))");
 
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___Ruz_AgsatPar, EnSqlType.numeric, 4, false, false, new FKey(), "((-1))");
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___Ruz_AgsatDar, EnSqlType.numeric, 4, false, false, new FKey(), "((-1))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___Ruz_AgsatPar, EnSqlType.@int, 4, false, false, new FKey(), "((-1))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___Ruz_AgsatDar, EnSqlType.@int, 4, false, false, new FKey(), "((-1))");
 
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___SenWithWebSmsServer, EnSqlType.bit, 0, false, false, new FKey(), "((0))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___asusername, EnSqlType.nvarchar, -1, false, false, new FKey(), DBNull.Value.ToString(), true);
@@ -150,12 +150,12 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___EShowhideHesabInPhonBook, EnSqlType.@int, 0, false, false, new FKey(), "((" + ((int)EnShowhideHesabInPhonBook.ShowAll).ToString() + "))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___ShowItemWithFani, EnSqlType.bit, 0, false, false, new FKey(), "((1))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___EShopSyncGroupKala, EnSqlType.@int, 0, false, false, new FKey(), "((" + ((int)EnEShopSyncGroupKala.Deactive).ToString() + "))");
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___BarcodeType, EnSqlType.numeric, 0, false, false, new FKey(), "((0))"); //ذخیره یا استفاده از بارکد 4 شماره یا 5 شماره
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___BarcodeType, EnSqlType.@int, 0, false, false, new FKey(), "((0))"); //ذخیره یا استفاده از بارکد 4 شماره یا 5 شماره
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___BarcodeLen, EnSqlType.@int, 0, false, false, new FKey(), "((0))");//طول بارکد
 
             // The column is SmallInt, but the default is the member's int value. That value has to
             // stay within SmallInt's range of -32768 to 32767.
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___BIDateFromSarver, EnSqlType.numeric, 0, false, false, new FKey(), "((" + ((int)EnBIDateFromSarver.None).ToString() + "))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___BIDateFromSarver, EnSqlType.@int, 0, false, false, new FKey(), "((" + ((int)EnBIDateFromSarver.None).ToString() + "))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___TimeSeeAlarmNoticeBoard, EnSqlType.numeric, 4, false, false, new FKey(), "((15))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___Ruz_Q_Alarm_FACTOR, EnSqlType.numeric, 4, false, false, new FKey(), "((-1))");
 
@@ -171,15 +171,15 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___ClienteleClubAlarmBirthDate, EnSqlType.@int, 0, false, false, new FKey(), DBNull.Value.ToString(), true);
             // This SmallInt default comes from an enum member, so its integer value must fit
             // SmallInt.
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___ClienteleClubFormType, EnSqlType.numeric, 0, false, false, new FKey(), "((" + ((int)EnClienteleClubFormType.withMobileNumber).ToString() + "))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___ClienteleClubFormType, EnSqlType.@int, 0, false, false, new FKey(), "((" + ((int)EnClienteleClubFormType.withMobileNumber).ToString() + "))");
             // This is the only column here with a populated foreign-key descriptor. The referenced
             // table name is taken from typeof(clienteleclubgroup).Name, and the column name from
             // an expression over its ID property instead of a string literal, so renaming the
             // class or the property carries over here at compile time.
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___ClienteleClubGroupID, EnSqlType.numeric, 0, false, false, new FKey(true, typeof(clienteleclubgroup).Name, clsStaticFunction.GetPropertName<int>(() => new clienteleclubgroup().ID), 1, 2, " 1=1 ", ""), DBNull.Value.ToString(), true, " ");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___ClienteleClubGroupID, EnSqlType.@int, 0, false, false, new FKey(true, typeof(clienteleclubgroup).Name, clsStaticFunction.GetPropertName<int>(() => new clienteleclubgroup().ID), 1, 2, " 1=1 ", ""), DBNull.Value.ToString(), true, " ");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___RepeatFanni, EnSqlType.bit, 0, false, false, new FKey(), "((0))");
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___SetPriceInListKala, EnSqlType.numeric, 0, false, false, new FKey(), "((0))", true, " ");
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___TimeSeedNewOrdersAlarm, EnSqlType.numeric, 0, false, false, new FKey(), "((0))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___SetPriceInListKala, EnSqlType.@int, 0, false, false, new FKey(), "((0))", true, " ");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___TimeSeedNewOrdersAlarm, EnSqlType.@int, 0, false, false, new FKey(), "((0))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___ClienteleClubIsOptionMobile, EnSqlType.bit, 0, false, false, new FKey(), "((0))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___RememberMyPass, EnSqlType.bit, 0, false, false, new FKey(), "((0))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___ShowMojodiKalaInAnbar, EnSqlType.bit, 0, false, false, new FKey(), "((0))");
@@ -194,11 +194,11 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___SefareshWithTol, EnSqlType.bit, 0, false, false, new FKey(), "((0))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___SefareshWithGhotr, EnSqlType.bit, 0, false, false, new FKey(), "((0))");
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___SefareshWithBaste, EnSqlType.bit, 0, false, false, new FKey(), "((0))");
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___Mandeh3faresh, EnSqlType.numeric, 1, false, false, new FKey(), "((0))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___Mandeh3faresh, EnSqlType.@int, 1, false, false, new FKey(), "((0))");
             // The default follows the numeric value of TypeCalculateCost.NewCostOrDiffrent, so
             // changing that enum changes it.
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___TypeCalculateCost, EnSqlType.@int, 0, false, false, new FKey(), "((" + ((int)TypeCalculateCost.NewCostOrDiffrent).ToString() + "))");
-            AddColumnToDT(dtCnf, EnStructDescription.Cnf___UsageOfTheAbove, EnSqlType.numeric, 0, false, false, new FKey(), "((0))");
+            AddColumnToDT(dtCnf, EnStructDescription.Cnf___UsageOfTheAbove, EnSqlType.@int, 0, false, false, new FKey(), "((0))");
             // The seven price-name columns share a width of 15 characters and an empty-string
             // default. Longer labels do not fit.
             AddColumnToDT(dtCnf, "___Nameprice_for", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
@@ -230,24 +230,24 @@ namespace Zalmerex.Facets
 
             // These three names start with three underscores and are passed as literal strings, so
             // they must match the stored column names exactly.
-            AddColumnToDT(dtCnf, "___ECalendarType", EnSqlType.numeric, 0, false, false, new FKey(), "((0))", true);
+            AddColumnToDT(dtCnf, "___ECalendarType", EnSqlType.@int, 0, false, false, new FKey(), "((0))", true);
             // These two dates are 10 characters wide, the same as startDateDoreh and endDateDoreh,
             // so a value copied from one pair to the other fits.
             AddColumnToDT(dtCnf, "___startDateDoreh_UnEditable", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')");
             AddColumnToDT(dtCnf, "___endDateDoreh_UnEditable", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')");
 
-            AddColumnToDT(dtCnf, "GozareshDafaterMali_TypeMerge", EnSqlType.numeric, 0, false, false, new FKey(), "((0))");
-            AddColumnToDT(dtCnf, "GozareshDafaterMali_TypeHesab", EnSqlType.numeric, 0, false, false, new FKey(), "((2))");
+            AddColumnToDT(dtCnf, "GozareshDafaterMali_TypeMerge", EnSqlType.@int, 0, false, false, new FKey(), "((0))");
+            AddColumnToDT(dtCnf, "GozareshDafaterMali_TypeHesab", EnSqlType.@int, 0, false, false, new FKey(), "((2))");
             // The Bit defaults here are written as the strings '0' and '1'. SQL Server converts
             // those strings to bit 0 and 1, so they behave like the numeric ((0)) and ((1)) used
             // elsewhere.
             AddColumnToDT(dtCnf, "GozareshDafaterMali_WithSanadEf", EnSqlType.bit, 0, false, false, new FKey(), "('0')");
             AddColumnToDT(dtCnf, "GozareshDafaterMali_WithSanadEkh", EnSqlType.bit, 0, false, false, new FKey(), "('1')");
-            AddColumnToDT(dtCnf, "GozareshDafaterMali_CSVSeperator", EnSqlType.numeric, 0, false, false, new FKey(), "((3))");
+            AddColumnToDT(dtCnf, "GozareshDafaterMali_CSVSeperator", EnSqlType.@int, 0, false, false, new FKey(), "((3))");
             // Here, too, the SmallInt defaults are quoted strings that SQL Server converts to the
             // numbers 0 and 1.
-            AddColumnToDT(dtCnf, "GozareshDafaterMali_Encoding", EnSqlType.numeric, 0, false, false, new FKey(), "('0')");
-            AddColumnToDT(dtCnf, "GozareshDafaterMali_StartRadif", EnSqlType.numeric, 0, false, false, new FKey(), "('1')");
+            AddColumnToDT(dtCnf, "GozareshDafaterMali_Encoding", EnSqlType.@int, 0, false, false, new FKey(), "('0')");
+            AddColumnToDT(dtCnf, "GozareshDafaterMali_StartRadif", EnSqlType.@int, 0, false, false, new FKey(), "('1')");
         }
     }
 }

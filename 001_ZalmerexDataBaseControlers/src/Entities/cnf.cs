@@ -91,25 +91,25 @@ namespace Zalmerex.DataBaseControlers
 
 		private string ____NameSubMenuBaygani;
 
-		private System.Nullable<decimal> ____From_Ruz_PAE;
+		private System.Nullable<int> ____From_Ruz_PAE;
 
-		private System.Nullable<decimal> ____From_Ruz_DGC;
+		private System.Nullable<int> ____From_Ruz_DGC;
 
-		private decimal ____Ruz_PAE;
+		private int ____Ruz_PAE;
 
-		private decimal ____Ruz_DGC;
+		private int ____Ruz_DGC;
 
 		private string ____ShenaseMelli;
 
-		private decimal ____Ruz_VamPar;
+		private int ____Ruz_VamPar;
 
-		private decimal ____Ruz_VamDar;
+		private int ____Ruz_VamDar;
 
 		private bool ____dateModatWithChek;
 
 		private string _SMTPServer;
 
-		private decimal _SMTPPort;
+		private int _SMTPPort;
 
 		private string _SMTPUserName;
 
@@ -117,9 +117,9 @@ namespace Zalmerex.DataBaseControlers
 
 		private bool _ShowSefaresh;
 
-		private decimal ____Ruz_AgsatPar;
+		private int ____Ruz_AgsatPar;
 
-		private decimal ____Ruz_AgsatDar;
+		private int ____Ruz_AgsatDar;
 
 		private bool ____SenWithWebSmsServer;
 
@@ -166,11 +166,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private int _EShopSyncGroupKala;
 
-		private decimal _BarcodeType;
+		private int _BarcodeType;
 
 		private int _BarcodeLen;
 
-		private decimal _BIDateFromSarver;
+		private int _BIDateFromSarver;
 
 		private decimal _TimeSeeAlarmNoticeBoard;
 
@@ -186,15 +186,15 @@ namespace Zalmerex.DataBaseControlers
 
 		private System.Nullable<int> _ClienteleClubAlarmBirthDate;
 
-		private decimal _ClienteleClubFormType;
+		private int _ClienteleClubFormType;
 
-		private System.Nullable<decimal> _ClienteleClubGroupID;
+		private System.Nullable<int> _ClienteleClubGroupID;
 
 		private bool ____RepeatFanni;
 
-		private System.Nullable<decimal> _SetPriceInListKala;
+		private System.Nullable<int> _SetPriceInListKala;
 
-		private decimal _TimeSeedNewOrdersAlarm;
+		private int _TimeSeedNewOrdersAlarm;
 
 		private bool _ClienteleClubIsOptionMobile;
 
@@ -224,11 +224,11 @@ namespace Zalmerex.DataBaseControlers
 
 		private bool _SefareshWithBaste;
 
-		private decimal _Mandeh3faresh;
+		private int _Mandeh3faresh;
 
 		private int _TypeCalculateCost;
 
-		private decimal ____UsageOfTheAbove;
+		private int ____UsageOfTheAbove;
 
 		private string _Nameprice_for;
 
@@ -262,25 +262,25 @@ namespace Zalmerex.DataBaseControlers
 
 		private string ____mapDrivePassword;
 
-		private System.Nullable<decimal> ____ECalendarType;
+		private System.Nullable<int> ____ECalendarType;
 
 		private string ____startDateDoreh_UnEditable;
 
 		private string ____endDateDoreh_UnEditable;
 
-		private decimal _GozareshDafaterMali_TypeMerge;
+		private int _GozareshDafaterMali_TypeMerge;
 
-		private decimal _GozareshDafaterMali_TypeHesab;
+		private int _GozareshDafaterMali_TypeHesab;
 
 		private bool _GozareshDafaterMali_WithSanadEf;
 
 		private bool _GozareshDafaterMali_WithSanadEkh;
 
-		private decimal _GozareshDafaterMali_CSVSeperator;
+		private int _GozareshDafaterMali_CSVSeperator;
 
-		private decimal _GozareshDafaterMali_Encoding;
+		private int _GozareshDafaterMali_Encoding;
 
-		private decimal _GozareshDafaterMali_StartRadif;
+		private int _GozareshDafaterMali_StartRadif;
 
 		private bool _EShopItemWithFani;
 
@@ -1008,8 +1008,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____From_Ruz_PAE", DbType="Decimal(4,0)")]
-		public System.Nullable<decimal> ___From_Ruz_PAE
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____From_Ruz_PAE", DbType="Int")]
+		public System.Nullable<int> ___From_Ruz_PAE
 		{
 			get
 			{
@@ -1026,8 +1026,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____From_Ruz_DGC", DbType="Decimal(4,0)")]
-		public System.Nullable<decimal> ___From_Ruz_DGC
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____From_Ruz_DGC", DbType="Int")]
+		public System.Nullable<int> ___From_Ruz_DGC
 		{
 			get
 			{
@@ -1044,8 +1044,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_PAE", DbType="Decimal(4,0) NOT NULL")]
-		public decimal ___Ruz_PAE
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_PAE", DbType="Int NOT NULL")]
+		public int ___Ruz_PAE
 		{
 			get
 			{
@@ -1062,8 +1062,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_DGC", DbType="Decimal(4,0) NOT NULL")]
-		public decimal ___Ruz_DGC
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_DGC", DbType="Int NOT NULL")]
+		public int ___Ruz_DGC
 		{
 			get
 			{
@@ -1098,8 +1098,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_VamPar", DbType="Decimal(4,0) NOT NULL")]
-		public decimal ___Ruz_VamPar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_VamPar", DbType="Int NOT NULL")]
+		public int ___Ruz_VamPar
 		{
 			get
 			{
@@ -1116,8 +1116,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_VamDar", DbType="Decimal(4,0) NOT NULL")]
-		public decimal ___Ruz_VamDar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_VamDar", DbType="Int NOT NULL")]
+		public int ___Ruz_VamDar
 		{
 			get
 			{
@@ -1170,8 +1170,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SMTPPort", DbType="Decimal(4,0) NOT NULL")]
-		public decimal SMTPPort
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SMTPPort", DbType="Int NOT NULL")]
+		public int SMTPPort
 		{
 			get
 			{
@@ -1242,8 +1242,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_AgsatPar", DbType="Decimal(4,0) NOT NULL")]
-		public decimal ___Ruz_AgsatPar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_AgsatPar", DbType="Int NOT NULL")]
+		public int ___Ruz_AgsatPar
 		{
 			get
 			{
@@ -1260,8 +1260,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_AgsatDar", DbType="Decimal(4,0) NOT NULL")]
-		public decimal ___Ruz_AgsatDar
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____Ruz_AgsatDar", DbType="Int NOT NULL")]
+		public int ___Ruz_AgsatDar
 		{
 			get
 			{
@@ -1674,8 +1674,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BarcodeType", DbType="Decimal(0,0) NOT NULL")]
-		public decimal BarcodeType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BarcodeType", DbType="Int NOT NULL")]
+		public int BarcodeType
 		{
 			get
 			{
@@ -1710,8 +1710,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BIDateFromSarver", DbType="Decimal(0,0) NOT NULL")]
-		public decimal BIDateFromSarver
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BIDateFromSarver", DbType="Int NOT NULL")]
+		public int BIDateFromSarver
 		{
 			get
 			{
@@ -1854,8 +1854,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubFormType", DbType="Decimal(0,0) NOT NULL")]
-		public decimal ClienteleClubFormType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubFormType", DbType="Int NOT NULL")]
+		public int ClienteleClubFormType
 		{
 			get
 			{
@@ -1872,8 +1872,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubGroupID", DbType="Decimal(0,0)")]
-		public System.Nullable<decimal> ClienteleClubGroupID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ClienteleClubGroupID", DbType="Int")]
+		public System.Nullable<int> ClienteleClubGroupID
 		{
 			get
 			{
@@ -1908,8 +1908,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SetPriceInListKala", DbType="Decimal(0,0)")]
-		public System.Nullable<decimal> SetPriceInListKala
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SetPriceInListKala", DbType="Int")]
+		public System.Nullable<int> SetPriceInListKala
 		{
 			get
 			{
@@ -1926,8 +1926,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TimeSeedNewOrdersAlarm", DbType="Decimal(0,0) NOT NULL")]
-		public decimal TimeSeedNewOrdersAlarm
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TimeSeedNewOrdersAlarm", DbType="Int NOT NULL")]
+		public int TimeSeedNewOrdersAlarm
 		{
 			get
 			{
@@ -2196,8 +2196,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Mandeh3faresh", DbType="Decimal(1,0) NOT NULL")]
-		public decimal Mandeh3faresh
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Mandeh3faresh", DbType="Int NOT NULL")]
+		public int Mandeh3faresh
 		{
 			get
 			{
@@ -2232,8 +2232,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="UsageOfTheAbove", Storage="____UsageOfTheAbove", DbType="Decimal(0,0) NOT NULL")]
-		public decimal ___UsageOfTheAbove
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="UsageOfTheAbove", Storage="____UsageOfTheAbove", DbType="Int NOT NULL")]
+		public int ___UsageOfTheAbove
 		{
 			get
 			{
@@ -2538,8 +2538,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____ECalendarType", DbType="Decimal(0,0)")]
-		public System.Nullable<decimal> ___ECalendarType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="____ECalendarType", DbType="Int")]
+		public System.Nullable<int> ___ECalendarType
 		{
 			get
 			{
@@ -2592,8 +2592,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_TypeMerge", DbType="Decimal(0,0) NOT NULL")]
-		public decimal GozareshDafaterMali_TypeMerge
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_TypeMerge", DbType="Int NOT NULL")]
+		public int GozareshDafaterMali_TypeMerge
 		{
 			get
 			{
@@ -2610,8 +2610,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_TypeHesab", DbType="Decimal(0,0) NOT NULL")]
-		public decimal GozareshDafaterMali_TypeHesab
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_TypeHesab", DbType="Int NOT NULL")]
+		public int GozareshDafaterMali_TypeHesab
 		{
 			get
 			{
@@ -2664,8 +2664,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_CSVSeperator", DbType="Decimal(0,0) NOT NULL")]
-		public decimal GozareshDafaterMali_CSVSeperator
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_CSVSeperator", DbType="Int NOT NULL")]
+		public int GozareshDafaterMali_CSVSeperator
 		{
 			get
 			{
@@ -2682,8 +2682,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_Encoding", DbType="Decimal(0,0) NOT NULL")]
-		public decimal GozareshDafaterMali_Encoding
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_Encoding", DbType="Int NOT NULL")]
+		public int GozareshDafaterMali_Encoding
 		{
 			get
 			{
@@ -2700,8 +2700,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_StartRadif", DbType="Decimal(0,0) NOT NULL")]
-		public decimal GozareshDafaterMali_StartRadif
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GozareshDafaterMali_StartRadif", DbType="Int NOT NULL")]
+		public int GozareshDafaterMali_StartRadif
 		{
 			get
 			{
