@@ -27,7 +27,7 @@ namespace SqlServerReplacement.Engine
             return col;
         }
 
-        static void ForgetTables() { lock (identityColumns) identityColumns.Clear(); lock (declaredTypes) declaredTypes.Clear(); }
+        static void ForgetTables() { lock (identityColumns) identityColumns.Clear(); lock (declaredTypes) { declaredTypes.Clear(); declaredTypesLoaded = false; } }
 
         void ExecInsert(InsertStatement ins, Frame f, Reply reply)
         {
@@ -59,8 +59,10 @@ namespace SqlServerReplacement.Engine
             if (idCol != null)
             {
                 int last = r.Columns.Count - 1;
+                long? inserted = null;
                 foreach (var row in r.Rows)
-                    if (row[last] != null) lastIdentity = Math.Max(lastIdentity ?? long.MinValue, Convert.ToInt64(row[last]));
+                    if (row[last] != null) inserted = Math.Max(inserted ?? long.MinValue, Convert.ToInt64(row[last]));
+                if (inserted != null) lastIdentity = inserted;
                 r.Columns.RemoveAt(last);
                 for (int i = 0; i < r.Rows.Count; i++) r.Rows[i] = r.Rows[i].Take(last).ToArray();
                 if (d.Columns != null && d.Columns.Contains(idCol) && r.Rows.Count > 0)

@@ -231,6 +231,7 @@ namespace SqlServerReplacement.Engine
                 cmd.Parameters.Clear();
                 return result;
             }
+            LoadDeclaredTypes();
             using (var reader = cmd.ExecuteReader())
             {
                 var schema = reader.GetColumnSchema();
@@ -288,8 +289,9 @@ namespace SqlServerReplacement.Engine
                     break;
                 case "double precision": c.Kind = ColKind.Float; break;
                 case "real": c.Kind = ColKind.Real; break;
-                case "timestamp without time zone": case "timestamp with time zone": case "date": c.Kind = ColKind.DateTime; break;
-                case "time without time zone": c.Kind = ColKind.Time; break;
+                // a type with a precision, such as timestamp(3) without time zone, reaches here without its precision and zone
+                case "timestamp without time zone": case "timestamp with time zone": case "timestamp": case "date": c.Kind = ColKind.DateTime; break;
+                case "time without time zone": case "time": c.Kind = ColKind.Time; break;
                 case "uuid": c.Kind = ColKind.Guid; break;
                 case "bytea": c.Kind = ColKind.VarBinary; break;
                 default: c.Kind = ColKind.NVarChar; break;
@@ -297,14 +299,27 @@ namespace SqlServerReplacement.Engine
             return c;
         }
 
+        static bool declaredTypesLoaded;
+
+        /// <summary>Reads which table columns are tinyint before a command opens its reader (no other command can run while it is open).</summary>
+        void LoadDeclaredTypes()
+        {
+            lock (declaredTypes) if (declaredTypesLoaded) return;
+            var found = new Dictionary<(uint, int), string>();
+            using (var cmd = new NpgsqlCommand("select a.attrelid, a.attnum, t.typname::text from pg_attribute a join pg_type t on t.oid = a.atttypid where t.typname = 'tinyint' and a.attnum > 0", pg))
+            using (var r = cmd.ExecuteReader())
+                while (r.Read()) found[(r.GetFieldValue<uint>(0), r.GetInt16(1))] = r.GetString(2);
+            lock (declaredTypes)
+            {
+                foreach (var kv in found) declaredTypes[kv.Key] = kv.Value;
+                declaredTypesLoaded = true;
+            }
+        }
+
         bool IsTinyInt(uint table, short att)
         {
             lock (declaredTypes)
-                if (declaredTypes.TryGetValue((table, att), out var known)) return known == "tinyint";
-            var name = Scalar("select t.typname::text from pg_attribute a join pg_type t on t.oid = a.atttypid where a.attrelid = @r and a.attnum = @n",
-                ("r", (long)table), ("n", att)) as string;
-            lock (declaredTypes) declaredTypes[(table, att)] = name;
-            return name == "tinyint";
+                return declaredTypes.TryGetValue((table, att), out var known) && known == "tinyint";
         }
 
         static object ReadValue(NpgsqlDataReader r, int i, ColumnInfo c)

@@ -152,12 +152,11 @@ namespace SqlServerReplacement.Tds
                 case TdsType.NText:
                 case TdsType.Image:
                     {
+                        // an RPC parameter of these types has no text pointer: its length (-1 for NULL), then the data
                         p.Length = Int();
                         byte[] coll = t == TdsType.Image ? null : Bytes(5);
-                        int ptrLen = Byte();
-                        if (ptrLen == 0) { p.Value = null; return; }
-                        Pos += ptrLen + 8;
                         int len = Int();
+                        if (len == -1) { p.Value = null; return; }
                         var data = Bytes(len);
                         p.Value = t == TdsType.NText ? Encoding.Unicode.GetString(data) : t == TdsType.Text ? CodePage(coll).GetString(data) : data;
                         return;
