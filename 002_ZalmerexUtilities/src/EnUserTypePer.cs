@@ -18,6 +18,7 @@ namespace Zalmerex.Utilities
         ثبت_تاریخ_گذشته = 512,
         خروج_چاپ = 1024,
         ویرایش = 2048,
-        Admin = 4096,
+        // every right that users.TypePer (tinyint) holds: the default of a new user row
+        Admin = 255,
     }
 }

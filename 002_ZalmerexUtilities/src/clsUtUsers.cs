@@ -55,7 +55,7 @@ namespace Zalmerex.Utilities
         public List<string> GetStrPermission(long TypePer, List<EnUserTypePer> Except = null)
         {
             return Enum.GetValues(typeof(EnUserTypePer)).Cast<EnUserTypePer>()
-                .Where(p => (TypePer & (long)p) != 0 && (Except == null || !Except.Contains(p)))
+                .Where(p => (TypePer & (long)p) == (long)p && (Except == null || !Except.Contains(p)))
                 .Select(p => p.ToString().Replace('_', ' ')).ToList();
         }
 

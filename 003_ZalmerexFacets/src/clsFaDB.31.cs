@@ -28,7 +28,7 @@ namespace Zalmerex.Facets
             // the default 0.
             AddColumnToDT(dtPorsantPatternDetail,
                 FieldName: "PorsantPattern_ID",
-                SqlType: EnSqlType.numeric,
+                SqlType: EnSqlType.@int,
                 Length: 2,
                 fKey: new FKey(false, "PorsantPattern", "ID"),
                 DefaultValue: "((0))",

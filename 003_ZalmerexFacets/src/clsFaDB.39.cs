@@ -171,7 +171,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtUsers, "TypeSabt", EnSqlType.numeric, 1, false, false, new FKey(), "((1))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
             AddColumnToDT(dtUsers, "isActive", EnSqlType.bit, 0, false, false, new FKey(), "((1))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
             AddColumnToDT(dtUsers, "themeID", EnSqlType.tinyint, 0, false, false, new FKey(), "((1))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
-            AddColumnToDT(dtUsers, "TypePer", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + EnUserTypePer.Admin.ToString() + "))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
+            AddColumnToDT(dtUsers, "TypePer", EnSqlType.tinyint, 0, false, false, new FKey(), "((" + clsMath.val_byteEnum(EnUserTypePer.Admin).ToString() + "))", false, "", "", false, EnSetrr.هیچکدام, 1, 1);
             // The foreign key here takes 0, 0 for its extra arguments where other keys in this
             // class take 1, 1. The column also has no default expression.
             AddColumnToDT(dtUsers, "IDSubstation", EnSqlType.tinyint, 0, false, false, new FKey(false, "substation", "substationID", 0, 0), null, true, "شماره مرکز", "", false, EnSetrr.هیچکدام, 1, 1,true);

@@ -196,6 +196,7 @@ namespace Zalmerex.Facets
                     _returnvalue = "5";
                     break;
                 case EnSqlType.varbinary:
+                case EnSqlType.xml:
                     _returnvalue = len.ToString();
                     break;
                 case EnSqlType.timestamp:

@@ -1,10 +1,11 @@
-// Part of the SQL Server replacement (stubs/SqlServer): T-SQL functions and triggers become PL/pgSQL. Scalar
-// functions keep their parameters as "@name" variables; an inline table function is a SQL function whose
-// columns are read off its query; a trigger fires once per statement with the rows as inserted/deleted
-// (transition tables).
+// Part of the SQL Server replacement (stubs/SqlServer): T-SQL functions become PL/pgSQL. Scalar functions keep
+// their parameters as "@name" variables; an inline table function is a SQL function whose columns are read off
+// its query. A table's trigger runs in the replacement once per statement, after it, with the statement's rows
+// as the temp tables inserted and deleted.
 using System.Text;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 using Npgsql;
+using SqlServerReplacement.Tds;
 
 namespace SqlServerReplacement.Engine
 {
@@ -12,13 +13,12 @@ namespace SqlServerReplacement.Engine
     sealed class PlBinder : IBinder
     {
         public readonly Dictionary<string, string> Substitute = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-        public bool UsesRowCount;
         public string Variable(string name) => Substitute.TryGetValue(name, out var s) ? s : Names.Quote(name);
         public string Global(string name)
         {
             switch (name.ToUpperInvariant())
             {
-                case "@@ROWCOUNT": UsesRowCount = true; return "\"@@rowcount\"";
+                case "@@ROWCOUNT": return "\"@@rowcount\"";
                 case "@@SPID": return "sqlsys.spid()";
                 case "@@TRANCOUNT": return "1";
                 case "@@ERROR": return "0";
@@ -253,6 +253,8 @@ namespace SqlServerReplacement.Engine
             foreach (var s in sigs) Raw("drop function " + s + " cascade");
         }
 
+        /// <summary>A table's trigger runs here, like a procedure, after the statement that fires it: PostgreSQL's statement
+        /// trigger (sqlsys.fire_trigger) keeps that statement's rows in temp tables and tells the session by a notice.</summary>
         void CreateTrigger(TriggerStatementBody tg, Frame f)
         {
             string name = tg.Name.BaseIdentifier.Value;
@@ -269,27 +271,13 @@ namespace SqlServerReplacement.Engine
                 string ev = a.TriggerActionType switch { TriggerActionType.Insert => "insert", TriggerActionType.Update => "update", TriggerActionType.Delete => "delete", _ => null };
                 if (ev == null) continue;
                 events.Add(ev);
-                string empty = "(SELECT * FROM " + table + " WHERE false)";
-                var binder = new PlBinder();
-                var tr = new Translator(binder)
-                {
-                    TableOverride = n => n.Equals("inserted", StringComparison.OrdinalIgnoreCase) ? (ev == "delete" ? empty : "\"inserted\"")
-                                       : n.Equals("deleted", StringComparison.OrdinalIgnoreCase) ? (ev == "insert" ? empty : "\"deleted\"") : null,
-                    UpdateCall = col => ev == "delete" ? "false" : "true"
-                };
-                var w = new PlWriter(tr, binder) { ReturnValue = e => "RETURN NULL" };
-                w.Write(tg.StatementList.Statements);
-                string fn = Schema + "." + Names.Quote("trg$" + name + "$" + ev);
-                string head = binder.UsesRowCount ? "\"@@rowcount\" := (SELECT count(*) FROM " + (ev == "delete" ? "\"deleted\"" : "\"inserted\"") + ");\n" : "";
-                if (binder.UsesRowCount) w.Declare("@@rowcount", "integer");
-                Raw("create or replace function " + fn + "() returns trigger language plpgsql as $zx$\n"
-                    + (w.Declarations.Count > 0 ? "DECLARE\n" + string.Join("\n", w.Declarations) + "\n" : "")
-                    + "BEGIN\n" + head + w.Body + "RETURN NULL;\nEND $zx$");
+                if (tg.StatementList == null) continue;                      // a CLR trigger (EXTERNAL NAME) is kept and does nothing
                 string refs = ev == "insert" ? "referencing new table as inserted" : ev == "delete" ? "referencing old table as deleted" : "referencing old table as deleted new table as inserted";
-                Raw("create trigger " + Names.Quote(name + "$" + ev) + " after " + ev + " on " + table + " " + refs + " for each statement execute function " + fn + "()");
+                Raw("create trigger " + Names.Quote(name + "$" + ev) + " after " + ev + " on " + table + " " + refs + " for each statement execute function sqlsys.fire_trigger(" + Names.Literal(Names.Raw(name)) + ")");
             }
-            Scalar("insert into sqlsys.triggers(db, name, spelling, tbl, events) values (@d, @n, @s, @t, @e)",
-                ("d", Names.Raw(Database)), ("n", Names.Raw(name)), ("s", name), ("t", Names.Raw(tableName.BaseIdentifier.Value)), ("e", string.Join(",", events)));
+            Scalar("insert into sqlsys.triggers(db, name, spelling, tbl, events, definition) values (@d, @n, @s, @t, @e, @x)",
+                ("d", Names.Raw(Database)), ("n", Names.Raw(name)), ("s", name), ("t", Names.Raw(tableName.BaseIdentifier.Value)), ("e", string.Join(",", events)),
+                ("x", currentSource.Substring(tg.StartOffset, tg.FragmentLength)));
             Names.Remember(name);
         }
 
@@ -309,11 +297,73 @@ namespace SqlServerReplacement.Engine
                 throw new SqlError(3701, 11, "Cannot drop the trigger '" + name + "', because it does not exist or you do not have permission.");
             }
             foreach (var ev in events.Split(',', StringSplitOptions.RemoveEmptyEntries))
-            {
                 Raw("drop trigger if exists " + Names.Quote(name + "$" + ev) + " on " + Schema + "." + Names.Quote(tbl));
-                Raw("drop function if exists " + Schema + "." + Names.Quote("trg$" + name + "$" + ev) + "()");
-            }
             Scalar("delete from sqlsys.triggers where db = @d and name = @n", ("d", Names.Raw(Database)), ("n", Names.Raw(name)));
+        }
+
+        // ---------------------------------------------------------------- firing
+
+        readonly List<(int n, string op, string db, string name)> fired = new List<(int, string, string, string)>();
+        int triggerDepth;
+
+        void OnNotice(object sender, NpgsqlNoticeEventArgs e)
+        {
+            var p = e.Notice.MessageText.Split(' ', 5);
+            if (p.Length == 5 && p[0] == "zx$fire") fired.Add((int.Parse(p[1]), p[2], p[3], p[4]));
+        }
+
+        void RunFiredTriggers()
+        {
+            var now = fired.ToList();
+            fired.Clear();
+            foreach (var (n, op, db, name) in now) RunTrigger(n, op, db, name);
+        }
+
+        /// <summary>One firing: its rows become the temp tables inserted and deleted (those of a trigger running around it
+        /// are set aside meanwhile); COLUMNS_UPDATED() names every column of an insert or update.</summary>
+        void RunTrigger(int n, string op, string db, string name)
+        {
+            if (++triggerDepth > 32) { triggerDepth--; throw new SqlError(217, 16, "Maximum stored procedure, function, trigger, or view nesting level exceeded (limit 32)."); }
+            var saved = (lastIdentity, rowCount, fetchStatus, noCount, currentSource);
+            string savedDb = Database, held = "zx$held$" + triggerDepth;
+            var frame = new Frame { ProcName = name };
+            try
+            {
+                if (triggerDepth > 1)
+                    foreach (var t in new[] { "inserted", "deleted" }) Raw("alter table if exists pg_temp." + t + " rename to " + Names.Quote(held + t));
+                foreach (var t in new[] { "inserted", "deleted" }) Raw("alter table pg_temp." + Names.Quote("zx$" + t + "$" + n) + " rename to " + t);
+                var def = Scalar("select definition from sqlsys.triggers where db = @d and name = @n", ("d", db), ("n", name)) as string;
+                if (def == null) return;
+                var body = Parse(def).OfType<TriggerStatementBody>().First();
+                if (!db.Equals(Names.Raw(Database), StringComparison.Ordinal)) UseDatabase(db);
+                int cols = op == "DELETE" ? 0 : Convert.ToInt32(Scalar("select count(*) from pg_attribute where attrelid = 'pg_temp.inserted'::regclass and attnum > 0 and not attisdropped"));
+                string bits = string.Concat(Enumerable.Range(0, (cols + 7) / 8).Select(i => ((1 << Math.Min(8, cols - i * 8)) - 1).ToString("x2")));
+                Scalar("select set_config('sqlsys.columns_updated', @c, false)", ("c", bits));
+                currentSource = def;
+                try { Exec(body.StatementList.Statements, frame, new Reply(server.Name) { InProc = true }); }
+                catch (ReturnSignal) { }
+            }
+            finally
+            {
+                try
+                {
+                    DropTempTables(frame);
+                    foreach (var t in new[] { "inserted", "deleted" }) Raw("drop table if exists pg_temp." + t + ", pg_temp." + Names.Quote("zx$" + t + "$" + n));
+                    if (triggerDepth > 1)
+                        foreach (var t in new[] { "inserted", "deleted" }) Raw("alter table if exists pg_temp." + Names.Quote(held + t) + " rename to " + t);
+                    if (Database != savedDb) UseDatabase(savedDb);
+                }
+                catch (PostgresException) { }
+                (lastIdentity, rowCount, fetchStatus, noCount, currentSource) = saved;
+                triggerDepth--;
+            }
+        }
+
+        void DropTempTables(Frame f)
+        {
+            foreach (var t in f.TempTables)
+                try { Raw("drop table if exists " + t); } catch (PostgresException) { }
+            f.TempTables.Clear();
         }
     }
 }

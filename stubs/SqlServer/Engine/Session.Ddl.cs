@@ -20,7 +20,7 @@ namespace SqlServerReplacement.Engine
             string col = null;
             try
             {
-                col = Scalar("select a.attname::text from pg_attribute a where a.attrelid = to_regclass(@t) and a.attidentity <> '' and not a.attisdropped", ("t", tableText)) as string;
+                col = Scalar("select a.attname::text from pg_attribute a where a.attrelid = to_regclass(@t) and sqlsys.identity_sequence(a.attrelid, a.attnum) is not null and not a.attisdropped", ("t", tableText)) as string;
             }
             catch (PostgresException) { }
             if (!tableText.Contains("\"#") && !tableText.Contains("\"@")) lock (identityColumns) identityColumns[key] = col;
@@ -180,7 +180,7 @@ namespace SqlServerReplacement.Engine
                     currentSource = def;
                     try { Exec(body.StatementList.Statements, frame, reply); }
                     catch (ReturnSignal r) { status = r.Value == null ? 0 : Convert.ToInt32(r.Value); }
-                    finally { noCount = savedNoCount; reply.InProc = inProc; currentSource = savedSource; }
+                    finally { noCount = savedNoCount; reply.InProc = inProc; currentSource = savedSource; DropTempTables(frame); }
                 }
                 // output parameters back to the caller's variables
                 pos = 0;

@@ -96,6 +96,7 @@ namespace SqlServerReplacement.Engine
                         string name = dt.Body.VariableName.Value;
                         Raw("drop table if exists " + Names.Quote(name));
                         RunStatement(t => CreateTableText(t, Names.Quote(name), dt.Body.Definition, temp: true), f, false);
+                        NumberFromSequences(Names.Quote(name), true);
                         return;
                     }
                 case SetVariableStatement sv:
@@ -254,7 +255,9 @@ namespace SqlServerReplacement.Engine
             {
                 string target = sel.Into.BaseIdentifier.Value;
                 bool temp = target.StartsWith("#");
-                var r = RunStatement(t => "CREATE " + (temp ? "TEMP " : "") + "TABLE " + t.TableName(sel.Into) + " AS " + t.Select(sel), f, false);
+                string table = null;
+                var r = RunStatement(t => "CREATE " + (temp ? "TEMP " : "") + "TABLE " + (table = t.TableName(sel.Into)) + " AS " + t.Select(sel), f, false);
+                if (temp) f.TempTables.Add(table);
                 Done(reply, CmdSelect, r.Affected);
                 return;
             }

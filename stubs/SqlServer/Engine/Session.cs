@@ -24,6 +24,7 @@ namespace SqlServerReplacement.Engine
         public readonly Dictionary<string, Cursor> Cursors = new Dictionary<string, Cursor>(StringComparer.OrdinalIgnoreCase);
         public string ProcName = "";
         public SqlError CaughtError;
+        public readonly List<string> TempTables = new List<string>();   // #tables made here: a procedure or trigger drops them at its end
     }
 
     sealed class Cursor
@@ -92,6 +93,7 @@ namespace SqlServerReplacement.Engine
         public void Login(string user, string password, string database)
         {
             pg = server.Pg.OpenConnection();
+            pg.Notice += OnNotice;
             object stored = Scalar("select password from sqlsys.logins where lower(name) = lower(@n)", ("n", user));
             if (stored == null || (string)stored != password)
                 throw new SqlError(18456, 14, "Login failed for user '" + user + "'.");
@@ -204,6 +206,7 @@ namespace SqlServerReplacement.Engine
                     r = RunOnce(sql, ps.Select(p => p.Clone()).ToList(), rows);
                 }
                 if (sp) Raw("release savepoint zx_stmt");
+                if (fired.Count > 0) RunFiredTriggers();
                 return r;
             }
             catch (PostgresException e)
@@ -353,8 +356,11 @@ namespace SqlServerReplacement.Engine
         void RunBatchText(string sql, Frame frame, Reply reply)
         {
             var stmts = Parse(sql);
+            string savedSource = currentSource;
+            currentSource = sql;                // the text of the objects it makes (procedures, defaults)
             try { Exec(stmts, frame, reply); }
             catch (ReturnSignal) { }
+            finally { currentSource = savedSource; }
         }
 
         public static List<TSqlStatement> Parse(string sql)

@@ -22,8 +22,6 @@ namespace SqlServerReplacement.Engine
         public Func<string, string> TableOverride;
         /// <summary>Table aliases renamed while a FROM clause is written (UPDATE ... FROM with the target in it).</summary>
         Dictionary<string, string> aliasRename;
-        /// <summary>Set when a trigger body is translated: UPDATE(col) tests.</summary>
-        public Func<string, string> UpdateCall;
         /// <summary>SELECT @a = x, @b = y is written as SELECT x AS c0, y AS c1 (a PL/pgSQL loop reads them).</summary>
         public bool AliasSetVariables;
 
@@ -300,7 +298,7 @@ namespace SqlServerReplacement.Engine
             ["DATEFROMPARTS"] = "make_date", ["SUM"] = "sqlsys.sum", ["AVG"] = "sqlsys.avg",
             ["DB_NAME"] = "sqlsys.db_name", ["DB_ID"] = "sqlsys.db_id", ["OBJECT_ID"] = "sqlsys.object_id", ["OBJECT_NAME"] = "sqlsys.object_name",
             ["SCHEMA_NAME"] = "sqlsys.schema_name", ["COL_LENGTH"] = "sqlsys.col_length", ["COLUMNPROPERTY"] = "sqlsys.columnproperty",
-            ["OBJECTPROPERTY"] = "sqlsys.objectproperty", ["SUSER_SNAME"] = "sqlsys.suser_sname", ["SUSER_NAME"] = "sqlsys.suser_sname",
+            ["OBJECTPROPERTY"] = "sqlsys.objectproperty", ["SUSER_SNAME"] = "sqlsys.suser_sname", ["SUSER_NAME"] = "sqlsys.suser_sname", ["ORIGINAL_LOGIN"] = "sqlsys.suser_sname", ["COLUMNS_UPDATED"] = "sqlsys.columns_updated",
             ["USER_NAME"] = "sqlsys.user_name", ["HOST_NAME"] = "sqlsys.host_name", ["APP_NAME"] = "sqlsys.app_name",
             ["SERVERPROPERTY"] = "sqlsys.serverproperty", ["DATABASEPROPERTYEX"] = "sqlsys.databasepropertyex",
             ["FULLTEXTSERVICEPROPERTY"] = "sqlsys.fulltextserviceproperty", ["IS_SRVROLEMEMBER"] = "sqlsys.is_srvrolemember",
@@ -355,7 +353,7 @@ namespace SqlServerReplacement.Engine
                 case "ERROR_MESSAGE": case "ERROR_NUMBER": case "ERROR_LINE": case "ERROR_STATE": case "ERROR_SEVERITY": case "ERROR_PROCEDURE":
                     return binder.Global("@@" + upper);
                 case "IIF": return "CASE WHEN " + A(0) + " THEN " + A(1) + " ELSE " + A(2) + " END";
-                case "SUBSTRING": return "sqlsys.substring(" + (args[0] is BinaryLiteral ? A(0) : "sqlsys.to_text(" + A(0) + ")") + ", " + A(1) + ", " + A(2) + ")";
+                case "SUBSTRING": return "sqlsys.substring(" + A(0) + ", " + A(1) + ", " + A(2) + ")";
                 case "UPPER": case "LOWER": case "REVERSE":
                     return name.ToLowerInvariant() + "(sqlsys.to_text(" + A(0) + "))";
                 case "ROUND": return "sqlsys.round(" + Args() + ")";
@@ -440,9 +438,8 @@ namespace SqlServerReplacement.Engine
                         string kind = sp.SubqueryComparisonPredicateType == SubqueryComparisonPredicateType.All ? "ALL" : "ANY";
                         return Expr(sp.Expression) + " " + op + " " + kind + " (" + Query(sp.Subquery.QueryExpression) + ")";
                     }
-                case UpdateCall uc:
-                    if (UpdateCall != null) return UpdateCall(uc.Identifier.Value);
-                    return "true";
+                case UpdateCall:
+                    return "true";          // a trigger's UPDATE(col): every column counts as set, as in COLUMNS_UPDATED()
             }
             throw new SqlError(102, 15, "condition " + b.GetType().Name + " is not supported");
         }

@@ -15,7 +15,7 @@ namespace Zalmerex.Setup
         static int Main(string[] args)
         {
             string period = args[0], installPassword = args[1];
-            clsPublicUtilityVariable.serverIP = "127.0.0.1";
+            clsPublicUtilityVariable.serverIP = args.Length > 2 ? args[2] : "127.0.0.1";
             string programPassword = new clsUtUsers().CreateSaPassword();
             if (!clsDAL._Connect("master", "sa", programPassword, 10, false, false))
             {
@@ -43,7 +43,14 @@ namespace Zalmerex.Setup
                 foreach (var line in m.ListMessage) Console.WriteLine(line);
                 if (m.ExceptionMessage != null) Console.WriteLine(m.ExceptionMessage.Message);
             }
-            return ok ? 0 : 1;
+            if (!ok)
+            {
+                // a period half made is taken away, so that the next start makes it anew
+                clsDAL._Connect("master", "sa", programPassword, 10, true, true);
+                clsDAL._DoCommand("IF DB_ID(N'" + db + "') IS NOT NULL DROP DATABASE [" + db + "]");
+                return 1;
+            }
+            return 0;
         }
     }
 }

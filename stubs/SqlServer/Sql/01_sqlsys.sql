@@ -13,6 +13,7 @@ create table if not exists sqlsys.procedures (db text, name text, spelling text,
     id serial, create_date timestamp default localtimestamp, primary key (db, name));
 create table if not exists sqlsys.defaults (db text, tbl text, col text, name text, definition text, id serial, primary key (db, name));
 create table if not exists sqlsys.triggers (db text, name text, spelling text, tbl text, events text, id serial, primary key (db, name));
+alter table sqlsys.triggers add column if not exists definition text;
 create table if not exists sqlsys.extended_properties (db text, name text, value text, level1 text, level2 text, primary key (db, name, level1, level2));
 create table if not exists sqlsys.keys (db text, name text, kind text, primary key (db, name));
 create unlogged table if not exists sqlsys.processes (spid integer primary key, loginame text, hostname text, program_name text, dbname text, login_time timestamp);
@@ -70,7 +71,7 @@ create or replace function sqlsys.to_text(double precision, integer) returns tex
 create or replace function sqlsys.to_text(date, integer) returns text language sql immutable as 'select sqlsys.to_text($1::timestamp, $2)';
 
 create or replace function sqlsys.to_int4(text) returns integer language sql immutable as
-    'select case when trim($1) = '''' then 0 else trunc(trim($1)::numeric)::integer end';
+    'select case when trim($1) = '''' then 0 else trunc(trim($1)::varchar::numeric)::integer end';
 create or replace function sqlsys.to_int4(numeric) returns integer language sql immutable as 'select trunc($1)::integer';
 create or replace function sqlsys.to_int4(double precision) returns integer language sql immutable as 'select trunc($1)::integer';
 create or replace function sqlsys.to_int4(real) returns integer language sql immutable as 'select trunc($1)::integer';
@@ -80,7 +81,7 @@ create or replace function sqlsys.to_int4(smallint) returns integer language sql
 create or replace function sqlsys.to_int4(boolean) returns integer language sql immutable as 'select $1::integer';
 create or replace function sqlsys.to_int4(timestamp) returns integer language sql immutable as 'select round(extract(epoch from $1 - timestamp ''1900-01-01'') / 86400)::integer';
 create or replace function sqlsys.to_int8(text) returns bigint language sql immutable as
-    'select case when trim($1) = '''' then 0 else trunc(trim($1)::numeric)::bigint end';
+    'select case when trim($1) = '''' then 0 else trunc(trim($1)::varchar::numeric)::bigint end';
 create or replace function sqlsys.to_int8(numeric) returns bigint language sql immutable as 'select trunc($1)::bigint';
 create or replace function sqlsys.to_int8(double precision) returns bigint language sql immutable as 'select trunc($1)::bigint';
 create or replace function sqlsys.to_int8(real) returns bigint language sql immutable as 'select trunc($1)::bigint';
@@ -89,7 +90,7 @@ create or replace function sqlsys.to_int8(bigint) returns bigint language sql im
 create or replace function sqlsys.to_int8(smallint) returns bigint language sql immutable as 'select $1::bigint';
 create or replace function sqlsys.to_int8(boolean) returns bigint language sql immutable as 'select $1::integer::bigint';
 create or replace function sqlsys.to_int2(text) returns smallint language sql immutable as
-    'select case when trim($1) = '''' then 0 else trunc(trim($1)::numeric)::smallint end';
+    'select case when trim($1) = '''' then 0 else trunc(trim($1)::varchar::numeric)::smallint end';
 create or replace function sqlsys.to_int2(numeric) returns smallint language sql immutable as 'select trunc($1)::smallint';
 create or replace function sqlsys.to_int2(double precision) returns smallint language sql immutable as 'select trunc($1)::smallint';
 create or replace function sqlsys.to_int2(integer) returns smallint language sql immutable as 'select $1::smallint';
@@ -97,14 +98,14 @@ create or replace function sqlsys.to_int2(bigint) returns smallint language sql 
 create or replace function sqlsys.to_int2(smallint) returns smallint language sql immutable as 'select $1';
 create or replace function sqlsys.to_int2(boolean) returns smallint language sql immutable as 'select $1::integer::smallint';
 create or replace function sqlsys.to_bit(text) returns boolean language sql immutable as
-    'select case when lower(trim($1)) in (''true'', ''1'') then true when lower(trim($1)) in (''false'', ''0'', '''') then false else trim($1)::numeric <> 0 end';
+    'select case when lower(trim($1)) in (''true'', ''1'') then true when lower(trim($1)) in (''false'', ''0'', '''') then false else trim($1)::varchar::numeric <> 0 end';
 create or replace function sqlsys.to_bit(numeric) returns boolean language sql immutable as 'select $1 <> 0';
 create or replace function sqlsys.to_bit(double precision) returns boolean language sql immutable as 'select $1 <> 0';
 create or replace function sqlsys.to_bit(integer) returns boolean language sql immutable as 'select $1 <> 0';
 create or replace function sqlsys.to_bit(bigint) returns boolean language sql immutable as 'select $1 <> 0';
 create or replace function sqlsys.to_bit(smallint) returns boolean language sql immutable as 'select $1 <> 0';
 create or replace function sqlsys.to_bit(boolean) returns boolean language sql immutable as 'select $1';
-create or replace function sqlsys.to_numeric(text) returns numeric language sql immutable as 'select trim($1)::numeric';
+create or replace function sqlsys.to_numeric(text) returns numeric language sql immutable as 'select trim($1)::varchar::numeric';
 create or replace function sqlsys.to_numeric(numeric) returns numeric language sql immutable as 'select $1';
 create or replace function sqlsys.to_numeric(double precision) returns numeric language sql immutable as 'select $1::numeric';
 create or replace function sqlsys.to_numeric(real) returns numeric language sql immutable as 'select $1::numeric';
@@ -112,13 +113,13 @@ create or replace function sqlsys.to_numeric(integer) returns numeric language s
 create or replace function sqlsys.to_numeric(bigint) returns numeric language sql immutable as 'select $1::numeric';
 create or replace function sqlsys.to_numeric(smallint) returns numeric language sql immutable as 'select $1::numeric';
 create or replace function sqlsys.to_numeric(boolean) returns numeric language sql immutable as 'select $1::integer::numeric';
-create or replace function sqlsys.to_datetime(text) returns timestamp language sql stable as 'select trim($1)::timestamp';
+create or replace function sqlsys.to_datetime(text) returns timestamp language sql stable as 'select trim($1)::varchar::timestamp';
 create or replace function sqlsys.to_datetime(text, integer) returns timestamp language sql stable as $$
     select case $2
         when 101 then to_timestamp(trim($1), 'MM/DD/YYYY')::timestamp when 103 then to_timestamp(trim($1), 'DD/MM/YYYY')::timestamp
         when 104 then to_timestamp(trim($1), 'DD.MM.YYYY')::timestamp when 105 then to_timestamp(trim($1), 'DD-MM-YYYY')::timestamp
         when 111 then to_timestamp(trim($1), 'YYYY/MM/DD')::timestamp when 112 then to_timestamp(trim($1), 'YYYYMMDD')::timestamp
-        else trim($1)::timestamp end $$;
+        else trim($1)::varchar::timestamp end $$;
 create or replace function sqlsys.to_datetime(timestamp) returns timestamp language sql immutable as 'select $1';
 create or replace function sqlsys.to_datetime(timestamp, integer) returns timestamp language sql immutable as 'select $1';
 create or replace function sqlsys.to_datetime(date) returns timestamp language sql immutable as 'select $1::timestamp';
@@ -167,7 +168,15 @@ create or replace function sqlsys.bool_eq_int(boolean, integer) returns boolean 
 create or replace function sqlsys.int_eq_bool(integer, boolean) returns boolean language sql immutable as 'select ($1 <> 0) = $2';
 create or replace function sqlsys.bool_ne_int(boolean, integer) returns boolean language sql immutable as 'select $1 <> ($2 <> 0)';
 create or replace function sqlsys.int_ne_bool(integer, boolean) returns boolean language sql immutable as 'select ($1 <> 0) <> $2';
-create or replace function sqlsys.txt_num(text) returns numeric language sql immutable as 'select trim($1)::numeric';
+create or replace function sqlsys.txt_num(text) returns numeric language sql immutable as 'select trim($1)::varchar::numeric';
+-- a catalog name (citext) compared with a string variable (text) without regard to case, as SQL Server does
+create or replace function sqlsys.citext_eq_text(citext, text) returns boolean language sql immutable as 'select $1 = $2::citext';
+create or replace function sqlsys.text_eq_citext(text, citext) returns boolean language sql immutable as 'select $1::citext = $2';
+create or replace function sqlsys.citext_ne_text(citext, text) returns boolean language sql immutable as 'select $1 <> $2::citext';
+create or replace function sqlsys.text_ne_citext(text, citext) returns boolean language sql immutable as 'select $1::citext <> $2';
+-- a binary value in arithmetic is read as a big-endian integer
+create or replace function sqlsys.bin_and_int(bytea, integer) returns integer language sql immutable set search_path = pg_catalog as
+    'select (''x'' || right(lpad(encode($1, ''hex''), 8, ''0''), 8))::bit(32)::integer & $2';
 
 do $$
 declare
@@ -180,6 +189,15 @@ begin
     if not exists (select 1 from pg_operator where oprname = '+' and oprleft = 'timestamp'::regtype and oprright = 'numeric'::regtype) then
         create operator + (leftarg = timestamp, rightarg = numeric, function = sqlsys.ts_add);
         create operator - (leftarg = timestamp, rightarg = numeric, function = sqlsys.ts_sub);
+    end if;
+    if not exists (select 1 from pg_operator where oprname = '=' and oprleft = 'citext'::regtype and oprright = 'text'::regtype) then
+        create operator = (leftarg = citext, rightarg = text, function = sqlsys.citext_eq_text, negator = <>);
+        create operator <> (leftarg = citext, rightarg = text, function = sqlsys.citext_ne_text, negator = =);
+        create operator = (leftarg = text, rightarg = citext, function = sqlsys.text_eq_citext, negator = <>);
+        create operator <> (leftarg = text, rightarg = citext, function = sqlsys.text_ne_citext, negator = =);
+    end if;
+    if not exists (select 1 from pg_operator where oprname = '&' and oprleft = 'bytea'::regtype and oprright = 'integer'::regtype) then
+        create operator & (leftarg = bytea, rightarg = integer, function = sqlsys.bin_and_int);
     end if;
     if not exists (select 1 from pg_operator where oprname = '=' and oprleft = 'boolean'::regtype and oprright = 'integer'::regtype) then
         create operator = (leftarg = boolean, rightarg = integer, function = sqlsys.bool_eq_int, negator = <>);
@@ -224,6 +242,7 @@ create or replace function sqlsys.charindex(text, text, numeric) returns integer
 create or replace function sqlsys.substring(text, numeric, numeric) returns text language sql immutable as
     'select case when $3 < 0 then null else substr($1, $2::integer, $3::integer) end';
 create or replace function sqlsys.substring(bytea, numeric, numeric) returns bytea language sql immutable as 'select substr($1, $2::integer, $3::integer)';
+create or replace function sqlsys.substring(anyelement, numeric, numeric) returns text language sql immutable as 'select sqlsys.substring(sqlsys.to_text($1), $2, $3)';
 create or replace function sqlsys.left(text, numeric) returns text language sql immutable as 'select left($1, $2::integer)';
 create or replace function sqlsys.right(text, numeric) returns text language sql immutable as 'select right($1, $2::integer)';
 create or replace function sqlsys.ltrim(text) returns text language sql immutable as 'select ltrim($1, '' '')';
@@ -376,12 +395,35 @@ create or replace function sqlsys.suser_sname() returns text language sql stable
 create or replace function sqlsys.suser_sname(bytea) returns text language sql stable as $$ select current_setting('sqlsys.login', true) $$;
 create or replace function sqlsys.user_name() returns text language sql stable as $$ select 'dbo'::text $$;
 create or replace function sqlsys.user_name(integer) returns text language sql stable as $$ select 'dbo'::text $$;
+-- a table's T-SQL trigger runs in the replacement after the statement: this statement trigger keeps the statement's rows
+-- in temp tables zx$inserted$n / zx$deleted$n of the session and tells the replacement by a notice
+create or replace function sqlsys.fire_trigger() returns trigger language plpgsql set search_path = pg_catalog as $$
+declare n integer := coalesce(nullif(current_setting('sqlsys.fired', true), ''), '0')::integer + 1;
+begin
+    perform set_config('sqlsys.fired', n::text, false);
+    if TG_OP = 'INSERT' then
+        execute format('create temp table %I as select * from inserted', 'zx$inserted$' || n);
+        execute format('create temp table %I as select * from inserted where false', 'zx$deleted$' || n);
+    elsif TG_OP = 'DELETE' then
+        execute format('create temp table %I as select * from deleted where false', 'zx$inserted$' || n);
+        execute format('create temp table %I as select * from deleted', 'zx$deleted$' || n);
+    else
+        execute format('create temp table %I as select * from inserted', 'zx$inserted$' || n);
+        execute format('create temp table %I as select * from deleted', 'zx$deleted$' || n);
+    end if;
+    raise notice 'zx$fire % % % %', n, TG_OP, TG_TABLE_SCHEMA, TG_ARGV[0];
+    return null;
+end $$;
+create or replace function sqlsys.columns_updated() returns bytea language sql stable as $$ select decode(coalesce(current_setting('sqlsys.columns_updated', true), ''), 'hex') $$;
 create or replace function sqlsys.host_name() returns text language sql stable as $$ select current_setting('sqlsys.host', true) $$;
 create or replace function sqlsys.app_name() returns text language sql stable as $$ select current_setting('sqlsys.app', true) $$;
 create or replace function sqlsys.db_name() returns text language sql stable as 'select name from sqlsys.databases where lower(name) = current_schema()';
 create or replace function sqlsys.db_name(integer) returns text language sql stable as 'select name from sqlsys.databases where dbid = $1';
 create or replace function sqlsys.db_id() returns integer language sql stable as 'select dbid from sqlsys.databases where lower(name) = current_schema()';
 create or replace function sqlsys.db_id(text) returns integer language sql stable as 'select dbid from sqlsys.databases where lower(name) = lower($1)';
+-- the sequence that numbers an identity column: PostgreSQL's own, or the one that a decimal or tinyint identity owns
+create or replace function sqlsys.identity_sequence(tbl oid, col smallint) returns regclass language sql stable as
+    'select d.objid::regclass from pg_depend d join pg_class s on s.oid = d.objid and s.relkind = ''S'' where d.refobjid = $1 and d.refobjsubid = $2 and d.deptype in (''a'', ''i'') limit 1';
 create or replace function sqlsys.schema_name() returns text language sql stable as $$ select 'dbo'::text $$;
 create or replace function sqlsys.schema_name(integer) returns text language sql stable as $$ select 'dbo'::text $$;
 create or replace function sqlsys.serverproperty(text) returns text language sql stable as $$
@@ -396,4 +438,5 @@ create or replace function sqlsys.fulltextserviceproperty(text) returns integer 
 create or replace function sqlsys.is_srvrolemember(text) returns integer language sql stable as $$ select case when lower(current_setting('sqlsys.login', true)) = 'sa' then 1 else 0 end $$;
 create or replace function sqlsys.is_srvrolemember(text, text) returns integer language sql stable as $$ select case when lower($2) = 'sa' then 1 else 0 end $$;
 create or replace function sqlsys.has_dbaccess(text) returns integer language sql stable as 'select 1';
-create or replace function sqlsys.display(text) returns citext language sql stable as 'select coalesce((select spelling from sqlsys.names where lower = $1), $1)::citext';
+-- (a catalog's names are of collation "C": the lookup takes the table's own collation, so that its key is used)
+create or replace function sqlsys.display(text) returns citext language sql stable cost 1000 as 'select coalesce((select spelling from sqlsys.names where lower = $1 collate "default"), $1)::citext';

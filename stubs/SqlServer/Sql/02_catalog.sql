@@ -90,7 +90,7 @@ language sql stable as $$
                  when a.atttypid = 'bigint'::regtype then 19 when a.atttypid = 'double precision'::regtype then 53 else 0 end)::smallint,
            (case when a.atttypid = 'numeric'::regtype and a.atttypmod > 0 then (a.atttypmod - 4) & 65535 else 0 end)::smallint,
            case when a.atttypid in ('character varying'::regtype, 'character'::regtype, 'text'::regtype) then 'Arabic_CI_AI_WS' end,
-           not a.attnotnull, a.attidentity <> '', false,
+           not a.attnotnull, sqlsys.identity_sequence(a.attrelid, a.attnum) is not null, false,
            coalesce((select 1200000000 + d.id from sqlsys.defaults d where d.db = p_db and d.tbl = c.relname and d.col = a.attname), 0)
     from pg_attribute a join pg_class c on c.oid = a.attrelid
     where c.relnamespace = to_regnamespace(quote_ident(p_db)) and c.relkind in ('r', 'p', 'v') and a.attnum > 0 and not a.attisdropped
@@ -281,6 +281,6 @@ create or replace function sqlsys.objectproperty(id integer, prop text) returns 
         when 'isprocedure' then case when o.type in ('P', 'PC') then 1 else 0 end when 'istrigger' then case when o.type = 'TR' then 1 else 0 end
         when 'isexecuted' then 1 else 0 end from sys.objects o where o.object_id = id $$;
 create or replace function sqlsys.ident_current(tbl text) returns numeric language sql stable as $$
-    select pg_sequence_last_value(pg_get_serial_sequence(quote_ident(lower(replace(replace(tbl, '[', ''), ']', ''))),
-        (select a.attname from pg_attribute a where a.attrelid = to_regclass(quote_ident(lower(replace(replace(tbl, '[', ''), ']', '')))) and a.attidentity <> '')))::numeric $$;
+    select pg_sequence_last_value(sqlsys.identity_sequence(a.attrelid, a.attnum))::numeric from pg_attribute a
+    where a.attrelid = to_regclass(quote_ident(lower(replace(replace(tbl, '[', ''), ']', '')))) and sqlsys.identity_sequence(a.attrelid, a.attnum) is not null $$;
 create or replace view sqlsys.msdb_backupset as select null::integer as backup_set_id, null::text as database_name, null::integer as position where false;
