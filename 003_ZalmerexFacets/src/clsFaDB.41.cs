@@ -196,7 +196,6 @@ namespace Zalmerex.Facets
                     _returnvalue = "5";
                     break;
                 case EnSqlType.varbinary:
-                case EnSqlType.xml:
                     _returnvalue = len.ToString();
                     break;
                 case EnSqlType.xml:

@@ -53,9 +53,11 @@ namespace SqlServerReplacement
 
         public void Start()
         {
-            var b = new NpgsqlDataSourceBuilder(PgConnectionString);
-            Pg = b.Build();
+            Pg = new NpgsqlDataSourceBuilder(PgConnectionString).Build();
             Bootstrap();
+            // the types that the scripts made (citext, sqlsys.tinyint) are known to connections opened from now on
+            Pg.Dispose();
+            Pg = new NpgsqlDataSourceBuilder(PgConnectionString).Build();
             var tcp = new TcpListener(IPAddress.Loopback, Port);
             tcp.Start();
             Port = ((IPEndPoint)tcp.LocalEndpoint).Port;
