@@ -76,11 +76,16 @@ namespace Zalmerex.Utilities
             return base.ConvertTo(context, culture, value, destinationType);
         }
 
-        /// <summary>The text of an enum value through the converter its type names.</summary>
+        /// <summary>
+        /// The text of an enum value through the converter its type names; a value that the enum does not name (a job number
+        /// the code casts, (EnSetrr)(-1) ...) is its number, as Enum.ToString gives it.
+        /// </summary>
         public static string ConvertToString(Enum value)
         {
             if (value == null)
                 return string.Empty;
+            if (!Enum.IsDefined(value.GetType(), value))
+                return value.ToString();
             TypeConverter converter = TypeDescriptor.GetConverter(value.GetType());
             return converter.ConvertToString(value);
         }

@@ -437,6 +437,8 @@ namespace Zalmerex
             this.tblSummary.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridEX)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).EndInit();
+            // Sorted once its list is there: Mono's BindingSource refuses a sort while the list waits for the data set's EndInit.
+            this.bindingSource1.Sort = "radif";
             this.ucTableLayoutPanel1.ResumeLayout(false);
             this.ucTableLayoutPanel1.PerformLayout();
             this.tblButton.ResumeLayout(false);

@@ -73,13 +73,14 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// After the log-in: the title, the backup time, the menus that the licence and the user take away,
-        /// the new-orders timer and the user's shortcuts.
+        /// After the log-in: the title, the settings of all operations (allSsett, which the title settings refresh when they
+        /// change), the backup time, the menus that the licence and the user take away, the new-orders timer and the user's shortcuts.
         /// </summary>
         public void LoadUserSettings()
         {
             CurrentUsers = clsPublicVariable.ActiveUser;
             ShowTitle();
+            clsPublicVariable.allSsett = new clsDBTitle().GetAllSsett();
             if (clsCnf.BackupTime > 0)
                 tmBackUp.Interval = clsCnf.BackupTime * 3600000;
             HideRemovedItems(mnuFennotro.Items);
