@@ -125,7 +125,9 @@ namespace Zalmerex.Utilities
         public static string salmali = "";
         /// <summary>Display name of the current financial period.</summary>
         public static string NameSalmali = "";
-        public static string usernameSQL = "";
+        /// <summary>The SQL login the program connects with: sa, whose password the licence sets (passwordSQL), until the
+        /// log-in switches to the user's own login (clsDBUsers.UserConnected).</summary>
+        public static string usernameSQL = "sa";
         public static string passwordSQL = "";
         /// <summary>The login the program made for the current user (Log_period_user).</summary>
         public static string saUsernameSQL = "";

@@ -611,29 +611,18 @@ namespace Zalmerex.UserControls
 
             if (m.Msg == WM_NCPAINT || m.Msg == WM_ERASEBKGND || m.Msg == WM_PAINT)
             {
-                // The DC is requested with DCX_WINDOW, so it covers the whole window, border
-                // included. That is why the rectangle from 0,0 to Width,Height lands on the outer
-                // edge rather than inside the client area.
-                IntPtr hDC = GetDCEx(m.HWnd, (IntPtr)1, 0x20 | 1);
-
-                if (hDC != IntPtr.Zero)
+                // The border is drawn on the control's own surface (CreateGraphics, which Mono has too, where user32's
+                // GetDCEx is missing), along its outer edge from 0,0 to Width,Height.
+                using (System.Drawing.Graphics g = CreateGraphics())
                 {
-                    System.Drawing.Graphics g = System.Drawing.Graphics.FromHdc(hDC);
                     Rectangle r = new Rectangle(0, 0, this.Width, this.Height);
                     // BorderColor is switched between the enter and leave colours by __Enter and
                     // __Leave. The new colour shows on the next paint message.
                     ControlPaint.DrawBorder(g, r, BorderColor, ButtonBorderStyle.Solid);
                     m.Result = (IntPtr)1;
-                    ReleaseDC(m.HWnd, hDC);
-                    g.Dispose();
                 }
             }
         }
-
-        [DllImport("user32.dll")]
-        private static extern IntPtr GetDCEx(IntPtr hwd, IntPtr hrgnclip, uint fdwOptions);
-        [DllImport("user32.dll")]
-        private static extern int ReleaseDC(IntPtr hwnd, IntPtr hDC);
 
 
         #region OnEnabledChanged

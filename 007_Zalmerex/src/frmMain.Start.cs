@@ -73,13 +73,15 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// After the log-in: the title, the backup time, the menus that the licence and the user take away,
-        /// the new-orders timer and the user's shortcuts.
+        /// After the log-in: the title, the backup time, the user's hidden and locked jobs (clsDBHidenLockSanad), the
+        /// menus that the licence and the user take away, the new-orders timer and the user's shortcuts.
         /// </summary>
         public void LoadUserSettings()
         {
             CurrentUsers = clsPublicVariable.ActiveUser;
             ShowTitle();
+            clsPublicUtilityVariable.ListUserTagDeActive = new clsDBHidenLockSanad().select(CurrentUsers.ID, new List<long>(), EnHidenLock.non)
+                .Select(p => (int)p.SetrrCode).ToList();
             if (clsCnf.BackupTime > 0)
                 tmBackUp.Interval = clsCnf.BackupTime * 3600000;
             HideRemovedItems(mnuFennotro.Items);

@@ -97,7 +97,10 @@ namespace SqlServerReplacement.Engine
         {
             string table = ids[count - 1].Value;
             if (aliasRename != null && count == 1 && aliasRename.TryGetValue(table.ToLowerInvariant(), out var r)) return r;
-            if (count >= 3 && ids[count - 3] != null && ids[count - 3].Value != "") return Q(ids[count - 3]) + "." + Q(table);
+            // a catalog view (db.sys.view, db.INFORMATION_SCHEMA.view) is a function or view that TableRef names by its own name
+            bool catalog = count >= 2 && ids[count - 2] != null && (ids[count - 2].Value.Equals("sys", StringComparison.OrdinalIgnoreCase)
+                || ids[count - 2].Value.Equals("information_schema", StringComparison.OrdinalIgnoreCase));
+            if (count >= 3 && !catalog && ids[count - 3] != null && ids[count - 3].Value != "") return Q(ids[count - 3]) + "." + Q(table);
             if (count == 1 && TableOverride != null)
             {
                 // inserted.col inside a trigger keeps its name: the override names the relation the same
