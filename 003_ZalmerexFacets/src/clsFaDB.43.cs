@@ -29,7 +29,7 @@ namespace Zalmerex.Facets
                 // string.
                 sqlProc += "CREATE PROCEDURE [dbo].[CreateCommand] @TableName nvarchar(max), @fields nvarchar(max) output AS BEGIN SET NOCOUNT ON; DECLARE @columnName nvarchar(100) set @fields=N'' DECLARE vendor_cursor CURSOR FOR SELECT ss.name FROM sys.syscolumns ss inner join sys.tables tbls on ss.id = tbls.object_id Where tbls.name=@TableName OPEN vendor_cursor FETCH NEXT FROM vendor_cursor INTO @columnName WHILE @@FETCH_STATUS = 0 BEGIN set @fields=@fields +'['+@columnName+']'+',';FETCH NEXT FROM vendor_cursor INTO @columnName END CLOSE vendor_cursor DEALLOCATE vendor_cursor if(@fields <> N'') set @fields= SUBSTRING(@fields ,1 ,LEN(@fields)-1) END ";
             }
-            else if (procName.ToLower() == "backupamin")
+            else if (procName.ToLower() == "backupfennotro")
             {
                 // Errors are caught and returned through the output parameters instead of being
                 // raised, so the caller must check @ErrorNumber; 0 means the backup and the verify
