@@ -13,6 +13,9 @@ namespace SqlServerReplacement.Engine
     {
         public readonly Dictionary<string, string> Substitute = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         public bool UsesRowCount;
+        readonly Session session;
+        public PlBinder(Session session = null) { this.session = session; }
+        public IList<string> ParameterTypes(string database, string function) => session?.ParameterTypes(database, function);
         public string Variable(string name) => Substitute.TryGetValue(name, out var s) ? s : Names.Quote(name);
         public string Global(string name)
         {
@@ -185,7 +188,7 @@ namespace SqlServerReplacement.Engine
             {
                 case ScalarFunctionReturnType sr:
                     {
-                        var binder = new PlBinder();
+                        var binder = new PlBinder(this);
                         var tr = new Translator(binder);
                         var w = new PlWriter(tr, binder) { ReturnValue = e => "RETURN " + (e == null ? "NULL" : tr.Expr(e)) };
                         w.Write(fn.StatementList.Statements);
@@ -198,7 +201,7 @@ namespace SqlServerReplacement.Engine
                 case SelectFunctionReturnType sel:
                     {
                         // the columns: a probe view of the query with each parameter a NULL of its type
-                        var probe = new PlBinder();
+                        var probe = new PlBinder(this);
                         foreach (var p in fn.Parameters) probe.Substitute[p.VariableName.Value] = "(NULL::" + Translator.Type(p.DataType) + ")";
                         string probeSql = new Translator(probe).Select(sel.SelectStatement);
                         var cols = new List<string>();
@@ -209,7 +212,7 @@ namespace SqlServerReplacement.Engine
                             while (r.Read()) cols.Add(Names.Quote(r.GetString(0)) + " " + (r.GetString(1) == "unknown" ? "text" : r.GetString(1)));
                         Raw("drop view if exists pg_temp.zx_probe");
                         foreach (var d in Translator.DisplayNames(sel.SelectStatement.QueryExpression)) Names.Remember(d);
-                        string body = new Translator(new PlBinder()).Select(sel.SelectStatement);
+                        string body = new Translator(new PlBinder(this)).Select(sel.SelectStatement);
                         Raw("create function " + signature + " returns table(" + string.Join(", ", cols) + ") language sql stable as " + dollar + " " + body + " " + dollar);
                         return;
                     }
@@ -218,7 +221,7 @@ namespace SqlServerReplacement.Engine
                         string tableVar = tv.DeclareTableVariableBody.VariableName.Value;
                         string temp = Names.Quote(name + tableVar);
                         string type = Schema + "." + Names.Quote(name + "$row");
-                        var binder = new PlBinder();
+                        var binder = new PlBinder(this);
                         var tr = new Translator(binder) { TableOverride = n => n.Equals(tableVar, StringComparison.OrdinalIgnoreCase) ? temp : null };
                         var w = new PlWriter(tr, binder) { ReturnTable = temp };
                         var def = tv.DeclareTableVariableBody.Definition;
@@ -270,7 +273,7 @@ namespace SqlServerReplacement.Engine
                 if (ev == null) continue;
                 events.Add(ev);
                 string empty = "(SELECT * FROM " + table + " WHERE false)";
-                var binder = new PlBinder();
+                var binder = new PlBinder(this);
                 var tr = new Translator(binder)
                 {
                     TableOverride = n => n.Equals("inserted", StringComparison.OrdinalIgnoreCase) ? (ev == "delete" ? empty : "\"inserted\"")

@@ -27,7 +27,26 @@ namespace SqlServerReplacement.Engine
             return col;
         }
 
-        static void ForgetTables() { lock (identityColumns) identityColumns.Clear(); lock (declaredTypes) declaredTypes.Clear(); }
+        static void ForgetTables() { lock (identityColumns) identityColumns.Clear(); lock (declaredTypes) declaredTypes.Clear(); lock (parameterTypes) parameterTypes.Clear(); }
+
+        static readonly Dictionary<string, IList<string>> parameterTypes = new Dictionary<string, IList<string>>();
+
+        /// <summary>The parameter types of a function of the database (the current one when none is named); null when there is none.</summary>
+        internal IList<string> ParameterTypes(string database, string function)
+        {
+            string schema = Names.Raw(database ?? Database), key = schema + "|" + Names.Raw(function);
+            lock (parameterTypes) if (parameterTypes.TryGetValue(key, out var known)) return known;
+            List<string> types = null;
+            using (var cmd = new NpgsqlCommand("select format_type(t, null) from pg_proc p, unnest(p.proargtypes) with ordinality u(t, i) where p.pronamespace = to_regnamespace(@s) and p.proname = @n order by i", pg))
+            {
+                cmd.Parameters.AddWithValue("s", "\"" + schema + "\"");
+                cmd.Parameters.AddWithValue("n", Names.Raw(function));
+                using var r = cmd.ExecuteReader();
+                while (r.Read()) (types ??= new List<string>()).Add(r.GetString(0));
+            }
+            lock (parameterTypes) parameterTypes[key] = types;
+            return types;
+        }
 
         void ExecInsert(InsertStatement ins, Frame f, Reply reply)
         {

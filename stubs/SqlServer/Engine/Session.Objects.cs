@@ -363,7 +363,7 @@ namespace SqlServerReplacement.Engine
 
         void CreateView(SchemaObjectName name, IList<Identifier> columns, SelectStatement select, bool replace)
         {
-            var tr = new Translator(new ConstantBinder());
+            var tr = new Translator(new ConstantBinder(this));
             string view = tr.TableName(name);
             string cols = columns.Count > 0 ? " (" + string.Join(", ", columns.Select(Translator.Q)) + ")" : "";
             foreach (var c in columns) Names.Remember(c.Value);
@@ -377,6 +377,9 @@ namespace SqlServerReplacement.Engine
         /// <summary>Objects (views, functions) keep no variables: a reference to one is an error.</summary>
         sealed class ConstantBinder : IBinder
         {
+            readonly Session s;
+            public ConstantBinder(Session s = null) { this.s = s; }
+            public IList<string> ParameterTypes(string database, string function) => s?.ParameterTypes(database, function);
             public string Variable(string name) => throw new SqlError(137, 15, "Must declare the scalar variable \"" + name + "\".");
             public string Global(string name) => name.ToUpperInvariant() switch
             {

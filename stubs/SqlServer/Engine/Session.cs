@@ -231,6 +231,7 @@ namespace SqlServerReplacement.Engine
                 cmd.Parameters.Clear();
                 return result;
             }
+            LoadDeclaredTypes();
             using (var reader = cmd.ExecuteReader())
             {
                 var schema = reader.GetColumnSchema();
@@ -297,14 +298,20 @@ namespace SqlServerReplacement.Engine
             return c;
         }
 
-        bool IsTinyInt(uint table, short att)
+        static bool IsTinyInt(uint table, short att)
         {
-            lock (declaredTypes)
-                if (declaredTypes.TryGetValue((table, att), out var known)) return known == "tinyint";
-            var name = Scalar("select t.typname::text from pg_attribute a join pg_type t on t.oid = a.atttypid where a.attrelid = @r and a.attnum = @n",
-                ("r", (long)table), ("n", att)) as string;
-            lock (declaredTypes) declaredTypes[(table, att)] = name;
-            return name == "tinyint";
+            lock (declaredTypes) return declaredTypes.TryGetValue((table, att), out var known) && known == "tinyint";
+        }
+
+        /// <summary>The tinyint columns of all tables, read before a query's rows (the connection is busy while they are read).</summary>
+        void LoadDeclaredTypes()
+        {
+            lock (declaredTypes) if (declaredTypes.Count > 0) return;
+            var found = new Dictionary<(uint, int), string> { [(0, 0)] = "" };
+            using (var cmd = new NpgsqlCommand("select a.attrelid::oid, a.attnum::integer from pg_attribute a where a.atttypid = 'sqlsys.tinyint'::regtype", pg))
+            using (var r = cmd.ExecuteReader())
+                while (r.Read()) found[(r.GetFieldValue<uint>(0), r.GetInt32(1))] = "tinyint";
+            lock (declaredTypes) foreach (var kv in found) declaredTypes[kv.Key] = kv.Value;
         }
 
         static object ReadValue(NpgsqlDataReader r, int i, ColumnInfo c)
@@ -353,8 +360,11 @@ namespace SqlServerReplacement.Engine
         void RunBatchText(string sql, Frame frame, Reply reply)
         {
             var stmts = Parse(sql);
+            string savedSource = currentSource;
+            currentSource = sql;
             try { Exec(stmts, frame, reply); }
             catch (ReturnSignal) { }
+            finally { currentSource = savedSource; }
         }
 
         public static List<TSqlStatement> Parse(string sql)
@@ -474,6 +484,7 @@ namespace SqlServerReplacement.Engine
             public readonly List<NpgsqlParameter> Parameters = new List<NpgsqlParameter>();
             readonly Dictionary<string, string> seen = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             public StatementBinder(Session s, Frame f) { this.s = s; this.f = f; }
+            public IList<string> ParameterTypes(string database, string function) => s.ParameterTypes(database, function);
 
             public string Variable(string name)
             {

@@ -13,6 +13,8 @@ namespace SqlServerReplacement.Engine
     {
         string Variable(string name);
         string Global(string name);
+        /// <summary>The PostgreSQL types of a database function's parameters (null: not known); its arguments are converted to them, as T-SQL does.</summary>
+        IList<string> ParameterTypes(string database, string function) => null;
     }
 
     public sealed class Translator
@@ -77,6 +79,9 @@ namespace SqlServerReplacement.Engine
             if (n.BaseIdentifier.Value.StartsWith("#")) return Q(n.BaseIdentifier.Value);
             return ObjectName(n);
         }
+
+        /// <summary>A table variable: its temporary table, or what stands for it (a table function's result).</summary>
+        string VariableTable(string name) => TableOverride?.Invoke(name) ?? Q(name);
 
         string ColumnRef(ColumnReferenceExpression c)
         {
@@ -251,15 +256,17 @@ namespace SqlServerReplacement.Engine
                 case SearchedCaseExpression sc:
                     {
                         var sb = new StringBuilder("CASE");
-                        foreach (var w in sc.WhenClauses) sb.Append(" WHEN ").Append(Cond(w.WhenExpression)).Append(" THEN ").Append(Expr(w.ThenExpression));
-                        if (sc.ElseExpression != null) sb.Append(" ELSE ").Append(Expr(sc.ElseExpression));
+                        bool n = NumericCase(sc.WhenClauses.Select(w => w.ThenExpression).Append(sc.ElseExpression));
+                        foreach (var w in sc.WhenClauses) sb.Append(" WHEN ").Append(Cond(w.WhenExpression)).Append(" THEN ").Append(Branch(w.ThenExpression, n));
+                        if (sc.ElseExpression != null) sb.Append(" ELSE ").Append(Branch(sc.ElseExpression, n));
                         return sb.Append(" END").ToString();
                     }
                 case SimpleCaseExpression sc:
                     {
                         var sb = new StringBuilder("CASE ").Append(Expr(sc.InputExpression));
-                        foreach (var w in sc.WhenClauses) sb.Append(" WHEN ").Append(Expr(w.WhenExpression)).Append(" THEN ").Append(Expr(w.ThenExpression));
-                        if (sc.ElseExpression != null) sb.Append(" ELSE ").Append(Expr(sc.ElseExpression));
+                        bool n = NumericCase(sc.WhenClauses.Select(w => w.ThenExpression).Append(sc.ElseExpression));
+                        foreach (var w in sc.WhenClauses) sb.Append(" WHEN ").Append(Expr(w.WhenExpression)).Append(" THEN ").Append(Branch(w.ThenExpression, n));
+                        if (sc.ElseExpression != null) sb.Append(" ELSE ").Append(Branch(sc.ElseExpression, n));
                         return sb.Append(" END").ToString();
                     }
                 case CoalesceExpression co: return "COALESCE(" + string.Join(", ", co.Expressions.Select(Expr)) + ")";
@@ -279,6 +286,17 @@ namespace SqlServerReplacement.Engine
             }
             throw new SqlError(102, 15, "expression " + e.GetType().Name + " is not supported");
         }
+
+        /// <summary>A CASE with a number among its results is a number, as T-SQL's type precedence makes it: its other results are read as numbers (sqlsys.case_num).</summary>
+        static bool NumericCase(IEnumerable<ScalarExpression> results) => results.Any(e =>
+        {
+            while (e is ParenthesisExpression p) e = p.Expression;
+            return e is IntegerLiteral or NumericLiteral or RealLiteral or MoneyLiteral or VariableReference or UnaryExpression
+                || e is BinaryExpression b && b.BinaryExpressionType != BinaryExpressionType.Add;
+        });
+
+        string Branch(ScalarExpression e, bool numeric) =>
+            numeric && !(e is Literal || e is VariableReference || e is GlobalVariableExpression) ? "sqlsys.case_num(" + Expr(e) + ")" : Expr(e);
 
         static readonly Dictionary<string, string> SameName = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
@@ -336,7 +354,7 @@ namespace SqlServerReplacement.Engine
                 {
                     var ids = mp.MultiPartIdentifier.Identifiers;
                     string prefix = ids.Count >= 2 && ids[0].Value != "" ? Q(ids[0]) + "." : "";
-                    return prefix + Q(name) + "(" + Args() + ")";
+                    return prefix + Q(name) + "(" + RoutineArgs(ids.Count >= 2 && ids[0].Value != "" ? ids[0].Value : null, name, args) + ")";
                 }
                 if (f.CallTarget is ExpressionCallTarget ect)
                     return Expr(ect.Expression) + "." + name + "(" + Args() + ")";
@@ -355,7 +373,7 @@ namespace SqlServerReplacement.Engine
                 case "ERROR_MESSAGE": case "ERROR_NUMBER": case "ERROR_LINE": case "ERROR_STATE": case "ERROR_SEVERITY": case "ERROR_PROCEDURE":
                     return binder.Global("@@" + upper);
                 case "IIF": return "CASE WHEN " + A(0) + " THEN " + A(1) + " ELSE " + A(2) + " END";
-                case "SUBSTRING": return "sqlsys.substring(" + (args[0] is BinaryLiteral ? A(0) : "sqlsys.to_text(" + A(0) + ")") + ", " + A(1) + ", " + A(2) + ")";
+                case "SUBSTRING": return "sqlsys.substring(" + A(0) + ", " + A(1) + ", " + A(2) + ")";
                 case "UPPER": case "LOWER": case "REVERSE":
                     return name.ToLowerInvariant() + "(sqlsys.to_text(" + A(0) + "))";
                 case "ROUND": return "sqlsys.round(" + Args() + ")";
@@ -367,8 +385,29 @@ namespace SqlServerReplacement.Engine
                 return pg + "(" + Args() + ")";
             }
             // a function of the database named without its schema
-            return Q(name) + "(" + Args() + ")";
+            return Q(name) + "(" + RoutineArgs(null, name, args) + ")";
         }
+
+        /// <summary>The arguments of a database function, each converted to its parameter's type when that is known.</summary>
+        string RoutineArgs(string database, string function, IList<ScalarExpression> args)
+        {
+            var types = binder.ParameterTypes(database, function);
+            return string.Join(", ", args.Select((a, i) => types != null && i < types.Count ? ConvertTo(Expr(a), types[i]) : Expr(a)));
+        }
+
+        static string ConvertTo(string expr, string pgType) => pgType switch
+        {
+            "integer" => "sqlsys.to_int4(" + expr + ")",
+            "bigint" => "sqlsys.to_int8(" + expr + ")",
+            "smallint" => "sqlsys.to_int2(" + expr + ")",
+            "sqlsys.tinyint" or "tinyint" => "sqlsys.to_int2(" + expr + ")::sqlsys.tinyint",
+            "boolean" => "sqlsys.to_bit(" + expr + ")",
+            "numeric" => "sqlsys.to_numeric(" + expr + ")",
+            "double precision" or "real" => "(" + expr + ")::" + pgType,
+            "text" or "character varying" or "character" => "sqlsys.to_text(" + expr + ")",
+            "timestamp without time zone" => "sqlsys.to_datetime(" + expr + ")",
+            _ => expr
+        };
 
         string WithinGroup(FunctionCall f)
         {
@@ -380,6 +419,7 @@ namespace SqlServerReplacement.Engine
         {
             ColumnReferenceExpression c => c.MultiPartIdentifier.Identifiers.Last().Value.ToLowerInvariant(),
             StringLiteral s => s.Value.ToLowerInvariant(),
+            IdentifierLiteral i => i.Value.ToLowerInvariant(),
             _ => throw new SqlError(155, 15, "date part expected")
         };
 
@@ -669,13 +709,29 @@ namespace SqlServerReplacement.Engine
                 case SchemaObjectFunctionTableReference fn:
                     {
                         string name = ObjectName(fn.SchemaObject);
-                        string s = name + "(" + string.Join(", ", fn.Parameters.Select(Expr)) + ")";
+                        string s = name + "(" + RoutineArgs(fn.SchemaObject.DatabaseIdentifier?.Value, fn.SchemaObject.BaseIdentifier.Value, fn.Parameters) + ")";
                         s += " AS " + Q(fn.Alias != null ? fn.Alias.Value : fn.SchemaObject.BaseIdentifier.Value);
                         if (fn.Columns.Count > 0) s += "(" + string.Join(", ", fn.Columns.Select(Q)) + ")";
                         return s;
                     }
                 case VariableTableReference v:
-                    return Q(v.Variable.Name) + (v.Alias != null ? " AS " + Q(v.Alias) : "");
+                    {
+                        string table = VariableTable(v.Variable.Name);
+                        return table + (v.Alias != null ? " AS " + Q(v.Alias) : table != Q(v.Variable.Name) ? " AS " + Q(v.Variable.Name) : "");
+                    }
+                case PivotedTableReference pv when pv.TableReference is QueryDerivedTable src:
+                    {
+                        // PIVOT: the source's other columns grouped, one aggregate per IN value of the pivot column
+                        var names = src.Columns.Count > 0 ? src.Columns.Select(c => c.Value).ToList() : DisplayNames(src.QueryExpression);
+                        if (names.Any(string.IsNullOrEmpty)) throw new SqlError(102, 15, "PIVOT over a source without named columns is not supported");
+                        string Last(ColumnReferenceExpression c) => c.MultiPartIdentifier.Identifiers.Last().Value;
+                        string pivot = Last(pv.PivotColumn), value = Last(pv.ValueColumns[0]), s = Q(src.Alias) + ".";
+                        var keep = names.Where(n => !n.Equals(pivot, StringComparison.OrdinalIgnoreCase) && !n.Equals(value, StringComparison.OrdinalIgnoreCase)).Select(n => s + Q(n)).ToList();
+                        string agg = pv.AggregateFunctionIdentifier.Identifiers.Last().Value;
+                        agg = SameName.TryGetValue(agg, out var pgAgg) && pgAgg != null ? pgAgg : agg.ToLowerInvariant();
+                        var cols = keep.Concat(pv.InColumns.Select(ic => agg + "(" + s + Q(value) + ") FILTER (WHERE " + s + Q(pivot) + " = " + Names.Literal(ic.Value) + ") AS " + Q(ic)));
+                        return "(SELECT " + string.Join(", ", cols) + " FROM " + TableRef(src) + (keep.Count > 0 ? " GROUP BY " + string.Join(", ", keep) : "") + ") AS " + Q(pv.Alias);
+                    }
                 case InlineDerivedTable idt:
                     return "(VALUES " + string.Join(", ", idt.RowValues.Select(r => "(" + string.Join(", ", r.ColumnValues.Select(Expr)) + ")")) + ") AS "
                         + Q(idt.Alias) + (idt.Columns.Count > 0 ? "(" + string.Join(", ", idt.Columns.Select(Q)) + ")" : "");
@@ -733,7 +789,7 @@ namespace SqlServerReplacement.Engine
                     if (n.SchemaObject.DatabaseIdentifier != null) d.SchemaRaw = Names.Raw(n.SchemaObject.DatabaseIdentifier.Value);
                     break;
                 case VariableTableReference v:
-                    d.Table = Q(v.Variable.Name); d.TableRaw = Names.Raw(v.Variable.Name);
+                    d.Table = VariableTable(v.Variable.Name); d.TableRaw = Names.Raw(v.Variable.Name);
                     break;
                 default: throw new SqlError(102, 15, "target " + t.GetType().Name + " is not supported");
             }

@@ -104,7 +104,7 @@ create or replace function sqlsys.to_bit(integer) returns boolean language sql i
 create or replace function sqlsys.to_bit(bigint) returns boolean language sql immutable as 'select $1 <> 0';
 create or replace function sqlsys.to_bit(smallint) returns boolean language sql immutable as 'select $1 <> 0';
 create or replace function sqlsys.to_bit(boolean) returns boolean language sql immutable as 'select $1';
-create or replace function sqlsys.to_numeric(text) returns numeric language sql immutable as 'select trim($1)::numeric';
+create or replace function sqlsys.to_numeric(text) returns numeric language sql immutable as 'select numeric_in(trim($1)::cstring, 0, -1)';
 create or replace function sqlsys.to_numeric(numeric) returns numeric language sql immutable as 'select $1';
 create or replace function sqlsys.to_numeric(double precision) returns numeric language sql immutable as 'select $1::numeric';
 create or replace function sqlsys.to_numeric(real) returns numeric language sql immutable as 'select $1::numeric';
@@ -112,7 +112,7 @@ create or replace function sqlsys.to_numeric(integer) returns numeric language s
 create or replace function sqlsys.to_numeric(bigint) returns numeric language sql immutable as 'select $1::numeric';
 create or replace function sqlsys.to_numeric(smallint) returns numeric language sql immutable as 'select $1::numeric';
 create or replace function sqlsys.to_numeric(boolean) returns numeric language sql immutable as 'select $1::integer::numeric';
-create or replace function sqlsys.to_datetime(text) returns timestamp language sql stable as 'select trim($1)::timestamp';
+create or replace function sqlsys.to_datetime(text) returns timestamp language sql stable as 'select timestamp_in(trim($1)::cstring, 0, -1)';
 create or replace function sqlsys.to_datetime(text, integer) returns timestamp language sql stable as $$
     select case $2
         when 101 then to_timestamp(trim($1), 'MM/DD/YYYY')::timestamp when 103 then to_timestamp(trim($1), 'DD/MM/YYYY')::timestamp
@@ -167,7 +167,10 @@ create or replace function sqlsys.bool_eq_int(boolean, integer) returns boolean 
 create or replace function sqlsys.int_eq_bool(integer, boolean) returns boolean language sql immutable as 'select ($1 <> 0) = $2';
 create or replace function sqlsys.bool_ne_int(boolean, integer) returns boolean language sql immutable as 'select $1 <> ($2 <> 0)';
 create or replace function sqlsys.int_ne_bool(integer, boolean) returns boolean language sql immutable as 'select ($1 <> 0) <> $2';
-create or replace function sqlsys.txt_num(text) returns numeric language sql immutable as 'select trim($1)::numeric';
+create or replace function sqlsys.bin_int(bytea) returns bigint language sql immutable as
+    'select coalesce(sum(get_byte($1, i)::bigint << (8 * (length($1) - 1 - i))), 0)::bigint from generate_series(0, length($1) - 1) i';
+create or replace function sqlsys.bin_and_int(bytea, integer) returns integer language sql immutable as 'select sqlsys.bin_int($1)::integer & $2';
+create or replace function sqlsys.txt_num(text) returns numeric language sql immutable as 'select numeric_in(trim($1)::cstring, 0, -1)';
 
 do $$
 declare
@@ -187,6 +190,19 @@ begin
         create operator = (leftarg = integer, rightarg = boolean, function = sqlsys.int_eq_bool, negator = <>);
         create operator <> (leftarg = integer, rightarg = boolean, function = sqlsys.int_ne_bool, negator = =);
     end if;
+    -- a bit ordered against a number is read as 0/1
+    for op in select * from (values ('<', 'lt'), ('>', 'gt'), ('<=', 'le'), ('>=', 'ge')) as v(sym, name) loop
+        if not exists (select 1 from pg_operator where oprname = op.sym and oprleft = 'boolean'::regtype and oprright = 'integer'::regtype) then
+            execute format('create or replace function sqlsys.bool_%s_int(boolean, integer) returns boolean language sql immutable as ''select $1::integer %s $2''', op.name, op.sym);
+            execute format('create or replace function sqlsys.int_%s_bool(integer, boolean) returns boolean language sql immutable as ''select $1 %s $2::integer''', op.name, op.sym);
+            execute format('create operator %s (leftarg = boolean, rightarg = integer, function = sqlsys.bool_%s_int)', op.sym, op.name);
+            execute format('create operator %s (leftarg = integer, rightarg = boolean, function = sqlsys.int_%s_bool)', op.sym, op.name);
+        end if;
+    end loop;
+    -- binary & number: the bytes read as a big-endian number
+    if not exists (select 1 from pg_operator where oprname = '&' and oprleft = 'bytea'::regtype and oprright = 'integer'::regtype) then
+        create operator & (leftarg = bytea, rightarg = integer, function = sqlsys.bin_and_int);
+    end if;
     -- a string compared with a number is read as a number, as SQL Server does
     foreach t in array array['integer', 'bigint', 'numeric', 'smallint'] loop
         for op in select * from (values ('=', 'eq'), ('<>', 'ne'), ('<', 'lt'), ('>', 'gt'), ('<=', 'le'), ('>=', 'ge')) as v(sym, name) loop
@@ -202,6 +218,7 @@ end $$;
 
 -- ---------------------------------------------------------------- functions
 create or replace function sqlsys.isnull(anycompatible, anycompatible) returns anycompatible language sql immutable as 'select coalesce($1, $2)';
+create or replace function sqlsys.isnull(text, text) returns text language sql immutable as 'select coalesce($1, $2)';
 create or replace function sqlsys.isnull(boolean, integer) returns boolean language sql immutable as 'select coalesce($1, $2 <> 0)';
 create or replace function sqlsys.isnull(text, numeric) returns text language sql immutable as 'select coalesce($1, $2::text)';
 create or replace function sqlsys.isnull(text, integer) returns text language sql immutable as 'select coalesce($1, $2::text)';
@@ -213,6 +230,11 @@ create or replace function sqlsys.isnull(bigint, text) returns bigint language s
 create or replace function sqlsys.isnull(boolean, text) returns boolean language sql immutable as 'select coalesce($1, sqlsys.to_bit($2))';
 create or replace function sqlsys.isnull(uuid, text) returns uuid language sql immutable as 'select coalesce($1, $2::uuid)';
 
+-- a CASE with a number among its results is a number: a bit counts as 0/1, a string is read as a number
+create or replace function sqlsys.case_num(boolean) returns integer language sql immutable as 'select $1::integer';
+create or replace function sqlsys.case_num(text) returns numeric language sql immutable as 'select case when trim($1) = '''' then 0 else sqlsys.txt_num($1) end';
+create or replace function sqlsys.case_num(anyelement) returns anyelement language sql immutable as 'select $1';
+
 create or replace function sqlsys.len(text) returns integer language sql immutable as 'select length(rtrim($1, '' ''))';
 create or replace function sqlsys.datalength(text) returns integer language sql immutable as 'select octet_length(convert_to($1, ''UTF8''))';
 create or replace function sqlsys.datalength(bytea) returns integer language sql immutable as 'select octet_length($1)';
@@ -223,6 +245,7 @@ create or replace function sqlsys.charindex(text, text, numeric) returns integer
      else coalesce(nullif(position(lower($1) in lower(substr($2, $3::integer))), 0) + $3::integer - 1, 0) end';
 create or replace function sqlsys.substring(text, numeric, numeric) returns text language sql immutable as
     'select case when $3 < 0 then null else substr($1, $2::integer, $3::integer) end';
+create or replace function sqlsys.substring(numeric, numeric, numeric) returns text language sql immutable as 'select sqlsys.substring($1::text, $2, $3)';
 create or replace function sqlsys.substring(bytea, numeric, numeric) returns bytea language sql immutable as 'select substr($1, $2::integer, $3::integer)';
 create or replace function sqlsys.left(text, numeric) returns text language sql immutable as 'select left($1, $2::integer)';
 create or replace function sqlsys.right(text, numeric) returns text language sql immutable as 'select right($1, $2::integer)';
