@@ -361,7 +361,7 @@ namespace SqlServerReplacement.Engine
         {
             var stmts = Parse(sql);
             string savedSource = currentSource;
-            currentSource = sql;
+            currentSource = sql;                // the text of the objects it makes (procedures, defaults)
             try { Exec(stmts, frame, reply); }
             catch (ReturnSignal) { }
             finally { currentSource = savedSource; }

@@ -70,7 +70,7 @@ create or replace function sqlsys.to_text(double precision, integer) returns tex
 create or replace function sqlsys.to_text(date, integer) returns text language sql immutable as 'select sqlsys.to_text($1::timestamp, $2)';
 
 create or replace function sqlsys.to_int4(text) returns integer language sql immutable as
-    'select case when trim($1) = '''' then 0 else trunc(trim($1)::numeric)::integer end';
+    'select case when trim($1) = '''' then 0 else trunc(trim($1)::varchar::numeric)::integer end';
 create or replace function sqlsys.to_int4(numeric) returns integer language sql immutable as 'select trunc($1)::integer';
 create or replace function sqlsys.to_int4(double precision) returns integer language sql immutable as 'select trunc($1)::integer';
 create or replace function sqlsys.to_int4(real) returns integer language sql immutable as 'select trunc($1)::integer';
@@ -80,7 +80,7 @@ create or replace function sqlsys.to_int4(smallint) returns integer language sql
 create or replace function sqlsys.to_int4(boolean) returns integer language sql immutable as 'select $1::integer';
 create or replace function sqlsys.to_int4(timestamp) returns integer language sql immutable as 'select round(extract(epoch from $1 - timestamp ''1900-01-01'') / 86400)::integer';
 create or replace function sqlsys.to_int8(text) returns bigint language sql immutable as
-    'select case when trim($1) = '''' then 0 else trunc(trim($1)::numeric)::bigint end';
+    'select case when trim($1) = '''' then 0 else trunc(trim($1)::varchar::numeric)::bigint end';
 create or replace function sqlsys.to_int8(numeric) returns bigint language sql immutable as 'select trunc($1)::bigint';
 create or replace function sqlsys.to_int8(double precision) returns bigint language sql immutable as 'select trunc($1)::bigint';
 create or replace function sqlsys.to_int8(real) returns bigint language sql immutable as 'select trunc($1)::bigint';
@@ -89,7 +89,7 @@ create or replace function sqlsys.to_int8(bigint) returns bigint language sql im
 create or replace function sqlsys.to_int8(smallint) returns bigint language sql immutable as 'select $1::bigint';
 create or replace function sqlsys.to_int8(boolean) returns bigint language sql immutable as 'select $1::integer::bigint';
 create or replace function sqlsys.to_int2(text) returns smallint language sql immutable as
-    'select case when trim($1) = '''' then 0 else trunc(trim($1)::numeric)::smallint end';
+    'select case when trim($1) = '''' then 0 else trunc(trim($1)::varchar::numeric)::smallint end';
 create or replace function sqlsys.to_int2(numeric) returns smallint language sql immutable as 'select trunc($1)::smallint';
 create or replace function sqlsys.to_int2(double precision) returns smallint language sql immutable as 'select trunc($1)::smallint';
 create or replace function sqlsys.to_int2(integer) returns smallint language sql immutable as 'select $1::smallint';
@@ -97,14 +97,14 @@ create or replace function sqlsys.to_int2(bigint) returns smallint language sql 
 create or replace function sqlsys.to_int2(smallint) returns smallint language sql immutable as 'select $1';
 create or replace function sqlsys.to_int2(boolean) returns smallint language sql immutable as 'select $1::integer::smallint';
 create or replace function sqlsys.to_bit(text) returns boolean language sql immutable as
-    'select case when lower(trim($1)) in (''true'', ''1'') then true when lower(trim($1)) in (''false'', ''0'', '''') then false else trim($1)::numeric <> 0 end';
+    'select case when lower(trim($1)) in (''true'', ''1'') then true when lower(trim($1)) in (''false'', ''0'', '''') then false else trim($1)::varchar::numeric <> 0 end';
 create or replace function sqlsys.to_bit(numeric) returns boolean language sql immutable as 'select $1 <> 0';
 create or replace function sqlsys.to_bit(double precision) returns boolean language sql immutable as 'select $1 <> 0';
 create or replace function sqlsys.to_bit(integer) returns boolean language sql immutable as 'select $1 <> 0';
 create or replace function sqlsys.to_bit(bigint) returns boolean language sql immutable as 'select $1 <> 0';
 create or replace function sqlsys.to_bit(smallint) returns boolean language sql immutable as 'select $1 <> 0';
 create or replace function sqlsys.to_bit(boolean) returns boolean language sql immutable as 'select $1';
-create or replace function sqlsys.to_numeric(text) returns numeric language sql immutable as 'select numeric_in(trim($1)::cstring, 0, -1)';
+create or replace function sqlsys.to_numeric(text) returns numeric language sql immutable as 'select trim($1)::varchar::numeric';
 create or replace function sqlsys.to_numeric(numeric) returns numeric language sql immutable as 'select $1';
 create or replace function sqlsys.to_numeric(double precision) returns numeric language sql immutable as 'select $1::numeric';
 create or replace function sqlsys.to_numeric(real) returns numeric language sql immutable as 'select $1::numeric';
@@ -112,13 +112,13 @@ create or replace function sqlsys.to_numeric(integer) returns numeric language s
 create or replace function sqlsys.to_numeric(bigint) returns numeric language sql immutable as 'select $1::numeric';
 create or replace function sqlsys.to_numeric(smallint) returns numeric language sql immutable as 'select $1::numeric';
 create or replace function sqlsys.to_numeric(boolean) returns numeric language sql immutable as 'select $1::integer::numeric';
-create or replace function sqlsys.to_datetime(text) returns timestamp language sql stable as 'select timestamp_in(trim($1)::cstring, 0, -1)';
+create or replace function sqlsys.to_datetime(text) returns timestamp language sql stable as 'select trim($1)::varchar::timestamp';
 create or replace function sqlsys.to_datetime(text, integer) returns timestamp language sql stable as $$
     select case $2
         when 101 then to_timestamp(trim($1), 'MM/DD/YYYY')::timestamp when 103 then to_timestamp(trim($1), 'DD/MM/YYYY')::timestamp
         when 104 then to_timestamp(trim($1), 'DD.MM.YYYY')::timestamp when 105 then to_timestamp(trim($1), 'DD-MM-YYYY')::timestamp
         when 111 then to_timestamp(trim($1), 'YYYY/MM/DD')::timestamp when 112 then to_timestamp(trim($1), 'YYYYMMDD')::timestamp
-        else trim($1)::timestamp end $$;
+        else trim($1)::varchar::timestamp end $$;
 create or replace function sqlsys.to_datetime(timestamp) returns timestamp language sql immutable as 'select $1';
 create or replace function sqlsys.to_datetime(timestamp, integer) returns timestamp language sql immutable as 'select $1';
 create or replace function sqlsys.to_datetime(date) returns timestamp language sql immutable as 'select $1::timestamp';
@@ -167,10 +167,7 @@ create or replace function sqlsys.bool_eq_int(boolean, integer) returns boolean 
 create or replace function sqlsys.int_eq_bool(integer, boolean) returns boolean language sql immutable as 'select ($1 <> 0) = $2';
 create or replace function sqlsys.bool_ne_int(boolean, integer) returns boolean language sql immutable as 'select $1 <> ($2 <> 0)';
 create or replace function sqlsys.int_ne_bool(integer, boolean) returns boolean language sql immutable as 'select ($1 <> 0) <> $2';
-create or replace function sqlsys.bin_int(bytea) returns bigint language sql immutable as
-    'select coalesce(sum(get_byte($1, i)::bigint << (8 * (length($1) - 1 - i))), 0)::bigint from generate_series(0, length($1) - 1) i';
-create or replace function sqlsys.bin_and_int(bytea, integer) returns integer language sql immutable as 'select sqlsys.bin_int($1)::integer & $2';
-create or replace function sqlsys.txt_num(text) returns numeric language sql immutable as 'select numeric_in(trim($1)::cstring, 0, -1)';
+create or replace function sqlsys.txt_num(text) returns numeric language sql immutable as 'select trim($1)::varchar::numeric';
 
 do $$
 declare
@@ -199,10 +196,6 @@ begin
             execute format('create operator %s (leftarg = integer, rightarg = boolean, function = sqlsys.int_%s_bool)', op.sym, op.name);
         end if;
     end loop;
-    -- binary & number: the bytes read as a big-endian number
-    if not exists (select 1 from pg_operator where oprname = '&' and oprleft = 'bytea'::regtype and oprright = 'integer'::regtype) then
-        create operator & (leftarg = bytea, rightarg = integer, function = sqlsys.bin_and_int);
-    end if;
     -- a string compared with a number is read as a number, as SQL Server does
     foreach t in array array['integer', 'bigint', 'numeric', 'smallint'] loop
         for op in select * from (values ('=', 'eq'), ('<>', 'ne'), ('<', 'lt'), ('>', 'gt'), ('<=', 'le'), ('>=', 'ge')) as v(sym, name) loop
@@ -229,6 +222,14 @@ create or replace function sqlsys.isnull(integer, text) returns integer language
 create or replace function sqlsys.isnull(bigint, text) returns bigint language sql immutable as 'select coalesce($1, sqlsys.to_int8($2))';
 create or replace function sqlsys.isnull(boolean, text) returns boolean language sql immutable as 'select coalesce($1, sqlsys.to_bit($2))';
 create or replace function sqlsys.isnull(uuid, text) returns uuid language sql immutable as 'select coalesce($1, $2::uuid)';
+
+-- binary as a big-endian number (binary & number)
+create or replace function sqlsys.bin_int(bytea) returns bigint language sql immutable as
+    'select coalesce(sum(get_byte($1, i)::bigint << (8 * (length($1) - 1 - i))), 0)::bigint from generate_series(0, length($1) - 1) i';
+create or replace function sqlsys.bin_and_int(bytea, integer) returns integer language sql immutable as 'select sqlsys.bin_int($1)::integer & $2';
+do $$ begin
+    create operator & (leftarg = bytea, rightarg = integer, function = sqlsys.bin_and_int);
+exception when duplicate_function then null; end $$;
 
 -- a CASE with a number among its results is a number: a bit counts as 0/1, a string is read as a number
 create or replace function sqlsys.case_num(boolean) returns integer language sql immutable as 'select $1::integer';
