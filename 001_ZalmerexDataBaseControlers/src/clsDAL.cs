@@ -243,8 +243,9 @@ namespace Zalmerex.DataBaseControlers
                 if (pParameters != null)
                     da.SelectCommand.Parameters.AddRange(pParameters);
                 
-                // The schema-only mode loads the columns and constraints without any rows.
-                if (AdapterfillMode==EnAdapterfillMode.جدول)
+                // The schema-only mode (شما) loads the columns and constraints without any rows; every
+                // other mode the callers name fills the rows.
+                if (AdapterfillMode!=EnAdapterfillMode.شما)
                     da.Fill(dt);
                 else
                     da.FillSchema(dt, SchemaType.Mapped);
