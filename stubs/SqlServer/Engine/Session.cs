@@ -289,8 +289,9 @@ namespace SqlServerReplacement.Engine
                     break;
                 case "double precision": c.Kind = ColKind.Float; break;
                 case "real": c.Kind = ColKind.Real; break;
-                case "timestamp without time zone": case "timestamp with time zone": case "date": c.Kind = ColKind.DateTime; break;
-                case "time without time zone": c.Kind = ColKind.Time; break;
+                // a type with a precision, such as timestamp(3) without time zone, reaches here without its precision and zone
+                case "timestamp without time zone": case "timestamp with time zone": case "timestamp": case "date": c.Kind = ColKind.DateTime; break;
+                case "time without time zone": case "time": c.Kind = ColKind.Time; break;
                 case "uuid": c.Kind = ColKind.Guid; break;
                 case "bytea": c.Kind = ColKind.VarBinary; break;
                 default: c.Kind = ColKind.NVarChar; break;
@@ -298,20 +299,27 @@ namespace SqlServerReplacement.Engine
             return c;
         }
 
-        static bool IsTinyInt(uint table, short att)
-        {
-            lock (declaredTypes) return declaredTypes.TryGetValue((table, att), out var known) && known == "tinyint";
-        }
+        static bool declaredTypesLoaded;
 
-        /// <summary>The tinyint columns of all tables, read before a query's rows (the connection is busy while they are read).</summary>
+        /// <summary>Reads which table columns are tinyint before a command opens its reader (no other command can run while it is open).</summary>
         void LoadDeclaredTypes()
         {
-            lock (declaredTypes) if (declaredTypes.Count > 0) return;
-            var found = new Dictionary<(uint, int), string> { [(0, 0)] = "" };
-            using (var cmd = new NpgsqlCommand("select a.attrelid::oid, a.attnum::integer from pg_attribute a where a.atttypid = 'sqlsys.tinyint'::regtype", pg))
+            lock (declaredTypes) if (declaredTypesLoaded) return;
+            var found = new Dictionary<(uint, int), string>();
+            using (var cmd = new NpgsqlCommand("select a.attrelid, a.attnum, t.typname::text from pg_attribute a join pg_type t on t.oid = a.atttypid where t.typname = 'tinyint' and a.attnum > 0", pg))
             using (var r = cmd.ExecuteReader())
-                while (r.Read()) found[(r.GetFieldValue<uint>(0), r.GetInt32(1))] = "tinyint";
-            lock (declaredTypes) foreach (var kv in found) declaredTypes[kv.Key] = kv.Value;
+                while (r.Read()) found[(r.GetFieldValue<uint>(0), r.GetInt16(1))] = r.GetString(2);
+            lock (declaredTypes)
+            {
+                foreach (var kv in found) declaredTypes[kv.Key] = kv.Value;
+                declaredTypesLoaded = true;
+            }
+        }
+
+        bool IsTinyInt(uint table, short att)
+        {
+            lock (declaredTypes)
+                return declaredTypes.TryGetValue((table, att), out var known) && known == "tinyint";
         }
 
         static object ReadValue(NpgsqlDataReader r, int i, ColumnInfo c)
