@@ -187,15 +187,6 @@ begin
         create operator = (leftarg = integer, rightarg = boolean, function = sqlsys.int_eq_bool, negator = <>);
         create operator <> (leftarg = integer, rightarg = boolean, function = sqlsys.int_ne_bool, negator = =);
     end if;
-    -- a bit ordered against a number is read as 0/1
-    for op in select * from (values ('<', 'lt'), ('>', 'gt'), ('<=', 'le'), ('>=', 'ge')) as v(sym, name) loop
-        if not exists (select 1 from pg_operator where oprname = op.sym and oprleft = 'boolean'::regtype and oprright = 'integer'::regtype) then
-            execute format('create or replace function sqlsys.bool_%s_int(boolean, integer) returns boolean language sql immutable as ''select $1::integer %s $2''', op.name, op.sym);
-            execute format('create or replace function sqlsys.int_%s_bool(integer, boolean) returns boolean language sql immutable as ''select $1 %s $2::integer''', op.name, op.sym);
-            execute format('create operator %s (leftarg = boolean, rightarg = integer, function = sqlsys.bool_%s_int)', op.sym, op.name);
-            execute format('create operator %s (leftarg = integer, rightarg = boolean, function = sqlsys.int_%s_bool)', op.sym, op.name);
-        end if;
-    end loop;
     -- a string compared with a number is read as a number, as SQL Server does
     foreach t in array array['integer', 'bigint', 'numeric', 'smallint'] loop
         for op in select * from (values ('=', 'eq'), ('<>', 'ne'), ('<', 'lt'), ('>', 'gt'), ('<=', 'le'), ('>=', 'ge')) as v(sym, name) loop
@@ -223,18 +214,23 @@ create or replace function sqlsys.isnull(bigint, text) returns bigint language s
 create or replace function sqlsys.isnull(boolean, text) returns boolean language sql immutable as 'select coalesce($1, sqlsys.to_bit($2))';
 create or replace function sqlsys.isnull(uuid, text) returns uuid language sql immutable as 'select coalesce($1, $2::uuid)';
 
--- binary as a big-endian number (binary & number)
-create or replace function sqlsys.bin_int(bytea) returns bigint language sql immutable as
-    'select coalesce(sum(get_byte($1, i)::bigint << (8 * (length($1) - 1 - i))), 0)::bigint from generate_series(0, length($1) - 1) i';
-create or replace function sqlsys.bin_and_int(bytea, integer) returns integer language sql immutable as 'select sqlsys.bin_int($1)::integer & $2';
-do $$ begin
-    create operator & (leftarg = bytea, rightarg = integer, function = sqlsys.bin_and_int);
-exception when duplicate_function then null; end $$;
-
 -- a CASE with a number among its results is a number: a bit counts as 0/1, a string is read as a number
 create or replace function sqlsys.case_num(boolean) returns integer language sql immutable as 'select $1::integer';
 create or replace function sqlsys.case_num(text) returns numeric language sql immutable as 'select case when trim($1) = '''' then 0 else sqlsys.txt_num($1) end';
 create or replace function sqlsys.case_num(anyelement) returns anyelement language sql immutable as 'select $1';
+-- a bit ordered against a number is read as 0/1
+do $$
+declare op record;
+begin
+    for op in select * from (values ('<', 'lt'), ('>', 'gt'), ('<=', 'le'), ('>=', 'ge')) as v(sym, name) loop
+        if not exists (select 1 from pg_operator where oprname = op.sym and oprleft = 'boolean'::regtype and oprright = 'integer'::regtype) then
+            execute format('create or replace function sqlsys.bool_%s_int(boolean, integer) returns boolean language sql immutable as ''select $1::integer %s $2''', op.name, op.sym);
+            execute format('create or replace function sqlsys.int_%s_bool(integer, boolean) returns boolean language sql immutable as ''select $1 %s $2::integer''', op.name, op.sym);
+            execute format('create operator %s (leftarg = boolean, rightarg = integer, function = sqlsys.bool_%s_int)', op.sym, op.name);
+            execute format('create operator %s (leftarg = integer, rightarg = boolean, function = sqlsys.int_%s_bool)', op.sym, op.name);
+        end if;
+    end loop;
+end $$;
 
 create or replace function sqlsys.len(text) returns integer language sql immutable as 'select length(rtrim($1, '' ''))';
 create or replace function sqlsys.datalength(text) returns integer language sql immutable as 'select octet_length(convert_to($1, ''UTF8''))';
@@ -246,7 +242,6 @@ create or replace function sqlsys.charindex(text, text, numeric) returns integer
      else coalesce(nullif(position(lower($1) in lower(substr($2, $3::integer))), 0) + $3::integer - 1, 0) end';
 create or replace function sqlsys.substring(text, numeric, numeric) returns text language sql immutable as
     'select case when $3 < 0 then null else substr($1, $2::integer, $3::integer) end';
-create or replace function sqlsys.substring(numeric, numeric, numeric) returns text language sql immutable as 'select sqlsys.substring($1::text, $2, $3)';
 create or replace function sqlsys.substring(bytea, numeric, numeric) returns bytea language sql immutable as 'select substr($1, $2::integer, $3::integer)';
 create or replace function sqlsys.left(text, numeric) returns text language sql immutable as 'select left($1, $2::integer)';
 create or replace function sqlsys.right(text, numeric) returns text language sql immutable as 'select right($1, $2::integer)';
