@@ -13,19 +13,8 @@ using Zalmerex.Utilities;
 namespace Zalmerex.Tests
 {
     // The LINQ to SQL entity classes on the period database that clsFaDB creates on the replacement.
-    public class EntitySchemaTests : IDisposable
+    public class EntitySchemaTests : ProgramStateTest
     {
-        readonly string serverIP = clsPublicUtilityVariable.serverIP, user = clsPublicUtilityVariable.usernameSQL, password = clsPublicUtilityVariable.passwordSQL;
-
-        // the program's connection and login stay as the other tests expect them
-        public void Dispose()
-        {
-            clsDAL.con?.Close();
-            clsDAL.con = null;
-            clsPublicUtilityVariable.serverIP = serverIP;
-            clsPublicUtilityVariable.usernameSQL = user;
-            clsPublicUtilityVariable.passwordSQL = password;
-        }
 
         static LinqDataBaseDataContext Open()
         {

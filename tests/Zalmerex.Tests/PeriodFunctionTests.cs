@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Xunit;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.DataBaseControlers.Class.F_Report.F_ReportRasHesab;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Tests
+{
+    // The functions that clsFaDB.CreateDatabase made in the period, as the program calls them.
+    public class PeriodFunctionTests : ProgramStateTest
+    {
+        // clsDAL works in the period the installer stand-in made, as it does after log-in
+        public PeriodFunctionTests()
+        {
+            clsPublicUtilityVariable.serverIP = TestServer.Address;
+            clsPublicUtilityVariable.usernameSQL = "sa";
+            clsPublicUtilityVariable.passwordSQL = new clsUtUsers().CreateSaPassword();
+            clsPublicUtilityVariable.salmali = new clsUTDataBase().correctDBName(TestServer.Period);
+            clsDAL._Connect(clsPublicUtilityVariable.salmali, "sa", clsPublicUtilityVariable.passwordSQL, 10, true, true);
+        }
+
+        // The scalar functions answer as their T-SQL says: Persian and Gregorian dates, grouped
+        // digits with the fraction's trailing zeros dropped, the parts of an account code.
+        [Fact]
+        public void TheScalarFunctionsAnswerAsTheirTSqlSays()
+        {
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+
+            Assert.Equal("1403/01/01", db.MiladiTOShamsi(new DateTime(2024, 3, 20)));
+            Assert.Equal("1378/10/11", db.MiladiTOShamsi(new DateTime(2000, 1, 1)));
+            Assert.Equal(new DateTime(2024, 3, 20), db.ShamsiToMiladi("1403/01/01"));
+            Assert.Equal("1,234,567", db.addCama("1234567"));
+            Assert.Equal("1,234/5", db.addCama("1234.50"));
+            Assert.Equal(102m, db.GetCodeMoin(1020305, 1, 2));
+            Assert.Equal(0, db.CalcMande(3, 10));
+        }
+
+        // The account "ras" report reads a voucher's rows through TFRoozWithDetail: an account with
+        // payment terms gets its balance, the weighted date of its debits and the date they fall due.
+        [Fact]
+        public void TheRasReportReadsAVouchersRowsThroughTheAccountCardFunction()
+        {
+            object max = null;
+            clsDAL._DoScalar(ref max, "select isnull(max(code), 0) from hesab");
+            decimal box = Convert.ToDecimal(max) + 1, owner = box + 1;
+            var hesab = new clsDBHesab();
+            hesab.insert(box, 0, 0, 0, 0, 0, box, "box", -1, -1, PaymentDueDays: 30);
+            hesab.insert(owner, 0, 0, 0, 0, 0, owner, "owner", -1, -1);
+            new clsDBRoozHeader().InsertSanad("1403/01/05", EnSanadType.سند_حسابداری, "first", null,
+                new List<Tuple<decimal, decimal, decimal, string>> { Tuple.Create(box, 500m, 0m, "in"), Tuple.Create(owner, 0m, 500m, "out") });
+
+            var ras = new ClsDBReportRasHesab().SelectViewReportRasHesab(box, "", "", false, false).Single();
+
+            Assert.Equal(500m, ras.Remain);
+            Assert.Equal("1403/01/05", ras.TarikhRasBed);
+            Assert.Equal("1403/02/04", ras.DateDue);
+        }
+    }
+}
