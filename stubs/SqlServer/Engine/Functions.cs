@@ -44,7 +44,16 @@ namespace SqlServerReplacement.Engine
         public string ReturnTable;                            // a multi-statement table function's table
         int loops;
 
-        public PlWriter(Translator tr, PlBinder binder) { this.tr = tr; this.binder = binder; }
+        readonly Dictionary<string, string> tableVariables = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        readonly string scope;
+
+        /// <summary>scope: the routine's name, which its table variables' temporary tables carry (a caller's table variable of the same name stays apart).</summary>
+        public PlWriter(Translator tr, PlBinder binder, string scope = "")
+        {
+            this.tr = tr; this.binder = binder; this.scope = scope;
+            var outer = tr.TableOverride;
+            tr.TableOverride = n => tableVariables.TryGetValue(n, out var t) ? t : outer?.Invoke(n);
+        }
 
         public void Declare(string name, string type)
         {
@@ -143,7 +152,8 @@ namespace SqlServerReplacement.Engine
                     return;
                 case DeclareTableVariableStatement dt:
                     {
-                        string name = Names.Quote(dt.Body.VariableName.Value);
+                        string name = Names.Quote(scope + dt.Body.VariableName.Value);
+                        tableVariables[dt.Body.VariableName.Value] = name;
                         Line("DROP TABLE IF EXISTS " + name + ";");
                         Line(TableText(name, dt.Body.Definition) + ";");
                         return;
@@ -190,7 +200,7 @@ namespace SqlServerReplacement.Engine
                     {
                         var binder = new PlBinder(this);
                         var tr = new Translator(binder);
-                        var w = new PlWriter(tr, binder) { ReturnValue = e => "RETURN " + (e == null ? "NULL" : tr.Expr(e)) };
+                        var w = new PlWriter(tr, binder, name) { ReturnValue = e => "RETURN " + (e == null ? "NULL" : tr.Expr(e)) };
                         w.Write(fn.StatementList.Statements);
                         string sql = "create function " + signature + " returns " + Translator.Type(sr.DataType) + " language plpgsql stable as " + dollar + "\n"
                             + (w.Declarations.Count > 0 ? "DECLARE\n" + string.Join("\n", w.Declarations) + "\n" : "")
@@ -223,7 +233,7 @@ namespace SqlServerReplacement.Engine
                         string type = Schema + "." + Names.Quote(name + "$row");
                         var binder = new PlBinder(this);
                         var tr = new Translator(binder) { TableOverride = n => n.Equals(tableVar, StringComparison.OrdinalIgnoreCase) ? temp : null };
-                        var w = new PlWriter(tr, binder) { ReturnTable = temp };
+                        var w = new PlWriter(tr, binder, name) { ReturnTable = temp };
                         var def = tv.DeclareTableVariableBody.Definition;
                         Raw("drop type if exists " + type + " cascade");
                         Raw("create type " + type + " as (" + string.Join(", ", def.ColumnDefinitions.Select(c => Translator.Q(c.ColumnIdentifier) + " " + Translator.Type(c.DataType))) + ")");
