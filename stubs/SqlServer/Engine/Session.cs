@@ -495,6 +495,7 @@ namespace SqlServerReplacement.Engine
             public readonly List<NpgsqlParameter> Parameters = new List<NpgsqlParameter>();
             readonly Dictionary<string, string> seen = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             public StatementBinder(Session s, Frame f) { this.s = s; this.f = f; }
+            public IList<string> ParameterTypes(string database, string function) => s.ParameterTypes(database, function);
 
             public string Variable(string name)
             {

@@ -220,6 +220,7 @@ end $$;
 
 -- ---------------------------------------------------------------- functions
 create or replace function sqlsys.isnull(anycompatible, anycompatible) returns anycompatible language sql immutable as 'select coalesce($1, $2)';
+create or replace function sqlsys.isnull(text, text) returns text language sql immutable as 'select coalesce($1, $2)';
 create or replace function sqlsys.isnull(boolean, integer) returns boolean language sql immutable as 'select coalesce($1, $2 <> 0)';
 create or replace function sqlsys.isnull(text, numeric) returns text language sql immutable as 'select coalesce($1, $2::text)';
 create or replace function sqlsys.isnull(text, integer) returns text language sql immutable as 'select coalesce($1, $2::text)';
@@ -230,6 +231,24 @@ create or replace function sqlsys.isnull(integer, text) returns integer language
 create or replace function sqlsys.isnull(bigint, text) returns bigint language sql immutable as 'select coalesce($1, sqlsys.to_int8($2))';
 create or replace function sqlsys.isnull(boolean, text) returns boolean language sql immutable as 'select coalesce($1, sqlsys.to_bit($2))';
 create or replace function sqlsys.isnull(uuid, text) returns uuid language sql immutable as 'select coalesce($1, $2::uuid)';
+
+-- a CASE with a number among its results is a number: a bit counts as 0/1, a string is read as a number
+create or replace function sqlsys.case_num(boolean) returns integer language sql immutable as 'select $1::integer';
+create or replace function sqlsys.case_num(text) returns numeric language sql immutable as 'select case when trim($1) = '''' then 0 else sqlsys.txt_num($1) end';
+create or replace function sqlsys.case_num(anyelement) returns anyelement language sql immutable as 'select $1';
+-- a bit ordered against a number is read as 0/1
+do $$
+declare op record;
+begin
+    for op in select * from (values ('<', 'lt'), ('>', 'gt'), ('<=', 'le'), ('>=', 'ge')) as v(sym, name) loop
+        if not exists (select 1 from pg_operator where oprname = op.sym and oprleft = 'boolean'::regtype and oprright = 'integer'::regtype) then
+            execute format('create or replace function sqlsys.bool_%s_int(boolean, integer) returns boolean language sql immutable as ''select $1::integer %s $2''', op.name, op.sym);
+            execute format('create or replace function sqlsys.int_%s_bool(integer, boolean) returns boolean language sql immutable as ''select $1 %s $2::integer''', op.name, op.sym);
+            execute format('create operator %s (leftarg = boolean, rightarg = integer, function = sqlsys.bool_%s_int)', op.sym, op.name);
+            execute format('create operator %s (leftarg = integer, rightarg = boolean, function = sqlsys.int_%s_bool)', op.sym, op.name);
+        end if;
+    end loop;
+end $$;
 
 create or replace function sqlsys.len(text) returns integer language sql immutable as 'select length(rtrim($1, '' ''))';
 create or replace function sqlsys.datalength(text) returns integer language sql immutable as 'select octet_length(convert_to($1, ''UTF8''))';
