@@ -96,8 +96,9 @@ namespace Zalmerex.Tests
         }
 
         // The start behind the licence on the SQL Server replacement: the connection reaches the period that
-        // clsFaDB.CreateDatabase made, the user logs in through frmLogin (and then works as its own login), the settings
-        // load and the main window is ready with that user, without the menu items of a job locked for that user.
+        // clsFaDB.CreateDatabase made (every table it describes, their keys, every function it holds a script for), the
+        // user logs in through frmLogin (and then works as its own login), the settings load and the main window is ready
+        // with that user, without the menu items of a job locked for that user.
         [Fact]
         public void TheStartBehindTheLicenceLogsTheUserInAndHidesTheJobsLockedForThatUser()
         {
@@ -117,15 +118,19 @@ namespace Zalmerex.Tests
                 Assert.Empty(faDB.dsTable.Tables.Cast<DataTable>().Select(t => t.TableName.ToLower()).Except(Names("select name from sys.tables")));
                 Assert.Contains("fk_hidenlocksanad_users", Names("select name from sys.foreign_keys"));
                 Assert.Contains("pk_users", Names("select name from sys.objects where type = 'PK'"));
-                Assert.Empty(faDB.arrProcedure.Where(p => p.SQLObjectType == Facets.EnSQLObjectType.Function).Select(p => p.Name.ToLower())
-                    .Except(Names("select name from sys.objects where type in ('FN', 'IF', 'TF')")));
+                string db = new clsUTDataBase().correctDBName(clsPublicUtilityVariable.salmali);
+                Assert.Empty(faDB.arrProcedure.Where(p => p.SQLObjectType == Facets.EnSQLObjectType.Function
+                        && faDB.scriptCreateFunction(db, p.Name).IndexOf("CREATE", StringComparison.OrdinalIgnoreCase) >= 0)
+                    .Select(p => p.Name.ToLower()).Except(Names("select name from sys.objects where type in ('FN', 'IF', 'TF')")));
                 Assert.Equal("Log_" + clsPublicUtilityVariable.salmali + "_" + userID, clsPublicUtilityVariable.usernameSQL);
                 frmMain main = (frmMain)Program.GetField("MainForm").GetValue(null);
                 Assert.Equal(FirstUser, main.CurrentUsers.UserName);
                 Assert.Contains(FirstUser, main.Text);
                 Assert.Contains(LockedJob, clsPublicUtilityVariable.ListUserTagDeActive);
                 List<ToolStripItem> menu = Items(((MenuStrip)main.Controls.Find("mnuFennotro", true)[0]).Items).ToList();
-                Assert.All(menu.Where(i => Equals(i.Tag, LockedJob.ToString())), i => Assert.False(i.Available));
+                List<ToolStripItem> locked = menu.Where(i => Equals(i.Tag, LockedJob.ToString())).ToList();
+                Assert.NotEmpty(locked);
+                Assert.All(locked, i => Assert.False(i.Available));
                 Assert.Contains(menu, i => Equals(i.Tag, OpenJob.ToString()) && i.Available);
             }
             finally
