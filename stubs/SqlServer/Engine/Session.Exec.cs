@@ -66,6 +66,8 @@ namespace SqlServerReplacement.Engine
         void SendResult(Reply reply, QueryResult r, List<string> display)
         {
             if (capture != null) { capture.AddRange(r.Rows); return; }
+            if (fmtOnly) r.Rows.Clear();
+            if (browseMode) BrowseColumns(r.Columns);
             for (int i = 0; i < r.Columns.Count; i++)
             {
                 string d = display != null && i < display.Count ? display[i] : null;
@@ -73,6 +75,25 @@ namespace SqlServerReplacement.Engine
                 r.Columns[i].Name = d ?? (r.Columns[i].Name == "?column?" ? "" : Names.Display(r.Columns[i].Name));
             }
             reply.ResultSet(r.Columns, r.Rows);
+        }
+
+        bool browseMode, fmtOnly;
+
+        /// <summary>The base table, base column, key and identity of each result column that comes from a table.</summary>
+        void BrowseColumns(List<ColumnInfo> cols)
+        {
+            foreach (var c in cols.Where(c => c.TableOid != 0 && c.AttNum > 0))
+            {
+                using var cmd = new NpgsqlCommand("select c.relname::text, a.attname::text, a.attidentity <> '', exists (select 1 from pg_index i where i.indrelid = c.oid and i.indisprimary and a.attnum = any (i.indkey)) from pg_class c join pg_attribute a on a.attrelid = c.oid where c.oid = @o and a.attnum = @n", pg);
+                cmd.Parameters.AddWithValue("o", (long)c.TableOid);
+                cmd.Parameters.AddWithValue("n", c.AttNum);
+                using var r = cmd.ExecuteReader();
+                if (!r.Read()) continue;
+                c.BaseTable = Names.Display(r.GetString(0));
+                c.BaseColumn = Names.Display(r.GetString(1));
+                c.Identity = r.GetBoolean(2);
+                c.IsKey = r.GetBoolean(3);
+            }
         }
 
         void Exec(TSqlStatement s, Frame f, Reply reply)
@@ -188,6 +209,8 @@ namespace SqlServerReplacement.Engine
                     }
                 case PredicateSetStatement pset:
                     if ((pset.Options & SetOptions.NoCount) != 0) noCount = pset.IsOn;
+                    if ((pset.Options & SetOptions.NoBrowsetable) != 0) browseMode = pset.IsOn;
+                    if ((pset.Options & SetOptions.FmtOnly) != 0) fmtOnly = pset.IsOn;
                     return;
                 case SetIdentityInsertStatement:
                 case SetTransactionIsolationLevelStatement:

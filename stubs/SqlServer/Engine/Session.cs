@@ -124,7 +124,7 @@ namespace SqlServerReplacement.Engine
         public void Reset(bool keepTransaction)
         {
             if (!keepTransaction && tranCount > 0) { try { Raw("rollback"); } catch { } tranCount = 0; }
-            noCount = false;
+            noCount = browseMode = fmtOnly = false;
             if (!Database.Equals(loginDatabase, StringComparison.OrdinalIgnoreCase)) UseDatabase(loginDatabase);
         }
 
@@ -272,7 +272,7 @@ namespace SqlServerReplacement.Engine
 
         ColumnInfo Column(NpgsqlDataReader r, Npgsql.Schema.NpgsqlDbColumn col, int i)
         {
-            var c = new ColumnInfo { Name = col.ColumnName };
+            var c = new ColumnInfo { Name = col.ColumnName, TableOid = col.TableOID, AttNum = col.ColumnAttributeNumber ?? 0 };
             string t = r.GetDataTypeName(i);
             int paren = t.IndexOf('(');
             string baseType = paren > 0 ? t.Substring(0, paren) : t;

@@ -14,6 +14,7 @@ namespace SqlServerReplacement.Tds
         public void ResultSet(IList<ColumnInfo> cols, IEnumerable<object[]> rows)
         {
             Writer.ColMetadata(cols);
+            if (cols.Any(c => c.BaseTable != null)) Writer.BrowseInfo(cols);
             foreach (var r in rows) Writer.Row(cols, r);
         }
 

@@ -25,6 +25,12 @@ namespace SqlServerReplacement.Tds
         public ColKind Kind;
         public byte Precision = 38, Scale;
         public bool Max;                     // nvarchar(max) / varbinary(max): values as PLP chunks
+        public uint TableOid;                // the table column a value comes from (0: an expression)
+        public short AttNum;
+        public bool Identity;
+        // browse mode (SET NO_BROWSETABLE ON, a reader with KeyInfo): the base table and column, the key
+        public string BaseTable, BaseColumn;
+        public bool IsKey;
         public override string ToString() => Name + ":" + Kind;
     }
 
@@ -99,10 +105,32 @@ namespace SqlServerReplacement.Tds
             foreach (var c in cols)
             {
                 UInt(0);
-                UShort(0x0001 | 0x0008);         // nullable, updatable unknown
+                UShort(0x0001 | 0x0008 | (c.Identity ? 0x0010 : 0));   // nullable, updatable unknown, identity
                 TypeInfo(c);
                 BVarChar(c.Name);
             }
+        }
+
+        /// <summary>Browse mode: TABNAME (the base tables) and COLINFO (each column's table, key and base name).</summary>
+        public void BrowseInfo(IList<ColumnInfo> cols)
+        {
+            var tables = cols.Where(c => c.BaseTable != null).Select(c => c.BaseTable).Distinct().ToList();
+            Sized(0xA4, w =>
+            {
+                foreach (var t in tables) { w.Byte(2); w.UsVarChar("dbo"); w.UsVarChar(t); }
+            });
+            Sized(0xA5, w =>
+            {
+                for (int i = 0; i < cols.Count; i++)
+                {
+                    var c = cols[i];
+                    bool different = c.BaseColumn != null && c.BaseColumn != c.Name;
+                    w.Byte((byte)(i + 1));
+                    w.Byte((byte)(c.BaseTable == null ? 0 : tables.IndexOf(c.BaseTable) + 1));
+                    w.Byte((byte)((c.BaseTable == null ? 0x04 : 0) | (c.IsKey ? 0x08 : 0) | (different ? 0x20 : 0)));
+                    if (different) w.BVarChar(c.BaseColumn);
+                }
+            });
         }
 
         public void TypeInfo(ColumnInfo c)
