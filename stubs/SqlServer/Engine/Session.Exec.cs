@@ -42,7 +42,7 @@ namespace SqlServerReplacement.Engine
         {
             ColKind.Bit => "boolean", ColKind.TinyInt => "smallint", ColKind.SmallInt => "smallint", ColKind.Int => "integer",
             ColKind.BigInt => "bigint", ColKind.Decimal => "numeric", ColKind.Float => "double precision", ColKind.Real => "real",
-            ColKind.DateTime => "timestamp", ColKind.Time => "time", ColKind.Guid => "uuid", ColKind.VarBinary => "bytea", _ => "text"
+            ColKind.DateTime => "timestamp", ColKind.Time => "time", ColKind.Guid => "uuid", ColKind.VarBinary or ColKind.RowVersion => "bytea", _ => "text"
         };
 
         void Assign(Frame f, string name, object value)

@@ -39,6 +39,7 @@ namespace SqlServerReplacement.Engine
                         string table = null;
                         var r = RunStatement(t => CreateTableText(t, table = t.TableName(ct.SchemaObjectName), ct.Definition, temp), f, false);
                         NumberFromSequences(table, temp);
+                        NewRowVersionOnUpdate(table);
                         if (temp) f.TempTables.Add(table);
                         Names.Remember(ct.SchemaObjectName.BaseIdentifier.Value);
                         RecordDefaults(ct.SchemaObjectName, ct.Definition);
@@ -55,6 +56,7 @@ namespace SqlServerReplacement.Engine
                             sequenceIdentities.Clear();
                             Run("alter table " + table + " add " + ColumnText(tr, c), b.Parameters, false);
                             NumberFromSequences(table, false);
+                            NewRowVersionOnUpdate(table);
                             Names.Remember(c.ColumnIdentifier.Value);
                         }
                         foreach (var c in at.Definition.TableConstraints)
@@ -349,6 +351,14 @@ namespace SqlServerReplacement.Engine
 
         /// <summary>SQL Server numbers decimal(p, 0) and tinyint columns too, PostgreSQL's identity integers alone: such a column
         /// of the table just made takes its numbers from a sequence that it owns.</summary>
+        /// <summary>A rowversion column takes a new number on every update of its row (its default gives one on insert).</summary>
+        void NewRowVersionOnUpdate(string table)
+        {
+            var col = Scalar("select attname::text from pg_attribute where attrelid = to_regclass(@t) and atttypid = 'sqlsys.rowversion'::regtype and not attisdropped", ("t", table)) as string;
+            if (col != null)
+                Raw("create or replace trigger \"zx$rowversion\" before update on " + table + " for each row execute function sqlsys.bump_rowversion(" + Names.Literal(col) + ")");
+        }
+
         void NumberFromSequences(string table, bool temp)
         {
             int dot = table.LastIndexOf("\".\"", StringComparison.Ordinal);

@@ -281,10 +281,13 @@ namespace SqlServerReplacement.Engine
                 case "boolean": c.Kind = ColKind.Bit; break;
                 case "smallint":
                     c.Kind = ColKind.SmallInt;
-                    if (col.TableOID != 0 && col.ColumnAttributeNumber is short att && IsTinyInt(col.TableOID, att)) c.Kind = ColKind.TinyInt;
+                    if (col.TableOID != 0 && col.ColumnAttributeNumber is short att && DeclaredType(col.TableOID, att) == "tinyint") c.Kind = ColKind.TinyInt;
                     break;
                 case "integer": case "oid": c.Kind = ColKind.Int; break;
-                case "bigint": c.Kind = ColKind.BigInt; break;
+                case "bigint":
+                    c.Kind = ColKind.BigInt;
+                    if (col.TableOID != 0 && col.ColumnAttributeNumber is short att8 && DeclaredType(col.TableOID, att8) == "rowversion") c.Kind = ColKind.RowVersion;
+                    break;
                 case "numeric":
                     c.Kind = ColKind.Decimal;
                     if (col.NumericPrecision is int p && p > 0) { c.Precision = (byte)Math.Min(38, p); c.Scale = (byte)(col.NumericScale ?? 0); c.Precision = 38; }
@@ -304,12 +307,12 @@ namespace SqlServerReplacement.Engine
 
         static bool declaredTypesLoaded;
 
-        /// <summary>Reads which table columns are tinyint before a command opens its reader (no other command can run while it is open).</summary>
+        /// <summary>Reads which table columns are tinyint or rowversion (domains of sqlsys) before a command opens its reader (no other command can run while it is open).</summary>
         void LoadDeclaredTypes()
         {
             lock (declaredTypes) if (declaredTypesLoaded) return;
             var found = new Dictionary<(uint, int), string>();
-            using (var cmd = new NpgsqlCommand("select a.attrelid, a.attnum, t.typname::text from pg_attribute a join pg_type t on t.oid = a.atttypid where t.typname = 'tinyint' and a.attnum > 0", pg))
+            using (var cmd = new NpgsqlCommand("select a.attrelid, a.attnum, t.typname::text from pg_attribute a join pg_type t on t.oid = a.atttypid where t.typname in ('tinyint', 'rowversion') and t.typnamespace = 'sqlsys'::regnamespace and a.attnum > 0", pg))
             using (var r = cmd.ExecuteReader())
                 while (r.Read()) found[(r.GetFieldValue<uint>(0), r.GetInt16(1))] = r.GetString(2);
             lock (declaredTypes)
@@ -319,10 +322,10 @@ namespace SqlServerReplacement.Engine
             }
         }
 
-        bool IsTinyInt(uint table, short att)
+        string DeclaredType(uint table, short att)
         {
             lock (declaredTypes)
-                return declaredTypes.TryGetValue((table, att), out var known) && known == "tinyint";
+                return declaredTypes.TryGetValue((table, att), out var known) ? known : null;
         }
 
         static object ReadValue(NpgsqlDataReader r, int i, ColumnInfo c)
@@ -339,6 +342,13 @@ namespace SqlServerReplacement.Engine
                     {
                         var v = r.GetValue(i);
                         return v is DateOnly d ? d.ToDateTime(TimeOnly.MinValue) : v;
+                    }
+                case ColKind.RowVersion:
+                    {
+                        // SQL Server's rowversion is 8 bytes, the most significant first
+                        var b = BitConverter.GetBytes(r.GetInt64(i));
+                        Array.Reverse(b);
+                        return b;
                     }
                 default: return r.GetValue(i);
             }

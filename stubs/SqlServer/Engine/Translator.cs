@@ -157,9 +157,10 @@ namespace SqlServerReplacement.Engine
                     case SqlDataTypeOption.Binary:
                     case SqlDataTypeOption.VarBinary:
                     case SqlDataTypeOption.Image:
+                        return "bytea";
                     case SqlDataTypeOption.Timestamp:
                     case SqlDataTypeOption.Rowversion:
-                        return "bytea";
+                        return forCast ? "bytea" : "sqlsys.rowversion";
                 }
                 throw new SqlError(2715, 16, "type " + s.SqlDataTypeOption + " is not supported");
             }

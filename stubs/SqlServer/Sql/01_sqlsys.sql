@@ -29,6 +29,20 @@ do $$ begin
     create domain sqlsys.tinyint as smallint check (value between 0 and 255);
 exception when duplicate_object then null; end $$;
 
+-- rowversion: a number from one sequence, new on every insert and update of the row (the replacement sends it as
+-- 8 bytes, the most significant first, as SQL Server does; CONVERT(bigint, ...) of it is the number)
+create sequence if not exists sqlsys.rowversion_seq;
+do $$ begin
+    create domain sqlsys.rowversion as bigint default nextval('sqlsys.rowversion_seq');
+exception when duplicate_object then null; end $$;
+create or replace function sqlsys.bump_rowversion() returns trigger language plpgsql as $$
+begin
+    new := jsonb_populate_record(new, jsonb_build_object(tg_argv[0], nextval('sqlsys.rowversion_seq')));
+    return new;
+end $$;
+create or replace function sqlsys.bin_to_int8(bytea) returns bigint language sql immutable as
+    $$ select ('x' || lpad(encode($1, 'hex'), 16, '0'))::bit(64)::bigint $$;
+
 -- ---------------------------------------------------------------- conversions (CAST / CONVERT)
 create or replace function sqlsys.to_text(text) returns text language sql immutable as 'select $1';
 create or replace function sqlsys.to_text(numeric) returns text language sql immutable as 'select $1::text';
@@ -88,6 +102,7 @@ create or replace function sqlsys.to_int8(real) returns bigint language sql immu
 create or replace function sqlsys.to_int8(integer) returns bigint language sql immutable as 'select $1::bigint';
 create or replace function sqlsys.to_int8(bigint) returns bigint language sql immutable as 'select $1';
 create or replace function sqlsys.to_int8(smallint) returns bigint language sql immutable as 'select $1::bigint';
+create or replace function sqlsys.to_int8(bytea) returns bigint language sql immutable as 'select sqlsys.bin_to_int8($1)';
 create or replace function sqlsys.to_int8(boolean) returns bigint language sql immutable as 'select $1::integer::bigint';
 create or replace function sqlsys.to_int2(text) returns smallint language sql immutable as
     'select case when trim($1) = '''' then 0 else trunc(trim($1)::varchar::numeric)::smallint end';
@@ -204,6 +219,13 @@ begin
         create operator <> (leftarg = boolean, rightarg = integer, function = sqlsys.bool_ne_int, negator = =);
         create operator = (leftarg = integer, rightarg = boolean, function = sqlsys.int_eq_bool, negator = <>);
         create operator <> (leftarg = integer, rightarg = boolean, function = sqlsys.int_ne_bool, negator = =);
+    end if;
+    -- a rowversion (a number here) compared with the 8 bytes a client holds of it
+    if not exists (select 1 from pg_operator where oprname = '=' and oprleft = 'bigint'::regtype and oprright = 'bytea'::regtype) then
+        for op in select * from (values ('=', 'eq'), ('<>', 'ne'), ('<', 'lt'), ('>', 'gt'), ('<=', 'le'), ('>=', 'ge')) as v(sym, name) loop
+            execute format('create or replace function sqlsys.int8_%s_bin(bigint, bytea) returns boolean language sql immutable as ''select $1 %s sqlsys.bin_to_int8($2)''', op.name, op.sym);
+            execute format('create operator %s (leftarg = bigint, rightarg = bytea, function = sqlsys.int8_%s_bin)', op.sym, op.name);
+        end loop;
     end if;
     -- a string compared with a number is read as a number, as SQL Server does
     foreach t in array array['integer', 'bigint', 'numeric', 'smallint'] loop

@@ -6,7 +6,7 @@
 create or replace function sqlsys.tsql_type(atttypid oid, comment text) returns text language sql stable as $$
     select coalesce(nullif(split_part(comment, '(', 1), ''), case atttypid
         when 'integer'::regtype then 'int' when 'bigint'::regtype then 'bigint' when 'smallint'::regtype then 'smallint'
-        when 'sqlsys.tinyint'::regtype then 'tinyint' when 'boolean'::regtype then 'bit' when 'numeric'::regtype then 'numeric'
+        when 'sqlsys.tinyint'::regtype then 'tinyint' when 'sqlsys.rowversion'::regtype then 'timestamp' when 'boolean'::regtype then 'bit' when 'numeric'::regtype then 'numeric'
         when 'double precision'::regtype then 'float' when 'real'::regtype then 'real' when 'character varying'::regtype then 'nvarchar'
         when 'character'::regtype then 'nchar' when 'text'::regtype then 'nvarchar' when 'timestamp'::regtype then 'datetime'
         when 'date'::regtype then 'date' when 'time'::regtype then 'time' when 'uuid'::regtype then 'uniqueidentifier'

@@ -16,7 +16,7 @@ namespace SqlServerReplacement.Tds
     }
 
     /// <summary>The kind of a result column as this replacement sends it.</summary>
-    public enum ColKind { Bit, TinyInt, SmallInt, Int, BigInt, Decimal, Float, Real, DateTime, Time, Guid, NVarChar, VarBinary }
+    public enum ColKind { Bit, TinyInt, SmallInt, Int, BigInt, Decimal, Float, Real, DateTime, Time, Guid, NVarChar, VarBinary, RowVersion }
 
     /// <summary>A result column: its name and how its values go on the wire.</summary>
     public sealed class ColumnInfo
@@ -150,6 +150,7 @@ namespace SqlServerReplacement.Tds
                 case ColKind.Guid: Byte(TdsType.Guid); Byte(16); break;
                 case ColKind.NVarChar: Byte(TdsType.NVarChar); UShort(c.Max ? 0xFFFF : 8000); Bytes(Collation); break;
                 case ColKind.VarBinary: Byte(TdsType.BigVarBinary); UShort(c.Max ? 0xFFFF : 8000); break;
+                case ColKind.RowVersion: Byte(TdsType.BigBinary); UShort(8); break;
             }
         }
 
@@ -165,7 +166,7 @@ namespace SqlServerReplacement.Tds
         {
             if (v == null || v is DBNull)
             {
-                if (c.Kind == ColKind.NVarChar || c.Kind == ColKind.VarBinary)
+                if (c.Kind == ColKind.NVarChar || c.Kind == ColKind.VarBinary || c.Kind == ColKind.RowVersion)
                 {
                     if (c.Max) Long(-1); else UShort(0xFFFF);
                 }
@@ -207,6 +208,7 @@ namespace SqlServerReplacement.Tds
                         if (c.Max) Plp(b); else { UShort(b.Length); Bytes(b); }
                         break;
                     }
+                case ColKind.RowVersion:
                 case ColKind.VarBinary:
                     {
                         var b = (byte[])v;
