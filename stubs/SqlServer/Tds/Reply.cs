@@ -31,7 +31,9 @@ namespace SqlServerReplacement.Tds
         public void Error(SqlError e, string proc = "", int line = 1)
         {
             HadError = true;
-            Writer.Message(true, e.Number, (byte)Math.Max(1, e.State), (byte)e.Severity, e.Message, serverName, proc, line);
+            // a message is at most 4,000 characters, as SQL Server's are (a longer one would not fit its length field)
+            string text = e.Message.Length > 4000 ? e.Message.Substring(0, 4000) : e.Message;
+            Writer.Message(true, e.Number, (byte)Math.Max(1, e.State), (byte)e.Severity, text, serverName, proc, line);
         }
 
         public void Info(string text, int number = 0) => Writer.Message(false, number, 1, 0, text, serverName, "", 1);
