@@ -74,13 +74,16 @@ namespace Zalmerex
 
         /// <summary>
         /// After the log-in: the title, the settings of all operations (allSsett, which the title settings refresh when they
-        /// change), the backup time, the menus that the licence and the user take away, the new-orders timer and the user's shortcuts.
+        /// change), the backup time, the user's hidden and locked jobs (clsDBHidenLockSanad), the menus that the licence and
+        /// the user take away, the new-orders timer and the user's shortcuts.
         /// </summary>
         public void LoadUserSettings()
         {
             CurrentUsers = clsPublicVariable.ActiveUser;
             ShowTitle();
             clsPublicVariable.allSsett = new clsDBTitle().GetAllSsett();
+            clsPublicUtilityVariable.ListUserTagDeActive = new clsDBHidenLockSanad().select(CurrentUsers.ID, new List<long>(), EnHidenLock.non)
+                .Select(p => (int)p.SetrrCode).ToList();
             if (clsCnf.BackupTime > 0)
                 tmBackUp.Interval = clsCnf.BackupTime * 3600000;
             HideRemovedItems(mnuFennotro.Items);
