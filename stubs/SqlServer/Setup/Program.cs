@@ -1,6 +1,7 @@
 // The installer's part of the SQL Server replacement (stubs/SqlServer; a stand-in: the first commit holds no installer).
 // On a server that has no period database yet it gives sa the program's own password (clsDBUsers.SetSaPassword), makes the
 // first period with the program's own clsFaDB.CreateDatabase and its first user through the program's own user code.
+// Arguments: period, sa's install password, server address, the first user's password.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,8 +15,8 @@ namespace Zalmerex.Setup
     {
         static int Main(string[] args)
         {
-            string period = args[0], installPassword = args[1];
-            clsPublicUtilityVariable.serverIP = args.Length > 2 ? args[2] : "127.0.0.1";
+            string period = args[0], installPassword = args[1], userPassword = args[3];
+            clsPublicUtilityVariable.serverIP = args[2];
             string programPassword = new clsUtUsers().CreateSaPassword();
             if (!clsDAL._Connect("master", "sa", programPassword, 10, false, false))
             {
@@ -50,6 +51,15 @@ namespace Zalmerex.Setup
                 clsDAL._DoCommand("IF DB_ID(N'" + db + "') IS NOT NULL DROP DATABASE [" + db + "]");
                 return 1;
             }
+            // the period's first user, as the users screen adds one: every right (the administrator, ID 1), and the login the program signs in with
+            clsPublicUtilityVariable.salmali = period;
+            clsDAL._Connect(period, "sa", programPassword, 10, true, true);
+            var users = new clsDBUsers();
+            int id = users.GetMaxID();
+            users.Insert(id, UtilitiesMessage.مدیر, userPassword, "", null, clsMath.val_intEnum(EnUserTypeSabt.SabtEdit), EnUserIsActive.True, EnTypeInStation.DarHale_Estefade,
+                -1, -1, false, clsMath.val_byteEnum(EnUserTypePer.Admin), true, EnTypeShowManagerCharts.Hide);
+            users.CreateLogins(period, id);
+            Console.WriteLine("first user: " + UtilitiesMessage.مدیر + " (ID " + id + ")");
             return 0;
         }
     }

@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Xunit;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Facets;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Tests
+{
+    public class PeriodTests
+    {
+        // The installer stand-in made the first period with clsFaDB.CreateDatabase: the server's catalog,
+        // read through clsDAL, holds every table that clsFaDB describes, each with the primary key it describes.
+        [Fact]
+        public void TheInstalledPeriodHoldsEveryDescribedTableWithItsKey()
+        {
+            var saved = new[] { clsPublicUtilityVariable.serverIP, clsPublicUtilityVariable.usernameSQL, clsPublicUtilityVariable.passwordSQL, clsPublicUtilityVariable.salmali };
+            try { Check(); }
+            finally
+            {
+                clsPublicUtilityVariable.serverIP = saved[0]; clsPublicUtilityVariable.usernameSQL = saved[1];
+                clsPublicUtilityVariable.passwordSQL = saved[2]; clsPublicUtilityVariable.salmali = saved[3];
+                clsDAL.con?.Close();
+                clsDAL.con = null;
+            }
+        }
+
+        static void Check()
+        {
+            clsPublicUtilityVariable.serverIP = TestServer.Address;
+            clsPublicUtilityVariable.usernameSQL = "sa";
+            clsPublicUtilityVariable.passwordSQL = new clsUtUsers().CreateSaPassword();
+            clsDAL._Connect("master", "sa", clsPublicUtilityVariable.passwordSQL, 10, true, true);
+            var periods = new List<clsViewDatabase>();
+            new ClsDBSelects().GetListSalMali(ref periods, "", chekConnect: false, ThrowException: true);
+            clsPublicUtilityVariable.salmali = periods.First().SalMali;
+            clsDAL._Connect(clsPublicUtilityVariable.salmali, "sa", clsPublicUtilityVariable.passwordSQL, 10, true, true);
+            DataTable tables = new DataTable(), keys = new DataTable();
+            clsDAL._Select(ref tables, "SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = 'BASE TABLE'");
+            clsDAL._Select(ref keys, "SELECT kcu.TABLE_NAME, kcu.COLUMN_NAME FROM INFORMATION_SCHEMA.TABLE_CONSTRAINTS tc INNER JOIN INFORMATION_SCHEMA.KEY_COLUMN_USAGE kcu " +
+                                     "ON tc.TABLE_NAME = kcu.TABLE_NAME AND tc.CONSTRAINT_NAME = kcu.CONSTRAINT_NAME WHERE tc.CONSTRAINT_TYPE = 'PRIMARY KEY'");
+            var made = tables.Rows.Cast<DataRow>().Select(r => r[0].ToString().ToLower()).ToList();
+            var madeKeys = keys.Rows.Cast<DataRow>().GroupBy(r => r[0].ToString().ToLower())
+                .ToDictionary(g => g.Key, g => string.Join(",", g.Select(r => r[1].ToString().ToLower()).OrderBy(c => c)));
+
+            var missing = new List<string>();
+            foreach (DataTable described in new clsFaDB(true).dsTable.Tables)
+            {
+                string name = described.TableName.ToLower();
+                string key = string.Join(",", described.Select("pkey='1'").Select(r => r["name"].ToString().ToLower()).OrderBy(c => c));
+                string madeKey;
+                if (!made.Contains(name)) missing.Add(name);
+                else if (key != (madeKeys.TryGetValue(name, out madeKey) ? madeKey : "")) missing.Add(name + " (" + key + ")");
+            }
+
+            Assert.True(made.Count > 300);
+            Assert.Empty(missing);
+        }
+    }
+}
