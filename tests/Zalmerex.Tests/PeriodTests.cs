@@ -8,34 +8,18 @@ using Zalmerex.Utilities;
 
 namespace Zalmerex.Tests
 {
-    public class PeriodTests
+    public class PeriodTests : ProgramStateTest
     {
-        // The installer stand-in made the first period with clsFaDB.CreateDatabase: the server's catalog,
-        // read through clsDAL, holds every table that clsFaDB describes, each with the primary key it describes.
+        // The installer stand-in made the period with clsFaDB.CreateDatabase: the server's catalog, read through clsDAL,
+        // holds every table that clsFaDB describes, each with the primary key it describes.
         [Fact]
         public void TheInstalledPeriodHoldsEveryDescribedTableWithItsKey()
         {
-            var saved = new[] { clsPublicUtilityVariable.serverIP, clsPublicUtilityVariable.usernameSQL, clsPublicUtilityVariable.passwordSQL, clsPublicUtilityVariable.salmali };
-            try { Check(); }
-            finally
-            {
-                clsPublicUtilityVariable.serverIP = saved[0]; clsPublicUtilityVariable.usernameSQL = saved[1];
-                clsPublicUtilityVariable.passwordSQL = saved[2]; clsPublicUtilityVariable.salmali = saved[3];
-                clsDAL.con?.Close();
-                clsDAL.con = null;
-            }
-        }
-
-        static void Check()
-        {
             clsPublicUtilityVariable.serverIP = TestServer.Address;
+            clsPublicUtilityVariable.salmali = TestServer.Period;
             clsPublicUtilityVariable.usernameSQL = "sa";
             clsPublicUtilityVariable.passwordSQL = new clsUtUsers().CreateSaPassword();
-            clsDAL._Connect("master", "sa", clsPublicUtilityVariable.passwordSQL, 10, true, true);
-            var periods = new List<clsViewDatabase>();
-            new ClsDBSelects().GetListSalMali(ref periods, "", chekConnect: false, ThrowException: true);
-            clsPublicUtilityVariable.salmali = periods.First().SalMali;
-            clsDAL._Connect(clsPublicUtilityVariable.salmali, "sa", clsPublicUtilityVariable.passwordSQL, 10, true, true);
+            clsDAL._Connect(TestServer.Period, "sa", clsPublicUtilityVariable.passwordSQL, 10, true, true);
             DataTable tables = new DataTable(), keys = new DataTable();
             clsDAL._Select(ref tables, "SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = 'BASE TABLE'");
             clsDAL._Select(ref keys, "SELECT kcu.TABLE_NAME, kcu.COLUMN_NAME FROM INFORMATION_SCHEMA.TABLE_CONSTRAINTS tc INNER JOIN INFORMATION_SCHEMA.KEY_COLUMN_USAGE kcu " +

@@ -27,7 +27,26 @@ namespace SqlServerReplacement.Engine
             return col;
         }
 
-        static void ForgetTables() { lock (identityColumns) identityColumns.Clear(); lock (declaredTypes) declaredTypes.Clear(); }
+        static void ForgetTables() { lock (identityColumns) identityColumns.Clear(); lock (declaredTypes) { declaredTypes.Clear(); declaredTypesLoaded = false; } lock (parameterTypes) parameterTypes.Clear(); }
+
+        static readonly Dictionary<string, IList<string>> parameterTypes = new Dictionary<string, IList<string>>();
+
+        /// <summary>The parameter types of a function of the database (the current one when none is named); null when there is none.</summary>
+        internal IList<string> ParameterTypes(string database, string function)
+        {
+            string schema = Names.Raw(database ?? Database), key = schema + "|" + Names.Raw(function);
+            lock (parameterTypes) if (parameterTypes.TryGetValue(key, out var known)) return known;
+            List<string> types = null;
+            using (var cmd = new NpgsqlCommand("select format_type(t, null) from pg_proc p, unnest(p.proargtypes) with ordinality u(t, i) where p.pronamespace = to_regnamespace(@s) and p.proname = @n order by i", pg))
+            {
+                cmd.Parameters.AddWithValue("s", "\"" + schema + "\"");
+                cmd.Parameters.AddWithValue("n", Names.Raw(function));
+                using var r = cmd.ExecuteReader();
+                while (r.Read()) (types ??= new List<string>()).Add(r.GetString(0));
+            }
+            lock (parameterTypes) parameterTypes[key] = types;
+            return types;
+        }
 
         void ExecInsert(InsertStatement ins, Frame f, Reply reply)
         {
@@ -59,8 +78,10 @@ namespace SqlServerReplacement.Engine
             if (idCol != null)
             {
                 int last = r.Columns.Count - 1;
+                long? inserted = null;
                 foreach (var row in r.Rows)
-                    if (row[last] != null) lastIdentity = Math.Max(lastIdentity ?? long.MinValue, Convert.ToInt64(row[last]));
+                    if (row[last] != null) inserted = Math.Max(inserted ?? long.MinValue, Convert.ToInt64(row[last]));
+                if (inserted != null) lastIdentity = inserted;
                 r.Columns.RemoveAt(last);
                 for (int i = 0; i < r.Rows.Count; i++) r.Rows[i] = r.Rows[i].Take(last).ToArray();
                 if (d.Columns != null && d.Columns.Contains(idCol) && r.Rows.Count > 0)
