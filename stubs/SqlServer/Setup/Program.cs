@@ -60,6 +60,9 @@ namespace Zalmerex.Setup
                 -1, -1, false, clsMath.val_byteEnum(EnUserTypePer.Admin), true, EnTypeShowManagerCharts.Hide);
             users.CreateLogins(period, id);
             Console.WriteLine("first user: " + UtilitiesMessage.مدیر + " (ID " + id + ")");
+            // the update that CreateDatabase asks for: the list of the program's operations (sanad), which users' rights and settings refer to
+            foreach (var step in new clsFaDB(true).fullSanad(null))
+                Console.WriteLine(step.Message + (step.Exp != null ? ": " + step.Exp.Message : ""));
             return 0;
         }
     }
