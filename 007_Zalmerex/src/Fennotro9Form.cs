@@ -87,6 +87,11 @@ namespace Zalmerex
         public List<DefineKey> lstDefineKey = new List<DefineKey>();
 
         /// <summary>
+        /// کلیدهای میانبر فرم (lstDefineKey) فقط وقتی اجرا می شوند که این روشن باشد.
+        /// </summary>
+        public bool ActiveHotkeyMethod { get; set; } = true;
+
+        /// <summary>
         /// مقادیری که فرم برای کلیدهای میانبر کاربر (که کار دیگری را باز می کنند) می فرستد.
         /// DoSetHotkeyParams آن را پر می کند.
         /// </summary>
@@ -141,7 +146,7 @@ namespace Zalmerex
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            DefineKey defined = lstDefineKey.FirstOrDefault(k => k.Matches(keyData));
+            DefineKey defined = ActiveHotkeyMethod ? lstDefineKey.FirstOrDefault(k => k.Matches(keyData)) : null;
             if (defined != null && defined.Method != null)
             {
                 defined.Method();

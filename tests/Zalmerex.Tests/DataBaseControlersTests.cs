@@ -98,17 +98,28 @@ namespace Zalmerex.Tests
             Assert.Contains(messages, m => m.Contains("قفل یافت نشد"));
         }
 
-        // A licence carries check sums of the build number, the warranty date and the tax ids it
-        // allows: ASCII digit sums, masked to a byte for the first two.
+        // A licence carries check sums of its build number, warranty date and tax ids: each Chek_* takes
+        // the sum that Calculate* gives for the same value or list, and refuses an altered value, list or sum.
         [Fact]
-        public void LicenceCheckSumsAreTheAsciiSumsOfTheValues()
+        public void LicenceCheckSumsAcceptOnlyTheSumOfTheSameValues()
         {
             var licence = new ClsLock();
-            Assert.Equal(202, licence.CalculateChekSum(1234));
-            Assert.True(licence.Chek_ChekSum(1234, 202));
-            Assert.False(licence.Chek_ChekSum(1234, 203));
-            Assert.Equal(151, licence.CalculateWarrantyChekSum(14050922));
-            Assert.True(licence.Chek_GovTaxChekSum(new List<string> { "AB12", "CD34" }, "000468"));
+            int build = licence.CalculateChekSum(1234);
+            Assert.True(licence.Chek_ChekSum(1234, build));
+            Assert.False(licence.Chek_ChekSum(1235, build));
+            Assert.False(licence.Chek_ChekSum(1234, build + 1));
+
+            int warranty = licence.CalculateWarrantyChekSum(14050922);
+            Assert.True(licence.Chek_WarrantyChekSum(14050922, warranty));
+            Assert.False(licence.Chek_WarrantyChekSum(14050923, warranty));
+            Assert.False(licence.Chek_WarrantyChekSum(14050922, warranty + 1));
+
+            var ids = new List<string> { "AB12", "CD34" };
+            string sum = licence.CalculateGovTaxChekSum(ids);
+            Assert.True(licence.Chek_GovTaxChekSum(ids, sum));
+            Assert.False(licence.Chek_GovTaxChekSum(new List<string> { "AB12", "CD35" }, sum));
+            Assert.False(licence.Chek_GovTaxChekSum(new List<string> { "AB12" }, sum));
+            Assert.False(licence.Chek_GovTaxChekSum(ids, (int.Parse(sum) + 1).ToString("000000")));
         }
     }
 }

@@ -130,7 +130,7 @@ namespace Zalmerex.Z_Z.Lock
             this.BtnCancel.Size = new System.Drawing.Size(99, 28);
             this.BtnCancel.TabIndex = 1;
             this.BtnCancel.Text = "انصراف";
-            this.BtnCancel.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
+            this.BtnCancel.TimeBlinker = 400;
             this.BtnCancel.UseVisualStyleBackColor = true;
             this.BtnCancel.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnCancel.Click += new System.EventHandler(this.BtnCancel_Click);
@@ -157,7 +157,7 @@ namespace Zalmerex.Z_Z.Lock
             this.BtnSave.Size = new System.Drawing.Size(99, 28);
             this.BtnSave.TabIndex = 0;
             this.BtnSave.Text = "تائید";
-            this.BtnSave.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
+            this.BtnSave.TimeBlinker = 400;
             this.BtnSave.UseVisualStyleBackColor = true;
             this.BtnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.BtnSave.Click += new System.EventHandler(this.BtnSave_Click);
@@ -1195,7 +1195,7 @@ namespace Zalmerex.Z_Z.Lock
             this.ucLabel8.TabIndex = 2;
             this.ucLabel8.Text = "تعداد کاربر :";
             this.ucLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.ucLabel8.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
+            this.ucLabel8.TimeBlinker = 400;
             this.ucLabel8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // TxtUserLimeit
@@ -1268,7 +1268,7 @@ namespace Zalmerex.Z_Z.Lock
             this.ucLabel1.TabIndex = 2;
             this.ucLabel1.Text = "ورژن قفل :";
             this.ucLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.ucLabel1.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
+            this.ucLabel1.TimeBlinker = 400;
             this.ucLabel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labStrVersionsLock
@@ -1291,7 +1291,7 @@ namespace Zalmerex.Z_Z.Lock
             this.labStrVersionsLock.TabIndex = 2;
             this.labStrVersionsLock.Text = "0";
             this.labStrVersionsLock.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.labStrVersionsLock.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
+            this.labStrVersionsLock.TimeBlinker = 400;
             this.labStrVersionsLock.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // ucLabel9
@@ -1312,7 +1312,7 @@ namespace Zalmerex.Z_Z.Lock
             this.ucLabel9.TabIndex = 2;
             this.ucLabel9.Text = "ورژن شما :";
             this.ucLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.ucLabel9.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
+            this.ucLabel9.TimeBlinker = 400;
             this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // labStrVersions
@@ -1335,7 +1335,7 @@ namespace Zalmerex.Z_Z.Lock
             this.labStrVersions.TabIndex = 2;
             this.labStrVersions.Text = "0";
             this.labStrVersions.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.labStrVersions.TimeBlinker = Zalmerex.Tools.Blinker.TimeForBlink.T400;
+            this.labStrVersions.TimeBlinker = 400;
             this.labStrVersions.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmRunTimeVersion
