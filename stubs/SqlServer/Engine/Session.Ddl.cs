@@ -20,14 +20,14 @@ namespace SqlServerReplacement.Engine
             string col = null;
             try
             {
-                col = Scalar("select a.attname::text from pg_attribute a where a.attrelid = to_regclass(@t) and a.attidentity <> '' and not a.attisdropped", ("t", tableText)) as string;
+                col = Scalar("select a.attname::text from pg_attribute a where a.attrelid = to_regclass(@t) and sqlsys.identity_sequence(a.attrelid, a.attnum) is not null and not a.attisdropped", ("t", tableText)) as string;
             }
             catch (PostgresException) { }
             if (!tableText.Contains("\"#") && !tableText.Contains("\"@")) lock (identityColumns) identityColumns[key] = col;
             return col;
         }
 
-        static void ForgetTables() { lock (identityColumns) identityColumns.Clear(); lock (declaredTypes) declaredTypes.Clear(); }
+        static void ForgetTables() { lock (identityColumns) identityColumns.Clear(); lock (declaredTypes) { declaredTypes.Clear(); declaredTypesLoaded = false; } }
 
         void ExecInsert(InsertStatement ins, Frame f, Reply reply)
         {
@@ -59,8 +59,10 @@ namespace SqlServerReplacement.Engine
             if (idCol != null)
             {
                 int last = r.Columns.Count - 1;
+                long? inserted = null;
                 foreach (var row in r.Rows)
-                    if (row[last] != null) lastIdentity = Math.Max(lastIdentity ?? long.MinValue, Convert.ToInt64(row[last]));
+                    if (row[last] != null) inserted = Math.Max(inserted ?? long.MinValue, Convert.ToInt64(row[last]));
+                if (inserted != null) lastIdentity = inserted;
                 r.Columns.RemoveAt(last);
                 for (int i = 0; i < r.Rows.Count; i++) r.Rows[i] = r.Rows[i].Take(last).ToArray();
                 if (d.Columns != null && d.Columns.Contains(idCol) && r.Rows.Count > 0)
@@ -180,7 +182,7 @@ namespace SqlServerReplacement.Engine
                     currentSource = def;
                     try { Exec(body.StatementList.Statements, frame, reply); }
                     catch (ReturnSignal r) { status = r.Value == null ? 0 : Convert.ToInt32(r.Value); }
-                    finally { noCount = savedNoCount; reply.InProc = inProc; currentSource = savedSource; }
+                    finally { noCount = savedNoCount; reply.InProc = inProc; currentSource = savedSource; DropTempTables(frame); }
                 }
                 // output parameters back to the caller's variables
                 pos = 0;

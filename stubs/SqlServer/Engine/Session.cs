@@ -24,6 +24,7 @@ namespace SqlServerReplacement.Engine
         public readonly Dictionary<string, Cursor> Cursors = new Dictionary<string, Cursor>(StringComparer.OrdinalIgnoreCase);
         public string ProcName = "";
         public SqlError CaughtError;
+        public readonly List<string> TempTables = new List<string>();   // #tables made here: a procedure or trigger drops them at its end
     }
 
     sealed class Cursor
@@ -92,6 +93,7 @@ namespace SqlServerReplacement.Engine
         public void Login(string user, string password, string database)
         {
             pg = server.Pg.OpenConnection();
+            pg.Notice += OnNotice;
             object stored = Scalar("select password from sqlsys.logins where lower(name) = lower(@n)", ("n", user));
             if (stored == null || (string)stored != password)
                 throw new SqlError(18456, 14, "Login failed for user '" + user + "'.");
@@ -204,6 +206,7 @@ namespace SqlServerReplacement.Engine
                     r = RunOnce(sql, ps.Select(p => p.Clone()).ToList(), rows);
                 }
                 if (sp) Raw("release savepoint zx_stmt");
+                if (fired.Count > 0) RunFiredTriggers();
                 return r;
             }
             catch (PostgresException e)
@@ -231,6 +234,7 @@ namespace SqlServerReplacement.Engine
                 cmd.Parameters.Clear();
                 return result;
             }
+            LoadDeclaredTypes();
             using (var reader = cmd.ExecuteReader())
             {
                 var schema = reader.GetColumnSchema();
@@ -288,8 +292,9 @@ namespace SqlServerReplacement.Engine
                     break;
                 case "double precision": c.Kind = ColKind.Float; break;
                 case "real": c.Kind = ColKind.Real; break;
-                case "timestamp without time zone": case "timestamp with time zone": case "date": c.Kind = ColKind.DateTime; break;
-                case "time without time zone": c.Kind = ColKind.Time; break;
+                // a type with a precision, such as timestamp(3) without time zone, reaches here without its precision and zone
+                case "timestamp without time zone": case "timestamp with time zone": case "timestamp": case "date": c.Kind = ColKind.DateTime; break;
+                case "time without time zone": case "time": c.Kind = ColKind.Time; break;
                 case "uuid": c.Kind = ColKind.Guid; break;
                 case "bytea": c.Kind = ColKind.VarBinary; break;
                 default: c.Kind = ColKind.NVarChar; break;
@@ -297,14 +302,27 @@ namespace SqlServerReplacement.Engine
             return c;
         }
 
+        static bool declaredTypesLoaded;
+
+        /// <summary>Reads which table columns are tinyint before a command opens its reader (no other command can run while it is open).</summary>
+        void LoadDeclaredTypes()
+        {
+            lock (declaredTypes) if (declaredTypesLoaded) return;
+            var found = new Dictionary<(uint, int), string>();
+            using (var cmd = new NpgsqlCommand("select a.attrelid, a.attnum, t.typname::text from pg_attribute a join pg_type t on t.oid = a.atttypid where t.typname = 'tinyint' and a.attnum > 0", pg))
+            using (var r = cmd.ExecuteReader())
+                while (r.Read()) found[(r.GetFieldValue<uint>(0), r.GetInt16(1))] = r.GetString(2);
+            lock (declaredTypes)
+            {
+                foreach (var kv in found) declaredTypes[kv.Key] = kv.Value;
+                declaredTypesLoaded = true;
+            }
+        }
+
         bool IsTinyInt(uint table, short att)
         {
             lock (declaredTypes)
-                if (declaredTypes.TryGetValue((table, att), out var known)) return known == "tinyint";
-            var name = Scalar("select t.typname::text from pg_attribute a join pg_type t on t.oid = a.atttypid where a.attrelid = @r and a.attnum = @n",
-                ("r", (long)table), ("n", att)) as string;
-            lock (declaredTypes) declaredTypes[(table, att)] = name;
-            return name == "tinyint";
+                return declaredTypes.TryGetValue((table, att), out var known) && known == "tinyint";
         }
 
         static object ReadValue(NpgsqlDataReader r, int i, ColumnInfo c)
@@ -353,8 +371,11 @@ namespace SqlServerReplacement.Engine
         void RunBatchText(string sql, Frame frame, Reply reply)
         {
             var stmts = Parse(sql);
+            string savedSource = currentSource;
+            currentSource = sql;                // the text of the objects it makes (procedures, defaults)
             try { Exec(stmts, frame, reply); }
             catch (ReturnSignal) { }
+            finally { currentSource = savedSource; }
         }
 
         public static List<TSqlStatement> Parse(string sql)
