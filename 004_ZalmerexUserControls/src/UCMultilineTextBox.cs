@@ -22,12 +22,6 @@ namespace Zalmerex.UserControls
         static int WM_ERASEBKGND = 0x0014;
         static int WM_PAINT = 0x000f;
 
-        [DllImport("user32.dll")]
-        private static extern IntPtr GetDCEx(IntPtr hwd, IntPtr hrgnclip, uint fdwOptions);
-
-        [DllImport("user32.dll")]
-        private static extern int ReleaseDC(IntPtr hwnd, IntPtr hDC);
-
         #region SomeTypes User Code
         public enum TextBoxStyle
         {
@@ -353,17 +347,13 @@ namespace Zalmerex.UserControls
             base.WndProc(ref m);
             if (m.Msg == WM_NCPAINT || m.Msg == WM_ERASEBKGND || m.Msg == WM_PAINT)
             {
-                // Flag 1 is DCX_WINDOW, so the DC covers the whole window including the non-client
-                // area, and the rectangle from 0,0 to Width,Height traces its outer edge.
-                IntPtr hdc = GetDCEx(m.HWnd, (IntPtr)1, 1 | 32);
-                if (hdc != IntPtr.Zero)
+                // The border is drawn on the control's own surface (CreateGraphics, which Mono has too, where user32's
+                // GetDCEx is missing), along its outer edge from 0,0 to Width,Height.
+                using (Graphics g = CreateGraphics())
                 {
-                    Graphics g = Graphics.FromHdc(hdc);
                     Rectangle r = new Rectangle(0, 0, this.Width, this.Height);
                     ControlPaint.DrawBorder(g, r, this.BorderColor, ButtonBorderStyle.Solid);
                     m.Result = (System.IntPtr)1;
-                    ReleaseDC(m.HWnd, hdc);
-                    g.Dispose();
                 }
             }
 
