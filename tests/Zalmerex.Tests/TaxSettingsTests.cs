@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.DataBaseControlers.Class.F_CnfTax;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Tests
+{
+    /// <summary>
+    /// Runs a call of the program that opens modal windows while a timer on the same thread works through
+    /// steps: each waits for a window of its type on top and acts there. The texts of the program's messages
+    /// (frmMessage) that a step meets are collected. When a step's window does not come within 30 s the open
+    /// windows are closed, so that the test fails instead of hanging.
+    /// </summary>
+    static class Windows
+    {
+        public static List<string> Run(Action call, params Tuple<Type, Action<Form>>[] steps)
+        {
+            var messages = new List<string>();
+            var queue = new Queue<Tuple<Type, Action<Form>>>(steps);
+            DateTime since = DateTime.Now;
+            bool posted = false;
+            // An exception in the windows fails the test (unhandled, Mono would end the application).
+            var errors = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler onError = (s, e) => errors.Add(e.Exception);
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (posted)
+                    return;
+                if (top != null && queue.Count > 0 && top.GetType() == queue.Peek().Item1)
+                {
+                    if (top is frmMessage)
+                        messages.Add(string.Join(" ", top.Controls.OfType<Label>().Select(l => l.Text)));
+                    Action<Form> act = queue.Dequeue().Item2;
+                    since = DateTime.Now;
+                    posted = true;
+                    // Posted, not run here: a timer does not tick while its handler runs, and the step may
+                    // open a window of its own.
+                    top.BeginInvoke((Action)(() => { posted = false; act(top); }));
+                }
+                else if ((DateTime.Now - since).TotalSeconds > 30)
+                {
+                    since = DateTime.Now;
+                    if (top != null)
+                        top.Close();
+                    else
+                        Application.ExitThread();
+                }
+            };
+            timer.Start();
+            Application.ThreadException += onError;
+            try { call(); }
+            finally { timer.Dispose(); Application.ThreadException -= onError; }
+            Assert.Empty(errors);
+            Assert.Empty(queue);
+            return messages;
+        }
+
+        public static Tuple<Type, Action<Form>> On<T>(Action<Form> act) where T : Form
+        {
+            return Tuple.Create(typeof(T), act);
+        }
+
+        public static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static void Click(Form form, string button)
+        {
+            Field<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>A message of the program answered with its first button.</summary>
+        public static readonly Tuple<Type, Action<Form>> Ok = On<frmMessage>(f => ((Button)f.AcceptButton).PerformClick());
+    }
+
+    public class TaxSettingsTests : IDisposable
+    {
+        static readonly Type Program = typeof(frmMain).Assembly.GetType("Zalmerex.Program");
+        readonly string serverIP = clsPublicUtilityVariable.serverIP, login = clsPublicUtilityVariable.usernameSQL,
+            password = clsPublicUtilityVariable.passwordSQL, period = clsPublicUtilityVariable.salmali;
+
+        // the program's connection, login and licence stay as the other tests expect them
+        public void Dispose()
+        {
+            clsDAL.con?.Close();
+            clsDAL.con = null;
+            clsPublicUtilityVariable.serverIP = serverIP;
+            clsPublicUtilityVariable.usernameSQL = login;
+            clsPublicUtilityVariable.passwordSQL = password;
+            clsPublicUtilityVariable.salmali = period;
+            clsPublicUtilityVariable.objLockValues = new clsLockValues();
+        }
+
+        // Behind the licence: the state its success sets (its tax-payer id with the list's checksum, the program's
+        // sa password), the program's own connection to the installer's period, and the administrator (user 1) as
+        // the log-in hands it to the jobs. A settings row of an earlier run is removed.
+        static user BehindTheLicence()
+        {
+            clsLockValues licence = clsPublicUtilityVariable.objLockValues;
+            licence.Versions = clsLockValues.EnVsions.V9;
+            licence.GovTax = clsLockValues.EnGovTax.M1;
+            licence.SetEmptyGovTaxID();
+            licence.SetGovTaxID("100001");
+            licence.GovTaxChekSumID = new ClsLock().CalculateGovTaxChekSum(licence.GetListGovTaxID());
+            clsPublicUtilityVariable.serverIP = TestServer.Address;
+            clsPublicUtilityVariable.usernameSQL = "sa";
+            clsPublicUtilityVariable.passwordSQL = new clsUtUsers().CreateSaPassword();
+            clsPublicUtilityVariable.salmali = new clsUTDataBase().correctDBName(TestServer.Period);
+            EnTypeConect connect = EnTypeConect._UnDefined;
+            Assert.True(clsDAL.ConectToServer(clsPublicUtilityVariable.salmali, ref connect));
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            db.cnftaxes.DeleteAllOnSubmit(db.cnftaxes);
+            db.SubmitChanges();
+            if (Program.GetField("MainForm").GetValue(null) == null)
+                Program.GetField("MainForm").SetValue(null, new frmMain());
+            return new user { ID = 1, UserName = "admin" };
+        }
+
+        static List<string> OpenTaxSettings(user CurrentUsers, params Tuple<Type, Action<Form>>[] steps)
+        {
+            object launcher = Activator.CreateInstance(typeof(frmMain).Assembly.GetType("Zalmerex.Menu__Modiriyati.F_cnfTax.clsCnfTax"), true);
+            MethodInfo open = launcher.GetType().GetMethod("SaveCnfTax", BindingFlags.NonPublic | BindingFlags.Instance);
+            return Windows.Run(() => open.Invoke(launcher, new object[] { EnSetrr.مالیات, CurrentUsers }), steps);
+        }
+
+        // The tax settings job through its launcher: the address, the id the licence holds and the send options
+        // are saved to cnftax; a change of the stored id goes through the lock, which refuses here (no dongle),
+        // so the program says so and the licence and the settings keep the old id.
+        [Fact]
+        public void TaxSettingsSaveTheirOptionsAndAnIdChangeIsRefusedByTheLock()
+        {
+            user CurrentUsers = BehindTheLicence();
+
+            OpenTaxSettings(CurrentUsers, Windows.On<Zalmerex.Menu_Tax.F_cnfTax.frm_SaveCnfTax>(f =>
+            {
+                Windows.Field<Control>(f, "TxtBaseUrl").Text = "https://tp.tax.gov.ir/req/api/self-tsp";
+                Windows.Field<Control>(f, "TxtClientID").Text = "100001";
+                Windows.Field<CheckBox>(f, "ChBoxSendDescription").Checked = true;
+                Windows.Field<CheckBox>(f, "ChBoxDoNotSendRowsInGovTax").Checked = true;
+                Windows.Click(f, "btnRegister");
+            }), Windows.Ok);
+
+            cnftax saved = new clsDBCnfTax().Select().Single();
+            Assert.Equal("https://tp.tax.gov.ir/req/api/self-tsp", saved.baseUrl);
+            Assert.Equal("100001", saved.clientId);
+            Assert.Equal((byte)EnGovTaxSendDescription.ارسال_نام_کالا, saved.SendDescription);
+            Assert.NotEqual((byte)EnDoNotSendRowsInGovTax.هیچکدام, saved.DoNotSendRowsWithoutPriceAndID);
+
+            List<string> messages = OpenTaxSettings(CurrentUsers,
+                Windows.On<Zalmerex.Menu_Tax.F_cnfTax.frm_SaveCnfTax>(f => Windows.Click(f, "BtnEditClientID")),
+                Windows.On<Zalmerex.Menu__Modiriyati.F_cnfTax.frmChangeTaxClientID>(f =>
+                {
+                    Windows.Field<Control>(f, "TxtNewClientID").Text = "100002";
+                    Windows.Click(f, "btnRegister");
+                }),
+                Windows.Ok,
+                Windows.On<Zalmerex.Menu__Modiriyati.F_cnfTax.frmChangeTaxClientID>(f => Windows.Click(f, "btnExit")),
+                Windows.On<Zalmerex.Menu_Tax.F_cnfTax.frm_SaveCnfTax>(f => Windows.Click(f, "btnExit")));
+
+            Assert.Contains("شناسه یکتا ذخیره نشد", messages.Single());
+            Assert.Equal("100001", new clsDBCnfTax().Select().Single().clientId);
+            Assert.Equal(new[] { "100001" }, clsPublicUtilityVariable.objLockValues.GetListGovTaxID());
+        }
+    }
+}
