@@ -14,17 +14,20 @@ namespace Zalmerex.Tests
     public class StartTests : IDisposable
     {
         // The installer stand-in's first user (README, "Start").
-        const string FirstUser = "مدیر";
-        static readonly string FirstPassword = Environment.GetEnvironmentVariable("FIRST_USER_PASSWORD") ?? "1234";
+        internal const string FirstUser = "مدیر";
+        internal static readonly string FirstPassword = Environment.GetEnvironmentVariable("FIRST_USER_PASSWORD") ?? "1234";
         const int LockedJob = 108, OpenJob = 112;
 
         static readonly Type Program = typeof(frmMain).Assembly.GetType("Zalmerex.Program");
 
-        // the program's connection, login and user stay as the other tests expect them
+        readonly string period = clsPublicUtilityVariable.salmali;
+
+        // the program's connection, login, period and user stay as the other tests expect them
         public void Dispose()
         {
             clsDAL.con?.Close();
             clsDAL.con = null;
+            clsPublicUtilityVariable.salmali = period;
             clsPublicUtilityVariable.usernameSQL = "sa";
             clsPublicUtilityVariable.ListUserTagDeActive = new List<int>();
             clsPublicVariable.ActiveUser = null;
@@ -32,7 +35,7 @@ namespace Zalmerex.Tests
 
         // Where a start stands when the licence has passed: Program.Main has read the server and the period (here the
         // test's) and ClsLock.Prg has set the program's SQL password. Nothing here passes the licence itself.
-        static void BehindTheLicence(string server)
+        internal static void BehindTheLicence(string server)
         {
             clsPublicUtilityVariable.serverIP = server;
             clsPublicUtilityVariable.salmali = TestServer.Period;
@@ -44,7 +47,7 @@ namespace Zalmerex.Tests
         // Program.RunLicensed, with the user at the keyboard: in the log-in window the user types the name and the password
         // and presses OK; any other window the program shows (a message, the period list) is read and closed; a log-in
         // window still open after that is left with its exit button. Returns what the user saw in those other windows.
-        static List<string> RunLicensedAsUser(string name, string password, List<string> ListMessage, out bool started)
+        internal static List<string> RunLicensedAsUser(string name, string password, List<string> ListMessage, out bool started)
         {
             var seen = new List<string>();
             bool typed = false;

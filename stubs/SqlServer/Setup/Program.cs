@@ -60,6 +60,9 @@ namespace Zalmerex.Setup
                 -1, -1, false, clsMath.val_byteEnum(EnUserTypePer.Admin), true, EnTypeShowManagerCharts.Hide);
             users.CreateLogins(period, id);
             Console.WriteLine("first user: " + UtilitiesMessage.مدیر + " (ID " + id + ")");
+            // the period's settings row, which the start reads (clsDBCnf.RestoreCnf), through the program's clsDBCnf.FullCnf (nothing else
+            // starts it): account codes of 2, 2 and 3 digits (group, ledger, detail), today as the period's date, no backup timer
+            clsDBCnf.FullCnf(2, 2, 3, 0, 0, 0, clsUtDateTime.GetCurrPersianDate(EnCalendarType.شمسی), false, 0);
             // the update that CreateDatabase asks for: the list of the program's operations (sanad), which users' rights and settings refer to
             foreach (var step in new clsFaDB(true).fullSanad(null))
                 Console.WriteLine(step.Message + (step.Exp != null ? ": " + step.Exp.Message : ""));
