@@ -2,7 +2,9 @@ namespace Zalmerex.Utilities
 {
     /// <summary>
     /// Rights are bits that add up; for example show, insert and edit give 1 + 2 + 4 = 7. Test one
-    /// right with (value &amp; حذف) != 0. No member is zero.
+    /// right with (value &amp; حذف) != 0. users.TypePer is a tinyint, so every bit lies below 256.
+    /// The checks name some bits twice: ویرایش is the edit right اصلاح, and a "..._تاریخ_گذشته" bit
+    /// (CheckPermission refuses the work at a past date when it is set) is the "عدم_..." bit of that work.
     /// </summary>
     public enum EnUserTypePer
     {
@@ -13,12 +15,13 @@ namespace Zalmerex.Utilities
         عدم_ثبت_فاکتور_و_سند_به_تاریخ_گذشته = 16,
         عدم_اصلاح_فاکتور_و_سند_به_تاریخ_گذشته = 32,
         عدم_حذف_فاکتور_و_سند_به_تاریخ_گذشته = 64,
-        ویرایش_تاریخ_گذشته = 128,
+        ویرایش_تاریخ_گذشته = عدم_اصلاح_فاکتور_و_سند_به_تاریخ_گذشته,
+        // print at a past date has no bit of its own in the tinyint: no user is refused it
         چاپ_تاریخ_گذشته = 256,
-        ثبت_تاریخ_گذشته = 512,
-        خروج_چاپ = 1024,
-        ویرایش = 2048,
-        // every right that users.TypePer (tinyint) holds: the default of a new user row
-        Admin = 255,
+        ثبت_تاریخ_گذشته = عدم_ثبت_فاکتور_و_سند_به_تاریخ_گذشته,
+        خروج_چاپ = 128,
+        ویرایش = اصلاح,
+        // every right and no refusal: the default of a new user row
+        Admin = نمایش | ثبت | اصلاح | حذف | خروج_چاپ,
     }
 }
