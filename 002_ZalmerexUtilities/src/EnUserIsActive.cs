@@ -9,9 +9,10 @@ namespace Zalmerex.Utilities
         non = -1,
         False = 0,
         True = 1,
-        All = 2,
-        Both = 3,
-        همه = 4,
+        // active and inactive users alike (clsDBUsers.SelectUser filters on isActive for every other member)
+        All = non,
+        Both = non,
+        همه = non,
         None = non,
         Error = 5,
     }

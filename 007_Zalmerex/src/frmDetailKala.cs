@@ -29,6 +29,16 @@ namespace Zalmerex
             CodeCala = pCodeCala;
         }
 
+        /// <summary>The goods of the grid's current row (its code in the column code_cala) in this window over owner; false: no row.</summary>
+        public static bool EditCurrent(Fennotro9Form owner, DataGridView grid)
+        {
+            if (grid.CurrentRow == null)
+                return false;
+            using (frmDetailKala frm = new frmDetailKala(owner.ESetrr, owner.CurrentUsers, clsMath.val_int(grid.CurrentRow.Cells["code_cala"].Value)))
+                frm.ShowDialog(owner);
+            return true;
+        }
+
         /// <summary>نشانی کالا: ردیف tblCalaAddress بی سطح کالا</summary>
         tblcalaaddress Address
         {

@@ -4,17 +4,20 @@ using Zalmerex.DataBaseControlers;
 using Zalmerex.IxlaFen.Factors;
 using Zalmerex.IxlaFen.GozareshatFasli;
 using Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root;
+using Zalmerex.IxlaFen.Menu2__EtelatAnbar;
 using Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor;
 using Zalmerex.IxlaFen.Menu2__EtelatAnbar._2_Mojoudi_Kala;
 using Zalmerex.IxlaFen.Menu2__EtelatAnbar._2_Mojoudi_Kala.MojodeSangTulArz;
 using Zalmerex.IxlaFen.Menu2__EtelatAnbar._6_Cardex_Kala;
 using Zalmerex.Menu__BuySell.Kup;
 using Zalmerex.Menu__Cost;
+using Zalmerex.Menu__Hesabdari.Hesab;
 using Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.RezzGardeshHesab;
 using Zalmerex.Menu__Hesabdari._3_Menu_Taraz;
 using Zalmerex.Menu__Hesabdari._5_Menu_Check.Ras_Chek;
 using Zalmerex.Menu__Hesabdari.Etebar;
 using Zalmerex.Menu__Tax.F_CurrencyUnit;
+using Zalmerex.Menu__khzaneDari.Aghsat;
 using Zalmerex.Menu__Warehouse.GardeshMojodiyeKala;
 using Zalmerex.Menu__Warehouse.hadaf_forosh;
 using Zalmerex.Menu__Warehouse.KalaNotGardeshANDForoushZero;
@@ -23,9 +26,11 @@ using Zalmerex.Menu__Warehouse.MojodiAMAT;
 using Zalmerex.Menu__Warehouse.Sefaresh;
 using Zalmerex.Menu__Warehouse.serial;
 using Zalmerex.Menu4__Emkanat.AntegalBDoreh;
+using Zalmerex.Menu4__Emkanat.BackUp;
 using Zalmerex.Menu4__Emkanat.Notte;
 using Zalmerex.Menu4__Emkanat.Tel;
 using Zalmerex.PriroTia.GozareshSeriallha;
+using Zalmerex.Z_Z.AllMenu;
 using Zalmerex.Utilities;
 
 namespace Zalmerex
@@ -61,6 +66,25 @@ namespace Zalmerex
                     break;
                 case 265:
                     ShowJob(new Browse_Notte(job, currentUser));
+                    break;
+                case 178:
+                    ShowJob(new Browse_ListSarfasl(job, currentUser));
+                    break;
+                case 188:
+                    ShowJob(new Browse_ListBarcode(job, currentUser));
+                    break;
+                case 222:
+                    ShowJob(new frmBackup(job, currentUser));
+                    break;
+                case 269:
+                case 270:
+                    ShowJob(new Browse_Vorod_Va_Eslah_Gheymat_Ajnas(job, currentUser));
+                    break;
+                case 403:
+                case 404:
+                case 405:
+                case 406:
+                    ShowJob(new frmHidenLock(job, currentUser));
                     break;
                 case 247:
                     ShowJob(new Browse_CostDomain(job, currentUser));
@@ -161,6 +185,7 @@ namespace Zalmerex
                 case 239:
                     new FormSpecsRezzGardeshHesab(job, currentUser);
                     break;
+                case 161:
                 case 246:
                 case 294:
                 case 295:
@@ -169,6 +194,12 @@ namespace Zalmerex
                     break;
                 case 248:
                     new FormSpecsListFactorModatDar(job, currentUser);
+                    break;
+                case 254:
+                    new FormSpecsGetAghsat(job, currentUser);
+                    break;
+                case 289:
+                    new FormSpecsSelectGorouhKala(job, currentUser);
                     break;
                 case 256:
                     new FormSpecsKalaNotGardeshAndForoushZero(job, currentUser);

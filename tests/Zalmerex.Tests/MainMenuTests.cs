@@ -69,7 +69,7 @@ namespace Zalmerex.Tests
         [InlineData(179)] [InlineData(187)] [InlineData(194)] [InlineData(197)] [InlineData(205)] [InlineData(207)]
         [InlineData(208)] [InlineData(209)] [InlineData(213)] [InlineData(217)] [InlineData(218)] [InlineData(221)]
         [InlineData(239)] [InlineData(246)] [InlineData(248)] [InlineData(256)] [InlineData(299)] [InlineData(876)]
-        [InlineData(1673)] [InlineData(1693)]
+        [InlineData(1673)] [InlineData(1693)] [InlineData(161)] [InlineData(254)] [InlineData(289)]
         public void APanelJobOpensItsPanelWithItsTitle(int tag)
         {
             frmMain form = LoggedIn();
@@ -94,6 +94,22 @@ namespace Zalmerex.Tests
 
             Assert.NotEmpty(shown);
             Assert.Equal((EnSetrr)tag, shown[0].Job);
+        }
+
+        // The screens written over a job's work that had none (headings, barcodes, backup, prices, locks and hidden goods)
+        // open as a window of their job under the job's title.
+        [Theory]
+        [InlineData(178)] [InlineData(188)] [InlineData(222)] [InlineData(269)] [InlineData(270)] [InlineData(403)] [InlineData(404)]
+        [InlineData(405)] [InlineData(406)]
+        public void AWrittenScreenOpensUnderItsJobsTitle(int tag)
+        {
+            frmMain form = LoggedIn();
+
+            List<Shown> shown = Click(form, tag);
+
+            Assert.NotEmpty(shown);
+            Assert.Equal((EnSetrr)tag, shown[0].Job);
+            Assert.Equal(clsUTSanad.GetNameESetrr((EnSetrr)tag), shown[0].Title);
         }
 
         // A user whose permissions take a job away (locked for the user through clsDBHidenLockSanad) gets the program's

@@ -92,7 +92,7 @@ namespace Zalmerex.Menu__khzaneDari.Aghsat
                     CodeBedvam, vchekTolidName, CodeBESvam, Tavzihat, IDVam, EStateDarPar, EGestChek);
             }
             else if (ESetrr == EnSetrr.lstGetAghsatVam || ESetrr == EnSetrr.lstBrowseAghsatVam || ESetrr == EnSetrr.lstBrowseAghsatVamVosol
-                || ESetrr == EnSetrr.lstDarParVamImmediate_Property)
+                || ESetrr == EnSetrr.lstDarParVamImmediate_Property || ESetrr == EnSetrr.لیست_اقساط)
             {
                 // The shared code lists come from the parent and may be null; they are replaced by
                 // empty lists so codes can be appended below.
