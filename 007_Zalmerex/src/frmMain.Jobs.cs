@@ -28,6 +28,7 @@ using Zalmerex.Menu__Warehouse.serial;
 using Zalmerex.Menu4__Emkanat.AntegalBDoreh;
 using Zalmerex.Menu4__Emkanat.BackUp;
 using Zalmerex.Menu4__Emkanat.Notte;
+using Zalmerex.Menu4__Emkanat.SMS;
 using Zalmerex.Menu4__Emkanat.Tel;
 using Zalmerex.PriroTia.GozareshSeriallha;
 using Zalmerex.Z_Z.AllMenu;
@@ -79,6 +80,9 @@ namespace Zalmerex
                 case 269:
                 case 270:
                     ShowJob(new Browse_Vorod_Va_Eslah_Gheymat_Ajnas(job, currentUser));
+                    break;
+                case 447:
+                    ShowJob(new frmSendSms(job, currentUser));
                     break;
                 case 403:
                 case 404:

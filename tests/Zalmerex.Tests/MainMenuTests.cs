@@ -96,11 +96,11 @@ namespace Zalmerex.Tests
             Assert.Equal((EnSetrr)tag, shown[0].Job);
         }
 
-        // The screens written over a job's work that had none (headings, barcodes, backup, prices, locks and hidden goods)
+        // The screens written over a job's work that had none (headings, barcodes, backup, prices, locks, hidden goods, sending SMS)
         // open as a window of their job under the job's title.
         [Theory]
         [InlineData(178)] [InlineData(188)] [InlineData(222)] [InlineData(269)] [InlineData(270)] [InlineData(403)] [InlineData(404)]
-        [InlineData(405)] [InlineData(406)]
+        [InlineData(405)] [InlineData(406)] [InlineData(447)]
         public void AWrittenScreenOpensUnderItsJobsTitle(int tag)
         {
             frmMain form = LoggedIn();
