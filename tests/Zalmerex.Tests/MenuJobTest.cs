@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Tests
+{
+    /// <summary>
+    /// A job opened from the main menu as a user opens it: behind the licence (README, "Start": what Program.Main and the
+    /// licence set), Program.RunLicensed with the installer's first user typed into frmLogin, then a click on the menu item
+    /// whose Tag is the job's number. While the job runs, the user at the keyboard works on each window it opens.
+    /// </summary>
+    public abstract class MenuJobTest : ProgramStateTest
+    {
+        const string FirstUser = "مدیر";
+        static readonly string FirstPassword = Environment.GetEnvironmentVariable("FIRST_USER_PASSWORD") ?? "1234";
+        static readonly Type Program = typeof(frmMain).Assembly.GetType("Zalmerex.Program");
+
+        protected readonly frmMain Main;
+        /// <summary>The program's messages that the user read and closed (those that the test's user did not take).</summary>
+        protected readonly List<string> Seen = new List<string>();
+
+        protected MenuJobTest()
+        {
+            clsPublicUtilityVariable.serverIP = TestServer.Address;
+            clsPublicUtilityVariable.salmali = TestServer.Period;
+            clsPublicUtilityVariable.usernameSQL = "sa";
+            clsPublicUtilityVariable.passwordSQL = new clsUtUsers().CreateSaPassword();
+            var ListMessage = new List<string>();
+            bool started = false;
+            AsUser(() => started = (bool)Program.GetMethod("RunLicensed").Invoke(null, new object[] { ListMessage }), top =>
+            {
+                if (!(top is frmLogin))
+                    return false;
+                top.Controls.Find("txtUserName", true)[0].Text = FirstUser;
+                top.Controls.Find("txtPassword", true)[0].Text = FirstPassword;
+                ((Button)top.Controls.Find("btnOk", true)[0]).PerformClick();
+                return true;
+            });
+            Assert.True(started, string.Join(" ", ListMessage.Concat(Seen)));
+            Main = (frmMain)Program.GetField("MainForm").GetValue(null);
+        }
+
+        /// <summary>
+        /// Runs work while the user works on the program's windows: each tenth of a second the topmost modal window is
+        /// handed to user, which acts on it and says whether it took it; a message it does not take is read into Seen
+        /// and closed, any other window closed. The user's act runs after the tick, so a window it opens waits in turn.
+        /// </summary>
+        protected void AsUser(Action work, Func<Form, bool> user)
+        {
+            bool busy = false;
+            Exception failed = null;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (top == null || busy)
+                        return;
+                    busy = true;
+                    top.BeginInvoke((Action)(() =>
+                    {
+                        busy = false;
+                        try
+                        {
+                            if (top.IsDisposed || failed == null && user(top))
+                                return;
+                        }
+                        catch (Exception ex)
+                        {
+                            failed = failed ?? ex;
+                        }
+                        Seen.Add(top is frmMessage ? string.Join(" ", top.Controls.OfType<Label>().Select(l => l.Text).Where(t => t != "")) : top.Text);
+                        top.Close();
+                    }));
+                };
+                timer.Start();
+                work();
+            }
+            if (failed != null)
+                throw new Exception("the user's act failed", failed);
+        }
+
+        /// <summary>Clicks the main menu item of the job (its Tag is the job's number) as the user does, see AsUser.</summary>
+        protected void ClickMenu(int job, Func<Form, bool> user)
+        {
+            ToolStripMenuItem item = Items(((MenuStrip)Main.Controls.Find("mnuFennotro", true)[0]).Items)
+                .OfType<ToolStripMenuItem>().First(i => Equals(i.Tag, job.ToString()));
+            AsUser(item.PerformClick, user);
+        }
+
+        /// <summary>The controls on the window, those inside others too.</summary>
+        protected static IEnumerable<Control> Descendants(Control window)
+        {
+            foreach (Control control in window.Controls)
+            {
+                yield return control;
+                foreach (Control inner in Descendants(control))
+                    yield return inner;
+            }
+        }
+
+        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                if (item is ToolStripMenuItem menu)
+                    foreach (ToolStripItem inner in Items(menu.DropDownItems))
+                        yield return inner;
+            }
+        }
+
+        /// <summary>Presses the key on the window as the user does: the window's command keys (lstDefineKey), else its KeyDown.</summary>
+        protected static void Press(Form window, Keys key)
+        {
+            Message msg = Message.Create(window.Handle, 0x100, (IntPtr)(int)(key & Keys.KeyCode), IntPtr.Zero);
+            if (!(bool)typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { msg, key }))
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { new KeyEventArgs(key) });
+        }
+    }
+}

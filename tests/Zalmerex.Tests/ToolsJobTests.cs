@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using Zalmerex.DataBaseControlers;
+
+namespace Zalmerex.Tests
+{
+    // The tools menu's jobs, opened from their menu items by the logged-in user.
+    public class ToolsJobTests : MenuJobTest
+    {
+        // The user types text into the column of the table's new row (the grid's rows manager adds the row as the user starts).
+        static void TypeRow(DataGridView grid, string column, string text)
+        {
+            var rows = (CurrencyManager)grid.BindingContext[grid.DataSource, grid.DataMember];
+            rows.AddNew();
+            grid.CurrentCell = grid.Rows[rows.Position].Cells[column];
+            grid.BeginEdit(false);
+            grid.EditingControl.Text = text;
+            grid.NotifyCurrentCellDirty(true);
+            grid.EndEdit();
+            rows.EndCurrentEdit();
+        }
+
+        // 1141: the substations. The user types two names into the table's new rows and saves: they are stored with the
+        // next numbers.
+        [Fact]
+        public void TheSubstationsJobStoresTheNamedRowsWithTheNextNumbers()
+        {
+            string first = "north " + Guid.NewGuid().ToString("N").Substring(0, 6), second = "south " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            byte before = new clsDBSubstation().GetMaxID();
+            ClickMenu(1141, top =>
+            {
+                if (!(top is frmAddEditDelSubstation))
+                    return false;
+                DataGridView grid = top.Controls.OfType<DataGridView>().Single();
+                TypeRow(grid, "SubstationName", first);
+                TypeRow(grid, "SubstationName", second);
+                top.Controls.OfType<Button>().Single().PerformClick();
+                top.Close();
+                return true;
+            });
+
+            var stored = clsDAL.SetLinqTransaction().substations.Where(s => s.SubstationID > before).OrderBy(s => s.SubstationID).ToList();
+            Assert.Equal(new[] { first, second }, stored.Select(s => s.SubstationName));
+            Assert.Equal(new[] { before + 1, before + 2 }, stored.Select(s => (int)s.SubstationID));
+            Assert.Empty(Seen);
+        }
+    
+        // 1389: the guilds. The list shows the guilds stored (clsDBGuild.Insert); the user moves to the second and presses
+        // Enter, which takes it and closes the list.
+        [Fact]
+        public void TheGuildsJobListsTheGuildsAndTakesTheOneChosen()
+        {
+            string first = "bakers " + Guid.NewGuid().ToString("N").Substring(0, 6), second = "tailors " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var dbGuild = new clsDBGuild();
+            dbGuild.Insert(first);
+            dbGuild.Insert(second);
+            Menu__ClienteleClub.Guild.Browse_Guild list = null;
+            List<string> shown = null;
+            ClickMenu(1389, top =>
+            {
+                list = top as Menu__ClienteleClub.Guild.Browse_Guild;
+                if (list == null)
+                    return false;
+                DataGridView grid = Descendants(list).OfType<DataGridView>().Single();
+                if (grid.Rows.Count == 0)
+                    return true;
+                shown = grid.Rows.Cast<DataGridViewRow>().Select(r => ((guild)r.DataBoundItem).GuildName).ToList();
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((guild)r.DataBoundItem).GuildName == second).Cells[0];
+                Press(list, Keys.Return);
+                return true;
+            });
+
+            Assert.Equal(DialogResult.OK, list.DialogResult);
+            Assert.Equal(second, list.ClienteleClubGuild.GuildName);
+            Assert.Equal(dbGuild.Select(0).Select(g => g.GuildName), shown);
+            Assert.Contains(first, shown);
+            Assert.Empty(Seen);
+        }
+    }
+}
