@@ -93,6 +93,25 @@ namespace Zalmerex.Tests
             AsUser(item.PerformClick, user);
         }
 
+        /// <summary>The job that the menu put in the main window's right panel, for the user to fill its rows.</summary>
+        protected FormSpecsParent Panel(int job) => Main.clsNewRightPanelObject.findFormSpecs((EnSetrr)job);
+
+        /// <summary>
+        /// Presses the OK button of the job's group in the right panel (its acceptButtonAction) as the user does, see
+        /// AsUser; returns the result form that it opened.
+        /// </summary>
+        protected Fennotro9Form Accept(int job, Func<Form, bool> user)
+        {
+            FormSpecsParent panel = Panel(job);
+            DevExpress.XtraBars.Navigation.AccordionControlElement group = Descendants(Main).OfType<DevExpress.XtraBars.Navigation.AccordionControl>()
+                .SelectMany(a => a.Elements).First(g => g.Tag == panel);
+            Button ok = Descendants(group.Elements.Last().ContentContainer).OfType<Button>().First();
+            // the main window is not shown (its timer would check the licence again), so the button is clicked as a shown one is
+            AsUser(() => typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ok, new object[] { EventArgs.Empty }), user);
+            Application.DoEvents();
+            return panel.openingForm;
+        }
+
         /// <summary>The controls on the window, those inside others too.</summary>
         protected static IEnumerable<Control> Descendants(Control window)
         {
