@@ -177,12 +177,12 @@ namespace Zalmerex.DataBaseControlers
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
             var sums = (from f in db.factors
                         join t in db.titles on f.kh_for equals t.Code
-                        where t.Bargg == 1 || t.Bargg == 3
+                        where t.Bargg == (int)bargg.Forosh || t.Bargg == (int)bargg.BForosh
                         group f by t.Bargg into grp
                         select new { Bargg = grp.Key, Sum = grp.Sum(p => p.tedad * p.price) }).ToList();
             ViewChartMogForBFor view = new ViewChartMogForBFor();
-            view.SumFor = (decimal)sums.Where(p => p.Bargg == 1).Sum(p => p.Sum);
-            view.SumBFor = (decimal)sums.Where(p => p.Bargg == 3).Sum(p => p.Sum);
+            view.SumFor = (decimal)sums.Where(p => p.Bargg == (int)bargg.Forosh).Sum(p => p.Sum);
+            view.SumBFor = (decimal)sums.Where(p => p.Bargg == (int)bargg.BForosh).Sum(p => p.Sum);
             view.khales = view.SumFor - view.SumBFor;
             return view;
         }

@@ -64,8 +64,8 @@ namespace Zalmerex.DataBaseControlers
                         CalaPorsant = r.porsant ?? 0,
                         CalaPorsantType = r.porsantType,
                         Bargg = r.Bargg,
-                        TypeFactor = r.Bargg == (short)bargg.کسر ? EnTypeFactor.برگشت_از_فروش
-                            : (r.Bargg == (short)bargg.forosh || r.Bargg == (short)bargg.ghatee_forosh || r.Bargg == (short)bargg.ForooshProduct) ? EnTypeFactor.فروش : EnTypeFactor.فاکتور,
+                        TypeFactor = r.Bargg == (short)bargg.BForosh ? EnTypeFactor.برگشت_از_فروش
+                            : r.Bargg == (short)bargg.Forosh ? EnTypeFactor.فروش : EnTypeFactor.فاکتور,
                         Id_Level1 = ids[0], Id_Level2 = ids[1], Id_Level3 = ids[2],
                         TAfloat1 = lv[0] == null ? 0 : lv[0].TAfloat, TAfloat2 = lv[1] == null ? 0 : lv[1].TAfloat, TAfloat3 = lv[2] == null ? 0 : lv[2].TAfloat,
                         IDTypeAfloat1 = lv[0] == null ? (byte)0 : lv[0].IDType, IDTypeAfloat2 = lv[1] == null ? (byte)0 : lv[1].IDType, IDTypeAfloat3 = lv[2] == null ? (byte)0 : lv[2].IDType,

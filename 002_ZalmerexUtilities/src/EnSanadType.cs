@@ -1,5 +1,11 @@
 namespace Zalmerex.Utilities
 {
+    /// <summary>
+    /// The kind of a voucher (roozheader.TypeSanad). An invoice's voucher is 6 (ClsDBBReportFactorYekAmaliat reads
+    /// TypeSanad=6; clsDBRooz stores Factor, the invoice queries read FctorForoosh/FactorForosh) and its settlement
+    /// voucher one kind (clsDBFactorRoozH marks TasviyeHesab, clsDBFactor reads TasviehFactorKharid); the names that the
+    /// copies of that code use for one kind share its value.
+    /// </summary>
     public enum EnSanadType
     {
         None = 0,
@@ -11,11 +17,11 @@ namespace Zalmerex.Utilities
         FctorForoosh = 6,
         KarbariFctorForosh = 7,
         All = 8,
-        TasviyeHesab = 9,
-        SanadTasviyeh = 10,
-        Hotkey = 11,
-        SanadBarajz = 12,
-        Factor = 13,
+        TasviyeHesab = TasviehFactorKharid,
+        SanadTasviyeh = TasviehFactorKharid,
+        Hotkey = FctorForoosh,
+        SanadBarajz = KarbariFctorForosh,
+        Factor = FctorForoosh,
         FactorNHZ = 14,
         Ch = 15,
         VaziatBank_بدهكاركردن_حساب_بانکی = 16,
@@ -33,7 +39,7 @@ namespace Zalmerex.Utilities
         SabtFaktorForushMazane = 28,
         SanadForushMazane = 29,
         SanadBardashtMozhodi = 30,
-        FactorForosh = 31,
+        FactorForosh = FctorForoosh,
         SodoorAzeNoghsanKala = 32,
         AutoMojodKalaLocal = 33,
         HazineMaliyat = 34,
@@ -53,7 +59,7 @@ namespace Zalmerex.Utilities
         سند_اختتامیه = 48,
         سند_اختتامیه_انتقال_به_دوره = 49,
         سند_بستن_حساب_های_موقت = 50,
-        سند_فاکتور = 51,
+        سند_فاکتور = FctorForoosh,
         سند_دریافت_وام = 52,
         سند_پرداخت_وام = 53,
         سند_اقساط_پرداختی = 54,
