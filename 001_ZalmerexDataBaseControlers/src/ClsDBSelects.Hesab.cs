@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using Zalmerex.Utilities;
 
@@ -12,9 +14,10 @@ namespace Zalmerex.DataBaseControlers
     {
         /// <summary>
         /// The accounts of ListCodeHesab from viewhesab, in the order of their codes; Where filters
-        /// them further on its columns (e.g. " 1=1 "). ListMessage tells of each code that is not
-        /// an account. True when every code was found. PresentState, ShowMessage, notCheckUser,
-        /// CurrentUsers, CallSelectHesab and TypeThrongHesab do not change the rows.
+        /// them further on its columns (e.g. " 1=1 "), and so do PresentState, CallSelectHesab and
+        /// TypeThrongHesab (HesabCondition) and, unless notCheckUser, the accounts hidden from
+        /// CurrentUsers. ListMessage tells of each code that is not such an account, and with
+        /// ShowMessage the messages are shown. True when every code was found.
         /// </summary>
         public bool SelectViewHesab(out List<viewhesab> ListViewHesab, out List<string> ListMessage, List<decimal> ListCodeHesab,
             string Where, EnPresentStateSelectHesab PresentState, bool ShowMessage = false, bool notCheckUser = false, user CurrentUsers = null,
@@ -22,18 +25,52 @@ namespace Zalmerex.DataBaseControlers
         {
             ListMessage = new List<string>();
             ListCodeHesab = ListCodeHesab ?? new List<decimal>();
-            List<object> args = new List<object>();
-            foreach (decimal code in ListCodeHesab)
-                args.Add(code);
-            string inList = args.Count == 0 ? "(null)" : "(" + string.Join(",", args.Select((p, i) => "{" + i + "}")) + ")";
-            string where = (string.IsNullOrWhiteSpace(Where) ? " 1=1 " : Where).Replace("{", "{{").Replace("}", "}}");
-            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
-            ListViewHesab = db.ExecuteQuery<viewhesab>("select * from viewhesab where code in " + inList + " and (" + where + ") order by code",
-                args.ToArray()).ToList();
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string where = "(" + (string.IsNullOrWhiteSpace(Where) ? " 1=1 " : Where) + ")"
+                + HesabCondition(PresentState, notCheckUser ? null : CurrentUsers, CallSelectHesab, TypeThrongHesab, parameters);
+            DataTable dt = new DataTable();
+            if (ListCodeHesab.Count > 0)
+                clsDAL._Select(ref dt, "select * from viewhesab as hesab where hesab.code in " + SqlInList(ListCodeHesab, "c", parameters)
+                    + " and " + where + " order by hesab.code", pParameters: parameters.ToArray());
+            ListViewHesab = clsStaticFunction.ToList<viewhesab>(dt);
             foreach (decimal code in ListCodeHesab)
                 if (!ListViewHesab.Any(p => p.code == code))
                     ListMessage.Add(code + " : " + UtilitiesMessage.کد_حساب__در_سیستم_یافت_نشد);
+            if (ShowMessage && ListMessage.Count > 0)
+                System.Windows.Forms.MessageBox.Show(string.Join(Environment.NewLine, ListMessage));
             return ListMessage.Count == 0;
+        }
+
+        /// <summary>
+        /// The " and ..." text that keeps the accounts of viewhesab (named hesab in the query) in the
+        /// state PresentState (clsDBHesab.GetConditionEPresentStateSelectHesab: group, subsidiary,
+        /// last level ...), of the level of the menu CallSelectHesab (menuKol, menuMoin, menuTafzil),
+        /// of the kind TypeThrongHesab (thronghesab.Corps; non, General and همه: all), and not
+        /// hidden from CurrentUsers (hesab.opn; null: no user check). Its values go into parameters.
+        /// </summary>
+        internal static string HesabCondition(EnPresentStateSelectHesab PresentState, user CurrentUsers, EnCallSelectHesab CallSelectHesab,
+            EnTypeThrongHesab TypeThrongHesab, List<SqlParameter> parameters)
+        {
+            string condition = "", onvan = "", result = "";
+            if (new clsDBHesab().GetConditionEPresentStateSelectHesab(PresentState, ref condition, ref onvan))
+                result += " " + condition;
+            if (CurrentUsers != null)
+            {
+                result += " and isnull(hesab.opn, '') not like @hiddenUser";
+                parameters.Add(new SqlParameter("@hiddenUser", "%," + CurrentUsers.ID + ",%"));
+            }
+            if (CallSelectHesab == EnCallSelectHesab.menuKol)
+                result += " and hesab.moin = 0";
+            else if (CallSelectHesab == EnCallSelectHesab.menuMoin)
+                result += " and hesab.moin > 0 and hesab.Tafzil1 = 0";
+            else if (CallSelectHesab == EnCallSelectHesab.menuTafzil)
+                result += " and hesab.Tafzil1 > 0";
+            if (TypeThrongHesab != EnTypeThrongHesab.non && TypeThrongHesab != EnTypeThrongHesab.General && TypeThrongHesab != EnTypeThrongHesab.همه)
+            {
+                result += " and hesab.CodeThrongHesab in (select tCode from thronghesab where Corps = @corps)";
+                parameters.Add(new SqlParameter("@corps", TypeThrongHesab.ToString()));
+            }
+            return result;
         }
 
         /// <summary>

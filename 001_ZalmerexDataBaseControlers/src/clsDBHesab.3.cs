@@ -259,7 +259,7 @@ namespace Zalmerex.DataBaseControlers
                     break;
                 case EnPresentStateSelectHesab.لیست_کدهای_اسناد_دریافتنی:
                     onvanPresentState = UtilitiesMessage.لیست_کدهای_اسناد_دریافتنی;
-                    Condition += objUTCommon.createStrArrayCode("code", objDBCnfHesab.GetListCodeCnfHesab(EnTypeCnfHesab.کد_اسناد_دریافتنی, lstViewCnfHesab));
+                    Condition += " and " + objUTCommon.createStrArrayCode("code", objDBCnfHesab.GetListCodeCnfHesab(EnTypeCnfHesab.کد_اسناد_دریافتنی, lstViewCnfHesab));
                     break;
                 case EnPresentStateSelectHesab.لیست_کدهای_اسناد_پرداختنی:
                     onvanPresentState = UtilitiesMessage.لیست_کدهای_اسناد_پرداختنی;

@@ -2,7 +2,8 @@ namespace Zalmerex.Utilities
 {
     /// <summary>
     /// Each member is its own power of two. فاکتور_سریع_و_فاکتور_Touch is 16, not 1 | 8 = 9, so
-    /// testing the bits of 1 or 8 does not find it.
+    /// testing the bits of 1 or 8 does not find it. title.TypeUse is a byte: the title form stores Only, Touch,
+    /// Mix and Shilatkh, the names of the first commit's 1, 8, 16 and 2.
     /// </summary>
     public enum EnTypeUseNFactor
     {
@@ -21,10 +22,10 @@ namespace Zalmerex.Utilities
         Print = 256,
         TafkikKhordeForooshOToleedForoosh = 512,
         Sanad = 1024,
-        Only = 2048,
-        Touch = 4096,
-        Mix = 8192,
-        Shilatkh = 16384,
+        Only = فاکتور_سریع,
+        Touch = فاکتور_Touch,
+        Mix = فاکتور_سریع_و_فاکتور_Touch,
+        Shilatkh = فاکتور_شیلات,
         هر_دو = 32768,
         All = 65536,
         آخرین = 131072,

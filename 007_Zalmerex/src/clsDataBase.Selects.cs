@@ -34,7 +34,11 @@ namespace Zalmerex
 
             #region Hesab
             /// <summary>
-            /// حساب با کد داده شده (در شرط _fltrhesab)؛ اگر نبود و showForm باشد فهرست حساب ها برای انتخاب نمایش داده می شود
+            /// حساب با کد داده شده در شرط _fltrhesab، در حالت نمایش Presentstate (کل، معین، آخرین سطح ...)، سطح منوی callType،
+            /// نوع گروه typeThrongHesab و جز حساب هایی که از کاربر CurrentUsers پنهان شده اند (ClsDBSelects.HesabCondition).
+            /// با typeOlaviat و codeTitle حساب های اولویت آن نوع عملیات (titleolaviat) و بی codeTitle حساب های آن نوع اولویت
+            /// (hesabolaviat)، اگر چنین حسابی تعریف شده باشد؛ idSubstation (-1 یا 0: همه) حساب هایی که در اسناد آن شعبه آمده اند.
+            /// اگر حساب نبود، یا با isF12 (جستجوی حساب)، و showForm باشد فهرست حساب ها برای انتخاب نمایش داده می شود.
             /// </summary>
             public bool selectHesab(out List<viewhesab> lstHesab, decimal code, user CurrentUsers, string _fltrhesab = " 1=1 ",
                 bool showForm = true, bool multiSelect = false, EnPresentStateSelectHesab Presentstate = EnPresentStateSelectHesab.All,
@@ -42,17 +46,45 @@ namespace Zalmerex
                 EnCallSelectHesab callType = EnCallSelectHesab.non, bool checkCode = true, int idSubstation = -1,
                 EnTypeThrongHesab typeThrongHesab = default(EnTypeThrongHesab))
             {
-                string filter = string.IsNullOrWhiteSpace(_fltrhesab) ? " 1=1 " : _fltrhesab;
-                var db = clsDAL.SetLinqTransaction();
-                lstHesab = new List<viewhesab>();
-                if (code > 0 && checkCode)
-                    lstHesab = db.ExecuteQuery<viewhesab>("select * from viewhesab where code = {0} and (" + filter + ")", code).ToList();
+                string filter = "(" + (string.IsNullOrWhiteSpace(_fltrhesab) ? " 1=1 " : _fltrhesab) + ")";
+                List<SqlParameter> prms = new List<SqlParameter>();
+                filter += ClsDBSelects.HesabCondition(Presentstate, CurrentUsers, callType, typeThrongHesab, prms);
+                if (codeTitle > 0 || typeOlaviat != EnTypeOlaviat.None)
+                {
+                    string olaviat = codeTitle > 0
+                        ? "select Hesab_Code from titleolaviat where Title_Code = @codeTitle" + (typeOlaviat != EnTypeOlaviat.None ? " and Type = @typeOlaviat" : "")
+                        : "select CodeHesab from hesabolaviat where type = @typeOlaviat";
+                    filter += " and (not exists(" + olaviat + ") or hesab.code in (" + olaviat + "))";
+                    prms.Add(new SqlParameter("@codeTitle", codeTitle));
+                    prms.Add(new SqlParameter("@typeOlaviat", clsMath.val_byteEnum(typeOlaviat)));
+                }
+                if (idSubstation > 0)
+                {
+                    filter += " and hesab.code in (select rooz.code from rooz join roozheader on rooz.san_no = roozheader.San_no where roozheader.IDSubstation = @idSubstation)";
+                    prms.Add(new SqlParameter("@idSubstation", idSubstation));
+                }
+                string sql = "select * from viewhesab as hesab where " + filter;
+                DataTable dt = new DataTable();
+                if (code > 0 && checkCode && !isF12)
+                {
+                    prms.Add(new SqlParameter("@code", code));
+                    clsDAL._Select(ref dt, sql + " and hesab.code = @code", pParameters: prms.ToArray());
+                    prms.RemoveAt(prms.Count - 1);
+                }
+                lstHesab = ToViewHesab(dt);
                 if (lstHesab.Count == 0 && showForm)
                 {
-                    var all = db.ExecuteQuery<viewhesab>("select * from viewhesab where (" + filter + ") order by code").ToList();
-                    lstHesab = PickRows(all, UtilitiesMessage.حساب, multiSelect, "code", "onvan").Cast<viewhesab>().ToList();
+                    dt = new DataTable();
+                    clsDAL._Select(ref dt, sql + " order by hesab.code", pParameters: prms.ToArray());
+                    lstHesab = PickRows(ToViewHesab(dt), UtilitiesMessage.حساب, multiSelect, "code", "onvan").Cast<viewhesab>().ToList();
                 }
                 return lstHesab.Count > 0;
+            }
+
+            /// <summary>ردیف های viewhesab به صورت موجودیت آن</summary>
+            static List<viewhesab> ToViewHesab(DataTable dt)
+            {
+                return clsStaticFunction.ToList<viewhesab>(dt);
             }
 
             /// <summary>حساب انتخاب شده، یا حسابی خالی (کد 0) اگر حسابی نبود</summary>
@@ -62,9 +94,11 @@ namespace Zalmerex
                 EnCallSelectHesab callType = EnCallSelectHesab.non, bool checkCode = true, int idSubstation = -1,
                 EnTypeThrongHesab typeThrongHesab = default(EnTypeThrongHesab), bool selectAmalTable = false)
             {
-                // selectAmalTable (پنل فروش ویزیتور آن را false می دهد): حساب در هر دو حال از viewhesab خوانده می شود.
+                // selectAmalTable: فقط حساب هایی که در اسناد عملیات (rooz) دارند.
+                if (selectAmalTable)
+                    _fltrhesab = "(" + (string.IsNullOrWhiteSpace(_fltrhesab) ? " 1=1 " : _fltrhesab) + ") and hesab.code in (select code from rooz)";
                 List<viewhesab> lst;
-                bool found = selectHesab(out lst, code, CurrentUsers, _fltrhesab, showForm, false, Presentstate, typeOlaviat, codeTitle,
+                bool found = selectHesab(out lst, code, CurrentUsers, _fltrhesab, showForm, multiSelect, Presentstate, typeOlaviat, codeTitle,
                     isF12, callType, checkCode, idSubstation, typeThrongHesab);
                 vHesab = found ? lst[0] : new viewhesab();
                 return found;
@@ -83,7 +117,7 @@ namespace Zalmerex
                 EnCallSelectHesab callType = EnCallSelectHesab.non)
             {
                 viewhesab vh;
-                selectHesab(out vh, code, CurrentUsers, _fltrhesab, showForm, false, Presentstate, typeOlaviat, codeTitle, isF12, callType);
+                selectHesab(out vh, code, CurrentUsers, _fltrhesab, showForm, multiSelect, Presentstate, typeOlaviat, codeTitle, isF12, callType);
                 code = vh.code;
                 return vh.onvan ?? "";
             }
@@ -91,8 +125,10 @@ namespace Zalmerex
 
             #region Title (factorType)
             /// <summary>
-            /// عناوین (نوع عملیات) جدول title در شرط condition: با کد code همان عنوان، وگرنه فهرست برای انتخاب چند عنوان.
-            /// جدول عنوان های انتخاب شده برگردانده می شود (خالی اگر انتخابی نشد).
+            /// عناوین (نوع عملیات) جدول title در شرط condition، از نوع فاکتور mainFactor (N_factor؛ خالی: همه)، با کاربرد
+            /// typeUseNFactor (بیت های TypeUse؛ هیچکدام: همه) و گروه های lstBargg (خالی: همه)، جز عنوان هایی که از کاربر
+            /// CurrentUsers پنهان شده اند (Opn): با کد code همان عنوان، وگرنه فهرست برای انتخاب چند عنوان (با showStatusTitle
+            /// نوع فاکتور و ورود/خروج و گروه هر عنوان هم نمایش داده می شود). جدول عنوان های انتخاب شده برگردانده می شود (خالی اگر انتخابی نشد).
             /// </summary>
             public DataTable factorType(user CurrentUsers, int code = 0, string condition = "1=1", string mainFactor = "",
                 int voKh = -1, bool showStatusTitle = true, List<long> lstTitleCode = null,
@@ -110,6 +146,24 @@ namespace Zalmerex
                     where += " and title.Code in " + ClsDBSelects.SqlInList(lstTitleCode, "t", prms);
                 if (lstNotTitleCode != null && lstNotTitleCode.Count > 0)
                     where += " and title.Code not in " + ClsDBSelects.SqlInList(lstNotTitleCode, "n", prms);
+                if (!string.IsNullOrWhiteSpace(mainFactor))
+                {
+                    where += " and title.N_factor = @mainFactor";
+                    prms.Add(new SqlParameter("@mainFactor", mainFactor));
+                }
+                byte typeUse = clsMath.val_byteEnum(typeUseNFactor);
+                if (typeUse > 0)
+                {
+                    where += " and (title.TypeUse & @typeUse) > 0";
+                    prms.Add(new SqlParameter("@typeUse", (int)typeUse));
+                }
+                if (lstBargg != null && lstBargg.Count > 0)
+                    where += " and title.Bargg in " + ClsDBSelects.SqlInList(lstBargg, "b", prms);
+                if (CurrentUsers != null)
+                {
+                    where += " and isnull(title.Opn, '') not like @hiddenUser";
+                    prms.Add(new SqlParameter("@hiddenUser", "%," + CurrentUsers.ID + ",%"));
+                }
                 if (WithSanad != null)
                 {
                     // عنوان هایی که سند می زنند (HasSanadType سند)، یا (false) آن ها که نمی زنند.
@@ -128,7 +182,8 @@ namespace Zalmerex
                 }
                 dt = new DataTable();
                 clsDAL._Select(ref dt, sql + " order by " + (string.IsNullOrWhiteSpace(orderBy) ? "title.Code" : orderBy), pParameters: prms.ToArray());
-                return PickRows(dt, UtilitiesMessage.نوع_عملیات, !onlyOne, "Code", "Name");
+                return showStatusTitle ? PickRows(dt, UtilitiesMessage.نوع_عملیات, !onlyOne, "Code", "Name", "N_factor", "Vo_kh", "Bargg")
+                    : PickRows(dt, UtilitiesMessage.نوع_عملیات, !onlyOne, "Code", "Name");
             }
             #endregion
 
