@@ -163,12 +163,21 @@ namespace Zalmerex.DataBaseControlers
         /// The cheques with their operations (TFViewAmaliatChek; with OnlyLastAmaliat only the last
         /// operation of each cheque, with WithOldChek also the cheques of earlier periods) of the
         /// operation EAmaliatChek (همه, All, ALL or هیچکدام: all), the side ED_P (Unspecified: both),
-        /// the cheque row radif_ch, number and period doreh (0: all), the state Active
-        /// (UnSpecific, All or non: all), the account CodeHesabDarPar (0: all), the amounts AzMablag
-        /// to TaMablag and the due dates AzTarikh to TaTarikh (0 or empty: open) and the branch
-        /// IDSubstation (null or 0: all); StrNumberOrRadif (empty: all) keeps the cheques whose
-        /// number or row is that text. In the order of their due dates and rows. The other
-        /// arguments do not change the rows.
+        /// the cheque rows radif_ch and ListRadif_ch, number and period doreh, the state Active
+        /// (UnSpecific, All or non: all), the cheque's party CodeHesabDarPar and ListCodeHesab with
+        /// its floating levels ListIDLevelNDarPar, the account of the operation CodeHesab with its
+        /// levels ListIDLevelN, the debit account CodeHesabBed with its levels ListIDLevelNBed, the
+        /// amounts AzMablag to TaMablag, the numbers AzNumber to TaNumber, the due dates AzTarikh to
+        /// TaTarikh, the issue dates AzTarikhSodoor to TaTarikhSodoor, the operation dates
+        /// AzDateAmaliat to TaDateAmaliat, the users of the operations ListUserID, the branches
+        /// ListIDSubstation and IDSubstation, the account number sh_hesab, the cheque serials
+        /// ListChekSerial, the cheques of invoices or of vouchers (ECallAmaliatAs Factor, Sanad),
+        /// the vouchers ListSan_no and San_no (of the cheque or of the operation), the invoices
+        /// ListFactor and factor, the description Sharh (contained), the bill barat, the rows
+        /// RowIndex, ListRecIndex and ListRowIndex, and ListSearchField; a zero, empty or null
+        /// filter takes all. UserID leaves out the cheques of parties hidden from that user (opn).
+        /// StrNumberOrRadif (empty: all) keeps the cheques whose number or row is that text. In the
+        /// order of their due dates and rows. ESetrr only names the calling job.
         /// </summary>
         public List<TFViewAmaliatChekResult> SelectViewAmaliatChek(EnAmaliatChek EAmaliatChek, EnD_P ED_P, List<int> ListRadif_ch, bool OnlyLastAmaliat,
             bool WithOldChek, int radif_ch, decimal number, byte doreh, EnSetrr ESetrr = EnSetrr.هیچکدام, EnActive Active = EnActive.UnSpecific,
@@ -200,6 +209,34 @@ namespace Zalmerex.DataBaseControlers
                             && (substation == 0 || p.IDSubstation == substation)
                         orderby p.date_ch, p.radif_ch
                         select p).ToList();
+            Func<System.Collections.IList, object, bool> In = (list, value) => list == null || list.Count == 0 || list.Contains(value);
+            Func<string, string, string, bool> Between = (value, from, to) =>
+                (string.IsNullOrEmpty(from) || string.Compare(value ?? "", from, StringComparison.Ordinal) >= 0)
+                && (string.IsNullOrEmpty(to) || string.Compare(value ?? "", to, StringComparison.Ordinal) <= 0);
+            rows = rows.Where(p => In(ListRadif_ch, p.radif_ch) && In(ListCodeHesab, p.codehesabDarPar)
+                && In(ListIDLevel1DarPar, p.IDLevelAfloat_L1_DarPar) && In(ListIDLevel2DarPar, p.IDLevelAfloat_L2_DarPar) && In(ListIDLevel3DarPar, p.IDLevelAfloat_L3_DarPar)
+                && (CodeHesab == 0 || p.codehesab == CodeHesab)
+                && In(ListIDLevel1, p.ID_level1) && In(ListIDLevel2, p.ID_level2) && In(ListIDLevel3, p.ID_level3)
+                && (CodeHesabBed == 0 || p.codehesab_Bed == CodeHesabBed)
+                && In(ListIDLevel1Bed, p.IDLevelAfloat_Bed_L1) && In(ListIDLevel2Bed, p.IDLevelAfloat_Bed_L2) && In(ListIDLevel3Bed, p.IDLevelAfloat_Bed_L3)
+                && (AzNumber == 0 || p.number >= AzNumber) && (TaNumber == 0 || p.number <= TaNumber)
+                && Between(p.Date_so, AzTarikhSodoor, TaTarikhSodoor) && Between(p.DateAmaliat, AzDateAmaliat, TaDateAmaliat)
+                && In(ListUserID, p.UserID) && (ListIDSubstation == null || ListIDSubstation.Count == 0 || (p.IDSubstation != null && ListIDSubstation.Contains(p.IDSubstation.Value)))
+                && (string.IsNullOrEmpty(sh_hesab) || p.sh_hesab == sh_hesab) && In(ListChekSerial, p.chek_Serial)
+                && (ECallAmaliatAs != EnCallAmaliatAs.Factor || p.factorDarPar != 0) && (ECallAmaliatAs != EnCallAmaliatAs.Sanad || (p.factorDarPar == 0 && p.san_noDarPar != 0))
+                && (ListSan_no == null || ListSan_no.Count == 0 || ListSan_no.Contains(p.san_noDarPar) || ListSan_no.Contains(p.san_noAmaliat))
+                && (San_no == 0 || p.san_noDarPar == San_no || p.san_noAmaliat == San_no)
+                && In(ListFactor, p.factorDarPar) && (factor == 0 || p.factorDarPar == factor)
+                && (string.IsNullOrEmpty(Sharh) || (p.mem ?? "").Contains(Sharh)) && (barat == 0 || p.barat == barat)
+                && (RowIndex == 0 || p.RowIndex == RowIndex) && In(ListRecIndex, p.recIndex) && In(ListRowIndex, p.RowIndex)).ToList();
+            if (UserID > 0)
+            {
+                string hidden = "," + UserID + ",";
+                List<decimal> hiddenCodes = db.hesabs.Where(h => h.opn.Contains(hidden)).Select(h => h.code).ToList();
+                rows = rows.Where(p => !hiddenCodes.Contains(p.codehesabDarPar)).ToList();
+            }
+            if (ListSearchField != null && ListSearchField.Count > 0)
+                rows = rows.AsQueryable().Where(new FilterSearch<TFViewAmaliatChekResult>().GetWherePredicate(ListSearchField)).ToList();
             if (text != "")
                 rows = rows.Where(p => p.number.ToString() == text || p.radif_ch.ToString() == text).ToList();
             return rows;
