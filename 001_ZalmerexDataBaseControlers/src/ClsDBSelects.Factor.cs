@@ -73,21 +73,31 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
-        /// The last price of goods: one row a goods (code_cala) with the date, the price before its
-        /// discount (priceNakhales) and after it (price, the row's discount takkh spread over its
-        /// quantity) of the last factor row of the titles ListTitleMojodi (the titles that bring
-        /// goods into the store, clsDBTitle.GetDefaultMojudiTitle), up to taTarikh ("" no limit).
-        /// The goods are those of ListCodeKala and of the groups ListCodeGorouhKala (empty lists do
-        /// not limit), in the store anbar (0 all), of the floating levels Level1..3 (0 all) and of
-        /// the branch CurrentIDSubstation (null all). PriceMode SortByRecIdAsc takes the first row
-        /// in place of the last. The other arguments do not change the rows.
+        /// The price of goods by PriceMode, one row a goods (code_cala; with OnlyLast false every row,
+        /// newest first) with the date, the price before its discount (priceNakhales) and after it
+        /// (price, the row's discount takkh spread over its quantity), of the factor rows of the titles
+        /// ListTitleMojodi (clsDBTitle.GetDefaultMojudiTitle) up to taTarikh ("" no limit):
+        /// خرید the last purchase (bargg purchase), تولید the last production (ttoll Tolid),
+        /// تولید_خرید either, ForoshFiFactor the last sale, SortByRecIdAsc the first row that brought
+        /// the goods in, ArzeshTamamShodehGereftehYaNashodeh the last cost of a row that brought them in
+        /// (its price with its Cost spread over its quantity), ArzeshTamamShodehGerefteShodehVaHazfShodeh
+        /// the same of the rows with a price, ArzeshTamamShodeMianginGerefteShodeh the average of those
+        /// costs weighted by quantity. The goods are those of ListCodeKala, of the groups
+        /// ListCodeGorouhKala and of the goods levels ListIDLevelNKala (empty lists do not limit), with
+        /// stock above zero when WithMojodi, not hidden from CurrentUsersID (hidencala), in the store
+        /// anbar and the stores ListCodeAnbar (0 and empty all), of the floating levels Level1..3 (0
+        /// all), of the branch CurrentIDSubstation (null all), and of the rows that Where (SQL on the
+        /// factor row f and its header h, empty none) keeps. A price is per goods, and also per serial
+        /// (WithSerial, a column seri), goods level (WithLevelNKala), floating level (WithLevelN) and
+        /// store (WithAnbar) when these are set.
         /// </summary>
         public bool GetDtLastPrice(ref DataTable dt, List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala,
-            List<int> LTitleKalaNotInShomare, List<int> LTitleKalaInShomare, List<int> LTitleKerayeNotInShomare,
-            List<int> LTitleKerayeInShomare, List<int> InSales, decimal anbar, string Where, bool WithMojodi,
+            List<int> ListIDLevel1Kala, List<int> ListIDLevel2Kala, List<int> ListIDLevel3Kala,
+            List<int> ListIDLevel4Kala, List<int> ListIDLevel5Kala, decimal anbar, string Where, bool WithMojodi,
             List<int> ListTitleMojodi, ViewLevelAfloat Level1, ViewLevelAfloat Level2, ViewLevelAfloat Level3,
-            bool WithSerial, bool OnlyLast, string taTarikh, List<decimal> ListCodeAnbar, bool b1, bool b2, bool b3, bool b4, bool b5,
-            EnBuyFactorPriceMode PriceMode, bool b6, bool b7, bool b8, long? CurrentUsersID, byte? CurrentIDSubstation, bool b9)
+            bool WithSerial, bool OnlyLast, string taTarikh, List<decimal> ListCodeAnbar, bool WithLevel1Kala, bool WithLevel2Kala,
+            bool WithLevel3Kala, bool WithLevel4Kala, bool WithLevel5Kala,
+            EnBuyFactorPriceMode PriceMode, bool WithLevel1, bool WithLevel2, bool WithLevel3, long? CurrentUsersID, byte? CurrentIDSubstation, bool WithAnbar)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = " f.kh_for in " + SqlInList(ListTitleMojodi ?? new List<int>(), "t", parameters);
@@ -95,11 +105,17 @@ namespace Zalmerex.DataBaseControlers
                 where += " and f.code_cala in " + SqlInList(ListCodeKala, "k", parameters);
             if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
                 where += " and f.code_cala in (select a.code_cala from anbar a where a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters) + ")";
+            List<int>[] goodsLevels = { ListIDLevel1Kala, ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala, ListIDLevel5Kala };
+            for (int i = 0; i < goodsLevels.Length; i++)
+                if (goodsLevels[i] != null && goodsLevels[i].Count > 0)
+                    where += " and f.IDLevel" + (i + 1) + "Kala in " + SqlInList(goodsLevels[i], "l" + (i + 1) + "_", parameters);
             if (anbar != 0)
             {
                 where += " and f.anbar = @anbar";
                 parameters.Add(new SqlParameter("@anbar", anbar));
             }
+            if (ListCodeAnbar != null && ListCodeAnbar.Count > 0)
+                where += " and f.anbar in " + SqlInList(ListCodeAnbar, "a", parameters);
             if (!string.IsNullOrEmpty(taTarikh))
             {
                 where += " and h.date <= @taTarikh";
@@ -117,13 +133,54 @@ namespace Zalmerex.DataBaseControlers
                 where += " and h.IDSubstation = @IDSubstation";
                 parameters.Add(new SqlParameter("@IDSubstation", CurrentIDSubstation.Value));
             }
+            if (CurrentUsersID != null && CurrentUsersID > 0)
+            {
+                where += " and f.code_cala not in (select hc.code_cala from hidencala hc where hc.User_ID = @UserID)";
+                parameters.Add(new SqlParameter("@UserID", CurrentUsersID.Value));
+            }
+            if (WithMojodi)
+                where += " and (select sum(case when m.vo_kh in (1, 3) then m.tedad when m.vo_kh in (2, 4) then -m.tedad else 0 end) from factor m"
+                    + " where m.code_cala = f.code_cala" + (anbar != 0 ? " and m.anbar = @anbar" : "") + ") > 0";
+            if (!string.IsNullOrWhiteSpace(Where))
+                where += " and (" + Where + ")";
+            parameters.Add(new SqlParameter("@vorod", clsMath.val_intEnum(EnVo_Kh.Vorod)));
+            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
+            parameters.Add(new SqlParameter("@kharid", (int)bargg.Kharid));
+            parameters.Add(new SqlParameter("@tolid", clsMath.val_intEnum(EnTtoll.Tolid)));
+            string price = "case when f.tedad = 0 then f.price else f.price - cast(f.takkh as float) / f.tedad end";
+            string cost = "case when f.tedad = 0 then f.price + cast(f.Cost as float) else f.price + cast(f.Cost as float) / f.tedad end";
+            bool average = PriceMode == EnBuyFactorPriceMode.ArzeshTamamShodeMianginGerefteShodeh;
+            switch (PriceMode)
+            {
+                case EnBuyFactorPriceMode.خرید: where += " and t.Bargg = @kharid"; break;
+                case EnBuyFactorPriceMode.تولید: where += " and t.Ttoll = @tolid"; break;
+                case EnBuyFactorPriceMode.تولید_خرید: where += " and (t.Bargg = @kharid or t.Ttoll = @tolid)"; break;
+                case EnBuyFactorPriceMode.ForoshFiFactor: where += " and t.Bargg = @forosh"; break;
+                case EnBuyFactorPriceMode.ArzeshTamamShodehGerefteShodehVaHazfShodeh: where += " and f.vo_kh = @vorod and f.price > 0"; price = cost; break;
+                case EnBuyFactorPriceMode.ArzeshTamamShodehGereftehYaNashodeh:
+                case EnBuyFactorPriceMode.ArzeshTamamShodeMianginGerefteShodeh: where += " and f.vo_kh = @vorod"; price = cost; break;
+                default: where += " and f.vo_kh = @vorod"; break;
+            }
+            List<string> part = new List<string> { "f.code_cala" };
+            if (WithSerial) part.Add("seri");
+            bool[] withGoodsLevel = { WithLevel1Kala, WithLevel2Kala, WithLevel3Kala, WithLevel4Kala, WithLevel5Kala };
+            for (int i = 0; i < withGoodsLevel.Length; i++)
+                if (withGoodsLevel[i]) part.Add("f.IDLevel" + (i + 1) + "Kala");
+            bool[] withLevel = { WithLevel1, WithLevel2, WithLevel3 };
+            for (int i = 0; i < withLevel.Length; i++)
+                if (withLevel[i]) part.Add("f.ID_Level" + (i + 1));
+            if (WithAnbar) part.Add("f.anbar");
+            string partition = string.Join(", ", part);
+            string columns = string.Join(", ", part.Select(p => p.StartsWith("f.") ? p.Substring(2) : p));
             string order = PriceMode == EnBuyFactorPriceMode.SortByRecIdAsc ? "h.date, f.recIndex" : "h.date desc, f.recIndex desc";
-            string strSql = "select code_cala, date, priceNakhales, price from (" +
-                            " select f.code_cala, h.date, f.price priceNakhales," +
-                            " case when f.tedad = 0 then f.price else f.price - cast(f.takkh as float) / f.tedad end price," +
-                            " row_number() over (partition by f.code_cala order by " + order + ") rn" +
+            string serial = "isnull((select top (1) z.seri from tozih z where z.kh_for = f.kh_for and z.factor = f.factor and z.Radif = f.radif), '')";
+            string strSql = "select " + columns + ", date, priceNakhales, price from (" +
+                            " select " + partition.Replace("seri", serial + " seri") + ", h.date, f.price priceNakhales, " +
+                            (average ? "sum((" + price + ") * f.tedad) over (partition by " + partition.Replace("seri", serial) + ") / nullif(sum(f.tedad) over (partition by " + partition.Replace("seri", serial) + "), 0)" : price) + " price," +
+                            " row_number() over (partition by " + partition.Replace("seri", serial) + " order by " + order + ") rn" +
                             " from factor f inner join factorheader h on f.kh_for = h.kh_for and f.factor = h.factor" +
-                            " where " + where + ") t where rn = 1 order by code_cala";
+                            " inner join title t on abs(f.kh_for) = t.Code" +
+                            " where " + where + ") t where " + (OnlyLast ? "rn = 1" : "1 = 1") + " order by " + columns + ", rn";
             return clsDAL._Select(ref dt, strSql, pParameters: parameters.ToArray());
         }
 
