@@ -18,7 +18,11 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
         /// adds; with showAll every movement row is listed with the running values. isDaemi
         /// (perpetual) gives the moving average, where each exit leaves at the average of that
         /// moment; otherwise the period's weighted average, all entries' value over their quantity.
-        /// price gets the MPrice of the last row.
+        /// price gets the MPrice of the last row and exchangeRate the entries' rial value over their
+        /// currency value (unchanged without currency entries). applyLevelAfloatN DonotApply or
+        /// NoApply leaves the floating level vLevelAfloatN unfiltered. UserID leaves out the goods
+        /// hidden from that user (hidencala); lstSelectedInfo gets a line for each goods whose stock
+        /// goes below zero.
         /// </summary>
         public void SelectMoadel(bool isDaemi, bool showAll, ref double price, ref double exchangeRate, ref DataTable dtHereGet
             , List<decimal> listRecords, List<decimal> listCodeKala
@@ -34,9 +38,15 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
             , long? UserID = null, byte? IDSubstation = 0, long CostDomainID = 0)
         {
             List<string> keyNames;
+            Func<ApplyAvamelType, ViewLevelAfloat, ViewLevelAfloat> applied = (apply, level) =>
+                apply == ApplyAvamelType.DonotApply || apply == ApplyAvamelType.NoApply ? new ViewLevelAfloat() : level;
             DataTable dtMove = SelectMoves(out keyNames, listRecords, listCodeKala, Idlevel1, Idlevel2, Idlevel3, Idlevel4, Idlevel5, intAnbar, serialKala, factorDate,
-                title, lstNotInFactors, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, LstKala, DBName, codeAnbars, rowindex, IDSubstation, CostDomainID,
-                WithAnbar, WithSerial, new[] { WithLevel1Kala, WithLevel2Kala, WithLevel3Kala, WithLevel4Kala, WithLevel5Kala }, new[] { WithLevel1, WithLevel2, WithLevel3 });
+                title, lstNotInFactors, applied(applyLevelAfloat1, vLevelAfloat1), applied(applyLevelAfloat2, vLevelAfloat2), applied(applyLevelAfloat3, vLevelAfloat3),
+                LstKala, DBName, codeAnbars, rowindex, IDSubstation, CostDomainID,
+                WithAnbar, WithSerial, new[] { WithLevel1Kala, WithLevel2Kala, WithLevel3Kala, WithLevel4Kala, WithLevel5Kala }, new[] { WithLevel1, WithLevel2, WithLevel3 }, UserID);
+            decimal currency = dtMove.AsEnumerable().Where(r => clsMath.val_Decimal(r["input"]) > 0).Sum(r => clsMath.val_Decimal(r["CurrencyValue"]));
+            if (currency != 0)
+                exchangeRate = (double)(dtMove.AsEnumerable().Where(r => clsMath.val_Decimal(r["input"]) > 0).Sum(r => clsMath.val_Decimal(r["RialValue"])) / currency);
 
             DataTable result = new DataTable();
             foreach (DataColumn col in dtMove.Columns)
@@ -58,6 +68,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
                 {
                     decimal output = clsMath.val_Decimal(r["output"]);
                     count += clsMath.val_Decimal(r["input"]) - output;
+                    if (count < 0 && lstSelectedInfo != null && !lstSelectedInfo.Contains(grp.Key))
+                        lstSelectedInfo.Add(grp.Key);
                     if (isDaemi)
                     {
                         value += clsMath.val_Decimal(r["inputValue"]) - output * avg;
@@ -76,14 +88,15 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
         /// <summary>
         /// The stock movements that the filters leave, oldest first for each good: Code_Cala, the key
         /// columns named in keyNames, Date, kh_for, factor, radif, anbar, vo_kh, bargg, code_kf, price,
-        /// input and output (quantity) and inputValue (the entry's value).
+        /// input and output (quantity), inputValue (the entry's value), CurrencyValue and RialValue;
+        /// the goods hidden from UserID (hidencala) aside.
         /// </summary>
         internal DataTable SelectMoves(out List<string> keyNames, List<decimal> listRecords, List<decimal> listCodeKala
             , List<int> Idlevel1, List<int> Idlevel2, List<int> Idlevel3, List<int> Idlevel4, List<int> Idlevel5
             , int intAnbar, string serialKala, string factorDate, List<int> title, List<ListFactorKHFor> lstNotInFactors
             , ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3
             , List<decimal> LstKala, string DBName, object codeAnbars, long? rowindex, byte? IDSubstation, long CostDomainID
-            , bool WithAnbar, bool WithSerial, bool[] withLevelKala, bool[] withLevel)
+            , bool WithAnbar, bool WithSerial, bool[] withLevelKala, bool[] withLevel, long? UserID = null)
         {
             clsUTCommon UTCommon = new clsUTCommon();
             string strdb = string.IsNullOrEmpty(DBName) ? "" : new clsUTDataBase().correctDBName(DBName) + ".dbo.";
@@ -96,8 +109,11 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
                 exp_code_GorouhKala = UTCommon.GetExpCodeGroupKala(clsMath.val_int(listRecords.First()), listRecords, typeof(anbar).Name);
             }
             string exp_code_Kala = listCodeKala != null && listCodeKala.Any() ? UTCommon.GetExpCodeKala(clsMath.val_int(listCodeKala.First()), listCodeKala, typeof(anbar).Name) : " 1=1 ";
-            string exp_LstKala = LstKala == null ? " 1=1 " : UTCommon.GetListWhere("factor", "code_cala", LstKala);
-            string exp_CodeAnbar = codeAnbars == null ? UTCommon.GetExpCodeAnbar(intAnbar, "factor", "anbar") : UTCommon.GetListWhere("factor", "anbar", (List<int>)codeAnbars);
+            string exp_LstKala = LstKala == null ? " 1=1 " : "factor.code_cala in " + ClsDBSelects.SqlInList(LstKala, "lk", parameters);
+            string exp_CodeAnbar = codeAnbars != null ? "factor.anbar in " + ClsDBSelects.SqlInList((List<int>)codeAnbars, "an", parameters)
+                : intAnbar > 0 ? "factor.anbar = @intAnbar" : " 1=1 ";
+            if (codeAnbars == null && intAnbar > 0)
+                parameters.Add(new SqlParameter("@intAnbar", intAnbar));
             List<int>[] idLevels = { Idlevel1, Idlevel2, Idlevel3, Idlevel4, Idlevel5 };
             string exp_level12345Kala = string.Join(" AND ", idLevels.Select((l, i) => new clsDBLevelKala().GetCondition(l ?? new List<int>(), "IDLevel" + (i + 1) + "Kala", "factor")));
             string exp_LevelAfloat = "";
@@ -110,8 +126,19 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
             }
             string expFactorExits = " 1=1 ";
             if (lstNotInFactors != null && lstNotInFactors.Count > 0)
-                expFactorExits = " NOT (" + string.Join(" OR ", lstNotInFactors.Select(tmp => " (ABS(factor.kh_for)=" + tmp.kh_for + " AND factor.factor=" + tmp.factor + ")")) + ")";
-            string exp_Title = title == null ? " 1=1 " : UTCommon.GetListWhere("title", "Code", title);
+                expFactorExits = " NOT (" + string.Join(" OR ", lstNotInFactors.Select((tmp, i) =>
+                {
+                    parameters.Add(new SqlParameter("@nKh_for" + i, tmp.kh_for));
+                    parameters.Add(new SqlParameter("@nFactor" + i, tmp.factor));
+                    return " (ABS(factor.kh_for)=@nKh_for" + i + " AND factor.factor=@nFactor" + i + ")";
+                })) + ")";
+            string exp_Title = title == null ? " 1=1 " : "title.Code in " + ClsDBSelects.SqlInList(title, "ti", parameters);
+            string exp_Hidden = " 1=1 ";
+            if (UserID != null && UserID > 0)
+            {
+                exp_Hidden = "factor.code_cala not in (select hidencala.code_cala from " + strdb + "hidencala where hidencala.User_ID = @UserID)";
+                parameters.Add(new SqlParameter("@UserID", UserID.Value));
+            }
             string exp_TaTarikh = " 1=1 ";
             if (!string.IsNullOrWhiteSpace(factorDate))
             {
@@ -125,7 +152,9 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
                 exp_Serial = "tozih.seri = @serialKala";
                 parameters.Add(new SqlParameter("@serialKala", serialKala));
             }
-            string exp_RowIndex = rowindex.HasValue ? "factor.recIndex <> " + rowindex.Value : " 1=1 ";
+            string exp_RowIndex = rowindex.HasValue ? "factor.recIndex <> @rowindex" : " 1=1 ";
+            if (rowindex.HasValue)
+                parameters.Add(new SqlParameter("@rowindex", rowindex.Value));
 
             // The columns that split one good's stock into several rows.
             List<string> keys = new List<string>();
@@ -138,7 +167,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
             if (WithAnbar) keyNames.Add("anbar");
 
             string StrSQL = "SELECT factor.code_cala AS Code_Cala, " + string.Join("", keys.Select(k => k + ", ")) +
-                            "factorheader.date AS Date, factor.kh_for, factor.factor, factor.radif, factor.anbar, factor.vo_kh, title.bargg, factor.code_kf, factor.price, " +
+                            "factorheader.date AS Date, factor.kh_for, factor.factor, factor.radif, factor.anbar, factor.vo_kh, title.bargg, factor.code_kf, factor.price, factor.CurrencyValue, factor.RialValue, " +
                             UTCommon.GetExpVorod() + " AS input, " + UTCommon.GetExpKhoroj() + " AS output, " +
                             "(case when " + UTCommon.GetExpWhereVorod() + " then " + UTCommon.GetExpPriceKol() + " else 0 end) AS inputValue " + Environment.NewLine +
                             "FROM " + strdb + "factor " + Environment.NewLine +
@@ -147,7 +176,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
                             " INNER JOIN " + strdb + "anbar on factor.code_cala = anbar.code_cala " + Environment.NewLine +
                             (joinTozih ? " LEFT OUTER JOIN " + strdb + "tozih on factor.radif = tozih.radif AND factor.kh_for = tozih.kh_for and factor.factor = tozih.factor " + Environment.NewLine : "") +
                             "WHERE " + exp_Title + " AND " + exp_code_GorouhKala + " AND " + exp_code_Kala + " AND " + exp_LstKala + " AND " + exp_CodeAnbar +
-                            " AND " + exp_level12345Kala + " AND " + exp_TaTarikh + " AND " + exp_Serial + " AND " + expFactorExits + " AND " + exp_RowIndex +
+                            " AND " + exp_level12345Kala + " AND " + exp_TaTarikh + " AND " + exp_Serial + " AND " + expFactorExits + " AND " + exp_RowIndex + " AND " + exp_Hidden +
                             " AND " + new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubstation, typeof(factorheader).Name) +
                             UTCommon.GetExpCostDomainID(CostDomainID, "factorheader", "CostDomain_ID") + exp_LevelAfloat + Environment.NewLine +
                             "ORDER BY factor.code_cala, factorheader.date, factor.recIndex";
