@@ -41,11 +41,12 @@ namespace Zalmerex.Menu__Hesabdari.KartLevelAfloat
                 select.Add(code + " as code");
             }
             string where = codes.Any() ? "(" + new clsUtHesab().GetWhereCode(codes, "viewhesab") + ")" : "1=1";
+            List<SqlParameter> parameters = new List<SqlParameter> { new SqlParameter("@TaTarikh", taTarikh ?? "") };
             for (int i = 0; i < 3; i++)
             {
                 string column = "rooz.ID_Level" + (i + 1), alias = "lv" + (i + 1);
                 if (ids[i] != null && ids[i].Any())
-                    where += " and " + column + " in (" + string.Join(",", ids[i]) + ")";
+                    where += " and " + column + " in " + ClsDBSelects.SqlInList(ids[i], "l" + (i + 1) + "_", parameters);
                 if (!byLevel[i]) continue;
                 joins.Add(" left join levelafloat " + alias + " on " + alias + ".IDLevelAfloat = " + column);
                 group.Add(column);
@@ -57,7 +58,7 @@ namespace Zalmerex.Menu__Hesabdari.KartLevelAfloat
                 " from rooz join roozheader on rooz.san_no = roozheader.san_no join viewhesab on viewhesab.code = rooz.code" + string.Concat(joins) +
                 " where " + where + " and (@TaTarikh = '' or roozheader.date <= @TaTarikh)" +
                 (group.Any() ? " group by " + string.Join(",", group) + " order by " + string.Join(",", group) : ""),
-                pParameters: new[] { new SqlParameter("@TaTarikh", taTarikh ?? "") });
+                pParameters: parameters.ToArray());
             if (byCode)
             {
                 dt.Columns.Add("onvan", typeof(string)).SetOrdinal(1);

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
@@ -22,19 +23,21 @@ namespace Zalmerex.Menu__Hesabdari.KartLevelAfloat
                 List<decimal> codes = ListCodeHesab ?? new List<decimal>();
                 string where = codes.Any() ? "(" + new clsUtHesab().GetWhereCode(codes, "viewhesab") + ")" : "1=1";
                 List<long>[] ids = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
+                List<SqlParameter> levels = new List<SqlParameter>();
                 for (int i = 0; i < 3; i++)
                     if (ids[i] != null && ids[i].Any())
-                        where += " and rooz.ID_Level" + (i + 1) + " in (" + string.Join(",", ids[i]) + ")";
+                        where += " and rooz.ID_Level" + (i + 1) + " in " + ClsDBSelects.SqlInList(ids[i], "l" + (i + 1) + "_", levels);
+                Func<SqlParameter[], SqlParameter[]> with = dates => dates.Concat(levels.Select(p => new SqlParameter(p.ParameterName, p.Value))).ToArray();
                 string from = " from rooz join roozheader on rooz.san_no = roozheader.san_no join viewhesab on viewhesab.code = rooz.code" +
                     " left join levelafloat lv1 on lv1.IDLevelAfloat = rooz.ID_Level1 left join levelafloat lv2 on lv2.IDLevelAfloat = rooz.ID_Level2" +
                     " left join levelafloat lv3 on lv3.IDLevelAfloat = rooz.ID_Level3 where " + where;
                 DataTable before = new DataTable();
-                clsDAL._Select(ref before, "select isnull(sum(rooz.bedeh - rooz.bestan),0)" + from + " and roozheader.date < @AzTarikh", pParameters: new[] { new SqlParameter("@AzTarikh", AzTarikh ?? "") });
+                clsDAL._Select(ref before, "select isnull(sum(rooz.bedeh - rooz.bestan),0)" + from + " and roozheader.date < @AzTarikh", pParameters: with(new[] { new SqlParameter("@AzTarikh", AzTarikh ?? "") }));
                 DataTable dt = new DataTable();
                 clsDAL._Select(ref dt, "select roozheader.date, rooz.san_no, rooz.radif, rooz.code, viewhesab.onvan, rooz.sharh, isnull(lv1.name,'') as level1," +
                     " isnull(lv2.name,'') as level2, isnull(lv3.name,'') as level3, rooz.bedeh, rooz.bestan" + from +
                     " and roozheader.date >= @AzTarikh and (@TaTarikh = '' or roozheader.date <= @TaTarikh) order by roozheader.date, rooz.san_no, rooz.radif",
-                    pParameters: new[] { new SqlParameter("@AzTarikh", AzTarikh ?? ""), new SqlParameter("@TaTarikh", TaTarikh ?? "") });
+                    pParameters: with(new[] { new SqlParameter("@AzTarikh", AzTarikh ?? ""), new SqlParameter("@TaTarikh", TaTarikh ?? "") }));
                 DataColumn mandeh = dt.Columns.Add(UtilitiesMessage.مانده, typeof(decimal));
                 decimal balance = clsMath.val_Decimal(before.Rows[0][0]);
                 foreach (DataRow r in dt.Rows)

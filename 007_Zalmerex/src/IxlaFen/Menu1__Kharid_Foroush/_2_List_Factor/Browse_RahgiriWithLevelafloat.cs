@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -22,9 +23,12 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
             List<string> where = new List<string> { "({0} = 0 or factor.code_kf = {0})", "({1} = 0 or factor.anbar = {1})",
                 "({2} = 0 or factor.factor >= {2})", "({3} = 0 or factor.factor <= {3})",
                 "({4} = '' or factorheader.date >= {4})", "({5} = '' or factorheader.date <= {5})" };
+            List<object> args = new List<object> { codeHesab, codeAnbar, azFactor, taFactor, azTarikh ?? "", taTarikh ?? "" };
+            Func<System.Collections.IEnumerable, string> inArgs = values =>
+                "(" + string.Join(",", values.Cast<object>().Select(v => { args.Add(v); return "{" + (args.Count - 1) + "}"; })) + ")";
             List<int> titles = codeTitle > 0 ? new List<int> { codeTitle } : common.GetTilesFromTable(DtSelected);
             if (titles.Any())
-                where.Add("abs(factor.kh_for) in (" + string.Join(",", titles) + ")");
+                where.Add("abs(factor.kh_for) in " + inArgs(titles));
             if (ListCodeGorouhKala != null && ListCodeGorouhKala.Any())
                 where.Add(common.GetExpCodeGroupKala(clsMath.val_int(ListCodeGorouhKala.First()), ListCodeGorouhKala));
             if (ListCodeKala != null && ListCodeKala.Any())
@@ -35,7 +39,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
                     ViewUCLevelKala.ListIDLevel4Kala, ViewUCLevelKala.ListIDLevel5Kala };
                 for (int i = 0; i < levels.Length; i++)
                     if (levels[i] != null && levels[i].Any())
-                        where.Add("factor.IDLevel" + (i + 1) + "Kala in (" + string.Join(",", levels[i]) + ")");
+                        where.Add("factor.IDLevel" + (i + 1) + "Kala in " + inArgs(levels[i]));
             }
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where.Add("(" + expLevelAfloat.Replace("{", "{{").Replace("}", "}}") + ")");
@@ -47,13 +51,17 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
                 + " left join levelafloat l1 on l1.IDLevelAfloat = factor.ID_Level1 left join levelafloat l2 on l2.IDLevelAfloat = factor.ID_Level2"
                 + " left join levelafloat l3 on l3.IDLevelAfloat = factor.ID_Level3"
                 + " where " + string.Join(" and ", where) + " order by factorheader.date, factor.factor, factor.radif";
-            object[] args = { codeHesab, codeAnbar, azFactor, taFactor, azTarikh ?? "", taTarikh ?? "" };
+            // ucLevel: the level columns that its panel does not show stay hidden.
+            bool[] shown = { ucLevel == null || ucLevel.ShowLevel1, ucLevel == null || ucLevel.ShowLevel2, ucLevel == null || ucLevel.ShowLevel3 };
             Load += (s, e) =>
             {
                 DataTable dt = new DataTable();
                 clsDAL._Select(ref dt, string.Format(query, args.Select((a, i) => "@p" + i).ToArray()),
                     pParameters: args.Select((a, i) => new System.Data.SqlClient.SqlParameter("@p" + i, a)).ToArray());
                 dataGridView1.DataSource = dt;
+                for (int i = 0; i < shown.Length; i++)
+                    if (dataGridView1.Columns.Contains("nameLevel" + (i + 1)))
+                        dataGridView1.Columns["nameLevel" + (i + 1)].Visible = shown[i];
             };
         }
     }

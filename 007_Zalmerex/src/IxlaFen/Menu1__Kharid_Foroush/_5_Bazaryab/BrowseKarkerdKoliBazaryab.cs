@@ -17,7 +17,8 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab
             ViewLevelAfloat VLevelAfloat2, ViewLevelAfloat VLevelAfloat3, DataTable DtSelected)
             : base(pESetrr, pCurrentUser, string.Join("  ", new[] { clsUTSanad.GetNameESetrr(pESetrr, true), nameBazaryab, nameGoruh, nameKala }.Where(s => !string.IsNullOrWhiteSpace(s))))
         {
-            string where = WhereVisitorFactor(azTarikh, taTarikh, codeBazaryab, ListCodeGorouhKala, ListCodeKala, VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, DtSelected);
+            List<object> args = new List<object>();
+            string where = WhereVisitorFactor(azTarikh, taTarikh, codeBazaryab, ListCodeGorouhKala, ListCodeKala, VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, DtSelected, args);
             Load += (s, e) => dataGridView1.DataSource = clsDAL.SetLinqTransaction().ExecuteQuery<ViewKarkerdKoliBazaryab>(
                 "select cast(factor.kod_for as bigint) as Code_Visitor, isnull(max(hesab.onvan), N'') as Name_Visitor,"
                 + " cast(sum(case when factor.bargg = 1 then factor.tedad * factor.price else 0 end) as float) as SumMablagForosh,"
@@ -25,7 +26,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab
                 + " cast(sum(case when factor.bargg = 1 then factor.takkh + factor.takkhHF else 0 end) as float) as SumMablagTakhfifForosh,"
                 + " cast(sum(case when factor.bargg = 4 then factor.takkh + factor.takkhHF else 0 end) as float) as SumMablagTakhfifBForosh,"
                 + " cast(sum((case when factor.bargg = 1 then 1 else -1 end) * (factor.tedad * factor.price - factor.takkh - factor.takkhHF)) as float) as KhalesMablagForosh"
-                + FromVisitorFactor + " where " + where + " group by factor.kod_for order by factor.kod_for", azTarikh ?? "", taTarikh ?? "", codeBazaryab).ToList();
+                + FromVisitorFactor + " where " + where + " group by factor.kod_for order by factor.kod_for", args.ToArray()).ToList();
         }
 
         /// <summary>
@@ -35,14 +36,18 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab
             + " join anbar on anbar.code_cala = factor.code_cala left join hesab on hesab.code = factor.kod_for";
 
         /// <summary>
-        /// شرط فاکتورهای بازاریاب: پارامتر {0} و {1} بازه تاریخ، {2} کد بازاریاب؛ گروه ها، کالاها، سطح های شناور و نوع های برگزیده (kh_for).
+        /// شرط فاکتورهای بازاریاب: بازه تاریخ azTarikh تا taTarikh، کد بازاریاب codeBazaryab (صفر همه)، گروه ها، کالاها، سطح های شناور
+        /// و نوع های برگزیده (kh_for)؛ مقدارها به args افزوده می شوند و شرط آن ها را با {n} (پارامتر ExecuteQuery) نام می برد.
         /// </summary>
         internal static string WhereVisitorFactor(string azTarikh, string taTarikh, long codeBazaryab, List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala,
-            ViewLevelAfloat VLevelAfloat1, ViewLevelAfloat VLevelAfloat2, ViewLevelAfloat VLevelAfloat3, DataTable DtSelected)
+            ViewLevelAfloat VLevelAfloat1, ViewLevelAfloat VLevelAfloat2, ViewLevelAfloat VLevelAfloat3, DataTable DtSelected, List<object> args)
         {
+            int first = args.Count;
+            args.AddRange(new object[] { azTarikh ?? "", taTarikh ?? "", codeBazaryab });
             clsUTCommon common = new clsUTCommon();
             List<string> where = new List<string> { "factor.kod_for <> 0", "factor.bargg in (1, 4)",
-                "({0} = '' or factorheader.date >= {0})", "({1} = '' or factorheader.date <= {1})", "({2} = 0 or factor.kod_for = {2})" };
+                string.Format("({{{0}}} = '' or factorheader.date >= {{{0}}})", first), string.Format("({{{0}}} = '' or factorheader.date <= {{{0}}})", first + 1),
+                string.Format("({{{0}}} = 0 or factor.kod_for = {{{0}}})", first + 2) };
             if (ListCodeGorouhKala != null && ListCodeGorouhKala.Any())
                 where.Add(common.GetExpCodeGroupKala(clsMath.val_int(ListCodeGorouhKala.First()), ListCodeGorouhKala, typeof(anbar).Name));
             if (ListCodeKala != null && ListCodeKala.Any())
@@ -50,10 +55,13 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab
             ViewLevelAfloat[] levels = { VLevelAfloat1, VLevelAfloat2, VLevelAfloat3 };
             for (int i = 0; i < levels.Length; i++)
                 if (levels[i] != null && levels[i].IDLevelAfloat > 0)
-                    where.Add("factor.ID_Level" + (i + 1) + " = " + levels[i].IDLevelAfloat);
+                {
+                    args.Add(levels[i].IDLevelAfloat);
+                    where.Add("factor.ID_Level" + (i + 1) + " = {" + (args.Count - 1) + "}");
+                }
             List<int> titles = DtSelected != null ? common.GetTilesFromTable(DtSelected) : new List<int>();
             if (titles.Any())
-                where.Add("abs(factor.kh_for) in (" + string.Join(",", titles) + ")");
+                where.Add("abs(factor.kh_for) in (" + string.Join(",", titles.Select(t => { args.Add(t); return "{" + (args.Count - 1) + "}"; })) + ")");
             return string.Join(" and ", where);
         }
     }

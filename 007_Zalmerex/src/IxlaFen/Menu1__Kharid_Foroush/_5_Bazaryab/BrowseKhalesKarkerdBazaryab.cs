@@ -20,8 +20,13 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab
                 goruh.Add(codeGoruhKala);
             else if (codeGoruhKala > 0)
                 kala.Add(codeGoruhKala);
-            string where = BrowseKarkerdKoliBazaryab.WhereVisitorFactor(azTarikh, taTarikh, codeHesab, goruh, kala, VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, null);
+            List<object> args = new List<object>();
+            string where = BrowseKarkerdKoliBazaryab.WhereVisitorFactor(azTarikh, taTarikh, codeHesab, goruh, kala, VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, null, args);
             string sign = "(case when factor.bargg = 1 then 1 else -1 end)";
+            // EApplyAvamelType Apply, All or Both: the net amount takes the rows' share of the invoice factors (avamel) too.
+            bool avamel = EApplyAvamelType == ApplyAvamelType.Apply || EApplyAvamelType == ApplyAvamelType.All || EApplyAvamelType == ApplyAvamelType.Both;
+            string joinAvamel = avamel ? " left join " + new clsUTCommon().GetExpSelectFactoraAamelRadifiSum("avamelsum")
+                + " on avamelsum.factor_kh_for = factor.kh_for and avamelsum.factor_factor = factor.factor and avamelsum.factor_radif = factor.radif" : "";
             Load += (s, e) => dataGridView1.DataSource = clsDAL.SetLinqTransaction().ExecuteQuery<VewKhalesKarkerdBazryab>(
                 "select cast(factor.kod_for as bigint) as Code_Visitor, isnull(max(hesab.onvan), N'') as Name_Visitor,"
                 + " cast(factor.code_cala as int) as code_cala, max(anbar.name) as name, cast(max(anbar.in_baste) as float) as in_baste, max(anbar.fanni) as fanni,"
@@ -34,9 +39,9 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab
                 + " cast(sum(case when factor.bargg = 1 then factor.takkh + factor.takkhHF else 0 end) as float) as SumMablagTakhfifForosh,"
                 + " cast(sum(case when factor.bargg = 4 then factor.takkh + factor.takkhHF else 0 end) as float) as SumMablagTakhfifBForosh,"
                 + " cast(sum(" + sign + " * factor.baste) as float) as KhalesBasteForosh, cast(sum(" + sign + " * factor.tedad) as float) as KhalesTedadForosh,"
-                + " cast(sum(" + sign + " * (factor.tedad * factor.price - factor.takkh - factor.takkhHF)) as float) as KhalesMablagForosh"
-                + BrowseKarkerdKoliBazaryab.FromVisitorFactor + " where " + where
-                + " group by factor.kod_for, factor.code_cala order by factor.kod_for, factor.code_cala", azTarikh ?? "", taTarikh ?? "", codeHesab).ToList();
+                + " cast(sum(" + sign + " * (factor.tedad * factor.price - factor.takkh - factor.takkhHF" + (avamel ? " + isnull(avamelsum.mablag, 0)" : "") + ")) as float) as KhalesMablagForosh"
+                + BrowseKarkerdKoliBazaryab.FromVisitorFactor + joinAvamel + " where " + where
+                + " group by factor.kod_for, factor.code_cala order by factor.kod_for, factor.code_cala", args.ToArray()).ToList();
         }
     }
 }

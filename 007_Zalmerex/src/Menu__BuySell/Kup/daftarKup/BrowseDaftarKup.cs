@@ -32,13 +32,18 @@ namespace Zalmerex.Menu__BuySell.Kup.daftarKup
                 "(@azTarikh = '' or factorheader.date >= @azTarikh)", "(@taTarikh = '' or factorheader.date <= @taTarikh)",
                 "(@codeHesab = 0 or factor.code_kf = @codeHesab)", "(@codeKala = 0 or factor.code_cala = @codeKala)",
                 "(@codeAnbar = 0 or factor.anbar = @codeAnbar)", "(@synehKar = 0 or factor.synehKar = @synehKar)" };
+            List<SqlParameter> parameters = new List<SqlParameter> {
+                new SqlParameter("@kup", EN_Factor.fac_kup.ToString()), new SqlParameter("@voKh", forushOrKharid == "Kha" ? 1 : 2),
+                new SqlParameter("@azTarikh", azTarikh ?? ""), new SqlParameter("@taTarikh", taTarikh ?? ""),
+                new SqlParameter("@codeHesab", codeHesab), new SqlParameter("@codeKala", codeKala),
+                new SqlParameter("@codeAnbar", codeAnbar), new SqlParameter("@synehKar", synehKar) };
             if (ViewUCLevelKala != null)
             {
                 List<int>[] levels = { ViewUCLevelKala.ListIDLevel1Kala, ViewUCLevelKala.ListIDLevel2Kala, ViewUCLevelKala.ListIDLevel3Kala,
                     ViewUCLevelKala.ListIDLevel4Kala, ViewUCLevelKala.ListIDLevel5Kala };
                 for (int i = 0; i < levels.Length; i++)
                     if (levels[i] != null && levels[i].Any())
-                        where.Add("factor.IDLevel" + (i + 1) + "Kala in (" + string.Join(",", levels[i]) + ")");
+                        where.Add("factor.IDLevel" + (i + 1) + "Kala in " + ClsDBSelects.SqlInList(levels[i], "l" + (i + 1) + "_", parameters));
             }
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where.Add("(" + expLevelAfloat + ")");
@@ -54,15 +59,10 @@ namespace Zalmerex.Menu__BuySell.Kup.daftarKup
                     + " factor.tedad, factor.gatee, factor.price, factor.tedad * factor.price as mablag, factor.madan, factor.kamun, factor.rann,"
                     + " factor.baskul, factor.barname, factor.synehKar" + from
                     + " order by factorheader.date, factor.factor, factor.radif";
-            SqlParameter[] parameters = {
-                new SqlParameter("@kup", EN_Factor.fac_kup.ToString()), new SqlParameter("@voKh", forushOrKharid == "Kha" ? 1 : 2),
-                new SqlParameter("@azTarikh", azTarikh ?? ""), new SqlParameter("@taTarikh", taTarikh ?? ""),
-                new SqlParameter("@codeHesab", codeHesab), new SqlParameter("@codeKala", codeKala),
-                new SqlParameter("@codeAnbar", codeAnbar), new SqlParameter("@synehKar", synehKar) };
             Load += (s, e) =>
             {
                 DataTable dt = new DataTable();
-                clsDAL._Select(ref dt, query, pParameters: parameters);
+                clsDAL._Select(ref dt, query, pParameters: parameters.Select(p => new SqlParameter(p.ParameterName, p.Value)).ToArray());
                 dataGridView1.DataSource = dt;
             };
         }

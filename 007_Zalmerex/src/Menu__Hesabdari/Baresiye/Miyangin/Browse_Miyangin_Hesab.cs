@@ -17,7 +17,9 @@ namespace Zalmerex.Menu__Hesabdari.Baresiye.Miyangin
             List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, string AzTarikh, string TaTarikh)
             : base(pESetrr, pCurrentUser, clsUTSanad.GetNameESetrr(pESetrr) + " " + AzTarikh + " - " + TaTarikh + " " + TitleLevelAfloat)
         {
-            string levels = LevelCondition("ID_Level1", ListIDLevel1) + LevelCondition("ID_Level2", ListIDLevel2) + LevelCondition("ID_Level3", ListIDLevel3);
+            List<SqlParameter> levelParameters = new List<SqlParameter>();
+            string levels = LevelCondition("ID_Level1", ListIDLevel1, levelParameters) + LevelCondition("ID_Level2", ListIDLevel2, levelParameters)
+                + LevelCondition("ID_Level3", ListIDLevel3, levelParameters);
             Load += (s, e) =>
             {
                 DataTable result = new DataTable();
@@ -32,7 +34,7 @@ namespace Zalmerex.Menu__Hesabdari.Baresiye.Miyangin
                     clsDAL._Select(ref dt, "select roozheader.date, sum(rooz.bedeh - rooz.bestan) as mablag from rooz join roozheader on rooz.san_no = roozheader.san_no " +
                         "join viewhesab on viewhesab.code = rooz.code where " + new clsUtHesab().GetWhereCode(hesab.code, "viewhesab") + levels +
                         " and roozheader.date <= @TaTarikh group by roozheader.date order by roozheader.date",
-                        pParameters: new[] { new SqlParameter("@TaTarikh", TaTarikh) });
+                        pParameters: new[] { new SqlParameter("@TaTarikh", TaTarikh) }.Concat(levelParameters.Select(p => new SqlParameter(p.ParameterName, p.Value))).ToArray());
                     decimal mandeh = dt.Rows.Cast<DataRow>().Where(r => string.CompareOrdinal((string)r["date"], AzTarikh) < 0).Sum(r => (decimal)r["mablag"]);
                     decimal mandehAval = mandeh, weighted = 0;
                     string from = AzTarikh;
@@ -50,9 +52,9 @@ namespace Zalmerex.Menu__Hesabdari.Baresiye.Miyangin
             };
         }
 
-        static string LevelCondition(string column, List<long> ids)
+        static string LevelCondition(string column, List<long> ids, List<SqlParameter> parameters)
         {
-            return ids != null && ids.Any() ? " and rooz." + column + " in (" + string.Join(",", ids) + ")" : "";
+            return ids != null && ids.Any() ? " and rooz." + column + " in " + ClsDBSelects.SqlInList(ids, column, parameters) : "";
         }
     }
 }
