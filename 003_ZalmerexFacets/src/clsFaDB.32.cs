@@ -93,7 +93,7 @@ namespace Zalmerex.Facets
             // The enum value is turned into SQL default text when the column is defined. If
             // EnTypeCodeHesab members are renumbered, the default written to the database changes
             // with them.
-            AddColumnToDT(dtRooz, "typeCodeHesab", EnSqlType.numeric, 5, false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeCodeHesab.SelectCoding) + "))", false, "نوع کد حساب", "", false);
+            AddColumnToDT(dtRooz, "typeCodeHesab", EnSqlType.bigint, 5, false, false, new FKey(), "((" + clsMath.val_intEnum(EnTypeCodeHesab.SelectCoding) + "))", false, "نوع کد حساب", "", false);
             // -1 is the default for Event_ID and Event_Row in rooz, roozHeader and the group-level
             // table. Keep the three in step so the same "no event" value is tested everywhere.
             AddColumnToDT(dtRooz, "Event_ID", EnSqlType.@int, 0, false, false, new FKey(), "((-1))", false, "شماره رخداد", "", false);
