@@ -53,8 +53,8 @@ namespace SqlServerReplacement.Engine
             }
             string idCol = d.TableRaw != null ? IdentityColumn(d.Table) : null;
             string sql = d.Sql;
-            bool rows = d.HasReturning || idCol != null;
-            if (idCol != null) sql += (d.HasReturning ? ", " : " RETURNING ") + Names.Quote(idCol) + " AS \"zx$identity\"";
+            bool rows = d.HasReturning || d.OutputInto != null || idCol != null;
+            if (idCol != null) sql += (d.HasReturning || d.OutputInto != null ? ", " : " RETURNING ") + Names.Quote(idCol) + " AS \"zx$identity\"";
             var r = Run(sql, b.Parameters, rows);
             if (idCol != null)
             {
@@ -69,6 +69,18 @@ namespace SqlServerReplacement.Engine
                 r.Affected = r.Rows.Count;
             }
             if (d.HasReturning) SendResult(reply, r, d.ReturningNames);
+            if (d.OutputInto != null)
+            {
+                // OUTPUT ... INTO: the rows that RETURNING gave go into the named table, as INSERT ... EXEC's do.
+                string cols = d.OutputIntoColumns.Count > 0 ? " (" + string.Join(", ", d.OutputIntoColumns) + ")" : "";
+                foreach (var row in r.Rows)
+                {
+                    var rb = new StatementBinder(this, f);
+                    string vals = string.Join(", ", row.Select(v => v == null ? "NULL" : rb.Add(v, v is string ? "text" : TypeOf(v), v is string)));
+                    Run("INSERT INTO " + d.OutputInto + cols + " VALUES (" + vals + ")", rb.Parameters, false);
+                }
+                r.Affected = r.Rows.Count;
+            }
             Done(reply, CmdInsert, r.Affected);
         }
 

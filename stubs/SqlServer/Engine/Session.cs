@@ -231,10 +231,18 @@ namespace SqlServerReplacement.Engine
                 cmd.Parameters.Clear();
                 return result;
             }
+            var smallInts = new List<(int, uint, short)>();
             using (var reader = cmd.ExecuteReader())
             {
                 var schema = reader.GetColumnSchema();
-                for (int i = 0; i < reader.FieldCount; i++) result.Columns.Add(Column(reader, schema[i], i));
+                for (int i = 0; i < reader.FieldCount; i++)
+                {
+                    result.Columns.Add(Column(reader, schema[i], i));
+                    // Whether a smallint column is a declared tinyint is read from the catalog after the reader is closed:
+                    // the connection runs one command at a time.
+                    if (result.Columns[i].Kind == ColKind.SmallInt && schema[i].TableOID != 0 && schema[i].ColumnAttributeNumber is short att)
+                        smallInts.Add((i, schema[i].TableOID, att));
+                }
                 while (reader.Read())
                 {
                     var row = new object[reader.FieldCount];
@@ -244,6 +252,8 @@ namespace SqlServerReplacement.Engine
                 result.Affected = reader.RecordsAffected >= 0 ? reader.RecordsAffected : result.Rows.Count;
             }
             cmd.Parameters.Clear();
+            foreach (var (index, table, attribute) in smallInts)
+                if (IsTinyInt(table, attribute)) result.Columns[index].Kind = ColKind.TinyInt;
             foreach (var c in result.Columns)
             {
                 if (c.Kind == ColKind.Decimal && c.Scale == 255)
@@ -277,7 +287,6 @@ namespace SqlServerReplacement.Engine
                 case "boolean": c.Kind = ColKind.Bit; break;
                 case "smallint":
                     c.Kind = ColKind.SmallInt;
-                    if (col.TableOID != 0 && col.ColumnAttributeNumber is short att && IsTinyInt(col.TableOID, att)) c.Kind = ColKind.TinyInt;
                     break;
                 case "integer": case "oid": c.Kind = ColKind.Int; break;
                 case "bigint": c.Kind = ColKind.BigInt; break;

@@ -696,6 +696,8 @@ namespace SqlServerReplacement.Engine
             public bool HasReturning;
             public List<string> ReturningNames;
             public ExecuteStatement InsertExec;   // INSERT ... EXEC: the rows come from a procedure
+            public string OutputInto;             // INSERT ... OUTPUT ... INTO: the table (or table variable) the returned rows go to
+            public List<string> OutputIntoColumns;
         }
 
         string Output(OutputClause o, string insertedName, string deletedName, out List<string> names)
@@ -766,6 +768,16 @@ namespace SqlServerReplacement.Engine
             }
             string ret = Output(spec.OutputClause, d.Table, "NULL", out var names);
             if (ret != "") { sb.Append(ret); d.HasReturning = true; d.ReturningNames = names; }
+            else if (spec.OutputIntoClause != null)
+            {
+                var o = new OutputClause();
+                foreach (var c in spec.OutputIntoClause.SelectColumns) o.SelectColumns.Add(c);
+                sb.Append(Output(o, d.Table, "NULL", out names));
+                var into = new Dml();
+                Target(spec.OutputIntoClause.IntoTable, into);
+                d.OutputInto = into.Table;
+                d.OutputIntoColumns = spec.OutputIntoClause.IntoTableColumns.Select(c => Q(c.MultiPartIdentifier.Identifiers.Last())).ToList();
+            }
             d.Sql = sb.ToString();
             return d;
         }
@@ -897,6 +909,16 @@ namespace SqlServerReplacement.Engine
             if (where.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", where.Select(w => "(" + w + ")")));
             string ret = Output(spec.OutputClause, d.Table, "NULL", out var names);
             if (ret != "") { sb.Append(ret); d.HasReturning = true; d.ReturningNames = names; }
+            else if (spec.OutputIntoClause != null)
+            {
+                var o = new OutputClause();
+                foreach (var c in spec.OutputIntoClause.SelectColumns) o.SelectColumns.Add(c);
+                sb.Append(Output(o, d.Table, "NULL", out names));
+                var into = new Dml();
+                Target(spec.OutputIntoClause.IntoTable, into);
+                d.OutputInto = into.Table;
+                d.OutputIntoColumns = spec.OutputIntoClause.IntoTableColumns.Select(c => Q(c.MultiPartIdentifier.Identifiers.Last())).ToList();
+            }
             d.Sql = sb.ToString();
             return d;
         }

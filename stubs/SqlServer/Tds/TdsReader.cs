@@ -152,12 +152,12 @@ namespace SqlServerReplacement.Tds
                 case TdsType.NText:
                 case TdsType.Image:
                     {
+                        // An RPC parameter of these types carries its value as a 4-byte length and the bytes, with no
+                        // text pointer (that is only in row data); -1 is NULL.
                         p.Length = Int();
                         byte[] coll = t == TdsType.Image ? null : Bytes(5);
-                        int ptrLen = Byte();
-                        if (ptrLen == 0) { p.Value = null; return; }
-                        Pos += ptrLen + 8;
                         int len = Int();
+                        if (len == -1) { p.Value = null; return; }
                         var data = Bytes(len);
                         p.Value = t == TdsType.NText ? Encoding.Unicode.GetString(data) : t == TdsType.Text ? CodePage(coll).GetString(data) : data;
                         return;
