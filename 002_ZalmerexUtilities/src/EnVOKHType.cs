@@ -19,7 +19,8 @@ namespace Zalmerex.Utilities
         XI = 10,
         Serial = 11,
         Vorod = 12,
-        CommandFactor = 13,
+        // The save chain's stock check asks for the factors that take goods out of the store (clsDBTransaction): Mode1.
+        CommandFactor = Mode1,
         Amani = 14,
         Amaniz = 15,
         Mostaladi = 16,

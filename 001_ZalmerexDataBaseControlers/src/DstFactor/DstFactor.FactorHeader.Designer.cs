@@ -562,6 +562,9 @@ namespace Zalmerex.DataBaseControlers {
                 base.Columns.Add(this.columnTypeFactor);
                 this.columnRowIndex = new global::System.Data.DataColumn("RowIndex", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRowIndex);
+                // A header that clsDBFactorHeader.Insert adds has no row number yet (its RowIndex parameter's -1);
+                // writing it numbers it (Insert_Tran_Factor reads the column).
+                this.columnRowIndex.DefaultValue = -1L;
                 this.columnIDSubstation = new global::System.Data.DataColumn("IDSubstation", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIDSubstation);
                 this.columnTypeStatusParcel = new global::System.Data.DataColumn("TypeStatusParcel", typeof(byte), null, global::System.Data.MappingType.Element);
