@@ -207,11 +207,11 @@ namespace Zalmerex
             // when the user may see no cheque kind at all. Every cheque button below filters these
             // two results in memory instead of querying again. The only difference between the two
             // calls is the last argument: false here, true for ChekDeleted.
-            var Chek = db.GetQueryAmaliat(EnD_P.Daryaft, EnAmaliatChek.HameErja, StartDate, EndDate, User_ID, false);
+            var Chek = db.GetQueryAmaliat(EnD_P.D, EnAmaliatChek.HameErja, StartDate, EndDate, User_ID, false);
 
             // Only the delete buttons read this result, and each of them also requires Deleted ==
             // 1.
-            var ChekDeleted = db.GetQueryAmaliat(EnD_P.Daryaft, EnAmaliatChek.HameErja, StartDate, EndDate, User_ID, true);
+            var ChekDeleted = db.GetQueryAmaliat(EnD_P.D, EnAmaliatChek.HameErja, StartDate, EndDate, User_ID, true);
 
 
             // In the invoice, Rooz, Anbar and Hesab sections each action has its own event type.
@@ -224,7 +224,7 @@ namespace Zalmerex
                 // and rows with any other Event_Row value are counted by neither. d_p is compared
                 // with the name string from GetNameESetrr, and Amaliat with the byte from
                 // val_byteEnum. Both values are worked out again for every row the lambda checks.
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Sodor)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Sodor)
                     && p.Event_Row == -1).ToDataTable();
 
                 btnChekD.Text = tblData.Rows.Count.ToString();
@@ -233,7 +233,7 @@ namespace Zalmerex
 
                 // Same direction and operation as the filter above. Only the Event_Row value
                 // differs, so this gives the edit count.
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Sodor)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Sodor)
                     && p.Event_Row == 0).ToDataTable();
 
                 btnChekEditD.Text = tblData.Rows.Count.ToString();
@@ -243,7 +243,7 @@ namespace Zalmerex
                 // Delete counts ignore Event_Row. A deleted row counts here whatever its Event_Row
                 // is, and it can also appear in the first two counts if the Chek query returned
                 // it.
-                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Sodor)
+                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Sodor)
                     && p.Deleted == 1).ToDataTable();
 
                 btnChekDeleteD.Text = tblData.Rows.Count.ToString();
@@ -267,21 +267,21 @@ namespace Zalmerex
             // same Chek result.
             if (lstEvents.Contains(EventTypes.Chek_JaryanVojooh_Daryaft))
             {
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.JaryanVojooh)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.JaryanVojooh)
                     && p.Event_Row == -1).ToDataTable();
 
                 btnChekDJV.Text = tblData.Rows.Count.ToString();
                 btnChekDJV.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.JaryanVojooh)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.JaryanVojooh)
                     && p.Event_Row == 0).ToDataTable();
 
                 btnEditChekDJV.Text = tblData.Rows.Count.ToString();
                 btnEditChekDJV.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.JaryanVojooh)
+                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.JaryanVojooh)
                     && p.Deleted == 1).ToDataTable();
 
                 btnDeleteChekDJV.Text = tblData.Rows.Count.ToString();
@@ -301,21 +301,21 @@ namespace Zalmerex
             #region ObooradeCheshmak Daryaft
             if (lstEvents.Contains(EventTypes.Chek_ObooradeCheshmak_Daryaft))
             {
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.ObooradeCheshmak)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.ObooradeCheshmak)
                     && p.Event_Row == -1).ToDataTable();
 
                 btnChekOCDV.Text = tblData.Rows.Count.ToString();
                 btnChekOCDV.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.ObooradeCheshmak)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.ObooradeCheshmak)
                     && p.Event_Row == 0).ToDataTable();
 
                 btnEditChekOCDV.Text = tblData.Rows.Count.ToString();
                 btnEditChekOCDV.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.ObooradeCheshmak)
+                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.ObooradeCheshmak)
                     && p.Deleted == 1).ToDataTable();
 
                 btnDeleteChekOCDV.Text = tblData.Rows.Count.ToString();
@@ -334,21 +334,21 @@ namespace Zalmerex
             #region VosoleAd Daryaft
             if (lstEvents.Contains(EventTypes.Chek_VosoleAd_Daryaft))
             {
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.VosoleAd)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.VosoleAd)
                     && p.Event_Row == -1).ToDataTable();
 
                 btnChekVAD.Text = tblData.Rows.Count.ToString();
                 btnChekVAD.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.VosoleAd)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.VosoleAd)
                     && p.Event_Row == 0).ToDataTable();
 
                 btnEditChekVAD.Text = tblData.Rows.Count.ToString();
                 btnEditChekVAD.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.VosoleAd)
+                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.VosoleAd)
                     && p.Deleted == 1).ToDataTable();
 
                 btnDeleteChekVAD.Text = tblData.Rows.Count.ToString();
@@ -367,21 +367,21 @@ namespace Zalmerex
             #region OdaateNameShodeh Daryaft
             if (lstEvents.Contains(EventTypes.Chek_OdaateNameShodeh_Daryaft))
             {
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.OdaateNameShodeh)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.OdaateNameShodeh)
                     && p.Event_Row == -1).ToDataTable();
 
                 btnChekOCD.Text = tblData.Rows.Count.ToString();
                 btnChekOCD.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.OdaateNameShodeh)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.OdaateNameShodeh)
                     && p.Event_Row == 0).ToDataTable();
 
                 btnEditChekOCD.Text = tblData.Rows.Count.ToString();
                 btnEditChekOCD.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.OdaateNameShodeh)
+                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.OdaateNameShodeh)
                      && p.Deleted == 1).ToDataTable();
 
                 btnDeleteChekOCD.Text = tblData.Rows.Count.ToString();
@@ -399,21 +399,21 @@ namespace Zalmerex
             #region VarizeBeCheshmak Daryaft
             if (lstEvents.Contains(EventTypes.Chek_VarizeBeCheshmak_Daryaft))
             {
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.VarizeBeCheshmak)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.VarizeBeCheshmak)
                     && p.Event_Row == -1).ToDataTable();
 
                 btnChekVCD.Text = tblData.Rows.Count.ToString();
                 btnChekVCD.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.VarizeBeCheshmak)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.VarizeBeCheshmak)
                     && p.Event_Row == 0).ToDataTable();
 
                 btnEditChekVCD.Text = tblData.Rows.Count.ToString();
                 btnEditChekVCD.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.VarizeBeCheshmak)
+                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.VarizeBeCheshmak)
                     && p.Deleted == 1).ToDataTable();
 
                 btnDeleteChekVCD.Text = tblData.Rows.Count.ToString();
@@ -432,21 +432,21 @@ namespace Zalmerex
             #region BargashtBeCheshmak Daryaft
             if (lstEvents.Contains(EventTypes.Chek_BargashtBeCheshmak_Daryaft))
             {
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.BargashtBeCheshmak)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.BargashtBeCheshmak)
                     && p.Event_Row == -1).ToDataTable();
 
                 btnChekBCD.Text = tblData.Rows.Count.ToString();
                 btnChekBCD.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.BargashtBeCheshmak)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.BargashtBeCheshmak)
                     && p.Event_Row == 0).ToDataTable();
 
                 btnEditChekBCD.Text = tblData.Rows.Count.ToString();
                 btnEditChekBCD.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.BargashtBeCheshmak)
+                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.BargashtBeCheshmak)
                      && p.Deleted == 1).ToDataTable();
 
                 btnDeleteChekBCD.Text = tblData.Rows.Count.ToString();
@@ -463,24 +463,24 @@ namespace Zalmerex
 
             #region Ponad Pardakht
             // This is the Pardakht counterpart of the Daryaft Sodor section. It uses the same
-            // Event_Row and Deleted rules, with the direction switched to EnD_P.Pardakht.
+            // Event_Row and Deleted rules, with the direction switched to EnD_P.P.
             if (lstEvents.Contains(EventTypes.Chek_Ponad_Pardakht))
             {
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Pardakht) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Sodor)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.P) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Sodor)
                     && p.Event_Row == -1).ToDataTable();
 
                 btnChekP.Text = tblData.Rows.Count.ToString();
                 btnChekP.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Pardakht) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Sodor)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.P) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Sodor)
                     && p.Event_Row == 0).ToDataTable();
 
                 btnChekEditP.Text = tblData.Rows.Count.ToString();
                 btnChekEditP.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Pardakht) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Sodor)
+                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.P) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Sodor)
                     && p.Deleted == 1).ToDataTable();
 
                 btnChekDeleteP.Text = tblData.Rows.Count.ToString();
@@ -501,21 +501,21 @@ namespace Zalmerex
             // method counts it for Daryaft.
             if (lstEvents.Contains(EventTypes.Chek_PardakhteCheshmak_Pardakht))
             {
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Pardakht) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.PardakhteCheshmak)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.P) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.PardakhteCheshmak)
                     && p.Event_Row == -1).ToDataTable();
 
                 btnChekPCP.Text = tblData.Rows.Count.ToString();
                 btnChekPCP.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Pardakht) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.PardakhteCheshmak)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.P) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.PardakhteCheshmak)
                     && p.Event_Row == 0).ToDataTable();
 
                 btnEditChekPCP.Text = tblData.Rows.Count.ToString();
                 btnEditChekPCP.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Pardakht) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.PardakhteCheshmak)
+                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.P) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.PardakhteCheshmak)
                     && p.Deleted == 1).ToDataTable();
 
                 btnDeleteChekPCP.Text = tblData.Rows.Count.ToString();
@@ -536,21 +536,21 @@ namespace Zalmerex
             // event type, so either one can be disabled alone.
             if (lstEvents.Contains(EventTypes.Chek_BargashtBeCheshmak_Pardakht))
             {
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Pardakht) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.BargashtBeCheshmak)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.P) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.BargashtBeCheshmak)
                     && p.Event_Row == -1).ToDataTable();
 
                 btnChekBCP.Text = tblData.Rows.Count.ToString();
                 btnChekBCP.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Pardakht) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.BargashtBeCheshmak)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.P) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.BargashtBeCheshmak)
                     && p.Event_Row == 0).ToDataTable();
 
                 btnEditChekBCP.Text = tblData.Rows.Count.ToString();
                 btnEditChekBCP.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Pardakht) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.BargashtBeCheshmak)
+                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.P) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.BargashtBeCheshmak)
                      && p.Deleted == 1).ToDataTable();
 
                 btnDeleteChekBCP.Text = tblData.Rows.Count.ToString();
@@ -570,21 +570,21 @@ namespace Zalmerex
             // direction are not counted anywhere in this method.
             if (lstEvents.Contains(EventTypes.Chek_Batel_Daryaft))
             {
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Batel)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Batel)
                    && p.Event_Row == -1).ToDataTable();
 
                 btnChekBatel.Text = tblData.Rows.Count.ToString();
                 btnChekBatel.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Batel)
+                tblData = Chek.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Batel)
                     && p.Event_Row == 0).ToDataTable();
 
                 btnEditChekBatel.Text = tblData.Rows.Count.ToString();
                 btnEditChekBatel.Tag = tblData;
                 db.SetEventName(ref tblData);
 
-                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.Daryaft) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Batel)
+                tblData = ChekDeleted.Where(p => p.d_p == clsUTSanad.GetNameESetrr(EnD_P.D) && p.Amaliat == clsMath.val_byteEnum(EnAmaliatChek.Batel)
                      && p.Deleted == 1).ToDataTable();
 
                 btnDeleteChekBatel.Text = tblData.Rows.Count.ToString();

@@ -285,7 +285,7 @@ namespace Zalmerex.Menu__Chart.CharForm
                     showGetHesab = true;
                     topicHesab = "دریافتی از";
                     showGetDBNameAndYear1 = true;
-                    year1ConditionEnD_P = new List<string>() { EnD_P.دریافت.ToString() };
+                    year1ConditionEnD_P = new List<string>() { EnD_P.D.ToString() };
                     titleYear1 = EnTitleYearTarikh.چک_دریافتی;
                     showGetLevel = true;
                     // An empty table name means no table is tied to the floating level for the
@@ -298,7 +298,7 @@ namespace Zalmerex.Menu__Chart.CharForm
                     showGetHesab = true;
                     topicHesab = "دریافتی از";
                     showGetDBNameAndYear1 = true;
-                    year1ConditionEnD_P = new List<string>() { EnD_P.دریافت.ToString() };
+                    year1ConditionEnD_P = new List<string>() { EnD_P.D.ToString() };
                     titleYear1 = EnTitleYearTarikh.چک_دریافتی;
                     showGetLevel = true;
                     TableLevelAfloat = "";
@@ -308,7 +308,7 @@ namespace Zalmerex.Menu__Chart.CharForm
                     showGetHesab = true;
                     topicHesab = UtilitiesMessage.پرداخت_به;
                     showGetDBNameAndYear1 = true;
-                    year1ConditionEnD_P = new List<string>() { EnD_P.پرداخت.ToString() };
+                    year1ConditionEnD_P = new List<string>() { EnD_P.P.ToString() };
                     titleYear1 = EnTitleYearTarikh.چک_پرداختی;
                     showGetLevel = true;
                     TableLevelAfloat = "";
@@ -319,7 +319,7 @@ namespace Zalmerex.Menu__Chart.CharForm
                     showGetHesab = true;
                     topicHesab = UtilitiesMessage.پرداخت_به;
                     showGetDBNameAndYear1 = true;
-                    year1ConditionEnD_P = new List<string>() { EnD_P.پرداخت.ToString() };
+                    year1ConditionEnD_P = new List<string>() { EnD_P.P.ToString() };
                     titleYear1 = EnTitleYearTarikh.چک_پرداختی;
                     showGetLevel = true;
                     TableLevelAfloat = "";
@@ -329,7 +329,7 @@ namespace Zalmerex.Menu__Chart.CharForm
                     showGetHesab = true;
                     topicHesab = UtilitiesMessage.کـــد_حساب;
                     showGetDBNameAndYear1 = true;
-                    year1ConditionEnD_P = new List<string>() { EnD_P.پرداخت.ToString(), EnD_P.دریافت.ToString() };
+                    year1ConditionEnD_P = new List<string>() { EnD_P.P.ToString(), EnD_P.D.ToString() };
                     titleYear1 = EnTitleYearTarikh.چک_دریافتی_پرداختی;
                     showGetLevel = true;
                     TableLevelAfloat = "";
@@ -342,7 +342,7 @@ namespace Zalmerex.Menu__Chart.CharForm
                     // These two cases also limit year one to a set of cheque operations from the
                     // cheque header class, on top of the received or paid direction.
                     year1ConditionAmaliatChek = new clsUTChekHeader().GetListAmaliatDarPar();
-                    year1ConditionEnD_P = new List<string>() { EnD_P.دریافت.ToString() };
+                    year1ConditionEnD_P = new List<string>() { EnD_P.D.ToString() };
                     titleYear1 = EnTitleYearTarikh.چک__دریافتی;
                     showGetLevel = true;
                     TableLevelAfloat = "";
@@ -353,7 +353,7 @@ namespace Zalmerex.Menu__Chart.CharForm
                     topicHesab = UtilitiesMessage.کـــد_حساب;
                     showGetDBNameAndYear1 = true;
                     year1ConditionAmaliatChek = new clsUTChekHeader().GetListAmaliatPar();
-                    year1ConditionEnD_P = new List<string>() { EnD_P.پرداخت.ToString() };
+                    year1ConditionEnD_P = new List<string>() { EnD_P.P.ToString() };
                     titleYear1 = EnTitleYearTarikh.چک__پرداختی;
                     showGetLevel = true;
                     TableLevelAfloat = "";

@@ -79,7 +79,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
             var lst=new List<ListCombo>();
              if (rbCheckDaryafti.Checked)
             {
-                lst.Add(new ListCombo{ ID = EnAmaliatChek.None.val_intEnum(), Name = objUTCheckHeader.OnvanAmaliatChek(EnD_P.Daryafti,EnAmaliatChek.None) });
+                lst.Add(new ListCombo{ ID = EnAmaliatChek.None.val_intEnum(), Name = objUTCheckHeader.OnvanAmaliatChek(EnD_P.D,EnAmaliatChek.None) });
                 lst.Add(new ListCombo{ ID = EnAmaliatChek.DaryaftVosol.val_intEnum(), Name = EnAmaliatChek.DaryaftVosol.GetNameESetrr() });
                 lst.Add(new ListCombo { ID = EnAmaliatChek.BargashtPasAzVosol.val_intEnum(), Name = EnAmaliatChek.BargashtPasAzVosol.GetNameESetrr() });
                 lst.Add(new ListCombo{ ID = EnAmaliatChek.EkhtarTahsili.val_intEnum(), Name = EnAmaliatChek.EkhtarTahsili.GetNameESetrr()});
@@ -88,15 +88,15 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
                 lst.Add(new ListCombo { ID = EnAmaliatChek.BedehKararDadan.val_intEnum(), Name = EnAmaliatChek.BedehKararDadan.GetNameESetrr() });
                 lst.Add(new ListCombo { ID = EnAmaliatChek.Bargasht.val_intEnum(), Name = EnAmaliatChek.Bargasht.GetNameESetrr() });
                 lst.Add(new ListCombo { ID = EnAmaliatChek.BestanKararDadan.val_intEnum(), Name = EnAmaliatChek.BestanKararDadan.GetNameESetrr() });
-                ED_P = EnD_P.Daryafti;
+                ED_P = EnD_P.D;
             }
             else if (rbCheckPardakhti.Checked)
             {
-                lst.Add(new ListCombo{ ID = EnAmaliatChek.None.val_intEnum(), Name = objUTCheckHeader.OnvanAmaliatChek(EnD_P.Pardakhti,EnAmaliatChek.None) });
+                lst.Add(new ListCombo{ ID = EnAmaliatChek.None.val_intEnum(), Name = objUTCheckHeader.OnvanAmaliatChek(EnD_P.P,EnAmaliatChek.None) });
                 lst.Add(new ListCombo{ ID = EnAmaliatChek.PardakhtSanad.val_intEnum(), Name = EnAmaliatChek.PardakhtSanad.GetNameESetrr() });
                 lst.Add(new ListCombo { ID = EnAmaliatChek.TasviehSanadi.val_intEnum(), Name = EnAmaliatChek.TasviehSanadi.GetNameESetrr() });
                 lst.Add(new ListCombo{ ID = EnAmaliatChek.EkhtarPardakhti.val_intEnum(), Name = EnAmaliatChek.EkhtarPardakhti.GetNameESetrr() });
-                ED_P = EnD_P.Pardakhti;
+                ED_P = EnD_P.P;
             }
             else if (rbCheckDaryaftiEntezami.Checked)
             {
@@ -452,7 +452,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
                             // a cheque into every operation row stored for it. Every other
                             // kind/operation pair leaves the list empty and deletes the grid row's
                             // own operation directly.
-                            if ((EAmaliatChek_Final == EnAmaliatChek.None && ED_P_Final == EnD_P.Daryafti) || (EAmaliatChek_Final == EnAmaliatChek.None && ED_P_Final == EnD_P.Pardakhti))
+                            if ((EAmaliatChek_Final == EnAmaliatChek.None && ED_P_Final == EnD_P.D) || (EAmaliatChek_Final == EnAmaliatChek.None && ED_P_Final == EnD_P.P))
                             {
                                 lstChekAmaliat = objDBChekAmaliat.select(item.radif_ch, item.d_p, item.doreh);
                             }
