@@ -1,0 +1,143 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Tests
+{
+    /// <summary>
+    /// The period database that the installer stand-in made on the SQL Server replacement (TestServer.Address), reached
+    /// as the program reaches it; and the input that the tests make in it: titles, goods and accounts with codes of their
+    /// own, and factors written through the program's own save chain.
+    /// </summary>
+    static class PeriodDatabase
+    {
+        static readonly object gate = new object();
+        static bool connected;
+        static int nextCode;
+
+        public static readonly user User = new user { ID = 1, UserName = "tests" };
+
+        public static void Connect()
+        {
+            lock (gate)
+            {
+                if (connected)
+                    return;
+                clsPublicUtilityVariable.serverIP = TestServer.Address;
+                clsPublicUtilityVariable.usernameSQL = "sa";
+                clsPublicUtilityVariable.passwordSQL = new clsUtUsers().CreateSaPassword();
+                clsDAL._Connect("master", "sa", clsPublicUtilityVariable.passwordSQL, 10, false, true);
+                DataTable dt = new DataTable();
+                clsDAL._Select(ref dt, "select cast(name as nvarchar(100)) as name from sys.databases where name like N'" + new clsUTDataBase().GetDBName() + "%' order by name desc");
+                clsPublicUtilityVariable.salmali = dt.Rows[0][0].ToString();
+                clsDAL._Connect(clsPublicUtilityVariable.salmali, "sa", clsPublicUtilityVariable.passwordSQL, 10, false, true);
+                // The period's settings as the program first writes them (clsDBCnf.FullCnf): account codes of a 1-digit
+                // group, 2-digit subsidiary and 4-digit detail level.
+                if (clsDBCnf.Select().Count == 0)
+                    clsDBCnf.FullCnf(1, 2, 4, 0, 0, 0, "1404/01/01", false, 0);
+                // The factor kind's serial setting, as the program's settings keep it (clsDBNfactorSetting).
+                clsDBNfactorSetting settings = new clsDBNfactorSetting();
+                if (!settings.GetNfactorSetting(EN_Factor.factorr.ToString()).Any())
+                    settings.Insert(EN_Factor.factorr.ToString(), (int)ENTypeSerialCount.هیچکدام);
+                object max = null;
+                clsDAL._DoScalar(ref max, "select max(m) from (select isnull(max(Code), 0) as m from title union all select isnull(max(code), 0) - 3010000 from hesab"
+                    + " union all select isnull(max(code_cala), 0) - 10000000 from anbar union all select isnull(max(radif_ch), 0) from chekheader) as codes");
+                nextCode = Math.Max(Convert.ToInt32(max), 500) + 1;
+                connected = true;
+            }
+        }
+
+        /// <summary>A code that no other input of this run has (titles, goods, accounts take it each from their own range).</summary>
+        public static int NewCode()
+        {
+            lock (gate)
+                return nextCode++;
+        }
+
+        static void Command(string sql, params object[] nameValues)
+        {
+            clsDAL._DoCommand(sql, false, true, new ArrayList(nameValues));
+        }
+
+        /// <summary>An operation (title) of the kind N_factor with its direction vo_kh, kind bargg and settings Ssett.</summary>
+        public static int Title(EnVo_Kh voKh, bargg kind, string ssett)
+        {
+            int code = NewCode();
+            Command("insert into title (Code, Name, Vo_kh, Bargg, N_factor, Ssett) values (@code, @name, @voKh, @bargg, @nFactor, @ssett)",
+                "@code", code, "@name", "title " + code, "@voKh", (int)voKh, "@bargg", (int)kind, "@nFactor", EN_Factor.factorr.ToString(), "@ssett", ssett);
+            return code;
+        }
+
+        /// <summary>A goods (anbar row) and its code.</summary>
+        public static int Goods()
+        {
+            int code = 10000000 + NewCode();
+            Command("insert into anbar (code_cala, name, vahed) values (@code, @name, @vahed)", "@code", code, "@name", "goods " + code, "@vahed", "n");
+            return code;
+        }
+
+        /// <summary>A detail-level person account (hesab) under group 3, subsidiary 01, and its code.</summary>
+        public static decimal Account()
+        {
+            int detail = NewCode() % 10000;
+            decimal code = 3010000 + detail;
+            Command("insert into hesab (code, onvan, kol, moin, Tafzil1) values (@code, @onvan, 3, 1, @tafzil)", "@code", code, "@onvan", "person " + code, "@tafzil", detail);
+            return code;
+        }
+
+        /// <summary>
+        /// A cheque received from the account, due on the date, written as the program's cheque code writes one: its header
+        /// (clsDBChekHeader), the receipt operation (clsDBChekAmaliat) and the account the cheque came from (clsDBChekAmaliatHesab).
+        /// </summary>
+        public static void ReceiveCheque(decimal codeHesab, string dueDate, long number, decimal amount)
+        {
+            int radif = NewCode();
+            string d = EnD_P.D.ToString();
+            byte receive = new clsUTChekHeader().GetListAmaliatDar()[0];
+            new clsDBChekHeader().Insert(radif, d, 0, "", number, 0, false, dueDate, amount, "", "", "", 0);
+            new clsDBChekAmaliat().Insert(radif, d, 0, receive, 1, User.ID, "", dueDate, 0, 0, null, "", "");
+            new clsDBChekAmaliatHesab().Insert(radif, d, 0, receive, 1, new clsUTChekAmaliatHesab().GetTypeRadif(EnGetTypeRadif.DarPar)[0], (long)codeHesab, "", 0);
+        }
+
+        /// <summary>
+        /// A factor of the title on the date for the account, from the store, with one goods row (quantity at price),
+        /// written as the program writes one: SetDefaultValue, the rows in BFactor, sabt_fac, Insert_Tran_Factor.
+        /// </summary>
+        public static bool SaveFactor(int titleCode, string date, decimal codeKf, int store, int goods, double tedad, double price, out clsChangeSave changeSave)
+        {
+            stTitle title = new stTitle();
+            new clsDBTitle().full_Title(titleCode, ref title, new Color());
+            DstFactor dst = new DstFactor();
+            dst.HFactor.Rows.Add(dst.HFactor.NewHFactorRow());
+            clsDBFactor dbFactor = new clsDBFactor();
+            dbFactor.SetDefaultValue(clsCnf.___ECalendarType, dst, title, title, FormState.Save, User, dst.HFactor[0].sh_ttl, ENSetDefaultMode.none, true);
+            // The factor form's controls give every header field a value: the ones that the defaults leave empty are 0, "" or false.
+            foreach (DataColumn column in dst.HFactor.Columns)
+                if (dst.HFactor[0].IsNull(column))
+                    dst.HFactor[0][column] = column.DataType == typeof(string) ? (object)"" : Activator.CreateInstance(column.DataType);
+            dst.HFactor[0].date = date;
+            dst.HFactor[0].code_kf = codeKf;
+            dst.HFactor[0].anbar1 = store;
+            DstFactor.BFactorRow row = dst.BFactor.NewBFactorRow();
+            row.codeKalaFactor = goods;
+            row.nameKalaFactor = "goods " + goods;
+            row.tedadFactor = tedad;
+            row.priceVahedFactor = price;
+            row.PriceKol = tedad * price;
+            foreach (DataColumn column in dst.BFactor.Columns)
+                if (row.IsNull(column) && column.DataType != typeof(Guid))
+                    row[column] = column.DataType == typeof(string) ? (object)"" : column.DataType == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(column.DataType);
+            dst.BFactor.Rows.Add(row);
+            long eventId = clsDAL.GetEvent(EventTypes.Insert, User.ID);
+            dbFactor.sabt_fac(dst, title, User, false, eventId);
+            changeSave = new clsChangeSave();
+            int maxShTtl = 0, parentFactor = 0;
+            return new clsDBTransaction().Insert_Tran_Factor(clsCnf.___ECalendarType, ref eventId, EventTypes.Insert, dst, ref changeSave, ref maxShTtl, 0,
+                ref parentFactor, User.ID, true, true);
+        }
+    }
+}

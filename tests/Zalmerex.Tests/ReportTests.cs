@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.VajNagadVaChekAshkhas;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Tests
+{
+    public class ReportTests
+    {
+        /// <summary>The rows that a result window shows once it has loaded.</summary>
+        static object LoadedRows(BrowseResultForm window)
+        {
+            typeof(Form).GetMethod("OnLoad", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { EventArgs.Empty });
+            var grid = (DataGridView)typeof(BrowseResultForm).GetField("dataGridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
+            return grid.DataSource;
+        }
+
+        // A sale and a purchase factor of one person, written through the save chain, land each on its own side of
+        // the report of persons' purchases and sales (cash and cheques of persons).
+        [Fact]
+        public void ASaleAndAPurchaseLandOnTheirOwnSidesOfTheBuySellReport()
+        {
+            PeriodDatabase.Connect();
+            int buy = PeriodDatabase.Title(EnVo_Kh.Vorod, bargg.Kharid, "");
+            int sale = PeriodDatabase.Title(EnVo_Kh.Khoroj, bargg.Forosh, "");
+            int goods = PeriodDatabase.Goods();
+            decimal person = PeriodDatabase.Account();
+            clsChangeSave changeSave;
+            Assert.True(PeriodDatabase.SaveFactor(buy, "1404/03/01", person, 1, goods, 4, 1000, out changeSave));
+            Assert.True(PeriodDatabase.SaveFactor(sale, "1404/03/02", person, 1, goods, 3, 1500, out changeSave));
+            viewhesab account = new viewhesab { code = person, onvan = "person " + person };
+
+            var rows = (List<clsViewVajNagadVaChekAshkhas>)LoadedRows(new BrowseVajNagadVaChekAshkhas(EnSetrr.هیچکدام, PeriodDatabase.User, "", "",
+                new List<viewhesab> { account }, false, true, true));
+
+            clsViewVajNagadVaChekAshkhas row = Assert.Single(rows);
+            Assert.Equal(4500m, row.MablagSale);
+            Assert.Equal(4000m, row.MablagBuy);
+        }
+    }
+}
