@@ -69,19 +69,22 @@ namespace SqlServerReplacement.Engine
                 r.Affected = r.Rows.Count;
             }
             if (d.HasReturning) SendResult(reply, r, d.ReturningNames);
-            if (d.OutputInto != null)
-            {
-                // OUTPUT ... INTO: the rows that RETURNING gave go into the named table, as INSERT ... EXEC's do.
-                string cols = d.OutputIntoColumns.Count > 0 ? " (" + string.Join(", ", d.OutputIntoColumns) + ")" : "";
-                foreach (var row in r.Rows)
-                {
-                    var rb = new StatementBinder(this, f);
-                    string vals = string.Join(", ", row.Select(v => v == null ? "NULL" : rb.Add(v, v is string ? "text" : TypeOf(v), v is string)));
-                    Run("INSERT INTO " + d.OutputInto + cols + " VALUES (" + vals + ")", rb.Parameters, false);
-                }
-                r.Affected = r.Rows.Count;
-            }
+            InsertOutputRows(d, r, f);
             Done(reply, CmdInsert, r.Affected);
+        }
+
+        /// <summary>OUTPUT ... INTO: the rows that RETURNING gave go into the named table, as INSERT ... EXEC's do.</summary>
+        void InsertOutputRows(Translator.Dml d, QueryResult r, Frame f)
+        {
+            if (d.OutputInto == null) return;
+            string cols = d.OutputIntoColumns.Count > 0 ? " (" + string.Join(", ", d.OutputIntoColumns) + ")" : "";
+            foreach (var row in r.Rows)
+            {
+                var rb = new StatementBinder(this, f);
+                string vals = string.Join(", ", row.Select(v => v == null ? "NULL" : rb.Add(v, v is string ? "text" : TypeOf(v), v is string)));
+                Run("INSERT INTO " + d.OutputInto + cols + " VALUES (" + vals + ")", rb.Parameters, false);
+            }
+            r.Affected = r.Rows.Count;
         }
 
         List<object[]> capture;

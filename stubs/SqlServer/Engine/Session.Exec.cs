@@ -301,8 +301,9 @@ namespace SqlServerReplacement.Engine
         {
             var b = new StatementBinder(this, f);
             var d = make(new Translator(b));
-            var r = Run(d.Sql, b.Parameters, d.HasReturning);
+            var r = Run(d.Sql, b.Parameters, d.HasReturning || d.OutputInto != null);
             if (d.HasReturning) SendResult(reply, r, d.ReturningNames);
+            InsertOutputRows(d, r, f);
             Done(reply, cmd, r.Affected);
         }
     }

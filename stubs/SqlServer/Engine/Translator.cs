@@ -725,6 +725,20 @@ namespace SqlServerReplacement.Engine
             return " RETURNING " + string.Join(", ", cols);
         }
 
+        /// <summary>OUTPUT ... INTO: the RETURNING of its columns, and in d the table its rows go to (Session.InsertOutputRows).</summary>
+        string OutputInto(OutputIntoClause into, Dml d, string insertedName, string deletedName)
+        {
+            if (into == null) return "";
+            var o = new OutputClause();
+            foreach (var c in into.SelectColumns) o.SelectColumns.Add(c);
+            string ret = Output(o, insertedName, deletedName, out _);
+            var target = new Dml();
+            Target(into.IntoTable, target);
+            d.OutputInto = target.Table;
+            d.OutputIntoColumns = into.IntoTableColumns.Select(c => Q(c.MultiPartIdentifier.Identifiers.Last())).ToList();
+            return ret;
+        }
+
         void Target(TableReference t, Dml d)
         {
             switch (t)
@@ -768,16 +782,7 @@ namespace SqlServerReplacement.Engine
             }
             string ret = Output(spec.OutputClause, d.Table, "NULL", out var names);
             if (ret != "") { sb.Append(ret); d.HasReturning = true; d.ReturningNames = names; }
-            else if (spec.OutputIntoClause != null)
-            {
-                var o = new OutputClause();
-                foreach (var c in spec.OutputIntoClause.SelectColumns) o.SelectColumns.Add(c);
-                sb.Append(Output(o, d.Table, "NULL", out names));
-                var into = new Dml();
-                Target(spec.OutputIntoClause.IntoTable, into);
-                d.OutputInto = into.Table;
-                d.OutputIntoColumns = spec.OutputIntoClause.IntoTableColumns.Select(c => Q(c.MultiPartIdentifier.Identifiers.Last())).ToList();
-            }
+            else sb.Append(OutputInto(spec.OutputIntoClause, d, d.Table, "NULL"));
             d.Sql = sb.ToString();
             return d;
         }
@@ -909,16 +914,7 @@ namespace SqlServerReplacement.Engine
             if (where.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", where.Select(w => "(" + w + ")")));
             string ret = Output(spec.OutputClause, d.Table, "NULL", out var names);
             if (ret != "") { sb.Append(ret); d.HasReturning = true; d.ReturningNames = names; }
-            else if (spec.OutputIntoClause != null)
-            {
-                var o = new OutputClause();
-                foreach (var c in spec.OutputIntoClause.SelectColumns) o.SelectColumns.Add(c);
-                sb.Append(Output(o, d.Table, "NULL", out names));
-                var into = new Dml();
-                Target(spec.OutputIntoClause.IntoTable, into);
-                d.OutputInto = into.Table;
-                d.OutputIntoColumns = spec.OutputIntoClause.IntoTableColumns.Select(c => Q(c.MultiPartIdentifier.Identifiers.Last())).ToList();
-            }
+            else sb.Append(OutputInto(spec.OutputIntoClause, d, d.Table, "NULL"));
             d.Sql = sb.ToString();
             return d;
         }
@@ -937,6 +933,7 @@ namespace SqlServerReplacement.Engine
             if (where.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", where.Select(w => "(" + w + ")")));
             string ret = Output(spec.OutputClause, "NULL", d.Table, out var names);
             if (ret != "") { sb.Append(ret); d.HasReturning = true; d.ReturningNames = names; }
+            else sb.Append(OutputInto(spec.OutputIntoClause, d, "NULL", d.Table));
             d.Sql = sb.ToString();
             return d;
         }
