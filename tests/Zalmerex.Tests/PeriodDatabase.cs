@@ -6,6 +6,9 @@ using System.Linq;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 
+// The program keeps its connection (clsDAL, clsPublicUtilityVariable) in static fields, so the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Zalmerex.Tests
 {
     /// <summary>
@@ -17,6 +20,7 @@ namespace Zalmerex.Tests
     {
         static readonly object gate = new object();
         static bool connected;
+        static string period;
         static int nextCode;
 
         public static readonly user User = new user { ID = 1, UserName = "tests" };
@@ -25,15 +29,19 @@ namespace Zalmerex.Tests
         {
             lock (gate)
             {
-                if (connected)
-                    return;
                 clsPublicUtilityVariable.serverIP = TestServer.Address;
                 clsPublicUtilityVariable.usernameSQL = "sa";
                 clsPublicUtilityVariable.passwordSQL = new clsUtUsers().CreateSaPassword();
+                if (connected)
+                {
+                    clsPublicUtilityVariable.salmali = period;
+                    clsDAL._Connect(period, "sa", clsPublicUtilityVariable.passwordSQL, 10, false, true);
+                    return;
+                }
                 clsDAL._Connect("master", "sa", clsPublicUtilityVariable.passwordSQL, 10, false, true);
                 DataTable dt = new DataTable();
                 clsDAL._Select(ref dt, "select cast(name as nvarchar(100)) as name from sys.databases where name like N'" + new clsUTDataBase().GetDBName() + "%' order by name desc");
-                clsPublicUtilityVariable.salmali = dt.Rows[0][0].ToString();
+                clsPublicUtilityVariable.salmali = period = dt.Rows[0][0].ToString();
                 clsDAL._Connect(clsPublicUtilityVariable.salmali, "sa", clsPublicUtilityVariable.passwordSQL, 10, false, true);
                 // The period's settings as the program first writes them (clsDBCnf.FullCnf): account codes of a 1-digit
                 // group, 2-digit subsidiary and 4-digit detail level.
