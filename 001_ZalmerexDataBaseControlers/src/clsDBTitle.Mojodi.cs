@@ -244,8 +244,9 @@ namespace Zalmerex.DataBaseControlers
 
         /// <summary>
         /// The titles of the given factor kinds, uses (flags), groups (Bargg), settings type,
-        /// warehouse and code; an empty or zero filter takes all. With PageIndex and PageSize one
-        /// page of them, in code order.
+        /// warehouse and code; an empty or zero filter takes all; not those hidden from the user
+        /// IDUser (Opn), and those that ListSearchField keeps. With PageIndex and PageSize one
+        /// page of them, in code order or that of ArrclsOrderby.
         /// </summary>
         public List<title> GetTitles(List<EN_Factor> ListNFactor, EnTypeUseNFactor ETypeUseNFactor, List<decimal> ListBargg, EnTitleType ETitleType, long IDUser,
             int Cc_anb = 0, List<int> ListVo_kh = null, LinqDataBaseDataContext db = null, int Amat = 0, int? Code = null, string DBName = null, List<decimal> ListCode = null,
@@ -271,9 +272,19 @@ namespace Zalmerex.DataBaseControlers
                                       && (codes.Count == 0 || codes.Contains(p.Code))
                                       orderby p.Code
                                       select p;
+            if (IDUser > 0)
+            {
+                string hidden = "," + IDUser + ",";
+                query = query.Where(p => p.Opn == null || !p.Opn.Contains(hidden));
+            }
+            if (ListSearchField != null && ListSearchField.Count > 0)
+                query = query.Where(new FilterSearch<title>().GetWherePredicate(ListSearchField));
+            IEnumerable<title> rows = query.ToList();
+            if (ArrclsOrderby != null && ArrclsOrderby.Count > 0)
+                rows = rows.OrderByDynamic(ArrclsOrderby.ToList());
             if (PageIndex != null && PageSize != null && PageSize > 0)
-                query = query.Skip(PageIndex.Value * PageSize.Value).Take(PageSize.Value);
-            return query.ToList();
+                rows = rows.Skip(PageIndex.Value * PageSize.Value).Take(PageSize.Value);
+            return rows.ToList();
         }
     }
 }

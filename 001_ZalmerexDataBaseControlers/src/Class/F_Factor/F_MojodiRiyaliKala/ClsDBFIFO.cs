@@ -17,7 +17,9 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
         /// the rows that SetBeforeFIFO makes from the oldest open entries, with their cost in MPrice.
         /// Each good of lstViewBKala gets in priceKol its quantity times the FIFO cost of a unit that
         /// went out. The With* flags keep the stock of each warehouse, serial or level apart;
-        /// OnlyKhoroj lists the exit rows alone, and AzTarikh the rows from that date on.
+        /// OnlyKhoroj lists the exit rows alone, and AzTarikh the rows from that date on. As in
+        /// ClsDBMoadel, applyLevelAfloatN DonotApply leaves the floating level N unfiltered and UserID
+        /// leaves out the goods hidden from that user.
         /// </summary>
         public List<ViewFIFOSud> selectFIFO(bool isDaemi, ref List<ViewKalaCodeMojodi> lstViewBKala, List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala
             , List<int> ListIDLevel1Kala, List<int> ListIDLevel2Kala, List<int> ListIDLevel3Kala, List<int> ListIDLevel4Kala, List<int> ListIDLevel5Kala
@@ -32,9 +34,12 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
             List<string> keyNames;
             bool[] withLevelKala = { WithLevel1Kala, WithLevel2Kala, WithLevel3Kala, WithLevel4Kala, WithLevel5Kala };
             bool[] withLevel = { WithLevel1, WithLevel2, WithLevel3 };
+            Func<ApplyAvamelType, ViewLevelAfloat, ViewLevelAfloat> applied = (apply, level) =>
+                apply == ApplyAvamelType.DonotApply || apply == ApplyAvamelType.NoApply ? new ViewLevelAfloat() : level;
             DataTable dtMove = new ClsDBMoadel().SelectMoves(out keyNames, ListCodeGorouhKala, ListCodeKala, ListIDLevel1Kala, ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala, ListIDLevel5Kala,
-                CodeAnbar, Serial, TaTarikh, title, lstNotInFactors, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, null, DBName, codeAnbars, null, IDSubstation, 0,
-                WithAnbar, WithSerial, withLevelKala, withLevel);
+                CodeAnbar, Serial, TaTarikh, title, lstNotInFactors, applied(applyLevelAfloat1, vLevelAfloat1), applied(applyLevelAfloat2, vLevelAfloat2),
+                applied(applyLevelAfloat3, vLevelAfloat3), null, DBName, codeAnbars, null, IDSubstation, 0,
+                WithAnbar, WithSerial, withLevelKala, withLevel, UserID);
 
             List<ViewFIFOSud> lstvf = new List<ViewFIFOSud>();
             Dictionary<string, ViewFIFOSud> lastOf = new Dictionary<string, ViewFIFOSud>();
