@@ -5,14 +5,13 @@ using Zalmerex.Utilities;
 
 namespace Zalmerex.Tests
 {
-    public class ChequeTests
+    public class ChequeTests : PeriodDatabaseTest
     {
         // The cheque list of one account and a range of due dates shows the cheques of that account due in the range,
         // not those of another account nor those due before or after it.
         [Fact]
         public void TheChequeListFilteredByAccountAndDatesShowsOnlyTheMatchingCheques()
         {
-            PeriodDatabase.Connect();
             decimal person = PeriodDatabase.Account(), other = PeriodDatabase.Account();
             PeriodDatabase.ReceiveCheque(person, "1404/04/10", 7001, 100);
             PeriodDatabase.ReceiveCheque(person, "1404/04/25", 7002, 200);

@@ -6,16 +6,35 @@ using System.Linq;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.Utilities;
 
-// The program keeps its connection (clsDAL, clsPublicUtilityVariable) in static fields, so the tests run one at a time.
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Zalmerex.Tests
 {
     /// <summary>
-    /// The period database that the installer stand-in made on the SQL Server replacement (TestServer.Address), reached
+    /// The period database that the installer stand-in made on the SQL Server replacement (TestServer.Address, TestServer.Period), reached
     /// as the program reaches it; and the input that the tests make in it: titles, goods and accounts with codes of their
     /// own, and factors written through the program's own save chain.
     /// </summary>
+    /// <summary>A test on the period database: connected as it starts, the program's connection and login given back as it ends.</summary>
+    public abstract class PeriodDatabaseTest : IDisposable
+    {
+        readonly string serverIP = clsPublicUtilityVariable.serverIP, salmali = clsPublicUtilityVariable.salmali,
+            user = clsPublicUtilityVariable.usernameSQL, password = clsPublicUtilityVariable.passwordSQL;
+
+        protected PeriodDatabaseTest()
+        {
+            PeriodDatabase.Connect();
+        }
+
+        public void Dispose()
+        {
+            clsDAL.con?.Close();
+            clsDAL.con = null;
+            clsPublicUtilityVariable.serverIP = serverIP;
+            clsPublicUtilityVariable.salmali = salmali;
+            clsPublicUtilityVariable.usernameSQL = user;
+            clsPublicUtilityVariable.passwordSQL = password;
+        }
+    }
+
     static class PeriodDatabase
     {
         static readonly object gate = new object();
@@ -38,10 +57,7 @@ namespace Zalmerex.Tests
                     clsDAL._Connect(period, "sa", clsPublicUtilityVariable.passwordSQL, 10, false, true);
                     return;
                 }
-                clsDAL._Connect("master", "sa", clsPublicUtilityVariable.passwordSQL, 10, false, true);
-                DataTable dt = new DataTable();
-                clsDAL._Select(ref dt, "select cast(name as nvarchar(100)) as name from sys.databases where name like N'" + new clsUTDataBase().GetDBName() + "%' order by name desc");
-                clsPublicUtilityVariable.salmali = period = dt.Rows[0][0].ToString();
+                clsPublicUtilityVariable.salmali = period = new clsUTDataBase().correctDBName(TestServer.Period);
                 clsDAL._Connect(clsPublicUtilityVariable.salmali, "sa", clsPublicUtilityVariable.passwordSQL, 10, false, true);
                 // The period's settings as the program first writes them (clsDBCnf.FullCnf): account codes of a 1-digit
                 // group, 2-digit subsidiary and 4-digit detail level.
@@ -51,19 +67,21 @@ namespace Zalmerex.Tests
                 clsDBNfactorSetting settings = new clsDBNfactorSetting();
                 if (!settings.GetNfactorSetting(EN_Factor.factorr.ToString()).Any())
                     settings.Insert(EN_Factor.factorr.ToString(), (int)ENTypeSerialCount.هیچکدام);
-                object max = null;
-                clsDAL._DoScalar(ref max, "select max(m) from (select isnull(max(Code), 0) as m from title union all select isnull(max(code), 0) - 3010000 from hesab"
-                    + " union all select isnull(max(code_cala), 0) - 10000000 from anbar union all select isnull(max(radif_ch), 0) from chekheader) as codes");
-                nextCode = Math.Max(Convert.ToInt32(max), 500) + 1;
                 connected = true;
             }
         }
 
-        /// <summary>A code that no other input of this run has (titles, goods, accounts take it each from their own range).</summary>
+        /// <summary>A code that no input in the period has yet (titles, goods, accounts and cheques take it each in their own range).</summary>
         public static int NewCode()
         {
             lock (gate)
+            {
+                object max = null;
+                clsDAL._DoScalar(ref max, "select max(m) from (select isnull(max(Code), 0) as m from title union all select isnull(max(code), 0) - 3010000 from hesab"
+                    + " union all select isnull(max(code_cala), 0) - 10000000 from anbar union all select isnull(max(radif_ch), 0) from chekheader) as codes");
+                nextCode = Math.Max(nextCode, Math.Max(Convert.ToInt32(max), 500) + 1);
                 return nextCode++;
+            }
         }
 
         static void Command(string sql, params object[] nameValues)

@@ -10,7 +10,7 @@ using Zalmerex.Utilities;
 
 namespace Zalmerex.Tests
 {
-    public class ReportTests
+    public class ReportTests : PeriodDatabaseTest
     {
         /// <summary>The rows that a result window shows once it has loaded.</summary>
         static object LoadedRows(BrowseResultForm window)
@@ -25,7 +25,6 @@ namespace Zalmerex.Tests
         [Fact]
         public void ASaleAndAPurchaseLandOnTheirOwnSidesOfTheBuySellReport()
         {
-            PeriodDatabase.Connect();
             int buy = PeriodDatabase.Title(EnVo_Kh.Vorod, bargg.Kharid, "");
             int sale = PeriodDatabase.Title(EnVo_Kh.Khoroj, bargg.Forosh, "");
             int goods = PeriodDatabase.Goods();

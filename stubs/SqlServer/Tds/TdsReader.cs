@@ -152,8 +152,7 @@ namespace SqlServerReplacement.Tds
                 case TdsType.NText:
                 case TdsType.Image:
                     {
-                        // An RPC parameter of these types carries its value as a 4-byte length and the bytes, with no
-                        // text pointer (that is only in row data); -1 is NULL.
+                        // an RPC parameter of these types has no text pointer: its length (-1 for NULL), then the data
                         p.Length = Int();
                         byte[] coll = t == TdsType.Image ? null : Bytes(5);
                         int len = Int();
