@@ -29,7 +29,7 @@ namespace Zalmerex.DataBaseControlers
 
 		private decimal _Radif;
 
-		private decimal _typeCodeHesab;
+		private long _typeCodeHesab;
 
 		private long _Event_ID;
 
@@ -227,8 +227,8 @@ namespace Zalmerex.DataBaseControlers
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_typeCodeHesab", DbType="Decimal(5,0) NOT NULL")]
-		public decimal typeCodeHesab
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_typeCodeHesab", DbType="BigInt NOT NULL")]
+		public long typeCodeHesab
 		{
 			get
 			{

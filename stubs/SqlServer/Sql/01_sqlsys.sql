@@ -229,6 +229,7 @@ create or replace function sqlsys.isnull(numeric, text) returns numeric language
 create or replace function sqlsys.isnull(integer, text) returns integer language sql immutable as 'select coalesce($1, sqlsys.to_int4($2))';
 create or replace function sqlsys.isnull(bigint, text) returns bigint language sql immutable as 'select coalesce($1, sqlsys.to_int8($2))';
 create or replace function sqlsys.isnull(boolean, text) returns boolean language sql immutable as 'select coalesce($1, sqlsys.to_bit($2))';
+create or replace function sqlsys.isnull(text, text) returns text language sql immutable as 'select coalesce($1, $2)';
 create or replace function sqlsys.isnull(uuid, text) returns uuid language sql immutable as 'select coalesce($1, $2::uuid)';
 
 create or replace function sqlsys.len(text) returns integer language sql immutable as 'select length(rtrim($1, '' ''))';
