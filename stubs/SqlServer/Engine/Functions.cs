@@ -13,6 +13,9 @@ namespace SqlServerReplacement.Engine
     sealed class PlBinder : IBinder
     {
         public readonly Dictionary<string, string> Substitute = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        readonly Session session;
+        public PlBinder(Session session = null) { this.session = session; }
+        public IList<string> ParameterTypes(string database, string function) => session?.ParameterTypes(database, function);
         public string Variable(string name) => Substitute.TryGetValue(name, out var s) ? s : Names.Quote(name);
         public string Global(string name)
         {
@@ -41,7 +44,16 @@ namespace SqlServerReplacement.Engine
         public string ReturnTable;                            // a multi-statement table function's table
         int loops;
 
-        public PlWriter(Translator tr, PlBinder binder) { this.tr = tr; this.binder = binder; }
+        readonly Dictionary<string, string> tableVariables = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        readonly string scope;
+
+        /// <summary>scope: the routine's name, which its table variables' temporary tables carry (a caller's table variable of the same name stays apart).</summary>
+        public PlWriter(Translator tr, PlBinder binder, string scope = "")
+        {
+            this.tr = tr; this.binder = binder; this.scope = scope;
+            var outer = tr.TableOverride;
+            tr.TableOverride = n => tableVariables.TryGetValue(n, out var t) ? t : outer?.Invoke(n);
+        }
 
         public void Declare(string name, string type)
         {
@@ -140,7 +152,8 @@ namespace SqlServerReplacement.Engine
                     return;
                 case DeclareTableVariableStatement dt:
                     {
-                        string name = Names.Quote(dt.Body.VariableName.Value);
+                        string name = Names.Quote(scope + dt.Body.VariableName.Value);
+                        tableVariables[dt.Body.VariableName.Value] = name;
                         Line("DROP TABLE IF EXISTS " + name + ";");
                         Line(TableText(name, dt.Body.Definition) + ";");
                         return;
@@ -185,9 +198,9 @@ namespace SqlServerReplacement.Engine
             {
                 case ScalarFunctionReturnType sr:
                     {
-                        var binder = new PlBinder();
+                        var binder = new PlBinder(this);
                         var tr = new Translator(binder);
-                        var w = new PlWriter(tr, binder) { ReturnValue = e => "RETURN " + (e == null ? "NULL" : tr.Expr(e)) };
+                        var w = new PlWriter(tr, binder, name) { ReturnValue = e => "RETURN " + (e == null ? "NULL" : tr.Expr(e)) };
                         w.Write(fn.StatementList.Statements);
                         string sql = "create function " + signature + " returns " + Translator.Type(sr.DataType) + " language plpgsql stable as " + dollar + "\n"
                             + (w.Declarations.Count > 0 ? "DECLARE\n" + string.Join("\n", w.Declarations) + "\n" : "")
@@ -198,7 +211,7 @@ namespace SqlServerReplacement.Engine
                 case SelectFunctionReturnType sel:
                     {
                         // the columns: a probe view of the query with each parameter a NULL of its type
-                        var probe = new PlBinder();
+                        var probe = new PlBinder(this);
                         foreach (var p in fn.Parameters) probe.Substitute[p.VariableName.Value] = "(NULL::" + Translator.Type(p.DataType) + ")";
                         string probeSql = new Translator(probe).Select(sel.SelectStatement);
                         var cols = new List<string>();
@@ -209,7 +222,7 @@ namespace SqlServerReplacement.Engine
                             while (r.Read()) cols.Add(Names.Quote(r.GetString(0)) + " " + (r.GetString(1) == "unknown" ? "text" : r.GetString(1)));
                         Raw("drop view if exists pg_temp.zx_probe");
                         foreach (var d in Translator.DisplayNames(sel.SelectStatement.QueryExpression)) Names.Remember(d);
-                        string body = new Translator(new PlBinder()).Select(sel.SelectStatement);
+                        string body = new Translator(new PlBinder(this)).Select(sel.SelectStatement);
                         Raw("create function " + signature + " returns table(" + string.Join(", ", cols) + ") language sql stable as " + dollar + " " + body + " " + dollar);
                         return;
                     }
@@ -218,9 +231,9 @@ namespace SqlServerReplacement.Engine
                         string tableVar = tv.DeclareTableVariableBody.VariableName.Value;
                         string temp = Names.Quote(name + tableVar);
                         string type = Schema + "." + Names.Quote(name + "$row");
-                        var binder = new PlBinder();
+                        var binder = new PlBinder(this);
                         var tr = new Translator(binder) { TableOverride = n => n.Equals(tableVar, StringComparison.OrdinalIgnoreCase) ? temp : null };
-                        var w = new PlWriter(tr, binder) { ReturnTable = temp };
+                        var w = new PlWriter(tr, binder, name) { ReturnTable = temp };
                         var def = tv.DeclareTableVariableBody.Definition;
                         Raw("drop type if exists " + type + " cascade");
                         Raw("create type " + type + " as (" + string.Join(", ", def.ColumnDefinitions.Select(c => Translator.Q(c.ColumnIdentifier) + " " + Translator.Type(c.DataType))) + ")");
