@@ -1754,7 +1754,11 @@ namespace Zalmerex.Utilities
         همه_چک_ها = -1,
         فقط_چک_های_همین_دوره = 0,
         فقط_چک_های_دوره_قبل = 1,
-        با_چک_های_قبلی = 2,
+        /// <summary>
+        /// With the earlier periods' cheques: TFViewAmaliatChek reads NotList as no filter on ISOldChek (any other value
+        /// keeps the cheques whose ISOldChek is that value).
+        /// </summary>
+        با_چک_های_قبلی = NotList,
         NotList = 3,
         none = 4,
         oldChek = 5,

@@ -12,22 +12,36 @@ namespace Zalmerex.Tests
     /// <summary>
     /// A job opened from the main menu as a user opens it: behind the licence (README, "Start": what Program.Main and the
     /// licence set), Program.RunLicensed with the installer's first user typed into frmLogin, then a click on the menu item
-    /// whose Tag is the job's number. While the job runs, the user at the keyboard works on each window it opens.
+    /// whose Tag is the job's number. While the job runs, the user at the keyboard works on each window it opens. The main
+    /// window is not shown: its timer would check the licence again.
     /// </summary>
-    public abstract class MenuJobTest : ProgramStateTest
+    public abstract class MenuJobTest : ProgramStateTest, IDisposable
     {
         const string FirstUser = "مدیر";
         static readonly string FirstPassword = Environment.GetEnvironmentVariable("FIRST_USER_PASSWORD") ?? "1234";
         static readonly Type Program = typeof(frmMain).Assembly.GetType("Zalmerex.Program");
 
-        protected readonly frmMain Main;
+        /// <summary>The main window, once the user has logged in (the first ClickMenu).</summary>
+        protected frmMain Main;
         /// <summary>The program's messages that the user read and closed (those that the test's user did not take).</summary>
         protected readonly List<string> Seen = new List<string>();
 
-        protected MenuJobTest()
+        // the user closes the results' window before leaving the program to the next test
+        public new void Dispose()
         {
+            if (Main != null && Main.clsNewRightPanelObject.baseFormOfForms.Visible)
+                Main.clsNewRightPanelObject.baseFormOfForms.Close();
+            base.Dispose();
+        }
+
+        /// <summary>
+        /// Program.RunLicensed, with the user at the keyboard typing the first user's name and password into frmLogin, on
+        /// the period of the tests' input (PeriodDatabase: its settings as the program first writes them).
+        /// </summary>
+        void LogIn()
+        {
+            PeriodDatabase.Connect();
             clsPublicUtilityVariable.serverIP = TestServer.Address;
-            clsPublicUtilityVariable.salmali = TestServer.Period;
             clsPublicUtilityVariable.usernameSQL = "sa";
             clsPublicUtilityVariable.passwordSQL = new clsUtUsers().CreateSaPassword();
             var ListMessage = new List<string>();
@@ -88,6 +102,8 @@ namespace Zalmerex.Tests
         /// <summary>Clicks the main menu item of the job (its Tag is the job's number) as the user does, see AsUser.</summary>
         protected void ClickMenu(int job, Func<Form, bool> user)
         {
+            if (Main == null)
+                LogIn();
             ToolStripMenuItem item = Items(((MenuStrip)Main.Controls.Find("mnuFennotro", true)[0]).Items)
                 .OfType<ToolStripMenuItem>().First(i => Equals(i.Tag, job.ToString()));
             AsUser(item.PerformClick, user);
@@ -103,10 +119,8 @@ namespace Zalmerex.Tests
         protected Fennotro9Form Accept(int job, Func<Form, bool> user)
         {
             FormSpecsParent panel = Panel(job);
-            DevExpress.XtraBars.Navigation.AccordionControlElement group = Descendants(Main).OfType<DevExpress.XtraBars.Navigation.AccordionControl>()
-                .SelectMany(a => a.Elements).First(g => g.Tag == panel);
-            Button ok = Descendants(group.Elements.Last().ContentContainer).OfType<Button>().First();
-            // the main window is not shown (its timer would check the licence again), so the button is clicked as a shown one is
+            Button ok = Descendants(Group(job).Elements.Last().ContentContainer).OfType<Button>().First();
+            // the main window is not shown, so the button is clicked as a shown one is
             AsUser(() => typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ok, new object[] { EventArgs.Empty }), user);
             Application.DoEvents();
             return panel.openingForm;
@@ -134,12 +148,29 @@ namespace Zalmerex.Tests
             }
         }
 
-        /// <summary>Presses the key on the window as the user does: the window's command keys (lstDefineKey), else its KeyDown.</summary>
-        protected static void Press(Form window, Keys key)
+        /// <summary>
+        /// Presses the key as the user does: on a window, its command keys (lstDefineKey), else its KeyDown; on a box, the
+        /// box's KeyDown.
+        /// </summary>
+        protected static void Press(Control control, Keys key)
         {
-            Message msg = Message.Create(window.Handle, 0x100, (IntPtr)(int)(key & Keys.KeyCode), IntPtr.Zero);
-            if (!(bool)typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { msg, key }))
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { new KeyEventArgs(key) });
+            if (control is Form window)
+            {
+                Message msg = Message.Create(window.Handle, 0x100, (IntPtr)(int)(key & Keys.KeyCode), IntPtr.Zero);
+                if ((bool)typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { msg, key }))
+                    return;
+            }
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+
+        /// <summary>The row of the job's group in the right panel whose title or caption is text, as the user finds it.</summary>
+        protected FormSpecs Row(int job, string text) =>
+            Group(job).Elements.Select(e => e.Tag).OfType<FormSpecs>().First(f => f.IsVisible && (f.TitlelText == text || f.MainText == text || f.MainText2 == text));
+
+        DevExpress.XtraBars.Navigation.AccordionControlElement Group(int job)
+        {
+            FormSpecsParent panel = Panel(job);
+            return Descendants(Main).OfType<DevExpress.XtraBars.Navigation.AccordionControl>().SelectMany(a => a.Elements).First(g => g.Tag == panel);
         }
     }
 }

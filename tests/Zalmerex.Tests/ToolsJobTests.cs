@@ -10,12 +10,16 @@ namespace Zalmerex.Tests
     // The tools menu's jobs, opened from their menu items by the logged-in user.
     public class ToolsJobTests : MenuJobTest
     {
-        // The user types text into the column of the table's new row (the grid's rows manager adds the row as the user starts).
+        // The user types text into the column of the table's new row: the step into the new row makes the row (Mono's grid
+        // does so at times only, else its rows manager adds it as the grid does when the user starts typing).
         static void TypeRow(DataGridView grid, string column, string text)
         {
             var rows = (CurrencyManager)grid.BindingContext[grid.DataSource, grid.DataMember];
-            rows.AddNew();
-            grid.CurrentCell = grid.Rows[rows.Position].Cells[column];
+            int row = grid.NewRowIndex;
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            if (grid.NewRowIndex == row)
+                rows.AddNew();
+            grid.CurrentCell = grid.Rows[row].Cells[column];
             grid.BeginEdit(false);
             grid.EditingControl.Text = text;
             grid.NotifyCurrentCellDirty(true);
@@ -29,6 +33,7 @@ namespace Zalmerex.Tests
         public void TheSubstationsJobStoresTheNamedRowsWithTheNextNumbers()
         {
             string first = "north " + Guid.NewGuid().ToString("N").Substring(0, 6), second = "south " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            PeriodDatabase.Connect();
             byte before = new clsDBSubstation().GetMaxID();
             ClickMenu(1141, top =>
             {
@@ -54,6 +59,7 @@ namespace Zalmerex.Tests
         public void TheGuildsJobListsTheGuildsAndTakesTheOneChosen()
         {
             string first = "bakers " + Guid.NewGuid().ToString("N").Substring(0, 6), second = "tailors " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            PeriodDatabase.Connect();
             var dbGuild = new clsDBGuild();
             dbGuild.Insert(first);
             dbGuild.Insert(second);

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Xunit;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyUnit;
+using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Currency;
 
 namespace Zalmerex.Tests
@@ -21,6 +22,7 @@ namespace Zalmerex.Tests
         [Fact]
         public void TheCurrencyUnitsJobListsTheUnits()
         {
+            PeriodDatabase.Connect();
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             var units = new clsDBCurrencyUnits();
             int id = units.GetMaxID(true);
@@ -36,6 +38,64 @@ namespace Zalmerex.Tests
             Assert.Contains(shown, u => u.ID == id + 1 && u.AlphabeticCode == "XAB" && u.Currency == "Test Two" && u.MinorUnit == 0);
             Assert.Equal(units.SelectViewcurrencyunit(0).Count, shown.Count);
             Assert.Empty(Seen);
+        }
+    
+        // A cheque received from the account, and the operations done on it after, written as the save chain writes them
+        // (clsDBTransaction.Insert_Tran_Factor: the header, each operation, the receipt's kind of row and its account), in the
+        // received cheques' book (made through clsDBChekDaftar when the period has none yet); returns its number.
+        static long Cheque(decimal account, long number, params EnAmaliatChek[] operations)
+        {
+            string d = EnD_P.D.ToString();
+            var books = new clsDBChekDaftar();
+            if (!books.select(EnD_P.D).Any(b => b.doreh == 0))
+                books.Insert(d, 0, "received", 0, 0, -1, -1, 0);
+            int radif = PeriodDatabase.NewCode();
+            new clsDBChekHeader().Insert(radif, d, 0, "", number, 0, false, "1403/06/01", 1000 + number % 1000, "", "", "", 0);
+            EnAmaliatChek[] all = new[] { EnAmaliatChek.دريافت_چک }.Concat(operations).ToArray();
+            for (int i = 0; i < all.Length; i++)
+                new clsDBChekAmaliat().Insert(radif, d, 0, (byte)all[i], (byte)(i + 1), PeriodDatabase.User.ID, "", "1403/06/0" + (i + 1), 0, 0, null, "", "");
+            byte party = new clsUTChekAmaliatHesab().GetTypeRadif(EnGetTypeRadif.DarPar)[0];
+            new clsDBChekAmaliatType().Insert(radif, d, 0, (byte)EnAmaliatChek.دريافت_چک, 1, party);
+            new clsDBChekAmaliatHesab().Insert(radif, d, 0, (byte)EnAmaliatChek.دريافت_چک, 1, party, (long)account, "", 0);
+            return number;
+        }
+
+        // 179, 181, 258, 402: the cheque lists. Four cheques received from one account: one in hand, one collected, one
+        // assigned, one assigned and given back. In each list the user types the account into «received from», presses
+        // Enter and OK: the received cheques are the four, those at the cash desk the one in hand and the one given back,
+        // the collected list the collected one, the assigned list the assigned one. With neither kind of cheque (electronic
+        // or not) ticked, OK says that one must be and opens no list.
+        [Fact]
+        public void TheChequeListsShowTheAccountsChequesByTheirLastOperation()
+        {
+            PeriodDatabase.Connect();
+            decimal account = PeriodDatabase.Account();
+            long first = 7000000 + PeriodDatabase.NewCode() * 10;
+            long inHand = Cheque(account, first), collected = Cheque(account, first + 1, EnAmaliatChek.وصول_چک_دریافتی),
+                assigned = Cheque(account, first + 2, EnAmaliatChek.واگذاری_اسناد_دریافتی),
+                givenBack = Cheque(account, first + 3, EnAmaliatChek.واگذاری_اسناد_دریافتی, EnAmaliatChek.عودت_چک_واگذار_شده);
+
+            Func<int, List<long>> list = job =>
+            {
+                ClickMenu(job, top => false);
+                FormSpecs from = Row(job, UtilitiesMessage.دريافت_شده_از_á);
+                from.DoubleTextEdit.Text = account.ToString();
+                Press(from.DoubleTextEdit, Keys.Return);
+                List<long> numbers = Shown<TFViewAmaliatChekResult>(Accept(job, top => false)).Select(c => (long)c.number).OrderBy(n => n).ToList();
+                // the user reads the list and closes its window
+                Main.clsNewRightPanelObject.baseFormOfForms.Close();
+                return numbers;
+            };
+            Assert.Equal(new[] { inHand, collected, assigned, givenBack }, list(179));
+            Assert.Equal(new[] { inHand, givenBack }, list(402));
+            Assert.Equal(new[] { collected }, list(181));
+            Assert.Equal(new[] { assigned }, list(258));
+            Assert.Empty(Seen);
+
+            FormSpecs kind = Row(258, UtilitiesMessage.چک_الکترونیکی);
+            kind.MainCheckEdit.Checked = kind.MainCheckEdit2.Checked = false;
+            Assert.True(Accept(258, top => false).IsDisposed);
+            Assert.Equal(new[] { UtilitiesMessage.چک_الکترونیک_یا_غیر_الکترونیک_باید_انتخاب_شود }, Seen);
         }
     }
 }

@@ -9,7 +9,8 @@ namespace Zalmerex.Menu__Hesabdari._4_BrowseList
     /// گزارش چک ها (پنل FormSpecsReportChek): آخرین عملیات چک های طرف ED_P (ClsDBSelects.SelectViewAmaliatChek) با وضعیت
     /// Active، الکترونیکی بودن ElectronicCheck (null: هر دو)، طرف حساب، واگذار به و بانک (تنها اگر ردیف آن در پنل نمایش دارد؛
     /// کد صفر و فهرست خالی سطح: همه)، بازه های تاریخ صدور، سررسید و عملیات، ردیف چک در دفتر VChekDaftar، سند دریافت و پرداخت
-    /// و سند عملیات (خالی یا صفر: باز)؛ سطح های بانک را جدول عملیات چک ندارد. Enter ردیف های برگزیده را در ListChekSelected می گذارد و با OK می بندد.
+    /// و سند عملیات (خالی یا صفر: باز)، و برای فهرست های چک منو تنها چک هایی که آخرین عملیاتشان از آن فهرست است (ListAmaliat)؛
+    /// سطح های بانک را جدول عملیات چک ندارد. Enter ردیف های برگزیده را در ListChekSelected می گذارد و با OK می بندد.
     /// </summary>
     public class BrowseListChek : BrowseResultForm
     {
@@ -29,9 +30,11 @@ namespace Zalmerex.Menu__Hesabdari._4_BrowseList
             : base(pESetrr, pCurrentUsers, clsUTSanad.GetNameESetrr(pESetrr))
         {
             byte doreh = VChekDaftar == null ? (byte)0 : VChekDaftar.doreh;
+            EnAmaliatChek[] amaliat;
+            ListAmaliat.TryGetValue(pESetrr, out amaliat);
             List<TFViewAmaliatChekResult> rows = new ClsDBSelects().SelectViewAmaliatChek(EnAmaliatChek.همه, ED_P, null, true, true, 0, 0, doreh, pESetrr, Active,
                 DaryaftAz ? CodeDaryaftAz : 0, AzTarikh: AzTarikhCh, TaTarikh: TaTarikhCh, StrNumberOrRadif: StrNumberOrRadif)
-                .Where(p => (ElectronicCheck == null || p.ElectronicCheck == ElectronicCheck)
+                .Where(p => (amaliat == null || amaliat.Contains((EnAmaliatChek)p.Amaliat)) && (ElectronicCheck == null || p.ElectronicCheck == ElectronicCheck)
                     && (!DaryaftAz || (In(ListIDLevel1DaryaftAz, p.IDLevelAfloat_L1_DarPar) && In(ListIDLevel2DaryaftAz, p.IDLevelAfloat_L2_DarPar) && In(ListIDLevel3DaryaftAz, p.IDLevelAfloat_L3_DarPar)))
                     && (!VagozarB || ((CodeVagozarB == 0 || p.codehesab == CodeVagozarB)
                         && In(ListIDLevel1VagozarB, p.ID_level1) && In(ListIDLevel2VagozarB, p.ID_level2) && In(ListIDLevel3VagozarB, p.ID_level3)))
@@ -51,6 +54,18 @@ namespace Zalmerex.Menu__Hesabdari._4_BrowseList
             dataGridView1.DataSource = rows;
             SelectOnEnter(selected => ListChekSelected = selected.Select(i => rows[i]).ToList());
         }
+
+        /// <summary>
+        /// The last operations of the cheques that a cheque list of the menu shows, as its name says: held at the cash desk
+        /// (received, or given back from assignment or collection), collected and bounced, assigned; the other lists, such as
+        /// all received cheques, show every operation.
+        /// </summary>
+        static readonly Dictionary<EnSetrr, EnAmaliatChek[]> ListAmaliat = new Dictionary<EnSetrr, EnAmaliatChek[]>
+        {
+            { EnSetrr.لیست_چکهای_دریافتی_نزد_صندوق, new[] { EnAmaliatChek.دريافت_چک, EnAmaliatChek.عودت_چک_واگذار_شده, EnAmaliatChek.عودت_چک_درجریان_وصول } },
+            { EnSetrr.لیست_چکهای_دریافتی_وصول_شده, new[] { EnAmaliatChek.وصول_چک_دریافتی, EnAmaliatChek.برگشت_چک_دریافتی } },
+            { EnSetrr.لیست_چکهای_واگذار_شده, new[] { EnAmaliatChek.واگذاری_اسناد_دریافتی } },
+        };
 
         static bool In(List<long> list, long id)
         {
