@@ -97,5 +97,27 @@ namespace Zalmerex.Tests
             Assert.True(Accept(258, top => false).IsDisposed);
             Assert.Equal(new[] { UtilitiesMessage.چک_الکترونیک_یا_غیر_الکترونیک_باید_انتخاب_شود }, Seen);
         }
+    
+        // 187: the cheques' due-date averaging. Two saved cheques (clsDBRasChek, as the averaging screen saves them), due in
+        // 10 and 30 days for 100 and 300: the list shows them and their average from today, weighted by amount, is 25 days.
+        [Fact]
+        public void TheChequeAveragingGivesTheAmountWeightedDaysToTheDueDates()
+        {
+            PeriodDatabase.Connect();
+            var ras = new clsDBRasChek();
+            foreach (string name in ras.SelectListRasChek("").Select(r => r.Name).Distinct().ToList())
+                ras.Delete(name);
+            string today = clsUtDateTime.GetCurrPersianDate(clsCnf.___ECalendarType);
+            ras.Insert("test", 0, 1, clsUtDateTime.AddDay(clsCnf.___ECalendarType, today, 10), 100, 11, "first", 0, 10, today, "", "");
+            ras.Insert("test", 0, 2, clsUtDateTime.AddDay(clsCnf.___ECalendarType, today, 30), 300, 12, "second", 0, 30, today, "", "");
+
+            ClickMenu(187, top => false);
+            Form result = Accept(187, top => false);
+
+            Assert.Equal(new decimal[] { 11, 12 }, Shown<raschek>(result).Select(r => r.NumberChek ?? 0).OrderBy(n => n));
+            Assert.Equal("25 " + UtilitiesMessage.روز + "   " + clsUtDateTime.AddDay(clsCnf.___ECalendarType, today, 25),
+                Descendants(result).OfType<Label>().Single().Text);
+            Assert.Empty(Seen);
+        }
     }
 }
