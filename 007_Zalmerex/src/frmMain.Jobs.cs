@@ -84,6 +84,14 @@ namespace Zalmerex
                 case 257:
                     new ClsListCodeBedonehSanad().listCodeBedonehSanad(job, currentUser);
                     break;
+                case 222:
+                    {
+                        // تهیه پشتیبان: the user's backup of the period (clsBackup, the database's BackupFennotro), then the file or why not
+                        string state;
+                        string file = new clsBackup().MakeBackUp(EBackUp.BU, out state);
+                        new clsShowMessage().WaitForKey(file != "" ? UtilitiesMessage.تهیه_پشتیبان_از_اطلاعات : UtilitiesMessage.فایل_پشتیبان_ایجاد_نشد_, file != "" ? file : state, job);
+                        break;
+                    }
                 case 1141:
                     new clsSubstation().AddEditDelSubstation(job, currentUser);
                     break;

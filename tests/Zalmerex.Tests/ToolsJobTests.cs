@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using Zalmerex.DataBaseControlers;
+using Zalmerex.Utilities;
 
 namespace Zalmerex.Tests
 {
@@ -83,6 +86,41 @@ namespace Zalmerex.Tests
             Assert.Equal(second, list.ClienteleClubGuild.GuildName);
             Assert.Equal(dbGuild.Select(0).Select(g => g.GuildName), shown);
             Assert.Contains(first, shown);
+            Assert.Empty(Seen);
+        }
+    
+        // 222: the backup. Two accounts stored, the job backs the period up and tells the file it wrote. Renamed and one
+        // deleted after, the accounts come back as backed up when the period is restored from that file as the program
+        // restores one (clsRestore.RestoreBak: nothing in the first commit starts the restore, whose archive step needs the
+        // program's SQL CLR assembly, which the first commit lacks).
+        [Fact]
+        public void TheBackupJobWritesThePeriodToTheFileThatARestoreReadsBack()
+        {
+            PeriodDatabase.Connect();
+            decimal first = PeriodDatabase.Account(), second = PeriodDatabase.Account();
+            string message = null, file = null;
+            ClickMenu(222, top =>
+            {
+                if (!(top is frmMessage))
+                    return false;
+                string[] texts = top.Controls.OfType<Label>().Select(l => l.Text).ToArray();
+                message = texts[0];
+                file = texts[1];
+                top.Close();
+                return true;
+            });
+            Assert.Equal(UtilitiesMessage.تهیه_پشتیبان_از_اطلاعات, message);
+            Assert.True(File.Exists(file), file);
+
+            PeriodDatabase.Connect();
+            clsDAL._DoCommand("update hesab set onvan = N'renamed' where code = " + first + "; delete from hesab where code = " + second);
+            object restore = Activator.CreateInstance(typeof(frmMain).Assembly.GetType("Zalmerex.clsRestore"), true);
+            object[] args = { file, clsPublicUtilityVariable.salmali, null };
+            Assert.True((bool)restore.GetType().GetMethod("RestoreBak", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(restore, args), (string)args[2]);
+
+            PeriodDatabase.Connect();
+            Assert.Equal(new[] { "person " + first, "person " + second },
+                clsDAL.SetLinqTransaction().hesabs.Where(h => h.code == first || h.code == second).OrderBy(h => h.code).Select(h => h.onvan).ToList());
             Assert.Empty(Seen);
         }
     }

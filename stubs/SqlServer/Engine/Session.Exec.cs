@@ -154,6 +154,8 @@ namespace SqlServerReplacement.Engine
                         return;
                     }
                 case BeginEndBlockStatement be: Exec(be.StatementList.Statements, f, reply); return;
+                case BackupDatabaseStatement bd: ExecBackup(bd, f); return;
+                case RestoreStatement rs: ExecRestore(rs, f, reply); return;
                 case TryCatchStatement tc:
                     try { Exec(tc.TryStatements.Statements, f, reply); }
                     catch (SqlError e)

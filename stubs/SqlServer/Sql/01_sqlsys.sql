@@ -18,6 +18,8 @@ create table if not exists sqlsys.extended_properties (db text, name text, value
 create table if not exists sqlsys.keys (db text, name text, kind text, primary key (db, name));
 create unlogged table if not exists sqlsys.processes (spid integer primary key, loginame text, hostname text, program_name text, dbname text, login_time timestamp);
 create table if not exists sqlsys.names (lower text primary key, spelling text);
+create table if not exists sqlsys.backupset (backup_set_id serial primary key, database_name text, name text, position integer,
+    physical_device_name text, backup_finish_date timestamp default localtimestamp);
 insert into sqlsys.databases(name) values ('master'), ('tempdb'), ('model'), ('msdb') on conflict do nothing;
 create schema if not exists master;
 create schema if not exists tempdb;

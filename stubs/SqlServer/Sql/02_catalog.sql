@@ -283,4 +283,4 @@ create or replace function sqlsys.objectproperty(id integer, prop text) returns 
 create or replace function sqlsys.ident_current(tbl text) returns numeric language sql stable as $$
     select pg_sequence_last_value(sqlsys.identity_sequence(a.attrelid, a.attnum))::numeric from pg_attribute a
     where a.attrelid = to_regclass(quote_ident(lower(replace(replace(tbl, '[', ''), ']', '')))) and sqlsys.identity_sequence(a.attrelid, a.attnum) is not null $$;
-create or replace view sqlsys.msdb_backupset as select null::integer as backup_set_id, null::text as database_name, null::integer as position where false;
+create or replace view sqlsys.msdb_backupset as select backup_set_id, database_name, position, name, physical_device_name, backup_finish_date from sqlsys.backupset;
