@@ -1753,10 +1753,11 @@ namespace Zalmerex.Utilities
         همه_چک_ها = -1,
         فقط_چک_های_همین_دوره = 0,
         فقط_چک_های_دوره_قبل = 1,
-        با_چک_های_قبلی = 2,
+        // TFViewAmaliatChek takes the last operation among those whose ISOldChek (0 or 1) is this number, of all with NotList
         NotList = 3,
-        none = 4,
-        oldChek = 5,
+        با_چک_های_قبلی = NotList,
+        none = فقط_چک_های_همین_دوره,
+        oldChek = فقط_چک_های_دوره_قبل,
         Are = 6,
     }
 
