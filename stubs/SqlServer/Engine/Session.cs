@@ -222,6 +222,8 @@ namespace SqlServerReplacement.Engine
             }
         }
 
+        bool typesReloaded;
+
         QueryResult RunOnce(string sql, List<NpgsqlParameter> ps, bool rows)
         {
             if (server.LogPath != null && Environment.GetEnvironmentVariable("SQLSERVER_TRACE") == "1") server.Log(spid + " PG: " + sql);
@@ -237,8 +239,20 @@ namespace SqlServerReplacement.Engine
             LoadDeclaredTypes();
             using (var reader = cmd.ExecuteReader())
             {
+                // A type made after the connection learnt the types (a domain or view of a database made since) reads as
+                // "-.-": a query is run again once the connection has learnt them anew.
+                if (!typesReloaded && Enumerable.Range(0, reader.FieldCount).Any(i => reader.GetDataTypeName(i) == "-.-")
+                    && (sql.TrimStart().StartsWith("SELECT", StringComparison.OrdinalIgnoreCase) || sql.TrimStart().StartsWith("WITH", StringComparison.OrdinalIgnoreCase)))
+                {
+                    reader.Close();
+                    pg.ReloadTypes();
+                    typesReloaded = true;
+                    try { cmd.Parameters.Clear(); return RunOnce(sql, ps, rows); }
+                    finally { typesReloaded = false; }
+                }
                 var schema = reader.GetColumnSchema();
-                for (int i = 0; i < reader.FieldCount; i++) result.Columns.Add(Column(reader, schema[i], i));
+                var tinyOut = FunctionTinyints(sql);
+                for (int i = 0; i < reader.FieldCount; i++) result.Columns.Add(Column(reader, schema[i], i, tinyOut));
                 while (reader.Read())
                 {
                     var row = new object[reader.FieldCount];
@@ -270,7 +284,7 @@ namespace SqlServerReplacement.Engine
 
         static readonly Dictionary<(uint, int), string> declaredTypes = new Dictionary<(uint, int), string>();
 
-        ColumnInfo Column(NpgsqlDataReader r, Npgsql.Schema.NpgsqlDbColumn col, int i)
+        ColumnInfo Column(NpgsqlDataReader r, Npgsql.Schema.NpgsqlDbColumn col, int i, HashSet<string> tinyOut)
         {
             var c = new ColumnInfo { Name = col.ColumnName, TableOid = col.TableOID, AttNum = col.ColumnAttributeNumber ?? 0 };
             string t = r.GetDataTypeName(i);
@@ -282,6 +296,7 @@ namespace SqlServerReplacement.Engine
                 case "smallint":
                     c.Kind = ColKind.SmallInt;
                     if (col.TableOID != 0 && col.ColumnAttributeNumber is short att && DeclaredType(col.TableOID, att) == "tinyint") c.Kind = ColKind.TinyInt;
+                    if (col.TableOID == 0 && tinyOut.Contains(c.Name)) c.Kind = ColKind.TinyInt;
                     break;
                 case "integer": case "oid": c.Kind = ColKind.Int; break;
                 case "bigint":
@@ -315,11 +330,34 @@ namespace SqlServerReplacement.Engine
             using (var cmd = new NpgsqlCommand("select a.attrelid, a.attnum, t.typname::text from pg_attribute a join pg_type t on t.oid = a.atttypid where t.typname in ('tinyint', 'rowversion') and t.typnamespace = 'sqlsys'::regnamespace and a.attnum > 0", pg))
             using (var r = cmd.ExecuteReader())
                 while (r.Read()) found[(r.GetFieldValue<uint>(0), r.GetInt16(1))] = r.GetString(2);
+            // a table function's tinyint columns (PostgreSQL names no table for a function's column)
+            var outs = new Dictionary<string, HashSet<string>>();
+            using (var cmd = new NpgsqlCommand("select p.proname::text, a.name::text from pg_proc p, unnest(p.proargnames, p.proallargtypes, p.proargmodes) as a(name, type, mode) where a.mode = 't' and a.type = 'sqlsys.tinyint'::regtype"
+                + " union select p.proname::text, att.attname::text from pg_proc p join pg_type t on t.oid = p.prorettype join pg_attribute att on att.attrelid = t.typrelid where p.proretset and att.atttypid = 'sqlsys.tinyint'::regtype", pg))
+            using (var r = cmd.ExecuteReader())
+                while (r.Read())
+                {
+                    if (!outs.TryGetValue(r.GetString(0), out var names)) outs[r.GetString(0)] = names = new HashSet<string>();
+                    names.Add(r.GetString(1));
+                }
             lock (declaredTypes)
             {
+                functionTinyints = outs;
                 foreach (var kv in found) declaredTypes[kv.Key] = kv.Value;
                 declaredTypesLoaded = true;
             }
+        }
+
+        static Dictionary<string, HashSet<string>> functionTinyints = new Dictionary<string, HashSet<string>>();
+
+        /// <summary>The tinyint columns of the table functions that a statement calls.</summary>
+        static HashSet<string> FunctionTinyints(string sql)
+        {
+            var found = new HashSet<string>();
+            lock (declaredTypes)
+                foreach (var kv in functionTinyints)
+                    if (sql.IndexOf("\"" + kv.Key + "\"(", StringComparison.Ordinal) >= 0) found.UnionWith(kv.Value);
+            return found;
         }
 
         string DeclaredType(uint table, short att)
