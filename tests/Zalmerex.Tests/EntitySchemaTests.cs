@@ -22,8 +22,10 @@ namespace Zalmerex.Tests
             string password = new clsUtUsers().CreateSaPassword();
             clsPublicUtilityVariable.usernameSQL = "sa";
             clsPublicUtilityVariable.passwordSQL = password;
-            clsDAL._Connect("master", "sa", password, 10, true, true);
-            return clsDAL.SetLinqTransaction(null, null, new clsUTDataBase().correctDBName(TestServer.Period));
+            // the program's own commands (clsDAL) connect to the period that salmali names
+            clsPublicUtilityVariable.salmali = new clsUTDataBase().correctDBName(TestServer.Period);
+            clsDAL._Connect(clsPublicUtilityVariable.salmali, "sa", password, 10, true, true);
+            return clsDAL.SetLinqTransaction(null, null, clsPublicUtilityVariable.salmali);
         }
 
         static string TableName(MetaTable table) => table.TableName.Replace("dbo.", "").Trim('[', ']').ToLowerInvariant();

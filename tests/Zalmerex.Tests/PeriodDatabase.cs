@@ -8,33 +8,20 @@ using Zalmerex.Utilities;
 
 namespace Zalmerex.Tests
 {
+    /// <summary>A test on the period database: connected as it starts, the program's connection and login given back as it ends.</summary>
+    public abstract class PeriodDatabaseTest : ProgramStateTest
+    {
+        protected PeriodDatabaseTest()
+        {
+            PeriodDatabase.Connect();
+        }
+    }
+
     /// <summary>
     /// The period database that the installer stand-in made on the SQL Server replacement (TestServer.Address, TestServer.Period), reached
     /// as the program reaches it; and the input that the tests make in it: titles, goods and accounts with codes of their
     /// own, and factors written through the program's own save chain.
     /// </summary>
-    /// <summary>A test on the period database: connected as it starts, the program's connection and login given back as it ends.</summary>
-    public abstract class PeriodDatabaseTest : IDisposable
-    {
-        readonly string serverIP = clsPublicUtilityVariable.serverIP, salmali = clsPublicUtilityVariable.salmali,
-            user = clsPublicUtilityVariable.usernameSQL, password = clsPublicUtilityVariable.passwordSQL;
-
-        protected PeriodDatabaseTest()
-        {
-            PeriodDatabase.Connect();
-        }
-
-        public void Dispose()
-        {
-            clsDAL.con?.Close();
-            clsDAL.con = null;
-            clsPublicUtilityVariable.serverIP = serverIP;
-            clsPublicUtilityVariable.salmali = salmali;
-            clsPublicUtilityVariable.usernameSQL = user;
-            clsPublicUtilityVariable.passwordSQL = password;
-        }
-    }
-
     static class PeriodDatabase
     {
         static readonly object gate = new object();
@@ -42,7 +29,11 @@ namespace Zalmerex.Tests
         static string period;
         static int nextCode;
 
-        public static readonly user User = new user { ID = 1, UserName = "tests" };
+        /// <summary>The first user that the installer stand-in made.</summary>
+        public static readonly user User = new user { UserName = "tests" };
+
+        /// <summary>The goods group that the tests' goods are in.</summary>
+        const int GoodsGroup = 9;
 
         public static void Connect()
         {
@@ -67,6 +58,16 @@ namespace Zalmerex.Tests
                 clsDBNfactorSetting settings = new clsDBNfactorSetting();
                 if (!settings.GetNfactorSetting(EN_Factor.factorr.ToString()).Any())
                     settings.Insert(EN_Factor.factorr.ToString(), (int)ENTypeSerialCount.هیچکدام);
+                object firstUser = null;
+                clsDAL._DoScalar(ref firstUser, "select min(ID) from users");
+                User.ID = Convert.ToInt64(firstUser);
+                // The goods group of the tests' goods and the book of received cheques of this period (doreh 0).
+                object found = null;
+                clsDAL._DoScalar(ref found, "select count(*) from type where code = " + GoodsGroup);
+                if (Convert.ToInt32(found) == 0)
+                    Command("insert into type (code, name) values (@code, @name)", "@code", GoodsGroup, "@name", "goods of the tests");
+                if (!new clsDBChekDaftar().select(EnD_P.D).Any(d => d.doreh == 0))
+                    new clsDBChekDaftar().Insert(EnD_P.D.ToString(), 0, "received cheques", 0, 0, -1, -1, 0);
                 connected = true;
             }
         }
@@ -102,7 +103,7 @@ namespace Zalmerex.Tests
         public static int Goods()
         {
             int code = 10000000 + NewCode();
-            Command("insert into anbar (code_cala, name, vahed) values (@code, @name, @vahed)", "@code", code, "@name", "goods " + code, "@vahed", "n");
+            Command("insert into anbar (code_cala, name, vahed, type_code) values (@code, @name, @vahed, @group)", "@code", code, "@name", "goods " + code, "@vahed", "n", "@group", GoodsGroup);
             return code;
         }
 
@@ -117,7 +118,8 @@ namespace Zalmerex.Tests
 
         /// <summary>
         /// A cheque received from the account, due on the date, written as the program's cheque code writes one: its header
-        /// (clsDBChekHeader), the receipt operation (clsDBChekAmaliat) and the account the cheque came from (clsDBChekAmaliatHesab).
+        /// (clsDBChekHeader), the receipt operation (clsDBChekAmaliat), its row kind (clsDBChekAmaliatType) and the account the cheque
+        /// came from (clsDBChekAmaliatHesab).
         /// </summary>
         public static void ReceiveCheque(decimal codeHesab, string dueDate, long number, decimal amount)
         {
@@ -126,12 +128,14 @@ namespace Zalmerex.Tests
             byte receive = new clsUTChekHeader().GetListAmaliatDar()[0];
             new clsDBChekHeader().Insert(radif, d, 0, "", number, 0, false, dueDate, amount, "", "", "", 0);
             new clsDBChekAmaliat().Insert(radif, d, 0, receive, 1, User.ID, "", dueDate, 0, 0, null, "", "");
-            new clsDBChekAmaliatHesab().Insert(radif, d, 0, receive, 1, new clsUTChekAmaliatHesab().GetTypeRadif(EnGetTypeRadif.DarPar)[0], (long)codeHesab, "", 0);
+            byte typeRadif = new clsUTChekAmaliatHesab().GetTypeRadif(EnGetTypeRadif.DarPar)[0];
+            new clsDBChekAmaliatType().Insert(radif, d, 0, receive, 1, typeRadif);
+            new clsDBChekAmaliatHesab().Insert(radif, d, 0, receive, 1, typeRadif, (long)codeHesab, "", 0);
         }
 
         /// <summary>
         /// A factor of the title on the date for the account, from the store, with one goods row (quantity at price),
-        /// written as the program writes one: SetDefaultValue, the rows in BFactor, sabt_fac, Insert_Tran_Factor.
+        /// written as the program writes one: SetDefaultValue, the next chain number, the rows in BFactor, sabt_fac, Insert_Tran_Factor.
         /// </summary>
         public static bool SaveFactor(int titleCode, string date, decimal codeKf, int store, int goods, double tedad, double price, out clsChangeSave changeSave)
         {
@@ -145,8 +149,12 @@ namespace Zalmerex.Tests
             foreach (DataColumn column in dst.HFactor.Columns)
                 if (dst.HFactor[0].IsNull(column))
                     dst.HFactor[0][column] = column.DataType == typeof(string) ? (object)"" : Activator.CreateInstance(column.DataType);
+            // A new factor takes the next chain number (sh_ttl), as the program's other writers of factors give it.
+            int shTtl = new clsDBFactorChane().GetMaxShTTL() + 1;
+            dst.HFactor[0].sh_ttl = shTtl;
             dst.HFactor[0].date = date;
             dst.HFactor[0].code_kf = codeKf;
+            dst.HFactor[0].UserID = User.ID;
             dst.HFactor[0].anbar1 = store;
             DstFactor.BFactorRow row = dst.BFactor.NewBFactorRow();
             row.codeKalaFactor = goods;
@@ -161,7 +169,7 @@ namespace Zalmerex.Tests
             long eventId = clsDAL.GetEvent(EventTypes.Insert, User.ID);
             dbFactor.sabt_fac(dst, title, User, false, eventId);
             changeSave = new clsChangeSave();
-            int maxShTtl = 0, parentFactor = 0;
+            int maxShTtl = shTtl, parentFactor = 0;
             return new clsDBTransaction().Insert_Tran_Factor(clsCnf.___ECalendarType, ref eventId, EventTypes.Insert, dst, ref changeSave, ref maxShTtl, 0,
                 ref parentFactor, User.ID, true, true);
         }
