@@ -12,7 +12,7 @@ namespace Zalmerex.DataBaseControlers
     /// Queries of ClsDBSelects that the charts (ClsDBSelectsChart) and the BI dashboard read: sales
     /// and purchases by month and by goods group, sales against returns, received against paid
     /// cheques. An operation (title) is a sale when its Bargg is 1, a purchase 2, a return of a
-    /// sale 3 and a return of a purchase 4.
+    /// purchase 3 and a return of a sale 4 (bargg).
     /// </summary>
     public partial class ClsDBSelects
     {
@@ -22,12 +22,13 @@ namespace Zalmerex.DataBaseControlers
         /// the codes under it; 0 all), the goods groups and goods (empty: all), the store CodeAnbar
         /// (0 all), the goods levels ListIDLevelNKala (empty: all), the SQL condition
         /// codeLevelAfloat on the floating levels (empty: none), the dates AzTarikh to TaTarikh
-        /// (empty: open), the branch IDSubStaion (null or 0: all), and without pre-invoices
-        /// (_PreFactor) unless WithPishForosh. Values reach SQL as parameters.
+        /// (empty: open), the branch IDSubStaion (null or 0: all), not the goods hidden from IDCurrentUsers
+        /// (hidencala; 0 all), and without pre-invoices (_PreFactor) unless WithPishForosh, in the tables of
+        /// the period DBName (empty: the one connected). Values reach SQL as parameters.
         /// </summary>
-        static string FactorChartFrom(List<SqlParameter> parameters, short[] Bargg, long Code_Kf, List<decimal> ListCodeGorouhKala,
+        static string FactorChartFrom(string DBName, List<SqlParameter> parameters, short[] Bargg, long Code_Kf, List<decimal> ListCodeGorouhKala,
             List<decimal> ListCodeKala, int CodeAnbar, List<int>[] ListIDLevelKala, string codeLevelAfloat,
-            string AzTarikh, string TaTarikh, byte? IDSubStaion, bool WithPishForosh)
+            string AzTarikh, string TaTarikh, byte? IDSubStaion, bool WithPishForosh, long IDCurrentUsers)
         {
             string where = " t.Bargg in " + SqlInList(Bargg, "b", parameters);
             if (Code_Kf > 0)
@@ -65,13 +66,19 @@ namespace Zalmerex.DataBaseControlers
                 where += " and h.IDSubstation = @IDSubStaion";
                 parameters.Add(new SqlParameter("@IDSubStaion", IDSubStaion.Value));
             }
+            if (IDCurrentUsers > 0)
+            {
+                where += " and f.code_cala not in (select code_cala from " + DBDot(DBName) + "hidencala where User_ID = @IDCurrentUsers)";
+                parameters.Add(new SqlParameter("@IDCurrentUsers", IDCurrentUsers));
+            }
             if (!WithPishForosh)
             {
                 where += " and t.N_factor <> @PreFactor";
                 parameters.Add(new SqlParameter("@PreFactor", clsUTSanad.GetNameESetrr(EN_Factor._PreFactor)));
             }
-            return " from factor f inner join factorheader h on f.kh_for = h.kh_for and f.factor = h.factor" +
-                   " inner join title t on t.Code = f.kh_for inner join anbar a on a.code_cala = f.code_cala where " + where;
+            string db = DBDot(DBName);
+            return " from " + db + "factor f inner join " + db + "factorheader h on f.kh_for = h.kh_for and f.factor = h.factor" +
+                   " inner join " + db + "title t on t.Code = f.kh_for inner join " + db + "anbar a on a.code_cala = f.code_cala where " + where;
         }
 
         /// <summary>
@@ -80,7 +87,7 @@ namespace Zalmerex.DataBaseControlers
         /// FactorChartFrom), in dt (columns Month, strMonth, Tedad, Mablag, one row a month) and as
         /// chart points (the amount with Ryial, else the quantity). strParam tells the filters.
         /// nameSalMali, nameKf, nameGorouhKala, nameKala, nameAnabr and TitleLevelAfloat only name the
-        /// filters; IDCurrentUsers and WithLevelNKala do not change the rows.
+        /// filters; the goods hidden from IDCurrentUsers (hidencala) are left out. WithLevelNKala does not change the rows.
         /// </summary>
         public List<clsView1SeriesChart> SelectForoushMahaneh(int sal, string DBName, string nameSalMali, long Code_Kf, string nameKf,
             List<decimal> ListCodeGorouhKala, string nameGorouhKala, List<decimal> ListCodeKala, string nameKala, int CodeAnbar,
@@ -90,9 +97,9 @@ namespace Zalmerex.DataBaseControlers
             bool WithLevel4Kala, bool WithLevel5Kala, bool WithPishForosh)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
-            string from = FactorChartFrom(parameters, new short[] { 1 }, Code_Kf, ListCodeGorouhKala, ListCodeKala, CodeAnbar,
+            string from = FactorChartFrom(DBName, parameters, new short[] { 1 }, Code_Kf, ListCodeGorouhKala, ListCodeKala, CodeAnbar,
                 new[] { ListIDLevel1Kala, ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala, ListIDLevel5Kala }, codeLevelAfloat,
-                AzTarikh, TaTarikh, IDSubStaion, WithPishForosh);
+                AzTarikh, TaTarikh, IDSubStaion, WithPishForosh, IDCurrentUsers);
             if (sal > 0)
             {
                 from += " and left(h.date, 4) = @sal";
@@ -130,7 +137,8 @@ namespace Zalmerex.DataBaseControlers
         /// Sales (isForosh) or purchases by goods group and goods levels: the quantity (onlyTedad)
         /// or the amount of the rows that the filters select (see FactorChartFrom; ListIDLevel1..3
         /// are floating levels of the rows), largest first. nameKf, nameGorouhKala, nameKala,
-        /// nameAnabr, IDCurrentUsers and WithLevelNKala do not change the rows.
+        /// nameAnabr only name the filters; the goods hidden from IDCurrentUsers (hidencala) are left out. WithLevelNKala
+        /// does not change the rows.
         /// </summary>
         public List<clsViewCharTypeKalaKharidForosh> SelectCharkhForInTypeCala(string DBName, bool isForosh, long Code_Kf, string nameKf,
             List<decimal> ListCodeGorouhKala, string nameGorouhKala, List<decimal> ListCodeKala, string nameKala, int CodeAnbar, string nameAnabr,
@@ -139,9 +147,9 @@ namespace Zalmerex.DataBaseControlers
             byte? IDSubStaion, long IDCurrentUsers, bool WithLevel1Kala, bool WithLevel2Kala, bool WithLevel3Kala, bool WithLevel4Kala, bool WithLevel5Kala)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
-            string from = FactorChartFrom(parameters, new short[] { (short)(isForosh ? 1 : 2) }, Code_Kf, ListCodeGorouhKala, ListCodeKala, CodeAnbar,
+            string from = FactorChartFrom(DBName, parameters, new short[] { (short)(isForosh ? 1 : 2) }, Code_Kf, ListCodeGorouhKala, ListCodeKala, CodeAnbar,
                 new[] { ListIDLevel1Kala, ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala, ListIDLevel5Kala }, "",
-                AzTarikh, TaTarikh, IDSubStaion, true);
+                AzTarikh, TaTarikh, IDSubStaion, true, IDCurrentUsers);
             List<long>[] levels = { ListIDLevel1, ListIDLevel2, ListIDLevel3 };
             for (int i = 0; i < levels.Length; i++)
                 if (levels[i] != null && levels[i].Count > 0)
@@ -221,7 +229,8 @@ namespace Zalmerex.DataBaseControlers
         /// the SQL condition codeExpLevelAfloat on the floating levels (empty: none) and of the
         /// branch IDSubStaion (null or 0: all). strParam tells the filters; ListRow holds the error
         /// when the query fails (false). titleHesab, nameKf, NameMonth, nameSalMali,
-        /// TitleLevelAfloat only name the filters; IDCurrentUsers does not change the rows.
+        /// TitleLevelAfloat only name the filters; the cheques of the accounts hidden from IDCurrentUsers (",ID," in the
+        /// account's opn) are left out.
         /// </summary>
         public bool SelectChartMogChekDarPar(string titleHesab, string codeExpLevelAfloat, string TitleLevelAfloat, EnActive Active, long Code_Kf,
             string nameKf, string NameMonth, int Year, string DBName, string nameSalMali, string AzTarikh, string TaTarikh, out string strParam,
@@ -269,6 +278,11 @@ namespace Zalmerex.DataBaseControlers
             {
                 where += " and IDSubstation = @IDSubStaion";
                 parameters.Add(new SqlParameter("@IDSubStaion", IDSubStaion.Value));
+            }
+            if (IDCurrentUsers > 0)
+            {
+                where += " and codehesabDarPar not in (select code from " + DBDot(DBName) + "hesab where charindex(@hidden, opn) > 0)";
+                parameters.Add(new SqlParameter("@hidden", "," + IDCurrentUsers + ","));
             }
             parameters.Add(new SqlParameter("@EISOldChek", clsMath.val_intEnum(EnISOldChek.با_چک_های_قبلی)));
             DataTable dtMonth = new DataTable();

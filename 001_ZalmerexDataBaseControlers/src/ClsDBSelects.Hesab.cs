@@ -195,8 +195,9 @@ namespace Zalmerex.DataBaseControlers
                 return false;
             }
             string date = Date ?? "";
-            bool l1 = ListIDLevel1 != null && ListIDLevel1.Count > 0, l2 = ListIDLevel2 != null && ListIDLevel2.Count > 0,
-                l3 = ListIDLevel3 != null && ListIDLevel3.Count > 0;
+            // LINQ to SQL reads each list even where the condition before it holds, so none is null
+            ListIDLevel1 = ListIDLevel1 ?? new List<long>(); ListIDLevel2 = ListIDLevel2 ?? new List<long>(); ListIDLevel3 = ListIDLevel3 ?? new List<long>();
+            bool l1 = ListIDLevel1.Count > 0, l2 = ListIDLevel2.Count > 0, l3 = ListIDLevel3.Count > 0;
             Mande += (from r in db.roozs
                       where r.code == CodeHesab && r.San_no != San_no && (date == "" || r.roozheader.date.CompareTo(date) <= 0)
                           && (!l1 || ListIDLevel1.Contains(r.ID_Level1)) && (!l2 || ListIDLevel2.Contains(r.ID_Level2))
@@ -221,15 +222,17 @@ namespace Zalmerex.DataBaseControlers
         /// CodeHesab and the accounts under it (0: all), as amounts with their side (TasBedBes). By
         /// account: one row for each account of the levels asked (Kol, Moeen, Tafzil; none asked:
         /// all), with the rows of the accounts under it. Zaman: one row for each date of
-        /// CodeHesab, its balance up to that date. CurrentUsers does not change the rows.
+        /// CodeHesab, its balance up to that date. The accounts hidden from CurrentUsers (its ID in
+        /// the account's opn list, ",ID,") are left out.
         /// </summary>
         public List<viewMandeHesab> selectMandeHesab(user CurrentUsers, long CodeHesab, List<long> ListIDLevel1, List<long> ListIDLevel2,
             List<long> ListIDLevel3, string AzTarikh, string TaTarikh, bool Kol, bool Moeen, bool Tafzil, bool Zaman)
         {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             string az = AzTarikh ?? "", ta = TaTarikh ?? "", prefix = CodeHesab > 0 ? CodeHesab.ToString() : "";
-            bool l1 = ListIDLevel1 != null && ListIDLevel1.Count > 0, l2 = ListIDLevel2 != null && ListIDLevel2.Count > 0,
-                l3 = ListIDLevel3 != null && ListIDLevel3.Count > 0;
+            // LINQ to SQL reads each list even where the condition before it holds, so none is null
+            ListIDLevel1 = ListIDLevel1 ?? new List<long>(); ListIDLevel2 = ListIDLevel2 ?? new List<long>(); ListIDLevel3 = ListIDLevel3 ?? new List<long>();
+            bool l1 = ListIDLevel1.Count > 0, l2 = ListIDLevel2.Count > 0, l3 = ListIDLevel3.Count > 0;
             var sums = (from r in db.roozs
                         where (az == "" || r.roozheader.date.CompareTo(az) >= 0) && (ta == "" || r.roozheader.date.CompareTo(ta) <= 0)
                             && (!l1 || ListIDLevel1.Contains(r.ID_Level1)) && (!l2 || ListIDLevel2.Contains(r.ID_Level2))
@@ -256,8 +259,9 @@ namespace Zalmerex.DataBaseControlers
             {
                 clsUtHesab utHesab = new clsUtHesab();
                 bool all = !Kol && !Moeen && !Tafzil;
+                string hidden = CurrentUsers == null ? null : "," + CurrentUsers.ID + ",";
                 result = db.hesabs.OrderBy(p => p.code).ToList()
-                    .Where(p => p.code.ToString().StartsWith(prefix))
+                    .Where(p => p.code.ToString().StartsWith(prefix) && (hidden == null || (p.opn ?? "").IndexOf(hidden) < 0))
                     .Where(p =>
                     {
                         EnTypeHesab type = utHesab.GetTypeHesab(p.code);
