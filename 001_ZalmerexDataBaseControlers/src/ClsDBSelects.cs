@@ -232,9 +232,11 @@ namespace Zalmerex.DataBaseControlers
         /// The document rows (rooz with their document header) in a range of document numbers and
         /// dates (zero and empty do not limit), of the floating levels, accounts and rows (Radif)
         /// given (empty lists do not limit), of a branch (null: all), of a document type (None or
-        /// null: all) and, with OnlyAnnex, only rows that have an annex. ListSearchField,
-        /// ArrclsOrderby and PageIndex/PageSize filter, sort and page the result. UserID,
-        /// ListTitleCode, lstColumnTotalOperation and WithTraking do not change the rows.
+        /// null: all), of the documents that the factors of the operations ListTitleCode posted
+        /// (factorroozh; empty: all documents), without the accounts hidden from UserID (",ID," in the
+        /// account's opn) and, with OnlyAnnex, only rows that have an annex. ListSearchField,
+        /// ArrclsOrderby and PageIndex/PageSize filter, sort and page the result.
+        /// lstColumnTotalOperation and WithTraking do not change the rows.
         /// </summary>
         public List<ViewListAsnad> SelectListAsnad(decimal AzSanad, decimal TaSanad, string azTarikh, string taTarikh,
             List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, long UserID, byte? IDSubstation,
@@ -252,6 +254,8 @@ namespace Zalmerex.DataBaseControlers
             byte typeSanad = ESanadType == null ? (byte)0 : clsMath.val_byteEnum(ESanadType.Value);
             bool onlyAnnex = OnlyAnnex == true;
             azTarikh = azTarikh ?? ""; taTarikh = taTarikh ?? "";
+            List<decimal> titles = (ListTitleCode ?? new List<decimal?>()).Where(p => p != null).Select(p => p.Value).ToList();
+            string hidden = "," + UserID + ",";
             var rows = (from r in db.roozs
                         join h in db.roozheaders on r.San_no equals h.San_no
                         where (AzSanad == 0 || r.San_no >= AzSanad) && (TaSanad == 0 || r.San_no <= TaSanad)
@@ -264,6 +268,8 @@ namespace Zalmerex.DataBaseControlers
                             && (IDSubstation == null || h.IDSubstation == IDSubstation)
                             && (typeSanad == 0 || h.TypeSanad == typeSanad)
                             && (!onlyAnnex || db.roozannexes.Any(a => a.San_no == r.San_no && a.Radif == r.Radif))
+                            && (titles.Count == 0 || db.factorroozhs.Any(f => f.san_no == r.San_no && titles.Contains(f.kh_for)))
+                            && (UserID <= 0 || !db.hesabs.Any(a => a.code == r.code && a.opn.Contains(hidden)))
                         orderby r.San_no, r.Radif
                         select new ViewListAsnad
                         {
