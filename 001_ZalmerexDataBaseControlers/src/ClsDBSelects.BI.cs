@@ -231,8 +231,9 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// The serials (tozih.seri) of the goods CodeKala (Serial: that serial only, empty: all) in
         /// the factors of the party CodeKF of the period DBName: serial, goods, factor, its
-        /// operation and date, in the order of their dates; filtered, sorted and paged like the
-        /// other lists. EBargg and WithTraking do not change the rows.
+        /// operation and date, in the order of their dates, of the operations of the kind EBargg (a
+        /// kind that title.Bargg stores, 1 to 7; the other members all kinds); filtered, sorted and
+        /// paged like the other lists. WithTraking does not change the rows.
         /// </summary>
         public DataTable SelectSerialWidthBarg(bargg EBargg, int CodeKala, string Serial, long CodeKF, int? PageIndex, int? PageSize,
             List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation,
@@ -240,11 +241,12 @@ namespace Zalmerex.DataBaseControlers
         {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
             string serial = (Serial ?? "").Trim();
+            int kind = (int)EBargg <= (int)bargg.Ezafi ? (int)EBargg : 0;
             var rows = (from z in db.tozihs
                         join f in db.factors on new { z.kh_for, z.factor, z.Radif } equals new { f.kh_for, factor = f.factor1, Radif = f.radif }
                         join h in db.factorheaders on new { f.kh_for, factor = f.factor1 } equals new { h.kh_for, h.factor }
                         join t in db.titles on f.kh_for equals t.Code
-                        where f.code_cala == CodeKala && f.code_kf == CodeKF && (serial == "" || z.seri == serial)
+                        where f.code_cala == CodeKala && f.code_kf == CodeKF && (serial == "" || z.seri == serial) && (kind == 0 || t.Bargg == kind)
                         orderby h.date, f.kh_for, f.factor1
                         select new { Serial = z.seri, code_cala = f.code_cala, kh_for = f.kh_for, NameTitle = t.Name, factor = f.factor1, date = h.date }).ToList();
             return clsStaticFunction.ToDataTable(PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation), "", true, true);
@@ -253,9 +255,12 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// The turnover of the account codeHesab and the accounts under it by month, for a chart:
         /// dtResult has a row a month (Month, Bedeh, Bestan, Mande) of the document rows of the
-        /// dates AzTarikh to TaTarikh (empty: open) of the period DBName; onvan1 is the account's
-        /// name, onvan2 and onvan3 the names of the debit and credit series. ListMessage tells when
-        /// the account is not found (false). The other arguments do not change the rows.
+        /// dates AzTarikh to TaTarikh and the documents AzSanad to TaSanad (empty: open) of the period
+        /// DBName, of the account alone without WithSubHesab, of the debit (Bedeh) or credit (Bestan)
+        /// side only by EBedBes (other values: both) and of the floating level IDLevel (0: all);
+        /// onvan1 is the account's name, onvan2 and onvan3 the names of the debit and credit series.
+        /// ListMessage tells when the account is not found (false). onvanHesab and TypeChart do not
+        /// change the rows.
         /// </summary>
         public bool selectCahrtKarkerclOneHesab(decimal codeHesab, string onvanHesab, bool WithSubHesab, string AzTarikh, string AzSanad, string TaTarikh,
             EnBedBes EBedBes, string TaSanad, string DBName, out List<string> ListMessage, out string onvan1, out string onvan2, out string onvan3,
@@ -278,9 +283,14 @@ namespace Zalmerex.DataBaseControlers
                 return false;
             }
             string az = AzTarikh ?? "", ta = TaTarikh ?? "", prefix = codeHesab.ToString();
+            decimal azSanad = clsMath.val_Decimal(AzSanad), taSanad = clsMath.val_Decimal(TaSanad);
+            bool debit = EnBedBes.Bestan != EBedBes, credit = EnBedBes.Bedeh != EBedBes;
             var rows = (from r in db.roozs
                         where (az == "" || r.roozheader.date.CompareTo(az) >= 0) && (ta == "" || r.roozheader.date.CompareTo(ta) <= 0)
-                        select new { r.code, r.roozheader.date, r.bedeh, r.bestan }).ToList()
+                            && (azSanad == 0 || r.San_no >= azSanad) && (taSanad == 0 || r.San_no <= taSanad)
+                            && (WithSubHesab || r.code == codeHesab)
+                            && (IDLevel == 0 || r.ID_Level1 == IDLevel || r.ID_Level2 == IDLevel || r.ID_Level3 == IDLevel)
+                        select new { r.code, r.roozheader.date, bedeh = debit ? r.bedeh : 0, bestan = credit ? r.bestan : 0 }).ToList()
                 .Where(p => p.code.ToString().StartsWith(prefix) && p.date.Length >= 7).ToList();
             for (int i = 1; i <= 12; i++)
             {
@@ -297,8 +307,11 @@ namespace Zalmerex.DataBaseControlers
         /// the SQL conditions Where1 and Where2 on viewhesab's columns, with their contacts, credit
         /// and, with WithMandeh, their balance (debit less credit of their rows and those of the
         /// accounts under them) in Mandeh; filtered, sorted and paged like the other lists.
-        /// DateLastAsnadBime is empty. CalendarType, UserID, Olaviat, CodeTitle, IDSubstation,
-        /// WithLevel, WithDetail, ListCodeHesab, OnlyActive and TypeThrongHesab do not change the rows.
+        /// Only the accounts ListCodeHesab (empty: all), not those hidden from UserID (",ID," in opn), of
+        /// the priority accounts of the title CodeTitle (titleolaviat; of the kind Olaviat when given)
+        /// or of the kind Olaviat (hesabolaviat) where it has any (0: all), and with IDSubstation (0
+        /// all) the accounts of that branch's documents. DateLastAsnadBime is empty. CalendarType,
+        /// WithLevel, WithDetail, OnlyActive and TypeThrongHesab do not change the rows.
         /// </summary>
         public void selectHesab(out List<viewSelectHesab> ListViewSelectHesab, out string DateLastAsnadBime, EnCalendarType CalendarType, string Where1,
             string Where2, long UserID, EnPresentStateSelectHesab PresentState, int Olaviat, int CodeTitle, int IDSubstation, bool WithLevel, bool WithDetail,
@@ -308,7 +321,19 @@ namespace Zalmerex.DataBaseControlers
             DateLastAsnadBime = "";
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
             string where = "(" + (string.IsNullOrWhiteSpace(Where1) ? "1=1" : Where1) + ") and (" + (string.IsNullOrWhiteSpace(Where2) ? "1=1" : Where2) + ")";
-            List<viewhesab> hesabs = db.ExecuteQuery<viewhesab>("select * from viewhesab where " + where.Replace("{", "{{").Replace("}", "}}") + " order by code").ToList();
+            where = where.Replace("{", "{{").Replace("}", "}}") + " and ({0} = 0 or isnull(opn, '') not like {1})";
+            List<object> values = new List<object> { UserID, "%," + UserID + ",%", CodeTitle, Olaviat, IDSubstation };
+            if (CodeTitle > 0 || Olaviat > 0)
+            {
+                string olaviat = CodeTitle > 0 ? "select Hesab_Code from titleolaviat where Title_Code = {2}" + (Olaviat > 0 ? " and Type = {3}" : "")
+                    : "select CodeHesab from hesabolaviat where type = {3}";
+                where += " and (not exists(" + olaviat + ") or code in (" + olaviat + "))";
+            }
+            if (IDSubstation > 0)
+                where += " and code in (select rooz.code from rooz join roozheader on rooz.san_no = roozheader.San_no where roozheader.IDSubstation = {4})";
+            List<viewhesab> hesabs = db.ExecuteQuery<viewhesab>("select * from viewhesab where " + where + " order by code", values.ToArray()).ToList();
+            if (ListCodeHesab != null && ListCodeHesab.Count > 0)
+                hesabs = hesabs.Where(p => ListCodeHesab.Contains(p.code)).ToList();
             string prefix = CodeHesab > 0 ? CodeHesab.ToString() : "";
             clsUtHesab utHesab = new clsUtHesab();
             Func<decimal, bool> ofLevel = code =>
@@ -342,8 +367,8 @@ namespace Zalmerex.DataBaseControlers
 
         /// <summary>
         /// The accounts of the last level (no account under them) under CodeHesab (0: all) of the
-        /// period DBName, with their contacts and balances; see selectHesab. CalendarType, UserID
-        /// and PresentState do not change the rows.
+        /// period DBName, with their contacts and balances, not those hidden from UserID; see
+        /// selectHesab. CalendarType and PresentState do not change the rows.
         /// </summary>
         public List<viewSelectHesab> selectLastHesabTafzilVizitor(EnCalendarType CalendarType, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
             List<clsOrderby> ArrclsOrderby, string DBName, decimal CodeHesab, List<clsColumnTotalOperation> lstColumnTotalOperation, long UserID,
