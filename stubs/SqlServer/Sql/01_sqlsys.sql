@@ -252,8 +252,9 @@ create or replace function sqlsys.isnull(numeric, text) returns numeric language
 create or replace function sqlsys.isnull(integer, text) returns integer language sql immutable as 'select coalesce($1, sqlsys.to_int4($2))';
 create or replace function sqlsys.isnull(bigint, text) returns bigint language sql immutable as 'select coalesce($1, sqlsys.to_int8($2))';
 create or replace function sqlsys.isnull(boolean, text) returns boolean language sql immutable as 'select coalesce($1, sqlsys.to_bit($2))';
-create or replace function sqlsys.isnull(text, text) returns text language sql immutable as 'select coalesce($1, $2)';
 create or replace function sqlsys.isnull(uuid, text) returns uuid language sql immutable as 'select coalesce($1, $2::uuid)';
+-- ISNULL is of its first argument's type: a tinyint stays tinyint (a view's column that LINQ to SQL reads as a byte)
+create or replace function sqlsys.isnull(sqlsys.tinyint, integer) returns sqlsys.tinyint language sql immutable as 'select coalesce($1, $2::sqlsys.tinyint)';
 
 -- a CASE with a number among its results is a number: a bit counts as 0/1, a string is read as a number
 create or replace function sqlsys.case_num(boolean) returns integer language sql immutable as 'select $1::integer';
