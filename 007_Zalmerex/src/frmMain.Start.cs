@@ -73,13 +73,15 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// After the log-in: the title, the backup time, the user's hidden and locked jobs (clsDBHidenLockSanad), the
-        /// menus that the licence and the user take away, the new-orders timer and the user's shortcuts.
+        /// After the log-in: the title, the settings of all operations (allSsett, which the title settings refresh when they
+        /// change), the backup time, the user's hidden and locked jobs (clsDBHidenLockSanad), the menus that the licence and
+        /// the user take away, the new-orders timer and the user's shortcuts.
         /// </summary>
         public void LoadUserSettings()
         {
             CurrentUsers = clsPublicVariable.ActiveUser;
             ShowTitle();
+            clsPublicVariable.allSsett = new clsDBTitle().GetAllSsett();
             clsPublicUtilityVariable.ListUserTagDeActive = new clsDBHidenLockSanad().select(CurrentUsers.ID, new List<long>(), EnHidenLock.non)
                 .Select(p => (int)p.SetrrCode).ToList();
             if (clsCnf.BackupTime > 0)
@@ -124,8 +126,7 @@ namespace Zalmerex
         partial void CheckLock();
         partial void ShowNewOrders();
         /// <summary>
-        /// Opens the job of a menu number. The first commit names for no menu number the job it opens, so
-        /// nothing implements it yet and a click opens nothing.
+        /// Opens the job of a menu number (frmMain.Jobs.cs).
         /// </summary>
         partial void OpenJob(int tag);
 
@@ -316,7 +317,8 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// The menu: an item's Tag is its job number; the job opens when the user may use it.
+        /// The menu: an item's Tag is its job number; the job opens when the user may use it, else the program says
+        /// why not (set_rrr).
         /// </summary>
         private new void Click(object sender, EventArgs e)
         {
@@ -325,7 +327,8 @@ namespace Zalmerex
             if (item == null || !int.TryParse(Convert.ToString(item.Tag), out tag))
                 return;
             OldSelectedItem = item;
-            if (IsTakenAway(tag))
+            user currentUser = clsPublicVariable.ActiveUser;
+            if (!new clsPublicFunction.sanad().set_rrr(ref currentUser, (EnSetrr)tag))
                 return;
             formCalledFromMainMenu = true;
             try
