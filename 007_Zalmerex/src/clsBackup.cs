@@ -27,12 +27,13 @@ namespace Zalmerex
             {
                 string path = new clsUTCommon().GetPath(EnPath.FullPathBackupFennotro) + @"\" + EBackUp.ToString();
                 Directory.CreateDirectory(path);
-                string fileName = path + @"\" + clsPublicUtilityVariable.salmali + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".bak";
+                string db = new clsUTDataBase().correctDBName(clsPublicUtilityVariable.salmali);
+                string fileName = path + @"\" + db + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".bak";
 
                 SqlCommand cmd = new SqlCommand("BackupFennotro", clsDAL.con);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandTimeout = 0;
-                cmd.Parameters.AddWithValue("@fDb", clsPublicUtilityVariable.salmali);
+                cmd.Parameters.AddWithValue("@fDb", db);
                 cmd.Parameters.AddWithValue("@fName", fileName);
                 SqlParameter message = cmd.Parameters.Add("@ErrorMessage", SqlDbType.NVarChar, 4000);
                 message.Direction = ParameterDirection.Output;

@@ -295,8 +295,8 @@ namespace Zalmerex
                 return;
             string path = new clsUTCommon().GetPath(EnPath.FullPathBackupFennotroTime);
             System.IO.Directory.CreateDirectory(path);
-            ArrayList Params = new ArrayList { "@fDb", clsPublicUtilityVariable.salmali, "@fName",
-                path + "\\" + clsPublicUtilityVariable.salmali + ".bak" };
+            string db = new clsUTDataBase().correctDBName(clsPublicUtilityVariable.salmali);
+            ArrayList Params = new ArrayList { "@fDb", db, "@fName", path + "\\" + db + ".bak" };
             clsDAL._DoCommand("declare @m nvarchar(4000), @l int, @s int, @n int; exec BackupFennotro @fDb, @fName, @m output, @l output, @s output, @n output",
                 false, false, Params);
         }

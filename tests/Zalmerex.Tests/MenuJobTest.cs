@@ -11,16 +11,12 @@ namespace Zalmerex.Tests
 {
     /// <summary>
     /// A job opened from the main menu as a user opens it: behind the licence (README, "Start": what Program.Main and the
-    /// licence set), Program.RunLicensed with the installer's first user typed into frmLogin, then a click on the menu item
+    /// licence set), Program.RunLicensed with the installer's first user logged in, then a click on the menu item
     /// whose Tag is the job's number. While the job runs, the user at the keyboard works on each window it opens. The main
     /// window is not shown: its timer would check the licence again.
     /// </summary>
     public abstract class MenuJobTest : ProgramStateTest, IDisposable
     {
-        const string FirstUser = "مدیر";
-        static readonly string FirstPassword = Environment.GetEnvironmentVariable("FIRST_USER_PASSWORD") ?? "1234";
-        static readonly Type Program = typeof(frmMain).Assembly.GetType("Zalmerex.Program");
-
         /// <summary>The main window, once the user has logged in (the first ClickMenu).</summary>
         protected frmMain Main;
         /// <summary>The program's messages that the user read and closed (those that the test's user did not take).</summary>
@@ -34,29 +30,15 @@ namespace Zalmerex.Tests
             base.Dispose();
         }
 
-        /// <summary>
-        /// Program.RunLicensed, with the user at the keyboard typing the first user's name and password into frmLogin, on
-        /// the period of the tests' input (PeriodDatabase: its settings as the program first writes them).
-        /// </summary>
+        /// <summary>Program.RunLicensed with the first user logged in through frmLogin (StartTests).</summary>
         void LogIn()
         {
-            PeriodDatabase.Connect();
-            clsPublicUtilityVariable.serverIP = TestServer.Address;
-            clsPublicUtilityVariable.usernameSQL = "sa";
-            clsPublicUtilityVariable.passwordSQL = new clsUtUsers().CreateSaPassword();
+            StartTests.BehindTheLicence(TestServer.Address);
             var ListMessage = new List<string>();
-            bool started = false;
-            AsUser(() => started = (bool)Program.GetMethod("RunLicensed").Invoke(null, new object[] { ListMessage }), top =>
-            {
-                if (!(top is frmLogin))
-                    return false;
-                top.Controls.Find("txtUserName", true)[0].Text = FirstUser;
-                top.Controls.Find("txtPassword", true)[0].Text = FirstPassword;
-                ((Button)top.Controls.Find("btnOk", true)[0]).PerformClick();
-                return true;
-            });
+            bool started;
+            Seen.AddRange(StartTests.RunLicensedAsUser(StartTests.FirstUser, StartTests.FirstPassword, ListMessage, out started));
             Assert.True(started, string.Join(" ", ListMessage.Concat(Seen)));
-            Main = (frmMain)Program.GetField("MainForm").GetValue(null);
+            Main = (frmMain)typeof(frmMain).Assembly.GetType("Zalmerex.Program").GetField("MainForm").GetValue(null);
         }
 
         /// <summary>

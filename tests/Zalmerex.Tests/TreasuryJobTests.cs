@@ -40,23 +40,14 @@ namespace Zalmerex.Tests
             Assert.Empty(Seen);
         }
     
-        // A cheque received from the account, and the operations done on it after, written as the save chain writes them
-        // (clsDBTransaction.Insert_Tran_Factor: the header, each operation, the receipt's kind of row and its account), in the
-        // received cheques' book (made through clsDBChekDaftar when the period has none yet); returns its number.
+        // A cheque received from the account (PeriodDatabase.ReceiveCheque), and the operations done on it after (the operation
+        // rows that the save chain writes, clsDBChekAmaliat); returns its number.
         static long Cheque(decimal account, long number, params EnAmaliatChek[] operations)
         {
-            string d = EnD_P.D.ToString();
-            var books = new clsDBChekDaftar();
-            if (!books.select(EnD_P.D).Any(b => b.doreh == 0))
-                books.Insert(d, 0, "received", 0, 0, -1, -1, 0);
-            int radif = PeriodDatabase.NewCode();
-            new clsDBChekHeader().Insert(radif, d, 0, "", number, 0, false, "1403/06/01", 1000 + number % 1000, "", "", "", 0);
-            EnAmaliatChek[] all = new[] { EnAmaliatChek.دريافت_چک }.Concat(operations).ToArray();
-            for (int i = 0; i < all.Length; i++)
-                new clsDBChekAmaliat().Insert(radif, d, 0, (byte)all[i], (byte)(i + 1), PeriodDatabase.User.ID, "", "1403/06/0" + (i + 1), 0, 0, null, "", "");
-            byte party = new clsUTChekAmaliatHesab().GetTypeRadif(EnGetTypeRadif.DarPar)[0];
-            new clsDBChekAmaliatType().Insert(radif, d, 0, (byte)EnAmaliatChek.دريافت_چک, 1, party);
-            new clsDBChekAmaliatHesab().Insert(radif, d, 0, (byte)EnAmaliatChek.دريافت_چک, 1, party, (long)account, "", 0);
+            PeriodDatabase.ReceiveCheque(account, "1403/06/01", number, 1000 + number % 1000);
+            int radif = new ClsDBSelects().SelectViewAmaliatChek(EnAmaliatChek.همه, EnD_P.D, null, true, true, 0, number, 0).Single().radif_ch;
+            for (int i = 0; i < operations.Length; i++)
+                new clsDBChekAmaliat().Insert(radif, EnD_P.D.ToString(), 0, (byte)operations[i], (byte)(i + 2), PeriodDatabase.User.ID, "", "1403/07/0" + (i + 1), 0, 0, null, "", "");
             return number;
         }
 
