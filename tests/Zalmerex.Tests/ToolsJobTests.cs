@@ -30,8 +30,8 @@ namespace Zalmerex.Tests
             rows.EndCurrentEdit();
         }
 
-        // 1141: the substations. The user types two names into the table's new rows and saves: they are stored with the
-        // next numbers.
+        // 1141: the substations. The user types two names into the table's new rows, and leaves a third without one, and
+        // saves: the two are stored with the next numbers, the nameless row is not.
         [Fact]
         public void TheSubstationsJobStoresTheNamedRowsWithTheNextNumbers()
         {
@@ -45,6 +45,7 @@ namespace Zalmerex.Tests
                 DataGridView grid = top.Controls.OfType<DataGridView>().Single();
                 TypeRow(grid, "SubstationName", first);
                 TypeRow(grid, "SubstationName", second);
+                TypeRow(grid, "SubstationName", "");
                 top.Controls.OfType<Button>().Single().PerformClick();
                 top.Close();
                 return true;
