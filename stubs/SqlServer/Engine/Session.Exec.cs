@@ -307,30 +307,27 @@ namespace SqlServerReplacement.Engine
                 return;
             }
             var res = RunStatement(t => t.Select(sel), f, true);
-            if (spec != null) TinyIntColumns(spec, res, new Translator(new StatementBinder(this, f)));
+            if (spec != null) TinyIntAggregates(spec, res, new Translator(new StatementBinder(this, f)));
             SendResult(reply, res, Translator.DisplayNames(sel.QueryExpression));
             Done(reply, CmdSelect, res.Rows.Count);
         }
 
-        /// <summary>A column of a table function's result, and MAX and MIN of a tinyint column, are tinyint where it is so declared,
-        /// as in T-SQL (PostgreSQL gives the domain's smallint and, for a function's column or an aggregate, no table column
-        /// that it comes from).</summary>
-        void TinyIntColumns(QuerySpecification spec, QueryResult res, Translator t)
+        /// <summary>MAX and MIN of a tinyint column are tinyint, as in T-SQL (PostgreSQL gives the domain's smallint and, for an
+        /// aggregate, no column that it comes from).</summary>
+        void TinyIntAggregates(QuerySpecification spec, QueryResult res, Translator t)
         {
             for (int i = 0; i < spec.SelectElements.Count && i < res.Columns.Count; i++)
             {
                 var e = (spec.SelectElements[i] as SelectScalarExpression)?.Expression;
                 while (e is ParenthesisExpression p) e = p.Expression;
-                if (e is FunctionCall fc && fc.Parameters.Count == 1
-                    && (fc.FunctionName.Value.Equals("max", StringComparison.OrdinalIgnoreCase) || fc.FunctionName.Value.Equals("min", StringComparison.OrdinalIgnoreCase)))
-                    e = fc.Parameters[0];
-                if (res.Columns[i].Kind == ColKind.SmallInt && e is ColumnReferenceExpression c && IsTinyInt(c, spec, t))
+                if (res.Columns[i].Kind == ColKind.SmallInt && e is FunctionCall fc && fc.Parameters.Count == 1
+                    && (fc.FunctionName.Value.Equals("max", StringComparison.OrdinalIgnoreCase) || fc.FunctionName.Value.Equals("min", StringComparison.OrdinalIgnoreCase))
+                    && fc.Parameters[0] is ColumnReferenceExpression c && IsTinyInt(c, spec, t))
                     res.Columns[i].Kind = ColKind.TinyInt;
             }
         }
 
-        /// <summary>Whether the column is a tinyint column of a table or table function of the query's FROM, or of a derived
-        /// table's query over one.</summary>
+        /// <summary>Whether the column is a tinyint column of a table of the query's FROM, or of a derived table's query over one.</summary>
         bool IsTinyInt(ColumnReferenceExpression c, QuerySpecification spec, Translator t)
         {
             var ids = c.MultiPartIdentifier?.Identifiers;
@@ -342,22 +339,18 @@ namespace SqlServerReplacement.Engine
                 else if (refs[k] is JoinParenthesisTableReference jp) refs.Add(jp.Join);
             foreach (var r in refs)
             {
-                string sql = null, name = null;
                 if (r is NamedTableReference n && (alias == null || alias.Equals(n.Alias?.Value ?? n.SchemaObject.BaseIdentifier.Value, StringComparison.OrdinalIgnoreCase)))
-                    (sql, name) = ("select count(*) from pg_attribute a join pg_type y on y.oid = a.atttypid where a.attrelid = to_regclass(@t) and a.attname = lower(@c) and y.typname = 'tinyint'", t.TableName(n.SchemaObject));
-                else if (r is SchemaObjectFunctionTableReference fn && (alias == null || alias.Equals(fn.Alias?.Value ?? fn.SchemaObject.BaseIdentifier.Value, StringComparison.OrdinalIgnoreCase)))
-                    (sql, name) = ("select count(*) from pg_proc p cross join lateral unnest(p.proallargtypes, p.proargmodes, p.proargnames) as a(y, m, n) join pg_type y on y.oid = a.y"
-                        + " where p.oid = to_regproc(@t) and a.m = 't' and a.n = lower(@c) and y.typname = 'tinyint'", t.ObjectName(fn.SchemaObject));
+                {
+                    using var cmd = new NpgsqlCommand("select count(*) from pg_attribute a join pg_type y on y.oid = a.atttypid where a.attrelid = to_regclass(@t) and a.attname = lower(@c) and y.typname = 'tinyint'", pg);
+                    cmd.Parameters.AddWithValue("t", t.TableName(n.SchemaObject));
+                    cmd.Parameters.AddWithValue("c", column);
+                    if (Convert.ToInt64(cmd.ExecuteScalar()) > 0) return true;
+                }
                 else if (r is QueryDerivedTable d && alias != null && alias.Equals(d.Alias?.Value, StringComparison.OrdinalIgnoreCase) && First(d.QueryExpression) is QuerySpecification inner)
                 {
                     int at = Translator.DisplayNames(d.QueryExpression).FindIndex(x => column.Equals(x, StringComparison.OrdinalIgnoreCase));
                     if (at >= 0 && (inner.SelectElements[at] as SelectScalarExpression)?.Expression is ColumnReferenceExpression ic) return IsTinyInt(ic, inner, t);
                 }
-                if (sql == null) continue;
-                using var cmd = new NpgsqlCommand(sql, pg);
-                cmd.Parameters.AddWithValue("t", name);
-                cmd.Parameters.AddWithValue("c", column);
-                if (Convert.ToInt64(cmd.ExecuteScalar()) > 0) return true;
             }
             return false;
         }
