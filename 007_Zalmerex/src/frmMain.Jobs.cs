@@ -26,7 +26,6 @@ using Zalmerex.Menu__Warehouse.MojodiAMAT;
 using Zalmerex.Menu__Warehouse.Sefaresh;
 using Zalmerex.Menu__Warehouse.serial;
 using Zalmerex.Menu4__Emkanat.AntegalBDoreh;
-using Zalmerex.Menu4__Emkanat.BackUp;
 using Zalmerex.Menu4__Emkanat.Notte;
 using Zalmerex.Menu4__Emkanat.SMS;
 using Zalmerex.Menu4__Emkanat.Tel;
@@ -74,9 +73,6 @@ namespace Zalmerex
                 case 188:
                     ShowJob(new Browse_ListBarcode(job, currentUser));
                     break;
-                case 222:
-                    ShowJob(new frmBackup(job, currentUser));
-                    break;
                 case 269:
                 case 270:
                     ShowJob(new Browse_Vorod_Va_Eslah_Gheymat_Ajnas(job, currentUser));
@@ -112,6 +108,14 @@ namespace Zalmerex
                 case 257:
                     new ClsListCodeBedonehSanad().listCodeBedonehSanad(job, currentUser);
                     break;
+                case 222:
+                    {
+                        // تهیه پشتیبان: the user's backup of the period (clsBackup, the database's BackupFennotro), then the file or why not
+                        string state;
+                        string file = new clsBackup().MakeBackUp(EBackUp.BU, out state);
+                        new clsShowMessage().WaitForKey(file != "" ? UtilitiesMessage.تهیه_پشتیبان_از_اطلاعات : UtilitiesMessage.فایل_پشتیبان_ایجاد_نشد_, file != "" ? file : state, job);
+                        break;
+                    }
                 case 1141:
                     new clsSubstation().AddEditDelSubstation(job, currentUser);
                     break;
