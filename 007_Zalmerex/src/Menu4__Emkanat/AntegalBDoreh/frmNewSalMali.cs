@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -14,31 +15,20 @@ namespace Zalmerex.Menu4__Emkanat.AntegalBDoreh
     /// قاعده انتقال به دوره آنها (EAllowAntegalBDoreh) بدون اجازه است (حساب ها، کالاها، کاربران، تنظیمات ...) از دوره مالی جاری در آن
     /// کپی می شوند؛ پیام های ساخت نشان داده می شود.
     /// </summary>
-    public class frmNewSalMali : Fennotro9Form
+    public partial class frmNewSalMali : Fennotro9Form
     {
-        readonly Fennotro9TextBox txtSalMali = new Fennotro9TextBox();
-        readonly Label labSalMali = new Label();
-        readonly Button btnCreate = new Button();
-        readonly TableLayoutPanel panel = new TableLayoutPanel();
-
         public frmNewSalMali(EnSetrr pESetrr, user pCurrentUser)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
             Text = clsUTSanad.GetNameESetrr(ESetrr);
-            RightToLeft = RightToLeft.Yes;
-            Width = 450; Height = 180;
-            panel.Dock = DockStyle.Fill;
-            panel.ColumnCount = 3;
             labSalMali.Text = UtilitiesMessage.دوره_مالی + " " + clsPublicUtilityVariable.NameSalmali;
-            labSalMali.AutoSize = true;
-            AddTableRow(panel, UtilitiesMessage.دوره_مالی, txtSalMali, labSalMali);
-            btnCreate.Text = UtilitiesMessage.ایجاد;
-            btnCreate.Dock = DockStyle.Bottom;
-            btnCreate.Click += (s, e) => CreateSalMali();
-            Controls.Add(panel);
-            Controls.Add(btnCreate);
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
+        }
+
+        private void btnCreate_Click(object sender, EventArgs e)
+        {
+            CreateSalMali();
         }
 
         /// <summary>The new period's database from the current one; OK once it is made.</summary>
