@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
@@ -10,38 +11,28 @@ namespace Zalmerex.Menu4__Emkanat.Notte
     /// یک یاداشت: تاریخ، ساعت هشدار (ساعت و دقیقه، مانند 1430؛ خالی: بی هشدار) و متن آن برای کاربر جاری؛ F2 یا دکمه ثبت آن را در
     /// جدول notte می نویسد (یاداشت تازه شماره nnooo بعدی را می گیرد).
     /// </summary>
-    public class frmNotte : Fennotro9Form
+    public partial class frmNotte : Fennotro9Form
     {
         readonly decimal nnooo;
-        readonly Fennotro9TextBox txtDate = new Fennotro9TextBox(), txtTimeAlarm = new Fennotro9TextBox();
-        readonly TextBox txtTtoz = new TextBox { Multiline = true, Height = 120, Width = 300 };
-        readonly Button btnSabt = new Button();
-        readonly TableLayoutPanel panel = new TableLayoutPanel();
 
         public frmNotte(EnSetrr pESetrr, user pCurrentUser, decimal nnooo)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
             this.nnooo = nnooo;
             Text = clsUTSanad.GetNameESetrr(ESetrr);
-            RightToLeft = RightToLeft.Yes;
-            Width = 450; Height = 280;
-            panel.Dock = DockStyle.Fill;
-            panel.ColumnCount = 3;
-            AddTableRow(panel, UtilitiesMessage.تاریخ, txtDate, null);
-            AddTableRow(panel, UtilitiesMessage.ساعت, txtTimeAlarm, null);
-            AddTableRow(panel, UtilitiesMessage.شرح, txtTtoz, null);
-            btnSabt.Text = UtilitiesMessage.ثبت;
-            btnSabt.Dock = DockStyle.Bottom;
-            btnSabt.Click += (s, e) => Sabt();
-            Controls.Add(panel);
-            Controls.Add(btnSabt);
             lstDefineKey.Add(new DefineKey(Keys.F2, false, false, false, new DefineKey.MethodName(Sabt)));
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, new DefineKey.MethodName(DoExit), EnKeyDefineTitle.خروج));
             notte row = clsDAL.SetLinqTransaction().nottes.FirstOrDefault(p => p.nnooo == nnooo);
             txtDate.Text = row == null ? clsUtDateTime.GetCurrPersianDate(EnCalendarType.شمسی) : row.date;
             txtTimeAlarm.Text = row == null || row.TimeAlarm == null ? "" : row.TimeAlarm.ToString();
             txtTtoz.Text = row == null ? "" : row.ttoz;
+        }
+
+        private void btnSabt_Click(object sender, EventArgs e)
+        {
+            Sabt();
         }
 
         void Sabt()
