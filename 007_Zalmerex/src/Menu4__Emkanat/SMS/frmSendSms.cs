@@ -14,40 +14,34 @@ namespace Zalmerex.Menu4__Emkanat.SMS
     /// frmSmsGardeshHesab برمی گزیند) با F2 از شماره فرستنده برگزیده در پیامک ها (reportssms) خروجی و ارسال نشده ثبت می شوند تا
     /// فرستاده شوند (clsReportsSms.InsertViewSendSms).
     /// </summary>
-    public class frmSendSms : Fennotro9Form
+    public partial class frmSendSms : Fennotro9Form
     {
         readonly List<ViewSendSms> messages = new List<ViewSendSms>();
-        readonly DataGridView grdMessages = new DataGridView
-        {
-            Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
-        readonly Fennotro9TextBox txtMobile = new Fennotro9TextBox();
-        readonly TextBox txtMes = new TextBox { Multiline = true, Height = 80, Width = 300 };
-        readonly UCSmsNumber ucSmsNumber = new UCSmsNumber();
 
         public frmSendSms(EnSetrr pESetrr, user pCurrentUser)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
             Text = clsUTSanad.GetNameESetrr(pESetrr);
-            RightToLeft = RightToLeft.Yes;
-            Width = 800; Height = 600;
-            TableLayoutPanel panel = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 3 };
-            Button btnAdd = new Button { Text = UtilitiesMessage.ثبت, AutoSize = true };
-            Button btnSend = new Button { Text = UtilitiesMessage.ارسال_پیام_کوتاه, AutoSize = true };
-            Button btnGardesh = new Button { Text = "گردش حساب", AutoSize = true };
-            AddTableRow(panel, "", ucSmsNumber, null);
-            AddTableRow(panel, "تلفن همراه", txtMobile, btnAdd);
-            AddTableRow(panel, UtilitiesMessage.شرح, txtMes, null);
-            AddTableRow(panel, "", btnGardesh, btnSend);
-            Controls.Add(grdMessages);
-            Controls.Add(panel);
-            btnAdd.Click += (s, e) => AddMessage();
-            btnGardesh.Click += (s, e) => AddGardeshHesab();
-            btnSend.Click += (s, e) => Send();
             lstDefineKey.Add(new DefineKey(Keys.Insert, false, false, false, AddGardeshHesab));
             lstDefineKey.Add(new DefineKey(Keys.F2, false, false, false, Send));
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            AddMessage();
+        }
+
+        private void btnGardesh_Click(object sender, EventArgs e)
+        {
+            AddGardeshHesab();
+        }
+
+        private void btnSend_Click(object sender, EventArgs e)
+        {
+            Send();
         }
 
         void Fetch()
