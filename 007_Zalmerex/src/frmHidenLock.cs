@@ -14,60 +14,64 @@ namespace Zalmerex
     /// Space علامت یک ردیف و Ctrl+A علامت همه را برمی گرداند و F2 علامت ها را برای مورد جاری ثبت می کند: 403 در hesab.tel2
     /// (clsDBHidenLockHesab.selectViewReportLock)، 405 در hidenlockhesab و 404 در hidenlocksanad با نوع Lock، 406 در hidencala.
     /// </summary>
-    public class frmHidenLock : Fennotro9Form
+    public partial class frmHidenLock : Fennotro9Form
     {
-        readonly Fennotro9DataGridView grdItems = new Fennotro9DataGridView(), grdMarked = new Fennotro9DataGridView();
         readonly Func<long, List<long>> read;
         readonly Action<long, List<long>> save;
 
         public frmHidenLock(EnSetrr pESetrr, user pCurrentUser)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
             Text = clsUTSanad.GetNameESetrr(pESetrr);
-            RightToLeft = RightToLeft.Yes;
-            Width = 800; Height = 600;
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             DataTable users = Table(UtilitiesMessage.کاربر, new clsDBUsers().SelectUser(EnUserIsActive.Both).Select(u => Tuple.Create(u.ID, u.UserName)));
             Func<DataTable> hesabs = () => Table(UtilitiesMessage.حساب, db.hesabs.OrderBy(h => h.code).ToList().Select(h => Tuple.Create((long)h.code, h.onvan)));
             switch ((int)pESetrr)
             {
                 case 403:
-                    Bind(hesabs(), users);
                     read = code => new clsDBHidenLockHesab().selectViewReportLock(0).Where(p => p.Code == code).Select(p => p.User_ID).ToList();
                     save = (code, marked) => new clsDBHesab().upDate(tel2: marked.Count == 0 ? "" : "," + string.Join(",", marked) + ",", Oldcode: code);
+                    Bind(hesabs(), users);
                     break;
                 case 405:
-                    Bind(hesabs(), users);
                     read = code => clsDAL.SetLinqTransaction().hidenlockhesabs.Where(p => p.Code_Hesab == code && p.type == (byte)EnHidenLock.Lock).Select(p => p.User_ID).ToList();
                     save = (code, marked) => Save(read(code), marked, user => new clsDBHidenLockHesab().insert(user, code, EnHidenLock.Lock),
                         user => new clsDBHidenLockHesab().Delete(user, code, EnHidenLock.Lock));
+                    Bind(hesabs(), users);
                     break;
                 case 406:
-                    Bind(Table(UtilitiesMessage.کالا, new clsDBAnbar().SelectCala().OrderBy(a => a.code_cala).Select(a => Tuple.Create((long)a.code_cala, a.name))), users);
                     read = code => new clsDBHidenCala().selectViewReportHidenLock(0).Where(p => p.Code == code).Select(p => p.User_ID).ToList();
                     save = (code, marked) => Save(read(code), marked, user => new clsDBHidenCala().Insert(code, user), user => new clsDBHidenCala().Delete(code, user));
+                    Bind(Table(UtilitiesMessage.کالا, new clsDBAnbar().SelectCala().OrderBy(a => a.code_cala).Select(a => Tuple.Create((long)a.code_cala, a.name))), users);
                     break;
                 default: // 404
-                    Bind(users, Table(UtilitiesMessage.عملیات, new clsDBSanad().Select(0, 0, new List<long>()).OrderBy(s => s.SetrrCode).Select(s => Tuple.Create(s.SetrrCode, s.nameee))));
                     read = user => new clsDBHidenLockSanad().selectViewReportHidenLock(user, EnHidenLock.Lock, null).Select(p => p.Code).ToList();
                     save = (user, marked) => Save(read(user), marked, setrr => new clsDBHidenLockSanad().insert(user, setrr, EnHidenLock.Lock),
                         setrr => new clsDBHidenLockSanad().Delete(user, setrr, EnHidenLock.Lock));
+                    Bind(users, Table(UtilitiesMessage.عملیات, new clsDBSanad().Select(0, 0, new List<long>()).OrderBy(s => s.SetrrCode).Select(s => Tuple.Create(s.SetrrCode, s.nameee))));
                     break;
             }
-            Button btnSabt = new Button { Text = UtilitiesMessage.ثبت, Dock = DockStyle.Bottom };
-            btnSabt.Click += (s, e) => Sabt();
-            SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal };
-            split.Panel1.Controls.Add(grdItems);
-            split.Panel2.Controls.Add(grdMarked);
-            Controls.Add(split);
-            Controls.Add(btnSabt);
-            grdItems.CurrentCellChanged += (s, e) => ShowMarked();
-            grdItems.DataBindingComplete += (s, e) => ShowMarked();
             lstDefineKey.Add(new DefineKey(Keys.F2, false, false, false, Sabt));
             lstDefineKey.Add(new DefineKey(Keys.Space, false, false, false, () => grdMarked.selectRow(true), EnKeyDefineTitle.انتخاب));
             lstDefineKey.Add(new DefineKey(Keys.A, true, false, false, () => grdMarked.selectAllRows(grdMarked.SelectedCount < grdMarked.Rows.Count), EnKeyDefineTitle.انتخاب_همه));
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
+        }
+
+        private void grdItems_CurrentCellChanged(object sender, EventArgs e)
+        {
+            ShowMarked();
+        }
+
+        private void grdItems_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            ShowMarked();
+        }
+
+        private void btnSabt_Click(object sender, EventArgs e)
+        {
+            Sabt();
         }
 
         /// <summary>The code of the item in the upper table's current row (0: none).</summary>
@@ -86,19 +90,12 @@ namespace Zalmerex
             return dt;
         }
 
+        /// <summary>The items in the upper table, what may be marked for them in the lower one (bound first: binding the items marks it).</summary>
         void Bind(DataTable items, DataTable marked)
         {
-            foreach (Fennotro9DataGridView grid in new[] { grdItems, grdMarked })
-            {
-                grid.Dock = DockStyle.Fill;
-                grid.ReadOnly = true;
-                grid.AllowUserToAddRows = false;
-                grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-                grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            }
             grdMarked.setKey = UtilitiesMessage.کد;
-            grdItems.DataSource = items;
             grdMarked.DataSource = marked;
+            grdItems.DataSource = items;
         }
 
         /// <summary>Marks in the lower table what is locked or hidden for the current item.</summary>
