@@ -56,8 +56,9 @@ namespace Zalmerex
 
         /// <summary>
         /// Minimizes the panel to its expansion button, or expands it again; the output window, when shown, takes the
-        /// width that the panel leaves. A click on the button also moves the focus into an expanded panel; a call from
-        /// code (calledFromCode) leaves the focus where it is.
+        /// width that the panel leaves, and no less than expansionButtonOffsetMin: a result form squeezed to no width is
+        /// unmapped by Mono's X11 driver, which overflows the stack re-mapping it when it widens again. A click on the
+        /// button also moves the focus into an expanded panel; a call from code (calledFromCode) leaves the focus where it is.
         /// </summary>
         public void expansionButtonAction(bool calledFromCode = false)
         {
@@ -67,7 +68,7 @@ namespace Zalmerex
             expansionButton.Text = isMinimized ? "<" : ">";
             if (!baseFormOfForms.IsDisposed && baseFormOfForms.Visible)
                 baseFormOfForms.Width = isMinimized ? mainForm.Width - expansionButtonOffsetMin
-                    : mainForm.Width - expansionButtonOffsetMin - rightPanel.Width + expansionButton.Width;
+                    : Math.Max(expansionButtonOffsetMin, mainForm.Width - expansionButtonOffsetMin - rightPanel.Width + expansionButton.Width);
             if (!isMinimized && !calledFromCode)
                 accordion.SelectNextControl(accordion, true, true, true, true);
         }
