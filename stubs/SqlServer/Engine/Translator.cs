@@ -753,6 +753,8 @@ namespace SqlServerReplacement.Engine
             public bool HasReturning;
             public List<string> ReturningNames;
             public ExecuteStatement InsertExec;   // INSERT ... EXEC: the rows come from a procedure
+            public string OutputInto;             // INSERT ... OUTPUT ... INTO: the table (or table variable) the returned rows go to
+            public List<string> OutputIntoColumns;
         }
 
         string Output(OutputClause o, string insertedName, string deletedName, out List<string> names)
@@ -778,6 +780,20 @@ namespace SqlServerReplacement.Engine
             TableOverride = saved;
             aliasRename = savedRename;
             return " RETURNING " + string.Join(", ", cols);
+        }
+
+        /// <summary>OUTPUT ... INTO: the RETURNING of its columns, and in d the table its rows go to (Session.InsertOutputRows).</summary>
+        string OutputInto(OutputIntoClause into, Dml d, string insertedName, string deletedName)
+        {
+            if (into == null) return "";
+            var o = new OutputClause();
+            foreach (var c in into.SelectColumns) o.SelectColumns.Add(c);
+            string ret = Output(o, insertedName, deletedName, out _);
+            var target = new Dml();
+            Target(into.IntoTable, target);
+            d.OutputInto = target.Table;
+            d.OutputIntoColumns = into.IntoTableColumns.Select(c => Q(c.MultiPartIdentifier.Identifiers.Last())).ToList();
+            return ret;
         }
 
         void Target(TableReference t, Dml d)
@@ -823,6 +839,7 @@ namespace SqlServerReplacement.Engine
             }
             string ret = Output(spec.OutputClause, d.Table, "NULL", out var names);
             if (ret != "") { sb.Append(ret); d.HasReturning = true; d.ReturningNames = names; }
+            else sb.Append(OutputInto(spec.OutputIntoClause, d, d.Table, "NULL"));
             d.Sql = sb.ToString();
             return d;
         }
@@ -954,6 +971,7 @@ namespace SqlServerReplacement.Engine
             if (where.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", where.Select(w => "(" + w + ")")));
             string ret = Output(spec.OutputClause, d.Table, "NULL", out var names);
             if (ret != "") { sb.Append(ret); d.HasReturning = true; d.ReturningNames = names; }
+            else sb.Append(OutputInto(spec.OutputIntoClause, d, d.Table, "NULL"));
             d.Sql = sb.ToString();
             return d;
         }
@@ -972,6 +990,7 @@ namespace SqlServerReplacement.Engine
             if (where.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", where.Select(w => "(" + w + ")")));
             string ret = Output(spec.OutputClause, "NULL", d.Table, out var names);
             if (ret != "") { sb.Append(ret); d.HasReturning = true; d.ReturningNames = names; }
+            else sb.Append(OutputInto(spec.OutputIntoClause, d, "NULL", d.Table));
             d.Sql = sb.ToString();
             return d;
         }
