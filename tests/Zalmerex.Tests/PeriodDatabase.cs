@@ -136,8 +136,10 @@ namespace Zalmerex.Tests
         /// <summary>
         /// A factor of the title on the date for the account, from the store, with one goods row (quantity at price),
         /// written as the program writes one: SetDefaultValue, the next chain number, the rows in BFactor, sabt_fac, Insert_Tran_Factor.
+        /// header fills the header's other boxes (the row keeps its number once saved).
         /// </summary>
-        public static bool SaveFactor(int titleCode, string date, decimal codeKf, int store, int goods, double tedad, double price, out clsChangeSave changeSave)
+        public static bool SaveFactor(int titleCode, string date, decimal codeKf, int store, int goods, double tedad, double price, out clsChangeSave changeSave,
+            Action<DstFactor.HFactorRow> header = null)
         {
             stTitle title = new stTitle();
             new clsDBTitle().full_Title(titleCode, ref title, new Color());
@@ -156,6 +158,7 @@ namespace Zalmerex.Tests
             dst.HFactor[0].code_kf = codeKf;
             dst.HFactor[0].UserID = User.ID;
             dst.HFactor[0].anbar1 = store;
+            header?.Invoke(dst.HFactor[0]);
             DstFactor.BFactorRow row = dst.BFactor.NewBFactorRow();
             row.codeKalaFactor = goods;
             row.nameKalaFactor = "goods " + goods;

@@ -32,7 +32,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
             {
                 DataTable dt = new DataTable();
                 ListFactor = new ClsDBBReportFactorYekAmaliat().SelectFactorYekAmaliat(ref dt, SelectedTitles, ListCodeGorouhKala, ListCodeKala, codeAnbar,
-                    azTarikh, taTarikh, clsCnf.ISActiveDecimalAmount, code_kf: Code_kf, User_ID: CurrentUsers.ID, ID_Level: ID_Level,
+                    azTarikh, taTarikh, clsCnf.ISActiveDecimalAmount, " 1=1 ", code_kf: Code_kf, User_ID: CurrentUsers.ID, ID_Level: ID_Level,
                     WithDateSarResid: WithDateSarResid, OnlyModat: OnlyModat, expLevelAfloat: expLevelAfloat, titleExpLevelAfloat: titleExpLevelAfloat,
                     ListIDLevel1: ListIDLevel1, ListIDLevel2: ListIDLevel2, ListIDLevel3: ListIDLevel3, BTafkikLevelafloat: BTafkikLevelafloat,
                     IDSubstation: CurrentUsers.CurrentIDSubstation, chekHid: chekHidHesab, bargg: Ebargg, ListFactorNumber: ListFactorNumber);

@@ -1,4 +1,4 @@
-using Zalmerex.DataBaseControlers;
+﻿using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 using System;
@@ -12,10 +12,13 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
 {
     public partial class FormSpecsFactorhayeYekAmaliyat : FormSpecsParent
     {
-        /// <summary>The lists this panel reads are keyed by its own job number.</summary>
+        /// <summary>The lists this panel reads are keyed by its own job number; the job's operations are picked from the list (type 1),
+        /// of every kind (bargg همه, as SelectFactorYekAmaliat takes by default).</summary>
         public FormSpecsFactorhayeYekAmaliyat(Zalmerex.Utilities.EnSetrr pESetrr, Zalmerex.DataBaseControlers.user pCurrentUsers)
             : base(pESetrr, pCurrentUsers, levelAFloatUsed: true, levelAFloatEsetrrs: new System.Collections.Generic.List<Zalmerex.Utilities.EnSetrr> { pESetrr })
         {
+            type = 1;
+            Ebargg = bargg.همه;
         }
 
         int type;
