@@ -146,7 +146,7 @@ namespace Zalmerex.Tests
             DstFactor dst = new DstFactor();
             dst.HFactor.Rows.Add(dst.HFactor.NewHFactorRow());
             clsDBFactor dbFactor = new clsDBFactor();
-            dbFactor.SetDefaultValue(clsCnf.___ECalendarType, dst, title, title, FormState.Save, User, dst.HFactor[0].sh_ttl, ENSetDefaultMode.none, true);
+            dbFactor.SetDefaultValue(clsCnf.___ECalendarType, dst, title, title, FormState.New, User, dst.HFactor[0].sh_ttl, ENSetDefaultMode.none, true);
             // The factor form's controls give every header field a value: the ones that the defaults leave empty are 0, "" or false.
             foreach (DataColumn column in dst.HFactor.Columns)
                 if (dst.HFactor[0].IsNull(column))
