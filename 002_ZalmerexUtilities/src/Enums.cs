@@ -1250,9 +1250,11 @@ namespace Zalmerex.Utilities
         All = 9,
         بستانکار = 10,
         بدهکار = 11,
-        Karbar = 12,
-        Etebar = 13,
+        // the credit up to a ceiling, which TFRemainEtebar selects (Etebar) and reckons for TypeEtebar 1, and viewhesab shows (Karbar)
+        Karbar = تا_سقف,
+        Etebar = تا_سقف,
     }
+
 
     public enum EnExpenseTypeInCostDomain
     {
