@@ -25,7 +25,8 @@ namespace Zalmerex.Menu__Warehouse.ListFactRannande
                                             join t in db.titles on f.kh_for equals t.Code
                                             join a in db.anbars on f.code_cala equals a.code_cala
                                             orderby h.date, f.kh_for, f.factor1
-                                            select new { h.date, t.Name, f.factor1, f.code_cala, a.name, f.tedad, f.anbar }).ToList();
+                                            select new { h.date, t.Name, f.factor1, f.code_cala, nameCala = a.name, f.tedad, f.anbar }).ToList();
+
                 string[] headers = { UtilitiesMessage.تاریخ, UtilitiesMessage.نوع_عملیات, UtilitiesMessage.شماره_فاکتور, UtilitiesMessage.کد_کالا,
                     UtilitiesMessage.نام_کالا, UtilitiesMessage.تعداد, UtilitiesMessage.انبار };
                 for (int i = 0; i < headers.Length; i++)
