@@ -125,7 +125,8 @@ namespace Zalmerex
 
             #region Title (factorType)
             /// <summary>
-            /// عناوین (نوع عملیات) جدول title در شرط condition، از نوع فاکتور mainFactor (N_factor؛ خالی: همه)، با کاربرد
+            /// عناوین (نوع عملیات) جدول title در شرط condition، از نوع فاکتور mainFactor (N_factor، یا گروه عملیاتی که نام آن در
+            /// bargg است، مانند فاکتور_فروش؛ خالی: همه)، با کاربرد
             /// typeUseNFactor (بیت های TypeUse؛ هیچکدام: همه) و گروه های lstBargg (خالی: همه)، جز عنوان هایی که از کاربر
             /// CurrentUsers پنهان شده اند (Opn): با کد code همان عنوان، وگرنه فهرست برای انتخاب چند عنوان (با showStatusTitle
             /// نوع فاکتور و ورود/خروج و گروه هر عنوان هم نمایش داده می شود). جدول عنوان های انتخاب شده برگردانده می شود (خالی اگر انتخابی نشد).
@@ -146,11 +147,18 @@ namespace Zalmerex
                     where += " and title.Code in " + ClsDBSelects.SqlInList(lstTitleCode, "t", prms);
                 if (lstNotTitleCode != null && lstNotTitleCode.Count > 0)
                     where += " and title.Code not in " + ClsDBSelects.SqlInList(lstNotTitleCode, "n", prms);
-                if (!string.IsNullOrWhiteSpace(mainFactor))
+                bargg kind;
+                if (Enum.TryParse(mainFactor, out kind) && kind >= bargg.forosh && (int)kind <= 7)
+                {
+                    where += " and title.Bargg = @mainFactor";
+                    prms.Add(new SqlParameter("@mainFactor", (int)kind));
+                }
+                else if (!string.IsNullOrWhiteSpace(mainFactor))
                 {
                     where += " and title.N_factor = @mainFactor";
                     prms.Add(new SqlParameter("@mainFactor", mainFactor));
                 }
+
                 byte typeUse = clsMath.val_byteEnum(typeUseNFactor);
                 if (typeUse > 0)
                 {
