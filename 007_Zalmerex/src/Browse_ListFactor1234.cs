@@ -9,7 +9,8 @@ using Zalmerex.ViewModel.F_Factor;
 namespace Zalmerex
 {
     /// <summary>
-    /// لیست فاکتورها: فاکتورهای نوع barg با حساب codeHesab (0 همه)، ویزیتور KodFor (0 همه)، شماره azFactor تا taFactor و
+    /// لیست فاکتورها: فاکتورهای نوع barg (هیچکدام: لیست فاکتورهای خرید و فروش، کار 174، فروش ها و خریدها به ترتیب تاریخ) با حساب
+    /// codeHesab (0 همه)، ویزیتور KodFor (0 همه)، شماره azFactor تا taFactor و
     /// تاریخ azTarikh تا taTarikh از ClsDBBReportFactorKharidForosh. سطر 1 تا 4 param بازه را در عنوان می آورد.
     /// فرمی که برای انتخاب باز شود (FormState داده شده) فاکتورهای برگزیده را با Enter در dtSelected (ستون های factor و kh_for) می گذارد.
     /// </summary>
@@ -27,10 +28,12 @@ namespace Zalmerex
         {
             Load += (s, e) =>
             {
-                ListFactor = new ClsDBBReportFactorKharidForosh().SelectFactorKharidForosh(clsMath.val_byteEnum(barg), 0, codeHesab, KodFor,
+                bargg[] kinds = barg == bargg.هیچکدام ? new[] { bargg.forosh, bargg.Kharid } : new[] { barg };
+                ListFactor = kinds.SelectMany(kind => new ClsDBBReportFactorKharidForosh().SelectFactorKharidForosh(clsMath.val_byteEnum(kind), 0, codeHesab, KodFor,
                     azFactor, taFactor, azTarikh, taTarikh, facTypes, showMaliati, clsCnf.ISActiveDecimalAmount, User_ID: CurrentUsers.ID,
                     expLevelAfloat: expLevelAfloat, ListIDLevel1: ListIDLevel1, ListIDLevel2: ListIDLevel2, ListIDLevel3: ListIDLevel3,
-                    BTafkikLevelafloat: BTafkikLevelafloat, IDSubstation: CurrentUsers.CurrentIDSubstation, FlagSh_san_f: FlagSh_san_f);
+                    BTafkikLevelafloat: BTafkikLevelafloat, IDSubstation: CurrentUsers.CurrentIDSubstation, FlagSh_san_f: FlagSh_san_f))
+                    .OrderBy(f => f.date).ToList();
                 dataGridView1.DataSource = ListFactor;
                 if (FormState == FormState.None)
                     return;
