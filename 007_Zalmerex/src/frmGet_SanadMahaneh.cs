@@ -11,19 +11,13 @@ namespace Zalmerex
     /// شرط سند ماهانه: سال، ماه (صفر سند افتتاحیه، 1 تا 12، 13 سند اختتامیه)، نوع حساب ها و حسابی که گزارش به آن و
     /// زیرحساب هایش محدود می شود (صفر: همه)؛ قبول با OK می بندد. سطوح شناور انتخاب نمی شوند (فهرست های خالی: همه).
     /// </summary>
-    public class frmGet_SanadMahaneh : Fennotro9Form
+    public partial class frmGet_SanadMahaneh : Fennotro9Form
     {
         static readonly EnPresentStateSelectHesab[] TypeHesabs =
         {
             EnPresentStateSelectHesab.HesabHame, EnPresentStateSelectHesab.HesabBaHesabNady, EnPresentStateSelectHesab.HesabBaHesabGheyreNady,
             EnPresentStateSelectHesab.HesabBaHesabParvandeh, EnPresentStateSelectHesab.HesabBaHesabParvandeh_Mahaneh, EnPresentStateSelectHesab.HesabBaHesabBargozariNameh
         };
-
-        readonly TextBox txtSal = new TextBox();
-        readonly ComboBox cmbMah = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 160 };
-        readonly ComboBox cmbTypeHesab = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 220 };
-        readonly TextBox txtCodeHesab = new TextBox();
-        readonly Label lblOnvanHesab = new Label { AutoSize = true };
 
         public int Sal { get { return clsMath.val_int(txtSal.Text); } }
         public int Mah { get { return cmbMah.SelectedIndex; } }
@@ -38,13 +32,10 @@ namespace Zalmerex
 
         public frmGet_SanadMahaneh(EnSetrr pESetrr, user pCurrentUsers)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUsers;
             OnvanHesab = string.Empty;
-            RightToLeft = RightToLeft.Yes;
-            StartPosition = FormStartPosition.CenterParent;
-            Width = 450; Height = 260;
-            Text = UtilitiesMessage.سند_ماهانه;
             txtSal.Text = clsPublicUtilityVariable.cur_date.Length >= 4 ? clsPublicUtilityVariable.cur_date.Substring(0, 4) : string.Empty;
             cmbMah.Items.Add(UtilitiesMessage.سند_افتتاحیه);
             for (int m = 1; m <= 12; m++)
@@ -53,19 +44,12 @@ namespace Zalmerex
             cmbMah.SelectedIndex = 1;
             cmbTypeHesab.Items.AddRange(TypeHesabs.Select(p => (object)clsUTSanad.GetNameESetrr(p)).ToArray());
             cmbTypeHesab.SelectedIndex = 0;
-            txtCodeHesab.Leave += (s, e) => SelectHesab();
-            TableLayoutPanel panel = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
-            panel.Controls.AddRange(new Control[] {
-                new Label { Text = UtilitiesMessage.سال, AutoSize = true }, txtSal,
-                new Label { Text = UtilitiesMessage.ماه, AutoSize = true }, cmbMah,
-                new Label { AutoSize = true }, cmbTypeHesab,
-                new Label { Text = UtilitiesMessage.حساب, AutoSize = true }, txtCodeHesab,
-                new Label { AutoSize = true }, lblOnvanHesab });
-            Button btnOk = new Button { Text = UtilitiesMessage.قبول, DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
-            Controls.Add(panel);
-            Controls.Add(btnOk);
-            AcceptButton = btnOk;
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, () => DoExit(DialogResult.Cancel), EnKeyDefineTitle.خروج));
+        }
+
+        private void txtCodeHesab_Leave(object sender, EventArgs e)
+        {
+            SelectHesab();
         }
 
         /// <summary>
