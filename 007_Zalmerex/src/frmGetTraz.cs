@@ -8,7 +8,7 @@ namespace Zalmerex
     /// <summary>
     /// مشخصات تراز: بازه سند، تاریخ و کد حساب، حساب، مانده و گزینه ها؛ با تایید (OK) مقادیر را به Clstraz می دهد
     /// </summary>
-    public class frmGetTraz : Fennotro9Form
+    public partial class frmGetTraz : Fennotro9Form
     {
         public long AsSanad { get { return clsMath.val_long(txtAsSanad.Text); } }
         public long TaSanad { get { return clsMath.val_long(txtTaSanad.Text); } }
@@ -30,39 +30,11 @@ namespace Zalmerex
         public bool ShowLevel2 { get { return chkLevel2.Checked; } }
         public bool ShowLevel3 { get { return chkLevel3.Checked; } }
 
-        readonly TextBox txtAsSanad = new TextBox(), txtTaSanad = new TextBox(), txtAzTarikh = new TextBox(), txtTaTarikh = new TextBox(),
-            txtCodeHesab = new TextBox(), txtAzCode = new TextBox(), txtTaCode = new TextBox(), txtMandeKam = new TextBox(), txtMandeBish = new TextBox();
-        readonly CheckBox chkJustBedeh = new CheckBox(), chkJustBestan = new CheckBox(), chkWithOutGardesh_0 = new CheckBox(),
-            chkWithOutMandeh_0 = new CheckBox(), chkLevel1 = new CheckBox(), chkLevel2 = new CheckBox(), chkLevel3 = new CheckBox();
-        readonly Label lblNameHesab = new Label { AutoSize = true };
-
         public frmGetTraz(EnSetrr pESetrr, user pCurrentUser)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
-            Text = UtilitiesMessage.تراز;
-            RightToLeft = RightToLeft.Yes;
-            StartPosition = FormStartPosition.CenterScreen;
-            AutoSize = true;
-            TableLayoutPanel tbl = new TableLayoutPanel { ColumnCount = 3, AutoSize = true, Dock = DockStyle.Fill };
-            AddTableRow(tbl, UtilitiesMessage.سند, txtAsSanad, txtTaSanad);
-            AddTableRow(tbl, UtilitiesMessage.تاریخ, txtAzTarikh, txtTaTarikh);
-            AddTableRow(tbl, UtilitiesMessage.حساب, txtCodeHesab, lblNameHesab);
-            AddTableRow(tbl, UtilitiesMessage.کد, txtAzCode, txtTaCode);
-            AddTableRow(tbl, UtilitiesMessage.مانده, txtMandeKam, txtMandeBish);
-            chkJustBedeh.Text = UtilitiesMessage.بدهکار; chkJustBestan.Text = UtilitiesMessage.بستانکار;
-            AddTableRow(tbl, "", chkJustBedeh, chkJustBestan);
-            chkWithOutGardesh_0.Text = "0"; chkWithOutMandeh_0.Text = UtilitiesMessage.مانده + " 0";
-            AddTableRow(tbl, "", chkWithOutGardesh_0, chkWithOutMandeh_0);
-            chkLevel1.Text = "1"; chkLevel2.Text = "2"; chkLevel3.Text = "3";
-            AddTableRow(tbl, UtilitiesMessage.سطح_شناور, chkLevel1, chkLevel2);
-            AddTableRow(tbl, "", chkLevel3, null);
-            Button btnOk = new Button { Text = UtilitiesMessage.قبول, DialogResult = DialogResult.OK };
-            Button btnCancel = new Button { Text = UtilitiesMessage.انصراف, DialogResult = DialogResult.Cancel };
-            AddTableRow(tbl, "", btnOk, btnCancel);
-            AcceptButton = btnOk; CancelButton = btnCancel;
-            Controls.Add(tbl);
-            txtCodeHesab.Leave += txtCodeHesab_Leave;
         }
 
         /// <summary>حساب وارد شده (یا انتخاب شده از فهرست حساب ها) و نام آن</summary>
