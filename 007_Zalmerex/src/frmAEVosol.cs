@@ -11,41 +11,31 @@ namespace Zalmerex
     /// تعریف و ویرایش فرم چک در جریان وصول (قالب tblChkTemplate از نوع chkVosol): نام بانک و اندازه فرم؛ FormState.Add قالب تازه
     /// می سازد و FormState.Edit قالب Template_ID را می نویسد. با ثبت، DialogResult.OK.
     /// </summary>
-    public class frmAEVosol : Fennotro9Form
+    public partial class frmAEVosol : Fennotro9Form
     {
         public int Template_ID { get; set; }
 
-        readonly TextBox txtBankName = new TextBox { Width = 250 }, txtWidth = new TextBox(), txtHeight = new TextBox();
-
         public frmAEVosol(user pCurrentUser, EnSetrr pESetrr)
         {
+            InitializeComponent();
             CurrentUsers = pCurrentUser;
             ESetrr = pESetrr;
             Text = clsUTSanad.GetNameESetrr(pESetrr);
-            RightToLeft = RightToLeft.Yes;
-            StartPosition = FormStartPosition.CenterScreen;
-            AutoSize = true;
-            TableLayoutPanel tbl = new TableLayoutPanel { ColumnCount = 2, AutoSize = true, Dock = DockStyle.Fill };
-            foreach (var row in new[] { Tuple.Create(UtilitiesMessage.نام_بانک, (Control)txtBankName), Tuple.Create(UtilitiesMessage.عرض, (Control)txtWidth), Tuple.Create(UtilitiesMessage.ارتفاع, (Control)txtHeight) })
-            {
-                tbl.Controls.Add(new Label { Text = row.Item1, AutoSize = true });
-                tbl.Controls.Add(row.Item2);
-            }
-            Button btnOk = new Button { Text = UtilitiesMessage.ذخیره }, btnCancel = new Button { Text = UtilitiesMessage.انصراف, DialogResult = DialogResult.Cancel };
-            tbl.Controls.Add(btnOk);
-            tbl.Controls.Add(btnCancel);
-            AcceptButton = btnOk; CancelButton = btnCancel;
-            Controls.Add(tbl);
-            btnOk.Click += (s, e) => DoSave();
-            Load += (s, e) =>
-            {
-                if (FormState != FormState.Edit) return;
-                tblchktemplate template = new clsDBTblChkTemplate().Select(TemplateType.chkVosol, 0, new List<int> { Template_ID }).FirstOrDefault();
-                if (template == null) return;
-                txtBankName.Text = template.Bank_Name;
-                txtWidth.Text = template.Width.ToString();
-                txtHeight.Text = template.Height.ToString();
-            };
+        }
+
+        private void frmAEVosol_Load(object sender, EventArgs e)
+        {
+            if (FormState != FormState.Edit) return;
+            tblchktemplate template = new clsDBTblChkTemplate().Select(TemplateType.chkVosol, 0, new List<int> { Template_ID }).FirstOrDefault();
+            if (template == null) return;
+            txtBankName.Text = template.Bank_Name;
+            txtWidth.Text = template.Width.ToString();
+            txtHeight.Text = template.Height.ToString();
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            DoSave();
         }
 
         /// <summary>
