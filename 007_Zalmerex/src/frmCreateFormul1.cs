@@ -12,22 +12,15 @@ namespace Zalmerex
     /// puts a parameter's code into the text. Enter keeps the text in formul; Escape leaves
     /// formul as it was.
     /// </summary>
-    public class frmCreateFormul1 : Fennotro9Form
+    public partial class frmCreateFormul1 : Fennotro9Form
     {
         public string formul = "";
-        protected readonly TextBox txtFormul = new TextBox { Dock = DockStyle.Top, RightToLeft = RightToLeft.No };
-        readonly ListBox lstParameter = new ListBox { Dock = DockStyle.Fill, DisplayMember = "paraName", ValueMember = "code" };
 
         /// <summary>isPart: the formula is one part of a conditional one (not read here).</summary>
         public frmCreateFormul1(string type, string code, string paraName, bool isPart)
         {
+            InitializeComponent();
             Text = code + "  " + paraName;
-            Width = 600; Height = 450;
-            StartPosition = FormStartPosition.CenterParent;
-            RightToLeft = RightToLeft.Yes;
-            KeyPreview = true;
-            Controls.Add(lstParameter);
-            Controls.Add(txtFormul);
             DataTable dt = null;
             foreach (clsDB_parameter.ParameterCode letter in new[] { clsDB_parameter.ParameterCode.A, clsDB_parameter.ParameterCode.B, clsDB_parameter.ParameterCode.C, clsDB_parameter.ParameterCode.D })
             {
@@ -35,15 +28,26 @@ namespace Zalmerex
                 if (dt == null) dt = part; else dt.Merge(part);
             }
             lstParameter.DataSource = dt;
-            lstParameter.DoubleClick += (s, e) => { if (lstParameter.SelectedValue != null) txtFormul.SelectedText = lstParameter.SelectedValue.ToString().Trim(); };
-            Load += (s, e) => txtFormul.Text = formul ?? "";
-            KeyDown += (s, e) =>
-            {
-                if (e.KeyCode == Keys.Escape)
-                    Close();
-                else if (e.KeyCode == Keys.Enter && !lstParameter.Focused)
-                    Accept();
-            };
+        }
+
+        private void frmCreateFormul1_Load(object sender, EventArgs e)
+        {
+            txtFormul.Text = formul ?? "";
+        }
+
+        /// <summary>A double-click puts the parameter's code into the formula.</summary>
+        private void lstParameter_DoubleClick(object sender, EventArgs e)
+        {
+            if (lstParameter.SelectedValue != null)
+                txtFormul.SelectedText = lstParameter.SelectedValue.ToString().Trim();
+        }
+
+        private void frmCreateFormul1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+                Close();
+            else if (e.KeyCode == Keys.Enter && !lstParameter.Focused)
+                Accept();
         }
 
         /// <summary>The formula as entered, kept in formul, and the window closes with OK.</summary>
