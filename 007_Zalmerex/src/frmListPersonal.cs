@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -11,29 +12,26 @@ namespace Zalmerex
     /// Enter کارمند ردیف جاری را برمی گرداند (code، name، family) و Escape بی انتخاب می بندد.
     /// سه آرگومان آخر را همه فراخوان ها false، null، null می دهند و هیچ یک نشان نمی دهد چه را برمی گزینند: گرفته می شوند و به کار نمی روند.
     /// </summary>
-    public class frmListPersonal : Fennotro9Form
+    public partial class frmListPersonal : Fennotro9Form
     {
         public string code = "", name = "", family = "";
-        readonly DataGridView dataGridView1 = new DataGridView();
 
         public frmListPersonal(user pCurrentUser, EnSetrr pESetrr, bool p3, object p4 = null, object p5 = null)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
-            Text = "لیست کارکنان";
-            RightToLeft = RightToLeft.Yes;
-            Width = 600; Height = 500;
-            KeyPreview = true;
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.MultiSelect = false;
-            dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            Controls.Add(dataGridView1);
-            KeyDown += frmListPersonal_KeyDown;
-            dataGridView1.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) DoSelect(); };
-            Load += (s, e) => fetch();
+        }
+
+        private void frmListPersonal_Load(object sender, EventArgs e)
+        {
+            fetch();
+        }
+
+        private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+                DoSelect();
         }
 
         private void fetch()
