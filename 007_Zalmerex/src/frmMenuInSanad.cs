@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.Utilities;
@@ -8,7 +9,7 @@ namespace Zalmerex
     /// منوی سند: کارهایی که روی سند جاری می شود (ثبت، اصلاح، حذف، چک ها، اقساط، کپی، چاپ، قالب و ظاهر)؛ کار برگزیده با
     /// Enter یا دوبار کلیک در Result می ماند و Escape آن را non می گذارد.
     /// </summary>
-    public class frmMenuInSanad : Fennotro9Form
+    public partial class frmMenuInSanad : Fennotro9Form
     {
         static readonly EnMenuItem[] Items =
         {
@@ -20,26 +21,25 @@ namespace Zalmerex
             EnMenuItem.CopySanad, EnMenuItem.ChapSanad, EnMenuItem.FormatSanad, EnMenuItem.ChangeTheme
         };
 
-        readonly ListBox lstMenu = new ListBox { Dock = DockStyle.Fill };
-
         public EnMenuItem Result { get; private set; }
 
         public frmMenuInSanad(EnSanadType ESanadType)
         {
+            InitializeComponent();
             Result = EnMenuItem.non;
-            RightToLeft = RightToLeft.Yes;
-            StartPosition = FormStartPosition.CenterParent;
-            Width = 350; Height = 500;
             Text = clsUTSanad.GetNameESetrr(ESanadType);
             // A modified voucher is saved through its own screen, so its menu has no template.
             lstMenu.DataSource = Items.Where(p => p != EnMenuItem.FormatSanad || ESanadType != EnSanadType.ModifySanad)
                 .Select(p => new { Item = p, Name = clsUTSanad.GetNameESetrr(p) }).ToList();
             lstMenu.DisplayMember = "Name";
             lstMenu.ValueMember = "Item";
-            lstMenu.DoubleClick += (s, e) => Choose();
-            Controls.Add(lstMenu);
             lstDefineKey.Add(new DefineKey(Keys.Return, false, false, false, Choose, EnKeyDefineTitle.انتخاب));
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, () => DoExit(DialogResult.Cancel), EnKeyDefineTitle.خروج));
+        }
+
+        private void lstMenu_DoubleClick(object sender, EventArgs e)
+        {
+            Choose();
         }
 
         void Choose()
