@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -10,23 +11,21 @@ namespace Zalmerex
     /// فیلدهای فرم چک در جریان وصول Template_ID (tblChkTxtBox) در جای خود روی فرمی به اندازه قالب؛ در FormState.Design هر فیلد
     /// با موس جابجا می شود و ذخیره (Ctrl+S) جای تازه فیلدها را می نویسد، در FormState.Show تنها نمایش.
     /// </summary>
-    public class FrmVosolTextBox : Fennotro9Form
+    public partial class FrmVosolTextBox : Fennotro9Form
     {
         public int Template_ID { get; set; }
 
-        readonly Panel pnlTemplate = new Panel { BackColor = Color.White, BorderStyle = BorderStyle.FixedSingle, Location = new Point(10, 10) };
-
         public FrmVosolTextBox(user pCurrentUser)
         {
+            InitializeComponent();
             CurrentUsers = pCurrentUser;
-            RightToLeft = RightToLeft.Yes;
-            StartPosition = FormStartPosition.CenterScreen;
-            AutoScroll = true;
-            Width = 900; Height = 500;
-            Controls.Add(pnlTemplate);
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
             lstDefineKey.Add(new DefineKey(Keys.S, true, false, false, DoSave, EnKeyDefineTitle.اصلاح));
-            Load += (s, e) => Fetch();
+        }
+
+        private void FrmVosolTextBox_Load(object sender, EventArgs e)
+        {
+            Fetch();
         }
 
         private void Fetch()
