@@ -10,46 +10,49 @@ namespace Zalmerex
     /// تنظیم چاپ فاکتورهای نوع EFactor: برای هر عنوان (نوع عملیات) از این نوع، تنظیم های چاپ آن (printsetting: چاپگر،
     /// مدل، تعداد نسخه، کلید) و جزئیات هر تنظیم (printsettingdetail: آنچه چاپ می شود). F2 ثبت، Escape خروج.
     /// </summary>
-    public class frmPrintSetting : Fennotro9Form
+    public partial class frmPrintSetting : Fennotro9Form
     {
         readonly LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
-        readonly ComboBox cmbTitle = new ComboBox { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Name", ValueMember = "Code" };
-        readonly DataGridView grdSetting = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-        readonly DataGridView grdDetail = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells };
-        readonly BindingSource bsSetting = new BindingSource();
 
         public frmPrintSetting(EN_Factor EFactor, user CurrentUsers, EnSetrr ESetrr, EnTypeUseNFactor ETypeUseNFactor, int kh_for = 0)
         {
+            InitializeComponent();
             this.CurrentUsers = CurrentUsers;
             this.ESetrr = ESetrr;
-            RightToLeft = RightToLeft.Yes;
-            Width = 900; Height = 600;
             Text = clsUTSanad.GetNameESetrr(ESetrr);
             string nFactor = EFactor == EN_Factor.all || EFactor == EN_Factor.non ? "" : clsUTSanad.GetNameESetrr(EFactor);
+            grdSetting.DataSource = bsSetting;
             cmbTitle.DataSource = db.titles.Where(p => nFactor == "" || p.N_factor == nFactor).OrderBy(p => p.Code).ToList();
             if (kh_for > 0)
                 cmbTitle.SelectedValue = (decimal)kh_for;
-            cmbTitle.SelectedIndexChanged += (s, e) => fillSetting();
-            grdSetting.DataSource = bsSetting;
-            bsSetting.CurrentChanged += (s, e) => fillDetail();
-
-            SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal };
-            split.Panel1.Controls.Add(grdSetting);
-            split.Panel2.Controls.Add(grdDetail);
-            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true };
-            foreach (Tuple<string, Action> b in new[] { Tuple.Create(UtilitiesMessage.قبول, (Action)save), Tuple.Create("جدید", (Action)addSetting),
-                Tuple.Create(UtilitiesMessage.حذف, (Action)deleteSetting) })
-            {
-                Button button = new Button { Text = b.Item1, AutoSize = true };
-                button.Click += (s, e) => b.Item2();
-                buttons.Controls.Add(button);
-            }
-            Controls.Add(split);
-            Controls.Add(cmbTitle);
-            Controls.Add(buttons);
             lstDefineKey.Add(new DefineKey(Keys.F2, false, false, false, save, EnKeyDefineTitle.ادامه));
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, () => DoExit(DialogResult.Cancel), EnKeyDefineTitle.خروج));
             fillSetting();
+        }
+
+        private void cmbTitle_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            fillSetting();
+        }
+
+        private void bsSetting_CurrentChanged(object sender, EventArgs e)
+        {
+            fillDetail();
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            save();
+        }
+
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            addSetting();
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            deleteSetting();
         }
 
         decimal titleCode { get { return cmbTitle.SelectedValue is decimal ? (decimal)cmbTitle.SelectedValue : 0; } }
