@@ -11,7 +11,7 @@ namespace Zalmerex
     /// مشخصات کارت و مانده سطح شناور: از تاریخ و تا تاریخ، حساب (یا حساب هایی که کد نوشته شده می یابد) و سطح های شناور کار؛ با
     /// تایید (OK) مقادیر را به فراخواننده می دهد.
     /// </summary>
-    public class frmGetKartLevelfloat : Fennotro9Form
+    public partial class frmGetKartLevelfloat : Fennotro9Form
     {
         public List<decimal> ListCodeHesab { get { return listViewHesab.Select(h => h.code).ToList(); } }
         public decimal CodeHesab { get { return listViewHesab.Count == 1 ? listViewHesab[0].code : 0; } }
@@ -23,32 +23,20 @@ namespace Zalmerex
         public List<long> ListIDLevel3 { get { return ucLevel.GetList(EnLevel.L3); } }
 
         List<viewhesab> listViewHesab = new List<viewhesab>();
-        readonly TextBox txtAzTarikh = new TextBox(), txtTaTarikh = new TextBox(), txtCodeHesab = new TextBox();
-        readonly Label lblHesab = new Label { AutoSize = true };
-        readonly Fennotro8LevelAfloat ucLevel = new Fennotro8LevelAfloat { Height = 110, Width = 400 };
 
         public frmGetKartLevelfloat(EnSetrr pESetrr, user pCurrentUser, string AzTarikh, string TaTarikh)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
             Text = clsUTSanad.GetNameESetrr(pESetrr);
-            RightToLeft = RightToLeft.Yes;
-            StartPosition = FormStartPosition.CenterScreen;
-            AutoSize = true;
             txtAzTarikh.Text = AzTarikh;
             txtTaTarikh.Text = TaTarikh;
-            TableLayoutPanel tbl = new TableLayoutPanel { ColumnCount = 3, AutoSize = true, Dock = DockStyle.Fill };
-            AddTableRow(tbl, UtilitiesMessage.تاریخ, txtAzTarikh, txtTaTarikh);
-            AddTableRow(tbl, UtilitiesMessage.کـــد_حساب, txtCodeHesab, lblHesab);
-            tbl.Controls.Add(ucLevel);
-            tbl.SetColumnSpan(ucLevel, 3);
-            Button btnOk = new Button { Text = UtilitiesMessage.قبول, DialogResult = DialogResult.OK };
-            Button btnCancel = new Button { Text = UtilitiesMessage.انصراف, DialogResult = DialogResult.Cancel };
-            AddTableRow(tbl, "", btnOk, btnCancel);
-            AcceptButton = btnOk; CancelButton = btnCancel;
-            Controls.Add(tbl);
-            txtCodeHesab.Leave += txtCodeHesab_Leave;
-            Load += (s, e) => ucLevel.setEnSetrr(ESetrr);
+        }
+
+        private void frmGetKartLevelfloat_Load(object sender, EventArgs e)
+        {
+            ucLevel.setEnSetrr(ESetrr);
         }
 
         /// <summary>حساب (ها)ی کد نوشته شده؛ یک حساب: کد و عنوان آن و سطح های شناور آن حساب.</summary>
