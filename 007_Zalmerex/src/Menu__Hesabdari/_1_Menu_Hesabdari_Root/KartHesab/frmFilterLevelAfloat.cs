@@ -12,7 +12,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
     /// فیلتر شناور کارت حساب: برای هر سطح (1 تا 3) قلم هایی از سطوح شناوری که به حساب های dtCodeHesab (ستون code)
     /// بسته اند (levelafloathesabtitle) برگزیده می شوند؛ با تایید، شرط ID_Level1..3 آنها (codeLevelAfloat)، شناسه ها و عنوانشان.
     /// </summary>
-    public class frmFilterLevelAfloat : Fennotro9Form
+    public partial class frmFilterLevelAfloat : Fennotro9Form
     {
         public string codeLevelAfloat { get; private set; } = "";
         public string TitleLevelAfloat { get; private set; } = "";
@@ -26,30 +26,24 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
 
         public frmFilterLevelAfloat(user pCurrentUsers, DataTable dtCodeHesab)
         {
+            InitializeComponent();
             CurrentUsers = pCurrentUsers;
             ListCodeHesab = dtCodeHesab.Rows.Cast<DataRow>().Select(r => clsMath.val_Decimal(r["code"])).ToList();
-            Text = UtilitiesMessage.سطح_شناور;
-            RightToLeft = RightToLeft.Yes;
-            StartPosition = FormStartPosition.CenterScreen;
-            AutoSize = true;
-            TableLayoutPanel tbl = new TableLayoutPanel { ColumnCount = 3, AutoSize = true, Dock = DockStyle.Fill };
-            string[] titles = { UtilitiesMessage.سطح_شناور_1, UtilitiesMessage.سطح_شناور_2, UtilitiesMessage.سطح_شناور_3 };
-            for (byte level = 1; level <= 3; level++)
-            {
-                byte l = level;
-                Label lblNames = new Label { AutoSize = true };
-                Button btnPick = new Button { Text = "..." };
-                btnPick.Click += (s, e) => lblNames.Text = PickLevel(l);
-                AddTableRow(tbl, titles[l - 1], btnPick, lblNames);
-            }
-            Button btnOk = new Button { Text = UtilitiesMessage.قبول, DialogResult = DialogResult.OK };
-            Button btnCancel = new Button { Text = UtilitiesMessage.انصراف, DialogResult = DialogResult.Cancel };
-            tbl.Controls.Add(new Label());
-            tbl.Controls.Add(btnOk);
-            tbl.Controls.Add(btnCancel);
-            AcceptButton = btnOk; CancelButton = btnCancel;
-            Controls.Add(tbl);
-            FormClosing += frmFilterLevelAfloat_FormClosing;
+        }
+
+        private void btnPickLevel1_Click(object sender, EventArgs e)
+        {
+            lblNamesLevel1.Text = PickLevel(1);
+        }
+
+        private void btnPickLevel2_Click(object sender, EventArgs e)
+        {
+            lblNamesLevel2.Text = PickLevel(2);
+        }
+
+        private void btnPickLevel3_Click(object sender, EventArgs e)
+        {
+            lblNamesLevel3.Text = PickLevel(3);
         }
 
         /// <summary>
