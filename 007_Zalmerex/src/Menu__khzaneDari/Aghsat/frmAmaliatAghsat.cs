@@ -12,33 +12,29 @@ namespace Zalmerex.Menu__khzaneDari.Aghsat
     /// برابر Debt)؛ ذخیره برای قسط جاری سندی در تاریخ داده شده می نویسد که حساب بدهکار قسط را به مانده آن بدهکار و حساب بستانکار آن
     /// را بستانکار می کند، مانده را به پرداخت شده قسط (MablagDarPar) می افزاید و قسط را به آن سند می بندد (VamDarParDetailRooz).
     /// </summary>
-    public class frmAmaliatAghsat : Fennotro9Form
+    public partial class frmAmaliatAghsat : Fennotro9Form
     {
         readonly EnDarParVam EDarParVam;
-        readonly TextBox txtDate = new TextBox();
         List<TFVamDarParWithDetailResult> aghsat = new List<TFVamDarParWithDetailResult>();
-        readonly DataGridView dataGridView1 = new DataGridView
-        {
-            Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, MultiSelect = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
-
         public frmAmaliatAghsat(EnDarParVam EDarParVam, user pCurrentUser, EnSetrr pESetrr)
         {
+            InitializeComponent();
             this.EDarParVam = EDarParVam;
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
             Text = clsUTSanad.GetNameESetrr(pESetrr);
-            RightToLeft = RightToLeft.Yes;
-            Width = 1000; Height = 600;
-            FlowLayoutPanel top = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
-            Button btnSave = new Button { Text = UtilitiesMessage.ذخیره };
-            top.Controls.AddRange(new Control[] { new Label { Text = UtilitiesMessage.تاریخ, AutoSize = true }, txtDate, btnSave });
-            Controls.Add(dataGridView1);
-            Controls.Add(top);
-            btnSave.Click += (s, e) => DoSave();
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
-            Load += (s, e) => { txtDate.Text = clsPublicUtilityVariable.cur_date; Fetch(); };
+        }
+
+        private void frmAmaliatAghsat_Load(object sender, EventArgs e)
+        {
+            txtDate.Text = clsPublicUtilityVariable.cur_date;
+            Fetch();
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            DoSave();
         }
 
         private void Fetch()
