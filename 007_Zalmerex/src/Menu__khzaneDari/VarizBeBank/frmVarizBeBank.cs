@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
+using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 
 namespace Zalmerex.Menu__khzaneDari.VarizBeBank
@@ -12,45 +13,45 @@ namespace Zalmerex.Menu__khzaneDari.VarizBeBank
     /// (پیش فرض: حساب تنظیم کد_نقد) را بستانکار می کند؛ شماره واریز (یکی بیش از بیشترین واریز) در شرح سند است، همان که
     /// clsDBRoozHeader.GetMaxVarizBeBankNumber و گزارش واریز به بانک می خوانند.
     /// </summary>
-    public class frmVarizBeBank : Fennotro9Form
+    public partial class frmVarizBeBank : Fennotro9Form
     {
-        readonly TextBox txtDate = new TextBox(), txtCodeBank = new TextBox(), txtCodeSandogh = new TextBox(), txtMablag = new TextBox(), txtSharh = new TextBox { Width = 300 };
-        readonly Label lblBank = new Label { AutoSize = true }, lblSandogh = new Label { AutoSize = true };
-
         public frmVarizBeBank(EnSetrr pESetrr, user pCurrentUser)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
             Text = clsUTSanad.GetNameESetrr(pESetrr);
-            RightToLeft = RightToLeft.Yes;
-            AutoSize = true;
-            TableLayoutPanel tbl = new TableLayoutPanel { ColumnCount = 3, AutoSize = true, Dock = DockStyle.Fill };
-            AddTableRow(tbl, UtilitiesMessage.تاریخ, txtDate, null);
-            AddTableRow(tbl, UtilitiesMessage.بانک, txtCodeBank, lblBank);
-            AddTableRow(tbl, UtilitiesMessage.صندوق, txtCodeSandogh, lblSandogh);
-            AddTableRow(tbl, UtilitiesMessage.مبلغ, txtMablag, null);
-            AddTableRow(tbl, UtilitiesMessage.شرح, txtSharh, null);
-            Button btnSave = new Button { Text = UtilitiesMessage.ذخیره };
-            AddTableRow(tbl, "", btnSave, null);
-            Controls.Add(tbl);
-            btnSave.Click += (s, e) => DoSave();
-            txtCodeBank.Leave += (s, e) => SelectHesab(txtCodeBank, lblBank);
-            txtCodeSandogh.Leave += (s, e) => SelectHesab(txtCodeSandogh, lblSandogh);
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
-            Load += (s, e) =>
+        }
+
+        private void frmVarizBeBank_Load(object sender, EventArgs e)
+        {
+            txtDate.Text = clsPublicUtilityVariable.cur_date;
+            decimal codeSandogh = new clsDBCnfHesab().GetListDCodeCnfHesab(EnTypeCnfHesab.کد_نقد).FirstOrDefault();
+            if (codeSandogh > 0)
             {
-                txtDate.Text = clsPublicUtilityVariable.cur_date;
-                decimal codeSandogh = new clsDBCnfHesab().GetListDCodeCnfHesab(EnTypeCnfHesab.کد_نقد).FirstOrDefault();
-                if (codeSandogh > 0)
-                {
-                    txtCodeSandogh.Text = codeSandogh.ToString();
-                    SelectHesab(txtCodeSandogh, lblSandogh);
-                }
-            };
+                txtCodeSandogh.Text = codeSandogh.ToString();
+                SelectHesab(txtCodeSandogh, lblSandogh);
+            }
+        }
+
+        private void txtCodeBank_Leave(object sender, EventArgs e)
+        {
+            SelectHesab(txtCodeBank, lblBank);
+        }
+
+        private void txtCodeSandogh_Leave(object sender, EventArgs e)
+        {
+            SelectHesab(txtCodeSandogh, lblSandogh);
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            DoSave();
         }
 
         /// <summary>کد نوشته شده (یا برگزیده در فهرست حساب ها) و عنوان آن؛ حساب نایافته کادر را خالی می کند.</summary>
-        private void SelectHesab(TextBox txtCode, Label lblOnvan)
+        private void SelectHesab(Fennotro9TextBox txtCode, Label lblOnvan)
         {
             viewhesab vh = new viewhesab();
             if (txtCode.Text.Trim() != "")
