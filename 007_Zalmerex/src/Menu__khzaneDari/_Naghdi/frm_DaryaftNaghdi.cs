@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
+using Zalmerex.UserControls;
 using Zalmerex.Utilities;
 
 namespace Zalmerex.Menu__khzaneDari._Naghdi
@@ -12,42 +13,38 @@ namespace Zalmerex.Menu__khzaneDari._Naghdi
     /// بستانکار می کند، با رسید دریافت نقدی (resid از نوع DarNagdi، شماره: بیشترین رسید به اضافه یک) که به سند بسته است؛ جدول پایین
     /// رسیدهای دریافت نقدی را نشان می دهد.
     /// </summary>
-    public class frm_DaryaftNaghdi : Fennotro9Form
+    public partial class frm_DaryaftNaghdi : Fennotro9Form
     {
-        readonly TextBox txtDate = new TextBox(), txtCodeHesab = new TextBox(), txtCodeSandogh = new TextBox(), txtMablag = new TextBox(),
-            txtBabat = new TextBox { Width = 300 }, txtTahvil = new TextBox { Width = 200 };
-        readonly Label lblHesab = new Label { AutoSize = true }, lblSandogh = new Label { AutoSize = true };
-        readonly DataGridView dataGridView1 = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-
         public frm_DaryaftNaghdi(EnSetrr pESetrr, user pCurrentUser)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
             Text = clsUTSanad.GetNameESetrr(pESetrr);
-            RightToLeft = RightToLeft.Yes;
-            Width = 900; Height = 600;
-            TableLayoutPanel tbl = new TableLayoutPanel { ColumnCount = 3, AutoSize = true, Dock = DockStyle.Top };
-            AddTableRow(tbl, UtilitiesMessage.تاریخ, txtDate, null);
-            AddTableRow(tbl, UtilitiesMessage.دریافت_از, txtCodeHesab, lblHesab);
-            AddTableRow(tbl, UtilitiesMessage.صندوق, txtCodeSandogh, lblSandogh);
-            AddTableRow(tbl, UtilitiesMessage.مبلغ, txtMablag, null);
-            AddTableRow(tbl, UtilitiesMessage.شرح, txtBabat, null);
-            AddTableRow(tbl, UtilitiesMessage.تحویل, txtTahvil, null);
-            Button btnSave = new Button { Text = UtilitiesMessage.ذخیره };
-            AddTableRow(tbl, "", btnSave, null);
-            Controls.Add(dataGridView1);
-            Controls.Add(tbl);
-            btnSave.Click += (s, e) => DoSave();
-            txtCodeHesab.Leave += (s, e) => SelectHesab(txtCodeHesab, lblHesab);
-            txtCodeSandogh.Leave += (s, e) => SelectHesab(txtCodeSandogh, lblSandogh);
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
-            Load += (s, e) =>
-            {
-                txtDate.Text = clsPublicUtilityVariable.cur_date;
-                txtCodeSandogh.Text = new clsDBCnfHesab().GetListDCodeCnfHesab(EnTypeCnfHesab.کد_نقد).FirstOrDefault().ToString();
-                SelectHesab(txtCodeSandogh, lblSandogh);
-                Fetch();
-            };
+        }
+
+        private void frm_DaryaftNaghdi_Load(object sender, EventArgs e)
+        {
+            txtDate.Text = clsPublicUtilityVariable.cur_date;
+            txtCodeSandogh.Text = new clsDBCnfHesab().GetListDCodeCnfHesab(EnTypeCnfHesab.کد_نقد).FirstOrDefault().ToString();
+            SelectHesab(txtCodeSandogh, lblSandogh);
+            Fetch();
+        }
+
+        private void txtCodeHesab_Leave(object sender, EventArgs e)
+        {
+            SelectHesab(txtCodeHesab, lblHesab);
+        }
+
+        private void txtCodeSandogh_Leave(object sender, EventArgs e)
+        {
+            SelectHesab(txtCodeSandogh, lblSandogh);
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            DoSave();
         }
 
         private void Fetch()
@@ -57,7 +54,7 @@ namespace Zalmerex.Menu__khzaneDari._Naghdi
         }
 
         /// <summary>کد نوشته شده (یا برگزیده در فهرست حساب ها) و عنوان آن؛ حساب نایافته کادر را خالی می کند.</summary>
-        private void SelectHesab(TextBox txtCode, Label lblOnvan)
+        private void SelectHesab(Fennotro9TextBox txtCode, Label lblOnvan)
         {
             viewhesab vh = new viewhesab();
             if (clsMath.val_long(txtCode.Text) > 0)
