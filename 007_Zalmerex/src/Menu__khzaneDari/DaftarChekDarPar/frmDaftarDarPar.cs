@@ -12,44 +12,46 @@ namespace Zalmerex.Menu__khzaneDari.DaftarChekDarPar
     /// اولویت)؛ ذخیره دفتر جاری را می نویسد (دفتر تازه یا همان دفتری که برگزیده شده)، حذف آن را پاک می کند. OldVChekDaftar دفتری است که
     /// فرم با آن باز می شود (دوره صفر: دفتر تازه).
     /// </summary>
-    public class frmDaftarDarPar : Fennotro9Form
+    public partial class frmDaftarDarPar : Fennotro9Form
     {
         viewChekDaftar OldVChekDaftar;
-        readonly ComboBox cmbD_P = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
-        readonly TextBox txtDoreh = new TextBox(), txtOnvan = new TextBox { Width = 250 }, txtAzRadif = new TextBox(), txtTaRadif = new TextBox(), txtSortingBy = new TextBox();
-        readonly DataGridView dataGridView1 = new DataGridView
-        {
-            Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, MultiSelect = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
 
         public frmDaftarDarPar(EnSetrr pESetrr, user pCurrentUser, viewChekDaftar OldVChekDaftar)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
             this.OldVChekDaftar = OldVChekDaftar ?? new viewChekDaftar();
             Text = clsUTSanad.GetNameESetrr(pESetrr);
-            RightToLeft = RightToLeft.Yes;
-            Width = 800; Height = 550;
             cmbD_P.Items.AddRange(new object[] { UtilitiesMessage.دریافت, UtilitiesMessage.پرداخت });
-            TableLayoutPanel tbl = new TableLayoutPanel { ColumnCount = 4, AutoSize = true, Dock = DockStyle.Top };
-            foreach (var item in new[] { Tuple.Create(UtilitiesMessage.نوع, (Control)cmbD_P), Tuple.Create(UtilitiesMessage.شماره, (Control)txtDoreh),
-                Tuple.Create(UtilitiesMessage.عنوان, (Control)txtOnvan), Tuple.Create(UtilitiesMessage.از_ردیف, (Control)txtAzRadif),
-                Tuple.Create(UtilitiesMessage.تا + " " + UtilitiesMessage.ردیف, (Control)txtTaRadif), Tuple.Create(UtilitiesMessage.اولویت, (Control)txtSortingBy) })
-            {
-                tbl.Controls.Add(new Label { Text = item.Item1, AutoSize = true });
-                tbl.Controls.Add(item.Item2);
-            }
-            Button btnNew = new Button { Text = UtilitiesMessage.ایجاد }, btnSave = new Button { Text = UtilitiesMessage.ذخیره }, btnDelete = new Button { Text = UtilitiesMessage.حذف };
-            tbl.Controls.AddRange(new Control[] { btnNew, btnSave, btnDelete });
-            Controls.Add(dataGridView1);
-            Controls.Add(tbl);
-            btnNew.Click += (s, e) => ShowDaftar(new viewChekDaftar { d_p = cmbD_P.SelectedIndex == 1 ? EnD_P.P.ToString() : EnD_P.D.ToString() });
-            btnSave.Click += (s, e) => DoSave();
-            btnDelete.Click += (s, e) => DoDelete();
-            dataGridView1.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) ShowDaftar((viewChekDaftar)dataGridView1.Rows[e.RowIndex].DataBoundItem); };
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
-            Load += (s, e) => { Fetch(); ShowDaftar(this.OldVChekDaftar); };
+        }
+
+        private void frmDaftarDarPar_Load(object sender, EventArgs e)
+        {
+            Fetch();
+            ShowDaftar(OldVChekDaftar);
+        }
+
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            ShowDaftar(new viewChekDaftar { d_p = cmbD_P.SelectedIndex == 1 ? EnD_P.P.ToString() : EnD_P.D.ToString() });
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            DoSave();
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            DoDelete();
+        }
+
+        private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+                ShowDaftar((viewChekDaftar)dataGridView1.Rows[e.RowIndex].DataBoundItem);
         }
 
         private void Fetch()
