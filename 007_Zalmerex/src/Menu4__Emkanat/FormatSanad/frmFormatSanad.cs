@@ -12,48 +12,37 @@ namespace Zalmerex.Menu4__Emkanat.FormatSanad
     /// سند جدید با منوی قالب سند از آن ها پر می شود. کد 0 قالبی تازه با کد بعدی است؛ F3 قالبی دیگر را باز می کند،
     /// F2 ثبت و Escape خروج.
     /// </summary>
-    public class frmFormatSanad : Fennotro9Form
+    public partial class frmFormatSanad : Fennotro9Form
     {
         int codeFormat;
         string nameFormat;
-        readonly TextBox txtName = new TextBox { Dock = DockStyle.Top };
-        readonly DataGridView grdParam = newGrid();
-        readonly DataGridView grdRows = newGrid();
         BindingList<formatparam> lstParam;
         BindingList<formatrow> lstRows;
 
         public frmFormatSanad(EnSetrr pESetrr, user pCurrentUsers, int codeFormat, string nameFormat)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUsers;
-            RightToLeft = RightToLeft.Yes;
-            Width = 800; Height = 550;
-            SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal };
-            split.Panel1.Controls.Add(grdParam);
-            split.Panel2.Controls.Add(grdRows);
-            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true };
-            buttons.Controls.Add(newButton(UtilitiesMessage.قبول, save));
-            buttons.Controls.Add(newButton(UtilitiesMessage.انتخاب, choose));
-            buttons.Controls.Add(newButton(UtilitiesMessage.حذف, delete));
-            Controls.Add(split);
-            Controls.Add(txtName);
-            Controls.Add(buttons);
             lstDefineKey.Add(new DefineKey(Keys.F2, false, false, false, save, EnKeyDefineTitle.ادامه));
             lstDefineKey.Add(new DefineKey(Keys.F3, false, false, false, choose, EnKeyDefineTitle.انتخاب));
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, () => DoExit(DialogResult.Cancel), EnKeyDefineTitle.خروج));
             load(codeFormat, nameFormat);
         }
 
-        static DataGridView newGrid()
+        private void btnSave_Click(object sender, EventArgs e)
         {
-            return new DataGridView { Dock = DockStyle.Fill, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+            save();
         }
 
-        static Button newButton(string text, Action action)
+        private void btnChoose_Click(object sender, EventArgs e)
         {
-            Button button = new Button { Text = text, AutoSize = true };
-            button.Click += (s, e) => action();
-            return button;
+            choose();
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            delete();
         }
 
         /// <summary>قالب code را با پارامترها و ردیف هایش باز می کند؛ کد 0 قالبی تازه با کد بعدی است.</summary>
