@@ -11,34 +11,40 @@ namespace Zalmerex.Menu__EShop.Setting
     /// حساب فروشگاه آنلاین: حساب اشخاصی که از فروشگاه وارد می شوند، همان نقش cnfhesab که frmSettingCodeHesab به
     /// Txt___WebCustomerHesabCode می دهد؛ با clsCnfHesab ثبت می شود.
     /// </summary>
-    public class frmSettingEShopHesab : Fennotro9Form
+    public partial class frmSettingEShopHesab : Fennotro9Form
     {
         const EnTypeCnfHesab WebCustomerHesab = EnTypeCnfHesab.پیشوند_بن_های_انتظامی;
-        readonly Fennotro9TextBox txtCode = new Fennotro9TextBox();
-        readonly UCLabel labName = new UCLabel { AutoSize = true };
         decimal OldCode;
 
         public frmSettingEShopHesab(EnSetrr pESetrr, user pCurrentUsers)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUsers;
             Text = clsUTSanad.GetNameESetrr(pESetrr, true);
-            RightToLeft = RightToLeft.Yes;
-            Width = 520; Height = 140;
-            UCButton btnSave = new UCButton { Text = "ثبت" }, btnExit = new UCButton { Text = "انصراف" };
-            FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill };
-            panel.Controls.AddRange(new Control[] { new UCLabel { Text = "حساب مشتریان فروشگاه", AutoSize = true }, txtCode, labName, btnSave, btnExit });
-            Controls.Add(panel);
-            txtCode.Leave += (s, e) => ShowName();
-            btnSave.Click += (s, e) => Save();
-            btnExit.Click += (s, e) => DoExit();
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
-            Load += (s, e) =>
-            {
-                OldCode = new clsDBCnfHesab().GetCodeCnfHesab(WebCustomerHesab);
-                txtCode.Text = OldCode > 0 ? OldCode.ToString() : "";
-                ShowName();
-            };
+        }
+
+        private void frmSettingEShopHesab_Load(object sender, EventArgs e)
+        {
+            OldCode = new clsDBCnfHesab().GetCodeCnfHesab(WebCustomerHesab);
+            txtCode.Text = OldCode > 0 ? OldCode.ToString() : "";
+            ShowName();
+        }
+
+        private void txtCode_Leave(object sender, EventArgs e)
+        {
+            ShowName();
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            Save();
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            DoExit();
         }
 
         void ShowName()
