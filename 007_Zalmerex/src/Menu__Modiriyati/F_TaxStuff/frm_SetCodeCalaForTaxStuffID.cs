@@ -16,11 +16,6 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
     /// </summary>
     public partial class frm_SetCodeCalaForTaxStuffID : Fennotro9Form
     {
-        private IContainer components = null;
-        private NewUCGroupPanel newUCGroupPanel1;
-        private Fennotro9DataGridView dataGridView1;
-        private UCButton btnSave;
-        private UCButton btnCancel;
         private DataTable dtKala;
 
         public frm_SetCodeCalaForTaxStuffID(EnSetrr pESetrr, user pCurrentUsers)
@@ -76,51 +71,14 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
             new clsShowMessage().WaitForKey(UtilitiesMessage.اطلاعات_ثبت_شد, "", ESetrr);
         }
 
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DoExit();
+        }
+
         private void DoExit()
         {
             safeCloseWhenOnTabContorl();
-        }
-
-        private void InitializeComponent()
-        {
-            components = new Container();
-            newUCGroupPanel1 = new NewUCGroupPanel(components);
-            dataGridView1 = new Fennotro9DataGridView(components);
-            btnSave = new UCButton();
-            btnCancel = new UCButton();
-            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 45, FlowDirection = FlowDirection.RightToLeft };
-            dataGridView1.Name = "dataGridView1";
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.AllowUserToDeleteRows = false;
-            dataGridView1.RowHeadersVisible = false;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            dataGridView1.RightToLeft = RightToLeft.Yes;
-            btnSave.Name = "btnSave";
-            btnSave.Text = UtilitiesMessage.ثبت;
-            btnSave.Click += btnSave_Click;
-            btnCancel.Name = "btnCancel";
-            btnCancel.Text = UtilitiesMessage.انصراف;
-            btnCancel.Click += (s, e) => DoExit();
-            buttons.Controls.Add(btnSave);
-            buttons.Controls.Add(btnCancel);
-            newUCGroupPanel1.Name = "newUCGroupPanel1";
-            newUCGroupPanel1.Dock = DockStyle.Fill;
-            newUCGroupPanel1.Panel2.Controls.Add(dataGridView1);
-            newUCGroupPanel1.Panel2.Controls.Add(buttons);
-            ClientSize = new System.Drawing.Size(800, 500);
-            Controls.Add(newUCGroupPanel1);
-            Name = "frm_SetCodeCalaForTaxStuffID";
-            RightToLeft = RightToLeft.Yes;
-            RightToLeftLayout = true;
-            Shown += frm_SetCodeCalaForTaxStuffID_Shown;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
         }
     }
 }
