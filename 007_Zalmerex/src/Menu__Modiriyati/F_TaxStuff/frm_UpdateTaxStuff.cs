@@ -17,12 +17,6 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
     /// </summary>
     public partial class frm_UpdateTaxStuff : Fennotro9Form
     {
-        private IContainer components = null;
-        private NewUCGroupPanel newUCGroupPanel1;
-        private Fennotro9DataGridView dataGridView1;
-        private UCButton btnFile;
-        private UCButton btnSave;
-        private UCButton btnCancel;
         private DataTable dtTaxStuff = NewTable();
 
         public frm_UpdateTaxStuff(EnSetrr pESetrr, user pCurrentUsers)
@@ -93,48 +87,14 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
             new clsShowMessage().WaitForKey(UtilitiesMessage.اطلاعات_ثبت_شد, "", ESetrr);
         }
 
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DoExit();
+        }
+
         private void DoExit()
         {
             safeCloseWhenOnTabContorl();
-        }
-
-        private void InitializeComponent()
-        {
-            components = new Container();
-            newUCGroupPanel1 = new NewUCGroupPanel(components);
-            dataGridView1 = new Fennotro9DataGridView(components);
-            btnFile = new UCButton { Name = "btnFile", Text = UtilitiesMessage.انتخاب };
-            btnSave = new UCButton { Name = "btnSave", Text = UtilitiesMessage.ثبت };
-            btnCancel = new UCButton { Name = "btnCancel", Text = UtilitiesMessage.انصراف };
-            btnFile.Click += btnFile_Click;
-            btnSave.Click += btnSave_Click;
-            btnCancel.Click += (s, e) => DoExit();
-            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 45, FlowDirection = FlowDirection.RightToLeft };
-            buttons.Controls.AddRange(new Control[] { btnFile, btnSave, btnCancel });
-            dataGridView1.Name = "dataGridView1";
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.AllowUserToDeleteRows = false;
-            dataGridView1.RowHeadersVisible = false;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            dataGridView1.RightToLeft = RightToLeft.Yes;
-            newUCGroupPanel1.Name = "newUCGroupPanel1";
-            newUCGroupPanel1.Dock = DockStyle.Fill;
-            newUCGroupPanel1.Panel2.Controls.Add(dataGridView1);
-            newUCGroupPanel1.Panel2.Controls.Add(buttons);
-            ClientSize = new System.Drawing.Size(800, 500);
-            Controls.Add(newUCGroupPanel1);
-            Name = "frm_UpdateTaxStuff";
-            RightToLeft = RightToLeft.Yes;
-            RightToLeftLayout = true;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
         }
     }
 }
