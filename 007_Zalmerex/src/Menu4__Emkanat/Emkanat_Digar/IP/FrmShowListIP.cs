@@ -16,9 +16,6 @@ namespace Zalmerex.Menu4__Emkanat.Emkanat_Digar.IP
     /// </summary>
     public partial class FrmShowListIP : Fennotro9Form
     {
-        private IContainer components = null;
-        private NewUCGroupPanel newUCGroupPanel1;
-        private Fennotro9DataGridView dataGridView1;
 
         public FrmShowListIP(user pCurrentUsers, EnSetrr pESetrr)
         {
@@ -43,37 +40,6 @@ namespace Zalmerex.Menu4__Emkanat.Emkanat_Digar.IP
         private void DoExit()
         {
             safeCloseWhenOnTabContorl();
-        }
-
-        private void InitializeComponent()
-        {
-            components = new Container();
-            newUCGroupPanel1 = new NewUCGroupPanel(components);
-            dataGridView1 = new Fennotro9DataGridView(components);
-            dataGridView1.Name = "dataGridView1";
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.AllowUserToDeleteRows = false;
-            dataGridView1.RowHeadersVisible = false;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            dataGridView1.RightToLeft = RightToLeft.Yes;
-            newUCGroupPanel1.Name = "newUCGroupPanel1";
-            newUCGroupPanel1.Dock = DockStyle.Fill;
-            newUCGroupPanel1.Panel2.Controls.Add(dataGridView1);
-            ClientSize = new System.Drawing.Size(500, 300);
-            Controls.Add(newUCGroupPanel1);
-            Name = "FrmShowListIP";
-            RightToLeft = RightToLeft.Yes;
-            RightToLeftLayout = true;
-            Shown += FrmShowListIP_Shown;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
         }
     }
 }
