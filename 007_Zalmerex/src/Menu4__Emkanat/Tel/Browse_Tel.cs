@@ -16,9 +16,6 @@ namespace Zalmerex.Menu4__Emkanat.Tel
     /// </summary>
     public partial class Browse_Tel : Fennotro9Form
     {
-        private IContainer components = null;
-        private Fennotro9DataGridView dataGridView1;
-        private NewUCGroupPanel newFennotro8GroupPanel1;
         private readonly int selectTel;
         private readonly long codeHesab;
         private readonly List<long> listTelIDForSelect;
@@ -86,37 +83,6 @@ namespace Zalmerex.Menu4__Emkanat.Tel
         {
             lstDefineKey.Add(new DefineKey(Keys.Enter, false, false, false, DoSelect, EnKeyDefineTitle.انتخاب));
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
-        }
-
-        private void InitializeComponent()
-        {
-            components = new Container();
-            dataGridView1 = new Fennotro9DataGridView(components);
-            newFennotro8GroupPanel1 = new NewUCGroupPanel(components);
-            dataGridView1.Name = "dataGridView1";
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.AllowUserToDeleteRows = false;
-            dataGridView1.RowHeadersVisible = false;
-            dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            dataGridView1.RightToLeft = RightToLeft.Yes;
-            newFennotro8GroupPanel1.Name = "newFennotro8GroupPanel1";
-            newFennotro8GroupPanel1.Dock = DockStyle.Fill;
-            newFennotro8GroupPanel1.Panel2.Controls.Add(dataGridView1);
-            ClientSize = new System.Drawing.Size(900, 500);
-            Controls.Add(newFennotro8GroupPanel1);
-            Name = "Browse_Tel";
-            RightToLeft = RightToLeft.Yes;
-            RightToLeftLayout = true;
-            Shown += Browse_Tel_Shown;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
         }
     }
 }
