@@ -14,9 +14,6 @@ namespace Zalmerex.Z_Z.AllMenu
     /// </summary>
     public partial class Browse_SelectChekDaftar : Fennotro9Form
     {
-        private IContainer components = null;
-        private Fennotro9DataGridView dataGridView1;
-        private NewUCGroupPanel newFennotro8GroupPanel1;
         private readonly EnD_P ED_P;
         private readonly FormState EFormState;
         private readonly List<string> ListED_P;
@@ -87,40 +84,6 @@ namespace Zalmerex.Z_Z.AllMenu
         {
             lstDefineKey.Add(new DefineKey(Keys.Enter, false, false, false, DoSelect, EnKeyDefineTitle.انتخاب));
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
-        }
-
-        private void InitializeComponent()
-        {
-            components = new Container();
-            dataGridView1 = new Fennotro9DataGridView(components);
-            newFennotro8GroupPanel1 = new NewUCGroupPanel(components);
-            dataGridView1.AutoGenerateColumns = true;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.MultiSelect = false;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.AllowUserToDeleteRows = false;
-            dataGridView1.RowHeadersVisible = false;
-            dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            dataGridView1.RightToLeft = RightToLeft.Yes;
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.Name = "dataGridView1";
-            newFennotro8GroupPanel1.Panel2.Controls.Add(dataGridView1);
-            newFennotro8GroupPanel1.Dock = DockStyle.Fill;
-            newFennotro8GroupPanel1.Name = "newFennotro8GroupPanel1";
-            ClientSize = new System.Drawing.Size(700, 450);
-            Controls.Add(newFennotro8GroupPanel1);
-            Name = "Browse_SelectChekDaftar";
-            RightToLeft = RightToLeft.Yes;
-            RightToLeftLayout = true;
-            Shown += Browse_SelectChekDaftar_Shown;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
         }
     }
 }
