@@ -10,11 +10,8 @@ namespace Zalmerex.Menu__Warehouse.F_ReportWarehouse
     /// The goods as a tree under their types (clsDBAnbar.SelectViewTreeGoods): one node per type,
     /// its goods below it, each shown as "name [code]".
     /// </summary>
-    public class BrowseTreeGoodsReport : Fennotro9Form
+    public partial class BrowseTreeGoodsReport : Fennotro9Form
     {
-        private System.ComponentModel.IContainer components = null;
-        private NewUCGroupPanel fennotro8GroupPanel1;
-        private UCTreeView treeGoods;
 
         public BrowseTreeGoodsReport(user pCurrentUsers, EnSetrr pESetrr)
         {
@@ -37,31 +34,6 @@ namespace Zalmerex.Menu__Warehouse.F_ReportWarehouse
             }
             treeGoods.EndUpdate();
             treeGoods.Focus();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.fennotro8GroupPanel1 = new NewUCGroupPanel(this.components);
-            this.treeGoods = new UCTreeView();
-            this.SuspendLayout();
-            this.fennotro8GroupPanel1.Dock = DockStyle.Fill;
-            this.fennotro8GroupPanel1.Panel2.Controls.Add(this.treeGoods);
-            this.treeGoods.Dock = DockStyle.Fill;
-            this.ClientSize = new System.Drawing.Size(480, 560);
-            this.Controls.Add(this.fennotro8GroupPanel1);
-            this.KeyPreview = true;
-            this.RightToLeft = RightToLeft.Yes;
-            this.RightToLeftLayout = true;
-            this.Shown += new System.EventHandler(this.BrowseTreeGoodsReport_Shown);
-            this.ResumeLayout(false);
         }
     }
 }
