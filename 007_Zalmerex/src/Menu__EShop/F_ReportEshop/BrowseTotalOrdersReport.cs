@@ -12,17 +12,16 @@ namespace Zalmerex.Menu__EShop.F_ReportEshop
     /// limit), in the state StatusApproved (همه or BaseFennotro: all; انجام_نشده: those not yet made
     /// an invoice) and of the customer codeHesab (0: all).
     /// </summary>
-    public class BrowseTotalOrdersReport : Fennotro9Form
+    public partial class BrowseTotalOrdersReport : Fennotro9Form
     {
         readonly string azTarikh, taTarikh;
         readonly EnStatusApproved StatusApproved;
         readonly decimal codeHesab;
-        readonly DataGridView dataGridView1 = new DataGridView();
-        readonly Label lblSum = new Label();
 
         public BrowseTotalOrdersReport(EnSetrr pESetrr, user pCurrentUser, string azTarikh, string taTarikh,
             EnStatusApproved StatusApproved, decimal codeHesab)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
             this.azTarikh = azTarikh;
@@ -31,17 +30,12 @@ namespace Zalmerex.Menu__EShop.F_ReportEshop
             this.codeHesab = codeHesab;
 
             Text = clsUTSanad.GetNameESetrr(ESetrr, true);
-            RightToLeft = RightToLeft.Yes;
-            Width = 900; Height = 600;
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            lblSum.Dock = DockStyle.Bottom;
-            Controls.Add(dataGridView1);
-            Controls.Add(lblSum);
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
-            Load += (s, e) => fetch();
+        }
+
+        private void BrowseTotalOrdersReport_Load(object sender, EventArgs e)
+        {
+            fetch();
         }
 
         private void fetch()

@@ -1,0 +1,64 @@
+namespace Zalmerex.Menu__EShop.F_ReportEshop
+{
+    partial class BrowseTotalOrdersReport
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.lblSum = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView1.Location = new System.Drawing.Point(0, 0);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.Size = new System.Drawing.Size(884, 531);
+            this.dataGridView1.TabIndex = 0;
+            // 
+            // lblSum
+            // 
+            this.lblSum.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lblSum.Location = new System.Drawing.Point(0, 531);
+            this.lblSum.Name = "lblSum";
+            this.lblSum.Size = new System.Drawing.Size(884, 30);
+            this.lblSum.TabIndex = 1;
+            // 
+            // BrowseTotalOrdersReport
+            // 
+            this.ClientSize = new System.Drawing.Size(884, 561);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.lblSum);
+            this.Name = "BrowseTotalOrdersReport";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.WindowsDefaultLocation;
+            this.Load += new System.EventHandler(this.BrowseTotalOrdersReport_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.DataGridView dataGridView1;
+        private System.Windows.Forms.Label lblSum;
+    }
+}
