@@ -1,7 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
+using Zalmerex.DataBaseControlers;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
+using Zalmerex.ViewModel;
 
 namespace Zalmerex
 {
@@ -9,10 +14,54 @@ namespace Zalmerex
     /// The handlers that the designer of FrmHesabFactor (the settlement of a factor) wires: the factor's
     /// total is settled by discount, debt, club credit, card terminal (POS), voucher (bon), cash, cheques and
     /// installments; the difference (تفاوت) is what is not yet settled, and registering asks for it to be
-    /// zero. Nothing in the first commit opens this window.
+    /// zero and writes the settlement to the factor's header. The factor screen (frmFactor) opens it.
     /// </summary>
     public partial class FrmHesabFactor
     {
+        readonly DstFactor dstFactor;
+        readonly List<ViewFactorAvamel> ListFactorAvamel;
+
+        /// <summary>
+        /// The settlement of the factor in dst (its header HFactor[0]), whose total after its rows' discounts
+        /// and with its charges is mablaghKol; avamel are its charges.
+        /// </summary>
+        public FrmHesabFactor(user pCurrentUsers, EnSetrr pESetrr, DstFactor dst, decimal mablaghKol, List<ViewFactorAvamel> avamel = null)
+        {
+            InitializeComponent();
+            CurrentUsers = pCurrentUsers;
+            ESetrr = pESetrr;
+            dstFactor = dst;
+            ListFactorAvamel = avamel ?? new List<ViewFactorAvamel>();
+            hFactorBindingSource.DataSource = dst;
+            DstFactor.HFactorRow h = dst.HFactor[0];
+            var rows = dst.BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0).ToList();
+            decimal takhfifRadifi = rows.Sum(p => p._takkh);
+            laMablaghKol.Text = (mablaghKol + takhfifRadifi).ToString("#,0");
+            txtTakhfifRadifi.Text = takhfifRadifi.ToString("#,0");
+            labMalAvaBaTakh.Text = rows.Sum(p => p.maliAvaFactor).ToString("#,0");
+            labMablagAvamel.Text = h.MablagAvamel.ToString("#,0");
+            labSanad.Text = h.san_no.ToString();
+            txtMablaghTakhfif.Text = h.MablagTakhfif.ToString("0");
+            txtBed_Bes.Text = h.MablagBedehMovadi.ToString("0");
+            txtUseEtbarClub.Text = h.MablagEtebarClubUse.ToString("0");
+            LabKolPOS.Text = h.MablagPOS.ToString("#,0");
+            LabKolBon.Text = h.MablagBon.ToString("#,0");
+            txtSandoghCode.Text = h.cod_nagdd > 0 ? h.cod_nagdd.ToString() : "";
+            txtNaghd.Text = h.MablagNagd.ToString("0");
+            ShowChekAghsat();
+        }
+
+        /// <summary>The factor's cheques and installments as its data set holds them: their count and amount.</summary>
+        void ShowChekAghsat()
+        {
+            var chek = dstFactor.chekheader.Where(p => p.RowState != DataRowState.Deleted).ToList();
+            labTedadChek.Text = chek.Count.ToString();
+            labMablaghChek.Text = chek.Sum(p => p.mablag).ToString("#,0");
+            var aghsat = dstFactor.VamDarParDetail.Where(p => p.RowState != DataRowState.Deleted).ToList();
+            txtTedadAgsat.Text = aghsat.Count.ToString();
+            txtMablaghAgsat.Text = aghsat.Sum(p => p.MablagGest).ToString("#,0");
+            ShowSums();
+        }
         static decimal Val(Control c) { return clsMath.val_Decimal(c.Text); }
 
         decimal Tafavot
@@ -155,14 +204,41 @@ namespace Zalmerex
         }
         #endregion
 
-        // The cheque, installment and charges windows that these open are not in the first commit.
-        private void btnChek_Click(object sender, EventArgs e) { }
-        private void btnMoshahedehChek_Click(object sender, EventArgs e) { }
-        private void btnAgsat_Click(object sender, EventArgs e) { }
-        private void btnMoshahedehAghsat_Click(object sender, EventArgs e) { }
-        private void btnAvamel_Click(object sender, EventArgs e) { }
+        /// <summary>The factor's cheques (frmChekDC): received for a sale, paid for a purchase, from or to the factor's account.</summary>
+        private void btnChek_Click(object sender, EventArgs e)
+        {
+            using (frmChekDC frm = new frmChekDC(FormState.New, ESetrr, CurrentUsers, dstFactor, Tafavot))
+                frm.ShowDialog(this);
+            ShowChekAghsat();
+        }
 
-        /// <summary>Registers only when all of the total is settled.</summary>
+        private void btnMoshahedehChek_Click(object sender, EventArgs e)
+        {
+            BrowseResultForm.ShowRows(btnMoshahedehChek.Text, dstFactor.chekheader.Where(p => p.RowState != DataRowState.Deleted)
+                .Select(p => new { p.d_p, p.radif_ch, p.number, p.date_ch, p.shobe, p.mablag, p.mem }).ToList());
+        }
+
+        /// <summary>The factor's installments (frmAddAghsat called from the factor, on its data set).</summary>
+        private void btnAgsat_Click(object sender, EventArgs e)
+        {
+            using (frmAddAghsat frm = new frmAddAghsat(FormState.New, ESetrr, CurrentUsers, EnCallAsAghsat.فاکتور, dstFactor))
+                frm.ShowDialog(this);
+            ShowChekAghsat();
+        }
+
+        private void btnMoshahedehAghsat_Click(object sender, EventArgs e)
+        {
+            BrowseResultForm.ShowRows(btnMoshahedehAghsat.Text, dstFactor.VamDarParDetail.Where(p => p.RowState != DataRowState.Deleted)
+                .Select(p => new { p.IDVam, p.RadifVam, p.dateGhest, p.MablagGest }).ToList());
+        }
+
+        /// <summary>The factor's charges that its total holds.</summary>
+        private void btnAvamel_Click(object sender, EventArgs e)
+        {
+            BrowseResultForm.ShowRows(btnAvamel.Text, ListFactorAvamel);
+        }
+
+        /// <summary>Registers only when all of the total is settled: the discount, debt, club credit, card, voucher and cash go to the factor's header.</summary>
         private void btnSabt_Click(object sender, EventArgs e)
         {
             if (Tafavot != 0)
@@ -170,6 +246,14 @@ namespace Zalmerex
                 new clsShowMessage().ShowMessages(UtilitiesMessage.سرجمع_مبلغ_نقد_و_pos_وارد_شده_با_مبلغ_کل_برابر_نیست);
                 return;
             }
+            DstFactor.HFactorRow h = dstFactor.HFactor[0];
+            h.MablagTakhfif = Val(txtMablaghTakhfif);
+            h.MablagBedehMovadi = Val(txtBed_Bes);
+            h.MablagEtebarClubUse = Val(txtUseEtbarClub);
+            h.MablagPOS = Val(LabKolPOS);
+            h.MablagBon = Val(LabKolBon);
+            h.cod_nagdd = Val(txtSandoghCode);
+            h.MablagNagd = h.MablagNagdMovadi = Val(txtNaghd);
             hFactorBindingSource.EndEdit();
             DialogResult = DialogResult.OK;
         }
