@@ -154,10 +154,9 @@ namespace SqlServerReplacement.Tds
                     {
                         p.Length = Int();
                         byte[] coll = t == TdsType.Image ? null : Bytes(5);
-                        int ptrLen = Byte();
-                        if (ptrLen == 0) { p.Value = null; return; }
-                        Pos += ptrLen + 8;
+                        // an RPC parameter's value is its length (-1: null) and its bytes, without the text pointer of a row
                         int len = Int();
+                        if (len == -1) { p.Value = null; return; }
                         var data = Bytes(len);
                         p.Value = t == TdsType.NText ? Encoding.Unicode.GetString(data) : t == TdsType.Text ? CodePage(coll).GetString(data) : data;
                         return;
