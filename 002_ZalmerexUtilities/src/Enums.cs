@@ -1649,18 +1649,20 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         بخورد = 1,
         نخورد = 2,
-        HasSanadType = 3,
+        // the title's voucher setting (title.HasSanadType): the title screen stores Yes or No, and the
+        // callers test these other names of the same two values
+        HasSanadType = بخورد,
         CreateInWarehouse = 4,
-        Sanad = 5,
+        Sanad = بخورد,
         Forooshghati = 6,
         JustPosSanad = 7,
-        HasSanad = 8,
-        Nodarad = 9,
+        HasSanad = بخورد,
+        Nodarad = نخورد,
         سند_فاکتوری = 10,
         سند_معمولی = 11,
         Nothing = هیچکدام,
-        No = 12,
-        Yes = 13,
+        No = نخورد,
+        Yes = بخورد,
     }
 
     public enum EnHesabCalaOperationType
