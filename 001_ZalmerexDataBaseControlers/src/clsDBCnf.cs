@@ -620,9 +620,8 @@ namespace Zalmerex.DataBaseControlers
                     if (tb.Columns.Contains("___ECalendarType") == true)
                     {
                         var val = tb.Rows[0]["___ECalendarType"];
-                        // Enum columns are unboxed straight to the enum type. This works only when
-                        // the column's stored type matches the enum's underlying type.
-                        clsCnf.___ECalendarType = val == DBNull.Value ? EnCalendarType.شمسی : (EnCalendarType)val;
+                        // The smallint column is read as its number, which the enum holds.
+                        clsCnf.___ECalendarType = val == DBNull.Value ? EnCalendarType.شمسی : (EnCalendarType)clsMath.val_int(val);
                     }
                     clsCnf.___startDateDoreh_UnEditable = string.Empty;
                     if (tb.Columns.Contains("___startDateDoreh_UnEditable") == true)
@@ -640,13 +639,13 @@ namespace Zalmerex.DataBaseControlers
                     if (tb.Columns.Contains("GozareshDafaterMali_TypeMerge") == true)
                     {
                         var val = tb.Rows[0]["GozareshDafaterMali_TypeMerge"];
-                        clsCnf.GozareshDafaterMali_TypeMerge = val == DBNull.Value ? EnTypeMergeDafaterTejari.تجمیع_حساب_کل_به_معین_تفکیلی : (EnTypeMergeDafaterTejari)val;
+                        clsCnf.GozareshDafaterMali_TypeMerge = val == DBNull.Value ? EnTypeMergeDafaterTejari.تجمیع_حساب_کل_به_معین_تفکیلی : (EnTypeMergeDafaterTejari)clsMath.val_int(val);
                     }
                     clsCnf.GozareshDafaterMali_TypeHesab = EnTypeHesab.از_سطح_کل_تا_جزء;
                     if (tb.Columns.Contains("GozareshDafaterMali_TypeHesab") == true)
                     {
                         var val = tb.Rows[0]["GozareshDafaterMali_TypeHesab"];
-                        clsCnf.GozareshDafaterMali_TypeHesab = val == DBNull.Value ? EnTypeHesab.از_سطح_کل_تا_جزء : (EnTypeHesab)val;
+                        clsCnf.GozareshDafaterMali_TypeHesab = val == DBNull.Value ? EnTypeHesab.از_سطح_کل_تا_جزء : (EnTypeHesab)clsMath.val_int(val);
                     }
                     clsCnf.GozareshDafaterMali_WithSanadEf = false;
                     if (tb.Columns.Contains("GozareshDafaterMali_WithSanadEf") == true)
@@ -666,7 +665,7 @@ namespace Zalmerex.DataBaseControlers
                     if (tb.Columns.Contains("GozareshDafaterMali_CSVSeperator") == true)
                     {
                         var val = tb.Rows[0]["GozareshDafaterMali_CSVSeperator"];
-                        clsCnf.GozareshDafaterMali_CSVSeperator = val == DBNull.Value ? EnStruCSVSeperator.ویراگول : (EnStruCSVSeperator)val;
+                        clsCnf.GozareshDafaterMali_CSVSeperator = val == DBNull.Value ? EnStruCSVSeperator.ویراگول : (EnStruCSVSeperator)clsMath.val_int(val);
                     }
 
                     clsCnf.GozareshDafaterMali_Encoding = 0;

@@ -6,7 +6,7 @@ namespace Zalmerex.Facets
     /// </summary>
     public static class EnStructDescription
     {
-        public const string Cnf___ATLAS_1 = "ATLAS_1";
+        public const string Cnf___ATLAS_1 = "___ATLAS1";
         public const string Cnf___AlarmBachNumber = "___AlarmBachNumber";
         public const string Cnf___AlarmMahHesab = "___AlarmMahHesab";
         public const string Cnf___BIDateFromSarver = "BIDateFromSarver";
@@ -59,7 +59,7 @@ namespace Zalmerex.Facets
         public const string Cnf___Ruz_AgsatPar = "___Ruz_AgsatPar";
         public const string Cnf___Ruz_DGC = "___Ruz_DGC";
         public const string Cnf___Ruz_PAE = "___Ruz_PAE";
-        public const string Cnf___Ruz_Q_Alarm_FACTOR = "Ruz_Q_Alarm_FACTOR";
+        public const string Cnf___Ruz_Q_Alarm_FACTOR = "RuzSeeAlarmModatFactor";
         public const string Cnf___Ruz_VamDar = "___Ruz_VamDar";
         public const string Cnf___Ruz_VamPar = "___Ruz_VamPar";
         public const string Cnf___SMTPPassword = "SMTPPassword";
@@ -82,7 +82,7 @@ namespace Zalmerex.Facets
         public const string Cnf___ShenaseMelli = "___ShenaseMelli";
         public const string Cnf___ShowDetailSelectHesab = "ShowDetailSelectHesab";
         public const string Cnf___ShowFM = "ShowFM";
-        public const string Cnf___ShowItemWithFani = "ShowItemWithFani";
+        public const string Cnf___ShowItemWithFani = "EShopItemWithFani";
         public const string Cnf___ShowMojodiKalaInAnbar = "ShowMojodiKalaInAnbar";
         public const string Cnf___ShowSanadUser = "___ShowSanadUser";
         public const string Cnf___ShowSefaresh = "ShowSefaresh";

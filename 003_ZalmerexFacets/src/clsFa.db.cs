@@ -37,8 +37,8 @@ namespace Zalmerex.Facets
             // here as "1", from taraff as "2", from cod_rann as "3", from kod_for as "4" and from
             // CodeKerayeh as "5". A new link to hesab needs a value not yet used.
             AddColumnToDT(dtFactor, "code_kf", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", 1, 0, "", "1"), "((0))", false, UtilitiesMessage.کد_طرف + "▓1", string.Empty, true);
-            AddColumnToDT(dtFactor, "tedad", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "تعداد کالا▓1", string.Empty, true);
-            AddColumnToDT(dtFactor, "price", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_واحد + "▓1", string.Empty, true);
+            AddColumnToDT(dtFactor, "tedad", EnSqlType.money, 8, false, false, new FKey(), "((0))", false, "تعداد کالا▓1", string.Empty, true);
+            AddColumnToDT(dtFactor, "price", EnSqlType.money, 8, false, false, new FKey(), "((0))", false, UtilitiesMessage.قیمت_واحد + "▓1", string.Empty, true);
             AddColumnToDT(dtFactor, "mem5", EnSqlType.nvarchar, 200, false, false, new FKey(), "('')", false, "نام باربری▓1", string.Empty, true, EnSetrr.نام_باربری);
             AddColumnToDT(dtFactor, "mem", EnSqlType.nvarchar, 1000, false, false, new FKey(), "('')", false, "شرح فاکتور▓1", string.Empty, true, EnSetrr.شرح_فاکتور);
             AddColumnToDT(dtFactor, "mem2", EnSqlType.nvarchar, 200, false, false, new FKey(), "('')", false, UtilitiesMessage.اشخاص_متفرقه + "▓1", string.Empty, true);
@@ -64,16 +64,16 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtFactor, "reval", EnSqlType.numeric, 3, false, false, new FKey(), "((0))", false, UtilitiesMessage.روال + "▓1", string.Empty, false);
             AddColumnToDT(dtFactor, "sh_rel", EnSqlType.numeric, 6, false, false, new FKey(), "((0))", false, "sh_rel▓1", string.Empty, false);
             AddColumnToDT(dtFactor, "code_other", EnSqlType.numeric, 10, false, false, new FKey(), "((0))", false, "شخص دیگر فاکتور▓1", string.Empty, true);
-            AddColumnToDT(dtFactor, "gotr", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, UtilitiesMessage.قطر + "▓1", string.Empty, true, EnSetrr.قطر);
-            AddColumnToDT(dtFactor, "tull", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, UtilitiesMessage.طول + "▓1", string.Empty, true, EnSetrr.طول);
-            AddColumnToDT(dtFactor, "arzz", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, UtilitiesMessage.عرض + "▓1", string.Empty, true, EnSetrr.عرض);
-            AddColumnToDT(dtFactor, "mass", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, UtilitiesMessage.متر_مربع + "▓1", string.Empty, true, EnSetrr.متر_مربع);
+            AddColumnToDT(dtFactor, "gotr", EnSqlType.money, 8, false, false, new FKey(), "((0))", false, UtilitiesMessage.قطر + "▓1", string.Empty, true, EnSetrr.قطر);
+            AddColumnToDT(dtFactor, "tull", EnSqlType.money, 8, false, false, new FKey(), "((0))", false, UtilitiesMessage.طول + "▓1", string.Empty, true, EnSetrr.طول);
+            AddColumnToDT(dtFactor, "arzz", EnSqlType.money, 8, false, false, new FKey(), "((0))", false, UtilitiesMessage.عرض + "▓1", string.Empty, true, EnSetrr.عرض);
+            AddColumnToDT(dtFactor, "mass", EnSqlType.money, 8, false, false, new FKey(), "((0))", false, UtilitiesMessage.متر_مربع + "▓1", string.Empty, true, EnSetrr.متر_مربع);
             AddColumnToDT(dtFactor, "barname", EnSqlType.numeric, 12, false, false, new FKey(), "((0))", false, UtilitiesMessage.بارنامه + "▓1", string.Empty, true, EnSetrr.بارنامه);
             AddColumnToDT(dtFactor, "baskul", EnSqlType.numeric, 7, false, false, new FKey(), "((0))", false, UtilitiesMessage.باسکول + "▓1", string.Empty, true, EnSetrr.باسکول);
             AddColumnToDT(dtFactor, "kamun", EnSqlType.nvarchar, 20, false, false, new FKey(), "((0))", false, UtilitiesMessage.کامیون + "▓1", string.Empty, true);
             AddColumnToDT(dtFactor, "rann", EnSqlType.nvarchar, 100, false, false, new FKey(), "('')", false, UtilitiesMessage.راننده + "▓1", string.Empty, true, EnSetrr.کد_راننده);
             AddColumnToDT(dtFactor, "madan", EnSqlType.numeric, 6, false, false, new FKey(), "((0))", false, UtilitiesMessage.معدن + "▓1", string.Empty, true, EnSetrr.معدن);
-            AddColumnToDT(dtFactor, "gatee", EnSqlType.numeric, 8, false, false, new FKey(), "((0))", false, "قطعه▓1", string.Empty, true, EnSetrr.قطعه);
+            AddColumnToDT(dtFactor, "gatee", EnSqlType.money, 8, false, false, new FKey(), "((0))", false, "قطعه▓1", string.Empty, true, EnSetrr.قطعه);
             AddColumnToDT(dtFactor, "fi_ker", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.کرایه + "▓1", string.Empty, true, EnSetrr.کرایه);
             AddColumnToDT(dtFactor, "anaam", EnSqlType.numeric, LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.انعام + "▓1", string.Empty, true, EnSetrr.انعام);
             AddColumnToDT(dtFactor, "cod_rann", EnSqlType.numeric, 18, false, false, new FKey(true, "hesab", "code", 1, 0, "", "3"), "((0))", false, UtilitiesMessage.کد_راننده + "▓1", string.Empty, true, EnSetrr.کد_راننده);
@@ -111,7 +111,7 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtFactor, "parent_factor", EnSqlType.numeric, 7, false, false, new FKey(true, "factor", "factor", 1, 0, "", ""), "((0))", false, "شماره فاکتور پدر▓1");
             AddColumnToDT(dtFactor, "parent_radif", EnSqlType.numeric, 8, false, false, new FKey(true, "factor", "radif", 1, 0, "", ""), "((0))", false, "شماره ردیف پدر▓1");
             // LastPriceKh also defaults to -1, unlike the other money columns, which default to 0.
-            AddColumnToDT(dtFactor, "LastPriceKh", EnSqlType.numeric, 8, false, false, new FKey(), "((-1))", false);
+            AddColumnToDT(dtFactor, "LastPriceKh", EnSqlType.money, 8, false, false, new FKey(), "((-1))", false);
             // ZaribGotr and Cost pass -1 as size, while RecordID and GoodsUnit_IDChild pass 0.
             // Each is handed on to AddColumnToDT as written.
             AddColumnToDT(dtFactor, "ZaribGotr", EnSqlType.money, -1, false, false, new FKey(), "((0))", false);

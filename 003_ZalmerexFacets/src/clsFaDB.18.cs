@@ -201,13 +201,13 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtCnf, EnStructDescription.Cnf___UsageOfTheAbove, EnSqlType.smallint, 0, false, false, new FKey(), "((0))");
             // The seven price-name columns share a width of 15 characters and an empty-string
             // default. Longer labels do not fit.
-            AddColumnToDT(dtCnf, "Nameprice_for", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
-            AddColumnToDT(dtCnf, "Nameprice_for2", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
-            AddColumnToDT(dtCnf, "Nameprice_for3", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
-            AddColumnToDT(dtCnf, "Nameprice_for4", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
-            AddColumnToDT(dtCnf, "NameConsumerPrice", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
-            AddColumnToDT(dtCnf, "NameConsumerPrice2", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
-            AddColumnToDT(dtCnf, "NameConsumerPrice3", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
+            AddColumnToDT(dtCnf, "___Nameprice_for", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
+            AddColumnToDT(dtCnf, "___Nameprice_for2", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
+            AddColumnToDT(dtCnf, "___Nameprice_for3", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
+            AddColumnToDT(dtCnf, "___Nameprice_for4", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
+            AddColumnToDT(dtCnf, "___NameConsumerPrice", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
+            AddColumnToDT(dtCnf, "___NameConsumerPrice2", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
+            AddColumnToDT(dtCnf, "___NameConsumerPrice3", EnSqlType.nvarchar, 15, false, false, new FKey(), "('')");
             AddColumnToDT(dtCnf, "TulFani", EnSqlType.@int, 0, false, false, new FKey(), "((0))");
 
             AddColumnToDT(dtCnf, "AddressListCala", EnSqlType.bit, 0, false, false, new FKey(), "((0))");
