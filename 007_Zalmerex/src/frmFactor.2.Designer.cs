@@ -88,7 +88,6 @@ namespace Zalmerex
             this.gridEX.Leave += new System.EventHandler(this.gridEX_Leave);
             this.bindingSource1.DataMember = "BFactor";
             this.bindingSource1.DataSource = this.dstFactor;
-            this.bindingSource1.Sort = "radif";
             this.ucTableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.ucTableLayoutPanel1, "ucTableLayoutPanel1");
             this.ucTableLayoutPanel1.Controls.Add(this.labTotalEtbarClub, 9, 0);

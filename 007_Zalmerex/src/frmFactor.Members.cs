@@ -48,6 +48,9 @@ namespace Zalmerex
         public frmFactor(user pCurrentUsers, EnSetrr pESetrr, int Title_Code = 0, int factor = 0)
         {
             InitializeComponent();
+            // The rows by their number, as the designer sorted them; set once its initialisation has ended, since
+            // Mono's BindingSource takes no sort while its list is not yet bound.
+            bindingSource1.Sort = "radif";
             CurrentUsers = pCurrentUsers;
             ESetrr = pESetrr;
             TitleCode = Title_Code;
