@@ -65,22 +65,23 @@ namespace Zalmerex.Utilities
 
     /// <summary>
     /// شما gets the implicit value 2, one more than جدول. Inserting a member between them shifts
-    /// that value.
+    /// that value. clsDAL._Select fills the rows for جدول and only the columns for شما; the other
+    /// names, which its callers give for reads of rows, are جدول.
     /// </summary>
     public enum EnAdapterfillMode
     {
         جدول = 1,
         شما,
-        NormalFill = 3,
-        Fill = 4,
-        DataTable = 5,
-        CachSchemaMissing = 6,
-        FillDataTable = 7,
-        Normal = 8,
-        WithOutType = 9,
-        OnlyTable = 10,
-        FillOnly_ByQuery = 11,
-        FillNotPrepareAndDoNotCloseConnection = 12,
+        NormalFill = جدول,
+        Fill = جدول,
+        DataTable = جدول,
+        CachSchemaMissing = جدول,
+        FillDataTable = جدول,
+        Normal = جدول,
+        WithOutType = جدول,
+        OnlyTable = جدول,
+        FillOnly_ByQuery = جدول,
+        FillNotPrepareAndDoNotCloseConnection = جدول,
     }
 
     public enum EnAlarmChangedDate
