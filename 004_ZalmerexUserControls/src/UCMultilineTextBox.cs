@@ -351,7 +351,8 @@ namespace Zalmerex.UserControls
             // The base handles the message first, so the border is drawn over what the text box
             // has just painted.
             base.WndProc(ref m);
-            if (m.Msg == WM_NCPAINT || m.Msg == WM_ERASEBKGND || m.Msg == WM_PAINT)
+            // The border is drawn through user32, which only Windows has (Mono's window system has no GetDCEx).
+            if ((m.Msg == WM_NCPAINT || m.Msg == WM_ERASEBKGND || m.Msg == WM_PAINT) && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 // Flag 1 is DCX_WINDOW, so the DC covers the whole window including the non-client
                 // area, and the rectangle from 0,0 to Width,Height traces its outer edge.

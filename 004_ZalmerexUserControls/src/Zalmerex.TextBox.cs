@@ -609,7 +609,8 @@ namespace Zalmerex.UserControls
         {
             base.WndProc(ref m);
 
-            if (m.Msg == WM_NCPAINT || m.Msg == WM_ERASEBKGND || m.Msg == WM_PAINT)
+            // The border is drawn through user32, which only Windows has (Mono's window system has no GetDCEx).
+            if ((m.Msg == WM_NCPAINT || m.Msg == WM_ERASEBKGND || m.Msg == WM_PAINT) && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 // The DC is requested with DCX_WINDOW, so it covers the whole window, border
                 // included. That is why the rectangle from 0,0 to Width,Height lands on the outer
