@@ -33,14 +33,18 @@ namespace Zalmerex.DataBaseControlers
         /// Loads documents (sanad) into dst: their headers into roozheader, their users (the stages
         /// each was registered at) into roozuser and their rows into rooz, in the order of recIndex. The document is sanad, or, when sanad is null or 0, those
         /// that the factor kh_for/factor posted (factorroozh). With SandRec only that row of a
-        /// document is loaded. WinCurrYear, anbar_ser, d_p, Operator, ModeAmalkard, kh_cala,
-        /// RefAktiv and AND_OR do not change the rows. Returns false when there is no such document.
+        /// document is loaded. For the factor kh_for/factor its stored rows come too (its header and
+        /// its transfer's mirror under -kh_for, rows, descriptions, charges and document links), so that
+        /// saving it again edits them in place. WinCurrYear, anbar_ser, d_p, Operator, ModeAmalkard,
+        /// kh_cala, RefAktiv and AND_OR do not change the rows. Returns false when there is no such document.
         /// </summary>
         public bool SelectSand(ref DstFactor dst, decimal? sanad, bool WinCurrYear = false, decimal anbar_ser = 0,
             EnD_P d_p = 0, int Operator = 0, int kh_for = 0, int factor = 0, bool ModeAmalkard = false, rooz SandRec = null,
             int kh_cala = 0, EnDarParVam RefAktiv = 0, EnAmaliatChek AND_OR = 0)
         {
             if (dst == null) dst = new DstFactor();
+            if ((sanad ?? 0) == 0 && (kh_for != 0 || factor != 0))
+                SelectFactorRows(dst, kh_for, factor);
             List<decimal> ListSan_no = new List<decimal>();
             if ((sanad ?? 0) != 0)
                 ListSan_no.Add(sanad.Value);
@@ -70,6 +74,25 @@ namespace Zalmerex.DataBaseControlers
             dst.rooz.Merge(dtRows, false, MissingSchemaAction.Ignore);
             dst.roozuser.Merge(dtUsers, false, MissingSchemaAction.Ignore);
             return dtRows.Rows.Count > 0 || dtHeader.Rows.Count > 0;
+        }
+
+        /// <summary>The stored rows of the factor kh_for/factor (and of its mirror -kh_for) in their tables of dst.</summary>
+        static void SelectFactorRows(DstFactor dst, int kh_for, int factor)
+        {
+            foreach (var table in new[] { Tuple.Create((DataTable)dst.FactorHeader, "factorheader", "kh_for", "factor"), Tuple.Create((DataTable)dst.factor, "factor", "kh_for", "factor"),
+                Tuple.Create((DataTable)dst.factorroozh, "factorroozh", "kh_for", "factor"), Tuple.Create((DataTable)dst.tozih, "tozih", "kh_for", "factor"),
+                Tuple.Create((DataTable)dst.factoravamel, "factoravamel", "factor_kh_for", "factor_factor"),
+                Tuple.Create((DataTable)dst.factoravamelradifi, "factoravamelradifi", "factor_kh_for", "factor_factor"),
+                Tuple.Create((DataTable)dst.factoravamelrooz, "factoravamelrooz", "factor_kh_for", "factor_factor") })
+            {
+                DataTable dt = new DataTable();
+                clsDAL._Select(ref dt, "select * from " + table.Item2 + " where (" + table.Item3 + " = @kh_for or " + table.Item3 + " = -@kh_for) and " + table.Item4 + " = @factor",
+                    pParameters: new[] { new SqlParameter("@kh_for", kh_for), new SqlParameter("@factor", factor) });
+                // each value is set on its typed column, which converts it (the stored column may be wider)
+                foreach (DataRow row in dt.Rows)
+                    table.Item1.LoadDataRow(table.Item1.Columns.Cast<DataColumn>()
+                        .Select(c => dt.Columns.Contains(c.ColumnName) && row[c.ColumnName] != DBNull.Value ? row[c.ColumnName] : null).ToArray(), LoadOption.OverwriteChanges);
+            }
         }
 
         /// <summary>
