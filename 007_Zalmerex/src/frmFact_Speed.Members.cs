@@ -1,20 +1,48 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
+using Zalmerex.DataBaseControlers.Class.F_Factor.Price;
 using Zalmerex.UserControls;
 using Zalmerex.Utilities;
+using Zalmerex.ViewModel;
 
 namespace Zalmerex
 {
     /// <summary>
-    /// The handlers that the designer of frmFact_Speed (the quick sale screen) wires. Its header boxes are
-    /// bound to HFactor and its rows show in grdTemp: a box's value is written to the row when it is left,
-    /// Enter moves to the next box, the customer and its floating level are looked up and picked, the keypad
-    /// types the goods code or changes the current row's quantity, and a payment caption puts the rest of
-    /// the factor in its box. Nothing in the first commit opens this screen.
+    /// The quick sale screen of one operation (title) at one desk (Miz): its header boxes are bound to HFactor
+    /// and its goods rows (BFactor) show in grdTemp. It opens on the desk's open factor (LoadSpeedFactor) or
+    /// a new one (SetDefaultSpeedFactor); a goods code or barcode typed, or a goods of the group list, adds
+    /// its row (one more when it is there), priced by clsPrice; the keypad types the code or changes the
+    /// current row's quantity; a payment caption puts the rest of the factor in its box. Register saves the
+    /// factor through clsDBFactor.SaveSpeedFactor (its document too when the title posts one) and prints it,
+    /// delete removes it (DeleteSpeedFactor).
     /// </summary>
     public partial class frmFact_Speed
     {
+        readonly clsDBFactor DBFactor = new clsDBFactor();
+        stTitle Title = new stTitle();
+        int TitleCode, Miz, SH_TTL;
+        bool Loaded;
+
+        /// <summary>The quick sale of the operation Title_Code (0: picked from the operations' list) at the desk Miz.</summary>
+        public frmFact_Speed(user pCurrentUsers, EnSetrr pESetrr, int Title_Code = 0, int pMiz = 0)
+        {
+            InitializeComponent();
+            CurrentUsers = pCurrentUsers;
+            ESetrr = pESetrr;
+            TitleCode = Title_Code;
+            Miz = pMiz;
+            grdTemp.DataBindingComplete += (s, e) => ShowRowColumns();
+        }
+
+        DstFactor.HFactorRow HFactor { get { return dstFactor.HFactor[0]; } }
+
+        int mm { get { return Title.Ssett.IndexOf("mm") > -1 ? 1 : 0; } }
+
         /// <summary>Writes the header boxes' values to the current HFactor row.</summary>
         void EndEditHeader(object sender, EventArgs e)
         {
@@ -69,14 +97,209 @@ namespace Zalmerex
             txtBarcode.SelectionStart = txtBarcode.Text.Length;
         }
 
+        /// <summary>The factor's row that the grid's current row shows.</summary>
+        DstFactor.BFactorRow CurrentRow
+        {
+            get
+            {
+                DataRowView view = grdTemp.CurrentRow == null ? null : grdTemp.CurrentRow.DataBoundItem as DataRowView;
+                return view == null || view.Row.RowState == DataRowState.Detached ? null : (DstFactor.BFactorRow)view.Row;
+            }
+        }
+
         /// <summary>The quantity (tedad) of the current row changes by delta, never below zero.</summary>
         void ChangeTedad(decimal delta)
         {
-            if (grdTemp.CurrentRow == null || !grdTemp.Columns.Contains("tedad"))
+            DstFactor.BFactorRow dr = CurrentRow;
+            if (dr == null)
                 return;
-            DataGridViewCell cell = grdTemp.CurrentRow.Cells["tedad"];
-            cell.Value = Math.Max(0, clsMath.val_Decimal(cell.Value) + delta);
-            grdTemp.EndEdit();
+            dr.tedadFactor = (double)Math.Max(0, (decimal)dr.tedadFactor + delta);
+            CalculateRow(dr);
+            ShowSums();
+        }
+
+        /// <summary>The goods rows show their name, quantity, unit price and amount; the other columns of the row are hidden.</summary>
+        void ShowRowColumns()
+        {
+            string[][] shown = { new[] { "nameKalaFactor", UtilitiesMessage.نام_کالا }, new[] { "tedadFactor", UtilitiesMessage.تعداد },
+                new[] { "priceVahedFactor", UtilitiesMessage.فی }, new[] { "PriceKol", UtilitiesMessage.مبلغ } };
+            foreach (DataGridViewColumn col in grdTemp.Columns)
+            {
+                if (col == btnSharh)
+                    continue;
+                string[] c = shown.FirstOrDefault(x => x[0] == col.DataPropertyName);
+                col.Visible = c != null;
+                if (c != null)
+                    col.HeaderText = c[1];
+            }
+        }
+
+        /// <summary>A new factor of the title at the desk, with the title's numbers and date (SetDefaultSpeedFactor).</summary>
+        void NewFactor()
+        {
+            dstFactor.Clear();
+            dstFactor.HFactor.AddHFactorRow(dstFactor.HFactor.NewHFactorRow());
+            DBFactor.SetDefaultSpeedFactor(clsCnf.___ECalendarType, dstFactor, Title, CurrentUsers, Miz);
+            HFactor.anbar1 = Title.Cc_anb;
+            Loaded = false;
+            SH_TTL = 0;
+            ShowRows();
+        }
+
+        /// <summary>The desk's open factor of the title, or a new one when it has none.</summary>
+        void LoadOrNew()
+        {
+            dstFactor.Clear();
+            clsLockInfo lockInfo = new clsLockInfo();
+            Loaded = DBFactor.LoadSpeedFactor(Title.Code, CurrentUsers, Miz, lockInfo, dstFactor, clsCnf.ISActiveDecimalAmount) == LoadStatus.ok;
+            if (!Loaded)
+                NewFactor();
+            else
+            {
+                SH_TTL = HFactor.sh_ttl;
+                ShowRows();
+            }
+        }
+
+        void ShowRows()
+        {
+            DataView rows = new DataView(dstFactor.BFactor) { Sort = "radif" };
+            grdTemp.DataSource = rows;
+            ShowSums();
+        }
+
+        /// <summary>The factor's totals: its rows' count, discount, tax and the total with its charges.</summary>
+        void ShowSums()
+        {
+            stHelpMe helpMe = new stHelpMe();
+            DBFactor.CalculateSum(clsCnf.ISActiveDecimalAmount, dstFactor.BFactor, ref helpMe, mm, Title.N_factor, Title.TypeGotr, Title.Metermokaab);
+            var rows = dstFactor.BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0).ToList();
+            lblCountKala.Text = rows.Count.ToString();
+            lblSumTakhfif.Text = rows.Sum(p => p._takkh).ToString("#,0");
+            lblSumMaliatAvarez.Text = helpMe.sum_mali.ToString("#,0");
+            lblSumMablagKol.Text = helpMe.sum_price.ToString("#,0");
+            lblTafavot.Text = Rest.ToString("#,0");
+        }
+
+        /// <summary>The row's amount (its quantity by its unit price), its tax and duty at the goods' rates and its total.</summary>
+        void CalculateRow(DstFactor.BFactorRow dr)
+        {
+            decimal tedad = clsMath.val_Decimal(new clsUTCommon().GetTedad(dr.tedadFactor, dr.tullFactor, dr.arzzFactor, dr.masahatFactor, mm, "factor", "title",
+                Title.N_factor, dr.gotrFactor, dr.ZaribGotr, Title.TypeGotr, dr.SangKhdmMohit, Title.Metermokaab));
+            decimal nakhales = ClsUTDecimalSettings.GetFloorPriceDecimal(clsCnf.ISActiveDecimalAmount, tedad * (decimal)dr.priceVahedFactor);
+            dr.Maliat = ClsUTDecimalSettings.GetFloorPriceDecimal(clsCnf.ISActiveDecimalAmount, (nakhales - dr._takkh) * (decimal)dr._dars_mal / 100);
+            dr.Avarez = ClsUTDecimalSettings.GetFloorPriceDecimal(clsCnf.ISActiveDecimalAmount, (nakhales - dr._takkh) * (decimal)dr._dars_ava / 100);
+            dr.maliAvaFactor = dr.Maliat + dr.Avarez;
+            dr.PriceKol = (double)(nakhales - dr._takkh + dr.maliAvaFactor);
+        }
+
+        /// <summary>
+        /// The goods of the code (a goods code, else a barcode of the goods) is added to the factor: one more of
+        /// it when its row is there, else a new row filled from the goods (AddCala) and priced by the title.
+        /// </summary>
+        void AddKala(string codeOrBarcode)
+        {
+            codeOrBarcode = (codeOrBarcode ?? "").Trim();
+            if (codeOrBarcode == "")
+                return;
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            int code = clsMath.val_int(codeOrBarcode);
+            anbar kala = db.anbars.FirstOrDefault(p => p.code_cala == code);
+            if (kala == null)
+            {
+                decimal byBarcode = db.barcodes.Where(p => p.barcode1 == codeOrBarcode).Select(p => p.code_cala).FirstOrDefault();
+                kala = db.anbars.FirstOrDefault(p => p.code_cala == byBarcode && byBarcode > 0);
+            }
+            if (kala == null)
+            {
+                new clsShowMessage().WaitForKey(UtilitiesMessage.کالا + " " + codeOrBarcode, "", ESetrr, owner: this);
+                return;
+            }
+            DstFactor.BFactorRow dr = dstFactor.BFactor.FirstOrDefault(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor == kala.code_cala);
+            if (dr != null)
+                dr.tedadFactor += 1;
+            else
+            {
+                dr = DBFactor.AddClearRow(dstFactor.BFactor, false);
+                DBFactor.AddCala((int)kala.code_cala, dstFactor, Title.N_factor, Title.Ttoll, Title.C_maliat > 0, dr, HFactor.code_kf, HFactor.anbar1,
+                    (EnTypePrice)Title.Pricc, null, (ENTypeVisibleLevelKala)Title.TypeVisibleLevelKala1, (ENTypeVisibleLevelKala)Title.TypeVisibleLevelKala2,
+                    (ENTypeVisibleLevelKala)Title.TypeVisibleLevelKala3, (ENTypeVisibleLevelKala)Title.TypeVisibleLevelKala4, (ENTypeVisibleLevelKala)Title.TypeVisibleLevelKala5);
+                dr.tedadFactor = 1;
+                ViewLevelAfloat none = new ViewLevelAfloat();
+                dr.priceVahedFactor = (double)new clsPrice().CalculateDefaultPrice(dr, (EnTolidMasraf)Title.Ttoll, Title.Ssett, (EnTypePrice)Title.Pricc, (bargg)Title.Bargg,
+                    Title.Ssett, (EnTypePrice)Title.Pricc, (bargg)Title.Bargg, dstFactor, HFactor.code_kf, HFactor.anbar1, new List<ListFactorKHFor>(),
+                    1, none, none, none, none, none, none, null, clsCnf.ISActiveDecimalAmount);
+            }
+            CalculateRow(dr);
+            txtBarcode.Text = "";
+            ShowSums();
+            ShowSharh(dr);
+        }
+
+        /// <summary>The descriptions the program keeps for goods rows, the current row's first.</summary>
+        void ShowSharh(DstFactor.BFactorRow dr)
+        {
+            txtSharhStarFactor.Text = dr == null ? "" : dr.sharhStarFactor;
+        }
+
+        /// <summary>
+        /// Saves the factor through clsDBFactor.SaveSpeedFactor in one transaction (the title's document too);
+        /// a refusal shows the program's messages. With print, the saved factor is printed by the title's first
+        /// layout. Then the desk starts a new factor.
+        /// </summary>
+        bool SaveFactor(bool print)
+        {
+            Validate();
+            EndEditHeader(this, EventArgs.Empty);
+            if (!dstFactor.BFactor.Any(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0))
+            {
+                txtBarcode.Focus();
+                return false;
+            }
+            int factor = HFactor.factor;
+            clsChangeSave changeSave = new clsChangeSave();
+            Exception ex = null;
+            long Event_ID = clsDAL.GetEvent(Loaded ? EventTypes.afzodanFactor : EventTypes.sabtFactor, CurrentUsers.ID, true);
+            bool saved = false;
+            clsDAL._BeginTransaction(true);
+            try
+            {
+                saved = DBFactor.SaveSpeedFactor(clsCnf.___ECalendarType, new clsOrders(), EnCheckedSand.non, Loaded, Title.Code, dstFactor, CurrentUsers, changeSave,
+                    ref ex, ref SH_TTL, clsCnf.ISActiveDecimalAmount, clsCnf.___ECalendarType, Title.Code, Loaded ? factor : 0, Event_ID, Title: Title);
+            }
+            catch (Exception e)
+            {
+                ex = e;
+            }
+            if (saved && ex == null)
+                clsDAL._CommitTransaction(true);
+            else
+                clsDAL._RollBackTransaction(false, false);
+            clsDAL.UpdateEvent(Event_ID, saved && ex == null ? ErrorTypes.فعاليت_موفق : ErrorTypes.فعاليت_ناموفق);
+            if (ex != null)
+            {
+                new clsError().ShowError(ex, Text);
+                return false;
+            }
+            List<string> messages = new clsDBCommon().GetChangeSaveList(changeSave, true, true, true, true, true, true);
+            if (!saved)
+            {
+                new clsShowMessage().ShowMessages(messages, Text, btn: this);
+                return false;
+            }
+            if (print)
+                PrintFactor(Title.F2);
+            NewFactor();
+            return true;
+        }
+
+        /// <summary>The factor's rows through the report report (a print layout of the title), its number, date and total above them.</summary>
+        void PrintFactor(string report)
+        {
+            string[] names = { "factor", "factorRooz", "date", "CodeKFOnvan", "SumMablagKol" };
+            string[] values = { HFactor.factor.ToString(), HFactor.factorRooz.ToString(), HFactor.date, HFactor.CodeKFOnvan, lblSumMablagKol.Text };
+            new clsPrint().DoPrint(ESetrr, CurrentUsers, string.IsNullOrWhiteSpace(report) ? "rpt_" + clsMath.val_intEnum(ESetrr) : report.Trim(),
+                names, values, true, dstFactor.BFactor, Title.Name + " " + HFactor.factor);
         }
 
         void MoveRow(bool first)
@@ -86,16 +309,42 @@ namespace Zalmerex
         }
 
         #region form
-        /// <summary>A new factor starts with one header row for the header boxes to edit.</summary>
+        /// <summary>
+        /// The screen opens on its operation (the title given, or picked from the operations' list; none closes
+        /// it), its stores, desks and goods groups, with the desk's open factor or a new one.
+        /// </summary>
         private void frmFact_Speed_Load(object sender, EventArgs e)
         {
-            if (hFactorBindingSource.Count == 0)
-                hFactorBindingSource.AddNew();
+            if (TitleCode == 0)
+            {
+                DataTable dt = new clsDataBase.Selects().factorType(CurrentUsers, 0, onlyOne: true);
+                TitleCode = dt.Rows.Count > 0 ? clsMath.val_int(dt.Rows[0]["Code"]) : 0;
+            }
+            if (TitleCode == 0 || new clsDBTitle().full_Title(TitleCode, ref Title, Color.Transparent) == null)
+            {
+                BeginInvoke(new Action(Close));
+                return;
+            }
+            Text = Title.Name;
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            var stores = db.stores.OrderBy(p => p.Cc_anb).Select(p => new { p.Cc_anb, p.Nn_anb }).ToList();
+            foreach (ComboBox cb in new ComboBox[] { cbAnbar1, cbAnbarMasraf })
+            {
+                cb.DisplayMember = "Nn_anb";
+                cb.ValueMember = "Cc_anb";
+                cb.DataSource = stores.ToList();
+            }
+            cmbMiz.DataSource = Enumerable.Range(0, Math.Max(1, (int)Title.MizCount + 1)).ToList();
+            cmbMiz.SelectedItem = Miz;
+            usrGroupKala.fetch(db.types.OrderBy(p => p.code).ToList().Select(p => new UCShowTypeCala.ShowTypeItem { CodeType = (int)p.code, NameType = p.name }).ToList());
+            LoadOrNew();
         }
 
         private void frmFact_Speed_Shown(object sender, EventArgs e) { txtBarcode.Focus(); }
         private void frmFact_Speed_FormClosing(object sender, FormClosingEventArgs e) { Validate(); EndEditHeader(sender, e); }
         private void frmFact_Speed_KeyDown(object sender, KeyEventArgs e) { if (e.KeyCode == Keys.Escape) Close(); }
+        // The first commit wires these without saying what they do: the keys are the screen's own (KeyDown,
+        // lstDefineKey) and its layout docks itself.
         private void frmFact_Speed_KeyUp(object sender, KeyEventArgs e) { }
         private void frmFact_Speed_SizeChanged(object sender, EventArgs e) { }
         #endregion
@@ -110,6 +359,7 @@ namespace Zalmerex
         private void btnSelectLevel1_Click(object sender, EventArgs e) { SelectLevel1(true); }
         private void txtAddress_Leave(object sender, EventArgs e) { EndEditHeader(sender, e); }
         private void txtTel_Leave(object sender, EventArgs e) { EndEditHeader(sender, e); }
+        // The phone is written to the header when its box is left (txtTel_Leave).
         private void txtTel_TextChanged(object sender, EventArgs e) { }
         private void txtMobile_Leave(object sender, EventArgs e) { EndEditHeader(sender, e); }
         private void txtDate_Leave(object sender, EventArgs e) { EndEditHeader(sender, e); }
@@ -119,8 +369,16 @@ namespace Zalmerex
         private void cbAnbar1_Leave(object sender, EventArgs e) { EndEditHeader(sender, e); }
         private void cbAnbar1_SelectedIndexChanged(object sender, EventArgs e) { EndEditHeader(sender, e); }
         private void cbAnbarMasraf_Leave(object sender, EventArgs e) { EndEditHeader(sender, e); }
-        private void cmbMiz_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cmbMiz_SelectionChangeCommitted(object sender, EventArgs e) { EndEditHeader(sender, e); }
+        private void cmbMiz_SelectedIndexChanged(object sender, EventArgs e) { EndEditHeader(sender, e); }
+
+        /// <summary>Another desk chosen: its open factor, or a new one.</summary>
+        private void cmbMiz_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            Miz = clsMath.val_int(cmbMiz.SelectedItem);
+            LoadOrNew();
+        }
+
+        // The card terminals are devices that are not driven here (the POS amount is a payment of the factor).
         private void cmbPOS_SelectedIndexChanged(object sender, EventArgs e) { }
         #endregion
 
@@ -149,7 +407,7 @@ namespace Zalmerex
         private void laBed_Click(object sender, EventArgs e) { PayRest(txtBed); }
         private void btnBon_Click(object sender, EventArgs e) { PayRest(txtBon); }
         private void btnAvamel_Click(object sender, EventArgs e) { txtAvamel.Focus(); }
-        private void lblSumMablagKol_TextChanged(object sender, EventArgs e) { }
+        private void lblSumMablagKol_TextChanged(object sender, EventArgs e) { lblTafavot.Text = Rest.ToString("#,0"); }
         #endregion
 
         #region keypad and rows
@@ -167,21 +425,69 @@ namespace Zalmerex
         private void btnPlus_Click(object sender, EventArgs e) { ChangeTedad(1); }
         private void btnMinus_Click(object sender, EventArgs e) { ChangeTedad(-1); }
         private void btnHalf_Click(object sender, EventArgs e) { ChangeTedad(0.5m); }
-        private void btnDeleteRow_Click(object sender, EventArgs e) { if (grdTemp.CurrentRow != null && !grdTemp.CurrentRow.IsNewRow) grdTemp.Rows.Remove(grdTemp.CurrentRow); }
+        private void btnDeleteRow_Click(object sender, EventArgs e)
+        {
+            DstFactor.BFactorRow dr = CurrentRow;
+            if (dr == null)
+                return;
+            dr.Delete();
+            ShowSums();
+        }
         private void btnFirstRow_Click(object sender, EventArgs e) { MoveRow(true); }
         private void btnEndRow_Click(object sender, EventArgs e) { MoveRow(false); }
-        private void txtBarcode_KeyDown(object sender, KeyEventArgs e) { NextOnEnter(sender, e); }
+        /// <summary>Enter adds the goods of the code or barcode typed.</summary>
+        private void txtBarcode_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && !e.Alt && !e.Control && !e.Shift)
+            {
+                AddKala(txtBarcode.Text);
+                e.Handled = e.SuppressKeyPress = true;
+            }
+        }
+
+        // The code is taken when Enter is pressed (txtBarcode_KeyDown).
         private void txtBarcode_TextChanged(object sender, EventArgs e) { }
-        private void lblSearch_Click(object sender, EventArgs e) { txtBarcode.Focus(); }
-        private void lblSearch_Enter(object sender, EventArgs e) { }
-        private void lblSearch_Leave(object sender, EventArgs e) { }
-        private void grdTemp_CellEndEdit(object sender, DataGridViewCellEventArgs e) { }
-        private void grdTemp_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e) { }
-        private void grdTemp_CellClick(object sender, DataGridViewCellEventArgs e) { }
-        private void grdTemp_CellLeave(object sender, DataGridViewCellEventArgs e) { }
-        private void grdTemp_CellValueChanged(object sender, DataGridViewCellEventArgs e) { }
-        private void grdTemp_CurrentCellChanged(object sender, EventArgs e) { }
-        private void grdTemp_DataSourceChanged(object sender, EventArgs e) { }
+
+        /// <summary>The search caption picks the goods from the goods' list of the code typed.</summary>
+        private void lblSearch_Click(object sender, EventArgs e)
+        {
+            List<anbar> kala = new clsDataBase.Selects().selectKalaList(CurrentUsers, ESetrr, clsMath.val_int(txtBarcode.Text));
+            if (kala.Count > 0)
+                AddKala(kala[0].code_cala.ToString());
+            txtBarcode.Focus();
+        }
+
+        private void lblSearch_Enter(object sender, EventArgs e) { lblSearch.ForeColor = Color.Blue; }
+        private void lblSearch_Leave(object sender, EventArgs e) { lblSearch.ForeColor = Color.Black; }
+
+        /// <summary>An edited quantity or price prices its row again.</summary>
+        private void grdTemp_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            DstFactor.BFactorRow dr = CurrentRow;
+            if (dr == null)
+                return;
+            CalculateRow(dr);
+            ShowSums();
+        }
+
+        /// <summary>Only a row's quantity and unit price are edited in place.</summary>
+        private void grdTemp_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            string name = grdTemp.Columns[e.ColumnIndex].DataPropertyName;
+            e.Cancel = name != "tedadFactor" && name != "priceVahedFactor";
+        }
+
+        /// <summary>The description button of a row puts the row's description in the description box.</summary>
+        private void grdTemp_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && grdTemp.Columns[e.ColumnIndex] == btnSharh)
+                txtSharhStarFactor.Focus();
+        }
+
+        private void grdTemp_CellLeave(object sender, DataGridViewCellEventArgs e) { grdTemp.EndEdit(); }
+        private void grdTemp_CellValueChanged(object sender, DataGridViewCellEventArgs e) { lblTafavot.Text = Rest.ToString("#,0"); }
+        private void grdTemp_CurrentCellChanged(object sender, EventArgs e) { ShowSharh(CurrentRow); }
+        private void grdTemp_DataSourceChanged(object sender, EventArgs e) { ShowRowColumns(); }
 
         /// <summary>A value the row's column cannot hold is refused with its message instead of the grid's error box.</summary>
         private void grdTemp_DataError(object sender, DataGridViewDataErrorEventArgs e)
@@ -190,32 +496,135 @@ namespace Zalmerex
             new clsShowMessage().ShowMessages(e.Exception.Message);
         }
 
-        private void grdKala_CellClick(object sender, DataGridViewCellEventArgs e) { }
+        /// <summary>A goods of the group's list is added to the factor.</summary>
+        private void grdKala_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && grdKala.Rows[e.RowIndex].DataBoundItem is anbar kala)
+                AddKala(kala.code_cala.ToString());
+        }
+
         private void grdKala_CellContentClick(object sender, DataGridViewCellEventArgs e) { }
-        private void grdKala_DataSourceChanged(object sender, EventArgs e) { }
-        private void grdKala_SizeChanged(object sender, EventArgs e) { }
-        private void usrGroupKala_ButtonClick(object sender, UCShowTypeCala.EventArgsGroupPanel e) { }
-        private void ShowSharhCala_LabelClick(object sender, UCShowSharh.EventArgsClick e) { }
-        private void ShowSharhCala_btnAddClick(object sender, EventArgs e) { }
-        private void ShowSharhCala_btnRemoveClick(object sender, UCShowSharh.EventArgsClick e) { }
-        private void ShowSharhCala_btnDeletedClick(object sender, UCShowSharh.EventArgsClick e) { }
+
+        /// <summary>The group's goods show their name only.</summary>
+        private void grdKala_DataSourceChanged(object sender, EventArgs e)
+        {
+            foreach (DataGridViewColumn col in grdKala.Columns)
+                col.Visible = col.DataPropertyName == "name";
+        }
+
+        private void grdKala_SizeChanged(object sender, EventArgs e) { grdKala.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill; }
+
+        /// <summary>The goods of the group clicked fill the goods' list.</summary>
+        private void usrGroupKala_ButtonClick(object sender, UCShowTypeCala.EventArgsGroupPanel e)
+        {
+            if (e.ItemClicked == null)
+                return;
+            decimal type = e.ItemClicked.CodeType;
+            grdKala.DataSource = clsDAL.SetLinqTransaction().anbars.Where(p => p.type_code == type).OrderBy(p => p.code_cala).ToList();
+        }
+
+        /// <summary>The description clicked is the current row's description.</summary>
+        private void ShowSharhCala_LabelClick(object sender, UCShowSharh.EventArgsClick e)
+        {
+            DstFactor.BFactorRow dr = CurrentRow;
+            if (dr == null || e.ItemClicked == null)
+                return;
+            dr.sharhStarFactor = e.ItemClicked.title;
+            ShowSharh(dr);
+        }
+
+        /// <summary>A description picked from the program's descriptions is the current row's description.</summary>
+        private void ShowSharhCala_btnAddClick(object sender, EventArgs e)
+        {
+            DstFactor.BFactorRow dr = CurrentRow;
+            string sharh = "";
+            if (dr != null && new clsDataBase.Selects().selectSharh(CurrentUsers, ref sharh, Keys.None, FormState.Select, default(Enssharh)))
+            {
+                dr.sharhStarFactor = sharh;
+                ShowSharh(dr);
+            }
+        }
+
+        /// <summary>The current row's description is cleared.</summary>
+        private void ShowSharhCala_btnRemoveClick(object sender, UCShowSharh.EventArgsClick e)
+        {
+            DstFactor.BFactorRow dr = CurrentRow;
+            if (dr == null)
+                return;
+            dr.sharhStarFactor = "";
+            ShowSharh(dr);
+        }
+
+        private void ShowSharhCala_btnDeletedClick(object sender, UCShowSharh.EventArgsClick e) { ShowSharhCala_btnRemoveClick(sender, e); }
+
+        // The first commit has no keyboard layouts for the screen to switch between.
         private void cbChangeKeyboardType_CheckedChanged(object sender, EventArgs e) { }
         #endregion
 
         #region commands
-        private void btnNew_Click(object sender, EventArgs e) { txtBarcode.Focus(); }
-        private void btnNewFactor_Click(object sender, EventArgs e) { hFactorBindingSource.AddNew(); txtBarcode.Focus(); }
-        private void btnRegister_Click(object sender, EventArgs e) { Validate(); EndEditHeader(sender, e); }
-        private void btnRegisterWithoutPrint_Click(object sender, EventArgs e) { Validate(); EndEditHeader(sender, e); }
-        private void btnTasvieh_Click(object sender, EventArgs e) { PayRest(txtNaghd); }
-        private void btnTasviehWithoutPrint_Click(object sender, EventArgs e) { PayRest(txtNaghd); }
+        private void btnNew_Click(object sender, EventArgs e) { txtBarcode.Text = ""; txtBarcode.Focus(); }
+        private void btnNewFactor_Click(object sender, EventArgs e) { NewFactor(); txtBarcode.Focus(); }
+        private void btnRegister_Click(object sender, EventArgs e) { SaveFactor(true); }
+        private void btnRegisterWithoutPrint_Click(object sender, EventArgs e) { SaveFactor(false); }
+
+        /// <summary>The rest of the factor is paid in cash and the factor saved.</summary>
+        private void btnTasvieh_Click(object sender, EventArgs e) { PayRest(txtNaghd); SaveFactor(true); }
+        private void btnTasviehWithoutPrint_Click(object sender, EventArgs e) { PayRest(txtNaghd); SaveFactor(false); }
+
+        // The card terminal is a device that is not driven here: the rest is put in the POS amount.
         private void btnSendToPOS_Click(object sender, EventArgs e) { PayRest(txtPOS); }
 
-        // The factor lists, reservations, sequence numbers, club card, voucher receipts and print layouts
-        // that these open are not in the first commit.
-        private void btnDelete_Click(object sender, EventArgs e) { }
+        /// <summary>The desk's saved factor is deleted after the user confirms it (DeleteSpeedFactor); an unsaved one is cleared.</summary>
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (!Loaded)
+            {
+                NewFactor();
+                return;
+            }
+            if (new clsShowMessage().MsgBox(UtilitiesMessage.فاکتور_شماره + " " + HFactor.factor, UtilitiesMessage.حذف_شود, UtilitiesMessage.بله, UtilitiesMessage.خیر,
+                defaultButton: (int)clsShowMessage.BtnPressed.No, ESetrr: ESetrr, owner: this) != DialogResult.OK)
+                return;
+            if (DBFactor.DeleteSpeedFactor(Title.Code, HFactor.factor, HFactor.sh_ttl, Title.Ttoll, Title.Vo_kh, CurrentUsers))
+                NewFactor();
+        }
+
+        /// <summary>An open factor of the title at this desk, picked from the desk's list, is loaded.</summary>
+        private void btnSelectFactor_Click(object sender, EventArgs e)
+        {
+            List<ListFactorKHFor> factors = DBFactor.GetFactorByMiz(Title.Code, CurrentUsers, Miz);
+            ListFactorKHFor picked = BrowseResultForm.PickRows(btnSelectFactor.Text, factors, false, "factor", "San_no").Cast<ListFactorKHFor>().FirstOrDefault();
+            if (picked == null)
+                return;
+            dstFactor.Clear();
+            DBFactor.LoadFactors(clsCnf.ISActiveDecimalAmount, Title.Code, picked.factor, dstFactor);
+            DstFactor dst = dstFactor;
+            new ClsDBSelects().SelectSand(ref dst, null, false, 0, EnD_P.همه, 0, Title.Code, picked.factor);
+            dstFactor.AcceptChanges();
+            Loaded = true;
+            SH_TTL = HFactor.sh_ttl;
+            ShowRows();
+        }
+
+        /// <summary>The daily numbers of the title start again from the next factor (its reset mark is the last factor row).</summary>
+        private void labResetFactorRooz_Click(object sender, EventArgs e)
+        {
+            long Event_ID = clsDAL.GetEvent(EventTypes.sabtFactor, CurrentUsers.ID, true);
+            long mark = DBFactor.GetMaxFactorRecIndex(Title.Code);
+            new clsDBTitle().Update(Event_ID, 0, OldCode: Title.Code, RecIdxFactorRoozReset: mark);
+            Title.RecIdxFactorRoozReset = mark;
+            if (!Loaded)
+                HFactor.factorRooz = new clsDBFactorHeader().GetMaxFactorRooz(Title.Code_ser, HFactor.date, mark) + 1;
+            hFactorBindingSource.ResetCurrentItem();
+        }
+
+        private void labPrintF2_Click(object sender, EventArgs e) { PrintFactor(Title.F2); }
+        private void labPrintF3_Click(object sender, EventArgs e) { PrintFactor(Title.F3); }
+        private void labPrintF4_Click(object sender, EventArgs e) { PrintFactor(Title.F4); }
+
+        // What these open (voiding with its reason, reservations, sequence numbers and their list, changing the
+        // factor's operation, the club card, voucher receipts and the print settings) is nowhere in the first commit.
         private void btnInvalid_Click(object sender, EventArgs e) { }
-        private void btnSelectFactor_Click(object sender, EventArgs e) { }
         private void btnChangeFactor_Click(object sender, EventArgs e) { }
         private void btnReserve_Click(object sender, EventArgs e) { }
         private void btnSelectReserve_Click(object sender, EventArgs e) { }
@@ -224,10 +633,6 @@ namespace Zalmerex
         private void btnCartClub_Click(object sender, EventArgs e) { }
         private void btnSelectResidBon_Click(object sender, EventArgs e) { }
         private void btnDeleteResidBon_Click(object sender, EventArgs e) { }
-        private void labResetFactorRooz_Click(object sender, EventArgs e) { }
-        private void labPrintF2_Click(object sender, EventArgs e) { }
-        private void labPrintF3_Click(object sender, EventArgs e) { }
-        private void labPrintF4_Click(object sender, EventArgs e) { }
         private void labPrintSetting_Click(object sender, EventArgs e) { }
         #endregion
     }
