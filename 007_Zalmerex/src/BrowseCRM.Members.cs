@@ -93,7 +93,15 @@ namespace Zalmerex
             }
             else if (tab == tpgTicket)
                 Bind(grdTicket, bndTicket, db.crmtickets.Where(p => p.telId == telId).ToList());
-            // The cheque tabs stay empty: no controller of the first commit selects a contact's cheques.
+            else if (tab == tpgListChekDaryafti || tab == tpgListChekBargashti)
+            {
+                // The cheques that the contact's account gave: all of them, or those that came back.
+                decimal code = db.tels.Where(p => p.telId == telId).Select(p => p.code).FirstOrDefault() ?? 0;
+                List<TFViewAmaliatChekResult> cheks = code == 0 ? new List<TFViewAmaliatChekResult>() : new ClsDBSelects().SelectViewAmaliatChek(
+                    tab == tpgListChekDaryafti ? EnAmaliatChek.همه : EnAmaliatChek.برگشت_چک_دریافتی, EnD_P.D, null, true, false, 0, 0, 0, ESetrr, CodeHesabDarPar: code);
+                DataGridView grid = tab == tpgListChekDaryafti ? grdListChekDaryafti : grdListChekBargashti;
+                grid.DataSource = cheks;
+            }
         }
 
         void Bind(Fennotro9DataGridView grid, BindingSource bnd, object list)
@@ -197,9 +205,12 @@ namespace Zalmerex
         private void bbLink_ButtonClick(object sender, DevComponents.DotNetBar.ClickEventArgs e) { DoBubbleButton(sender); }
         private void bbTicket_ButtonClick(object sender, DevComponents.DotNetBar.ClickEventArgs e) { DoBubbleButton(sender); }
 
+        /// <summary>The factor of the row, shown by its number (clsDravirix.ShowFactor).</summary>
         private void grdFactor_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // The first commit has no window that shows one factor by its number.
+            if (e.RowIndex < 0 || !(bndFactor.Current is bayganilist_factor row))
+                return;
+            new clsDravirix().ShowFactor(CurrentUsers, (int)row.factor, (int)row.kh_for, EN_Factor.all);
         }
 
         private void grdSMS_CellClick(object sender, DataGridViewCellEventArgs e)
