@@ -349,14 +349,24 @@ namespace Zalmerex
                 frm.ShowDialog(this);
         }
 
+        /// <summary>The bank accounts kept for this account (clsDBHesabBankAccount).</summary>
         protected void BtnBankAccount_Click(object sender, EventArgs e)
         {
-            // The first commit has no window for an account's bank accounts.
+            decimal code = Hesab?.code ?? Code(CodeBoxes[CodeBoxes.Length - 1]);
+            if (code == 0)
+                return;
+            BrowseResultForm.ShowRows(UtilitiesMessage.حساب + " " + code, new clsDBHesabBankAccount().GetList(code)
+                .Select(p => new { p.BankName, p.BankAccount }).ToList());
         }
 
+        /// <summary>The account's details as the program reads them (viewhesab: its levels, phones and address, credit).</summary>
         protected void btnDetailHesab_Click(object sender, EventArgs e)
         {
-            // The first commit has no window for an account's details.
+            decimal code = Hesab?.code ?? Code(CodeBoxes[CodeBoxes.Length - 1]);
+            viewhesab vh;
+            if (code == 0 || !new clsDataBase.Selects().selectHesab(out vh, code, CurrentUsers, showForm: false))
+                return;
+            BrowseResultForm.ShowRows(UtilitiesMessage.حساب + " " + code, new[] { vh }.ToList());
         }
         #endregion
     }

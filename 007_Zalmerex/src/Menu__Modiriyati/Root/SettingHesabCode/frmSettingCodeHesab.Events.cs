@@ -43,6 +43,7 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
 
         private void txt_KeyDown(object sender, KeyEventArgs e)
         {
+            NextOnEnter(sender, e);
         }
 
         /// <summary>
