@@ -174,8 +174,16 @@ namespace SqlServerReplacement.Engine
             string name = fn.Name.BaseIdentifier.Value;
             string qname = Schema + "." + Names.Quote(name);
             Names.Remember(name);
-            var pars = fn.Parameters.Select(p => Names.Quote(p.VariableName.Value) + " " + Translator.Type(p.DataType)
+            // T-SQL converts an argument to its parameter's type (an int to a tinyint, a decimal to an int), PostgreSQL
+            // matches only implicit casts: a parameter of an exact numeric type is taken as numeric under another name
+            // and read as its own type, in a local variable of its name (plpgsql) or through a cast (a query's function).
+            var widened = fn.Parameters.Where(p => Translator.Type(p.DataType) is string t
+                && (t == "sqlsys.tinyint" || t == "smallint" || t == "integer" || t == "bigint" || t.StartsWith("numeric"))).ToList();
+            string ArgName(ProcedureParameter p) => Names.Quote((widened.Contains(p) ? "zx$" : "") + p.VariableName.Value);
+            var pars = fn.Parameters.Select(p => ArgName(p) + " " + (widened.Contains(p) ? "numeric" : Translator.Type(p.DataType))
                 + (p.Value != null ? " default " + new Translator(new ConstantBinder()).Expr(p.Value) : "")).ToList();
+            var locals = widened.Select(p => Names.Quote(p.VariableName.Value) + " " + Translator.Type(p.DataType) + " := " + ArgName(p) + ";").ToList();
+            void Cast(PlBinder b) { foreach (var p in widened) b.Substitute[p.VariableName.Value] = "(" + ArgName(p) + "::" + Translator.Type(p.DataType) + ")"; }
             string signature = qname + "(" + string.Join(", ", pars) + ")";
             if (fn is CreateFunctionStatement && FunctionExists(name))
                 throw new SqlError(2714, 16, "There is already an object named '" + name + "' in the database.");
@@ -189,8 +197,9 @@ namespace SqlServerReplacement.Engine
                         var tr = new Translator(binder);
                         var w = new PlWriter(tr, binder) { ReturnValue = e => "RETURN " + (e == null ? "NULL" : tr.Expr(e)) };
                         w.Write(fn.StatementList.Statements);
+                        var decls = locals.Concat(w.Declarations).ToList();
                         string sql = "create function " + signature + " returns " + Translator.Type(sr.DataType) + " language plpgsql stable as " + dollar + "\n"
-                            + (w.Declarations.Count > 0 ? "DECLARE\n" + string.Join("\n", w.Declarations) + "\n" : "")
+                            + (decls.Count > 0 ? "DECLARE\n" + string.Join("\n", decls) + "\n" : "")
                             + "BEGIN\n" + w.Body + "RETURN NULL;\nEND " + dollar;
                         Raw(sql);
                         return;
@@ -209,7 +218,9 @@ namespace SqlServerReplacement.Engine
                             while (r.Read()) cols.Add(Names.Quote(r.GetString(0)) + " " + (r.GetString(1) == "unknown" ? "text" : r.GetString(1)));
                         Raw("drop view if exists pg_temp.zx_probe");
                         foreach (var d in Translator.DisplayNames(sel.SelectStatement.QueryExpression)) Names.Remember(d);
-                        string body = new Translator(new PlBinder()).Select(sel.SelectStatement);
+                        var bodyBinder = new PlBinder();
+                        Cast(bodyBinder);
+                        string body = new Translator(bodyBinder).Select(sel.SelectStatement);
                         Raw("create function " + signature + " returns table(" + string.Join(", ", cols) + ") language sql stable as " + dollar + " " + body + " " + dollar);
                         return;
                     }
@@ -226,8 +237,9 @@ namespace SqlServerReplacement.Engine
                         Raw("create type " + type + " as (" + string.Join(", ", def.ColumnDefinitions.Select(c => Translator.Q(c.ColumnIdentifier) + " " + Translator.Type(c.DataType))) + ")");
                         foreach (var c in def.ColumnDefinitions) Names.Remember(c.ColumnIdentifier.Value);
                         w.Write(fn.StatementList.Statements);
+                        var decls = locals.Concat(w.Declarations).ToList();
                         string sql = "create function " + signature + " returns setof " + type + " language plpgsql volatile as " + dollar + "\n"
-                            + (w.Declarations.Count > 0 ? "DECLARE\n" + string.Join("\n", w.Declarations) + "\n" : "")
+                            + (decls.Count > 0 ? "DECLARE\n" + string.Join("\n", decls) + "\n" : "")
                             + "BEGIN\nDROP TABLE IF EXISTS " + temp + ";\n" + w.TableText(temp, def) + ";\n" + w.Body
                             + "RETURN QUERY SELECT * FROM " + temp + ";\nEND " + dollar;
                         Raw(sql);

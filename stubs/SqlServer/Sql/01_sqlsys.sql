@@ -202,6 +202,7 @@ end $$;
 
 -- ---------------------------------------------------------------- functions
 create or replace function sqlsys.isnull(anycompatible, anycompatible) returns anycompatible language sql immutable as 'select coalesce($1, $2)';
+create or replace function sqlsys.isnull(text, text) returns text language sql immutable as 'select coalesce($1, $2)';
 create or replace function sqlsys.isnull(boolean, integer) returns boolean language sql immutable as 'select coalesce($1, $2 <> 0)';
 create or replace function sqlsys.isnull(text, numeric) returns text language sql immutable as 'select coalesce($1, $2::text)';
 create or replace function sqlsys.isnull(text, integer) returns text language sql immutable as 'select coalesce($1, $2::text)';
