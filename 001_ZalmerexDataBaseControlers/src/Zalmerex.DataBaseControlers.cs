@@ -51,10 +51,13 @@ namespace Zalmerex.DataBaseControlers
         {
             LinqDataBaseDataContext db = linqDataBase ?? clsDAL.SetLinqTransaction();
             CodeOrName = CodeOrName ?? "";
+            // No list of groups is all of them (LINQ to SQL can not read Contains of a null list).
+            bool allTypes = KalaType == null;
+            List<int> types = KalaType ?? new List<int>();
             return (from p in db.ViewKalas
                     where (afloatID <= 0 || p.code_cala == afloatID)
                        && (level2 <= 0 || p.type_code == level2)
-                       && (KalaType == null || KalaType.Contains((int)p.type_code))
+                       && (allTypes || types.Contains((int)p.type_code))
                        && (CodeOrName == "" || p.name.Contains(CodeOrName) || p.code_cala.ToString() == CodeOrName)
                     orderby p.code_cala
                     select p).ToList();

@@ -92,6 +92,7 @@ namespace Zalmerex.DataBaseControlers
                 row.NumberKotaz = NumberKotaz;
                 row.DateKotaz = DateKotaz;
                 row.TaxBillIDParent = TaxBillIDParent;
+                row.RowIndex = RowIndex;
                 FactorHeader.Rows.Add(row);
             }
             else
