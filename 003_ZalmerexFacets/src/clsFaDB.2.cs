@@ -293,6 +293,7 @@ namespace Zalmerex.Facets
         public System.Data.DataTable dtFormatParam = new System.Data.DataTable("FormatParam");
         public System.Data.DataTable dtFormatRows = new System.Data.DataTable("FormatRows");
         public System.Data.DataTable dtPackaging = new System.Data.DataTable("Packaging");
+        public System.Data.DataTable dtFactorPackaging = new System.Data.DataTable("FactorPackaging");
         public System.Data.DataTable dtPalette = new System.Data.DataTable("Palette");
         public System.Data.DataTable dtPeshbeniSang = new System.Data.DataTable("PeshbeniSang");
         public System.Data.DataTable dtPremium = new System.Data.DataTable("Premium");

@@ -378,6 +378,7 @@ namespace Zalmerex.Facets
             	dsTable.Tables.Add(dtFormatParam);
             	dsTable.Tables.Add(dtFormatRows);
             	dsTable.Tables.Add(dtPackaging);
+            	dsTable.Tables.Add(dtFactorPackaging);
             	dsTable.Tables.Add(dtPalette);
             	dsTable.Tables.Add(dtPeshbeniSang);
             	dsTable.Tables.Add(dtPremium);

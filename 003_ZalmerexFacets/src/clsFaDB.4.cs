@@ -272,6 +272,7 @@ namespace Zalmerex.Facets
             AddColumns(dtFormatParam);
             AddColumns(dtFormatRows);
             AddColumns(dtPackaging);
+            AddColumns(dtFactorPackaging);
             AddColumns(dtPalette);
             AddColumns(dtPeshbeniSang);
             AddColumns(dtPremium);
@@ -676,6 +677,7 @@ namespace Zalmerex.Facets
             loadOrdersPoint();
             loadOrdersTitle();
             loadPackaging();
+            loadFactorPackaging();
             loadPalette();
             loadPeshbeniSang();
             loadPremium();

@@ -303,6 +303,7 @@ namespace Zalmerex.Facets
             AddExtendedPropertiesToDT(out dtFormatRows, "FormatRows", "سطرهای قالب سند", EeAllowHazfeEtelaat.BedoonEjazeSabt__Spresti, EAllowAntegalBDoreh.BedoonEjaz, EAllowNewDataBase.BedoonEjaz, EnHasLog.ندارد, "", EnHasLog.ندارد);
 
             AddExtendedPropertiesToDT(out dtPackaging, "Packaging", "بسته بندی", EeAllowHazfeEtelaat.NaTaAkharinSatr, EAllowAntegalBDoreh.Antegal, EAllowNewDataBase.Na, EnHasLog.ندارد, "", EnHasLog.ندارد);
+            AddExtendedPropertiesToDT(out dtFactorPackaging, "FactorPackaging", "بسته بندی فاکتور", EeAllowHazfeEtelaat.NaTaAkharinSatr, EAllowAntegalBDoreh.Antegal, EAllowNewDataBase.Na, EnHasLog.ندارد, "", EnHasLog.ندارد);
             AddExtendedPropertiesToDT(out dtPalette, "Palette", "پالت ها", EeAllowHazfeEtelaat.NaTaAkharinSatr, EAllowAntegalBDoreh.Antegal, EAllowNewDataBase.Na, EnHasLog.ندارد, "", EnHasLog.ندارد);
             AddExtendedPropertiesToDT(out dtPeshbeniSang, "PeshbeniSang", "پيش بینی سنگ", EeAllowHazfeEtelaat.NaTaAkharinSatr, EAllowAntegalBDoreh.Antegal, EAllowNewDataBase.BedoonEjaz, EnHasLog.ندارد, "", EnHasLog.ندارد);
             AddExtendedPropertiesToDT(out dtPremium, "Premium", "جایزه", EeAllowHazfeEtelaat.NaTaAkharinSatrDasti, EAllowAntegalBDoreh.BedoonEjaz, EAllowNewDataBase.BedoonEjaz, EnHasLog.ندارد, "", EnHasLog.دارد);

@@ -66,6 +66,18 @@ namespace Zalmerex.Facets
 
 
         }
+
+        /// <summary>
+        /// The packaging of a factor (clsDBFactorPackaging, and the factor's rows that SelectFactor reads with
+        /// their packaging): the factor kh_for/factor and its packaging PackagingID, one row each, in the order of ID.
+        /// </summary>
+        public void loadFactorPackaging()
+        {
+            AddColumnToDT(dtFactorPackaging, "ID", EnSqlType.@int, 4, true, true, new FKey(), null, false, "شناسه");
+            AddColumnToDT(dtFactorPackaging, "kh_for", EnSqlType.numeric, 4, false, false, new FKey(), null, false, UtilitiesMessage.عملیات_فاکتور);
+            AddColumnToDT(dtFactorPackaging, "factor", EnSqlType.numeric, 7, false, false, new FKey(), null, false, UtilitiesMessage.شماره_فاکتور);
+            AddColumnToDT(dtFactorPackaging, "PackagingID", EnSqlType.@int, 4, false, false, new FKey(false, "Packaging", "ID"), null, false, "بسته بندی");
+        }
         /// <summary>
         /// Builds the column layout of dtPalette. Each row links a pallet to a packaging record, a
         /// stone code and an item, and holds its dimensions and count.
