@@ -54,7 +54,15 @@ namespace SqlServerReplacement.Engine
             string idCol = d.TableRaw != null ? IdentityColumn(d.Table) : null;
             string sql = d.Sql;
             bool rows = d.HasReturning || idCol != null;
-            if (idCol != null) sql += (d.HasReturning ? ", " : " RETURNING ") + Names.Quote(idCol) + " AS \"zx$identity\"";
+            if (d.IntoTable != null)
+            {
+                // OUTPUT ... INTO: the inserted rows' values go on to the table of INTO, in the same statement
+                string inner = sql + d.IntoReturning + (idCol != null ? ", " + Names.Quote(idCol) + " AS \"zx$identity\"" : "");
+                int n = d.IntoReturning.Split(new[] { "AS \"zx$o" }, StringSplitOptions.None).Length - 1;
+                string into = "INSERT INTO " + d.IntoTable + d.IntoColumns + " SELECT " + string.Join(", ", Enumerable.Range(0, n).Select(i => Names.Quote("zx$o" + i))) + " FROM \"zx$out\"";
+                sql = "WITH \"zx$out\" AS (" + inner + ")" + (idCol != null ? ", \"zx$into\" AS (" + into + ") SELECT \"zx$identity\" FROM \"zx$out\"" : " " + into);
+            }
+            else if (idCol != null) sql += (d.HasReturning ? ", " : " RETURNING ") + Names.Quote(idCol) + " AS \"zx$identity\"";
             var r = Run(sql, b.Parameters, rows);
             if (idCol != null)
             {

@@ -380,6 +380,7 @@ namespace SqlServerReplacement.Engine
         {
             ColumnReferenceExpression c => c.MultiPartIdentifier.Identifiers.Last().Value.ToLowerInvariant(),
             StringLiteral s => s.Value.ToLowerInvariant(),
+            Literal l => l.Value.ToLowerInvariant(),
             _ => throw new SqlError(155, 15, "date part expected")
         };
 
@@ -696,6 +697,26 @@ namespace SqlServerReplacement.Engine
             public bool HasReturning;
             public List<string> ReturningNames;
             public ExecuteStatement InsertExec;   // INSERT ... EXEC: the rows come from a procedure
+            public string IntoTable, IntoColumns, IntoReturning;   // OUTPUT ... INTO: the table that takes the rows
+        }
+
+        /// <summary>OUTPUT ... INTO: the target's RETURNING list (its values named zx$o0, zx$o1 ...) and the table and columns that take them.</summary>
+        void OutputInto(OutputIntoClause o, Dml d, string insertedName, string deletedName)
+        {
+            if (o == null) return;
+            var into = new Dml();
+            Target(o.IntoTable, into);
+            d.IntoTable = into.Table;
+            d.IntoColumns = o.IntoTableColumns.Count == 0 ? "" : " (" + string.Join(", ", o.IntoTableColumns.Select(c => Q(c.MultiPartIdentifier.Identifiers.Last()))) + ")";
+            var saved = TableOverride;
+            TableOverride = n => n.Equals("inserted", StringComparison.OrdinalIgnoreCase) ? insertedName
+                              : n.Equals("deleted", StringComparison.OrdinalIgnoreCase) ? deletedName : saved?.Invoke(n);
+            var savedRename = aliasRename;
+            aliasRename = new Dictionary<string, string> { ["inserted"] = insertedName, ["deleted"] = deletedName };
+            d.IntoReturning = " RETURNING " + string.Join(", ", o.SelectColumns.Select((el, i) =>
+                (el is SelectScalarExpression se ? Expr(se.Expression) : insertedName + ".*") + " AS " + Names.Quote("zx$o" + i)));
+            TableOverride = saved;
+            aliasRename = savedRename;
         }
 
         string Output(OutputClause o, string insertedName, string deletedName, out List<string> names)
@@ -766,6 +787,7 @@ namespace SqlServerReplacement.Engine
             }
             string ret = Output(spec.OutputClause, d.Table, "NULL", out var names);
             if (ret != "") { sb.Append(ret); d.HasReturning = true; d.ReturningNames = names; }
+            OutputInto(spec.OutputIntoClause, d, d.Table, "NULL");
             d.Sql = sb.ToString();
             return d;
         }

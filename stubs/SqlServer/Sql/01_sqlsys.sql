@@ -239,6 +239,8 @@ create or replace function sqlsys.str(numeric, integer default 10, integer defau
     'select case when length(round($1, $3)::text) > $2 then repeat(''*'', $2) else lpad(round($1, $3)::text, $2) end';
 create or replace function sqlsys.str(double precision, integer default 10, integer default 0) returns text language sql immutable as
     'select sqlsys.str($1::numeric, $2, $3)';
+create or replace function sqlsys.str(text, integer default 10, integer default 0) returns text language sql immutable as
+    'select sqlsys.str(sqlsys.txt_num($1), $2, $3)';
 create or replace function sqlsys.isnumeric(text) returns integer language sql immutable as
     $$ select case when $1 ~ '^\s*[-+]?\$?(\d[\d,]*\.?\d*|\.\d+)([eEdD][-+]?\d+)?\s*$' then 1 else 0 end $$;
 create or replace function sqlsys.isnumeric(numeric) returns integer language sql immutable as 'select 1';
