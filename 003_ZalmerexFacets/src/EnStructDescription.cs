@@ -2,7 +2,8 @@ namespace Zalmerex.Facets
 {
     /// <summary>
     /// Column names of the Cnf table, named Table___Column. Some columns of Cnf begin with three
-    /// underscores themselves (as clsDBCnf writes them), so the value is the column's own name.
+    /// underscores themselves (as clsDBCnf writes them), so the value is the column's own name,
+    /// the name that clsDBCnf's SQL reads and writes where it names the column.
     /// </summary>
     public static class EnStructDescription
     {
@@ -91,8 +92,8 @@ namespace Zalmerex.Facets
         public const string Cnf___TypeCalculateCost = "TypeCalculateCost";
         public const string Cnf___UsageOfTheAbove = "UsageOfTheAbove";
         public const string Cnf___addr = "___addr";
-        public const string Cnf___aspassword = "aspassword";
-        public const string Cnf___asusername = "asusername";
+        public const string Cnf___aspassword = "___ASPassword";
+        public const string Cnf___asusername = "___ASUserName";
         public const string Cnf___countUpDateDateInspectedInfo = "___countUpDateDateInspectedInfo";
         public const string Cnf___dateModatWithChek = "___dateModatWithChek";
         public const string Cnf___endDateDoreh = "___endDateDoreh";

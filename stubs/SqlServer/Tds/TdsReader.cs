@@ -152,9 +152,9 @@ namespace SqlServerReplacement.Tds
                 case TdsType.NText:
                 case TdsType.Image:
                     {
+                        // an RPC parameter of these types has no text pointer: its length (-1 for NULL), then the data
                         p.Length = Int();
                         byte[] coll = t == TdsType.Image ? null : Bytes(5);
-                        // an RPC parameter's value is its length (-1: null) and its bytes, without the text pointer of a row
                         int len = Int();
                         if (len == -1) { p.Value = null; return; }
                         var data = Bytes(len);
