@@ -43,8 +43,7 @@ namespace Zalmerex.DataBaseControlers
             int kh_cala = 0, EnDarParVam RefAktiv = 0, EnAmaliatChek AND_OR = 0)
         {
             if (dst == null) dst = new DstFactor();
-            if ((sanad ?? 0) == 0 && (kh_for != 0 || factor != 0))
-                SelectFactorRows(dst, kh_for, factor);
+            bool factorRows = (sanad ?? 0) == 0 && (kh_for != 0 || factor != 0);
             List<decimal> ListSan_no = new List<decimal>();
             if ((sanad ?? 0) != 0)
                 ListSan_no.Add(sanad.Value);
@@ -55,7 +54,11 @@ namespace Zalmerex.DataBaseControlers
                     .Select(p => p.san_no).Distinct().ToList();
             }
             if (ListSan_no.Count == 0)
+            {
+                if (factorRows)
+                    SelectFactorRows(dst, kh_for, factor);
                 return false;
+            }
 
             List<SqlParameter> parameters = new List<SqlParameter>();
             string inList = SqlInList(ListSan_no, "s", parameters);
@@ -73,6 +76,9 @@ namespace Zalmerex.DataBaseControlers
             dst.roozheader.Merge(dtHeader, false, MissingSchemaAction.Ignore);
             dst.rooz.Merge(dtRows, false, MissingSchemaAction.Ignore);
             dst.roozuser.Merge(dtUsers, false, MissingSchemaAction.Ignore);
+            // after the headers: factorroozh rows are their children
+            if (factorRows)
+                SelectFactorRows(dst, kh_for, factor);
             return dtRows.Rows.Count > 0 || dtHeader.Rows.Count > 0;
         }
 
