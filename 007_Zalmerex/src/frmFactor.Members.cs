@@ -100,6 +100,7 @@ namespace Zalmerex
             DBFactor.SetDefaultValue(clsCnf.___ECalendarType, dstFactor, Title, Title, FormState.New, CurrentUsers, 0, ENSetDefaultMode.ALL);
             FormState = FormState.New;
             ListFactorAvamel = new List<ViewFactorAvamel>();
+            hFactorBindingSource.ResetBindings(false);
             ShowSums();
         }
 
@@ -127,6 +128,7 @@ namespace Zalmerex
             HFactor.MablagAvamel = DBFactor.SetDefaultAvamel(ref ListFactorAvamel, TypeLoadAvamel.ReadOnly, Title.Code, Title.Name, Title.N_factor, mm,
                 Title.TypeGotr, Title.Ssett.IndexOf('a') > -1, HFactor, dstFactor.BFactor, HelpMe, ref message, ref khonsa, clsCnf.ISActiveDecimalAmount);
             dstFactor.AcceptChanges();
+            hFactorBindingSource.ResetBindings(false);
             ShowSums();
             return true;
         }
