@@ -8,7 +8,8 @@ namespace Zalmerex.Utilities
         SanadZakhayeralTolid = 3,
         Head3DDigit = 4,
         TasviehFactorKharid = 5,
-        FctorForoosh = 6,
+        // the factor's document: clsDBRooz.sabt_sanad writes it as Factor, SelectFactor and the sales report read it under these spellings
+        FctorForoosh = Factor,
         KarbariFctorForosh = 7,
         All = 8,
         TasviyeHesab = 9,
@@ -33,7 +34,7 @@ namespace Zalmerex.Utilities
         SabtFaktorForushMazane = 28,
         SanadForushMazane = 29,
         SanadBardashtMozhodi = 30,
-        FactorForosh = 31,
+        FactorForosh = Factor,
         SodoorAzeNoghsanKala = 32,
         AutoMojodKalaLocal = 33,
         HazineMaliyat = 34,

@@ -19,7 +19,8 @@ namespace Zalmerex.Utilities
         XI = 10,
         Serial = 11,
         Vorod = 12,
-        CommandFactor = 13,
+        // the factor's stock check on save (Insert_Tran_Factor): the kinds that take goods out of the store, as IsKhoroj lists them for Mode1
+        CommandFactor = Mode1,
         Amani = 14,
         Amaniz = 15,
         Mostaladi = 16,
