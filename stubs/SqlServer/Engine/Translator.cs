@@ -251,17 +251,15 @@ namespace SqlServerReplacement.Engine
                 case SearchedCaseExpression sc:
                     {
                         var sb = new StringBuilder("CASE");
-                        var numbers = NumbersWithText(sc.WhenClauses.Select(w => w.ThenExpression).Append(sc.ElseExpression));
-                        foreach (var w in sc.WhenClauses) sb.Append(" WHEN ").Append(Cond(w.WhenExpression)).Append(" THEN ").Append(CaseResult(w.ThenExpression, numbers));
-                        if (sc.ElseExpression != null) sb.Append(" ELSE ").Append(CaseResult(sc.ElseExpression, numbers));
+                        foreach (var w in sc.WhenClauses) sb.Append(" WHEN ").Append(Cond(w.WhenExpression)).Append(" THEN ").Append(Expr(w.ThenExpression));
+                        if (sc.ElseExpression != null) sb.Append(" ELSE ").Append(Expr(sc.ElseExpression));
                         return sb.Append(" END").ToString();
                     }
                 case SimpleCaseExpression sc:
                     {
                         var sb = new StringBuilder("CASE ").Append(Expr(sc.InputExpression));
-                        var numbers = NumbersWithText(sc.WhenClauses.Select(w => w.ThenExpression).Append(sc.ElseExpression));
-                        foreach (var w in sc.WhenClauses) sb.Append(" WHEN ").Append(Expr(w.WhenExpression)).Append(" THEN ").Append(CaseResult(w.ThenExpression, numbers));
-                        if (sc.ElseExpression != null) sb.Append(" ELSE ").Append(CaseResult(sc.ElseExpression, numbers));
+                        foreach (var w in sc.WhenClauses) sb.Append(" WHEN ").Append(Expr(w.WhenExpression)).Append(" THEN ").Append(Expr(w.ThenExpression));
+                        if (sc.ElseExpression != null) sb.Append(" ELSE ").Append(Expr(sc.ElseExpression));
                         return sb.Append(" END").ToString();
                     }
                 case CoalesceExpression co: return "COALESCE(" + string.Join(", ", co.Expressions.Select(Expr)) + ")";
@@ -281,28 +279,6 @@ namespace SqlServerReplacement.Engine
             }
             throw new SqlError(102, 15, "expression " + e.GetType().Name + " is not supported");
         }
-
-        // A CASE that gives a number in one branch and a string in another is a number, as SQL Server converts the string
-        // (THEN 0 ELSE a string of digits); PostgreSQL refuses text beside an integer, so the string branches are converted.
-        // Returns the conversion (to the type of the literal: int, else numeric), null when the CASE needs none.
-        static string NumbersWithText(IEnumerable<ScalarExpression> results) =>
-            !results.Any(IsText) ? null : results.Any(r => r is NumericLiteral) ? "sqlsys.to_numeric" : results.Any(r => r is IntegerLiteral) ? "sqlsys.to_int4" : null;
-
-        static readonly HashSet<string> TextFunctions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
-            { "LTRIM", "RTRIM", "TRIM", "STR", "SUBSTRING", "REPLACE", "UPPER", "LOWER", "CONCAT", "REPLICATE", "SPACE", "STUFF" };
-
-        static bool IsText(ScalarExpression e) => e switch
-        {
-            StringLiteral => true,
-            ParenthesisExpression p => IsText(p.Expression),
-            BinaryExpression b => b.BinaryExpressionType == BinaryExpressionType.Add && (IsText(b.FirstExpression) || IsText(b.SecondExpression)),
-            FunctionCall f => TextFunctions.Contains(f.FunctionName.Value),
-            LeftFunctionCall or RightFunctionCall => true,
-            _ => false
-        };
-
-        string CaseResult(ScalarExpression e, string numbers) =>
-            numbers != null && IsText(e) ? numbers + "(" + Expr(e) + ")" : Expr(e);
 
         static readonly Dictionary<string, string> SameName = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
