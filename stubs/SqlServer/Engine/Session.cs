@@ -225,8 +225,6 @@ namespace SqlServerReplacement.Engine
             using var cmd = new NpgsqlCommand(sql, pg);
             foreach (var p in ps) cmd.Parameters.Add(p);
             var result = new QueryResult();
-            // smallint columns of a table: tinyint when the column was declared so, looked up once the reader is closed
-            var tiny = new List<(int, uint, short)>();
             if (!rows)
             {
                 result.Affected = cmd.ExecuteNonQuery();
@@ -237,12 +235,7 @@ namespace SqlServerReplacement.Engine
             using (var reader = cmd.ExecuteReader())
             {
                 var schema = reader.GetColumnSchema();
-                for (int i = 0; i < reader.FieldCount; i++)
-                {
-                    result.Columns.Add(Column(reader, schema[i], i));
-                    if (result.Columns[i].Kind == ColKind.SmallInt && schema[i].TableOID != 0 && schema[i].ColumnAttributeNumber is short att)
-                        tiny.Add((i, schema[i].TableOID, att));
-                }
+                for (int i = 0; i < reader.FieldCount; i++) result.Columns.Add(Column(reader, schema[i], i));
                 while (reader.Read())
                 {
                     var row = new object[reader.FieldCount];
@@ -252,8 +245,6 @@ namespace SqlServerReplacement.Engine
                 result.Affected = reader.RecordsAffected >= 0 ? reader.RecordsAffected : result.Rows.Count;
             }
             cmd.Parameters.Clear();
-            foreach (var (i, table, att) in tiny)
-                if (IsTinyInt(table, att)) result.Columns[i].Kind = ColKind.TinyInt;
             foreach (var c in result.Columns)
             {
                 if (c.Kind == ColKind.Decimal && c.Scale == 255)
@@ -285,7 +276,10 @@ namespace SqlServerReplacement.Engine
             switch (baseType)
             {
                 case "boolean": c.Kind = ColKind.Bit; break;
-                case "smallint": c.Kind = ColKind.SmallInt; break;
+                case "smallint":
+                    c.Kind = ColKind.SmallInt;
+                    if (col.TableOID != 0 && col.ColumnAttributeNumber is short att && IsTinyInt(col.TableOID, att)) c.Kind = ColKind.TinyInt;
+                    break;
                 case "integer": case "oid": c.Kind = ColKind.Int; break;
                 case "bigint": c.Kind = ColKind.BigInt; break;
                 case "numeric":

@@ -380,7 +380,7 @@ namespace SqlServerReplacement.Engine
         {
             ColumnReferenceExpression c => c.MultiPartIdentifier.Identifiers.Last().Value.ToLowerInvariant(),
             StringLiteral s => s.Value.ToLowerInvariant(),
-            Literal l => l.Value.ToLowerInvariant(),
+            IdentifierLiteral i => i.Value.ToLowerInvariant(),
             _ => throw new SqlError(155, 15, "date part expected")
         };
 

@@ -203,10 +203,6 @@ end $$;
 -- ---------------------------------------------------------------- functions
 create or replace function sqlsys.isnull(anycompatible, anycompatible) returns anycompatible language sql immutable as 'select coalesce($1, $2)';
 create or replace function sqlsys.isnull(text, text) returns text language sql immutable as 'select coalesce($1, $2)';
--- ISNULL has the type of its first argument: a tinyint or smallint column keeps its type beside an int (a view's column read as a byte)
-create or replace function sqlsys.isnull(sqlsys.tinyint, integer) returns sqlsys.tinyint language sql immutable as 'select coalesce($1, $2)::sqlsys.tinyint';
-create or replace function sqlsys.isnull(sqlsys.tinyint, sqlsys.tinyint) returns sqlsys.tinyint language sql immutable as 'select coalesce($1, $2)';
-create or replace function sqlsys.isnull(smallint, integer) returns smallint language sql immutable as 'select coalesce($1, $2)::smallint';
 create or replace function sqlsys.isnull(boolean, integer) returns boolean language sql immutable as 'select coalesce($1, $2 <> 0)';
 create or replace function sqlsys.isnull(text, numeric) returns text language sql immutable as 'select coalesce($1, $2::text)';
 create or replace function sqlsys.isnull(text, integer) returns text language sql immutable as 'select coalesce($1, $2::text)';
@@ -217,6 +213,10 @@ create or replace function sqlsys.isnull(integer, text) returns integer language
 create or replace function sqlsys.isnull(bigint, text) returns bigint language sql immutable as 'select coalesce($1, sqlsys.to_int8($2))';
 create or replace function sqlsys.isnull(boolean, text) returns boolean language sql immutable as 'select coalesce($1, sqlsys.to_bit($2))';
 create or replace function sqlsys.isnull(uuid, text) returns uuid language sql immutable as 'select coalesce($1, $2::uuid)';
+-- ISNULL has the type of its first argument: a tinyint or smallint column keeps its type beside an int (a view's column read as a byte)
+create or replace function sqlsys.isnull(sqlsys.tinyint, integer) returns sqlsys.tinyint language sql immutable as 'select coalesce($1, $2)::sqlsys.tinyint';
+create or replace function sqlsys.isnull(sqlsys.tinyint, sqlsys.tinyint) returns sqlsys.tinyint language sql immutable as 'select coalesce($1, $2)';
+create or replace function sqlsys.isnull(smallint, integer) returns smallint language sql immutable as 'select coalesce($1, $2)::smallint';
 
 create or replace function sqlsys.len(text) returns integer language sql immutable as 'select length(rtrim($1, '' ''))';
 create or replace function sqlsys.datalength(text) returns integer language sql immutable as 'select octet_length(convert_to($1, ''UTF8''))';
