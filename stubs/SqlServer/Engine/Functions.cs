@@ -1,10 +1,11 @@
-// Part of the SQL Server replacement (stubs/SqlServer): T-SQL functions and triggers become PL/pgSQL. Scalar
-// functions keep their parameters as "@name" variables; an inline table function is a SQL function whose
-// columns are read off its query; a trigger fires once per statement with the rows as inserted/deleted
-// (transition tables).
+// Part of the SQL Server replacement (stubs/SqlServer): T-SQL functions become PL/pgSQL. Scalar functions keep
+// their parameters as "@name" variables; an inline table function is a SQL function whose columns are read off
+// its query. A table's trigger runs in the replacement once per statement, after it, with the statement's rows
+// as the temp tables inserted and deleted.
 using System.Text;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 using Npgsql;
+using SqlServerReplacement.Tds;
 
 namespace SqlServerReplacement.Engine
 {
@@ -12,13 +13,15 @@ namespace SqlServerReplacement.Engine
     sealed class PlBinder : IBinder
     {
         public readonly Dictionary<string, string> Substitute = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-        public bool UsesRowCount;
+        readonly Session session;
+        public PlBinder(Session session = null) { this.session = session; }
+        public IList<string> ParameterTypes(string database, string function) => session?.ParameterTypes(database, function);
         public string Variable(string name) => Substitute.TryGetValue(name, out var s) ? s : Names.Quote(name);
         public string Global(string name)
         {
             switch (name.ToUpperInvariant())
             {
-                case "@@ROWCOUNT": UsesRowCount = true; return "\"@@rowcount\"";
+                case "@@ROWCOUNT": return "\"@@rowcount\"";
                 case "@@SPID": return "sqlsys.spid()";
                 case "@@TRANCOUNT": return "1";
                 case "@@ERROR": return "0";
@@ -41,7 +44,16 @@ namespace SqlServerReplacement.Engine
         public string ReturnTable;                            // a multi-statement table function's table
         int loops;
 
-        public PlWriter(Translator tr, PlBinder binder) { this.tr = tr; this.binder = binder; }
+        readonly Dictionary<string, string> tableVariables = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        readonly string scope;
+
+        /// <summary>scope: the routine's name, which its table variables' temporary tables carry (a caller's table variable of the same name stays apart).</summary>
+        public PlWriter(Translator tr, PlBinder binder, string scope = "")
+        {
+            this.tr = tr; this.binder = binder; this.scope = scope;
+            var outer = tr.TableOverride;
+            tr.TableOverride = n => tableVariables.TryGetValue(n, out var t) ? t : outer?.Invoke(n);
+        }
 
         public void Declare(string name, string type)
         {
@@ -140,7 +152,8 @@ namespace SqlServerReplacement.Engine
                     return;
                 case DeclareTableVariableStatement dt:
                     {
-                        string name = Names.Quote(dt.Body.VariableName.Value);
+                        string name = Names.Quote(scope + dt.Body.VariableName.Value);
+                        tableVariables[dt.Body.VariableName.Value] = name;
                         Line("DROP TABLE IF EXISTS " + name + ";");
                         Line(TableText(name, dt.Body.Definition) + ";");
                         return;
@@ -193,9 +206,9 @@ namespace SqlServerReplacement.Engine
             {
                 case ScalarFunctionReturnType sr:
                     {
-                        var binder = new PlBinder();
+                        var binder = new PlBinder(this);
                         var tr = new Translator(binder);
-                        var w = new PlWriter(tr, binder) { ReturnValue = e => "RETURN " + (e == null ? "NULL" : tr.Expr(e)) };
+                        var w = new PlWriter(tr, binder, name) { ReturnValue = e => "RETURN " + (e == null ? "NULL" : tr.Expr(e)) };
                         w.Write(fn.StatementList.Statements);
                         var decls = locals.Concat(w.Declarations).ToList();
                         string sql = "create function " + signature + " returns " + Translator.Type(sr.DataType) + " language plpgsql stable as " + dollar + "\n"
@@ -207,7 +220,7 @@ namespace SqlServerReplacement.Engine
                 case SelectFunctionReturnType sel:
                     {
                         // the columns: a probe view of the query with each parameter a NULL of its type
-                        var probe = new PlBinder();
+                        var probe = new PlBinder(this);
                         foreach (var p in fn.Parameters) probe.Substitute[p.VariableName.Value] = "(NULL::" + Translator.Type(p.DataType) + ")";
                         string probeSql = new Translator(probe).Select(sel.SelectStatement);
                         var cols = new List<string>();
@@ -218,7 +231,7 @@ namespace SqlServerReplacement.Engine
                             while (r.Read()) cols.Add(Names.Quote(r.GetString(0)) + " " + (r.GetString(1) == "unknown" ? "text" : r.GetString(1)));
                         Raw("drop view if exists pg_temp.zx_probe");
                         foreach (var d in Translator.DisplayNames(sel.SelectStatement.QueryExpression)) Names.Remember(d);
-                        var bodyBinder = new PlBinder();
+                        var bodyBinder = new PlBinder(this);
                         Cast(bodyBinder);
                         string body = new Translator(bodyBinder).Select(sel.SelectStatement);
                         Raw("create function " + signature + " returns table(" + string.Join(", ", cols) + ") language sql stable as " + dollar + " " + body + " " + dollar);
@@ -229,9 +242,9 @@ namespace SqlServerReplacement.Engine
                         string tableVar = tv.DeclareTableVariableBody.VariableName.Value;
                         string temp = Names.Quote(name + tableVar);
                         string type = Schema + "." + Names.Quote(name + "$row");
-                        var binder = new PlBinder();
+                        var binder = new PlBinder(this);
                         var tr = new Translator(binder) { TableOverride = n => n.Equals(tableVar, StringComparison.OrdinalIgnoreCase) ? temp : null };
-                        var w = new PlWriter(tr, binder) { ReturnTable = temp };
+                        var w = new PlWriter(tr, binder, name) { ReturnTable = temp };
                         var def = tv.DeclareTableVariableBody.Definition;
                         Raw("drop type if exists " + type + " cascade");
                         Raw("create type " + type + " as (" + string.Join(", ", def.ColumnDefinitions.Select(c => Translator.Q(c.ColumnIdentifier) + " " + Translator.Type(c.DataType))) + ")");
@@ -265,6 +278,8 @@ namespace SqlServerReplacement.Engine
             foreach (var s in sigs) Raw("drop function " + s + " cascade");
         }
 
+        /// <summary>A table's trigger runs here, like a procedure, after the statement that fires it: PostgreSQL's statement
+        /// trigger (sqlsys.fire_trigger) keeps that statement's rows in temp tables and tells the session by a notice.</summary>
         void CreateTrigger(TriggerStatementBody tg, Frame f)
         {
             string name = tg.Name.BaseIdentifier.Value;
@@ -281,27 +296,13 @@ namespace SqlServerReplacement.Engine
                 string ev = a.TriggerActionType switch { TriggerActionType.Insert => "insert", TriggerActionType.Update => "update", TriggerActionType.Delete => "delete", _ => null };
                 if (ev == null) continue;
                 events.Add(ev);
-                string empty = "(SELECT * FROM " + table + " WHERE false)";
-                var binder = new PlBinder();
-                var tr = new Translator(binder)
-                {
-                    TableOverride = n => n.Equals("inserted", StringComparison.OrdinalIgnoreCase) ? (ev == "delete" ? empty : "\"inserted\"")
-                                       : n.Equals("deleted", StringComparison.OrdinalIgnoreCase) ? (ev == "insert" ? empty : "\"deleted\"") : null,
-                    UpdateCall = col => ev == "delete" ? "false" : "true"
-                };
-                var w = new PlWriter(tr, binder) { ReturnValue = e => "RETURN NULL" };
-                w.Write(tg.StatementList.Statements);
-                string fn = Schema + "." + Names.Quote("trg$" + name + "$" + ev);
-                string head = binder.UsesRowCount ? "\"@@rowcount\" := (SELECT count(*) FROM " + (ev == "delete" ? "\"deleted\"" : "\"inserted\"") + ");\n" : "";
-                if (binder.UsesRowCount) w.Declare("@@rowcount", "integer");
-                Raw("create or replace function " + fn + "() returns trigger language plpgsql as $zx$\n"
-                    + (w.Declarations.Count > 0 ? "DECLARE\n" + string.Join("\n", w.Declarations) + "\n" : "")
-                    + "BEGIN\n" + head + w.Body + "RETURN NULL;\nEND $zx$");
+                if (tg.StatementList == null) continue;                      // a CLR trigger (EXTERNAL NAME) is kept and does nothing
                 string refs = ev == "insert" ? "referencing new table as inserted" : ev == "delete" ? "referencing old table as deleted" : "referencing old table as deleted new table as inserted";
-                Raw("create trigger " + Names.Quote(name + "$" + ev) + " after " + ev + " on " + table + " " + refs + " for each statement execute function " + fn + "()");
+                Raw("create trigger " + Names.Quote(name + "$" + ev) + " after " + ev + " on " + table + " " + refs + " for each statement execute function sqlsys.fire_trigger(" + Names.Literal(Names.Raw(name)) + ")");
             }
-            Scalar("insert into sqlsys.triggers(db, name, spelling, tbl, events) values (@d, @n, @s, @t, @e)",
-                ("d", Names.Raw(Database)), ("n", Names.Raw(name)), ("s", name), ("t", Names.Raw(tableName.BaseIdentifier.Value)), ("e", string.Join(",", events)));
+            Scalar("insert into sqlsys.triggers(db, name, spelling, tbl, events, definition) values (@d, @n, @s, @t, @e, @x)",
+                ("d", Names.Raw(Database)), ("n", Names.Raw(name)), ("s", name), ("t", Names.Raw(tableName.BaseIdentifier.Value)), ("e", string.Join(",", events)),
+                ("x", currentSource.Substring(tg.StartOffset, tg.FragmentLength)));
             Names.Remember(name);
         }
 
@@ -321,11 +322,73 @@ namespace SqlServerReplacement.Engine
                 throw new SqlError(3701, 11, "Cannot drop the trigger '" + name + "', because it does not exist or you do not have permission.");
             }
             foreach (var ev in events.Split(',', StringSplitOptions.RemoveEmptyEntries))
-            {
                 Raw("drop trigger if exists " + Names.Quote(name + "$" + ev) + " on " + Schema + "." + Names.Quote(tbl));
-                Raw("drop function if exists " + Schema + "." + Names.Quote("trg$" + name + "$" + ev) + "()");
-            }
             Scalar("delete from sqlsys.triggers where db = @d and name = @n", ("d", Names.Raw(Database)), ("n", Names.Raw(name)));
+        }
+
+        // ---------------------------------------------------------------- firing
+
+        readonly List<(int n, string op, string db, string name)> fired = new List<(int, string, string, string)>();
+        int triggerDepth;
+
+        void OnNotice(object sender, NpgsqlNoticeEventArgs e)
+        {
+            var p = e.Notice.MessageText.Split(' ', 5);
+            if (p.Length == 5 && p[0] == "zx$fire") fired.Add((int.Parse(p[1]), p[2], p[3], p[4]));
+        }
+
+        void RunFiredTriggers()
+        {
+            var now = fired.ToList();
+            fired.Clear();
+            foreach (var (n, op, db, name) in now) RunTrigger(n, op, db, name);
+        }
+
+        /// <summary>One firing: its rows become the temp tables inserted and deleted (those of a trigger running around it
+        /// are set aside meanwhile); COLUMNS_UPDATED() names every column of an insert or update.</summary>
+        void RunTrigger(int n, string op, string db, string name)
+        {
+            if (++triggerDepth > 32) { triggerDepth--; throw new SqlError(217, 16, "Maximum stored procedure, function, trigger, or view nesting level exceeded (limit 32)."); }
+            var saved = (lastIdentity, rowCount, fetchStatus, noCount, currentSource);
+            string savedDb = Database, held = "zx$held$" + triggerDepth;
+            var frame = new Frame { ProcName = name };
+            try
+            {
+                if (triggerDepth > 1)
+                    foreach (var t in new[] { "inserted", "deleted" }) Raw("alter table if exists pg_temp." + t + " rename to " + Names.Quote(held + t));
+                foreach (var t in new[] { "inserted", "deleted" }) Raw("alter table pg_temp." + Names.Quote("zx$" + t + "$" + n) + " rename to " + t);
+                var def = Scalar("select definition from sqlsys.triggers where db = @d and name = @n", ("d", db), ("n", name)) as string;
+                if (def == null) return;
+                var body = Parse(def).OfType<TriggerStatementBody>().First();
+                if (!db.Equals(Names.Raw(Database), StringComparison.Ordinal)) UseDatabase(db);
+                int cols = op == "DELETE" ? 0 : Convert.ToInt32(Scalar("select count(*) from pg_attribute where attrelid = 'pg_temp.inserted'::regclass and attnum > 0 and not attisdropped"));
+                string bits = string.Concat(Enumerable.Range(0, (cols + 7) / 8).Select(i => ((1 << Math.Min(8, cols - i * 8)) - 1).ToString("x2")));
+                Scalar("select set_config('sqlsys.columns_updated', @c, false)", ("c", bits));
+                currentSource = def;
+                try { Exec(body.StatementList.Statements, frame, new Reply(server.Name) { InProc = true }); }
+                catch (ReturnSignal) { }
+            }
+            finally
+            {
+                try
+                {
+                    DropTempTables(frame);
+                    foreach (var t in new[] { "inserted", "deleted" }) Raw("drop table if exists pg_temp." + t + ", pg_temp." + Names.Quote("zx$" + t + "$" + n));
+                    if (triggerDepth > 1)
+                        foreach (var t in new[] { "inserted", "deleted" }) Raw("alter table if exists pg_temp." + Names.Quote(held + t) + " rename to " + t);
+                    if (Database != savedDb) UseDatabase(savedDb);
+                }
+                catch (PostgresException) { }
+                (lastIdentity, rowCount, fetchStatus, noCount, currentSource) = saved;
+                triggerDepth--;
+            }
+        }
+
+        void DropTempTables(Frame f)
+        {
+            foreach (var t in f.TempTables)
+                try { Raw("drop table if exists " + t); } catch (PostgresException) { }
+            f.TempTables.Clear();
         }
     }
 }

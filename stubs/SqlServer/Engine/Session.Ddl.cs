@@ -20,14 +20,33 @@ namespace SqlServerReplacement.Engine
             string col = null;
             try
             {
-                col = Scalar("select a.attname::text from pg_attribute a where a.attrelid = to_regclass(@t) and a.attidentity <> '' and not a.attisdropped", ("t", tableText)) as string;
+                col = Scalar("select a.attname::text from pg_attribute a where a.attrelid = to_regclass(@t) and sqlsys.identity_sequence(a.attrelid, a.attnum) is not null and not a.attisdropped", ("t", tableText)) as string;
             }
             catch (PostgresException) { }
             if (!tableText.Contains("\"#") && !tableText.Contains("\"@")) lock (identityColumns) identityColumns[key] = col;
             return col;
         }
 
-        static void ForgetTables() { lock (identityColumns) identityColumns.Clear(); lock (declaredTypes) { declaredTypes.Clear(); declaredTypesLoaded = false; } }
+        static void ForgetTables() { lock (identityColumns) identityColumns.Clear(); lock (declaredTypes) { declaredTypes.Clear(); declaredTypesLoaded = false; } lock (parameterTypes) parameterTypes.Clear(); }
+
+        static readonly Dictionary<string, IList<string>> parameterTypes = new Dictionary<string, IList<string>>();
+
+        /// <summary>The parameter types of a function of the database (the current one when none is named); null when there is none.</summary>
+        internal IList<string> ParameterTypes(string database, string function)
+        {
+            string schema = Names.Raw(database ?? Database), key = schema + "|" + Names.Raw(function);
+            lock (parameterTypes) if (parameterTypes.TryGetValue(key, out var known)) return known;
+            List<string> types = null;
+            using (var cmd = new NpgsqlCommand("select format_type(t, null) from pg_proc p, unnest(p.proargtypes) with ordinality u(t, i) where p.pronamespace = to_regnamespace(@s) and p.proname = @n order by i", pg))
+            {
+                cmd.Parameters.AddWithValue("s", "\"" + schema + "\"");
+                cmd.Parameters.AddWithValue("n", Names.Raw(function));
+                using var r = cmd.ExecuteReader();
+                while (r.Read()) (types ??= new List<string>()).Add(r.GetString(0));
+            }
+            lock (parameterTypes) parameterTypes[key] = types;
+            return types;
+        }
 
         void ExecInsert(InsertStatement ins, Frame f, Reply reply)
         {
@@ -190,7 +209,7 @@ namespace SqlServerReplacement.Engine
                     currentSource = def;
                     try { Exec(body.StatementList.Statements, frame, reply); }
                     catch (ReturnSignal r) { status = r.Value == null ? 0 : Convert.ToInt32(r.Value); }
-                    finally { noCount = savedNoCount; reply.InProc = inProc; currentSource = savedSource; }
+                    finally { noCount = savedNoCount; reply.InProc = inProc; currentSource = savedSource; DropTempTables(frame); }
                 }
                 // output parameters back to the caller's variables
                 pos = 0;
