@@ -565,7 +565,7 @@ namespace Zalmerex
         private void gridEX_KeyDown(object sender, KeyEventArgs e) { if (e.KeyCode == Keys.Escape) gridEX.CancelEdit(); }
 
         /// <summary>
-        /// A goods code fills its row from the goods; a quantity, unit price or discount prices the row again.
+        /// A goods code typed fills its row from the goods; a quantity, unit price or discount prices the row again.
         /// </summary>
         private void gridEX_CellEdited(object sender, ColumnActionEventArgs e)
         {
@@ -574,7 +574,11 @@ namespace Zalmerex
             if (dr == null || e.Column == null)
                 return;
             if (e.Column.Key == "codeKalaFactor")
-                SetKala(dr);
+            {
+                // a cell left as it was (the grid ends the edit of each cell it leaves) picks nothing
+                if (dr.codeKalaFactor > 0)
+                    SetKala(dr);
+            }
             else if (e.Column.Key == "tedadFactor" || e.Column.Key == "priceVahedFactor" || e.Column.Key == "_takkh")
                 CalculateRow(dr);
             ShowSums();
