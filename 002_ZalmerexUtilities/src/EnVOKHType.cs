@@ -19,7 +19,7 @@ namespace Zalmerex.Utilities
         XI = 10,
         Serial = 11,
         Vorod = 12,
-        // the factor's stock check on save (Insert_Tran_Factor): the kinds that take goods out of the store, as IsKhoroj lists them for Mode1
+        // The save chain's stock check asks for the factors that take goods out of the store (clsDBTransaction): Mode1.
         CommandFactor = Mode1,
         Amani = 14,
         Amaniz = 15,

@@ -42,10 +42,10 @@ namespace Zalmerex
         };
 
         /// <summary>
-        /// The factor screen of the operation Title_Code (0: picked from the operations' list when it opens),
-        /// showing the factor number factor (0: a new factor).
+        /// The factor screen of the job (the main menu opens it for its invoice jobs, 235 and 236) and the operation
+        /// Title_Code (0: picked from the operations' list when it opens), showing the factor number factor (0: a new factor).
         /// </summary>
-        public frmFactor(user pCurrentUsers, EnSetrr pESetrr, int Title_Code = 0, int factor = 0)
+        public frmFactor(EnSetrr pESetrr, user pCurrentUsers, int Title_Code = 0, int factor = 0)
         {
             InitializeComponent();
             // The rows by their number, as the designer sorted them; set once its initialisation has ended, since
@@ -56,6 +56,7 @@ namespace Zalmerex
             TitleCode = Title_Code;
             LoadNumber = factor;
             gridEX.DataBindingComplete += (s, e) => ShowGridColumns();
+            Evaluate();
         }
 
         DstFactor.HFactorRow HFactor { get { return dstFactor.HFactor[0]; } }

@@ -72,16 +72,8 @@ namespace SqlServerReplacement.Engine
             }
             string idCol = d.TableRaw != null ? IdentityColumn(d.Table) : null;
             string sql = d.Sql;
-            bool rows = d.HasReturning || idCol != null;
-            if (d.IntoTable != null)
-            {
-                // OUTPUT ... INTO: the inserted rows' values go on to the table of INTO, in the same statement
-                string inner = sql + d.IntoReturning + (idCol != null ? ", " + Names.Quote(idCol) + " AS \"zx$identity\"" : "");
-                int n = d.IntoReturning.Split(new[] { "AS \"zx$o" }, StringSplitOptions.None).Length - 1;
-                string into = "INSERT INTO " + d.IntoTable + d.IntoColumns + " SELECT " + string.Join(", ", Enumerable.Range(0, n).Select(i => Names.Quote("zx$o" + i))) + " FROM \"zx$out\"";
-                sql = "WITH \"zx$out\" AS (" + inner + ")" + (idCol != null ? ", \"zx$into\" AS (" + into + ") SELECT \"zx$identity\" FROM \"zx$out\"" : " " + into);
-            }
-            else if (idCol != null) sql += (d.HasReturning ? ", " : " RETURNING ") + Names.Quote(idCol) + " AS \"zx$identity\"";
+            bool rows = d.HasReturning || d.OutputInto != null || idCol != null;
+            if (idCol != null) sql += (d.HasReturning || d.OutputInto != null ? ", " : " RETURNING ") + Names.Quote(idCol) + " AS \"zx$identity\"";
             var r = Run(sql, b.Parameters, rows);
             if (idCol != null)
             {
@@ -98,7 +90,22 @@ namespace SqlServerReplacement.Engine
                 r.Affected = r.Rows.Count;
             }
             if (d.HasReturning) SendResult(reply, r, d.ReturningNames);
+            InsertOutputRows(d, r, f);
             Done(reply, CmdInsert, r.Affected);
+        }
+
+        /// <summary>OUTPUT ... INTO: the rows that RETURNING gave go into the named table, as INSERT ... EXEC's do.</summary>
+        void InsertOutputRows(Translator.Dml d, QueryResult r, Frame f)
+        {
+            if (d.OutputInto == null) return;
+            string cols = d.OutputIntoColumns.Count > 0 ? " (" + string.Join(", ", d.OutputIntoColumns) + ")" : "";
+            foreach (var row in r.Rows)
+            {
+                var rb = new StatementBinder(this, f);
+                string vals = string.Join(", ", row.Select(v => v == null ? "NULL" : rb.Add(v, v is string ? "text" : TypeOf(v), v is string)));
+                Run("INSERT INTO " + d.OutputInto + cols + " VALUES (" + vals + ")", rb.Parameters, false);
+            }
+            r.Affected = r.Rows.Count;
         }
 
         List<object[]> capture;

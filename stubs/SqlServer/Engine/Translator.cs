@@ -753,26 +753,8 @@ namespace SqlServerReplacement.Engine
             public bool HasReturning;
             public List<string> ReturningNames;
             public ExecuteStatement InsertExec;   // INSERT ... EXEC: the rows come from a procedure
-            public string IntoTable, IntoColumns, IntoReturning;   // OUTPUT ... INTO: the table that takes the rows
-        }
-
-        /// <summary>OUTPUT ... INTO: the target's RETURNING list (its values named zx$o0, zx$o1 ...) and the table and columns that take them.</summary>
-        void OutputInto(OutputIntoClause o, Dml d, string insertedName, string deletedName)
-        {
-            if (o == null) return;
-            var into = new Dml();
-            Target(o.IntoTable, into);
-            d.IntoTable = into.Table;
-            d.IntoColumns = o.IntoTableColumns.Count == 0 ? "" : " (" + string.Join(", ", o.IntoTableColumns.Select(c => Q(c.MultiPartIdentifier.Identifiers.Last()))) + ")";
-            var saved = TableOverride;
-            TableOverride = n => n.Equals("inserted", StringComparison.OrdinalIgnoreCase) ? insertedName
-                              : n.Equals("deleted", StringComparison.OrdinalIgnoreCase) ? deletedName : saved?.Invoke(n);
-            var savedRename = aliasRename;
-            aliasRename = new Dictionary<string, string> { ["inserted"] = insertedName, ["deleted"] = deletedName };
-            d.IntoReturning = " RETURNING " + string.Join(", ", o.SelectColumns.Select((el, i) =>
-                (el is SelectScalarExpression se ? Expr(se.Expression) : insertedName + ".*") + " AS " + Names.Quote("zx$o" + i)));
-            TableOverride = saved;
-            aliasRename = savedRename;
+            public string OutputInto;             // INSERT ... OUTPUT ... INTO: the table (or table variable) the returned rows go to
+            public List<string> OutputIntoColumns;
         }
 
         string Output(OutputClause o, string insertedName, string deletedName, out List<string> names)
@@ -798,6 +780,20 @@ namespace SqlServerReplacement.Engine
             TableOverride = saved;
             aliasRename = savedRename;
             return " RETURNING " + string.Join(", ", cols);
+        }
+
+        /// <summary>OUTPUT ... INTO: the RETURNING of its columns, and in d the table its rows go to (Session.InsertOutputRows).</summary>
+        string OutputInto(OutputIntoClause into, Dml d, string insertedName, string deletedName)
+        {
+            if (into == null) return "";
+            var o = new OutputClause();
+            foreach (var c in into.SelectColumns) o.SelectColumns.Add(c);
+            string ret = Output(o, insertedName, deletedName, out _);
+            var target = new Dml();
+            Target(into.IntoTable, target);
+            d.OutputInto = target.Table;
+            d.OutputIntoColumns = into.IntoTableColumns.Select(c => Q(c.MultiPartIdentifier.Identifiers.Last())).ToList();
+            return ret;
         }
 
         void Target(TableReference t, Dml d)
@@ -843,7 +839,7 @@ namespace SqlServerReplacement.Engine
             }
             string ret = Output(spec.OutputClause, d.Table, "NULL", out var names);
             if (ret != "") { sb.Append(ret); d.HasReturning = true; d.ReturningNames = names; }
-            OutputInto(spec.OutputIntoClause, d, d.Table, "NULL");
+            else sb.Append(OutputInto(spec.OutputIntoClause, d, d.Table, "NULL"));
             d.Sql = sb.ToString();
             return d;
         }
@@ -975,6 +971,7 @@ namespace SqlServerReplacement.Engine
             if (where.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", where.Select(w => "(" + w + ")")));
             string ret = Output(spec.OutputClause, d.Table, "NULL", out var names);
             if (ret != "") { sb.Append(ret); d.HasReturning = true; d.ReturningNames = names; }
+            else sb.Append(OutputInto(spec.OutputIntoClause, d, d.Table, "NULL"));
             d.Sql = sb.ToString();
             return d;
         }
@@ -993,6 +990,7 @@ namespace SqlServerReplacement.Engine
             if (where.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", where.Select(w => "(" + w + ")")));
             string ret = Output(spec.OutputClause, "NULL", d.Table, out var names);
             if (ret != "") { sb.Append(ret); d.HasReturning = true; d.ReturningNames = names; }
+            else sb.Append(OutputInto(spec.OutputIntoClause, d, "NULL", d.Table));
             d.Sql = sb.ToString();
             return d;
         }

@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyUnit;
+using Zalmerex.Utilities;
+using Zalmerex.ViewModel.F_Currency;
+
+namespace Zalmerex.Tests
+{
+    // The treasury menu's jobs, opened from their menu items by the logged-in user.
+    public class TreasuryJobTests : MenuJobTest
+    {
+        // The rows that a result form's table shows.
+        static List<T> Shown<T>(Form result) =>
+            Descendants(result).OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).OfType<T>().ToList();
+
+        // 1693: the currency units. Two units stored through clsDBCurrencyUnits; the panel's OK lists the units with their
+        // codes and names.
+        [Fact]
+        public void TheCurrencyUnitsJobListsTheUnits()
+        {
+            PeriodDatabase.Connect();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            var units = new clsDBCurrencyUnits();
+            int id = units.GetMaxID(true);
+            units.insert(id, "XAA", "Test One", "یکم", "901", 2, null, db.currencyunits);
+            units.insert(id + 1, "XAB", "Test Two", "دوم", "902", 0, null, db.currencyunits);
+            db.SubmitChanges();
+
+            ClickMenu(1693, top => false);
+            Form result = Accept(1693, top => false);
+
+            List<clsViewCurrencyUnits> shown = Shown<clsViewCurrencyUnits>(result);
+            Assert.Contains(shown, u => u.ID == id && u.AlphabeticCode == "XAA" && u.ENTITY == "یکم" && u.NumericCode == "901" && u.MinorUnit == 2);
+            Assert.Contains(shown, u => u.ID == id + 1 && u.AlphabeticCode == "XAB" && u.Currency == "Test Two" && u.MinorUnit == 0);
+            Assert.Equal(units.SelectViewcurrencyunit(0).Count, shown.Count);
+            Assert.Empty(Seen);
+        }
+    
+        // A cheque received from the account (PeriodDatabase.ReceiveCheque), and the operations done on it after (the operation
+        // rows that the save chain writes, clsDBChekAmaliat); returns its number.
+        static long Cheque(decimal account, long number, params EnAmaliatChek[] operations)
+        {
+            PeriodDatabase.ReceiveCheque(account, "1403/06/01", number, 1000 + number % 1000);
+            int radif = new ClsDBSelects().SelectViewAmaliatChek(EnAmaliatChek.همه, EnD_P.D, null, true, true, 0, number, 0).Single().radif_ch;
+            for (int i = 0; i < operations.Length; i++)
+                new clsDBChekAmaliat().Insert(radif, EnD_P.D.ToString(), 0, (byte)operations[i], (byte)(i + 2), PeriodDatabase.User.ID, "", "1403/07/0" + (i + 1), 0, 0, null, "", "");
+            return number;
+        }
+
+        // 179, 181, 258, 402: the cheque lists. Four cheques received from one account: one in hand, one collected, one
+        // assigned, one assigned and given back. In each list the user types the account into «received from», presses
+        // Enter and OK: the received cheques are the four, those at the cash desk the one in hand and the one given back,
+        // the collected list the collected one, the assigned list the assigned one. With neither kind of cheque (electronic
+        // or not) ticked, OK says that one must be and opens no list.
+        [Fact]
+        public void TheChequeListsShowTheAccountsChequesByTheirLastOperation()
+        {
+            PeriodDatabase.Connect();
+            decimal account = PeriodDatabase.Account();
+            long first = 7000000 + PeriodDatabase.NewCode() * 10;
+            long inHand = Cheque(account, first), collected = Cheque(account, first + 1, EnAmaliatChek.وصول_چک_دریافتی),
+                assigned = Cheque(account, first + 2, EnAmaliatChek.واگذاری_اسناد_دریافتی),
+                givenBack = Cheque(account, first + 3, EnAmaliatChek.واگذاری_اسناد_دریافتی, EnAmaliatChek.عودت_چک_واگذار_شده);
+
+            Func<int, List<long>> list = job =>
+            {
+                ClickMenu(job, top => false);
+                FormSpecs from = Row(job, UtilitiesMessage.دريافت_شده_از_á);
+                from.DoubleTextEdit.Text = account.ToString();
+                Press(from.DoubleTextEdit, Keys.Return);
+                List<long> numbers = Shown<TFViewAmaliatChekResult>(Accept(job, top => false)).Select(c => (long)c.number).OrderBy(n => n).ToList();
+                // the user reads the list and closes its window
+                Main.clsNewRightPanelObject.baseFormOfForms.Close();
+                return numbers;
+            };
+            Assert.Equal(new[] { inHand, collected, assigned, givenBack }, list(179));
+            Assert.Equal(new[] { inHand, givenBack }, list(402));
+            Assert.Equal(new[] { collected }, list(181));
+            Assert.Equal(new[] { assigned }, list(258));
+            Assert.Empty(Seen);
+
+            FormSpecs kind = Row(258, UtilitiesMessage.چک_الکترونیکی);
+            kind.MainCheckEdit.Checked = kind.MainCheckEdit2.Checked = false;
+            Assert.True(Accept(258, top => false).IsDisposed);
+            Assert.Equal(new[] { UtilitiesMessage.چک_الکترونیک_یا_غیر_الکترونیک_باید_انتخاب_شود }, Seen);
+        }
+    
+        // 187: the cheques' due-date averaging. Two saved cheques (clsDBRasChek, as the averaging screen saves them), due in
+        // 10 and 30 days for 100 and 300: the list shows them and their average from today, weighted by amount, is 25 days.
+        [Fact]
+        public void TheChequeAveragingGivesTheAmountWeightedDaysToTheDueDates()
+        {
+            PeriodDatabase.Connect();
+            var ras = new clsDBRasChek();
+            foreach (string name in ras.SelectListRasChek("").Select(r => r.Name).Distinct().ToList())
+                ras.Delete(name);
+            string today = clsUtDateTime.GetCurrPersianDate(clsCnf.___ECalendarType);
+            ras.Insert("test", 0, 1, clsUtDateTime.AddDay(clsCnf.___ECalendarType, today, 10), 100, 11, "first", 0, 10, today, "", "");
+            ras.Insert("test", 0, 2, clsUtDateTime.AddDay(clsCnf.___ECalendarType, today, 30), 300, 12, "second", 0, 30, today, "", "");
+
+            ClickMenu(187, top => false);
+            Form result = Accept(187, top => false);
+
+            Assert.Equal(new decimal[] { 11, 12 }, Shown<raschek>(result).Select(r => r.NumberChek ?? 0).OrderBy(n => n));
+            Assert.Equal("25 " + UtilitiesMessage.روز + "   " + clsUtDateTime.AddDay(clsCnf.___ECalendarType, today, 25),
+                Descendants(result).OfType<Label>().Single().Text);
+            Assert.Empty(Seen);
+        }
+    }
+}
