@@ -25,7 +25,7 @@ namespace Zalmerex
         /// The settlement of the factor in dst (its header HFactor[0]), whose total after its rows' discounts
         /// and with its charges is mablaghKol; avamel are its charges.
         /// </summary>
-        public FrmHesabFactor(user pCurrentUsers, EnSetrr pESetrr, DstFactor dst, decimal mablaghKol, List<ViewFactorAvamel> avamel = null)
+        public FrmHesabFactor(EnSetrr pESetrr, user pCurrentUsers, DstFactor dst, decimal mablaghKol, List<ViewFactorAvamel> avamel = null)
         {
             InitializeComponent();
             CurrentUsers = pCurrentUsers;

@@ -29,7 +29,7 @@ namespace Zalmerex
         bool Loaded;
 
         /// <summary>The quick sale of the operation Title_Code (0: picked from the operations' list) at the desk Miz.</summary>
-        public frmFact_Speed(user pCurrentUsers, EnSetrr pESetrr, int Title_Code = 0, int pMiz = 0)
+        public frmFact_Speed(EnSetrr pESetrr, user pCurrentUsers, int Title_Code = 0, int pMiz = 0)
         {
             InitializeComponent();
             CurrentUsers = pCurrentUsers;

@@ -671,7 +671,7 @@ namespace Zalmerex
             EndEditHeader(sender, e);
             EndEditItems();
             CalculateSum();
-            using (FrmHesabFactor frm = new FrmHesabFactor(CurrentUsers, ESetrr, dstFactor, HelpMe.sum_price + HFactor.MablagAvamel))
+            using (FrmHesabFactor frm = new FrmHesabFactor(ESetrr, CurrentUsers, dstFactor, HelpMe.sum_price + HFactor.MablagAvamel))
                 frm.ShowDialog(this);
             hFactorBindingSource.ResetCurrentItem();
         }
