@@ -37,98 +37,104 @@ namespace Zalmerex.Utilities
         آخرین_فروش = 20,
         قیمت_براساس_نرخ_ارز_مشخص_شود = 21,
 
-        فروش = 22,
+        // The other names are the same kinds as other files call them: clsPrice (the invoice line's
+        // price) and SavedPrice read the goods' columns price_for to price_for4 (cash, routine, term,
+        // other: clsFaDB.12's captions) under فروش and آخرین_قیمت_فروش, clsDBFactor.GetReval turns
+        // the four sale kinds into EnTypeReval's نقد to دیگر, the account keeps none (هیچکدام) by
+        // default, and the operation screen stores the number of its radio button rb_PriceN
+        // (rb_Price17 the T8 cost, rb_Price21 the currency rate, rb_Olgo the pricing pattern).
+        فروش = قیمت_روال_فروش,
 
-        آخرین_قیمت_فروش = 23,
+        آخرین_قیمت_فروش = قیمت_دیگر_فروش,
 
-        B = 24,
+        B = هیچکدام,
 
-        الگوی_محاسبه_قیمت = 25,
+        الگوی_محاسبه_قیمت = الگوی_تعیین_بها,
 
-        Pish = 26,
+        Pish = قیمت_نقد_فروش,
 
-        Kharid = 27,
+        Kharid = قیمت_روال_فروش,
 
-        Forosh = 28,
+        Forosh = قیمت_مدت_فروش,
 
-        Mazad = 29,
+        Mazad = قیمت_دیگر_فروش,
 
-        CodekaKala = 30,
+        CodekaKala = قیمت_نقد_فروش,
 
-        CodeKaKala2 = 31,
+        CodeKaKala2 = قیمت_روال_فروش,
 
-        CodeKaKala3 = 32,
+        CodeKaKala3 = قیمت_مدت_فروش,
 
-        CodeKaKala4 = 33,
+        CodeKaKala4 = قیمت_دیگر_فروش,
 
-        نرخ_مصرف_کننده1 = 34,
+        نرخ_مصرف_کننده1 = قیمت_مصرف_کننده,
 
-        نرخ_مصرف_کننده2 = 35,
+        نرخ_مصرف_کننده2 = قیمت_مصرف_کننده2,
 
-        نرخ_مصرف_کننده3 = 36,
+        نرخ_مصرف_کننده3 = قیمت_مصرف_کننده3,
 
-        آخرین_خرید_ابچ_آر = 37,
+        آخرین_خرید_ابچ_آر = آخرین_خرید,
 
-        میانگین_وزنی = 38,
+        میانگین_وزنی = میانگین_موزون,
 
-        میانگین_وزنی_تولید = 39,
+        میانگین_وزنی_تولید = میانگین_موزون_تولید,
 
-        قیمت_ثابت = 40,
+        قیمت_ثابت = قیمت_خرید,
 
-        آخرین_فروش_کربن = 41,
+        آخرین_فروش_کربن = آخرین_فروش_به_شخص,
 
-        آخرین_فروش_سیستمی = 42,
+        آخرین_فروش_سیستمی = آخرین_فروش,
 
-        محاسبه_فروش = 43,
+        محاسبه_فروش = الگوی_محاسبه_قیمت_فروش,
 
-        آخرین_خرید_کربن = 44,
+        آخرین_خرید_کربن = قیمت_آخرین_خرید_از_شخص,
 
-        T6T8 = 45,
+        T6T8 = بهای_تمام_شده_T6_T8,
 
-        قیمت_مبتنی_بر_نرخ_تبدیل = 46,
+        قیمت_مبتنی_بر_نرخ_تبدیل = قیمت_براساس_نرخ_ارز_مشخص_شود,
 
-        Grand = 47,
+        Grand = هیچکدام,
 
-        Ghat_khadamat = 48,
+        Ghat_khadamat = هیچکدام,
 
-        Azad = 49,
+        Azad = قیمت_نقد_فروش,
 
-        Hamkara_10_Darsad = 50,
+        Hamkara_10_Darsad = قیمت_روال_فروش,
 
-        Hamkara_15_Darsad = 51,
+        Hamkara_15_Darsad = آخرین_خرید,
 
-        Dastmozd_Yadgiri = 52,
+        Dastmozd_Yadgiri = قیمت_مدت_فروش,
 
-        Qeimat_Tabdil = 53,
+        Qeimat_Tabdil = میانگین_موزون,
 
-        Eslami = 54,
+        Eslami = قیمت_دیگر_فروش,
 
-        Tafsili = 55,
+        Tafsili = آخرین_خرید_تولید,
 
-        qirit = 56,
+        qirit = میانگین_موزون_تولید,
 
-        Vezarat = 57,
+        Vezarat = قیمت_خرید,
 
-        takhfif_20 = 58,
+        takhfif_20 = آخرین_فروش_به_شخص,
 
-        olgo = 59,
+        olgo = الگوی_تعیین_بها,
 
-        hcp = 60,
+        hcp = الگوی_محاسبه_قیمت_فروش,
 
-        salmin = 61,
+        salmin = قیمت_مصرف_کننده,
 
-        maqadir = 62,
+        maqadir = قیمت_مصرف_کننده2,
 
-        khedmat = 63,
+        khedmat = قیمت_مصرف_کننده3,
 
-        tajmiye = 64,
+        tajmiye = قیمت_آخرین_خرید_از_شخص,
 
-        jayezeh = 65,
+        jayezeh = بهای_تمام_شده_T6_T8,
 
-        vam = 66,
+        vam = قیمت_انبارداری,
 
-        Avarez = 67,
+        Avarez = کارت_ریالی_انبار,
 
-        Darsad = 68,
+        Darsad = قیمت_براساس_نرخ_ارز_مشخص_شود,
     }
 }

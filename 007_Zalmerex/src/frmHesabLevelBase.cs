@@ -72,7 +72,7 @@ namespace Zalmerex
             MahHesabBox.ValueMember = nameof(ListCombo.ID);
             MahHesabBox.DataSource = new clsDBMahHesab().selectCombo();
             Find<ComboBox>("CmBoxTypDude").DataSource = new[] { EnTypeJuridical.حقیقی, EnTypeJuridical.Physically };
-            Find<ComboBox>("CmBoxDefaultPricc").DataSource = Enum.GetValues(typeof(EnTypePrice));
+            Find<ComboBox>("CmBoxDefaultPricc").DataSource = Enum.GetValues(typeof(EnTypePrice)).Cast<EnTypePrice>().Distinct().ToList();
             Find<ComboBox>("CmBoxSaghfEtbar").DataSource = Enum.GetValues(typeof(EnEtebarType));
             ChBoxPaymentDueDays_CheckedChanged(null, EventArgs.Empty);
             ChBoxActiveHesabInCurrency_CheckedChanged(null, EventArgs.Empty);

@@ -144,9 +144,9 @@ namespace Zalmerex.Tests
         [Fact]
         public void ThePriceTypeAndRevalPickTheStoredPriceColumn()
         {
-            Assert.Equal(1, Price(EnTypePrice.آخرین_خرید));
+            Assert.Equal(1, Price(EnTypePrice.قیمت_نقد_فروش));
             Assert.Equal(2, Price(EnTypePrice.فروش));
-            Assert.Equal(3, Price(EnTypePrice.آخرین_فروش));
+            Assert.Equal(3, Price(EnTypePrice.قیمت_مدت_فروش));
             Assert.Equal(4, Price(EnTypePrice.آخرین_قیمت_فروش));
             Assert.Equal(6, Price(EnTypePrice.نرخ_مصرف_کننده2));
             Assert.Equal(8, Price(EnTypePrice.قیمت_ثابت));

@@ -37,9 +37,9 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
         {
             switch (ETypePrice)
             {
-                case EnTypePrice.فروش: return p.price_for2;
-                case EnTypePrice.آخرین_فروش: return p.price_for3;
-                case EnTypePrice.آخرین_قیمت_فروش: return p.price_for4;
+                case EnTypePrice.قیمت_روال_فروش: return p.price_for2;
+                case EnTypePrice.قیمت_مدت_فروش: return p.price_for3;
+                case EnTypePrice.قیمت_دیگر_فروش: return p.price_for4;
                 case EnTypePrice.قیمت_مصرف_کننده: return p.ConsumerPrice;
                 case EnTypePrice.قیمت_مصرف_کننده2: return p.ConsumerPrice2;
                 case EnTypePrice.قیمت_مصرف_کننده3: return p.ConsumerPrice3;

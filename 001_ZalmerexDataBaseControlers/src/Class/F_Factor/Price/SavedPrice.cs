@@ -32,13 +32,13 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
 
         private decimal Column(anbar kala)
         {
-            if (ETypePrice == EnTypePrice.فروش) return kala.price_for2;
-            if (ETypePrice == EnTypePrice.آخرین_فروش) return kala.price_for3;
-            if (ETypePrice == EnTypePrice.آخرین_قیمت_فروش) return kala.price_for4;
-            if (ETypePrice == EnTypePrice.نرخ_مصرف_کننده1) return kala.ConsumerPrice;
-            if (ETypePrice == EnTypePrice.نرخ_مصرف_کننده2) return kala.ConsumerPrice2;
-            if (ETypePrice == EnTypePrice.نرخ_مصرف_کننده3) return kala.ConsumerPrice3;
-            if (ETypePrice == EnTypePrice.قیمت_ثابت) return kala.price_kh;
+            if (ETypePrice == EnTypePrice.قیمت_روال_فروش) return kala.price_for2;
+            if (ETypePrice == EnTypePrice.قیمت_مدت_فروش) return kala.price_for3;
+            if (ETypePrice == EnTypePrice.قیمت_دیگر_فروش) return kala.price_for4;
+            if (ETypePrice == EnTypePrice.قیمت_مصرف_کننده) return kala.ConsumerPrice;
+            if (ETypePrice == EnTypePrice.قیمت_مصرف_کننده2) return kala.ConsumerPrice2;
+            if (ETypePrice == EnTypePrice.قیمت_مصرف_کننده3) return kala.ConsumerPrice3;
+            if (ETypePrice == EnTypePrice.قیمت_خرید) return kala.price_kh;
             return kala.price_for;
         }
     }

@@ -42,9 +42,9 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
 
         private decimal Column(pricekala2 p)
         {
-            if (ETypePrice == EnTypePrice.فروش) return p.price_for2;
-            if (ETypePrice == EnTypePrice.آخرین_فروش) return p.price_for3;
-            if (ETypePrice == EnTypePrice.آخرین_قیمت_فروش) return p.price_for4;
+            if (ETypePrice == EnTypePrice.قیمت_روال_فروش) return p.price_for2;
+            if (ETypePrice == EnTypePrice.قیمت_مدت_فروش) return p.price_for3;
+            if (ETypePrice == EnTypePrice.قیمت_دیگر_فروش) return p.price_for4;
             return p.price_for;
         }
     }

@@ -203,7 +203,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
                 if (AnyListIDLevelKala(ListIDLevel1Kala, ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala,
                     ListIDLevel5Kala))
                 {
-                    IPrice SavedPriceKala2 = new SavedPriceKala2(codeKala, EnTypePrice.آخرین_خرید, ListIDLevel1Kala,
+                    IPrice SavedPriceKala2 = new SavedPriceKala2(codeKala, EnTypePrice.قیمت_نقد_فروش, ListIDLevel1Kala,
                                                                  ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala,
                                                                  ListIDLevel5Kala, EnPriceKala2_PriceType.BarrasiAnbar);
                     Bahaa = SavedPriceKala2.GetPrice();
@@ -212,7 +212,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
                 {
                     // Each saved-price type passes only its matching override (price_for,
                     // price_for2, ...); the other overrides are ignored for that type.
-                    IPrice SavedPrice = new SavedPrice(codeKala, EnTypePrice.آخرین_خرید, price_for: price_for);
+                    IPrice SavedPrice = new SavedPrice(codeKala, EnTypePrice.قیمت_نقد_فروش, price_for: price_for);
                     Bahaa = SavedPrice.GetPrice();
                 }
             }
@@ -237,14 +237,14 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
                 if (AnyListIDLevelKala(ListIDLevel1Kala, ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala,
                     ListIDLevel5Kala))
                 {
-                    IPrice SavedPriceKala2 = new SavedPriceKala2(codeKala, EnTypePrice.آخرین_فروش, ListIDLevel1Kala,
+                    IPrice SavedPriceKala2 = new SavedPriceKala2(codeKala, EnTypePrice.قیمت_مدت_فروش, ListIDLevel1Kala,
                                                                  ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala,
                                                                  ListIDLevel5Kala, EnPriceKala2_PriceType.BarrasiAnbar);
                     Bahaa = SavedPriceKala2.GetPrice();
                 }
                 if (Bahaa == 0)
                 {
-                    IPrice SavedPrice = new SavedPrice(codeKala, EnTypePrice.آخرین_فروش, price_for3: price_for3);
+                    IPrice SavedPrice = new SavedPrice(codeKala, EnTypePrice.قیمت_مدت_فروش, price_for3: price_for3);
                     Bahaa = SavedPrice.GetPrice();
                 }
             }
@@ -264,12 +264,12 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
                     Bahaa = SavedPrice.GetPrice();
                 }
             }
-            else if (ETypePrice == EnTypePrice.آخرین_خرید)
+            else if (ETypePrice == EnTypePrice.قیمت_نقد_فروش)
             {
                 if (AnyListIDLevelKala(ListIDLevel1Kala, ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala,
                     ListIDLevel5Kala))
                 {
-                    IPrice SavedPriceKala2 = new SavedPriceKala2(codeKala, EnTypePrice.آخرین_خرید, ListIDLevel1Kala,
+                    IPrice SavedPriceKala2 = new SavedPriceKala2(codeKala, EnTypePrice.قیمت_نقد_فروش, ListIDLevel1Kala,
                                                                  ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala,
                                                                  ListIDLevel5Kala, EnPriceKala2_PriceType.BarrasiAnbar);
                     Bahaa = SavedPriceKala2.GetPrice();
@@ -298,12 +298,12 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
                     Bahaa = SavedPrice.GetPrice();
                 }
             }
-            else if (ETypePrice == EnTypePrice.آخرین_فروش)
+            else if (ETypePrice == EnTypePrice.قیمت_مدت_فروش)
             {
                 if (AnyListIDLevelKala(ListIDLevel1Kala, ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala,
                     ListIDLevel5Kala))
                 {
-                    IPrice SavedPriceKala2 = new SavedPriceKala2(codeKala, EnTypePrice.آخرین_فروش, ListIDLevel1Kala,
+                    IPrice SavedPriceKala2 = new SavedPriceKala2(codeKala, EnTypePrice.قیمت_مدت_فروش, ListIDLevel1Kala,
                                                                  ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala,
                                                                  ListIDLevel5Kala, EnPriceKala2_PriceType.BarrasiAnbar);
                     Bahaa = SavedPriceKala2.GetPrice();
