@@ -2,7 +2,9 @@ namespace Zalmerex.Utilities
 {
     /// <summary>
     /// An operation's production side as the title's Ttoll stores it (EnTtoll, which the title settings write):
-    /// تولید/Tolid/Toll the product, مصرف/Masraf the consumption; the other names are further kinds.
+    /// تولید/Tolid/Toll the product, مصرف/Masraf the consumption; so also تولیدی (the production wage document, which
+    /// the title settings offer only for rb_Tolid) and FactorTolid/FactorMasref (the title screen's picker of production
+    /// and consumption operations). The other names are further kinds.
     /// </summary>
     public enum EnTolidMasraf
     {
@@ -11,7 +13,7 @@ namespace Zalmerex.Utilities
         تولید = EnTtoll.Tolid,
         Enteghali = 3,
         Tolid = EnTtoll.Tolid,
-        تولیدی = 5,
+        تولیدی = EnTtoll.Tolid,
         درآمدی = 6,
         هزینه = 7,
         Masraf = EnTtoll.Masraf,
@@ -21,7 +23,7 @@ namespace Zalmerex.Utilities
         Toll = EnTtoll.Tolid,
         N_Toll = 13,
         مصرف_تولیدی_و_مصنوعی = 14,
-        FactorTolid = 15,
-        FactorMasref = 16
+        FactorTolid = EnTtoll.Tolid,
+        FactorMasref = EnTtoll.Masraf
     }
 }
