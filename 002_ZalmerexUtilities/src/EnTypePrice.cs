@@ -37,12 +37,12 @@ namespace Zalmerex.Utilities
         آخرین_فروش = 20,
         قیمت_براساس_نرخ_ارز_مشخص_شود = 21,
 
-        // The other names are the same kinds as other files call them: clsPrice (the invoice line's
-        // price) and SavedPrice read the goods' columns price_for to price_for4 (cash, routine, term,
-        // other: clsFaDB.12's captions) under فروش and آخرین_قیمت_فروش, clsDBFactor.GetReval turns
-        // the four sale kinds into EnTypeReval's نقد to دیگر, the account keeps none (هیچکدام) by
-        // default, and the operation screen stores the number of its radio button rb_PriceN
-        // (rb_Price17 the T8 cost, rb_Price21 the currency rate, rb_Olgo the pricing pattern).
+        // The other names are the same kinds as other files call them. clsPrice, the invoice line's
+        // price, reads the goods' routine and other sale price (price_for2, price_for4 by clsFaDB.12's
+        // captions) under فروش and آخرین_قیمت_فروش and names the other kinds by the price it finds;
+        // clsDBFactor.GetReval turns the four sale kinds into EnTypeReval's نقد to دیگر; an account's
+        // default kind is none; the operation screen stores the number of its radio button rb_PriceN
+        // (rb_Price17 the T8 cost, rb_Price21 the currency rate, rb_Olgo the pricing pattern, 11).
         فروش = قیمت_روال_فروش,
 
         آخرین_قیمت_فروش = قیمت_دیگر_فروش,
