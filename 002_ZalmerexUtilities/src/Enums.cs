@@ -65,22 +65,23 @@ namespace Zalmerex.Utilities
 
     /// <summary>
     /// شما gets the implicit value 2, one more than جدول. Inserting a member between them shifts
-    /// that value.
+    /// that value. clsDAL._Select fills the rows for جدول and only the columns for شما; the other
+    /// names, which its callers give for reads of rows, are جدول.
     /// </summary>
     public enum EnAdapterfillMode
     {
         جدول = 1,
         شما,
-        NormalFill = 3,
-        Fill = 4,
-        DataTable = 5,
-        CachSchemaMissing = 6,
-        FillDataTable = 7,
-        Normal = 8,
-        WithOutType = 9,
-        OnlyTable = 10,
-        FillOnly_ByQuery = 11,
-        FillNotPrepareAndDoNotCloseConnection = 12,
+        NormalFill = جدول,
+        Fill = جدول,
+        DataTable = جدول,
+        CachSchemaMissing = جدول,
+        FillDataTable = جدول,
+        Normal = جدول,
+        WithOutType = جدول,
+        OnlyTable = جدول,
+        FillOnly_ByQuery = جدول,
+        FillNotPrepareAndDoNotCloseConnection = جدول,
     }
 
     public enum EnAlarmChangedDate
@@ -1646,18 +1647,20 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         بخورد = 1,
         نخورد = 2,
-        HasSanadType = 3,
+        // the title's voucher setting (title.HasSanadType): the title screen stores Yes or No, and the
+        // callers test these other names of the same two values
+        HasSanadType = بخورد,
         CreateInWarehouse = 4,
-        Sanad = 5,
+        Sanad = بخورد,
         Forooshghati = 6,
         JustPosSanad = 7,
-        HasSanad = 8,
-        Nodarad = 9,
+        HasSanad = بخورد,
+        Nodarad = نخورد,
         سند_فاکتوری = 10,
         سند_معمولی = 11,
         Nothing = هیچکدام,
-        No = 12,
-        Yes = 13,
+        No = نخورد,
+        Yes = بخورد,
     }
 
     public enum EnHesabCalaOperationType

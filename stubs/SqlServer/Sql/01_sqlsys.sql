@@ -255,8 +255,10 @@ create or replace function sqlsys.isnull(integer, text) returns integer language
 create or replace function sqlsys.isnull(bigint, text) returns bigint language sql immutable as 'select coalesce($1, sqlsys.to_int8($2))';
 create or replace function sqlsys.isnull(boolean, text) returns boolean language sql immutable as 'select coalesce($1, sqlsys.to_bit($2))';
 create or replace function sqlsys.isnull(uuid, text) returns uuid language sql immutable as 'select coalesce($1, $2::uuid)';
--- ISNULL is of its first argument's type: a tinyint stays tinyint (a view's column that LINQ to SQL reads as a byte)
-create or replace function sqlsys.isnull(sqlsys.tinyint, integer) returns sqlsys.tinyint language sql immutable as 'select coalesce($1, $2::sqlsys.tinyint)';
+-- ISNULL has the type of its first argument: a tinyint or smallint column keeps its type beside an int (a view's column read as a byte)
+create or replace function sqlsys.isnull(sqlsys.tinyint, integer) returns sqlsys.tinyint language sql immutable as 'select coalesce($1, $2)::sqlsys.tinyint';
+create or replace function sqlsys.isnull(sqlsys.tinyint, sqlsys.tinyint) returns sqlsys.tinyint language sql immutable as 'select coalesce($1, $2)';
+create or replace function sqlsys.isnull(smallint, integer) returns smallint language sql immutable as 'select coalesce($1, $2)::smallint';
 
 -- a CASE with a number among its results is a number: a bit counts as 0/1, a string is read as a number
 create or replace function sqlsys.case_num(boolean) returns integer language sql immutable as 'select $1::integer';
@@ -302,6 +304,8 @@ create or replace function sqlsys.str(numeric, integer default 10, integer defau
     'select case when length(round($1, $3)::text) > $2 then repeat(''*'', $2) else lpad(round($1, $3)::text, $2) end';
 create or replace function sqlsys.str(double precision, integer default 10, integer default 0) returns text language sql immutable as
     'select sqlsys.str($1::numeric, $2, $3)';
+create or replace function sqlsys.str(text, integer default 10, integer default 0) returns text language sql immutable as
+    'select sqlsys.str(sqlsys.txt_num($1), $2, $3)';
 create or replace function sqlsys.isnumeric(text) returns integer language sql immutable as
     $$ select case when $1 ~ '^\s*[-+]?\$?(\d[\d,]*\.?\d*|\.\d+)([eEdD][-+]?\d+)?\s*$' then 1 else 0 end $$;
 create or replace function sqlsys.isnumeric(numeric) returns integer language sql immutable as 'select 1';
