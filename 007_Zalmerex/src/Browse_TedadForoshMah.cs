@@ -11,7 +11,7 @@ namespace Zalmerex
     /// (ClsDBSelects.selectTedadForoshMah), with the filters of FormSpecsTedadForosh; Tajmie takes the
     /// sales' returns off.
     /// </summary>
-    public class Browse_TedadForoshMah : Fennotro9Form
+    public partial class Browse_TedadForoshMah : Fennotro9Form
     {
         readonly int sal, azFactor, taFactor, codeAnbar;
         readonly DataTable dtSelected;
@@ -19,13 +19,13 @@ namespace Zalmerex
         readonly decimal codeHesab;
         readonly List<long> ListIDLevel1, ListIDLevel2, ListIDLevel3;
         readonly bool Tajmie;
-        readonly DataGridView dataGridView1 = new DataGridView();
 
         public Browse_TedadForoshMah(EnSetrr pESetrr, user pCurrentUsers, int sal, DataTable dtSelected, int azFactor, int taFactor,
             List<decimal> ListCodeGorouhKala, string nameGorouhKala, List<decimal> ListCodeKala, string nameKala, int codeAnbar, string nameAnbar,
             decimal codeHesab, string nameHesab, string titleExpLevelAfloat, string expLevelAfloat, List<long> ListIDLevel1,
             List<long> ListIDLevel2, List<long> ListIDLevel3, int userID, string userName, bool Tajmie)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUsers;
             this.sal = sal; this.dtSelected = dtSelected; this.azFactor = azFactor; this.taFactor = taFactor;
@@ -34,16 +34,14 @@ namespace Zalmerex
             this.Tajmie = Tajmie;
 
             Text = "گزارش تعدادی فروش ماهانه " + UtilitiesMessage.سال + sal + (codeHesab > 0 ? " " + nameHesab : "") + " " + titleExpLevelAfloat;
-            RightToLeft = RightToLeft.Yes;
-            Width = 1000; Height = 600;
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            Controls.Add(dataGridView1);
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
-            Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectTedadForoshMah(this.sal, this.dtSelected, this.azFactor, this.taFactor,
-                this.ListCodeGorouhKala, this.ListCodeKala, this.codeAnbar, this.codeHesab, this.ListIDLevel1, this.ListIDLevel2, this.ListIDLevel3,
-                CurrentUsers == null ? null : CurrentUsers.CurrentIDSubstation, this.Tajmie);
+        }
+
+        private void Browse_TedadForoshMah_Load(object sender, System.EventArgs e)
+        {
+            dataGridView1.DataSource = new ClsDBSelects().selectTedadForoshMah(sal, dtSelected, azFactor, taFactor,
+                ListCodeGorouhKala, ListCodeKala, codeAnbar, codeHesab, ListIDLevel1, ListIDLevel2, ListIDLevel3,
+                CurrentUsers == null ? null : CurrentUsers.CurrentIDSubstation, Tajmie);
         }
     }
 }
