@@ -10,7 +10,7 @@ namespace Zalmerex
     /// لیست اسناد: ردیف های ClsDBSelects.SelectListAsnad با بازه سند یا تاریخ، سطوح شناور، عنوان ها و نوع سند که
     /// FormSpecsListAsnad پیش از نمایش فرم تعیین می کند
     /// </summary>
-    public class Browse_list_asnad : Fennotro9Form
+    public partial class Browse_list_asnad : Fennotro9Form
     {
         public bool filterByAzSanad;
         public decimal AzSanad, TaSanad;
@@ -20,23 +20,24 @@ namespace Zalmerex
         public EnSanadType? ESanadType;
         public List<decimal?> ListTitleCode;
         readonly List<decimal> ListCodeHesab;
-        readonly DataGridView dataGridView1 = new DataGridView();
 
         public Browse_list_asnad(EnSetrr pESetrr, user pCurrentUser, List<decimal> pListCodeHesab)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
             ListCodeHesab = pListCodeHesab ?? new List<decimal>();
             Text = UtilitiesMessage.سند;
-            RightToLeft = RightToLeft.Yes;
-            Width = 900; Height = 600;
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            Controls.Add(dataGridView1);
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
-            Load += (s, e) => fetch();
+        }
+
+        private void Browse_list_asnad_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape) Close();
+        }
+
+        private void Browse_list_asnad_Load(object sender, EventArgs e)
+        {
+            fetch();
         }
 
         private void fetch()
