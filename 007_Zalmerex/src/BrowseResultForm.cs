@@ -12,22 +12,15 @@ namespace Zalmerex
     /// فرم نتیجه: جدول فقط خواندنی که همه فرم را می گیرد، عنوان، راست به چپ و Escape که فرم را مانند فرم های دیگر با DoExit می بندد؛ فرم های Browse_* که
     /// ردیف های کنترلر را نشان می دهند از آن می آیند و آن را با ردیف ها پر می کنند.
     /// </summary>
-    public class BrowseResultForm : Fennotro9Form
+    public partial class BrowseResultForm : Fennotro9Form
     {
-        protected readonly DataGridView dataGridView1 = new DataGridView();
-
         protected BrowseResultForm(EnSetrr pESetrr, user pCurrentUser, string title, int width = 900, int height = 600)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
             Text = title;
-            RightToLeft = RightToLeft.Yes;
             Width = width; Height = height;
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            Controls.Add(dataGridView1);
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
         }
 
