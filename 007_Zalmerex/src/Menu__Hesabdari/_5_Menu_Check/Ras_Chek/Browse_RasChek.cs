@@ -10,18 +10,20 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.Ras_Chek
     /// راس چک: ردیف های clsDBRasChek.SelectListRasChek در جدول برنامه، و زیر آن راس آنها از تاریخ مبنا: میانگین روزهای
     /// هر چک تا سررسیدش (clsDBRasChek.ted_ruuz_Ras_Chek) به وزن مبلغ چک، و تاریخ آن
     /// </summary>
-    public class Browse_RasChek : BrowseResultForm
+    public partial class Browse_RasChek : BrowseResultForm
     {
         readonly string DateMabna;
-        readonly Label lblRas = new Label();
 
         public Browse_RasChek(EnSetrr pESetrr, user pCurrentUser, string DateMabna)
             : base(pESetrr, pCurrentUser, clsUTSanad.GetNameESetrr(pESetrr) + " - " + DateMabna)
         {
+            InitializeComponent();
             this.DateMabna = DateMabna;
-            lblRas.Dock = DockStyle.Bottom;
-            Controls.Add(lblRas);
-            Load += (s, e) => fetch();
+        }
+
+        private void Browse_RasChek_Load(object sender, System.EventArgs e)
+        {
+            fetch();
         }
 
         private void fetch()
