@@ -12,20 +12,13 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_Reports
     /// کارت حساب ارزی: ردیف های ClsDBReportCurrencyAccountCard.Select برای حساب ها، بازه تاریخ و ارز پنل، و زیر آن
     /// مانده هر ارز
     /// </summary>
-    public class BrowseCurrencyAccountCard : BrowseResultForm
+    public partial class BrowseCurrencyAccountCard : BrowseResultForm
     {
-        readonly DataGridView dataGridViewRemain = new DataGridView();
-
         public BrowseCurrencyAccountCard(List<viewhesab> ListViewHesab, string AzTarikh, string TaTarikh, int CurrencyUnitID, string CurrencyUnitName,
             EnSetrr pESetrr, user pCurrentUser)
             : base(pESetrr, pCurrentUser, clsUTSanad.GetNameESetrr(pESetrr) + " - " + CurrencyUnitName)
         {
-            dataGridViewRemain.ReadOnly = true;
-            dataGridViewRemain.AllowUserToAddRows = false;
-            dataGridViewRemain.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            dataGridViewRemain.Dock = DockStyle.Bottom;
-            dataGridViewRemain.Height = 120;
-            Controls.Add(dataGridViewRemain);
+            InitializeComponent();
             List<decimal> ListCodeHesab = (ListViewHesab ?? new List<viewhesab>()).Select(z => z.code).ToList();
             Load += (s, e) =>
             {
