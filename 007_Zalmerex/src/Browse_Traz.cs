@@ -10,20 +10,19 @@ namespace Zalmerex
     /// <summary>
     /// تراز (2، 4 ستونی ...): ردیف های ClsDBTaraz.SelectViewTarazs با فیلترهای فرم مشخصات در جدول برنامه، و جمع ستون ها
     /// </summary>
-    public class Browse_Traz : Fennotro9Form
+    public partial class Browse_Traz : Fennotro9Form
     {
         readonly long AsSanad, TaSanad;
         readonly string AzTarikh, TaTarikh, TitleLevelAfloat, codeExp, nameHesab;
         readonly decimal CodeHesab, TaCode, AzCode, MandeKam, MandeBish;
         readonly bool ShowLevel1, ShowLevel2, ShowLevel3, JustBedeh, JustBestan, WithOutGardesh_0, WithOutMandeh_0;
-        readonly DataGridView dataGridView1 = new DataGridView();
-        readonly Label lblSum = new Label();
 
         public Browse_Traz(EnSetrr pESetrr, user pCurrentUser, long AsSanad, long TaSanad, string AzTarikh, string TaTarikh,
             decimal CodeHesab, string nameHesab, bool ShowLevel1, bool ShowLevel2, bool ShowLevel3, string TitleLevelAfloat, string codeExp,
             decimal TaCode, decimal AzCode, decimal MandeKam, decimal MandeBish, bool JustBedeh, bool JustBestan,
             bool WithOutGardesh_0, bool WithOutMandeh_0)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
             this.AsSanad = AsSanad; this.TaSanad = TaSanad; this.AzTarikh = AzTarikh; this.TaTarikh = TaTarikh;
@@ -35,17 +34,16 @@ namespace Zalmerex
             this.WithOutGardesh_0 = WithOutGardesh_0; this.WithOutMandeh_0 = WithOutMandeh_0;
 
             Text = UtilitiesMessage.تراز + (string.IsNullOrEmpty(nameHesab) ? "" : " - " + nameHesab);
-            RightToLeft = RightToLeft.Yes;
-            Width = 900; Height = 600;
-            dataGridView1.Dock = DockStyle.Fill;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            lblSum.Dock = DockStyle.Bottom;
-            Controls.Add(dataGridView1);
-            Controls.Add(lblSum);
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
-            Load += (s, e) => fetch();
+        }
+
+        private void Browse_Traz_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape) Close();
+        }
+
+        private void Browse_Traz_Load(object sender, EventArgs e)
+        {
+            fetch();
         }
 
         private void fetch()
