@@ -14,14 +14,8 @@ namespace Zalmerex
     /// hands the marked rows, or else the current one, to Choose, and closes with OK when Choose
     /// takes them. Each list says its rows, columns and filter.
     /// </summary>
-    public abstract class Browse_PickList<T> : Fennotro9Form where T : class
+    public abstract partial class Browse_PickList<T> : Fennotro9Form where T : class
     {
-        private System.ComponentModel.IContainer components = null;
-        private NewUCGroupPanel fennotro8GroupPanel1;
-        private NewFennotro9DataGridView dataGridView1;
-        private UCLabel lab_search;
-        private BindingSource ds;
-
         protected abstract List<T> SelectRows();
         /// <summary>Adds the grid's columns and sets its key column.</summary>
         protected abstract void SetColumns(clsGridColumnProperties GridColumnProperties);
@@ -73,37 +67,6 @@ namespace Zalmerex
             dataGridView1.GridSetStyles(ESetrr, CurrentUsers, true);
             ds.DataSource = new Fennotro8BindingList<T>(SelectRows(), filterMethod);
             dataGridView1.DataSource = ds;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.fennotro8GroupPanel1 = new NewUCGroupPanel(this.components);
-            this.dataGridView1 = new NewFennotro9DataGridView(this.components);
-            this.lab_search = new UCLabel();
-            this.ds = new BindingSource(this.components);
-            this.SuspendLayout();
-            this.fennotro8GroupPanel1.Dock = DockStyle.Fill;
-            this.fennotro8GroupPanel1.Panel2.Controls.Add(this.dataGridView1);
-            this.fennotro8GroupPanel1.Panel2.Controls.Add(this.lab_search);
-            this.dataGridView1.Dock = DockStyle.Fill;
-            this.dataGridView1.AllowUserToAddRows = false;
-            this.dataGridView1.AllowUserToDeleteRows = false;
-            this.dataGridView1.ReadOnly = true;
-            this.lab_search.Dock = DockStyle.Bottom;
-            this.Controls.Add(this.fennotro8GroupPanel1);
-            this.KeyPreview = true;
-            this.RightToLeft = RightToLeft.Yes;
-            this.Shown += new EventHandler(this.Browse_PickList_Shown);
-            this.KeyDown += new KeyEventHandler(this.Browse_PickList_KeyDown);
-            this.ResumeLayout(false);
         }
     }
 }
