@@ -11,7 +11,7 @@ namespace Zalmerex.Menu__EShop.Setting
     /// پنجره انتخاب ردیف هایی (کالا یا گروه کالا) که به فروشگاه آنلاین فرستاده می شوند: ستون «ارسال» بیت
     /// EnShowType.WebSite از TypeShow هر ردیف است؛ «ثبت» TypeShow ردیف های تغییر کرده را با SaveTypeShow می نویسد.
     /// </summary>
-    public abstract class BrowseSetSendInWeb : BrowseResultForm
+    public abstract partial class BrowseSetSendInWeb : BrowseResultForm
     {
         const string SendColumn = "Send";
         protected readonly DataTable Table = new DataTable();
@@ -19,25 +19,32 @@ namespace Zalmerex.Menu__EShop.Setting
         protected BrowseSetSendInWeb(EnSetrr pESetrr, user pCurrentUser)
             : base(pESetrr, pCurrentUser, clsUTSanad.GetNameESetrr(pESetrr, true))
         {
+            InitializeComponent();
             Table.Columns.Add("code", typeof(decimal)).Caption = UtilitiesMessage.کد;
             Table.Columns.Add("name", typeof(string)).Caption = UtilitiesMessage.نام;
             Table.Columns.Add("DateSend", typeof(string)).Caption = "تاریخ ارسال";
             Table.Columns.Add("TypeShow", typeof(byte));
             Table.Columns.Add(SendColumn, typeof(bool)).Caption = "ارسال به فروشگاه";
-            dataGridView1.ReadOnly = false;
-            dataGridView1.DataBindingComplete += (s, e) =>
+        }
+
+        private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            foreach (DataGridViewColumn c in dataGridView1.Columns)
             {
-                foreach (DataGridViewColumn c in dataGridView1.Columns)
-                {
-                    c.HeaderText = Table.Columns[c.DataPropertyName].Caption;
-                    c.ReadOnly = c.DataPropertyName != SendColumn;
-                    c.Visible = c.DataPropertyName != "TypeShow";
-                }
-            };
-            Button btnSave = new Button { Text = "ثبت", Dock = DockStyle.Bottom };
-            btnSave.Click += (s, e) => Save();
-            Controls.Add(btnSave);
-            Load += (s, e) => Fill();
+                c.HeaderText = Table.Columns[c.DataPropertyName].Caption;
+                c.ReadOnly = c.DataPropertyName != SendColumn;
+                c.Visible = c.DataPropertyName != "TypeShow";
+            }
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            Save();
+        }
+
+        private void BrowseSetSendInWeb_Load(object sender, EventArgs e)
+        {
+            Fill();
         }
 
         /// <summary>ردیف ها را با AddRow در Table می گذارد.</summary>
