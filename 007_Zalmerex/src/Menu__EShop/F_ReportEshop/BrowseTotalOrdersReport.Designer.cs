@@ -31,15 +31,15 @@ namespace Zalmerex.Menu__EShop.F_ReportEshop
             this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridView1.ReadOnly = true;
-            this.dataGridView1.Size = new System.Drawing.Size(884, 531);
+            this.dataGridView1.Size = new System.Drawing.Size(884, 538);
             this.dataGridView1.TabIndex = 0;
             // 
             // lblSum
             // 
             this.lblSum.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.lblSum.Location = new System.Drawing.Point(0, 531);
+            this.lblSum.Location = new System.Drawing.Point(0, 538);
             this.lblSum.Name = "lblSum";
-            this.lblSum.Size = new System.Drawing.Size(884, 30);
+            this.lblSum.Size = new System.Drawing.Size(884, 23);
             this.lblSum.TabIndex = 1;
             // 
             // BrowseTotalOrdersReport
