@@ -38,7 +38,6 @@ namespace Zalmerex.Menu__EShop.Setting
             // 
             // BrowseSetSendInWeb
             // 
-            this.ClientSize = new System.Drawing.Size(884, 561);
             this.Controls.Add(this.btnSave);
             this.Name = "BrowseSetSendInWeb";
             this.Load += new System.EventHandler(this.BrowseSetSendInWeb_Load);

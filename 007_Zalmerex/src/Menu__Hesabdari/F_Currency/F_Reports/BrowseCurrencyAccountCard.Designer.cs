@@ -34,7 +34,6 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_Reports
             // 
             // BrowseCurrencyAccountCard
             // 
-            this.ClientSize = new System.Drawing.Size(884, 561);
             this.Controls.Add(this.dataGridViewRemain);
             this.Name = "BrowseCurrencyAccountCard";
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewRemain)).EndInit();

@@ -30,7 +30,6 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.Ras_Chek
             // 
             // Browse_RasChek
             // 
-            this.ClientSize = new System.Drawing.Size(884, 561);
             this.Controls.Add(this.lblRas);
             this.Name = "Browse_RasChek";
             this.Load += new System.EventHandler(this.Browse_RasChek_Load);
