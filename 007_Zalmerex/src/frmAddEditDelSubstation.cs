@@ -10,28 +10,33 @@ namespace Zalmerex
     /// تعریف، ویرایش و حذف شعبه ها: جدول شعبه ها ویرایش می شود و دکمه ثبت، ردیف های تازه را با شماره بعدی
     /// (clsDBSubstation.GetMaxID) می افزاید، نام ها را به روز می کند و ردیف های حذف شده را پاک می کند
     /// </summary>
-    public class frmAddEditDelSubstation : BrowseResultForm
+    public partial class frmAddEditDelSubstation : BrowseResultForm
     {
         LinqDataBaseDataContext db;
         BindingList<substation> ListSubstation;
-        readonly Button btnSabt = new Button();
 
         public frmAddEditDelSubstation(EnSetrr pESetrr, user pCurrentUser)
             : base(pESetrr, pCurrentUser, clsUTSanad.GetNameESetrr(pESetrr), 500, 400)
         {
-            dataGridView1.ReadOnly = false;
-            dataGridView1.AllowUserToAddRows = true;
-            dataGridView1.UserDeletingRow += (s, e) =>
-            {
-                substation item = e.Row.DataBoundItem as substation;
-                if (item != null && item.SubstationID > 0)
-                    db.substations.DeleteOnSubmit(item);
-            };
+            InitializeComponent();
             btnSabt.Text = UtilitiesMessage.ثبت;
-            btnSabt.Dock = DockStyle.Bottom;
-            btnSabt.Click += (s, e) => DoSabt();
-            Controls.Add(btnSabt);
-            Load += (s, e) => fetch();
+        }
+
+        private void dataGridView1_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
+        {
+            substation item = e.Row.DataBoundItem as substation;
+            if (item != null && item.SubstationID > 0)
+                db.substations.DeleteOnSubmit(item);
+        }
+
+        private void btnSabt_Click(object sender, System.EventArgs e)
+        {
+            DoSabt();
+        }
+
+        private void frmAddEditDelSubstation_Load(object sender, System.EventArgs e)
+        {
+            fetch();
         }
 
         private void fetch()
