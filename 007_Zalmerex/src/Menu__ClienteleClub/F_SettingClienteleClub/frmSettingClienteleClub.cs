@@ -12,17 +12,8 @@ namespace Zalmerex.Menu__ClienteleClub.F_SettingClienteleClub
     /// mobile-number option), saved with the other settings by clsDBCnf.SaveCnfInDB, as
     /// frmStartAlarm saves the alarm settings.
     /// </summary>
-    public class frmSettingClienteleClub : frmClienteleClubWindow
+    public partial class frmSettingClienteleClub : frmClienteleClubWindow
     {
-        private UCLabel ucLabel1;
-        private Fennotro9TextBox TxtGroupID;
-        private UCLabel LabGroupName;
-        private UCLabel ucLabel2;
-        private MyComboBox CmBoxFormType;
-        private MyCheckBox ChBoxIsOptionMobile;
-        private UCButton btnSave;
-        private UCButton btnCancel;
-
         public int GroupID
         {
             set { TxtGroupID.Text = (value > 0) ? value.ToString() : string.Empty; }
@@ -87,47 +78,17 @@ namespace Zalmerex.Menu__ClienteleClub.F_SettingClienteleClub
             DoExit(DialogResult.Cancel);
         }
 
+        private void btnCancel_Click_1(object sender, EventArgs e)
+        {
+            DoEscape();
+        }
+
         private void DefineKey()
         {
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoEscape, EnKeyDefineTitle.انصراف));
             lstDefineKey.Add(new DefineKey(Keys.Return, false, false, false, DoNext, EnKeyDefineTitle.بعدی));
             lstDefineKey.Add(new DefineKey(Keys.Down, true, false, false, DoNext, EnKeyDefineTitle.بعدی));
             lstDefineKey.Add(new DefineKey(Keys.Up, true, false, false, DoPre, EnKeyDefineTitle.قبلی));
-        }
-
-        private void InitializeComponent()
-        {
-            this.ucLabel1 = new UCLabel();
-            this.TxtGroupID = new Fennotro9TextBox();
-            this.LabGroupName = new UCLabel();
-            this.ucLabel2 = new UCLabel();
-            this.CmBoxFormType = new MyComboBox(this.components);
-            this.ChBoxIsOptionMobile = new MyCheckBox();
-            this.btnSave = new UCButton();
-            this.btnCancel = new UCButton();
-            this.SuspendLayout();
-            this.ucTableLayoutPanel1.ColumnCount = 3;
-            this.ucTableLayoutPanel1.RowCount = 4;
-            this.ucTableLayoutPanel1.Controls.Add(this.ucLabel1, 0, 0);
-            this.ucTableLayoutPanel1.Controls.Add(this.TxtGroupID, 1, 0);
-            this.ucTableLayoutPanel1.Controls.Add(this.LabGroupName, 2, 0);
-            this.ucTableLayoutPanel1.Controls.Add(this.ucLabel2, 0, 1);
-            this.ucTableLayoutPanel1.Controls.Add(this.CmBoxFormType, 1, 1);
-            this.ucTableLayoutPanel1.Controls.Add(this.ChBoxIsOptionMobile, 1, 2);
-            this.ucTableLayoutPanel1.SetColumnSpan(this.ChBoxIsOptionMobile, 2);
-            this.ucTableLayoutPanel1.Controls.Add(this.btnSave, 1, 3);
-            this.ucTableLayoutPanel1.Controls.Add(this.btnCancel, 2, 3);
-            this.ucLabel1.Text = "گروه پیش فرض";
-            this.TxtGroupID.Leave += new EventHandler(this.TxtGroupID_Leave);
-            this.ucLabel2.Text = "نوع فرم عضویت";
-            this.CmBoxFormType.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ChBoxIsOptionMobile.Text = "شماره همراه اختیاری";
-            this.btnSave.Text = "ثبت";
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            this.btnCancel.Text = "انصراف";
-            this.btnCancel.Click += (s, e) => DoEscape();
-            this.Load += new EventHandler(this.frmSettingClienteleClub_Load);
-            this.ResumeLayout(false);
         }
     }
 }
