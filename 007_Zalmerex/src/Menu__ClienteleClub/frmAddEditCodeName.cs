@@ -12,17 +12,8 @@ namespace Zalmerex.Menu__ClienteleClub
     /// chosen old code is loaded, then saved under its new name or deleted. Each such window says
     /// how its rows are read and written.
     /// </summary>
-    public abstract class frmAddEditCodeName : frmClienteleClubWindow
+    public abstract partial class frmAddEditCodeName : frmClienteleClubWindow
     {
-        private UCLabel ucLabel1;
-        private Fennotro9TextBox TxtOldID;
-        private UCLabel LabOldName;
-        private UCLabel ucLabel2;
-        private Fennotro9TextBox TxtName;
-        private UCButton btnSave;
-        private UCButton BtnDelete;
-        private UCButton btnCancel;
-
         /// <summary>
         /// The name of the row with this code (its other fields shown), or null; a window that
         /// lets the user pick another row instead sets id to it.
@@ -109,42 +100,6 @@ namespace Zalmerex.Menu__ClienteleClub
             LabOldName.Text = ItemName = string.Empty;
             BtnDelete.Enabled = false;
             TxtOldID.Focus();
-        }
-
-        private void InitializeComponent()
-        {
-            this.ucLabel1 = new UCLabel();
-            this.TxtOldID = new Fennotro9TextBox();
-            this.LabOldName = new UCLabel();
-            this.ucLabel2 = new UCLabel();
-            this.TxtName = new Fennotro9TextBox();
-            this.btnSave = new UCButton();
-            this.BtnDelete = new UCButton();
-            this.btnCancel = new UCButton();
-            this.SuspendLayout();
-            this.ucTableLayoutPanel1.ColumnCount = 3;
-            this.ucTableLayoutPanel1.RowCount = 4;
-            this.ucTableLayoutPanel1.Controls.Add(this.ucLabel1, 0, 0);
-            this.ucTableLayoutPanel1.Controls.Add(this.TxtOldID, 1, 0);
-            this.ucTableLayoutPanel1.Controls.Add(this.LabOldName, 2, 0);
-            this.ucTableLayoutPanel1.Controls.Add(this.ucLabel2, 0, 1);
-            this.ucTableLayoutPanel1.Controls.Add(this.TxtName, 1, 1);
-            this.ucTableLayoutPanel1.SetColumnSpan(this.TxtName, 2);
-            this.ucTableLayoutPanel1.Controls.Add(this.btnSave, 0, 3);
-            this.ucTableLayoutPanel1.Controls.Add(this.BtnDelete, 1, 3);
-            this.ucTableLayoutPanel1.Controls.Add(this.btnCancel, 2, 3);
-            this.ucLabel1.Text = UtilitiesMessage.کد;
-            this.ucLabel2.Text = UtilitiesMessage.نام;
-            this.TxtOldID.Leave += new EventHandler(this.TxtOldID_Leave);
-            this.TxtName.Dock = DockStyle.Fill;
-            this.btnSave.Text = "ثبت";
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            this.BtnDelete.Text = "حذف";
-            this.BtnDelete.Enabled = false;
-            this.BtnDelete.Click += new EventHandler(this.BtnDelete_Click);
-            this.btnCancel.Text = "انصراف";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.ResumeLayout(false);
         }
     }
 }
