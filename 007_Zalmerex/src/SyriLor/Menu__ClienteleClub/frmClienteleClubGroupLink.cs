@@ -13,18 +13,8 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
     /// delete removes it. Each link form says what its item is and how its link table is read and
     /// written.
     /// </summary>
-    public abstract class frmClienteleClubGroupLink : Zalmerex.Menu__ClienteleClub.frmClienteleClubWindow
+    public abstract partial class frmClienteleClubGroupLink : Zalmerex.Menu__ClienteleClub.frmClienteleClubWindow
     {
-        private UCLabel ucLabel1;
-        private Fennotro9TextBox TxtGroupID;
-        protected UCLabel LabGroupName;
-        private UCLabel LabItem;
-        protected Fennotro9TextBox TxtItemID;
-        private UCLabel LabItemName;
-        private UCButton btnSave;
-        private UCButton BtnDelete;
-        private UCButton btnCancel;
-
         /// <summary>The caption of the item's code box.</summary>
         protected abstract string ItemCaption { get; }
         /// <summary>The item's name, or null when no item has this code.</summary>
@@ -123,41 +113,6 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             lstDefineKey.Add(new DefineKey(Keys.Return, false, false, false, DoNext, EnKeyDefineTitle.بعدی));
             lstDefineKey.Add(new DefineKey(Keys.Down, true, false, false, DoNext, EnKeyDefineTitle.بعدی));
             lstDefineKey.Add(new DefineKey(Keys.Up, true, false, false, DoPre, EnKeyDefineTitle.قبلی));
-        }
-
-        private void InitializeComponent()
-        {
-            this.ucLabel1 = new UCLabel();
-            this.TxtGroupID = new Fennotro9TextBox();
-            this.LabGroupName = new UCLabel();
-            this.LabItem = new UCLabel();
-            this.TxtItemID = new Fennotro9TextBox();
-            this.LabItemName = new UCLabel();
-            this.btnSave = new UCButton();
-            this.BtnDelete = new UCButton();
-            this.btnCancel = new UCButton();
-            this.SuspendLayout();
-            this.ucTableLayoutPanel1.ColumnCount = 3;
-            this.ucTableLayoutPanel1.RowCount = 3;
-            this.ucTableLayoutPanel1.Controls.Add(this.ucLabel1, 0, 0);
-            this.ucTableLayoutPanel1.Controls.Add(this.TxtGroupID, 1, 0);
-            this.ucTableLayoutPanel1.Controls.Add(this.LabGroupName, 2, 0);
-            this.ucTableLayoutPanel1.Controls.Add(this.LabItem, 0, 1);
-            this.ucTableLayoutPanel1.Controls.Add(this.TxtItemID, 1, 1);
-            this.ucTableLayoutPanel1.Controls.Add(this.LabItemName, 2, 1);
-            this.ucTableLayoutPanel1.Controls.Add(this.btnSave, 0, 2);
-            this.ucTableLayoutPanel1.Controls.Add(this.BtnDelete, 1, 2);
-            this.ucTableLayoutPanel1.Controls.Add(this.btnCancel, 2, 2);
-            this.ucLabel1.Text = "کد گروه";
-            this.TxtGroupID.Leave += new EventHandler(this.TxtGroupID_Leave);
-            this.TxtItemID.Leave += new EventHandler(this.TxtItemID_Leave);
-            this.btnSave.Text = "ثبت";
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            this.BtnDelete.Text = "حذف";
-            this.BtnDelete.Click += new EventHandler(this.BtnDelete_Click);
-            this.btnCancel.Text = "انصراف";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.ResumeLayout(false);
         }
     }
 }
