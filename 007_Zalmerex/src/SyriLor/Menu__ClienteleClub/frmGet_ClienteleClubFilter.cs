@@ -13,10 +13,8 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
     /// item up on Leave as the club report panels do (customer, club group, township, guild, goods, goods group,
     /// operation), and OK / cancel. The windows hand the chosen filters to the launcher through the fields below.
     /// </summary>
-    public abstract class frmGet_ClienteleClubFilter : Fennotro9Form
+    public abstract partial class frmGet_ClienteleClubFilter : Fennotro9Form
     {
-        private readonly TableLayoutPanel table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 3, AutoSize = true };
-
         public long IDCustomer;
         public decimal? CodeHesabCustomer;
         public string nameCustomer = "";
@@ -39,20 +37,17 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
 
         protected frmGet_ClienteleClubFilter(user pCurrentUsers, EnSetrr pESetrr)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUsers;
             Text = clsUTSanad.GetNameESetrr(pESetrr);
-            RightToLeft = RightToLeft.Yes;
-            StartPosition = FormStartPosition.CenterScreen;
-            Width = 560; Height = 420;
-            Button btnOk = new Button { Text = UtilitiesMessage.قبول, Dock = DockStyle.Bottom };
-            btnOk.Click += (s, e) => { if (CheckFilters()) DialogResult = DialogResult.OK; };
-            Button btnCancel = new Button { Text = UtilitiesMessage.انصراف, Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
-            Controls.Add(table);
-            Controls.Add(btnOk);
-            Controls.Add(btnCancel);
-            AcceptButton = btnOk;
-            CancelButton = btnCancel;
+            btnOk.Text = UtilitiesMessage.قبول;
+            btnCancel.Text = UtilitiesMessage.انصراف;
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            if (CheckFilters()) DialogResult = DialogResult.OK;
         }
 
         /// <summary>False keeps the window open (a required filter is missing).</summary>
