@@ -14,7 +14,6 @@ namespace Zalmerex
     /// </summary>
     public partial class BrowseRezzGardeshHesab2
     {
-        readonly NewFennotro9DataGridView dataGridView1 = new NewFennotro9DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
         readonly bool chengTarikh, MergeChekInSanad, showBaste, showGotr, showTull, showArzz, showMass, ShowGatee;
         readonly viewhesab Vhesab;
         readonly string AzTarikh, TaTarikh;
@@ -29,6 +28,7 @@ namespace Zalmerex
             Fennotro8LevelAfloat LevelAfloat, bool MergeChekInSanad, bool showBaste, bool showGotr, bool showTull, bool showArzz, bool showMass, bool ShowGatee,
             bool ShowLevel1, string OnvanLevel1, bool ShowLevel2, string OnvanLevel2, bool ShowLevel3, string OnvanLevel3)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUsers;
             this.chengTarikh = chengTarikh;
@@ -52,11 +52,6 @@ namespace Zalmerex
             LevelTitles[clsStaticFunction.GetPropertName(() => v.NameLevel2)] = OnvanLevel2;
             LevelTitles[clsStaticFunction.GetPropertName(() => v.NameLevel3)] = OnvanLevel3;
             Text = clsUTSanad.GetNameESetrr(ESetrr) + " " + Vhesab.code + " - " + Vhesab.onvan;
-            RightToLeft = RightToLeft.Yes;
-            Width = 1000; Height = 600;
-            Controls.Add(dataGridView1);
-            dataGridView1.DataBindingComplete += dataGridView1_DataBindingComplete;
-            Load += BrowseRezzGardeshHesab2_Load;
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
         }
 
