@@ -13,37 +13,36 @@ namespace Zalmerex
     public partial class Browse_Vorod_Va_Eslah_Gheymat_Ajnas
     {
         static readonly string[] Prices = { "price_kh", "price_for", "price_for2", "price_for3", "price_for4", "ConsumerPrice" };
-        readonly Fennotro9DataGridView dataGridView1 = new Fennotro9DataGridView
-        {
-            Dock = DockStyle.Fill, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
         readonly DataTable dtKala = new DataTable();
 
         public Browse_Vorod_Va_Eslah_Gheymat_Ajnas(EnSetrr pESetrr, user pCurrentUser)
         {
+            InitializeComponent();
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUser;
             Text = clsUTSanad.GetNameESetrr(pESetrr);
-            RightToLeft = RightToLeft.Yes;
-            Width = 1000; Height = 600;
             dtKala.Columns.Add("code_cala", typeof(decimal)).Caption = UtilitiesMessage.کد;
             dtKala.Columns.Add("name", typeof(string)).Caption = UtilitiesMessage.نام;
             string[] captions = { "قیمت خرید", clsCnf.___NamePrice_for, clsCnf.___NamePrice_for2, clsCnf.___NamePrice_for3, clsCnf.___NamePrice_for4, "قیمت مصرف کننده" };
             for (int i = 0; i < Prices.Length; i++)
                 dtKala.Columns.Add(Prices[i], typeof(decimal)).Caption = string.IsNullOrEmpty(captions[i]) ? Prices[i] : captions[i];
             dataGridView1.ReadOnly = pESetrr != EnSetrr.ورود_و_اصلاح_قیمت_کالا;
-            dataGridView1.DataBindingComplete += (s, e) =>
-            {
-                foreach (DataGridViewColumn c in dataGridView1.Columns)
-                {
-                    c.HeaderText = dtKala.Columns[c.DataPropertyName].Caption;
-                    c.ReadOnly = !Prices.Contains(c.DataPropertyName);
-                }
-            };
-            Controls.Add(dataGridView1);
             lstDefineKey.Add(new DefineKey(Keys.F4, false, false, false, EditKala, EnKeyDefineTitle.اصلاح));
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
-            Load += (s, e) => Fetch();
+        }
+
+        private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            foreach (DataGridViewColumn c in dataGridView1.Columns)
+            {
+                c.HeaderText = dtKala.Columns[c.DataPropertyName].Caption;
+                c.ReadOnly = !Prices.Contains(c.DataPropertyName);
+            }
+        }
+
+        private void Browse_Vorod_Va_Eslah_Gheymat_Ajnas_Load(object sender, System.EventArgs e)
+        {
+            Fetch();
         }
 
         void Fetch()
