@@ -15,34 +15,37 @@ namespace Zalmerex
     public partial class frmAddAghsat
     {
         readonly DstFactor pDstBodySanad;
-        readonly ComboBox cmbTypeVam = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 150 };
-        readonly TextBox txtDate = new TextBox(), txtMablag = new TextBox(), txtTedadGest = new TextBox(), txtTedadRuz = new TextBox { Text = "30" },
-            txtCodeBed = new TextBox(), txtCodeBes = new TextBox(), txtSharh = new TextBox { Width = 250 };
-        readonly DataGridView dataGridView1 = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
 
         public frmAddAghsat(FormState EFormState, EnSetrr pESetrr, user pCurrentUsers, EnCallAsAghsat ECallAsAghsat, DstFactor pDstBodySanad)
         {
+            InitializeComponent();
             this.pDstBodySanad = pDstBodySanad;
             ESetrr = pESetrr;
             CurrentUsers = pCurrentUsers;
             Text = clsUTSanad.GetNameESetrr(pESetrr);
-            RightToLeft = RightToLeft.Yes;
-            Width = 900; Height = 500;
             cmbTypeVam.DataSource = new List<EnDarParVam> { EnDarParVam.اقساط_دریافتی, EnDarParVam.اقساط_پرداختی }
                 .Select(p => new KeyValuePair<EnDarParVam, string>(p, clsUTSanad.GetNameESetrr(p))).ToList();
             cmbTypeVam.DisplayMember = "Value"; cmbTypeVam.ValueMember = "Key";
-            FlowLayoutPanel top = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
-            Button btnSave = new Button { Text = UtilitiesMessage.ذخیره };
-            foreach (Tuple<string, Control> item in new[] { Tuple.Create(UtilitiesMessage.نوع, (Control)cmbTypeVam), Tuple.Create(UtilitiesMessage.تاریخ, (Control)txtDate),
-                Tuple.Create(UtilitiesMessage.مبلغ, (Control)txtMablag), Tuple.Create(UtilitiesMessage.تعداد_قسط, (Control)txtTedadGest), Tuple.Create(UtilitiesMessage.تعداد_روز, (Control)txtTedadRuz),
-                Tuple.Create(UtilitiesMessage.کد_بدهکار, (Control)txtCodeBed), Tuple.Create(UtilitiesMessage.کد_بستانکار, (Control)txtCodeBes), Tuple.Create(UtilitiesMessage.شرح, (Control)txtSharh) })
-                top.Controls.AddRange(new[] { new Label { Text = item.Item1, AutoSize = true }, item.Item2 });
-            top.Controls.Add(btnSave);
-            Controls.Add(dataGridView1);
-            Controls.Add(top);
-            btnSave.Click += (s, e) => DoSave();
+            labNoe.Text = UtilitiesMessage.نوع;
+            labDate.Text = UtilitiesMessage.تاریخ;
+            labMablag.Text = UtilitiesMessage.مبلغ;
+            labTedadGest.Text = UtilitiesMessage.تعداد_قسط;
+            labTedadRuz.Text = UtilitiesMessage.تعداد_روز;
+            labCodeBed.Text = UtilitiesMessage.کد_بدهکار;
+            labCodeBes.Text = UtilitiesMessage.کد_بستانکار;
+            labSharh.Text = UtilitiesMessage.شرح;
+            btnSave.Text = UtilitiesMessage.ذخیره;
             lstDefineKey.Add(new DefineKey(Keys.Escape, false, false, false, DoExit, EnKeyDefineTitle.خروج));
-            Load += (s, e) => txtDate.Text = clsPublicUtilityVariable.cur_date;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            DoSave();
+        }
+
+        private void frmAddAghsat_Load(object sender, EventArgs e)
+        {
+            txtDate.Text = clsPublicUtilityVariable.cur_date;
         }
 
         private void DoSave()
