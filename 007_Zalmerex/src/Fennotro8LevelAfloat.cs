@@ -13,7 +13,7 @@ namespace Zalmerex
     /// سطح های فعال و عنوان آنها از تنظیمات کار (setEnSetrr) و حساب (SetCodeHesab) می آید؛ کد نوشته
     /// شده در هر جعبه با txtLevel1Action تا txtLevel3Action جستجو و در VLevelAfloat1 تا 3 نگه داشته می شود.
     /// </summary>
-    public class Fennotro8LevelAfloat : NewUCGroupPanel
+    public partial class Fennotro8LevelAfloat : NewUCGroupPanel
     {
         private ViewLevelAfloat vLevelAfloat1 = new ViewLevelAfloat();
         private ViewLevelAfloat vLevelAfloat2 = new ViewLevelAfloat();
@@ -25,13 +25,6 @@ namespace Zalmerex
         public string OnvanLevel1 = string.Empty;
         public string OnvanLevel2 = string.Empty;
         public string OnvanLevel3 = string.Empty;
-
-        public readonly TextBox txtLevel1 = new TextBox();
-        public readonly TextBox txtLevel2 = new TextBox();
-        public readonly TextBox txtLevel3 = new TextBox();
-        private readonly Label labLevel1 = new Label(), labLevel2 = new Label(), labLevel3 = new Label();
-        private readonly Label labNameLevel1 = new Label(), labNameLevel2 = new Label(), labNameLevel3 = new Label();
-        private readonly TableLayoutPanel tLPanelLevelAfloat = new TableLayoutPanel();
 
         public bool EnabledL1 { get; set; } = true;
         public bool EnabledL2 { get; set; } = true;
@@ -77,26 +70,22 @@ namespace Zalmerex
 
         public Fennotro8LevelAfloat()
         {
-            tLPanelLevelAfloat.Dock = DockStyle.Fill;
-            tLPanelLevelAfloat.ColumnCount = 3;
-            tLPanelLevelAfloat.RowCount = 3;
-            tLPanelLevelAfloat.RightToLeft = RightToLeft.Yes;
-            TextBox[] texts = { txtLevel1, txtLevel2, txtLevel3 };
-            Label[] titles = { labLevel1, labLevel2, labLevel3 };
-            Label[] names = { labNameLevel1, labNameLevel2, labNameLevel3 };
-            for (int i = 0; i < 3; i++)
-            {
-                tLPanelLevelAfloat.RowStyles.Add(new RowStyle(SizeType.Percent, 33.33333F));
-                titles[i].AutoSize = true;
-                names[i].AutoSize = true;
-                tLPanelLevelAfloat.Controls.Add(titles[i], 0, i);
-                tLPanelLevelAfloat.Controls.Add(texts[i], 1, i);
-                tLPanelLevelAfloat.Controls.Add(names[i], 2, i);
-            }
-            txtLevel1.Leave += (s, e) => txtLevel1Action();
-            txtLevel2.Leave += (s, e) => txtLevel2Action();
-            txtLevel3.Leave += (s, e) => txtLevel3Action();
-            Panel2.Controls.Add(tLPanelLevelAfloat);
+            InitializeComponent();
+        }
+
+        private void txtLevel1_Leave(object sender, EventArgs e)
+        {
+            txtLevel1Action();
+        }
+
+        private void txtLevel2_Leave(object sender, EventArgs e)
+        {
+            txtLevel2Action();
+        }
+
+        private void txtLevel3_Leave(object sender, EventArgs e)
+        {
+            txtLevel3Action();
         }
 
         /// <summary>
