@@ -9,23 +9,22 @@ namespace Zalmerex.UserControls
     /// that the report reads (a box that deducts others' goods held by us means they are not counted: EMADNM is its
     /// opposite, and likewise KMAMND).
     /// </summary>
-    public class UCMojodi : FlowLayoutPanel
+    public partial class UCMojodi : FlowLayoutPanel
     {
-        readonly CheckBox chbMAMND = new CheckBox { AutoSize = true, Text = UtilitiesMessage.با_احتساب_موجودي_امانتي_ما_نزد_ديگران };
-        readonly CheckBox chbMADNM = new CheckBox { AutoSize = true, Text = UtilitiesMessage.با_کسر_موجودي_امانتي_ديگران_نزد_ما };
-        readonly CheckBox chbPF = new CheckBox { AutoSize = true, Text = UtilitiesMessage.با_کسر_پيش_فروش_ها };
-        readonly CheckBox chbPKH = new CheckBox { AutoSize = true, Text = UtilitiesMessage.با_احتساب_پيش_خريدها };
         clsMojodi mojodi = new clsMojodi();
 
         public UCMojodi()
         {
-            AutoSize = true;
-            RightToLeft = RightToLeft.Yes;
-            foreach (CheckBox box in new[] { chbMAMND, chbMADNM, chbPF, chbPKH })
-            {
-                Controls.Add(box);
-                box.CheckedChanged += (sender, e) => WriteOptions();
-            }
+            InitializeComponent();
+            chbMAMND.Text = UtilitiesMessage.با_احتساب_موجودي_امانتي_ما_نزد_ديگران;
+            chbMADNM.Text = UtilitiesMessage.با_کسر_موجودي_امانتي_ديگران_نزد_ما;
+            chbPF.Text = UtilitiesMessage.با_کسر_پيش_فروش_ها;
+            chbPKH.Text = UtilitiesMessage.با_احتساب_پيش_خريدها;
+        }
+
+        private void chb_CheckedChanged(object sender, System.EventArgs e)
+        {
+            WriteOptions();
         }
 
         public bool chb_MAMND { get { return chbMAMND.Checked; } set { chbMAMND.Checked = value; } }
