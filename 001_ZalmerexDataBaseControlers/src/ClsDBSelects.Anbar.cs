@@ -83,7 +83,8 @@ namespace Zalmerex.DataBaseControlers
         /// the serial Serial (empty: all) and of the floating levels from MinLevelAfloat to
         /// MaxLevelAfloat; ListKh_for, ListFactor and ListRadif add the rows of those factors (empty:
         /// none) and ListRadif keeps only those rows. ISActiveDecimalAmount off rounds the quantities
-        /// to whole ones.
+        /// to whole ones. ListTarsh, ListSeriGestCount and MaxSerilShow, which the save chain (clsDBTransaction,
+        /// the only caller) passes empty, select no rows.
         /// </summary>
         public List<ViewKalaCodeMojodi> SelectGroupTedadInFactor(bool ISActiveDecimalAmount, int kh_for, int factor, int Code_Cala,
             List<int> ListKh_for, List<int> ListFactor, List<int> ListRadif, List<int> ListTarsh, List<int> ListSeriGestCount, int anbar,
@@ -120,7 +121,10 @@ namespace Zalmerex.DataBaseControlers
         /// without goods aside), per goods, store (anbar, 0: each row's own store), serial (WithSerial;
         /// the row's tozih, else its serialKala) and goods levels, of the goods Code_Cala (0: all) and the serial Serial (empty: all). The
         /// quantity is the one the factor kind N_factor keeps (clsUTCommon.GetTedad: stone factors by
-        /// area, in mm when mm is 1, with the diameter rule TypeGotr).
+        /// area, in mm when mm is 1, with the diameter rule TypeGotr); with TypeSerialCount یکی (the kind's
+        /// serial count, nfactorsetting) a row with a serial counts one, as the stock does (clsUTCommon.CaseTedad).
+        /// ListKh_for, ListFactor, ListRadif, ListTarsh, ListSeriGestCount and MaxSerilShow name stored rows and
+        /// levels, which a factor being written does not have; the save chain passes them empty (clsDBTransaction).
         /// </summary>
         public List<ViewKalaCodeMojodi> SelectGroupTedadInFactor(DstFactor.BFactorDataTable BFactor, DstFactor.tozihDataTable tozih, string N_factor,
             int mm, byte TypeGotr, ENTypeSerialCount TypeSerialCount, int Code_Cala, List<int> ListKh_for, List<int> ListFactor, List<int> ListRadif,
@@ -138,6 +142,8 @@ namespace Zalmerex.DataBaseControlers
                 double tedad = clsMath.val_double(p["tedadFactor"]), tull = clsMath.val_double(p["tullFactor"]), arz = clsMath.val_double(p["arzzFactor"]),
                     mas = clsMath.val_double(p["masahatFactor"]), gotr = clsMath.val_double(p["gotrFactor"]);
                 common.GetTedad(N_factor ?? "", mm == 1 ? "mm" : "", (EnTypeGotr)TypeGotr, clsMath.val_double(p["ZaribGotr"]), ref tedad, ref tull, ref arz, ref mas, ref gotr);
+                if (TypeSerialCount == ENTypeSerialCount.یکی && serial != "")
+                    tedad = 1;
                 rows.Add(new ViewKalaCodeMojodi
                 {
                     code_cala = p.codeKalaFactor, name = clsStaticFunction.ToStringNull(p["nameKalaFactor"]), vahed = clsStaticFunction.ToStringNull(p["vahedKala"]),
@@ -161,7 +167,8 @@ namespace Zalmerex.DataBaseControlers
         /// each goods in every store), of the serial Serial (empty: all), of the row kind TypeRadif
         /// (null: all), of the floating levels from MinLevelAfloat to MaxLevelAfloat; the rows of the
         /// factors ListKh_for/ListFactor (ListRadif: those rows) are left out, and without WithTarkibi
-        /// so are the rows that belong to another row (components, parent_kh_for).
+        /// so are the rows that belong to another row (components, parent_kh_for). ListTarsh, ListSeriGestCount
+        /// and MaxSerilShow, which the save chain (clsDBTransaction, the only caller) passes empty, select no rows.
         /// </summary>
         public List<ViewKalaCodeMojodi> GetListKala(DstFactor.BFactorDataTable BFactor, int Code_Cala, List<int> ListKh_for, List<int> ListFactor,
             List<int> ListRadif, List<int> ListTarsh, List<int> ListSeriGestCount, int anbar, string Serial, ViewLevelAfloat MinLevelAfloat,

@@ -33,8 +33,14 @@ namespace Zalmerex.DataBaseControlers
         /// Loads documents (sanad) into dst: their headers into roozheader, their users (the stages
         /// each was registered at) into roozuser and their rows into rooz, in the order of recIndex. The document is sanad, or, when sanad is null or 0, those
         /// that the factor kh_for/factor posted (factorroozh). With SandRec only that row of a
-        /// document is loaded. WinCurrYear, anbar_ser, d_p, Operator, ModeAmalkard, kh_cala,
-        /// RefAktiv and AND_OR do not change the rows. Returns false when there is no such document.
+        /// document is loaded. With ModeAmalkard (the voucher screen, which shows the factors of a
+        /// document and refuses to delete one with cheques or loans) the documents' links come too: the
+        /// factors that posted them (factorroozh), their cheque rows (chekrooz) and those cheques
+        /// (chekheader) of the side d_p (D or P; other values both) and of the cheque operation AND_OR (an
+        /// operation 1 to 20; other values all), and their loans (VamDarPar through vamdarparrooz) of the
+        /// kind RefAktiv (دریافت_وام or پرداخت_وام; other values both). WinCurrYear (the voucher copy
+        /// sets it) is the current period, the one every document is read from. anbar_ser, Operator and
+        /// kh_cala, which every caller passes 0, select no rows. Returns false when there is no such document.
         /// </summary>
         public bool SelectSand(ref DstFactor dst, decimal? sanad, bool WinCurrYear = false, decimal anbar_ser = 0,
             EnD_P d_p = 0, int Operator = 0, int kh_for = 0, int factor = 0, bool ModeAmalkard = false, rooz SandRec = null,
@@ -69,6 +75,8 @@ namespace Zalmerex.DataBaseControlers
             dst.roozheader.Merge(dtHeader, false, MissingSchemaAction.Ignore);
             dst.rooz.Merge(dtRows, false, MissingSchemaAction.Ignore);
             dst.roozuser.Merge(dtUsers, false, MissingSchemaAction.Ignore);
+            if (ModeAmalkard)
+                SelectSandLinks(dst, ListSan_no, d_p, RefAktiv, AND_OR);
             return dtRows.Rows.Count > 0 || dtHeader.Rows.Count > 0;
         }
 
@@ -78,7 +86,8 @@ namespace Zalmerex.DataBaseControlers
         /// (price, the row's discount takkh spread over its quantity), of the factor rows of the titles
         /// ListTitleMojodi (clsDBTitle.GetDefaultMojudiTitle) up to taTarikh ("" no limit):
         /// خرید the last purchase (bargg purchase), تولید the last production (ttoll Tolid),
-        /// تولید_خرید either, ForoshFiFactor the last sale, SortByRecIdAsc the first row that brought
+        /// تولید_خرید either, ForoshFiFactor the last purchase too (the price list for sale prices reads it
+        /// as priceKhalesAkharinKharid, ClsDBSetPriceforWithCurrencyPrice), SortByRecIdAsc the first row that brought
         /// the goods in, ArzeshTamamShodehGereftehYaNashodeh the last cost of a row that brought them in
         /// (its price with its Cost spread over its quantity), ArzeshTamamShodehGerefteShodehVaHazfShodeh
         /// the same of the rows with a price, ArzeshTamamShodeMianginGerefteShodeh the average of those
@@ -144,7 +153,6 @@ namespace Zalmerex.DataBaseControlers
             if (!string.IsNullOrWhiteSpace(Where))
                 where += " and (" + Where + ")";
             parameters.Add(new SqlParameter("@vorod", clsMath.val_intEnum(EnVo_Kh.Vorod)));
-            parameters.Add(new SqlParameter("@forosh", (int)bargg.Forosh));
             parameters.Add(new SqlParameter("@kharid", (int)bargg.Kharid));
             parameters.Add(new SqlParameter("@tolid", clsMath.val_intEnum(EnTtoll.Tolid)));
             string price = "case when f.tedad = 0 then f.price else f.price - cast(f.takkh as float) / f.tedad end";
@@ -152,10 +160,10 @@ namespace Zalmerex.DataBaseControlers
             bool average = PriceMode == EnBuyFactorPriceMode.ArzeshTamamShodeMianginGerefteShodeh;
             switch (PriceMode)
             {
-                case EnBuyFactorPriceMode.خرید: where += " and t.Bargg = @kharid"; break;
+                case EnBuyFactorPriceMode.خرید:
+                case EnBuyFactorPriceMode.ForoshFiFactor: where += " and t.Bargg = @kharid"; break;
                 case EnBuyFactorPriceMode.تولید: where += " and t.Ttoll = @tolid"; break;
                 case EnBuyFactorPriceMode.تولید_خرید: where += " and (t.Bargg = @kharid or t.Ttoll = @tolid)"; break;
-                case EnBuyFactorPriceMode.ForoshFiFactor: where += " and t.Bargg = @forosh"; break;
                 case EnBuyFactorPriceMode.ArzeshTamamShodehGerefteShodehVaHazfShodeh: where += " and f.vo_kh = @vorod and f.price > 0"; price = cost; break;
                 case EnBuyFactorPriceMode.ArzeshTamamShodehGereftehYaNashodeh:
                 case EnBuyFactorPriceMode.ArzeshTamamShodeMianginGerefteShodeh: where += " and f.vo_kh = @vorod"; price = cost; break;
@@ -242,14 +250,20 @@ namespace Zalmerex.DataBaseControlers
         /// inventory (CodeMojodi) and cost (CodeBaha) accounts, quantity, amounts, discounts and
         /// carriage, and the cost of the quantity (BahayeTamamShode, rounded by the decimal
         /// setting): the quantity at the average purchase price of the goods, that is the amount
-        /// less discount over the quantity of the purchase rows (operations of Bargg 2) up to the
-        /// factor's date, the factors of Factors (the one being edited) aside. Services (khdm) cost
-        /// nothing. Title, factor, Code, TypeSerialCount and RowIndex do not change the rows.
+        /// less discount over the quantity of the purchase rows (operations of Bargg 2) before the
+        /// factor: up to its date, and on its date those before it in the day's order (factorheader
+        /// RowIndex below RowIndex; null, a new factor: all of that day); the factor's own rows
+        /// (operation Code, number factor) and the factors of Factors (the one being edited) aside.
+        /// With TypeSerialCount یکی a row with a serial counts one, as the stock does
+        /// (clsUTCommon.CaseTedad). Services (khdm) cost nothing. Title is the factor's operation,
+        /// whose code Code is; the rest of it does not enter the cost.
         /// </summary>
         public List<ListDaemiCala> GetListForDaemiCala(DstFactor dstFactor, stTitle Title, int factor, int Code, byte TypeSerialCount,
             List<ListFactorKHFor> Factors, long? RowIndex, bool ISActiveDecimalAmount)
         {
             var rows = dstFactor.BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0).ToList();
+            Func<DstFactor.BFactorRow, double> tedadOf = p => TypeSerialCount == (byte)ENTypeSerialCount.یکی
+                && clsStaticFunction.ToStringNull(p["serialKala"]) != "" ? 1 : p.tedadFactor;
             string date = dstFactor.HFactor.Count > 0 ? dstFactor.HFactor[0].date : "";
             decimal exchangeRate = dstFactor.HFactor.Count > 0 ? dstFactor.HFactor[0].ExchangeRate : 0;
             List<decimal> codes = rows.Select(p => (decimal)p.codeKalaFactor).Distinct().ToList();
@@ -257,9 +271,14 @@ namespace Zalmerex.DataBaseControlers
             string where = "t.Bargg = 2 and f.code_cala in " + SqlInList(codes, "k", parameters);
             if (!string.IsNullOrEmpty(date))
             {
-                where += " and h.date <= @date";
+                where += " and (h.date < @date or (h.date = @date" + (RowIndex == null ? "" : " and h.RowIndex < @RowIndex") + "))";
                 parameters.Add(new SqlParameter("@date", date));
+                if (RowIndex != null)
+                    parameters.Add(new SqlParameter("@RowIndex", RowIndex.Value));
             }
+            where += " and not (f.kh_for = @kh_for and f.factor = @factor)";
+            parameters.Add(new SqlParameter("@kh_for", Code));
+            parameters.Add(new SqlParameter("@factor", factor));
             foreach (ListFactorKHFor item in Factors ?? new List<ListFactorKHFor>())
             {
                 int n = parameters.Count;
@@ -277,7 +296,7 @@ namespace Zalmerex.DataBaseControlers
                 .Select(grp =>
                 {
                     DstFactor.BFactorRow first = grp.First();
-                    double tedad = grp.Sum(p => p.tedadFactor);
+                    double tedad = grp.Sum(tedadOf);
                     decimal cost = first.khdm != 0 || !price.ContainsKey(first.codeKalaFactor) ? 0
                         : ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, (decimal)tedad * price[first.codeKalaFactor]);
                     return new ListDaemiCala
@@ -364,6 +383,44 @@ namespace Zalmerex.DataBaseControlers
                     Khales = mablag - takkh - takkhHF
                 };
             }).ToList();
+        }
+
+        /// <summary>
+        /// The links of the documents ListSan_no into dst (see SelectSand): the factors that posted them,
+        /// their cheque rows and cheques of the side d_p and operation AND_OR, their loans of the kind RefAktiv.
+        /// </summary>
+        static void SelectSandLinks(DstFactor dst, List<decimal> ListSan_no, EnD_P d_p, EnDarParVam RefAktiv, EnAmaliatChek AND_OR)
+        {
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            string inList = SqlInList(ListSan_no, "s", parameters), cheque = "", loan = "";
+            if (d_p == EnD_P.D || d_p == EnD_P.P)
+            {
+                cheque += " and c.d_p = @d_p";
+                parameters.Add(new SqlParameter("@d_p", d_p.ToString()));
+            }
+            if ((int)AND_OR >= 1 && (int)AND_OR <= 20)
+            {
+                cheque += " and c.Amaliat = @Amaliat";
+                parameters.Add(new SqlParameter("@Amaliat", (int)AND_OR));
+            }
+            if (RefAktiv == EnDarParVam.دریافت_وام || RefAktiv == EnDarParVam.پرداخت_وام)
+            {
+                loan = " and r.TypeVam = @TypeVam";
+                parameters.Add(new SqlParameter("@TypeVam", (int)RefAktiv));
+            }
+            string chekrooz = "select c.* from chekrooz c where c.San_no in " + inList + cheque;
+            foreach (var load in new[] {
+                Tuple.Create((DataTable)dst.factorroozh, "select * from factorroozh where san_no in " + inList),
+                Tuple.Create((DataTable)dst.chekheader, "select h.* from chekheader h where exists (" + chekrooz
+                    + " and c.radif_ch = h.radif_ch and c.d_p = h.d_p and c.doreh = h.doreh)"),
+                Tuple.Create((DataTable)dst.chekrooz, chekrooz),
+                Tuple.Create((DataTable)dst.VamDarPar, "select v.* from vamdarpar v where exists (select 1 from vamdarparrooz r"
+                    + " where r.IDVam = v.IDVam and r.TypeVam = v.TypeVam and r.San_no in " + inList + loan + ")") })
+            {
+                DataTable dt = new DataTable();
+                clsDAL._Select(ref dt, load.Item2, pParameters: parameters.Select(p => new SqlParameter(p.ParameterName, p.Value)).ToArray());
+                load.Item1.Merge(dt, false, MissingSchemaAction.Ignore);
+            }
         }
 
         /// <summary>

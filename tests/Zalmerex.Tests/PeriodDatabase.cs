@@ -119,9 +119,9 @@ namespace Zalmerex.Tests
         /// <summary>
         /// A cheque received from the account, due on the date, written as the program's cheque code writes one: its header
         /// (clsDBChekHeader), the receipt operation (clsDBChekAmaliat), its row kind (clsDBChekAmaliatType) and the account the cheque
-        /// came from (clsDBChekAmaliatHesab).
+        /// came from (clsDBChekAmaliatHesab); its row (radif_ch).
         /// </summary>
-        public static void ReceiveCheque(decimal codeHesab, string dueDate, long number, decimal amount)
+        public static int ReceiveCheque(decimal codeHesab, string dueDate, long number, decimal amount)
         {
             int radif = NewCode();
             string d = EnD_P.D.ToString();
@@ -131,6 +131,7 @@ namespace Zalmerex.Tests
             byte typeRadif = new clsUTChekAmaliatHesab().GetTypeRadif(EnGetTypeRadif.DarPar)[0];
             new clsDBChekAmaliatType().Insert(radif, d, 0, receive, 1, typeRadif);
             new clsDBChekAmaliatHesab().Insert(radif, d, 0, receive, 1, typeRadif, (long)codeHesab, "", 0);
+            return radif;
         }
 
         /// <summary>
