@@ -14,45 +14,59 @@ namespace Zalmerex.DataBaseControlers
     {
         /// <summary>
         /// The cheques of a side (EnD_P.D received, EnD_P.P paid, chekheader.d_p) that fall due from
-        /// today to Ruz days on (AzTarikh and TaTarikh), in the order of their due dates.
+        /// today to Ruz days on (AzTarikh and TaTarikh), in the order of their due dates (or of
+        /// ArrclsOrderby) and of the rows ListSearchField keeps (FilterSearch, on the columns of the
+        /// list); with UserID not the cheques that post to an account hidden from that user (",ID," in opn).
         /// </summary>
-        bool SelectListChekChandRoozAyandeh(EnD_P ED_P, EnCalendarType CalendarType, ref DataTable dt, int Ruz, out string AzTarikh, out string TaTarikh, string DBName = "")
+        bool SelectListChekChandRoozAyandeh(EnD_P ED_P, EnCalendarType CalendarType, ref DataTable dt, int Ruz, out string AzTarikh, out string TaTarikh,
+            long UserID, List<clsSearchField> ListSearchField = null, List<clsOrderby> ArrclsOrderby = null, string DBName = "")
         {
             AzTarikh = clsDBDateTime.pjts(CalendarType);
             TaTarikh = clsUtDateTime.AddDay(CalendarType, AzTarikh, Ruz);
-            return clsDAL._Select(ref dt, "select h.recIndex, h.number Number, h.SayadNumber, h.date_ch, h.mablag, h.sh_hesab, h.shobe, h.chek_Serial, h.mem" +
-                " from " + DBDot(DBName) + "chekheader h where h.d_p = @d_p and h.date_ch >= @AzTarikh and h.date_ch <= @TaTarikh order by h.date_ch, h.number",
-                pParameters: new[] { new SqlParameter("@d_p", ED_P.ToString()), new SqlParameter("@AzTarikh", AzTarikh), new SqlParameter("@TaTarikh", TaTarikh) });
+            foreach (clsSearchField field in ListSearchField ?? new List<clsSearchField>())
+                field.TableName = "l";
+            foreach (clsOrderby order in ArrclsOrderby ?? new List<clsOrderby>())
+                order.TableName = "l";
+            string db = DBDot(DBName);
+            return clsDAL._Select(ref dt, "select l.* from (select h.recIndex, h.number Number, h.SayadNumber, h.date_ch, h.mablag, h.sh_hesab, h.shobe, h.chek_Serial, h.mem" +
+                " from " + db + "chekheader h where h.d_p = @d_p and h.date_ch >= @AzTarikh and h.date_ch <= @TaTarikh" +
+                " and (@UserID = 0 or not exists (select 1 from " + db + "chekamaliathesab a inner join " + db + "hesab s on s.code = a.CodeHesab" +
+                " where a.radif_ch = h.radif_ch and a.d_p = h.d_p and a.doreh = h.doreh and charindex(@hidden, s.opn) > 0))) l" +
+                " where " + new FilterSearch().GetWherePredicatedS(ListSearchField) +
+                " order by " + (ArrclsOrderby != null && ArrclsOrderby.Count > 0 ? Order_Direction.OrderByDynamicS(ArrclsOrderby) : "l.date_ch, l.Number"),
+                pParameters: new[] { new SqlParameter("@d_p", ED_P.ToString()), new SqlParameter("@AzTarikh", AzTarikh), new SqlParameter("@TaTarikh", TaTarikh),
+                    new SqlParameter("@UserID", UserID), new SqlParameter("@hidden", "," + UserID + ",") });
         }
 
         /// <summary>
-        /// The received cheques that fall due in the next Ruz days; AzTarikh and TaTarikh are the
-        /// range. UserID does not change the rows.
+        /// The received cheques that fall due in the next Ruz days, not those of accounts hidden from
+        /// UserID; AzTarikh and TaTarikh are the range.
         /// </summary>
         public bool SelectListChekDarChandRoozAyandeh(EnCalendarType CalendarType, ref DataTable dt, int Ruz, out string AzTarikh, out string TaTarikh, long UserID)
         {
-            return SelectListChekChandRoozAyandeh(EnD_P.D, CalendarType, ref dt, Ruz, out AzTarikh, out TaTarikh);
+            return SelectListChekChandRoozAyandeh(EnD_P.D, CalendarType, ref dt, Ruz, out AzTarikh, out TaTarikh, UserID);
         }
 
         /// <summary>
-        /// The paid cheques that fall due in the next Ruz days; AzTarikh and TaTarikh are the range.
-        /// UserID does not change the rows.
+        /// The paid cheques that fall due in the next Ruz days, not those of accounts hidden from
+        /// UserID; AzTarikh and TaTarikh are the range.
         /// </summary>
         public bool SelectListChekParChandRoozAyandeh(EnCalendarType CalendarType, ref DataTable dt, int Ruz, out string AzTarikh, out string TaTarikh, long UserID)
         {
-            return SelectListChekChandRoozAyandeh(EnD_P.P, CalendarType, ref dt, Ruz, out AzTarikh, out TaTarikh);
+            return SelectListChekChandRoozAyandeh(EnD_P.P, CalendarType, ref dt, Ruz, out AzTarikh, out TaTarikh, UserID);
         }
 
         /// <summary>
-        /// The report form: the received cheques that fall due in the next Ruz days (null: the
-        /// days of the settings, clsCnf.___Ruz_DGC) of the period DBName, a page of PageSize rows
-        /// (PageIndex from 1; 0 all). Type, ListSearchField, ArrclsOrderby and UserID do not change
-        /// the rows.
+        /// The report form (the BI charts): the received cheques that fall due in the next Ruz days
+        /// (null: the days of the settings, clsCnf.___Ruz_DGC) of the period DBName, searched by
+        /// ListSearchField and sorted by ArrclsOrderby, not those of accounts hidden from UserID (0:
+        /// none), a page of PageSize rows (PageIndex from 1; 0 all). Filter and Type, which the charts
+        /// pass as null and 1, are the chart's own and choose no rows.
         /// </summary>
         public bool SelectListChekDarChandRoozAyandeh(EnCalendarType CalendarType, ref DataTable dt, int? Ruz, object Filter, out string AzTarikh, out string TaTarikh,
             int Type, int PageIndex, int PageSize, List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby, string DBName, long UserID)
         {
-            bool ok = SelectListChekChandRoozAyandeh(EnD_P.D, CalendarType, ref dt, Ruz ?? clsCnf.___Ruz_DGC, out AzTarikh, out TaTarikh, DBName);
+            bool ok = SelectListChekChandRoozAyandeh(EnD_P.D, CalendarType, ref dt, Ruz ?? clsCnf.___Ruz_DGC, out AzTarikh, out TaTarikh, UserID, ListSearchField, ArrclsOrderby, DBName);
             dt = Page(dt, PageIndex, PageSize);
             return ok;
         }
@@ -63,7 +77,7 @@ namespace Zalmerex.DataBaseControlers
         public bool SelectListChekParChandRoozAyandeh(EnCalendarType CalendarType, ref DataTable dt, int? Ruz, object Filter, out string AzTarikh, out string TaTarikh,
             int Type, int PageIndex, int PageSize, List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby, string DBName, long UserID)
         {
-            bool ok = SelectListChekChandRoozAyandeh(EnD_P.P, CalendarType, ref dt, Ruz ?? clsCnf.___Ruz_PAE, out AzTarikh, out TaTarikh, DBName);
+            bool ok = SelectListChekChandRoozAyandeh(EnD_P.P, CalendarType, ref dt, Ruz ?? clsCnf.___Ruz_PAE, out AzTarikh, out TaTarikh, UserID, ListSearchField, ArrclsOrderby, DBName);
             dt = Page(dt, PageIndex, PageSize);
             return ok;
         }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using Xunit;
 using Zalmerex.DataBaseControlers;
@@ -22,6 +24,31 @@ namespace Zalmerex.Tests
                 CodeHesabDarPar: person, AzTarikh: "1404/04/01", TaTarikh: "1404/04/30");
 
             Assert.Equal(new decimal[] { 7001, 7002 }, cheques.Select(c => c.number).OrderBy(n => n));
+        }
+
+        // The list of received cheques falling due in the next days (the BI chart's and the start's list) leaves out
+        // the cheques of an account hidden from the user, and keeps what the search asks for.
+        [Fact]
+        public void TheDueChequeListLeavesOutAccountsHiddenFromTheUserAndFollowsTheSearch()
+        {
+            decimal seen = PeriodDatabase.Account(), hidden = PeriodDatabase.Account();
+            string tomorrow = clsUtDateTime.AddDay(clsCnf.___ECalendarType, clsDBDateTime.pjts(clsCnf.___ECalendarType), 1);
+            PeriodDatabase.ReceiveCheque(seen, tomorrow, (long)seen, 100);
+            PeriodDatabase.ReceiveCheque(hidden, tomorrow, (long)hidden, 200);
+            const long user = 77;
+            clsDAL._DoCommand("update hesab set opn = ',77,' where code = " + hidden);
+            string az, ta;
+            DataTable forUser = new DataTable(), forAll = new DataTable(), searched = new DataTable();
+
+            new ClsDBSelects().SelectListChekDarChandRoozAyandeh(clsCnf.___ECalendarType, ref forUser, 5, null, out az, out ta, 1, 0, 0, null, null, "", user);
+            new ClsDBSelects().SelectListChekDarChandRoozAyandeh(clsCnf.___ECalendarType, ref forAll, 5, null, out az, out ta, 1, 0, 0, null, null, "", 0);
+            new ClsDBSelects().SelectListChekDarChandRoozAyandeh(clsCnf.___ECalendarType, ref searched, 5, null, out az, out ta, 1, 0, 0,
+                new List<clsSearchField> { new clsSearchField("", "Number", "", EnOperator.Equals, new List<object> { hidden }, EnColumnDataType.Number) }, null, "", 0);
+
+            var numbers = new System.Func<DataTable, IEnumerable<decimal>>(t => t.AsEnumerable().Select(r => r.Field<decimal>("Number")).Where(n => n == seen || n == hidden).OrderBy(n => n));
+            Assert.Equal(new[] { seen }, numbers(forUser));
+            Assert.Equal(new[] { seen, hidden }, numbers(forAll));
+            Assert.Equal(new[] { hidden }, numbers(searched));
         }
     }
 }
