@@ -50,8 +50,8 @@ namespace Zalmerex.DataBaseControlers
 
         /// <summary>
         /// The deleted rows (traking_deleted) of the period DBName: the table they were deleted from,
-        /// their RecordID, date and tracking number, in the order of the tracking numbers.
-        /// WithTraking does not change the rows.
+        /// their RecordID, date and tracking number, in the order of the tracking numbers. Each of
+        /// them is a tracking row, so WithTraking (the tracked rows only) keeps them all.
         /// </summary>
         public List<ViewDeletedTraking> SelectDeletedTraking(int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby,
             string DBName, List<clsColumnTotalOperation> lstColumnTotalOperation, bool WithTraking = false)
@@ -191,8 +191,9 @@ namespace Zalmerex.DataBaseControlers
         /// PriceHamkar price_for3, PriceKharid price_kh, PriceMasraf ConsumerPrice), with
         /// CalaBarcode their barcodes (joined by ","), with WithTraking their tracking rows only
         /// (traking_anbar), without the goods hidden from the user UserID (hidencala; 0: none
-        /// hidden); filtered, sorted and paged like the other lists. WithImage and OnlyActive do
-        /// not change the rows.
+        /// hidden), with WithImage the goods' first image (calaimage.Img) in Image; filtered, sorted
+        /// and paged like the other lists. Goods have no active state of their own (anbar), so
+        /// OnlyActive keeps every goods.
         /// </summary>
         public void SelectAsamiKala(ref DataTable dt, int CodeGroupKala, string DBName, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
             List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation, bool WithTraking, bool PriceForoosh, bool PriceOmdeh,
@@ -220,6 +221,16 @@ namespace Zalmerex.DataBaseControlers
                 TrakingNumber = p.tr == null ? (long?)null : p.tr.TrakingNumber
             });
             DataTable result = clsStaticFunction.ToDataTable(PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation), "", true, true);
+            if (WithImage)
+            {
+                result.Columns.Add("Image", typeof(byte[]));
+                foreach (DataRow row in result.Rows)
+                {
+                    decimal code = clsMath.val_Decimal(row["code_cala"]);
+                    System.Data.Linq.Binary image = db.calaimages.Where(p => p.code_cala == code).OrderBy(p => p.ID).Select(p => p.Img).FirstOrDefault();
+                    row["Image"] = image == null ? (object)DBNull.Value : image.ToArray();
+                }
+            }
             string[] hidden = { PriceForoosh ? "" : "price_for", PriceOmdeh ? "" : "price_for2", PriceHamkar ? "" : "price_for3",
                 PriceKharid ? "" : "price_kh", PriceMasraf ? "" : "ConsumerPrice", ShowType == EnShowType.CalaBarcode ? "" : "barcode",
                 WithTraking ? "" : "DateTraking", WithTraking ? "" : "TrakingNumber" };
@@ -233,7 +244,8 @@ namespace Zalmerex.DataBaseControlers
         /// the factors of the party CodeKF of the period DBName: serial, goods, factor, its
         /// operation and date, in the order of their dates, of the operations of the kind EBargg (a
         /// kind that title.Bargg stores, 1 to 7; the other members all kinds); filtered, sorted and
-        /// paged like the other lists. WithTraking does not change the rows.
+        /// paged like the other lists; with WithTraking only the rows of factor rows that have a
+        /// tracking row (traking_factor), with its date and number.
         /// </summary>
         public DataTable SelectSerialWidthBarg(bargg EBargg, int CodeKala, string Serial, long CodeKF, int? PageIndex, int? PageSize,
             List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby, List<clsColumnTotalOperation> lstColumnTotalOperation,
@@ -246,10 +258,18 @@ namespace Zalmerex.DataBaseControlers
                         join f in db.factors on new { z.kh_for, z.factor, z.Radif } equals new { f.kh_for, factor = f.factor1, Radif = f.radif }
                         join h in db.factorheaders on new { f.kh_for, factor = f.factor1 } equals new { h.kh_for, h.factor }
                         join t in db.titles on f.kh_for equals t.Code
+                        join tr in db.traking_factors on f.RecordID equals tr.RecordID into trs
+                        from tr in trs.DefaultIfEmpty()
                         where f.code_cala == CodeKala && f.code_kf == CodeKF && (serial == "" || z.seri == serial) && (kind == 0 || t.Bargg == kind)
+                            && (!WithTraking || tr != null)
                         orderby h.date, f.kh_for, f.factor1
-                        select new { Serial = z.seri, code_cala = f.code_cala, kh_for = f.kh_for, NameTitle = t.Name, factor = f.factor1, date = h.date }).ToList();
-            return clsStaticFunction.ToDataTable(PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation), "", true, true);
+                        select new { Serial = z.seri, code_cala = f.code_cala, kh_for = f.kh_for, NameTitle = t.Name, factor = f.factor1, date = h.date,
+                            DateTraking = tr == null ? (DateTime?)null : tr.DateTraking, TrakingNumber = tr == null ? (long?)null : tr.TrakingNumber }).ToList();
+            DataTable result = clsStaticFunction.ToDataTable(PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation), "", true, true);
+            if (!WithTraking)
+                foreach (string column in new[] { "DateTraking", "TrakingNumber" }.Where(p => result.Columns.Contains(p)))
+                    result.Columns.Remove(column);
+            return result;
         }
 
         /// <summary>
@@ -259,8 +279,9 @@ namespace Zalmerex.DataBaseControlers
         /// DBName, of the account alone without WithSubHesab, of the debit (Bedeh) or credit (Bestan)
         /// side only by EBedBes (other values: both) and of the floating level IDLevel (0: all);
         /// onvan1 is the account's name, onvan2 and onvan3 the names of the debit and credit series.
-        /// ListMessage tells when the account is not found (false). onvanHesab and TypeChart do not
-        /// change the rows.
+        /// ListMessage tells when the account is not found (false). onvanHesab, when given, is the
+        /// title (onvan1) instead of the account's stored name. TypeChart is the kind of chart the
+        /// caller draws of these rows, which are the same for each.
         /// </summary>
         public bool selectCahrtKarkerclOneHesab(decimal codeHesab, string onvanHesab, bool WithSubHesab, string AzTarikh, string AzSanad, string TaTarikh,
             EnBedBes EBedBes, string TaSanad, string DBName, out List<string> ListMessage, out string onvan1, out string onvan2, out string onvan3,
@@ -269,6 +290,8 @@ namespace Zalmerex.DataBaseControlers
             ListMessage = new List<string>();
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(DBName: DBName ?? "");
             onvan1 = db.hesabs.Where(p => p.code == codeHesab).Select(p => p.onvan).FirstOrDefault();
+            if (onvan1 != null && !string.IsNullOrEmpty(onvanHesab))
+                onvan1 = onvanHesab;
             onvan2 = UtilitiesMessage.بدهکار;
             onvan3 = UtilitiesMessage.بستانکار;
             dtResult = new DataTable();
@@ -310,8 +333,10 @@ namespace Zalmerex.DataBaseControlers
         /// Only the accounts ListCodeHesab (empty: all), not those hidden from UserID (",ID," in opn), of
         /// the priority accounts of the title CodeTitle (titleolaviat; of the kind Olaviat when given)
         /// or of the kind Olaviat (hesabolaviat) where it has any (0: all), and with IDSubstation (0
-        /// all) the accounts of that branch's documents. DateLastAsnadBime is empty. CalendarType,
-        /// WithLevel, WithDetail, OnlyActive and TypeThrongHesab do not change the rows.
+        /// all) the accounts of that branch's documents, of the account group kind TypeThrongHesab
+        /// (thronghesab.Corps; 0 all), and with OnlyActive not those locked for UserID (",ID," in
+        /// tel2). The floating level modes come with WithLevel, the contacts with WithDetail.
+        /// DateLastAsnadBime is empty; CalendarType is the calendar of dates, which the rows have none of.
         /// </summary>
         public void selectHesab(out List<viewSelectHesab> ListViewSelectHesab, out string DateLastAsnadBime, EnCalendarType CalendarType, string Where1,
             string Where2, long UserID, EnPresentStateSelectHesab PresentState, int Olaviat, int CodeTitle, int IDSubstation, bool WithLevel, bool WithDetail,
@@ -331,6 +356,12 @@ namespace Zalmerex.DataBaseControlers
             }
             if (IDSubstation > 0)
                 where += " and code in (select rooz.code from rooz join roozheader on rooz.san_no = roozheader.San_no where roozheader.IDSubstation = {4})";
+            EnTypeThrongHesab throng = (EnTypeThrongHesab)TypeThrongHesab;
+            values.Add(throng.ToString());
+            if (throng != EnTypeThrongHesab.non && throng != EnTypeThrongHesab.General && throng != EnTypeThrongHesab.همه)
+                where += " and CodeThrongHesab in (select tCode from thronghesab where Corps = {5})";
+            if (OnlyActive && UserID != 0)
+                where += " and isnull(tel2, '') not like {1}";
             List<viewhesab> hesabs = db.ExecuteQuery<viewhesab>("select * from viewhesab where " + where + " order by code", values.ToArray()).ToList();
             if (ListCodeHesab != null && ListCodeHesab.Count > 0)
                 hesabs = hesabs.Where(p => ListCodeHesab.Contains(p.code)).ToList();
@@ -357,9 +388,11 @@ namespace Zalmerex.DataBaseControlers
             var rows = selected.Select(p => new viewSelectHesab
             {
                 Recindex = p.recIndex, Code = p.code, onvan = p.onvan, codeMeli = p.codeMeli, TOnvan = p.tonvan, ShSabt = p.shSabt, ShAghtsadi = p.codeAgh,
-                Phone = p.tel, CodeCity1 = p.CodeCity1, phone2 = p.phone2, CodeCity2 = p.CodeCity2, phone3 = p.phone3, CodeCity3 = p.CodeCity3,
-                Mobile = p.Mobile1, Mobile2 = p.Mobile2, Mobile3 = p.Mobile3, CodePosti = p.CodePosti, Etebar = p.etebar, TypeEtebar = p.TypeEtebar,
-                CThrongHesab = p.CodeThrongHesab, SelModeLevel1 = p.SelModeLevel1, SelModeLevel2 = p.SelModeLevel2, SelModeLevel3 = p.SelModeLevel3,
+                Phone = WithDetail ? p.tel : null, CodeCity1 = WithDetail ? p.CodeCity1 : null, phone2 = WithDetail ? p.phone2 : null,
+                CodeCity2 = WithDetail ? p.CodeCity2 : null, phone3 = WithDetail ? p.phone3 : null, CodeCity3 = WithDetail ? p.CodeCity3 : null,
+                Mobile = WithDetail ? p.Mobile1 : null, Mobile2 = WithDetail ? p.Mobile2 : null, Mobile3 = WithDetail ? p.Mobile3 : null,
+                CodePosti = WithDetail ? p.CodePosti : null, Etebar = p.etebar, TypeEtebar = p.TypeEtebar, CThrongHesab = p.CodeThrongHesab,
+                SelModeLevel1 = WithLevel ? p.SelModeLevel1 : (byte)0, SelModeLevel2 = WithLevel ? p.SelModeLevel2 : (byte)0, SelModeLevel3 = WithLevel ? p.SelModeLevel3 : (byte)0,
                 Mandeh = sums == null ? "" : sums.Where(s => s.code.ToString().StartsWith(p.code.ToString())).Sum(s => s.mande).ToString()
             });
             ListViewSelectHesab = PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, null);
@@ -367,8 +400,9 @@ namespace Zalmerex.DataBaseControlers
 
         /// <summary>
         /// The accounts of the last level (no account under them) under CodeHesab (0: all) of the
-        /// period DBName, with their contacts and balances, not those hidden from UserID; see
-        /// selectHesab. CalendarType and PresentState do not change the rows.
+        /// period DBName, with their contacts and balances, not those hidden from UserID, with the
+        /// totals lstColumnTotalOperation asks for; see selectHesab. PresentState (VHesab or 0, as the
+        /// BI asks) does not narrow the last level further; CalendarType goes to selectHesab.
         /// </summary>
         public List<viewSelectHesab> selectLastHesabTafzilVizitor(EnCalendarType CalendarType, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
             List<clsOrderby> ArrclsOrderby, string DBName, decimal CodeHesab, List<clsColumnTotalOperation> lstColumnTotalOperation, long UserID,
@@ -376,9 +410,9 @@ namespace Zalmerex.DataBaseControlers
         {
             List<viewSelectHesab> list;
             string dateLastAsnadBime;
-            selectHesab(out list, out dateLastAsnadBime, CalendarType, "1=1", "1=1", UserID, EnPresentStateSelectHesab.LastLevel, 0, 0, 0, false, false, true,
-                PageIndex, PageSize, ListSearchField, ArrclsOrderby, DBName, CodeHesab, null, false, 0);
-            return list;
+            selectHesab(out list, out dateLastAsnadBime, CalendarType, "1=1", "1=1", UserID, EnPresentStateSelectHesab.LastLevel, 0, 0, 0, true, true, true,
+                null, null, ListSearchField, ArrclsOrderby, DBName, CodeHesab, null, false, 0);
+            return PageRows(list, PageIndex, PageSize, null, null, lstColumnTotalOperation);
         }
     }
 }

@@ -87,7 +87,8 @@ namespace Zalmerex.DataBaseControlers
         /// FactorChartFrom), in dt (columns Month, strMonth, Tedad, Mablag, one row a month) and as
         /// chart points (the amount with Ryial, else the quantity). strParam tells the filters.
         /// nameSalMali, nameKf, nameGorouhKala, nameKala, nameAnabr and TitleLevelAfloat only name the
-        /// filters; the goods hidden from IDCurrentUsers (hidencala) are left out. WithLevelNKala does not change the rows.
+        /// filters; the goods hidden from IDCurrentUsers (hidencala) are left out. The rows are months, not split
+        /// by goods level, so WithLevelNKala (split by goods level N) has nothing to split here.
         /// </summary>
         public List<clsView1SeriesChart> SelectForoushMahaneh(int sal, string DBName, string nameSalMali, long Code_Kf, string nameKf,
             List<decimal> ListCodeGorouhKala, string nameGorouhKala, List<decimal> ListCodeKala, string nameKala, int CodeAnbar,
@@ -136,9 +137,10 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// Sales (isForosh) or purchases by goods group and goods levels: the quantity (onlyTedad)
         /// or the amount of the rows that the filters select (see FactorChartFrom; ListIDLevel1..3
-        /// are floating levels of the rows), largest first. nameKf, nameGorouhKala, nameKala,
-        /// nameAnabr only name the filters; the goods hidden from IDCurrentUsers (hidencala) are left out. WithLevelNKala
-        /// does not change the rows.
+        /// are floating levels of the rows), largest first. nameKf, nameGorouhKala, nameKala and
+        /// nameAnabr name the filters in the chart's title, which the caller writes (ClsDBSelectsChart);
+        /// the rows carry no title. The goods hidden from IDCurrentUsers (hidencala) are left out. The rows
+        /// are split by goods level N (its id and name) only with WithLevelNKala.
         /// </summary>
         public List<clsViewCharTypeKalaKharidForosh> SelectCharkhForInTypeCala(string DBName, bool isForosh, long Code_Kf, string nameKf,
             List<decimal> ListCodeGorouhKala, string nameGorouhKala, List<decimal> ListCodeKala, string nameKala, int CodeAnbar, string nameAnabr,
@@ -155,13 +157,16 @@ namespace Zalmerex.DataBaseControlers
                 if (levels[i] != null && levels[i].Count > 0)
                     from += " and f.ID_Level" + (i + 1) + " in " + SqlInList(levels[i], "a" + (i + 1) + "_", parameters);
             string levelNames = "";
+            bool[] withLevel = { WithLevel1Kala, WithLevel2Kala, WithLevel3Kala, WithLevel4Kala, WithLevel5Kala };
             for (int i = 1; i <= 5; i++)
-                levelNames += ", f.IDLevel" + i + "Kala, (select top 1 nameLevel" + i + "Kala from level" + i + "kala where IDLevel" + i + " = f.IDLevel" + i + "Kala) NameLevel" + i + "Kala";
+                levelNames += withLevel[i - 1]
+                    ? ", f.IDLevel" + i + "Kala, (select top 1 nameLevel" + i + "Kala from level" + i + "kala where IDLevel" + i + " = f.IDLevel" + i + "Kala) NameLevel" + i + "Kala"
+                    : ", cast(null as int) IDLevel" + i + "Kala, cast(null as nvarchar(100)) NameLevel" + i + "Kala";
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select Type_Code, sum(SumPrice) SumPrice, IDLevel1Kala, NameLevel1Kala, IDLevel2Kala, NameLevel2Kala, IDLevel3Kala," +
                 " NameLevel3Kala, IDLevel4Kala, NameLevel4Kala, IDLevel5Kala, NameLevel5Kala from (select ty.name Type_Code, " +
                 (onlyTedad ? "f.tedad" : "f.tedad * f.price") + " SumPrice" + levelNames +
-                from.Replace(" where ", " left join types ty on ty.code = a.type_code where ") + ") q" +
+                from.Insert(from.IndexOf(" where "), " left join " + DBDot(DBName) + "type ty on ty.code = a.type_code") + ") q" +
                 " group by Type_Code, IDLevel1Kala, NameLevel1Kala, IDLevel2Kala, NameLevel2Kala, IDLevel3Kala, NameLevel3Kala," +
                 " IDLevel4Kala, NameLevel4Kala, IDLevel5Kala, NameLevel5Kala order by sum(SumPrice) desc", pParameters: parameters.ToArray());
             return dt.AsEnumerable().Select(p => new clsViewCharTypeKalaKharidForosh

@@ -14,8 +14,9 @@ namespace Zalmerex.DataBaseControlers
         /// The discounts of a kind (TypeTakhfifat) for an operation (OperationType; همه or All: every
         /// operation), with the name of their account and of their goods group, in the order of
         /// their ids, without those of the accounts (",ID," in opn) and goods (hidencala) hidden from
-        /// UserID (0: none hidden). ListSearchField, ArrclsOrderby and PageIndex/PageSize filter, sort
-        /// and page the result; lstColumnTotalOperation and WithTraking do not change the rows.
+        /// UserID (0: none hidden); with WithTraking only those that have a tracking row (traking_takhfifat),
+        /// with its date and number. ListSearchField, ArrclsOrderby and PageIndex/PageSize filter, sort
+        /// and page the result, with the totals lstColumnTotalOperation asks for.
         /// </summary>
         public List<ViewTakhfifat> SelectViewTakhfifat(EnHesabCalaOperationType OperationType, EnTypeTakhfifat TypeTakhfifat, int PageIndex = 0, int PageSize = 0,
             List<clsSearchField> ListSearchField = null, List<clsOrderby> ArrclsOrderby = null, string DBName = "",
@@ -31,10 +32,12 @@ namespace Zalmerex.DataBaseControlers
                         from h in hs.DefaultIfEmpty()
                         join g in db.types on t.CodeTypeKala equals g.code into gs
                         from g in gs.DefaultIfEmpty()
-                        where (allOperations || t.OperationType == operation) && t.TypeTakhfifat == type
+                        join tr in db.traking_takhfifats on t.RecordID equals tr.RecordID into trs
+                        from tr in trs.DefaultIfEmpty()
+                        where (allOperations || t.OperationType == operation) && t.TypeTakhfifat == type && (!WithTraking || tr != null)
                             && (UserID <= 0 || ((h == null || !h.opn.Contains(hidden)) && !db.hidencalas.Any(c => c.User_ID == UserID && c.code_cala == t.CodeCala)))
                         orderby t.ID
-                        select new { t, HesabName = h == null ? null : h.onvan, KalaGroupName = g == null ? null : g.name }).ToList();
+                        select new { t, tr, HesabName = h == null ? null : h.onvan, KalaGroupName = g == null ? null : g.name }).ToList();
             IEnumerable<ViewTakhfifat> result = rows.Select(p => new ViewTakhfifat
             {
                 ID = (int)p.t.ID,
@@ -49,15 +52,11 @@ namespace Zalmerex.DataBaseControlers
                 Arjah = p.t.Arjah,
                 HasTakh = p.t.HasTakh,
                 OperationType = p.t.OperationType,
-                RecordID = p.t.RecordID
+                RecordID = p.t.RecordID,
+                DateTraking = p.tr == null ? default(DateTime) : p.tr.DateTraking,
+                TrakingNumber = p.tr == null ? 0 : p.tr.TrakingNumber
             }).ToList();
-            if (ListSearchField != null && ListSearchField.Count > 0)
-                result = result.AsQueryable().Where(new FilterSearch<ViewTakhfifat>().GetWherePredicate(ListSearchField));
-            if (ArrclsOrderby != null && ArrclsOrderby.Count > 0)
-                result = result.OrderByDynamic(ArrclsOrderby);
-            if (PageSize > 0 && PageIndex > 0)
-                result = result.Skip((PageIndex - 1) * PageSize).Take(PageSize);
-            return result.ToList();
+            return PageRows(result, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
         }
     }
 }

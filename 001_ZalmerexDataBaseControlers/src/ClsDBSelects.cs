@@ -234,9 +234,9 @@ namespace Zalmerex.DataBaseControlers
         /// given (empty lists do not limit), of a branch (null: all), of a document type (None or
         /// null: all), of the documents that the factors of the operations ListTitleCode posted
         /// (factorroozh; empty: all documents), without the accounts hidden from UserID (",ID," in the
-        /// account's opn) and, with OnlyAnnex, only rows that have an annex. ListSearchField,
-        /// ArrclsOrderby and PageIndex/PageSize filter, sort and page the result.
-        /// lstColumnTotalOperation and WithTraking do not change the rows.
+        /// account's opn), with OnlyAnnex only rows that have an annex and with WithTraking only rows that
+        /// have a tracking row (traking_rooz). ListSearchField, ArrclsOrderby and PageIndex/PageSize
+        /// filter, sort and page the result, with the totals lstColumnTotalOperation asks for.
         /// </summary>
         public List<ViewListAsnad> SelectListAsnad(decimal AzSanad, decimal TaSanad, string azTarikh, string taTarikh,
             List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, long UserID, byte? IDSubstation,
@@ -270,6 +270,7 @@ namespace Zalmerex.DataBaseControlers
                             && (!onlyAnnex || db.roozannexes.Any(a => a.San_no == r.San_no && a.Radif == r.Radif))
                             && (titles.Count == 0 || db.factorroozhs.Any(f => f.san_no == r.San_no && titles.Contains(f.kh_for)))
                             && (UserID <= 0 || !db.hesabs.Any(a => a.code == r.code && a.opn.Contains(hidden)))
+                            && (!WithTraking || db.traking_roozs.Any(t => t.RecordID == r.RecordID))
                         orderby r.San_no, r.Radif
                         select new ViewListAsnad
                         {
@@ -290,14 +291,7 @@ namespace Zalmerex.DataBaseControlers
                         }).ToList();
             if (ListRooz != null && ListRooz.Count > 0)
                 rows = rows.Where(p => ListRooz.Any(z => z.San_no == p.San_no && z.Radif == p.radif)).ToList();
-            IEnumerable<ViewListAsnad> result = rows;
-            if (ListSearchField != null && ListSearchField.Count > 0)
-                result = result.AsQueryable().Where(new FilterSearch<ViewListAsnad>().GetWherePredicate(ListSearchField));
-            if (ArrclsOrderby != null && ArrclsOrderby.Count > 0)
-                result = result.OrderByDynamic(ArrclsOrderby);
-            if (PageSize > 0 && PageIndex > 0)
-                result = result.Skip((PageIndex - 1) * PageSize).Take(PageSize);
-            return result.ToList();
+            return PageRows(rows, PageIndex, PageSize, ListSearchField, ArrclsOrderby, lstColumnTotalOperation);
         }
     }
 }
