@@ -216,7 +216,9 @@ namespace Zalmerex.DataBaseControlers
         /// SumPriceAshari) of the rows without a related account, and in SumMortabet those of the
         /// rows posted to their related account (hes_codd), the row (_takkh) and header (_takkhHF)
         /// discounts, commission, tax, duties, carriage (_ker), quantity and currency amount.
-        /// Title and HFactor do not change the sums.
+        /// Each row carries its own floating level; Title and HFactor, the factor's operation and header,
+        /// whose levels the document takes where the operation has no row level (clsDBRooz.sabtrooz),
+        /// do not enter the sums.
         /// </summary>
         public List<ListGroupLevelAfloat> GetListForSabtSanad(DstFactor.BFactorDataTable BFactor, stTitle Title, DstFactor.HFactorRow HFactor,
             bool ISActiveDecimalAmount)
@@ -328,7 +330,9 @@ namespace Zalmerex.DataBaseControlers
         /// open), of the goods group codeGorouhKala, the store codeAnbar and the party codeHesab
         /// and the parties under it (0: all), of the goods AzCodeKala to TaCodeKala (0: open), of
         /// the floating levels ListIDLevelN (empty: all) and of the SQL condition expLevelAfloat on
-        /// the floating levels (empty: none). titleExpLevelAfloat and Bargg do not change the rows.
+        /// the floating levels (empty: none), of the operations of the kind Bargg (a kind that
+        /// title.Bargg stores, 1 to 7; other values such as Consume: every kind). titleExpLevelAfloat
+        /// names expLevelAfloat in the caller's title; the rows carry no title.
         /// </summary>
         public List<clsViewKalaForoushBazaryab> selectKalaForoushBazaryab(string azTarikh, string taTarikh, DataTable dtSelected, int azFactor, int taFactor,
             int codeGorouhKala, int codeAnbar, decimal codeHesab, string titleExpLevelAfloat, string expLevelAfloat, List<long> ListIDLevel1,
@@ -347,6 +351,7 @@ namespace Zalmerex.DataBaseControlers
             if (codeAnbar > 0) add("f.anbar = @codeAnbar", "@codeAnbar", codeAnbar);
             if (AzCodeKala > 0) add("f.code_cala >= @AzCodeKala", "@AzCodeKala", AzCodeKala);
             if (TaCodeKala > 0) add("f.code_cala <= @TaCodeKala", "@TaCodeKala", TaCodeKala);
+            if (Bargg >= (int)bargg.forosh && Bargg <= (int)bargg.Ezafi) add("f.kh_for in (select Code from title where Bargg = @Bargg)", "@Bargg", Bargg);
             if (codeHesab > 0)
             {
                 add("left(ltrim(str(f.code_kf, 18)), @lenKf) = @codeHesab", "@codeHesab", codeHesab.ToString());

@@ -16,7 +16,8 @@ namespace Zalmerex.DataBaseControlers
         /// marketer out, PcPosMini and PcPosShop the route (the columns that Browse_ForoushRoozBazaryab
         /// shows for each menu). The factors are those of the goods group codeGorouhKala (0: all), of the
         /// floating levels ListIDLevelN (empty: all) and of the SQL condition expLevelAfloat on the floating
-        /// levels (empty: none); titleExpLevelAfloat does not change the rows.
+        /// levels (empty: none); titleExpLevelAfloat names that condition in the caller's title, the rows
+        /// carry no title.
         /// </summary>
         public List<clsViewForoushRoozBazaryab> selectForoushRoozBazaryab(EnSetrr ESetrr, int sal, int mah, int codeGorouhKala,
             string titleExpLevelAfloat, string expLevelAfloat, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3)

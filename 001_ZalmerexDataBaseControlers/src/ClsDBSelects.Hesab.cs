@@ -177,8 +177,11 @@ namespace Zalmerex.DataBaseControlers
         /// that the caller is about to post. The credit is Etebar (null: the account's etebar) of the
         /// kind EEtebarType (non or All: the account's TypeEtebar): بدون_محدودیت has no limit,
         /// بدون_اعتبار none (any debit goes over), the others the amount. ListMessage holds the
-        /// error when the account cannot be read. ESetrr, CalendarType, DateM, dstFactor, isEdit,
-        /// IDSubStation and UserID do not change the result.
+        /// error when the account cannot be read. With IDSubStation (0: all) only that branch's documents
+        /// count; with isEdit the documents of dstFactor (roozheader, the factor's stored documents being
+        /// written again) are left out as San_no is. ESetrr names the asking job; the dates are compared as
+        /// stored whatever CalendarType, and DateM, which the save chain passes as Date, is the same bound.
+        /// UserID does not enter a balance.
         /// </summary>
         public bool GetMandeEtebar(out List<string> ListMessage, out decimal Mande, EnSetrr ESetrr, EnCalendarType CalendarType, decimal CodeHesab,
             string Date, EnEtebarType EEtebarType, long? Etebar, string DateM = "", List<long> ListIDLevel1 = null, List<long> ListIDLevel2 = null,
@@ -198,8 +201,12 @@ namespace Zalmerex.DataBaseControlers
             // LINQ to SQL reads each list even where the condition before it holds, so none is null
             ListIDLevel1 = ListIDLevel1 ?? new List<long>(); ListIDLevel2 = ListIDLevel2 ?? new List<long>(); ListIDLevel3 = ListIDLevel3 ?? new List<long>();
             bool l1 = ListIDLevel1.Count > 0, l2 = ListIDLevel2.Count > 0, l3 = ListIDLevel3.Count > 0;
+            List<decimal> own = isEdit && dstFactor != null
+                ? dstFactor.roozheader.Where(p => p.RowState != DataRowState.Deleted && p.RowState != DataRowState.Added).Select(p => (decimal)p.san_no).ToList()
+                : new List<decimal>();
             Mande += (from r in db.roozs
-                      where r.code == CodeHesab && r.San_no != San_no && (date == "" || r.roozheader.date.CompareTo(date) <= 0)
+                      where r.code == CodeHesab && r.San_no != San_no && !own.Contains(r.San_no) && (date == "" || r.roozheader.date.CompareTo(date) <= 0)
+                          && (IDSubStation == 0 || r.roozheader.IDSubstation == IDSubStation)
                           && (!l1 || ListIDLevel1.Contains(r.ID_Level1)) && (!l2 || ListIDLevel2.Contains(r.ID_Level2))
                           && (!l3 || ListIDLevel3.Contains(r.ID_Level3))
                       select (decimal?)(r.bedeh - r.bestan)).Sum() ?? 0;

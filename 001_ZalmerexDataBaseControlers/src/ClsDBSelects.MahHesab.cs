@@ -15,7 +15,7 @@ namespace Zalmerex.DataBaseControlers
         /// its balance in the other documents (all but San_no) plus the debits and credits of
         /// these rows. ListCode gets each account whose balance goes against its nature, with the
         /// amount of these rows, its name and its nature. False when one of them must stop the save (the
-        /// setting ___AlarmMahHesab). ShowMessage does not change the result.
+        /// setting ___AlarmMahHesab). With ShowMessage those accounts are also shown to the user.
         /// </summary>
         public bool ChekMahHesab(out List<ListCode> ListCode, List<rooz> ListRooz, decimal San_no, bool ShowMessage = false, LinqDataBaseDataContext db = null)
         {
@@ -34,6 +34,8 @@ namespace Zalmerex.DataBaseControlers
                 hesab h = db.hesabs.FirstOrDefault(p => p.code == grp.Key);
                 ListCode.Add(new ListCode { CodeHesab = grp.Key, Mablag = clsMath.val_long(bedeh - bestan), Onvan = h == null ? string.Empty : h.onvan, MahHesab = h == null ? 0 : h.IDMahHesab });
             }
+            if (ShowMessage && ListCode.Count > 0)
+                System.Windows.Forms.MessageBox.Show(string.Join(Environment.NewLine, ListCode.Select(p => p.CodeHesab + " " + p.Onvan + " : " + p.Mablag)));
             return isOk;
         }
     }

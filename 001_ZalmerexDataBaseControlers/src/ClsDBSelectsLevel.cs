@@ -16,7 +16,7 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// The fixed floating levels of an account (CodeHesab) and/or an operation (CodeTitle); a
         /// null code does not filter. ELevel (a level slot), IDLevelAfloat and ListIDType (the types
-        /// of floating level) and ListLevelItem (the kinds of item, ElevelItem) narrow the rows when
+        /// of floating level), ELevelItem and ListLevelItem (the kinds of item, ElevelItem) narrow the rows when
         /// given. Each row carries the selection modes SelModeLevel1..3 of the caller.
         /// </summary>
         public List<ViewLevelAfloatHesabTitle> slectViewLevelAfloatHesabTitle(decimal? CodeHesab, decimal? CodeTitle = null, EnLevel ELevel = EnLevel.non,
@@ -52,7 +52,8 @@ namespace Zalmerex.DataBaseControlers
                 .Select(p => new ViewLevelAfloatHesabTitle(p.TAfloat, p.CodeAfloat, p.Level1, p.Level2, p.Level3, p.CodeHesab,
                     p.CodeTitle, p.Level, p.nameTypeLevelAfloat, p.IDTypeAfloat, p.IDLevelAfloat, p.nameLevelAfloat, p.onvan ?? string.Empty,
                     p.Name ?? string.Empty, p.GetLevelInStart, SelModeLevel1, SelModeLevel2, SelModeLevel3))
-                .Where(p => ListLevelItem == null || ListLevelItem.Count == 0 || ListLevelItem.Contains((int)p.ElevelItem)).ToList();
+                .Where(p => (ListLevelItem == null || ListLevelItem.Count == 0 || ListLevelItem.Contains((int)p.ElevelItem))
+                    && (ELevelItem == 0 || p.ElevelItem == ELevelItem)).ToList();
         }
 
         /// <summary>
@@ -152,7 +153,9 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// The floating levels of the type ETypeAfloat (levelafloat.IDType; 0: all) of the period
         /// DBName, with their tracking rows (traking_levelafloat), in the order of their codes;
-        /// filtered, sorted and paged like the other lists. PresentState does not change the rows.
+        /// filtered, sorted and paged like the other lists. PresentState is the BI's project of the list
+        /// (CheckProject for the sending tours and the tour plan, RecoveryProject for the returns), the
+        /// same choice that ETypeAfloat makes.
         /// </summary>
         public List<viewTourPlan> selectViewTourPlan(EnTypeAfloat ETypeAfloat, string DBName, int? PageIndex, int? PageSize, List<clsSearchField> ListSearchField,
             List<clsOrderby> ArrclsOrderby, EnLevelAfloatPresentState PresentState, List<clsColumnTotalOperation> lstColumnTotalOperation)
@@ -215,7 +218,7 @@ namespace Zalmerex.DataBaseControlers
         /// row), of the marketers' levels ListIDLevelVisitor and the streets' levels
         /// ListIDLevelStreet (empty: all), with the codes and names of both levels and the street
         /// row's tracking (traking_levelafloatrelation); filtered, sorted and paged like the other
-        /// lists. PresentState does not change the rows.
+        /// lists. PresentState is the BI's project of the list (CheckProject); every street is in it.
         /// </summary>
         public List<clsViewVisitorStreet> SelectVisitorStreet(List<long> ListIDLevelVisitor, List<long> ListIDLevelStreet, string DBName, int? PageIndex,
             int? PageSize, List<clsSearchField> ListSearchField, List<clsOrderby> ArrclsOrderby, EnLevelAfloatPresentState PresentState,

@@ -45,7 +45,9 @@ namespace Zalmerex.DataBaseControlers
         /// its own points again), in date order. Each row carries what it earned (sales,
         /// PrestigeFactor) or spent (PrestigeUse), the member's running spent total and remain, the
         /// factor it belongs to with its amount, and the member's name, mobiles, group and card.
-        /// The dates are stored in the calendar of ECalendarType; ListCalaFac does not change the rows.
+        /// The dates are compared as stored, in the calendar of ECalendarType. ListCalaFac, the rows of the
+        /// factor being written (kh_for/factor), are no point entries yet: the save chain reckons that factor's
+        /// points from the same rows with calculateEtbarClub and hands both lists to sabt_factor.
         /// </summary>
         public List<clsViewClienteleClubDossierPrestige> SelectViewClienteleClubDossierPrestige(EnCalendarType ECalendarType, long TelID, string FromDate, string ToDate,
             int PatternID, int ClienteleClubGroupID, List<clsViewListFactorForCalculateEtbarClub> ListCalaFac, string DateFactor, decimal kh_for, decimal factor,
@@ -101,7 +103,9 @@ namespace Zalmerex.DataBaseControlers
         /// TownshipID and the rule PatternID; 0: all) up to ToDate: earned by sales (SelBuyPrestige),
         /// other earnings (OtherePrestige), spent (ExpPrestige) and the remain, with the member's
         /// name, mobiles, group and account; members with nothing left only WithZeroRemain. The
-        /// entries are read as SelectViewClienteleClubDossierPrestige reads them, up to ToDate.
+        /// entries are read as SelectViewClienteleClubDossierPrestige reads them, up to ToDate (compared
+        /// as stored, in the calendar of ECalendarType); ListCalaFac, a factor's rows not yet written, has
+        /// no entries among them (every caller passes null).
         /// </summary>
         public List<clsViewClienteleClubPrestigeRemain> SelectViewClienteleClubPrestigeRemain(EnCalendarType ECalendarType, long TelID, int ClienteleClubGroupID,
             long TownshipID, int PatternID, bool WithZeroRemain, string ToDate, decimal CodeHesab, List<clsViewListFactorForCalculateEtbarClub> ListCalaFac)
