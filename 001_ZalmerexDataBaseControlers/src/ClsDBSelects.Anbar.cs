@@ -123,8 +123,9 @@ namespace Zalmerex.DataBaseControlers
         /// quantity is the one the factor kind N_factor keeps (clsUTCommon.GetTedad: stone factors by
         /// area, in mm when mm is 1, with the diameter rule TypeGotr); with TypeSerialCount یکی (the kind's
         /// serial count, nfactorsetting) a row with a serial counts one, as the stock does (clsUTCommon.CaseTedad).
-        /// ListKh_for, ListFactor, ListRadif, ListTarsh, ListSeriGestCount and MaxSerilShow name stored rows and
-        /// levels, which a factor being written does not have; the save chain passes them empty (clsDBTransaction).
+        /// Only the rows of the floating levels (IDLevelAfloat) from MinLevelAfloat to MaxLevelAfloat count.
+        /// ListKh_for, ListFactor, ListRadif, ListTarsh, ListSeriGestCount and MaxSerilShow name stored rows,
+        /// which a factor being written does not have; the save chain passes them empty (clsDBTransaction).
         /// </summary>
         public List<ViewKalaCodeMojodi> SelectGroupTedadInFactor(DstFactor.BFactorDataTable BFactor, DstFactor.tozihDataTable tozih, string N_factor,
             int mm, byte TypeGotr, ENTypeSerialCount TypeSerialCount, int Code_Cala, List<int> ListKh_for, List<int> ListFactor, List<int> ListRadif,
@@ -133,7 +134,8 @@ namespace Zalmerex.DataBaseControlers
         {
             clsUTCommon common = new clsUTCommon();
             List<ViewKalaCodeMojodi> rows = new List<ViewKalaCodeMojodi>();
-            foreach (DstFactor.BFactorRow p in BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0 && (Code_Cala == 0 || p.codeKalaFactor == Code_Cala)))
+            foreach (DstFactor.BFactorRow p in BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0 && (Code_Cala == 0 || p.codeKalaFactor == Code_Cala)
+                && InLevelRange(clsMath.val_long(p["IDLevelAfloat"]), MinLevelAfloat, MaxLevelAfloat)))
             {
                 string serial = (tozih == null ? null : tozih.Where(t => t.RowState != DataRowState.Deleted && clsMath.val_int(t["Radif"]) == clsMath.val_int(p["radif"]))
                     .Select(t => clsStaticFunction.ToStringNull(t["seri"])).FirstOrDefault()) ?? clsStaticFunction.ToStringNull(p["serialKala"]) ?? "";

@@ -14,13 +14,19 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// Balance (bedeh - bestan) of an account over the voucher rows: a group or ledger code
         /// takes the rows of every account under it. Empty lists and dates and a zero substation
-        /// mean no filter; TaTarikh is included when equalTaTarikh is set. EBedBes tells the side.
+        /// mean no filter; TaTarikh is included when equalTaTarikh is set. EBedBes tells the side. The
+        /// balance of an account locked for the user IDUser (",ID," in its lock list tel2) is not told: 0.
         /// </summary>
         public decimal GetMandehHesab(decimal code_hesab, out EnBedBes EBedBes, List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3,
             string AzTarikh = "", string TaTarikh = "", bool equalTaTarikh = true, List<decimal> withoutSanad = null,
             List<decimal> ListETypeCodeHesab = null, string DBName = "", string tel2 = "", long IDUser = 0,
             LinqDataBaseDataContext dbContext = null, byte? IDSubStaion = 0)
         {
+            if (IDUser != 0 && (tel2 ?? "").Contains("," + IDUser + ","))
+            {
+                EBedBes = EnBedBes.non;
+                return 0;
+            }
             if (dbContext == null) dbContext = clsDAL.SetLinqTransaction(null, null, DBName);
             if (ListIDLevel1 == null) ListIDLevel1 = new List<long>();
             if (ListIDLevel2 == null) ListIDLevel2 = new List<long>();

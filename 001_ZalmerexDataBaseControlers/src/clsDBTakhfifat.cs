@@ -14,7 +14,9 @@ namespace Zalmerex.DataBaseControlers
         /// to the item (or, with codeCala 0, to no particular item), to the level, and whose date
         /// and quantity ranges hold Date and Tedad (an empty date or a zero bound is open). The
         /// most particular rule wins: an item's before a general one, an account's before every
-        /// account's. Null when none applies.
+        /// account's. Null when none applies. Only a rule that is on (HasTakh) applies, whatever use of
+        /// the discount EHasTakh and EOperationType name for the caller (an account's, a goods', the active
+        /// factor's); a rule bounds the quantity (FromValue, ToValue), not the price, so Price chooses none.
         /// </summary>
         public takhfifat Select(EnTypeTakhfifat ETypeTakhfifat, decimal code_kf, decimal codeCala, EnTypeHasTakh EHasTakh,
             EnHesabCalaOperationType EOperationType, long? ID_Level2, double? Tedad, string Date, double? Price, LinqDataBaseDataContext db = null)

@@ -9,7 +9,8 @@ namespace Zalmerex.DataBaseControlers
     {
         /// <summary>
         /// Loads the title (factor type) Code into Title, column by column, and returns its row;
-        /// null when no title has this code, and Title is then left as it was.
+        /// null when no title has this code, and Title is then left as it was. A title without a colour
+        /// of its own (BackColor 0) takes color.
         /// </summary>
         public title full_Title(int Code, ref stTitle Title, Color color, LinqDataBaseDataContext db = null)
         {
@@ -38,7 +39,7 @@ namespace Zalmerex.DataBaseControlers
             Title.F2 = row.F2;
             Title.F3 = row.F3;
             Title.F4 = row.F4;
-            Title.BackColor = (int)row.BackColor.GetValueOrDefault();
+            Title.BackColor = row.BackColor.GetValueOrDefault() != 0 ? (int)row.BackColor.Value : color.ToArgb();
             Title.C_maliat = row.C_maliat;
             Title.C_avarez = row.C_avarez;
             Title.Tasir = (clsPublicUtilityVariable.enTasirType)row.Tasir;
@@ -243,10 +244,12 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
-        /// The titles of the given factor kinds, uses (flags), groups (Bargg), settings type,
+        /// The titles of the given factor kinds, uses (flags), groups (Bargg: the kinds that title.Bargg
+        /// stores, 0 to 7; a list of none of them, such as frm_kol, takes all), settings type,
         /// warehouse and code; an empty or zero filter takes all; not those hidden from the user
-        /// IDUser (Opn), and those that ListSearchField keeps. With PageIndex and PageSize one
-        /// page of them, in code order or that of ArrclsOrderby.
+        /// IDUser (Opn), with WithTraking only those that have a tracking row (traking_title), and those
+        /// that ListSearchField keeps. With PageIndex (from 1) and PageSize one page of them, in code
+        /// order or that of ArrclsOrderby; with WithTotal the totals lstColumnTotalOperation asks for.
         /// </summary>
         public List<title> GetTitles(List<EN_Factor> ListNFactor, EnTypeUseNFactor ETypeUseNFactor, List<decimal> ListBargg, EnTitleType ETitleType, long IDUser,
             int Cc_anb = 0, List<int> ListVo_kh = null, LinqDataBaseDataContext db = null, int Amat = 0, int? Code = null, string DBName = null, List<decimal> ListCode = null,
@@ -255,7 +258,7 @@ namespace Zalmerex.DataBaseControlers
         {
             if (db == null) db = clsDAL.SetLinqTransaction(null, null, DBName ?? "");
             List<string> nFactors = (ListNFactor ?? new List<EN_Factor>()).Select(p => p.ToString()).ToList();
-            List<decimal> barggs = ListBargg ?? new List<decimal>();
+            List<decimal> barggs = (ListBargg ?? new List<decimal>()).Where(p => p >= 0 && p <= (int)bargg.Ezafi).ToList();
             List<decimal> vo_khs = (ListVo_kh ?? new List<int>()).Select(p => (decimal)p).ToList();
             List<decimal> codes = ListCode ?? new List<decimal>();
             byte typeUse = clsMath.val_byteEnum(ETypeUseNFactor);
@@ -277,14 +280,9 @@ namespace Zalmerex.DataBaseControlers
                 string hidden = "," + IDUser + ",";
                 query = query.Where(p => p.Opn == null || !p.Opn.Contains(hidden));
             }
-            if (ListSearchField != null && ListSearchField.Count > 0)
-                query = query.Where(new FilterSearch<title>().GetWherePredicate(ListSearchField));
-            IEnumerable<title> rows = query.ToList();
-            if (ArrclsOrderby != null && ArrclsOrderby.Count > 0)
-                rows = rows.OrderByDynamic(ArrclsOrderby.ToList());
-            if (PageIndex != null && PageSize != null && PageSize > 0)
-                rows = rows.Skip(PageIndex.Value * PageSize.Value).Take(PageSize.Value);
-            return rows.ToList();
+            if (WithTraking)
+                query = query.Where(p => db.traking_titles.Any(t => t.RecordID == p.RecordID));
+            return ClsDBSelects.PageRows(query.ToList(), PageIndex, PageSize, ListSearchField, ArrclsOrderby, WithTotal ? lstColumnTotalOperation : null);
         }
     }
 }

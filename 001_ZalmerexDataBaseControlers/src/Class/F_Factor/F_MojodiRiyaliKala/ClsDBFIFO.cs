@@ -19,7 +19,9 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
         /// went out. The With* flags keep the stock of each warehouse, serial or level apart;
         /// OnlyKhoroj lists the exit rows alone, and AzTarikh the rows from that date on. As in
         /// ClsDBMoadel, applyLevelAfloatN DonotApply leaves the floating level N unfiltered and UserID
-        /// leaves out the goods hidden from that user.
+        /// leaves out the goods hidden from that user. isDaemi (perpetual or periodic stock) does not
+        /// change FIFO, where each exit takes the cost of the oldest open entries either way; the moves are
+        /// read from the period DBName (ClsDBMoadel.SelectMoves), not through db.
         /// </summary>
         public List<ViewFIFOSud> selectFIFO(bool isDaemi, ref List<ViewKalaCodeMojodi> lstViewBKala, List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala
             , List<int> ListIDLevel1Kala, List<int> ListIDLevel2Kala, List<int> ListIDLevel3Kala, List<int> ListIDLevel4Kala, List<int> ListIDLevel5Kala
