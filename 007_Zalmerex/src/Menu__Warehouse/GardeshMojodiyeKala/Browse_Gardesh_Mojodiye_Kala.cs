@@ -11,6 +11,7 @@ namespace Zalmerex.Menu__Warehouse.GardeshMojodiyeKala
     /// 0 یا خالی: همه؛ عملیات های SelectedTitles گزینه های موجودی، null: همه) موجودی پیش از azTarikh (تنها با BaReset)، ورود و خروج
     /// از azTarikh تا taTarikh و موجودی پایانی؛ تنها کالاهایی که موجودی پایانی آنها از AzMojudi کمتر نیست و، با LessMojudi بیش از 0،
     /// از آن بیشتر نیست. withPrice موجودی را با قیمت آخرین خرید کالا (price_kh) ارزش می گذارد.
+    /// expLevelAfloat همان گزینش سطح های شناور است به صورت شرط SQL بر factor (Fennotro8LevelAfloat.GetExp) که vLevelAfloat1..3 به کار می برد.
     /// </summary>
     public class Browse_Gardesh_Mojodiye_Kala : BrowseResultForm
     {
@@ -18,7 +19,7 @@ namespace Zalmerex.Menu__Warehouse.GardeshMojodiyeKala
             List<decimal> groupCode, string groupName, List<decimal> goodCode, string goodName, string azTarikh, bool BaReset, string taTarikh,
             int AzMojudi, int LessMojudi, long acc_code, string acc_name, string titleLevelAfloat, string expLevelAfloat, string titleLevelAfloat2,
             clsMojodi mojodi, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3)
-            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), storeName, groupName, goodName, azTarikh, taTarikh, acc_name, titleLevelAfloat))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), storeName, groupName, goodName, azTarikh, taTarikh, acc_name, titleLevelAfloat, titleLevelAfloat2))
         {
             List<decimal> titles = mojodi == null || mojodi.SelectedTitles == null ? null : mojodi.SelectedTitles.Select(t => (decimal)t).ToList();
             System.Func<ViewLevelAfloat, List<long>> level = v => v != null && v.IDLevelAfloat > 0 ? new List<long> { v.IDLevelAfloat } : null;

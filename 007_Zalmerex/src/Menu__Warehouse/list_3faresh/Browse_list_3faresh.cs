@@ -54,7 +54,7 @@ namespace Zalmerex.Menu__Warehouse.list_3faresh
                     UtilitiesMessage.سطح_شناور_1, UtilitiesMessage.سطح_شناور_2, UtilitiesMessage.سطح_شناور_3, ViewUCWithLevelKala.OnvanLevel1Kala, ViewUCWithLevelKala.OnvanLevel2Kala, ViewUCWithLevelKala.OnvanLevel3Kala,
                     ViewUCWithLevelKala.OnvanLevel4Kala, ViewUCWithLevelKala.OnvanLevel5Kala, UtilitiesMessage.طول, UtilitiesMessage.عرض, UtilitiesMessage.ضخامت,
                     UtilitiesMessage.بسته, UtilitiesMessage.سفارش, UtilitiesMessage.تحویل_شده, UtilitiesMessage.لغو, UtilitiesMessage.مانده };
-                bool[] shown = { true, true, WithCodeShakhs, WithCodeShakhs, WithLevel1, WithLevel2, WithLevel3, withLevelKala[0], withLevelKala[1], withLevelKala[2],
+                bool[] shown = { true, true, WithCodeShakhs, WithCodeShakhs, WithLevel1 && ShowLevel1, WithLevel2 && ShowLevel2, WithLevel3 && ShowLevel3, withLevelKala[0], withLevelKala[1], withLevelKala[2],
                     withLevelKala[3], withLevelKala[4], WithTol, WithArz, WithGhotr, WithBaste, true, true, true, true };
                 for (int i = 0; i < headers.Length; i++)
                 {

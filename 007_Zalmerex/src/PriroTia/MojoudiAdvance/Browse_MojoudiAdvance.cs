@@ -8,6 +8,7 @@ namespace Zalmerex.PriroTia.MojoudiAdvance
     /// <summary>
     /// موجودی پیشرفته: موجودی کالاهای پنل تا تاریخ پنل به تفکیک سطح های کالا، سریال، سطح های شناور و قطر، طول و عرض برگزیده، با بهای
     /// واحد روش پنل و ارزش آن (ClsDBSelects.selectMojoudiAdvanceKala).
+    /// expLevelAfloat همان گزینش سطح های شناور است به صورت شرط SQL بر factor (Fennotro8LevelAfloat.GetExp) که VLevelAfloat1..3 به کار می برد.
     /// </summary>
     public class Browse_MojoudiAdvance : BrowseResultForm
     {

@@ -10,6 +10,7 @@ namespace Zalmerex.PriroTia.OftBar
     /// افت بار: هر فاکتور تولید (عنوان با Ttoll تولید) که با فاکتورهای عملیات های DtSelected از azTarikh تا taTarikh
     /// ("" بی حد)، با گروه ها، کالاها، انبار (0: همه) و سطح های شناور برگزیده (فهرست خالی: همه) یک شماره تولید
     /// (sh_ttl) دارد (ClsDBSelects.SelectTolidMasrafRows)، با جمع تعداد و مبلغ فاکتور مصرف همان شماره؛ افت، مصرف منهای تولید و درصد آن از مصرف است.
+    /// expLevelAfloat همان گزینش سطح های شناور است به صورت شرط SQL بر factor (Fennotro8LevelAfloat.GetExp) که ListIDLevel1..3 به کار می برد.
     /// </summary>
     public class Browse_OftBar : BrowseResultForm
     {

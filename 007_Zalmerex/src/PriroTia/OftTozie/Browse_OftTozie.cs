@@ -10,6 +10,7 @@ namespace Zalmerex.PriroTia.OftTozie
     /// افت توزیع: هر ردیف فاکتورهای عملیات های DtSelected از azTarikh تا taTarikh ("" بی حد)، با گروه ها، کالاها،
     /// انبار (0: همه) و سطح های شناور برگزیده (فهرست خالی: همه)، با تعداد فاکتور، تعدادی که از انبار خارج می شود
     /// (TedadInOut)، افت (خروجی منهای تعداد) و درصد آن از تعداد.
+    /// expLevelAfloat همان گزینش سطح های شناور است به صورت شرط SQL بر factor (Fennotro8LevelAfloat.GetExp) که ListIDLevel1..3 به کار می برد.
     /// </summary>
     public class Browse_OftTozie : BrowseResultForm
     {

@@ -10,6 +10,7 @@ namespace Zalmerex.PriroTia.OftTozieAnbar
     /// افت توزیع انبار: برای هر روز، انبار، کالا و سطح های شناور، تعداد ورودی عملیات های DtSelectedVoroud و تعداد
     /// خروجی عملیات های DtSelectedKhoroji از azTarikh تا taTarikh ("" بی حد)، در انبارهای LstAnbar، گروه ها، کالاها و
     /// سطح های برگزیده (فهرست خالی: همه)؛ افت، ورود منهای خروج و درصد آن از ورود است.
+    /// expLevelAfloat همان گزینش سطح های شناور است به صورت شرط SQL بر factor (Fennotro8LevelAfloat.GetExp) که ListIDLevel1..3 به کار می برد.
     /// </summary>
     public class Browse_OftTozieAnbar : BrowseResultForm
     {

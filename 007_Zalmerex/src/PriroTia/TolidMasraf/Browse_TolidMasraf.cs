@@ -10,6 +10,7 @@ namespace Zalmerex.PriroTia.TolidMasraf
     /// تولید و مصرف: ردیف های فاکتورهای عملیات های DtSelected از azTarikh تا taTarikh ("" بی حد)، با گروه ها، کالاها،
     /// انبار (0: همه) و سطح های شناور برگزیده (فهرست خالی: همه)، و ردیف های فاکتورهای تولید و مصرف هم شماره تولید (sh_ttl)
     /// آنها، هر شماره تولید با هم و نخست تولید.
+    /// expLevelAfloat همان گزینش سطح های شناور است به صورت شرط SQL بر factor (Fennotro8LevelAfloat.GetExp) که ListIDLevel1..3 به کار می برد.
     /// </summary>
     public class Browse_TolidMasraf : BrowseResultForm
     {

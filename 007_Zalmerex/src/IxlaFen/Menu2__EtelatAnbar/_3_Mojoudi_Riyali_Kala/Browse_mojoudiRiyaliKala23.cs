@@ -14,7 +14,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._3_Mojoudi_Riyali_Kala
         public Browse_mojoudiRiyaliKala23(string title, user pCurrentUser, EnSetrr pESetrr, List<decimal> ListCodeGorouhKala, string nameGorouhKala,
             List<decimal> ListCodeKala, string nameKala, ClsViewUCLevelKala ViewUCLevelKala, int codeAnbar, string nameAnbar, string darTarikh,
             string darTarikhLastPrice, clsMojodi objMojodi, Fennotro8LevelAfloat ucLevel)
-            : base(pESetrr, pCurrentUser, title + " " + darTarikhLastPrice)
+            : base(pESetrr, pCurrentUser, JoinTitle(title, nameGorouhKala, nameKala, nameAnbar, darTarikhLastPrice))
         {
             Load += (s, e) =>
             {

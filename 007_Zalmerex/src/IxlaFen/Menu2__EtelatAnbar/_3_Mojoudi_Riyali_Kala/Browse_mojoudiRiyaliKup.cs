@@ -7,7 +7,8 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._3_Mojoudi_Riyali_Kala
 {
     /// <summary>
     /// موجودی ریالی کوپ: موجودی گروه کالای پنل (0: همه) در تاریخ پنل به بهای میانگین، به تفکیک سریال اگر خواسته شود
-    /// (ClsDBSelects.selectMojoudiRiyali).
+    /// (ClsDBSelects.selectMojoudiRiyali). title را پنل با نام گروه و انبار (nameGorouhKala، nameAnbar) می سازد.
+    /// expLevelAfloat همان گزینش سطح های شناور است به صورت شرط SQL بر factor (Fennotro8LevelAfloat.GetExp) که ucLevel به کار می برد.
     /// </summary>
     public class Browse_mojoudiRiyaliKup : BrowseResultForm
     {

@@ -10,6 +10,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._3_Mojoudi_Riyali_Kala
     /// <summary>
     /// موجودی ریالی کالا همراه با میزان فروش: موجودی و ارزش هر کالا در تاریخ پنل به روش بهای پنل، با تعداد و مبلغ خالص فروش آن تا
     /// همان تاریخ (ClsDBSelects.selectMojoudiRiyali و selectMizanForosh).
+    /// پنل در expLevelAfloat نیز عنوان سطح شناور را می دهد (FormSpecsMojoudiRiyaliKala)، همان titleLevelAfloat که در عنوان فرم است.
     /// </summary>
     public class Browse_mojoudiRiyaliWithSaleMount : BrowseResultForm
     {

@@ -19,6 +19,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.ListChek_chandRoozAyandeh
 
         /// <summary>
         /// AzTarikh تاریخ امروز، TaTarikh_P و TaTarikh_D پایان بازه پرداختنی ها و دریافتنی ها است.
+        /// Type چگونگی باز شدن است (0: بررسی آغاز برنامه که تنها با ردیف فرم را باز می کند، جز آن: از منو)؛ جدول ها همان ها هستند.
         /// </summary>
         public Browse_ListChek_chandRoozAyandeh(EnSetrr pESetrr, user pCurrentUsers, DataTable dtListChek_D, DataTable dtListChek_P, int Type,
             string AzTarikh, string TaTarikh_P, string TaTarikh_D)
