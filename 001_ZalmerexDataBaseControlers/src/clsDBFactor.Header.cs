@@ -13,7 +13,8 @@ namespace Zalmerex.DataBaseControlers
         /// Puts the account vHesab on the header as SelectFactor reads it back: its code, title,
         /// credit, plate date and type, national code, address and phones. With WithMandeh the
         /// account's balance (manHesab, manTash) and the credit left over it (man_etb) are filled too,
-        /// as LoadFactors does. The club group stays as the caller set it.
+        /// as LoadFactors does, read through db; an account locked for the user UserID (tel2) shows no
+        /// balance. The club group stays as the caller set it.
         /// </summary>
         public void SetCodeKF(DstFactor.HFactorRow HFactor, viewhesab vHesab, long UserID, bool WithMandeh = false, LinqDataBaseDataContext db = null)
         {
@@ -39,7 +40,7 @@ namespace Zalmerex.DataBaseControlers
             if (WithMandeh && HFactor.code_kf > 0)
             {
                 string manTash;
-                HFactor.manHesab = (double)new clsDBRooz().GetMandehHesab(HFactor.code_kf, out manTash);
+                HFactor.manHesab = (double)new clsDBRooz().GetMandehHesab(HFactor.code_kf, out manTash, tel2: vHesab.tel2 ?? "", IDUser: UserID, db: db);
                 HFactor.manTash = manTash;
                 HFactor.man_etb = clsMath.val_long(HFactor.etebar - HFactor.manHesab);
             }
@@ -49,7 +50,8 @@ namespace Zalmerex.DataBaseControlers
         /// The header's settlement term (modat, in days) by the title's term type: none for an
         /// invoice settled on issue (Tarikh_Sodor) or without term (NodaradVadi); for the Factor
         /// type the terms of its goods (ModatTasvieh), each weighted by its row's amount; the others
-        /// keep the term that the header holds.
+        /// keep the term that the header holds. The terms come from the title and the goods;
+        /// ApplyLevel1..3, which every caller passes Disable, add none from the floating levels.
         /// </summary>
         public void CalculateModatTasvieh(stTitle Title, ApplyAvamelType ApplyLevel1, ApplyAvamelType ApplyLevel2, ApplyAvamelType ApplyLevel3, DstFactor dstFactor)
         {

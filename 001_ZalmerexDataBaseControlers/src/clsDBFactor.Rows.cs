@@ -46,15 +46,17 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
-        /// The invoices of a title that stand open (not settled) at a desk (Miz), newest first.
-        /// San_no is the document the invoice was posted to, Sh_ttl its chain number.
+        /// The invoices of a title that stand open (not settled) at a desk (Miz), newest first, of the
+        /// branch ActiveUser works in (CurrentIDSubstation; none: every branch). San_no is the document the
+        /// invoice was posted to, Sh_ttl its chain number.
         /// </summary>
         public List<ListFactorKHFor> GetFactorByMiz(int Title_Code, user ActiveUser, int Miz, LinqDataBaseDataContext db = null)
         {
             if (db == null)
                 db = clsDAL.SetLinqTransaction();
+            byte branch = ActiveUser == null ? (byte)0 : ActiveUser.CurrentIDSubstation ?? 0;
             return (from h in db.factorheaders
-                    where h.kh_for == Title_Code && h.Miz == Miz && h.TypeTasvieh == (byte)EnTypeTasvieh.هیچکدام
+                    where h.kh_for == Title_Code && h.Miz == Miz && h.TypeTasvieh == (byte)EnTypeTasvieh.هیچکدام && (branch == 0 || h.IDSubstation == branch)
                     orderby h.factor descending
                     select new ListFactorKHFor
                     {
