@@ -197,15 +197,13 @@ namespace Zalmerex
 
             #region Anbar
             /// <summary>
-            /// انبار با کد code؛ اگر نبود فهرست انبارها برای انتخاب. کد و نام انبار انتخاب شده در code و name
-            /// (0 و خالی اگر انتخابی نشد) و همه انبارهای انتخاب شده برگردانده می شوند.
+            /// انبار با کد code؛ اگر نبود فهرست انبارهای نوع storeType (nothing، All و همه: همه؛ clsDBStore.GetStores) برای انتخاب.
+            /// کد و نام انبار انتخاب شده در code و name (0 و خالی اگر انتخابی نشد) و همه انبارهای انتخاب شده برگردانده می شوند.
             /// </summary>
             public List<ClsViewStore> selectAnbar(user CurrentUsers, ref int code, ref string name, FormState state = FormState.Select,
                 EnStoreType storeType = default(EnStoreType))
             {
-                var db = clsDAL.SetLinqTransaction();
-                List<ClsViewStore> all = db.stores.OrderBy(p => p.Cc_anb)
-                    .Select(p => new ClsViewStore { Cc_anb = p.Cc_anb, Nn_anb = p.Nn_anb, Type = p.Type }).ToList();
+                List<ClsViewStore> all = new clsDBStore().GetStores(EStoreType: storeType);
                 int c = code;
                 List<ClsViewStore> result = all.Where(p => p.Cc_anb == c && c > 0).ToList();
                 if (result.Count == 0)
@@ -219,14 +217,15 @@ namespace Zalmerex
 
             #region GorouhKala
             /// <summary>
-            /// گروه کالا با کد code؛ اگر نبود فهرست گروه ها برای انتخاب. کد و نام گروه انتخاب شده در code و name
+            /// گروه کالا با کد code؛ اگر نبود فهرست گروه ها (با onlyLastLevel تنها گروه هایی که پدر گروهی نیستند) برای انتخاب. کد و نام گروه انتخاب شده در code و name
             /// و جدول گروه های انتخاب شده (ستون های code و name) برگردانده می شوند.
             /// </summary>
             public DataTable selectGorouhKala(user CurrentUsers, ref int code, ref string name, FormState state = FormState.Select,
                 bool multiSelect = false, bool onlyLastLevel = false)
             {
                 var db = clsDAL.SetLinqTransaction();
-                var all = db.types.OrderBy(p => p.code).Select(p => new Eq<decimal, string>(p.code, p.name)).ToList();
+                var all = db.types.Where(p => !onlyLastLevel || !db.types.Any(c => c.Parent_Code == p.code))
+                    .OrderBy(p => p.code).Select(p => new Eq<decimal, string>(p.code, p.name)).ToList();
                 int c = code;
                 var result = all.Where(p => p.Key == c && c > 0).ToList();
                 if (result.Count == 0)
