@@ -33,20 +33,24 @@ namespace Zalmerex.DataBaseControlers
         /// Loads documents (sanad) into dst: their headers into roozheader, their users (the stages
         /// each was registered at) into roozuser and their rows into rooz, in the order of recIndex. The document is sanad, or, when sanad is null or 0, those
         /// that the factor kh_for/factor posted (factorroozh). With SandRec only that row of a
-        /// document is loaded. With ModeAmalkard (the voucher screen, which shows the factors of a
-        /// document and refuses to delete one with cheques or loans) the documents' links come too: the
-        /// factors that posted them (factorroozh), their cheque rows (chekrooz) and those cheques
-        /// (chekheader) of the side d_p (D or P; other values both) and of the cheque operation AND_OR (an
-        /// operation 1 to 20; other values all), and their loans (VamDarPar through vamdarparrooz) of the
-        /// kind RefAktiv (دریافت_وام or پرداخت_وام; other values both). WinCurrYear (the voucher copy
-        /// sets it) is the current period, the one every document is read from. anbar_ser, Operator and
-        /// kh_cala, which every caller passes 0, select no rows. Returns false when there is no such document.
+        /// document is loaded. For the factor kh_for/factor its stored rows come too (its header and
+        /// its transfer's mirror under -kh_for, rows, descriptions, charges and document links), so that
+        /// saving it again edits them in place. With ModeAmalkard (the voucher screen, which shows the
+        /// factors of a document and refuses to delete one with cheques or loans) the documents' links
+        /// come too: the factors that posted them (factorroozh), their cheque rows (chekrooz) and those
+        /// cheques (chekheader) of the side d_p (D or P; other values both) and of the cheque operation
+        /// AND_OR (an operation 1 to 20; other values all), and their loans (VamDarPar through
+        /// vamdarparrooz) of the kind RefAktiv (دریافت_وام or پرداخت_وام; other values both). WinCurrYear
+        /// (the voucher copy sets it) is the current period, the one every document is read from.
+        /// anbar_ser, Operator and kh_cala, which every caller passes 0, select no rows. Returns false
+        /// when there is no such document.
         /// </summary>
         public bool SelectSand(ref DstFactor dst, decimal? sanad, bool WinCurrYear = false, decimal anbar_ser = 0,
             EnD_P d_p = 0, int Operator = 0, int kh_for = 0, int factor = 0, bool ModeAmalkard = false, rooz SandRec = null,
             int kh_cala = 0, EnDarParVam RefAktiv = 0, EnAmaliatChek AND_OR = 0)
         {
             if (dst == null) dst = new DstFactor();
+            bool factorRows = (sanad ?? 0) == 0 && (kh_for != 0 || factor != 0);
             List<decimal> ListSan_no = new List<decimal>();
             if ((sanad ?? 0) != 0)
                 ListSan_no.Add(sanad.Value);
@@ -57,7 +61,11 @@ namespace Zalmerex.DataBaseControlers
                     .Select(p => p.san_no).Distinct().ToList();
             }
             if (ListSan_no.Count == 0)
+            {
+                if (factorRows)
+                    SelectFactorRows(dst, kh_for, factor);
                 return false;
+            }
 
             List<SqlParameter> parameters = new List<SqlParameter>();
             string inList = SqlInList(ListSan_no, "s", parameters);
@@ -75,9 +83,31 @@ namespace Zalmerex.DataBaseControlers
             dst.roozheader.Merge(dtHeader, false, MissingSchemaAction.Ignore);
             dst.rooz.Merge(dtRows, false, MissingSchemaAction.Ignore);
             dst.roozuser.Merge(dtUsers, false, MissingSchemaAction.Ignore);
+            // after the headers: factorroozh rows are their children
+            if (factorRows)
+                SelectFactorRows(dst, kh_for, factor);
             if (ModeAmalkard)
-                SelectSandLinks(dst, ListSan_no, d_p, RefAktiv, AND_OR);
+                SelectSandLinks(dst, ListSan_no, d_p, RefAktiv, AND_OR, !factorRows);
             return dtRows.Rows.Count > 0 || dtHeader.Rows.Count > 0;
+        }
+
+        /// <summary>The stored rows of the factor kh_for/factor (and of its mirror -kh_for) in their tables of dst.</summary>
+        static void SelectFactorRows(DstFactor dst, int kh_for, int factor)
+        {
+            foreach (var table in new[] { Tuple.Create((DataTable)dst.FactorHeader, "factorheader", "kh_for", "factor"), Tuple.Create((DataTable)dst.factor, "factor", "kh_for", "factor"),
+                Tuple.Create((DataTable)dst.factorroozh, "factorroozh", "kh_for", "factor"), Tuple.Create((DataTable)dst.tozih, "tozih", "kh_for", "factor"),
+                Tuple.Create((DataTable)dst.factoravamel, "factoravamel", "factor_kh_for", "factor_factor"),
+                Tuple.Create((DataTable)dst.factoravamelradifi, "factoravamelradifi", "factor_kh_for", "factor_factor"),
+                Tuple.Create((DataTable)dst.factoravamelrooz, "factoravamelrooz", "factor_kh_for", "factor_factor") })
+            {
+                DataTable dt = new DataTable();
+                clsDAL._Select(ref dt, "select * from " + table.Item2 + " where (" + table.Item3 + " = @kh_for or " + table.Item3 + " = -@kh_for) and " + table.Item4 + " = @factor",
+                    pParameters: new[] { new SqlParameter("@kh_for", kh_for), new SqlParameter("@factor", factor) });
+                // each value is set on its typed column, which converts it (the stored column may be wider)
+                foreach (DataRow row in dt.Rows)
+                    table.Item1.LoadDataRow(table.Item1.Columns.Cast<DataColumn>()
+                        .Select(c => dt.Columns.Contains(c.ColumnName) && row[c.ColumnName] != DBNull.Value ? row[c.ColumnName] : null).ToArray(), LoadOption.OverwriteChanges);
+            }
         }
 
         /// <summary>
@@ -392,9 +422,10 @@ namespace Zalmerex.DataBaseControlers
 
         /// <summary>
         /// The links of the documents ListSan_no into dst (see SelectSand): the factors that posted them,
-        /// their cheque rows and cheques of the side d_p and operation AND_OR, their loans of the kind RefAktiv.
+        /// their cheque rows and cheques of the side d_p and operation AND_OR, their loans of the kind RefAktiv;
+        /// the factors only withFactors (a factor's own load brings its links itself).
         /// </summary>
-        static void SelectSandLinks(DstFactor dst, List<decimal> ListSan_no, EnD_P d_p, EnDarParVam RefAktiv, EnAmaliatChek AND_OR)
+        static void SelectSandLinks(DstFactor dst, List<decimal> ListSan_no, EnD_P d_p, EnDarParVam RefAktiv, EnAmaliatChek AND_OR, bool withFactors)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string inList = SqlInList(ListSan_no, "s", parameters), cheque = "", loan = "";
@@ -415,7 +446,7 @@ namespace Zalmerex.DataBaseControlers
             }
             string chekrooz = "select c.* from chekrooz c where c.San_no in " + inList + cheque;
             foreach (var load in new[] {
-                Tuple.Create((DataTable)dst.factorroozh, "select * from factorroozh where san_no in " + inList),
+                Tuple.Create((DataTable)dst.factorroozh, withFactors ? "select * from factorroozh where san_no in " + inList : ""),
                 Tuple.Create((DataTable)dst.chekheader, "select h.* from chekheader h where exists (" + chekrooz
                     + " and c.radif_ch = h.radif_ch and c.d_p = h.d_p and c.doreh = h.doreh)"),
                 Tuple.Create((DataTable)dst.chekrooz, chekrooz),
@@ -423,6 +454,8 @@ namespace Zalmerex.DataBaseControlers
                     + " where r.IDVam = v.IDVam and r.TypeVam = v.TypeVam and r.San_no in " + inList + loan + ")") })
             {
                 DataTable dt = new DataTable();
+                if (load.Item2 == "")
+                    continue;
                 clsDAL._Select(ref dt, load.Item2, pParameters: parameters.Select(p => new SqlParameter(p.ParameterName, p.Value)).ToArray());
                 load.Item1.Merge(dt, false, MissingSchemaAction.Ignore);
             }
