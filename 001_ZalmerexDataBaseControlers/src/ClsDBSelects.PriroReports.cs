@@ -731,14 +731,19 @@ namespace Zalmerex.DataBaseControlers
 
         /// <summary>
         /// The serials of the goods codeKala in stock (DtSelectMojodi with the serial split and the program's stock
-        /// settings) in the store codeAnbar (0: all) up to taTarikh ("": open), with their quantity (columns seri, tedad).
+        /// settings) in the store codeAnbar (0: all) up to taTarikh ("": open), with their quantity (columns seri, tedad); with
+        /// serial only that serial, with the goods level lists (null or empty: all) only those levels, without the goods
+        /// hidden from UserID and with only the documents of the branch IDSubstation.
         /// </summary>
-        public DataTable selectListSerial(int codeKala, int codeAnbar, string taTarikh)
+        public DataTable selectListSerial(int codeKala, int codeAnbar, string taTarikh, string serial = "", List<int> ListIDLevel1Kala = null,
+            List<int> ListIDLevel2Kala = null, List<int> ListIDLevel3Kala = null, List<int> ListIDLevel4Kala = null, List<int> ListIDLevel5Kala = null,
+            long UserID = 0, byte? IDSubstation = 0)
         {
             DataTable dt = new DataTable();
             new ClsDBMojodiKala().DtSelectMojodi(MojodiMode.Tedadi, ref dt, true, false, false, false, false, false, false, clsCnf.___EMADNM, clsCnf.___EPKH,
-                clsCnf.___KMAMND, clsCnf.___KPF, new List<decimal>(), new List<decimal> { codeKala }, new List<int>(), new List<int>(), new List<int>(),
-                new List<int>(), new List<int>(), codeAnbar, taTarikh ?? "", null, null, null, null, null);
+                clsCnf.___KMAMND, clsCnf.___KPF, new List<decimal>(), new List<decimal> { codeKala }, ListIDLevel1Kala ?? new List<int>(),
+                ListIDLevel2Kala ?? new List<int>(), ListIDLevel3Kala ?? new List<int>(), ListIDLevel4Kala ?? new List<int>(), ListIDLevel5Kala ?? new List<int>(),
+                codeAnbar, taTarikh ?? "", null, null, null, null, null, serial ?? "", WithOutHiddenKala: true, UserID: UserID, IDSubstation: IDSubstation);
             return dt;
         }
 

@@ -25,7 +25,8 @@ namespace Zalmerex
             Load += (s, e) =>
             {
                 dataGridView1.MultiSelect = FormState == FormState.MultiRowsSelection;
-                dataGridView1.DataSource = dt = new ClsDBSelects().selectListSerial(codeKala, codeAnbar, taTarikh);
+                dataGridView1.DataSource = dt = new ClsDBSelects().selectListSerial(codeKala, codeAnbar, taTarikh, seri,
+                    UserID: pCurrentUser.ID, IDSubstation: pCurrentUser.CurrentIDSubstation);
             };
             SelectOnEnter(indexes =>
             {
