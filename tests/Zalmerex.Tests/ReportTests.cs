@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using Zalmerex.DataBaseControlers;
+using Zalmerex.DataBaseControlers.Class.F_Reports.F_KolVorodkhorojKala;
 using Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.VajNagadVaChekAshkhas;
 using Zalmerex.Utilities;
 
@@ -40,6 +41,33 @@ namespace Zalmerex.Tests
             clsViewVajNagadVaChekAshkhas row = Assert.Single(rows);
             Assert.Equal(4500m, row.MablagSale);
             Assert.Equal(4000m, row.MablagBuy);
+        }
+
+        // The list of the goods' entries and exits shows the lines of the documents of the branch asked alone.
+        [Fact]
+        public void TheGoodsEntryAndExitListShowsTheLinesOfItsBranch()
+        {
+            int buy = PeriodDatabase.Title(EnVo_Kh.Vorod, bargg.Kharid, "");
+            int goods = PeriodDatabase.Goods();
+            decimal person = PeriodDatabase.Account();
+            clsChangeSave changeSave;
+            byte? branch = PeriodDatabase.User.IDSubstation;
+            try
+            {
+                PeriodDatabase.User.IDSubstation = 1;
+                Assert.True(PeriodDatabase.SaveFactor(buy, "1404/04/01", person, 1, goods, 4, 1000, out changeSave));
+                PeriodDatabase.User.IDSubstation = 2;
+                Assert.True(PeriodDatabase.SaveFactor(buy, "1404/04/02", person, 1, goods, 7, 1000, out changeSave));
+            }
+            finally
+            {
+                PeriodDatabase.User.IDSubstation = branch;
+            }
+
+            List<ClsViewKolVorodkhorojKala> rows = new ClsDBViewKolVorodkhorojKala().Select("1404/12/29", new List<decimal> { goods }, new List<decimal>(),
+                null, null, null, null, null, 0, null, null, null, false, false, false, false, false, false, false, false, false, PeriodDatabase.User.ID, 2);
+
+            Assert.Equal(7m, Assert.Single(rows).Tedad);
         }
     }
 }

@@ -13,7 +13,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Reports.F_KolVorodkhorojKala
         /// The goods lines of the entry, exit and transfer documents (title.Vo_kh) dated up to
         /// TaTarikh, of the goods ListCodeKala (or of the groups ListCodeGorouhKala), limited to the
         /// goods levels, the store CodeAnbar and the account levels that are given (an empty list or
-        /// zero: all), without the goods hidden from the user, in date and document order.
+        /// zero: all), without the goods hidden from the user, of the branch IDSubstation (0: all), in date
+        /// and document order.
         /// </summary>
         public List<ClsViewKolVorodkhorojKala> Select(string TaTarikh, List<decimal> ListCodeKala, List<decimal> ListCodeGorouhKala,
             List<int> ListIDLevel1Kala, List<int> ListIDLevel2Kala, List<int> ListIDLevel3Kala, List<int> ListIDLevel4Kala, List<int> ListIDLevel5Kala,
@@ -58,9 +59,14 @@ namespace Zalmerex.DataBaseControlers.Class.F_Reports.F_KolVorodkhorojKala
                 where.Add("factor.code_cala not in (select code_cala from hidencala where User_ID = @UserID)");
                 prms.Add(new SqlParameter("@UserID", UserID));
             }
+            if ((IDSubstation ?? 0) > 0)
+            {
+                where.Add("factorheader.IDSubstation = @IDSubstation");
+                prms.Add(new SqlParameter("@IDSubstation", (int)IDSubstation));
+            }
             string sql = @"select ROW_NUMBER() over (order by factorheader.date, factor.kh_for, factor.factor, factor.radif) as RowNumber,
  factor.kh_for as Kh_for, title.Name as NameKh_for, ltrim(str(factor.factor)) as Factor, factorheader.date as DateFactor,
- factor.code_cala as CodeKala, anbar.name as NameKala, isnull(rang.sshhr, '') as NameKala2, anbar.fanni as Fanni, anbar.vahed as vahed,
+ factor.code_cala as CodeKala, anbar.name as NameKala, isnull(level1kala.nameLevel1Kala, '') as NameKala2, anbar.fanni as Fanni, anbar.vahed as vahed,
  factor.tedad as Tedad,
  (case when factor.tedad = 0 then 0 else (floor(factor.tedad * factor.price) - factor.takkh) / factor.tedad end) as priceKhales,
  floor(factor.tedad * factor.price) - factor.takkh as PriceKol
@@ -68,7 +74,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Reports.F_KolVorodkhorojKala
  inner join factorheader on factorheader.kh_for = factor.kh_for and factorheader.factor = factor.factor
  inner join title on ABS(factor.kh_for) = title.code
  inner join anbar on anbar.code_cala = factor.code_cala
- left outer join rang on rang.code_rang = factor.code_kkk
+ left outer join level1kala on level1kala.IDLevel1 = factor.IDLevel1Kala
  where " + string.Join(" and ", where) + @"
  order by RowNumber";
             DataTable dt = new DataTable();
