@@ -409,7 +409,8 @@ namespace Zalmerex
             #region Serial
             /// <summary>
             /// سریال کالا (tozih.seri) در فاکتورهای نوع type (all: همه) از پایگاه داده DBName: سریال seri، وگرنه فهرست سریال های
-            /// کالای codeCala (0: همه کالاها) برای انتخاب. سریال و نام و کد کالای انتخاب شده در seri و nameCala و codeCala.
+            /// کالای codeCala (0: همه کالاها) برای انتخاب، بی کالاهای پنهان از userID و از اسناد شعبه idSubstation (0: همه).
+            /// سریال و نام و کد کالای انتخاب شده در seri و nameCala و codeCala.
             /// </summary>
             public bool selectSeri(ref string seri, ref string nameCala, ref int codeCala, long userID, byte? idSubstation,
                 EN_Factor type, string DBName = "")
@@ -417,11 +418,15 @@ namespace Zalmerex
                 var db = string.IsNullOrEmpty(DBName) ? clsDAL.SetLinqTransaction() : clsDAL.SetLinqWithoutTransaction(DBName);
                 string nFactor = type == EN_Factor.all || type == EN_Factor.non ? "" : clsUTSanad.GetNameESetrr(type);
                 decimal code = codeCala;
+                byte branch = idSubstation ?? 0;
                 var all = (from z in db.tozihs
                            join f in db.factors on new { z.kh_for, z.factor, z.Radif } equals new { f.kh_for, factor = f.factor1, Radif = f.radif }
+                           join fh in db.factorheaders on new { f.kh_for, factor = f.factor1 } equals new { fh.kh_for, fh.factor }
                            join t in db.titles on f.kh_for equals t.Code
                            join a in db.anbars on f.code_cala equals a.code_cala
                            where z.seri != "" && (code == 0 || f.code_cala == code) && (nFactor == "" || t.N_factor == nFactor)
+                               && (branch == 0 || fh.IDSubstation == branch)
+                               && !(userID > 1 && db.hidencalas.Any(h => h.User_ID == userID && h.code_cala == f.code_cala))
                            select new { z.seri, f.code_cala, a.name }).Distinct().ToList()
                     .OrderBy(p => p.code_cala).ThenBy(p => p.seri)
                     .Select(p => new ListBahaCalaSerial { Serial = p.seri, Code_Cala = p.code_cala, CalaName = p.name }).ToList();
