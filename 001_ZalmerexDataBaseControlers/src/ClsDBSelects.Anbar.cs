@@ -84,7 +84,7 @@ namespace Zalmerex.DataBaseControlers
         /// MaxLevelAfloat; ListKh_for, ListFactor and ListRadif add the rows of those factors (empty:
         /// none) and ListRadif keeps only those rows. ISActiveDecimalAmount off rounds the quantities
         /// to whole ones. ListTarsh, ListSeriGestCount and MaxSerilShow, which the save chain (clsDBTransaction,
-        /// the only caller) passes empty, select no rows.
+        /// the only caller) passes empty, are not read.
         /// </summary>
         public List<ViewKalaCodeMojodi> SelectGroupTedadInFactor(bool ISActiveDecimalAmount, int kh_for, int factor, int Code_Cala,
             List<int> ListKh_for, List<int> ListFactor, List<int> ListRadif, List<int> ListTarsh, List<int> ListSeriGestCount, int anbar,
@@ -170,7 +170,7 @@ namespace Zalmerex.DataBaseControlers
         /// (null: all), of the floating levels from MinLevelAfloat to MaxLevelAfloat; the rows of the
         /// factors ListKh_for/ListFactor (ListRadif: those rows) are left out, and without WithTarkibi
         /// so are the rows that belong to another row (components, parent_kh_for). ListTarsh, ListSeriGestCount
-        /// and MaxSerilShow, which the save chain (clsDBTransaction, the only caller) passes empty, select no rows.
+        /// and MaxSerilShow, which the save chain (clsDBTransaction, the only caller) passes empty, are not read.
         /// </summary>
         public List<ViewKalaCodeMojodi> GetListKala(DstFactor.BFactorDataTable BFactor, int Code_Cala, List<int> ListKh_for, List<int> ListFactor,
             List<int> ListRadif, List<int> ListTarsh, List<int> ListSeriGestCount, int anbar, string Serial, ViewLevelAfloat MinLevelAfloat,

@@ -42,7 +42,7 @@ namespace Zalmerex.DataBaseControlers
         /// AND_OR (an operation 1 to 20; other values all), and their loans (VamDarPar through
         /// vamdarparrooz) of the kind RefAktiv (دریافت_وام or پرداخت_وام; other values both). WinCurrYear
         /// (the voucher copy sets it) is the current period, the one every document is read from.
-        /// anbar_ser, Operator and kh_cala, which every caller passes 0, select no rows. Returns false
+        /// anbar_ser, Operator and kh_cala, which every caller passes 0, are not read. Returns false
         /// when there is no such document.
         /// </summary>
         public bool SelectSand(ref DstFactor dst, decimal? sanad, bool WinCurrYear = false, decimal anbar_ser = 0,
