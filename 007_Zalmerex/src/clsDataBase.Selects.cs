@@ -245,7 +245,8 @@ namespace Zalmerex
             #region Kala
             /// <summary>
             /// کالاهای جدول anbar: کالای کد code (یا کالاهای fSelectKalaGroup)، وگرنه فهرست کالاهای گروه های
-            /// ListCodeGorouhKala برای انتخاب. جدول کالاهای پیدا شده (ستون های code_cala و name و ...) برگردانده می شود.
+            /// ListCodeGorouhKala برای انتخاب، بی کالاهای پنهان از CurrentUsers (hidencala). جدول کالاهای پیدا شده (ستون های code_cala و name و ...)
+            /// برگردانده می شود.
             /// </summary>
             public DataTable selectKala(user CurrentUsers, EnSetrr ESetrr, int code, int fTO_Code = 0, string fCondition = "",
                 EnTypeDetailListCala EShowDetail = default(EnTypeDetailListCala), bool fFilterByExistance = true,
@@ -269,7 +270,8 @@ namespace Zalmerex
                 List<decimal> lstCodeKala = null, List<decimal> ListCodeGorouhKala = null)
             {
                 var db = clsDAL.SetLinqTransaction();
-                IQueryable<anbar> q = db.anbars;
+                long userID = CurrentUsers == null ? 0 : CurrentUsers.ID;
+                IQueryable<anbar> q = db.anbars.Where(p => !(userID > 1 && db.hidencalas.Any(h => h.User_ID == userID && h.code_cala == p.code_cala)));
                 if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
                     q = q.Where(p => ListCodeGorouhKala.Contains(p.type_code));
                 List<anbar> result;
