@@ -7,13 +7,14 @@ namespace Zalmerex.Menu__khzaneDari.Aghsat
 {
     /// <summary>
     /// اقساط و چک های وام ها که پنل برگزیده است (ClsDBViewVamDarParWithDetail) در جدول برنامه: در گزارش وصول شده ها تنها
-    /// ردیف هایی که پرداختی دارند و در گزارش معوقه ها ردیف هایی که تاریخشان گذشته و مانده دارند.
+    /// ردیف هایی که پرداختی دارند و در گزارش معوقه ها ردیف هایی که تاریخشان گذشته و مانده دارند. نام حساب های بدهکار و بستانکار
+    /// (vchekTolidName و Tavzihat که پنل می دهد) در عنوان است.
     /// </summary>
     public class BrowseVamDarPar : BrowseResultForm
     {
         public BrowseVamDarPar(user pCurrentUsers, EnSetrr pESetrr, EnDarParVam EDarParVam, List<ViewVamDarPar> selectedBrowseGet, string AzTarikh, string TaTarikh,
             decimal CodeBedvam, string vchekTolidName, decimal CodeBESvam, string Tavzihat, int IDVam, EnActive EStateDarPar, EnGestChek EGestChek)
-            : base(pESetrr, pCurrentUsers, clsUTSanad.GetNameESetrr(pESetrr), 1000)
+            : base(pESetrr, pCurrentUsers, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr), vchekTolidName, Tavzihat), 1000)
         {
             Load += (s, e) =>
             {

@@ -7,13 +7,14 @@ namespace Zalmerex.Menu__khzaneDari.Aghsat
 {
     /// <summary>
     /// وام هایی که پنل ضامن برگزیده است، هر وام یک ردیف با مانده آن (جمع مانده اقساط، ClsDBViewVamDarParWithDetail). پایگاه داده ضامن وام را
-    /// نگه نمی دارد، پس ستون ضامن ندارد و کد ضامن (CodeBedMojoddiKoli) ردیفی را کم نمی کند.
+    /// نگه نمی دارد، پس ستون ضامن ندارد و کد ضامن (CodeBedMojoddiKoli) ردیفی را کم نمی کند؛ نام ضامن و حساب های بدهکار و
+    /// بستانکار (OnvanZamenVam، vchekTolidName و Tavzihat) در عنوان است.
     /// </summary>
     public class BrowseZamenVamDarPar : BrowseResultForm
     {
         public BrowseZamenVamDarPar(EnSetrr pESetrr, EnDarParVam EDarParVam, user pCurrentUsers, EnActive EStateDarPar, int IDVam, decimal CodeBedvam,
             string vchekTolidName, decimal CodeBESvam, string Tavzihat, decimal CodeBedMojoddiKoli, string OnvanZamenVam)
-            : base(pESetrr, pCurrentUsers, clsUTSanad.GetNameESetrr(pESetrr), 1000)
+            : base(pESetrr, pCurrentUsers, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr), OnvanZamenVam, vchekTolidName, Tavzihat), 1000)
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBViewVamDarParWithDetail().Select(EDarParVam, "", "",
                     CodeBedvam > 0 ? new List<decimal> { CodeBedvam } : new List<decimal>(), CodeBESvam > 0 ? new List<decimal> { CodeBESvam } : new List<decimal>(),
