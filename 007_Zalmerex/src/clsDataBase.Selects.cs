@@ -317,7 +317,8 @@ namespace Zalmerex
 
             #region LevelAfloat
             /// <summary>
-            /// سطح شناور view (با شناسه یا کد آن در سطح level)؛ اگر نبود و showForm باشد فهرست سطوح برای انتخاب.
+            /// سطح شناور view (با شناسه یا کد آن در سطح level)؛ اگر نبود و showForm باشد فهرست سطوح برای انتخاب. با presentState
+            /// LastLevel تنها سطح هایی که زیرسطحی (parentID) ندارند یافته یا فهرست می شوند.
             /// view با سطح پیدا شده پر می شود.
             /// </summary>
             public bool selectLevelAfloat(ref ViewLevelAfloat view, bool showForm = true, EnLevelAfloatPresentState presentState = default(EnLevelAfloatPresentState),
@@ -327,6 +328,8 @@ namespace Zalmerex
             {
                 var db = clsDAL.SetLinqTransaction();
                 var all = db.levelafloats.ToList();
+                if (presentState == EnLevelAfloatPresentState.LastLevel)
+                    all = all.Where(p => !all.Any(c => c.parentID == p.IDLevelAfloat)).ToList();
                 long id = view == null ? 0 : view.IDLevelAfloat;
                 int codeAfloat = view == null ? 0 : view.CodeAfloat;
                 var found = all.FirstOrDefault(p => (id > 0 && p.IDLevelAfloat == id) || (id <= 0 && codeAfloat > 0 && p.CodeAfloat == codeAfloat));
