@@ -11,7 +11,9 @@ namespace Zalmerex.Utilities
         P_ConnectionString = 6,
         ImageNative = 7,
         Lable = 8,
-        میانبر_میانبر = 9,
-        گزیدن_ستون = 10
+        // the ids of tbltxtboxtype that clsFaDB.fullTblTxtBoxType gives no fixed row of its own: a shortcut box is of kind 17
+        // (clsFaDB.correct_ShorcutCodes moves them there)
+        میانبر_میانبر = 17,
+        گزیدن_ستون = 16
     }
 }

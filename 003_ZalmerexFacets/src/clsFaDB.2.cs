@@ -259,6 +259,7 @@ namespace Zalmerex.Facets
         public System.Data.DataTable dtLevel5Kala = new System.Data.DataTable("Level5Kala");
         public System.Data.DataTable dtDorehShilat = new System.Data.DataTable("DorehShilat");
         public System.Data.DataTable dtMahHesab = new System.Data.DataTable("MahHesab");
+        public System.Data.DataTable dtHotkey = new System.Data.DataTable("Hotkey");
         public System.Data.DataTable dtNotte = new System.Data.DataTable("Notte");
         public System.Data.DataTable dtNotteUsers = new System.Data.DataTable("NotteUsers");
         public System.Data.DataTable dtOrders = new System.Data.DataTable("Orders");

@@ -441,6 +441,7 @@ namespace Zalmerex.Facets
                	dsTable.Tables.Add(dtCostMachineryInteruptionReason);
                	dsTable.Tables.Add(dtAnbarLog);
                	dsTable.Tables.Add(dtHesabLog);
+               	dsTable.Tables.Add(dtHotkey);
             	#endregion
             } catch (Exception ex){
                 // Rethrowing without an argument keeps the stack trace pointing at the failing

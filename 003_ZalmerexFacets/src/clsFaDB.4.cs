@@ -242,6 +242,7 @@ namespace Zalmerex.Facets
             AddColumns(dtLevel5Kala);
             AddColumns(dtDorehShilat);
             AddColumns(dtMahHesab);
+            AddColumns(dtHotkey);
             AddColumns(dtNFactorSetting);
             AddColumns(dtNotte);
             AddColumns(dtNotteUsers);
@@ -647,6 +648,7 @@ namespace Zalmerex.Facets
             loadLevel5Kala();
             loadDorehShilat();
             loadMahHesab();
+            loadHotkey();
             loadNFactorSetting();
             loadNotte();
             loadNotteUsers();

@@ -271,6 +271,7 @@ namespace Zalmerex.Facets
             AddExtendedPropertiesToDT(out dtLevel4Kala, "Level4Kala", "شناور کالا", EeAllowHazfeEtelaat.BedoonDostresi_ejazeEdam, EAllowAntegalBDoreh.BedoonEjaz, EAllowNewDataBase.Sarz, EnHasLog.ندارد, "", EnHasLog.ندارد);
             AddExtendedPropertiesToDT(out dtLevel5Kala, "Level5Kala", "شناور کالا", EeAllowHazfeEtelaat.BedoonDostresi_ejazeEdam, EAllowAntegalBDoreh.BedoonEjaz, EAllowNewDataBase.Sarz, EnHasLog.ندارد, "", EnHasLog.ندارد);
             AddExtendedPropertiesToDT(out dtDorehShilat, "DorehShilat", "دوره شیلات", EeAllowHazfeEtelaat.BedoonEjazeSabt__Spresti, EAllowAntegalBDoreh.Antegal, EAllowNewDataBase.Sarz, EnHasLog.ندارد, "", EnHasLog.ندارد);
+            AddExtendedPropertiesToDT(out dtHotkey, "Hotkey", "میانبرها", EeAllowHazfeEtelaat.BedoonEjazeSabt, EAllowAntegalBDoreh.BedoonEjaz, EAllowNewDataBase.BedoonEjaz, EnHasLog.ندارد, "", EnHasLog.ندارد);
             AddExtendedPropertiesToDT(out dtMahHesab, "MahHesab", "ماهیت حساب", EeAllowHazfeEtelaat.BedoonEjazeSabt, EAllowAntegalBDoreh.BedoonEjaz, EAllowNewDataBase.BedoonEjaz, EnHasLog.ندارد, "", EnHasLog.ندارد);
             AddExtendedPropertiesToDT(out dtNFactorSetting, "NFactorSetting", "تنظیمات نوع فاکتور", EeAllowHazfeEtelaat.BedoonEjazeSabt, EAllowAntegalBDoreh.BedoonEjaz, EAllowNewDataBase.BedoonEjaz, EnHasLog.ندارد, "", EnHasLog.ندارد);
             AddExtendedPropertiesToDT(out dtNotte, "Notte", "دفترچه یادداشت", EeAllowHazfeEtelaat.NaTaAkharinSatrDasti, EAllowAntegalBDoreh.BedoonEjaz, EAllowNewDataBase.Sarz, EnHasLog.ندارد, "", EnHasLog.ندارد);

@@ -23,7 +23,8 @@ namespace Zalmerex.Facets
 
                 foreach (EN_Factor en in Enum.GetValues(typeof(EN_Factor)))
                 {
-                    if (en == EN_Factor.None) continue;
+                    // only the invoice kinds (those that GetNameEnFactor names) are numbered; EN_Factor holds other names too
+                    if (en == EN_Factor.None || new clsUTCommon().GetNameEnFactor(en.ToString()) == "") continue;
 
                     int one = clsMath.val_intEnum(ENTypeSerialCount.One);
                     // Factor and TasviehOtherAnbar get serial-count Two, and every other factor

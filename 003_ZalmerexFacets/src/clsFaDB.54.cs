@@ -312,9 +312,7 @@ namespace Zalmerex.Facets
                 {
                     try
                     {
-                        // The column report row also takes its ID from the TextBoxType enum. If
-                        // that value collides with an ID already used for another template,
-                        // whether the insert fails depends on the table's key.
+                        // The column report row also takes its ID from the TextBoxType enum.
                         flsDBTbltxtBoxType.Insert(clsMath.val_intEnum(TextBoxType.گزیدن_ستون), farreTxtBox_Type[i].ToString(), clsMath.val_intEnum(TemplateType.گزارشات_ستوني), clsMath.val_byteEnum(ENCtrlType.TextBox), clsMath.val_byteEnum(ENDefineType.Code));
                     }
                     catch (Exception lEx)

@@ -9,6 +9,18 @@ namespace Zalmerex.Facets
     public partial class clsFaDB
     {
         /// <summary>
+        /// The shortcuts table that fullHotkey fills from dtDataHotkey (clsDBHotkey.Insert): the four columns of its rows.
+        /// </summary>
+        public void loadHotkey()
+        {
+            AddColumnToDT(dtHotkey, "recIndex", EnSqlType.bigint, 0, true, true, new FKey(), null, false, "شماره رکورد");
+            AddColumnToDT(dtHotkey, "SetrrCode", EnSqlType.bigint, 0, false, false, new FKey(), "((0))", false, UtilitiesMessage.کد_عملیات);
+            AddColumnToDT(dtHotkey, "name", EnSqlType.nvarchar, 100, false, false, new FKey(), "('')", false, UtilitiesMessage.نام_عمليات);
+            AddColumnToDT(dtHotkey, "keys", EnSqlType.nvarchar, 50, false, false, new FKey(), "('')", false, "میانبر");
+            AddColumnToDT(dtHotkey, "Sharh", EnSqlType.nvarchar, 500, false, false, new FKey(), "('')", false, UtilitiesMessage.شرح);
+        }
+
+        /// <summary>
         /// Fills dtDataHotkey with one row per shortcut. Each row has four text columns: SetrrCode
         /// (the screen code), name (the screen title), keys (the key text shown) and Sharh (what
         /// the key does). Rows are only appended and the table is never cleared here, so a second

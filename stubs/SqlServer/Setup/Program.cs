@@ -63,8 +63,26 @@ namespace Zalmerex.Setup
             // the period's settings row, which the start reads (clsDBCnf.RestoreCnf), through the program's clsDBCnf.FullCnf (nothing else
             // starts it): account codes of 2, 2 and 3 digits (group, ledger, detail), today as the period's date, no backup timer
             clsDBCnf.FullCnf(2, 2, 3, 0, 0, 0, clsUtDateTime.GetCurrPersianDate(EnCalendarType.شمسی), false, 0);
-            // the update that CreateDatabase asks for: the list of the program's operations (sanad), which users' rights and settings refer to
-            foreach (var step in new clsFaDB(true).fullSanad(null))
+            // the update that CreateDatabase asks for: clsFaDB's seed rows (the natures of accounts, the invoice kinds' numbering,
+            // the hot keys, the first floating level (no event: -1), the user reports, the bank names, the text box kinds and values;
+            // no templates were copied, so no template ids to map), the factor-link number 0 that factorheader.sh_ttl's default
+            // refers to, then the list of the program's operations (sanad), which reads the reports and levels made before it
+            var seed = new clsFaDB(true);
+            var steps = new List<UpdateDataBaseStruct>();
+            steps.Add(seed.fullMahHesab(new UpdateDataBaseStruct()));
+            seed.fullNfactorSetting();
+            steps.Add(seed.fullHotkey(new UpdateDataBaseStruct()));
+            steps.Add(seed.fullTypeLevelAfloat(new UpdateDataBaseStruct(), -1));
+            steps.Add(seed.fullReportsUser(new UpdateDataBaseStruct()));
+            steps.Add(seed.fullTasir(new UpdateDataBaseStruct()));
+            steps.Add(seed.fullSsharh(new UpdateDataBaseStruct()));
+            steps.AddRange(seed.fullTblTxtBoxType(new UpdateDataBaseStruct()));
+            steps.Add(seed.fullTblTxtboxtypevalue(new UpdateDataBaseStruct()));
+            steps.AddRange(seed.fullTblChkTxtBox(new UpdateDataBaseStruct(), new System.Collections.ArrayList(), new System.Collections.ArrayList()));
+            steps.AddRange(seed.fullTraking());
+            new clsDBFactorChane().Insert(0);
+            steps.AddRange(seed.fullSanad(null));
+            foreach (var step in steps)
                 Console.WriteLine(step.Message + (step.Exp != null ? ": " + step.Exp.Message : ""));
             return 0;
         }
