@@ -108,8 +108,8 @@ namespace Zalmerex.Tests
         {
             var description = new clsFaDB(true).dsTable;
             using (var db = Open())
+            using (var rows = new RowMaker(db, description))
             {
-                var rows = new RowMaker(db, description);
                 object row = rows.Insert(tableName);
                 MetaTable table = rows.Table(tableName);
 
@@ -128,12 +128,25 @@ namespace Zalmerex.Tests
             }
         }
 
-        /// <summary>Inserts a row of a table with a value in each column, after a row of each parent its foreign keys need.</summary>
-        class RowMaker
+        /// <summary>Inserts a row of a table with a value in each column, after a row of each parent its foreign keys need;
+        /// deletes them again, children first, so that no other test reads them (the program reads the first row of cnf).</summary>
+        class RowMaker : IDisposable
         {
             readonly LinqDataBaseDataContext db;
             readonly DataSet description;
+            readonly List<object> made = new List<object>();
             int next = 1;
+
+            public void Dispose()
+            {
+                for (int i = made.Count - 1; i >= 0; i--)
+                {
+                    MetaTable table = db.Mapping.GetTable(made[i].GetType());
+                    var keys = table.RowType.IdentityMembers;
+                    db.ExecuteCommand("delete from [" + TableName(table) + "] where " + string.Join(" and ", keys.Select((k, n) => "[" + k.MappedName + "] = {" + n + "}")),
+                        keys.Select(k => k.MemberAccessor.GetBoxedValue(made[i])).ToArray());
+                }
+            }
 
             public RowMaker(LinqDataBaseDataContext db, DataSet description) { this.db = db; this.description = description; }
 
@@ -166,6 +179,7 @@ namespace Zalmerex.Tests
                 }
                 db.GetTable(table.RowType.Type).InsertOnSubmit(row);
                 db.SubmitChanges();
+                made.Add(row);
                 return row;
             }
 
