@@ -73,7 +73,7 @@ namespace Zalmerex.DataBaseControlers
             bool IsDar = new clsUTChekHeader().ChekIsDar("", ED_P);
             byte Amaliat = (byte)(IsDar ? EnAmaliatChek.دريافت_چک : EnAmaliatChek.پرداخت_چک);
             new clsDBChekAmaliat().Insert(radif_ch, d_p, doreh, Amaliat, RadifAmaliat, UserID, Time_Log, DateAmaliat, barat, 0, IDSubstation,
-                SayadCode, SayadName, BusyUser, DstBodySanad.chekamaliat, Event_ID);
+                SayadCode, SayadName, BusyUser, DstBodySanad.chekamaliat, Event_ID, ParentRowIndex: ParentRowIndex);
             DstBodySanad.chekamaliat[DstBodySanad.chekamaliat.Count - 1].ISOldChek = ISOldChek;
 
             AddHesab(DstBodySanad, radif_ch, d_p, doreh, Amaliat, RadifAmaliat,

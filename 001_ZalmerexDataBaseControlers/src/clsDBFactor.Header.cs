@@ -51,7 +51,7 @@ namespace Zalmerex.DataBaseControlers
         /// invoice settled on issue (Tarikh_Sodor) or without term (NodaradVadi); for the Factor
         /// type the terms of its goods (ModatTasvieh), each weighted by its row's amount; the others
         /// keep the term that the header holds. The terms come from the title and the goods;
-        /// ApplyLevel1..3, which every caller passes Disable, add none from the floating levels.
+        /// ApplyLevel1..3 add none, as a floating level holds no term.
         /// </summary>
         public void CalculateModatTasvieh(stTitle Title, ApplyAvamelType ApplyLevel1, ApplyAvamelType ApplyLevel2, ApplyAvamelType ApplyLevel3, DstFactor dstFactor)
         {
