@@ -52,11 +52,18 @@ namespace Zalmerex.Tests
             decimal person = PeriodDatabase.Account();
             clsChangeSave changeSave;
             byte? branch = PeriodDatabase.User.IDSubstation;
+            // two branches of its own, as the substations job adds them
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            clsDBSubstation substations = new clsDBSubstation();
+            byte first = (byte)(substations.GetMaxID(db) + 1), second = (byte)(first + 1);
+            substations.Insert(first, "branch " + first, db.substations);
+            substations.Insert(second, "branch " + second, db.substations);
+            db.SubmitChanges();
             try
             {
-                PeriodDatabase.User.IDSubstation = 1;
+                PeriodDatabase.User.IDSubstation = first;
                 Assert.True(PeriodDatabase.SaveFactor(buy, "1404/04/01", person, 1, goods, 4, 1000, out changeSave));
-                PeriodDatabase.User.IDSubstation = 2;
+                PeriodDatabase.User.IDSubstation = second;
                 Assert.True(PeriodDatabase.SaveFactor(buy, "1404/04/02", person, 1, goods, 7, 1000, out changeSave));
             }
             finally
@@ -65,7 +72,7 @@ namespace Zalmerex.Tests
             }
 
             List<ClsViewKolVorodkhorojKala> rows = new ClsDBViewKolVorodkhorojKala().Select("1404/12/29", new List<decimal> { goods }, new List<decimal>(),
-                null, null, null, null, null, 0, null, null, null, false, false, false, false, false, false, false, false, false, PeriodDatabase.User.ID, 2);
+                null, null, null, null, null, 0, null, null, null, false, false, false, false, false, false, false, false, false, PeriodDatabase.User.ID, second);
 
             Assert.Equal(7m, Assert.Single(rows).Tedad);
         }
