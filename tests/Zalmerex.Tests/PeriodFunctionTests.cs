@@ -43,7 +43,7 @@ namespace Zalmerex.Tests
         public void TheRasReportReadsAVouchersRowsThroughTheAccountCardFunction()
         {
             object max = null;
-            clsDAL._DoScalar(ref max, "select isnull(max(code), 0) from hesab");
+            clsDAL._DoScalar(ref max, "select isnull(max(kol), 0) from hesab");
             decimal box = Convert.ToDecimal(max) + 1, owner = box + 1;
             var hesab = new clsDBHesab();
             hesab.insert(box, 0, 0, 0, 0, 0, box, "box", -1, -1, PaymentDueDays: 30);

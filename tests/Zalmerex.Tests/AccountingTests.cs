@@ -1,0 +1,124 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Navigation;
+using Xunit;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Tests
+{
+    /// <summary>
+    /// The accounting jobs on the SQL Server replacement: accounts through clsDBHesab and vouchers through the voucher
+    /// chain, the job's panel filled as a user fills it, OK, and the rows of the result window.
+    /// </summary>
+    public class AccountingTests : ProgramStateTest
+    {
+        static frmMain main;
+
+        /// <summary>
+        /// Behind the licence, connected to the period with user 1 as the active user (until the installer makes the first user),
+        /// its account code lengths set (clsDBCnf.FullCnf) and the main window, whose right panel hosts the jobs.
+        /// </summary>
+        static frmMain Main()
+        {
+            clsPublicUtilityVariable.serverIP = TestServer.Address;
+            clsPublicUtilityVariable.usernameSQL = "sa";
+            clsPublicUtilityVariable.passwordSQL = new clsUtUsers().CreateSaPassword();
+            clsPublicUtilityVariable.salmali = new clsUTDataBase().correctDBName(TestServer.Period);
+            clsDAL._Connect(clsPublicUtilityVariable.salmali, "sa", clsPublicUtilityVariable.passwordSQL, 10, false, true);
+            if (clsDBCnf.Select().Count == 0)
+                clsDBCnf.FullCnf(1, 2, 4, 0, 0, 0, "1404/01/01", false, 0);
+            clsDBCnf.RestoreCnf();
+            if (main == null || main.IsDisposed)
+            {
+                clsPublicVariable.ActiveUser = new user { ID = 1, UserName = "tests" };
+                main = new frmMain();
+                typeof(frmMain).Assembly.GetType("Zalmerex.Program").GetField("MainForm").SetValue(null, main);
+                // the size of the main window as the user has it, over the screen (the output window takes its width less the right panel)
+                main.Bounds = Screen.PrimaryScreen.WorkingArea;
+            }
+            return main;
+        }
+
+        /// <summary>A new subsidiary account of group 1 with detail accounts under it; returns the detail accounts' codes.</summary>
+        static List<decimal> Accounts(int count)
+        {
+            object max = null;
+            clsDAL._DoScalar(ref max, "select isnull(max(moin), 0) from hesab where kol = 1");
+            decimal moin = Convert.ToDecimal(max) + 1, hesabMoin = 100 + moin;
+            var hesab = new clsDBHesab();
+            clsDAL._DoScalar(ref max, "select count(*) from hesab where code = 1");
+            if (Convert.ToInt32(max) == 0) hesab.insert(1, 0, 0, 0, 0, 0, 1, "group 1", -1, -1);
+            hesab.insert(1, moin, 0, 0, 0, 0, hesabMoin, "moin " + hesabMoin, -1, -1);
+            return Enumerable.Range(1, count).Select(t =>
+            {
+                decimal code = hesabMoin * 10000 + t;
+                hesab.insert(1, moin, t, 0, 0, 0, code, "detail " + code, -1, -1);
+                return code;
+            }).ToList();
+        }
+
+        static decimal Voucher(string date, params Tuple<decimal, decimal, decimal, string>[] rows)
+        {
+            return new clsDBRoozHeader().InsertSanad(date, EnSanadType.سند_حسابداری, "voucher " + date, null, rows.ToList());
+        }
+
+        static Tuple<decimal, decimal, decimal, string> Row(decimal code, decimal bedeh, decimal bestan) => Tuple.Create(code, bedeh, bestan, "row " + code);
+
+        /// <summary>Clicks the main menu's item of the job (as clsShortcut does); the job's panel in the right panel.</summary>
+        static FormSpecsParent Open(frmMain form, int job)
+        {
+            Controls(form).OfType<MenuStrip>().SelectMany(m => Items(m.Items)).First(i => i.Name == "_" + job).PerformClick();
+            return form.clsNewRightPanelObject.findFormSpecs((EnSetrr)job);
+        }
+
+        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            return items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripMenuItem m ? Items(m.DropDownItems) : new ToolStripItem[0]));
+        }
+
+        /// <summary>The row of the job's panel titled title.</summary>
+        static FormSpecs Box(FormSpecsParent panel, string title)
+        {
+            AccordionControlElement group = Controls(main).OfType<AccordionControl>().SelectMany(a => a.Elements).First(g => g.Tag == panel);
+            return group.Elements.Select(e => e.Tag as FormSpecs).First(f => f != null && f.TitlelText == title);
+        }
+
+        /// <summary>OK on the job's panel; the rows that its result window shows.</summary>
+        static IList Accept(FormSpecsParent panel)
+        {
+            panel.acceptButtonAction();
+            var grid = Controls(panel.openingForm).OfType<DataGridView>().First();
+            return (IList)grid.DataSource;
+        }
+
+        static IEnumerable<Control> Controls(Control c)
+        {
+            return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Controls));
+        }
+
+        // The voucher lists (150, 151, 220, 287: one panel) between two dates show the rows of the vouchers of those dates.
+        [Theory]
+        [InlineData(150)] [InlineData(151)] [InlineData(220)] [InlineData(287)]
+        public void TheVoucherListShowsTheRowsOfTheVouchersBetweenTheDates(int job)
+        {
+            frmMain form = Main();
+            List<decimal> a = Accounts(3);
+            decimal first = Voucher("1403/02/01", Row(a[0], 700, 0), Row(a[1], 0, 700));
+            decimal second = Voucher("1403/02/03", Row(a[1], 250, 0), Row(a[2], 0, 250));
+            Voucher("1403/02/09", Row(a[0], 10, 0), Row(a[2], 0, 10));
+
+            FormSpecsParent panel = Open(form, job);
+            FormSpecs dates = Box(panel, UtilitiesMessage.تاریخ);
+            dates.FromToTextEdit1.Text = "1403/02/01";
+            dates.FromToTextEdit2.Text = "1403/02/03";
+            var rows = Accept(panel).Cast<ViewListAsnad>().Where(r => a.Contains(r.Code_hesab)).ToList();
+
+            Assert.Equal(new[] { first, first, second, second }, rows.Select(r => r.San_no));
+            Assert.Equal(new[] { 700d, 0, 250, 0 }, rows.Select(r => r.Bedeh));
+        }
+    }
+}
