@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.DataBaseControlers.Class.F_LevelKala;
 using Zalmerex.UserControls;
@@ -168,9 +169,30 @@ namespace Zalmerex
             get { return _ListUser; }
         }
 
-        public decimal CodeHesab;
+        /// <summary>
+        /// حساب پنل: کد در جعبه کد حساب پنل (formSpecs_CodeHesab) و عنوان در برچسب کنار آن؛ پنل بی آن جعبه، codeHesab و onvanHesab.
+        /// </summary>
+        public decimal CodeHesab
+        {
+            get { FormSpecs fs = CodeHesabSpecs; return fs != null ? clsMath.val_Decimal(fs.DoubleTextEdit.Text) : codeHesab; }
+            set { FormSpecs fs = CodeHesabSpecs; if (fs != null) fs.DoubleTextEdit.Text = value == 0 ? "" : value.ToString(); else codeHesab = value; }
+        }
+
+        public string OnvanHesab
+        {
+            get { FormSpecs fs = CodeHesabSpecs; return fs != null ? fs.DoubleLabelControl.Text : onvanHesab; }
+            set { FormSpecs fs = CodeHesabSpecs; if (fs != null) fs.DoubleLabelControl.Text = value; else onvanHesab = value; }
+        }
+
+        decimal codeHesab;
+        string onvanHesab = "";
+
+        FormSpecs CodeHesabSpecs
+        {
+            get { return GetType().GetField("formSpecs_CodeHesab", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(this) as FormSpecs; }
+        }
+
         public string NameHesab = "";
-        public string OnvanHesab = "";
         public int CodeAnbar;
         public string NameAnbar = "";
         public List<decimal> ListCodeGorouhKala = new List<decimal>();

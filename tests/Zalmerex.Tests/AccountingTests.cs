@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
 using Xunit;
@@ -80,6 +81,13 @@ namespace Zalmerex.Tests
             return items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripMenuItem m ? Items(m.DropDownItems) : new ToolStripItem[0]));
         }
 
+        /// <summary>Types text into a box of a panel and leaves it, as a user does.</summary>
+        static void Type(Control box, object text)
+        {
+            box.Text = text.ToString();
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+        }
+
         /// <summary>The row of the job's panel titled title.</summary>
         static FormSpecs Box(FormSpecsParent panel, string title)
         {
@@ -119,6 +127,33 @@ namespace Zalmerex.Tests
 
             Assert.Equal(new[] { first, first, second, second }, rows.Select(r => r.San_no));
             Assert.Equal(new[] { 700d, 0, 250, 0 }, rows.Select(r => r.Bedeh));
+        }
+
+        // 239: an account's detail turnover between two dates starts from its balance before them.
+        [Fact]
+        public void TheDetailTurnoverShowsTheAccountsRowsAfterItsBalanceBroughtForward()
+        {
+            frmMain form = Main();
+            List<decimal> a = Accounts(2);
+            // the job takes the accounts under the headings of the account settings EdhamR, TamR and Parent: group 1 is one
+            var cnfHesab = new clsDBCnfHesab();
+            cnfHesab.LoadeCnfHesab();
+            if (cnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.EdhamR) == 0)
+                cnfHesab.insert(1, EnTypeCnfHesab.EdhamR);
+            cnfHesab.LoadeCnfHesab();
+            Voucher("1403/03/01", Row(a[0], 400, 0), Row(a[1], 0, 400));
+            decimal second = Voucher("1403/03/05", Row(a[0], 0, 150), Row(a[1], 150, 0));
+            decimal third = Voucher("1403/03/09", Row(a[0], 60, 0), Row(a[1], 0, 60));
+
+            FormSpecsParent panel = Open(form, 239);
+            Type(Box(panel, "...").DoubleTextEdit, a[0]);
+            FormSpecs dates = Box(panel, UtilitiesMessage.تاریخ);
+            dates.FromToTextEdit1.Text = "1403/03/05";
+            dates.FromToTextEdit2.Text = "1403/03/09";
+            var rows = Accept(panel).Cast<clsViewKartHesabBeRizFactor>().ToList();
+
+            Assert.Equal(new[] { 0, second, third }, rows.Select(r => r.San_no));
+            Assert.Equal(new[] { 400m, 250, 310 }, rows.Select(r => r.Mandeh));
         }
     }
 }

@@ -253,6 +253,10 @@ create or replace function sqlsys.isnull(integer, text) returns integer language
 create or replace function sqlsys.isnull(bigint, text) returns bigint language sql immutable as 'select coalesce($1, sqlsys.to_int8($2))';
 create or replace function sqlsys.isnull(boolean, text) returns boolean language sql immutable as 'select coalesce($1, sqlsys.to_bit($2))';
 create or replace function sqlsys.isnull(uuid, text) returns uuid language sql immutable as 'select coalesce($1, $2::uuid)';
+-- ISNULL has the type of its first argument: a tinyint or smallint column stays one with an int replacement (viewhesab's isnull(tel.TypeTel, 1))
+create or replace function sqlsys.isnull(sqlsys.tinyint, integer) returns sqlsys.tinyint language sql immutable as 'select coalesce($1, $2::sqlsys.tinyint)';
+create or replace function sqlsys.isnull(sqlsys.tinyint, sqlsys.tinyint) returns sqlsys.tinyint language sql immutable as 'select coalesce($1, $2)';
+create or replace function sqlsys.isnull(smallint, integer) returns smallint language sql immutable as 'select coalesce($1, $2::smallint)';
 
 -- a CASE with a number among its results is a number: a bit counts as 0/1, a string is read as a number
 create or replace function sqlsys.case_num(boolean) returns integer language sql immutable as 'select $1::integer';
