@@ -3,7 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using DevExpress.XtraBars.Navigation;
 using Xunit;
 using Zalmerex.DataBaseControlers;
@@ -88,6 +90,43 @@ namespace Zalmerex.Tests
             typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Runs open while the user answers each window it shows (a dialog, a message) with answer; a fault in a window's
+        /// handler (which the program's message loop passes to Application.ThreadException) fails the test.
+        /// </summary>
+        static void Answering(Action open, Action<Form> answer)
+        {
+            var answered = new HashSet<Form>();
+            Exception fault = null;
+            ThreadExceptionEventHandler onFault = (s, e) => fault = fault ?? e.Exception;
+            Application.ThreadException += onFault;
+            try
+            {
+                using (var user = new Timer { Interval = 100 })
+                {
+                    user.Tick += (s, e) =>
+                    {
+                        Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                        if (top != null && answered.Add(top))
+                            answer(top);
+                    };
+                    user.Start();
+                    open();
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= onFault;
+            }
+            if (fault != null)
+                throw new Exception("a window's handler failed", fault);
+        }
+
+        static Control Find(Form form, string name) => form.Controls.Find(name, true)[0];
+
+        /// <summary>Clicks a window's button once the window has handled what came before.</summary>
+        static void Press(Form form, string button) => form.BeginInvoke((Action)((Button)Find(form, button)).PerformClick);
+
         /// <summary>The row of the job's panel titled title.</summary>
         static FormSpecs Box(FormSpecsParent panel, string title)
         {
@@ -154,6 +193,52 @@ namespace Zalmerex.Tests
 
             Assert.Equal(new[] { 0, second, third }, rows.Select(r => r.San_no));
             Assert.Equal(new[] { 400m, 250, 310 }, rows.Select(r => r.Mandeh));
+        }
+
+        // 144: the account card of an account between two dates, from the card's dialog.
+        [Fact]
+        public void TheAccountCardShowsTheAccountsRowsBetweenTheDates()
+        {
+            frmMain form = Main();
+            List<decimal> a = Accounts(2);
+            decimal first = Voucher("1403/04/01", Row(a[0], 300, 0), Row(a[1], 0, 300));
+            decimal second = Voucher("1403/04/02", Row(a[0], 0, 120), Row(a[1], 120, 0));
+            Voucher("1403/04/06", Row(a[0], 50, 0), Row(a[1], 0, 50));
+            IList rows = null;
+
+            Answering(() => Open(form, 144), window =>
+            {
+                if (window is Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab.frmGet_KartHesab)
+                {
+                    Type(Find(window, "txtCodeHesab1"), a[0]);
+                    Type(Find(window, "txtAzTarikh"), "1403/04/01");
+                    Find(window, "txtTaTarikh").Text = "1403/04/05";
+                    Press(window, "btnShow");
+                }
+                else
+                {
+                    rows = (IList)Controls(window).OfType<DataGridView>().First().DataSource;
+                    window.Close();
+                }
+            });
+
+            var card = rows.Cast<ViewModel.F_Report.F_KartHesab.clsViewKartHesab>().ToList();
+            Assert.Equal(new[] { first, second }, card.Select(r => r.San_no));
+            Assert.Equal(new[] { 300m, 180 }, card.Select(r => r.Mandeh));
+        }
+
+        // OK on the detail turnover with no account: the program says the account code is required and opens no result.
+        [Fact]
+        public void TheDetailTurnoverWithoutAnAccountAsksForOne()
+        {
+            FormSpecsParent panel = Open(Main(), 239);
+            Fennotro9Form before = panel.openingForm;
+            var said = new List<string>();
+
+            Answering(panel.acceptButtonAction, window => { said.AddRange(Controls(window).Select(c => c.Text)); window.Close(); });
+
+            Assert.Contains(UtilitiesMessage.ورود_کد_حساب_الزامی_است, said);
+            Assert.Same(before, panel.openingForm);
         }
     }
 }

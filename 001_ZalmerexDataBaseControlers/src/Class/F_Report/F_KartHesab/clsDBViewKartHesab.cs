@@ -69,7 +69,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_KartHesab
 
             string AlayehET = clsStaticFunction.ToStringNull(AzTarikh, true).Length != 0 ? " And date <N'" + AzTarikh.Replace("'", "''") + @"' " : " ";
 
-            string SubsWhereKhdjomati = " and " + new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubstation); 
+            string SubsWhereKhdjomati = " and " + new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubstation, "");
                                      
 
             flagAmanati = false;
