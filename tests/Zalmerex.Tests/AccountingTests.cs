@@ -32,8 +32,10 @@ namespace Zalmerex.Tests
             clsPublicUtilityVariable.passwordSQL = new clsUtUsers().CreateSaPassword();
             clsPublicUtilityVariable.salmali = new clsUTDataBase().correctDBName(TestServer.Period);
             clsDAL._Connect(clsPublicUtilityVariable.salmali, "sa", clsPublicUtilityVariable.passwordSQL, 10, false, true);
-            if (clsDBCnf.Select().Count == 0)
-                clsDBCnf.FullCnf(1, 2, 4, 0, 0, 0, "1404/01/01", false, 0);
+            // account codes of a 1-digit group, 2-digit subsidiary and 4-digit detail; the settings screen takes no level
+            // shorter than 1 digit (frmTanzimeMoshakhasatBarname.checkLenTpl)
+            if (clsDBCnf.Select().FirstOrDefault()?.tpl4 > 0 != true)
+                clsDBCnf.FullCnf(1, 2, 4, 1, 1, 1, "1404/01/01", false, 0);
             clsDBCnf.RestoreCnf();
             if (main == null || main.IsDisposed)
             {
@@ -122,7 +124,8 @@ namespace Zalmerex.Tests
                 throw new Exception("a window's handler failed", fault);
         }
 
-        static Control Find(Form form, string name) => form.Controls.Find(name, true)[0];
+        static Control Find(Form form, string name) => form.Controls.Find(name, true).FirstOrDefault()
+            ?? (Control)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         /// <summary>Clicks a window's button once the window has handled what came before.</summary>
         static void Press(Form form, string button) => form.BeginInvoke((Action)((Button)Find(form, button)).PerformClick);
@@ -239,6 +242,39 @@ namespace Zalmerex.Tests
 
             Assert.Contains(UtilitiesMessage.ورود_کد_حساب_الزامی_است, said);
             Assert.Same(before, panel.openingForm);
+        }
+
+        // 251: the four-column trial balance of a subsidiary account: each detail account's debits, credits and balance.
+        [Fact]
+        public void TheTrialBalanceSumsEachAccountsDebitsAndCredits()
+        {
+            frmMain form = Main();
+            List<decimal> a = Accounts(3);
+            Voucher("1403/05/01", Row(a[0], 900, 0), Row(a[1], 0, 900));
+            Voucher("1403/05/02", Row(a[1], 400, 0), Row(a[2], 0, 400));
+            Voucher("1403/05/03", Row(a[2], 100, 0), Row(a[0], 0, 100));
+            IList rows = null;
+
+            Answering(() => Open(form, 251), window =>
+            {
+                if (window is frmGetTraz)
+                {
+                    Type(Find(window, "txtCodeHesab"), Math.Floor(a[0] / 10000));
+                    window.BeginInvoke((Action)((Button)window.AcceptButton).PerformClick);
+                }
+                else
+                {
+                    rows = (IList)Controls(window).OfType<DataGridView>().First().DataSource;
+                    window.Close();
+                }
+            });
+
+            var balance = rows.Cast<ViewModel.F_Report.F_Taraz.ClsViewTaraz>().ToList();
+            Assert.Equal(new[] { Math.Floor(a[0] / 10000), a[0], a[1], a[2] }, balance.Select(r => r.CodeHesab));
+            Assert.Equal(new[] { 1400m, 900, 400, 100 }, balance.Select(r => r.Bedeh));
+            Assert.Equal(new[] { 1400m, 100, 900, 400 }, balance.Select(r => r.Bestan));
+            Assert.Equal(new[] { 0m, 800, 0, 0 }, balance.Select(r => r.MandeBedeh));
+            Assert.Equal(new[] { 0m, 0, 500, 300 }, balance.Select(r => r.MandeBestan));
         }
     }
 }

@@ -297,6 +297,18 @@ namespace SqlServerReplacement.Engine
                 || e is BinaryExpression b && b.BinaryExpressionType != BinaryExpressionType.Add;
         });
 
+        /// <summary>A GROUP BY item: an expression, ROLLUP, CUBE, GROUPING SETS, a set of several (a, b) or the grand total ().</summary>
+        string Grouping(GroupingSpecification g) => g switch
+        {
+            ExpressionGroupingSpecification eg => Expr(eg.Expression),
+            RollupGroupingSpecification rg => "ROLLUP(" + string.Join(", ", rg.Arguments.Select(Grouping)) + ")",
+            CubeGroupingSpecification cg => "CUBE(" + string.Join(", ", cg.Arguments.Select(Grouping)) + ")",
+            GroupingSetsGroupingSpecification sg => "GROUPING SETS(" + string.Join(", ", sg.Sets.Select(Grouping)) + ")",
+            CompositeGroupingSpecification co => "(" + string.Join(", ", co.Items.Select(Grouping)) + ")",
+            GrandTotalGroupingSpecification => "()",
+            _ => throw new SqlError(102, 15, "grouping " + g.GetType().Name)
+        };
+
         string Branch(ScalarExpression e, bool numeric) =>
             numeric && !(e is Literal || e is VariableReference || e is GlobalVariableExpression) ? "sqlsys.case_num(" + Expr(e) + ")" : Expr(e);
 
@@ -310,7 +322,7 @@ namespace SqlServerReplacement.Engine
             ["ROW_NUMBER"] = "row_number", ["RANK"] = "rank", ["DENSE_RANK"] = "dense_rank", ["NTILE"] = "ntile",
             ["LAG"] = "lag", ["LEAD"] = "lead", ["FIRST_VALUE"] = "first_value", ["LAST_VALUE"] = "last_value",
             ["CONCAT"] = "concat", ["NEWID"] = "gen_random_uuid", ["STRING_AGG"] = "string_agg",
-            ["ISNULL"] = "sqlsys.isnull", ["LEN"] = "sqlsys.len", ["DATALENGTH"] = "sqlsys.datalength",
+            ["ISNULL"] = "sqlsys.isnull", ["GROUPING"] = "grouping", ["LEN"] = "sqlsys.len", ["DATALENGTH"] = "sqlsys.datalength",
             ["CHARINDEX"] = "sqlsys.charindex", ["PATINDEX"] = "sqlsys.patindex", ["STUFF"] = "sqlsys.stuff",
             ["REPLACE"] = "sqlsys.replace", ["SUBSTRING"] = "sqlsys.substring", ["LTRIM"] = "sqlsys.ltrim", ["RTRIM"] = "sqlsys.rtrim",
             ["TRIM"] = "sqlsys.trim", ["STR"] = "sqlsys.str", ["ROUND"] = "sqlsys.round", ["ISNUMERIC"] = "sqlsys.isnumeric",
@@ -630,11 +642,7 @@ namespace SqlServerReplacement.Engine
             {
                 var items = new List<string>();
                 foreach (var g in s.GroupByClause.GroupingSpecifications)
-                {
-                    if (g is ExpressionGroupingSpecification eg) items.Add(Expr(eg.Expression));
-                    else if (g is RollupGroupingSpecification rg) items.Add("ROLLUP(" + string.Join(", ", rg.Arguments.Select(a => a is ExpressionGroupingSpecification e2 ? Expr(e2.Expression) : "")) + ")");
-                    else throw new SqlError(102, 15, "grouping " + g.GetType().Name);
-                }
+                    items.Add(Grouping(g));
                 if (items.Count > 0) sb.Append(" GROUP BY ").Append(string.Join(", ", items));
             }
             if (s.HavingClause != null) sb.Append(" HAVING ").Append(Cond(s.HavingClause.SearchCondition));
