@@ -2194,8 +2194,8 @@ namespace Zalmerex.Utilities
     {
         Ascending = 0,
         Descending = 1,
-        Asc = 2,
-        DESC = 3,
+        Asc = Ascending,
+        DESC = Descending,
     }
 
     public enum EnOrderSendAs

@@ -5,7 +5,7 @@ namespace Zalmerex.Utilities
     {
         public string ColumnName { get; set; }
         /// <summary>The table (alias) the column is read from in SQL; empty for none.</summary>
-        public string TableName { get; set; }
+        public string TableName { get; set; } = "";
         public EnOrderDirection EOrderDirection { get; set; }
     }
 }

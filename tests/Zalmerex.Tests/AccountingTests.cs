@@ -48,20 +48,22 @@ namespace Zalmerex.Tests
             return main;
         }
 
-        /// <summary>A new subsidiary account of group 1 with detail accounts under it; returns the detail accounts' codes.</summary>
-        static List<decimal> Accounts(int count)
+        /// <summary>A new subsidiary account (under its group) with detail accounts under it; returns the detail accounts' codes.</summary>
+        static List<decimal> Accounts(int count, string DatePlight = "")
         {
             object max = null;
-            clsDAL._DoScalar(ref max, "select isnull(max(moin), 0) from hesab where kol = 1");
-            decimal moin = Convert.ToDecimal(max) + 1, hesabMoin = 100 + moin;
+            clsDAL._DoScalar(ref max, "select isnull(max(code), 100) from hesab where code between 101 and 999");
+            decimal hesabMoin = Convert.ToDecimal(max) + 1, kol = Math.Floor(hesabMoin / 100), moin = hesabMoin % 100;
+            if (moin == 0)
+                moin = ++hesabMoin % 100;
             var hesab = new clsDBHesab();
-            clsDAL._DoScalar(ref max, "select count(*) from hesab where code = 1");
-            if (Convert.ToInt32(max) == 0) hesab.insert(1, 0, 0, 0, 0, 0, 1, "group 1", -1, -1);
-            hesab.insert(1, moin, 0, 0, 0, 0, hesabMoin, "moin " + hesabMoin, -1, -1);
+            clsDAL._DoScalar(ref max, "select count(*) from hesab where code = " + kol);
+            if (Convert.ToInt32(max) == 0) hesab.insert(kol, 0, 0, 0, 0, 0, kol, "group " + kol, -1, -1);
+            hesab.insert(kol, moin, 0, 0, 0, 0, hesabMoin, "moin " + hesabMoin, -1, -1);
             return Enumerable.Range(1, count).Select(t =>
             {
                 decimal code = hesabMoin * 10000 + t;
-                hesab.insert(1, moin, t, 0, 0, 0, code, "detail " + code, -1, -1);
+                hesab.insert(kol, moin, t, 0, 0, 0, code, "detail " + code, -1, -1, DatePlight: DatePlight);
                 return code;
             }).ToList();
         }
@@ -93,10 +95,11 @@ namespace Zalmerex.Tests
         }
 
         /// <summary>
-        /// Runs open while the user answers each window it shows (a dialog, a message) with answer; a fault in a window's
-        /// handler (which the program's message loop passes to Application.ThreadException) fails the test.
+        /// Runs open while the user answers each window it shows (a dialog, a message) with answer, which says false while
+        /// the window is not ready (a result window still loading its rows); a fault in a window's handler (which the
+        /// program's message loop passes to Application.ThreadException) fails the test.
         /// </summary>
-        static void Answering(Action open, Action<Form> answer)
+        static void Answering(Action open, Func<Form, bool> answer)
         {
             var answered = new HashSet<Form>();
             Exception fault = null;
@@ -109,8 +112,10 @@ namespace Zalmerex.Tests
                     user.Tick += (s, e) =>
                     {
                         Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                        if (top != null && answered.Add(top))
-                            answer(top);
+                        if (top != null && fault != null)
+                            top.Close();
+                        else if (top != null && !answered.Contains(top) && answer(top))
+                            answered.Add(top);
                     };
                     user.Start();
                     open();
@@ -124,8 +129,17 @@ namespace Zalmerex.Tests
                 throw new Exception("a window's handler failed", fault);
         }
 
+        /// <summary>The rows of a result window once it has loaded them (its grid's data), else null.</summary>
+        static IList Result(Form window) => (IList)Controls(window).OfType<DataGridView>().FirstOrDefault(g => g.DataSource != null)?.DataSource;
+
         static Control Find(Form form, string name) => form.Controls.Find(name, true).FirstOrDefault()
             ?? (Control)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        static bool Closed(Form window)
+        {
+            window.Close();
+            return true;
+        }
 
         /// <summary>Clicks a window's button once the window has handled what came before.</summary>
         static void Press(Form form, string button) => form.BeginInvoke((Action)((Button)Find(form, button)).PerformClick);
@@ -137,12 +151,13 @@ namespace Zalmerex.Tests
             return group.Elements.Select(e => e.Tag as FormSpecs).First(f => f != null && f.TitlelText == title);
         }
 
-        /// <summary>OK on the job's panel; the rows that its result window shows.</summary>
+        /// <summary>OK on the job's panel; the rows that its result window shows (a message that it shows instead fails the test).</summary>
         static IList Accept(FormSpecsParent panel)
         {
-            panel.acceptButtonAction();
-            var grid = Controls(panel.openingForm).OfType<DataGridView>().First();
-            return (IList)grid.DataSource;
+            var said = new List<string>();
+            Answering(panel.acceptButtonAction, window => { said.AddRange(Controls(window).Select(c => c.Text)); return Closed(window); });
+            Assert.Empty(said);
+            return Result(panel.openingForm);
         }
 
         static IEnumerable<Control> Controls(Control c)
@@ -177,11 +192,12 @@ namespace Zalmerex.Tests
         {
             frmMain form = Main();
             List<decimal> a = Accounts(2);
-            // the job takes the accounts under the headings of the account settings EdhamR, TamR and Parent: group 1 is one
+            // the job takes the accounts under the heading of the account settings EdhamR (or TamR, Parent): the test's subsidiary account
             var cnfHesab = new clsDBCnfHesab();
             cnfHesab.LoadeCnfHesab();
-            if (cnfHesab.GetCodeCnfHesab(EnTypeCnfHesab.EdhamR) == 0)
-                cnfHesab.insert(1, EnTypeCnfHesab.EdhamR);
+            foreach (decimal old in cnfHesab.GetListCodeCnfHesab(EnTypeCnfHesab.EdhamR))
+                cnfHesab.Delete(old, EnTypeCnfHesab.EdhamR);
+            cnfHesab.insert(Math.Floor(a[0] / 10000), EnTypeCnfHesab.EdhamR);
             cnfHesab.LoadeCnfHesab();
             Voucher("1403/03/01", Row(a[0], 400, 0), Row(a[1], 0, 400));
             decimal second = Voucher("1403/03/05", Row(a[0], 0, 150), Row(a[1], 150, 0));
@@ -217,12 +233,9 @@ namespace Zalmerex.Tests
                     Type(Find(window, "txtAzTarikh"), "1403/04/01");
                     Find(window, "txtTaTarikh").Text = "1403/04/05";
                     Press(window, "btnShow");
+                    return true;
                 }
-                else
-                {
-                    rows = (IList)Controls(window).OfType<DataGridView>().First().DataSource;
-                    window.Close();
-                }
+                return (rows = Result(window)) != null && Closed(window);
             });
 
             var card = rows.Cast<ViewModel.F_Report.F_KartHesab.clsViewKartHesab>().ToList();
@@ -238,7 +251,7 @@ namespace Zalmerex.Tests
             Fennotro9Form before = panel.openingForm;
             var said = new List<string>();
 
-            Answering(panel.acceptButtonAction, window => { said.AddRange(Controls(window).Select(c => c.Text)); window.Close(); });
+            Answering(panel.acceptButtonAction, window => { said.AddRange(Controls(window).Select(c => c.Text)); return Closed(window); });
 
             Assert.Contains(UtilitiesMessage.ورود_کد_حساب_الزامی_است, said);
             Assert.Same(before, panel.openingForm);
@@ -261,12 +274,9 @@ namespace Zalmerex.Tests
                 {
                     Type(Find(window, "txtCodeHesab"), Math.Floor(a[0] / 10000));
                     window.BeginInvoke((Action)((Button)window.AcceptButton).PerformClick);
+                    return true;
                 }
-                else
-                {
-                    rows = (IList)Controls(window).OfType<DataGridView>().First().DataSource;
-                    window.Close();
-                }
+                return (rows = Result(window)) != null && Closed(window);
             });
 
             var balance = rows.Cast<ViewModel.F_Report.F_Taraz.ClsViewTaraz>().ToList();
@@ -275,6 +285,37 @@ namespace Zalmerex.Tests
             Assert.Equal(new[] { 1400m, 100, 900, 400 }, balance.Select(r => r.Bestan));
             Assert.Equal(new[] { 0m, 800, 0, 0 }, balance.Select(r => r.MandeBedeh));
             Assert.Equal(new[] { 0m, 0, 500, 300 }, balance.Select(r => r.MandeBestan));
+        }
+
+        // The debtors list (210), the creditors list (211) and the debtors whose deadline is set (835) of a subsidiary account:
+        // each account of that side with its balance.
+        [Theory]
+        [InlineData(210, new[] { 0, 2 }, new[] { 500d, 70 })]
+        [InlineData(211, new[] { 1 }, new[] { 570d })]
+        [InlineData(835, new[] { 0, 2 }, new[] { 500d, 70 })]
+        public void TheDebtorsAndCreditorsListsShowTheBalances(int job, int[] accounts, double[] balances)
+        {
+            frmMain form = Main();
+            List<decimal> a = Accounts(3, "1403/07/01");
+            Voucher("1403/06/01", Row(a[0], 500, 0), Row(a[1], 0, 500));
+            Voucher("1403/06/02", Row(a[2], 70, 0), Row(a[1], 0, 70));
+            IList rows = null;
+
+            Answering(() => Open(form, job), window =>
+            {
+                if (window is Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan.frmListBedBes)
+                {
+                    Type(Find(window, "txtCodeHesab"), Math.Floor(a[0] / 10000));
+                    Find(window, "txtTaTarikh").Text = "1403/06/30";
+                    Press(window, "btnSabt");
+                    return true;
+                }
+                return (rows = Result(window)) != null && Closed(window);
+            });
+
+            var list = rows.Cast<ViewModel.F_Report.F_BedehBestan.viewListBedBes>().ToList();
+            Assert.Equal(accounts.Select(i => a[i]), list.Select(r => r.code));
+            Assert.Equal(balances, list.Select(r => r.MablagBedBes));
         }
     }
 }

@@ -305,8 +305,44 @@ namespace SqlServerReplacement.Engine
                 return;
             }
             var res = RunStatement(t => t.Select(sel), f, true);
+            TinyIntColumns(sel, res.Columns);
             SendResult(reply, res, Translator.DisplayNames(sel.QueryExpression));
             Done(reply, CmdSelect, res.Rows.Count);
+        }
+
+        /// <summary>
+        /// The smallint result columns that are tinyint in T-SQL: those a statement names as CAST/CONVERT(... AS tinyint)
+        /// (cast(... as tinyint) as EBedBes) and the tinyint columns of the table-valued functions it reads (TFRoozWithDetail's
+        /// TypeSanad). PostgreSQL reports the tinyint domain's base type, smallint, for them.
+        /// </summary>
+        void TinyIntColumns(TSqlFragment statement, List<ColumnInfo> cols)
+        {
+            var found = new TinyIntNames();
+            statement.Accept(found);
+            foreach (string fn in found.Functions)
+            {
+                using var cmd = new NpgsqlCommand("select a.name from pg_proc p, unnest(p.proargnames, p.proallargtypes, p.proargmodes::text[]) as a(name, type, mode)"
+                    + " where p.proname = @f and a.mode = 't' and a.type = 'sqlsys.tinyint'::regtype", pg);
+                cmd.Parameters.AddWithValue("f", fn.ToLowerInvariant());
+                using var r = cmd.ExecuteReader();
+                while (r.Read()) found.Names.Add(r.GetString(0));
+            }
+            foreach (var c in cols.Where(c => c.Kind == ColKind.SmallInt && found.Names.Contains(c.Name))) c.Kind = ColKind.TinyInt;
+        }
+
+        sealed class TinyIntNames : TSqlFragmentVisitor
+        {
+            public readonly HashSet<string> Names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            public readonly HashSet<string> Functions = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+            public override void Visit(SelectScalarExpression node)
+            {
+                var type = (node.Expression as CastCall)?.DataType ?? (node.Expression as ConvertCall)?.DataType;
+                if (node.ColumnName != null && (type as SqlDataTypeReference)?.SqlDataTypeOption == SqlDataTypeOption.TinyInt)
+                    Names.Add(node.ColumnName.Value);
+            }
+
+            public override void Visit(SchemaObjectFunctionTableReference node) => Functions.Add(node.SchemaObject.BaseIdentifier.Value);
         }
 
         static QuerySpecification First(QueryExpression q)

@@ -26,6 +26,8 @@ namespace SqlServerReplacement.Engine
         Dictionary<string, string> aliasRename;
         /// <summary>SELECT @a = x, @b = y is written as SELECT x AS c0, y AS c1 (a PL/pgSQL loop reads them).</summary>
         public bool AliasSetVariables;
+        /// <summary>LEFT/RIGHT of a column in a UNION member where another member gives that column bare: the union column has the column's type.</summary>
+        readonly HashSet<TSqlFragment> typedAsColumn = new HashSet<TSqlFragment>();
 
         public Translator(IBinder binder) { this.binder = binder; }
 
@@ -275,8 +277,8 @@ namespace SqlServerReplacement.Engine
                 case NullIfExpression ni: return "NULLIF(" + Expr(ni.FirstExpression) + ", " + Expr(ni.SecondExpression) + ")";
                 case IIfCall ii: return "CASE WHEN " + Cond(ii.Predicate) + " THEN " + Expr(ii.ThenExpression) + " ELSE " + Expr(ii.ElseExpression) + " END";
                 case ScalarSubquery sq: return "(" + Query(sq.QueryExpression) + ")";
-                case LeftFunctionCall l: return "sqlsys.left(sqlsys.to_text(" + Expr(l.Parameters[0]) + "), " + Expr(l.Parameters[1]) + ")";
-                case RightFunctionCall r: return "sqlsys.right(sqlsys.to_text(" + Expr(r.Parameters[0]) + "), " + Expr(r.Parameters[1]) + ")";
+                case LeftFunctionCall l: return TypedAsColumn(l, "sqlsys.left(sqlsys.to_text(" + Expr(l.Parameters[0]) + "), " + Expr(l.Parameters[1]) + ")", l.Parameters[0]);
+                case RightFunctionCall r: return TypedAsColumn(r, "sqlsys.right(sqlsys.to_text(" + Expr(r.Parameters[0]) + "), " + Expr(r.Parameters[1]) + ")", r.Parameters[0]);
                 case ParameterlessCall pc:
                     return pc.ParameterlessCallType switch
                     {
@@ -590,6 +592,7 @@ namespace SqlServerReplacement.Engine
                     }
                 case BinaryQueryExpression b:
                     {
+                        if (b.BinaryQueryExpressionType == BinaryQueryExpressionType.Union) TypeAsColumn(b);
                         string op = b.BinaryQueryExpressionType switch
                         {
                             BinaryQueryExpressionType.Union => "UNION",
@@ -604,6 +607,46 @@ namespace SqlServerReplacement.Engine
             }
             throw new SqlError(102, 15, "query " + q.GetType().Name + " is not supported");
         }
+
+        /// <summary>
+        /// A UNION whose members give a column once bare and once as LEFT/RIGHT of it (LEFT(code, 3) AS code ... UNION ALL
+        /// SELECT code): T-SQL's union takes the column's type (a number over a string), so those LEFT/RIGHT calls take it.
+        /// </summary>
+        void TypeAsColumn(BinaryQueryExpression b)
+        {
+            var specs = Members(b).ToList();
+            var members = specs.Select(m => m.SelectElements.OfType<SelectScalarExpression>().Select(e => e.Expression).ToList()).ToList();
+            for (int i = 0; members.Count > 1 && members.All(m => m.Count > i); i++)
+            {
+                var bare = new HashSet<string>(members.Select(m => m[i]).OfType<ColumnReferenceExpression>().Where(c => c.MultiPartIdentifier != null)
+                    .Select(c => c.MultiPartIdentifier.Identifiers.Last().Value), StringComparer.OrdinalIgnoreCase);
+                for (int m = 0; m < specs.Count; m++)
+                {
+                    var e = members[m][i];
+                    if (!(((e as LeftFunctionCall)?.Parameters[0] ?? (e as RightFunctionCall)?.Parameters[0]) is ColumnReferenceExpression c
+                        && c.MultiPartIdentifier != null && bare.Contains(c.MultiPartIdentifier.Identifiers.Last().Value)))
+                        continue;
+                    typedAsColumn.Add(e);
+                    // the same call in the member's GROUP BY, so that the select column stays the grouped expression
+                    foreach (var g in specs[m].GroupByClause?.GroupingSpecifications.OfType<ExpressionGroupingSpecification>() ?? Enumerable.Empty<ExpressionGroupingSpecification>())
+                        if (Text(g.Expression) == Text(e)) typedAsColumn.Add(g.Expression);
+                }
+            }
+        }
+
+        static string Text(TSqlFragment f) =>
+            string.Concat(f.ScriptTokenStream.Skip(f.FirstTokenIndex).Take(f.LastTokenIndex - f.FirstTokenIndex + 1).Select(t => t.Text)).ToLowerInvariant();
+
+        static IEnumerable<QuerySpecification> Members(QueryExpression q) => q switch
+        {
+            BinaryQueryExpression b => Members(b.FirstQueryExpression).Concat(Members(b.SecondQueryExpression)),
+            QueryParenthesisExpression p => Members(p.QueryExpression),
+            QuerySpecification s => new[] { s },
+            _ => Enumerable.Empty<QuerySpecification>()
+        };
+
+        string TypedAsColumn(TSqlFragment call, string text, ScalarExpression column) =>
+            typedAsColumn.Contains(call) ? "sqlsys.as_type_of(" + text + ", " + Expr(column) + ")" : text;
 
         string Member(QueryExpression q)
         {

@@ -290,6 +290,13 @@ create or replace function sqlsys.substring(bytea, numeric, numeric) returns byt
 create or replace function sqlsys.substring(anyelement, numeric, numeric) returns text language sql immutable as 'select sqlsys.substring(sqlsys.to_text($1), $2, $3)';
 create or replace function sqlsys.left(text, numeric) returns text language sql immutable as 'select left($1, $2::integer)';
 create or replace function sqlsys.right(text, numeric) returns text language sql immutable as 'select right($1, $2::integer)';
+-- MIN and MAX of a tinyint are a tinyint, as in T-SQL (TFRoozWithDetail's min(Amaliat)); PostgreSQL's would be smallint
+create or replace function sqlsys.tiny_min(sqlsys.tinyint, sqlsys.tinyint) returns sqlsys.tinyint language sql immutable as 'select least($1, $2)';
+create or replace function sqlsys.tiny_max(sqlsys.tinyint, sqlsys.tinyint) returns sqlsys.tinyint language sql immutable as 'select greatest($1, $2)';
+create or replace aggregate sqlsys.min(sqlsys.tinyint) (sfunc = sqlsys.tiny_min, stype = sqlsys.tinyint);
+create or replace aggregate sqlsys.max(sqlsys.tinyint) (sfunc = sqlsys.tiny_max, stype = sqlsys.tinyint);
+-- a string in the type of a column (PL/pgSQL converts the value on return): LEFT(code, 3) in a UNION with code (Translator.TypeAsColumn)
+create or replace function sqlsys.as_type_of(text, anyelement) returns anyelement language plpgsql immutable as 'begin return $1; end';
 create or replace function sqlsys.ltrim(text) returns text language sql immutable as 'select ltrim($1, '' '')';
 create or replace function sqlsys.rtrim(text) returns text language sql immutable as 'select rtrim($1, '' '')';
 create or replace function sqlsys.trim(text) returns text language sql immutable as 'select trim($1, '' '')';

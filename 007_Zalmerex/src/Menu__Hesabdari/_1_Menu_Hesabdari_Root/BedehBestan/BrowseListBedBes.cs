@@ -320,9 +320,9 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             // found" message.
             if (((int)this.ESetrr == 210 || (int)this.ESetrr == 211) || (int)this.ESetrr == 835)
             {
-                // The query reads the debtors' and creditors' lists as BedBesBedehkar and BedBesBestan.
+                // The query reads the debtors' list (debit balances) as BedBesBestan and the creditors' as BedBesBedehkar.
                 selectListBedBes = new ClsDBBedehBestan().
-                    selectViewListBedBes((int)this.ESetrr == 210 ? EnSetrr.BedBesBedehkar : (int)this.ESetrr == 211 ? EnSetrr.BedBesBestan : this.ESetrr, clsCnf.___ECalendarType,
+                    selectViewListBedBes((int)this.ESetrr == 210 ? EnSetrr.BedBesBestan : (int)this.ESetrr == 211 ? EnSetrr.BedBesBedehkar : this.ESetrr, clsCnf.___ECalendarType,
                       code_hesab,
                       ListIDLevel1, ListIDLevel2,
                       ListIDLevel3, ExpLevelAfloat,
