@@ -65,22 +65,23 @@ namespace Zalmerex.Utilities
 
     /// <summary>
     /// شما gets the implicit value 2, one more than جدول. Inserting a member between them shifts
-    /// that value.
+    /// that value. clsDAL._Select fills the rows for جدول and only the columns for شما; the other
+    /// names, which its callers give for reads of rows, are جدول.
     /// </summary>
     public enum EnAdapterfillMode
     {
         جدول = 1,
         شما,
-        NormalFill = 3,
-        Fill = 4,
-        DataTable = 5,
-        CachSchemaMissing = 6,
-        FillDataTable = 7,
-        Normal = 8,
-        WithOutType = 9,
-        OnlyTable = 10,
-        FillOnly_ByQuery = 11,
-        FillNotPrepareAndDoNotCloseConnection = 12,
+        NormalFill = جدول,
+        Fill = جدول,
+        DataTable = جدول,
+        CachSchemaMissing = جدول,
+        FillDataTable = جدول,
+        Normal = جدول,
+        WithOutType = جدول,
+        OnlyTable = جدول,
+        FillOnly_ByQuery = جدول,
+        FillNotPrepareAndDoNotCloseConnection = جدول,
     }
 
     public enum EnAlarmChangedDate
@@ -952,9 +953,7 @@ namespace Zalmerex.Utilities
         C = 6,
         E = 7,
         None = non,
-        Daryaft = D,
         Vorodi = 8,
-        Pardakht = P,
         Khoroji = 9,
         ChekOdatDaryaft = 10,
         ChekOdatPardakht = 11,
@@ -964,13 +963,9 @@ namespace Zalmerex.Utilities
         Mostaladi = 15,
         Amaniz = 16,
         بدهكار = 17,
-        دریافت = D,
-        پرداخت = P,
         بستانکار = 18,
         پرداخت_نقدی = 19,
         E_Eltodarj_E = 20,
-        Daryafti = D,
-        Pardakhti = P,
         all = 21,
         All = all,
         Unspecified = 22,
@@ -1256,9 +1251,11 @@ namespace Zalmerex.Utilities
         All = 9,
         بستانکار = 10,
         بدهکار = 11,
-        Karbar = 12,
-        Etebar = 13,
+        // the credit up to a ceiling, which TFRemainEtebar selects (Etebar) and reckons for TypeEtebar 1, and viewhesab shows (Karbar)
+        Karbar = تا_سقف,
+        Etebar = تا_سقف,
     }
+
 
     public enum EnExpenseTypeInCostDomain
     {
@@ -1650,18 +1647,20 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         بخورد = 1,
         نخورد = 2,
-        HasSanadType = 3,
+        // the title's voucher setting (title.HasSanadType): the title screen stores Yes or No, and the
+        // callers test these other names of the same two values
+        HasSanadType = بخورد,
         CreateInWarehouse = 4,
-        Sanad = 5,
+        Sanad = بخورد,
         Forooshghati = 6,
         JustPosSanad = 7,
-        HasSanad = 8,
-        Nodarad = 9,
+        HasSanad = بخورد,
+        Nodarad = نخورد,
         سند_فاکتوری = 10,
         سند_معمولی = 11,
         Nothing = هیچکدام,
-        No = 12,
-        Yes = 13,
+        No = نخورد,
+        Yes = بخورد,
     }
 
     public enum EnHesabCalaOperationType
@@ -1760,10 +1759,11 @@ namespace Zalmerex.Utilities
         همه_چک_ها = -1,
         فقط_چک_های_همین_دوره = 0,
         فقط_چک_های_دوره_قبل = 1,
-        با_چک_های_قبلی = 2,
+        // TFViewAmaliatChek takes the last operation among those whose ISOldChek (0 or 1) is this number, of all with NotList
         NotList = 3,
-        none = 4,
-        oldChek = 5,
+        با_چک_های_قبلی = NotList,
+        none = فقط_چک_های_همین_دوره,
+        oldChek = فقط_چک_های_دوره_قبل,
         Are = 6,
     }
 
@@ -2369,30 +2369,30 @@ namespace Zalmerex.Utilities
         Hesab_P = 29,
         EnTafrimiPrice = 30,
         Company_BranchSubstation_CurrentUser = 31,
-        لیست_حساب_ها = 32,
-        لیست_اخرین_سطح_حسابهای = 33,
-        لیست_حساب_ها_کل = 34,
-        لیست_حساب_ها_معین = 35,
+        لیست_حساب_ها = All,
+        لیست_اخرین_سطح_حسابهای = LastLevel,
+        لیست_حساب_ها_کل = kol,
+        لیست_حساب_ها_معین = moin,
         لیست_حساب_ها_تفصیل1 = tafzil1,
         لیست_حساب_ها_تفصیل2 = tafzil2,
         لیست_حساب_ها_تفصیل3 = tafzil3,
         لیست_حساب_ها_تفصیل4 = tafzil4,
-        لیست_کدهای_اسناد_دریافتنی = 36,
-        لیست_کدهای_اسناد_پرداختنی = 37,
-        لیست_آخرین_سطح_کدهای_اسناد_دریافتنی = 38,
-        لیست_آخرین_سطح_کدهای_اسناد_پرداختنی = 39,
-        لیست_آخرین_سطح_کد_بانکها = 40,
-        لیست_آخرین_سطح_کد_نقد = 41,
-        لیست_آخرین_سطح_کد_pos = 42,
-        لیست_آخرین_سطح_حساب_های_انتظامی = 43,
-        لیست_آخرین_سطح_طرف_حساب_های_انتظامی = 44,
-        لیست_آخرین_سطح_کد_هزینه = 45,
-        لیست_آخرین_سطح_کد_حساب_ارزی = 46,
+        لیست_کدهای_اسناد_دریافتنی = AsnadDar,
+        لیست_کدهای_اسناد_پرداختنی = AsnadPar,
+        لیست_آخرین_سطح_کدهای_اسناد_دریافتنی = LastLevelAsnadDar,
+        لیست_آخرین_سطح_کدهای_اسناد_پرداختنی = LastLevelAsnadPar,
+        لیست_آخرین_سطح_کد_بانکها = LastLevelBank,
+        لیست_آخرین_سطح_کد_نقد = LastLevelNaghd,
+        لیست_آخرین_سطح_کد_pos = LastLevelPos,
+        لیست_آخرین_سطح_حساب_های_انتظامی = ChekEnetDar,
+        لیست_آخرین_سطح_طرف_حساب_های_انتظامی = ChekEnetPar,
+        لیست_آخرین_سطح_کد_هزینه = LastLevelCost,
+        لیست_آخرین_سطح_کد_حساب_ارزی = LastLevelCurrency,
         SelectFactorOrder = 47,
         Pref = 48,
         Bb = 49,
         Hesab = 50,
-        PS_SelHesabLastLevel = 51,
+        PS_SelHesabLastLevel = LastLevel,
         تمام_اشخاص = 52,
         Default = 53,
         all = All,
