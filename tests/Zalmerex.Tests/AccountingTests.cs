@@ -244,5 +244,52 @@ namespace Zalmerex.Tests
             Assert.Equal(balances, list.Select(r => r.MablagBedBes));
             Assert.Empty(Seen);
         }
+
+        // 257: the accounts without vouchers lists an account that no voucher row names, and not those that one does.
+        [Fact]
+        public void TheAccountsWithoutVouchersAreThoseNoVoucherNames()
+        {
+            var (_, a) = Accounts(3);
+            Voucher("1403/07/01", Row(a[0], 40, 0), Row(a[1], 0, 40));
+            IList rows = null;
+
+            ClickMenu(257, window => window is Menu__Hesabdari._1_Menu_Hesabdari_Root.Hesabdari.ListCodeBedonehSanad.Browse_ListCodeBedonehSanad && Read(window, ref rows));
+
+            var codes = rows.Cast<object>().Select(r => (decimal)r.GetType().GetProperty("code").GetValue(r)).ToList();
+            Assert.Contains(a[2], codes);
+            Assert.DoesNotContain(a[0], codes);
+            Assert.DoesNotContain(a[1], codes);
+            Assert.Empty(Seen);
+        }
+
+        // 247: the cost domains, newest first, as they were defined (clsDBCostDomain.Insert, as the domain editor writes one);
+        // Enter on one picks it.
+        [Fact]
+        public void TheCostDomainsListTheDefinedOnesNewestFirst()
+        {
+            string first = "domain " + Guid.NewGuid().ToString("N").Substring(0, 8), second = "domain " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            foreach (string name in new[] { first, second })
+            {
+                LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+                new DataBaseControlers.Class.F_Cost.clsDBCostDomain().Insert(db.costdomains, name);
+                db.SubmitChanges();
+            }
+            IList rows = null;
+            DialogResult picked = DialogResult.None;
+
+            ClickMenu(247, window =>
+            {
+                if (!(window is Menu__Cost.Browse_CostDomain) || (rows = Result(window)) == null)
+                    return window is Menu__Cost.Browse_CostDomain;
+                window.FormClosed += (s, e) => picked = window.DialogResult;
+                Press(window, Keys.Return);
+                return true;
+            });
+
+            var names = rows.Cast<ViewModel.F_Cost.clsViewCostDomain>().Select(d => d.DomainName).ToList();
+            Assert.Equal(new[] { second, first }, names.Take(2));
+            Assert.Equal(DialogResult.OK, picked);
+            Assert.Empty(Seen);
+        }
     }
 }
