@@ -291,5 +291,45 @@ namespace Zalmerex.Tests
             Assert.Equal(DialogResult.OK, picked);
             Assert.Empty(Seen);
         }
+
+        // 112: the dynamic report. A user's report (reportsuser1 and its rows in reportsuser2, as the report designer writes them)
+        // picked from the list shows each account row's balance or sum as its cells say, and a formula row over them.
+        [Fact]
+        public void TheDynamicReportShowsTheAccountRowsAndTheFormulaRow()
+        {
+            var (_, a) = Accounts(3);
+            Voucher("1403/08/01", Row(a[0], 300, 0), Row(a[1], 0, 300));
+            Voucher("1403/08/02", Row(a[0], 50, 0), Row(a[2], 0, 50));
+            string name = "report " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            db.reportsuser1s.InsertOnSubmit(new reportsuser1 { NameReport = name, NameColA = "balance", NameColB = "sum", NameColC = "", NameColD = "",
+                Creator = "", NotReader = "", NotEditor = "", chapSetting = "", FullRptName = name });
+            foreach (var line in new[] { ("1", "HF", a[0], "MBed", "JBed"), ("2", "HF", a[1], "MBed", "JBes"), ("3", "F", 0m, "A1+A2", "") })
+                db.reportsuser2s.InsertOnSubmit(new reportsuser2 { NameReport = name, Radif = line.Item1, TypeRadif = line.Item2, codeHesab = line.Item3,
+                    Onvan = "", A = line.Item4, B = line.Item5, C = "", D = "", Other = "", Sort = "", Other2 = "" });
+            db.SubmitChanges();
+            System.Data.DataTable shown = null;
+
+            ClickMenu(112, window =>
+            {
+                if (window is Browse_ShowReport)
+                {
+                    DataGridView list = Descendants(window).OfType<DataGridView>().First();
+                    list.ClearSelection();
+                    list.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells["NameReport"].Value, name)).Selected = true;
+                    Press(window, Keys.Return);
+                    return true;
+                }
+                if (window.Text != name)
+                    return false;
+                shown = (System.Data.DataTable)Descendants(window).OfType<DataGridView>().First().DataSource;
+                window.Close();
+                return true;
+            });
+
+            Assert.Equal(new object[] { 350m, -300m, 50m }, shown.Rows.Cast<System.Data.DataRow>().Select(r => r["A"]));
+            Assert.Equal(new object[] { 350m, 300m, DBNull.Value }, shown.Rows.Cast<System.Data.DataRow>().Select(r => r["B"]));
+            Assert.Empty(Seen);
+        }
     }
 }
