@@ -49,7 +49,7 @@ namespace Zalmerex.DataBaseControlers {
 
 		private decimal _kh_for;
 
-		private decimal _typeCodeHesab;
+		private long _typeCodeHesab;
 
 		private string _Star_Sharh;
 
@@ -422,8 +422,8 @@ namespace Zalmerex.DataBaseControlers {
 			}
 		}
 
-		[Column(Storage = "_typeCodeHesab", DbType = "Decimal(5,0) NOT NULL")]
-		public decimal typeCodeHesab {
+		[Column(Storage = "_typeCodeHesab", DbType = "BigInt NOT NULL")]
+		public long typeCodeHesab {
 			get {
 				return this._typeCodeHesab;
 			}

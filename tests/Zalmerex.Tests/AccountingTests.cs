@@ -331,5 +331,34 @@ namespace Zalmerex.Tests
             Assert.Equal(new object[] { 350m, 300m, DBNull.Value }, shown.Rows.Cast<System.Data.DataRow>().Select(r => r["B"]));
             Assert.Empty(Seen);
         }
+
+        // The debtors (802) and creditors (803) due by a date: each account of that side whose balance of the rows due by then
+        // is on that side, with its balance and the part of it due by the date (a voucher row falls due on its date).
+        [Theory]
+        [InlineData(802, 0, 700d, 400d)]
+        [InlineData(803, 1, 800d, 400d)]
+        public void TheListsOfBalancesDueShowThePartDueByTheDate(int job, int account, double balance, double due)
+        {
+            var (moin, a) = Accounts(3);
+            Voucher("1403/09/01", Row(a[0], 400, 0), Row(a[1], 0, 400));
+            Voucher("1403/09/20", Row(a[0], 300, 0), Row(a[2], 100, 0), Row(a[1], 0, 400));
+            IList rows = null;
+
+            ClickMenu(job, window =>
+            {
+                if (!(window is frmListBedBes))
+                    return window is BrowseListBedBes && Read(window, ref rows);
+                Type(Find(window, "txtCodeHesab"), moin);
+                Find(window, "txtTaTarikh").Text = Find(window, "txtEndDateBedBes").Text = "1403/09/30";
+                Find(window, "TxtDateModate").Text = "1403/09/10";
+                Press(window, (Button)Find(window, "btnSabt"));
+                return true;
+            });
+
+            var list = rows.Cast<ViewModel.F_Report.F_BedehBestan.viewListBedBes>().ToList();
+            Assert.Equal(new[] { a[account] }, list.Select(r => r.code));
+            Assert.Equal(new[] { balance, due }, new[] { list[0].MablagBedBes, list[0].MablagBedBesModate });
+            Assert.Empty(Seen);
+        }
     }
 }

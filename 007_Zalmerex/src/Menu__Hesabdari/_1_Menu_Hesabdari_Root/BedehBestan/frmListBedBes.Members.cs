@@ -14,12 +14,16 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
     {
         public string txtCodeHesabText { get { return txtCodeHesab.Text; } }
         public string NameHesab { get { return labNameHesab.Text; } }
-        public string DateModat { get { return pnlDateModate.Visible ? TxtDateModate.Text : ""; } }
+        // ClsListBedehOrBestanKaran reads these once the dialog has closed, when every control reports Visible false: a
+        // panel counts as EvaluateForm leaves it (the due date for all but the three Old kinds, the end date for all but
+        // the creditors of purchases, the last invoice date for those two alone).
+        bool OldKind { get { return ESetrr == EnSetrr.بدهکاران_جمع_فروش_Old || ESetrr == EnSetrr.بستانکاران_جمع_خريد_Old || ESetrr == EnSetrr.بدهکاران_جمع_فروش1404; } }
+        public string DateModat { get { return !OldKind ? TxtDateModate.Text : ""; } }
         /// <summary>
         /// تاریخی که مانده ها تا آن حساب می شوند (date1 گزارش) و آخرین تاریخ گردش (date2).
         /// </summary>
         public string AzTarikhText { get { return txtTaTarikh.Text; } }
-        public string TaTarikhText { get { return pnlDateBedBes.Visible ? txtEndDateBedBes.Text : ""; } }
+        public string TaTarikhText { get { return ESetrr != EnSetrr.بستانکاران_جمع_خريد_Old ? txtEndDateBedBes.Text : ""; } }
         public string TitleLevelAfloat { get { return ucLevel.OnvanConcatLevel; } }
         public List<long> ListIDLevel1 { get { return ucLevel.GetList(EnLevel.L1); } }
         public List<long> ListIDLevel2 { get { return ucLevel.GetList(EnLevel.L2); } }
@@ -27,7 +31,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
         public string GetExpLevelAfloat { get { return ucLevel.GetExp("rooz"); } }
         public bool chBoxMoeinChecked { get { return chBoxMoein.Checked; } }
         public bool chBoxTafzelChecked { get { return chBoxTafzel.Checked; } }
-        public bool ShowLastDateSaleBuy { get { return pnlLastDateSaleBuy.Visible && ChBoxLastDateSaleBuy.Checked; } }
+        public bool ShowLastDateSaleBuy { get { return (ESetrr == EnSetrr.بدهکاران_جمع_فروش_Old || ESetrr == EnSetrr.بستانکاران_جمع_خريد_Old) && ChBoxLastDateSaleBuy.Checked; } }
         public string TopicLastDateSaleBuy { get { return _TopicLastDateSaleBuy; } private set { _TopicLastDateSaleBuy = value; } }
         public bool ShowWithoutEndDoc { get { return ChBoxShowWithoutEndDoc.Checked; } }
 
