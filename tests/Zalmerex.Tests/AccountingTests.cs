@@ -360,5 +360,58 @@ namespace Zalmerex.Tests
             Assert.Equal(new[] { balance, due }, new[] { list[0].MablagBedBes, list[0].MablagBedBesModate });
             Assert.Empty(Seen);
         }
+
+        // 178: the account headings, each account (group, subsidiary and detail) with its title, in code order.
+        [Fact]
+        public void TheHeadingsListTheAccountsInCodeOrder()
+        {
+            var (moin, a) = Accounts(2);
+            IList rows = null;
+
+            ClickMenu(178, window => window is Menu__Hesabdari.Hesab.Browse_ListSarfasl && Read(window, ref rows));
+
+            var codes = rows.Cast<object>().Select(r => (decimal)r.GetType().GetProperty("code").GetValue(r)).ToList();
+            Assert.Equal(codes.OrderBy(c => c), codes);
+            Assert.Equal(new[] { moin, a[0], a[1] }, codes.Where(c => c == moin || a.Contains(c)));
+            Assert.Empty(Seen);
+        }
+
+        // 403 (the account's tel2) and 405 (hidenlockhesab): a user marked for an account and saved (F2) is locked out of
+        // it, as the window shows when it opens again; the mark taken away and saved unlocks it.
+        [Theory]
+        [InlineData(403)] [InlineData(405)]
+        public void TheAccountLocksAreTheUsersMarkedForTheAccount(int job)
+        {
+            var (_, a) = Accounts(1);
+            long user = 0;
+            List<long> before = null, saved = null, after = null;
+            foreach (int step in new[] { 0, 1 })
+                ClickMenu(job, window =>
+                {
+                    if (!(window is frmHidenLock))
+                        return false;
+                    var items = (DataGridView)Find(window, "grdItems");
+                    var marked = (Fennotro9DataGridView)Find(window, "grdMarked");
+                    items.CurrentCell = items.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToDecimal(r.Cells[0].Value) == a[0]).Cells[0];
+                    if (step == 0)
+                        user = Convert.ToInt64(marked.Rows[0].Cells[0].Value);
+                    else
+                        before = marked.GetListInt64RowsSelected();
+                    marked.CurrentCell = marked.Rows[0].Cells[0];
+                    Press(window, Keys.Space);
+                    Press(window, Keys.F2);
+                    if (step == 0)
+                        saved = marked.GetListInt64RowsSelected();
+                    else
+                        after = marked.GetListInt64RowsSelected();
+                    window.Close();
+                    return true;
+                });
+
+            Assert.Equal(new[] { user }, saved);
+            Assert.Equal(new[] { user }, before);
+            Assert.Empty(after);
+            Assert.Empty(Seen);
+        }
     }
 }
