@@ -413,5 +413,34 @@ namespace Zalmerex.Tests
             Assert.Empty(after);
             Assert.Empty(Seen);
         }
+
+        // 108: the voucher screen. A voucher's number typed (Enter) loads its rows and shows its debit and credit totals.
+        [Fact]
+        public void TheVoucherScreenShowsTheVoucherTyped()
+        {
+            var (_, a) = Accounts(2);
+            decimal number = Voucher("1403/08/01", Row(a[0], 250, 0), Row(a[1], 0, 250));
+            List<object[]> rows = null;
+            string totals = null;
+
+            ClickMenu(108, window =>
+            {
+                if (!(window is frmSanad))
+                    return false;
+                Control box = Find(window, "TxtSan_no");
+                box.Text = number.ToString("0");
+                Press(box, Keys.Enter);
+                var shown = (DstFactor)window.GetType().GetField("dstFactor1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
+                rows = shown.rooz.Select(r => new object[] { r.code, r.bedeh, r.bestan }).ToList();
+                totals = Find(window, "lblSumBedeh").Text + " " + Find(window, "lblSumBestan").Text;
+                window.Close();
+                return true;
+            });
+
+            Assert.Equal(new[] { new object[] { a[0], 250m, 0m }, new object[] { a[1], 0m, 250m } },
+                rows.Select(r => r.Select(Convert.ToDecimal).Cast<object>().ToArray()));
+            Assert.Equal("250 250", totals);
+            Assert.Empty(Seen);
+        }
     }
 }
