@@ -197,15 +197,13 @@ namespace Zalmerex
 
             #region Anbar
             /// <summary>
-            /// انبار با کد code؛ اگر نبود فهرست انبارها برای انتخاب. کد و نام انبار انتخاب شده در code و name
-            /// (0 و خالی اگر انتخابی نشد) و همه انبارهای انتخاب شده برگردانده می شوند.
+            /// انبار با کد code؛ اگر نبود فهرست انبارهای نوع storeType (nothing، All و همه: همه؛ clsDBStore.GetStores) برای انتخاب.
+            /// کد و نام انبار انتخاب شده در code و name (0 و خالی اگر انتخابی نشد) و همه انبارهای انتخاب شده برگردانده می شوند.
             /// </summary>
             public List<ClsViewStore> selectAnbar(user CurrentUsers, ref int code, ref string name, FormState state = FormState.Select,
                 EnStoreType storeType = default(EnStoreType))
             {
-                var db = clsDAL.SetLinqTransaction();
-                List<ClsViewStore> all = db.stores.OrderBy(p => p.Cc_anb)
-                    .Select(p => new ClsViewStore { Cc_anb = p.Cc_anb, Nn_anb = p.Nn_anb, Type = p.Type }).ToList();
+                List<ClsViewStore> all = new clsDBStore().GetStores(EStoreType: storeType);
                 int c = code;
                 List<ClsViewStore> result = all.Where(p => p.Cc_anb == c && c > 0).ToList();
                 if (result.Count == 0)
@@ -219,14 +217,15 @@ namespace Zalmerex
 
             #region GorouhKala
             /// <summary>
-            /// گروه کالا با کد code؛ اگر نبود فهرست گروه ها برای انتخاب. کد و نام گروه انتخاب شده در code و name
+            /// گروه کالا با کد code؛ اگر نبود فهرست گروه ها (با onlyLastLevel تنها گروه هایی که پدر گروهی نیستند) برای انتخاب. کد و نام گروه انتخاب شده در code و name
             /// و جدول گروه های انتخاب شده (ستون های code و name) برگردانده می شوند.
             /// </summary>
             public DataTable selectGorouhKala(user CurrentUsers, ref int code, ref string name, FormState state = FormState.Select,
                 bool multiSelect = false, bool onlyLastLevel = false)
             {
                 var db = clsDAL.SetLinqTransaction();
-                var all = db.types.OrderBy(p => p.code).Select(p => new Eq<decimal, string>(p.code, p.name)).ToList();
+                var all = db.types.Where(p => !onlyLastLevel || !db.types.Any(c => c.Parent_Code == p.code))
+                    .OrderBy(p => p.code).Select(p => new Eq<decimal, string>(p.code, p.name)).ToList();
                 int c = code;
                 var result = all.Where(p => p.Key == c && c > 0).ToList();
                 if (result.Count == 0)
@@ -246,7 +245,8 @@ namespace Zalmerex
             #region Kala
             /// <summary>
             /// کالاهای جدول anbar: کالای کد code (یا کالاهای fSelectKalaGroup)، وگرنه فهرست کالاهای گروه های
-            /// ListCodeGorouhKala برای انتخاب. جدول کالاهای پیدا شده (ستون های code_cala و name و ...) برگردانده می شود.
+            /// ListCodeGorouhKala برای انتخاب، بی کالاهای پنهان از CurrentUsers (hidencala). جدول کالاهای پیدا شده (ستون های code_cala و name و ...)
+            /// برگردانده می شود.
             /// </summary>
             public DataTable selectKala(user CurrentUsers, EnSetrr ESetrr, int code, int fTO_Code = 0, string fCondition = "",
                 EnTypeDetailListCala EShowDetail = default(EnTypeDetailListCala), bool fFilterByExistance = true,
@@ -270,7 +270,8 @@ namespace Zalmerex
                 List<decimal> lstCodeKala = null, List<decimal> ListCodeGorouhKala = null)
             {
                 var db = clsDAL.SetLinqTransaction();
-                IQueryable<anbar> q = db.anbars;
+                long userID = CurrentUsers == null ? 0 : CurrentUsers.ID;
+                IQueryable<anbar> q = db.anbars.Where(p => !(userID > 1 && db.hidencalas.Any(h => h.User_ID == userID && h.code_cala == p.code_cala)));
                 if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
                     q = q.Where(p => ListCodeGorouhKala.Contains(p.type_code));
                 List<anbar> result;
@@ -316,7 +317,8 @@ namespace Zalmerex
 
             #region LevelAfloat
             /// <summary>
-            /// سطح شناور view (با شناسه یا کد آن در سطح level)؛ اگر نبود و showForm باشد فهرست سطوح برای انتخاب.
+            /// سطح شناور view (با شناسه یا کد آن در سطح level)؛ اگر نبود و showForm باشد فهرست سطوح برای انتخاب. با presentState
+            /// LastLevel تنها سطح هایی که زیرسطحی (parentID) ندارند یافته یا فهرست می شوند.
             /// view با سطح پیدا شده پر می شود.
             /// </summary>
             public bool selectLevelAfloat(ref ViewLevelAfloat view, bool showForm = true, EnLevelAfloatPresentState presentState = default(EnLevelAfloatPresentState),
@@ -326,6 +328,8 @@ namespace Zalmerex
             {
                 var db = clsDAL.SetLinqTransaction();
                 var all = db.levelafloats.ToList();
+                if (presentState == EnLevelAfloatPresentState.LastLevel)
+                    all = all.Where(p => !all.Any(c => c.parentID == p.IDLevelAfloat)).ToList();
                 long id = view == null ? 0 : view.IDLevelAfloat;
                 int codeAfloat = view == null ? 0 : view.CodeAfloat;
                 var found = all.FirstOrDefault(p => (id > 0 && p.IDLevelAfloat == id) || (id <= 0 && codeAfloat > 0 && p.CodeAfloat == codeAfloat));
@@ -410,7 +414,8 @@ namespace Zalmerex
             #region Serial
             /// <summary>
             /// سریال کالا (tozih.seri) در فاکتورهای نوع type (all: همه) از پایگاه داده DBName: سریال seri، وگرنه فهرست سریال های
-            /// کالای codeCala (0: همه کالاها) برای انتخاب. سریال و نام و کد کالای انتخاب شده در seri و nameCala و codeCala.
+            /// کالای codeCala (0: همه کالاها) برای انتخاب، بی کالاهای پنهان از userID و از اسناد شعبه idSubstation (0: همه).
+            /// سریال و نام و کد کالای انتخاب شده در seri و nameCala و codeCala.
             /// </summary>
             public bool selectSeri(ref string seri, ref string nameCala, ref int codeCala, long userID, byte? idSubstation,
                 EN_Factor type, string DBName = "")
@@ -418,11 +423,15 @@ namespace Zalmerex
                 var db = string.IsNullOrEmpty(DBName) ? clsDAL.SetLinqTransaction() : clsDAL.SetLinqWithoutTransaction(DBName);
                 string nFactor = type == EN_Factor.all || type == EN_Factor.non ? "" : clsUTSanad.GetNameESetrr(type);
                 decimal code = codeCala;
+                byte branch = idSubstation ?? 0;
                 var all = (from z in db.tozihs
                            join f in db.factors on new { z.kh_for, z.factor, z.Radif } equals new { f.kh_for, factor = f.factor1, Radif = f.radif }
+                           join fh in db.factorheaders on new { f.kh_for, factor = f.factor1 } equals new { fh.kh_for, fh.factor }
                            join t in db.titles on f.kh_for equals t.Code
                            join a in db.anbars on f.code_cala equals a.code_cala
                            where z.seri != "" && (code == 0 || f.code_cala == code) && (nFactor == "" || t.N_factor == nFactor)
+                               && (branch == 0 || fh.IDSubstation == branch)
+                               && !(userID > 1 && db.hidencalas.Any(h => h.User_ID == userID && h.code_cala == f.code_cala))
                            select new { z.seri, f.code_cala, a.name }).Distinct().ToList()
                     .OrderBy(p => p.code_cala).ThenBy(p => p.seri)
                     .Select(p => new ListBahaCalaSerial { Serial = p.seri, Code_Cala = p.code_cala, CalaName = p.name }).ToList();
