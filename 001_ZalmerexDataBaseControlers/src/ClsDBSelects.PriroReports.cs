@@ -72,6 +72,16 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
+        /// The factor rows of the serial serial (their tozih.seri); null or empty: all.
+        /// </summary>
+        static string WhereSerial(string serial, List<SqlParameter> parameters)
+        {
+            if (string.IsNullOrEmpty(serial)) return "";
+            parameters.Add(new SqlParameter("@serial", serial));
+            return " and exists (select 1 from tozih z where z.kh_for = factor.kh_for and z.factor = factor.factor and z.Radif = factor.radif and z.seri = @serial)";
+        }
+
+        /// <summary>
         /// Each sales factor with its net amount (rows less row and footer discounts) and its service type, which the
         /// factor's table number (Miz) gives: clsUTOrders.EnMiz.بیرون_بر (0) take-away, حضوری (255) in person, any
         /// other table number the hall. Only the checked service types are listed (none checked: all); the users
@@ -675,14 +685,15 @@ namespace Zalmerex.DataBaseControlers
 
         /// <summary>
         /// The gross profit of each goods sold: the sales (bargg.Forosh) and sales returns (BForosh) of the factor rows of the
-        /// groups, goods, store, party, operation khFor, factors azFactor to taFactor, dates azTarikh to taTarikh (empty or
-        /// 0: all) and the chosen floating levels vLevelAfloat1..3, their net amount, their cost at the unit cost of mode
+        /// groups, goods, store, party, operation khFor, factors azFactor to taFactor, dates azTarikh to taTarikh, goods
+        /// levels of ViewUCLevelKala and serial (empty, null or 0: all) and the chosen floating levels vLevelAfloat1..3,
+        /// their net amount, their cost at the unit cost of mode
         /// (SelectUnitCost) and the gross profit and its percent of the net sales; with notPresentNotForoush false the
         /// other goods of the groups and goods come too, with zeros.
         /// </summary>
         public DataTable selectSoudNaKhalesForoush(int mode, List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int codeAnbar, decimal codeHesab,
             int azFactor, int taFactor, string azTarikh, string taTarikh, int khFor, bool notPresentNotForoush,
-            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3)
+            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, ClsViewUCLevelKala ViewUCLevelKala, string serial)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters);
@@ -692,7 +703,7 @@ namespace Zalmerex.DataBaseControlers
             if (azFactor > 0) add("factor.factor >= @azFactor", "@azFactor", azFactor);
             if (taFactor > 0) add("factor.factor <= @taFactor", "@taFactor", taFactor);
             if (khFor != 0) add("factor.kh_for = @khFor", "@khFor", khFor);
-            where += WhereLevels(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, null, parameters);
+            where += WhereLevels(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ViewUCLevelKala, parameters) + WhereSerial(serial, parameters);
             string whereKala = " 1=1 ";
             if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
                 whereKala += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
@@ -931,14 +942,15 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// The goods card (kardex): the factor rows of the goods codeKala, store codeAnbar, party codeHesab, goods levels of
         /// ViewUCLevelKala (table tblcalaaddress), floating levels vLevelAfloat1..3, release account azadSazi (factor.code_other),
-        /// driver (code ranandeCode or name ranandeName), carrier barbari (factor.mem5), sizes tull/arzz/gotr and currency
-        /// unit (0 or empty: all), dated azTarikh to taTarikh, service goods only with kalaKhadamati, in date order with the
+        /// driver (code ranandeCode or name ranandeName), carrier barbari (factor.mem5), sizes tull/arzz/gotr, currency
+        /// unit and serial (the row's tozih.seri) (0 or empty: all), dated azTarikh to taTarikh, service goods only with
+        /// kalaKhadamati, in date order with the
         /// running stock of each goods. The kind typeCardex picks the rows: the trust cardex (Amanati) only the trust
         /// operations (title.amat), the persons' cardexes (Ashkhas, AshkhasSang) each party's goods with its own running stock.
         /// </summary>
         public DataTable selectCardex(EnCardexType typeCardex, int codeAnbar, long codeHesab, int codeKala, ClsViewUCLevelKala ViewUCLevelKala, string azTarikh, string taTarikh,
             bool kalaKhadamati, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, long azadSazi, long ranandeCode,
-            string ranandeName, string barbari, double arzz, double gotr, double tull, int currencyUnitID)
+            string ranandeName, string barbari, double arzz, double gotr, double tull, int currencyUnitID, string serial)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters);
@@ -954,6 +966,7 @@ namespace Zalmerex.DataBaseControlers
             if (arzz > 0) add("factor.arzz = @arzz", "@arzz", arzz);
             if (gotr > 0) add("factor.gotr = @gotr", "@gotr", gotr);
             if (currencyUnitID > 0) add("a.CurrencyUnitsID = @currencyUnitID", "@currencyUnitID", currencyUnitID);
+            where += WhereSerial(serial, parameters);
             if (!kalaKhadamati) where += " and isnull(a.khdm, 0) = 0";
             if (typeCardex == EnCardexType.Amanati) add("t.amat = @amanati", "@amanati", (int)EnTypeAmanati.Amanati);
             bool byParty = typeCardex == EnCardexType.Ashkhas || typeCardex == EnCardexType.AshkhasSang;

@@ -17,7 +17,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
             : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameGorouhKala, nameKala, serial, nameAnbar, nameHesab, azTarikh, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectSoudNaKhalesForoush(mode, ListCodeGorouhKala, ListCodeKala, codeAnbar, codeHesab,
-                azFactor, taFactor, azTarikh, taTarikh, 0, NotPresentNotForoush, VLevelAfloat1, VLevelAfloat2, VLevelAfloat3);
+                azFactor, taFactor, azTarikh, taTarikh, 0, NotPresentNotForoush, VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, ViewUCLevelKala, serial);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
             : base(pESetrr, pCurrentUser, caption)
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectSoudNaKhalesForoush(mode, ListCodeGorouhKala, ListCodeKala, codeAnbar, codeHesab,
-                azFactor, taFactor, azTarikh, taTarikh, khFor, NotPresentNotForoush, VLevelAfloat1, VLevelAfloat2, VLevelAfloat3);
+                azFactor, taFactor, azTarikh, taTarikh, khFor, NotPresentNotForoush, VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, ViewUCLevelKala, serial);
         }
     }
 }

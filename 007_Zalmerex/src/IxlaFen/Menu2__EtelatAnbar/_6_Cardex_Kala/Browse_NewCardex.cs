@@ -18,7 +18,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._6_Cardex_Kala
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectCardex(typeCardex, codeAnbar, codeHesab, codeKala, ViewUCLevelKala, azTarikh, taTarikh,
                 kalaKhadamati, ucLevel.VLevelAfloat1, ucLevel.VLevelAfloat2, ucLevel.VLevelAfloat3, azadSazi, ranandeCode, ranandeName, barbari, arzz, gotr, tull,
-                currencyUnitID);
+                currencyUnitID, serial);
         }
     }
 }
