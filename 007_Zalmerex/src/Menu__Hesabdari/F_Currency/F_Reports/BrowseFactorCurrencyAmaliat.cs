@@ -18,7 +18,8 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_Reports
             string NameGorouhKala, List<decimal> ListCodeKala, string NameKala, List<long> ListIDLevel1, List<long> ListIDLevel2,
             List<long> ListIDLevel3, string TitleLevelAfloat, bool UsedCodeGorouh, bool UsedCodeKala, bool UsedCodeAnbar, bool UsedHesabTafsily,
             bool UsedLevelAfloat)
-            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, NameHesab, CurrencyUnitName))
+            : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), AzTarikh, TaTarikh, NameHesab, CurrencyUnitName,
+                NameAnbar, NameGorouhKala, NameKala, TitleLevelAfloat))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBReportCurrencyAmaliat().SelectCurrencyTotal(clsDAL.SetLinqTransaction(), TitleCodes(dtSelected),
                 ListCodeKala, ListCodeGorouhKala, CodeHesab, CodeAnbar, CurrencyUnitID, AzTarikh, TaTarikh, ListIDLevel1, ListIDLevel2, ListIDLevel3);
