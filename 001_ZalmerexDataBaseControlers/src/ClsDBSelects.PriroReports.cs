@@ -607,22 +607,23 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
-        /// The advanced stock report: the stock up to taTarikh of the groups, goods and store codeAnbar (empty or 0: all) by
-        /// the stock options and titles, split by the goods levels of ViewUCWithLevelKala, the serial, the floating levels
+        /// The advanced stock report: the stock up to taTarikh of the groups, goods, goods levels of ViewUCLevelKala and store
+        /// codeAnbar (empty, null or 0: all) by the stock options and titles, split by the goods levels of ViewUCWithLevelKala, the serial, the floating levels
         /// withLevel1..3 and the diameter, length and width (DtSelectMojodi), each row with the unit cost of mode
         /// (SelectUnitCost) in Price and its value in PriceKol.
         /// </summary>
-        public DataTable selectMojoudiAdvanceKala(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int codeAnbar,
+        public DataTable selectMojoudiAdvanceKala(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, ClsViewUCLevelKala ViewUCLevelKala, int codeAnbar,
             ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, string taTarikh, ClsViewUCWithLevelKala ViewUCWithLevelKala,
             bool withSerial, bool withLevel1, bool withLevel2, bool withLevel3, bool gotr, bool tull, bool arzz, bool KMAMND, bool EMADNM, bool KPF, bool EPKH,
             int mode, List<int> selectedTitles)
         {
             bool[] withLevelKala = ViewUCWithLevelKala == null ? new bool[5] : new[] { ViewUCWithLevelKala.WithLevel1Kala, ViewUCWithLevelKala.WithLevel2Kala,
                 ViewUCWithLevelKala.WithLevel3Kala, ViewUCWithLevelKala.WithLevel4Kala, ViewUCWithLevelKala.WithLevel5Kala };
+            ViewUCLevelKala = ViewUCLevelKala ?? new ClsViewUCLevelKala();
             DataTable dt = new DataTable();
             new ClsDBMojodiKala().DtSelectMojodi(MojodiMode.Tedadi, ref dt, withSerial, withLevelKala[0], withLevelKala[1], withLevelKala[2], withLevelKala[3],
-                withLevelKala[4], false, EMADNM, EPKH, KMAMND, KPF, ListCodeGorouhKala ?? new List<decimal>(), ListCodeKala ?? new List<decimal>(), new List<int>(),
-                new List<int>(), new List<int>(), new List<int>(), new List<int>(), codeAnbar, taTarikh ?? "", vLevelAfloat1, vLevelAfloat2, vLevelAfloat3,
+                withLevelKala[4], false, EMADNM, EPKH, KMAMND, KPF, ListCodeGorouhKala ?? new List<decimal>(), ListCodeKala ?? new List<decimal>(), ViewUCLevelKala.ListIDLevel1Kala,
+                ViewUCLevelKala.ListIDLevel2Kala, ViewUCLevelKala.ListIDLevel3Kala, ViewUCLevelKala.ListIDLevel4Kala, ViewUCLevelKala.ListIDLevel5Kala, codeAnbar, taTarikh ?? "", vLevelAfloat1, vLevelAfloat2, vLevelAfloat3,
                 selectedTitles, null, WithLevel1: withLevel1, WithLevel2: withLevel2, WithLevel3: withLevel3, WithGotr: gotr, WithTull: tull, WithArz: arzz);
             Dictionary<decimal, decimal> unitCost = SelectUnitCost(mode, dt.AsEnumerable().Select(p => clsMath.val_Decimal(p["code_cala"])).Distinct().ToList(),
                 codeAnbar, taTarikh, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3);
@@ -639,17 +640,17 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
-        /// The entries and exits of the goods ListCodeKala (and groups) in the store codeAnbar (0: all) up to taTarikh, row by
-        /// row in date order: each with its quantity, price and amount, the running stock (CurTedad) and, at the unit cost
+        /// The entries and exits of the goods ListCodeKala (and groups, and goods levels of ViewUCLevelKala) in the store
+        /// codeAnbar (0: all) up to taTarikh, row by row in date order: each with its quantity, price and amount, the running stock (CurTedad) and, at the unit cost
         /// of mode (MPrice, SelectUnitCost), the running value (VPriceKol).
         /// </summary>
-        public List<clsViewMojoudiAdvanceBRiz> selectMojoudiAdvanceBRiz(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int codeAnbar,
+        public List<clsViewMojoudiAdvanceBRiz> selectMojoudiAdvanceBRiz(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, ClsViewUCLevelKala ViewUCLevelKala, int codeAnbar,
             string expLevelAfloat, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, string taTarikh, int mode)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, "", taTarikh, "factor.kh_for", parameters);
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
-            where += WhereKala(ListCodeGorouhKala, ListCodeKala, parameters);
+            where += WhereKala(ListCodeGorouhKala, ListCodeKala, parameters) + WhereLevels(null, null, null, ViewUCLevelKala, parameters);
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
             where += WhereStockMovement(parameters);

@@ -19,7 +19,7 @@ namespace Zalmerex.PriroTia.MojoudiAdvance
             string onvanLevel1, string onvanLevel2, string onvanLevel3, List<int> SelectedTitles)
             : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameGorouhKala, nameKala, nameAnbar, titleLevelAfloat, taTarikh))
         {
-            Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectMojoudiAdvanceKala(ListCodeGorouhKala, ListCodeKala, codeAnbar,
+            Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectMojoudiAdvanceKala(ListCodeGorouhKala, ListCodeKala, ViewUCLevelKala, codeAnbar,
                 VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, taTarikh, ViewUCWithLevelKala, WithSerial, Level1, Level2, Level3, Gotr, Tull, Arzz,
                 KMAMND, EMADNM, KPF, EPKH, mode, SelectedTitles);
         }

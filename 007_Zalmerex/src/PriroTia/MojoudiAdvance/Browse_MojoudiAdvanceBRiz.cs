@@ -18,7 +18,7 @@ namespace Zalmerex.PriroTia.MojoudiAdvance
             string onvanLevel1, string onvanLevel2, string onvanLevel3)
             : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameGorouhKala, nameKala, nameAnbar, titleLevelAfloat, taTarikh))
         {
-            Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectMojoudiAdvanceBRiz(ListCodeGorouhKala, ListCodeKala, codeAnbar, expLevelAfloat,
+            Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectMojoudiAdvanceBRiz(ListCodeGorouhKala, ListCodeKala, ViewUCLevelKala, codeAnbar, expLevelAfloat,
                 VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, taTarikh, mode);
         }
     }
