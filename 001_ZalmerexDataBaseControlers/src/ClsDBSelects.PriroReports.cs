@@ -523,11 +523,12 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// The goods list of the kind typeKalaPosNag: "Kala" the names of the goods of the groups and codes (table anbar),
         /// "Pos" the goods with stock above zero and "Nag" below zero up to tarikh in the stores anbars (empty: all), by the
-        /// stock options and titles, the floating levels, the work station and its scrap percent (DtSelectMojodi).
+        /// stock options and titles, the floating levels, the work station and its scrap percent (DtSelectMojodi); the stone
+        /// lists (sang) by goods and size (factor.tull, factor.arzz), as the stone stock (selectMojodeSang) counts it.
         /// </summary>
         public DataTable selectKalaPosNag(string typeKalaPosNag, List<int> anbars, int codeGorouhKala, int azCode, int taCode, string tarikh,
             bool EMADNM, bool EPKH, bool KMAMND, bool KPF, List<int> selectedTitles, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2,
-            ViewLevelAfloat vLevelAfloat3, List<decimal> ListCodeGorouhKala, long workStationID, long pert)
+            ViewLevelAfloat vLevelAfloat3, List<decimal> ListCodeGorouhKala, long workStationID, long pert, bool sang)
         {
             List<decimal> groups = ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0 ? ListCodeGorouhKala
                 : codeGorouhKala > 0 ? new List<decimal> { codeGorouhKala } : new List<decimal>();
@@ -545,7 +546,7 @@ namespace Zalmerex.DataBaseControlers
             new ClsDBMojodiKala().DtSelectMojodi(MojodiMode.Tedadi, ref dt, false, false, false, false, false, false, false, EMADNM, EPKH, KMAMND, KPF,
                 groups, new List<decimal>(), new List<int>(), new List<int>(), new List<int>(), new List<int>(), new List<int>(), 0, tarikh ?? "",
                 vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, selectedTitles, null, AsKala: azCode, Takala: taCode,
-                codeAnbars: anbars != null && anbars.Count > 0 ? anbars : null, workStationID: workStationID, pert: pert);
+                codeAnbars: anbars != null && anbars.Count > 0 ? anbars : null, workStationID: workStationID, pert: pert, WithTull: sang, WithArz: sang);
             bool positive = typeKalaPosNag == "Pos";
             foreach (DataRow row in dt.AsEnumerable().Where(p => positive ? clsMath.val_double(p["tedad"]) <= 0 : clsMath.val_double(p["tedad"]) >= 0).ToList())
                 dt.Rows.Remove(row);

@@ -6,7 +6,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._2_Mojoudi_Kala
 {
     /// <summary>
     /// لیست اسامی کالاها (Kala)، موجودی کالا (Pos) یا موجودی منفی کالا (Nag) با انبارها، گروه، بازه کد، تاریخ، گزینه های موجودی،
-    /// سطح های شناور، ایستگاه کاری و درصد پرت پنل (ClsDBSelects.selectKalaPosNag).
+    /// سطح های شناور، ایستگاه کاری و درصد پرت پنل (ClsDBSelects.selectKalaPosNag)؛ نسخه سنگ (ver) موجودی را به تفکیک طول و عرض می آورد.
     /// </summary>
     public class Browse_Kala_Pos_Nag : BrowseResultForm
     {
@@ -17,7 +17,8 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._2_Mojoudi_Kala
             : base(pESetrr, pCurrentUser, string.Join(" ", new[] { title, nameAnbar, workStationName }))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectKalaPosNag(typeKalaPosNag, selectedAnbars, codeGorouhKala, azCode, taCode,
-                tarikh, EMADNM, EPKH, KMAMND, KPF, selectedTitles, VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, ListCodeGorouhKala, workStationID, pert);
+                tarikh, EMADNM, EPKH, KMAMND, KPF, selectedTitles, VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, ListCodeGorouhKala, workStationID, pert,
+                ver == "sang");
         }
     }
 }
