@@ -140,7 +140,7 @@ namespace Zalmerex.Tests
         /// header fills the header's other boxes (the row keeps its number once saved).
         /// </summary>
         public static bool SaveFactor(int titleCode, string date, decimal codeKf, int store, int goods, double tedad, double price, out clsChangeSave changeSave,
-            Action<DstFactor.HFactorRow> header = null)
+            Action<DstFactor.HFactorRow> header = null, Action<DstFactor.BFactorRow> line = null)
         {
             stTitle title = new stTitle();
             new clsDBTitle().full_Title(titleCode, ref title, new Color());
@@ -169,6 +169,7 @@ namespace Zalmerex.Tests
             foreach (DataColumn column in dst.BFactor.Columns)
                 if (row.IsNull(column) && column.DataType != typeof(Guid))
                     row[column] = column.DataType == typeof(string) ? (object)"" : column.DataType == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(column.DataType);
+            line?.Invoke(row);
             dst.BFactor.Rows.Add(row);
             long eventId = clsDAL.GetEvent(EventTypes.Insert, User.ID);
             dbFactor.sabt_fac(dst, title, User, false, eventId);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -68,6 +69,23 @@ namespace Zalmerex.Tests
                 null, null, null, null, null, 0, null, null, null, false, false, false, false, false, false, false, false, false, PeriodDatabase.User.ID, 2);
 
             Assert.Equal(7m, Assert.Single(rows).Tedad);
+        }
+
+        // The stone stock list (job 246) counts the slabs of each size apart.
+        [Fact]
+        public void TheStoneStockListCountsEachSizeApart()
+        {
+            int buy = PeriodDatabase.Title(EnVo_Kh.Vorod, bargg.Kharid, "");
+            int goods = PeriodDatabase.Goods();
+            decimal person = PeriodDatabase.Account();
+            clsChangeSave changeSave;
+            Assert.True(PeriodDatabase.SaveFactor(buy, "1404/05/01", person, 1, goods, 2, 1000, out changeSave, line: r => { r.tullFactor = 300; r.arzzFactor = 200; }));
+            Assert.True(PeriodDatabase.SaveFactor(buy, "1404/05/02", person, 1, goods, 3, 1000, out changeSave, line: r => { r.tullFactor = 250; r.arzzFactor = 200; }));
+
+            var rows = (DataTable)LoadedRows(new IxlaFen.Menu2__EtelatAnbar._2_Mojoudi_Kala.Browse_Kala_Pos_Nag(PeriodDatabase.User, EnSetrr.لیست_موجودی_سنگ,
+                "", "Pos", "sang", null, 0, goods, goods, "", "", false, false, false, false, null, null, null, null, null, 0, "", 0));
+
+            Assert.Equal(new[] { "250:3", "300:2" }, rows.AsEnumerable().Select(r => clsMath.val_double(r["tull"]) + ":" + clsMath.val_double(r["tedad"])).OrderBy(t => t));
         }
     }
 }
