@@ -61,8 +61,9 @@ namespace Zalmerex.Setup
             users.CreateLogins(period, id);
             Console.WriteLine("first user: " + UtilitiesMessage.مدیر + " (ID " + id + ")");
             // the period's settings row, which the start reads (clsDBCnf.RestoreCnf), through the program's clsDBCnf.FullCnf (nothing else
-            // starts it): account codes of 2, 2 and 3 digits (group, ledger, detail), today as the period's date, no backup timer
-            clsDBCnf.FullCnf(2, 2, 3, 0, 0, 0, clsUtDateTime.GetCurrPersianDate(EnCalendarType.شمسی), false, 0);
+            // starts it): account codes of 2, 2 and 3 digits (group, ledger, detail) and 1 digit for each deeper level (the settings
+            // screen takes no level shorter, frmTanzimeMoshakhasatBarname.checkLenTpl), today as the period's date, no backup timer
+            clsDBCnf.FullCnf(2, 2, 3, 1, 1, 1, clsUtDateTime.GetCurrPersianDate(EnCalendarType.شمسی), false, 0);
             // the update that CreateDatabase asks for: clsFaDB's seed rows (the natures of accounts, the invoice kinds' numbering,
             // the hot keys, the first floating level (no event: -1), the user reports, the bank names, the text box kinds and values;
             // no templates were copied, so no template ids to map), the factor-link number 0 that factorheader.sh_ttl's default

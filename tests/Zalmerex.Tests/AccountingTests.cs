@@ -1,0 +1,446 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Zalmerex.DataBaseControlers;
+using Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan;
+using Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab;
+using Zalmerex.Utilities;
+
+namespace Zalmerex.Tests
+{
+    /// <summary>
+    /// The accounting menu's jobs on the SQL Server replacement (MenuJobTest: behind the licence, the first user logged in):
+    /// accounts through clsDBHesab and vouchers through the voucher chain, then the job's menu item, its panel or dialog
+    /// filled as a user fills it, OK, and the rows of the result window.
+    /// </summary>
+    public class AccountingTests : MenuJobTest
+    {
+        // the input is made before the user logs in (the first menu click), on the period's connection
+        public AccountingTests()
+        {
+            PeriodDatabase.Connect();
+            clsDBCnf.RestoreCnf();
+        }
+
+        /// <summary>
+        /// A new subsidiary account under its group, with count detail accounts under it, codes as the period's settings
+        /// give their lengths (clsCnf.tpl1-3); returns the subsidiary's code and the detail accounts' codes.
+        /// </summary>
+        static (decimal moin, List<decimal> details) Accounts(int count, string DatePlight = "")
+        {
+            decimal moinDigits = (decimal)Math.Pow(10, clsCnf.tpl2), detailDigits = (decimal)Math.Pow(10, clsCnf.tpl3);
+            decimal first = (decimal)Math.Pow(10, clsCnf.tpl1 - 1) * moinDigits + 1;
+            object max = null;
+            clsDAL._DoScalar(ref max, "select isnull(max(code), 0) from hesab where code between " + first + " and " + (first * 10 - 2));
+            decimal moinCode = Math.Max(Convert.ToDecimal(max) + 1, first);
+            if (moinCode % moinDigits == 0)
+                moinCode++;
+            decimal kol = Math.Floor(moinCode / moinDigits), moin = moinCode % moinDigits;
+            var hesab = new clsDBHesab();
+            clsDAL._DoScalar(ref max, "select count(*) from hesab where code = " + kol);
+            if (Convert.ToInt32(max) == 0)
+                hesab.insert(kol, 0, 0, 0, 0, 0, kol, "group " + kol, -1, -1);
+            hesab.insert(kol, moin, 0, 0, 0, 0, moinCode, "moin " + moinCode, -1, -1);
+            var details = Enumerable.Range(1, count).Select(t =>
+            {
+                decimal code = moinCode * detailDigits + t;
+                hesab.insert(kol, moin, t, 0, 0, 0, code, "detail " + code, -1, -1, DatePlight: DatePlight);
+                return code;
+            }).ToList();
+            return (moinCode, details);
+        }
+
+        static decimal Voucher(string date, params Tuple<decimal, decimal, decimal, string>[] rows)
+        {
+            return new clsDBRoozHeader().InsertSanad(date, EnSanadType.سند_حسابداری, "voucher " + date, null, rows.ToList());
+        }
+
+        static Tuple<decimal, decimal, decimal, string> Row(decimal code, decimal bedeh, decimal bestan) => Tuple.Create(code, bedeh, bestan, "row " + code);
+
+        /// <summary>Types text into a box and leaves it, as a user does.</summary>
+        static void Type(Control box, object text)
+        {
+            box.Text = text.ToString();
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>A control of a window, by the name the window gives it.</summary>
+        static Control Find(Form window, string name) => window.Controls.Find(name, true).FirstOrDefault()
+            ?? (Control)window.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
+
+        /// <summary>Clicks the window's button once the window has handled what came before.</summary>
+        static void Press(Form window, Button button) => window.BeginInvoke((Action)button.PerformClick);
+
+        /// <summary>The rows of a result window once it has loaded them (its grid's data), else null.</summary>
+        static IList Result(Form window) => (IList)Descendants(window).OfType<DataGridView>().FirstOrDefault(g => g.DataSource != null)?.DataSource;
+
+        /// <summary>
+        /// The user at a result window: takes it, and once it has loaded its rows reads them into rows and closes it.
+        /// </summary>
+        static bool Read(Form window, ref IList rows)
+        {
+            rows = Result(window);
+            if (rows != null)
+                window.Close();
+            return true;
+        }
+
+        /// <summary>Opens the job's panel from its menu item, fills it, OK; the rows of its result window (a message fails the test).</summary>
+        IList Report(int job, Action<FormSpecsParent> fill)
+        {
+            ClickMenu(job, top => false);
+            fill(Panel(job));
+            Fennotro9Form result = Accept(job, top => false);
+            Assert.Empty(Seen);
+            return Result(result);
+        }
+
+        // The voucher lists (150, 151, 220, 287: one panel) between two dates show the rows of the vouchers of those dates.
+        [Theory]
+        [InlineData(150)] [InlineData(151)] [InlineData(220)] [InlineData(287)]
+        public void TheVoucherListShowsTheRowsOfTheVouchersBetweenTheDates(int job)
+        {
+            var (_, a) = Accounts(3);
+            decimal first = Voucher("1403/02/01", Row(a[0], 700, 0), Row(a[1], 0, 700));
+            decimal second = Voucher("1403/02/03", Row(a[1], 250, 0), Row(a[2], 0, 250));
+            Voucher("1403/02/09", Row(a[0], 10, 0), Row(a[2], 0, 10));
+
+            var rows = Report(job, panel =>
+            {
+                FormSpecs dates = Row(job, UtilitiesMessage.تاریخ);
+                dates.FromToTextEdit1.Text = "1403/02/01";
+                dates.FromToTextEdit2.Text = "1403/02/03";
+            }).Cast<ViewListAsnad>().Where(r => a.Contains(r.Code_hesab)).ToList();
+
+            Assert.Equal(new[] { first, first, second, second }, rows.Select(r => r.San_no));
+            Assert.Equal(new[] { 700d, 0, 250, 0 }, rows.Select(r => r.Bedeh));
+        }
+
+        // 239: an account's detail turnover between two dates starts from its balance before them.
+        [Fact]
+        public void TheDetailTurnoverShowsTheAccountsRowsAfterItsBalanceBroughtForward()
+        {
+            var (moin, a) = Accounts(2);
+            // the job takes the accounts under the heading of the account settings EdhamR (or TamR, Parent): the test's subsidiary account
+            var cnfHesab = new clsDBCnfHesab();
+            cnfHesab.LoadeCnfHesab();
+            foreach (decimal old in cnfHesab.GetListCodeCnfHesab(EnTypeCnfHesab.EdhamR))
+                cnfHesab.Delete(old, EnTypeCnfHesab.EdhamR);
+            cnfHesab.insert(moin, EnTypeCnfHesab.EdhamR);
+            cnfHesab.LoadeCnfHesab();
+            Voucher("1403/03/01", Row(a[0], 400, 0), Row(a[1], 0, 400));
+            decimal second = Voucher("1403/03/05", Row(a[0], 0, 150), Row(a[1], 150, 0));
+            decimal third = Voucher("1403/03/09", Row(a[0], 60, 0), Row(a[1], 0, 60));
+
+            var rows = Report(239, panel =>
+            {
+                Type(Row(239, "...").DoubleTextEdit, a[0]);
+                FormSpecs dates = Row(239, UtilitiesMessage.تاریخ);
+                dates.FromToTextEdit1.Text = "1403/03/05";
+                dates.FromToTextEdit2.Text = "1403/03/09";
+            }).Cast<clsViewKartHesabBeRizFactor>().ToList();
+
+            Assert.Equal(new[] { 0, second, third }, rows.Select(r => r.San_no));
+            Assert.Equal(new[] { 400m, 250, 310 }, rows.Select(r => r.Mandeh));
+        }
+
+        // OK on the detail turnover with no account: the program says the account code is required and opens no result.
+        [Fact]
+        public void TheDetailTurnoverWithoutAnAccountAsksForOne()
+        {
+            ClickMenu(239, top => false);
+            Fennotro9Form before = Panel(239).openingForm;
+
+            Fennotro9Form result = Accept(239, top => false);
+
+            Assert.Contains(Seen, said => said.Contains(UtilitiesMessage.ورود_کد_حساب_الزامی_است));
+            Assert.Same(before, result);
+        }
+
+        // 144: the account card of an account between two dates, from the card's dialog.
+        [Fact]
+        public void TheAccountCardShowsTheAccountsRowsBetweenTheDates()
+        {
+            var (_, a) = Accounts(2);
+            decimal first = Voucher("1403/04/01", Row(a[0], 300, 0), Row(a[1], 0, 300));
+            decimal second = Voucher("1403/04/02", Row(a[0], 0, 120), Row(a[1], 120, 0));
+            Voucher("1403/04/06", Row(a[0], 50, 0), Row(a[1], 0, 50));
+            IList rows = null;
+
+            ClickMenu(144, window =>
+            {
+                if (!(window is frmGet_KartHesab))
+                    return window is Browse_KartHesab && Read(window, ref rows);
+                Type(Find(window, "txtCodeHesab1"), a[0]);
+                Type(Find(window, "txtAzTarikh"), "1403/04/01");
+                Find(window, "txtTaTarikh").Text = "1403/04/05";
+                Press(window, (Button)Find(window, "btnShow"));
+                return true;
+            });
+
+            var card = rows.Cast<ViewModel.F_Report.F_KartHesab.clsViewKartHesab>().ToList();
+            Assert.Equal(new[] { first, second }, card.Select(r => r.San_no));
+            Assert.Equal(new[] { 300m, 180 }, card.Select(r => r.Mandeh));
+            Assert.Empty(Seen);
+        }
+
+        // 251: the four-column trial balance of a subsidiary account: it and each detail account with its debits, credits and balance.
+        [Fact]
+        public void TheTrialBalanceSumsEachAccountsDebitsAndCredits()
+        {
+            var (moin, a) = Accounts(3);
+            Voucher("1403/05/01", Row(a[0], 900, 0), Row(a[1], 0, 900));
+            Voucher("1403/05/02", Row(a[1], 400, 0), Row(a[2], 0, 400));
+            Voucher("1403/05/03", Row(a[2], 100, 0), Row(a[0], 0, 100));
+            IList rows = null;
+
+            ClickMenu(251, window =>
+            {
+                if (!(window is frmGetTraz))
+                    return window is Browse_Traz && Read(window, ref rows);
+                Type(Find(window, "txtCodeHesab"), moin);
+                Press(window, (Button)window.AcceptButton);
+                return true;
+            });
+
+            var balance = rows.Cast<ViewModel.F_Report.F_Taraz.ClsViewTaraz>().ToList();
+            Assert.Equal(new[] { moin, a[0], a[1], a[2] }, balance.Select(r => r.CodeHesab));
+            Assert.Equal(new[] { 1400m, 900, 400, 100 }, balance.Select(r => r.Bedeh));
+            Assert.Equal(new[] { 1400m, 100, 900, 400 }, balance.Select(r => r.Bestan));
+            Assert.Equal(new[] { 0m, 800, 0, 0 }, balance.Select(r => r.MandeBedeh));
+            Assert.Equal(new[] { 0m, 0, 500, 300 }, balance.Select(r => r.MandeBestan));
+            Assert.Empty(Seen);
+        }
+
+        // The debtors list (210), the creditors list (211) and the debtors whose deadline is set (835) of a subsidiary account:
+        // each account of that side with its balance.
+        [Theory]
+        [InlineData(210, new[] { 0, 2 }, new[] { 500d, 70 })]
+        [InlineData(211, new[] { 1 }, new[] { 570d })]
+        [InlineData(835, new[] { 0, 2 }, new[] { 500d, 70 })]
+        public void TheDebtorsAndCreditorsListsShowTheBalances(int job, int[] accounts, double[] balances)
+        {
+            var (moin, a) = Accounts(3, "1403/07/01");
+            Voucher("1403/06/01", Row(a[0], 500, 0), Row(a[1], 0, 500));
+            Voucher("1403/06/02", Row(a[2], 70, 0), Row(a[1], 0, 70));
+            IList rows = null;
+
+            ClickMenu(job, window =>
+            {
+                if (!(window is frmListBedBes))
+                    return window is BrowseListBedBes && Read(window, ref rows);
+                Type(Find(window, "txtCodeHesab"), moin);
+                Find(window, "txtTaTarikh").Text = "1403/06/30";
+                Press(window, (Button)Find(window, "btnSabt"));
+                return true;
+            });
+
+            var list = rows.Cast<ViewModel.F_Report.F_BedehBestan.viewListBedBes>().ToList();
+            Assert.Equal(accounts.Select(i => a[i]), list.Select(r => r.code));
+            Assert.Equal(balances, list.Select(r => r.MablagBedBes));
+            Assert.Empty(Seen);
+        }
+
+        // 257: the accounts without vouchers lists an account that no voucher row names, and not those that one does.
+        [Fact]
+        public void TheAccountsWithoutVouchersAreThoseNoVoucherNames()
+        {
+            var (_, a) = Accounts(3);
+            Voucher("1403/07/01", Row(a[0], 40, 0), Row(a[1], 0, 40));
+            IList rows = null;
+
+            ClickMenu(257, window => window is Menu__Hesabdari._1_Menu_Hesabdari_Root.Hesabdari.ListCodeBedonehSanad.Browse_ListCodeBedonehSanad && Read(window, ref rows));
+
+            var codes = rows.Cast<object>().Select(r => (decimal)r.GetType().GetProperty("code").GetValue(r)).ToList();
+            Assert.Contains(a[2], codes);
+            Assert.DoesNotContain(a[0], codes);
+            Assert.DoesNotContain(a[1], codes);
+            Assert.Empty(Seen);
+        }
+
+        // 247: the cost domains, newest first, as they were defined (clsDBCostDomain.Insert, as the domain editor writes one);
+        // Enter on one picks it.
+        [Fact]
+        public void TheCostDomainsListTheDefinedOnesNewestFirst()
+        {
+            string first = "domain " + Guid.NewGuid().ToString("N").Substring(0, 8), second = "domain " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            foreach (string name in new[] { first, second })
+            {
+                LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+                new DataBaseControlers.Class.F_Cost.clsDBCostDomain().Insert(db.costdomains, name);
+                db.SubmitChanges();
+            }
+            IList rows = null;
+            DialogResult picked = DialogResult.None;
+
+            ClickMenu(247, window =>
+            {
+                if (!(window is Menu__Cost.Browse_CostDomain) || (rows = Result(window)) == null)
+                    return window is Menu__Cost.Browse_CostDomain;
+                window.FormClosed += (s, e) => picked = window.DialogResult;
+                Press(window, Keys.Return);
+                return true;
+            });
+
+            var names = rows.Cast<ViewModel.F_Cost.clsViewCostDomain>().Select(d => d.DomainName).ToList();
+            Assert.Equal(new[] { second, first }, names.Take(2));
+            Assert.Equal(DialogResult.OK, picked);
+            Assert.Empty(Seen);
+        }
+
+        // 112: the dynamic report. A user's report (reportsuser1 and its rows in reportsuser2, as the report designer writes them)
+        // picked from the list shows each account row's balance or sum as its cells say, and a formula row over them.
+        [Fact]
+        public void TheDynamicReportShowsTheAccountRowsAndTheFormulaRow()
+        {
+            var (_, a) = Accounts(3);
+            Voucher("1403/08/01", Row(a[0], 300, 0), Row(a[1], 0, 300));
+            Voucher("1403/08/02", Row(a[0], 50, 0), Row(a[2], 0, 50));
+            string name = "report " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            db.reportsuser1s.InsertOnSubmit(new reportsuser1 { NameReport = name, NameColA = "balance", NameColB = "sum", NameColC = "", NameColD = "",
+                Creator = "", NotReader = "", NotEditor = "", chapSetting = "", FullRptName = name });
+            foreach (var line in new[] { ("1", "HF", a[0], "MBed", "JBed"), ("2", "HF", a[1], "MBed", "JBes"), ("3", "F", 0m, "A1+A2", "") })
+                db.reportsuser2s.InsertOnSubmit(new reportsuser2 { NameReport = name, Radif = line.Item1, TypeRadif = line.Item2, codeHesab = line.Item3,
+                    Onvan = "", A = line.Item4, B = line.Item5, C = "", D = "", Other = "", Sort = "", Other2 = "" });
+            db.SubmitChanges();
+            System.Data.DataTable shown = null;
+
+            ClickMenu(112, window =>
+            {
+                if (window is Browse_ShowReport)
+                {
+                    DataGridView list = Descendants(window).OfType<DataGridView>().First();
+                    list.ClearSelection();
+                    list.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells["NameReport"].Value, name)).Selected = true;
+                    Press(window, Keys.Return);
+                    return true;
+                }
+                if (window.Text != name)
+                    return false;
+                shown = (System.Data.DataTable)Descendants(window).OfType<DataGridView>().First().DataSource;
+                window.Close();
+                return true;
+            });
+
+            Assert.Equal(new object[] { 350m, -300m, 50m }, shown.Rows.Cast<System.Data.DataRow>().Select(r => r["A"]));
+            Assert.Equal(new object[] { 350m, 300m, DBNull.Value }, shown.Rows.Cast<System.Data.DataRow>().Select(r => r["B"]));
+            Assert.Empty(Seen);
+        }
+
+        // The debtors (802) and creditors (803) due by a date: each account of that side whose balance of the rows due by then
+        // is on that side, with its balance and the part of it due by the date (a voucher row falls due on its date).
+        [Theory]
+        [InlineData(802, 0, 700d, 400d)]
+        [InlineData(803, 1, 800d, 400d)]
+        public void TheListsOfBalancesDueShowThePartDueByTheDate(int job, int account, double balance, double due)
+        {
+            var (moin, a) = Accounts(3);
+            Voucher("1403/09/01", Row(a[0], 400, 0), Row(a[1], 0, 400));
+            Voucher("1403/09/20", Row(a[0], 300, 0), Row(a[2], 100, 0), Row(a[1], 0, 400));
+            IList rows = null;
+
+            ClickMenu(job, window =>
+            {
+                if (!(window is frmListBedBes))
+                    return window is BrowseListBedBes && Read(window, ref rows);
+                Type(Find(window, "txtCodeHesab"), moin);
+                Find(window, "txtTaTarikh").Text = Find(window, "txtEndDateBedBes").Text = "1403/09/30";
+                Find(window, "TxtDateModate").Text = "1403/09/10";
+                Press(window, (Button)Find(window, "btnSabt"));
+                return true;
+            });
+
+            var list = rows.Cast<ViewModel.F_Report.F_BedehBestan.viewListBedBes>().ToList();
+            Assert.Equal(new[] { a[account] }, list.Select(r => r.code));
+            Assert.Equal(new[] { balance, due }, new[] { list[0].MablagBedBes, list[0].MablagBedBesModate });
+            Assert.Empty(Seen);
+        }
+
+        // 178: the account headings, each account (group, subsidiary and detail) with its title, in code order.
+        [Fact]
+        public void TheHeadingsListTheAccountsInCodeOrder()
+        {
+            var (moin, a) = Accounts(2);
+            IList rows = null;
+
+            ClickMenu(178, window => window is Menu__Hesabdari.Hesab.Browse_ListSarfasl && Read(window, ref rows));
+
+            var codes = rows.Cast<object>().Select(r => (decimal)r.GetType().GetProperty("code").GetValue(r)).ToList();
+            Assert.Equal(codes.OrderBy(c => c), codes);
+            Assert.Equal(new[] { moin, a[0], a[1] }, codes.Where(c => c == moin || a.Contains(c)));
+            Assert.Empty(Seen);
+        }
+
+        // 403 (the account's tel2) and 405 (hidenlockhesab): a user marked for an account and saved (F2) is locked out of
+        // it, as the window shows when it opens again; the mark taken away and saved unlocks it.
+        [Theory]
+        [InlineData(403)] [InlineData(405)]
+        public void TheAccountLocksAreTheUsersMarkedForTheAccount(int job)
+        {
+            var (_, a) = Accounts(1);
+            long user = 0;
+            List<long> before = null, saved = null, after = null;
+            foreach (int step in new[] { 0, 1 })
+                ClickMenu(job, window =>
+                {
+                    if (!(window is frmHidenLock))
+                        return false;
+                    var items = (DataGridView)Find(window, "grdItems");
+                    var marked = (Fennotro9DataGridView)Find(window, "grdMarked");
+                    items.CurrentCell = items.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToDecimal(r.Cells[0].Value) == a[0]).Cells[0];
+                    if (step == 0)
+                        user = Convert.ToInt64(marked.Rows[0].Cells[0].Value);
+                    else
+                        before = marked.GetListInt64RowsSelected();
+                    marked.CurrentCell = marked.Rows[0].Cells[0];
+                    Press(window, Keys.Space);
+                    Press(window, Keys.F2);
+                    if (step == 0)
+                        saved = marked.GetListInt64RowsSelected();
+                    else
+                        after = marked.GetListInt64RowsSelected();
+                    window.Close();
+                    return true;
+                });
+
+            Assert.Equal(new[] { user }, saved);
+            Assert.Equal(new[] { user }, before);
+            Assert.Empty(after);
+            Assert.Empty(Seen);
+        }
+
+        // 108: the voucher screen. A voucher's number typed (Enter) loads its rows and shows its debit and credit totals.
+        [Fact]
+        public void TheVoucherScreenShowsTheVoucherTyped()
+        {
+            var (_, a) = Accounts(2);
+            decimal number = Voucher("1403/08/01", Row(a[0], 250, 0), Row(a[1], 0, 250));
+            List<object[]> rows = null;
+            string totals = null;
+
+            ClickMenu(108, window =>
+            {
+                if (!(window is frmSanad))
+                    return false;
+                Control box = Find(window, "TxtSan_no");
+                box.Text = number.ToString("0");
+                Press(box, Keys.Enter);
+                var shown = (DstFactor)window.GetType().GetField("dstFactor1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
+                rows = shown.rooz.Select(r => new object[] { r.code, r.bedeh, r.bestan }).ToList();
+                totals = Find(window, "lblSumBedeh").Text + " " + Find(window, "lblSumBestan").Text;
+                window.Close();
+                return true;
+            });
+
+            Assert.Equal(new[] { new object[] { a[0], 250m, 0m }, new object[] { a[1], 0m, 250m } },
+                rows.Select(r => r.Select(Convert.ToDecimal).Cast<object>().ToArray()));
+            Assert.Equal("250 250", totals);
+            Assert.Empty(Seen);
+        }
+    }
+}
