@@ -37,6 +37,21 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
+        /// The consignment rows (amat Amanati) that the stock options leave out, as DtSelectMojodi's stock counts them: the
+        /// entries of others' goods unless EMADNM, the exits of ours to others unless KMAMND.
+        /// </summary>
+        static string WhereConsignment(bool EMADNM, bool KMAMND, List<SqlParameter> parameters)
+        {
+            string where = "";
+            if (!EMADNM) where += " and not (factor.vo_kh = @madnmVorod and factor.amat = @amanati)";
+            if (!KMAMND) where += " and not (factor.vo_kh = @mamndKhoroj and factor.amat = @amanati)";
+            if (where != "")
+                parameters.AddRange(new[] { new SqlParameter("@madnmVorod", (object)(int)EnVo_Kh.Vorod), new SqlParameter("@mamndKhoroj", (object)(int)EnVo_Kh.Khoroj),
+                    new SqlParameter("@amanati", (object)(int)EnTypeAmanati.Amanati) });
+            return where;
+        }
+
+        /// <summary>
         /// The conditions on the factor rows' floating levels: the IDs ListIDLevel1..3 (null or empty: all).
         /// </summary>
         static string WhereLevelIDs(List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, List<SqlParameter> parameters)
@@ -255,17 +270,18 @@ namespace Zalmerex.DataBaseControlers
         /// production (ttoll Tolid), surplus (Ezafi) and the other entries make the inputs (Vorodi); sales, purchase
         /// return, consumption (ttoll Masraf), shortage (Kasri) and the other exits the outputs (Khoroj); Amadeh is the
         /// opening plus the inputs, Khales the inputs less the outputs and Mandeh what is left. Every quantity is valued
-        /// at the goods' unit cost of mode (SelectUnitCost); pre-sales and pre-purchases move no stock and are left out.
+        /// at the goods' unit cost of mode (SelectUnitCost); pre-sales and pre-purchases move no stock and are left out, and so
+        /// are the consignment rows that the stock options EMADNM and KMAMND leave out (WhereConsignment).
         /// </summary>
         public List<clsViewGardeshMavadVaKala> selectGardeshMavadVaKala(string taTarikh, int codeAnbar, string expLevelAfloat,
-            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, DataTable dtSelected, int mode)
+            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, DataTable dtSelected, int mode, bool EMADNM, bool KMAMND)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(dtSelected, "", taTarikh, "factor.kh_for", parameters);
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
-            where += WhereStockMovement(parameters);
+            where += WhereStockMovement(parameters) + WhereConsignment(EMADNM, KMAMND, parameters);
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select factor.code_cala, a.name, a.fanni, factor.vo_kh, factor.bargg, factor.ttoll, sum(factor.tedad) tedad" +
                 " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
@@ -643,10 +659,12 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// The entries and exits of the goods ListCodeKala (and groups, and goods levels of ViewUCLevelKala) in the store
         /// codeAnbar (0: all) up to taTarikh, row by row in date order: each with its quantity, price and amount, the running stock (CurTedad) and, at the unit cost
-        /// of mode (MPrice, SelectUnitCost), the running value (VPriceKol).
+        /// of mode (MPrice, SelectUnitCost), the running value (VPriceKol); without the consignment rows that the stock options
+        /// EMADNM and KMAMND leave out (WhereConsignment).
         /// </summary>
         public List<clsViewMojoudiAdvanceBRiz> selectMojoudiAdvanceBRiz(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, ClsViewUCLevelKala ViewUCLevelKala, int codeAnbar,
-            string expLevelAfloat, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, string taTarikh, int mode)
+            string expLevelAfloat, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, string taTarikh, int mode,
+            bool EMADNM, bool KMAMND)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, "", taTarikh, "factor.kh_for", parameters);
@@ -654,7 +672,7 @@ namespace Zalmerex.DataBaseControlers
             where += WhereKala(ListCodeGorouhKala, ListCodeKala, parameters) + WhereLevels(null, null, null, ViewUCLevelKala, parameters);
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
-            where += WhereStockMovement(parameters);
+            where += WhereStockMovement(parameters) + WhereConsignment(EMADNM, KMAMND, parameters);
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select h.date, factor.factor, t.Name, t.Tasir, a.fanni, factor.bargg, factor.code_kf, factor.code_cala, factor.ID_Level1, factor.ID_Level2," +
                 " factor.ID_Level3, factor.tedad, factor.price, factor.vo_kh, factor.amat from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +

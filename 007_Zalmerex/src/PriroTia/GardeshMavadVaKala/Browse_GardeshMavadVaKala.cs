@@ -17,7 +17,7 @@ namespace Zalmerex.PriroTia.GardeshMavadVaKala
             : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameAnbar, titleLevelAfloat, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectGardeshMavadVaKala(taTarikh, codeAnbar, expLevelAfloat,
-                VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, DtSelected, mode);
+                VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, DtSelected, mode, EMADNM, KMAMND);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Zalmerex.PriroTia.MojoudiAdvance
             : base(pESetrr, pCurrentUser, JoinTitle(clsUTSanad.GetNameESetrr(pESetrr, true), nameGorouhKala, nameKala, nameAnbar, titleLevelAfloat, taTarikh))
         {
             Load += (s, e) => dataGridView1.DataSource = new ClsDBSelects().selectMojoudiAdvanceBRiz(ListCodeGorouhKala, ListCodeKala, ViewUCLevelKala, codeAnbar, expLevelAfloat,
-                VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, taTarikh, mode);
+                VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, taTarikh, mode, EMADNM, KMAMND);
         }
     }
 }
