@@ -144,8 +144,8 @@ namespace Zalmerex.DataBaseControlers
 
         public void SetKh_ForSetrr(int code,string Name)
         {
-            // Each code is the operation enum value followed by the digits of code, e.g. value 204
-            // and code 301 give 204301.
+            // Each code is the operation enum value followed by the digits of code, e.g. value 5
+            // and code 301 give 5301.
             Int64 Add = clsMath.val_long((clsMath.val_intEnum(KH_For_Operaion_Code.ایجاد)).ToString() + code.ToString());
             string strAdd = KH_For_Operaion_Code.ایجاد.ToString() + " " + Name;
             Int64 Dele = clsMath.val_long((clsMath.val_intEnum(KH_For_Operaion_Code.حذف)).ToString() + code.ToString());

@@ -396,7 +396,7 @@ namespace Zalmerex.Facets
                     {
                         var GetNameEnFactor = (new clsUTCommon().GetNameEnFactor(item.N_factor));
                         // The code is the operation's enum value followed by the title code as
-                        // text, so operation 201 with title code 105 gives 201105.
+                        // text, so operation 2 with title code 105 gives 2105.
                         int Code = clsMath.val_int(itemOp.val_intEnum().ToString() + item.Code.ToString());
                         // The factor name is appended unless it already appears after the first
                         // character. A match at index 0 still gets the suffix.
