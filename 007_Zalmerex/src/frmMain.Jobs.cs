@@ -52,7 +52,7 @@ namespace Zalmerex
             {
                 case 108:
                 case 133:
-                    ShowJob(new frmSanad(job, currentUser));
+                    ShowJob(new frmNewSanad(0) { ESetrr = job });
                     break;
                 case 235:
                 case 236:

@@ -414,33 +414,71 @@ namespace Zalmerex.Tests
             Assert.Empty(Seen);
         }
 
-        // 108: the voucher screen. A voucher's number typed (Enter) loads its rows and shows its debit and credit totals.
+        /// <summary>
+        /// The user at the voucher screen (frmNewSanad asks its fields one at a time): the number and date as it proposes them,
+        /// then each row's account code, its debit, its credit and its description as the screen asks for them; on the code of the
+        /// row after the last, F10, the voucher menu's first item (save) and yes; the next time Esc, and leaving unsaved, yes.
+        /// </summary>
+        static Func<Form, bool> EnterVoucher(params (decimal code, decimal bedeh, decimal bestan, string sharh)[] rows)
+        {
+            int row = 0, done = 0;
+            return window =>
+            {
+                if (window is frmMenuInSanad)
+                    Press(window, Keys.Return);
+                else if (window is frmSabtQues || window is frmNewSanadExitQues)
+                    Press(window, window.Controls.Find("btnYes", true).Cast<Button>().FirstOrDefault()
+                        ?? Descendants(window).OfType<Button>().First(b => b.DialogResult == DialogResult.OK));
+                if (!(window is frmNewSanad))
+                    return window is frmMenuInSanad || window is frmSabtQues || window is frmNewSanadExitQues;
+                Control field = Descendants(window).FirstOrDefault(c => c.Focused);
+                string name = field?.Name ?? "";
+                if (name.StartsWith("mtxtCodeHesab") && row == rows.Length)
+                {
+                    Press(window, done++ == 0 ? Keys.F10 : Keys.Escape);
+                    return true;
+                }
+                if (name.StartsWith("mtxtCodeHesab"))
+                    field.Text = rows[row++].code.ToString();
+                else if (name.StartsWith("mtxtBed"))
+                    field.Text = rows[row - 1].bedeh.ToString();
+                else if (name.StartsWith("mtxtBes"))
+                    field.Text = rows[row - 1].bestan.ToString();
+                else if (name.StartsWith("mtxtNameHesab_Sharh"))
+                    field.Text = rows[row - 1].sharh;
+                Press(window, Keys.Return);
+                return true;
+            };
+        }
+
+        // 108: a voucher entered on the voucher screen, one row on each side, and saved (F10, save, yes) is stored with its rows.
         [Fact]
-        public void TheVoucherScreenShowsTheVoucherTyped()
+        public void AVoucherEnteredAndSavedIsStored()
         {
             var (_, a) = Accounts(2);
-            decimal number = Voucher("1403/08/01", Row(a[0], 250, 0), Row(a[1], 0, 250));
-            List<object[]> rows = null;
-            string totals = null;
+            decimal number = new clsDBRoozHeader().GetMaxSan_no() + 1;
 
-            ClickMenu(108, window =>
-            {
-                if (!(window is frmSanad))
-                    return false;
-                Control box = Find(window, "TxtSan_no");
-                box.Text = number.ToString("0");
-                Press(box, Keys.Enter);
-                var shown = (DstFactor)window.GetType().GetField("dstFactor1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
-                rows = shown.rooz.Select(r => new object[] { r.code, r.bedeh, r.bestan }).ToList();
-                totals = Find(window, "lblSumBedeh").Text + " " + Find(window, "lblSumBestan").Text;
-                window.Close();
-                return true;
-            });
+            ClickMenu(108, EnterVoucher((a[0], 640, 0, "cash in"), (a[1], 0, 640, "sale")));
 
-            Assert.Equal(new[] { new object[] { a[0], 250m, 0m }, new object[] { a[1], 0m, 250m } },
-                rows.Select(r => r.Select(Convert.ToDecimal).Cast<object>().ToArray()));
-            Assert.Equal("250 250", totals);
+            var stored = clsDAL.SetLinqTransaction().roozs.Where(r => r.San_no == number).OrderBy(r => r.Radif).ToList();
+            Assert.Equal(new[] { a[0], a[1] }, stored.Select(r => r.code));
+            Assert.Equal(new[] { 640m, 0 }, stored.Select(r => r.bedeh));
+            Assert.Equal(new[] { 0m, 640 }, stored.Select(r => r.bestan));
+            Assert.Equal(new[] { "cash in", "sale" }, stored.Select(r => r.sharh));
             Assert.Empty(Seen);
+        }
+
+        // 108: a voucher whose debits and credits differ is refused at the save with the program's message, and nothing is stored.
+        [Fact]
+        public void AnUnbalancedVoucherIsNotSaved()
+        {
+            var (_, a) = Accounts(2);
+            decimal number = new clsDBRoozHeader().GetMaxSan_no() + 1;
+
+            ClickMenu(108, EnterVoucher((a[0], 500, 0, "debit"), (a[1], 0, 300, "credit")));
+
+            Assert.Contains(Seen, said => said.Contains("سند تراز نيست"));
+            Assert.Empty(clsDAL.SetLinqTransaction().roozs.Where(r => r.San_no == number));
         }
     }
 }

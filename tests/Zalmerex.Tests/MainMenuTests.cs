@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -43,7 +45,11 @@ namespace Zalmerex.Tests
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                     {
                         shown.Add(new Shown { Title = f.Text, Job = (f as Fennotro9Form)?.ESetrr, Texts = string.Join(" ", Controls(f).Select(c => c.Text)) });
-                        f.Close();
+                        if (f.ControlBox)
+                            f.Close();
+                        else // a window without a close box (the voucher screen) is left with Esc, as its user leaves it
+                            typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(f, new object[] { Message.Create(f.Handle, 0x100, (IntPtr)(int)Keys.Escape, IntPtr.Zero), Keys.Escape });
                     }
                 };
                 timer.Start();
