@@ -37,6 +37,21 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
+        /// The consignment rows (amat Amanati) that the stock options leave out, as DtSelectMojodi's stock counts them: the
+        /// entries of others' goods unless EMADNM, the exits of ours to others unless KMAMND.
+        /// </summary>
+        static string WhereConsignment(bool EMADNM, bool KMAMND, List<SqlParameter> parameters)
+        {
+            string where = "";
+            if (!EMADNM) where += " and not (factor.vo_kh = @madnmVorod and factor.amat = @amanati)";
+            if (!KMAMND) where += " and not (factor.vo_kh = @mamndKhoroj and factor.amat = @amanati)";
+            if (where != "")
+                parameters.AddRange(new[] { new SqlParameter("@madnmVorod", (object)(int)EnVo_Kh.Vorod), new SqlParameter("@mamndKhoroj", (object)(int)EnVo_Kh.Khoroj),
+                    new SqlParameter("@amanati", (object)(int)EnTypeAmanati.Amanati) });
+            return where;
+        }
+
+        /// <summary>
         /// The conditions on the factor rows' floating levels: the IDs ListIDLevel1..3 (null or empty: all).
         /// </summary>
         static string WhereLevelIDs(List<long> ListIDLevel1, List<long> ListIDLevel2, List<long> ListIDLevel3, List<SqlParameter> parameters)
@@ -69,6 +84,16 @@ namespace Zalmerex.DataBaseControlers
                             + SqlInList(levelsKala[i], "lk" + (i + 1) + "_", parameters) + ")";
             }
             return where;
+        }
+
+        /// <summary>
+        /// The factor rows of the serial serial (their tozih.seri); null or empty: all.
+        /// </summary>
+        static string WhereSerial(string serial, List<SqlParameter> parameters)
+        {
+            if (string.IsNullOrEmpty(serial)) return "";
+            parameters.Add(new SqlParameter("@serial", serial));
+            return " and exists (select 1 from tozih z where z.kh_for = factor.kh_for and z.factor = factor.factor and z.Radif = factor.radif and z.seri = @serial)";
         }
 
         /// <summary>
@@ -245,17 +270,18 @@ namespace Zalmerex.DataBaseControlers
         /// production (ttoll Tolid), surplus (Ezafi) and the other entries make the inputs (Vorodi); sales, purchase
         /// return, consumption (ttoll Masraf), shortage (Kasri) and the other exits the outputs (Khoroj); Amadeh is the
         /// opening plus the inputs, Khales the inputs less the outputs and Mandeh what is left. Every quantity is valued
-        /// at the goods' unit cost of mode (SelectUnitCost); pre-sales and pre-purchases move no stock and are left out.
+        /// at the goods' unit cost of mode (SelectUnitCost); pre-sales and pre-purchases move no stock and are left out, and so
+        /// are the consignment rows that the stock options EMADNM and KMAMND leave out (WhereConsignment).
         /// </summary>
         public List<clsViewGardeshMavadVaKala> selectGardeshMavadVaKala(string taTarikh, int codeAnbar, string expLevelAfloat,
-            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, DataTable dtSelected, int mode)
+            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, DataTable dtSelected, int mode, bool EMADNM, bool KMAMND)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(dtSelected, "", taTarikh, "factor.kh_for", parameters);
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
-            where += WhereStockMovement(parameters);
+            where += WhereStockMovement(parameters) + WhereConsignment(EMADNM, KMAMND, parameters);
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select factor.code_cala, a.name, a.fanni, factor.vo_kh, factor.bargg, factor.ttoll, sum(factor.tedad) tedad" +
                 " from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor inner join anbar a on a.code_cala = factor.code_cala" +
@@ -513,11 +539,12 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// The goods list of the kind typeKalaPosNag: "Kala" the names of the goods of the groups and codes (table anbar),
         /// "Pos" the goods with stock above zero and "Nag" below zero up to tarikh in the stores anbars (empty: all), by the
-        /// stock options and titles, the floating levels, the work station and its scrap percent (DtSelectMojodi).
+        /// stock options and titles, the floating levels, the work station and its scrap percent (DtSelectMojodi); the stone
+        /// lists (sang) by goods and size (factor.tull, factor.arzz), as the stone stock (selectMojodeSang) counts it.
         /// </summary>
         public DataTable selectKalaPosNag(string typeKalaPosNag, List<int> anbars, int codeGorouhKala, int azCode, int taCode, string tarikh,
             bool EMADNM, bool EPKH, bool KMAMND, bool KPF, List<int> selectedTitles, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2,
-            ViewLevelAfloat vLevelAfloat3, List<decimal> ListCodeGorouhKala, long workStationID, long pert)
+            ViewLevelAfloat vLevelAfloat3, List<decimal> ListCodeGorouhKala, long workStationID, long pert, bool sang)
         {
             List<decimal> groups = ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0 ? ListCodeGorouhKala
                 : codeGorouhKala > 0 ? new List<decimal> { codeGorouhKala } : new List<decimal>();
@@ -535,7 +562,7 @@ namespace Zalmerex.DataBaseControlers
             new ClsDBMojodiKala().DtSelectMojodi(MojodiMode.Tedadi, ref dt, false, false, false, false, false, false, false, EMADNM, EPKH, KMAMND, KPF,
                 groups, new List<decimal>(), new List<int>(), new List<int>(), new List<int>(), new List<int>(), new List<int>(), 0, tarikh ?? "",
                 vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, selectedTitles, null, AsKala: azCode, Takala: taCode,
-                codeAnbars: anbars != null && anbars.Count > 0 ? anbars : null, workStationID: workStationID, pert: pert);
+                codeAnbars: anbars != null && anbars.Count > 0 ? anbars : null, workStationID: workStationID, pert: pert, WithTull: sang, WithArz: sang);
             bool positive = typeKalaPosNag == "Pos";
             foreach (DataRow row in dt.AsEnumerable().Where(p => positive ? clsMath.val_double(p["tedad"]) <= 0 : clsMath.val_double(p["tedad"]) >= 0).ToList())
                 dt.Rows.Remove(row);
@@ -597,22 +624,23 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
-        /// The advanced stock report: the stock up to taTarikh of the groups, goods and store codeAnbar (empty or 0: all) by
-        /// the stock options and titles, split by the goods levels of ViewUCWithLevelKala, the serial, the floating levels
+        /// The advanced stock report: the stock up to taTarikh of the groups, goods, goods levels of ViewUCLevelKala and store
+        /// codeAnbar (empty, null or 0: all) by the stock options and titles, split by the goods levels of ViewUCWithLevelKala, the serial, the floating levels
         /// withLevel1..3 and the diameter, length and width (DtSelectMojodi), each row with the unit cost of mode
         /// (SelectUnitCost) in Price and its value in PriceKol.
         /// </summary>
-        public DataTable selectMojoudiAdvanceKala(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int codeAnbar,
+        public DataTable selectMojoudiAdvanceKala(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, ClsViewUCLevelKala ViewUCLevelKala, int codeAnbar,
             ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, string taTarikh, ClsViewUCWithLevelKala ViewUCWithLevelKala,
             bool withSerial, bool withLevel1, bool withLevel2, bool withLevel3, bool gotr, bool tull, bool arzz, bool KMAMND, bool EMADNM, bool KPF, bool EPKH,
             int mode, List<int> selectedTitles)
         {
             bool[] withLevelKala = ViewUCWithLevelKala == null ? new bool[5] : new[] { ViewUCWithLevelKala.WithLevel1Kala, ViewUCWithLevelKala.WithLevel2Kala,
                 ViewUCWithLevelKala.WithLevel3Kala, ViewUCWithLevelKala.WithLevel4Kala, ViewUCWithLevelKala.WithLevel5Kala };
+            ViewUCLevelKala = ViewUCLevelKala ?? new ClsViewUCLevelKala();
             DataTable dt = new DataTable();
             new ClsDBMojodiKala().DtSelectMojodi(MojodiMode.Tedadi, ref dt, withSerial, withLevelKala[0], withLevelKala[1], withLevelKala[2], withLevelKala[3],
-                withLevelKala[4], false, EMADNM, EPKH, KMAMND, KPF, ListCodeGorouhKala ?? new List<decimal>(), ListCodeKala ?? new List<decimal>(), new List<int>(),
-                new List<int>(), new List<int>(), new List<int>(), new List<int>(), codeAnbar, taTarikh ?? "", vLevelAfloat1, vLevelAfloat2, vLevelAfloat3,
+                withLevelKala[4], false, EMADNM, EPKH, KMAMND, KPF, ListCodeGorouhKala ?? new List<decimal>(), ListCodeKala ?? new List<decimal>(), ViewUCLevelKala.ListIDLevel1Kala,
+                ViewUCLevelKala.ListIDLevel2Kala, ViewUCLevelKala.ListIDLevel3Kala, ViewUCLevelKala.ListIDLevel4Kala, ViewUCLevelKala.ListIDLevel5Kala, codeAnbar, taTarikh ?? "", vLevelAfloat1, vLevelAfloat2, vLevelAfloat3,
                 selectedTitles, null, WithLevel1: withLevel1, WithLevel2: withLevel2, WithLevel3: withLevel3, WithGotr: gotr, WithTull: tull, WithArz: arzz);
             Dictionary<decimal, decimal> unitCost = SelectUnitCost(mode, dt.AsEnumerable().Select(p => clsMath.val_Decimal(p["code_cala"])).Distinct().ToList(),
                 codeAnbar, taTarikh, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3);
@@ -629,20 +657,22 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
-        /// The entries and exits of the goods ListCodeKala (and groups) in the store codeAnbar (0: all) up to taTarikh, row by
-        /// row in date order: each with its quantity, price and amount, the running stock (CurTedad) and, at the unit cost
-        /// of mode (MPrice, SelectUnitCost), the running value (VPriceKol).
+        /// The entries and exits of the goods ListCodeKala (and groups, and goods levels of ViewUCLevelKala) in the store
+        /// codeAnbar (0: all) up to taTarikh, row by row in date order: each with its quantity, price and amount, the running stock (CurTedad) and, at the unit cost
+        /// of mode (MPrice, SelectUnitCost), the running value (VPriceKol); without the consignment rows that the stock options
+        /// EMADNM and KMAMND leave out (WhereConsignment).
         /// </summary>
-        public List<clsViewMojoudiAdvanceBRiz> selectMojoudiAdvanceBRiz(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int codeAnbar,
-            string expLevelAfloat, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, string taTarikh, int mode)
+        public List<clsViewMojoudiAdvanceBRiz> selectMojoudiAdvanceBRiz(List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, ClsViewUCLevelKala ViewUCLevelKala, int codeAnbar,
+            string expLevelAfloat, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, string taTarikh, int mode,
+            bool EMADNM, bool KMAMND)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, "", taTarikh, "factor.kh_for", parameters);
             if (codeAnbar > 0) { where += " and factor.anbar = @codeAnbar"; parameters.Add(new SqlParameter("@codeAnbar", codeAnbar)); }
-            where += WhereKala(ListCodeGorouhKala, ListCodeKala, parameters);
+            where += WhereKala(ListCodeGorouhKala, ListCodeKala, parameters) + WhereLevels(null, null, null, ViewUCLevelKala, parameters);
             if (!string.IsNullOrWhiteSpace(expLevelAfloat))
                 where += " and (" + expLevelAfloat + ")";
-            where += WhereStockMovement(parameters);
+            where += WhereStockMovement(parameters) + WhereConsignment(EMADNM, KMAMND, parameters);
             DataTable dt = new DataTable();
             clsDAL._Select(ref dt, "select h.date, factor.factor, t.Name, t.Tasir, a.fanni, factor.bargg, factor.code_kf, factor.code_cala, factor.ID_Level1, factor.ID_Level2," +
                 " factor.ID_Level3, factor.tedad, factor.price, factor.vo_kh, factor.amat from factor inner join factorheader h on factor.kh_for = h.kh_for and factor.factor = h.factor" +
@@ -675,14 +705,15 @@ namespace Zalmerex.DataBaseControlers
 
         /// <summary>
         /// The gross profit of each goods sold: the sales (bargg.Forosh) and sales returns (BForosh) of the factor rows of the
-        /// groups, goods, store, party, operation khFor, factors azFactor to taFactor, dates azTarikh to taTarikh (empty or
-        /// 0: all) and the chosen floating levels vLevelAfloat1..3, their net amount, their cost at the unit cost of mode
+        /// groups, goods, store, party, operation khFor, factors azFactor to taFactor, dates azTarikh to taTarikh, goods
+        /// levels of ViewUCLevelKala and serial (empty, null or 0: all) and the chosen floating levels vLevelAfloat1..3,
+        /// their net amount, their cost at the unit cost of mode
         /// (SelectUnitCost) and the gross profit and its percent of the net sales; with notPresentNotForoush false the
         /// other goods of the groups and goods come too, with zeros.
         /// </summary>
         public DataTable selectSoudNaKhalesForoush(int mode, List<decimal> ListCodeGorouhKala, List<decimal> ListCodeKala, int codeAnbar, decimal codeHesab,
             int azFactor, int taFactor, string azTarikh, string taTarikh, int khFor, bool notPresentNotForoush,
-            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3)
+            ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, ClsViewUCLevelKala ViewUCLevelKala, string serial)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters);
@@ -692,7 +723,7 @@ namespace Zalmerex.DataBaseControlers
             if (azFactor > 0) add("factor.factor >= @azFactor", "@azFactor", azFactor);
             if (taFactor > 0) add("factor.factor <= @taFactor", "@taFactor", taFactor);
             if (khFor != 0) add("factor.kh_for = @khFor", "@khFor", khFor);
-            where += WhereLevels(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, null, parameters);
+            where += WhereLevels(vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, ViewUCLevelKala, parameters) + WhereSerial(serial, parameters);
             string whereKala = " 1=1 ";
             if (ListCodeGorouhKala != null && ListCodeGorouhKala.Count > 0)
                 whereKala += " and a.type_code in " + SqlInList(ListCodeGorouhKala, "g", parameters);
@@ -931,14 +962,15 @@ namespace Zalmerex.DataBaseControlers
         /// <summary>
         /// The goods card (kardex): the factor rows of the goods codeKala, store codeAnbar, party codeHesab, goods levels of
         /// ViewUCLevelKala (table tblcalaaddress), floating levels vLevelAfloat1..3, release account azadSazi (factor.code_other),
-        /// driver (code ranandeCode or name ranandeName), carrier barbari (factor.mem5), sizes tull/arzz/gotr and currency
-        /// unit (0 or empty: all), dated azTarikh to taTarikh, service goods only with kalaKhadamati, in date order with the
+        /// driver (code ranandeCode or name ranandeName), carrier barbari (factor.mem5), sizes tull/arzz/gotr, currency
+        /// unit and serial (the row's tozih.seri) (0 or empty: all), dated azTarikh to taTarikh, service goods only with
+        /// kalaKhadamati, in date order with the
         /// running stock of each goods. The kind typeCardex picks the rows: the trust cardex (Amanati) only the trust
         /// operations (title.amat), the persons' cardexes (Ashkhas, AshkhasSang) each party's goods with its own running stock.
         /// </summary>
         public DataTable selectCardex(EnCardexType typeCardex, int codeAnbar, long codeHesab, int codeKala, ClsViewUCLevelKala ViewUCLevelKala, string azTarikh, string taTarikh,
             bool kalaKhadamati, ViewLevelAfloat vLevelAfloat1, ViewLevelAfloat vLevelAfloat2, ViewLevelAfloat vLevelAfloat3, long azadSazi, long ranandeCode,
-            string ranandeName, string barbari, double arzz, double gotr, double tull, int currencyUnitID)
+            string ranandeName, string barbari, double arzz, double gotr, double tull, int currencyUnitID, string serial)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
             string where = WhereTitlesAndDates(null, azTarikh, taTarikh, "factor.kh_for", parameters);
@@ -954,6 +986,7 @@ namespace Zalmerex.DataBaseControlers
             if (arzz > 0) add("factor.arzz = @arzz", "@arzz", arzz);
             if (gotr > 0) add("factor.gotr = @gotr", "@gotr", gotr);
             if (currencyUnitID > 0) add("a.CurrencyUnitsID = @currencyUnitID", "@currencyUnitID", currencyUnitID);
+            where += WhereSerial(serial, parameters);
             if (!kalaKhadamati) where += " and isnull(a.khdm, 0) = 0";
             if (typeCardex == EnCardexType.Amanati) add("t.amat = @amanati", "@amanati", (int)EnTypeAmanati.Amanati);
             bool byParty = typeCardex == EnCardexType.Ashkhas || typeCardex == EnCardexType.AshkhasSang;
