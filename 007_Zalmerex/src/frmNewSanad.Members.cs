@@ -189,12 +189,18 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// A key that left a field without finishing it (a function, Ctrl or Alt key) runs as the
-        /// voucher's hot key; the field is then asked again.
+        /// A key that left a field without finishing it: a Ctrl or Alt key (FoxPro code 4000 and
+        /// up) finishes the field, so that set_key runs it in that coding as after Enter (the row
+        /// loop reads 4013, 4069 and 6079 there); a function key or the keypad plus runs as the
+        /// voucher's hot key and the field is asked again.
         /// </summary>
         void Chek_HotKey(SanadTextBox box)
         {
-            if (box.Tag.ToString() != "done" && box.lastkey != 0)
+            if (box.Tag.ToString() == "done" || box.lastkey == 0)
+                return;
+            if (box.lastkey >= 4000)
+                box.Tag = "done";
+            else
                 sanadHotKey(box.lastkey);
         }
 

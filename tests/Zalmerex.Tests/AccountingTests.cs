@@ -468,6 +468,27 @@ namespace Zalmerex.Tests
             Assert.Empty(Seen);
         }
 
+        // 108: Alt+A (save) pressed while the cursor is in a field (the code of the row after the last) ends the field and saves the voucher.
+        [Fact]
+        public void AVoucherSavedWithAltAInAFieldIsStored()
+        {
+            var (_, a) = Accounts(2);
+            decimal number = new clsDBRoozHeader().GetMaxSan_no() + 1;
+            var enter = EnterVoucher((a[0], 75, 0, "in"), (a[1], 0, 75, "out"));
+            int codes = 0;
+
+            ClickMenu(108, window =>
+            {
+                if (!(window is frmNewSanad) || !(Descendants(window).FirstOrDefault(c => c.Focused)?.Name ?? "").StartsWith("mtxtCodeHesab") || ++codes < 3)
+                    return enter(window);
+                Press(window, codes == 3 ? Keys.Alt | Keys.A : Keys.Escape);
+                return true;
+            });
+
+            Assert.Equal(new[] { 75m, 0 }, clsDAL.SetLinqTransaction().roozs.Where(r => r.San_no == number).OrderBy(r => r.Radif).Select(r => r.bedeh));
+            Assert.Empty(Seen);
+        }
+
         // 108: a voucher whose debits and credits differ is refused at the save with the program's message, and nothing is stored.
         [Fact]
         public void AnUnbalancedVoucherIsNotSaved()
