@@ -80,7 +80,7 @@ namespace Zalmerex.Utilities
         هیچکدام = 0,
         یکی = 1,
         تعداد = 2,
-        One = 3,
+        One = یکی,
         Two = 4,
         هر_سال_از_اول = 5,
         ETecrary = 6,

@@ -31,7 +31,7 @@ namespace Zalmerex.Tests
         }
 
         /// <summary>Program.RunLicensed with the first user logged in through frmLogin (StartTests).</summary>
-        void LogIn()
+        protected void LogIn()
         {
             StartTests.BehindTheLicence(TestServer.Address);
             var ListMessage = new List<string>();

@@ -137,10 +137,10 @@ namespace Zalmerex.Tests
         /// <summary>
         /// A factor of the title on the date for the account, from the store, with one goods row (quantity at price),
         /// written as the program writes one: SetDefaultValue, the next chain number, the rows in BFactor, sabt_fac, Insert_Tran_Factor.
-        /// header fills the header's other boxes (the row keeps its number once saved).
+        /// header fills the header's other boxes (the row keeps its number once saved); body adds to the rows.
         /// </summary>
         public static bool SaveFactor(int titleCode, string date, decimal codeKf, int store, int goods, double tedad, double price, out clsChangeSave changeSave,
-            Action<DstFactor.HFactorRow> header = null)
+            Action<DstFactor.HFactorRow> header = null, Action<DstFactor> body = null)
         {
             stTitle title = new stTitle();
             new clsDBTitle().full_Title(titleCode, ref title, new Color());
@@ -170,6 +170,7 @@ namespace Zalmerex.Tests
                 if (row.IsNull(column) && column.DataType != typeof(Guid))
                     row[column] = column.DataType == typeof(string) ? (object)"" : column.DataType == typeof(byte[]) ? new byte[0] : Activator.CreateInstance(column.DataType);
             dst.BFactor.Rows.Add(row);
+            body?.Invoke(dst);
             long eventId = clsDAL.GetEvent(EventTypes.Insert, User.ID);
             dbFactor.sabt_fac(dst, title, User, false, eventId);
             changeSave = new clsChangeSave();

@@ -6,7 +6,8 @@ using Zalmerex.Utilities;
 namespace Zalmerex.Forms.Form1_Kharid
 {
     /// <summary>
-    /// موجودی امانی: برای هر کالا (Code_cala، 0: همه) مانده ورود منهای خروج فاکتورهای عملیات های امانی (title.amat)، با حساب CodeHesab
+    /// موجودی امانی ما نزد دیگران: برای هر کالا (Code_cala، 0: همه) مانده خروج منهای ورود فاکتورهای عملیات های امانی (title.amat؛ بی چنین
+    /// عملیاتی هیچ)، با حساب CodeHesab
     /// (0: همه) و سطح های شناور VLevelAfloat1..3 (بی شناسه: همه)؛ WithCodeHesab مانده را به تفکیک شخص و WithLevelN به تفکیک سطح شناور N
     /// نشان می دهد.
     /// </summary>
@@ -25,7 +26,7 @@ namespace Zalmerex.Forms.Form1_Kharid
                 List<decimal> titles = db.titles.Where(t => t.amat == amanati && (t.Vo_kh == vorod || t.Vo_kh == khoroj)).Select(t => t.Code).ToList();
                 List<decimal> kala = Code_cala > 0 ? new List<decimal> { Code_cala } : null;
                 var rows = (from f in new ClsDBSelects().SelectFactorRows(db, titles, "", "", 0, null, kala, null, level(VLevelAfloat1), level(VLevelAfloat2), level(VLevelAfloat3))
-                            where CodeHesab == 0 || f.code_kf == CodeHesab
+                            where titles.Count > 0 && (CodeHesab == 0 || f.code_kf == CodeHesab)
                             select new { f.code_cala, f.code_kf, f.ID_Level1, f.ID_Level2, f.ID_Level3, f.vo_kh, f.tedad }).ToList();
                 Dictionary<long, string> levelNames = new ClsDBSelects().SelectLevelAfloatNames(db);
                 Dictionary<decimal, string> goods = db.anbars.Select(a => new { a.code_cala, a.name }).ToList().GroupBy(a => a.code_cala).ToDictionary(g => g.Key, g => g.First().name);
@@ -42,7 +43,7 @@ namespace Zalmerex.Forms.Form1_Kharid
                 {
                     g.Key.code_cala, name = goods.ContainsKey(g.Key.code_cala) ? goods[g.Key.code_cala] : "", g.Key.code_kf,
                     Level1 = levelName(g.Key.ID_Level1), Level2 = levelName(g.Key.ID_Level2), Level3 = levelName(g.Key.ID_Level3),
-                    mandeh = g.Sum(r => r.vo_kh == 1 ? r.tedad : -r.tedad)
+                    mandeh = g.Sum(r => r.vo_kh == 2 ? r.tedad : -r.tedad)
                 })
                 .Where(r => r.mandeh != 0).OrderBy(r => r.code_cala).ThenBy(r => r.code_kf).ToList();
                 string[] headers = { UtilitiesMessage.کد_کالا, UtilitiesMessage.نام_کالا, UtilitiesMessage.کد_شخص, OnvanLevel1, OnvanLevel2, OnvanLevel3, UtilitiesMessage.مانده };
