@@ -91,13 +91,15 @@ namespace Zalmerex.DataBaseControlers
         }
 
         /// <summary>
-        /// One account of a cheque operation: its chekamaliathesab row, a cheklevel row for each
-        /// floating level it carries, and its chekrooz link to the voucher.
+        /// One account of a cheque operation: its side (chekamaliatType, the parent of the others), its
+        /// chekamaliathesab row, a cheklevel row for each floating level it carries, and its chekrooz
+        /// link to the voucher.
         /// </summary>
         void AddHesab(DstFactor DstBodySanad, int radif_ch, string d_p, byte doreh, byte Amaliat, byte RadifAmaliat, byte TypeRadif,
             decimal CodeHesab, string onvan, int MahHesab, long AftIndexAH, decimal san_no, int Radif, long Event_ID,
             long[] ID_Level, byte[] IDTypeAfloat, string[] onvanTypeAfloat, string[] codeConcat, string[] nameLevelAfloat, int[] TAfloat)
         {
+            new clsDBChekAmaliatType().Insert(radif_ch, d_p, doreh, Amaliat, RadifAmaliat, TypeRadif, 0, DstBodySanad.chekamaliatType, Event_ID);
             new clsDBChekAmaliatHesab().Insert(radif_ch, d_p, doreh, Amaliat, RadifAmaliat, TypeRadif, (long)CodeHesab, onvan, MahHesab, 0, AftIndexAH,
                 DstBodySanad.chekamaliathesab, Event_ID);
             for (int i = 0; i < 3; i++)

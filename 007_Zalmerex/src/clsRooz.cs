@@ -179,9 +179,12 @@ namespace Zalmerex
                 && (clsMath.val_Decimal(p[dstSave.rooz.codeColumn]) == 0 || clsMath.val_Decimal(p[dstSave.rooz.bedehColumn]) + clsMath.val_Decimal(p[dstSave.rooz.bestanColumn]) == 0)).ToList())
                 r.Delete();
             // The screen clears and refills its rows (sorting, inserting), so the rows are all
-            // written again in place of those stored under the number the voucher was read with.
+            // written again in place of those stored under the number the voucher was read with;
+            // accepting them accepts their new cheque links too, which are still to be written.
+            var NewLinks = dstSave.chekrooz.Where(p => p.RowState == System.Data.DataRowState.Added).ToList();
             dstSave.rooz.AcceptChanges();
             new clsDBRooz().SetRowStateAdd(dstSave.rooz);
+            NewLinks.ForEach(p => p.SetAdded());
             Event_ID = clsDAL.GetEvent(EvtType, clsPublicVariable.ActiveUser.ID, true);
             clsChangeSave ChangeSave = new clsChangeSave();
             int max_SH_TTL = 0, parent_factor = 0;

@@ -49,7 +49,7 @@ namespace Zalmerex
                 {//تفصیلی
 
                     nrozbd.onvan = RowhvHesab.onvan;
-                    nrozbd.onvanThrong = RowhvHesab.tonvan;
+                    nrozbd.onvanThrong = RowhvHesab.tonvan.ToStringNull(true);
                     nrozbd.mahHesab = RowhvHesab.IDMahHesab;
                     nrozbd.onvanKol = RowhvHesab.OnvanKol;
                     nrozbd.onvanMoin = RowhvHesab.OnvanMoin;
@@ -213,7 +213,7 @@ namespace Zalmerex
                 {//تفصیلی
 
                     nrozbs.onvan = RowhvHesab.onvan;
-                    nrozbs.onvanThrong = RowhvHesab.tonvan;
+                    nrozbs.onvanThrong = RowhvHesab.tonvan.ToStringNull(true);
                     nrozbs.mahHesab = RowhvHesab.IDMahHesab;
                     nrozbs.onvanKol = RowhvHesab.OnvanKol;
                     nrozbs.onvanMoin = RowhvHesab.OnvanMoin;

@@ -212,11 +212,37 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// The received cheques of the voucher.
+        /// Cheques received in the voucher (frmChekDC on its data set, the drawer's account typed with each; the
+        /// print item lists them): each new one gets its two voucher lines (sodur_sanLevel), the cheques account
+        /// debited and the drawer credited, and its links to the voucher point at them.
         /// </summary>
         void DaryaftChek(EnSetrr ESetrr = EnSetrr.chek_daryaft)
         {
-            ShowCheks(ESetrr, "d_p = '" + EnD_P.D.ToString() + "'");
+            if (ESetrr == EnSetrr.ciDaryaftChekinSanad2)
+            {
+                ShowCheks(ESetrr, "d_p = '" + EnD_P.D.ToString() + "'");
+                return;
+            }
+            using (frmChekDC frm = new frmChekDC(FormState.New, ESetrr, CurrentUsers, DstBodySanad, 0, EnD_P.D, sanad_no, DateSan))
+                frm.ShowDialog(this);
+            foreach (DstFactor.chekheaderRow header in DstBodySanad.chekheader.Where(p => p.RowState != DataRowState.Deleted && p.d_p == EnD_P.D.ToString()).ToList())
+            {
+                var links = DstBodySanad.chekrooz.Where(p => p.RowState != DataRowState.Deleted && p.Radif == 0 && p.radif_ch == header.radif_ch
+                    && p.d_p == header.d_p && p.doreh == header.doreh).ToList();
+                if (links.Count == 0)
+                    continue;
+                Func<EnTypeRadifChekAmaliatHesab, long> code = TypeRadif => clsMath.val_long(DstBodySanad.chekamaliathesab.First(p => p.RowState != DataRowState.Deleted
+                    && p.radif_ch == header.radif_ch && p.d_p == header.d_p && p.doreh == header.doreh && p.TypeRadif == (byte)TypeRadif).CodeHesab);
+                string sharh = new clsDBChekEditDelete().GetSharhChek(header.radif_ch, header.number, header.date_ch);
+                sodur_sanLevel(code(EnTypeRadifChekAmaliatHesab.طرف_دريافت), code(EnTypeRadifChekAmaliatHesab.دريافت_از), clsMath.val_long(header.mablag), sharh, sharh,
+                    new ViewLevelAfloat(), new ViewLevelAfloat(), new ViewLevelAfloat(), new ViewLevelAfloat(), new ViewLevelAfloat(), new ViewLevelAfloat(),
+                    new StruPkChek { doreh = header.doreh, TypeChek = EnD_P.D, radif_ch = header.radif_ch }, EnAmaliatChek.دريافت_چک, -1, -1,
+                    EnChecked.non, EnTypeCodeHesab.None, EnTypeCodeHesab.None, header.date_ch);
+                foreach (DstFactor.chekroozRow link in links)
+                    link.Radif = DstBodySanad.rooz[link.TypeRadif == (byte)EnTypeRadifChekAmaliatHesab.دريافت_از ? max_i_ : max_i_ - 1].radif;
+            }
+            max_radif = DstBodySanad.rooz.Count(p => p.RowState != DataRowState.Deleted && p.radif > 0 && p.onvan.Trim() != string.Empty);
+            Update_Labels();
         }
 
         /// <summary>

@@ -480,5 +480,62 @@ namespace Zalmerex.Tests
             Assert.Contains(Seen, said => said.Contains("سند تراز نيست"));
             Assert.Empty(clsDAL.SetLinqTransaction().roozs.Where(r => r.San_no == number));
         }
+
+        // 133: two cheques received in a voucher (its menu's «Daryaft chek»: number, amount, the cheques account, the drawer) and
+        // saved: the cheques are stored with their operation, and the voucher debits the cheques account and credits the drawer.
+        [Fact]
+        public void ChequesReceivedInAVoucherAreStoredWithItsRows()
+        {
+            var (_, a) = Accounts(2);
+            decimal number = new clsDBRoozHeader().GetMaxSan_no() + 1;
+            int menus = 0, entered = 0;
+            ClickMenu(133, window =>
+            {
+                if (window is frmMenuInSanad)
+                {
+                    if (menus == 1)
+                        Descendants(window).OfType<ListBox>().First().SelectedValue = EnMenuItem.Daryaft_chek;
+                    Press(window, Keys.Return);
+                }
+                else if (window is frmChekDC && entered < 2)
+                {
+                    var boxes = Descendants(window).OfType<FlowLayoutPanel>().First().Controls.OfType<TextBox>().ToList();
+                    boxes[0].Text = (880 + entered).ToString();
+                    boxes[2].Text = (300 + 150 * entered++).ToString();
+                    boxes[5].Text = a[0].ToString();
+                    boxes[7].Text = a[1].ToString();
+                    Press(window, Descendants(window).OfType<Button>().First(b => b.Text == UtilitiesMessage.ثبت));
+                }
+                else if (window is frmChekDC)
+                    Press(window, Keys.Escape);
+                else if (window is frmSabtQues || window is frmNewSanadExitQues)
+                    Press(window, window.Controls.Find("btnYes", true).Cast<Button>().FirstOrDefault()
+                        ?? Descendants(window).OfType<Button>().First(b => b.DialogResult == DialogResult.OK));
+                else if (!(window is frmNewSanad))
+                    return false;
+                else if (Descendants(window).FirstOrDefault(c => c.Focused)?.Name.StartsWith("mtxtCodeHesab") == true)
+                    Press(window, menus++ < 2 ? Keys.F10 : Keys.Escape);
+                else
+                    Press(window, Keys.Return);
+                return true;
+            });
+
+            var stored = clsDAL.SetLinqTransaction().roozs.Where(r => r.San_no == number).OrderBy(r => r.Radif).ToList();
+            Assert.Equal(new[] { a[0], a[1], a[0], a[1] }, stored.Select(r => r.code));
+            Assert.Equal(new[] { 300m, 0, 450, 0 }, stored.Select(r => r.bedeh));
+            Assert.Equal(new[] { 0m, 300, 0, 450 }, stored.Select(r => r.bestan));
+            // each line is linked to its cheque's operation: the cheques account's line and the drawer's
+            var db = clsDAL.SetLinqTransaction();
+            var links = db.chekroozs.Where(l => l.San_no == number).OrderBy(l => l.Radif).ToList();
+            Assert.Equal(new[] { 1, 2, 3, 4 }, links.Select(l => (int)l.Radif));
+            int cheques = (int)EnTypeRadifChekAmaliatHesab.طرف_دريافت, drawer = (int)EnTypeRadifChekAmaliatHesab.دريافت_از;
+            Assert.Equal(new[] { cheques, drawer, cheques, drawer }, links.Select(l => (int)l.TypeRadif));
+            var received = links.Where(l => l.Radif % 2 == 1).Select(l => db.chekheaders.Single(c => c.radif_ch == l.radif_ch && c.d_p == "D" && c.doreh == l.doreh)).ToList();
+            Assert.Equal(new[] { 880m, 881 }, received.Select(c => (decimal)c.number));
+            Assert.Equal(new[] { 300m, 450 }, received.Select(c => c.mablag));
+            Assert.All(received, c => Assert.Single(db.chekamaliats.Where(o => o.radif_ch == c.radif_ch && o.d_p == "D" && o.doreh == c.doreh
+                && o.Amaliat == (byte)EnAmaliatChek.دريافت_چک)));
+            Assert.Empty(Seen);
+        }
     }
 }
