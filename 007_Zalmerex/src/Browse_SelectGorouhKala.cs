@@ -243,12 +243,12 @@ private void SetGrid()
 
 		int i = 0;
 
-		dataGridView1.Columns["code"].DisplayIndex = i++;
-		dataGridView1.Columns["name"].DisplayIndex = i++;
+		dataGridView1.Columns["Code"].DisplayIndex = i++;
+		dataGridView1.Columns["Name"].DisplayIndex = i++;
 		dataGridView1.Columns["Code"].HeaderText = FennotroDataGridHeaderText.کد;
-		dataGridView1.Columns["name"].HeaderText = FennotroDataGridHeaderText.نام;
+		dataGridView1.Columns["Name"].HeaderText = FennotroDataGridHeaderText.نام;
 		dataGridView1.Columns["Code"].SortMode = DataGridViewColumnSortMode.NotSortable;
-		dataGridView1.Columns["name"].SortMode = DataGridViewColumnSortMode.NotSortable;
+		dataGridView1.Columns["Name"].SortMode = DataGridViewColumnSortMode.NotSortable;
 
 
 
@@ -271,7 +271,7 @@ private void SetGrid()
 		if (IsLevel())
 		{
 			// With levels on, the code is hidden in the grid.
-			dataGridView1.Columns["code"].Visible = false;
+			dataGridView1.Columns["Code"].Visible = false;
 		}
 		dataGridView1.GridSetStyles(ESetrr, CurrentUsers);
 
@@ -292,11 +292,11 @@ private void SetGridSize()
 			// The code takes 20% and the name 80%, e.g. width 500 gives 100 and 400; with levels
 			// on the name takes the full width.
 			dataGridView1.Columns["Code"].Width = (int)(0.2 * w);
-			dataGridView1.Columns["name"].Width = (int)(0.8 * w);
+			dataGridView1.Columns["Name"].Width = (int)(0.8 * w);
 		}
 		else
 		{
-			dataGridView1.Columns["name"].Width = w;
+			dataGridView1.Columns["Name"].Width = w;
 		}
 	}
 }

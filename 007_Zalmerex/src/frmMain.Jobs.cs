@@ -90,7 +90,7 @@ namespace Zalmerex
                     ShowJob(new Browse_CostDomain(job, currentUser));
                     break;
                 case 250:
-                    ShowJob(new Browse_SelectAnbar(currentUser, job));
+                    ShowJob(new Browse_SelectAnbar(currentUser, job, EnStoreType.All));
                     break;
                 case 144:
                     new ClskartHesab().kartHesab(job, currentUser, new List<decimal>(), owner: this);
