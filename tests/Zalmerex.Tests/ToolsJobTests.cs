@@ -124,5 +124,101 @@ namespace Zalmerex.Tests
                 clsDAL.SetLinqTransaction().hesabs.Where(h => h.code == first || h.code == second).OrderBy(h => h.code).Select(h => h.onvan).ToList());
             Assert.Empty(Seen);
         }
+
+        // 129: the phone book. Two contacts stored as the club member screen stores them (clsDBTel.Insert, a mobile through
+        // clsDBTelMobile.Add) are listed by the panel's OK with their names and mobiles.
+        [Fact]
+        public void ThePhoneBookListsTheStoredContactsWithTheirNumbers()
+        {
+            string first = "ali " + Guid.NewGuid().ToString("N").Substring(0, 6), second = "reza " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string firstMobile = "0912" + new Random().Next(1000000, 9999999), secondMobile = "0935" + new Random().Next(1000000, 9999999);
+            PeriodDatabase.Connect();
+            long ev = clsDAL.GetEvent(EventTypes.Insert, PeriodDatabase.User.ID);
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            var dbTel = new clsDBTel();
+            foreach (var contact in new[] { Tuple.Create(first, firstMobile), Tuple.Create(second, secondMobile) })
+            {
+                long telID = dbTel.Insert(Guid.NewGuid(), ev, 0, contact.Item1, DB: db, tb: db.tels);
+                db.telmobiles.InsertOnSubmit(new clsDBTelMobile().Add(ev, telID, 1, string.Empty, contact.Item2));
+            }
+            db.SubmitChanges();
+
+            ClickMenu(129, top => false);
+            Fennotro9Form result = Accept(129, top => false);
+            var shown = ((List<TFTelResult>)Descendants(result).OfType<DataGridView>().Single().DataSource).Where(t => t.name == first || t.name == second).ToList();
+            Assert.Equal(new[] { first + " " + firstMobile, second + " " + secondMobile }, shown.Select(t => t.name + " " + t.Mobile1).OrderBy(t => t));
+            Assert.Empty(Seen);
+        }
+
+        // 265: the notepad. A note written with F3 and saved is listed, and again when the notepad is opened anew.
+        [Fact]
+        public void TheNotepadStoresTheNoteWrittenAndListsItWhenOpenedAgain()
+        {
+            string text = "call the bank " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            List<string> listed = null, again = null;
+            Func<Form, List<string>> notes = list => ((System.Data.DataTable)Descendants(list).OfType<DataGridView>().Single().DataSource)
+                .Rows.Cast<System.Data.DataRow>().Select(r => (string)r["ttoz"]).ToList();
+            ClickMenu(265, top =>
+            {
+                if (top is Menu4__Emkanat.Notte.frmNotte)
+                {
+                    top.Controls.Find("txtTtoz", true)[0].Text = text;
+                    ((Button)top.Controls.Find("btnSabt", true)[0]).PerformClick();
+                    return true;
+                }
+                if (!(top is Menu4__Emkanat.Notte.Browse_Notte))
+                    return false;
+                Press(top, Keys.F3);
+                listed = notes(top);
+                top.Close();
+                return true;
+            });
+            ClickMenu(265, top =>
+            {
+                if (!(top is Menu4__Emkanat.Notte.Browse_Notte))
+                    return false;
+                again = notes(top);
+                top.Close();
+                return true;
+            });
+
+            Assert.Contains(text, listed);
+            Assert.Contains(text, again);
+            Assert.Empty(Seen);
+        }
+
+        // 447: sending SMS. A number without a text is refused; the text to two numbers, sent, is written as outgoing,
+        // unsent messages (reportssms), and the program says how many it is sending.
+        [Fact]
+        public void SendingSmsWritesTheTextToEachNumberAsUnsentMessages()
+        {
+            string text = "your order is ready " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string[] mobiles = { "0912" + new Random().Next(1000000, 9999999), "0935" + new Random().Next(1000000, 9999999) };
+            ClickMenu(447, top =>
+            {
+                if (!(top is Menu4__Emkanat.SMS.frmSendSms))
+                    return false;
+                Control mobile = top.Controls.Find("txtMobile", true)[0], message = top.Controls.Find("txtMes", true)[0];
+                Button add = (Button)top.Controls.Find("btnAdd", true)[0];
+                mobile.Text = mobiles[0];
+                add.PerformClick();
+                message.Text = text;
+                foreach (string number in mobiles)
+                {
+                    mobile.Text = number;
+                    add.PerformClick();
+                }
+                ((Button)top.Controls.Find("btnSend", true)[0]).PerformClick();
+                top.Close();
+                return true;
+            });
+
+            PeriodDatabase.Connect();
+            var rows = clsDAL.SetLinqTransaction().reportssms.Where(r => r.txtMes == text).ToList();
+            Assert.Equal(mobiles.OrderBy(m => m), rows.Select(r => r.mobile).OrderBy(m => m));
+            Assert.All(rows, r => Assert.False(r.SenclResult || r.Status));
+            Assert.All(rows, r => Assert.Equal((byte)EnCRMInOut.خروجی, r.InOut));
+            Assert.Equal(new[] { UtilitiesMessage.شرح, UtilitiesMessage.در_حال_ارسال_پیامک + " 2" }, Seen);
+        }
     }
 }
