@@ -23,10 +23,10 @@ namespace Zalmerex.DataBaseControlers
             bool anyState = active == deactive;
             AzTarikh = AzTarikh ?? ""; TaTarikh = TaTarikh ?? "";
             bool anyBed = listCodeBed.Count == 0, anyBes = listCodeBes.Count == 0;
-            return clsDAL.SetLinqTransaction().TFVamDarParWithDetail()
+            return clsDAL.SetLinqTransaction().ExecuteQuery<TFVamDarParWithDetailResult>("select * from dbo.TFVamDarParWithDetail()")
                 .Where(p => (typeVam == 0 || p.TypeVam == typeVam) && (IDVam <= 0 || p.IDVam == IDVam) && (isGest == 0 || p.ISGest == isGest)
                     && (AzTarikh == "" || string.Compare(p.dateGhest, AzTarikh) >= 0) && (TaTarikh == "" || string.Compare(p.dateGhest, TaTarikh) <= 0)
-                    && (anyBed || listCodeBed.Contains((decimal)p.CodeDarParBed)) && (anyBes || listCodeBes.Contains(p.CodeDarParBes))
+                    && (anyBed || listCodeBed.Contains(p.CodeDarParBed ?? 0)) && (anyBes || listCodeBes.Contains(p.CodeDarParBes))
                     && (anyState || (active ? p.ISActive != inActive : p.ISActive == inActive)))
                 .OrderBy(p => p.IDVam).ThenBy(p => p.dateGhest).ThenBy(p => p.radifVam).ToList();
         }

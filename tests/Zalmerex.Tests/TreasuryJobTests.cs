@@ -110,5 +110,47 @@ namespace Zalmerex.Tests
                 Descendants(result).OfType<Label>().Single().Text);
             Assert.Empty(Seen);
         }
+
+        // 254: the instalments. Two plans of received instalments stored as the instalment entry stores them (clsDBVamDarPar,
+        // its debit and credit accounts in clsDBVamDarParHesab, its instalments in clsDBVamDarParDetail), the first due
+        // 1403/07/10, 1403/08/10 and 1403/09/10 from one account, the second 1403/07/15 from another. The panel with the first
+        // account and the dates 1403/07/01 to 1403/08/30 lists that account's first two with their amounts and due dates; with
+        // no account and the seventh month, the first instalment of each.
+        [Fact]
+        public void TheInstalmentsListShowsTheAccountsInstalmentsDueInTheDates()
+        {
+            PeriodDatabase.Connect();
+            decimal first = PeriodDatabase.Account(), second = PeriodDatabase.Account(), credit = PeriodDatabase.Account();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            byte typeVam = (byte)EnDarParVam.اقساط_دریافتی;
+            int id = new clsDBVamDarPar().GetMaxID(EnDarParVam.اقساط_دریافتی, db) + 1;
+            Action<int, decimal, string[], decimal> plan = (idVam, account, dates, amount) =>
+            {
+                new clsDBVamDarPar().INSERT(idVam, typeVam, "1403/06/10", amount * dates.Length, 0, (byte)dates.Length, 30, "test", tb: db.vamdarpars);
+                new clsDBVamDarParHesab().INSERT(idVam, typeVam, (byte)EnTypeCodeDarParHesab.Bed, account, null, "", db.vamdarparhesabs);
+                new clsDBVamDarParHesab().INSERT(idVam, typeVam, (byte)EnTypeCodeDarParHesab.Bes, credit, null, "", db.vamdarparhesabs);
+                for (int radif = 1; radif <= dates.Length; radif++)
+                    new clsDBVamDarParDetail().Insert(idVam, typeVam, radif, amount, dates[radif - 1], tb: db.vamdarpardetails);
+            };
+            plan(id, first, new[] { "1403/07/10", "1403/08/10", "1403/09/10" }, 100);
+            plan(id + 1, second, new[] { "1403/07/15" }, 250);
+            db.SubmitChanges();
+
+            Func<decimal, string, string, List<string>> list = (account, from, to) =>
+            {
+                ClickMenu(254, top => false);
+                Row(254, "...").DoubleTextEdit.Text = account == 0 ? "" : account.ToString();
+                FormSpecs dates = Row(254, UtilitiesMessage.تاریخ);
+                dates.FromToTextEdit1.Text = from;
+                dates.FromToTextEdit2.Text = to;
+                List<string> shown = Shown<TFVamDarParWithDetailResult>(Accept(254, top => false)).Where(r => r.IDVam >= id)
+                    .Select(r => r.IDVam + " " + r.CodeDarParBed + " " + r.dateGhest + " " + r.MablagGest.Value.ToString("0")).ToList();
+                Main.clsNewRightPanelObject.baseFormOfForms.Close();
+                return shown;
+            };
+            Assert.Equal(new[] { id + " " + first + " 1403/07/10 100", id + " " + first + " 1403/08/10 100" }, list(first, "1403/07/01", "1403/08/30"));
+            Assert.Equal(new[] { id + " " + first + " 1403/07/10 100", id + 1 + " " + second + " 1403/07/15 250" }, list(0, "1403/07/01", "1403/07/30"));
+            Assert.Empty(Seen);
+        }
     }
 }
