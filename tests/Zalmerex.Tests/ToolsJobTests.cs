@@ -124,5 +124,107 @@ namespace Zalmerex.Tests
                 clsDAL.SetLinqTransaction().hesabs.Where(h => h.code == first || h.code == second).OrderBy(h => h.code).Select(h => h.onvan).ToList());
             Assert.Empty(Seen);
         }
+
+        // 124: the new period. An account is made in the current period; the current period typed is refused with the
+        // program's message; the next period free typed and created: its database holds every table of the program and the
+        // account (accounts move to a new period without asking), and the program says it was made.
+        [Fact]
+        public void TheNewPeriodJobMakesTheNextPeriodWithTheAccountsOfTheCurrentOne()
+        {
+            PeriodDatabase.Connect();
+            decimal account = PeriodDatabase.Account();
+            var names = new clsUTDataBase();
+            Func<string, List<string>> rows = query =>
+            {
+                var dt = new System.Data.DataTable();
+                clsDAL._Select(ref dt, query);
+                return dt.Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString().ToLower()).ToList();
+            };
+            List<string> periods = rows("select name from sys.databases");
+            int next = int.Parse(TestServer.Period) + 1;
+            while (periods.Contains(names.correctDBName(next.ToString()).ToLower()))
+                next++;
+            string db = names.correctDBName(next.ToString());
+            var made = new List<DialogResult>();
+            try
+            {
+                foreach (string period in new[] { TestServer.Period, next.ToString() })
+                    ClickMenu(124, top =>
+                    {
+                        if (!(top is Menu4__Emkanat.AntegalBDoreh.frmNewSalMali))
+                            return false;
+                        // the creation's waits hand the window to the user again: the user waits for the message
+                        if (top.Controls.Find("txtSalMali", true)[0].Text == period)
+                            return true;
+                        top.Controls.Find("txtSalMali", true)[0].Text = period;
+                        ((Button)top.Controls.Find("btnCreate", true)[0]).PerformClick();
+                        made.Add(top.DialogResult);
+                        top.Close();
+                        return true;
+                    });
+
+                Assert.Equal("None OK", string.Join(" ", made));
+                Assert.Equal(2, Seen.Count);
+                Assert.Contains(UtilitiesMessage.دوره_مالی + TestServer.Period + " ایجاد نشد", Seen[0]);
+                Assert.Contains(UtilitiesMessage.دوره_مالی + next + " ایجاد شد", Seen[1]);
+                clsDAL._Connect(db, "sa", clsPublicUtilityVariable.passwordSQL, 10, false, true);
+                Assert.Empty(new Facets.clsFaDB(true).dsTable.Tables.Cast<System.Data.DataTable>().Select(t => t.TableName.ToLower())
+                    .Except(rows("select name from sys.tables")));
+                Assert.Equal(new[] { "person " + account }, rows("select onvan from hesab where code = " + account));
+            }
+            finally
+            {
+                clsDAL._Connect("master", "sa", clsPublicUtilityVariable.passwordSQL, 10, false, true);
+                clsDAL._DoCommand("IF DB_ID(N'" + db + "') IS NOT NULL DROP DATABASE [" + db + "]");
+            }
+        }
+
+        // 404: the operation locks. The user, on the locks screen, at its own row above marks the headings list (178) below
+        // and saves (F2): logged in again, the job is refused with the program's message; the mark taken away and saved,
+        // logged in again, the job opens.
+        [Fact]
+        public void AnOperationLockedForTheUserIsRefusedAndOpensOnceUnlocked()
+        {
+            const int job = 178;
+            var opened = new List<bool>();
+            try
+            {
+                foreach (int step in new[] { 0, 1 })
+                {
+                    ClickMenu(404, top =>
+                    {
+                        if (!(top is frmHidenLock))
+                            return false;
+                        DataGridView[] grids = Descendants(top).OfType<DataGridView>().ToArray();
+                        DataGridView users = grids.Single(g => g.Columns.Contains(UtilitiesMessage.کاربر)), jobs = grids.Single(g => g.Columns.Contains(UtilitiesMessage.عملیات));
+                        users.CurrentCell = users.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells[0].Value) == Main.CurrentUsers.ID).Cells[0];
+                        jobs.CurrentCell = jobs.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells[0].Value) == job).Cells[0];
+                        Press(top, Keys.Space);
+                        Press(top, Keys.F2);
+                        top.Close();
+                        return true;
+                    });
+                    LogIn();
+                    bool open = false;
+                    ClickMenu(job, top =>
+                    {
+                        if (!(top is Menu__Hesabdari.Hesab.Browse_ListSarfasl))
+                            return false;
+                        open = true;
+                        top.Close();
+                        return true;
+                    });
+                    opened.Add(open);
+                }
+            }
+            finally
+            {
+                PeriodDatabase.Connect();
+                new clsDBHidenLockSanad().Delete(PeriodDatabase.User.ID, job, EnHidenLock.Lock);
+            }
+
+            Assert.Equal(new[] { false, true }, opened);
+            Assert.Contains("این امکان برای کاربر " + StartTests.FirstUser + " غیر فعال است", Assert.Single(Seen));
+        }
     }
 }

@@ -29,8 +29,8 @@ namespace SqlServerReplacement.Engine
                         if (!DatabaseExists(name)) { if (dd.IsIfExists) continue; throw new SqlError(3701, 11, "Cannot drop the database '" + name + "', because it does not exist or you do not have permission."); }
                         Raw("drop schema if exists " + Names.Schema(name) + " cascade");
                         Scalar("delete from sqlsys.databases where lower(name) = lower(@n)", ("n", name));
-                        Scalar("delete from sqlsys.procedures where db = @n", ("n", Names.Raw(name)));
-                        Scalar("delete from sqlsys.defaults where db = @n", ("n", Names.Raw(name)));
+                        foreach (string catalog in new[] { "procedures", "defaults", "triggers", "keys", "extended_properties" })
+                            Scalar("delete from sqlsys." + catalog + " where db = @n", ("n", Names.Raw(name)));
                     }
                     return;
                 case CreateTableStatement ct:
