@@ -84,10 +84,15 @@ namespace Zalmerex.DataBaseControlers
             };
         }
 
-        /// <summary>Saves the level; after the call it holds the id the database gave it.</summary>
+        /// <summary>
+        /// Saves the level; after the call it holds the record number the database gave it, and a level without an id
+        /// (IDLevelAfloat 0, which the program reads as no level) the next id.
+        /// </summary>
         public void Insert(ref levelafloat levelafloat, LinqDataBaseDataContext linqDataBase)
         {
             if (linqDataBase == null) linqDataBase = clsDAL.SetLinqTransaction();
+            if (levelafloat.IDLevelAfloat == 0)
+                levelafloat.IDLevelAfloat = (linqDataBase.levelafloats.Max(p => (long?)p.IDLevelAfloat) ?? 0) + 1;
             linqDataBase.levelafloats.InsertOnSubmit(levelafloat);
             linqDataBase.SubmitChanges();
         }

@@ -41,5 +41,18 @@ namespace Zalmerex.Tests
             Assert.True(made.Count > 300);
             Assert.Empty(missing);
         }
+
+        // The installer ran the program's seed step clsFaDB.fullTypeLevelAfloat, which makes the first floating level (the
+        // marketer: the installer removes no option of the program): the program's level view, which joins each level to its
+        // kind, shows it under its kind with an id of its own (the program reads level 0 as no level).
+        [Fact]
+        public void TheInstalledPeriodHoldsTheFirstFloatingLevelUnderItsKind()
+        {
+            PeriodDatabase.Connect();
+            View_LevelAfloat level = clsDAL.SetLinqTransaction().View_LevelAfloats.Single(v => v.IDTypeAfloat == (byte)EnTypeAfloat.TypeMarketer);
+            Assert.Equal("بازاریاب", level.nameLevelAfloat);
+            Assert.Equal("بازاریاب", level.onvanTypeAfloat);
+            Assert.NotEqual(0, level.IDLevelAfloat);
+        }
     }
 }

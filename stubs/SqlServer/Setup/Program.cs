@@ -64,10 +64,19 @@ namespace Zalmerex.Setup
             // starts it): account codes of 2, 2 and 3 digits (group, ledger, detail) and 1 digit for each deeper level (the settings
             // screen takes no level shorter, frmTanzimeMoshakhasatBarname.checkLenTpl), today as the period's date, no backup timer
             clsDBCnf.FullCnf(2, 2, 3, 1, 1, 1, clsUtDateTime.GetCurrPersianDate(EnCalendarType.شمسی), false, 0);
+            // the floating level kinds (typeafloat), which the program writes nowhere (CreateDatabase copies them from a source
+            // period, as the new-period job does): the kinds whose first level clsFaDB.fullTypeLevelAfloat makes, each under the
+            // name that step gives its level
+            var kinds = clsDAL.SetLinqTransaction();
+            foreach (var kind in new[] { (EnTypeAfloat.TypeMarketer, "بازاریاب"), (EnTypeAfloat.TypeMaseer, "مسیر"), (EnTypeAfloat.TypePeyk, "پيک"),
+                (EnTypeAfloat.TypeBarcode, UtilitiesMessage.کد_رهگیری), (EnTypeAfloat.TypeCourse, "دوره ماهی ریزی") })
+                kinds.typeafloats.InsertOnSubmit(new typeafloat { ID = clsMath.val_byteEnum(kind.Item1), onvan = kind.Item2, Event_ID = -1, Event_Row = -1 });
+            kinds.SubmitChanges();
             // the update that CreateDatabase asks for: clsFaDB's seed rows (the natures of accounts, the invoice kinds' numbering,
-            // the hot keys, the first floating level (no event: -1), the user reports, the bank names, the text box kinds and values;
-            // no templates were copied, so no template ids to map), the factor-link number 0 that factorheader.sh_ttl's default
-            // refers to, then the list of the program's operations (sanad), which reads the reports and levels made before it
+            // the hot keys, the first floating level (no event: -1), the user reports, the bank names, the text box kinds and values),
+            // the factor-link number 0 that factorheader.sh_ttl's default refers to, then the list of the program's operations
+            // (sanad), which reads the reports and levels made before it. Not fullTblChkTxtBox: it fills the text boxes of the menu
+            // cheque, free and report templates that CreateDatabase copies from a source period, and none was copied here
             var seed = new clsFaDB(true);
             var steps = new List<UpdateDataBaseStruct>();
             steps.Add(seed.fullMahHesab(new UpdateDataBaseStruct()));
@@ -79,7 +88,6 @@ namespace Zalmerex.Setup
             steps.Add(seed.fullSsharh(new UpdateDataBaseStruct()));
             steps.AddRange(seed.fullTblTxtBoxType(new UpdateDataBaseStruct()));
             steps.Add(seed.fullTblTxtboxtypevalue(new UpdateDataBaseStruct()));
-            steps.AddRange(seed.fullTblChkTxtBox(new UpdateDataBaseStruct(), new System.Collections.ArrayList(), new System.Collections.ArrayList()));
             steps.AddRange(seed.fullTraking());
             new clsDBFactorChane().Insert(0);
             steps.AddRange(seed.fullSanad(null));
