@@ -37,8 +37,9 @@ namespace Zalmerex.DataBaseControlers
         /// its transfer's mirror under -kh_for, rows, descriptions, charges and document links), so that
         /// saving it again edits them in place. With ModeAmalkard (the voucher screen, which shows the
         /// factors of a document and refuses to delete one with cheques or loans) the documents' links
-        /// come too: the factors that posted them (factorroozh), their cheque rows (chekrooz) and those
-        /// cheques (chekheader) of the side d_p (D or P; other values both) and of the cheque operation
+        /// come too: the factors that posted them (factorroozh), their cheque rows (chekrooz) with the
+        /// cheques (chekheader) and operations (chekamaliat, chekamaliatType) that they belong to, of the
+        /// side d_p (D or P; other values both) and of the cheque operation
         /// AND_OR (an operation 1 to 20; other values all), and their loans (VamDarPar through
         /// vamdarparrooz) of the kind RefAktiv (دریافت_وام or پرداخت_وام; other values both). WinCurrYear
         /// (the voucher copy sets it) is the current period, the one every document is read from.
@@ -72,6 +73,10 @@ namespace Zalmerex.DataBaseControlers
             DataTable dtHeader = new DataTable();
             clsDAL._Select(ref dtHeader, "select * from roozheader where San_no in " + inList + " order by San_no",
                 pParameters: parameters.Select(p => new SqlParameter(p.ParameterName, p.Value)).ToArray());
+            // a document with no cost domain has 0 in the screens' data (clsDBRoozHeader stores 0 as NULL)
+            foreach (DataRow h in dtHeader.Select("CostDomain_ID is null"))
+                h["CostDomain_ID"] = 0L;
+            dtHeader.AcceptChanges();
             DataTable dtUsers = new DataTable();
             clsDAL._Select(ref dtUsers, "select * from roozuser where San_no in " + inList,
                 pParameters: parameters.Select(p => new SqlParameter(p.ParameterName, p.Value)).ToArray());
@@ -422,7 +427,7 @@ namespace Zalmerex.DataBaseControlers
 
         /// <summary>
         /// The links of the documents ListSan_no into dst (see SelectSand): the factors that posted them,
-        /// their cheque rows and cheques of the side d_p and operation AND_OR, their loans of the kind RefAktiv;
+        /// their cheque rows with their cheques and operations, of the side d_p and operation AND_OR, their loans of the kind RefAktiv;
         /// the factors only withFactors (a factor's own load brings its links itself).
         /// </summary>
         static void SelectSandLinks(DstFactor dst, List<decimal> ListSan_no, EnD_P d_p, EnDarParVam RefAktiv, EnAmaliatChek AND_OR, bool withFactors)
@@ -449,6 +454,10 @@ namespace Zalmerex.DataBaseControlers
                 Tuple.Create((DataTable)dst.factorroozh, withFactors ? "select * from factorroozh where san_no in " + inList : ""),
                 Tuple.Create((DataTable)dst.chekheader, "select h.* from chekheader h where exists (" + chekrooz
                     + " and c.radif_ch = h.radif_ch and c.d_p = h.d_p and c.doreh = h.doreh)"),
+                Tuple.Create((DataTable)dst.chekamaliat, "select a.* from chekamaliat a where exists (" + chekrooz
+                    + " and c.radif_ch = a.radif_ch and c.d_p = a.d_p and c.doreh = a.doreh and c.Amaliat = a.Amaliat and c.RadifAmaliat = a.RadifAmaliat)"),
+                Tuple.Create((DataTable)dst.chekamaliatType, "select t.* from chekamaliattype t where exists (" + chekrooz
+                    + " and c.radif_ch = t.radif_ch and c.d_p = t.d_p and c.doreh = t.doreh and c.Amaliat = t.Amaliat and c.RadifAmaliat = t.RadifAmaliat and c.TypeRadif = t.TypeRadif)"),
                 Tuple.Create((DataTable)dst.chekrooz, chekrooz),
                 Tuple.Create((DataTable)dst.VamDarPar, "select v.* from vamdarpar v where exists (select 1 from vamdarparrooz r"
                     + " where r.IDVam = v.IDVam and r.TypeVam = v.TypeVam and r.San_no in " + inList + loan + ")") })

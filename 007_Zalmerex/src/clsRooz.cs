@@ -179,18 +179,19 @@ namespace Zalmerex
                 && (clsMath.val_Decimal(p[dstSave.rooz.codeColumn]) == 0 || clsMath.val_Decimal(p[dstSave.rooz.bedehColumn]) + clsMath.val_Decimal(p[dstSave.rooz.bestanColumn]) == 0)).ToList())
                 r.Delete();
             // The screen clears and refills its rows (sorting, inserting), so the rows are all
-            // written again in place of those stored under the number the voucher was read with;
-            // accepting them accepts their new cheque links too, which are still to be written.
-            var NewLinks = dstSave.chekrooz.Where(p => p.RowState == System.Data.DataRowState.Added).ToList();
+            // written again in place of those stored under the number the voucher was read with,
+            // and so are their cheque links, which accepting the rows accepts too.
+            var Links = dstSave.chekrooz.Where(p => p.RowState != System.Data.DataRowState.Deleted).ToList();
             dstSave.rooz.AcceptChanges();
             new clsDBRooz().SetRowStateAdd(dstSave.rooz);
-            NewLinks.ForEach(p => p.SetAdded());
+            Links.ForEach(p => p.SetAdded());
             Event_ID = clsDAL.GetEvent(EvtType, clsPublicVariable.ActiveUser.ID, true);
             clsChangeSave ChangeSave = new clsChangeSave();
             int max_SH_TTL = 0, parent_factor = 0;
             clsDAL._BeginTransaction(true);
             try
             {
+                new clsDBChekRooz().Delete(0, "", 0, null, 0, 0, old_no, 0, Event_ID);
                 new clsDBRooz().DELETE(old_no);
                 if (!new clsDBTransaction().Insert_Tran_Factor(clsCnf.___ECalendarType, ref Event_ID, EvtType, dstSave, ref ChangeSave, ref max_SH_TTL, 0, ref parent_factor,
                     clsPublicVariable.ActiveUser.ID, true, clsCnf.ISActiveDecimalAmount))

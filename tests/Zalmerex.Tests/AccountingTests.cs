@@ -502,16 +502,20 @@ namespace Zalmerex.Tests
             Assert.Empty(clsDAL.SetLinqTransaction().roozs.Where(r => r.San_no == number));
         }
 
-        // 133: two cheques received in a voucher (its menu's «Daryaft chek»: number, amount, the cheques account, the drawer) and
-        // saved: the cheques are stored with their operation, and the voucher debits the cheques account and credits the drawer.
-        [Fact]
-        public void ChequesReceivedInAVoucherAreStoredWithItsRows()
+        /// <summary>
+        /// The user at the voucher screen of 133 who receives two cheques in a new voucher (its menu's «Daryaft chek»: number 880
+        /// and 881, amount 300 and 450, the cheques account a[0], the drawer a[1]) and saves it (F10, save, yes). After the save
+        /// the windows go to saved first, when it takes them; the next voucher's number and date as proposed, then on its code
+        /// Esc, and leaving, yes.
+        /// </summary>
+        static Func<Form, bool> ReceiveCheques(List<decimal> a, Func<Form, Control, bool> saved = null)
         {
-            var (_, a) = Accounts(2);
-            decimal number = new clsDBRoozHeader().GetMaxSan_no() + 1;
             int menus = 0, entered = 0;
-            ClickMenu(133, window =>
+            return window =>
             {
+                Control focused = Descendants(window).FirstOrDefault(c => c.Focused);
+                if (menus == 2 && saved != null && saved(window, focused))
+                    return true;
                 if (window is frmMenuInSanad)
                 {
                     if (menus == 1)
@@ -534,12 +538,22 @@ namespace Zalmerex.Tests
                         ?? Descendants(window).OfType<Button>().First(b => b.DialogResult == DialogResult.OK));
                 else if (!(window is frmNewSanad))
                     return false;
-                else if (Descendants(window).FirstOrDefault(c => c.Focused)?.Name.StartsWith("mtxtCodeHesab") == true)
+                else if (focused?.Name.StartsWith("mtxtCodeHesab") == true)
                     Press(window, menus++ < 2 ? Keys.F10 : Keys.Escape);
                 else
                     Press(window, Keys.Return);
                 return true;
-            });
+            };
+        }
+
+        // 133: two cheques received in a voucher (its menu's «Daryaft chek»: number, amount, the cheques account, the drawer) and
+        // saved: the cheques are stored with their operation, and the voucher debits the cheques account and credits the drawer.
+        [Fact]
+        public void ChequesReceivedInAVoucherAreStoredWithItsRows()
+        {
+            var (_, a) = Accounts(2);
+            decimal number = new clsDBRoozHeader().GetMaxSan_no() + 1;
+            ClickMenu(133, ReceiveCheques(a));
 
             var stored = clsDAL.SetLinqTransaction().roozs.Where(r => r.San_no == number).OrderBy(r => r.Radif).ToList();
             Assert.Equal(new[] { a[0], a[1], a[0], a[1] }, stored.Select(r => r.code));
@@ -556,6 +570,40 @@ namespace Zalmerex.Tests
             Assert.Equal(new[] { 300m, 450 }, received.Select(c => c.mablag));
             Assert.All(received, c => Assert.Single(db.chekamaliats.Where(o => o.radif_ch == c.radif_ch && o.d_p == "D" && o.doreh == c.doreh
                 && o.Amaliat == (byte)EnAmaliatChek.دريافت_چک)));
+            Assert.Empty(Seen);
+        }
+
+        // 133: the saved voucher with cheques opened again by its number, taken for editing (Alt+B), its first row's description
+        // changed and saved again (F10 on the row after the last, save, yes): the rows are stored once with the change, and each
+        // keeps its link to its cheque's operation.
+        [Fact]
+        public void AVoucherWithChequesEditedAndSavedAgainKeepsItsLinks()
+        {
+            var (_, a) = Accounts(2);
+            decimal number = new clsDBRoozHeader().GetMaxSan_no() + 1;
+            int step = 0; // the number asked after the save, the voucher shown, edited, saved again
+            ClickMenu(133, ReceiveCheques(a, (window, focused) =>
+            {
+                string name = focused?.Name ?? "";
+                bool code = name.StartsWith("mtxtCodeHesab");
+                if (!(window is frmNewSanad) || step == 0 && name != "txtS_no" || step == 1 && !code || step == 3)
+                    return false;
+                if (step == 0)
+                    focused.Text = number.ToString();
+                if (name == "mtxtNameHesab_Sharh2")
+                    focused.Text = "edited";
+                bool last = step == 2 && code && focused.Text == "0";
+                Press(window, step == 1 ? Keys.Alt | Keys.B : last ? Keys.F10 : Keys.Return);
+                if (step < 2 || last)
+                    step++;
+                return true;
+            }));
+
+            var db = clsDAL.SetLinqTransaction();
+            var stored = db.roozs.Where(r => r.San_no == number).OrderBy(r => r.Radif).ToList();
+            Assert.Equal(new[] { 300m, 0, 450, 0 }, stored.Select(r => r.bedeh));
+            Assert.Equal(new[] { true, false, false, false }, stored.Select(r => r.sharh == "edited"));
+            Assert.Equal(new[] { 1, 2, 3, 4 }, db.chekroozs.Where(l => l.San_no == number).OrderBy(l => l.Radif).Select(l => (int)l.Radif));
             Assert.Empty(Seen);
         }
     }
