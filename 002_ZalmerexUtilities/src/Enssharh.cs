@@ -18,6 +18,7 @@ namespace Zalmerex.Utilities
         V,
         ScrFormatFactor = 10,
         OsoolTahghigh = 11,
+        shbank = 12,
         HasbaseShow = 13,
         Description = 14,
         SahamSodHajviZian = 15,

@@ -106,7 +106,7 @@ namespace Zalmerex.Facets
             try
             {
                 clsDBSSharh Sharh = new clsDBSSharh();
-                if (Sharh.selectSSharh(Enssharh.B).Count == 0)
+                if (Sharh.selectSSharh(Enssharh.shbank).Count == 0)
                 {
                     ArrayList shbank = new ArrayList();
                     shbank.Add("بانک ملي");
@@ -131,7 +131,7 @@ namespace Zalmerex.Facets
                     // failure partway leaves the earlier names inserted, and a later run then
                     // skips seeding because the list is no longer empty.
                     foreach (var sh in shbank)
-                        Sharh.Insert(sh.ToString(), decimal.Zero, Enssharh.B, 0L, 0L, 0, "");
+                        Sharh.Insert(sh.ToString(), decimal.Zero, Enssharh.shbank, 0L, 0L, 0, "");
                 }
                 UStruct.Message = "پایان مقدار دهی جدول شرح";
             }
