@@ -85,10 +85,6 @@ namespace Zalmerex.DataBaseControlers
             DataTable dtRows = new DataTable();
             clsDAL._Select(ref dtRows, "select * from rooz where San_no in " + inList + (SandRec == null ? "" : " and Radif = @Radif") + " order by recIndex",
                 pParameters: parameters.ToArray());
-            // a document of no cost domain stores none (clsDBRoozHeader.insert); its header row holds 0, as saving it again reads it
-            foreach (DataRow row in dtHeader.Rows.Cast<DataRow>().Where(r => r["CostDomain_ID"] == DBNull.Value))
-                row["CostDomain_ID"] = 0L;
-            dtHeader.AcceptChanges();
             dst.roozheader.Merge(dtHeader, false, MissingSchemaAction.Ignore);
             dst.rooz.Merge(dtRows, false, MissingSchemaAction.Ignore);
             dst.roozuser.Merge(dtUsers, false, MissingSchemaAction.Ignore);
