@@ -53,14 +53,9 @@ namespace Zalmerex.Tests
                     }
                 };
                 timer.Start();
-                Controls(form).OfType<MenuStrip>().SelectMany(m => Items(m.Items)).First(i => i.Name == "_" + tag).PerformClick();
+                Controls(form).OfType<MenuStrip>().SelectMany(m => StartTests.Items(m.Items)).First(i => i.Name == "_" + tag).PerformClick();
             }
             return shown;
-        }
-
-        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
-        {
-            return items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripMenuItem ? Items(((ToolStripMenuItem)i).DropDownItems) : new ToolStripItem[0]));
         }
 
         static IEnumerable<Control> Controls(Control c)

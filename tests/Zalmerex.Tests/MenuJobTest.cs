@@ -86,7 +86,7 @@ namespace Zalmerex.Tests
         {
             if (Main == null)
                 LogIn();
-            ToolStripMenuItem item = Items(((MenuStrip)Main.Controls.Find("mnuFennotro", true)[0]).Items)
+            ToolStripMenuItem item = StartTests.Items(((MenuStrip)Main.Controls.Find("mnuFennotro", true)[0]).Items)
                 .OfType<ToolStripMenuItem>().First(i => Equals(i.Tag, job.ToString()));
             AsUser(item.PerformClick, user);
         }
@@ -116,17 +116,6 @@ namespace Zalmerex.Tests
                 yield return control;
                 foreach (Control inner in Descendants(control))
                     yield return inner;
-            }
-        }
-
-        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
-        {
-            foreach (ToolStripItem item in items)
-            {
-                yield return item;
-                if (item is ToolStripMenuItem menu)
-                    foreach (ToolStripItem inner in Items(menu.DropDownItems))
-                        yield return inner;
             }
         }
 

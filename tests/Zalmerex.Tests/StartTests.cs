@@ -87,7 +87,8 @@ namespace Zalmerex.Tests
             return dt.Rows.Cast<DataRow>().Select(r => r[0].ToString().ToLower()).ToList();
         }
 
-        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        /// <summary>The menu's items and, under each, its drop-down's items.</summary>
+        internal static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
         {
             foreach (ToolStripItem item in items)
             {
