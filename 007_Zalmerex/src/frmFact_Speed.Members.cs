@@ -315,12 +315,7 @@ namespace Zalmerex
         /// </summary>
         private void frmFact_Speed_Load(object sender, EventArgs e)
         {
-            if (TitleCode == 0)
-            {
-                DataTable dt = new clsDataBase.Selects().factorType(CurrentUsers, 0, onlyOne: true);
-                TitleCode = dt.Rows.Count > 0 ? clsMath.val_int(dt.Rows[0]["Code"]) : 0;
-            }
-            if (TitleCode == 0 || new clsDBTitle().full_Title(TitleCode, ref Title, Color.Transparent) == null)
+            if (!frmFactor.PickTitle(CurrentUsers, ref TitleCode, ref Title))
             {
                 BeginInvoke(new Action(Close));
                 return;

@@ -421,17 +421,26 @@ namespace Zalmerex
         }
 
         /// <summary>
+        /// The operation of a factor screen: titleCode, or when it is 0 the one the user picks from the operations' list,
+        /// read into title; false when none is picked or the code names no operation.
+        /// </summary>
+        internal static bool PickTitle(user currentUser, ref int titleCode, ref stTitle title)
+        {
+            if (titleCode == 0)
+            {
+                DataTable dt = new clsDataBase.Selects().factorType(currentUser, 0, onlyOne: true);
+                titleCode = dt.Rows.Count > 0 ? clsMath.val_int(dt.Rows[0]["Code"]) : 0;
+            }
+            return titleCode != 0 && new clsDBTitle().full_Title(titleCode, ref title, Color.Transparent) != null;
+        }
+
+        /// <summary>
         /// The screen opens on its operation (the title given, or picked from the operations' list; none closes
         /// it) with a new factor, or the factor it was given.
         /// </summary>
         private void frmFactor_Load(object sender, EventArgs e)
         {
-            if (TitleCode == 0)
-            {
-                DataTable dt = new clsDataBase.Selects().factorType(CurrentUsers, 0, onlyOne: true);
-                TitleCode = dt.Rows.Count > 0 ? clsMath.val_int(dt.Rows[0]["Code"]) : 0;
-            }
-            if (TitleCode == 0 || new clsDBTitle().full_Title(TitleCode, ref Title, Color.Transparent) == null)
+            if (!PickTitle(CurrentUsers, ref TitleCode, ref Title))
             {
                 BeginInvoke(new Action(Close));
                 return;
