@@ -114,7 +114,7 @@ namespace Zalmerex
             if (dr == null)
                 return;
             dr.tedadFactor = (double)Math.Max(0, (decimal)dr.tedadFactor + delta);
-            CalculateRow(dr);
+            frmFactor.CalculateRow(dr, Title, mm);
             ShowSums();
         }
 
@@ -181,18 +181,6 @@ namespace Zalmerex
             lblTafavot.Text = Rest.ToString("#,0");
         }
 
-        /// <summary>The row's amount (its quantity by its unit price), its tax and duty at the goods' rates and its total.</summary>
-        void CalculateRow(DstFactor.BFactorRow dr)
-        {
-            decimal tedad = clsMath.val_Decimal(new clsUTCommon().GetTedad(dr.tedadFactor, dr.tullFactor, dr.arzzFactor, dr.masahatFactor, mm, "factor", "title",
-                Title.N_factor, dr.gotrFactor, dr.ZaribGotr, Title.TypeGotr, dr.SangKhdmMohit, Title.Metermokaab));
-            decimal nakhales = ClsUTDecimalSettings.GetFloorPriceDecimal(clsCnf.ISActiveDecimalAmount, tedad * (decimal)dr.priceVahedFactor);
-            dr.Maliat = ClsUTDecimalSettings.GetFloorPriceDecimal(clsCnf.ISActiveDecimalAmount, (nakhales - dr._takkh) * (decimal)dr._dars_mal / 100);
-            dr.Avarez = ClsUTDecimalSettings.GetFloorPriceDecimal(clsCnf.ISActiveDecimalAmount, (nakhales - dr._takkh) * (decimal)dr._dars_ava / 100);
-            dr.maliAvaFactor = dr.Maliat + dr.Avarez;
-            dr.PriceKol = (double)(nakhales - dr._takkh + dr.maliAvaFactor);
-        }
-
         /// <summary>
         /// The goods of the code (a goods code, else a barcode of the goods) is added to the factor: one more of
         /// it when its row is there, else a new row filled from the goods (AddCala) and priced by the title.
@@ -230,7 +218,7 @@ namespace Zalmerex
                     Title.Ssett, (EnTypePrice)Title.Pricc, (bargg)Title.Bargg, dstFactor, HFactor.code_kf, HFactor.anbar1, new List<ListFactorKHFor>(),
                     1, none, none, none, none, none, none, null, clsCnf.ISActiveDecimalAmount);
             }
-            CalculateRow(dr);
+            frmFactor.CalculateRow(dr, Title, mm);
             txtBarcode.Text = "";
             ShowSums();
             ShowSharh(dr);
@@ -461,7 +449,7 @@ namespace Zalmerex
             DstFactor.BFactorRow dr = CurrentRow;
             if (dr == null)
                 return;
-            CalculateRow(dr);
+            frmFactor.CalculateRow(dr, Title, mm);
             ShowSums();
         }
 

@@ -191,14 +191,17 @@ namespace Zalmerex
             dr.priceVahedFactor = (double)new clsPrice().CalculateDefaultPrice(dr, (EnTolidMasraf)Title.Ttoll, Title.Ssett, (EnTypePrice)Title.Pricc, (bargg)Title.Bargg,
                 Title.Ssett, (EnTypePrice)Title.Pricc, (bargg)Title.Bargg, dstFactor, HFactor.code_kf, HFactor.anbar1, new List<ListFactorKHFor>(),
                 (decimal)dr.tedadFactor, none, none, none, none, none, none, null, clsCnf.ISActiveDecimalAmount, ExchangeRate: HFactor.ExchangeRate);
-            CalculateRow(dr);
+            CalculateRow(dr, Title, mm);
         }
 
-        /// <summary>The row's amount (its quantity by its unit price), its tax and duty at the goods' rates and its total.</summary>
-        void CalculateRow(DstFactor.BFactorRow dr)
+        /// <summary>
+        /// The row's amount (its quantity by its unit price, measured as the operation title measures with mm), its tax and
+        /// duty at the goods' rates and its total.
+        /// </summary>
+        internal static void CalculateRow(DstFactor.BFactorRow dr, stTitle title, int mm)
         {
             decimal tedad = clsMath.val_Decimal(new clsUTCommon().GetTedad(dr.tedadFactor, dr.tullFactor, dr.arzzFactor, dr.masahatFactor, mm, "factor", "title",
-                Title.N_factor, dr.gotrFactor, dr.ZaribGotr, Title.TypeGotr, dr.SangKhdmMohit, Title.Metermokaab));
+                title.N_factor, dr.gotrFactor, dr.ZaribGotr, title.TypeGotr, dr.SangKhdmMohit, title.Metermokaab));
             decimal nakhales = ClsUTDecimalSettings.GetFloorPriceDecimal(clsCnf.ISActiveDecimalAmount, tedad * (decimal)dr.priceVahedFactor);
             dr.Maliat = ClsUTDecimalSettings.GetFloorPriceDecimal(clsCnf.ISActiveDecimalAmount, (nakhales - dr._takkh) * (decimal)dr._dars_mal / 100);
             dr.Avarez = ClsUTDecimalSettings.GetFloorPriceDecimal(clsCnf.ISActiveDecimalAmount, (nakhales - dr._takkh) * (decimal)dr._dars_ava / 100);
@@ -590,7 +593,7 @@ namespace Zalmerex
                     SetKala(dr);
             }
             else if (e.Column.Key == "tedadFactor" || e.Column.Key == "priceVahedFactor" || e.Column.Key == "_takkh")
-                CalculateRow(dr);
+                CalculateRow(dr, Title, mm);
             ShowSums();
         }
 
