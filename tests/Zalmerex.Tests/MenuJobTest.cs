@@ -120,6 +120,29 @@ namespace Zalmerex.Tests
         }
 
         /// <summary>
+        /// The window as a user sees it: each visible control lies inside its parent and over no visible sibling, each
+        /// label and button has a text, each visible grid column a caption and a width to read.
+        /// </summary>
+        protected static void AssertLaidOut(Control window)
+        {
+            var bad = new List<string>();
+            foreach (Control c in Descendants(window).Where(c => c.Visible))
+            {
+                Control p = c.Parent;
+                if (c.Left < 0 || c.Top < 0 || c.Right > p.ClientSize.Width || c.Bottom > p.ClientSize.Height)
+                    bad.Add(c.Name + " outside " + p.Name);
+                if (!(p is TableLayoutPanel || p is FlowLayoutPanel) && p.Controls.Cast<Control>().Any(s => s != c && s.Visible && s.Bounds.IntersectsWith(c.Bounds)))
+                    bad.Add(c.Name + " over a sibling");
+                if ((c is Label || c is ButtonBase) && string.IsNullOrWhiteSpace(c.Text))
+                    bad.Add(c.Name + " without text");
+                if (c is DataGridView grid)
+                    bad.AddRange(grid.Columns.Cast<DataGridViewColumn>().Where(col => col.Visible && (string.IsNullOrWhiteSpace(col.HeaderText) || col.Width < 20))
+                        .Select(col => grid.Name + "." + col.Name + " without caption or width"));
+            }
+            Assert.True(bad.Count == 0, window.Name + ": " + string.Join("; ", bad));
+        }
+
+        /// <summary>
         /// Presses the key as the user does: on a window, its command keys (lstDefineKey), else its KeyDown; on a box, the
         /// box's KeyDown.
         /// </summary>
