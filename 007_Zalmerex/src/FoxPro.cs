@@ -15,7 +15,7 @@ namespace Zalmerex
     /// clsPublicVariable.___LastKey (کد کلید، با Ctrl به اضافه 4000 و با Alt به اضافه 6000)، انتظار برای
     /// کلید (inkey)، نوشتن در برچسب ها (say)، کلیدهای ON KEY LABEL و منوی دکمه ای (MenuTo).
     /// </summary>
-    public class FoxPro : Fennotro9Form
+    public class FoxPro : Fennotro9Form, IMessageFilter
     {
         static int keyCount;
 
@@ -47,21 +47,46 @@ namespace Zalmerex
                 + ((keyData & Keys.Shift) != 0 ? "SHIFT+" : "") + (key == Keys.Back ? "BACKSPACE" : key.ToString().ToUpper());
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        protected override void OnHandleCreated(EventArgs e)
         {
+            base.OnHandleCreated(e);
+            Application.AddMessageFilter(this);
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            Application.RemoveMessageFilter(this);
+            base.OnHandleDestroyed(e);
+        }
+
+        /// <summary>
+        /// Each key pressed in the form (in the FoxPro form nearest to the box) is seen here, once, in every message loop:
+        /// Application.Run's, ShowDialog's and the Application.DoEvents that inkey waits in, which under Mono pre-processes
+        /// no key, so that ProcessCmdKey does not see it there. The key becomes ___LastKey; an ON KEY LABEL key runs its
+        /// method and goes no further.
+        /// </summary>
+        public bool PreFilterMessage(ref Message m)
+        {
+            if (m.Msg != 0x100 && m.Msg != 0x104) // WM_KEYDOWN, WM_SYSKEYDOWN
+                return false;
+            Control target = FromChildHandle(m.HWnd);
+            while (target != null && !(target is FoxPro))
+                target = target.Parent;
+            if (target != this)
+                return false;
+            Keys keyData = ((Keys)(int)m.WParam & Keys.KeyCode) | ModifierKeys;
             Keys key = keyData & Keys.KeyCode;
-            if (key != Keys.ControlKey && key != Keys.ShiftKey && key != Keys.Menu)
+            if (key == Keys.ControlKey || key == Keys.ShiftKey || key == Keys.Menu)
+                return false;
+            clsPublicVariable.___LastKey = KeyCode(keyData);
+            keyCount++;
+            DefineKey.MethodName method;
+            if (keyLabels.TryGetValue(KeyLabel(keyData), out method) && method != null)
             {
-                clsPublicVariable.___LastKey = KeyCode(keyData);
-                keyCount++;
-                DefineKey.MethodName method;
-                if (keyLabels.TryGetValue(KeyLabel(keyData), out method) && method != null)
-                {
-                    method();
-                    return true;
-                }
+                method();
+                return true;
             }
-            return base.ProcessCmdKey(ref msg, keyData);
+            return false;
         }
 
         /// <summary>

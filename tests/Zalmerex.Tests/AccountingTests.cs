@@ -386,27 +386,34 @@ namespace Zalmerex.Tests
             long user = 0;
             List<long> before = null, saved = null, after = null;
             foreach (int step in new[] { 0, 1 })
+            {
+                bool pressed = false;
                 ClickMenu(job, window =>
                 {
                     if (!(window is frmHidenLock))
                         return false;
-                    var items = (DataGridView)Find(window, "grdItems");
                     var marked = (Fennotro9DataGridView)Find(window, "grdMarked");
+                    if (pressed)
+                    {
+                        if (step == 0)
+                            saved = marked.GetListInt64RowsSelected();
+                        else
+                            after = marked.GetListInt64RowsSelected();
+                        window.Close();
+                        return true;
+                    }
+                    var items = (DataGridView)Find(window, "grdItems");
                     items.CurrentCell = items.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToDecimal(r.Cells[0].Value) == a[0]).Cells[0];
                     if (step == 0)
                         user = Convert.ToInt64(marked.Rows[0].Cells[0].Value);
                     else
                         before = marked.GetListInt64RowsSelected();
                     marked.CurrentCell = marked.Rows[0].Cells[0];
-                    Press(window, Keys.Space);
-                    Press(window, Keys.F2);
-                    if (step == 0)
-                        saved = marked.GetListInt64RowsSelected();
-                    else
-                        after = marked.GetListInt64RowsSelected();
-                    window.Close();
+                    TypeKeys(window, Keys.Space, Keys.F2);
+                    pressed = true;
                     return true;
                 });
+            }
 
             Assert.Equal(new[] { user }, saved);
             Assert.Equal(new[] { user }, before);
@@ -416,7 +423,7 @@ namespace Zalmerex.Tests
 
         /// <summary>
         /// The user at the voucher screen (frmNewSanad asks its fields one at a time): the number and date as it proposes them,
-        /// then each row's account code, its debit, its credit and its description as the screen asks for them; on the code of the
+        /// then each row's account code, its debit, its credit and its description typed as the screen asks for them; on the code of the
         /// row after the last, F10, the voucher menu's first item (save) and yes; the next time Esc, and leaving unsaved, yes.
         /// </summary>
         static Func<Form, bool> EnterVoucher(params (decimal code, decimal bedeh, decimal bestan, string sharh)[] rows)
@@ -438,15 +445,9 @@ namespace Zalmerex.Tests
                     Press(window, done++ == 0 ? Keys.F10 : Keys.Escape);
                     return true;
                 }
-                if (name.StartsWith("mtxtCodeHesab"))
-                    field.Text = rows[row++].code.ToString();
-                else if (name.StartsWith("mtxtBed"))
-                    field.Text = rows[row - 1].bedeh.ToString();
-                else if (name.StartsWith("mtxtBes"))
-                    field.Text = rows[row - 1].bestan.ToString();
-                else if (name.StartsWith("mtxtNameHesab_Sharh"))
-                    field.Text = rows[row - 1].sharh;
-                Press(window, Keys.Return);
+                object typed = name.StartsWith("mtxtCodeHesab") ? rows[row++].code : name.StartsWith("mtxtBed") ? rows[row - 1].bedeh
+                    : name.StartsWith("mtxtBes") ? rows[row - 1].bestan : name.StartsWith("mtxtNameHesab_Sharh") ? (object)rows[row - 1].sharh : "";
+                TypeKeys(window, typed, Keys.Return);
                 return true;
             };
         }
@@ -588,12 +589,9 @@ namespace Zalmerex.Tests
                 bool code = name.StartsWith("mtxtCodeHesab");
                 if (!(window is frmNewSanad) || step == 0 && name != "txtS_no" || step == 1 && !code || step == 3)
                     return false;
-                if (step == 0)
-                    focused.Text = number.ToString();
-                if (name == "mtxtNameHesab_Sharh2")
-                    focused.Text = "edited";
                 bool last = step == 2 && code && focused.Text == "0";
-                Press(window, step == 1 ? Keys.Alt | Keys.B : last ? Keys.F10 : Keys.Return);
+                TypeKeys(window, step == 0 ? number : name == "mtxtNameHesab_Sharh2" ? "edited" : "",
+                    step == 1 ? Keys.Alt | Keys.B : last ? Keys.F10 : Keys.Return);
                 if (step < 2 || last)
                     step++;
                 return true;

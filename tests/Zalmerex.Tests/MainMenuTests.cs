@@ -38,6 +38,7 @@ namespace Zalmerex.Tests
         static List<Shown> Click(frmMain form, int tag)
         {
             List<Shown> shown = new List<Shown>();
+            var left = new HashSet<Form>();
             using (Timer timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
@@ -45,11 +46,11 @@ namespace Zalmerex.Tests
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                     {
                         shown.Add(new Shown { Title = f.Text, Job = (f as Fennotro9Form)?.ESetrr, Texts = string.Join(" ", Controls(f).Select(c => c.Text)) });
+                        MenuJobTest.GiveFocus(f);
                         if (f.ControlBox)
                             f.Close();
-                        else // a window without a close box (the voucher screen) is left with Esc, as its user leaves it
-                            typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
-                                .Invoke(f, new object[] { Message.Create(f.Handle, 0x100, (IntPtr)(int)Keys.Escape, IntPtr.Zero), Keys.Escape });
+                        else if (left.Add(f)) // a window without a close box (the voucher screen) is left with Esc, as its user leaves it
+                            MenuJobTest.TypeKeys(f, Keys.Escape);
                     }
                 };
                 timer.Start();

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 using Zalmerex.DataBaseControlers;
@@ -49,6 +50,9 @@ namespace Zalmerex.Tests
         protected void AsUser(Action work, Func<Form, bool> user)
         {
             bool busy = false;
+            var arrivals = new Arrivals();
+            Application.AddMessageFilter(arrivals);
+            arrived = typed;
             Exception failed = null;
             using (var timer = new Timer { Interval = 100 })
             {
@@ -57,12 +61,23 @@ namespace Zalmerex.Tests
                     Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
                     if (top == null || busy)
                         return;
+                    // the keys typed are handled first (a key that the window whose keyboard focus went away takes no more
+                    // is given up after two seconds), and the window that they leave takes a tick more to show it
+                    if (arrived < typed && ++waited < 20 || !settled)
+                    {
+                        settled = arrived >= typed || waited >= 20;
+                        return;
+                    }
+                    arrived = typed;
+                    waited = 0;
                     busy = true;
                     top.BeginInvoke((Action)(() =>
                     {
                         busy = false;
                         try
                         {
+                            if (!top.IsDisposed)
+                                GiveFocus(top);
                             if (top.IsDisposed || failed == null && user(top))
                                 return;
                         }
@@ -75,7 +90,14 @@ namespace Zalmerex.Tests
                     }));
                 };
                 timer.Start();
-                work();
+                try
+                {
+                    work();
+                }
+                finally
+                {
+                    Application.RemoveMessageFilter(arrivals);
+                }
             }
             if (failed != null)
                 throw new Exception("the user's act failed", failed);
@@ -142,19 +164,107 @@ namespace Zalmerex.Tests
             Assert.True(bad.Count == 0, window.Name + ": " + string.Join("; ", bad));
         }
 
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11.so.6")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+        [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
+        [DllImport("libX11.so.6")] static extern int XSync(IntPtr display, bool discard);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool isPress, IntPtr delay);
+        static IntPtr display;
+        // keys typed and keys that the program's input queue has handed on, see AsUser
+        static int typed, arrived, waited;
+        static bool settled = true;
+
         /// <summary>
-        /// Presses the key as the user does: on a window, its command keys (lstDefineKey), else its KeyDown; on a box, the
-        /// box's KeyDown.
+        /// Presses the key on the window of control (on control itself, which the user clicks first, when it is a box) as the
+        /// user at the keyboard does, see TypeKeys.
         /// </summary>
-        protected static void Press(Control control, Keys key)
+        protected static void Press(Control control, Keys key) => TypeKeys(control, key);
+
+        /// <summary>
+        /// Types at the keyboard: each key a Keys value (Control, Alt and Shift held down with it) or a text's characters.
+        /// The window takes the input focus (as `xdotool windowfocus` gives it: no window manager runs), the keys go through
+        /// the X server (its XTest extension, as xdotool's) into the program's input queue, to the focused box; the loop that
+        /// waits takes them after the caller returns, and AsUser hands on no window until they are handled.
+        /// </summary>
+        internal static void TypeKeys(Control control, params object[] keys)
         {
-            if (control is Form window)
+            Form window = control as Form ?? control.FindForm();
+            while (window.Parent != null)
+                window = window.Parent.FindForm();
+            if (!window.Visible)
+                throw new InvalidOperationException(window.Name + " is not shown: no key reaches it");
+            GiveFocus(window);
+            if (control != window && !control.Focused)
+                control.Focus();
+            foreach (object key in keys)
+                if (key is Keys k)
+                    Key((k & Keys.Control) != 0 ? 0xffe3 : 0, (k & Keys.Alt) != 0 ? 0xffe9 : 0, (k & Keys.Shift) != 0 ? 0xffe1 : 0, KeySym(k & Keys.KeyCode));
+                else
+                    foreach (char c in key.ToString())
+                        Key(char.IsUpper(c) ? 0xffe1 : 0, char.ToLower(c));
+            XSync(display, false);
+            settled = false;
+        }
+
+        /// <summary>
+        /// Gives the shown window the keyboard focus, as the user who clicks on it (or `xdotool windowfocus`, since no window
+        /// manager runs): the active window is the one that the keys reach, and the only one besides its owners that Close closes.
+        /// </summary>
+        internal static void GiveFocus(Form window)
+        {
+            if (display == IntPtr.Zero)
+                display = XOpenDisplay(IntPtr.Zero);
+            if (Form.ActiveForm == window || !window.Visible)
+                return;
+            XSetInputFocus(display, window.Handle, 2, IntPtr.Zero);
+            XSync(display, false);
+        }
+
+        static int KeySym(Keys key)
+        {
+            switch (key)
             {
-                Message msg = Message.Create(window.Handle, 0x100, (IntPtr)(int)(key & Keys.KeyCode), IntPtr.Zero);
-                if ((bool)typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { msg, key }))
-                    return;
+                case Keys.Return: return 0xff0d;
+                case Keys.Tab: return 0xff09;
+                case Keys.Escape: return 0xff1b;
+                case Keys.Back: return 0xff08;
+                case Keys.Space: return ' ';
+                case Keys.Up: return 0xff52;
+                case Keys.Down: return 0xff54;
+                case Keys.PageUp: return 0xff55;
+                case Keys.PageDown: return 0xff56;
+                case Keys.Add: return 0xffab;
             }
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
+            if (key >= Keys.F1 && key <= Keys.F12)
+                return 0xffbe + (key - Keys.F1);
+            if (key >= Keys.A && key <= Keys.Z)
+                return 'a' + (key - Keys.A);
+            if (key >= Keys.D0 && key <= Keys.D9)
+                return '0' + (key - Keys.D0);
+            throw new ArgumentException("no key for " + key);
+        }
+
+        // presses the keys (a keysym each, 0 none) in turn and releases them the other way round
+        static void Key(params int[] keysyms)
+        {
+            var codes = keysyms.Where(k => k != 0).Select(k => (uint)XKeysymToKeycode(display, (IntPtr)k)).ToList();
+            foreach (uint code in codes)
+                XTestFakeKeyEvent(display, code, true, IntPtr.Zero);
+            codes.Reverse();
+            foreach (uint code in codes)
+                XTestFakeKeyEvent(display, code, false, IntPtr.Zero);
+            typed += codes.Count;
+        }
+
+        // counts the keys that the program's input queue hands on
+        class Arrivals : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg == 0x100 || m.Msg == 0x104) // WM_KEYDOWN, WM_SYSKEYDOWN
+                    arrived++;
+                return false;
+            }
         }
 
         /// <summary>The row of the job's group in the right panel whose title or caption is text, as the user finds it.</summary>

@@ -23,7 +23,8 @@ namespace Zalmerex.Tests
             ClickMenu(179, top => false);
             FormSpecs from = Row(179, UtilitiesMessage.دريافت_شده_از_á);
             from.DoubleTextEdit.Text = account.ToString();
-            Press(from.DoubleTextEdit, Keys.Return);
+            // the main window is not shown, so no key reaches the box: the user leaves it
+            typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(from.DoubleTextEdit, new object[] { System.EventArgs.Empty });
             Form cheques = Accept(179, top => false);
 
             ClickMenu(1693, top => false);

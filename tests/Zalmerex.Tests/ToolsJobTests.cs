@@ -191,17 +191,22 @@ namespace Zalmerex.Tests
             {
                 foreach (int step in new[] { 0, 1 })
                 {
+                    bool pressed = false;
                     ClickMenu(404, top =>
                     {
                         if (!(top is frmHidenLock))
                             return false;
+                        if (pressed)
+                        {
+                            top.Close();
+                            return true;
+                        }
                         DataGridView[] grids = Descendants(top).OfType<DataGridView>().ToArray();
                         DataGridView users = grids.Single(g => g.Columns.Contains(UtilitiesMessage.کاربر)), jobs = grids.Single(g => g.Columns.Contains(UtilitiesMessage.عملیات));
                         users.CurrentCell = users.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells[0].Value) == Main.CurrentUsers.ID).Cells[0];
                         jobs.CurrentCell = jobs.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells[0].Value) == job).Cells[0];
-                        Press(top, Keys.Space);
-                        Press(top, Keys.F2);
-                        top.Close();
+                        TypeKeys(top, Keys.Space, Keys.F2);
+                        pressed = true;
                         return true;
                     });
                     LogIn();
@@ -258,6 +263,7 @@ namespace Zalmerex.Tests
         {
             string text = "call the bank " + Guid.NewGuid().ToString("N").Substring(0, 6);
             List<string> listed = null, again = null;
+            bool pressed = false;
             Func<Form, List<string>> notes = list => ((System.Data.DataTable)Descendants(list).OfType<DataGridView>().Single().DataSource)
                 .Rows.Cast<System.Data.DataRow>().Select(r => (string)r["ttoz"]).ToList();
             ClickMenu(265, top =>
@@ -270,7 +276,12 @@ namespace Zalmerex.Tests
                 }
                 if (!(top is Menu4__Emkanat.Notte.Browse_Notte))
                     return false;
-                Press(top, Keys.F3);
+                if (!pressed)
+                {
+                    Press(top, Keys.F3);
+                    pressed = true;
+                    return true;
+                }
                 listed = notes(top);
                 top.Close();
                 return true;
