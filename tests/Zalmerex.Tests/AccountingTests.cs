@@ -84,6 +84,7 @@ namespace Zalmerex.Tests
         static bool Read(Form window, ref IList rows)
         {
             rows = Result(window);
+            if (rows != null && !(window is Browse_KartHesab)) AssertLaidOut(window); // the card's message line (label1) is empty when its query has none
             if (rows != null)
                 window.Close();
             return true;
