@@ -606,7 +606,8 @@ namespace Zalmerex
         private void labPrintF4_Click(object sender, EventArgs e) { PrintFactor(Title.F4); }
 
         // What these open (voiding with its reason, reservations, sequence numbers and their list, changing the
-        // factor's operation, the club card, voucher receipts and the print settings) is nowhere in the first commit.
+        // factor's operation, voucher receipts and the print settings) is nowhere in the first commit; the club card
+        // window is (frmCartClub), and is not joined here while this screen does not open (README).
         private void btnInvalid_Click(object sender, EventArgs e) { }
         private void btnChangeFactor_Click(object sender, EventArgs e) { }
         private void btnReserve_Click(object sender, EventArgs e) { }
