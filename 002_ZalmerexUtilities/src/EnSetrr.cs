@@ -6,7 +6,9 @@ namespace Zalmerex.Utilities
     /// هیچکدام (0) is "no job".
     /// Numbers the code gives (hotkey table codes, casts, names ending in a code) are kept; the member of a job that
     /// the main menu opens has that menu item's number (members that had taken such a number by sequence moved to 1200-1220).
+    /// A job's title is the text of its key EnSetrr_member in UtilitiesEnum (clsUTSanad.GetNameESetrr), else the member's name.
     /// </summary>
+    [System.ComponentModel.TypeConverter(typeof(LocalizedEnumConverter))]
     public enum EnSetrr
     {
         هیچکدام = 0,
