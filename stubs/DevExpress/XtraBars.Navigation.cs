@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraBars.Navigation's accordion (AccordionControl and its elements). The accordion is
 // a scrolling Panel that stacks its elements from the top: a group shows its caption as a header that folds and
-// unfolds its items; an item shows its caption above its content container, which holds the program's controls.
+// unfolds its items; an item shows its caption above its content container, which holds the program's controls and
+// takes their size (a row of controls on one line).
 // Hiding or disabling an element hides or disables what it shows.
 using System;
 using System.Collections.Generic;
@@ -33,7 +34,7 @@ namespace DevExpress.XtraBars.Navigation
         public object Tag { get; set; }
         public AccordionControlElementCollection Elements { get; }
         /// <summary>Holds the controls that an item shows under its caption.</summary>
-        public Panel ContentContainer { get; } = new Panel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
+        public Panel ContentContainer { get; } = new Panel();
         public AccordionControlElement OwnerElement { get; internal set; }
         internal AccordionControl Owner { get; set; }
 
@@ -114,6 +115,28 @@ namespace DevExpress.XtraBars.Navigation
             base.OnLayout(levent);
         }
 
+        /// <summary>
+        /// Sizes an item's content container to the controls it holds, a row of controls (FlowLayoutPanel) wide enough to
+        /// hold them on one line (Mono's auto-sized panels kept their 200x100 default until shown, so the rows stood 100
+        /// pixels high and a wider row spilled over the panel's edge; a row narrower than its controls wrapped the last of
+        /// them onto a hidden second line).
+        /// </summary>
+        private static void Fit(Panel container)
+        {
+            int w = 0, h = 0;
+            foreach (Control c in container.Controls)
+            {
+                Size s = c.GetPreferredSize(Size.Empty);
+                if (c.AutoSize)
+                    c.Size = s;
+                else if (c is FlowLayoutPanel)
+                    c.Size = new Size(Math.Max(c.Width, s.Width), Math.Max(c.Height, s.Height));
+                w = Math.Max(w, c.Right);
+                h = Math.Max(h, c.Bottom);
+            }
+            container.Size = new Size(w, h);
+        }
+
         /// <summary>Puts a visible element's header and, when it is unfolded, its content and items from y down.</summary>
         private int Place(AccordionControlElement element, int y, int width)
         {
@@ -128,6 +151,7 @@ namespace DevExpress.XtraBars.Navigation
             if (element.Style == ElementStyle.Group && !element.Expanded) return y;
             if (element.ContentContainer.Controls.Count > 0)
             {
+                Fit(element.ContentContainer);
                 Show(element.ContentContainer, Math.Max(2, width - element.ContentContainer.Width + 2), y);
                 y += element.ContentContainer.Height + 4;
             }

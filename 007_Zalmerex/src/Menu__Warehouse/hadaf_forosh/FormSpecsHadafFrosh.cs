@@ -60,7 +60,8 @@ namespace Zalmerex.Menu__Warehouse.hadaf_forosh
         public override List<FormSpecs> getFormSpecs()
         {
             base.getFormSpecs();
-            formSpecs_Code = new FormSpecs(ControlTypes.textboxAndLabel, "", "...", ":", "", "", ControlDataTypes.Numeric, null);
+            // The box's caption names what the Leave handler looks up: a store in the store-type mode, else an account.
+            formSpecs_Code = new FormSpecs(ControlTypes.textboxAndLabel, "", "...", (ESetrr == EnSetrr.F_SearchStoreType ? UtilitiesMessage.کد_انبار : "کد حساب") + " :", "", "", ControlDataTypes.Numeric, null);
 
             formSpecs_Code.DoubleTextEdit.Leave += DoubleTextEdit_Code_Leave;
             this.EvaluatePanel();
