@@ -59,6 +59,8 @@ namespace Zalmerex
                 {
                     foreach (DataGridViewColumn c in grid.Columns)
                         c.Visible = shownColumns.Length == 0 || shownColumns.Any(n => string.Equals(n, c.DataPropertyName, StringComparison.OrdinalIgnoreCase));
+                    // each shown column whole with its caption (Mono filled the few shown columns into a few pixels)
+                    grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
                 };
                 grid.DataSource = rows;
                 Action<List<int>> select = indexes => picked.AddRange(indexes.Select(i => grid.Rows[i].DataBoundItem));
