@@ -121,9 +121,10 @@ namespace Zalmerex.Tests
 
         /// <summary>
         /// The window as a user sees it: each visible control lies inside its parent and over no visible sibling, each
-        /// label and button has a text, each visible grid column a caption and a width to read.
+        /// label and button has a text, each visible grid column a caption and a width to read. Labels in filled show what
+        /// the program puts there (the name of what a box looks up), and are empty until then.
         /// </summary>
-        protected static void AssertLaidOut(Control window)
+        protected static void AssertLaidOut(Control window, IEnumerable<Control> filled = null)
         {
             var bad = new List<string>();
             foreach (Control c in Descendants(window).Where(c => c.Visible))
@@ -133,7 +134,7 @@ namespace Zalmerex.Tests
                     bad.Add(c.Name + " outside " + p.Name);
                 if (!(p is TableLayoutPanel || p is FlowLayoutPanel) && p.Controls.Cast<Control>().Any(s => s != c && s.Visible && s.Bounds.IntersectsWith(c.Bounds)))
                     bad.Add(c.Name + " over a sibling");
-                if ((c is Label || c is ButtonBase) && string.IsNullOrWhiteSpace(c.Text))
+                if ((c is Label || c is ButtonBase) && string.IsNullOrWhiteSpace(c.Text) && !(filled ?? new Control[0]).Contains(c))
                     bad.Add(c.Name + " without text");
                 if (c is DataGridView grid)
                     bad.AddRange(grid.Columns.Cast<DataGridViewColumn>().Where(col => col.Visible && (string.IsNullOrWhiteSpace(col.HeaderText) || col.Width < 20))
