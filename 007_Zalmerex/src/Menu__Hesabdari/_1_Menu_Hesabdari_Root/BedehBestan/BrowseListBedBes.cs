@@ -281,7 +281,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
         /// </summary>
         private void fetch2()
         {
-            this.newFennotro8GroupPanel1.TextHeader = Zalmerex.Utilities.clsUTSanad.GetNameESetrr(ESetrr)+ " " + CurrentUsers.CurrentNameSubstation;
+            this.Text = this.newFennotro8GroupPanel1.TextHeader = Zalmerex.Utilities.clsUTSanad.GetNameESetrr(ESetrr)+ " " + CurrentUsers.CurrentNameSubstation;
             // Debit labels are used for 210, 802 and 835 and credit labels for all other values.
             // The empty-result message below uses the same grouping, so keep the two in step.
             if (((int)this.ESetrr == 210 || (int)this.ESetrr == 802) || (int)this.ESetrr == 835)

@@ -64,7 +64,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             labMablagAshari.Text = MandeAshar.ToString();
             label1.Text = string.Join(" ", ListMessage.Where(m => m != ""));
             MBtnF7.Visible = flagNotPrice;
-            newFennotro8GroupPanel1.TextHeader = clsUTSanad.GetNameESetrr(ESetrr) + " " + DicParaPrint[EnParaPrint.paraCodeHesab] + " " + DicParaPrint[EnParaPrint.paraNameHesab]
+            Text = newFennotro8GroupPanel1.TextHeader = clsUTSanad.GetNameESetrr(ESetrr) + " " + DicParaPrint[EnParaPrint.paraCodeHesab] + " " + DicParaPrint[EnParaPrint.paraNameHesab]
                 + (NameSalMali != "" ? " (" + NameSalMali + ")" : "") + (NameSubstation != "" ? " - " + NameSubstation : "");
             Calculate();
             Bindings();
