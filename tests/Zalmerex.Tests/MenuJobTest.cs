@@ -121,7 +121,7 @@ namespace Zalmerex.Tests
 
         /// <summary>
         /// The window as a user sees it: each visible control lies inside its parent and over no visible sibling, each
-        /// label and button has a text, each visible grid column a caption and a width to read.
+        /// label (not bound to a value) and button has a text, each visible grid column a caption and a width to read.
         /// </summary>
         protected static void AssertLaidOut(Control window)
         {
@@ -133,7 +133,8 @@ namespace Zalmerex.Tests
                     bad.Add(c.Name + " outside " + p.Name);
                 if (!(p is TableLayoutPanel || p is FlowLayoutPanel) && p.Controls.Cast<Control>().Any(s => s != c && s.Visible && s.Bounds.IntersectsWith(c.Bounds)))
                     bad.Add(c.Name + " over a sibling");
-                if ((c is Label || c is ButtonBase) && string.IsNullOrWhiteSpace(c.Text))
+                // a label bound to a value shows the record's value, which may be empty
+                if ((c is Label || c is ButtonBase) && c.DataBindings["Text"] == null && string.IsNullOrWhiteSpace(c.Text))
                     bad.Add(c.Name + " without text");
                 if (c is DataGridView grid)
                     bad.AddRange(grid.Columns.Cast<DataGridViewColumn>().Where(col => col.Visible && (string.IsNullOrWhiteSpace(col.HeaderText) || col.Width < 20))
