@@ -13,7 +13,7 @@ namespace Zalmerex
     /// </summary>
     public class clsShowMessage
     {
-        public enum BtnStyle { ButtonOk, ButtonYesNo }
+        public enum BtnStyle { ButtonYesNo, ButtonOk }
         public enum BtnPressed { Yes, No }
 
         /// <summary>
@@ -27,21 +27,28 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// پیام با توضیح، دکمه قبول و (اگر متن انصراف داده شود) دکمه انصراف؛ در حالت WaitForKeyAndTime پس
-        /// از lengthCountdown ثانیه خودش با قبول بسته می شود. OK یا Cancel برمی گرداند.
+        /// پیام با توضیح، دکمه قبول («قبول» اگر متنی داده نشود) و (اگر متن انصراف داده شود) دکمه انصراف؛ سبک های
+        /// یک دکمه ای (OneButton4، OK، قبول، Yes) دکمه انصراف ندارند. در سبک WaitForKey (و WaitForKeyAndTime) هر
+        /// کلید یا کلیک پیام را می بندد؛ در WaitForKeyAndTime (یا با WaitForTime) پس از lengthCountdown ثانیه دکمه
+        /// پیش فرض زده می شود. OK تنها برای دکمه قبول (یا Return بر آن) و گرنه Cancel برمی گرداند.
         /// </summary>
         public DialogResult ShowMessages(string message, string detail = "", string title = "", string btnTextOk = "",
             EnFrmShowMessage ShowMsgStyle = EnFrmShowMessage.WaitForKey, int lengthCountdown = 0, string btnTextCancel = "",
             bool DetailButtonVisible = false, EnSetrr waitTime = default(EnSetrr), bool WaitForTime = false,
             EnDefaultBtn DefaultBtn = default(EnDefaultBtn), Form btn = null, bool showClear = false)
         {
+            bool waitForKey = ShowMsgStyle == EnFrmShowMessage.WaitForKey || ShowMsgStyle == EnFrmShowMessage.WaitForKeyAndTime;
             int countdown = ShowMsgStyle == EnFrmShowMessage.WaitForKeyAndTime || WaitForTime ? lengthCountdown : 0;
+            if (string.IsNullOrEmpty(btnTextOk))
+                btnTextOk = "قبول";
             if (ShowMsgStyle == EnFrmShowMessage.OkCancelButton && string.IsNullOrEmpty(btnTextCancel))
                 btnTextCancel = "انصراف";
-            using (frmMessage frm = new frmMessage(title, message, detail, btnTextOk, btnTextCancel, false, countdown))
+            if (new[] { EnFrmShowMessage.OneButton4, EnFrmShowMessage.OK, EnFrmShowMessage.قبول, EnFrmShowMessage.Yes }.Contains(ShowMsgStyle))
+                btnTextCancel = "";
+            using (frmMessage frm = new frmMessage(title, message, detail, btnTextOk, btnTextCancel, waitForKey, countdown))
             {
-                if (DefaultBtn == EnDefaultBtn.انصراف)
-                    frm.AcceptButton = frm.CancelButton;
+                if (DefaultBtn == EnDefaultBtn.انصراف || DefaultBtn == EnDefaultBtn.Reject || DefaultBtn == EnDefaultBtn.Btn2)
+                    frm.CancelByDefault();
                 return frm.ShowDialog(btn) == DialogResult.OK ? DialogResult.OK : DialogResult.Cancel;
             }
         }
@@ -82,17 +89,17 @@ namespace Zalmerex
         }
 
         /// <summary>
-        /// پرسش با دو دکمه (متن های داده شده)؛ OK برای دکمه اول و Cancel برای دوم. اگر defaultButton
+        /// پرسش با دو دکمه (متن های داده شده)؛ OK برای دکمه اول و Cancel برای دوم (یا Escape). اگر defaultButton
         /// برابر BtnPressed.No باشد دکمه دوم پیش فرض است.
         /// </summary>
-        public DialogResult MsgBox(string message, string question, string btnYes, string btnNo, int style = (int)BtnStyle.ButtonYesNo,
-            int defaultButton = (int)BtnPressed.Yes, EnSetrr ESetrr = default(EnSetrr), Form owner = null)
+        public DialogResult MsgBox(string message, string question, string btnYes, string btnNo, int defaultButton = (int)BtnPressed.Yes,
+            int style = (int)BtnStyle.ButtonYesNo, EnSetrr ESetrr = default(EnSetrr), Form owner = null)
         {
             using (frmMessage frm = new frmMessage(clsUTSanad.GetNameESetrr(ESetrr), message, question, btnYes,
                 style == (int)BtnStyle.ButtonOk ? "" : btnNo))
             {
                 if (defaultButton == (int)BtnPressed.No)
-                    frm.AcceptButton = frm.CancelButton;
+                    frm.CancelByDefault();
                 return frm.ShowDialog(owner) == DialogResult.OK ? DialogResult.OK : DialogResult.Cancel;
             }
         }

@@ -36,7 +36,7 @@ namespace Zalmerex
             this.lblMessage.Size = new System.Drawing.Size(420, 74);
             this.lblMessage.TabIndex = 0;
             this.lblMessage.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblMessage.Click += new System.EventHandler(this.lblMessage_Click);
+            this.lblMessage.Click += new System.EventHandler(this.Message_Click);
             // 
             // lblDetail
             // 
@@ -46,6 +46,7 @@ namespace Zalmerex
             this.lblDetail.Size = new System.Drawing.Size(420, 40);
             this.lblDetail.TabIndex = 1;
             this.lblDetail.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblDetail.Click += new System.EventHandler(this.Message_Click);
             // 
             // buttons
             // 
@@ -57,6 +58,7 @@ namespace Zalmerex
             this.buttons.Name = "buttons";
             this.buttons.Size = new System.Drawing.Size(420, 36);
             this.buttons.TabIndex = 2;
+            this.buttons.Click += new System.EventHandler(this.Message_Click);
             // 
             // btnOk
             // 
@@ -91,6 +93,7 @@ namespace Zalmerex
             this.RightToLeftLayout = true;
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Click += new System.EventHandler(this.Message_Click);
             this.buttons.ResumeLayout(false);
             this.ResumeLayout(false);
 

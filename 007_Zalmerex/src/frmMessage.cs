@@ -6,7 +6,8 @@ namespace Zalmerex
 {
     /// <summary>
     /// پنجره پیام برنامه: متن پیام، توضیح، و دکمه های قبول و انصراف؛ پنجره "در حال انجام" بی دکمه
-    /// است و با CloseWaitForBusy بسته می شود. با closeOnKey هر کلید یا کلیک پنجره را می بندد.
+    /// است و با CloseWaitForBusy بسته می شود. با closeOnKey هر کلید یا کلیک پنجره را می بندد؛ Escape
+    /// پنجره ای را که دکمه انصراف ندارد بی پاسخ قبول می بندد.
     /// </summary>
     public partial class frmMessage : Form
     {
@@ -22,12 +23,15 @@ namespace Zalmerex
             btnOk.Text = string.IsNullOrEmpty(okText) ? "قبول" : okText;
             btnCancel.Text = cancelText ?? "";
             if (string.IsNullOrEmpty(cancelText)) buttons.Controls.Remove(btnCancel);
-            buttons.Visible = !string.IsNullOrEmpty(okText) || !string.IsNullOrEmpty(cancelText);
+            bool withButtons = !string.IsNullOrEmpty(okText) || !string.IsNullOrEmpty(cancelText);
+            buttons.Visible = withButtons;
 
             lblMessage.Text = message ?? "";
             lblDetail.Text = detail ?? "";
             lblDetail.Height = string.IsNullOrEmpty(detail) ? 0 : 40;
-            CancelButton = string.IsNullOrEmpty(cancelText) ? btnOk : btnCancel;
+            // hidden buttons take no Return or Escape: those reach OnKeyDown
+            AcceptButton = withButtons ? btnOk : null;
+            CancelButton = withButtons && !string.IsNullOrEmpty(cancelText) ? btnCancel : null;
 
             if (countdownSeconds > 0)
             {
@@ -36,12 +40,28 @@ namespace Zalmerex
             }
         }
 
-        private void timer_Tick(object sender, EventArgs e)
+        /// <summary>
+        /// دکمه انصراف (اگر هست) پیش فرض می شود: Return و فوکوس آغازین با آن است.
+        /// </summary>
+        public void CancelByDefault()
         {
-            if (--secondsLeft <= 0) { timer.Stop(); DialogResult = DialogResult.OK; }
+            if (CancelButton != null)
+                AcceptButton = CancelButton;
         }
 
-        private void lblMessage_Click(object sender, EventArgs e)
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            (AcceptButton as Control)?.Select();
+        }
+
+        // پایان شمارش معکوس دکمه پیش فرض را می زند
+        private void timer_Tick(object sender, EventArgs e)
+        {
+            if (--secondsLeft <= 0) { timer.Stop(); DialogResult = AcceptButton?.DialogResult ?? DialogResult.OK; }
+        }
+
+        private void Message_Click(object sender, EventArgs e)
         {
             if (closeOnKey) Close();
         }
@@ -55,10 +75,12 @@ namespace Zalmerex
             lblMessage.Refresh();
         }
 
+        // Space دکمه ای را که فوکوس دارد می زند
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (closeOnKey) Close();
+            if (closeOnKey && !(e.KeyCode == Keys.Space && ActiveControl is Button) || e.KeyCode == Keys.Escape && Modal)
+                Close();
         }
     }
 }

@@ -102,7 +102,7 @@ namespace Zalmerex.Tests
         // Behind the licence: the state its success sets (its tax-payer id with the list's checksum, the program's
         // sa password), the program's own connection to the installer's period, and the administrator (user 1) as
         // the log-in hands it to the jobs. A settings row of an earlier run is removed.
-        static user BehindTheLicence()
+        internal static user BehindTheLicence()
         {
             clsLockValues licence = clsPublicUtilityVariable.objLockValues;
             licence.Versions = clsLockValues.EnVsions.V9;
@@ -124,7 +124,7 @@ namespace Zalmerex.Tests
             return new user { ID = 1, UserName = "admin" };
         }
 
-        static List<string> OpenTaxSettings(user CurrentUsers, params Tuple<Type, Action<Form>>[] steps)
+        internal static List<string> OpenTaxSettings(user CurrentUsers, params Tuple<Type, Action<Form>>[] steps)
         {
             object launcher = Activator.CreateInstance(typeof(frmMain).Assembly.GetType("Zalmerex.Menu__Modiriyati.F_cnfTax.clsCnfTax"), true);
             MethodInfo open = launcher.GetType().GetMethod("SaveCnfTax", BindingFlags.NonPublic | BindingFlags.Instance);
