@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 using Zalmerex.DataBaseControlers;
@@ -21,11 +20,6 @@ namespace Zalmerex.Tests
         readonly List<DialogResult> answers = new List<DialogResult>();
         readonly HashSet<Form> pressed = new HashSet<Form>();
 
-        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
-        [DllImport("libX11.so.6")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
-        [DllImport("libX11.so.6")] static extern int XSync(IntPtr display, bool discard);
-        static readonly IntPtr display = XOpenDisplay(IntPtr.Zero);
-
         // The user reads the message and presses keys on it, once; the window's own loop takes them after this returns. A
         // message that the keys leave open goes back to AsUser, which reads it into Seen and closes it.
         bool Answer(Form message, string keys)
@@ -35,8 +29,7 @@ namespace Zalmerex.Tests
             keyed.Add(string.Join(" ", Descendants(message).Where(c => c.Visible && c.Text != "" && (c is Label || c is Button)).Select(c => c.Text)));
             message.FormClosed += (s, e) => answers.Add(message.DialogResult);
             // the user's click gives the window the keyboard: with no window manager, as `xdotool windowfocus` does
-            XSetInputFocus(display, message.Handle, 2, IntPtr.Zero);
-            XSync(display, false);
+            GiveFocus(message);
             SendKeys.Send(keys);
             return true;
         }
