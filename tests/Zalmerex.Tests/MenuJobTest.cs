@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -171,6 +172,8 @@ namespace Zalmerex.Tests
         [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
         [DllImport("libX11.so.6")] static extern int XSync(IntPtr display, bool discard);
         [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool isPress, IntPtr delay);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, IntPtr delay);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr display, uint button, bool isPress, IntPtr delay);
         static IntPtr display;
         // keys typed and keys that the program's input queue has handed on, see AsUser
         static int typed, arrived, waited;
@@ -181,6 +184,21 @@ namespace Zalmerex.Tests
         /// user at the keyboard does, see TypeKeys.
         /// </summary>
         protected static void Press(Control control, Keys key) => TypeKeys(control, key);
+
+        /// <summary>
+        /// Clicks the control with the mouse, at the point of it (its middle where none is given), through the X server as
+        /// TypeKeys types; AsUser hands on no window until the next tick, when the click is handled.
+        /// </summary>
+        internal static void Click(Control control, Point? at = null)
+        {
+            GiveFocus(control.FindForm());
+            Point p = control.PointToScreen(at ?? new Point(control.Width / 2, control.Height / 2));
+            XTestFakeMotionEvent(display, -1, p.X, p.Y, IntPtr.Zero);
+            XTestFakeButtonEvent(display, 1, true, IntPtr.Zero);
+            XTestFakeButtonEvent(display, 1, false, IntPtr.Zero);
+            XSync(display, false);
+            settled = false;
+        }
 
         /// <summary>
         /// Types at the keyboard: each key a Keys value (Control, Alt and Shift held down with it) or a text's characters.
