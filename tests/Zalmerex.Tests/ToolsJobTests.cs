@@ -300,29 +300,35 @@ namespace Zalmerex.Tests
             Assert.Empty(Seen);
         }
 
-        // 447: sending SMS. A number without a text is refused; the text to two numbers, sent, is written as outgoing,
-        // unsent messages (reportssms), and the program says how many it is sending.
+        // 447: sending SMS. A number typed without a text is refused; the text to two numbers typed, sent, is written as
+        // outgoing, unsent messages (reportssms), and the program says how many it is sending.
         [Fact]
         public void SendingSmsWritesTheTextToEachNumberAsUnsentMessages()
         {
             string text = "your order is ready " + Guid.NewGuid().ToString("N").Substring(0, 6);
             string[] mobiles = { "0912" + new Random().Next(1000000, 9999999), "0935" + new Random().Next(1000000, 9999999) };
+            int step = 0; // the first number typed; refused without a text, added with it and the second typed; added and sent
             ClickMenu(447, top =>
             {
-                if (!(top is Menu4__Emkanat.SMS.frmSendSms))
+                if (!(top is Menu4__Emkanat.SMS.frmSendSms) || step == 3)
                     return false;
                 Control mobile = top.Controls.Find("txtMobile", true)[0], message = top.Controls.Find("txtMes", true)[0];
                 Button add = (Button)top.Controls.Find("btnAdd", true)[0];
-                mobile.Text = mobiles[0];
-                add.PerformClick();
-                message.Text = text;
-                foreach (string number in mobiles)
+                if (step == 1)
                 {
-                    mobile.Text = number;
                     add.PerformClick();
+                    message.Text = text;
                 }
-                ((Button)top.Controls.Find("btnSend", true)[0]).PerformClick();
-                top.Close();
+                if (step > 0)
+                    add.PerformClick();
+                if (step < 2)
+                    TypeKeys(mobile, mobiles[step]);
+                else
+                {
+                    ((Button)top.Controls.Find("btnSend", true)[0]).PerformClick();
+                    top.Close();
+                }
+                step++;
                 return true;
             });
 
