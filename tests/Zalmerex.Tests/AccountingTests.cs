@@ -61,13 +61,6 @@ namespace Zalmerex.Tests
 
         static Tuple<decimal, decimal, decimal, string> Row(decimal code, decimal bedeh, decimal bestan) => Tuple.Create(code, bedeh, bestan, "row " + code);
 
-        /// <summary>Types text into a box and leaves it, as a user does.</summary>
-        static void Type(Control box, object text)
-        {
-            box.Text = text.ToString();
-            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-        }
-
         /// <summary>A control of a window, by the name the window gives it.</summary>
         static Control Find(Form window, string name) => window.Controls.Find(name, true).FirstOrDefault()
             ?? (Control)window.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);

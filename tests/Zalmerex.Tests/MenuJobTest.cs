@@ -287,6 +287,16 @@ namespace Zalmerex.Tests
             }
         }
 
+        /// <summary>
+        /// Types text into a box and leaves it (its Leave handler looks the code up), where no key reaches it: the right
+        /// panel's boxes, since the main window is not shown.
+        /// </summary>
+        protected static void Type(Control box, object text)
+        {
+            box.Text = text.ToString();
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+        }
+
         /// <summary>The row of the job's group in the right panel whose title or caption is text, as the user finds it.</summary>
         protected FormSpecs Row(int job, string text) =>
             Group(job).Elements.Select(e => e.Tag).OfType<FormSpecs>().First(f => f.IsVisible && (f.TitlelText == text || f.MainText == text || f.MainText2 == text));

@@ -22,9 +22,7 @@ namespace Zalmerex.Tests
             PeriodDatabase.ReceiveCheque(account, "1403/06/01", number, 1000);
             ClickMenu(179, top => false);
             FormSpecs from = Row(179, UtilitiesMessage.دريافت_شده_از_á);
-            from.DoubleTextEdit.Text = account.ToString();
-            // the main window is not shown, so no key reaches the box: the user leaves it
-            typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(from.DoubleTextEdit, new object[] { System.EventArgs.Empty });
+            Type(from.DoubleTextEdit, account);
             Form cheques = Accept(179, top => false);
 
             ClickMenu(1693, top => false);

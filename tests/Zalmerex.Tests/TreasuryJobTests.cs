@@ -70,9 +70,7 @@ namespace Zalmerex.Tests
             {
                 ClickMenu(job, top => false);
                 FormSpecs from = Row(job, UtilitiesMessage.دريافت_شده_از_á);
-                from.DoubleTextEdit.Text = account.ToString();
-                // the main window is not shown, so no key reaches the box: the user leaves it
-                typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(from.DoubleTextEdit, new object[] { EventArgs.Empty });
+                Type(from.DoubleTextEdit, account);
                 List<long> numbers = Shown<TFViewAmaliatChekResult>(Accept(job, top => false)).Select(c => (long)c.number).OrderBy(n => n).ToList();
                 // the user reads the list and closes its window
                 Main.clsNewRightPanelObject.baseFormOfForms.Close();
