@@ -51,6 +51,7 @@ namespace Zalmerex.Tests
         protected void AsUser(Action work, Func<Form, bool> user)
         {
             bool busy = false;
+            Form last = null;
             var arrivals = new Arrivals();
             Application.AddMessageFilter(arrivals);
             arrived = typed;
@@ -60,7 +61,10 @@ namespace Zalmerex.Tests
                 timer.Tick += (s, e) =>
                 {
                     Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                    if (top == null || busy)
+                    // a window that the user closed leaves the open forms at once, and the program goes on only when its
+                    // ShowDialog returns (which destroys its handle); Mono's GetMessage may run this tick, and the act that it
+                    // begins, before the closed window's loop ends: the window below waits till then
+                    if (top == null || busy || last != null && last.IsHandleCreated && !Application.OpenForms.Cast<Form>().Contains(last))
                         return;
                     // the keys typed are handled first (a key that the window whose keyboard focus went away takes no more
                     // is given up after two seconds), and the window that they leave takes a tick more to show it
@@ -72,6 +76,7 @@ namespace Zalmerex.Tests
                     arrived = typed;
                     waited = 0;
                     busy = true;
+                    last = top;
                     top.BeginInvoke((Action)(() =>
                     {
                         busy = false;
