@@ -85,6 +85,12 @@ namespace Zalmerex.DataBaseControlers
             DataTable dtRows = new DataTable();
             clsDAL._Select(ref dtRows, "select * from rooz where San_no in " + inList + (SandRec == null ? "" : " and Radif = @Radif") + " order by recIndex",
                 pParameters: parameters.ToArray());
+            // an amount comes back as it was typed (5000, not the stored scale's 5000.000, which the voucher screen
+            // would show as one more group of three digits): dividing by this one drops the trailing zeros
+            foreach (DataColumn c in dtRows.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(decimal)))
+                foreach (DataRow r in dtRows.Rows)
+                    if (r[c] is decimal d)
+                        r[c] = d / 1.0000000000000000000000000000m;
             dst.roozheader.Merge(dtHeader, false, MissingSchemaAction.Ignore);
             dst.rooz.Merge(dtRows, false, MissingSchemaAction.Ignore);
             dst.roozuser.Merge(dtUsers, false, MissingSchemaAction.Ignore);

@@ -568,7 +568,8 @@ namespace Zalmerex.Tests
             Assert.Empty(Seen);
         }
 
-        // 133: the saved voucher with cheques opened again by its number, taken for editing (Alt+B), its first row's description
+        // 133: the saved voucher with cheques opened again by its number shows each row's debit as typed (its four cells, a group
+        // of three digits each), taken for editing (Alt+B) the debit box shows it as typed too; its first row's description
         // changed and saved again (F10 on the row after the last, save, yes): the rows are stored once with the change, and each
         // keeps its link to its cheque's operation.
         [Fact]
@@ -577,12 +578,20 @@ namespace Zalmerex.Tests
             var (_, a) = Accounts(2);
             decimal number = new clsDBRoozHeader().GetMaxSan_no() + 1;
             int step = 0; // the number asked after the save, the voucher shown, edited, saved again
+            string[] shown = null;
+            string box = null;
             ClickMenu(133, ReceiveCheques(a, (window, focused) =>
             {
                 string name = focused?.Name ?? "";
                 bool code = name.StartsWith("mtxtCodeHesab");
                 if (!(window is frmNewSanad) || step == 0 && name != "txtS_no" || step == 1 && !code || step == 3)
                     return false;
+                // a row takes two screen lines: row r's amounts are on line 2r - 1
+                if (step == 1)
+                    shown = new[] { 1, 3, 5, 7 }.Select(line => string.Join(" ", new[] { 4, 3, 2, 1 }
+                        .Select(cell => window.Controls.Find("labBed" + line + "_" + cell, true)[0].Text).Where(t => t != ""))).ToArray();
+                if (name == "mtxtBed1")
+                    box = focused.Text;
                 bool last = step == 2 && code && focused.Text == "0";
                 TypeKeys(window, step == 0 ? number : name == "mtxtNameHesab_Sharh2" ? "edited" : "",
                     step == 1 ? Keys.Alt | Keys.B : last ? Keys.F10 : Keys.Return);
@@ -593,6 +602,8 @@ namespace Zalmerex.Tests
 
             var db = clsDAL.SetLinqTransaction();
             var stored = db.roozs.Where(r => r.San_no == number).OrderBy(r => r.Radif).ToList();
+            Assert.Equal(new[] { "300", "", "450", "" }, shown);
+            Assert.Equal("300", box);
             Assert.Equal(new[] { 300m, 0, 450, 0 }, stored.Select(r => r.bedeh));
             Assert.Equal(new[] { true, false, false, false }, stored.Select(r => r.sharh == "edited"));
             Assert.Equal(new[] { 1, 2, 3, 4 }, db.chekroozs.Where(l => l.San_no == number).OrderBy(l => l.Radif).Select(l => (int)l.Radif));
