@@ -42,7 +42,6 @@ namespace Zalmerex
         private void Browse_PickList_Shown(object sender, EventArgs e)
         {
             fetch();
-            dataGridView1.Focus();
         }
 
         private void Browse_PickList_KeyDown(object sender, KeyEventArgs e)
@@ -57,7 +56,11 @@ namespace Zalmerex
             }
         }
 
-        void fetch()
+        /// <summary>The row under the grid's cursor, or null.</summary>
+        protected T Current => dataGridView1.CurrentRow?.DataBoundItem as T;
+
+        /// <summary>Lists the rows (SelectRows), in the grid's columns, and gives the grid the keyboard.</summary>
+        protected void fetch()
         {
             clsGridColumnProperties GridColumnProperties = new clsGridColumnProperties();
             SetColumns(GridColumnProperties);
@@ -67,6 +70,7 @@ namespace Zalmerex
             dataGridView1.GridSetStyles(ESetrr, CurrentUsers, true);
             ds.DataSource = new Fennotro8BindingList<T>(SelectRows(), filterMethod);
             dataGridView1.DataSource = ds;
+            dataGridView1.Focus();
         }
     }
 }

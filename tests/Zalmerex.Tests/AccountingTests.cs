@@ -286,6 +286,44 @@ namespace Zalmerex.Tests
             Assert.Empty(Seen);
         }
 
+        // 247: a cost domain added with Ctrl+Insert (its name typed, its save button clicked) shows in the list and in costdomain,
+        // and so does its new name, typed on at the end of the old one after Ctrl+Home on its row (clsCost.AddEditCostDomain); the
+        // list takes the keys again once each dialog has closed.
+        [Fact]
+        public void ACostDomainIsAddedWithCtrlInsertAndRenamedWithCtrlHome()
+        {
+            string name = "domain " + Guid.NewGuid().ToString("N").Substring(0, 8), renamed = name + " renamed";
+            var listed = new List<List<string>>();
+            var asked = new List<string>();
+            int step = 0; // the list at first, after the add, after the rename
+
+            ClickMenu(247, window =>
+            {
+                if (window is Menu__Cost.Browse_CostDomain)
+                {
+                    DataGridView grid = Descendants(window).OfType<DataGridView>().First();
+                    if (grid.DataSource == null)
+                        return true;
+                    if (step > 0)
+                        listed.Add(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DomainName"].FormattedValue.ToString()).ToList());
+                    TypeKeys(window, new[] { Keys.Control | Keys.Insert, Keys.Control | Keys.Home, Keys.Escape }[step++]);
+                    return true;
+                }
+                TextBox box = Descendants(window).OfType<TextBox>().First();
+                asked.Add(box.Text);
+                TypeKeys(box, Keys.End, step == 1 ? name : " renamed");
+                Click(Descendants(window).OfType<Button>().First(b => b.Text == UtilitiesMessage.ذخیره));
+                return true;
+            });
+
+            Assert.Equal(new[] { "", name }, asked);
+            Assert.Contains(name, listed[0]);
+            Assert.Contains(renamed, listed[1]);
+            Assert.DoesNotContain(name, listed[1]);
+            Assert.Single(clsDAL.SetLinqTransaction().costdomains.Where(d => d.DomainName == renamed));
+            Assert.Empty(Seen);
+        }
+
         // 112: the dynamic report. A user's report (reportsuser1 and its rows in reportsuser2, as the report designer writes them)
         // picked from the list shows each account row's balance or sum as its cells say, and a formula row over them.
         [Fact]

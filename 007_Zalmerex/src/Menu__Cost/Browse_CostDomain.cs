@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
+using System.Windows.Forms;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.DataBaseControlers.Class.F_Cost;
 using Zalmerex.Utilities;
@@ -10,7 +11,8 @@ namespace Zalmerex.Menu__Cost
 {
     /// <summary>
     /// The cost domains (clsDBCostDomain.SelectCostDomain, newest first); Enter on a row hands
-    /// that domain back through CostDomain and closes with OK.
+    /// that domain back through CostDomain and closes with OK. Ctrl+Insert adds a domain and
+    /// Ctrl+Home edits the current one (clsCost.AddEditCostDomain), as the store list does.
     /// </summary>
     public class Browse_CostDomain : Browse_PickList<clsViewCostDomain>
     {
@@ -19,6 +21,18 @@ namespace Zalmerex.Menu__Cost
         public Browse_CostDomain(EnSetrr pESetrr, user pCurrentUser)
             : base(pESetrr, pCurrentUser, 420)
         {
+            lstDefineKey.Add(new DefineKey(Keys.Insert, true, false, false, () => AddEdit(0), EnKeyDefineTitle.ایجاد));
+            lstDefineKey.Add(new DefineKey(Keys.Home, true, false, false, () => { if (Current != null) AddEdit(Current.ID); }, EnKeyDefineTitle.اصلاح));
+        }
+
+        /// <summary>
+        /// The domain ID (0: a new one) in clsCost.AddEditCostDomain; then the list is read again and its grid takes the
+        /// keyboard back from the closed dialog (with no window manager, Mono gives it back to no control).
+        /// </summary>
+        void AddEdit(long ID)
+        {
+            new clsCost().AddEditCostDomain(ESetrr, CurrentUsers, (int)ID);
+            fetch();
         }
 
         protected override List<clsViewCostDomain> SelectRows()
