@@ -25,6 +25,17 @@ namespace Zalmerex
         }
 
         /// <summary>
+        /// هر ستون به پهنای عنوان و خانه هایش، با نوار پیمایش افقی آنجا که جا نمی شوند: پس از آنکه فرم ردیف ها و عنوان ها را
+        /// گذاشت، و هر بار که جدول دوباره به ردیف ها وصل می شود (حالت AllCells در Mono تنها عنوان ها را هنگام ساختن ستون ها می سنجد و در وصل دوباره ردیف ها خطا می دهد).
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            dataGridView1.AutoResizeColumns();
+            dataGridView1.DataBindingComplete += (s, a) => dataGridView1.AutoResizeColumns();
+        }
+
+        /// <summary>
         /// عنوان فرم نتیجه: بخش های نا تهی parts با فاصله.
         /// </summary>
         public static string JoinTitle(params string[] parts)
@@ -59,8 +70,6 @@ namespace Zalmerex
                 {
                     foreach (DataGridViewColumn c in grid.Columns)
                         c.Visible = shownColumns.Length == 0 || shownColumns.Any(n => string.Equals(n, c.DataPropertyName, StringComparison.OrdinalIgnoreCase));
-                    // each shown column whole with its caption (Mono filled the few shown columns into a few pixels)
-                    grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
                 };
                 grid.DataSource = rows;
                 Action<List<int>> select = indexes => picked.AddRange(indexes.Select(i => grid.Rows[i].DataBoundItem));

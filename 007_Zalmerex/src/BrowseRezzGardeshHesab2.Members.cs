@@ -85,6 +85,7 @@ namespace Zalmerex
                 dataGridView1.Columns[column.Key].Visible = column.Value;
             foreach (KeyValuePair<string, string> title in LevelTitles.Where(c => dataGridView1.Columns.Contains(c.Key)))
                 dataGridView1.Columns[title.Key].HeaderText = title.Value;
+            dataGridView1.AutoResizeColumns();
         }
     }
 }

@@ -53,6 +53,7 @@ namespace Zalmerex
                 CurrentUsers == null ? null : CurrentUsers.CurrentIDSubstation, CurrentUsers == null ? 0 : CurrentUsers.ID,
                 ShowLevel1, ShowLevel2, ShowLevel3);
             dataGridView1.DataSource = taraz.ListView;
+            dataGridView1.AutoResizeColumns();
             lblSum.Text = taraz.from_to + "   " + taraz.sum_bedeh.ToString("#,0") + " / " + taraz.sum_bes.ToString("#,0")
                 + "   " + taraz.sum_m_bede.ToString("#,0") + " / " + taraz.sum_m_bes.ToString("#,0");
         }

@@ -46,6 +46,7 @@ namespace Zalmerex
                 ListIDLevel1, ListIDLevel2, ListIDLevel3, CurrentUsers == null ? 0 : CurrentUsers.ID,
                 CurrentUsers == null ? null : CurrentUsers.CurrentIDSubstation, ListCodeHesab,
                 ListTitleCode: ListTitleCode, ESanadType: ESanadType);
+            dataGridView1.AutoResizeColumns();
         }
     }
 }

@@ -67,7 +67,6 @@ namespace Zalmerex
                     Dock = DockStyle.Fill,
                     AllowUserToAddRows = false,
                     AllowUserToDeleteRows = false,
-                    AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
                     RightToLeft = RightToLeft.Yes,
                     DataSource = dt
                 };
@@ -86,6 +85,7 @@ namespace Zalmerex
                     for (int r = 0; r < lines.Count && r < grid.Rows.Count; r++)
                         foreach (DataGridViewCell cell in grid.Rows[r].Cells)
                             cell.ReadOnly = !CellText(lines[r], grid.Columns[cell.ColumnIndex].DataPropertyName).Equals("X", StringComparison.OrdinalIgnoreCase);
+                    grid.AutoResizeColumns();
                 };
                 grid.CellEndEdit += (s, e) => Calculate(dt, lines);
                 frm.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) frm.Close(); };

@@ -90,6 +90,7 @@ namespace Zalmerex.Tests
             fill(Panel(job));
             Fennotro9Form result = Accept(job, top => false);
             Assert.Empty(Seen);
+            AssertColumnsWhole(result);
             return Result(result);
         }
 

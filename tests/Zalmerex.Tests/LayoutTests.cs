@@ -110,6 +110,7 @@ namespace Zalmerex.Tests
                 {
                     shown = true;
                     AssertLaidOut(window);
+                    AssertColumnsWhole(window);
                 }
                 return false;
             });

@@ -172,6 +172,20 @@ namespace Zalmerex.Tests
             Assert.True(bad.Count == 0, window.Name + ": " + string.Join("; ", bad));
         }
 
+        /// <summary>
+        /// Each visible column of the window's grids at least as wide as its caption and each text in its cells take on the
+        /// screen, so that none is cut.
+        /// </summary>
+        protected static void AssertColumnsWhole(Control window)
+        {
+            var cut = Descendants(window).OfType<DataGridView>().SelectMany(grid => grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible)
+                .Select(c => new { grid, c, text = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[c.Index]).Where(cell => cell.FormattedValue is string)
+                    .Select(cell => TextRenderer.MeasureText((string)cell.FormattedValue, cell.InheritedStyle.Font).Width)
+                    .Concat(new[] { TextRenderer.MeasureText(c.HeaderText, c.HeaderCell.InheritedStyle.Font).Width }).Max() }))
+                .Where(x => x.c.Width < x.text).Select(x => x.grid.Name + "." + x.c.Name + " " + x.c.Width + " of " + x.text).ToList();
+            Assert.True(cut.Count == 0, window.Name + ": " + string.Join("; ", cut));
+        }
+
         [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
         [DllImport("libX11.so.6")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
         [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
