@@ -259,6 +259,7 @@ namespace Zalmerex.Tests
                 case Keys.PageUp: return 0xff55;
                 case Keys.PageDown: return 0xff56;
                 case Keys.Add: return 0xffab;
+                case Keys.Insert: return 0xff63;
             }
             if (key >= Keys.F1 && key <= Keys.F12)
                 return 0xffbe + (key - Keys.F1);

@@ -46,12 +46,18 @@ namespace Zalmerex.Menu__ClienteleClub
         }
 
         /// <summary>
-        /// A further field of the row, on the line between the name and the buttons.
+        /// A further field of the row, on the line between the name and the buttons; the window's table grows by that line
+        /// (the header above it keeps its height), so that the buttons below it show whole.
         /// </summary>
         protected void AddField(string caption, Control control)
         {
-            ucTableLayoutPanel1.Controls.Add(new UCLabel() { Text = caption }, 0, 2);
+            UCLabel label = new UCLabel() { Text = caption };
+            ucTableLayoutPanel1.Controls.Add(label, 0, 2);
             ucTableLayoutPanel1.Controls.Add(control, 1, 2);
+            int header = groupBox1.SplitterDistance;
+            ClientSize = new System.Drawing.Size(ClientSize.Width,
+                ClientSize.Height + Math.Max(label.Height + label.Margin.Vertical, control.Height + control.Margin.Vertical));
+            groupBox1.SplitterDistance = header;
         }
 
         private void TxtOldID_Leave(object sender, EventArgs e)
