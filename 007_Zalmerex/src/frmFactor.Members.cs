@@ -56,6 +56,8 @@ namespace Zalmerex
             TitleCode = Title_Code;
             LoadNumber = factor;
             gridEX.DataBindingComplete += (s, e) => ShowGridColumns();
+            // a row typed in the grid's new row takes the next number, so that the rows sorted by number keep it last
+            dstFactor.BFactor.TableNewRow += (s, e) => ((DstFactor.BFactorRow)e.Row).radif = dstFactor.BFactor.Where(p => p.RowState != DataRowState.Deleted).Select(p => p.radif).DefaultIfEmpty(0).Max() + 1;
             Evaluate();
         }
 
