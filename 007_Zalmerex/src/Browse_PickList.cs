@@ -59,17 +59,17 @@ namespace Zalmerex
         /// <summary>The row under the grid's cursor, or null.</summary>
         protected T Current => dataGridView1.CurrentRow?.DataBoundItem as T;
 
-        /// <summary>Lists the rows (SelectRows), in the grid's columns, and gives the grid the keyboard.</summary>
+        /// <summary>Lists the rows (SelectRows), then sets the columns that the grid made for them, and gives the grid the keyboard.</summary>
         protected void fetch()
         {
+            ds.DataSource = new Fennotro8BindingList<T>(SelectRows(), filterMethod);
+            dataGridView1.DataSource = ds;
             clsGridColumnProperties GridColumnProperties = new clsGridColumnProperties();
             SetColumns(GridColumnProperties);
             GridColumnProperties.DoFilter = GridColumnProperties.DoSearch = GridColumnProperties.DoSort = true;
             GridColumnProperties.Search = lab_search;
             dataGridView1.SetColumnProperties(GridColumnProperties);
             dataGridView1.GridSetStyles(ESetrr, CurrentUsers, true);
-            ds.DataSource = new Fennotro8BindingList<T>(SelectRows(), filterMethod);
-            dataGridView1.DataSource = ds;
             dataGridView1.Focus();
         }
     }

@@ -289,12 +289,13 @@ namespace Zalmerex.Tests
 
         // 247: a cost domain added with Ctrl+Insert (its name typed, its save button clicked) shows in the list and in costdomain,
         // and so does its new name, typed on at the end of the old one after Ctrl+Home on its row (clsCost.AddEditCostDomain); the
-        // list takes the keys again once each dialog has closed.
+        // list takes the keys again once each dialog has closed, and shows its columns' captions from the first open on.
         [Fact]
         public void ACostDomainIsAddedWithCtrlInsertAndRenamedWithCtrlHome()
         {
             string name = "domain " + Guid.NewGuid().ToString("N").Substring(0, 8), renamed = name + " renamed";
             var listed = new List<List<string>>();
+            var captions = new List<string>();
             var asked = new List<string>();
             int step = 0; // the list at first, after the add, after the rename
 
@@ -305,6 +306,7 @@ namespace Zalmerex.Tests
                     DataGridView grid = Descendants(window).OfType<DataGridView>().First();
                     if (grid.DataSource == null)
                         return true;
+                    captions.Add(string.Join(" ", grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText)));
                     if (step > 0)
                         listed.Add(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DomainName"].FormattedValue.ToString()).ToList());
                     TypeKeys(window, new[] { Keys.Control | Keys.Insert, Keys.Control | Keys.Home, Keys.Escape }[step++]);
@@ -318,6 +320,7 @@ namespace Zalmerex.Tests
             });
 
             Assert.Equal(new[] { "", name }, asked);
+            Assert.All(captions, c => Assert.StartsWith("کد نام از تا", c));
             Assert.Contains(name, listed[0]);
             Assert.Contains(renamed, listed[1]);
             Assert.DoesNotContain(name, listed[1]);
