@@ -199,6 +199,8 @@ namespace Zalmerex
                 {
                     fetch();
                 }
+                // the grid takes the keys back: with no window manager, Mono gives them to no control once the dialog is gone
+                dataGridView1.Focus();
             }
         }
 

@@ -23,9 +23,14 @@ namespace Zalmerex.Menu__ClienteleClub
         protected abstract void SaveItem(int id, string name);
         protected abstract void DeleteItem(int id);
 
+        /// <summary>The code of the loaded row, which «حذف» deletes (enabled while one is loaded), or 0.</summary>
         public int OldID
         {
-            set { TxtOldID.Text = (value > 0) ? value.ToString() : string.Empty; }
+            set
+            {
+                TxtOldID.Text = (value > 0) ? value.ToString() : string.Empty;
+                BtnDelete.Enabled = value > 0;
+            }
             get { return TxtOldID.Text.val_int(); }
         }
 
@@ -66,7 +71,6 @@ namespace Zalmerex.Menu__ClienteleClub
             string name = id > 0 ? LoadItem(ref id) : null;
             OldID = name == null ? 0 : id;
             LabOldName.Text = ItemName = name ?? string.Empty;
-            BtnDelete.Enabled = OldID > 0;
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -104,7 +108,6 @@ namespace Zalmerex.Menu__ClienteleClub
         {
             OldID = 0;
             LabOldName.Text = ItemName = string.Empty;
-            BtnDelete.Enabled = false;
             TxtOldID.Focus();
         }
     }
