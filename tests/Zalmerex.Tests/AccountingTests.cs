@@ -78,6 +78,8 @@ namespace Zalmerex.Tests
         {
             rows = Result(window);
             if (rows != null && !(window is Browse_KartHesab)) AssertLaidOut(window); // the card's message line (label1) is empty when its query has none
+            if (rows != null && !(window is BrowseListBedBes || window is Browse_KartHesab)) // their first commit gives their columns shares of the width
+                AssertColumnsWhole(window);
             if (rows != null)
                 window.Close();
             return true;
@@ -90,7 +92,6 @@ namespace Zalmerex.Tests
             fill(Panel(job));
             Fennotro9Form result = Accept(job, top => false);
             Assert.Empty(Seen);
-            AssertColumnsWhole(result);
             return Result(result);
         }
 
@@ -212,7 +213,7 @@ namespace Zalmerex.Tests
         }
 
         // The debtors list (210), the creditors list (211) and the debtors whose deadline is set (835) of a subsidiary account:
-        // each account of that side with its balance.
+        // each account of that side with its balance, in the columns that the window sets.
         [Theory]
         [InlineData(210, new[] { 0, 2 }, new[] { 500d, 70 })]
         [InlineData(211, new[] { 1 }, new[] { 570d })]
@@ -223,9 +224,12 @@ namespace Zalmerex.Tests
             Voucher("1403/06/01", Row(a[0], 500, 0), Row(a[1], 0, 500));
             Voucher("1403/06/02", Row(a[2], 70, 0), Row(a[1], 0, 70));
             IList rows = null;
+            Dictionary<string, string> captions = null;
 
             ClickMenu(job, window =>
             {
+                if (window is BrowseListBedBes)
+                    captions = Descendants(window).OfType<DataGridView>().First().Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToDictionary(c => c.Name, c => c.HeaderText);
                 if (!(window is frmListBedBes))
                     return window is BrowseListBedBes && Read(window, ref rows);
                 Type(Find(window, "txtCodeHesab"), moin);
@@ -237,6 +241,9 @@ namespace Zalmerex.Tests
             var list = rows.Cast<ViewModel.F_Report.F_BedehBestan.viewListBedBes>().ToList();
             Assert.Equal(accounts.Select(i => a[i]), list.Select(r => r.code));
             Assert.Equal(balances, list.Select(r => r.MablagBedBes));
+            // the columns as the window's SetGrid gives them before its rows are bound: captioned, the phone shown under the list
+            Assert.Equal(UtilitiesMessage.عنوان_حساب, captions["onvan"]);
+            Assert.DoesNotContain("tel", captions.Keys);
             Assert.Empty(Seen);
         }
 

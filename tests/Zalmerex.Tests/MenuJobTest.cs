@@ -124,7 +124,8 @@ namespace Zalmerex.Tests
 
         /// <summary>
         /// Presses the OK button of the job's group in the right panel (its acceptButtonAction) as the user does, see
-        /// AsUser; returns the result form that it opened.
+        /// AsUser; returns the result form that it opened, whose columns are whole (AssertColumnsWhole) but those of 248, whose
+        /// first commit gives its columns shares of its width.
         /// </summary>
         protected Fennotro9Form Accept(int job, Func<Form, bool> user)
         {
@@ -133,6 +134,8 @@ namespace Zalmerex.Tests
             // the main window is not shown, so the button is clicked as a shown one is
             AsUser(() => typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ok, new object[] { EventArgs.Empty }), user);
             Application.DoEvents();
+            if (panel.openingForm != null && !panel.openingForm.IsDisposed && !(panel.openingForm is IxlaFen.Menu1__Kharid_Foroush._1_Root.Browse_ListFactorModatDar))
+                AssertColumnsWhole(panel.openingForm);
             return panel.openingForm;
         }
 

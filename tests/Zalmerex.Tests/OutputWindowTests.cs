@@ -30,7 +30,6 @@ namespace Zalmerex.Tests
 
             Assert.Equal(new[] { cheques, units }, new[] { 179, 1693 }.Select(job => Main.clsNewRightPanelObject.baseTabControl.TabPages.Cast<XtraTabPage>()
                 .Single(p => p.Text == Panel(job).ESetrrAndCount).Controls.Cast<Control>().Single()));
-            AssertColumnsWhole(cheques);
             Assert.Equal(new[] { number }, Descendants(cheques).OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>()
                 .Select(r => (long)((TFViewAmaliatChekResult)r.DataBoundItem).number));
             Assert.Equal(new clsDBCurrencyUnits().SelectViewcurrencyunit(0).Count, Descendants(units).OfType<DataGridView>().First().Rows.Count);

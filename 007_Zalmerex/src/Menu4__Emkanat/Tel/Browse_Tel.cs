@@ -33,6 +33,7 @@ namespace Zalmerex.Menu4__Emkanat.Tel
             listTelIDForSelect = pListTelIDForSelect ?? new List<long>();
             Text = newFennotro8GroupPanel1.TextHeader = UtilitiesMessage.دفترچه_تلفن;
             dataGridView1.MultiSelect = selectTel != 0;
+            dataGridView1.DataBindingComplete += dataGridView1_DataBindingComplete;
             DefineKey();
         }
 
@@ -45,12 +46,6 @@ namespace Zalmerex.Menu4__Emkanat.Tel
                 clsDBTel objDBTel = new clsDBTel();
                 objDBTel.SelectTFTel(out ListTel, codeHesab, string.Empty, 0, new List<decimal?>(), string.Empty, new List<long>());
                 dataGridView1.DataSource = ListTel;
-                foreach (DataGridViewColumn col in dataGridView1.Columns)
-                {
-                    col.HeaderText = objDBTel.GetOnvanTFTelColumns(col.Name);
-                    // Row keys and kinds stay hidden: only the names, numbers and codes show.
-                    col.Visible = !(col.Name.StartsWith("ID") || col.Name.StartsWith("type") || col.Name == nameof(TFTelResult.RecordID) || col.Name == nameof(TFTelResult.RowNumber));
-                }
                 dataGridView1.ClearSelection();
                 foreach (DataGridViewRow row in dataGridView1.Rows)
                     row.Selected = listTelIDForSelect.Contains(((TFTelResult)row.DataBoundItem).telId);
@@ -62,6 +57,21 @@ namespace Zalmerex.Menu4__Emkanat.Tel
             }
             msg.CloseWaitForBusy(wait);
             dataGridView1.Focus();
+        }
+
+        /// <summary>
+        /// The columns' captions from clsDBTel, each as wide as its caption and cells, on each binding of the rows (in a run of
+        /// all the tests the rows were bound again after Shown, the columns back at their names and 100 pixels).
+        /// </summary>
+        private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            foreach (DataGridViewColumn col in dataGridView1.Columns)
+            {
+                col.HeaderText = new clsDBTel().GetOnvanTFTelColumns(col.Name);
+                // Row keys and kinds stay hidden: only the names, numbers and codes show.
+                col.Visible = !(col.Name.StartsWith("ID") || col.Name.StartsWith("type") || col.Name == nameof(TFTelResult.RecordID) || col.Name == nameof(TFTelResult.RowNumber));
+            }
+            dataGridView1.AutoResizeColumns();
         }
 
         private void DoSelect()
