@@ -65,9 +65,10 @@ namespace Zalmerex.Menu4__Emkanat.Tel
         /// </summary>
         private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
+            clsDBTel objDBTel = new clsDBTel();
             foreach (DataGridViewColumn col in dataGridView1.Columns)
             {
-                col.HeaderText = new clsDBTel().GetOnvanTFTelColumns(col.Name);
+                col.HeaderText = objDBTel.GetOnvanTFTelColumns(col.Name);
                 // Row keys and kinds stay hidden: only the names, numbers and codes show.
                 col.Visible = !(col.Name.StartsWith("ID") || col.Name.StartsWith("type") || col.Name == nameof(TFTelResult.RecordID) || col.Name == nameof(TFTelResult.RowNumber));
             }
