@@ -48,7 +48,7 @@ namespace Zalmerex.DataBaseControlers
         /// </summary>
         public bool SelectSand(ref DstFactor dst, decimal? sanad, bool WinCurrYear = false, decimal anbar_ser = 0,
             EnD_P d_p = 0, int Operator = 0, int kh_for = 0, int factor = 0, bool ModeAmalkard = false, rooz SandRec = null,
-            int kh_cala = 0, EnDarParVam RefAktiv = 0, EnAmaliatChek AND_OR = 0)
+            int kh_cala = 0, EnDarParVam RefAktiv = 0, EnAmaliatChek AND_OR = 0, long UserID = 0)
         {
             if (dst == null) dst = new DstFactor();
             bool factorRows = (sanad ?? 0) == 0 && (kh_for != 0 || factor != 0);
@@ -82,8 +82,17 @@ namespace Zalmerex.DataBaseControlers
                 pParameters: parameters.Select(p => new SqlParameter(p.ParameterName, p.Value)).ToArray());
             if (SandRec != null)
                 parameters.Add(new SqlParameter("@Radif", SandRec.Radif));
+            // each row with its account's name, titles and level modes, as the account lookup gives them to a typed row, and
+            // whether the account is hidden from (opn) or locked for (tel2) the user UserID
+            parameters.Add(new SqlParameter("@user", "," + UserID + ","));
             DataTable dtRows = new DataTable();
-            clsDAL._Select(ref dtRows, "select * from rooz where San_no in " + inList + (SandRec == null ? "" : " and Radif = @Radif") + " order by recIndex",
+            clsDAL._Select(ref dtRows, "select r.*, isnull(h.onvan, '') onvan, isnull(h.tonvan, '') onvanThrong, isnull(h.OnvanKol, '') onvanKol,"
+                + " isnull(h.OnvanMoin, '') onvanMoin, isnull(h.OnvanTafzil1, '') onvanTafzil1, isnull(h.IDMahHesab, 0) mahHesab,"
+                + " cast(isnull(h.SelModeLevel1, 0) as int) SelModeLevel1, cast(isnull(h.SelModeLevel2, 0) as int) SelModeLevel2,"
+                + " cast(isnull(h.SelModeLevel3, 0) as int) SelModeLevel3,"
+                + " cast(case when charindex(@user, isnull(h.opn, '')) > 0 then 1 else 0 end as bit) IsHidHesab,"
+                + " cast(case when charindex(@user, isnull(h.tel2, '')) > 0 then 1 else 0 end as bit) IsLockHesab"
+                + " from rooz r left join viewhesab h on h.code = r.code where r.San_no in " + inList + (SandRec == null ? "" : " and r.Radif = @Radif") + " order by r.recIndex",
                 pParameters: parameters.ToArray());
             // an amount comes back as it was typed (5000, not the stored scale's 5000.000, which the voucher screen
             // would show as one more group of three digits): dividing by this one drops the trailing zeros

@@ -12,7 +12,7 @@ namespace Zalmerex.Utilities
         Sanad_Katere = 1,
         Sanad_Katere_TakhfifKala = 2,
         TasviySood = 3,
-        DahRagham = 4,
+        DahRagham = None,
         MaliyateArzeshAfzoode = 5,
         EzafeKhahRooz = 6,
         Takhfifat = 7,

@@ -617,7 +617,8 @@ namespace Zalmerex.Tests
             Assert.Empty(Seen);
         }
 
-        // 133: the saved voucher with cheques opened again by its number shows each row's debit as typed (its four cells, a group
+        // 133: the saved voucher with cheques opened again by its number shows each row's account name, as a typed row does,
+        // the current account's group title under the rows, and each row's debit as typed (its four cells, a group
         // of three digits each), taken for editing (Alt+B) the debit box shows it as typed too; its first row's description
         // changed and saved again (F10 on the row after the last, save, yes): the rows are stored once with the change, and each
         // keeps its link to its cheque's operation.
@@ -627,8 +628,8 @@ namespace Zalmerex.Tests
             var (_, a) = Accounts(2);
             decimal number = new clsDBRoozHeader().GetMaxSan_no() + 1;
             int step = 0; // the number asked after the save, the voucher shown, edited, saved again
-            string[] shown = null;
-            string box = null;
+            string[] shown = null, names = null;
+            string box = null, group = null;
             ClickMenu(133, ReceiveCheques(a, (window, focused) =>
             {
                 string name = focused?.Name ?? "";
@@ -637,8 +638,12 @@ namespace Zalmerex.Tests
                     return false;
                 // a row takes two screen lines: row r's amounts are on line 2r - 1
                 if (step == 1)
+                {
+                    names = new[] { 1, 3, 5, 7 }.Select(line => window.Controls.Find("labNameHesab_Sharh" + line, true)[0].Text.Trim()).ToArray();
+                    group = Find(window, "labOnvanKol").Text.Trim();
                     shown = new[] { 1, 3, 5, 7 }.Select(line => string.Join(" ", new[] { 4, 3, 2, 1 }
                         .Select(cell => window.Controls.Find("labBed" + line + "_" + cell, true)[0].Text).Where(t => t != ""))).ToArray();
+                }
                 if (name == "mtxtBed1")
                     box = focused.Text;
                 bool last = step == 2 && code && focused.Text == "0";
@@ -651,12 +656,48 @@ namespace Zalmerex.Tests
 
             var db = clsDAL.SetLinqTransaction();
             var stored = db.roozs.Where(r => r.San_no == number).OrderBy(r => r.Radif).ToList();
+            Assert.Equal(new[] { a[0], a[1], a[0], a[1] }.Select(code => "detail " + code), names);
+            Assert.Equal("group " + Math.Floor(a[0] / (decimal)Math.Pow(10, clsCnf.tpl2 + clsCnf.tpl3)), group);
             Assert.Equal(new[] { "300", "", "450", "" }, shown);
             Assert.Equal("300", box);
             Assert.Equal(new[] { 300m, 0, 450, 0 }, stored.Select(r => r.bedeh));
             Assert.Equal(new[] { true, false, false, false }, stored.Select(r => r.sharh == "edited"));
             Assert.Equal(new[] { 1, 2, 3, 4 }, db.chekroozs.Where(l => l.San_no == number).OrderBy(l => l.Radif).Select(l => (int)l.Radif));
             Assert.Empty(Seen);
+        }
+
+        // 108: a voucher one of whose accounts is locked for the user (his number in the account's tel2, as 403 writes it) is not
+        // shown: asked for by its number, the program says why and asks for a number again, with no row on the screen.
+        [Fact]
+        public void AVoucherWithAnAccountLockedForTheUserIsNotShown()
+        {
+            var (_, a) = Accounts(2);
+            decimal number = Voucher("1403/10/01", Row(a[0], 200, 0), Row(a[1], 0, 200));
+            LogIn();
+            new clsDBHesab().upDate(tel2: "," + clsPublicVariable.ActiveUser.ID + ",", Oldcode: a[0]);
+            int asked = 0;
+            string firstRowName = null;
+            ClickMenu(108, window =>
+            {
+                if (window is frmNewSanadExitQues)
+                    Press(window, window.Controls.Find("btnYes", true).Cast<Button>().FirstOrDefault()
+                        ?? Descendants(window).OfType<Button>().First(b => b.DialogResult == DialogResult.OK));
+                if (!(window is frmNewSanad))
+                    return window is frmNewSanadExitQues;
+                bool numberAsked = Descendants(window).FirstOrDefault(c => c.Focused)?.Name == "txtS_no";
+                if (numberAsked && asked++ == 0)
+                    TypeKeys(window, number, Keys.Return);
+                else
+                {
+                    firstRowName = firstRowName ?? window.Controls.Find("labNameHesab_Sharh1", true)[0].Text.Trim();
+                    Press(window, Keys.Escape);
+                }
+                return true;
+            });
+
+            Assert.Equal(2, asked);
+            Assert.Equal("", firstRowName);
+            Assert.Contains(Seen, said => said.Contains("به دلیل قفل یا مخفی بودن حساب ها") && said.Contains(clsPublicVariable.ActiveUser.UserName));
         }
     }
 }
