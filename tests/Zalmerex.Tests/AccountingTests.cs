@@ -65,6 +65,10 @@ namespace Zalmerex.Tests
         static Control Find(Form window, string name) => window.Controls.Find(name, true).FirstOrDefault()
             ?? (Control)window.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
 
+        /// <summary>The yes of the voucher screen's save and exit questions (frmSabtQues, frmNewSanadExitQues).</summary>
+        static Button Yes(Form window) => window.Controls.Find("btnYes", true).Cast<Button>().FirstOrDefault()
+            ?? Descendants(window).OfType<Button>().First(b => b.DialogResult == DialogResult.OK);
+
         /// <summary>Clicks the window's button once the window has handled what came before.</summary>
         static void Press(Form window, Button button) => window.BeginInvoke((Action)button.PerformClick);
 
@@ -477,8 +481,7 @@ namespace Zalmerex.Tests
                 if (window is frmMenuInSanad)
                     Press(window, Keys.Return);
                 else if (window is frmSabtQues || window is frmNewSanadExitQues)
-                    Press(window, window.Controls.Find("btnYes", true).Cast<Button>().FirstOrDefault()
-                        ?? Descendants(window).OfType<Button>().First(b => b.DialogResult == DialogResult.OK));
+                    Press(window, Yes(window));
                 if (!(window is frmNewSanad))
                     return window is frmMenuInSanad || window is frmSabtQues || window is frmNewSanadExitQues;
                 Control field = Descendants(window).FirstOrDefault(c => c.Focused);
@@ -578,8 +581,7 @@ namespace Zalmerex.Tests
                 else if (window is frmChekDC)
                     Press(window, Keys.Escape);
                 else if (window is frmSabtQues || window is frmNewSanadExitQues)
-                    Press(window, window.Controls.Find("btnYes", true).Cast<Button>().FirstOrDefault()
-                        ?? Descendants(window).OfType<Button>().First(b => b.DialogResult == DialogResult.OK));
+                    Press(window, Yes(window));
                 else if (!(window is frmNewSanad))
                     return false;
                 else if (focused?.Name.StartsWith("mtxtCodeHesab") == true)
@@ -636,7 +638,7 @@ namespace Zalmerex.Tests
                 bool code = name.StartsWith("mtxtCodeHesab");
                 if (!(window is frmNewSanad) || step == 0 && name != "txtS_no" || step == 1 && !code || step == 3)
                     return false;
-                // a row takes two screen lines: row r's amounts are on line 2r - 1
+                // a row takes two screen lines: row r's account name and amounts are on line 2r - 1
                 if (step == 1)
                 {
                     names = new[] { 1, 3, 5, 7 }.Select(line => window.Controls.Find("labNameHesab_Sharh" + line, true)[0].Text.Trim()).ToArray();
@@ -680,8 +682,7 @@ namespace Zalmerex.Tests
             ClickMenu(108, window =>
             {
                 if (window is frmNewSanadExitQues)
-                    Press(window, window.Controls.Find("btnYes", true).Cast<Button>().FirstOrDefault()
-                        ?? Descendants(window).OfType<Button>().First(b => b.DialogResult == DialogResult.OK));
+                    Press(window, Yes(window));
                 if (!(window is frmNewSanad))
                     return window is frmNewSanadExitQues;
                 bool numberAsked = Descendants(window).FirstOrDefault(c => c.Focused)?.Name == "txtS_no";
