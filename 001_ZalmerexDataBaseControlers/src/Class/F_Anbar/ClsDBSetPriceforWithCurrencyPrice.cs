@@ -315,6 +315,14 @@ namespace Zalmerex.DataBaseControlers.Class.F_Anbar
                        ,
                        fanni = p.fanni
                        ,
+                       fanni2 = p.fanni2
+                       ,
+                       fanni3 = p.fanni3
+                       ,
+                       fanni4 = p.fanni4
+                       ,
+                       fanni5 = p.fanni5
+                       ,
                        price_for = p.price_for
                        ,
                        price_for2 = p.price_for2
