@@ -119,14 +119,16 @@ namespace Zalmerex.DataBaseControlers.Class.F_AnbarRang
                 db = clsDAL.SetLinqTransaction();
             #endregion
             #region [ - - - Expression - - - ]
-            // This filter is built but never applied to the query below, so code_cala and
-            // code_rang do not restrict the rows returned.
+            // The same conditions are written inline in the query below so they run on the server.
             var exp = GetExpression(code_cala, code_rang.ToString());
+            var rangText = code_rang.ToString();
             #endregion
 
             // Inner join: items with no tracking row are left out, and an item with several
             // tracking rows appears once per row.
             var query = (from p in db.anbarrangs
+                         where (code_cala == 0 || p.code_cala == code_cala)
+                               && (string.IsNullOrEmpty(rangText) || p.code_rang.CompareTo(rangText) == 0)
                          join
                             ch in db.traking_anbarrangs
                             on p.RecordID equals ch.RecordID
