@@ -109,7 +109,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Balance
                                      select grp.Min(z => z.ID);
 
                 if (li.Any())
-                { if (li.First() > maxID) maxID = li.First(); }
+                { if (li.First() < maxID) maxID = li.First(); }
             }
             if (es != null)
             {
@@ -118,7 +118,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Balance
                          select grp.Min(z => z.ID);
 
                 if (li.Any())
-                { if (li.First() > maxID) maxID = li.First(); }
+                { if (li.First() < maxID) maxID = li.First(); }
             }
 
             return maxID = maxID + 1;
