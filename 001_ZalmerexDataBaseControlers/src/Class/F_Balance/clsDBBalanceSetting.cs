@@ -77,6 +77,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Balance
                {
                    if (y.First() > max) max = (int)y.First();
                }
+               foreach (balancesetting n in tb.Context.GetChangeSet().Inserts.OfType<balancesetting>())
+                   if (n.ID > max) max = (int)n.ID;
            }
            return max = max + 1;
        }
