@@ -162,9 +162,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
         {
             LinqDataBaseDataContext dc = clsDAL.SetLinqTransaction();
 
-            // Returns true when any domain has an ID other than the one given, so a table holding
-            // only that ID returns false.
-            List<costdomain> lst = (from p in dc.costdomains.Where(p => p.ID != ID) 
+            // Returns true when a domain with the given ID is stored.
+            List<costdomain> lst = (from p in dc.costdomains.Where(p => p.ID == ID) 
                                    select p).ToList();
 
             if (lst.Any()) return true; else return false;
