@@ -232,9 +232,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
                                     .Contains(m.CostProduct_ID)
                              select m.DailyPrice)
                                      .Sum();
-            // Casting a null sum to decimal throws, so this expects at least one non-null
-            // DailyPrice to match.
-            return (decimal)value;
+            // A null sum, when no non-null DailyPrice matches, is returned as zero.
+            return value ?? 0;
         }
 
         /// <summary>
@@ -258,8 +257,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
                                     .Contains(m.CostProduct_ID)
                              select m.TimePrice)
                                      .Sum();
-            // As in GetDailyPrice, the cast throws when no non-null TimePrice matches.
-            return (decimal)value;
+            // As in GetDailyPrice, zero is returned when no non-null TimePrice matches.
+            return value ?? 0;
         }
         #endregion
     }
