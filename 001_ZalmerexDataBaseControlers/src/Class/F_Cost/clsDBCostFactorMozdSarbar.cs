@@ -62,13 +62,13 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
             DstFactor.CostFactorMozdSarbarRow m = null;
             if (tb != null)
             {
-                // On the LINQ path the row is found by the new key values, not the old ones. A
+                // On the LINQ path the row is found by the old key values. A
                 // zero key matches any value.
-                IEnumerable<costfactormozdsarbar> query = SelectInTB(kh_for, factor, radif, (int)Code_cala, tb);
+                IEnumerable<costfactormozdsarbar> query = SelectInTB(oldkh_for, oldfactor, oldradif, (int)oldCode_cala, tb);
                 // If nothing saved matches, rows that are still pending insert in the same
                 // DataContext are searched, so a row added before SubmitChanges can still be
                 // edited.
-                if (!query.Any()) query = SelectInTB(kh_for, factor, radif, (int)Code_cala, null, tb.Context.GetChangeSet().Inserts.OfType<costfactormozdsarbar>());
+                if (!query.Any()) query = SelectInTB(oldkh_for, oldfactor, oldradif, (int)oldCode_cala, null, tb.Context.GetChangeSet().Inserts.OfType<costfactormozdsarbar>());
                 foreach (costfactormozdsarbar mme in query)
                 {
                     mme.kh_for = kh_for; mme.factor = factor; mme.radif = radif; mme.Code_cala = Code_cala;
@@ -176,7 +176,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
            
             // Only live lines with a product code above zero get cost rows. The sums used for
             // sharing below still count every live line, including those without a product code.
-            foreach (DstFactor.BFactorRow drBF in dstFactor.BFactor.Where(p => p.codeKalaFactor > 0 && p.RowState != DataRowState.Deleted))
+            foreach (DstFactor.BFactorRow drBF in dstFactor.BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0))
             {
                 List<costestimatekalamasrafi> LSTcCostEstimateKalaMasrafi = new clsDBCostEstimateKalaMasrafi().SelectKalaMasrafiForProduct(CostWorkStation_ID, drBF.codeKalaFactor, SubCostWorkStation_ID);
                 List<costestimatemozd> LSTcCostEstimateMozd = new clsDBCostEstimateMozd().SelectMozdForProduct(CostWorkStation_ID, drBF.codeKalaFactor, SubCostWorkStation_ID);
