@@ -215,6 +215,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
             if (DB.costmachineryinteruptions.Where(z => child.Contains((long)z.CostWorkStation_ID)).Any())
             {
                 var query1 = from p in DB.costmachineryinteruptions.Where(z => child.Contains((long)z.CostWorkStation_ID))
+                             where (string.IsNullOrEmpty(AzTarikh) || p.Date.CompareTo(AzTarikh) >= 0) &&
+                                   (string.IsNullOrEmpty(TaTarikh) || p.Date.CompareTo(TaTarikh) <= 0)
                              select p.Period;
 
                 foreach (var a in query1)
@@ -227,6 +229,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
             else
             {
                 var query1 = from p in DB.costmachineryinteruptions.Where(p => costDomain_ID > 0 ? p.CostDomain_ID.Equals(costDomain_ID) : true ) 
+                             where (string.IsNullOrEmpty(AzTarikh) || p.Date.CompareTo(AzTarikh) >= 0) &&
+                                   (string.IsNullOrEmpty(TaTarikh) || p.Date.CompareTo(TaTarikh) <= 0)
                              select p.Period;
 
                 foreach (var a in query1)
