@@ -74,7 +74,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
             else if (entitySet != null)
             {
                 // GetFunc differs from GetExpression: an interruption ID of 0 matches every row,
-                // and a non-zero costProductID matches that product under any interruption ID.
+                // whatever the costProductID.
                 var func = GetFunc(machineryInteruptionID,  costProductID);
 
                 var items = from p in entitySet.Where(func)
@@ -135,7 +135,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
         public static Func<costmachineryinteruptioncostproduct, bool> GetFunc(int machineryInteruptionID = 0, long costProductID = 0)
         {
             Func<costmachineryinteruptioncostproduct, bool> func =
-                (p => ((machineryInteruptionID == 0) || (p.MachineryInteruptionID == machineryInteruptionID && costProductID == 0) || (p.CostProduct_ID == costProductID)));
+                (p => ((machineryInteruptionID == 0) || (p.MachineryInteruptionID == machineryInteruptionID && (costProductID == 0 || p.CostProduct_ID == costProductID))));
             return func;
         }
 
