@@ -89,9 +89,9 @@ UPDATE [dbo].[costpricekala2]
       ,[PriceList_ID] = {11}
  WHERE ID = {12}",
 
-      code_cala,
-      code_cala2== 0 ? "NULL" : code_cala2.ToString(),
-      costDomainID,
+      !code_cala.HasValue ? (object)"NULL" : code_cala.Value,
+      !code_cala2.HasValue || code_cala2== 0 ? "NULL" : code_cala2.ToString(),
+      !costDomainID.HasValue ? 0 : costDomainID.Value,
       !price_for.HasValue ? 0 : price_for.Value,
       !price_for2.HasValue ?0 : price_for2.Value,
        !price_for3.HasValue ? 0 : price_for3.Value,
