@@ -22,22 +22,22 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
         }
         public int Insert(decimal CodeHesab, int? ParentID, byte TypeHazineh, byte TypeHesab)
         {
-            // The ID is read before the insert and returned to the caller; it is one more than the
-            // highest ID in the table.
-            int maxID = GetMax();
+            // The ID is worked out inside the insert statement and returned to the caller; it is
+            // one more than the highest ID in the table.
+            LinqDataBaseDataContext dc = clsDAL.SetLinqTransaction();
 
             // parentID is listed as a column only when ParentID has a value, keeping column and
             // value counts equal.
             string strSQL = "INSERT INTO CostRelationHesab ( CodeHesab, ID, " + 
                 ((ParentID.HasValue) ? "parentID, " : "") + 
-                "TypeHazineh, TypeHesab ) VALUES (" + 
+                "TypeHazineh, TypeHesab ) OUTPUT INSERTED.ID SELECT " + 
                 CodeHesab.ToString() + ", " + 
-                maxID.ToString() + ", " + 
+                "ISNULL(MAX(ID), 0) + 1, " + 
                 ((ParentID.HasValue) ? ParentID.ToString() + ", " : "") + 
                 TypeHazineh.ToString() + ", " + 
-                TypeHesab.ToString() + ")";
+                TypeHesab.ToString() + " FROM CostRelationHesab WITH (UPDLOCK, HOLDLOCK)";
 
-            clsDAL._DoCommand(strSQL);
+            int maxID = dc.ExecuteQuery<int>(strSQL).First();
             return maxID;
 
         }
