@@ -32,11 +32,11 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
 
             // The same planned capacity comes from the whole-table sums of wages, overhead and
             // consumables, not just this year, and fills every month; an empty table makes Sum
-            // null and .Value throws.
+            // null, which counts as zero.
             decimal decCapacity = Math.Round(
-                new clsUTCostDomain().CalculateCapacityMount(DB.costestimatemozds.Sum(z => z.Hoghough).Value
-                                                             + DB.costestimatesarbars.Sum(z => z.YearPrice).Value
-                                                             + DB.costestimatekalamasrafis.Sum(z => z.YearTotalPrice).Value));
+                new clsUTCostDomain().CalculateCapacityMount(DB.costestimatemozds.Sum(z => z.Hoghough).GetValueOrDefault()
+                                                             + DB.costestimatesarbars.Sum(z => z.YearPrice).GetValueOrDefault()
+                                                             + DB.costestimatekalamasrafis.Sum(z => z.YearTotalPrice).GetValueOrDefault()));
 
             // A ledger line counts when its account code, read as text, starts with the code of
             // any Group_3 cost heading; the length check keeps Substring from running past a
