@@ -207,7 +207,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
                // 400,000, which is compared with the actual overhead total.
                decimal DailyCapacity = new clsDBCostEstimateSarbar().GetTimePrice(ViewCostWorkStation.ID, ListCostDomainID);
                decimal mablagCapacity = DailyCapacity * ViewCost.TimeCount;
-                ListViewGaugeCostStonInDomain.Add(new clsViewGaugeCostStonInDomain("G3", UtilitiesMessage.سربار, ViewCost.MablagSarbar, mablagCapacity));
+                ListViewGaugeCostStonInDomain.Add(new clsViewGaugeCostStonInDomain("G4", UtilitiesMessage.سربار, ViewCost.MablagSarbar, mablagCapacity));
 
                 // Like the wage gauge in the stone branch, the hourly wage estimate is rounded
                 // before it is multiplied by hours.
