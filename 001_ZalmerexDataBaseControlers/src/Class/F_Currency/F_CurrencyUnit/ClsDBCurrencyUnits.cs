@@ -87,7 +87,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyUnit
             // If both tb and entitySet are null, Enumerable stays null and this loop throws.
             foreach (currencyunit item in Enumerable)
             {
-                if (item.ID != ID)
+                if (ID != 0 && item.ID != ID)
                     item.ID = ID;
                 if (AlphabeticCode != null && item.AlphabeticCode != AlphabeticCode)
                     item.AlphabeticCode = AlphabeticCode;
