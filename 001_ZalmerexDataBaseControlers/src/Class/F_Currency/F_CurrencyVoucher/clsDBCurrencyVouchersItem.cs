@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Linq;
+using System.Globalization;
 using System.Linq;
 using Zalmerex.ViewModel.F_Currency;
 using Zalmerex.Utilities;
@@ -77,12 +78,12 @@ namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher
             else
                 clsDAL._DoCommand(
                 "INSERT INTO [dbo].[currencyvouchersitem]([VoucherNumber],[RowNumber],[CodeHesab],[Debtor],[Creditor],[VoucherItemDescription],[typeCodeHesab], " +
-                            "[CurrencyUnitsID],[CurrencyUnitPrice],[Event_ID],[ReceivedCurrencyUnitsID],[ReceivedCurrencyUnitPrice],[ReceivedCurrencyAmount])" +
-                String.Format("VALUES ({0},{1},{2},{3},{4},N'{5}',{6}",
+                            "[CurrencyUnitsID],[CurrencyUnitPrice],[Event_ID],[Event_Row],[ReceivedCurrencyUnitsID],[ReceivedCurrencyUnitPrice],[ReceivedCurrencyAmount])" +
+                String.Format(CultureInfo.InvariantCulture, "VALUES ({0},{1},{2},{3},{4},N'{5}',{6}",
                         VoucherNumber, RowNumber, CodeHesab, Debtor,
                        Creditor, (VoucherItemDescription ?? string.Empty).Replace("'", "''"), EVoucherItemTypeCodeHesab.val_intEnum()) +
-                       String.Format(",{0},{1},{2}", (CurrencyUnitsID > 0 ? CurrencyUnitsID.ToString() : "NULL"), CurrencyPrice, Event_ID) +
-                       String.Format(",{0},{1},{2}", (ReceivedCurrencyUnitsID > 0 ? ReceivedCurrencyUnitsID.ToString() : "NULL"), ReceivedCurrencyUnitPrice, ReceivedCurrencyAmount) +
+                       String.Format(CultureInfo.InvariantCulture, ",{0},{1},{2},{3}", (CurrencyUnitsID > 0 ? CurrencyUnitsID.ToString() : "NULL"), CurrencyPrice, Event_ID, Event_Row) +
+                       String.Format(CultureInfo.InvariantCulture, ",{0},{1},{2}", (ReceivedCurrencyUnitsID > 0 ? ReceivedCurrencyUnitsID.ToString() : "NULL"), ReceivedCurrencyUnitPrice, ReceivedCurrencyAmount) +
                              ")");
 
         }
@@ -196,9 +197,12 @@ namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher
                     // The value کد_ندارد means "keep the current type".
                     if (EVoucherItemTypeCodeHesab != EnVoucherItemTypeCodeHesab.کد_ندارد && p.typeCodeHesab != EVoucherItemTypeCodeHesab.val_byteEnum()) p.typeCodeHesab = EVoucherItemTypeCodeHesab.val_byteEnum();
 
-                    // Written whenever it differs, including when the new value is null, through
-                    // val_int.
-                    if (p.ReceivedCurrencyUnitsID != ReceivedCurrencyUnitsID) p.ReceivedCurrencyUnitsID = ReceivedCurrencyUnitsID.val_int();
+                    // Written whenever it differs; a null new value sets the column to null.
+                    if (ReceivedCurrencyUnitsID.HasValue)
+                    {
+                        if (p.IsReceivedCurrencyUnitsIDNull() || p.ReceivedCurrencyUnitsID != ReceivedCurrencyUnitsID.Value) p.ReceivedCurrencyUnitsID = ReceivedCurrencyUnitsID.Value;
+                    }
+                    else if (!p.IsReceivedCurrencyUnitsIDNull()) p.SetReceivedCurrencyUnitsIDNull();
                     if (p.ReceivedCurrencyUnitPrice != ReceivedCurrencyUnitPrice) p.ReceivedCurrencyUnitPrice = ReceivedCurrencyUnitPrice;
                     if (p.ReceivedCurrencyAmount != ReceivedCurrencyAmount) p.ReceivedCurrencyAmount = ReceivedCurrencyAmount;
 
@@ -207,9 +211,9 @@ namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher
             }
             else if (tb != null || entitySet != null)
             {
-                // This match uses only VoucherNumber, so every item of the voucher goes through
-                // the loop below.
-                Func<currencyvouchersitem, bool> expression = GetExpression(VoucherNumber);
+                // This match uses VoucherNumber and RowNumber, so only the matching item goes
+                // through the loop below.
+                Func<currencyvouchersitem, bool> expression = GetExpression(VoucherNumber, RowNumber);
                 IEnumerable<currencyvouchersitem> LinqTable = null;
                 if (tb != null)
                 {
@@ -230,7 +234,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher
                     if (p.Debtor != Debtor) p.Debtor = Debtor;
                     if (p.Creditor != Creditor) p.Creditor = Creditor;
                     if (VoucherItemDescription != null && p.VoucherItemDescription != VoucherItemDescription) p.VoucherItemDescription = VoucherItemDescription;
-
+                    if (CurrencyUnitsID.HasValue && p.CurrencyUnitsID != CurrencyUnitsID) p.CurrencyUnitsID = CurrencyUnitsID;
+                    if (p.CurrencyUnitPrice != CurrencyUnitPrice) p.CurrencyUnitPrice = CurrencyUnitPrice;
 
                     if (EVoucherItemTypeCodeHesab != EnVoucherItemTypeCodeHesab.کد_ندارد && p.typeCodeHesab != EVoucherItemTypeCodeHesab.val_byteEnum()) p.typeCodeHesab = EVoucherItemTypeCodeHesab.val_byteEnum();
 
@@ -269,18 +274,18 @@ namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher
                       //نوع پول
                     String.Format(" ,[CurrencyUnitsID] = {0}", CurrencyUnitsID.HasValue ? CurrencyUnitsID.ToString() : "NULL") +
                     //بدهکار 
-                    String.Format(" ,[Debtor] = {0}", Debtor) +
+                    String.Format(CultureInfo.InvariantCulture, " ,[Debtor] = {0}", Debtor) +
                     //بستانکار 
-                    String.Format(" ,[Creditor] = {0}", Creditor) +
+                    String.Format(CultureInfo.InvariantCulture, " ,[Creditor] = {0}", Creditor) +
                     //نرخ ارز 
-                    String.Format(" ,[CurrencyUnitPrice] = {0}", CurrencyUnitPrice) +
+                    String.Format(CultureInfo.InvariantCulture, " ,[CurrencyUnitPrice] = {0}", CurrencyUnitPrice) +
                     //ReceivedCurrencyUnitsID  نوع ارز
                     " ,[ReceivedCurrencyUnitsID] = " +
                     (ReceivedCurrencyUnitsID > 0 ? ReceivedCurrencyUnitsID.ToString() : "NULL") +
                     //ReceivedCurrencyUnitsPrice  نرخ ارز
-                    String.Format(" ,[ReceivedCurrencyUnitPrice] = {0}", ReceivedCurrencyUnitPrice) +
+                    String.Format(CultureInfo.InvariantCulture, " ,[ReceivedCurrencyUnitPrice] = {0}", ReceivedCurrencyUnitPrice) +
                     //ReceivedCurrencyAmount مبلغ ارز
-                    String.Format(" ,[ReceivedCurrencyAmount] = {0}", ReceivedCurrencyAmount) +
+                    String.Format(CultureInfo.InvariantCulture, " ,[ReceivedCurrencyAmount] = {0}", ReceivedCurrencyAmount) +
 
                 String.Format(" WHERE [VoucherNumber] = {0}", VoucherNumber) +
                 String.Format("   And  [RowNumber] = {0}", RowNumber)
@@ -331,7 +336,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher
                 System.Data.EnumerableRowCollection<DstFactor.currencyvouchersitemRow> LinqTableBadaneha =
                     dt.Where(expressionBadaneh).Select(p => p);
 
-                foreach (DstFactor.currencyvouchersitemRow p in LinqTableBadaneha)
+                foreach (DstFactor.currencyvouchersitemRow p in LinqTableBadaneha.ToList())
                 {
                     // DataRow.Delete marks the row Deleted, or drops it if it was only Added;
                     // GetExpressionDr skips Deleted rows, so they are not matched again.
