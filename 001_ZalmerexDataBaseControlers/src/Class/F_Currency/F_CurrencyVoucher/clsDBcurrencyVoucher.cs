@@ -264,7 +264,7 @@ select username,id from users where id= @BusyUser";
 
                 // Delete only marks each row as Deleted, and GetExpressionDr skips such rows on
                 // later reads.
-                foreach (var item in dtItem)
+                foreach (var item in dtItem.ToList())
                 {
                     item.Delete();
                 }
