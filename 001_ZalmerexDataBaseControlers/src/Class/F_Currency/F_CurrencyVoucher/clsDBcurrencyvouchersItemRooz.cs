@@ -217,11 +217,11 @@ namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher
                 var _currencyvouchersitemrooz = (from p in dt.Where
                                                 (_expressionDr)
                                                  select p);
-                // Rows.Remove takes rows out of the table without marking them Deleted, so saving
-                // the table afterwards issues no database delete for them.
+                // Delete marks added rows as removed and other rows as Deleted, so saving
+                // the table afterwards issues a database delete for them.
                 while (_currencyvouchersitemrooz.Count() > 0)
                 {
-                    dt.Rows.Remove(_currencyvouchersitemrooz.First());
+                    _currencyvouchersitemrooz.First().Delete();
                 }
             }
             else
