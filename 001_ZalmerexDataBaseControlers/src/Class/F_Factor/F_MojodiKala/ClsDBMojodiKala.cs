@@ -20,7 +20,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiKala
             DataTable dtMojodiKala = new DataTable();
             if (DtSelectMojodi(mojType, ref dtMojodiKala, WithSerial, WithLevel1Kala, WithLevel2Kala, WithLevel3Kala, WithLevel4Kala, WithLevel5Kala, WithAddress, EMADNM, EPKH, KMAMND, KPF, ListCodeGorouhKala, ListCodeKala, ListIDLevel1Kala, ListIDLevel2Kala, ListIDLevel3Kala, ListIDLevel4Kala, ListIDLevel5Kala, CodeAnbar, TaTarikh, vLevelAfloat1, vLevelAfloat2, vLevelAfloat3, SelectedTitles
                 , facType, Serial, WithAnbar, WithInput, WithOutput, CalculateSumBaste, AsKala, Takala, bargs, Khadamati, LstKala, WithLevel1, WithLevel2, WithLevel3, lstNotInFactors, ShowNullSerial
-                , onlySefareshatKharid, onlySefareshatForosh, onlyAmanati, WithGate, WithGotr, WithTull, WithArz, WithMass, WithCodeKF, CalculateSumGatee, CodeKF, null, null, ListSearchField, ArrclsOrderby, DBName, lstColumnTotalOperation, WithName, WithVahed, false, ShowFanni, WithPrice_kh, WithtypeCode
+                , onlySefareshatKharid, onlySefareshatForosh, onlyAmanati, WithGate, WithGotr, WithTull, WithArz, WithMass, WithCodeKF, CalculateSumGatee, CodeKF, PageIndex, PageSize, ListSearchField, ArrclsOrderby, DBName, lstColumnTotalOperation, WithName, WithVahed, false, ShowFanni, WithPrice_kh, WithtypeCode
                 , ShowPrice_for, ShowPrice_for2, ShowPrice_for3, ShowPrice_for4, ShowRecindex, ShowMaliat, ShowAvarez, ShowConsumerPrice, ShowConsumerPrice2, ShowConsumerPrice3, ListGroupKala, WithZaribGotr, WithOutHiddenKala, UserID, false, IDSubstation, null, ShowAnbar, OnlyAvalDore, tedadiWithOneSerial, workStationID, pert, withID, WithMojoudiType, Gotr, Tull, Arz, CostDomainID))
             {
                 ListViewMojodi = (from p in dtMojodiKala.AsEnumerable()
@@ -496,7 +496,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiKala
             // به خاطر بالا بودن سرعت و جلوگیری از اسلو شدن فاکتور رسمی باید شمال سریال برای فاکتورهای سریال دار شرط شود
 
             if (tedadiWithSerial) StrSQL += "LEFT OUTER JOIN " + strdb + "tozih on factor.radif = tozih.radif AND  factor.kh_for = tozih.kh_for and factor.factor = tozih.factor " + Environment.NewLine;
-            if (ShowAnbar) StrSQL += " inner join " + strdb + "dbo.store on store.Cc_anb = factor.anbar " + Environment.NewLine;
+            if (ShowAnbar) StrSQL += " inner join " + (strdb == "" ? "dbo." : strdb) + "store on store.Cc_anb = factor.anbar " + Environment.NewLine;
 
 
 
