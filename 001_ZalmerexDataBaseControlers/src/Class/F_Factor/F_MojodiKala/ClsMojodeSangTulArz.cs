@@ -112,7 +112,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiKala
                                               "title.N_factor='fac_sang' " +
                                               " AND factor.tull >0 " +
                                               " AND factor.arzz >0 " +
-                                              " AND " + where_title + (ExpFactor1 == "" ? "" : " and " + ExpFactor1) + (ExpFactor2 == "" ? "" : " and " + ExpFactor2) + (ExpFactor3 == "" ? "" : " and " + ExpFactor3) + (IsMillimeter ? " AND (charindex('mm',title.ssett)) = 0" : "") + " " +
+                                              " AND " + where_title + (ExpFactor1 == "" ? "" : " and " + ExpFactor1) + (ExpFactor2 == "" ? "" : " and " + ExpFactor2) + (ExpFactor3 == "" ? "" : " and " + ExpFactor3) + (IsMillimeter ? " AND (charindex('mm',title.ssett)) > 0" : "") + " " +
                                               " AND " + ExpKalaGorouh_kala +
                                               " AND " + ExpKalaKala +
                                               " AND " + ExpFactorL +
