@@ -150,9 +150,9 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.F_MojodiRiyaliKala
                             // gives 360 - 300 = 60.
                             vf.Sud = vf.KAllPrice - (Math.Floor(Mandeh * item.VPrice));
                         }
-                        // Mandeh can be zero only when Tedad is zero, and then this division
-                        // throws.
-                        vf.sudVahed = vf.Sud / Mandeh;
+                        // Mandeh can be zero only when Tedad is zero, and then the unit profit
+                        // is zero.
+                        vf.sudVahed = Mandeh == 0 ? 0 : vf.Sud / Mandeh;
                         vf.forosh = 1 * vf.KAllPrice;
                     }
                     // One row is added for each receipt portion, so an outgoing line spread over
