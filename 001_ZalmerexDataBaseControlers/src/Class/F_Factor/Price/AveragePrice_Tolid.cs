@@ -75,7 +75,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
 
                 // The component's price is written to pprii before the second pass reads the rows
                 // again. The second pass depends on this write to find components still at zero.
-                clsDAL._DoCommand("UPDATE anbar2 SET pprii = " + _price.ToString() + " WHERE recIndex = " + dr["recIndex"].ToString(),
+                clsDAL._DoCommand("UPDATE anbar2 SET pprii = " + _price.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE recIndex = " + dr["recIndex"].ToString(),
                     ShowException: false);
             }
             // If anbar2 has no rows at all, dt is cleared and the fallback loop does nothing.
