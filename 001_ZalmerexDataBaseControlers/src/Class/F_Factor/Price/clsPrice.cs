@@ -89,9 +89,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
                 // component total at zero, so the price is wages plus overhead.
                 foreach (var drSubKala in ListSubKala1)
                 {
-                    // A component with ttedd of 0 or less is not priced again, so BahaVahedMavad
-                    // keeps the previous component's price. With ttedd 0 it adds nothing, but a
-                    // negative ttedd subtracts using that stale price.
+                    // A component with ttedd of 0 or less is not priced: its price is cleared, so
+                    // it adds nothing and the previous component's price is not reused.
                     if (drSubKala.ttedd > 0)
                     {
                         // Components are priced with the consumption-side settings (Masraf*) and
@@ -107,6 +106,10 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
                                 , vLevelAfloat1Masraf, vLevelAfloat2Masraf, vLevelAfloat3Masraf, RowIndex, ISActiveDecimalAmount,
                                 clienteleclubprice, clienteleClubGroupID, gotrFactor, CostDomainID, verStone, ExchangeRate, CurrencyUnitPrice
                                 , TaTarikh: TaTarikh);
+                    }
+                    else
+                    {
+                        BahaVahedMavad = 0;
                     }
 
                     // A fazTedad component was already priced for the whole line quantity
