@@ -124,6 +124,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_GoodsAttribute
             IEnumerable<goodsattribute> Result = null;
             if (entitySet == null)
             {
+                if (db == null)
+                    db = clsDAL.SetLinqTransaction();
                 Result = (from p in db.goodsattributes.Where(Query)
                           select p);
             }
