@@ -68,10 +68,10 @@ namespace Zalmerex.DataBaseControlers.Class.F_GoodsAttribute
                 // outside any pending changes. The decimal codeType is written with the current
                 // culture's formatting.
                 string q = @"UPDATE [dbo].[goodsattributetype]
-   SET [AttribID] = " + AttribID + @"
-      ,[codeType] = " + codeType + @"
- WHERE [AttribID] = " + OldAttribID + @"
-      And[codeType] = " + OldCodeType + @"
+   SET [AttribID] = " + (AttribID != 0 ? AttribID.ToString() : "[AttribID]") + @"
+      ,[codeType] = " + (codeType != 0 ? codeType.ToString() : "[codeType]") + @"
+ WHERE (" + OldAttribID + @" = 0 OR [AttribID] = " + OldAttribID + @")
+      And(" + OldCodeType + @" = 0 OR [codeType] = " + OldCodeType + @")
 ";
                 clsDAL._DoCommand(q);
             }
