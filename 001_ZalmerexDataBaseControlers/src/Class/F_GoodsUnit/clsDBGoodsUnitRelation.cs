@@ -36,10 +36,10 @@ namespace Zalmerex.DataBaseControlers.Class.F_GoodsUnit
 
         }
         /// <summary>
-        /// Zero arguments mean "keep the current value". UnitRelation defaults to 0, which has a
-        /// value, so leaving it out overwrites the ratio with 0. Only a null keeps it.
+        /// Zero arguments mean "keep the current value". UnitRelation defaults to null, so leaving
+        /// it out keeps the current ratio. Only a null keeps it.
         /// </summary>
-        public void Update(int ID = 0, int GoodsUnit_ID = 0, double? UnitRelation = 0, EntitySet<goodsunitrelation> entitySet = null, Table<goodsunitrelation> tb = null)
+        public void Update(int ID = 0, int GoodsUnit_ID = 0, double? UnitRelation = null, EntitySet<goodsunitrelation> entitySet = null, Table<goodsunitrelation> tb = null)
         {
             Func<goodsunitrelation, bool> Query = GetExpression(0, ID);
 
