@@ -158,9 +158,28 @@ namespace Zalmerex.DataBaseControlers.Class.F_LiveTileItems
             }
             if (DB != null)
             {
-                // With DB given, this queues the tile as a new row rather than changing an
-                // existing one.
-                DB.livetileitems.InsertOnSubmit(Livetileitem);
+                // With DB given, every existing row whose ShortcutID matches is changed and is
+                // written when the caller submits that context.
+                int? shortcutID = Livetileitem.ShortcutID;
+                foreach (livetileitem existing in DB.livetileitems.Where(x => x.ShortcutID == shortcutID).ToList())
+                {
+                    existing.SubmitType = Livetileitem.SubmitType;
+                    existing.IsShown = Livetileitem.IsShown;
+                    existing.Image1 = Livetileitem.Image1;
+                    existing.Icon1 = Livetileitem.Icon1;
+                    existing.text1 = Livetileitem.text1;
+                    existing.color1 = Livetileitem.color1;
+                    existing.Image2 = Livetileitem.Image2;
+                    existing.Icon2 = Livetileitem.Icon2;
+                    existing.text2 = Livetileitem.text2;
+                    existing.color2 = Livetileitem.color2;
+                    existing.hasAnimation = Livetileitem.hasAnimation;
+                    existing.animDirection = Livetileitem.animDirection;
+                    existing.animTime = Livetileitem.animTime;
+                    existing.size = Livetileitem.size;
+                    existing.groupID = Livetileitem.groupID;
+                    existing.indexInGroup = Livetileitem.indexInGroup;
+                }
                 flag = true;
             }
             else
