@@ -65,7 +65,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Orders
                 throw new Exception("clsDBOrdersPoint insert ");
         }
         /// <summary>
-        /// Rows are matched by OrderID only; RecordID and EPointType are not used to select or set
+        /// Rows are matched by RecordID; EPointType is not used to select or set
         /// anything.
         /// </summary>
         public void Update(
@@ -85,7 +85,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Orders
             )
         {
             IEnumerable<orderspoint> q = null;
-            var sql = GetExpression(OrderID: OrderID);
+            var sql = GetExpression(RecordID: RecordID);
             if (tb != null)
             {
                 // AsEnumerable pulls every row and filters in memory, because the filter is a
