@@ -86,11 +86,11 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
                     item.PaletteCode = modifiedItem.PaletteCode;
                     item.CodeSang = modifiedItem.CodeSang;
                     item.CodeKala = modifiedItem.CodeKala;
-                    item.IDLevel1Kala = modifiedItem.IDLevel1Kala;
-                    item.IDLevel2Kala = modifiedItem.IDLevel2Kala;
-                    item.IDLevel3Kala = modifiedItem.IDLevel3Kala;
-                    item.IDLevel4Kala = modifiedItem.IDLevel4Kala;
-                    item.IDLevel5Kala = modifiedItem.IDLevel5Kala;
+                    item.IDLevel1Kala = (modifiedItem.IDLevel1Kala == 0) ? null : modifiedItem.IDLevel1Kala;
+                    item.IDLevel2Kala = (modifiedItem.IDLevel2Kala == 0) ? null : modifiedItem.IDLevel2Kala;
+                    item.IDLevel3Kala = (modifiedItem.IDLevel3Kala == 0) ? null : modifiedItem.IDLevel3Kala;
+                    item.IDLevel4Kala = (modifiedItem.IDLevel4Kala == 0) ? null : modifiedItem.IDLevel4Kala;
+                    item.IDLevel5Kala = (modifiedItem.IDLevel5Kala == 0) ? null : modifiedItem.IDLevel5Kala;
                     item.Ghotr = modifiedItem.Ghotr;
                     item.Toul = modifiedItem.Toul;
                     item.Arz = modifiedItem.Arz;
