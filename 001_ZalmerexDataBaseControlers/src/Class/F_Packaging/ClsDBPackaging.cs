@@ -211,7 +211,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
                         (double)(grp.Key.Arz), (double)grp.Sum(z => z.Masahat), 0, 0, string.Empty,
                         string.Empty, 0, 0, 0, 0,
                         0, Title.Amat, 0, 0, string.Empty,
-                        string.Empty, 0, 0, radif, 0,
+                        string.Empty, 0, 0, radif++, 0,
                         0, 0, 0, string.Empty, 0,
                         -1, 0, 0, 0, string.Empty,
                         string.Empty, 0, 0, 0, 0,
