@@ -34,7 +34,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
             using (LinqDataBaseDataContext db = clsDAL.SetLinqTransaction())
             {
                 var q =
-                    db.packagings.Where(p => (ID <= 0 || p.ID == ID) && (ePackSit == clsUTPacking.En_PackSituation.همه || db.FactorPackagings.Select(z => z.PackagingID).Contains(p.ID) == (ePackSit != clsUTPacking.En_PackSituation.ثبت_نشده)) && (factor == null || db.FactorPackagings.Where(z => z.kh_for == kh_for && z.factor == factor).Count() > 0) && (!ExceptPacID.Any() || !ExceptPacID.Contains(p.ID)))
+                    db.packagings.Where(p => (ID <= 0 || p.ID == ID) && (ePackSit == clsUTPacking.En_PackSituation.همه || db.FactorPackagings.Select(z => z.PackagingID).Contains(p.ID) == (ePackSit != clsUTPacking.En_PackSituation.ثبت_نشده)) && (factor == null || db.FactorPackagings.Where(z => z.PackagingID == p.ID && z.kh_for == kh_for && z.factor == factor).Count() > 0) && (!ExceptPacID.Any() || !ExceptPacID.Contains(p.ID)))
                     .Select(p => new ClsViewPackaging { ID = p.ID, Name = p.Name, Date = p.Date, Makan = p.Makan, UnloadingLocation = p.UnloadingLocation, NumberExit = p.NumberExit, TrailerCode = p.TrailerCode });
                 // The query is deferred, so it has to run here while the context is still open.
                 var lst = q.ToList();
