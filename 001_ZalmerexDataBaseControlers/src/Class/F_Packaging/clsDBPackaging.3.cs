@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Report.F_Packaging;
 using System.Collections.Generic;
@@ -126,18 +127,17 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
         }
 
         /// <summary>
-        /// A null kh_for or factor becomes empty text here, so the SET part then has nothing after
-        /// the equals sign.
+        /// A null kh_for or factor is written as NULL in the SET part.
         /// </summary>
         internal void Update(long Event_ID, int Event_Row, int packagingID, decimal? kh_for, decimal? factor)
         {
-            // Every value is added to the SQL text with ToString(), so the decimals follow the
-            // current culture's number format.
+            // Every value is added to the SQL text with ToString(); the decimals use the invariant
+            // number format.
             string cmd = "UPDATE Packaging SET " +
                 " Event_ID=" + Event_ID.ToString() +
                 ",[Event_Row]=" + Event_Row.ToString() +
-                ",kh_for=" + kh_for.ToString() +
-                ",factor=" + factor.ToString() +
+                ",kh_for=" + (kh_for.HasValue ? kh_for.Value.ToString(CultureInfo.InvariantCulture) : "NULL") +
+                ",factor=" + (factor.HasValue ? factor.Value.ToString(CultureInfo.InvariantCulture) : "NULL") +
                 " WHERE ID=" + packagingID.ToString();
 
             clsDAL._DoCommand(cmd);
@@ -207,8 +207,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
         public void SelectDTPackaging(decimal kh_for, decimal factor, DstFactor dstFactor)
         {
             clsDAL._Select(dstFactor, dstFactor.packaging.TableName,
-                "select * from " + dstFactor.packaging.TableName + " WHERE  kh_for= " + kh_for.ToString() +
-                " AND factor=" + factor.ToString());
+                "select * from " + dstFactor.packaging.TableName + " WHERE  kh_for= " + kh_for.ToString(CultureInfo.InvariantCulture) +
+                " AND factor=" + factor.ToString(CultureInfo.InvariantCulture));
         }
     }
 }
