@@ -48,7 +48,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_AmaliatBRiz
                     condition10 = " 1=1 ";
                 }
             }
-            condition10 = "(" + condition10 + ")";
+            condition10 = "(" + (condition10 == "" ? " 1=0 " : condition10) + ")";
 
             expAzTaKala = " 1=1 ";
             if (ListCodeGorouhKala.Any())
