@@ -114,12 +114,15 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_DaftarhKolMonth
                 // later pages hold fewer data rows.
                 if (count_row % RowCountInPage == 0)
                 {
+                    decimal prevBedeh = totalbedeh - clsMath.val_Decimal(row["bedeh"]);
+                    decimal prevBestan = totalbestan - clsMath.val_Decimal(row["bestan"]);
+                    decimal prevMandeh = mandeh - (clsMath.val_Decimal(row["bedeh"]) - clsMath.val_Decimal(row["bestan"]));
                     ListTotalSum.Add(count_row);
                     // The balance is shown as an absolute value, and strTash gives its side from
                     // the sign.
-                    ListRooz.Add(new clsViewDaftarhKolMonth(count_row++, 0, "", 0, "", "جمع : ", totalbedeh, totalbestan, Math.Abs(mandeh), ut.strTash(mandeh, false), false));
+                    ListRooz.Add(new clsViewDaftarhKolMonth(count_row++, 0, "", 0, "", "جمع : ", prevBedeh, prevBestan, Math.Abs(prevMandeh), ut.strTash(prevMandeh, false), false));
                     ListTotalSum.Add(count_row);
-                    ListRooz.Add(new clsViewDaftarhKolMonth(count_row++, 0, "", 0, "", "جمع صفحه قبل ", totalbedeh, totalbestan, Math.Abs(mandeh), ut.strTash(mandeh, false), false));
+                    ListRooz.Add(new clsViewDaftarhKolMonth(count_row++, 0, "", 0, "", "جمع صفحه قبل ", prevBedeh, prevBestan, Math.Abs(prevMandeh), ut.strTash(prevMandeh, false), false));
                 }
 
 
