@@ -143,8 +143,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_DaftarhRooznamehMonth
                 I_row = I_row + 1;
                 if (I_row == dt_sel.Rows.Count)
                 {
-                    // This records the data-row count, not the list position as above.
-                    ListTotalSum.Add(count_row);
+                    // This records the list position that the final total row is about to take, as above.
+                    ListTotalSum.Add(ListRooz.Count + 1);
                     ListRooz.Add(new clsViewDaftarhRooznamehMonth(ListRooz.Count + 1, 0, "", 0, "جمع صفحه",
                         totalbedeh, totalbestan, false));
                 }
