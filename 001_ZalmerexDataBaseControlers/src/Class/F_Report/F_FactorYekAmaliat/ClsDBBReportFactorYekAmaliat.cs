@@ -69,7 +69,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_FactorYekAmaliat
 
             string expListTitle = (SelectedTitles == null) ? " 1=1 " : clUTCommon.GetListWhere("title", "Code", SelectedTitles);
 
-            string expOnlyTelFactor = onlyTelFactor ? "factor.code_kf in (select code from tel) " : " 1=1 ";
+            string expOnlyTelFactor = onlyTelFactor ? "factor.code_kf in (select code from " + db + "tel) " : " 1=1 ";
             string expSubstation = new FilterSearch<TFRoozWithDetailResult>().GetExpSubStation(IDSubstation, typeof(factorheader).Name);
 
             string q = @"with selfactor as(select ROW_NUMBER() over(order by " + ExpOrder + @") as recIndex,nam_a,kh_for,FACTOR,sh_san_f,date,CODE_KF,nna,sum(mablagRadiflFactor) as mablagFactor, " +
@@ -87,17 +87,17 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_FactorYekAmaliat
                 + clUTCommon.GetTedad(factorName: "factor") + @") as Tedad, dbo.allt(title.[name]) as nam_a, factor.code_cala "
 
                      + (BTafkikLevelafloat ? @",ViewLevel_1.[codeConcat] as codeConcat1 ,ViewLevel_1.[nameLevelAfloat]as nameLevelAfloat1, ViewLevel_2.[codeConcat] as codeConcat2 ,ViewLevel_2.[nameLevelAfloat]as nameLevelAfloat2, ViewLevel_3.[codeConcat] as codeConcat3 ,ViewLevel_3.[nameLevelAfloat]as nameLevelAfloat3 " : "")
-                     + (withOrderRecordID ? ",ordersfactor.OrderRecordID " : "") + (withUser ? ",users.ID as usersID,users.UserName " : "") + (WithWeight ? ",anbar.Weight " : "")
+                     + (withOrderRecordID ? ",ordersfactor.OrderRecordID " : "") + (withUser ? ",users.ID as usersID,users.UserName " : "") + (WithWeight ? ",anbar.Weight " : "") + (!fromCRM ? "" : ",factor.bargg ")
                      + (WithSanad ? ",ISNULL(factorroozh.san_no, 0)AS san_no " : "") +"," +(WithcodRann ? " factor.cod_rann " : "0.0") + @" as cod_rann ,"
                      + (WithcodRann ? " HesabRann.Onvan " : " '' ")+ @" as OnvanCodRann  ,parent_kh_for,parent_factor from "
                  + db + "factor   LEFT OUTER JOIN " + db + "Hesab on factor.code_kf=hesab.code join " + db + "factorheader on factor.kh_for=factorheader.kh_for and factor.factor=factorheader.factor join "
                 + db + "title ON abs(factor.kh_for) = title.Code join "
                 + db + "users ON factorheader.UserID = users.ID "                                                           
                      + (WithSanad ? @"LEFT OUTER JOIN
-				                        (SELECT kh_for,factor,factorroozh.san_no FROM dbo.roozheader JOIN dbo.factorroozh ON factorroozh.san_no = roozheader.San_no WHERE TypeSanad=6)AS factorroozh ON factorroozh.kh_for = factorheader.kh_for AND factorroozh.factor = factorheader.factor " : "")
-                + @"LEFT OUTER JOIN (SELECT [IDLevelAfloat] ,[nameLevelAfloat],[codeConcat] FROM [dbo].[View_LevelAfloatWithOutTel]) as ViewLevel_1 on factor.ID_Level1 =ViewLevel_1.IDLevelAfloat
-                    LEFT OUTER JOIN (SELECT [IDLevelAfloat] ,[nameLevelAfloat],[codeConcat] FROM [dbo].[View_LevelAfloatWithOutTel]) as ViewLevel_2 on factor.ID_Level2 =ViewLevel_2.IDLevelAfloat
-                    LEFT OUTER JOIN (SELECT [IDLevelAfloat] ,[nameLevelAfloat],[codeConcat] FROM [dbo].[View_LevelAfloatWithOutTel]) as ViewLevel_3 on factor.ID_Level3 =ViewLevel_3.IDLevelAfloat "
+				                        (SELECT kh_for,factor,factorroozh.san_no FROM " + db + @"roozheader JOIN " + db + @"factorroozh ON factorroozh.san_no = roozheader.San_no WHERE TypeSanad=6)AS factorroozh ON factorroozh.kh_for = factorheader.kh_for AND factorroozh.factor = factorheader.factor " : "")
+                + @"LEFT OUTER JOIN (SELECT [IDLevelAfloat] ,[nameLevelAfloat],[codeConcat] FROM " + db + @"[View_LevelAfloatWithOutTel]) as ViewLevel_1 on factor.ID_Level1 =ViewLevel_1.IDLevelAfloat
+                    LEFT OUTER JOIN (SELECT [IDLevelAfloat] ,[nameLevelAfloat],[codeConcat] FROM " + db + @"[View_LevelAfloatWithOutTel]) as ViewLevel_2 on factor.ID_Level2 =ViewLevel_2.IDLevelAfloat
+                    LEFT OUTER JOIN (SELECT [IDLevelAfloat] ,[nameLevelAfloat],[codeConcat] FROM " + db + @"[View_LevelAfloatWithOutTel]) as ViewLevel_3 on factor.ID_Level3 =ViewLevel_3.IDLevelAfloat "
                      + (withOrderRecordID ? "left outer join " + db + "ordersfactor ON ordersfactor.kh_for=factorheader.kh_for and ordersfactor.factor=factorheader.factor " : "")
                      + (WithWeight ? "left outer join " + db + "anbar ON anbar.code_cala=factor.code_cala " :"")
                      + (WithcodRann ? @" LEFT OUTER JOIN " + db + "Hesab HesabRann on factor.cod_rann=hesabRann.code "   : "")
@@ -108,11 +108,11 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_FactorYekAmaliat
                  + (OnlyModat ? " factor.modat>0 and " : "")
                 + (notBarggCRM > 0 ? @" factor.bargg<>" + notBarggCRM.ToString() + " and " : "")
                 + (bargg == bargg.همه ? "" : " factor.bargg = " + clsMath.val_intEnum(bargg).ToString() + " and ")
-                + expOnlyTelFactor + " and " + expListTitle + " and " + expCodeGorouhKala + " and " + expCodeKala + " and " + expCodeAnbar + " and " + condFactor + " and " + expCode_kf + " and " + expID_Level + " and "
+                + expOnlyTelFactor + " and " + expListTitle + " and " + expCodeGorouhKala + " and " + expCodeKala + " and " + expCodeAnbar + " and " + (condFactor == "" ? " 1=1 " : condFactor) + " and " + expCode_kf + " and " + expID_Level + " and "
                    + (fromGetReport ? ((User_ID.HasValue && User_ID != 1) ? (" users.ID= " + User_ID.ToString()) : " 1=1 ") + " and " : "") + expSubstation + " and " + clUTCommon.GetExpAzFactor(FromFactor, "factorheader") + " and "
                      + clUTCommon.GetExpTaFactor(ToFactor, "factorheader") + @" and " + (azTarikh == string.Empty ? " 1=1 " : "factorheader.DATE >='" + azTarikh.Replace("'", "''") + "'")
                     + @" and " + (taTarikh == string.Empty ? " 1=1 " : "factorheader.DATE <='" + taTarikh.Replace("'", "''") + "'") + @" and " + ((ListFactorNumber.Any()) ? " factor in(" + string.Join(",",ListFactorNumber) + ")"
-                    : " 1=1 ") + (!ID_Level.HasValue?"": " And not exists (select max(recIndex) from factor f where f.parent_kh_for =factor.kh_for and f.parent_factor =factor.factor and f.code_cala =factor.code_cala group by f.code_cala having sum(f.tedad)=factor.tedad) ") + @" ) as t  LEFT OUTER join title ON abs(t.parent_kh_for) = title.Code group by kh_for,Factor,title.Name,parent_kh_for,parent_factor,RowIndex, sh_san_f,date, t.code_kf, nna, nam_a"
+                    : " 1=1 ") + (!ID_Level.HasValue?"": " And not exists (select max(recIndex) from " + db + "factor f where f.parent_kh_for =factor.kh_for and f.parent_factor =factor.factor and f.code_cala =factor.code_cala group by f.code_cala having sum(f.tedad)=factor.tedad) ") + @" ) as t  LEFT OUTER join " + db + @"title ON abs(t.parent_kh_for) = title.Code group by kh_for,Factor,title.Name,parent_kh_for,parent_factor,RowIndex, sh_san_f,date, t.code_kf, nna, nam_a"
                  + (BTafkikLevelafloat ?", codeConcat1 ,nameLevelAfloat1,codeConcat2 ,nameLevelAfloat2,codeConcat3 ,nameLevelAfloat3 " : "") + (!fromCRM ? "" : ", bargg ") + (!WithDateSarResid ? "" : ", DateSarResid ")
                  + (withOrderRecordID?",OrderRecordID " : "") + (withUser ? ",usersID,UserName " : "") + (WithSanad ? ",san_no " : "")
                  + "  ,cod_rann ,OnvanCodRann )";
