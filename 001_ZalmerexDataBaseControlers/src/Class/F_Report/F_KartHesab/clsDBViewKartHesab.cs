@@ -204,7 +204,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_KartHesab
                 " from " + DBAccountingName +
                 "TFRoozWithDetail(0," + clsMath.val_intBool(IsQuantityAllowZero) + "," +
                 (clsMath.val_intEnum(isDateModat ? EnDateModat.Modat : EnDateModat.Normal) ) + ") as  RoozWithDetail " +
-                (withCurrencyVoucherNumber ? " left outer join (select [VoucherNumber],[RowNumber],[San_no] San_Number,[Radif] SanRowNumber from currencyvouchersitemrooz) cvir on RoozWithDetail.san_no =cvir.San_Number And RoozWithDetail.Radif =cvir.SanRowNumber " : "") + 
+                (withCurrencyVoucherNumber ? " left outer join (select [VoucherNumber],[RowNumber],[San_no] San_Number,[Radif] SanRowNumber from " + DBAccountingName + "currencyvouchersitemrooz) cvir on RoozWithDetail.san_no =cvir.San_Number And RoozWithDetail.Radif =cvir.SanRowNumber " : "") + 
                 " Where  " + Where +
                 " And " + new FilterSearch().GetWherePredicatedS(ListSearchField)
                 + (MergeChekInSanad ? " group by DATE,Amaliat,d_p,factor,san_no ,code,onvan,codeAgh,codeMeli,checked,kh_for,dateModat,(CASE WHEN bedeh>0 THEN 0 ELSE 1 END)" : "") +
@@ -229,14 +229,14 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_KartHesab
                 object ObjmandehAvalDore = 0;
                 clsDAL._DoScalar(ref ObjmandehAvalDore, "Select (sum(bedeh) -sum(bestan)) as mandeh from " + DBAccountingName +
                                           "TFRoozWithDetail(0," + clsMath.val_intBool(IsQuantityAllowZero) + "," + clsMath.val_intEnum(EnDateModat.Normal) + ") Where " + Exp +
-                                          AlayehET + (codeExp != string.Empty ? " and " + codeExp : " "));
+                                          AlayehET + (codeExp != string.Empty ? " and " + codeExp : " ") + SubsWhereKhdjomati);
                 MandehAvalDore = clsMath.val_Decimal(ObjmandehAvalDore);
 
 
                 object ObjtmpMandeAshar = 0;
                 clsDAL._DoScalar(ref ObjtmpMandeAshar, "Select sum(MablagAshari) as mandeh from " + DBAccountingName +
                                           "TFRoozWithDetail(0," + clsMath.val_intBool(IsQuantityAllowZero) + "," + clsMath.val_intEnum(EnDateModat.Normal) + ") Where " + Exp +
-                                          AlayehET + (codeExp != string.Empty ? " and " + codeExp : " "));
+                                          AlayehET + (codeExp != string.Empty ? " and " + codeExp : " ") + SubsWhereKhdjomati);
                 MandeAshar = clsMath.val_Decimal(ObjtmpMandeAshar);
 
                 if (withOldMandeh && MandehAvalDore != 0)
@@ -275,7 +275,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_KartHesab
             {
                 ListViewKartHesab = ListViewKartHesab.Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
             }
-            TotalMandeH = TotalMandeH - MandehAvalDore;
+            if (withOldMandeh) TotalMandeH = TotalMandeH - MandehAvalDore;
             strTash = UtRooz.strTash(TotalMandeH);
             strMandeh = Math.Abs(TotalMandeH).ToString();
 
