@@ -107,7 +107,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_KartHesabBeRizFactor
             + ((showMass) ? "dbo.GetTull(mass,title.N_factor,(case when charindex('mm',title.Ssett)> 0 then 1 else 0 end ))" : " cast( 0 as float) ") + " as mass ,price"
             + Environment.NewLine + "," + ((ISActiveDecimalAmount) ? "" : "floor")
             + "(dbo.GetTedad(factor.tedad, factor.tull, factor.arzz, factor.mass, (case when CHARINDEX('mm',Title.Ssett) > 0 then 1 else 0 end), Title.N_factor,factor.gotr,factor.ZaribGotr ,Title.TypeGotr, 0)*price) as priceKol  "
-            + Environment.NewLine + ",(case when price>0 then (takkh+takkhHF)/(price * factor.tedad)*100 else 0 end) as TakhPersent,0 as bedeh "
+            + Environment.NewLine + ",(case when price>0 and factor.tedad<>0 then (takkh+takkhHF)/(price * factor.tedad)*100 else 0 end) as TakhPersent,0 as bedeh "
 
             + Environment.NewLine + ",0 as bestan "
             + Environment.NewLine + ",0.0 as Mandeh "
