@@ -111,9 +111,9 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_MainMenuReport
                 // Digit count of the larger integer part of debt and asset drives one shared scale
                 // factor, so both ends of the gauge stay comparable after scaling.
                 int maxLenValue = clsStaticFunction.ToStringNull(Math.Floor(debt)).Length;
-                // The left side measures debt without Math.Floor while the right side floors
-                // asset; when the assignment happens it always takes the asset length.
-                if (clsStaticFunction.ToStringNull(debt).Length < clsStaticFunction.ToStringNull(Math.Floor(asset)).Length) maxLenValue = clsStaticFunction.ToStringNull(Math.Floor(asset)).Length;
+                // Both sides floor before measuring; when the assignment happens it always takes
+                // the asset length.
+                if (clsStaticFunction.ToStringNull(Math.Floor(debt)).Length < clsStaticFunction.ToStringNull(Math.Floor(asset)).Length) maxLenValue = clsStaticFunction.ToStringNull(Math.Floor(asset)).Length;
                 ViewEquityGauge.ReduceCoef = CalculateCoefficient(maxLenValue);
                 debt = CalculateReduceCoefficient(debt, ViewEquityGauge.ReduceCoef);
                 asset = CalculateReduceCoefficient(asset, ViewEquityGauge.ReduceCoef);
@@ -229,7 +229,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_MainMenuReport
                     double SumSrmayeMande = 0;
                     double MtBedehkar = 0;
                     string LTimeDoreh = clsUtDateTime.GetLastDateOfMonth(clsUtDateTime.GetYearString(strStartDateDoreh), i);
-                    if (clsUtDateTime.GetYar(clsPublicUtilityVariable.cur_date) >= clsUtDateTime.GetYar(LTimeDoreh) && (clsUtDateTime.GetMonth(clsPublicUtilityVariable.cur_date) >= clsUtDateTime.GetMonth(LTimeDoreh)))
+                    if (clsUtDateTime.GetYar(clsPublicUtilityVariable.cur_date) > clsUtDateTime.GetYar(LTimeDoreh) || (clsUtDateTime.GetYar(clsPublicUtilityVariable.cur_date) == clsUtDateTime.GetYar(LTimeDoreh) && clsUtDateTime.GetMonth(clsPublicUtilityVariable.cur_date) >= clsUtDateTime.GetMonth(LTimeDoreh)))
                     {
                         #region محاسبه پارامتر های گزارش
                         double DebtorAmount = 0;
@@ -261,9 +261,9 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_MainMenuReport
                             , new ViewLevelAfloat() { }
                             , ISActiveDecimalAmount);
 
-                        // Here the summed MPrice is not multiplied by Count, unlike the gauge
+                        // Here the summed MPrice is multiplied by Count, as in the gauge
                         // calculation.
-                        MtBedehkar = dt.AsEnumerable().Sum(z => z.Field<double>("MPrice"));
+                        MtBedehkar = dt.AsEnumerable().Sum(z => z.Field<double>("MPrice") * clsMath.val_doubleX(z["Count"], 6));
                         // Capital for month i is the stock value at month end plus that month's
                         // ledger balance. A month with no entries adds zero.
                         SumSrmayeMande = MtBedehkar + clsMath.val_double(queryres.Where(z => z.Month.Equals(i)).Select(z => z.Value).FirstOrDefault());//سرمایه = (مجموع بستانکاری - مجموع بدهکاری) - مانده موجودی = مجموع بدهکاری - مجموع بستانکاری
