@@ -64,12 +64,12 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_ReportRasHesab
                 // When debits and credits cancel, the delay is the gap between the weighted credit
                 // date and the weighted debit date, less the terms. It can be negative, meaning
                 // early payment.
-                if (item.OutstandingBalance == 0)
+                if (item.OutstandingBalance == 0 && item.SumBed > 0)
                 {
                     int difdays1 = clsUtDateTime.ted_ruuz(clsCnf.___ECalendarType, item.TarikhRasBes, item.TarikhRasBed);
                     item.DelayInPayment = difdays1 - item.PaymentDueDays.Value;
                 }
-                else
+                else if (item.OutstandingBalance > 0)
                 {
                     // The due date is the weighted average debit date plus the account's payment
                     // terms. Example: earliest debit 1402/01/01, RasBed 10, PaymentDueDays 30
@@ -85,7 +85,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_ReportRasHesab
                 }
             }
 
-            // Accounts settled to zero keep the default DateDue, so where they fall in the order
+            // Accounts settled to zero or in credit keep the default DateDue, so where they fall in the order
             // depends on that default.
             L = L.OrderBy(z=>z.DateDue).ToList();
             int i = 1;
