@@ -214,6 +214,29 @@ namespace Zalmerex.Tests
             Assert.Equal(new[] { 0m, 800, 0, 0 }, balance.Select(r => r.MandeBedeh));
             Assert.Equal(new[] { 0m, 0, 500, 300 }, balance.Select(r => r.MandeBestan));
             Assert.Empty(Seen);
+
+            // the creditors only, up to a balance of 900: the two detail accounts whose balance is on the credit side
+            rows = null;
+            ClickMenu(251, window =>
+            {
+                if (!(window is frmGetTraz))
+                    return window is Browse_Traz && Read(window, ref rows);
+                var creditors = (CheckBox)Find(window, "chkJustBestan");
+                if (creditors.Checked)
+                    Click((Button)window.AcceptButton);
+                else
+                {
+                    Type(Find(window, "txtCodeHesab"), moin);
+                    TypeKeys(Find(window, "txtMandeKam"), "900");
+                    Click(creditors);
+                }
+                return true;
+            });
+
+            balance = rows.Cast<ViewModel.F_Report.F_Taraz.ClsViewTaraz>().ToList();
+            Assert.Equal(new[] { a[1], a[2] }, balance.Select(r => r.CodeHesab));
+            Assert.Equal(new[] { 500m, 300 }, balance.Select(r => r.MandeBestan));
+            Assert.Empty(Seen);
         }
 
         // The debtors list (210), the creditors list (211) and the debtors whose deadline is set (835) of a subsidiary account:

@@ -130,7 +130,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_Taraz
            else if (JustBestan)
            {
                exp += " and  (Remain)<0 and (";
-               if (MandeKam > 0) exp = exp + " Abs(Remain)<=" + MandeKam.ToString()+" and Abs(Remain)<0 ";
+               if (MandeKam > 0) exp = exp + " Abs(Remain)<=" + MandeKam.ToString()+" and Abs(Remain)>0 ";
                if (MandeBish > 0 && MandeKam > 0) exp = exp + " or Abs(Remain)>=" + MandeBish.ToString();
                else if (MandeBish > 0 && MandeKam == 0) exp = exp + " Abs(Remain)>=" + MandeBish;
                else if (MandeBish == 0 && MandeKam ==0) exp += " 1=1 ";
@@ -219,9 +219,9 @@ r.code
                if((ESetrr == EnSetrr.TarazKol_Faal || ESetrr == EnSetrr.TarazKol) && s.IsCodeHesabKol(TT.CodeHesab) == true ||
                   ESetrr == EnSetrr.TarazMoin && s.IsCodeHesabMoin(TT.CodeHesab) == true ||
                   ESetrr == EnSetrr.TarazTafzil1 && s.IsCodeHesabTafzil1(TT.CodeHesab) == true ||
-                  ESetrr == EnSetrr.TarazTafzil2 && s.IsCodeHesabTafzil1(TT.CodeHesab) == true ||
-                  ESetrr == EnSetrr.TarazTafzil3 && s.IsCodeHesabTafzil1(TT.CodeHesab) == true ||
-                  ESetrr == EnSetrr.TarazTafzil4 && s.IsCodeHesabTafzil1(TT.CodeHesab) == true ||
+                  ESetrr == EnSetrr.TarazTafzil2 && s.IsCodeHesabTafzil2(TT.CodeHesab) == true ||
+                  ESetrr == EnSetrr.TarazTafzil3 && s.IsCodeHesabTafzil3(TT.CodeHesab) == true ||
+                  ESetrr == EnSetrr.TarazTafzil4 && s.IsCodeHesabTafzil4(TT.CodeHesab) == true ||
                    TT.IsLastLevel
                    )
                  {
@@ -357,7 +357,7 @@ r.code
            else if (JustBestan)
            {
                exp += " and  (Remain)<0 and (";
-               if (MandeKam > 0) exp = exp + " Abs(Remain)<=" + MandeKam.ToString()+" and Abs(Remain)<0 ";
+               if (MandeKam > 0) exp = exp + " Abs(Remain)<=" + MandeKam.ToString()+" and Abs(Remain)>0 ";
                if (MandeBish > 0 && MandeKam > 0) exp = exp + " or Abs(Remain)>=" + MandeBish.ToString();
                else if (MandeBish > 0 && MandeKam == 0) exp = exp + " Abs(Remain)>=" + MandeBish;
                else if (MandeBish == 0 && MandeKam ==0) exp += " 1=1 ";
@@ -423,9 +423,9 @@ vh.codeMeli
                if((ESetrr == EnSetrr.TarazKol_Faal || ESetrr == EnSetrr.TarazKol) && s.IsCodeHesabKol(TT.CodeHesab) == true ||
                   ESetrr == EnSetrr.TarazMoin && s.IsCodeHesabMoin(TT.CodeHesab) == true ||
                   ESetrr == EnSetrr.TarazTafzil1 && s.IsCodeHesabTafzil1(TT.CodeHesab) == true ||
-                  ESetrr == EnSetrr.TarazTafzil2 && s.IsCodeHesabTafzil1(TT.CodeHesab) == true ||
-                  ESetrr == EnSetrr.TarazTafzil3 && s.IsCodeHesabTafzil1(TT.CodeHesab) == true ||
-                  ESetrr == EnSetrr.TarazTafzil4 && s.IsCodeHesabTafzil1(TT.CodeHesab) == true ||
+                  ESetrr == EnSetrr.TarazTafzil2 && s.IsCodeHesabTafzil2(TT.CodeHesab) == true ||
+                  ESetrr == EnSetrr.TarazTafzil3 && s.IsCodeHesabTafzil3(TT.CodeHesab) == true ||
+                  ESetrr == EnSetrr.TarazTafzil4 && s.IsCodeHesabTafzil4(TT.CodeHesab) == true ||
                    TT.IsLastLevel
                    )
                  {
