@@ -39,13 +39,16 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_Taraz10Column
 
                      break;
                  case EnTypeHesab.Tafzil2:
-                minlenTpl = maxlenTpl =  hh.GetLenCodeHesabTafzil2();
+                minlenTpl = hh.GetLenCodeHesabTafzil1();
+                maxlenTpl = hh.GetLenCodeHesabTafzil2();
                      break;
                  case EnTypeHesab.Tafzil3:
-                minlenTpl = maxlenTpl = hh.GetLenCodeHesabTafzil3();
+                minlenTpl = hh.GetLenCodeHesabTafzil2();
+                maxlenTpl = hh.GetLenCodeHesabTafzil3();
                      break;
                  case EnTypeHesab.Tafzil4:
-                minlenTpl = maxlenTpl = hh.GetLenCodeHesabTafzil4();
+                minlenTpl = hh.GetLenCodeHesabTafzil3();
+                maxlenTpl = hh.GetLenCodeHesabTafzil4();
                      break;
                  default:
                      throw new Exception("");
@@ -62,7 +65,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_Taraz10Column
                      where r.code.ToString().Length > minlenTpl
                      && (CurrentUsersID == 1 ? true : r.hesab.opn.IndexOf(","+CurrentUsersID+",") == -1)
                      && (AzCode > 0 ? r.code >= AzCode : true)
-                     && (TaCode > 0 ? r.San_no <= TaCode : true)
+                     && (TaCode > 0 ? r.code <= TaCode : true)
                      && (ListIDLevel1.Count > 0 ? (ListIDLevel1.Contains(r.ID_Level1)) || (ListIDLevel1.Contains(r.ID_Level2)) || (ListIDLevel1.Contains(r.ID_Level3)) : true)
                      && (ListIDLevel2.Count > 0 ? (ListIDLevel2.Contains(r.ID_Level1)) || (ListIDLevel2.Contains(r.ID_Level2)) || (ListIDLevel2.Contains(r.ID_Level3)) : true)
                      && (ListIDLevel3.Count > 0 ? (ListIDLevel3.Contains(r.ID_Level1)) || (ListIDLevel3.Contains(r.ID_Level2)) || (ListIDLevel3.Contains(r.ID_Level3)) : true)
