@@ -95,7 +95,11 @@ namespace Zalmerex.DataBaseControlers.Class.F_Tel
         {
             telrelation TablerelationNO = new telrelation();
             if (InsertAlltb.ID > 0)
+            {
                 TablerelationNO.ID = Update(InsertAlltb.ID, (InsertAlltb.tel_Id == 0 ? MaxTelID : InsertAlltb.tel_Id), InsertAlltb.parentID, tb);
+                if (tb != null)
+                    TablerelationNO = tb.FirstOrDefault(p => p.ID == InsertAlltb.ID) ?? TablerelationNO;
+            }
             else
                 TablerelationNO = Insert(InsertAlltb.ID, (InsertAlltb.tel_Id == 0 ? MaxTelID : InsertAlltb.tel_Id), InsertAlltb.parentID, tb, null);
 
@@ -103,12 +107,12 @@ namespace Zalmerex.DataBaseControlers.Class.F_Tel
                 foreach (var item in InsertAlltb.telrelations)
                 {
                     if (item.ID > 0)
-                        TablerelationNO.ID = Update(item.ID
+                        Update(item.ID
                             , (item.tel_Id == 0 ? MaxTelID : item.tel_Id)
                             , (item.parentID == 0 ? TablerelationNO.ID : item.parentID), tb);
 
                     else
-                        Insert(item.ID
+                        Insert((item.ID == 0 && tb != null ? System.Math.Max(GetMaxID(null, TablerelationNO.telrelations), TablerelationNO.ID + 1) : item.ID)
                             , (item.tel_Id == 0 ? MaxTelID : item.tel_Id)
                             , (item.parentID == 0 ? TablerelationNO.ID : item.parentID), null, (tb != null ? TablerelationNO.telrelations : null));
 
