@@ -116,7 +116,7 @@ namespace Zalmerex.DataBaseControlers
                 else if (rowTelPhone.RowState == DataRowState.Added)
                     DBTelPhone.insert(Event_ID, rowTelPhone.tel_Id, (EnTypePhone)rowTelPhone.Type, rowTelPhone.ID, rowTelPhone.CodeCity, rowTelPhone.Phone);
                 else if (rowTelPhone.RowState == DataRowState.Modified)
-                    DBTelPhone.upDate(Event_ID, clsMath.val_long(rowTelPhone[dsFennotro.telphone.tel_IdColumn.ColumnName, DataRowVersion.Original]), (EnTypePhone)rowTelPhone.Type, clsMath.val_int(rowTelPhone[dsFennotro.telphone.IDColumn.ColumnName, DataRowVersion.Original]), (EnTypePhone)rowTelPhone.Type, rowTelPhone.CodeCity, rowTelPhone.Phone);
+                    DBTelPhone.upDate(Event_ID, clsMath.val_long(rowTelPhone[dsFennotro.telphone.tel_IdColumn.ColumnName, DataRowVersion.Original]), (EnTypePhone)clsMath.val_long(rowTelPhone[dsFennotro.telphone.TypeColumn.ColumnName, DataRowVersion.Original]), clsMath.val_int(rowTelPhone[dsFennotro.telphone.IDColumn.ColumnName, DataRowVersion.Original]), (EnTypePhone)rowTelPhone.Type, rowTelPhone.CodeCity, rowTelPhone.Phone);
             }
 
 
@@ -136,9 +136,9 @@ namespace Zalmerex.DataBaseControlers
             {
 
                 if (rowBayganiList.RowState == DataRowState.Modified)
-                        DBBaygani.UpdateBayganiList(clsMath.val_int(rowBayganiList[dsFennotro.bayganilist.IDColumn.ColumnName, DataRowVersion.Original]), rowBayganiList.ID, rowBayganiList.ChkTemplate_ID, ((!telId.HasValue) ? rowBayganiList.Title : dsFennotro.tel.First().name), rowBayganiList.Date, rowBayganiList.Type, usr.ID, (EnStatusType)rowBayganiList.StatusType, telId, rowBayganiList.baygani);
+                        DBBaygani.UpdateBayganiList(clsMath.val_int(rowBayganiList[dsFennotro.bayganilist.IDColumn.ColumnName, DataRowVersion.Original]), rowBayganiList.ID, rowBayganiList.ChkTemplate_ID, ((!telId.HasValue) ? rowBayganiList.Title : dsFennotro.tel.First(r => r.RowState != DataRowState.Deleted).name), rowBayganiList.Date, rowBayganiList.Type, usr.ID, (EnStatusType)rowBayganiList.StatusType, telId, rowBayganiList.baygani);
                 else if (rowBayganiList.RowState == DataRowState.Added)
-                         InsertedBayganiList = DBBaygani.InsertToBayganiList(0, rowBayganiList.ChkTemplate_ID, ((!telId.HasValue) ? rowBayganiList.Title : dsFennotro.tel.First().name), rowBayganiList.Date, rowBayganiList.Type, usr.ID, (EnStatusType)rowBayganiList.StatusType, telId);
+                         InsertedBayganiList = DBBaygani.InsertToBayganiList(0, rowBayganiList.ChkTemplate_ID, ((!telId.HasValue) ? rowBayganiList.Title : dsFennotro.tel.First(r => r.RowState != DataRowState.Deleted).name), rowBayganiList.Date, rowBayganiList.Type, usr.ID, (EnStatusType)rowBayganiList.StatusType, telId);
             }
 
             foreach (DstFennotro.bayganivalueRow rowBayganiValue in dsFennotro.bayganivalue.Rows)
