@@ -87,8 +87,8 @@ namespace Zalmerex.DataBaseControlers
                                 if (dtHesab != null)
                                 {
                                     // insert hesab 
-                                    objDBHesab.insert(dtHesab.kol, dtHesab.moin, dtHesab.Tafzil1, dtHesab.Tafzil2
-                                          , dtHesab.Tafzil3, dtHesab.Tafzil4, dtHesab.code, dtHesab.onvan
+                                    objDBHesab.insert(new clsUtHesab().GetCodeHesabKol(decCheckHesab.ToString()), new clsUtHesab().GetCodeMoin(decCheckHesab.ToString()), new clsUtHesab().GetCodeTafzil1(decCheckHesab, null), new clsUtHesab().GetCodeTafzil2(decCheckHesab, null)
+                                          , new clsUtHesab().GetCodeTafzil3(decCheckHesab, null), new clsUtHesab().GetCodeTafzil4(decCheckHesab, null), decCheckHesab, dtHesab.onvan
                                         , Event_ID
                                         , clsMath.val_intEnum(EnTypeEvent_Row.Insert)
                                         , dtHesab.select
@@ -130,9 +130,9 @@ namespace Zalmerex.DataBaseControlers
 
                                     clsDBLevelAfloatHesabTitle objclsDBLevelAfloatHesabTitle = new clsDBLevelAfloatHesabTitle();
                                     clsDBHesabTypeLevelAfloat obhesabtypelevelaloat = new clsDBHesabTypeLevelAfloat();
-                                    objclsDBLevelAfloatHesabTitle.InsertList(ListViewLevelAfloatHesabTitleL1, dtHesab.code, Event_ID, EnLevel.Level1, null, DB);
-                                    objclsDBLevelAfloatHesabTitle.InsertList(ListViewLevelAfloatHesabTitleL2, dtHesab.code, Event_ID, EnLevel.Level2, null, DB);
-                                    objclsDBLevelAfloatHesabTitle.InsertList(ListViewLevelAfloatHesabTitleL3, dtHesab.code, Event_ID, EnLevel.Level3, null, DB);
+                                    objclsDBLevelAfloatHesabTitle.InsertList(ListViewLevelAfloatHesabTitleL1, decCheckHesab, Event_ID, EnLevel.Level1, null, DB);
+                                    objclsDBLevelAfloatHesabTitle.InsertList(ListViewLevelAfloatHesabTitleL2, decCheckHesab, Event_ID, EnLevel.Level2, null, DB);
+                                    objclsDBLevelAfloatHesabTitle.InsertList(ListViewLevelAfloatHesabTitleL3, decCheckHesab, Event_ID, EnLevel.Level3, null, DB);
 
 
                                     if (image != null && image.Length > 0)
@@ -583,7 +583,7 @@ namespace Zalmerex.DataBaseControlers
 
                                     if (dtTel.telId == 0)
                                     {
-                                        telID = objDBtel.Insert(Guid.NewGuid(), Event_ID
+                                        telID = dtTel.telId = objDBtel.Insert(Guid.NewGuid(), Event_ID
                                         , 0, dtTel.name, dtTel.mem, dtTel.code > 0 ? decCheckHesab : 0
                                         , dtTel.Email, dtTel.webSite, dtTel.EnName, dtTel.codeMeli
                                         , dtTel.codePosti, dtTel.codeAgh, dtTel.Etebar, DB
