@@ -87,7 +87,7 @@ namespace Zalmerex.DataBaseControlers
             if
             (
                 tb != null &&
-                tb.Any(p => p.code_cala == logClass.code_cala && p.IDLevel1Kala == logClass.IDLevel1Kala && p.IDLevel2Kala == logClass.IDLevel2Kala && p.IDLevel3Kala == logClass.IDLevel3Kala && p.IDLevel4Kala == logClass.IDLevel4Kala && p.IDLevel5Kala == logClass.IDLevel5Kala)
+                tb.Any(p => p.code_cala == logClass.code_cala && object.Equals(p.IDLevel1Kala, logClass.IDLevel1Kala) && object.Equals(p.IDLevel2Kala, logClass.IDLevel2Kala) && object.Equals(p.IDLevel3Kala, logClass.IDLevel3Kala) && object.Equals(p.IDLevel4Kala, logClass.IDLevel4Kala) && object.Equals(p.IDLevel5Kala, logClass.IDLevel5Kala))
             )
                 return true;
             else if
@@ -307,11 +307,11 @@ namespace Zalmerex.DataBaseControlers
                 Dictionary<string, string> att = new Dictionary<string, string>();
                 // Dictionary.Add throws when two levels carry the same title, and throws on a null
                 // title when that level has a name.
-                if (!string.IsNullOrEmpty(x.NameLevel1Kala)) att.Add(x.OnvanLevel1Kala, x.NameLevel1Kala);
-                if (!string.IsNullOrEmpty(x.NameLevel2Kala)) att.Add(x.OnvanLevel2Kala, x.NameLevel2Kala);
-                if (!string.IsNullOrEmpty(x.NameLevel3Kala)) att.Add(x.OnvanLevel3Kala, x.NameLevel3Kala);
-                if (!string.IsNullOrEmpty(x.NameLevel4Kala)) att.Add(x.OnvanLevel4Kala, x.NameLevel4Kala);
-                if (!string.IsNullOrEmpty(x.NameLevel5Kala)) att.Add(x.OnvanLevel5Kala, x.NameLevel5Kala);
+                if (!string.IsNullOrEmpty(x.NameLevel1Kala)) att.Add(logClass.OnvanLevel1Kala, x.NameLevel1Kala);
+                if (!string.IsNullOrEmpty(x.NameLevel2Kala)) att.Add(logClass.OnvanLevel2Kala, x.NameLevel2Kala);
+                if (!string.IsNullOrEmpty(x.NameLevel3Kala)) att.Add(logClass.OnvanLevel3Kala, x.NameLevel3Kala);
+                if (!string.IsNullOrEmpty(x.NameLevel4Kala)) att.Add(logClass.OnvanLevel4Kala, x.NameLevel4Kala);
+                if (!string.IsNullOrEmpty(x.NameLevel5Kala)) att.Add(logClass.OnvanLevel5Kala, x.NameLevel5Kala);
 
 
                 List.Add(new ViewProductVariation()
