@@ -31,7 +31,8 @@ namespace Zalmerex.DataBaseControlers
         /// </summary>
         public void InsertAll(List<supply> ListSupply, System.Data.Linq.Table<supply> tb = null)
         {
-            tb.InsertAllOnSubmit(ListSupply);
+            if (tb != null)
+                tb.InsertAllOnSubmit(ListSupply);
         }
 
         /// <summary>
@@ -130,9 +131,9 @@ tedad,NEWID() ,code_cala
 from ( " + strCmdMojodi + @")as selMojodi 
 
 
-UPDATE dbo.[supply] 
+UPDATE " + (dbSTR == "" ? "dbo." : dbSTR) + @"[supply] 
 	SET [Tedad] = sel.tedad 
-    from [supply] join  @DTTempsupply as sel on sel.code_cala =[supply].code_cala 
+    from " + dbSTR + @"[supply] join  @DTTempsupply as sel on sel.code_cala =[supply].code_cala 
 " + (WithAnbar ?
            @"             And (case when supply.storeCode is null then 0 else supply.storeCode end)= sel.storeCode  
 " : "") +
@@ -143,7 +144,7 @@ UPDATE dbo.[supply]
                            + @"    WHERE sel.tedad != [supply].tedad
     
 
-INSERT INTO dbo.[supply]
+INSERT INTO " + (dbSTR == "" ? "dbo." : dbSTR) + @"[supply]
            ([code_cala]
            ,[StoreCode]
            ,[code_rang]
@@ -155,7 +156,7 @@ INSERT INTO dbo.[supply]
            ,Tedad 
            ,RecordID 
  from @DTTempsupply as sel 
- where not exists (select * from supply where supply.code_cala =sel.code_cala 
+ where not exists (select * from " + dbSTR + @"supply where supply.code_cala =sel.code_cala 
 " + (WithAnbar ?
            @"             And (case when supply.storeCode is null then 0 else supply.storeCode end)= sel.storeCode  
 " : "") +
@@ -163,7 +164,7 @@ INSERT INTO dbo.[supply]
            @"             And (case when supply.code_rang is null then '' else supply.code_rang end)= sel.code_rang  
 " : "")
                                         + @"	)"+
-@"DELETE FROM [supply] 
+@"DELETE FROM " + dbSTR + @"[supply] 
                  WHERE not exists  
  ( 
                  select * 
