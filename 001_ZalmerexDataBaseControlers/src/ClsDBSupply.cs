@@ -38,7 +38,7 @@ namespace Zalmerex.DataBaseControlers
         public void InsertAll(List<supply> ListSupply, Table<supply> tb = null)
         {
                 // The list is only queued here and reaches the database when the context submits.
-                tb.InsertAllOnSubmit(ListSupply);
+                if (tb != null) tb.InsertAllOnSubmit(ListSupply);
         }
         /// <summary>
         /// ثبت نام جدید برای تمامی شرایط مورد نظر
@@ -147,9 +147,9 @@ tedad,NEWID() ,  code_cala
 from ( " + strCmdMojodi + @")as selMojodi 
 
 
-UPDATE dbo.[supply] 
+UPDATE " + DB + @"[supply] 
 	SET [Tedad] = sel.tedad 
-    from [supply] join  @DTTempsupply as sel on sel.code_cala =[supply].code_cala 
+    from " + DB + @"[supply] join  @DTTempsupply as sel on sel.code_cala =[supply].code_cala 
 " + (WithAnbar ? @"             And (case when supply.storeCode is null then 0 else supply.storeCode end)= sel.storeCode  
 " : "") + @" And (case when supply.code_rang is null then 0 else supply.code_rang end)= sel.IDLevel1Kala  
  And (case when supply.IDLevel2Kala is null then 0 else supply.IDLevel2Kala end)= sel.IDLevel2Kala  
@@ -159,7 +159,7 @@ UPDATE dbo.[supply]
     WHERE sel.tedad != [supply].tedad
     
 
-INSERT INTO dbo.[supply]
+INSERT INTO " + DB + @"[supply]
            ([code_cala]
            ,[StoreCode]
            ,[code_rang]
@@ -179,14 +179,14 @@ INSERT INTO dbo.[supply]
            ,Tedad 
            ,RecordID 
  from @DTTempsupply as sel 
- where not exists (select * from supply where supply.code_cala =sel.code_cala 
+ where not exists (select * from " + DB + @"supply where supply.code_cala =sel.code_cala 
 " + (WithAnbar ? @"             And (case when supply.storeCode is null then 0 else supply.storeCode end)= sel.storeCode  
 " : "") + @" And (case when supply.code_rang    is null then 0 else supply.code_rang    end)= sel.IDLevel1Kala  
  And (case when supply.IDLevel2Kala is null then 0 else supply.IDLevel2Kala end)= sel.IDLevel2Kala  
  And (case when supply.IDLevel3Kala is null then 0 else supply.IDLevel3Kala end)= sel.IDLevel3Kala  
  And (case when supply.IDLevel4Kala is null then 0 else supply.IDLevel4Kala end)= sel.IDLevel4Kala  
  And (case when supply.IDLevel5Kala is null then 0 else supply.IDLevel5Kala end)= sel.IDLevel5Kala  
-	)DELETE FROM [supply] 
+	)DELETE FROM " + DB + @"[supply] 
                  WHERE not exists  
  ( 
                  select * 
