@@ -146,12 +146,18 @@ namespace Zalmerex.DataBaseControlers
                 // personal-day updates and the calendar submits commit or roll back as one unit.
                 clsDAL._BeginTransaction(true, true, IsolationLevel.ReadCommitted, null);
                 linqDataBase.Transaction = (DbTransaction)clsDAL.tn;
+                try
+                {
                 clsDB_parameter dbParameter = new clsDB_parameter();
                 clsDB_PersonalDay dbPersonalDay = new clsDB_PersonalDay();
                 /*توجه: تا زمانی که تغییرات اعمال نشده بهتر است که تمام چک های مربوطه را انجام دهیم*/
                 List<calendar> lstDeletes = linqDataBase.GetChangeSet().Deletes.OfType<calendar>().ToList();
                 List<calendar> lstInserts = linqDataBase.GetChangeSet().Inserts.OfType<calendar>().ToList();
-                List<calendar> lstUpdates = linqDataBase.GetChangeSet().Updates.OfType<calendar>().ToList();
+                var changedDetailCalendarIDs = linqDataBase.GetChangeSet().Inserts.OfType<calendardetail>().Select(d => d.CalendarID)
+                    .Union(linqDataBase.GetChangeSet().Deletes.OfType<calendardetail>().Select(d => linqDataBase.calendardetails.GetOriginalEntityState(d).CalendarID)).ToList();
+                List<calendar> lstUpdates = linqDataBase.GetChangeSet().Updates.OfType<calendar>()
+                    .Union(changedDetailCalendarIDs.Select(id => linqDataBase.calendars.FirstOrDefault(c => c.ID == id)))
+                    .Where(c => c != null && !lstDeletes.Contains(c) && !lstInserts.Contains(c)).ToList();
                 // Maps each touched day to the distinct day-status parameter codes rewritten for
                 // it; the formula pass below relies on this list.
                 Dictionary<calendar, List<string>> lstChanged = new Dictionary<calendar, List<string>>();
@@ -218,9 +224,9 @@ namespace Zalmerex.DataBaseControlers
                                                                                  null, null, Zalmerex.Utilities.ParameterType.DayStatus.ToString(), false);
                     foreach (_parameter lst_parameterItem in lstParameter)
                     {
-                        // This uses the same OR rule as inserts. Only calendar rows that LINQ
-                        // reports as updated land here; a change that only adds or removes details
-                        // does not mark the calendar row as updated.
+                        // This uses the same OR rule as inserts. Calendar rows that LINQ
+                        // reports as updated land here, as do stored days whose details were
+                        // added or removed.
                         DayStatus dayStstus = 0;
                         foreach (calendardetail dtCalendarDetail in lstUpdatesItem.calendardetails)
                         {
@@ -288,8 +294,6 @@ namespace Zalmerex.DataBaseControlers
                         }
                     }
                 }
-                try
-                {
                     // The first submit writes deletes, updates and the personal-day rewrites, and
                     // also cancels the pending inserts that were turned into deletes above, so no
                     // bare calendar rows are written.
