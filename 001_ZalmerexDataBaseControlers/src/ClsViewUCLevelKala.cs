@@ -17,12 +17,13 @@ namespace Zalmerex.DataBaseControlers
         /// </summary>
         public ClsViewUCLevelKala()
         {
-            // The chained assignments give all five properties one and the same list instance.
-            // Adding an item through any level's property therefore shows up at every level.
-            ListViewLevel4Kala = ListViewLevel5Kala = new List<clsViewLevelKala>();
-            ListViewLevel3Kala = ListViewLevel4Kala;
-            ListViewLevel2Kala = ListViewLevel3Kala;
-            ListViewLevel1Kala = ListViewLevel2Kala;
+            // Each level gets its own empty list instance.
+            // Adding an item through one level's property therefore shows up at that level only.
+            ListViewLevel5Kala = new List<clsViewLevelKala>();
+            ListViewLevel4Kala = new List<clsViewLevelKala>();
+            ListViewLevel3Kala = new List<clsViewLevelKala>();
+            ListViewLevel2Kala = new List<clsViewLevelKala>();
+            ListViewLevel1Kala = new List<clsViewLevelKala>();
 
             // Chaining the flags copies the value false down to every level, leaving all five
             // disabled.
