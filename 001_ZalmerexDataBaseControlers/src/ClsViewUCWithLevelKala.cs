@@ -90,35 +90,35 @@ namespace Zalmerex.DataBaseControlers
                 this.WithLevel1Kala = WithLevel1Kala;
         }
         /// <summary>
-        /// Applies the value only when IsActiveLevel1Kala is true. Otherwise the call does nothing.
+        /// Applies the value only when IsActiveLevel2Kala is true. Otherwise the call does nothing.
         /// </summary>
         public void SetWithLevel2Kala(bool WithLevel2Kala)
         {
-            if (IsActiveLevel1Kala)
+            if (IsActiveLevel2Kala)
                 this.WithLevel2Kala = WithLevel2Kala;
         }
         /// <summary>
-        /// Applies the value only when IsActiveLevel1Kala is true. Otherwise the call does nothing.
+        /// Applies the value only when IsActiveLevel3Kala is true. Otherwise the call does nothing.
         /// </summary>
         public void SetWithLevel3Kala(bool WithLevel3Kala)
         {
-            if (IsActiveLevel1Kala)
+            if (IsActiveLevel3Kala)
                 this.WithLevel3Kala = WithLevel3Kala;
         }
         /// <summary>
-        /// Applies the value only when IsActiveLevel1Kala is true. Otherwise the call does nothing.
+        /// Applies the value only when IsActiveLevel4Kala is true. Otherwise the call does nothing.
         /// </summary>
         public void SetWithLevel4Kala(bool WithLevel4Kala)
         {
-            if (IsActiveLevel1Kala)
+            if (IsActiveLevel4Kala)
                 this.WithLevel4Kala = WithLevel4Kala;
         }
         /// <summary>
-        /// Applies the value only when IsActiveLevel1Kala is true. Otherwise the call does nothing.
+        /// Applies the value only when IsActiveLevel5Kala is true. Otherwise the call does nothing.
         /// </summary>
         public void SetWithLevel5Kala(bool WithLevel5Kala)
         {
-            if (IsActiveLevel1Kala)
+            if (IsActiveLevel5Kala)
                 this.WithLevel5Kala = WithLevel5Kala;
         }
     }
