@@ -275,8 +275,8 @@ namespace Zalmerex.DataBaseControlers
                 sb.Append(TodoType + ", ");
                 sb.Append(TodoStatus + ", ");
                 // Text values are passed through SqlText, which doubles single quotes; numbers are
-                // written with their default string form.
-                sb.Append("N'" + SqlText(Title) + "', " + Creator_UserID + ", " + Priority + ", N'" + SqlText(StartDate) + "', N'" + SqlText(StartTime) + "', N'" + SqlText(EndDate) + "', N'" + SqlText(EndTime) + "', N'" + SqlText(ReminderDate) + "', N'" + SqlText(ReminderTime) + "', " + Percent + ", ");
+                // written with their default string form, the percent with the invariant culture.
+                sb.Append("N'" + SqlText(Title) + "', " + Creator_UserID + ", " + Priority + ", N'" + SqlText(StartDate) + "', N'" + SqlText(StartTime) + "', N'" + SqlText(EndDate) + "', N'" + SqlText(EndTime) + "', N'" + SqlText(ReminderDate) + "', N'" + SqlText(ReminderTime) + "', " + Percent.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", ");
                 sb.Append(Event_ID + ", -1, N'" + SqlText(Summary) + "'" );
                 sb.Append(" ) select * from @T ");
 
