@@ -274,13 +274,11 @@ namespace Zalmerex.DataBaseControlers
 
         public void Update(Guid OldRecordID, int? kh_for = null, int? factor = null, Guid? OrderRecordID = null, Table<ordersfactor> tb = null, EntitySet<ordersfactor> es = null)
         {
-            // Rows are matched on OrderRecordID, kh_for and factor, so a value given for kh_for or
-            // factor also filters rows. A matched row already has that value, and the assignments
-            // below skip it.
-            Func<ordersfactor, bool> GetExp = GetExpression(null, OrderRecordID, kh_for, factor);
-            if (tb != null)
+            // Rows are matched on OldRecordID only.
+            Func<ordersfactor, bool> GetExp = GetExpression(OldRecordID);
+            if (tb != null || es != null)
             {
-                var l = tb.Where(GetExp).Select(p => p);
+                var l = (tb != null ? tb.Where(GetExp) : es.Where(GetExp)).Select(p => p);
                 foreach (var i in l)
                 {
                     if (kh_for != null && kh_for != i.kh_for) i.kh_for = kh_for.Value;
@@ -323,7 +321,7 @@ namespace Zalmerex.DataBaseControlers
 
         public List<ordersfactor> Select(LinqDataBaseDataContext db, Guid? RecordID = null, Guid? OrderRecordID = null, decimal? kh_for = null, decimal? factor = null)
         {
-            var Exp = GetExpression(null, OrderRecordID, kh_for, factor);
+            var Exp = GetExpression(RecordID, OrderRecordID, kh_for, factor);
             var l = db.ordersfactors.Where(Exp).Select(p => p);
 
             return l.ToList();
@@ -332,7 +330,7 @@ namespace Zalmerex.DataBaseControlers
         public int Count()
         {
             var db = clsDAL.SetLinqTransaction();
-            return db.orders.Count();
+            return db.ordersfactors.Count();
         }
     }
     
@@ -382,11 +380,11 @@ public class clsDBOrdersItemFactor
 
         public void Update(Guid OldRecordID, Guid? OrdersFactorRecordID = null, Guid? OrdersItemRecordID = null, Table<ordersitemfactor> tb = null, EntitySet<ordersitemfactor> es = null)
         {
-            if (tb != null)
+            if (tb != null || es != null)
             {
                 // OldRecordID is a non-nullable Guid, so the null test is always false and only
                 // the row with that id is matched.
-                var l = tb.Where(p => OldRecordID == null ? true : p.RecordID == OldRecordID);
+                IEnumerable<ordersitemfactor> l = tb != null ? (IEnumerable<ordersitemfactor>)tb.Where(p => OldRecordID == null ? true : p.RecordID == OldRecordID) : es.Where(p => OldRecordID == null ? true : p.RecordID == OldRecordID);
 
                 foreach (var i in l)
                 {
@@ -428,8 +426,8 @@ public class clsDBOrdersItemFactor
 
         public List<ordersitemfactor> Select(LinqDataBaseDataContext db, Guid? RecordID = null, Guid? OrdersFactorRecordID = null)
         {
-            // Filters only by OrdersFactorRecordID; a null value returns every link.
-            var Exp = GetExpression(null, OrdersFactorRecordID);
+            // Filters by RecordID and OrdersFactorRecordID; with both null every link is returned.
+            var Exp = GetExpression(RecordID, OrdersFactorRecordID);
             var l = db.ordersitemfactors.Where(Exp).Select(p => p);
 
             return l.ToList();
@@ -438,7 +436,7 @@ public class clsDBOrdersItemFactor
         public int Count()
         {
             var db = clsDAL.SetLinqTransaction();
-            return db.orders.Count();
+            return db.ordersitemfactors.Count();
         }
     }
 }
