@@ -262,6 +262,8 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
                 // before the query below, so supply rows changed by the rebuild get new row
                 // versions that this same call picks up.
                 clsDAL._BeginTransaction(true, true, IsolationLevel.ReadCommitted);
+                try
+                {
 
                 var Cnf = clsDBCnf.Select(db, "").First();
                 List<int> lstMognadiStore = new clsDBStore().GelListSendInventoryTo(EnSendInventoryTo.WooCommerce, db);
@@ -291,11 +293,16 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
                 , lstMognadiStore, false, false, EnShowType.Show, false, true, 0, 0, true, false, null, null, null, 0);
 
                 // Deletes, updates and inserts supply rows from the stock query text; a failure
-                // here leaves the transaction started above uncommitted, since there is no
-                // rollback on this path.
+                // here rolls back the transaction started above and is passed on to the caller.
                 new Zalmerex.DataBaseControlers.ClsDBSupply().DeleteUpdateInsertWithMojodi(strMojodi, false, false, Database);
 
                 clsDAL._CommitTransaction(true, true);
+                }
+                catch
+                {
+                    clsDAL._RollBackTransaction(true, true);
+                    throw;
+                }
 
                 List<ViewSetQuantity> lstSetQuantity = (from p in db.supplies
                                     .Where(p => Convert.ToInt64(p.row_version) > LastRowVersion)
