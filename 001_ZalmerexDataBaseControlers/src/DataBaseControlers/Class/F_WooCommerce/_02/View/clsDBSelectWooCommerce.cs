@@ -290,6 +290,8 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
                 // LastRowVersion filter below. Reading before the commit would miss this round's
                 // stock changes.
                 clsDAL._BeginTransaction(true, true, System.Data.IsolationLevel.ReadCommitted, null);
+                try
+                {
 
                 cnf objCnf = clsDBCnf.Select(db).First();
 
@@ -403,6 +405,12 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
                 new ClsDBSupply().DeleteUpdateInsertWithMojodi(StringSelectMojodi, false, false, false, false, false, false, DBName);
 
                 clsDAL._CommitTransaction(true, true);
+                }
+                catch
+                {
+                    clsDAL._RollBackTransaction(true, true);
+                    throw;
+                }
 
                 // Returns only supply rows changed since the caller's watermark, in ascending
                 // row_version order. The caller can then store the last RowVersion as its next
@@ -570,6 +578,11 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
                 if (objclsDBIDBLevelKala != null)
                 {
                     Data.AddRange(objclsDBIDBLevelKala.SelectAttributeTerm(true, LastRowVersion, DB));
+
+                    foreach (var item in Data)
+                    {
+                        item.code = ((clsMath.val_intEnum(EIDSettingLevelKala)) * 100).ToString() + "_" + item.IDLevel;
+                    }
                 }
 
                 return Data;
@@ -678,7 +691,15 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
                     // The variation table is rebuilt and committed in its own transaction before
                     // the select. The select below then runs outside that transaction and sees the
                     // committed rows with their new row_version values.
-                    objclsDBKalaInputFloat.DeleteUpdateInsertWithFactor(DBName);
+                    try
+                    {
+                        objclsDBKalaInputFloat.DeleteUpdateInsertWithFactor(DBName);
+                    }
+                    catch
+                    {
+                        clsDAL._RollBackTransaction(true, true);
+                        throw;
+                    }
 
                     clsDAL._CommitTransaction(true, true);
                 }
@@ -698,6 +719,8 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
                 // Unlike the add path, this transaction spans the level-settings read, the rebuild
                 // and the select. It is committed only after the variation rows have been read.
                 clsDAL._BeginTransaction(true, true, System.Data.IsolationLevel.ReadCommitted, null);
+                try
+                {
 
                 Zalmerex.DataBaseControlers.Class.F_LevelKala.clsDBSettingLevelKala objDB = new Zalmerex.DataBaseControlers.Class.F_LevelKala.clsDBSettingLevelKala();
                 List<Zalmerex.DataBaseControlers.Class.F_LevelKala.clsViewSettingLevelKala> objData = objDB.Select();
@@ -729,6 +752,12 @@ namespace DataBaseControlers.Class.F_WooCommerce._02.View
                 clsDAL._CommitTransaction(true, true);
 
                 return Result;
+                }
+                catch
+                {
+                    clsDAL._RollBackTransaction(true, true);
+                    throw;
+                }
             }
 
             public List<ViewDeletedWooCommerce> SelectDeleteProductVariation(long LastRowVersion, LinqDataBaseDataContext DB)
