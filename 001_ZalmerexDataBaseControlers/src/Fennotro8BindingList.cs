@@ -574,13 +574,15 @@ namespace Zalmerex.DataBaseControlers
                 // any other count no Where is applied, and every chosen item passes.
                 if (dicExpression.Count == 1)
                     finalExpression = dicExpression.First().Value;
-                // The current Items can be reused as the source only when each condition of the
-                // previous filter has a condition on the same property in the new filter whose
-                // value contains the previous value. Like accepts any operand. EndsWith and
-                // StartsWith accept Equal or their own operand. Equal accepts only Equal. Any
-                // other previous operand forces a full rescan of orgList. When there was no
-                // previous filter, this stays true.
-                bool isAllowToPreFilter = true;
+                // The current Items can be reused as the source only when the new filter has no
+                // or and each condition of the previous filter has a condition on the same
+                // property in the new filter that implies it. Like accepts Like, EndsWith,
+                // StartsWith or Equal whose value contains the previous value. EndsWith and
+                // StartsWith accept Equal or their own operand whose value ends or starts with the
+                // previous value. Equal accepts only Equal with the same value. Any other previous
+                // operand forces a full rescan of orgList. When there was no previous filter and
+                // the new one has no or, this stays true.
+                bool isAllowToPreFilter = !Regex.IsMatch(filterCom, @"\sor\s");
                 foreach (KeyValuePair<string, KeyValuePair<FilterOperand, string>> dicPreFilterItem in this.dicPreFilter)
                 {
                     switch (dicPreFilterItem.Value.Key)
@@ -588,25 +590,26 @@ namespace Zalmerex.DataBaseControlers
                         case FilterOperand.Like:
                             if (!dicPreFilter.Any(a =>
                                 a.Key == dicPreFilterItem.Key &&
+                                (a.Value.Key == FilterOperand.Like || a.Value.Key == FilterOperand.EndsWith || a.Value.Key == FilterOperand.StartsWith || a.Value.Key == FilterOperand.Equal) &&
                                 a.Value.Value.Contains(dicPreFilterItem.Value.Value)))
                                 isAllowToPreFilter = false;
                             break;
                         case FilterOperand.EndsWith:
                             if (!dicPreFilter.Any(a => a.Key == dicPreFilterItem.Key &&
                                     ((a.Value.Key == FilterOperand.Equal || a.Value.Key == FilterOperand.EndsWith) ?
-                                    a.Value.Value.Contains(dicPreFilterItem.Value.Value) : false)))
+                                    a.Value.Value.EndsWith(dicPreFilterItem.Value.Value) : false)))
                                 isAllowToPreFilter = false;
                             break;
                         case FilterOperand.StartsWith:
                             if (!dicPreFilter.Any(a => a.Key == dicPreFilterItem.Key &&
                                     ((a.Value.Key == FilterOperand.Equal || a.Value.Key == FilterOperand.StartsWith) ?
-                                    a.Value.Value.Contains(dicPreFilterItem.Value.Value) : false)))
+                                    a.Value.Value.StartsWith(dicPreFilterItem.Value.Value) : false)))
                                 isAllowToPreFilter = false;
                             break;
                         case FilterOperand.Equal:
                             if (!dicPreFilter.Any(a => a.Key == dicPreFilterItem.Key &&
                                     (a.Value.Key == FilterOperand.Equal ?
-                                    a.Value.Value.Contains(dicPreFilterItem.Value.Value) : false)))
+                                    a.Value.Value == dicPreFilterItem.Value.Value : false)))
                                 isAllowToPreFilter = false;
                             break;
                         default:
@@ -644,19 +647,18 @@ namespace Zalmerex.DataBaseControlers
                 Func<T, object> sortCol = null;
                 bool error = false;
                 ListSortDirection initDirection = _sortPropertiesCore[0].SortDirection;
-                // Walks the sort descriptions from last to first. If all of them share the first
-                // one's direction, their key selectors are chained into one delegate for a single
-                // OrderBy.
+                // Walks the sort descriptions from last to first. With a single description, its
+                // key selector is used for a single OrderBy.
                 for (int i = _sortPropertiesCore.Count; i > 0; )
                 {
                     int tempForBreak;
                     tempForBreak = i;
 
                     i--;
-                    if (initDirection != (_sortPropertiesCore[i].SortDirection)) { error = true; break; }
+                    if (initDirection != (_sortPropertiesCore[i].SortDirection) || _sortPropertiesCore.Count > 1) { error = true; break; }
                     sortCol += o => _sortPropertiesCore[tempForBreak - 1].PropertyDescriptor.GetValue(o);
                 }
-                // With mixed directions, one stable OrderBy runs per column from last to first.
+                // With several columns, one stable OrderBy runs per column from last to first.
                 // The first description is applied last, so it becomes the primary key and the
                 // earlier passes break ties.
                 if (error)
@@ -810,11 +812,8 @@ namespace Zalmerex.DataBaseControlers
         {
             switch (e.ListChangedType)
             {
-                // Items added to the list are mirrored into orgList, so the full set grows with
-                // the view.
                 case ListChangedType.ItemAdded:
                     //افزودن لیست به لیست ما
-                    orgList.Add(this[e.NewIndex]);
                     break;
                 case ListChangedType.ItemChanged:
                     break;
@@ -850,7 +849,26 @@ namespace Zalmerex.DataBaseControlers
 
         protected override void InsertItem(int index, T item)
         {
+            // Items added to the list are mirrored into orgList, so the full set grows with
+            // the view.
+            orgList.Add(item);
             base.InsertItem(index, item);
+        }
+
+        protected override void SetItem(int index, T item)
+        {
+            int orgIndex = orgList.IndexOf(this[index]);
+            if (orgIndex >= 0)
+                orgList[orgIndex] = item;
+            else
+                orgList.Add(item);
+            base.SetItem(index, item);
+        }
+
+        protected override void ClearItems()
+        {
+            orgList.Clear();
+            base.ClearItems();
         }
 
         protected override void RemoveItem(int index)
