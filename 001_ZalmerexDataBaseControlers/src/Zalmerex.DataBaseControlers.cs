@@ -335,7 +335,7 @@ namespace Zalmerex.DataBaseControlers
 
             if (AnbarQuery1.Any())
             {
-                maxCodeCala = clsMath.val_int(AnbarQuery1.First());
+                maxCodeCala = clsMath.val_int(AnbarQuery1.Max());
             }
             return maxCodeCala;
         }
@@ -401,7 +401,7 @@ namespace Zalmerex.DataBaseControlers
         {
             LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction();
             List<ViewKala> lst = (from p in DB.ViewKalas
-                                  where p.TypeShow == clsMath.val_byteEnum(EnShowType.EnableOrder)
+                                  where (p.TypeShow & clsMath.val_byteEnum(EnShowType.EnableOrder)) > 0
                                   orderby p.type_code, p.code_cala
                                   select new ViewKala
                                   {
@@ -575,7 +575,7 @@ namespace Zalmerex.DataBaseControlers
         public void UpdateCodeCala(decimal CodeCala, decimal? taxstuffID, long? Event_ID, EntitySet<anbar> entitySet = null, Table<anbar> tb = null)
         {
 
-             if (tb == null  || entitySet == null)
+             if (tb == null  && entitySet == null)
                 {
                 string command = " UPDATE [dbo].[anbar]  SET [taxstuffID] =  " + (taxstuffID == null || taxstuffID == 0 ? "Null" : taxstuffID.ToString() ) + (Event_ID != null ? ",[Event_ID]=" + Event_ID : "") + " WHERE Code_cala= " + CodeCala;
                 clsDAL._DoCommand(command);
@@ -660,7 +660,7 @@ namespace Zalmerex.DataBaseControlers
 
         public void UpdatePriceFor7Prices(decimal CodeCala, decimal? priceFor, long Event_ID,decimal priceCurrency, decimal? price_For2, decimal? price_For3, decimal? price_For4, decimal? price_For5, decimal? price_For6, decimal? price_For7)
         {
-            string command = "UPDATE [dbo].[anbar]  SET [price_for] = " + priceFor +
+            string command = "UPDATE [dbo].[anbar]  SET [price_for] = " + (priceFor != null ? priceFor.ToString() : "[price_for]") +
              " " + (price_For2 != null ? " ,[price_for2] = " + price_For2.ToString() : "")
              + " " + (price_For3 != null ? " ,[price_for3] = " + price_For3.ToString() : "")
              + " " + (price_For4 != null ? " ,[price_for4] = " + price_For4.ToString() : "")
