@@ -151,9 +151,8 @@ namespace Zalmerex.DataBaseControlers
                 {
                     // The row is located by its stored kh_for, factor and radif rather than the
                     // incoming ones, so a change to kh_for or factor still reaches the existing
-                    // row. RecordID, goodsUnit_IDChild, CurrencyValue, RialValue, NetWeight and
-                    // IDHag are compared above but passed here as null, so a change in only those
-                    // triggers the call without their new values being passed in.
+                    // row. goodsUnit_IDChild, CurrencyValue, RialValue, NetWeight and IDHag are
+                    // compared above and passed here, so a change in only those reaches the row.
                     Update(
                                         ftmp.kh_for, ftmp.factor, Event_ID, Event_Row, ftmp.radif, kh_for, code_cala, factor, sh_san_f, code_kf, tedad, price, mem5, mem, mem2, mem3,
                                         taraff, sharhh, sharhh2, anbar, vo_kh, mem4, bargg, code_ser, other, ttoll, sh_ttl, baste,
@@ -161,8 +160,9 @@ namespace Zalmerex.DataBaseControlers
                                         reval, sh_rel, code_other, gotr, tull, arzz, mass, barname, baskul, kamun, rann, madan, gatee, fi_ker, anaam, cod_rann, amat, kod_for, dars_bas, Time_Log,
                                         BusyUser, factorRooz, synehKar, radif, Porsant, maliat, avarez, takkhHF, mem6,
                                         ID_Level1/*BarkhKala*/, ID_Level2, ID_Level3,
-                                        mem7, null, Date2, TedadInOut, parent_kh_for, parent_factor, parent_radif, ZaribGotr, Cost, TypeRadif, null,
-                                        null, null, null, null, CurrencyUnitPrice, IDLevel1Kala, IDLevel2Kala, IDLevel3Kala, IDLevel4Kala, IDLevel5Kala, dtFactor, null);
+
+                                        mem7, null, Date2, TedadInOut, parent_kh_for, parent_factor, parent_radif, ZaribGotr, Cost, TypeRadif, goodsUnit_IDChild,
+                                        CurrencyValue, RialValue, NetWeight, IDHag, CurrencyUnitPrice, IDLevel1Kala, IDLevel2Kala, IDLevel3Kala, IDLevel4Kala, IDLevel5Kala, dtFactor, null);
                 }
                 #endregion کنترل تغییرات عددی عناصر ردیف و در صورت وجود تغییر به روز رسانی بر جدول موقت
             }
