@@ -294,7 +294,7 @@ namespace Zalmerex.DataBaseControlers
 
                 foreach (accountdetail ac in accounts)
                 {
-                    if (CustomerID != 0 && ac.CustomerID != CustomerID)
+                    if (CustomerID.HasValue && CustomerID != 0 && ac.CustomerID != CustomerID)
                         ac.CustomerID = CustomerID;
 
                     if (CustomerName != null && ac.CustomerName != CustomerName) ac.CustomerName = CustomerName;
@@ -321,9 +321,9 @@ namespace Zalmerex.DataBaseControlers
                     if (Bairn4BirthDate != null && ac.Bairn4BirthDate != Bairn4BirthDate) ac.Bairn4BirthDate = Bairn4BirthDate;
                     if (Bairn5BirthDate != null && ac.Bairn5BirthDate != Bairn5BirthDate) ac.Bairn5BirthDate = Bairn5BirthDate;
                     if (Bairn6BirthDate != null && ac.Bairn6BirthDate != Bairn6BirthDate) ac.Bairn6BirthDate = Bairn6BirthDate;
-                    // Zero is the "no change" marker, so this method can never clear TownshipID
-                    // back to null.
-                    if (TownshipID != 0 && ac.TownshipID != TownshipID)
+                    // Null and zero are the "no change" markers, so this method can never clear
+                    // TownshipID back to null.
+                    if (TownshipID.HasValue && TownshipID != 0 && ac.TownshipID != TownshipID)
                         ac.TownshipID = TownshipID;
 
 
@@ -352,7 +352,7 @@ namespace Zalmerex.DataBaseControlers
                 var accounts = es.Where(p => p.RecordID == RecordID && (OldERegistrationBy == EnOrderSendAs.NotAllocated || p.registrationBy == clsMath.val_byteEnum(OldERegistrationBy)));
                 foreach (var ac in accounts)
                 {
-                    if (CustomerID != 0 && ac.CustomerID != CustomerID) ac.CustomerID = CustomerID;
+                    if (CustomerID.HasValue && CustomerID != 0 && ac.CustomerID != CustomerID) ac.CustomerID = CustomerID;
 
                     if (CustomerName != null && ac.CustomerName != CustomerName) ac.CustomerName = CustomerName;
 
@@ -381,7 +381,7 @@ namespace Zalmerex.DataBaseControlers
 
                     if (EAccountStatus != EnAccountStatus.NotAllocated && ac.AccountStatus != clsMath.val_byteEnum(EAccountStatus)) ac.AccountStatus = clsMath.val_byteEnum(EAccountStatus);
                     if (ERegistrationBy != EnOrderSendAs.NotAllocated && ac.registrationBy != clsMath.val_byteEnum(ERegistrationBy)) ac.registrationBy = clsMath.val_byteEnum(ERegistrationBy);
-                    if (TownshipID != 0 && ac.TownshipID != TownshipID) ac.TownshipID = TownshipID;
+                    if (TownshipID.HasValue && TownshipID != 0 && ac.TownshipID != TownshipID) ac.TownshipID = TownshipID;
                     if (Lat.HasValue && ac.Lat != (double)Lat.Value) ac.Lat = (double)Lat.Value;
                     if (Lan.HasValue && ac.Lan != (double)Lan.Value) ac.Lan = (double)Lan.Value;
                     if (DatePint != null && ac.DatePint != DatePint) ac.DatePint = DatePint;
