@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data.Linq;
 using System.Windows.Forms;
 using System.Data;
+using System.Globalization;
 
 namespace Zalmerex.DataBaseControlers
 {
@@ -17,8 +18,8 @@ namespace Zalmerex.DataBaseControlers
                 int khdm, int hazineh, long IDLevelAfloat, byte TypeTedad, byte TypeFormul, double wazn, long CodeFormul = 0)
         {
             string X = "INSERT INTO [dbo].[anbar2] ([cod_a],[cod_b],[ttedd],[pprii],[khdm],[hazineh],[IDLevelAfloat] ,[TypeTedad],[TypeFormul],[wazn],[CodeFormul])" +
-                " VALUES ( " + cod_a.ToString() + "," + cod_b.ToString() + "," + ttedd.ToString() + "," + pprii.ToString() + "," + khdm.ToString() +
-                "," + hazineh.ToString() + "," + IDLevelAfloat.ToString() + "," + TypeTedad.ToString() + "," + TypeFormul.ToString() + "," + wazn.ToString()  + "," + CodeFormul.ToString() + ")";
+                " VALUES ( " + cod_a.ToString() + "," + cod_b.ToString() + "," + ttedd.ToString(CultureInfo.InvariantCulture) + "," + pprii.ToString(CultureInfo.InvariantCulture) + "," + khdm.ToString() +
+                "," + hazineh.ToString() + "," + IDLevelAfloat.ToString() + "," + TypeTedad.ToString() + "," + TypeFormul.ToString() + "," + wazn.ToString(CultureInfo.InvariantCulture)  + "," + CodeFormul.ToString() + ")";
             clsDAL._DoCommand(X, false);
         }
         public void Update(int? oldcod_a, int? oldcod_b, long? oldIDLevelAfloat,
@@ -27,17 +28,17 @@ namespace Zalmerex.DataBaseControlers
         {
 
             // Only arguments given a non-null value become SET assignments. A null argument leaves
-            // that column as it is.
+            // that column as it is. CodeFormul, like the old values, chooses the formula's rows.
             string X = (cod_a == null ? "" : ",[cod_a]=" + cod_a.ToString()) +
                 (cod_b == null ? "" : ",[cod_b]=" + cod_b.ToString()) +
-                (ttedd == null ? "" : ",[ttedd]=" + ttedd.ToString()) +
-                (pprii == null ? "" : ",[pprii]=" + pprii.ToString()) +
+                (ttedd == null ? "" : ",[ttedd]=" + ttedd.Value.ToString(CultureInfo.InvariantCulture)) +
+                (pprii == null ? "" : ",[pprii]=" + pprii.Value.ToString(CultureInfo.InvariantCulture)) +
                 (khdm == null ? "" : ",[khdm]=" + khdm.ToString()) +
                 (hazineh == null ? "" : ",[hazineh]=" + hazineh.ToString()) +
                 (IDLevelAfloat == null ? "" : ",[IDLevelAfloat]= " + IDLevelAfloat.ToString()) +
                 (TypeTedad == null ? "" : ",[TypeTedad]= " + TypeTedad.ToString()) +
                 (TypeFormul == null ? "" : ",[TypeFormul]= " + TypeFormul.ToString()) +
-                (wazn == null ? "" : ",[wazn]= " + wazn.ToString()) 
+                (wazn == null ? "" : ",[wazn]= " + wazn.Value.ToString(CultureInfo.InvariantCulture)) 
                 + " WHERE 1=1 " +
                 (oldcod_a == null ? "" : " AND [cod_a]=" + oldcod_a.ToString()) +
                 (oldcod_b == null ? "" : " AND [cod_b]=" + oldcod_b.ToString()) +
@@ -403,12 +404,12 @@ namespace Zalmerex.DataBaseControlers
                     CurrentUsers.ID, CurrentUsers.CurrentIDSubstation,
                     true, false, false, true, Zalmerex.Utilities.MojodiMode.MojodiSathGroup, 0, 0, true);
 
-                if (mojodiList.Count > 0)
+                if (mojodiList.Count > 0 && Zalmerex.Utilities.clsMath.val_Decimal(mojodiList[0].tedad) != 0)
                     price = Zalmerex.Utilities.clsMath.val_Decimal(mojodiList[0].priceKol) / Zalmerex.Utilities.clsMath.val_Decimal(mojodiList[0].tedad);
                 foreach (ViewKalaCodeMojodi item in mojodiList)
                 {
                     var key = Zalmerex.Utilities.clsMath.val_Decimal(item.code_cala);
-                    if (!prices.ContainsKey(key))
+                    if (!prices.ContainsKey(key) && Zalmerex.Utilities.clsMath.val_Decimal(item.tedad) != 0)
                         prices.Add(key, Zalmerex.Utilities.clsMath.val_Decimal(item.priceKol) / Zalmerex.Utilities.clsMath.val_Decimal(item.tedad));
                 }
 
@@ -421,7 +422,8 @@ namespace Zalmerex.DataBaseControlers
             LinqDataBaseDataContext Linq = clsDAL.SetLinqTransaction();
             // Returns each distinct part code used under the given formula type.
             codeKala = Linq.anbar2s.Where(a => a.TypeFormul == Zalmerex.Utilities.clsMath.val_byteEnum(ETypeFormul))
-                .Select(a => Zalmerex.Utilities.clsMath.val_int(a.cod_b)).Distinct().ToList();
+                .Select(a => a.cod_b).Distinct().ToList()
+                .Select(a => Zalmerex.Utilities.clsMath.val_int(a)).ToList();
             return codeKala;
         }
 
