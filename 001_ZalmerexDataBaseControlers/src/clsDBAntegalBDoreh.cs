@@ -285,13 +285,12 @@ namespace Zalmerex.DataBaseControlers
 				
 				if(updateRooz)
 				{
-				// The cheques' total is added to whichever running total is already positive, bed
-				// first. If both are zero, nothing is added, yet the row is still updated. Since
+				// The cheques' total is added to the running total of the BedBes side. Since
 				// bed and bes are ref, the caller carries the new totals into the next call.
 				decimal sumMablag =  ret_SelectViewAmaliatChek.Sum(z	=> z.mablag);
-					if(bed > 0)
+					if(BedBes == EnBedBes.Bed)
 					bed += sumMablag;
-					else if(bes > 0)
+					else if(BedBes == EnBedBes.Bes)
 					bes += sumMablag;
 					
 					// The row is written with only the BedBes side filled and the other side zero.
