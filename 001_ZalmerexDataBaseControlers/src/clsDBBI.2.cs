@@ -466,14 +466,13 @@ namespace Zalmerex.DataBaseControlers
                             }
                             clsDBOrdersCost ModelOrdersCost = new clsDBOrdersCost();
                             List<orderscost> ListOrdersCost = ModelOrdersCost.Select(SaveOrders.RecordID, null, Linq);
-                            // When the list has any cost row, every incoming cost is sent to
-                            // Update by its own RecordID, and insert runs only when the order has
-                            // no costs at all. A null cost list deletes all of them.
+                            // An incoming cost whose RecordID is already stored is sent to Update,
+                            // and any other cost is inserted. A null cost list deletes all of them.
                             if (SaveOrders.ListOrderCost != null)
                             {
                                 foreach (clsViewOrderCost item in SaveOrders.ListOrderCost)
                                 {
-                                    if (ListOrdersCost.Any())
+                                    if (ListOrdersCost.Any(p => p.RecordID == item.RecordID))
                                     {
                                         ModelOrdersCost.Update(item.RecordID, item.RecordID, SaveOrders.RecordID, item.Cost, item.CostTitle, item.CostType, Modelorder.orderscosts);
                                     }
@@ -710,7 +709,7 @@ namespace Zalmerex.DataBaseControlers
                                 #endregion
                             }
                         }
-                        // Cheques are matched by OrderID against the stored cheque RecordID. An
+                        // Cheques are matched by ChequeID against the stored cheque RecordID. An
                         // empty list skips them and leaves stored cheques in place.
                         if (SaveOrders.ListCheque != null && SaveOrders.ListCheque.Any())
                         {
@@ -718,7 +717,7 @@ namespace Zalmerex.DataBaseControlers
                             clsDBOrdersChequeHesab objclsDBOrdersChequeHesab = new clsDBOrdersChequeHesab();
                             clsDBOrdersChequeLevel objclsDBOrdersChequeLevel = new clsDBOrdersChequeLevel();
                             List<orderscheque> ListOrderscheque = ObjclsDBOrdersCheque.Select(SaveOrders.RecordID, null, Linq);
-                            var ListOrderschequeTodelete = ListOrderscheque.Where(p => !SaveOrders.ListCheque.Any(z => z.OrderID == p.RecordID)).ToList();
+                            var ListOrderschequeTodelete = ListOrderscheque.Where(p => !SaveOrders.ListCheque.Any(z => z.ChequeID == p.RecordID)).ToList();
                             foreach (var item in ListOrderschequeTodelete)
                             {
                                 ObjclsDBOrdersCheque.Delete(item.RecordID, Linq.orderscheques, null);
@@ -726,7 +725,7 @@ namespace Zalmerex.DataBaseControlers
 
                             foreach (var ChequeItem in SaveOrders.ListCheque)
                             {
-                                var ListOrderschequeSel = ListOrderscheque.Where(p => p.RecordID == ChequeItem.OrderID);
+                                var ListOrderschequeSel = ListOrderscheque.Where(p => p.RecordID == ChequeItem.ChequeID);
                                 orderscheque ModelOrderscheque = null;
                                 if (ListOrderschequeSel.Any())
                                 {
@@ -762,7 +761,7 @@ namespace Zalmerex.DataBaseControlers
                                         objclsDBOrdersChequeLevel.Select(ModelOrderscheque.RecordID,
                                             null, Linq);
                                     if (ListordersChequelevelSel.Any())
-                                        objclsDBOrdersChequeLevel.Update(ListordersChequelevelSel.First().ChequeID, ModelOrderscheque.RecordID,
+                                        objclsDBOrdersChequeLevel.Update(ListordersChequelevelSel.First().RecordID, ModelOrderscheque.RecordID,
                                             ChequeItem.MarketerCode, ModelOrderscheque.orderschequelevels);
                                     else
                                         objclsDBOrdersChequeLevel.insert(Guid.NewGuid(), ModelOrderscheque.RecordID,
@@ -922,8 +921,11 @@ namespace Zalmerex.DataBaseControlers
                         }
                         if (ObjOrderSave.ObjOrderOut.Saved)
                         {
-                            ObjOrderSave.ObjOrderOut.Order_No = ObjChangeSave.ObjChangeFactor.NewFactor;
-                            ObjOrderSave.ObjOrderOut.Fish_No = ObjChangeSave.ObjChangeFactor.NewFactorRooz;
+                            if (ObjChangeSave.ObjChangeFactor != null)
+                            {
+                                ObjOrderSave.ObjOrderOut.Order_No = ObjChangeSave.ObjChangeFactor.NewFactor;
+                                ObjOrderSave.ObjOrderOut.Fish_No = ObjChangeSave.ObjChangeFactor.NewFactorRooz;
+                            }
                             ObjOrderSave.DstFactor = DS;
                             ObjOrderSave.Title = Title;
                             ObjOrderSave.ActiveUser = ActiveUser;
