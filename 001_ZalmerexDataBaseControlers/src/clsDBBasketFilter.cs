@@ -79,14 +79,15 @@ namespace Zalmerex.DataBaseControlers
         //********************
         public void Delete(Nullable<int> BasketFilter_BasketID = null, Nullable<int> BasketFilter_ChktxtBoxID = null, Table<basketfilter> tb = null, EntitySet<basketfilter> es = null)
         {
-            // Delegate rather than expression, so the same test serves the table and the entity
-            // set; on the table LINQ to SQL cannot translate it into SQL.
+            // Delegate for the entity set; the table query states the same test inline so that
+            // LINQ to SQL can translate it into SQL.
             Func<basketfilter, bool> exp = p => (BasketFilter_BasketID == null ? 1 == 1 : p.BasketFilter_BasketID == BasketFilter_BasketID)
                 && (BasketFilter_ChktxtBoxID == null ? 1 == 1 : p.BasketFilter_ChktxtBoxID == BasketFilter_ChktxtBoxID);
             if (tb != null)
             {
                 IQueryable<basketfilter> tb_bskd = from p in tb
-                                                   where exp(p)
+                                                   where (BasketFilter_BasketID == null ? 1 == 1 : p.BasketFilter_BasketID == BasketFilter_BasketID) &&
+                                                    (BasketFilter_ChktxtBoxID == null ? 1 == 1 : p.BasketFilter_ChktxtBoxID == BasketFilter_ChktxtBoxID)
                                                    select p;
                 // ToList materialises the matches before the loop queues deletions.
                 foreach (basketfilter pEntity_bskd in tb_bskd.ToList())
