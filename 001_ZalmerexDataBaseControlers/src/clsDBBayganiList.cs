@@ -73,8 +73,9 @@ namespace Zalmerex.DataBaseControlers
             else
             {
                 string query =
-                           "UPDATE [dbo].[BayganiList] SET [ChkTemplate_ID] = " + ChkTemplate_ID + ",[Title] = N'" + SqlText(Title) + "',[Date] = N'" + SqlText(Date) + "',[Type] = N'" + SqlText(Type) + "',[User_ID]=" + User_ID + ",[StatusType]=" + clsMath.val_byteEnum(StatusType).ToString() +
-                           ",[telId] ="+ (!telId.HasValue ? "NULL" : telId.ToString()) + ",[baygani]=" + baygani +
+                           "UPDATE [dbo].[BayganiList] SET [telId] =" + (!telId.HasValue ? "NULL" : telId.ToString()) +
+                           (ChkTemplate_ID != null ? ",[ChkTemplate_ID] = " + ChkTemplate_ID : "") + (Title != null ? ",[Title] = N'" + SqlText(Title) + "'" : "") + (Date != null ? ",[Date] = N'" + SqlText(Date) + "'" : "") + (Type != null ? ",[Type] = N'" + SqlText(Type) + "'" : "") +
+                           (User_ID != null ? ",[User_ID]=" + User_ID : "") + (StatusType != null ? ",[StatusType]=" + clsMath.val_byteEnum(StatusType).ToString() : "") + (baygani != null ? ",[baygani]=" + baygani : "") +
                            " WHERE [ID]=" + ID.ToString();
 
                 clsDAL._DoCommand(query, false, true);
@@ -169,9 +170,10 @@ namespace Zalmerex.DataBaseControlers
             var tmpList = from p in LinqDB.bayganilists
                           where p.ChkTemplate_ID == ChkTemplate_ID && p.telId == telId
                           select p;
-            if (tmpList.ToList().First().ID > 0)
+            var first = tmpList.FirstOrDefault();
+            if (first != null && first.ID > 0)
             {
-                me = tmpList.ToList().First().ID;
+                me = first.ID;
             }
             return me;
         }
