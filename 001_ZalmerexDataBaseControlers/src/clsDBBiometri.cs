@@ -100,10 +100,9 @@ namespace Zalmerex.DataBaseControlers
             }
             protected override void SetItem(int index, BiometriPropertiesSet item)
             {
-                // Items.IndexOf(Items[index]) is the position in the visible list, and it is used
-                // as a position in OriginalList. The two positions match only when no filter hides
-                // an earlier item.
-                OriginalList[Items.IndexOf(Items[index])] = item;
+                // The replaced item's own position is looked up in OriginalList. With a filter on,
+                // OnListChanged puts the new item there instead, finding the old one in OldItems.
+                if (_filter == null) OriginalList[OriginalList.IndexOf(Items[index])] = item;
                 base.SetItem(index, item);
                 // A null property name makes UpdateOnSubmit copy every column of the row.
                 UpdateOnSubmit(item, null);
@@ -154,15 +153,14 @@ namespace Zalmerex.DataBaseControlers
                     }
                     else if (e.ListChangedType == ListChangedType.ItemChanged)
                     {
-                        // ItemChanged is written through to the database only while a filter is
-                        // set. With no filter, property edits made through the grid are not queued
-                        // here.
+                        // While a filter is set, the changed item is copied back into OriginalList.
                         OriginalList[OriginalList.IndexOf(OldItems[e.NewIndex])] = Items[e.NewIndex];
-                        // A null PropertyDescriptor means the whole item changed, so all of its
-                        // columns are copied.
-                        UpdateOnSubmit(Items[e.NewIndex], e.PropertyDescriptor == null ? null : e.PropertyDescriptor.Name);
                     }
                 }
+                // ItemChanged is written through to the database with or without a filter. A null
+                // PropertyDescriptor means the whole item changed, so all of its columns are copied.
+                if (e.ListChangedType == ListChangedType.ItemChanged)
+                    UpdateOnSubmit(Items[e.NewIndex], e.PropertyDescriptor == null ? null : e.PropertyDescriptor.Name);
                 // The snapshot is rebuilt after every event, including Reset from DoFilter. The
                 // first ItemMoved or ItemChanged handled with a filter therefore depends on an
                 // earlier event having set OldItems.
@@ -185,11 +183,10 @@ namespace Zalmerex.DataBaseControlers
                     // list.
                     if (linqDataBase!=null)
                     {
-                        // The new key is the largest stored ID plus one. For example, stored IDs
-                        // 3, 7 and 9 give 10. Rows queued with InsertOnSubmit but not yet
-                        // submitted are not seen by this query, so two inserts before one submit
-                        // can get the same ID.
-                        biometriProperties.ID = GetMaxID() + 1;
+                        // The new key is the largest stored or queued ID plus one. For example,
+                        // stored IDs 3, 7 and 9 give 10. Rows queued with InsertOnSubmit but not
+                        // yet submitted are taken from the change set.
+                        biometriProperties.ID = Math.Max(GetMaxID(), linqDataBase.GetChangeSet().Inserts.OfType<biometri>().Select(p => p.ID).DefaultIfEmpty(0).Max()) + 1;
                         // Only the mapped columns are copied into the table row. The display names
                         // and the fish counts exist only in the list item and are never stored.
                         biometri a = new biometri()
@@ -620,19 +617,16 @@ namespace Zalmerex.DataBaseControlers
             {
                 get
                 {
-                    // A null status becomes enum value 0, because Enum.ToObject turns a null boxed
-                    // byte into 0.
-                    return (EnWaterStatus)Enum.ToObject(typeof(EnWaterStatus), _WaterStatus);
+                    // A null status is read as enum value 0.
+                    return (EnWaterStatus)Enum.ToObject(typeof(EnWaterStatus), _WaterStatus.GetValueOrDefault());
                 }
                 set
                 {
-                    if ((EnWaterStatus)Enum.ToObject(typeof(EnWaterStatus), _WaterStatus) != value)
+                    if (_WaterStatus != (byte)value)
                     {
-                        // This writes the backing field directly, so no WaterStatus change is
-                        // raised. UpdateOnSubmit only matches the byte property name, so an edit
-                        // made through this enum property is not written as a single-column
-                        // update.
-                        _WaterStatus = (byte)value;
+                        // This goes through WaterStatus, so the byte property change is raised
+                        // and UpdateOnSubmit can match it as a single-column update.
+                        WaterStatus = (byte)value;
                         SendPropertyChanged("WaterStatus_Name");
                     }
                 }
@@ -712,15 +706,15 @@ namespace Zalmerex.DataBaseControlers
             {
                 get
                 {
-                    return (EnWeatherStatus)Enum.ToObject(typeof(EnWeatherStatus), _WeatherStatus);
+                    return (EnWeatherStatus)Enum.ToObject(typeof(EnWeatherStatus), _WeatherStatus.GetValueOrDefault());
                 }
                 set
                 {
-                    if ((EnWeatherStatus)Enum.ToObject(typeof(EnWeatherStatus), _WeatherStatus) != value)
+                    if (_WeatherStatus != (byte)value)
                     {
-                        // The same applies as for WaterStatus_Name: the byte field is set without
-                        // raising WeatherStatus.
-                        _WeatherStatus = (byte)value;
+                        // The same applies as for WaterStatus_Name: the byte property is set and
+                        // raises WeatherStatus.
+                        WeatherStatus = (byte)value;
                         SendPropertyChanged("WeatherStatus_Name");
                     }
                 }
@@ -749,14 +743,14 @@ namespace Zalmerex.DataBaseControlers
             {
                 get
                 {
-                    return (EnHygieneStatus)Enum.ToObject(typeof(EnHygieneStatus), _HygieneStatus);
+                    return (EnHygieneStatus)Enum.ToObject(typeof(EnHygieneStatus), _HygieneStatus.GetValueOrDefault());
                 }
                 set
                 {
-                    if ((EnHygieneStatus)Enum.ToObject(typeof(EnHygieneStatus), _HygieneStatus) != value)
+                    if (_HygieneStatus != (byte)value)
                     {
-                        // The same applies: HygieneStatus itself is not notified.
-                        _HygieneStatus = (byte)value;
+                        // The same applies: HygieneStatus itself is set and notified.
+                        HygieneStatus = (byte)value;
                         SendPropertyChanged("HygieneStatus_Name");
                     }
                 }
@@ -955,15 +949,19 @@ namespace Zalmerex.DataBaseControlers
             }
             protected override void SetItem(int index, FishTransferPropertiesSet item)
             {
-                // The visible index is reused as an OriginalList index, which is correct only
-                // while nothing before it is filtered out.
-                OriginalList[Items.IndexOf(Items[index])] = item;
+                // As in BiometriPropertiesList, OnListChanged replaces the item while a filter is on.
+                if (_filter == null) OriginalList[OriginalList.IndexOf(Items[index])] = item;
                 base.SetItem(index, item);
             }
             protected override void RemoveItem(int index)
             {
                 OriginalList.Remove(Items[index]);
                 base.RemoveItem(index);
+            }
+            protected override void ClearItems()
+            {
+                base.ClearItems();
+                OriginalList.Clear();
             }
             /// <summary>
             /// This keeps OriginalList in step with moves and replacements while a filter is on. It
@@ -1192,13 +1190,18 @@ namespace Zalmerex.DataBaseControlers
             }
             protected override void SetItem(int index, FishFeedingPropertiesSet item)
             {
-                OriginalList[Items.IndexOf(Items[index])] = item;
+                if (_filter == null) OriginalList[OriginalList.IndexOf(Items[index])] = item;
                 base.SetItem(index, item);
             }
             protected override void RemoveItem(int index)
             {
                 OriginalList.Remove(Items[index]);
                 base.RemoveItem(index);
+            }
+            protected override void ClearItems()
+            {
+                base.ClearItems();
+                OriginalList.Clear();
             }
             /// <summary>
             /// See FishTransferPropertiesList.OnListChanged. OldItems holds the visible order from
