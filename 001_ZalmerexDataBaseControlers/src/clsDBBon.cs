@@ -62,7 +62,7 @@ namespace Zalmerex.DataBaseControlers
                 // entity gets its real ID.
                 string sql = "declare @T table(ID int ) INSERT INTO bon (Status,mablag) OUTPUT INSERTED.ID into @T "
                 + "VALUES(" + ((byte)EStatus).ToString()
-                + ", " + Mablag.ToString()
+                + ", " + Mablag.ToString(System.Globalization.CultureInfo.InvariantCulture)
                     + ") select * from @T "
                     ;
                 // If the scalar call leaves o unchanged, the result ID is zero.
@@ -79,8 +79,7 @@ namespace Zalmerex.DataBaseControlers
             var exp = GetExpression(ID);
             if (tb != null)
             {
-                var q = from p in tb
-                        where exp(p)
+                var q = from p in tb.Where(exp)
                         select p;
                 foreach (var item in q)
                 {
@@ -112,9 +111,9 @@ namespace Zalmerex.DataBaseControlers
             // With no context given, one is taken from clsDAL.SetLinqTransaction.
             if (db == null)
                 db = clsDAL.SetLinqTransaction();
-            var exp = GetExpression(ID, EStatus);
             var q = from p in db.bons
-                    where exp(p)
+                    where (ID == null || p.ID == ID)
+                      && (EStatus == 0 || p.Status == (byte)EStatus)
                     select p;
             return q.ToList();
         }
@@ -152,11 +151,13 @@ namespace Zalmerex.DataBaseControlers
             }
             else
             {
+                if (EStatus == 0 && Mablag == null)
+                    return;
                 // Remove(0, 1) cuts the leading comma off the first set clause.
                 string sql = "UPDATE bon SET " +
 
                     ((EStatus == 0 ? "" : ",Status=" + ((byte)EStatus).ToString())
-                    + (Mablag == null ? "" : ",mablag=" + Mablag.ToString()))
+                    + (Mablag == null ? "" : ",mablag=" + Mablag.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)))
                     .Remove(0, 1) + " WHERE ID=" + ID.ToString();
 
                 clsDAL._DoCommand(sql);
