@@ -148,7 +148,7 @@ namespace Zalmerex.DataBaseControlers
                     strRowIndex += @",RowIndex = " + RowIndex;
 
                 string strCommandUpdate = (radif_ch == 0 ? "" : ",[radif_ch] =" + radif_ch) +
-                                            (d_p == string.Empty ? "" : (",[d_p] = N'" + ToSqlText(d_p) + "' ")) +
+                                            (string.IsNullOrEmpty(d_p) ? "" : (",[d_p] = N'" + ToSqlText(d_p) + "' ")) +
                                             (doreh == 0 ? "" : ",[Doreh] =" + doreh) +
                                             (Amaliat == 0 ? "" : ",[Amaliat] =" + Amaliat) +
                                             (RadifAmaliat == 0 ? "" : (",[RadifAmaliat] = " + RadifAmaliat)) +
@@ -202,7 +202,7 @@ namespace Zalmerex.DataBaseControlers
             }
             else if (DTchekAmaliat != null)
             {
-                List<DstFactor.chekamaliatRow> items = DTchekAmaliat.Where(p => p.RowState != DataRowState.Deleted && p.radif_ch == radif_ch && p.doreh == doreh && p.d_p == d_p && p.Amaliat == Amaliat && p.RadifAmaliat == RadifAmaliat).ToList();
+                List<DstFactor.chekamaliatRow> items = DTchekAmaliat.Where(p => p.RowState != DataRowState.Deleted && p.radif_ch == radif_ch && p.doreh == doreh && p.d_p == d_p && (Amaliat == null || p.Amaliat == Amaliat) && (RadifAmaliat == 0 || p.RadifAmaliat == RadifAmaliat)).ToList();
                 foreach (DstFactor.chekamaliatRow item in items)
                 {
                     item.Delete();
