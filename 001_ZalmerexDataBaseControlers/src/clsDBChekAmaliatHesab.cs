@@ -100,7 +100,7 @@ INSERT INTO [chekamaliathesab]
             var DTs = SelectInTB(0, string.Empty, 0, null, 0, 0
                 , tb
                 , null
-                );
+                ).Concat(tb.Context.GetChangeSet().Inserts.OfType<chekamaliathesab>());
             var recindexes = DTs.Where(p => p.recIndex < 0).Select(p => p.recIndex);
             if (recindexes.Any())
                 recIndex = recindexes.Min();
@@ -156,7 +156,7 @@ INSERT INTO [chekamaliathesab]
                         p.doreh = doreh;
 
 
-                    if (Amaliat != 0 && p.Amaliat != Amaliat)
+                    if ((Amaliat ?? 0) != 0 && p.Amaliat != Amaliat)
                         p.Amaliat = Amaliat.Value;
 
                     if (RadifAmaliat != 0 && p.RadifAmaliat != RadifAmaliat)
@@ -187,7 +187,7 @@ INSERT INTO [chekamaliathesab]
                         p.doreh = doreh;
 
 
-                    if (Amaliat != 0 && p.Amaliat != Amaliat)
+                    if ((Amaliat ?? 0) != 0 && p.Amaliat != Amaliat)
                         p.Amaliat = Amaliat.Value;
 
                     if (RadifAmaliat != 0 && p.RadifAmaliat != RadifAmaliat)
@@ -215,7 +215,7 @@ INSERT INTO [chekamaliathesab]
                     (radif_ch == 0 ? "" : ",[radif_ch] =" + radif_ch.ToString())
                     + (d_p == string.Empty ? "" : ",[d_p] = N'" + EscapeSql(d_p) + "' ")
                         + (doreh == 0 ? "" : ",[Doreh] =" + doreh.ToString())
-                        + (Amaliat == 0 ? "" : ",[Amaliat] =" + Amaliat.ToString())
+                        + ((Amaliat ?? 0) == 0 ? "" : ",[Amaliat] =" + Amaliat.ToString())
                         + (RadifAmaliat == 0 ? "" : ",[RadifAmaliat] = " + RadifAmaliat.ToString())
 
                         + (CodeHesab == 0 ? "" : ",[CodeHesab] =" + CodeHesab.ToString() + " ")
@@ -265,7 +265,7 @@ INSERT INTO [chekamaliathesab]
                 }
             }
 
-            if (DTchekAmaliatHesab != null)
+            else if (DTchekAmaliatHesab != null)
             {
                 var DTs = DTchekAmaliatHesab.Where(p =>
 
