@@ -111,7 +111,7 @@ namespace Zalmerex.DataBaseControlers
                var strUpdate = (radif_ch == 0 ? "" : ",[radif_ch] =" + radif_ch) +
                                (d_p == string.Empty ? "" : ",[d_p] = N'" + SqlText(d_p) + "' ") +
                                (doreh == 0 ? "" : ",[Doreh] =" + doreh) +
-                               (Amaliat == 0 ? "" : ",[Amaliat] =" + Amaliat) +
+                               (Amaliat == null || Amaliat == 0 ? "" : ",[Amaliat] =" + Amaliat) +
                                (RadifAmaliat == 0 ? "" : ",[RadifAmaliat] = " + RadifAmaliat) +
                                (TypeRadif == 0 ? "" : ",[TypeRadif] =" + TypeRadif + " ") +
                                (Event_ID == null ? "" : ",Event_ID = " + Event_ID) +
@@ -262,6 +262,9 @@ namespace Zalmerex.DataBaseControlers
            var sechekamaliatHesab = SelectInTB(0, string.Empty, 0, 0, 0, 0, tb);
            if (sechekamaliatHesab.Any())
                recindex = sechekamaliatHesab.Min(z => z.recIndex);
+           var pendingInserts = tb.Context.GetChangeSet().Inserts.OfType<chekamaliattype>().ToList();
+           if (pendingInserts.Any())
+               recindex = Math.Min(recindex, pendingInserts.Min(z => z.recIndex));
            return recindex - 1;
        }
 
