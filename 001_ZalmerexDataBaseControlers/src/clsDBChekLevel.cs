@@ -209,7 +209,7 @@ namespace Zalmerex.DataBaseControlers
 
             // کد تابع 0130020002 
             string strSetClause = (radif_ch == 0 ? "" : ",[radif_ch] =" + radif_ch.ToString())
-                    + (d_p == string.Empty ? "" : ",[d_p] = N'" + EscapeSql(d_p) + "' ")
+                    + (string.IsNullOrEmpty(d_p) ? "" : ",[d_p] = N'" + EscapeSql(d_p) + "' ")
                     + (doreh == 0 ? "" : ",[Doreh] =" + doreh.ToString())
                     + (Amaliat == 0 ? "" : ",[Amaliat] =" + Amaliat.ToString())
                     + (RadifAmaliat == 0 ? "" : ",[RadifAmaliat] = " + RadifAmaliat.ToString())
