@@ -118,9 +118,9 @@ namespace Zalmerex.DataBaseControlers
                // A query against the Table only sees rows already in the database. When none
                // match, the rows queued by InsertOnSubmit in the same DataContext are searched
                // instead, so a row inserted and updated before SubmitChanges is still found.
-               var select = SelectInTB(OldRadif_ch, OldD_p, OldDoreh, OldAmaliat, OldRadifAmaliat, OldTypeRadif, Oldsan_no, OldRadif, tb);
+               var select = SelectInTB(OldRadif_ch, OldD_p, OldDoreh, OldAmaliat == 0 ? (byte?)null : OldAmaliat, OldRadifAmaliat, OldTypeRadif, Oldsan_no, OldRadif, tb);
                if (!select.Any())
-                   select = SelectInTB(OldRadif_ch, OldD_p, OldDoreh, OldAmaliat, OldRadifAmaliat, OldTypeRadif, Oldsan_no, OldRadif, null, tb.Context.GetChangeSet().Inserts.OfType<chekrooz>());
+                   select = SelectInTB(OldRadif_ch, OldD_p, OldDoreh, OldAmaliat == 0 ? (byte?)null : OldAmaliat, OldRadifAmaliat, OldTypeRadif, Oldsan_no, OldRadif, null, tb.Context.GetChangeSet().Inserts.OfType<chekrooz>());
                foreach (var row in select)
                {
                    // For each new value, zero or an empty string means leave the column as it is.
@@ -177,7 +177,7 @@ namespace Zalmerex.DataBaseControlers
                string Command = "UPDATE [chekRooz]" +
                 "SET " + SetPart.Remove(0, 1) +
                 "WHERE 1=1 " +
-                ((radif_ch != 0) ? "And [radif_ch] = " + OldRadif_ch.ToString() : "") +
+                ((OldRadif_ch != 0) ? "And [radif_ch] = " + OldRadif_ch.ToString() : "") +
                 ((OldD_p == "") ? "" : "And [d_p] = '" + SqlText(OldD_p) + "' ") +
                 ((OldDoreh != 0) ? "And [Doreh] = " + OldDoreh.ToString() : "") +
                 "And [Amaliat] = " + OldAmaliat.ToString() +
@@ -267,7 +267,7 @@ namespace Zalmerex.DataBaseControlers
        }
        /// <summary>
        /// Searches the database table first, then the in-memory sequence only when the table gave
-       /// no rows. A null Amaliat makes "Amaliat &gt; 0" false, so it adds no filter. Any() on the
+       /// no rows. A null Amaliat adds no filter, while 0 matches rows whose Amaliat is 0. Any() on the
        /// table result runs a database query.
        /// </summary>
        private static IEnumerable<chekrooz> SelectInTB(int radif_ch, string d_p, byte doreh, byte? Amaliat, byte RadifAmaliat, byte TypeRadif, decimal san_no, int Radif, System.Data.Linq.Table<chekrooz> tb=null, IEnumerable<chekrooz> itbl = null )
@@ -275,11 +275,11 @@ namespace Zalmerex.DataBaseControlers
            IEnumerable<chekrooz> select = null;
            if (tb != null)
                select = tb.Where(p => (radif_ch > 0 ? p.radif_ch == radif_ch : true) && (d_p != "" ? p.d_p == d_p : true) && (doreh > 0 ? p.doreh == doreh : true) &&
-                   (Amaliat > 0 ? p.Amaliat == Amaliat : true) && (RadifAmaliat > 0 ? p.RadifAmaliat == RadifAmaliat : true) && (TypeRadif > 0 ? p.TypeRadif == TypeRadif : true) && (san_no > 0 ? p.San_no == san_no : true)
+                   (Amaliat != null ? p.Amaliat == Amaliat : true) && (RadifAmaliat > 0 ? p.RadifAmaliat == RadifAmaliat : true) && (TypeRadif > 0 ? p.TypeRadif == TypeRadif : true) && (san_no > 0 ? p.San_no == san_no : true)
                    && (Radif > 0 ? p.Radif == Radif : true));
            if ((select == null || !select.Any()) && itbl != null)
                select = itbl.Where(p => (radif_ch > 0 ? p.radif_ch == radif_ch : true) && (d_p != "" ? p.d_p == d_p : true) && (doreh > 0 ? p.doreh == doreh : true) &&
-                   (Amaliat > 0 ? p.Amaliat == Amaliat : true) && (RadifAmaliat > 0 ? p.RadifAmaliat == RadifAmaliat : true) && (TypeRadif > 0 ? p.TypeRadif == TypeRadif : true) && (san_no > 0 ? p.San_no == san_no : true)
+                   (Amaliat != null ? p.Amaliat == Amaliat : true) && (RadifAmaliat > 0 ? p.RadifAmaliat == RadifAmaliat : true) && (TypeRadif > 0 ? p.TypeRadif == TypeRadif : true) && (san_no > 0 ? p.San_no == san_no : true)
                    && (Radif > 0 ? p.Radif == Radif : true));
            return select;
        }
