@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using Zalmerex.Utilities;
 
@@ -31,10 +32,10 @@ namespace Zalmerex.DataBaseControlers
                 NewclienteleclubprestigeRow.ValuePrestige = valuePrestige;
                 NewclienteleclubprestigeRow.PatternID = PatternID;
                 NewclienteleclubprestigeRow.Tel_ID = Tel_ID;
-                // In-memory rows get an ID one below the lowest live ID, so they cannot clash with
+                // In-memory rows get an ID one below the lowest live ID and never above -1, so they cannot clash with
                 // database IDs while those stay positive. With live IDs 3, -1 and -2 the new row
                 // gets -3; an empty table gives -1.
-                OBJclienteleclubprestige.ID = NewclienteleclubprestigeRow.ID = GetMinID(dtClienteleclubprestige, true);
+                OBJclienteleclubprestige.ID = NewclienteleclubprestigeRow.ID = Math.Min(GetMinID(dtClienteleclubprestige, true), -1);
 
                 dtClienteleclubprestige.Rows.Add(NewclienteleclubprestigeRow);
 
@@ -54,7 +55,7 @@ namespace Zalmerex.DataBaseControlers
                 clsDAL._DoScalar(ref NewId, @"declare @T table(ID bigint );
 INSERT INTO [dbo].[clienteleclubPrestige] ([DatePrestige],[TypePrestige],[valuePrestige],[PatternID],[Tel_ID]) "
                       + " OUTPUT INSERTED.ID into @T VALUES ( N'" + (datePrestige ?? "").Replace("'", "''") + "'," + clsMath.val_intEnum(ETypePrestige).ToString() +
-                        "," + valuePrestige.ToString() + "," + PatternID.ToString() + "," + Tel_ID.ToString() + ")"
+                        "," + valuePrestige.ToString(CultureInfo.InvariantCulture) + "," + PatternID.ToString() + "," + Tel_ID.ToString() + ")"
                       + " select * from @T ");
                 OBJclienteleclubprestige.ID = clsMath.val_int(NewId);
 
@@ -71,7 +72,7 @@ INSERT INTO [dbo].[clienteleclubPrestige] ([DatePrestige],[TypePrestige],[valueP
                 string SetCmd = "";
                 SetCmd += (datePrestige == null ? "" : ",DatePrestige=N'" + datePrestige.Replace("'", "''") + "'");
                 SetCmd += (ETypePrestige == null ? "" : ",TypePrestige=" + clsMath.val_intEnum(ETypePrestige).ToString());
-                SetCmd += (valuePrestige == null ? "" : ",ValuePrestige=" + valuePrestige.ToString());
+                SetCmd += (valuePrestige == null ? "" : ",ValuePrestige=" + valuePrestige.Value.ToString(CultureInfo.InvariantCulture));
                 SetCmd += (PatternID == null ? "" : ",PatternID=" + PatternID.ToString());
                 SetCmd += (Tel_ID == null ? "" : ",Tel_ID=" + Tel_ID.ToString());
 
@@ -142,7 +143,7 @@ INSERT INTO [dbo].[clienteleclubPrestige] ([DatePrestige],[TypePrestige],[valueP
                                     + (id == 0 ? "" : " AND ID=" + id.ToString())
                                     + (string.IsNullOrEmpty(datePrestige) ? "" : " AND DatePrestige=N'" + datePrestige.Replace("'", "''") + "'")
                                     + (typePrestige == 0 ? "" : " AND TypePrestige=" + typePrestige.ToString())
-                                    + (valuePrestige == 0 ? "" : " AND ValuePrestige=" + valuePrestige.ToString())
+                                    + (valuePrestige == 0 ? "" : " AND ValuePrestige=" + valuePrestige.ToString(CultureInfo.InvariantCulture))
                                     + (Tel_ID == 0 ? "" : " AND Tel_ID=" + Tel_ID.ToString()));
 
             return DT;
@@ -153,6 +154,7 @@ INSERT INTO [dbo].[clienteleclubPrestige] ([DatePrestige],[TypePrestige],[valueP
             double Value = 0;
 
             List<double> vlist = DTclienteleclubprestige.AsEnumerable()
+                .Where(p => p.RowState != DataRowState.Deleted)
                 .Where(p => p.TypePrestige == clsMath.val_intEnum(ETypePrestige))
                 .GroupBy(p => 1, (_, grp) => grp.Sum(z => z.ValuePrestige)).ToList();
 
