@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Globalization;
 using System.Transactions;
 using System.Data;
 using System.Data.SqlClient;
@@ -21,11 +22,11 @@ namespace Zalmerex.DataBaseControlers
         {
             if (tb == null)
             {
-                // Values are concatenated as text, so doubles take the current culture's ToString;
+                // Values are concatenated as text, so doubles are formatted with the invariant culture;
                 // RecordID is the only quoted value.
                 clsDAL._DoCommand(
         "INSERT INTO [dbo].[clienteleclubprestigepatterndetail] ([ID],[PatternID],[DetailType],[ProcedureType],[FromValue],[ToValue],[TypeValue],[PercentPriceValue],[ReagentValue],[RecordID]) VALUES ( " +
-       id.ToString() + "," +   patternID.ToString() + "," +   clsMath.val_byteEnum(detailType).ToString() + "," +   clsMath.val_byteEnum(procedureType).ToString() + "," +   fromValue.ToString() + "," +   toValue.ToString() + "," +   clsMath.val_byteEnum(typeValue).ToString() + "," +   percentPriceValue.ToString() + "," +   ReagentValue.ToString() + ",'" +   RecordID.ToString() + "')");
+       id.ToString() + "," +   patternID.ToString() + "," +   clsMath.val_byteEnum(detailType).ToString() + "," +   clsMath.val_byteEnum(procedureType).ToString() + "," +   fromValue.ToString(CultureInfo.InvariantCulture) + "," +   toValue.ToString(CultureInfo.InvariantCulture) + "," +   clsMath.val_byteEnum(typeValue).ToString() + "," +   percentPriceValue.ToString(CultureInfo.InvariantCulture) + "," +   ReagentValue.ToString(CultureInfo.InvariantCulture) + ",'" +   RecordID.ToString() + "')");
             }
             else
             {
@@ -52,11 +53,11 @@ namespace Zalmerex.DataBaseControlers
 		Cmd += (patternID == null?"":",PatternID="+patternID.ToString());
 		Cmd += (detailType == null?"":",DetailType="+clsMath.val_intEnum(detailType).ToString());
 		Cmd += (procedureType == null?"":",ProcedureType="+clsMath.val_intEnum(procedureType).ToString());
-		Cmd += (fromValue == null?"":",FromValue="+fromValue.ToString());
-		Cmd += (toValue == null?"":",ToValue="+toValue.ToString());
+		Cmd += (fromValue == null?"":",FromValue="+fromValue.Value.ToString(CultureInfo.InvariantCulture));
+		Cmd += (toValue == null?"":",ToValue="+toValue.Value.ToString(CultureInfo.InvariantCulture));
 		Cmd += (typeValue == null?"":",TypeValue="+clsMath.val_intEnum(typeValue).ToString());
-		Cmd += (percentPriceValue == null?"":",PercentPriceValue="+percentPriceValue.ToString());
-		Cmd += (ReagentValue == null?"":",ReagentValue="+ReagentValue.ToString());
+		Cmd += (percentPriceValue == null?"":",PercentPriceValue="+percentPriceValue.Value.ToString(CultureInfo.InvariantCulture));
+		Cmd += (ReagentValue == null?"":",ReagentValue="+ReagentValue.Value.ToString(CultureInfo.InvariantCulture));
                 // If no field was given, Cmd starts with " where", the first character removed is
                 // the space, and the statement has no SET list.
                 Cmd += " where [ID]=" + OldID.ToString();
@@ -85,7 +86,7 @@ namespace Zalmerex.DataBaseControlers
         public DataTable Select(Int32 id = 0, Int32 patternID = 0, EnDetailTypeClienteleClubPrestigePatternDetail detailType = 0, EnProcedureTypeClienteleClubPrestigePatternDetail procedureType = 0, Double fromValue = 0, Double toValue = 0, EnTypeValueClienteleClubPrestigePatternDetail typeValue = 0, Double percentPriceValue = 0)
         {
             DataTable tb = new DataTable();
-            clsDAL._Select(ref tb, "SELECT * FROM clienteleclubprestigepatterndetail where 1=1 " + (id == 0?"":(" AND ID=" + id.ToString()))+ (patternID == 0?"":(" AND PatternID=" + patternID.ToString()))+ (detailType == 0?"":(" AND DetailType=" + clsMath.val_byteEnum(detailType).ToString()))+ (procedureType == 0?"":(" AND ProcedureType=" + clsMath.val_byteEnum(procedureType).ToString()))+ (fromValue == 0?"":(" AND FromValue=" + fromValue.ToString()))+ (toValue == 0?"":(" AND ToValue=" + toValue.ToString()))+ (typeValue == 0?"":(" AND TypeValue=" + clsMath.val_byteEnum(typeValue).ToString()))+ (percentPriceValue == 0?"":(" AND PercentPriceValue=" + percentPriceValue.ToString())));
+            clsDAL._Select(ref tb, "SELECT * FROM clienteleclubprestigepatterndetail where 1=1 " + (id == 0?"":(" AND ID=" + id.ToString()))+ (patternID == 0?"":(" AND PatternID=" + patternID.ToString()))+ (detailType == 0?"":(" AND DetailType=" + clsMath.val_byteEnum(detailType).ToString()))+ (procedureType == 0?"":(" AND ProcedureType=" + clsMath.val_byteEnum(procedureType).ToString()))+ (fromValue == 0?"":(" AND FromValue=" + fromValue.ToString(CultureInfo.InvariantCulture)))+ (toValue == 0?"":(" AND ToValue=" + toValue.ToString(CultureInfo.InvariantCulture)))+ (typeValue == 0?"":(" AND TypeValue=" + clsMath.val_byteEnum(typeValue).ToString()))+ (percentPriceValue == 0?"":(" AND PercentPriceValue=" + percentPriceValue.ToString(CultureInfo.InvariantCulture))));
             return tb;
         }
         /// <summary>
