@@ -25,8 +25,8 @@ namespace Zalmerex.DataBaseControlers
             // saved.
             if (tb != null) tb.InsertOnSubmit(newel);
             else if (es != null) es.Add(newel);
-            else clsDAL._DoCommand("INSERT INTO [dbo].[clienteleclubprestigetozih] ( [CCP_ID],[kh_for],[factor],[radif],[seri],[UsePrice]) VALUES ( " + CCP_ID.ToString() + "," + kh_for.ToString() + "," + factor.ToString() + "," + radif.ToString() +
-              ",N'" + (seri ?? "").Replace("'", "''") + "'," + UsePrice.ToString() + ")");
+            else clsDAL._DoCommand("INSERT INTO [dbo].[clienteleclubprestigetozih] ( [CCP_ID],[kh_for],[factor],[radif],[seri],[UsePrice]) VALUES ( " + CCP_ID.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + kh_for.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + factor.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + radif.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+              ",N'" + (seri ?? "").Replace("'", "''") + "'," + UsePrice.ToString("R", System.Globalization.CultureInfo.InvariantCulture) + ")");
             return newel;
         }
 
