@@ -18,7 +18,7 @@ namespace Zalmerex.DataBaseControlers
         /// </summary>
         public string GetExpSubstation(byte IDSubstation, string tableName = "")
         {
-            string str = IDSubstation > 0 ? tableName + ".IDSubstation =" + IDSubstation.ToString() : " 1=1 ";
+            string str = IDSubstation > 0 ? (string.IsNullOrEmpty(tableName) ? "" : tableName + ".") + "IDSubstation =" + IDSubstation.ToString() : " 1=1 ";
             return str;
         }
         /// <summary>
