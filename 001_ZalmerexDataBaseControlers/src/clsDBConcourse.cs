@@ -100,12 +100,17 @@ namespace Zalmerex.DataBaseControlers
             else
             {
 
-                // This matches rows on the new code, not oldCode, and only the name is changed on
-                // this path.
-                var q = from p in tb where p.code == code select p;
+                // This matches rows on oldCode; a changed code is queued as a delete of the old row
+                // and an insert of the new one.
+                var q = from p in tb where p.code == oldCode select p;
                 foreach (var item in q)
                 {
-                    if (item.name != name) item.name = name;
+                    if (code != oldCode)
+                    {
+                        tb.DeleteOnSubmit(item);
+                        Insert(code, name, tb);
+                    }
+                    else if (item.name != name) item.name = name;
                 }
             }
         }
