@@ -703,17 +703,25 @@ namespace Zalmerex.DataBaseControlers
                 if(lstKala.Any(a=>a.code_cala == (decimal)_sourceDestinationBFactorRow.codeKalaFactor))
                     _fish_Name = lstKala.First(f => f.code_cala == (decimal)_sourceDestinationBFactorRow.codeKalaFactor).name;
 
-                // Both the current and the previous weight start at the average weight of this
-                // row's weight class, so a row counts as unweighed until Weight is changed.
-                if (_sourceDestinationBFactorRow.IDLevelKala_1 > 0)
+                // Both the current and the previous weight start at the average weight of the
+                // consumption row's weight class, so a row counts as unweighed until Weight is
+                // changed. A production row that already has a weight class sets the current weight.
+                if (_sourceSourceBFactorRow.IDLevelKala_1 > 0)
                 {
                     clsDBLevel1Kala clsDBLevel1Kala = new clsDBLevel1Kala();
-                    List<clsViewLevelKala> levelKalaList = clsDBLevel1Kala.Select(new List<decimal>(), _sourceDestinationBFactorRow.IDLevelKala_1, "", "", "", "");
+                    List<clsViewLevelKala> levelKalaList = clsDBLevel1Kala.Select(new List<decimal>(), _sourceSourceBFactorRow.IDLevelKala_1, "", "", "", "");
                     if (levelKalaList.Any())
                     {
                         _weight = levelKalaList.First().WeightAverageLevelKala;
                         _preBiometryWeight = levelKalaList.First().WeightAverageLevelKala;
                     }
+                }
+                if (_sourceDestinationBFactorRow.IDLevelKala_1 > 0)
+                {
+                    clsDBLevel1Kala clsDBLevel1KalaDestination = new clsDBLevel1Kala();
+                    List<clsViewLevelKala> destinationLevelKalaList = clsDBLevel1KalaDestination.Select(new List<decimal>(), _sourceDestinationBFactorRow.IDLevelKala_1, "", "", "", "");
+                    if (destinationLevelKalaList.Any())
+                        _weight = destinationLevelKalaList.First().WeightAverageLevelKala;
                 }
             }
             #endregion
