@@ -268,7 +268,18 @@ namespace Zalmerex.DataBaseControlers
                         }
                         else if (qryPreBiometry.Count > 0)
                         {
-                            objBiometri = qryPreBiometry.Last();
+                            var lastPreBiometri = qryPreBiometry.Last();
+                            objBiometri = new biometri()
+                            {
+                                anbar = lastPreBiometri.anbar,
+                                ID_Level1 = lastPreBiometri.ID_Level1,
+                                ID_Level2 = lastPreBiometri.ID_Level2,
+                                code_cala = lastPreBiometri.code_cala,
+                                code_rang = lastPreBiometri.code_rang,
+                                ID = lastPreBiometri.ID,
+                                Date = lastPreBiometri.Date,
+                                Weight = lastPreBiometri.Weight
+                            };
                         }
                         #endregion
 
@@ -328,9 +339,9 @@ namespace Zalmerex.DataBaseControlers
                     
                         #region اصلاح میانگین وزن بیومتری قبل و میزان غذای مصرفی دوره
 
-                        // The target row is matched on pool, period and pursuit code only. First
-                        // throws if the list has no such row.
-                        var index = this.Items.IndexOf(this.First(w => w.anbar == (qryBiometriInDateItem.anbar) && w.Period_ID == (qryBiometriInDateItem.ID_Level2) && w.PursuitCode_ID == (qryBiometriInDateItem.ID_Level1)));
+                        // The target row is matched on pool, period, pursuit code and quality
+                        // level. First throws if the list has no such row.
+                        var index = this.Items.IndexOf(this.First(w => w.anbar == (qryBiometriInDateItem.anbar) && w.Period_ID == (qryBiometriInDateItem.ID_Level2) && w.PursuitCode_ID == (qryBiometriInDateItem.ID_Level1) && w.CodeRang.val_int() == qryBiometriInDateItem.code_rang.val_int()));
                         if (BiometryFoodsProperties.Count > 0)
                         {
                             // The first entry is the baseline, so its weight and count are the
