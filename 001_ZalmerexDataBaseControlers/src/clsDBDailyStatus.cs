@@ -442,8 +442,9 @@ namespace Zalmerex.DataBaseControlers
                         #endregion
                     }
 
-                    // This runs even after a failure, so HasChange reports false afterwards
-                    // whatever the result.
+                    // This runs only when no row failed, so rows left unsaved still count in
+                    // HasChange.
+                    if (retVal)
                     foreach (var dailyStatusPropertise in this.Items)
                     {
                         dailyStatusPropertise.StatusFoodsProperties.IsListChanged = false;
