@@ -172,7 +172,7 @@ namespace Zalmerex.DataBaseControlers
                     // TakhValue of 50 on a quantity of 4 gives 200 normally, or 100 when FromValue
                     // is 2.
                     dr._takkh = dr.TakhTypeKala == clsMath.val_byteEnum(EnTypeKala.مسکوکات) ? (dr.TakhValue * tedad) / (decimal)dr.FromValue : dr.TakhValue * tedad;
-                    dr.TakhDarsad = (dr._takkh * 100) / ((decimal)dr.priceVahedFactor * tedad);
+                    dr.TakhDarsad = tedad == decimal.Zero ? decimal.Zero : (dr._takkh * 100) / ((decimal)dr.priceVahedFactor * tedad);
                 }
                 else if (clsMath.val_int(dr.takhType) == clsMath.val_intEnum(EnTakhType.درصد))
                 {
@@ -182,7 +182,7 @@ namespace Zalmerex.DataBaseControlers
                         // the number of whole FromValue packs in the quantity. The result is
                         // truncated to a whole number.
                         dr._takkh = (clsMath.val_long(Math.Floor(tedad / (decimal)dr.FromValue) * dr.TakhValue * clsMath.val_Decimal(tedad * (decimal)dr.priceVahedFactor) / 100));
-                        dr.TakhDarsad = (dr._takkh * 100) / clsMath.val_Decimal(((decimal)dr.priceVahedFactor * tedad));
+                        dr.TakhDarsad = tedad == decimal.Zero ? decimal.Zero : (dr._takkh * 100) / clsMath.val_Decimal(((decimal)dr.priceVahedFactor * tedad));
                     }
                     else
                     {
@@ -267,14 +267,14 @@ namespace Zalmerex.DataBaseControlers
                 // pHelpMe.
                 if (type_code == 0)
                 {
-                    Calc = ptemp.Sum(p => clsMath.val_Decimal(new clsUTCommon().GetTedad(clsMath.val_double(p.tedadFactor), clsMath.val_double(p.tullFactor), clsMath.val_double(p.arzzFactor), clsMath.val_double(p.masahatFactor), mm, "factor", "title", NFactor, p.gotrFactor, p.ZaribGotr, TypeGotr, clsMath.val_Byte(p.SangKhdmMohit))));
+                    Calc = ptemp.Where(x => x.RowState != DataRowState.Deleted).Sum(p => clsMath.val_Decimal(new clsUTCommon().GetTedad(clsMath.val_double(p.tedadFactor), clsMath.val_double(p.tullFactor), clsMath.val_double(p.arzzFactor), clsMath.val_double(p.masahatFactor), mm, "factor", "title", NFactor, p.gotrFactor, p.ZaribGotr, TypeGotr, clsMath.val_Byte(p.SangKhdmMohit))));
                 }
                 else
                 {
                     // Otherwise only lines whose item code starts with the digits of type_code
                     // count. For example, type_code 12 matches the code 12045. The totals are then
                     // rebuilt from those lines alone.
-                    Calc = ptemp.Where(z => z.codeKalaFactor > 1 && z.codeKalaFactor.ToString().Substring(0, type_code.ToString().Length) == type_code.ToString()).Sum(p => clsMath.val_Decimal(new clsUTCommon().GetTedad(clsMath.val_double(p.tedadFactor), clsMath.val_double(p.tullFactor), clsMath.val_double(p.arzzFactor), clsMath.val_double(p.masahatFactor), mm, "factor", "title", NFactor, p.gotrFactor, p.ZaribGotr, TypeGotr, clsMath.val_Byte(p.SangKhdmMohit))));
+                    Calc = ptemp.Where(z => z.RowState != DataRowState.Deleted && z.codeKalaFactor > 1 && z.codeKalaFactor.ToString().Substring(0, type_code.ToString().Length) == type_code.ToString()).Sum(p => clsMath.val_Decimal(new clsUTCommon().GetTedad(clsMath.val_double(p.tedadFactor), clsMath.val_double(p.tullFactor), clsMath.val_double(p.arzzFactor), clsMath.val_double(p.masahatFactor), mm, "factor", "title", NFactor, p.gotrFactor, p.ZaribGotr, TypeGotr, clsMath.val_Byte(p.SangKhdmMohit))));
 
 
                     //___________________________________________________________________________________ordered 1
