@@ -87,6 +87,7 @@ namespace Zalmerex.DataBaseControlers
                                             && p.Bargg != bargg.Porssantnadarad.val_intEnum()
                                             && p.Bargg != bargg.Havaleh_Barayehmarjohi.val_intEnum()
                                             && p.Gotr != gotr.Semat
+                                            && p.Id_Level == visitora.IDLevelAfloat
                                        )
                                         .GroupBy(p => new
                                         {
@@ -120,7 +121,7 @@ namespace Zalmerex.DataBaseControlers
                         // and groups that net to zero are dropped.
                         IEnumerable<VisitorPorsant> CalPor =
                         qdetail
-                        .Where(p => p.CalaPorsant != 0)
+                        .Where(p => p.CalaPorsant != 0 && p.Id_Level == visitora.IDLevelAfloat)
                             .GroupBy(p => new
                             {
                                 Id_Level1 = p.Id_Level,
@@ -216,6 +217,7 @@ namespace Zalmerex.DataBaseControlers
                                 // without an account code sort as 2. Details that name neither
                                 // sort as 3. OrderBy is stable, so ties keep their pattern order.
                                 IOrderedEnumerable<porsantpatterndetail> itemsdetail = itempatternlevel.porsantpattern.porsantpatterndetails.OrderBy(p => p.porsantpatterndetailanbars.Any() ? (p.CodeHesab != null ? 1 : 2) : (p.porsantpatterndetailtypes.Any() ? (p.CodeHesab != null ? 1 : 2) : 3));
+                                List<ViewFactorDetail> lstDateRows = qdetail.Where(func).ToList();
                                 double factorSumPorsant = 0;
                                 foreach (porsantpatterndetail itemDetail in itemsdetail)
                                 {
@@ -269,7 +271,7 @@ namespace Zalmerex.DataBaseControlers
                                                                         : itemDetail.PorsantValue;
                                                 foreach (
                                                     ViewFactorDetail qDataRow in
-                                                        qdetail2.Where(p => p.Code_cala == qdetailCondSum.key)
+                                                        qdetail2.Where(p => (itemDetail.porsantpatterndetailtypes.Any() ? p.Code_cala : 1) == qdetailCondSum.key)
                                                     )
                                                 {
                                                     qDataRow.Calculated = true;
@@ -320,7 +322,7 @@ namespace Zalmerex.DataBaseControlers
                                                     }
                                                     foreach (
                                                         ViewFactorDetail qDataRow in
-                                                            qdetail2.Where(p => p.Code_cala == qdetailCondSum.key
+                                                            qdetail2.Where(p => (itemDetail.porsantpatterndetailtypes.Any() ? p.Code_cala : 1) == qdetailCondSum.key
                                                         )
                                                         )
                                                     {
@@ -344,7 +346,7 @@ namespace Zalmerex.DataBaseControlers
                                                             : itemDetail.PorsantValue;
                                                     foreach (
                                                         ViewFactorDetail qDataRow in
-                                                            qdetail2.Where(p => p.Code_cala == qdetailCondSum.key)
+                                                            qdetail2.Where(p => (itemDetail.porsantpatterndetailtypes.Any() ? p.Code_cala : 1) == qdetailCondSum.key)
                                                     )
                                                     {
                                                         qDataRow.Calculated = true;
@@ -368,7 +370,7 @@ namespace Zalmerex.DataBaseControlers
                                                             : itemDetail.PorsantValue;
                                                     foreach (
                                                         ViewFactorDetail qDataRow in
-                                                            qdetail2.Where(p => p.Code_cala == qdetailCondSum.key)
+                                                            qdetail2.Where(p => (itemDetail.porsantpatterndetailtypes.Any() ? p.Code_cala : 1) == qdetailCondSum.key)
                                                     )
                                                     {
                                                         qDataRow.Calculated = true;
@@ -383,14 +385,14 @@ namespace Zalmerex.DataBaseControlers
                                 #region peigiri moghayerat dakheli
 
                                 // The pattern total for this date is split across level groups in
-                                // proportion to their floored sales. The rows are picked by func
-                                // as it evaluates now. E.g. a total of 90 over groups of 200 and
+                                // proportion to their floored sales. The rows are those func picked
+                                // before the details ran. E.g. a total of 90 over groups of 200 and
                                 // 100 gives 60 and 30.
                                 if (factorSumPorsant != 0)
                                 {
                                     var qTarafSum =
                                         qdetail
-                                        .Where(func)
+                                        .Where(p => lstDateRows.Contains(p))
                                         .GroupBy(p => new
                                         {
                                             Id_Level1 = p.Id_Level,
