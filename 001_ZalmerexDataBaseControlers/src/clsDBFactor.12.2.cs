@@ -297,7 +297,7 @@ namespace Zalmerex.DataBaseControlers
                             // existing linked invoice is updated rather than added, and this
                             // invoice's data travels in as dstCallFactor with CallFactorType set,
                             // so the inner call takes the linked branches.
-                            Flage = SaveSpeedFactor(CalendarType, SaveOrders, EnCheckedSand.non, mode, (decimal)(OwnTitle.Code), dstChildFactor, CurrentUser, objChangeSaveSpeed
+                            Flage = SaveSpeedFactor(CalendarType, SaveOrders, EnCheckedSand.non, mode, (decimal)(OwnTitle.Code), dstChildFactor, CurrentUser, objChangeSaveChild
                                 , ref pex, ref SH_TTL, ISActiveDecimalAmount, ECalendarType, (int)OwnTitle.Code, Old_Factor_Code, Event_ID, objChangeSaveChild
                                 , ChildCallFactorType, dstFactor, Title, null, ActiveUser
                                 );
@@ -418,7 +418,9 @@ namespace Zalmerex.DataBaseControlers
                             {
                                 // When the invoice number changed, the linked invoice's reference
                                 // to it is updated to the new number.
-                                if (OwnTitle != null && objChangeSaveSpeed.ObjChangeFactor.OldFactor != objChangeSaveSpeed.ObjChangeFactor.NewFactor)
+                                if (OwnTitle != null && !IsNew && objChangeSaveChild != null && objChangeSaveChild.ObjChangeFactor != null
+                                    && objChangeSaveSpeed.ObjChangeFactor != null
+                                    && objChangeSaveSpeed.ObjChangeFactor.OldFactor != objChangeSaveSpeed.ObjChangeFactor.NewFactor)
                                 {
                                     Update(objChangeSaveChild.ObjChangeFactor.Kh_for, objChangeSaveChild.ObjChangeFactor.NewFactor, Event_ID, -1, null, null,
                                      null, null, null, null, null, null, null, null, null, null,
