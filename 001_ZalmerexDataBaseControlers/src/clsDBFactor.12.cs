@@ -275,7 +275,7 @@ namespace Zalmerex.DataBaseControlers
             RowUpdate.date = date;
             RowUpdate.mem = mem;
             RowUpdate.mem2 = mem2;
-            RowUpdate.taraff = 0;
+            RowUpdate.taraff = taraff;
             RowUpdate.sharhh = sharhh;
             RowUpdate.sharhh2 = sharhh2;
             RowUpdate.anbar = anbar;
