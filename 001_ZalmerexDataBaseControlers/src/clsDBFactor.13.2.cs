@@ -399,8 +399,8 @@ namespace Zalmerex.DataBaseControlers
                             Order.Factor_No = factor;
 
                             int san_no = 0;
-                            // This checks ObjChangeFactor but reads ObjChangeSanad.
-                            if (chgs.ObjChangeFactor != null)
+                            // This checks ObjChangeSanad and reads ObjChangeSanad.
+                            if (chgs.ObjChangeSanad != null)
                                 san_no = chgs.ObjChangeSanad.NewSanad;
                             else
                                 san_no = ((DstFactor.HFactorRow)DstF.HFactor.Rows[0]).san_no;
