@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Zalmerex.DataBaseControlers
 {
@@ -23,11 +24,11 @@ namespace Zalmerex.DataBaseControlers
                 clsDBCommon clsDBCommon = new clsDBCommon();
                 string strInsertF = "INSERT INTO [dbo].[factor]( [kh_for] ,[code_cala] ,[factor] ,[sh_san_f],[code_kf],[tedad],[price],[mem5],[mem],[mem2],[mem3],[taraff],[sharhh],[sharhh2],[anbar],[vo_kh],[mem4],[bargg],[code_ser],[other],[ttoll],[sh_ttl],[baste],[modat],[takkh],[reval],[sh_rel],[code_other],[gotr],[tull],[arzz],[mass],[barname],[baskul],[kamun],[rann],[madan],[gatee],[fi_ker],[anaam],[cod_rann],[amat],[kod_for],[dars_bas],[Time_Log],[BusyUser],[factorRooz],[synehKar],[radif],[Porsant],[maliat],[avarez],[takkhHF],[mem6],[Event_ID],[Event_Row],[ID_Level1],[ID_Level2],[ID_Level3],[mem7],[date2],[TedadInOut],[parent_kh_for],[parent_factor],[parent_radif],[LastPriceKh],[ZaribGotr],[Cost],[TypeRadif],[RecordID],[goodsUnit_IDChild],[CurrencyValue],[RialValue],[NetWeight],[IDHag],[CurrencyUnitPrice],IDLevel1Kala ,IDLevel2Kala ,IDLevel3Kala ,IDLevel4Kala ,IDLevel5Kala )";
                 string strValueF = "VALUES(" +
-                    kh_for + "," + code_cala + "," + factor + ",N'" + EscapeSqlText(sh_san_f) + "'," + code_kf + "," + tedad + "," + price + ",N'" + EscapeSqlText(mem5) + "',N'" + EscapeSqlText(mem) + "',N'" + EscapeSqlText(mem2) + "',N'" + EscapeSqlText(mem3) + "'," + taraff + ",N'" + EscapeSqlText(sharhh) + "',N'" + EscapeSqlText(sharhh2) + "'," + anbar + "," + vo_kh + ",N'" + EscapeSqlText(mem4) + "'," + bargg +
-                    "," + code_ser + "," + other + "," + ttoll + "," + sh_ttl + "," + baste + "," + modat + "," + takkh + "," + reval + "," + sh_rel + "," +
-                    code_other + "," + gotr + "," + tull + "," + arzz + "," + mass + "," + barname + "," + baskul + ",N'" + EscapeSqlText(kamun) + "',N'" + EscapeSqlText(rann) + "'," + madan + "," + gatee + "," + fi_ker + "," + anaam + "," + cod_rann + "," + amat + "," + kod_for + "," + dars_bas + ",N'" + EscapeSqlText(Time_Log) + "',N'" + EscapeSqlText(BusyUser) + "'," + factorRooz + "," + synehKar + "," + radif + "," + Porsant + "," + maliat + "," + avarez + "," + takkhHF + ",N'" + EscapeSqlText(mem6) + "'," + Event_ID + "," + Event_Row + "," + ID_Level1 + "," + ID_Level2 + "," + ID_Level3 + ",N'" +
-                    EscapeSqlText(mem7) + "',N'" + EscapeSqlText(Date2) + "'," + TedadInOut + "," + parent_kh_for + "," + parent_factor + "," + parent_radif + "," + LastPriceKh + "," + ZaribGotr + "," + Cost + "," + TypeRadif + ",N'" + RecordID + "'," + goodsUnit_IDChild + "," + CurrencyValue + "," + RialValue + "," + NetWeight + ",N'" + EscapeSqlText(IDHag) + "'," +
-                    CurrencyUnitPrice +
+                    kh_for + "," + code_cala + "," + factor + ",N'" + EscapeSqlText(sh_san_f) + "'," + Inv(code_kf) + "," + Inv(tedad) + "," + Inv(price) + ",N'" + EscapeSqlText(mem5) + "',N'" + EscapeSqlText(mem) + "',N'" + EscapeSqlText(mem2) + "',N'" + EscapeSqlText(mem3) + "'," + Inv(taraff) + ",N'" + EscapeSqlText(sharhh) + "',N'" + EscapeSqlText(sharhh2) + "'," + anbar + "," + vo_kh + ",N'" + EscapeSqlText(mem4) + "'," + bargg +
+                    "," + code_ser + "," + other + "," + ttoll + "," + sh_ttl + "," + baste + "," + Inv(modat) + "," + Inv(takkh) + "," + reval + "," + sh_rel + "," +
+                    code_other + "," + Inv(gotr) + "," + Inv(tull) + "," + Inv(arzz) + "," + Inv(mass) + "," + barname + "," + baskul + ",N'" + EscapeSqlText(kamun) + "',N'" + EscapeSqlText(rann) + "'," + madan + "," + Inv(gatee) + "," + Inv(fi_ker) + "," + Inv(anaam) + "," + Inv(cod_rann) + "," + amat + "," + kod_for + "," + Inv(dars_bas) + ",N'" + EscapeSqlText(Time_Log) + "',N'" + EscapeSqlText(BusyUser) + "'," + factorRooz + "," + synehKar + "," + radif + "," + Inv(Porsant) + "," + Inv(maliat) + "," + Inv(avarez) + "," + Inv(takkhHF) + ",N'" + EscapeSqlText(mem6) + "'," + Event_ID + "," + Event_Row + "," + ID_Level1 + "," + ID_Level2 + "," + ID_Level3 + ",N'" +
+                    EscapeSqlText(mem7) + "',N'" + EscapeSqlText(Date2) + "'," + Inv(TedadInOut) + "," + parent_kh_for + "," + parent_factor + "," + parent_radif + "," + Inv(LastPriceKh) + "," + Inv(ZaribGotr) + "," + Inv(Cost) + "," + TypeRadif + ",N'" + RecordID + "'," + goodsUnit_IDChild + "," + Inv(CurrencyValue) + "," + Inv(RialValue) + "," + Inv(NetWeight) + ",N'" + EscapeSqlText(IDHag) + "'," +
+                    Inv(CurrencyUnitPrice) +
                     "," + (IDLevel1Kala == 0 ? " NULL " : IDLevel1Kala.ToString()) +
                     "," + (IDLevel2Kala == 0 ? " NULL " : IDLevel2Kala.ToString()) +
                     "," + (IDLevel3Kala == 0 ? " NULL " : IDLevel3Kala.ToString()) +
@@ -137,6 +138,11 @@ namespace Zalmerex.DataBaseControlers
                 if (InsertOnSubmit) tb.InsertOnSubmit(f);
             }
             return f;
+        }
+
+        private static string Inv(IFormattable value)
+        {
+            return value.ToString(null, CultureInfo.InvariantCulture);
         }
 
         private static string EscapeSqlText(string value)
