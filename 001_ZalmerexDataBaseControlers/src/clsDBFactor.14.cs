@@ -164,6 +164,8 @@ namespace Zalmerex.DataBaseControlers
             // factor and radif.
             for (int i = 0; i < dt1.Rows.Count; i++)
             {
+                if (dt1.Rows[i]["factor"] == DBNull.Value || dt1.Rows[i]["radif"] == DBNull.Value)
+                    continue;
                 // Event_ID is written only when one is given; otherwise the column keeps its
                 // previous value.
                 string q = "UPDATE factor SET tedad = " + dt1.Rows[i]["ton"].val_doubleX(2) +
@@ -374,6 +376,8 @@ namespace Zalmerex.DataBaseControlers
 
                         foreach (var itemSourceAnbar in nfrowAnbar)
                         {
+                            if (ii >= dt2.Rows.Count)
+                                break;
                             string q = "UPDATE factor SET price =  " + itemSourceAnbar.MPrice.ToString() +
                                             " from factor join factorheader on factor.factor=factorheader.factor and factor.kh_for=factorheader.kh_for where factor.kh_for =   " + khforMasraf.ToString() + " and factor.factor =   " + dt2.Rows[ii]["factor"]?.ToString() + " and factor.radif =  " + dt2.Rows[ii]["radif"]?.ToString();
                             ii++;
