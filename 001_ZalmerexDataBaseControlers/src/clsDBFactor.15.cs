@@ -79,7 +79,7 @@ namespace Zalmerex.DataBaseControlers {
 					if (ID_Level2 != null)			Factorrow.ID_Level2 = (long)ID_Level2;
 					if (ID_Level3 != null)			Factorrow.ID_Level3 = (long)ID_Level3;
 					if (mem7 != null)				Factorrow.mem7 = mem7;
-					if (Date2 != null)				Factorrow.Date2 = Date2;
+					if ((Date2 ?? date2) != null)	Factorrow.Date2 = Date2 ?? date2;
 					if (TedadInOut != null)			Factorrow.TedadInOut = (decimal)TedadInOut;
 					if (parent_kh_for != null)		Factorrow.parent_kh_for = (decimal)parent_kh_for;
 					if (parent_factor != null)		Factorrow.parent_factor = (decimal)parent_factor;
@@ -178,7 +178,7 @@ namespace Zalmerex.DataBaseControlers {
 					if (ID_Level2 != null)			Factorrow.ID_Level2 = (long)ID_Level2;
 					if (ID_Level3 != null)			Factorrow.ID_Level3 = (long)ID_Level3;
 					if (mem7 != null)				Factorrow.mem7 = mem7;
-					if (Date2 != null)				Factorrow.date2 = Date2;
+					if ((Date2 ?? date2) != null)	Factorrow.date2 = Date2 ?? date2;
 					if (TedadInOut != null)			Factorrow.TedadInOut = (double)TedadInOut;
 					if (parent_kh_for != null)		Factorrow.parent_kh_for = (int)parent_kh_for;
 					if (parent_factor != null)		Factorrow.parent_factor = (int)parent_factor;
@@ -219,8 +219,8 @@ namespace Zalmerex.DataBaseControlers {
 				strs[02] = factor == null? "" : ",[factor]= " + factor;
 				strs[03] = sh_san_f== null ? "" :",[sh_san_f]=N'" + sqlText(sh_san_f) + "'";
 				strs[04] = code_kf == null? "" : ",[code_kf]=" + code_kf;
-				strs[05] = tedad == null? "" : ",[tedad]=" + tedad;
-				strs[06] = price == null? "" : ",[price]=" + price;
+				strs[05] = tedad == null? "" : ",[tedad]=" + ((double)tedad).ToString(System.Globalization.CultureInfo.InvariantCulture);
+				strs[06] = price == null? "" : ",[price]=" + ((double)price).ToString(System.Globalization.CultureInfo.InvariantCulture);
 				strs[07] = mem5 ==null ? "" :",[mem5]=N'" + sqlText(mem5) + "'";
 				strs[08] = mem == null ? "" :",[mem]=N'" + sqlText(mem) + "'";
 				strs[09] = mem2 ==null ? "" :",[mem2]=N'" + sqlText(mem2) + "'";
@@ -276,7 +276,7 @@ namespace Zalmerex.DataBaseControlers {
 				strs[59] = ID_Level2 == null? "" : ",[ID_Level2]=" + ID_Level2;
 				strs[60] = ID_Level3 == null? "" : ",[ID_Level3]=" + ID_Level3;
 				strs[61] = mem7 == null ? "" : ",[mem7]=N'" + sqlText(mem7) + "'";
-				strs[62] = date2 == null ? "" : ",[date2]=N'" + sqlText(date2) + "'";
+				strs[62] = (date2 ?? Date2) == null ? "" : ",[date2]=N'" + sqlText(date2 ?? Date2) + "'";
 				strs[63] = TedadInOut == null? "" : ",[TedadInOut]=" + TedadInOut;
 				strs[64] = parent_kh_for == null? "" : ",[parent_kh_for]=" + parent_kh_for;
 				strs[65] = parent_factor == null? "" : ",[parent_factor]=" + parent_factor;
