@@ -47,9 +47,10 @@ namespace Zalmerex.DataBaseControlers
 
             foreach (DstFactor.BFactorRow rowBfactorchile in RowsChileBFactor)
             {
-                DeleteRadifInDataSet(DstFactor, rowBfactorchile.radif, deleteBfactor, TitleCode);
+                int childRadif = rowBfactorchile.radif;
+                DeleteRadifInDataSet(DstFactor, childRadif, deleteBfactor, TitleCode);
                 if (deleteBfactor)
-                    SortRadif(DstFactor, TitleCode, radif, 1);
+                    SortRadif(DstFactor, TitleCode, childRadif, 1);
             }
         }
         public void DeleteRadifInDataSet(DstFactor dstFactor, int radif, bool deleteBfactor, int TitleCode)//حذف سطر انتخاب شده فاکتور و آماده های مربوطه فاکتور در زیرسیستم
