@@ -144,7 +144,7 @@ namespace Zalmerex.DataBaseControlers
             drNew.date = date;
             drNew.mem = mem;
             drNew.mem2 = mem2;
-            drNew.taraff = 0;
+            drNew.taraff = taraff;
             drNew.sharhh = sharhh;
             drNew.sharhh2 = sharhh2;
             drNew.anbar = anbar;
