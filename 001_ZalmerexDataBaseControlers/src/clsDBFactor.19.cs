@@ -132,6 +132,8 @@ namespace Zalmerex.DataBaseControlers
 
 			for (int i = 0; i < dt.Rows.Count; i++)
 			{
+				if (dt.Rows[i]["factor"] == DBNull.Value || dt.Rows[i]["radif"] == DBNull.Value)
+					continue;
 				// tedad is overwritten with the computed tonnage rounded to 2 places, and Event_ID
 				// is set only when one is given.
 				command =
@@ -256,7 +258,8 @@ namespace Zalmerex.DataBaseControlers
 						// Prices are written to consumption lines in row order, pairing the k-th
 						// FIFO entry of a factor with the next row of dt2. This only lines up
 						// while both lists keep the same order and count per factor.
-						for (int k = 0; k < lstViewFIFO.Count && j < dt2.Rows.Count; k++)
+						decimal curFactor = clsMath.val_Decimal(dt2.Rows[j]["factor"]);
+						for (int k = 0; k < lstViewFIFO.Count && j < dt2.Rows.Count && clsMath.val_Decimal(dt2.Rows[j]["factor"]) == curFactor; k++)
 						{
 							string command = "UPDATE factor SET price =  " + lstViewFIFO[k].MPrice + " from factor join factorheader on factor.factor=factorheader.factor and factor.kh_for=factorheader.kh_for where factor.kh_for =   " + khforMasraf + " and factor.factor =   " + dt2.Rows[j]["factor"] + " and factor.radif =  " + dt2.Rows[j]["radif"] + "";
 							j++;
