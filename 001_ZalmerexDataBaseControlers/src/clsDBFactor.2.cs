@@ -730,6 +730,9 @@ namespace Zalmerex.DataBaseControlers
                         string Description = "";
                         int _c_anb_ = 0;
                         string nameAnbar = "";
+                        ___barcode_ = m_vahed = "";
+                        _p_f1_ = _p_f2_ = _p_f3_ = _p_f4_ = 0;
+                        _ConsumerPrice = weight = 0;
                         // Code 1 rows skip the anbar lookup.
                         if (drBody.codeKalaFactor != 1)
                         {
@@ -786,7 +789,7 @@ namespace Zalmerex.DataBaseControlers
                         // absolute value, so negative change rows give negative line totals. The
                         // result is rounded to 0 decimals.
                         m_sum = (drBody.tedadFactor < 0 ? -1 : 1)
-                            * clsMath.val_double(obj.GetTedad(Math.Abs(drBody.tedadFactor), drBody.tullFactor, drBody.arzzFactor, drBody.masahatFactor, _ssett_.IndexOf("mm") > 0 ? 1 : 0, "factor", "title", typeFact, drBody.gotrFactor, drBody.ZaribGotr, TypeGotr, drBody.SangKhdmMohit))
+                            * clsMath.val_double(obj.GetTedad(Math.Abs(drBody.tedadFactor), drBody.tullFactor, drBody.arzzFactor, drBody.masahatFactor, _ssett_.IndexOf("mm") > -1 ? 1 : 0, "factor", "title", typeFact, drBody.gotrFactor, drBody.ZaribGotr, TypeGotr, drBody.SangKhdmMohit))
                             * drBody.priceVahedFactor;
                         m_sum = clsMath.val_doubleX(m_sum, 0);
                         // Only fac_sang scales dimensions by master. For example, a width of 600
@@ -1254,7 +1257,7 @@ namespace Zalmerex.DataBaseControlers
 
                 // The cheque rows are copied into a fresh table because a DataTable can belong to
                 // only one DataSet.
-                var dt0 = chekheader.Clone();
+                var dt0 = chekheader != null ? chekheader.Clone() : new DstFactor.chekheaderDataTable();
                 if (chekheader != null)
                 {
                     foreach (DataRow item in chekheader.Rows)
