@@ -107,7 +107,7 @@ namespace Zalmerex.DataBaseControlers
                 // description sits at the end of the name. Contains only proves it appears
                 // somewhere, so a description found mid-name still cuts the name by its length
                 // plus one.
-                dr.nameKalaFactor = dr.nameKalaFactor.Substring(0, dr.nameKalaFactor.Length - dr.sharhStarFactor.Length - 1);
+                dr.nameKalaFactor = dr.nameKalaFactor.Substring(0, Math.Max(0, dr.nameKalaFactor.Length - dr.sharhStarFactor.Length - 1));
             }
         }
         public void SetCalaValues(string N_factor, int Ttoll, DstFactor.BFactorRow dr, int Code_Cala, int codeAnbar)
