@@ -127,9 +127,10 @@ public partial class clsDBFactor
                 {
                     at++;
                     SqlTransaction objSqlTransaction = null;
+                    SqlConnection objSqlConnection = null;
                     try
                     {
-                        SqlConnection objSqlConnection = new SqlConnection(clsDAL.con.ConnectionString);
+                        objSqlConnection = new SqlConnection(clsDAL.con.ConnectionString);
                         objSqlConnection.Open();
                         objSqlTransaction = objSqlConnection.BeginTransaction();
                         Event_ID = -1;
@@ -145,9 +146,12 @@ public partial class clsDBFactor
                             }
                             if (flag) 
                                 flag = new clsDBChekHeader().SetBusyUser(ActiveUser.ID, 0, "", 0, san_no, out Event_ID2, out UserName, objSqlConnection, objSqlTransaction);
-                            // The commit runs whether or not all three locks succeeded, so any
-                            // lock taken before the failing one stays in place.
+                            // The commit runs only when all three locks succeeded; otherwise any
+                            // lock taken before the failing one is rolled back.
+                            if (flag)
                             objSqlTransaction.Commit();                            
+                            else
+                                objSqlTransaction.Rollback();
                             if (!flag)
                             {
                                 // On a failed lock, the invoice is read again to report its
@@ -174,6 +178,11 @@ public partial class clsDBFactor
                         errorType = ErrorTypes.SqlError;
                         if (objSqlTransaction != null)
                             objSqlTransaction.Rollback();
+                    }
+                    finally
+                    {
+                        if (objSqlConnection != null)
+                            objSqlConnection.Close();
                     }
                 }
                 // The event is updated once after the loop ends, with the last error type seen. If
