@@ -59,7 +59,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_GoodsAttribute
             }
             foreach (goodsattribute item in result)
             {
-                if (item.ID != ID)
+                if (ID != 0 && item.ID != ID)
                     item.ID = ID;
                 if (AttribName != null && item.AttribName != AttribName)
                     item.AttribName = AttribName;
