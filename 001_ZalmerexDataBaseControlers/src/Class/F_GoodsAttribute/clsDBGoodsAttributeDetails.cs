@@ -72,7 +72,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_GoodsAttribute
 
             foreach (var item in tmpset)
             {
-                if (item.ID != ID) item.ID = ID;
+                if (ID != 0 && item.ID != ID) item.ID = ID;
                 if (item.AttribID != AttribID) item.AttribID = AttribID;
                 // A null value or an empty RecordID leaves that field as it is, so a field can't
                 // be cleared to null here.
