@@ -50,7 +50,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_SMS
 
             foreach (smsservicenumber item in items)
             {
-                if (item.ID != ID)
+                if (ID != 0 && item.ID != ID)
                    item.ID= ID;
                 if (Number != null && item.Number != Number)
                     item.Number = Number;
