@@ -72,8 +72,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
             // Throws if both tb and entitySet are null, because the list is then never assigned.
             foreach (var p in costchangepieceList)
             {
-                // Only true when the ID is zero; the int cast truncates IDs beyond the int range.
-                if (p.ID != ID) p.ID = (int)ID;
+                if (ID != 0 && p.ID != ID) p.ID = (int)ID;
                 if (InstallDate != null && p.InstallDate != InstallDate) p.InstallDate = InstallDate;
                 if (UnInstallDate != null && p.UnInstallDate != UnInstallDate) p.UnInstallDate = UnInstallDate;
                 if ((!(CostDomain_ID == 0)) && (p.CostDomain_ID != CostDomain_ID)) p.CostDomain_ID = CostDomain_ID;
