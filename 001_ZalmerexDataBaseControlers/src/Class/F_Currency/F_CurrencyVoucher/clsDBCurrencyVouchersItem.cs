@@ -393,12 +393,11 @@ namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher
                 System.Data.EnumerableRowCollection<DstFactor.currencyvouchersitemRow> LinqTableBadaneha =
                     dt.Where(expressionBadaneh).Select(p => p);
 
-                // Rows.Remove drops the rows outright instead of marking them Deleted, so no
-                // delete is kept for a later adapter update. Count and First re-run the filter
-                // after every removal.
+                // Delete marks the rows Deleted (an Added row is dropped), so a later adapter
+                // update deletes them. Count and First re-run the filter after every removal.
                 while (LinqTableBadaneha.Count() > 0)
                 {
-                    dt.Rows.Remove(LinqTableBadaneha.First());
+                    LinqTableBadaneha.First().Delete();
                 }
             }
             else
