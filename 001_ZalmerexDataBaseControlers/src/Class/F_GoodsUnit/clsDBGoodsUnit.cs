@@ -123,7 +123,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_GoodsUnit
         }
 
         /// <summary>
-        /// db is used only when entitySet is null, so at least one of them must be given.
+        /// db is used only when entitySet is null; with neither, a new context is opened.
         /// </summary>
         internal List<goodsunit> Select(int ID, EntitySet<goodsunit> entitySet = null, LinqDataBaseDataContext db = null)
         {
@@ -132,6 +132,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_GoodsUnit
             IEnumerable<goodsunit> Result = null;
             if (entitySet == null)
             {
+                if (db == null)
+                    db = clsDAL.SetLinqTransaction();
                 Result = (from p in db.goodsunits.Where(Query)
                           select p);
             }
