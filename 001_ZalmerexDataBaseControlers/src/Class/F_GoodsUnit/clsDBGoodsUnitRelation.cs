@@ -108,6 +108,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_GoodsUnit
             IEnumerable<goodsunitrelation> Result = null;
             if (entitySet == null)
             {
+                if (db == null)
+                    db = clsDAL.SetLinqTransaction();
                 Result = (from p in db.goodsunitrelations.Where(Query)
                           select p);
             }
