@@ -168,7 +168,6 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
 
 
              clsDBFactor objDBFactor = new clsDBFactor();
-             // Every group gets the same radif of 1, because it is never increased.
              int radif = 1;
             // Palettes are merged when type, item code, Ghotr, Arz and all five level IDs match;
             // Toul joins the key only for the متراژ calc type and is 0 otherwise.
@@ -184,7 +183,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
                             (double)grp.Key.Ghotr, (double)(grp.Key.typecalc == clsMath.val_intEnum(EnTypeCalc.متراژ) ? grp.Key.Toul : grp.Sum(z => z.Toul)),
                             (double)grp.Key.Arz, (double)grp.Sum(z =>z.Masahat)
                             , 0, 0, string.Empty, string.Empty, 0, 0, 0, 0, 0, Title.Amat, 0, 0, string.Empty, string.Empty, 0, 0
-                            , radif, 0, 0, 0, 0, string.Empty, 0, -1, 0, 0, 0, string.Empty, string.Empty, 0.0, 0, 0, 0, 0L, 0L, 0,
+                            , radif++, 0, 0, 0, 0, string.Empty, 0, -1, 0, 0, 0, string.Empty, string.Empty, 0.0, 0, 0, 0, 0L, 0L, 0,
                             clsMath.val_byteEnum(EnTypeRadif.معمولی), Guid.NewGuid(), 0, 0, 0,
             0, string.Empty, 0,
             grp.Key.IDLevel1Kala ?? 0, grp.Key.IDLevel2Kala ?? 0, grp.Key.IDLevel3Kala ?? 0, grp.Key.IDLevel4Kala ?? 0, grp.Key.IDLevel5Kala ?? 0))
