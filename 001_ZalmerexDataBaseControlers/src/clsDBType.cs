@@ -225,7 +225,7 @@ namespace Zalmerex.DataBaseControlers
             List<type> listType = new List<type>();
             LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction();
             listType = DB.types.Where(t => (code == null ? true : (t.code == (decimal?)code)) &&
-                                        (t.TypeShow == clsMath.val_byteEnum(EnShowType.WebSite)) &&
+                                        ((t.TypeShow & clsMath.val_byteEnum(EnShowType.WebSite)) > 0) &&
                                         (Parent_Code == -1 ? true
                                                             : (Parent_Code == null ?
                                                                                 (t.Parent_Code == null)
