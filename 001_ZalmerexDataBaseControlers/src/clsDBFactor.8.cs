@@ -144,7 +144,7 @@ namespace Zalmerex.DataBaseControlers
                     baskul, kamun, rann, madan, gatee, fi_ker, anaam, cod_rann, amat, kod_for, dars_bas, Time_Log, BusyUser, factorRooz,
                     synehKar, radif, Porsant, maliat, avarez, takkhHF, mem6, ID_Level1, ID_Level2, ID_Level3, mem7, null, Date2,
                     TedadInOut, parent_kh_for, parent_factor, parent_radif, ZaribGotr,
-                    Cost, TypeRadif, null, null, null, null, null, CurrencyUnitPrice,
+                    Cost, TypeRadif, goodsUnit_IDChild, CurrencyValue, RialValue, NetWeight, IDHag, CurrencyUnitPrice,
                     IDLevel1Kala, IDLevel2Kala, IDLevel3Kala, IDLevel4Kala, IDLevel5Kala,dtFactor: dtFactor);
 
             }
