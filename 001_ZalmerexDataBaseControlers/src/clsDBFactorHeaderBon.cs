@@ -92,8 +92,7 @@ namespace Zalmerex.DataBaseControlers
             var exp = GetExpression(ID, Bon_ID, kh_for, factor);
             if (tb != null)
             {
-                var q = from p in tb
-                        where exp(p)
+                var q = from p in tb.Where(exp)
                         select p;
                 foreach (var item in q)
                 {
@@ -129,8 +128,7 @@ namespace Zalmerex.DataBaseControlers
         {
             // A byte factor is widened to int? so that it fits the shared predicate.
             var exp = GetExpression(ID, Bon_ID, kh_for, factor == null ? (int?)null : (int?)factor, EType);
-            var q = from p in db.factorheaderbons
-                    where exp(p)
+            var q = from p in db.factorheaderbons.Where(exp)
                     select p;
             return q.ToList();
         }
