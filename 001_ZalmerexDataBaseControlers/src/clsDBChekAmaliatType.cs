@@ -109,7 +109,7 @@ namespace Zalmerex.DataBaseControlers
                // In the SQL branch a zero or empty new value leaves that column out, so a column
                // can never be set to 0 through this path. Event_Row is always written.
                var strUpdate = (radif_ch == 0 ? "" : ",[radif_ch] =" + radif_ch) +
-                               (d_p == string.Empty ? "" : ",[d_p] = N'" + SqlText(d_p) + "' ") +
+                               (string.IsNullOrEmpty(d_p) ? "" : ",[d_p] = N'" + SqlText(d_p) + "' ") +
                                (doreh == 0 ? "" : ",[Doreh] =" + doreh) +
                                (Amaliat == null || Amaliat == 0 ? "" : ",[Amaliat] =" + Amaliat) +
                                (RadifAmaliat == 0 ? "" : ",[RadifAmaliat] = " + RadifAmaliat) +
@@ -153,9 +153,9 @@ namespace Zalmerex.DataBaseControlers
            }
            else if (DTchekAmaliatType!=null)
            {
-               // Rows already deleted are skipped because reading their fields would throw. Here
-               // Amaliat must match exactly, including null.
-               var lstRows = DTchekAmaliatType.Where(p => p.RowState != DataRowState.Deleted && p.radif_ch == radif_ch && p.doreh == doreh && p.d_p == d_p && p.Amaliat == Amaliat && p.RadifAmaliat == RadifAmaliat && p.TypeRadif == TypeRadif).ToList();
+               // Rows already deleted are skipped because reading their fields would throw. A null
+               // Amaliat and a zero RadifAmaliat or TypeRadif match any, as in the SQL branch.
+               var lstRows = DTchekAmaliatType.Where(p => p.RowState != DataRowState.Deleted && p.radif_ch == radif_ch && p.doreh == doreh && p.d_p == d_p && (Amaliat == null || p.Amaliat == Amaliat) && (RadifAmaliat == 0 || p.RadifAmaliat == RadifAmaliat) && (TypeRadif == 0 || p.TypeRadif == TypeRadif)).ToList();
                foreach (var chekAmaliatTypeRow in lstRows)
                {
                    chekAmaliatTypeRow.Delete();
