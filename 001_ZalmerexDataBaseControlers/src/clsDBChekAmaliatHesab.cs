@@ -213,7 +213,7 @@ INSERT INTO [chekamaliathesab]
                 clsDBCommon db = new clsDBCommon();
                 string Comand =
                     (radif_ch == 0 ? "" : ",[radif_ch] =" + radif_ch.ToString())
-                    + (d_p == string.Empty ? "" : ",[d_p] = N'" + EscapeSql(d_p) + "' ")
+                    + (string.IsNullOrEmpty(d_p) ? "" : ",[d_p] = N'" + EscapeSql(d_p) + "' ")
                         + (doreh == 0 ? "" : ",[Doreh] =" + doreh.ToString())
                         + ((Amaliat ?? 0) == 0 ? "" : ",[Amaliat] =" + Amaliat.ToString())
                         + (RadifAmaliat == 0 ? "" : ",[RadifAmaliat] = " + RadifAmaliat.ToString())
@@ -273,9 +273,9 @@ INSERT INTO [chekamaliathesab]
                     && p.radif_ch == radif_ch
                     && p.doreh == doreh
                     && p.d_p == d_p
-                    && p.Amaliat == Amaliat
-                    && p.RadifAmaliat == RadifAmaliat
-                    && p.TypeRadif == TypeRadif
+                    && (Amaliat == null || p.Amaliat == Amaliat)
+                    && (RadifAmaliat == 0 || p.RadifAmaliat == RadifAmaliat)
+                    && (TypeRadif == 0 || p.TypeRadif == TypeRadif)
 
                     ).ToList();
 
