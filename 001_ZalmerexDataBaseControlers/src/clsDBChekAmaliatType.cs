@@ -190,8 +190,8 @@ namespace Zalmerex.DataBaseControlers
        }
 
        /// <summary>
-       /// A zero or empty filter value matches anything. The in-memory list is used only when the
-       /// table gives nothing or no table is passed.
+       /// A zero or empty filter value matches anything; for Amaliat a null does, while 0 matches
+       /// operation 0. The in-memory list is used only when the table gives nothing or no table is passed.
        /// </summary>
        private static IEnumerable<chekamaliattype> SelectInTB(int radif_ch, string d_p, byte doreh, byte? Amaliat, byte RadifAmaliat, byte TypeRadif, Table<chekamaliattype> tb, IEnumerable<chekamaliattype> itbl = null)
        {
@@ -202,7 +202,7 @@ namespace Zalmerex.DataBaseControlers
                    (radif_ch > 0 ? p.radif_ch == radif_ch : true) &&
                    (doreh > 0 ? p.doreh == doreh : true) &&
                    (d_p != "" ? p.d_p == d_p : true) &&
-                   (Amaliat > 0 ? p.Amaliat == Amaliat : true) &&
+                   (Amaliat != null ? p.Amaliat == Amaliat : true) &&
                    (RadifAmaliat > 0 ? p.RadifAmaliat == RadifAmaliat : true) &&
                    (TypeRadif > 0 ? p.TypeRadif == TypeRadif : true));
            }
@@ -212,7 +212,7 @@ namespace Zalmerex.DataBaseControlers
                    (radif_ch > 0 ? p.radif_ch == radif_ch : true) &&
                    (doreh > 0 ? p.doreh == doreh : true) &&
                    (d_p != "" ? p.d_p == d_p : true) &&
-                   (Amaliat > 0 ? p.Amaliat == Amaliat : true) &&
+                   (Amaliat != null ? p.Amaliat == Amaliat : true) &&
                    (RadifAmaliat > 0 ? p.RadifAmaliat == RadifAmaliat : true) &&
                    (TypeRadif > 0 ? p.TypeRadif == TypeRadif : true));
            }
@@ -258,8 +258,8 @@ namespace Zalmerex.DataBaseControlers
        private long GetMinRecIndex(Table<chekamaliattype> tb)
        {
            long recindex = 0;
-           // All-zero and empty filters return the whole table.
-           var sechekamaliatHesab = SelectInTB(0, string.Empty, 0, 0, 0, 0, tb);
+           // All-zero, null and empty filters return the whole table.
+           var sechekamaliatHesab = SelectInTB(0, string.Empty, 0, null, 0, 0, tb);
            if (sechekamaliatHesab.Any())
                recindex = sechekamaliatHesab.Min(z => z.recIndex);
            var pendingInserts = tb.Context.GetChangeSet().Inserts.OfType<chekamaliattype>().ToList();
