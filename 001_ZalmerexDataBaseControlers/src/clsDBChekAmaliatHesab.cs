@@ -330,7 +330,7 @@ INSERT INTO [chekamaliathesab]
                 IQs = tb.Where(p => (radif_ch > 0 ? p.radif_ch == radif_ch : true)
                       && (d_p != "" ? p.d_p == d_p : true)
                       && (doreh > 0 ? p.doreh == doreh : true)
-                      && (Amaliat > 0 ? p.Amaliat == Amaliat : true)
+                      && (Amaliat != null ? p.Amaliat == Amaliat : true)
                       && (RadifAmaliat > 0 ? p.RadifAmaliat == RadifAmaliat : true)
                     && (TypeRadif > 0 ? p.TypeRadif == TypeRadif : true)
                       );
@@ -340,7 +340,7 @@ INSERT INTO [chekamaliathesab]
                 IQs = itbl.Where(p => (radif_ch > 0 ? p.radif_ch == radif_ch : true)
                       && (d_p != "" ? p.d_p == d_p : true)
                       && (doreh > 0 ? p.doreh == doreh : true)
-                      && ((Amaliat??0) > 0 ? p.Amaliat == (Amaliat??0) : true)
+                      && (Amaliat != null ? p.Amaliat == Amaliat : true)
                       && (RadifAmaliat > 0 ? p.RadifAmaliat == RadifAmaliat : true)
                     && (TypeRadif > 0 ? p.TypeRadif == TypeRadif : true)
                       );
