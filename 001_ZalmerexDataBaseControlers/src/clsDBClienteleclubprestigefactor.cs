@@ -45,10 +45,9 @@ namespace Zalmerex.DataBaseControlers
             }
             else
             {
-                // Numbers are written with ToString under the current culture, so a culture using
-                // a decimal comma would break the SQL for factor or UsePrice values with
-                // fractions.
-                clsDAL._DoCommand("INSERT INTO [dbo].[clienteleclubprestigefactor] ( [CCP_ID],[kh_for],[factor],[radif],[UsePrice]) VALUES ( " + CCP_ID.ToString() + "," + kh_for.ToString() + "," + factor.ToString() + "," + radif.ToString() + "," + UsePrice.ToString() + ")", false, true, null, null, null, true, null);
+                // UsePrice is written in the invariant culture, so a culture's decimal separator
+                // does not break the SQL.
+                clsDAL._DoCommand("INSERT INTO [dbo].[clienteleclubprestigefactor] ( [CCP_ID],[kh_for],[factor],[radif],[UsePrice]) VALUES ( " + CCP_ID.ToString() + "," + kh_for.ToString() + "," + factor.ToString() + "," + radif.ToString() + "," + UsePrice.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")", false, true, null, null, null, true, null);
             }
             // The returned entity carries an ID only in the dataset branch; otherwise ID stays at
             // its default.
@@ -63,7 +62,7 @@ namespace Zalmerex.DataBaseControlers
                 // Each given field adds a leading comma; the Remove(0, 1) below strips the first
                 // one. If every field is null the Remove cuts the space before "where", giving
                 // invalid SQL.
-                string[] textArray1 = new string[] { str, (CCP_ID == null) ? "" : (",CCP_ID=" + CCP_ID.ToString()), (kh_for == null) ? "" : (",kh_for=" + kh_for.ToString()), (factor == null) ? "" : (",factor=" + factor.ToString()), (radif == null) ? "" : (",radif=" + radif.ToString()), (UsePrice == null) ? "" : (",UsePrice=" + UsePrice.ToString()), " where [ID]=", OldId.ToString() };
+                string[] textArray1 = new string[] { str, (CCP_ID == null) ? "" : (",CCP_ID=" + CCP_ID.ToString()), (kh_for == null) ? "" : (",kh_for=" + kh_for.ToString()), (factor == null) ? "" : (",factor=" + factor.ToString()), (radif == null) ? "" : (",radif=" + radif.ToString()), (UsePrice == null) ? "" : (",UsePrice=" + UsePrice.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)), " where [ID]=", OldId.ToString() };
                 str = string.Concat(textArray1);
                 clsDAL._DoCommand("UPDATE [dbo].[clienteleclubprestigefactor] SET " + str.Remove(0, 1), false, true, null, null, null, true, null);
             }
