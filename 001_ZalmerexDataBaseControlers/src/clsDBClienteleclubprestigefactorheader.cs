@@ -40,7 +40,7 @@ namespace Zalmerex.DataBaseControlers
             }
             else
             {
-                clsDAL._DoCommand("INSERT INTO [dbo].[clienteleclubprestigefactorHeader] ( [CCP_ID],[kh_for],[factor],[UsePrice]) VALUES ( " + CCP_ID.ToString() + "," + kh_for.ToString() + "," + factor.ToString() + "," + UsePrice.ToString() + ")", false, true, null, null, null, true, null);
+                clsDAL._DoCommand("INSERT INTO [dbo].[clienteleclubprestigefactorHeader] ( [CCP_ID],[kh_for],[factor],[UsePrice]) VALUES ( " + CCP_ID.ToString() + "," + kh_for.ToString() + "," + factor.ToString() + "," + UsePrice.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")", false, true, null, null, null, true, null);
             }
         }
 
@@ -51,7 +51,7 @@ namespace Zalmerex.DataBaseControlers
                 string str = "";
                 // Unlike the line-record update, this one can also rewrite ID. If no field is
                 // given, the Remove strips the space before "where" and the SQL is invalid.
-                string[] textArray1 = new string[] { str, (ID == null) ? "" : (",ID=" + ID.ToString()), (CCP_ID == null) ? "" : (",CCP_ID=" + CCP_ID.ToString()), (kh_for == null) ? "" : (",kh_for=" + kh_for.ToString()), (factor == null) ? "" : (",factor=" + factor.ToString()), (UsePrice == null) ? "" : (",UsePrice=" + UsePrice.ToString()), " where [ID]=", OldId.ToString() };
+                string[] textArray1 = new string[] { str, (ID == null) ? "" : (",ID=" + ID.ToString()), (CCP_ID == null) ? "" : (",CCP_ID=" + CCP_ID.ToString()), (kh_for == null) ? "" : (",kh_for=" + kh_for.ToString()), (factor == null) ? "" : (",factor=" + factor.ToString()), (UsePrice == null) ? "" : (",UsePrice=" + UsePrice.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)), " where [ID]=", OldId.ToString() };
                 str = string.Concat(textArray1);
                 clsDAL._DoCommand("UPDATE [dbo].[clienteleclubprestigefactorHeader] SET " + str.Remove(0, 1), false, true, null, null, null, true, null);
             }
