@@ -376,7 +376,7 @@ namespace Zalmerex.DataBaseControlers
 
                         foreach (var itemSourceAnbar in nfrowAnbar)
                         {
-                            if (ii >= dt2.Rows.Count)
+                            if (ii >= dt2.Rows.Count || dt2.Rows[ii]["factor"].val_Decimal() != itemSourceAnbar.factor)
                                 break;
                             string q = "UPDATE factor SET price =  " + itemSourceAnbar.MPrice.ToString() +
                                             " from factor join factorheader on factor.factor=factorheader.factor and factor.kh_for=factorheader.kh_for where factor.kh_for =   " + khforMasraf.ToString() + " and factor.factor =   " + dt2.Rows[ii]["factor"]?.ToString() + " and factor.radif =  " + dt2.Rows[ii]["radif"]?.ToString();
