@@ -192,7 +192,7 @@ namespace Zalmerex.DataBaseControlers
 
                             // The percent is derived from the amount. With 1000 off a unit price
                             // of 2000 over 6 units, that is 1000*100/12000, about 8.33.
-                            dr.TakhDarsad = (dr._takkh) * 100 / ((decimal)dr.priceVahedFactor * tedadBaseList);
+                            dr.TakhDarsad = tedadBaseList == 0 ? 0 : (dr._takkh) * 100 / ((decimal)dr.priceVahedFactor * tedadBaseList);
 
                         }
                         else if (clsMath.val_int(dr.takhType) == Convert.ToInt32(EnTakhType.Darsad))
@@ -204,7 +204,7 @@ namespace Zalmerex.DataBaseControlers
                                 // FromValue 3, TakhValue 5, price 1000 gives 2*5*7000/100 = 700.
                                 dr._takkh = clsMath.val_long(
                                         Math.Floor(tedadBaseList / (decimal)dr.FromValue) * (dr.TakhValue) * clsMath.val_Decimal(tedadBaseList * (decimal)dr.priceVahedFactor) / 100);
-                                dr.TakhDarsad = (dr._takkh) * 100 / clsMath.val_Decimal((decimal)dr.priceVahedFactor * tedadBaseList);
+                                dr.TakhDarsad = tedadBaseList == 0 ? 0 : (dr._takkh) * 100 / clsMath.val_Decimal((decimal)dr.priceVahedFactor * tedadBaseList);
 
                             }
                             else
@@ -296,8 +296,8 @@ namespace Zalmerex.DataBaseControlers
 
                 // With type_code 0 every row counts. Otherwise only codes above 1 whose leading
                 // digits equal type_code count, so 12 matches 1205 but not 2120.
-                var sum_amount = type_code == 0 ? ptemp.Sum(p => clsMath.val_Decimal(new clsUTCommon().GetTedad(clsMath.val_double(p.tedadFactor), clsMath.val_double(p.tullFactor), clsMath.val_double(p.arzzFactor), clsMath.val_double(p.masahatFactor), mm, "factor", "title", NFactor, p.gotrFactor, p.ZaribGotr, TypeGotr, clsMath.val_Byte(p.SangKhdmMohit)))) :
-                        ptemp.Where(z => (z.codeKalaFactor > 1) && (z.codeKalaFactor.ToString().Substring(0, type_code.ToString().Length) == type_code.ToString())).Sum(p => clsMath.val_Decimal(new clsUTCommon().GetTedad(clsMath.val_double(p.tedadFactor), clsMath.val_double(p.tullFactor), clsMath.val_double(p.arzzFactor), clsMath.val_double(p.masahatFactor), mm, "factor", "title", NFactor, p.gotrFactor, p.ZaribGotr, TypeGotr, clsMath.val_Byte(p.SangKhdmMohit))));
+                var sum_amount = type_code == 0 ? ptemp.Where(p => p.RowState != DataRowState.Deleted).Sum(p => clsMath.val_Decimal(new clsUTCommon().GetTedad(clsMath.val_double(p.tedadFactor), clsMath.val_double(p.tullFactor), clsMath.val_double(p.arzzFactor), clsMath.val_double(p.masahatFactor), mm, "factor", "title", NFactor, p.gotrFactor, p.ZaribGotr, TypeGotr, clsMath.val_Byte(p.SangKhdmMohit)))) :
+                        ptemp.Where(z => (z.RowState != DataRowState.Deleted) && (z.codeKalaFactor > 1) && (z.codeKalaFactor.ToString().Substring(0, type_code.ToString().Length) == type_code.ToString())).Sum(p => clsMath.val_Decimal(new clsUTCommon().GetTedad(clsMath.val_double(p.tedadFactor), clsMath.val_double(p.tullFactor), clsMath.val_double(p.arzzFactor), clsMath.val_double(p.masahatFactor), mm, "factor", "title", NFactor, p.gotrFactor, p.ZaribGotr, TypeGotr, clsMath.val_Byte(p.SangKhdmMohit))));
 
                 // With a type_code, the totals passed in pHelpMe are replaced by totals over the
                 // matching rows only.
