@@ -53,7 +53,7 @@ namespace Zalmerex.DataBaseControlers
                     if (visitor.TypeVisit == clsMath.val_byteEnum(EnTypeVisit.فروش))
                     {
                         var q =
-                            from detail in qf.Where(p => p.TypeFactor == EnTypeFactor.فروش || p.TypeFactor == EnTypeFactor.برگشت_از_فروش)
+                            from detail in qf.Where(p => (p.TypeFactor == EnTypeFactor.فروش || p.TypeFactor == EnTypeFactor.برگشت_از_فروش) && p.Id_Level == visitor.IDLevelAfloat)
                             group detail by new { detail.Code_KF, detail.Kh_for, detail.Code_cala, detail.Type_code, detail.Id_Level1, detail.Id_Level2, detail.Id_Level3, detail.TAfloat1, detail.TAfloat2, detail.TAfloat3, detail.Bargg } into g
                             select new VisitorPorsant
                             {
@@ -76,7 +76,7 @@ namespace Zalmerex.DataBaseControlers
                     else if (visitor.TypeVisit == clsMath.val_byteEnum(EnTypeVisit.مرجوعی))
                     {
                         var q =
-                            from detail in qf.Where(p => p.TypeFactor == EnTypeFactor.برگشت_از_فروش || p.TypeFactor == EnTypeFactor.فروش)
+                            from detail in qf.Where(p => (p.TypeFactor == EnTypeFactor.برگشت_از_فروش || p.TypeFactor == EnTypeFactor.فروش) && p.Id_Level == visitor.IDLevelAfloat)
                             group detail by new { detail.Code_KF, detail.Kh_for, detail.Code_cala, detail.Type_code, detail.Type_code1, detail.Type_code2, detail.Id_Level1, detail.Id_Level2, detail.Id_Level3, detail.TAfloat1, detail.TAfloat2, detail.TAfloat3, detail.Bargg } into g
                             select new VisitorPorsant
                             {
