@@ -467,7 +467,7 @@ namespace Zalmerex.DataBaseControlers
                             int RecordSanadNo = 0;
                             // The voucher number follows the same rule and is written onto the
                             // order's first payment below.
-                            if (ChangeSave.ObjChangeFactor != null)
+                            if (ChangeSave.ObjChangeSanad != null)
                                 RecordSanadNo = ChangeSave.ObjChangeSanad.NewSanad;
                             else
                                 RecordSanadNo = DstFactor.HFactor[0].san_no;
