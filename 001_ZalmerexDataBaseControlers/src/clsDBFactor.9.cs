@@ -206,9 +206,9 @@ namespace Zalmerex.DataBaseControlers
               if (ID_Level2 != null) ff.ID_Level2 = ID_Level2.Value ;
               if (ID_Level3 != null) ff.ID_Level3 = ID_Level3.Value ;
               if (mem7 != null) ff.mem7 = mem7;
-              // Only Date2 feeds this path and the dataset path. The lowercase date2 parameter is
-              // read only when building the SQL text, and lloocc is likewise written only there.
-              if (Date2 != null) ff.Date2 = Date2;
+              // Date2 and date2 name the same column, and either one sets it on every path. lloocc
+              // is written only in the SQL text.
+              if ((Date2 ?? date2) != null) ff.Date2 = Date2 ?? date2;
               if (TedadInOut != null) ff.TedadInOut = (decimal)TedadInOut.Value;
               if (parent_kh_for != null) ff.parent_kh_for = (decimal)parent_kh_for.Value;
               if (parent_factor != null) ff.parent_factor = (decimal)parent_factor.Value;
@@ -323,7 +323,7 @@ namespace Zalmerex.DataBaseControlers
               if (ID_Level2 != null) f.ID_Level2 = ID_Level2.Value;
               if (ID_Level3 != null) f.ID_Level3 = ID_Level3.Value;
               if (mem7 != null) f.mem7 = mem7;
-              if (Date2 != null) f.date2 = Date2;
+              if ((Date2 ?? date2) != null) f.date2 = Date2 ?? date2;
               if (TedadInOut != null) f.TedadInOut = (double)TedadInOut.Value;
               if (parent_kh_for != null) f.parent_kh_for = parent_kh_for.Value;
               if (parent_factor != null) f.parent_factor = parent_factor.Value;
@@ -365,16 +365,17 @@ namespace Zalmerex.DataBaseControlers
 
         string cmdUpd = "";
         // A 0 in any IDLevelKala is written as SQL NULL. So the default 0 clears that level in the
-        // table unless null is passed. Numbers are concatenated with the current culture's
-        // formatting, so the text is valid SQL only when the decimal separator is a period.
+        // table unless null is passed. Quantity and price are written with a period; the other
+        // numbers take the current culture's formatting, so they are valid SQL only when its
+        // decimal separator is a period.
         cmdUpd += 
         (kh_for != null ? ",[kh_for]= " + kh_for : "") +
         (code_cala != null ? ",[code_cala]= " + code_cala : "") +
         (factor != null ? ",[factor]= " + factor : "") +
         (sh_san_f == null ? "" : ",[sh_san_f]=N'" + sh_san_f.Replace("'", "''") + "'") +
         (code_kf != null ? ",[code_kf]=" + code_kf : "") +
-        (tedad != null ? ",[tedad]=" + tedad : "") +
-        (price != null ? ",[price]=" + price : "") +
+        (tedad != null ? ",[tedad]=" + ((double)tedad).ToString(System.Globalization.CultureInfo.InvariantCulture) : "") +
+        (price != null ? ",[price]=" + ((double)price).ToString(System.Globalization.CultureInfo.InvariantCulture) : "") +
         (mem5 == null ? "" : ",[mem5]=N'" + mem5.Replace("'", "''") + "'") +
         (mem == null ? "" : ",[mem]=N'" + mem.Replace("'", "''") + "'") +
         (mem2 == null ? "" : ",[mem2]=N'" + mem2.Replace("'", "''") + "'") +
@@ -429,7 +430,7 @@ namespace Zalmerex.DataBaseControlers
         (ID_Level2 != null ? ",[ID_Level2]=" + ID_Level2 : "") +
         (ID_Level3 != null ? ",[ID_Level3]=" + ID_Level3 : "") +
         (mem7 == null ? "" : ",[mem7]=N'" + mem7.Replace("'", "''") + "'") +
-        (date2 == null ? "" : ",[date2]=N'" + date2.Replace("'", "''") + "'") +
+        ((date2 ?? Date2) == null ? "" : ",[date2]=N'" + (date2 ?? Date2).Replace("'", "''") + "'") +
         (TedadInOut != null ? ",[TedadInOut]=" + TedadInOut : "") +
         (parent_kh_for != null ? ",[parent_kh_for]=" + parent_kh_for : "") +
         (parent_factor != null ? ",[parent_factor]=" + parent_factor : "") +
