@@ -47,10 +47,11 @@ namespace Zalmerex.DataBaseControlers
             //حذف ردیف های مدرک خرج یا درآمد در جدول فاکتور
             foreach (DstFactor.BFactorRow row in ChildRows)
             {
-                DeleteRadifInDataSet(DstFactor, row.radif, deleteBfactor, TitleCode);
+                int childRadif = row.radif;
+                DeleteRadifInDataSet(DstFactor, childRadif, deleteBfactor, TitleCode);
                 //نشماره گذاری مجدد اندیس ردیف جدول فاکتور
                 if (deleteBfactor)
-                    SortRadif(DstFactor, TitleCode, radif, 1);
+                    SortRadif(DstFactor, TitleCode, childRadif, 1);
             }
         }
         public void DeleteRadifInDataSet(DstFactor dstFactor, int radif, bool deleteBfactor, int TitleCode)
