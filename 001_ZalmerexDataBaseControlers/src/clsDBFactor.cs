@@ -116,7 +116,7 @@ namespace Zalmerex.DataBaseControlers
             foreach (DstFactor.BFactorRow row in temp.Where(p => p.codeKalaFactor > 1
                 && p.sharhStarFactor != "" && p.nameKalaFactor.Contains(p.sharhStarFactor)))
             {
-                row.nameKalaFactor = row.nameKalaFactor.Substring(0, row.nameKalaFactor.Length - row.sharhStarFactor.Length - 1);
+                row.nameKalaFactor = row.nameKalaFactor.Substring(0, Math.Max(0, row.nameKalaFactor.Length - row.sharhStarFactor.Length - 1));
             }
 
         }
