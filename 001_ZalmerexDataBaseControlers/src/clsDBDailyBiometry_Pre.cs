@@ -857,8 +857,9 @@ namespace Zalmerex.DataBaseControlers
                         }
                     }
                     #endregion
-                    // After a save attempt the edit flags are cleared, including after a partial
-                    // failure.
+                    // The edit flags are cleared only when every row was saved, so rows left
+                    // unsaved still count in HasChange.
+                    if (submit)
                     foreach (var item in Items)
                     {
                         item.BiometryFoodsProperties.IsListChanged = false;
