@@ -13,9 +13,9 @@ namespace Zalmerex.DataBaseControlers
 
         public void sabt_fac(DstFactor dstFactor, stTitle _Title, user Usr, bool isEslah, long Event_ID)
         {
-            // Only lines with codeKalaFactor above zero are written; rows at zero or below are
-            // skipped entirely.
-            EnumerableRowCollection<DstFactor.BFactorRow> bfactor = dstFactor.BFactor.Where(p => p.codeKalaFactor > 0);
+            // Only lines with codeKalaFactor above zero are written; rows at zero or below, and
+            // deleted lines, whose fields can't be read, are skipped entirely.
+            EnumerableRowCollection<DstFactor.BFactorRow> bfactor = dstFactor.BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0);
             clsDBFactorHeader dbfh = new clsDBFactorHeader();
             bool del = false, dsforsale = false;
             int oldKh_for = 0, st = 0;
