@@ -26,7 +26,7 @@ namespace Zalmerex.DataBaseControlers
             var lstdel = from c in dstFactor.clienteleclubprestige.Where(f => (f.RowState != DataRowState.Deleted)) 
                          where !lstCalculateEtbarClub.Any(z => z.PatternID == c.PatternID) 
                          select c;
-            foreach (var cp in lstdel)
+            foreach (var cp in lstdel.ToList())
                 new clsDBClienteleClubPrestige().DeleteByID(cp.ID, dstFactor.clienteleclubprestige);
 
             foreach (var cec in lstCalculateEtbarClub)
@@ -90,10 +90,11 @@ namespace Zalmerex.DataBaseControlers
                         else
                             lstID.Add(qc.First().ID);
                     }
-                    // This filter is not limited to CCP_ID, so factor links belonging to other
-                    // patterns' rows are also deleted unless they appear in this pattern's lstID.
+                    // This filter is limited to this row's CCP_ID, so only this pattern's factor
+                    // links that do not appear in lstID are deleted.
                     var qdel = from f in dstFactor.clienteleclubprestigefactor.Where(f => (f.RowState != DataRowState.Deleted))
-                               where !lstID.Any(z => z == f.ID)
+                               where qOld.First().ID == f.CCP_ID &&
+                                     !lstID.Any(z => z == f.ID)
                                select f.ID;
                     foreach (var pf in qdel.ToList())
                         new clsDBClienteleclubPrestigeFactor().DeleteByID(pf, dstFactor.clienteleclubprestigefactor);
@@ -206,7 +207,7 @@ namespace Zalmerex.DataBaseControlers
                 var lstdellCCP = dstFactor.clienteleclubprestige.Where(f => (f.RowState != DataRowState.Deleted)).
                                  Where(f => (f.TypePrestige == clsMath.val_intEnum(EnTypePrestigeClienteleClubPrestige.عرضه_شده_توسط_مشتری)) && 
                                             !lstID.Any(z => z == f.ID));
-                foreach (var ccp in lstdellCCP)
+                foreach (var ccp in lstdellCCP.ToList())
                     new clsDBClienteleClubPrestige().DeleteByID(ccp.ID, dstFactor.clienteleclubprestige);
             }
             else
@@ -215,7 +216,7 @@ namespace Zalmerex.DataBaseControlers
                 var q = from f in dstFactor.clienteleclubprestige.Where(f => (f.RowState != DataRowState.Deleted))
                         where f.TypePrestige == clsMath.val_intEnum(EnTypePrestigeClienteleClubPrestige.عرضه_شده_توسط_مشتری)
                         select f;
-                foreach (var ccp in q)
+                foreach (var ccp in q.ToList())
                     new clsDBClienteleClubPrestige().DeleteByID(ccp.ID, dstFactor.clienteleclubprestige);
             }
         }
