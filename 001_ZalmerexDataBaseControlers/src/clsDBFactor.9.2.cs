@@ -331,7 +331,7 @@ objCommon.GetExpDateSarResid() + " as DateSarResid,(case when (isnull(roozheader
 "\n , isnull(AnbarlevelKala3.IsActive, 0) IsActiveLevelKala3 " +
 "\n , isnull(AnbarlevelKala4.IsActive, 0) IsActiveLevelKala4 " +
 "\n , isnull(AnbarlevelKala5.IsActive, 0) IsActiveLevelKala5 " +
-"\n , (CASE WHEN factor.fi_ker+factor.amat>0 THEN (select TOP 1 code from rooz WHERE San_no =factorroozh.san_no AND typeCodeHesab IN(" + val_intEnum(EnTypeCodeHesab.Destination) + "," + val_intEnum(EnTypeCodeHesab.CodeLink) + ") )ELSE 0 end)AS CodeKerayeh " +
+"\n , (CASE WHEN factor.fi_ker+factor.amat>0 THEN (select TOP 1 code from " + dbNameStar + "rooz WHERE San_no =factorroozh.san_no AND typeCodeHesab IN(" + val_intEnum(EnTypeCodeHesab.Destination) + "," + val_intEnum(EnTypeCodeHesab.CodeLink) + ") )ELSE 0 end)AS CodeKerayeh " +
 "\n , isnull(Kala.TaxStuffID, 0) TaxStuffID " +
 "\n , isnull(Packaging.ID, 0) PackagingID" +
 "\n , isnull(Packaging.[Name], '') PackagingName " +
@@ -344,7 +344,7 @@ objCommon.GetExpDateSarResid() + " as DateSarResid,(case when (isnull(roozheader
 "\n left outer join " + dbNameStar + "costWorkStation on costWorkStation.ID = factorheader.CostWorkStation_ID " +
 "\n left outer join " + dbNameStar + "factormanufactoringformula on factor.kh_for = factormanufactoringformula.kh_for and factor.factor = factormanufactoringformula.factor and factor.radif = factormanufactoringformula.radif " +
 "\n left outer join " + dbNameStar + "goodsunit on factor.GoodsUnit_IDChild = goodsunit.ID " +
-"\n left outer join (select * from " + dbNameStar + "factorroozh where san_no in(select san_no from roozheader where roozheader.TypeSanad is null OR roozheader.TypeSanad = " + val_byteEnum(EnSanadType.Hotkey) + " OR roozheader.TypeSanad = " + val_byteEnum(EnSanadType.SanadBarajz) + " )" +
+"\n left outer join (select * from " + dbNameStar + "factorroozh where san_no in(select san_no from " + dbNameStar + "roozheader where roozheader.TypeSanad is null OR roozheader.TypeSanad = " + val_byteEnum(EnSanadType.Hotkey) + " OR roozheader.TypeSanad = " + val_byteEnum(EnSanadType.SanadBarajz) + " )" +
 "\n )factorroozh on factor.kh_for= factorroozh.kh_for and factor.factor= factorroozh.factor " +
 "\n left outer join " + dbNameStar + "roozheader on factorroozh.san_no = roozheader.san_no " +
 "\n left outer join (select kh_for,factor,tel_id,tel.clienteleClubGroupID,tf.mem, tf.Mobile1  from  " + dbNameStar + "factorheadertel join  " + dbNameStar + "tel on tel.telid=factorheadertel.tel_id left outer join " + dbNameStar + "TFClienteleClubCustomer(0,0,0) tf on tf.telId=Tel_ID ) as headertel  on headertel.kh_for= factorroozh.kh_for and headertel.factor= factorroozh.factor " +
@@ -394,22 +394,22 @@ objCommon.GetExpDateSarResid() + " as DateSarResid,(case when (isnull(roozheader
   ") )as factortavazon on factor.kh_for= factortavazon.parent_kh_for and factor.factor= factortavazon.parent_factor and factor.radif= factortavazon.parent_radif " +
 
 //leftJoinlevel Kala 
-"\n left outer join dbo.level1kala ON level1kala.IDLevel1 = factor.IDLevel1Kala " +
- "\n left outer join dbo.level2kala ON level2kala.IDLevel2 = factor.IDLevel2Kala " +
-  "\n left outer join dbo.level3kala ON level3kala.IDLevel3 = factor.IDLevel3Kala " +
-   "\n left outer join dbo.level4kala ON level4kala.IDLevel4 = factor.IDLevel4Kala " +
-    "\n left outer join dbo.level5kala ON level5kala.IDLevel5 = factor.IDLevel5Kala " +
+"\n left outer join " + dbNameStar + "level1kala ON level1kala.IDLevel1 = factor.IDLevel1Kala " +
+ "\n left outer join " + dbNameStar + "level2kala ON level2kala.IDLevel2 = factor.IDLevel2Kala " +
+  "\n left outer join " + dbNameStar + "level3kala ON level3kala.IDLevel3 = factor.IDLevel3Kala " +
+   "\n left outer join " + dbNameStar + "level4kala ON level4kala.IDLevel4 = factor.IDLevel4Kala " +
+    "\n left outer join " + dbNameStar + "level5kala ON level5kala.IDLevel5 = factor.IDLevel5Kala " +
     #region leftJoinactiveLevel Kala 
      "" +
-    "\n left outer join (SELECT IsActive, code_cala , IDSettingLevelKala FROM dbo.anbarlevelKala JOIN dbo.settinglevelkala ON dbo.settinglevelkala.ID = dbo.anbarlevelKala.IDSettingLevelKala WHERE IDSettingLevelKala = " + val_intEnum(EnIDSettingLevelKala.Level1) + ") AnbarlevelKala1 ON AnbarlevelKala1.code_cala = factor.code_cala " +
-    "\n left outer join (SELECT IsActive, code_cala , IDSettingLevelKala FROM dbo.anbarlevelKala JOIN dbo.settinglevelkala ON dbo.settinglevelkala.ID = dbo.anbarlevelKala.IDSettingLevelKala WHERE IDSettingLevelKala = " + val_intEnum(EnIDSettingLevelKala.Level2) + ") AnbarlevelKala2 ON AnbarlevelKala2.code_cala = factor.code_cala " +
-"\n left outer join (SELECT IsActive, code_cala , IDSettingLevelKala FROM dbo.anbarlevelKala JOIN dbo.settinglevelkala ON dbo.settinglevelkala.ID = dbo.anbarlevelKala.IDSettingLevelKala WHERE IDSettingLevelKala = " + val_intEnum(EnIDSettingLevelKala.Level3) + ") AnbarlevelKala3 ON AnbarlevelKala3.code_cala = factor.code_cala " +
-"\n left outer join (SELECT IsActive, code_cala , IDSettingLevelKala FROM dbo.anbarlevelKala JOIN dbo.settinglevelkala ON dbo.settinglevelkala.ID = dbo.anbarlevelKala.IDSettingLevelKala WHERE IDSettingLevelKala = " + val_intEnum(EnIDSettingLevelKala.Level4) + ") AnbarlevelKala4 ON AnbarlevelKala4.code_cala = factor.code_cala " +
-"\n left outer join (SELECT IsActive, code_cala , IDSettingLevelKala FROM dbo.anbarlevelKala JOIN dbo.settinglevelkala ON dbo.settinglevelkala.ID = dbo.anbarlevelKala.IDSettingLevelKala WHERE IDSettingLevelKala = " + val_intEnum(EnIDSettingLevelKala.Level5) + ") AnbarlevelKala5 ON AnbarlevelKala5.code_cala = factor.code_cala " +
+    "\n left outer join (SELECT IsActive, code_cala , IDSettingLevelKala FROM " + dbNameStar + "anbarlevelKala JOIN " + dbNameStar + "settinglevelkala ON settinglevelkala.ID = anbarlevelKala.IDSettingLevelKala WHERE IDSettingLevelKala = " + val_intEnum(EnIDSettingLevelKala.Level1) + ") AnbarlevelKala1 ON AnbarlevelKala1.code_cala = factor.code_cala " +
+    "\n left outer join (SELECT IsActive, code_cala , IDSettingLevelKala FROM " + dbNameStar + "anbarlevelKala JOIN " + dbNameStar + "settinglevelkala ON settinglevelkala.ID = anbarlevelKala.IDSettingLevelKala WHERE IDSettingLevelKala = " + val_intEnum(EnIDSettingLevelKala.Level2) + ") AnbarlevelKala2 ON AnbarlevelKala2.code_cala = factor.code_cala " +
+"\n left outer join (SELECT IsActive, code_cala , IDSettingLevelKala FROM " + dbNameStar + "anbarlevelKala JOIN " + dbNameStar + "settinglevelkala ON settinglevelkala.ID = anbarlevelKala.IDSettingLevelKala WHERE IDSettingLevelKala = " + val_intEnum(EnIDSettingLevelKala.Level3) + ") AnbarlevelKala3 ON AnbarlevelKala3.code_cala = factor.code_cala " +
+"\n left outer join (SELECT IsActive, code_cala , IDSettingLevelKala FROM " + dbNameStar + "anbarlevelKala JOIN " + dbNameStar + "settinglevelkala ON settinglevelkala.ID = anbarlevelKala.IDSettingLevelKala WHERE IDSettingLevelKala = " + val_intEnum(EnIDSettingLevelKala.Level4) + ") AnbarlevelKala4 ON AnbarlevelKala4.code_cala = factor.code_cala " +
+"\n left outer join (SELECT IsActive, code_cala , IDSettingLevelKala FROM " + dbNameStar + "anbarlevelKala JOIN " + dbNameStar + "settinglevelkala ON settinglevelkala.ID = anbarlevelKala.IDSettingLevelKala WHERE IDSettingLevelKala = " + val_intEnum(EnIDSettingLevelKala.Level5) + ") AnbarlevelKala5 ON AnbarlevelKala5.code_cala = factor.code_cala " +
      "" +
      #endregion
      "" +
-"\n left outer join dbo.packaging ON packaging.[kh_for] = factor.[kh_for] And packaging.[factor] = factor.[factor]  " +
+"\n left outer join " + dbNameStar + "packaging ON packaging.[kh_for] = factor.[kh_for] And packaging.[factor] = factor.[factor]  " +
 "\n where (roozheader.TypeSanad is null OR roozheader.TypeSanad = " + val_byteEnum(EnSanadType.Hotkey) + " OR roozheader.TypeSanad = " + val_byteEnum(EnSanadType.SanadBarajz)
 + ") AND " + new FilterSearch().GetWherePredicatedS(ListSearchField)
 + ")";
