@@ -114,7 +114,7 @@ namespace Zalmerex.DataBaseControlers
         public void CorrectName(DstFactor.BFactorDataTable temp)
         {
             foreach (DstFactor.BFactorRow row in temp.Where(p => p.codeKalaFactor > 1
-                && p.sharhStarFactor != "" && p.nameKalaFactor.Contains(p.sharhStarFactor)))
+                && p.sharhStarFactor != "" && p.nameKalaFactor.EndsWith(p.sharhStarFactor)))
             {
                 row.nameKalaFactor = row.nameKalaFactor.Substring(0, Math.Max(0, row.nameKalaFactor.Length - row.sharhStarFactor.Length - 1));
             }
@@ -208,7 +208,7 @@ namespace Zalmerex.DataBaseControlers
             foreach (DstFactor.BFactorRow dr in dtFactor)
             {
                 // Rows that cannot change commission keep their current Porsant.
-                if (dr.CanChangePorsant)
+                if (dr.RowState != DataRowState.Deleted && dr.CanChangePorsant)
                 {
                     decimal porsant = objClsFactor.porsant(clsMath.val_Decimal(dr.priceVahedFactor), clsMath.val_Decimal(dr.tedadFactor), clsMath.val_int(dr.basteFactor), dr._takkh, dr.porsantType, clsMath.val_Decimal(dr.porsantKala));
                     
@@ -366,7 +366,7 @@ namespace Zalmerex.DataBaseControlers
         {
             clsDBFactor objDBFactor = new clsDBFactor();
             // True when any row with a product is built with a fixed sub-item factor.
-            var result = BFactor.Where(p => p.codeKalaFactor > 0 && p.TypeTedadSub == clsMath.val_byteEnum(EnTypeBuildCala.ZaribeThabet));
+            var result = BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor > 0 && p.TypeTedadSub == clsMath.val_byteEnum(EnTypeBuildCala.ZaribeThabet));
             if (result.Any())
                 return true;
             return false;
