@@ -4,6 +4,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Data.Linq;
 using System.Data;
+using System.Globalization;
 using Zalmerex.Utilities;
 
 namespace Zalmerex.DataBaseControlers
@@ -84,16 +85,16 @@ namespace Zalmerex.DataBaseControlers
                          Avamel_ID + ", " +
                          factor_factor + ", " +
                          factor_kh_for + ", " +
-                         value + ", " +
-                         mablagh + ", " +
-                         CurrencyValue + ", " +
-                         CurrencyMablagh + ", " +
+                         value.ToString(CultureInfo.InvariantCulture) + ", " +
+                         mablagh.ToString(CultureInfo.InvariantCulture) + ", " +
+                         CurrencyValue.ToString(CultureInfo.InvariantCulture) + ", " +
+                         CurrencyMablagh.ToString(CultureInfo.InvariantCulture) + ", " +
                          Bed_Code + ", " +
                          Bes_Code + ", " +
                          Type + ", " +
-                         DefaultValue + ", " +
+                         DefaultValue.ToString(CultureInfo.InvariantCulture) + ", " +
                          "N'" + (Sharh ?? "").Replace("'", "''") + "', " +
-                         (code_cala > 0 ? code_cala.ToString() : "NULL") + ")";
+                         (code_cala > 0 ? code_cala.Value.ToString(CultureInfo.InvariantCulture) : "NULL") + ")";
 
 
                     clsDAL._DoCommand(str);
@@ -113,16 +114,16 @@ namespace Zalmerex.DataBaseControlers
                         ",Avamel_ID=" + Avamel_ID +
                         ",factor_factor=" + factor_factor +
                         ",factor_kh_for=" + factor_kh_for +
-                        ",value=" + value +
-                        ",mablagh=" + mablagh +
-                        ",CurrencyValue=" + CurrencyValue +
-                        ",CurrencyMablagh=" + CurrencyMablagh +
+                        ",value=" + value.ToString(CultureInfo.InvariantCulture) +
+                        ",mablagh=" + mablagh.ToString(CultureInfo.InvariantCulture) +
+                        ",CurrencyValue=" + CurrencyValue.ToString(CultureInfo.InvariantCulture) +
+                        ",CurrencyMablagh=" + CurrencyMablagh.ToString(CultureInfo.InvariantCulture) +
                         ",Bed_Code= " + Bed_Code +
                         ",Bes_Code=" + Bes_Code +
                         ",Type=" + Type +
-                        ",DefaultValue=" + DefaultValue +
+                        ",DefaultValue=" + DefaultValue.ToString(CultureInfo.InvariantCulture) +
                         ",Sharh=N'" + (Sharh ?? "").Replace("'", "''") + "'" +
-                        ",code_cala=" + code_cala +
+                        ",code_cala=" + code_cala.ToString(CultureInfo.InvariantCulture) +
 
                 " WHERE Avamel_ID=" + OldAvamel_ID + " AND factor_factor=" + Oldfactor_factor + " AND factor_kh_for=" + Oldfactor_kh_for;
             clsDAL._DoCommand(str);
@@ -249,10 +250,10 @@ namespace Zalmerex.DataBaseControlers
                     foreach (DstFactor.BFactorRow iBFactor in dstFactor.BFactor.Rows)
                     {
                         // Deleted rows are skipped here, and codes of 1 or less never match. The
-                        // code must have at least as many digits as the prefix, or Substring
-                        // throws.
+                        // code must start with the digits of the prefix; a shorter code never
+                        // matches.
                         if (iBFactor.RowState != DataRowState.Deleted && iBFactor.codeKalaFactor > 1 &&
-                            iBFactor.codeKalaFactor.ToString().Substring(0, digitsCode_Grouh.ToString().Length) == digitsCode_Grouh.ToString())
+                            iBFactor.codeKalaFactor.ToString().StartsWith(digitsCode_Grouh.ToString(), StringComparison.Ordinal))
                         {
                             double Tedad = clsMath.val_double(new clsUTCommon().GetTedad(iBFactor.tedadFactor, iBFactor.tullFactor, iBFactor.arzzFactor, iBFactor.masahatFactor, _Title.Ssett.IndexOf("mm") > -1 ? 1 : 0, "factor", "title",
                                 _Title.N_factor, iBFactor.gotrFactor, iBFactor.ZaribGotr, _Title.TypeGotr, iBFactor.SangKhdmMohit, (byte)0, 1, false));
@@ -299,7 +300,7 @@ namespace Zalmerex.DataBaseControlers
                         {
                             foreach (DstFactor.BFactorRow iBFactor in dstFactor.BFactor.Rows)
                             {
-                                if (iBFactor.codeKalaFactor == iveA.Code_cala)
+                                if (iBFactor.RowState != DataRowState.Deleted && iBFactor.codeKalaFactor == iveA.Code_cala)
                                 {
                                     DstFactor.factoravamelradifiRow radifiAv = dstFactor.factoravamelradifi.NewfactoravamelradifiRow();
                                     radifiAv.Avamel_ID = iveA.Amel_ID;
@@ -321,8 +322,8 @@ namespace Zalmerex.DataBaseControlers
                         {
                             foreach (DstFactor.BFactorRow iBFactor in dstFactor.BFactor.Rows)
                             {
-                                if (iBFactor.codeKalaFactor > 1 &&
-                                    iBFactor.codeKalaFactor.ToString().Substring(0, digitsCode_Grouh.ToString().Length) == digitsCode_Grouh.ToString())
+                                if (iBFactor.RowState != DataRowState.Deleted && iBFactor.codeKalaFactor > 1 &&
+                                    iBFactor.codeKalaFactor.ToString().StartsWith(digitsCode_Grouh.ToString(), StringComparison.Ordinal))
                                 {
                                     DstFactor.factoravamelradifiRow radifiFactor = dstFactor.factoravamelradifi.NewfactoravamelradifiRow();
                                     radifiFactor.Avamel_ID = iveA.Amel_ID;
@@ -373,7 +374,7 @@ namespace Zalmerex.DataBaseControlers
                             // greater than 1.
                             foreach (DstFactor.BFactorRow iBFactor in dstFactor.BFactor.Rows)
                             {
-                                if (iBFactor.codeKalaFactor > 0)
+                                if (iBFactor.RowState != DataRowState.Deleted && iBFactor.codeKalaFactor > 0)
                                 {
                                     DstFactor.factoravamelradifiRow radifiFactor = dstFactor.factoravamelradifi.NewfactoravamelradifiRow();
                                     radifiFactor.Avamel_ID = iveA.Amel_ID;
