@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
+using System.Globalization;
 
 namespace Zalmerex.DataBaseControlers
 {
@@ -48,8 +49,8 @@ namespace Zalmerex.DataBaseControlers
                        factor_factor + ", " +
                        factor_kh_for + ", " +
                        factor_radif + ", " +
-                       mablagh + ", " +
-                       CurrencyMablagh + ")";
+                       mablagh.ToString(CultureInfo.InvariantCulture) + ", " +
+                       CurrencyMablagh.ToString(CultureInfo.InvariantCulture) + ")";
 
 
                 clsDAL._DoCommand(str);
@@ -71,8 +72,8 @@ namespace Zalmerex.DataBaseControlers
                          ",factor_factor=" + factor_factor +
                          ",factor_kh_for=" + factor_kh_for +
                          ",factor_radif=" + factor_radif +
-                         ",mablagh=" + mablagh +
-                         ",CurrencyMablagh=" + CurrencyMablagh +
+                         ",mablagh=" + mablagh.ToString(CultureInfo.InvariantCulture) +
+                         ",CurrencyMablagh=" + CurrencyMablagh.ToString(CultureInfo.InvariantCulture) +
 
                 " WHERE ID=" + Old_ID;
             clsDAL._DoCommand(str);
