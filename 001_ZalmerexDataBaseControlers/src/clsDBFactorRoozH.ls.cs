@@ -283,9 +283,9 @@ namespace Zalmerex.DataBaseControlers
                     {
 
                         clsDBFactorRoozH.Update(
-                            oldkh_for: clsMath.val_int(_changedRows.First()[dstFactor.factorroozh.kh_forColumn.ColumnName, _changedRows.First().RowState == DataRowState.Modified ? DataRowVersion.Original : DataRowVersion.Current])
-                            , oldfactor: clsMath.val_int(_changedRows.First()[dstFactor.factorroozh.factorColumn.ColumnName, _changedRows.First().RowState == DataRowState.Modified ? DataRowVersion.Original : DataRowVersion.Current])
-                            , oldsan_no: clsMath.val_int(_changedRows.First()[dstFactor.factorroozh.san_noColumn.ColumnName, _changedRows.First().RowState == DataRowState.Modified ? DataRowVersion.Original : DataRowVersion.Current])
+                            oldkh_for: clsMath.val_int(_changedRows.First()[dstFactor.factorroozh.kh_forColumn.ColumnName, DataRowVersion.Current])
+                            , oldfactor: clsMath.val_int(_changedRows.First()[dstFactor.factorroozh.factorColumn.ColumnName, DataRowVersion.Current])
+                            , oldsan_no: clsMath.val_int(_changedRows.First()[dstFactor.factorroozh.san_noColumn.ColumnName, DataRowVersion.Current])
 
                             , kh_for: -Title_Code
                             , factor: dstFactor.HFactor[0].factor
@@ -310,9 +310,9 @@ namespace Zalmerex.DataBaseControlers
                 {
 
                     clsDBFactorRoozH.Update(
-                        oldkh_for: clsMath.val_int(changedRows.First()[dstFactor.factorroozh.kh_forColumn.ColumnName, changedRows.First().RowState == DataRowState.Modified ? DataRowVersion.Original : DataRowVersion.Current])
-                        , oldfactor: clsMath.val_int(changedRows.First()[dstFactor.factorroozh.factorColumn.ColumnName, changedRows.First().RowState == DataRowState.Modified ? DataRowVersion.Original : DataRowVersion.Current])
-                        , oldsan_no: clsMath.val_int(changedRows.First()[dstFactor.factorroozh.san_noColumn.ColumnName, changedRows.First().RowState == DataRowState.Modified ? DataRowVersion.Original : DataRowVersion.Current])
+                        oldkh_for: clsMath.val_int(changedRows.First()[dstFactor.factorroozh.kh_forColumn.ColumnName, DataRowVersion.Current])
+                        , oldfactor: clsMath.val_int(changedRows.First()[dstFactor.factorroozh.factorColumn.ColumnName, DataRowVersion.Current])
+                        , oldsan_no: clsMath.val_int(changedRows.First()[dstFactor.factorroozh.san_noColumn.ColumnName, DataRowVersion.Current])
 
                         , kh_for: Title_Code
                         , factor: dstFactor.HFactor[0].factor
