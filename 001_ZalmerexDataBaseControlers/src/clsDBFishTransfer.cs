@@ -315,7 +315,8 @@ namespace Zalmerex.DataBaseControlers
 
                 fetchHeader();
                 // LoadDstFactors needs the header rows that fetchHeader creates. It also replaces
-                // dstFactorMasraf with an empty DstFactor when no production document is found.
+                // dstFactorMasraf with a new DstFactor holding one empty header row when no
+                // production document is found.
                 LoadDstFactors(ISActiveDecimalAmount, sourcePoolID, fishID, sourceWeightID.ToString());
 
                 clsDBFactor objDBFactor = new clsDBFactor();
@@ -657,21 +658,22 @@ namespace Zalmerex.DataBaseControlers
                 int BStartRadif = 0;
                 int titleCode = 0;
                 bool insertResult = true;
+                bool countResult = true;
 
-                // Each count document is posted only when its count is positive, and each result
-                // overwrites insertResult. Only the last count posting, or the transfer posting
-                // further down, decides the return value.
+                // Each count document is posted only when its count is positive, and any failed
+                // count posting makes the save return false, as does a failed transfer posting
+                // further down.
                 if (CountKasri > 0)
-                    insertResult = SubmitCountFactor(CalendarType, ref BaseEventID, eventType, objDBFactor, dstFactorKasri, sTitleKasri, CountKasri);
+                    countResult &= SubmitCountFactor(CalendarType, ref BaseEventID, eventType, objDBFactor, dstFactorKasri, sTitleKasri, CountKasri);
 
                 if (CountAzafi > 0)
-                    insertResult = SubmitCountFactor(CalendarType, ref BaseEventID, eventType, objDBFactor, dstFactorAzafi, sTitleAzafi, CountAzafi);
+                    countResult &= SubmitCountFactor(CalendarType, ref BaseEventID, eventType, objDBFactor, dstFactorAzafi, sTitleAzafi, CountAzafi);
 
                 if (CountSayd > 0)
-                    insertResult = SubmitCountFactor(CalendarType, ref BaseEventID, eventType, objDBFactor, dstFactorSeid, sTitleSeid, CountSayd);
+                    countResult &= SubmitCountFactor(CalendarType, ref BaseEventID, eventType, objDBFactor, dstFactorSeid, sTitleSeid, CountSayd);
 
                 if (CountTalafat > 0)
-                    insertResult = SubmitCountFactor(CalendarType, ref BaseEventID, eventType, objDBFactor, dstFactorTalafat, sTitleTalafat, CountTalafat);
+                    countResult &= SubmitCountFactor(CalendarType, ref BaseEventID, eventType, objDBFactor, dstFactorTalafat, sTitleTalafat, CountTalafat);
 
                 // With no consumption lines left, the saved pair is deleted only if one of its
                 // factor rows is marked Deleted. Nothing else is posted in that case.
@@ -744,7 +746,7 @@ namespace Zalmerex.DataBaseControlers
                 }
 
                 errorMessage = "";
-                return insertResult;
+                return insertResult && countResult;
             }
 
             /// <summary>
@@ -878,7 +880,10 @@ namespace Zalmerex.DataBaseControlers
                             objDBFactor.LoadFactors(ISActiveDecimalAmount, (int)tolidFactors.First().kh_for, (int)tolidFactors.First().factor1, dstFactorTolid, false);
                         }
                         else
+                        {
                             dstFactorMasraf = new DstFactor();
+                            dstFactorMasraf.HFactor.Rows.Add(dstFactorMasraf.HFactor.NewHFactorRow());
+                        }
                     }
 
                     var seidResult = factorsInDate.Join(cnftitles, tblFactor => tblFactor.kh_for, tblCnftitles => tblCnftitles.TitleCode,
