@@ -428,14 +428,15 @@ namespace Zalmerex.DataBaseControlers
             {
                 _isSortedCore = false;
                 {
-                    // Throws if the pool has no fish count on the date, because First() is taken
-                    // on the result without a check.
+                    // The report stays empty when the pool has no fish count on the date.
                     List<clsDBFishery.PoolProperties> lstPoolProperties = clsDBFishery.GetPoolFishCount(date, poolID);
+                    if (lstPoolProperties.Count == 0)
+                        return;
                     // The first count entry sets the pursuit, period and fish item for the whole
                     // report; factors with the pool as anbar are fetched for that item, then
                     // unioned with those where the pool is in the other position.
-                    List<factor> lstFactor = clsDBFishery.GetFactors(null, date, null, poolID, 0, lstPoolProperties.First().PursuitCode, lstPoolProperties.First().Period, 0, (int)lstPoolProperties.First().code_cala);
-                    lstFactor = lstFactor.Union(clsDBFishery.GetFactors(null, date, null, 0, poolID, lstPoolProperties.First().PursuitCode, lstPoolProperties.First().Period)).ToList();
+                    List<factor> lstFactor = clsDBFishery.GetFactors(null, null, date, poolID, 0, lstPoolProperties.First().PursuitCode, lstPoolProperties.First().Period, 0, (int)lstPoolProperties.First().code_cala);
+                    lstFactor = lstFactor.Union(clsDBFishery.GetFactors(null, null, date, 0, poolID, lstPoolProperties.First().PursuitCode, lstPoolProperties.First().Period)).ToList();
                     List<cnftitle> lstCnftitles = clsDBFishery.GetCnftitles();
                     if (lstFactor.Count > 0)
                     {
@@ -478,7 +479,7 @@ namespace Zalmerex.DataBaseControlers
                         lstFactor = lstFactor.OrderBy(tblFactor => tblFactor.factorheader.date).ThenBy(tblFactor => tblFactor.code_cala).ThenBy(tblFactor => tblFactor.recIndex).ToList();
                         // The window starts at the first factor's date, so the first row gets zero
                         // months and only food and losses dated on that same date.
-                        string preFactorDate = lstFactor.First().factorheader.date;
+                        string preFactorDate = lstFactor.Select(f => f.factorheader.date).FirstOrDefault();
                         FishReportPropertiesSet FishReportPropertiesSetItem;
                         double preTotalWeight = 0;
                         for (int i = 0; i < lstFactor.Count; i++)
