@@ -174,8 +174,14 @@ namespace Zalmerex.DataBaseControlers
             protected override void InsertItem(int index, GridViewSettingPropertiesSet item)
             {
                 // Items and the child elements of Setting are kept in the same order, so one index
-                // addresses both. ElementAt needs an element already at that index.
-                this.sourcegridviewsetting.Setting.Elements().ElementAt(index).AddBeforeSelf(item.SourceSetting);
+                // addresses both. An index equal to Count appends the element at the end.
+                if (this.sourcegridviewsetting != null)
+                {
+                    if (index < this.Count)
+                        this.sourcegridviewsetting.Setting.Elements().ElementAt(index).AddBeforeSelf(item.SourceSetting);
+                    else
+                        this.sourcegridviewsetting.Setting.Add(item.SourceSetting);
+                }
                 item.PropertyChangingHasValue += new GridViewSettingPropertiesSet.PropertyChangingEventHandlerHasValue(propertiesSet_PropertyChangingHasValue);
                 base.InsertItem(index, item);
             }
