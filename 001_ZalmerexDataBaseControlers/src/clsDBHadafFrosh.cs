@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data;
 using System.Linq.Expressions;
 using System.Data.Linq;
+using System.Globalization;
 using Zalmerex.Utilities;
 
 
@@ -16,7 +17,7 @@ namespace Zalmerex.DataBaseControlers
             // A null anbar or code_hesab is written as SQL Null. The new recIndex is returned, or
             // converted by val_long from whatever the scalar yields.
             string sql = "declare @T table(recindex bigint ) INSERT INTO [hadaf_frosh] ([code_cala],[anbar],[code_hesab],[tedad]) OUTPUT INSERTED.recIndex into @T VALUES (" +
-                 code_cala.ToString() + "," + (!anbar.HasValue ? "Null" : anbar.ToString()) + "," + (!code_hesab.HasValue ? "Null" : code_hesab.ToString()) + "," + tedad.ToString() + @") select * from @T ";
+                 code_cala.ToString() + "," + (!anbar.HasValue ? "Null" : anbar.ToString()) + "," + (!code_hesab.HasValue ? "Null" : code_hesab.ToString()) + "," + tedad.ToString(CultureInfo.InvariantCulture) + @") select * from @T ";
             Object recindex = 0;
             clsDAL._DoScalar(ref recindex, sql, false);
 
@@ -28,13 +29,13 @@ namespace Zalmerex.DataBaseControlers
             // A new anbar or code_hesab of zero leaves that column unchanged. An old value of zero
             // drops that condition, so every row with oldCode_cala may be rewritten. For example,
             // oldAnbar 0 and oldCode_hesab 0 change all targets of that item.
-            string sql = @"UPDATE [hadaf_frosh] SET [tedad] = " + tedad.ToString()
+            string sql = @"UPDATE [hadaf_frosh] SET [tedad] = " + tedad.ToString(CultureInfo.InvariantCulture)
                                                                 + ",[code_cala] = " + code_cala.ToString()
-                                                                + (anbar != 0 ? ",[anbar] = " + anbar.ToString() : "")
-                                                                + (code_hesab != 0 ? ",[code_hesab] = " + code_hesab.ToString() : "")
+                                                                + (anbar.HasValue && anbar != 0 ? ",[anbar] = " + anbar.ToString() : "")
+                                                                + (code_hesab.HasValue && code_hesab != 0 ? ",[code_hesab] = " + code_hesab.ToString() : "")
                                                                 + " WHERE code_cala = " + oldCode_cala.ToString()
-                                                                + (oldAnbar != 0 ? " And [anbar] = " + oldAnbar.ToString() : "")
-                                                                + (oldCode_hesab != 0 ? " And [code_hesab] = " + oldCode_hesab.ToString() : "");
+                                                                + (!oldAnbar.HasValue ? " And [anbar] Is Null" : oldAnbar != 0 ? " And [anbar] = " + oldAnbar.ToString() : "")
+                                                                + (!oldCode_hesab.HasValue ? " And [code_hesab] Is Null" : oldCode_hesab != 0 ? " And [code_hesab] = " + oldCode_hesab.ToString() : "");
             clsDAL._DoCommand(sql, false);
         }
 
