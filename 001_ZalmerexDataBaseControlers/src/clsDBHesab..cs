@@ -100,19 +100,17 @@ namespace Zalmerex.DataBaseControlers
             if (max > MaxCustomerCode)
             {
 
-                // Keeps only full codes whose digit count equals the parent's segment lengths plus
-                // two, then strips the parent prefix so each remaining value is the bare
-                // fourth-level number.
+                // Keeps only full fourth-level codes under the parent, then strips the parent
+                // prefix so each remaining value is the bare fourth-level number.
                 List<int> Codes = GetListCodeHesab(DB)
                     .Where(
                      a =>
-                                   a.ToString().Length == CodeHesabKol.ToString().Length + Moin.ToString().Length + Tafzil1.ToString().Length + Tafzil2.ToString().Length + Tafzil3.ToString().Length + 2 &&
-                                   a >= CodeHesabKol &&
-                                   a <= CodeHesabKol + 1)
+                                   a.ToString().Length == objUtHesab.GetLenCodeHesabTafzil4() &&
+                                   a.ToString().StartsWith(ParentCodeHesab.ToString()))
 
                      .Select(a => Convert.ToInt32(a.ToString()
                      .Substring(
-                     Convert.ToInt32(CodeHesabKol.ToString().Length + Moin.ToString().Length + Tafzil1.ToString().Length + Tafzil2.ToString().Length + Tafzil3.ToString().Length))))
+                     ParentCodeHesab.ToString().Length)))
                       .Distinct().ToList();
 
 
