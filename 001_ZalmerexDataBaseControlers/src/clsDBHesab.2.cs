@@ -274,7 +274,7 @@ namespace Zalmerex.DataBaseControlers
             {
                 //code maximu found
                 var ExistCode = (from p in GetListCodeHesab(DB)
-                                 where p == objUtHesab.GetCodeTafzil2(p)
+                                 where objUtHesab.GetCodeHesabTafzil1(p) == ParentCodeHesab
                                  select (int)objUtHesab.GetCodeTafzil2(p)).Distinct().ToList();
                 List<int> minCode = Enumerable.Range(countCode, maxcode - countCode).Except(ExistCode).Select(p => p).ToList();
 
@@ -359,7 +359,7 @@ namespace Zalmerex.DataBaseControlers
             {
                 //code maximu found
                 var ExistCode = (from p in GetListCodeHesab(DB)
-                                 where p == objUtHesab.GetCodeTafzil3(p)
+                                 where objUtHesab.GetCodeHesabTafzil2(p) == ParentCodeHesab
                                  select (int)objUtHesab.GetCodeTafzil3(p)).Distinct().ToList();
                 List<int> minCode = Enumerable.Range(countCode, maxcode - countCode).Except(ExistCode).Select(p => p).ToList();
 
