@@ -106,10 +106,9 @@ namespace Zalmerex.DataBaseControlers
 
             string fromDate_ch = clsUtDateTime.GetPersianDate(CalendarType, fromDate);
 
-            // The end date sent to the procedure is recomputed with the configured calendar type,
-            // so the range start follows CalendarType while the end follows
-            // clsCnf.___ECalendarType.
-            toDate = clsDBDateTime.pjts( clsCnf.___ECalendarType , true); ;
+            // The end date sent to the procedure is recomputed with CalendarType,
+            // so the range start and the end follow the same calendar.
+            toDate = clsDBDateTime.pjts( CalendarType , true); ;
             var parameterUserID = new System.Data.SqlClient.SqlParameter("CurrentUserID", UserID);
             var parameterCode = new System.Data.SqlClient.SqlParameter("CurrentCode", code);
             var parameterToDate = new System.Data.SqlClient.SqlParameter("ToDate", toDate);
