@@ -90,10 +90,10 @@ namespace Zalmerex.DataBaseControlers
 
 
 
-            // The hide list is kept in opn as comma-separated user IDs. IndexOf must find ",id,"
-            // after the first character, so an ID that isn't preceded by a comma isn't matched
+            // The hide list is kept in opn as comma-separated user IDs. IndexOf must find ",id,",
+            // so an ID that isn't preceded by a comma isn't matched
             // here. Filtering by user is repeated in the loop.
-            var qur = Tdb.hesabs.Where(h => h.opn.Length > 0 && (UserID == 0 ? true : h.opn.IndexOf("," + UserID + ",") > 0))
+            var qur = Tdb.hesabs.Where(h => h.opn.Length > 0 && (UserID == 0 ? true : h.opn.IndexOf("," + UserID + ",") >= 0))
                 .Select(h => new { onvan = h.onvan, tt = (long)h.code, opn = h.opn }).ToList();
             var users = objclsDBUsers.SelectUser(EnUserIsActive.Both);
             int Radif = 1;
@@ -145,7 +145,7 @@ namespace Zalmerex.DataBaseControlers
 
             // Same scheme as the hide report, except that the lock list is kept in the tel2
             // column.
-            var qur = Tdb.hesabs.Where(h => h.tel2.Length > 0 && (UserID == 0 ? true : h.tel2.IndexOf("," + UserID + ",") > 0))
+            var qur = Tdb.hesabs.Where(h => h.tel2.Length > 0 && (UserID == 0 ? true : h.tel2.IndexOf("," + UserID + ",") >= 0))
                  .Select(h => new { onvan = h.onvan, tt = (long)h.code, opn = h.tel2 }).ToList();
 
 
