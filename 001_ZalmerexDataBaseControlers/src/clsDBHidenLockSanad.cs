@@ -129,9 +129,8 @@ namespace Zalmerex.DataBaseControlers
                 }
                 else if (!withTitle.Value)
                 {
-                    // Rows of exactly five digits satisfy neither branch, so they are dropped by
-                    // both true and false.
-                    lstHL = lstHL.Where(h => h.Code.ToString().Length < 5 || h.Code < 0 || (h.Code.ToString().Length > 5 && (!ListSetrrCode.Any(z => h.Code.ToString().Substring(0, z.Length) == z)
+                    // Rows of five digits or fewer can never be titled, so they are kept here.
+                    lstHL = lstHL.Where(h => h.Code.ToString().Length <= 5 || h.Code < 0 || (h.Code.ToString().Length > 5 && (!ListSetrrCode.Any(z => h.Code.ToString().Substring(0, z.Length) == z)
                         || !ListTitle.Any(z => clsMath.val_Decimal(h.Code.ToString().Substring(3, h.Code.ToString().Length - 3)) == z)))).ToList();
                 }
             }
