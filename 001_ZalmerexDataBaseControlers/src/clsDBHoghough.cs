@@ -381,6 +381,8 @@ namespace Zalmerex.DataBaseControlers
                                 break;
                         }
                     }
+                    if (!isSafeExpression(strCondition))
+                        throw new ArgumentException("Invalid condition: " + condition);
                     while(strCondition.IndexOf("&")>-1)
                         strCondition = strCondition.Replace("&", " and ");
                     while (strCondition.IndexOf("|") > -1)
@@ -463,6 +465,14 @@ namespace Zalmerex.DataBaseControlers
                     {
                         return "";
                     }
+                }
+
+                private static bool isSafeExpression(string expression)
+                {
+                    foreach (char ch in expression)
+                        if ("0123456789.+-*/%()<>=!&| \t".IndexOf(ch) < 0)
+                            return false;
+                    return expression.IndexOf("--") < 0 && expression.IndexOf("/*") < 0;
                 }
 
                 public delegate string SearchIn_PersonalDay(string codePara, string codeKar, string year, string month, string day);
