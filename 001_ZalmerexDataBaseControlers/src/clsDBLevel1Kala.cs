@@ -5,6 +5,7 @@ using Zalmerex.DataBaseControlers.Class.F_LevelKala;
 using System.Data.SqlClient;
 using System.Data.Linq.SqlClient;
 using System.Data;
+using System.Globalization;
 using Zalmerex.Utilities;
 
 namespace Zalmerex.DataBaseControlers
@@ -32,7 +33,7 @@ namespace Zalmerex.DataBaseControlers
             string StrSql = "INSERT INTO level1kala(IDLevel1, NameLevel1Kala, ProductionDateLevel1Kala,"
                   + "ExpiryDateLevel1Kala, AlarmDateLevel1Kala, WeightAverageLevel1Kala, Event_ID, Event_Row ) "
                   + "VALUES ( " + IDLevel1.ToString() + ",N'" + EscapeSql(NameLevel1Kala) + "',N'" + EscapeSql(ProductionDateLevel1Kala) + "',N'" +
-                  EscapeSql(ExpiryDateLevel1Kala) + "',N'" + EscapeSql(AlarmDateLevel1Kala) + "',N'" + WeightAverageLevel1Kala.ToString() + "'," + Event_ID.ToString() +
+                  EscapeSql(ExpiryDateLevel1Kala) + "',N'" + EscapeSql(AlarmDateLevel1Kala) + "',N'" + WeightAverageLevel1Kala.ToString(CultureInfo.InvariantCulture) + "'," + Event_ID.ToString() +
                   "," + Event_Row.ToString() + ")";
             clsDAL._DoCommand(StrSql);
         }
@@ -60,10 +61,10 @@ namespace Zalmerex.DataBaseControlers
                                      + ((ProductionDateLevel1Kala != string.Empty) ? ",ProductionDateLevel1Kala=N'" + EscapeSql(ProductionDateLevel1Kala) + "'" : "") +
                                      ((ExpiryDateLevel1Kala != string.Empty) ? ",ExpiryDateLevel1Kala=N'" + EscapeSql(ExpiryDateLevel1Kala) + "'" : "") +
                                       ((AlarmDateLevel1Kala != string.Empty) ? ",AlarmDateLevel1Kala=N'" + EscapeSql(AlarmDateLevel1Kala) + "'" : "") +
-                                     ((WeightAverageLevel1Kala != null) ? ",WeightAverageLevel1Kala=N'" + WeightAverageLevel1Kala.ToString() + "'" : "")
+                                     ((WeightAverageLevel1Kala != null) ? ",WeightAverageLevel1Kala=N'" + WeightAverageLevel1Kala.Value.ToString(CultureInfo.InvariantCulture) + "'" : "")
                                      + ((IDLevel1 > 0) ? ",IDLevel1 = " + IDLevel1.ToString() : "")
                                      + ",Event_ID = " + Event_ID.ToString()
-                                     + ((Event_Row != -1) ? ",Event_Row = " + Event_Row.ToString() : "")
+                                     + ((Event_Row != null && Event_Row != -1) ? ",Event_Row = " + Event_Row.ToString() : "")
                                      + " WHERE IDLevel1=" + OldIDLevel1.ToString();
 
                 // Every fragment above starts with a comma, so the first character is removed here
