@@ -44,7 +44,7 @@ namespace Zalmerex.DataBaseControlers
 	                        N'" + SqlText(ProductionDateLevel2Kala) + @"',
 	                        N'" + SqlText(ExpiryDateLevel2Kala) + @"',
 	                        N'" + SqlText(AlarmDateLevel2Kala) + @"',
-	                        N'" + WeightAverageLevel2Kala + @"',
+	                        N'" + WeightAverageLevel2Kala.ToString(System.Globalization.CultureInfo.InvariantCulture) + @"',
                     " + Event_ID.ToString() + @",
                             "+ Event_Row.ToString() +
 	                        ")";
@@ -71,14 +71,15 @@ namespace Zalmerex.DataBaseControlers
                                           (ProductionDateLevel2Kala != string.Empty ? @",ProductionDateLevel2Kala=N'" + SqlText(ProductionDateLevel2Kala) + "'" : "") +
                                           (ExpiryDateLevel2Kala != string.Empty ? @",ExpiryDateLevel2Kala=N'" + SqlText(ExpiryDateLevel2Kala) + "'" : "") +
                                           (AlarmDateLevel2Kala != string.Empty ? @",AlarmDateLevel2Kala=N'" + SqlText(AlarmDateLevel2Kala) + "'" : "") +
-                                          (WeightAverageLevel2Kala != null ? @",WeightAverageLevel2Kala=N'" + WeightAverageLevel2Kala + "'" : "") +
+                                          (WeightAverageLevel2Kala != null ? @",WeightAverageLevel2Kala=N'" + WeightAverageLevel2Kala.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'" : "") +
                                           @",Event_ID = " + Event_ID.ToString() + "" +
-                                          (Event_Row != -1 ? ",Event_Row = " + Event_Row.ToString() : "");
+                                          (Event_Row.HasValue && Event_Row != -1 ? ",Event_Row = " + Event_Row.ToString() : "");
 
                 // Removes the leading comma. The string is never empty here because the Event_ID
                 // fragment is always present. Matching on OldIDLevel2 lets the key itself be
                 // changed to IDLevel2.
                 sql = @"UPDATE [dbo].[level2kala] SET " + sql.Remove(0, 1) +
+                        (IDLevel2 != OldIDLevel2 ? ",IDLevel2=" + IDLevel2 : "") +
                         @" WHERE IDLevel2=" + OldIDLevel2;
                 clsDAL._DoCommand(sql);
             }
@@ -148,13 +149,13 @@ namespace Zalmerex.DataBaseControlers
                          ExpiryDate = lk.ExpiryDateLevel2Kala,
                          AlarmDate = lk.AlarmDateLevel2Kala,
                      };
+            List<clsViewLevelKala> TableQuery = qq.ToList();
             int i = 1;
-            foreach (clsViewLevelKala item in qq)
+            foreach (clsViewLevelKala item in TableQuery)
             {
                 item.RowIndex = i++;
                 item.EIDSettingLevelKala = (Zalmerex.Utilities.EnIDSettingLevelKala)item.IDSettingLevelKala;
             }
-            List<clsViewLevelKala> TableQuery = qq.ToList();
             return TableQuery;
         }
 
@@ -190,15 +191,16 @@ namespace Zalmerex.DataBaseControlers
                          AlarmDate = lk.AlarmDateLevel2Kala,
                          WeightAverageLevelKala = lk.WeightAverageLevel2Kala
                      };
+            List<clsViewLevelKala> rows = qq.ToList();
             int i = 1;
-            foreach (clsViewLevelKala item in qq)
+            foreach (clsViewLevelKala item in rows)
             {
                 item.RowIndex = i++;
                 item.EIDSettingLevelKala = (Zalmerex.Utilities.EnIDSettingLevelKala)item.IDSettingLevelKala;
             }
             // Returns a new empty view object instead of null when the ID is not found, so callers
             // must check the ID rather than test for null.
-            clsViewLevelKala TableQuery = qq.Any() ? qq.First() : new clsViewLevelKala();
+            clsViewLevelKala TableQuery = rows.Any() ? rows.First() : new clsViewLevelKala();
             return TableQuery;
 
         }
