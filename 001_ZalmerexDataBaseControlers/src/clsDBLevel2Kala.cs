@@ -45,7 +45,7 @@ namespace Zalmerex.DataBaseControlers
                     (AlarmDateLevel2Kala != string.Empty ? ",AlarmDateLevel2Kala=N'" + EscapeSqlText(AlarmDateLevel2Kala) + "'" : "") +
                     (WeightAverageLevel2Kala != null ? ",WeightAverageLevel2Kala=N'" + WeightAverageLevel2Kala.ToString() + "'" : "") +
                     ",Event_ID = " + Event_ID.ToString() +
-                    (Event_Row != -1 ? ",Event_Row = " + Event_Row.ToString() : "") +
+                    (Event_Row.HasValue && Event_Row != -1 ? ",Event_Row = " + Event_Row.ToString() : "") +
                     " WHERE IDLevel2=" + OldIDLevel2.ToString();
 
                 // Every clause above starts with a comma, so the first character is dropped to
