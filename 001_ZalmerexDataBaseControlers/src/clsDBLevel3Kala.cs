@@ -164,13 +164,13 @@ namespace Zalmerex.DataBaseControlers
                                             AlarmDate = lk.AlarmDateLevel3Kala,
                                         };
 
+            var lst = Result.ToList();
             int i = 1;
-            foreach (var item in Result)
+            foreach (var item in lst)
             {
                 item.RowIndex = i++;
                 item.EIDSettingLevelKala = (EnIDSettingLevelKala)item.IDSettingLevelKala;
             }
-            var lst = Result.ToList();
             return lst;
         }
 
@@ -211,8 +211,9 @@ namespace Zalmerex.DataBaseControlers
                                };
 
 
+            var lst = Result.ToList();
             int i = 1;
-            foreach (var item in Result)
+            foreach (var item in lst)
             {
                 item.RowIndex = i++;
                 item.EIDSettingLevelKala = (EnIDSettingLevelKala)item.IDSettingLevelKala;
@@ -220,7 +221,7 @@ namespace Zalmerex.DataBaseControlers
 
 
             // When no row matches, an empty view object is returned instead of null.
-            clsViewLevelKala clsview = Result.Any() ? Result.First() : new clsViewLevelKala();
+            clsViewLevelKala clsview = lst.Any() ? lst.First() : new clsViewLevelKala();
             return clsview;
         }
         /// <summary>
@@ -270,13 +271,14 @@ namespace Zalmerex.DataBaseControlers
                                };
 
 
+            var lst = Result.ToList();
             int i = 1;
-            foreach (var item in Result)
+            foreach (var item in lst)
             {
                 item.RowIndex = i++;
                 item.EIDSettingLevelKala = (EnIDSettingLevelKala)item.IDSettingLevelKala;
             }
-            return Result.ToList();
+            return lst;
         }
         /// <summary>
         /// Lists rows whose row_version is above LastRowVersion. IsEdit true picks rows that
