@@ -27,7 +27,7 @@ namespace Zalmerex.DataBaseControlers
             string SqlCmd = "INSERT INTO level4kala(IDLevel4, NameLevel4Kala, ProductionDateLevel4Kala,"+
                             "ExpiryDateLevel4Kala, AlarmDateLevel4Kala, WeightAverageLevel4Kala, Event_ID, Event_Row ) "+
                             "VALUES ( " + IDLevel4 + ",N'" + SqlText(NameLevel4Kala) + "',N'" + SqlText(ProductionDateLevel4Kala) + 
-                            "',N'" + SqlText(ExpiryDateLevel4Kala) + "',N'" + SqlText(AlarmDateLevel4Kala) + "',N'" + WeightAverageLevel4Kala.ToString() + "'," + 
+                            "',N'" + SqlText(ExpiryDateLevel4Kala) + "',N'" + SqlText(AlarmDateLevel4Kala) + "',N'" + WeightAverageLevel4Kala.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'," + 
                             Event_ID.ToString() + ","+Event_Row.ToString()+")";
 
             clsDAL._DoCommand(SqlCmd);
@@ -44,8 +44,8 @@ namespace Zalmerex.DataBaseControlers
                                         (ProductionDateLevel4Kala != string.Empty ? ",ProductionDateLevel4Kala=N'" + SqlText(ProductionDateLevel4Kala) + "'" : "") +
                                          (ExpiryDateLevel4Kala != string.Empty ? ",ExpiryDateLevel4Kala=N'" + SqlText(ExpiryDateLevel4Kala) + "'" : "") +
                                          (AlarmDateLevel4Kala != string.Empty ? ",AlarmDateLevel4Kala=N'" + SqlText(AlarmDateLevel4Kala) + "'" : "") +
-                                         (WeightAverageLevel4Kala != null ? ",WeightAverageLevel4Kala=N'" + WeightAverageLevel4Kala + "'" : "")+
-                                         ",Event_ID = " + Event_ID.ToString()+(Event_Row != -1 ? ",Event_Row = " + Event_Row.ToString() : "");
+                                         (WeightAverageLevel4Kala != null ? ",WeightAverageLevel4Kala=N'" + WeightAverageLevel4Kala.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'" : "")+
+                                         ",Event_ID = " + Event_ID.ToString()+(Event_Row != -1 && Event_Row != null ? ",Event_Row = " + Event_Row.ToString() : "");
 
                 string SqlCmd = "UPDATE [dbo].[level4kala] SET " + UpdateCommand.Remove(0, 1) + " WHERE IDLevel4=" +
                                 OldIDLevel4.ToString();
@@ -100,15 +100,15 @@ namespace Zalmerex.DataBaseControlers
                              AlarmDate = lk.AlarmDateLevel4Kala,
                          };
                       
+              List<clsViewLevelKala> Result = res.ToList();
+
               int RowIndex = 1;
 
-              foreach (clsViewLevelKala ViewLevelKala in res)
+              foreach (clsViewLevelKala ViewLevelKala in Result)
               {
                   ViewLevelKala.RowIndex = RowIndex++;
                   ViewLevelKala.EIDSettingLevelKala = (EnIDSettingLevelKala)ViewLevelKala.IDSettingLevelKala;
               }
-
-              List<clsViewLevelKala> Result = res.ToList();
 
               return Result;
 
@@ -141,15 +141,17 @@ namespace Zalmerex.DataBaseControlers
                           WeightAverageLevelKala = lk.WeightAverageLevel4Kala
                       };
 
+            List<clsViewLevelKala> ResultList = res.ToList();
+
             int RowIndex = 1;
 
-            foreach (clsViewLevelKala ViewLevelKala  in res)
+            foreach (clsViewLevelKala ViewLevelKala  in ResultList)
             {
                 ViewLevelKala.RowIndex = RowIndex++;
                 ViewLevelKala.EIDSettingLevelKala = (EnIDSettingLevelKala)ViewLevelKala.IDSettingLevelKala;
             }
 
-            clsViewLevelKala Result = res.Any() ? res.First(): new clsViewLevelKala();
+            clsViewLevelKala Result = ResultList.Any() ? ResultList.First(): new clsViewLevelKala();
 
             return Result;
         }
