@@ -59,7 +59,7 @@ namespace Zalmerex.DataBaseControlers
                                 + ((AlarmDateLevel4Kala != string.Empty) ? ",AlarmDateLevel4Kala=N'" + SqlText(AlarmDateLevel4Kala) + "'" : "")
                                 + ((WeightAverageLevel4Kala != null) ? ",WeightAverageLevel4Kala=N'" + WeightAverageLevel4Kala.ToString() + "'" : "")
                                 + ",Event_ID = " + Event_ID.ToString()
-                                + ((Event_Row != -1) ? ",Event_Row = " + Event_Row.ToString() : "")
+                                + ((Event_Row.HasValue && Event_Row != -1) ? ",Event_Row = " + Event_Row.ToString() : "")
                                 + " WHERE IDLevel4="
                                 + OldIDLevel4.ToString();
 
