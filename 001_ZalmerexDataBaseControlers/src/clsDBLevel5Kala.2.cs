@@ -40,7 +40,7 @@ namespace Zalmerex.DataBaseControlers
                        (AlarmDateLevel5Kala != string.Empty ? ",AlarmDateLevel5Kala=N'" + SqlText(AlarmDateLevel5Kala) + "'" : "") +
                        (WeightAverageLevel5Kala == null ? "" : ",WeightAverageLevel5Kala=N'" + WeightAverageLevel5Kala + "'") +
                        ",Event_ID = " + Event_ID.ToString() +
-                       (Event_Row == -1 ? "" : ",Event_Row = " + Event_Row.ToString());
+                       (Event_Row == null || Event_Row == -1 ? "" : ",Event_Row = " + Event_Row.ToString());
          // The row is found by OldIDLevel5. IDLevel5 is only used by the guard above.
          _set = _set + " WHERE IDLevel5=" + OldIDLevel5;
          // Every SET fragment starts with a comma, and the Event_ID fragment is always present, so
