@@ -57,7 +57,7 @@ namespace Zalmerex.DataBaseControlers
                          (AlarmDateLevel5Kala != string.Empty ? ",AlarmDateLevel5Kala=N'" + EscapeSql(AlarmDateLevel5Kala) + "'" : "") +
                          (WeightAverageLevel5Kala != null ? ",WeightAverageLevel5Kala=N'" + WeightAverageLevel5Kala + "'" : "") +
                          ",Event_ID = " + Event_ID.ToString() +
-                         (Event_Row != -1 ? ",Event_Row = " + Event_Row.ToString() : "") +
+                         (Event_Row.HasValue && Event_Row != -1 ? ",Event_Row = " + Event_Row.ToString() : "") +
                        " WHERE IDLevel5=" + OldIDLevel5;
 
                 // Every fragment above starts with a comma and the Event_ID part is always
@@ -214,7 +214,7 @@ namespace Zalmerex.DataBaseControlers
         {
 
 
-            byte IDSettingLevelKala = clsMath.val_byteEnum(EnIDSettingLevelKala.custom1);
+            byte IDSettingLevelKala = clsMath.val_byteEnum(EnIDSettingLevelKala.Level5);
 
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null);
             var query = from lk in db.level5kalas
