@@ -56,23 +56,23 @@ namespace Zalmerex.DataBaseControlers
             switch (EIDSettingLevelKala)
             {
                 case Utilities.EnIDSettingLevelKala.Level1:
-                    objDBLevel1Kala.Insert(IDLevel, NameLevelKala, ProductionDateLevelKala, ExpiryDateLevelKala, AlarmDateLevelKala, WeightAverageLevelKala,
+                    objDBLevel1Kala.Update(IDLevel, IDLevel, NameLevelKala, ProductionDateLevelKala, ExpiryDateLevelKala, AlarmDateLevelKala, WeightAverageLevelKala,
                           Event_ID, Event_Row);
                     break;
                 case Utilities.EnIDSettingLevelKala.Level2:
-                    objDBLevel2Kala.Insert(IDLevel, NameLevelKala, ProductionDateLevelKala, ExpiryDateLevelKala, AlarmDateLevelKala, WeightAverageLevelKala,
+                    objDBLevel2Kala.Update(IDLevel, IDLevel, NameLevelKala, ProductionDateLevelKala, ExpiryDateLevelKala, AlarmDateLevelKala, WeightAverageLevelKala,
                           Event_ID, Event_Row);
                     break;
                 case Utilities.EnIDSettingLevelKala.Level3:
-                    objDBLevel3Kala.Insert(IDLevel, NameLevelKala, ProductionDateLevelKala, ExpiryDateLevelKala, AlarmDateLevelKala, WeightAverageLevelKala,
+                    objDBLevel3Kala.Update(IDLevel, IDLevel, NameLevelKala, ProductionDateLevelKala, ExpiryDateLevelKala, AlarmDateLevelKala, WeightAverageLevelKala,
                              Event_ID, Event_Row);
                     break;
                 case Utilities.EnIDSettingLevelKala.Level4:
-                    objDBLevel4Kala.Insert(IDLevel, NameLevelKala, ProductionDateLevelKala, ExpiryDateLevelKala, AlarmDateLevelKala, WeightAverageLevelKala,
+                    objDBLevel4Kala.Update(IDLevel, IDLevel, NameLevelKala, ProductionDateLevelKala, ExpiryDateLevelKala, AlarmDateLevelKala, WeightAverageLevelKala,
                           Event_ID, Event_Row);
                     break;
                 case Utilities.EnIDSettingLevelKala.Level5:
-                    objDBLevel5Kala.Insert(IDLevel, NameLevelKala, ProductionDateLevelKala, ExpiryDateLevelKala, AlarmDateLevelKala, WeightAverageLevelKala,
+                    objDBLevel5Kala.Update(IDLevel, IDLevel, NameLevelKala, ProductionDateLevelKala, ExpiryDateLevelKala, AlarmDateLevelKala, WeightAverageLevelKala,
                           Event_ID, Event_Row);
                     break;
             }
