@@ -490,16 +490,16 @@ namespace Zalmerex.DataBaseControlers
         {
             List<chekheader> lstChek = new List<chekheader>();
             LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
-            var dt = from p in dbLinq.roozlogs
+            var dt = from p in dbLinq.chekheaderlogs
                      where p.Event_ID == Event_ID && p.Event_Row == -1
                      select p;
 
             if (dt.Any())
             {
-                foreach (roozlog f in dt)
+                foreach (chekheaderlog f in dt)
                 {
                     chekheader fact = new chekheader();
-                    clsStaticFunction.CopyIfExist<roozlog, chekheader>(f, fact, null);
+                    clsStaticFunction.CopyIfExist<chekheaderlog, chekheader>(f, fact, null);
                     lstChek.Add(fact);
                 }
             }
@@ -755,12 +755,15 @@ namespace Zalmerex.DataBaseControlers
                     chekheaderlog chl = dt2.First();
                     Last_Event_ID = chl.Event_After;
                     recIndex = chl.recIndex;
-                    // A repeated Event_After does not advance i, so the same log row is read again
-                    // on the next pass.
+                    // A repeated Event_After ends the walk, leaving i on the last event reached.
                     if (!lstEventChane.Contains(Last_Event_ID))
                     {
                         lstEventChane.Add(Last_Event_ID);
                         i++;
+                    }
+                    else
+                    {
+                        break;
                     }
                 }
                 else
