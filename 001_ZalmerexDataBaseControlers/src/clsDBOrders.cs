@@ -53,7 +53,7 @@ namespace Zalmerex.DataBaseControlers
                     if (Description != null) p.Description = Description;
                     if (OrderDate != null) p.OrderDate = OrderDate;
                     if (StatusApproved != null) p.StatusApproved = (byte)StatusApproved.Value;
-                    if (StoreCode != null) p.StoreCode = (byte)StoreCode.Value;
+                    if (StoreCode != null) p.StoreCode = StoreCode.Value;
                     if (OrderDiscount != null) p.OrderDiscount = (double)OrderDiscount.Value;
                     if (ERegistrationBy != (EnOrderSendAs)(byte.MaxValue)) p.registrationBy = clsMath.val_byteEnum(ERegistrationBy);
                     if (CustomerName != null) p.CustomerName = CustomerName;
@@ -121,7 +121,7 @@ namespace Zalmerex.DataBaseControlers
         {
             if (DB == null) DB = clsDAL.SetLinqTransaction(null, null, "");
             long Order_No = DB.orders.Any() ? DB.orders.Max(p => p.Order_No) : 0;
-            IEnumerable<order> tbl = this.SelectInTB(tb, null);
+            IEnumerable<order> tbl = tb == null ? null : this.SelectInTB(tb, null).Concat(tb.Context.GetChangeSet().Inserts.OfType<order>());
             if (tbl != null && tbl.Any()) Order_No = tbl.Max(p => p.Order_No) > Order_No ? tbl.Max(p => p.Order_No) : Order_No;
             tbl = this.SelectInTB(null, itbl: es);
             if (tbl != null && tbl.Any()) Order_No = tbl.Max(p => p.Order_No) > Order_No ? tbl.Max(p => p.Order_No) : Order_No;
