@@ -68,8 +68,8 @@ namespace Zalmerex.DataBaseControlers
             return ResWhere.ToList();
         }
         /// <summary>
-        /// Finds entries by OldRecordID, together with any item, level and ID_Level values given,
-        /// and writes those same values back.
+        /// Finds entries by OldRecordID and writes the item, level and ID_Level values given
+        /// to them.
         /// </summary>
         internal void Update(Guid OldRecordID, Guid? RecordID = null,
              Guid? OrderItemID = null,
@@ -80,7 +80,7 @@ namespace Zalmerex.DataBaseControlers
             )
         {
             Func<ordersitemlevel, bool> exp =
-                GetExpression(OldRecordID, OrderItemID: OrderItemID, ELevel: ELevel, ID_Level: ID_Level);
+                GetExpression(OldRecordID);
 
             IEnumerable<ordersitemlevel> ResWhere = null;
             if (entitySet == null)
