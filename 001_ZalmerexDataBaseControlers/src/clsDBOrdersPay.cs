@@ -110,7 +110,7 @@ namespace Zalmerex.DataBaseControlers
             DBName = new clsUTDataBase().correctDBName(DBName);
 
             string Sql =
-                @" select RecordID from " + (DBName == string.Empty ? "DBName" : DBName + ".")
+                @" select RecordID from " + (DBName == string.Empty ? string.Empty : DBName + ".")
                  + @"dbo.orderspay where san_no is null ";
 
             return Sql;
