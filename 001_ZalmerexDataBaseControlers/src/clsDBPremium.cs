@@ -155,7 +155,7 @@ namespace Zalmerex.DataBaseControlers
             // applies only to روزانه rules, compared as strings, so dates must share one
             // fixed-width format.
             var qry = SelectView().Where(p => p.MainCode_Cala == code_cala &&
-                              (p.CodeHesab == null || p.CodeHesab == code_kf || (code_kf > 0 && p.CodeHesab != null && new clsUtHesab().IsCodeHesabMoin((decimal)p.CodeHesab) && code_kf.ToString().Substring(0, p.CodeHesab.ToString().Length) == p.CodeHesab.ToString())) &&
+                              (p.CodeHesab == null || p.CodeHesab == code_kf || (code_kf > 0 && p.CodeHesab != null && new clsUtHesab().IsCodeHesabMoin((decimal)p.CodeHesab) && code_kf.ToString().StartsWith(p.CodeHesab.ToString(), StringComparison.Ordinal))) &&
                               (p.IDLevelPath == null || p.IDLevelPath == IDLevelPath) &&
                               (p.PeriodType == EnPeriodType.روزانه ? p.FromDate.CompareTo(Date) <= 0 && p.ToDate.CompareTo(Date) >= 0 : true) &&
                               (
