@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Data.Linq;
+using System.Globalization;
 using Zalmerex.Utilities;
 namespace Zalmerex.DataBaseControlers
 {
@@ -41,9 +42,9 @@ namespace Zalmerex.DataBaseControlers
                 // Returning here keeps the raw SQL path from also inserting the same row.
                 return;
             }
-            // Values are joined into the SQL text with ToString under the current culture, so a
-            // culture with a comma decimal separator would split a price into two values.
-            string sqlcommand = "INSERT INTO PriceAnbardari ( [kh_for], [factor], [Radif], [code_cala], [ID_Level1], [price1], [price2] ) VALUES (" + _kh_for .ToString()+ ", " + _factor  .ToString()+ ", " +_Radif .ToString()+ ", " +_code_cala .ToString()+", "+_ID_Level1 .ToString()+", "+_price1 .ToString()+ ", " +_price2 .ToString()+")";
+            // Values are joined into the SQL text with ToString under the invariant culture, so the
+            // decimal separator is always a dot whatever the current culture.
+            string sqlcommand = "INSERT INTO PriceAnbardari ( [kh_for], [factor], [Radif], [code_cala], [ID_Level1], [price1], [price2] ) VALUES (" + _kh_for .ToString(CultureInfo.InvariantCulture)+ ", " + _factor  .ToString(CultureInfo.InvariantCulture)+ ", " +_Radif .ToString(CultureInfo.InvariantCulture)+ ", " +_code_cala .ToString(CultureInfo.InvariantCulture)+", "+_ID_Level1 .ToString(CultureInfo.InvariantCulture)+", "+_price1 .ToString(CultureInfo.InvariantCulture)+ ", " +_price2 .ToString(CultureInfo.InvariantCulture)+")";
             clsDAL._DoCommand(sqlcommand);
         }
         /// <summary>
