@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Zalmerex.Utilities;
 namespace Zalmerex.DataBaseControlers
@@ -20,8 +21,8 @@ namespace Zalmerex.DataBaseControlers
         {
             
             // Enums are stored as their integer values, and Value is written with ToString under
-            // the current culture.
-            string sqlcommand = "INSERT INTO PriceFormul ( ColBase, ColOperation, Value, ColOut ) VALUES ("+clsMath.val_intEnum( ColBase) .ToString()+ ", " + clsMath.val_intEnum(ColOperation)  .ToString()+ ", " +Value.ToString() + ", " + clsMath.val_intEnum(ColOut).ToString()+")";
+            // the invariant culture.
+            string sqlcommand = "INSERT INTO PriceFormul ( ColBase, ColOperation, Value, ColOut ) VALUES ("+clsMath.val_intEnum( ColBase) .ToString()+ ", " + clsMath.val_intEnum(ColOperation)  .ToString()+ ", " +Value.ToString(CultureInfo.InvariantCulture) + ", " + clsMath.val_intEnum(ColOut).ToString()+")";
             clsDAL._DoCommand(sqlcommand);
             
         }
@@ -35,8 +36,8 @@ namespace Zalmerex.DataBaseControlers
         public void Delete(EnTypeReval ColBase, EnOperationMath ColOperation, decimal Value, EnTypeReval ColOut)
         {
             // Removes only rows that match all four columns. Since Value is compared exactly, a
-            // decimal written with a different scale or culture may match nothing.
-            string sqlcommand = "DELETE PriceFormul  where [ColBase] = " + clsMath.val_intEnum(ColBase)  + " and [ColOperation]=" +clsMath.val_intEnum(ColOperation).ToString() +" and [Value]="+Value .ToString()+" and [ColOut]="+clsMath .val_intEnum (ColOut).ToString();
+            // decimal written with a different scale may match nothing.
+            string sqlcommand = "DELETE PriceFormul  where [ColBase] = " + clsMath.val_intEnum(ColBase)  + " and [ColOperation]=" +clsMath.val_intEnum(ColOperation).ToString() +" and [Value]="+Value .ToString(CultureInfo.InvariantCulture)+" and [ColOut]="+clsMath .val_intEnum (ColOut).ToString();
             clsDAL._DoCommand(sqlcommand);
             
         }
