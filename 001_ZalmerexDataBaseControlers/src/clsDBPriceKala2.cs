@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Globalization;
 using Zalmerex.Utilities;
 
 namespace Zalmerex.DataBaseControlers
@@ -53,11 +54,11 @@ namespace Zalmerex.DataBaseControlers
                                         + (IDLevel3Kala.GetValueOrDefault() > 0 ? IDLevel3Kala.ToString() : "NULL") + ","
                                         + (IDLevel4Kala.GetValueOrDefault() > 0 ? IDLevel4Kala.ToString() : "NULL") + ","
                                         + (IDLevel5Kala.GetValueOrDefault() > 0 ? IDLevel5Kala.ToString() : "NULL") + ","
-                                        + price_for.ToString() + ","
-                                        + price_for2.ToString() + ","
-                                        + price_for3.ToString() + ","
-                                        + price_for4.ToString() + ","
-                                        + ConsumerPrice.ToString() + ","
+                                        + price_for.ToString(CultureInfo.InvariantCulture) + ","
+                                        + price_for2.ToString(CultureInfo.InvariantCulture) + ","
+                                        + price_for3.ToString(CultureInfo.InvariantCulture) + ","
+                                        + price_for4.ToString(CultureInfo.InvariantCulture) + ","
+                                        + ConsumerPrice.ToString(CultureInfo.InvariantCulture) + ","
                                         + EPriceType.val_intEnum() + ","
                                         + (PriceList_ID == null ? "null" : PriceList_ID.ToString()) + ",'"
                                         + (RecordID == null ? Guid.NewGuid().ToString() : RecordID.ToString()) + "')";
