@@ -31,13 +31,13 @@ namespace Zalmerex.DataBaseControlers
         public void Update(int OldListID, int ListID, string ListName, EnPriceList_ListType EListType, string FromDate, string ToDate)
         {
             // "[ID] = ID" sets the column to itself, so the ID never changes and OldListID is not
-            // used. The row is chosen by ListID. Unlike Insert, the text values here are written
-            // without the N prefix.
+            // used. The row is chosen by ListID. As in Insert, the text values here are written
+            // with the N prefix.
             string qry = "UPDATE [dbo].[pricelist]  SET [ID] = ID" +
-                        "  ,[ListName] = '" + SqlText(ListName) + "'" +
+                        "  ,[ListName] = N'" + SqlText(ListName) + "'" +
                         " ,[ListType] = " + EListType.val_intEnum() +
-                        " ,[FromDate] = '" + SqlText(FromDate) + "' " + 
-                        " ,[ToDate] = '" + SqlText(ToDate) + "'" + 
+                        " ,[FromDate] = N'" + SqlText(FromDate) + "' " + 
+                        " ,[ToDate] = N'" + SqlText(ToDate) + "'" + 
                         " WHERE [ID] = " + ListID.ToString();
             clsDAL._DoCommand(qry);
         }
