@@ -4,6 +4,7 @@ using System.Linq;
 using Zalmerex.Utilities;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using Zalmerex.DataBaseControlers.Class.F_LevelKala;
 
@@ -54,7 +55,7 @@ namespace Zalmerex.DataBaseControlers
             string str =
             "insert into rang (sshhr,code_rang,value, TypeAfloat, ProductionDate, ExpiryDate, AlarmDate) " +
             "VALUES (N'" + SqlText(NameKala2) + "',N'" + CodeKala2.ToString() + "'," +
-            WeightAverage.ToString() + "," +
+            WeightAverage.ToString(CultureInfo.InvariantCulture) + "," +
             ETypeLevelAfloatCala.val_intEnum()+ ",N'" +
             SqlText(ProductionDate) +"' ,N'"+
             SqlText(ExpiryDate) +"' ,N'"+
@@ -71,7 +72,7 @@ namespace Zalmerex.DataBaseControlers
             string str =
             "UPDATE rang SET sshhr = N'" + SqlText(NameKala2) +
             "', code_rang = N'" + CodeKala2.ToString() + "', " +
-            "value = " + WeightAverage.ToString() +
+            "value = " + WeightAverage.ToString(CultureInfo.InvariantCulture) +
             ", Event_ID=" + Event_ID.ToString() +
             ", TypeAfloat =" + ETypeLevelAfloatCala.val_intEnum()+
             ",ProductionDate ="+ "N'" + SqlText(ProductionDate) + "'"+
@@ -160,9 +161,11 @@ namespace Zalmerex.DataBaseControlers
                     catch (Exception _Exp)
                     {
                         clsDAL._RollBackTransaction();
-                        // On failure the row is still returned, though it was never stored, and db
+                        // On failure the event is stored and the error is passed on, and db
                         // is replaced only locally.
                         db = clsDAL.SetLinqTransaction(null, null, "");
+                        clsDAL.UpdateEvent(_Event_ID, _ET, "");
+                        throw;
                     }
 
                     clsDAL.UpdateEvent(_Event_ID, _ET, "");
