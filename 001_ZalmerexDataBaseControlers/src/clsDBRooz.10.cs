@@ -54,14 +54,14 @@ namespace Zalmerex.DataBaseControlers
                         // enough to post.
                         if (clsDBCnfHesab.GetCodeCnfHesab(EnTypeCnfHesab._04028, null) == decimal.Zero && _Factor.CodeKerayeh == 0)
                             lstCodeHesabZero.Add(clsUTSanad.GetNameESetrr(EnTypeCnfHesab._04028) + " _ " + UtilitiesMessage.کرایه_و_انعام_فاکتور);
-                        else if (onlyChek == false && isOk == false)
+                        else if (onlyChek == false)
                         {
                             decimal hazenehcyrayeh = decimal.Zero;
                             decimal tarami = decimal.Zero;
 
-                            // Only waybill lines with a positive parsed quantity take part, so
-                            // each waybill debit uses the account chosen for that line.
-                            foreach (var itembarnameh in dstFactor.BFactor.Where(it => Zalmerex.Utilities.clsMath.val_Decimal(it.tedadFactor) > decimal.Zero))
+                            // Only this group's waybill lines with a positive parsed quantity take
+                            // part, so each waybill debit uses the account chosen for that line.
+                            foreach (var itembarnameh in dstFactor.BFactor.Where(it => Zalmerex.Utilities.clsMath.val_Decimal(it.tedadFactor) > decimal.Zero && it.IDLevelAfloat == item.IDLevelAfloat))
                             {
                                 // Account precedence for the debit is the waybill's own freight
                                 // account, then the invoice's freight account, then the configured
@@ -143,7 +143,7 @@ namespace Zalmerex.DataBaseControlers
                                 // reported by name instead.
                                 foreach (var itemKala in qkala.Where(it => it.SumKerayeAnam != decimal.Zero))
                                 {
-                                    decimal kerayehAnamKala = ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, item.SumKerayeAnam);
+                                    decimal kerayehAnamKala = ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, itemKala.SumKerayeAnam);
                                     if (itemKala.CodeMojodi == 0)
                                         lstCodeHesabZero.Add(UtilitiesMessage.موجودی_کالای + " " + itemKala.name + " _ " + UtilitiesMessage.کرایه_و_انعام_فاکتور);
                                     else if (onlyChek == false)
