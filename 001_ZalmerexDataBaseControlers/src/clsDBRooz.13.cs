@@ -43,9 +43,8 @@ namespace Zalmerex.DataBaseControlers
                 string DescriptionCurrency = item.AmelName + " " + item.Sharh + " " + sharhSanad;
 
                 // mablagh is the amount actually posted in the debit or credit column. It depends
-                // on whether decimal amounts are active. Some credit lines below use
-                // clsMath.val_long(item.Mablag) instead, so those two columns can differ when
-                // decimals are in use.
+                // on whether decimal amounts are active. One debit and credit pair below uses
+                // clsMath.val_long(item.Mablag) instead, on both of its columns.
                 decimal mablagh = ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, item.Mablag);
                   
                     if (item.AvType == 0)
@@ -215,10 +214,10 @@ namespace Zalmerex.DataBaseControlers
                                             var far = dstFactor.factoravamelradifi.Where(p => p.RowState != DataRowState.Deleted).Where(far => far.factor_radif == kala.radif && far.Avamel_ID == item.Amel_ID);
                                             if (far.Any())
                                             {
-                                                // This amount is taken through clsMath.val_long. The
-                                                // other spread branches use GetMablag with
-                                                // ISActiveDecimalAmount.
-                                                decimal mablaghFar = clsMath.val_long(far.First().mablagh);
+                                                // This amount follows the decimal setting through
+                                                // GetMablag with ISActiveDecimalAmount, like the
+                                                // other spread branches.
+                                                decimal mablaghFar = ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, far.First().mablagh);
                                                             
                                                 // sodourSanad is called on this instance here, while
                                                 // the other lines go through Controler. Both receive
@@ -248,13 +247,13 @@ namespace Zalmerex.DataBaseControlers
                                     else
                                         if (!onlyChek)
                                         {
-                                            // The credit column uses clsMath.val_long(item.Mablag)
-                                            // rather than mablagh.
+                                            // The credit column uses mablagh, like the debit on
+                                            // code_kf.
                                             Controler.sodourSanad(dstFactor.rooz,
                                                 _Factor.date,
                                                 _Factor.san_no,
                                                 item.AmelCode,
-                                                0, clsMath.val_long(item.Mablag), Kol,
+                                                0, mablagh, Kol,
                                                 _Title.TypeShowLevel1 == EnTypeShowLevel.ورودی_پروژه ? (_Title.SelModeLevel1 == EnSelModeLevel.اصل ? 0 : _Title.RadifiLevel == EnLevel.سطح_1 ? IDLevelRadifi : _Factor.ID_Level1) : _Factor.ID_Level1,
                                                 _Title.TypeShowLevel2 == EnTypeShowLevel.ورودی_پروژه ? (_Title.SelModeLevel2 == EnSelModeLevel.اصل ? 0 : _Title.RadifiLevel == EnLevel.سطح_2 ? IDLevelRadifi : _Factor.ID_Level2) : _Factor.ID_Level2,
                                                 _Title.TypeShowLevel3 == EnTypeShowLevel.ورودی_پروژه ? (_Title.SelModeLevel3 == EnSelModeLevel.اصل ? 0 : _Title.RadifiLevel == EnLevel.سطح_3 ? IDLevelRadifi : _Factor.ID_Level3) : _Factor.ID_Level3,
@@ -831,14 +830,14 @@ namespace Zalmerex.DataBaseControlers
                                     {
 
                                         // This sums the stored per-row shares of this factor over
-                                        // every invoice row that has this group's IDLevelAfloat.
-                                        // The row filter compares IDLevelAfloat only, not
-                                        // TypeLevel, and reads all BFactor rows without the
+                                        // every invoice row that has this group's IDLevelAfloat
+                                        // and TypeLevel. The row filter compares both
+                                        // fields, and reads all BFactor rows without the
                                         // codeKalaFactor > 1 filter. Rows in the Deleted state are
                                         // skipped. Example: rows 1 and 2 at level 10 hold 100 and
                                         // 50, and row 3 at level 20 holds 30. Group 10 then posts
                                         // 150 and group 20 posts 30.
-                                        var far = dstFactor.factoravamelradifi.Where(p => p.RowState != DataRowState.Deleted).Where(far => dstFactor.BFactor.Where(p => p.IDLevelAfloat == clsMath.val_int(kala.Key.IDLevelAfloat)).Select(p => p.radif).Contains(clsMath.val_int(far.factor_radif))
+                                        var far = dstFactor.factoravamelradifi.Where(p => p.RowState != DataRowState.Deleted).Where(far => dstFactor.BFactor.Where(p => p.IDLevelAfloat == clsMath.val_int(kala.Key.IDLevelAfloat) && p.TypeLevel == kala.Key.TypeLevel).Select(p => p.radif).Contains(clsMath.val_int(far.factor_radif))
                                             && far.Avamel_ID == item.Amel_ID);
                                         if (far.Any())
                                         {
