@@ -126,7 +126,6 @@ namespace Zalmerex.DataBaseControlers
             string onvanKol = "", string OnvanMoin = "", string OnvanCode = "", decimal MablagAshari = 0, DstFactor.roozDataTable dtRooz = null, System.Data.Linq.Table<rooz> tb = null, System.Data.Linq.EntitySet<rooz> es = null,
             string TempSharhAshKhasMotafareghe = "", string tempSharhSanadFactor = "")
         {
-            Event_Row = -1;
             clsUtHesab utHesab = new clsUtHesab();
             if (dtRooz != null)
             {
@@ -213,7 +212,7 @@ namespace Zalmerex.DataBaseControlers
                     rRow.bestan = bestan;
                     rRow.sharh = sharh;
                     rRow.Event_ID = Event_ID;
-                    rRow.Event_Row = -1;
+                    rRow.Event_Row = Event_Row;
                     rRow.Star_Sharh = clsStaticFunction.ToStringNull(Star_Sharh);
                     if (Echeck != EnChecked.هیچ) rRow.@checked = clsMath.val_intEnum(Echeck);
                     // FHChecked is always assigned here, even when null, unlike the SQL path,
