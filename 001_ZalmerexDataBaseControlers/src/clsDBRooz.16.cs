@@ -25,7 +25,7 @@ namespace Zalmerex.DataBaseControlers
             , long? ID_Level2 = null, string OnvanLevel2 = "", string CConcatLevel2 = "", string nameLevel2 = "", byte IDTypeLevel2 = 0, int TAfloat2 = 0, int CALevel2 = 0, string L1Level2 = "", string L2Level2 = "", string L3Level2 = ""
             , long? ID_Level3 = null, string OnvanLevel3 = "", string CConcatLevel3 = "", string nameLevel3 = "", byte IDTypeLevel3 = 0, int TAfloat3 = 0, int CALevel3 = 0, string L1Level3 = "", string L2Level3 = "", string L3Level3 = ""
             , string onvanKol = "", string OnvanMoin = "", string OnvanCode = ""
-            , decimal? MablagAshari = 0
+            , decimal? MablagAshari = null
             , DstFactor.roozDataTable dtRooz = null
             , long? OldCode = null, Table<rooz> tb = null
             , string TempSharhAshKhasMotafareghe = "" // sharhAshkhasMotafareghe
@@ -271,10 +271,10 @@ namespace Zalmerex.DataBaseControlers
                 if (dtRooz != null)
                 {
                     // A zero voucher or row number acts as a wildcard, so with both zero every row
-                    // in the table is deleted. Unlike the dataset branch below, rows already
-                    // marked Deleted are not skipped here.
-                    var query = dtRooz.Where(p => (san_no == decimal.Zero || p.san_no == san_no)
-                        && (radif == decimal.Zero || p.radif == radif));
+                    // in the table is deleted. As in the dataset branch below, rows already
+                    // marked Deleted are skipped.
+                    var query = dtRooz.Where(p => p.RowState != DataRowState.Deleted && (san_no == decimal.Zero || p.san_no == san_no)
+                        && (radif == decimal.Zero || p.radif == radif)).ToList();
                     foreach (var row in query)
                     {
                         row.Delete();
@@ -284,7 +284,7 @@ namespace Zalmerex.DataBaseControlers
                 {
                     var query = DstBodySanad.rooz.Where(p => p.RowState != DataRowState.Deleted && (san_no == decimal.Zero || p.san_no == san_no)
                         && (radif == decimal.Zero || p.radif == radif) &&
-                        (ETypeCodeHesab == EnTypeCodeHesab.Non || p.typeCodeHesab == clsMath.val_intEnum(ETypeCodeHesab)));
+                        (ETypeCodeHesab == EnTypeCodeHesab.Non || p.typeCodeHesab == clsMath.val_intEnum(ETypeCodeHesab))).ToList();
                     foreach (var row in query)
                     {
                         // Only rows that already exist in the database are logged; a row added in
