@@ -215,8 +215,8 @@ namespace Zalmerex.DataBaseControlers
             else if (tb != null)
             {
                 // A zero sanad turns off the voucher filter, so every row of the table is
-                // renumbered, one voucher after another in the order the table returns them.
-                var itbl = SelectInTB(sanad, 0, tb, null);
+                // renumbered, one voucher after another, ordered by san_no and then radif.
+                var itbl = SelectInTB(sanad, 0, tb, null).OrderBy(p => p.San_no).ThenBy(p => p.Radif).ToList();
 
                 int radif = 1;
                 decimal _sann_no = decimal.Zero;
