@@ -75,8 +75,6 @@ namespace Zalmerex.DataBaseControlers
 
                 result = false;
             }
-            else
-                result = true;
 
             // "حذف و اصلاح سند ذخائر تولید"
             var Rows3 = new clsDBRoozHeader().SelectInDT(DstBodySanad.roozheader, san_no, new List<int> { clsMath.val_intEnum(EnSanadType.SanadZakhayeralTolid) }, withOutSan_no);
@@ -89,8 +87,6 @@ namespace Zalmerex.DataBaseControlers
                 ListMessage.Add(UtilitiesMessage.امکان + NameAmaliat + " سند ذخائر تولید وجود ندارد");
                 result = false;
             }
-            else
-                result = true;
 
             return result;
         }

@@ -39,5 +39,19 @@ namespace Zalmerex.Tests
             Assert.Empty(paid.chekrooz);
             Assert.Single(paid.factorroozh);
         }
+
+        // A payroll voucher loaded as the voucher screen loads it may not be deleted there: the check says where to change it.
+        [Fact]
+        public void APayrollVoucherIsNotDeletedFromTheVoucherScreen()
+        {
+            decimal person = PeriodDatabase.Account();
+            decimal sanad = new clsDBRoozHeader().InsertSanad("1404/06/01", EnSanadType.SanadHoghoghDarmad, "payroll", null,
+                new[] { Tuple.Create(person, 700m, 0m, "wage"), Tuple.Create(PeriodDatabase.Account(), 0m, 700m, "wage") }.ToList());
+            DstFactor voucher = new DstFactor();
+            Assert.True(new ClsDBSelects().SelectSand(ref voucher, sanad, ModeAmalkard: true));
+
+            Assert.False(new clsDBRooz().canDelEditSabt(out var messages, EnAmaliatCan.Delete, voucher, sanad));
+            Assert.Contains(messages, m => m.Contains(sanad.ToString()));
+        }
     }
 }
