@@ -324,6 +324,8 @@ namespace Zalmerex.DataBaseControlers
                         // Only items in the same level group with a positive discount get a stock
                         // line. An item without a stock account (CodeMojodi 0) is reported by name
                         // and skipped.
+                        decimal sumTakhfifBaghi = sumTakhfif;
+                        int tedadKalaTakhfif = qkala.Count(p => p.IDLevelAfloat == item.IDLevelAfloat && p.sumTakhfif > 0);
                         foreach (var item0 in qkala.Where(p => p.IDLevelAfloat == item.IDLevelAfloat && p.sumTakhfif > 0))
                         {
 
@@ -335,12 +337,11 @@ namespace Zalmerex.DataBaseControlers
                             {
                                 if (!onlyChek)
                                 {
-                                    // Each item amount goes through GetMablag separately, so the
-                                    // item lines can sum to a different total than the group line
-                                    // posted from sumTakhfif. For example, two items of 10.4
-                                    // against a group total of 20.8 can give different totals
-                                    // whenever GetMablag changes fractional amounts.
-                                    decimal sumTakhfifNw = ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, item0.sumTakhfif);
+                                    // Each item amount goes through GetMablag separately, and the
+                                    // last item takes what remains of sumTakhfif, so the item lines
+                                    // sum to the group line posted from sumTakhfif.
+                                    decimal sumTakhfifNw = --tedadKalaTakhfif == 0 ? sumTakhfifBaghi : ClsUTDecimalSettings.GetMablag(ISActiveDecimalAmount, item0.sumTakhfif);
+                                    sumTakhfifBaghi -= sumTakhfifNw;
 
                                     sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no,
                                    (decimal)item0.CodeMojodi, 0, sumTakhfifNw, "تخفیف " + item0.name + " - " + sharhSanad,
