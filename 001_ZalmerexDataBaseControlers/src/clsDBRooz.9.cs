@@ -143,12 +143,10 @@ namespace Zalmerex.DataBaseControlers
                                 }
                             }
 
-                            // Child rows with parent_radif 0 are tied to no product. This loop
-                            // sits inside the product loop, so each such row is credited once per
-                            // product and added to every product's cost. Example: two products and
-                            // one unattached material worth 500 give two credits of 500, and each
-                            // product's debit includes 500.
-                            foreach (var CalaRestan in from p in dstFactorChild.BFactor where p.parent_radif == 0 select p)
+                            // Child rows with parent_radif 0 are tied to no product. They are
+                            // credited once, with the first product row, and added only to that
+                            // product's cost.
+                            foreach (var CalaRestan in from p in dstFactorChild.BFactor where p.parent_radif == 0 && kala == dstFactor.BFactor.First(q => q.codeKalaFactor > 0) select p)
                             {
                                 // Quantity is computed with m_title settings, as for the attached
                                 // materials.
@@ -987,8 +985,8 @@ namespace Zalmerex.DataBaseControlers
                                         , EnTypeCodeHesab.حساب_خريد_کالا, sanEvent_ID, sanEvent_Row++, lstlevelafloathesabtitle, -kala1.sumPricekolAshari);
 
                                     // The currency item for each stock row is recorded against the
-                                    // header account code_kf, not the row's own stock account.
-                                    dbAddEditCurrencyVouchersItem.AddEditCurrencyVouchersItem(_Title, _Factor.san_no, VoucherNumber, ref CurrencyVouchersItemRowNumber, _Factor.code_kf, 0, kala.SumCurrencyTotalPrice, currencyunitID, exchangeRate, ShrhSanad, EnVoucherItemTypeCodeHesab.بستانکار_حسابهاى_خارج_از_شرکت, 0, 0, 0, sanEvent_ID, dstFactor.currencyvouchersitem, dstFactor.currencyvouchersitemrooz);
+                                    // row's own stock account.
+                                    dbAddEditCurrencyVouchersItem.AddEditCurrencyVouchersItem(_Title, _Factor.san_no, VoucherNumber, ref CurrencyVouchersItemRowNumber, kala1.CodeMojodi, 0, kala.SumCurrencyTotalPrice, currencyunitID, exchangeRate, ShrhSanad, EnVoucherItemTypeCodeHesab.بستانکار_حسابهاى_خارج_از_شرکت, 0, 0, 0, sanEvent_ID, dstFactor.currencyvouchersitem, dstFactor.currencyvouchersitemrooz);
                                 }
                             }
                             #endregion
