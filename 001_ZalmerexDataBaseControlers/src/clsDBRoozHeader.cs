@@ -64,7 +64,6 @@ namespace Zalmerex.DataBaseControlers
         public roozheader insert(decimal san_no, string date, byte? IDSubstation, Guid RecordID, byte EVazzSanad = 0, string SharhSanad = "", byte ESanadType = 0, long BusyUser = 0, long Event_ID = -1, int Event_Row = -1, long CostDomain_ID = 0, DstFactor.roozheaderDataTable roozheader = null, System.Data.Linq.Table<roozheader> tb = null)
         {
             roozheader newroozheader = new roozheader();
-            Event_Row = -1;
             if (tb != null)
             {
                 newroozheader.San_no = san_no;
@@ -159,7 +158,7 @@ namespace Zalmerex.DataBaseControlers
                         qroozheader.Event_ID = Event_ID;
                     if (Event_Row != 0)
                         qroozheader.Event_Row = Event_Row;
-                    if (CostDomain_ID != 0)
+                    if (CostDomain_ID != null && CostDomain_ID != 0)
                         qroozheader.CostDomain_ID = (long)CostDomain_ID;
                 }
             }
@@ -406,7 +405,7 @@ select username,id from users where id= @BusyUser";
                 return db.roozheaders.Any() ? db.roozheaders.Min(p => p.date) : clsPublicUtilityVariable.cur_date;
             }
 
-            string MinDate = DstBodySanad.roozheader.Any() ? DstBodySanad.roozheader.Max(p => p.date) : clsPublicUtilityVariable.cur_date;
+            string MinDate = DstBodySanad.roozheader.Any() ? DstBodySanad.roozheader.Min(p => p.date) : clsPublicUtilityVariable.cur_date;
             return MinDate.ToString();
         }
 
@@ -422,7 +421,7 @@ select username,id from users where id= @BusyUser";
         {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             var resultylab = db.roozheaders
-                .Where(p => Year == 0 ? true : p.date.Substring(0, Year.ToString().Length).CompareTo(Year) == 0)
+                .Where(p => Year == 0 ? true : p.date.Substring(0, Year.ToString().Length) == Year.ToString())
                 .GroupBy(p => 1)
                 .Select(grp => new
                 {
