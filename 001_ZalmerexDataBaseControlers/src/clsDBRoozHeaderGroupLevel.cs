@@ -69,7 +69,7 @@ namespace Zalmerex.DataBaseControlers
         #region Update
         /// <summary>
         /// Zero, null or -1 arguments mean "leave this field unchanged" on the table and change-set
-        /// paths, but the SQL path writes every column as given.
+        /// paths, but the SQL path writes every column as given, except a null PerValue keeps its value.
         /// </summary>
         public void Update(int OldRecIndex, long IDLevelAfloat, decimal san_no, EnRoozHeaderGroupLevelStatus EStatusGroupLevel, EnTypeGroupLevel ETypeGroupLevel, double? PerValue1=null, double? PerValue2=null, long Event_ID = -1, int Event_Row = -1, roozheadergrouplevelDataTable DTRoozHeaderGroupLevel = null, Table<roozheadergrouplevel> tb = null)
         {
@@ -119,7 +119,7 @@ namespace Zalmerex.DataBaseControlers
                     if (PerValue2 != null && i.PerValue2 != clsMath.val_double(PerValue2)) i.PerValue2 = clsMath.val_double(PerValue2);
                     // Unlike the other fields, these two are written without comparing to the
                     // current value.
-                    if (Event_ID != 0) i.Event_ID = Event_ID;
+                    if (Event_ID != 0 && Event_ID != -1) i.Event_ID = Event_ID;
                     if (Event_Row != 0) i.Event_Row = Event_Row;
 
 
@@ -127,9 +127,8 @@ namespace Zalmerex.DataBaseControlers
             }
             else
             {
-                // PerValue1 and PerValue2 are nullable; a null gives an empty string and leaves
-                // nothing after the equals sign in the statement.
-                string sql = "UPDATE [roozheadergrouplevel]  SET [IDLevelAfloat] = " + IDLevelAfloat.ToString() + " ," + "[San_no] =" + san_no.ToString() + ",[Status] =" + clsMath.val_byteEnum(EStatusGroupLevel).ToString() + ",[TypeGroupLevel] =" + clsMath.val_byteEnum(ETypeGroupLevel).ToString() + ",[PerValue1] =" + PerValue1.ToString() + ",[PerValue2] =" + PerValue2.ToString() + ",[Event_ID] =" + Event_ID.ToString() + ",[Event_Row] =" + Event_Row.ToString() + "WHERE recIndex =" + OldRecIndex.ToString();
+                // PerValue1 and PerValue2 are nullable; a null keeps the column's stored value.
+                string sql = "UPDATE [roozheadergrouplevel]  SET [IDLevelAfloat] = " + IDLevelAfloat.ToString() + " ," + "[San_no] =" + san_no.ToString() + ",[Status] =" + clsMath.val_byteEnum(EStatusGroupLevel).ToString() + ",[TypeGroupLevel] =" + clsMath.val_byteEnum(ETypeGroupLevel).ToString() + ",[PerValue1] =" + (PerValue1 == null ? "[PerValue1]" : PerValue1.ToString()) + ",[PerValue2] =" + (PerValue2 == null ? "[PerValue2]" : PerValue2.ToString()) + ",[Event_ID] =" + Event_ID.ToString() + ",[Event_Row] =" + Event_Row.ToString() + "WHERE recIndex =" + OldRecIndex.ToString();
                 clsDAL._DoCommand(sql);
             }
 
