@@ -80,9 +80,9 @@ namespace Zalmerex.DataBaseControlers
                 }
                 else
                 {
-                    var itms = SelectInTB(san_no, TypeSabt, DB.roozusers, null);
+                    var itms = SelectInTB(san_no, userID, TypeSabt, DB.roozusers, null);
                     if (!itms.Any())
-                        itms = SelectInTB(san_no, TypeSabt, null, from ins in DB.GetChangeSet().Inserts.OfType<roozuser>() select ins);
+                        itms = SelectInTB(san_no, userID, TypeSabt, null, from ins in DB.GetChangeSet().Inserts.OfType<roozuser>() select ins);
 
                     foreach (var p in itms)
                         DB.roozusers.DeleteOnSubmit(p);
@@ -197,9 +197,9 @@ namespace Zalmerex.DataBaseControlers
 
             if (tb != null)
             {
-                var itms = SelectInTB(Oldsan_no, TypeSabt, tb, null);
+                var itms = SelectInTB(Oldsan_no, OldTypeSabt, tb, null);
                 if (!itms.Any())
-                    itms = SelectInTB(Oldsan_no, TypeSabt, null, from ins in tb.Context.GetChangeSet().Inserts.OfType<roozuser>() select ins);
+                    itms = SelectInTB(Oldsan_no, OldTypeSabt, null, from ins in tb.Context.GetChangeSet().Inserts.OfType<roozuser>() select ins);
 
                 foreach (var p in itms)
                 {
@@ -222,7 +222,7 @@ namespace Zalmerex.DataBaseControlers
             else if (DTroozuser != null)
             {
                 // SelectInDT already leaves out deleted rows.
-                var itms = SelectInDT(DTroozuser, new System.Collections.Generic.List<decimal> { Oldsan_no }, TypeSabt);
+                var itms = SelectInDT(DTroozuser, new System.Collections.Generic.List<decimal> { Oldsan_no }, OldTypeSabt);
                 foreach (var p in itms)
                 {
                     if (p.san_no != san_no)
