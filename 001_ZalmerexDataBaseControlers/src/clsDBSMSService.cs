@@ -60,9 +60,8 @@ namespace Zalmerex.DataBaseControlers
                     if (BayganiType != null) entity.BayganiType = BayganiType.Value;
                     if (EnableType != null) entity.EnableType = EnableType.Value;
                     if (DateAdd != null) entity.DateAdd = DateAdd.Value;
-                    // ChkTemplate_ID is cast to byte, so values above 255 wrap; for example, 300
-                    // is stored as 44.
-                    if (ChkTemplate_ID != null) entity.ChkTemplate_ID = (byte)ChkTemplate_ID.Value;
+                    // ChkTemplate_ID is stored as given, the same as on insert.
+                    if (ChkTemplate_ID != null) entity.ChkTemplate_ID = ChkTemplate_ID.Value;
                     if (Basket_ID != -1) entity.Basket_ID = Basket_ID;
                     if (Calendar_ID != -1) entity.Calendar_ID = Calendar_ID;
                     if (Time != null) entity.Time = Time;
