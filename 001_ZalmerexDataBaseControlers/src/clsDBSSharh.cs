@@ -47,11 +47,12 @@ namespace Zalmerex.DataBaseControlers
         /// <param name="title"></param>
         public void Insert(string Sharh, decimal Code, Zalmerex.Utilities.Enssharh Essharh, long etebar, long Event_ID, int Event_Row, string title)
         {
-            string strCommand = "insert into ssharh(sshhr, Code, t_cc, etebar,title) " +
+            string strCommand = "insert into ssharh(sshhr, Code, t_cc, etebar,Event_ID,Event_Row,title) " +
 
                 "VALUES (N'" + SqlText(Sharh) +
                 "'," + Code.ToString() +
                 ",N'" + Essharh.ToString() + "'," + etebar.ToString() +
+                "," + Event_ID.ToString() + "," + Event_Row.ToString() +
                 ",N'" + SqlText(title) + "')";
             clsDAL._DoCommand(strCommand);
         }
