@@ -25,23 +25,23 @@ namespace Zalmerex.DataBaseControlers
             DicMarriageDate = new Dictionary<string, int>();
             LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction();
             // Each Where clause includes its flag, so a disabled source adds nothing to the union
-            // but is still queried. Union is a set operation, so identical date strings from
-            // different people or slots collapse into one. The count is therefore per distinct
-            // date, not per person.
+            // but is still queried. Concat keeps duplicates, so identical date strings from
+            // different people or slots are each counted. The count is therefore per person
+            // and slot, not per distinct date.
             var dtAll = (from p in DB.teldetails.Where(p => WithBirthDate && p.BirthDate.CompareTo(string.Empty) > 0)
-                         .Select(p => p.BirthDate).Union(DB.teldetails
+                         .Select(p => p.BirthDate).Concat(DB.teldetails
                          .Where(p => WithBairnBirthDate && p.Bairn1BirthDate.CompareTo(string.Empty) > 0).Select(p => p.Bairn1BirthDate))
-                         .Union(DB.teldetails
+                         .Concat(DB.teldetails
                          .Where(p => WithBairnBirthDate && p.Bairn2BirthDate.CompareTo(string.Empty) > 0).Select(p => p.Bairn2BirthDate))
-                         .Union(DB.teldetails
+                         .Concat(DB.teldetails
                          .Where(p => WithBairnBirthDate && p.Bairn3BirthDate.CompareTo(string.Empty) > 0).Select(p => p.Bairn3BirthDate))
-                         .Union(DB.teldetails
+                         .Concat(DB.teldetails
                          .Where(p => WithBairnBirthDate && p.Bairn4BirthDate.CompareTo(string.Empty) > 0).Select(p => p.Bairn4BirthDate))
-                         .Union(DB.teldetails
+                         .Concat(DB.teldetails
                          .Where(p => WithBairnBirthDate && p.Bairn5BirthDate.CompareTo(string.Empty) > 0).Select(p => p.Bairn5BirthDate))
-                         .Union(DB.teldetails
+                         .Concat(DB.teldetails
                          .Where(p => WithBairnBirthDate && p.Bairn6BirthDate.CompareTo(string.Empty) > 0).Select(p => p.Bairn6BirthDate))
-                         .Union(DB.teldetails
+                         .Concat(DB.teldetails
                          .Where(p => WithSpouseBirthDate && p.SpouseBirthDate.CompareTo(string.Empty) > 0).Select(p => p.SpouseBirthDate))
                          select p).Select(z => z.Substring(5, 2)).GroupBy(grp => grp)
                        .Select(grp => new { Month = grp.Key, BirthCount = grp.Count() }).ToList();
