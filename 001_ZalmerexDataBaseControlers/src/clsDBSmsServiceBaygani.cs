@@ -35,7 +35,7 @@ namespace Zalmerex.DataBaseControlers
         }
         /// <summary>
         /// A null old ID drops that part of the filter. If both are null, every link row is
-        /// rewritten to the same pair. BayganiList_ID is cast to byte, so values above 255 wrap.
+        /// rewritten to the same pair.
         /// </summary>
         public void Update(long Event_ID, int? OldSMSService_ID, int? OldBayganiList_ID, int SMSService_ID, int BayganiList_ID, Table<smsservicebaygani> tb = null)
         {
@@ -49,7 +49,7 @@ namespace Zalmerex.DataBaseControlers
                     entity.Event_ID = Event_ID;
                     entity.Event_Row = 0;
                     if (true) entity.SMSService_ID = SMSService_ID;
-                    if (true) entity.BayganiList_ID = (byte)BayganiList_ID;
+                    if (true) entity.BayganiList_ID = BayganiList_ID;
                 }
             }
         }
@@ -63,7 +63,7 @@ namespace Zalmerex.DataBaseControlers
 
             if (tb != null)
             {
-                var dt = tb.Where(p => exp(p));
+                var dt = tb.AsEnumerable().Where(exp).ToList();
                 foreach (var item in dt)
                 {
                     tb.DeleteOnSubmit(item);
