@@ -13,10 +13,12 @@ namespace Zalmerex.DataBaseControlers
             EnStockHolderTypeBlock EStockHolderTypeBlock, double? Authenticity, Table<stockholder> tb)
         {
             var _Entity = new stockholder();
-            // The next number comes from rows already saved, read through the given context or a
-            // new one from GetMaxID. The entity is only queued, so nothing is written until
+            // The next number comes from rows already saved, read through the given context, and
+            // from rows already queued on it. The entity is only queued, so nothing is written until
             // SubmitChanges.
-            _Entity.ID = this.GetMaxID() + 1;
+            var pendingStockHolders = tb.Context.GetChangeSet().Inserts.OfType<stockholder>().ToList();
+            _Entity.ID = System.Math.Max(this.GetMaxID(tb.Context as LinqDataBaseDataContext),
+                pendingStockHolders.Any() ? pendingStockHolders.Max(p => p.ID) : 0) + 1;
             _Entity.Name = Name;
             _Entity.FatherName = FatherName;
             _Entity.DateMembership = DateMembership;
