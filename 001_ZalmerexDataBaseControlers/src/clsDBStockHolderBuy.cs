@@ -27,7 +27,7 @@ namespace Zalmerex.DataBaseControlers
             // IDs are numbered per purchase type, so the same ID can occur under two types; every
             // lookup pairs ID with TypeBuy. Example: stored max 7 and a pending insert with ID 8
             // of the same type gives ID 9.
-            entity.ID = GetMaxID(EStockHolderBuy, db) + 1;
+            entity.ID = GetMaxID(EStockHolderBuy, db ?? (tb.Context as LinqDataBaseDataContext)) + 1;
             entity.TypeBuy = clsMath.val_byteEnum(EStockHolderBuy);
             entity.ID_StockHolder = ID_StockHolder;
             entity.DateBuy = DateBuy;
