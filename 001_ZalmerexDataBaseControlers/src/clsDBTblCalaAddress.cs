@@ -41,7 +41,7 @@ namespace Zalmerex.DataBaseControlers
                 (IDLevel4Kala > 0 ? IDLevel4Kala.ToString() : "NULL") + "," +
                 (IDLevel5Kala > 0 ? IDLevel5Kala.ToString() : "NULL") + ",'" +
                 (Address ?? "").Replace("'", "''") + "'," +
-                Sefaresh.ToString() + ")";
+                Sefaresh.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
 
             clsDAL._DoCommand(Str_SQl, false, true, null, null, null, true);
 
@@ -177,26 +177,26 @@ namespace Zalmerex.DataBaseControlers
         {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             // Rows match invoice lines on product code plus all five levels. Each invoice line
-            // that matches yields its row again, so duplicates are possible. The joined levels are
-            // nullable, so a NULL level may fail to pair in SQL even when both sides are NULL.
+            // that matches yields its row again, so duplicates are possible. NULL levels are
+            // compared as 0, so a level unset on both sides still pairs.
             List<tblcalaaddress> l = db.tblcalaaddresses.Join(db.factors,
                                                               p => new
                                                               {
                                                                   code_cala = p.code_cala.Value,
-                                                                  IDLevel1Kala = p.IDLevel1Kala,
-                                                                  IDLevel2Kala = p.IDLevel2Kala,
-                                                                  IDLevel3Kala = p.IDLevel3Kala,
-                                                                  IDLevel4Kala = p.IDLevel4Kala,
-                                                                  IDLevel5Kala = p.IDLevel5Kala
+                                                                  IDLevel1Kala = p.IDLevel1Kala ?? 0,
+                                                                  IDLevel2Kala = p.IDLevel2Kala ?? 0,
+                                                                  IDLevel3Kala = p.IDLevel3Kala ?? 0,
+                                                                  IDLevel4Kala = p.IDLevel4Kala ?? 0,
+                                                                  IDLevel5Kala = p.IDLevel5Kala ?? 0
                                                               },
                                                               f => new
                                                               {
                                                                   code_cala = f.code_cala,
-                                                                  IDLevel1Kala = f.IDLevel1Kala,
-                                                                  IDLevel2Kala = f.IDLevel2Kala,
-                                                                  IDLevel3Kala = f.IDLevel3Kala,
-                                                                  IDLevel4Kala = f.IDLevel4Kala,
-                                                                  IDLevel5Kala = f.IDLevel5Kala
+                                                                  IDLevel1Kala = f.IDLevel1Kala ?? 0,
+                                                                  IDLevel2Kala = f.IDLevel2Kala ?? 0,
+                                                                  IDLevel3Kala = f.IDLevel3Kala ?? 0,
+                                                                  IDLevel4Kala = f.IDLevel4Kala ?? 0,
+                                                                  IDLevel5Kala = f.IDLevel5Kala ?? 0
                                                               },
                                                               (p, f) => new
                                                               {
