@@ -49,11 +49,11 @@ namespace Zalmerex.DataBaseControlers
 " ,[YTitle])" +
 "VALUES" +
 " ( " + ChartID.ToString() +
-",'" + EscapeText(Series) +
+",N'" + EscapeText(Series) +
 "'," + ShowLegend.ToString() +
 "," + LegendLocation.ToString() +
-",'" + EscapeText(XValue) +
-"','" + EscapeText(YValue) +
+",N'" + EscapeText(XValue) +
+"',N'" + EscapeText(YValue) +
 "'," + ColorType.ToString() +
 "," + PaternType.ToString() +
 "," + FirstColor.ToString() +
@@ -65,20 +65,19 @@ namespace Zalmerex.DataBaseControlers
 "," + ShadowDepth.ToString() +
 "," + XAxisLocation.ToString() +
 "," + YAxisLocation.ToString() +
-",'" + EscapeText(XTable) +
-"','" + EscapeText(YTable) +
+",N'" + EscapeText(XTable) +
+"',N'" + EscapeText(YTable) +
 "'," + clsMath.val_intEnum(XValueFormat).ToString() +
 "," + clsMath.val_intEnum(YValueFormat).ToString() +
-",'" + EscapeText(XTitle) +
-"','" + EscapeText(YTitle) + "')", false);
+",N'" + EscapeText(XTitle) +
+"',N'" + EscapeText(YTitle) + "')", false);
             if (clsDAL.err == string.Empty) return true;
             else return false;
         }
         /// <summary>
         /// new_ChartID and new_Series replace the key of the row found by ChartID and Series, which
         /// lets a series move to another chart or be renamed. Text here uses N'' literals so
-        /// Unicode survives. The insert and delete use plain literals, so non-Unicode matching may
-        /// differ between these calls.
+        /// Unicode survives.
         /// </summary>
         public bool UpdateTblChartSeries(int new_ChartID, string new_Series, int ChartID, string Series, byte ShowLegend, byte LegendLocation, string XValue, string YValue, byte ColorType, byte PaternType, int FirstColor, int SecondColor, int BorderColor, byte BorderStyle, byte BorderWidth, int ShadowColor, byte ShadowDepth, byte XAxisLocation, byte YAxisLocation, string XTable, string YTable, ColumnFormat XValueFormat, ColumnFormat YValueFormat, string XTitle, string YTitle)
         {
@@ -122,7 +121,7 @@ EscapeText(Series) + "'", false);
         {
             clsDAL._DoCommand("DELETE FROM tblChartSeries" +
 " WHERE [ChartID]= " + ChartID.ToString() +
-" AND [Series]='" +
+" AND [Series]=N'" +
 EscapeText(Series) + "'"
 , false);
             if (clsDAL.err == string.Empty) return true; else return false;
