@@ -5,6 +5,7 @@ using System.Data;
 using Zalmerex.Utilities;
 using System.Linq.Expressions;
 using System.Data.Linq.SqlClient;
+using System.Globalization;
 namespace Zalmerex.DataBaseControlers
 {
     public class clsDBTblChkTemplate
@@ -98,11 +99,10 @@ namespace Zalmerex.DataBaseControlers
                bytearray .Add (image);
             }                
             // Bank_Name, Image and date are null-guarded, but Code is not, so a null Code throws
-            // before the command runs. The float values are written with the current culture's
-            // ToString.
+            // before the command runs.
             clsDAL._DoCommand("INSERT INTO tblChkTemplate " +
                     "([ChkTemplate_ID],[Bank_Name],[Width],[Height],[Image],[HorResulation],[VerResulation],[Type],[count],[multiMode],[code],[date],[User_ID],[img],[BackColor],[TemplateType]) " +
-                     "VALUES(" + ChkTemplate_ID.ToString() + ",'" + (Bank_Name ?? "").Replace("'", "''") + "'," + Width.ToString() + "," + Height.ToString() + ",'" + (Image ?? "").Replace("'", "''") + "'," + HorResulation.ToString() + "," + VerResulation.ToString() + "," + clsMath.val_intEnum(Type).ToString() + "," + count.ToString() + "," + multiMode.ToString() + ",'" + Code.Replace("'", "''") + "','" + (date ?? "").Replace("'", "''") + "'," + User_ID.ToString() + "," +(image == null?"NULL" : "@img")+ "," + BackColor.ToString() + "," +clsMath.val_byteEnum (ETemplateType).ToString() +
+                     "VALUES(" + ChkTemplate_ID.ToString() + ",'" + (Bank_Name ?? "").Replace("'", "''") + "'," + Width.ToString(CultureInfo.InvariantCulture) + "," + Height.ToString(CultureInfo.InvariantCulture) + ",'" + (Image ?? "").Replace("'", "''") + "'," + HorResulation.ToString(CultureInfo.InvariantCulture) + "," + VerResulation.ToString(CultureInfo.InvariantCulture) + "," + clsMath.val_intEnum(Type).ToString() + "," + count.ToString() + "," + multiMode.ToString() + ",'" + Code.Replace("'", "''") + "','" + (date ?? "").Replace("'", "''") + "'," + User_ID.ToString() + "," +(image == null?"NULL" : "@img")+ "," + BackColor.ToString() + "," +clsMath.val_byteEnum (ETemplateType).ToString() +
                      ")",false,true ,bytearray);
 
             if (clsDAL.err == string.Empty)
@@ -128,11 +128,11 @@ namespace Zalmerex.DataBaseControlers
                 "UPDATE tblChkTemplate SET " +
                     (NewChkTemplate_ID == null ? "" : "[ChkTemplate_ID]=" + NewChkTemplate_ID + ",") +
                     (null == Bank_Name ? "" : "[Bank_Name]='" + Bank_Name.Replace("'", "''") + "',") +
-                    (null == Width ? "" : "[Width]=" + Width + ",") +
-                    (null == Height ? "" : "[Height]=" + Height + ",") +
+                    (null == Width ? "" : "[Width]=" + Width.Value.ToString(CultureInfo.InvariantCulture) + ",") +
+                    (null == Height ? "" : "[Height]=" + Height.Value.ToString(CultureInfo.InvariantCulture) + ",") +
                     (null == Image ? "" : "[Image]='" + Image.Replace("'", "''") + "',") +
-                    (null == HorResulation ? "" : "[HorResulation]=" + HorResulation + ",") +
-                    (null == VerResulation ? "" : "[VerResulation]=" + VerResulation + ",") +
+                    (null == HorResulation ? "" : "[HorResulation]=" + HorResulation.Value.ToString(CultureInfo.InvariantCulture) + ",") +
+                    (null == VerResulation ? "" : "[VerResulation]=" + VerResulation.Value.ToString(CultureInfo.InvariantCulture) + ",") +
                     (null == Type ? "" : "[Type]=" + Type + ",") +
                     (null == count ? "" : "[count]=" + count + ",") +
                     (null == multiMode ? "" : "[multiMode]=" + multiMode + ",") +
