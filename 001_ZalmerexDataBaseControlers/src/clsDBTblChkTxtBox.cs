@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Zalmerex.Utilities;
 using System.Collections;
+using System.Globalization;
 
 namespace Zalmerex.DataBaseControlers
 {
@@ -122,9 +123,9 @@ namespace Zalmerex.DataBaseControlers
                 image_.Add(image);
             }
 
-            // Floats are concatenated with the current culture's ToString, so a culture that uses
-            // a comma decimal separator would change how Width, Height and FontSize appear in the
-            // SQL text. Only TitleAlarm gets an N prefix; the other text literals are non-Unicode.
+            // Floats are written with the invariant culture, so Width, Height and FontSize always
+            // use a dot decimal separator in the SQL text. Only TitleAlarm gets an N prefix; the
+            // other text literals are non-Unicode.
             clsDAL._DoCommand("INSERT INTO [tblChkTxtBox] " +
                                    "([ChktxtBox_ID]," +
                                    "[txtBoxType_ID]," +
@@ -160,13 +161,13 @@ namespace Zalmerex.DataBaseControlers
                              "VALUES(" + ChktxtBox_ID + "," +
                                    txtBoxType_ID + "," +
                                    ChkTemplate_ID + "," +
-                                   Width + "," +
-                                   Height + ",'" +
+                                   Width.ToString(CultureInfo.InvariantCulture) + "," +
+                                   Height.ToString(CultureInfo.InvariantCulture) + ",'" +
                                    SqlText(FontName) + "'," +
                                    X + "," +
                                    Y + ",'" +
                                    SqlText(Text) + "'," +
-                                   FontSize + "," +
+                                   FontSize.ToString(CultureInfo.InvariantCulture) + "," +
                                    FontStyle + "," +
                                    TextAlign + ",'" +
                                    SqlText(Code) + "'," +
@@ -217,13 +218,13 @@ namespace Zalmerex.DataBaseControlers
                             "[ChktxtBox_ID]=" + NewChktxtBox_ID + "," +
                             "[txtBoxType_ID]=" + txtBoxType_ID + "," +
                             "[ChkTemplate_ID]=" + ChkTemplate_ID + "," +
-                            "[Width]=" + Width + "," +
-                            "[Height]=" + Height + "," +
+                            "[Width]=" + Width.ToString(CultureInfo.InvariantCulture) + "," +
+                            "[Height]=" + Height.ToString(CultureInfo.InvariantCulture) + "," +
                             "[Font]='" + SqlText(FontName) + "'," +
                             "[X]=" + X + "," +
                             "[Y]=" + Y + "," +
                             "[Text]='" + SqlText(Text) + "'," +
-                            "[FontSize]=" + FontSize + "," +
+                            "[FontSize]=" + FontSize.ToString(CultureInfo.InvariantCulture) + "," +
                             "[FontStyle]=" + FontStyle + "," +
                             "[TextAlign]=" + TextAlign + "," +
                             "[Code]='" + SqlText(Code) + "'," +
