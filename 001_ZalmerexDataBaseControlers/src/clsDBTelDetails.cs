@@ -68,12 +68,14 @@ VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlTe
              + (cardNumber == null ? "" : ",[cardNumber]=N'" + SqlText(cardNumber) + "'")
 
            + (Event_ID == -1 ? "" : ",[Event_ID]=" + Event_ID.ToString() + ",[Event_Row]=0 ")
+           + (telDetailsId == OldTelDetailsId ? "" : ",[telDetailsId]=" + telDetailsId.ToString() + " ")
             ;
 
 
             // Remove(0, 1) strips the leading comma that every non-null field adds to
-            // tempaddvalue. If every string argument is null and Event_ID is -1, tempaddvalue is
-            // empty, so Remove throws ArgumentOutOfRangeException before any SQL is sent.
+            // tempaddvalue. If every string argument is null, Event_ID is -1 and telDetailsId equals
+            // OldTelDetailsId, tempaddvalue is empty, so Remove throws ArgumentOutOfRangeException
+            // before any SQL is sent.
             string SQLString = "UPDATE [teldetails] set " + (tempaddvalue.Remove(0, 1))
                  + "where telDetailsId=" + OldTelDetailsId.ToString();
             clsDAL._DoCommand(SQLString, false, true,null, null, null, true);
