@@ -49,8 +49,7 @@ namespace Zalmerex.DataBaseControlers
             else if (oldIDMobile != 0 && Mobile == string.Empty)
             {
                 stateOK = Delete(maxTelId, oldIDMobile, tb);
-                // Lowers the caller's running index so that it keeps counting after a removal.
-                IDMobile = IDMobile - 1;
+                // The caller's running index is left as it is, so later inserts do not reuse an index.
             }
             return stateOK;
         }
@@ -165,7 +164,7 @@ namespace Zalmerex.DataBaseControlers
             }
             else if (dtbl != null)
             {
-                var result = dtbl.Where(p => p.RowState != DataRowState.Deleted && p.ID == oldID);
+                var result = dtbl.Where(p => p.RowState != DataRowState.Deleted && p.tel_Id == oldTelID && p.ID == oldID);
                 foreach (var itemRow in result)
                 {
                     if (onvan != null && itemRow.onvan != onvan)
@@ -236,6 +235,7 @@ namespace Zalmerex.DataBaseControlers
                 while (result.Count() > 0)
                 {
                     result.First().Delete();
+                    stateOK = true;
                 }
             }
             else
