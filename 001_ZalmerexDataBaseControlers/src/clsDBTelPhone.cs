@@ -47,9 +47,6 @@ public class clsDBTelPhone
         else if (oldIDPhone != 0 && Phone == string.Empty)
         {
             result = Delete(Event_ID, maxTelId, oldETypePhone, oldIDPhone, tb);
-            // Steps the caller's running ID back so the next insert in the batch reuses the freed
-            // number.
-            IDPhone = IDPhone - 1;
         }
 
         return result;
@@ -161,9 +158,9 @@ public class clsDBTelPhone
         }
         else if (dtbl != null)
         {
-            // This match ignores oldTel_ID and oldETypePhone and filters by the new type, so any
-            // tel_Id with the same ID can be touched.
-            var orderTelPhone = dtbl.Where(p => p.RowState != System.Data.DataRowState.Deleted && p.ID == oldID &&(ETypePhone == EnTypePhone.ندارد || p.Type == clsMath.val_byteEnum(ETypePhone)));
+            // This match filters by oldTel_ID, oldID and oldETypePhone; a zero oldTel_ID or type
+            // ندارد drops that filter.
+            var orderTelPhone = dtbl.Where(p => p.RowState != System.Data.DataRowState.Deleted && (oldTel_ID > 0 ? p.tel_Id == oldTel_ID : true) && p.ID == oldID &&(oldETypePhone == EnTypePhone.ندارد || p.Type == clsMath.val_byteEnum(oldETypePhone)));
 
             foreach (var item in orderTelPhone)
             {
