@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Data.Linq;
 using System.Data.Common;
 using System.Data.SqlClient;
@@ -280,10 +281,10 @@ namespace Zalmerex.DataBaseControlers {
                             (Nn_anb == null ? "" : ",N'" + Nn_anb.Replace("'", "''") + "'") +
                             (!Vo_kh.HasValue ? "" : "," + Vo_kh) +
                             (!Bargg.HasValue ? "" : "," + Bargg) +
-                            (!C_bbb.HasValue ? "" : "," + C_bbb) +
-                            (!C_sss.HasValue ? "" : "," + C_sss) +
-                            (!C_che.HasValue ? "" : "," + C_che) +
-                            (!C_san.HasValue ? "" : "," + C_san) +
+                            (!C_bbb.HasValue ? "" : "," + C_bbb.Value.ToString(CultureInfo.InvariantCulture)) +
+                            (!C_sss.HasValue ? "" : "," + C_sss.Value.ToString(CultureInfo.InvariantCulture)) +
+                            (!C_che.HasValue ? "" : "," + C_che.Value.ToString(CultureInfo.InvariantCulture)) +
+                            (!C_san.HasValue ? "" : "," + C_san.Value.ToString(CultureInfo.InvariantCulture)) +
                             (!Pricc.HasValue ? "" : "," + Pricc) +
                             (!Ttoll.HasValue ? "" : "," + Ttoll) +
                             (Ssett == null ? "" : ",N'" + Ssett.Replace("'", "''") + "'") +
@@ -298,10 +299,10 @@ namespace Zalmerex.DataBaseControlers {
                             (F3 == null ? "" : ",N'" + F3.Replace("'", "''") + "'") +
                             (F4 == null ? "" : ",N'" + F4.Replace("'", "''") + "'") +
                             (!BackColor.HasValue ? "" : "," + BackColor) +
-                            (!C_maliat.HasValue ? "" : "," + C_maliat) +
-                            (!C_avarez.HasValue ? "" : "," + C_avarez) +
+                            (!C_maliat.HasValue ? "" : "," + C_maliat.Value.ToString(CultureInfo.InvariantCulture)) +
+                            (!C_avarez.HasValue ? "" : "," + C_avarez.Value.ToString(CultureInfo.InvariantCulture)) +
                             (!Tasir.HasValue ? "" : "," + Tasir) +
-                            (!C_takh.HasValue ? "" : "," + C_takh) +
+                            (!C_takh.HasValue ? "" : "," + C_takh.Value.ToString(CultureInfo.InvariantCulture)) +
                             (!SanadHazinehTolid.HasValue ? "" : "," + SanadHazinehTolid) +
                             (!C_mojKala.HasValue ? "" : "," + C_mojKala) +
                             (!SelModeLevel1.HasValue ? "" : "," + SelModeLevel1) +
