@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Transactions;
 using System.Collections.Generic;
 using System.Linq;
@@ -33,10 +34,10 @@ namespace Zalmerex.DataBaseControlers
                         (Nn_anb == null ? "" : ",[Nn_anb] =N'" + Nn_anb.Replace("'", "''") + "'" ),
                         (Vo_kh == null ? "" : ",[Vo_kh] = " + Vo_kh.ToString() + "" ),
                         (Bargg == null ? "" : ",[Bargg] = " + Bargg.ToString() + "" ),
-                        (C_bbb == null ? "" : ",[C_bbb] = " + C_bbb.ToString() + "" ),
-                        (C_sss == null ? "" : ",[C_sss] = " + C_sss.ToString() + "" ),
-                        (C_che == null ? "" : ",[C_che] = " + C_che.ToString() + "" ),
-                        (C_san == null ? "" : ",[C_san] = " + C_san.ToString() + "" ),
+                        (C_bbb == null ? "" : ",[C_bbb] = " + C_bbb.Value.ToString(CultureInfo.InvariantCulture) + "" ),
+                        (C_sss == null ? "" : ",[C_sss] = " + C_sss.Value.ToString(CultureInfo.InvariantCulture) + "" ),
+                        (C_che == null ? "" : ",[C_che] = " + C_che.Value.ToString(CultureInfo.InvariantCulture) + "" ),
+                        (C_san == null ? "" : ",[C_san] = " + C_san.Value.ToString(CultureInfo.InvariantCulture) + "" ),
                         (Pricc == null ? "" : ",[Pricc] = " + Pricc.ToString() + "" ),
                         (Ttoll == null ? "" : ",[Ttoll] = " + Ttoll.ToString() + "" ),
                         (Ssett == null ? "" : ",[Ssett] = N'" + Ssett.Replace("'", "''") + "'" ),
@@ -51,10 +52,10 @@ namespace Zalmerex.DataBaseControlers
                         (F3 == null ? "" : ",[F3] = N'" + F3.Replace("'", "''") + "'" ),
                         (F4 == null ? "" : ",[F4] = N'" + F4.Replace("'", "''") + "'" ),
                         (BackColor == null ? "" : ",[BackColor] = " + BackColor.ToString() + "" ),
-                        (C_maliat == null ? "" : ",[C_maliat] = " + C_maliat.ToString() + "" ),
-                        (C_avarez == null ? "" : ",[C_avarez] = " + C_avarez.ToString() + "" ),
+                        (C_maliat == null ? "" : ",[C_maliat] = " + C_maliat.Value.ToString(CultureInfo.InvariantCulture) + "" ),
+                        (C_avarez == null ? "" : ",[C_avarez] = " + C_avarez.Value.ToString(CultureInfo.InvariantCulture) + "" ),
                         (Tasir == null ? "" : ",[Tasir] = " + Tasir.ToString() + "" ),
-                        (C_takh == null ? "" : ",[C_takh] = " + C_takh.ToString() + "" ),
+                        (C_takh == null ? "" : ",[C_takh] = " + C_takh.Value.ToString(CultureInfo.InvariantCulture) + "" ),
                         (SanadHazinehTolid == null ? "" : ",[SanadHazinehTolid] = " + SanadHazinehTolid.ToString() + "" ),
                         (C_mojKala == null ? "" : ",[C_mojKala] = " + C_mojKala.ToString() + "" ),
                         (SelModeLevel1 == null ? "" : ",[SelModeLevel1] = " + SelModeLevel1.ToString() + "" ),
@@ -76,6 +77,7 @@ namespace Zalmerex.DataBaseControlers
                         (ReserveType == null ? "" : ",[ReserveType] = " + ReserveType.ToString() + "" ),
                         (HasSanadType == null ? "" : ",[HasSanadType] = " + HasSanadType.ToString() + "" ),
                         (FactorRoozType == null ? "" : ",[FactorRoozType]=" + FactorRoozType.ToString() + "" ),
+                        (RecIdxFactorRoozReset == null ? "" : ",[RecIdxFactorRoozReset]=" + RecIdxFactorRoozReset.ToString() + "" ),
                         (TypeVisibleGotr == null ? "" : ",[TypeVisibleGotr]=" + TypeVisibleGotr.ToString() + "" ),
                         (TypeVisibleArz == null ? "" : ",[TypeVisibleArz]=" + TypeVisibleArz.ToString() + "" ),
                         (TypeVisibleTul == null ? "" : ",[TypeVisibleTul]=" + TypeVisibleTul.ToString() + "" ),
