@@ -42,9 +42,8 @@ namespace Zalmerex.DataBaseControlers
                     r.Event_ID = Event_ID;
                     r.Event_Row = 0;
 
-                    // The test is against zero, not null, so a null telId still passes and clears
-                    // the stored telId.
-                    if (telId != 0)
+                    // A null or zero telId keeps the stored telId.
+                    if (telId != null && telId != 0)
                         r.telId = telId;
 
                     if (TodoType != null)
