@@ -1706,11 +1706,14 @@ namespace Zalmerex.DataBaseControlers
                     List<clsRowRoozForUpdate> ListTemp = (ListRowRoozForUpdate.Where
                         (p => !ListRowRoozForUpdate.Contains(p, new LambdaComparer<clsRowRoozForUpdate>((x, y) =>
                                       x.OldRadif == y.NewRadif)))).ToList();
+                    bool isAllPending = false;
                     if (ListTemp.Any() == false)
                     {
                         ListTemp = (from p in ListRowRoozForUpdate
                                     select p).ToList();
+                        isAllPending = true;
                     }
+                    int countBefore = ListRowRoozForUpdate.Count;
 
                     foreach (var item in ListTemp)
                     {
@@ -1746,6 +1749,16 @@ namespace Zalmerex.DataBaseControlers
                         }
 
 
+                    }
+                    // When a full pass moves nothing, as in a swap, one row is first parked on a
+                    // free radif above all others and moved to its target on a later pass.
+                    if (isAllPending && ListRowRoozForUpdate.Count == countBefore)
+                    {
+                        var itemPark = ListRowRoozForUpdate.First(p => p.OldRadif != p.NewRadif);
+                        decimal parkRadif = Math.Max(ListRowRoozForUpdate.Max(p => Math.Max(clsMath.val_Decimal(p.OldRadif), clsMath.val_Decimal(p.NewRadif))),
+                            dstFactor.rooz.Where(p => p.RowState != DataRowState.Deleted).Select(p => clsMath.val_Decimal(p.radif)).DefaultIfEmpty(0m).Max()) + 1;
+                        ListRowRoozForUpdate.Add(new clsRowRoozForUpdate() { OldSan_on = itemPark.NewSan_on, NewSan_on = itemPark.NewSan_on, OldRadif = parkRadif, NewRadif = itemPark.NewRadif, Recindex = itemPark.Recindex, Dr = itemPark.Dr });
+                        itemPark.NewRadif = parkRadif;
                     }
                 }
                 if (objUTTimeSpan != null)
@@ -2419,11 +2432,14 @@ namespace Zalmerex.DataBaseControlers
                     List<clsRowFactorForUpdate> ListTemp = (ListRowFactorForUpdate.Where
                         (p => !ListRowFactorForUpdate.Contains(p, new LambdaComparer<clsRowFactorForUpdate>(
                                       (x, y) => x.OldRadif == y.NewRadif)))).ToList();
+                    bool isAllPending = false;
                     if (ListTemp.Any() == false)
                     {
                         ListTemp = (from p in ListRowFactorForUpdate
                                     select p).ToList();
+                        isAllPending = true;
                     }
+                    int countBefore = ListRowFactorForUpdate.Count;
 
                     foreach (var item in ListTemp)
                     {
@@ -2475,6 +2491,16 @@ namespace Zalmerex.DataBaseControlers
                         }
 
 
+                    }
+                    // When a full pass moves nothing, as in a swap, one line is first parked on a
+                    // free radif above all others and moved to its target on a later pass.
+                    if (isAllPending && ListRowFactorForUpdate.Count == countBefore)
+                    {
+                        var itemPark = ListRowFactorForUpdate.First(p => p.OldRadif != p.NewRadif);
+                        decimal parkRadif = Math.Max(ListRowFactorForUpdate.Max(p => Math.Max(clsMath.val_Decimal(p.OldRadif), clsMath.val_Decimal(p.NewRadif))),
+                            dstFactor.factor.Where(p => p.RowState != DataRowState.Deleted).Select(p => clsMath.val_Decimal(p.radif)).DefaultIfEmpty(0m).Max()) + 1;
+                        ListRowFactorForUpdate.Add(new clsRowFactorForUpdate() { Oldkh_for = itemPark.NewKh_for, Oldfactor = itemPark.Newfactor, OldRadif = parkRadif, NewRadif = itemPark.NewRadif, NewKh_for = itemPark.NewKh_for, Newfactor = itemPark.Newfactor, Recindex = itemPark.Recindex, Dr = itemPark.Dr });
+                        itemPark.NewRadif = parkRadif;
                     }
                 }
                 if (objUTTimeSpan != null)
