@@ -108,12 +108,12 @@ namespace Zalmerex.DataBaseControlers
             clsDBCommon objclsDBCommon = new clsDBCommon();
             string query1 = "DELETE FROM Users WHERE  ID = " + userID;
             clsDAL._DoCommand(query1);
-            query1 = "update hesab set tel2 = (case when Ltrim(Rtrim(REPLACE(tel2,N'," + userID + ",',',')))=N',' then ''  else Ltrim(Rtrim(REPLACE(tel2,N'," + userID + ",',','))) end) ,Event_ID=" + Event_ID + " where charindex(N'," + userID + ",',rtrim(ltrim(tel2)))=1 ";
+            query1 = "update hesab set tel2 = (case when Ltrim(Rtrim(REPLACE(tel2,N'," + userID + ",',',')))=N',' then ''  else Ltrim(Rtrim(REPLACE(tel2,N'," + userID + ",',','))) end) ,Event_ID=" + Event_ID + " where charindex(N'," + userID + ",',rtrim(ltrim(tel2)))>0 ";
 
             clsDAL._DoCommand(query1);
-            query1 = "update hesab set opn = (case when Ltrim(Rtrim(REPLACE(opn,N'," + userID + ",',',')))=N',' then ''  else Ltrim(Rtrim(REPLACE(opn,N'," + userID + ",',','))) end) ,Event_ID=" + Event_ID + " where charindex(N'," + userID + ",',rtrim(ltrim(opn)))=1 ";
+            query1 = "update hesab set opn = (case when Ltrim(Rtrim(REPLACE(opn,N'," + userID + ",',',')))=N',' then ''  else Ltrim(Rtrim(REPLACE(opn,N'," + userID + ",',','))) end) ,Event_ID=" + Event_ID + " where charindex(N'," + userID + ",',rtrim(ltrim(opn)))>0 ";
             clsDAL._DoCommand(query1);
-            query1 = "update title set opn = (case when Ltrim(Rtrim(REPLACE(opn,N'," + userID + ",',',')))=N',' then ''  else Ltrim(Rtrim(REPLACE(opn,N'," + userID + ",',','))) end) ,Event_ID=" + Event_ID + " where charindex(N'," + userID + ",',rtrim(ltrim(opn)))=1 ";
+            query1 = "update title set opn = (case when Ltrim(Rtrim(REPLACE(opn,N'," + userID + ",',',')))=N',' then ''  else Ltrim(Rtrim(REPLACE(opn,N'," + userID + ",',','))) end) ,Event_ID=" + Event_ID + " where charindex(N'," + userID + ",',rtrim(ltrim(opn)))>0 ";
 
             clsDAL._DoCommand(query1);
         }
@@ -557,7 +557,7 @@ namespace Zalmerex.DataBaseControlers
 
         public bool SetSaPassword(string loginName, string oldPass){
             clsDAL._DoCommand("ALTER LOGIN [sa] WITH DEFAULT_DATABASE=[master], DEFAULT_LANGUAGE=[us_english], CHECK_EXPIRATION=OFF, CHECK_POLICY=OFF ");
-            clsDAL._DoCommand("ALTER LOGIN " + QuoteName(loginName) + " WITH PASSWORD=N'" + EscapeSql(new clsUtUsers().CreateSaPassword()) + (oldPass != string.Empty ? "' OLD_PASSWORD=N'" + EscapeSql(oldPass) + "'" : ""));
+            clsDAL._DoCommand("ALTER LOGIN " + QuoteName(loginName) + " WITH PASSWORD=N'" + EscapeSql(new clsUtUsers().CreateSaPassword()) + (oldPass != string.Empty ? "' OLD_PASSWORD=N'" + EscapeSql(oldPass) : "") + "'");
             return true;
         }
 
