@@ -156,8 +156,8 @@ namespace Zalmerex.DataBaseControlers
             {
                 string cmd = "UPDATE [VamDarPar]" +
                     "SET   [dateVam] = N'" + (dateVam ?? "").Replace("'", "''") + "'" +
-                    ",[Mablag] = " + Mablag.ToString() +
-                    ",[dar_sud] =" + dar_sud.ToString() +
+                    ",[Mablag] = " + Mablag.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                    ",[dar_sud] =" + dar_sud.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                     ",[TedadGest] = " + TedadGest.ToString() +
                     ",[TedadRuz] = " + TedadRuz.ToString() +
                     ",[sharhVam] = N'" + (sharhVam ?? "").Replace("'", "''") + "'" +
@@ -221,8 +221,8 @@ namespace Zalmerex.DataBaseControlers
                     "([dateVam],[Mablag],[dar_sud] ,[TedadGest] ,[TedadRuz] ,[sharhVam] ,[IDVam] ,[TypeVam] ,[BusyUser],[isOldDebt],[profitType])" +
                     " VALUES" +
                     " (N'" + (dateVam ?? "").Replace("'", "''") + "'" +
-                    "," + Mablag.ToString() +
-                    "," + dar_sud.ToString() +
+                    "," + Mablag.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                    "," + dar_sud.ToString(System.Globalization.CultureInfo.InvariantCulture) +
                     "," + TedadGest.ToString() +
                     "," + TedadRuz.ToString() +
                     ",N'" + (sharhVam ?? "").Replace("'", "''") + "'" +
