@@ -178,8 +178,8 @@ namespace Zalmerex.DataBaseControlers
         {
             Mablag = 0; Count = 0; EDarParVam = 0;
             var objUTChekHeader = new clsUTChekHeader();
-            var lst = (from VC in DstBodySanad.VamDarParChek
-                       join C in DstBodySanad.chekheader on new { VC.radif_ch, VC.d_p, VC.doreh } equals new { C.radif_ch, C.d_p, C.doreh }
+            var lst = (from VC in DstBodySanad.VamDarParChek.Where(w => w.RowState != System.Data.DataRowState.Deleted)
+                       join C in DstBodySanad.chekheader.Where(w => w.RowState != System.Data.DataRowState.Deleted) on new { VC.radif_ch, VC.d_p, VC.doreh } equals new { C.radif_ch, C.d_p, C.doreh }
                        where ListEnD_P.Contains(objUTChekHeader.GetED_P(VC.d_p, true))
                        select new { VC, C }).Select(a => new { C = a.C, TypeVam = a.VC.TypeVam }).ToList();
 
