@@ -32,6 +32,8 @@ namespace Zalmerex.DataBaseControlers
                     dateVOsPar = dateVOsPar,
                     San_no = san_no,
                     Radif = Radif,
+                    BusyUser = BusyUser,
+                    isOldPayment = isOldPayment,
                 };
 
                 tb.InsertOnSubmit(r);
@@ -226,7 +228,7 @@ namespace Zalmerex.DataBaseControlers
         {
             Func<vamdarpardetailrooz, bool> Fil = delegate(vamdarpardetailrooz f)
             {
-                return f.IDVam == IDVam && f.TypeVam == TypeVam && (RadifVam > 0 ? f.RadifVam == RadifVam : true) && (San_no == 0 || f.San_no == San_no) && (!(Radif > 0) || f.Radif == Radif);
+                return f.IDVam == IDVam && f.TypeVam == TypeVam && (RadifVam > 0 ? f.RadifVam == RadifVam : true) && (San_no == null || San_no == 0 || f.San_no == San_no) && (!(Radif > 0) || f.Radif == Radif);
             };
 
             IEnumerable<vamdarpardetailrooz> result = null;
@@ -303,6 +305,7 @@ namespace Zalmerex.DataBaseControlers
         public decimal SumMablagInDS(DstFactor DstBodySanad)
         {
             var result = (from DR in DstBodySanad.VamDarParDetailRooz
+                          where DR.RowState != DataRowState.Deleted
                           join R in DstBodySanad.VamDarParDetail on new { DR.TypeVam, DR.IDVam, DR.RadifVam } equals new { R.TypeVam, R.IDVam, R.RadifVam }
                           select new { R.MablagDarPar })
                                   .ToList();
@@ -322,6 +325,7 @@ namespace Zalmerex.DataBaseControlers
         public int GetCountInDS(DstFactor DstBodySanad)
         {
             var result = (from DR in DstBodySanad.VamDarParDetailRooz
+                          where DR.RowState != DataRowState.Deleted
                           join R in DstBodySanad.VamDarParDetail on new { DR.TypeVam, DR.IDVam, DR.RadifVam } equals new { R.TypeVam, R.IDVam, R.RadifVam }
                           select new { DR.ID })
                                                             .ToList();
@@ -350,6 +354,7 @@ namespace Zalmerex.DataBaseControlers
             var result = 
 
                             (from a in (from DR in DstBodySanad.VamDarParDetailRooz
+                                        where DR.RowState != DataRowState.Deleted
                                         join R in DstBodySanad.VamDarParDetail on new { DR.TypeVam, DR.IDVam, DR.RadifVam } equals new { R.TypeVam, R.IDVam, R.RadifVam }
                                         select new { DR, R })
                                  where ListEDarParVam.Contains((EnDarParVam)a.DR.TypeVam)
