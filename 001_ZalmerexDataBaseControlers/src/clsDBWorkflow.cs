@@ -138,7 +138,7 @@ namespace Zalmerex.DataBaseControlers
                 if(Ticket!=null)
                 p.Ticket = Ticket.Value;
                 if (TicketTaskDescription != null)
-                    p.TicketTaskDescription = (byte)TicketTaskDescription.Value;
+                    p.TicketTaskDescription = TicketTaskDescription.Value;
             }
         }
 
