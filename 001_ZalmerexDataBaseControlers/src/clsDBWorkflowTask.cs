@@ -29,14 +29,13 @@ namespace Zalmerex.DataBaseControlers
             item.Name = Name;
             item.Description = Description;
 
-            // -1 means no receiver; a null argument passes this test and then throws when Value is
-            // read.
-            if (ReceiverUser_ID != -1)
+            // -1 or null means no receiver.
+            if (ReceiverUser_ID != null && ReceiverUser_ID != -1)
                 item.ReceiverUser_ID = ReceiverUser_ID.Value;
 
             item.OtherUser = OtherUser;
 
-            if (Receiver2User_ID != -1)
+            if (Receiver2User_ID != null && Receiver2User_ID != -1)
                 item.Receiver2User_ID = Receiver2User_ID.Value;
 
             item.SendSmsUser = SendSmsUser;
