@@ -38,18 +38,19 @@ namespace Zalmerex.DataBaseControlers
 
                 List<_personalmonth> lst_personalmonth_Select = new List<_personalmonth>();
 
-                // Declared outside the loop, so an employee with no matching A2/A3 pair keeps the
-                // names of the previous employee that had one. Before the first match they stay
-                // empty.
+                // Declared outside the loop and reset for each employee, so an employee with no
+                // matching A2/A3 pair gets empty names.
                 string A2 = "";
                 string A3 = "";
 
                 foreach (var lst_settingdailyfunctionItem in tbl_settingdailyfunction_collection)
                 {
+                    A2 = "";
+                    A3 = "";
                     lst_personalmonth_Select = lst_personalmonth.Where(w => w.CodeKar == lst_settingdailyfunctionItem.codeKar).ToList();
 
                     // Names are read only when exactly two rows match. With one, or with three or
-                    // more rows, the earlier values stay. Two rows that share one code make First
+                    // more rows, the names stay empty. Two rows that share one code make First
                     // throw.
                     if (lst_personalmonth_Select.Count == 2)
                     {
@@ -142,14 +143,16 @@ namespace Zalmerex.DataBaseControlers
             }
 
             /// <summary>
-            /// Checks only _settingdailyfunction rows. Level-only edits count because changing a
-            /// level marks its parent as updated.
+            /// Checks _settingdailyfunction rows and inserted or updated _settingdailyfunction_level
+            /// rows, so level-only edits count.
             /// </summary>
             public bool HasChange()
             {
                 if ((linqDataBase.GetChangeSet().Deletes.OfType<_settingdailyfunction>()).Count() > 0 ||
                     (linqDataBase.GetChangeSet().Inserts.OfType<_settingdailyfunction>()).Count() > 0 ||
-                    (linqDataBase.GetChangeSet().Updates.OfType<_settingdailyfunction>()).Count() > 0)
+                    (linqDataBase.GetChangeSet().Updates.OfType<_settingdailyfunction>()).Count() > 0 ||
+                    (linqDataBase.GetChangeSet().Inserts.OfType<_settingdailyfunction_level>()).Count() > 0 ||
+                    (linqDataBase.GetChangeSet().Updates.OfType<_settingdailyfunction_level>()).Count() > 0)
                     return true;
 
                 return false;
