@@ -1035,10 +1035,10 @@ namespace Zalmerex.DataBaseControlers
             dr["charCount"] = "0";
             dr["present"] = "2 5";
             dr["canEdit"] = UtilitiesMessage.بله;
-            // Tax is 10% of gross after subtracting D7 and D8, and applies only when gross exceeds
-            // D8. For example, with gross 30,000,000, D7 = 0 and D8 = 20,000,000, the tax is
+            // Tax is 10% of gross after subtracting D7 and D6, and applies only when gross exceeds
+            // D6. For example, with gross 30,000,000, D7 = 0 and D6 = 20,000,000, the tax is
             // 1,000,000.
-            dr["formul"] = "if" + "B19>D8" + "then" + "(B19-D7-D8)*0.1" + "else" + "0";
+            dr["formul"] = "if" + "B19>D6" + "then" + "(B19-D7-D6)*0.1" + "else" + "0";
             dtData_Parameter.Rows.Add(dr);
             dr = dtData_Parameter.NewRow();
             dr["Sal"] = sal;
@@ -1274,7 +1274,7 @@ namespace Zalmerex.DataBaseControlers
             dr["charCount"] = "30";
             dr["present"] = "2";
             dr["canEdit"] = UtilitiesMessage.بله;
-            dr["formul"] = "B5+B7+B8+B9+B10+B12+B13+B15+B16+B17+B18";
+            dr["formul"] = "B5+B7+B8+B9+B10+B12+B14+B15+B16+B17+B18";
             dtData_Parameter.Rows.Add(dr);
             dr = dtData_Parameter.NewRow();
             dr["Sal"] = sal;
@@ -1797,7 +1797,7 @@ namespace Zalmerex.DataBaseControlers
             // these rows.
             dr = dtData_dsk.NewRow();
             dr["Sal"] = "1393";dr["Type"] = "2";
-            dr["PbimahLatin"] = "Dsw_id1";dr["PHoghoughCode"] = "A26";
+            dr["PbimahLatin"] = "Dsw_id1";dr["PHoghoughCode"] = "A24";
             dtData_dsk.Rows.Add(dr);
 
             dr = dtData_dsk.NewRow();
@@ -1842,17 +1842,17 @@ namespace Zalmerex.DataBaseControlers
 
             dr = dtData_dsk.NewRow();
             dr["Sal"] = "1393";dr["Type"] = "2";
-            dr["PbimahLatin"] = "Dsw_ocp";dr["PHoghoughCode"] = "A29";
+            dr["PbimahLatin"] = "Dsw_ocp";dr["PHoghoughCode"] = "A27";
             dtData_dsk.Rows.Add(dr);
 
             dr = dtData_dsk.NewRow();
             dr["Sal"] = "1393";dr["Type"] = "2";
-            dr["PbimahLatin"] = "Dsw_sdate";dr["PHoghoughCode"] = "A23";
+            dr["PbimahLatin"] = "Dsw_sdate";dr["PHoghoughCode"] = "A21";
             dtData_dsk.Rows.Add(dr);
 
             dr = dtData_dsk.NewRow();
             dr["Sal"] = "1393";dr["Type"] = "2";
-            dr["PbimahLatin"] = "Dsw_edate";dr["PHoghoughCode"] = "A24";
+            dr["PbimahLatin"] = "Dsw_edate";dr["PHoghoughCode"] = "A22";
             dtData_dsk.Rows.Add(dr);
 
             dr = dtData_dsk.NewRow();
@@ -1862,7 +1862,7 @@ namespace Zalmerex.DataBaseControlers
             
             dr = dtData_dsk.NewRow();
             dr["Sal"] = "1393";dr["Type"] = "2";
-            dr["PbimahLatin"] = "Dsw_rooz";dr["PHoghoughCode"] = "A21";
+            dr["PbimahLatin"] = "Dsw_rooz";dr["PHoghoughCode"] = "A20";
             dtData_dsk.Rows.Add(dr);
 
             dr = dtData_dsk.NewRow();
@@ -1882,7 +1882,7 @@ namespace Zalmerex.DataBaseControlers
 
             dr = dtData_dsk.NewRow();
             dr["Sal"] = "1393";dr["Type"] = "2";
-            dr["PbimahLatin"] = "Dsw_job";dr["PHoghoughCode"] = "A38";
+            dr["PbimahLatin"] = "Dsw_job";dr["PHoghoughCode"] = "A36";
             dtData_dsk.Rows.Add(dr);
 
             dr = dtData_dsk.NewRow();
@@ -2033,7 +2033,7 @@ namespace Zalmerex.DataBaseControlers
             dtData_perfdesign.Rows.Add(dr);
             dr = dtData_perfdesign.NewRow();
             dr["Sal"] = sal;dr["Mah"] = mah;
-            dr["Name"] = "A21";dr["Value"] = "دستمزد روزانه";
+            dr["Name"] = "A20";dr["Value"] = "دستمزد روزانه";
             dr["BackgroundColor"] = -1;dr["ForeColor"] = -16777216;
             dr["FontStyle"] = "Regular";dr["FontFamily"] = "B Zar";
             dr["FontSize"] = 11.25;dr["X"] = 10.93;
@@ -2043,7 +2043,7 @@ namespace Zalmerex.DataBaseControlers
             dtData_perfdesign.Rows.Add(dr);
             dr = dtData_perfdesign.NewRow();
             dr["Sal"] = sal;dr["Mah"] = mah;
-            dr["Name"] = "A25";dr["Value"] = "نام کارگاه";
+            dr["Name"] = "A23";dr["Value"] = "نام کارگاه";
             dr["BackgroundColor"] = -1;dr["ForeColor"] = -16777216;
             dr["FontStyle"] = "Bold";dr["FontFamily"] = "B Zar";
             dr["FontSize"] = 11.25;dr["X"] = 0.26;
@@ -2053,7 +2053,7 @@ namespace Zalmerex.DataBaseControlers
             dtData_perfdesign.Rows.Add(dr);
             dr = dtData_perfdesign.NewRow();
             dr["Sal"] = sal;dr["Mah"] = mah;
-            dr["Name"] = "A26";dr["Value"] = "شماره بیمه";
+            dr["Name"] = "A24";dr["Value"] = "شماره بیمه";
             dr["BackgroundColor"] = -1;dr["ForeColor"] = -16777216;
             dr["FontStyle"] = "Regular";dr["FontFamily"] = "B Zar";
             dr["FontSize"] = 12d;dr["X"] = 12.99;
@@ -2073,7 +2073,7 @@ namespace Zalmerex.DataBaseControlers
             dtData_perfdesign.Rows.Add(dr);
             dr = dtData_perfdesign.NewRow();
             dr["Sal"] = sal;dr["Mah"] = mah;
-            dr["Name"] = "A37";dr["Value"] = UtilitiesMessage.شماره_حساب;
+            dr["Name"] = "A35";dr["Value"] = UtilitiesMessage.شماره_حساب;
             dr["BackgroundColor"] = -1;dr["ForeColor"] = -16777216;
             dr["FontStyle"] = "Bold";dr["FontFamily"] = "B Mitra";
             dr["FontSize"] = 12d;dr["X"] = 7.78;
@@ -2994,9 +2994,9 @@ namespace Zalmerex.DataBaseControlers
             }
             else
             {
-                // If either code is missing, this is a plain rename. Unlike the swap, this UPDATE
-                // has no Sal/Mah filter, while the formula rewrite does.
-                clsDAL._DoCommand("UPDATE _Parameter SET code=N'" + sqlNew + "' Where code=N'" + sqlOld + "'");
+                // If either code is missing, this is a plain rename. Like the swap and the formula
+                // rewrite, this UPDATE is limited to the given Sal/Mah.
+                clsDAL._DoCommand("UPDATE _Parameter SET code=N'" + sqlNew + "' Where (Sal = N'" + Sal.ToString() + "') AND (Mah = N'" + Mah.ToString() + "') and (code=N'" + sqlOld + "')");
                 exchangeUpdate(Sal, Mah, paraOld, paraNew);
             }
         }
