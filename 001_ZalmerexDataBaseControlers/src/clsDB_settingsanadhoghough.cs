@@ -216,12 +216,13 @@ namespace Zalmerex.DataBaseControlers
 	}
 
     /// <summary>
-    /// Only changes to setting rows count here. Level-only changes appear in the change set as
-    /// level rows, so they are not counted.
+    /// Changes to setting rows and to their level rows both count here.
     /// </summary>
     public bool HasChange()
     {
         if (linqDataBase.GetChangeSet().Deletes.OfType<_settingsanadhoghough>().Count() > 0 || linqDataBase.GetChangeSet().Inserts.OfType<_settingsanadhoghough>().Count() > 0 || linqDataBase.GetChangeSet().Updates.OfType<_settingsanadhoghough>().Count() > 0)
+            return true;
+        if (linqDataBase.GetChangeSet().Deletes.OfType<_settingsanadhoghough_level>().Count() > 0 || linqDataBase.GetChangeSet().Inserts.OfType<_settingsanadhoghough_level>().Count() > 0 || linqDataBase.GetChangeSet().Updates.OfType<_settingsanadhoghough_level>().Count() > 0)
             return true;
         return false;
     }
