@@ -367,7 +367,7 @@ namespace Zalmerex.DataBaseControlers
                          (OldKol == null ? "" : " And kol = " + OldKol.ToString()) +
                          (Oldmoin == null ? "" : " And moin = " + Oldmoin.ToString()) +
                          (CodeThrongHesab == null ? "" : " And CodeThrongHesab <> " + CodeThrongHesab.ToString());
-                    
+            clsDAL._DoCommand(sql);
 
         }
 
