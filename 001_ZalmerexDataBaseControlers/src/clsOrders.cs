@@ -196,9 +196,10 @@ namespace Zalmerex.DataBaseControlers
     }
 
     /// <summary>
-    /// This class is not marked Serializable, while clsOrdersItem holds a list of it. Binary
+    /// This class is marked Serializable, since clsOrdersItem holds a list of it. Binary
     /// serialization of an item with a non-empty serial list depends on this type too.
     /// </summary>
+    [Serializable]
     public class clsSerial
     {
         private Guid recordID;
