@@ -21,13 +21,14 @@ namespace Zalmerex.Utilities
         {
             LstExceptionMessage.Clear();
             bool isOpenExcel = true;
-            if (conn.State == ConnectionState.Open)
+            if (conn.State == ConnectionState.Open && conn.DataSource == pathFile)
             {
             }
             else
             {
                 try
                 {
+                    conn.Close();
                     conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + pathFile + ";Extended Properties=\"Excel 8.0;HDR=YES;\"");
                     conn.Open();
                 }
