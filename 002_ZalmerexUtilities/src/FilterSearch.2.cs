@@ -31,6 +31,9 @@ namespace Zalmerex.Utilities
                             case EnOperator.Contain:
                                 QueryString = ((item.TableName.ToStringNull() == string.Empty) ? "" : item.TableName + ".") + item.ColumnName + " like'%" + (propertyValue == null ? null : propertyValue.ToString()) + "%'";
                                 break;
+                            case EnOperator.UnContain:
+                                QueryString = ((item.TableName.ToStringNull() == string.Empty) ? "" : item.TableName + ".") + item.ColumnName + " not like'%" + (propertyValue == null ? null : propertyValue.ToString()) + "%'";
+                                break;
                             case EnOperator.Equals:
                                 QueryString = ((item.TableName.ToStringNull() == string.Empty) ? "" : item.TableName + ".") + item.ColumnName + " =" + ToSqlValue(propertyValue, IsStringType);
                                 break;
@@ -47,7 +50,7 @@ namespace Zalmerex.Utilities
                                 QueryString = ((item.TableName.ToStringNull() == string.Empty) ? "" : item.TableName + ".") + item.ColumnName + " <" + ToSqlValue(propertyValue, IsStringType);
                                 break;
                             case EnOperator.Unequal:
-                                QueryString = ((item.TableName == string.Empty) ? "" : item.TableName + ".") + item.ColumnName + " <> " + ToSqlValue(propertyValue, IsStringType);
+                                QueryString = ((item.TableName.ToStringNull() == string.Empty) ? "" : item.TableName + ".") + item.ColumnName + " <> " + ToSqlValue(propertyValue, IsStringType);
                                 break;
                             case EnOperator.NULL:
                                 QueryString = ((item.TableName.ToStringNull() == string.Empty) ? "" : item.TableName + ".") + item.ColumnName + " is null";
@@ -75,7 +78,7 @@ namespace Zalmerex.Utilities
 
                     if (exp == null)
                     {
-                        exp = query1;
+                        exp = query1 == null ? null : " (" + query1 + ") ";
                     }
                     else
                     {
