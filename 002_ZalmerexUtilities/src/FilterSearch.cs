@@ -34,7 +34,7 @@ namespace Zalmerex.Utilities
                     {
                         var propertyValue = row;
 
-                        Expression unaryExp = Expression.Constant(Convert.ChangeType(propertyValue, propertyType));
+                        Expression unaryExp = Expression.Constant(propertyValue == null ? null : Convert.ChangeType(propertyValue, Nullable.GetUnderlyingType(propertyType) ?? propertyType), propertyType);
                         Expression unaryExpMember = null;
 
                         switch (item.EOperator)
@@ -64,10 +64,10 @@ namespace Zalmerex.Utilities
                                 unaryExpMember = Expression.NotEqual(member, unaryExp);
                                 break;
                             case EnOperator.NULL:
-                                unaryExpMember = Expression.Equal(member, Expression.Constant(""));
+                                unaryExpMember = IsNullExpression(member, propertyType);
                                 break;
                             case EnOperator.NotNULL:
-                                unaryExpMember = Expression.NotEqual(member, Expression.Constant(""));
+                                unaryExpMember = Expression.Not(IsNullExpression(member, propertyType));
                                 break;
                         }
 
@@ -85,11 +85,24 @@ namespace Zalmerex.Utilities
                         }
                     }
 
+                    if (query1 == null)
+                    {
+                        if (item.EOperator == EnOperator.NULL)
+                            query1 = IsNullExpression(member, propertyType);
+                        else if (item.EOperator == EnOperator.NotNULL)
+                            query1 = Expression.Not(IsNullExpression(member, propertyType));
+                        else
+                            continue;
+                    }
+
                     if (exp == null)
                         exp = query1;
                     else
                         exp = Expression.And(exp, query1);
                 }
+
+                if (exp == null)
+                    return x => true;
 
                 return Expression.Lambda<Func<T, bool>>(exp, param);
             }
@@ -97,6 +110,16 @@ namespace Zalmerex.Utilities
             {
                 return x => true;
             }
+        }
+
+        private static Expression IsNullExpression(Expression member, Type propertyType)
+        {
+            if (propertyType.IsValueType && Nullable.GetUnderlyingType(propertyType) == null)
+                return Expression.Constant(false);
+            Expression isNull = Expression.Equal(member, Expression.Constant(null, propertyType));
+            if (propertyType == typeof(string))
+                isNull = Expression.OrElse(isNull, Expression.Equal(member, Expression.Constant("")));
+            return isNull;
         }
 
         public Expression<Func<T, bool>> GetExpSubStation(byte? IDSubstation)
