@@ -9,6 +9,7 @@ namespace Zalmerex.Utilities
     {
         public static IEnumerable<T> OrderByDynamic<T>(this IEnumerable<T> source, List<clsOrderby> ListOrderby)
         {
+            ListOrderby = new List<clsOrderby>(ListOrderby);
             clsOrderby _clsOrderby = ListOrderby.FirstOrDefault();
             IOrderedEnumerable<T> newOrderby = null;
             if (_clsOrderby != null)
