@@ -59,13 +59,13 @@ namespace Zalmerex.Utilities
         public int GetHashCode(T obj)
         {
             if (keyExtractor == null)
-                return obj.ToString().ToLower().GetHashCode();
+                return 0;
 
             var key = keyExtractor(obj);
 
             if (key is IEnumerable<object>)
-                return (int)((IEnumerable<object>)key).Aggregate<object>(
-                     (x, y) => x.GetHashCode() ^ y.GetHashCode());
+                return ((IEnumerable<object>)key).Aggregate(0,
+                     (h, y) => h ^ y.GetHashCode());
 
             return key.GetHashCode();
         }
