@@ -10,7 +10,7 @@ namespace Zalmerex.Utilities
             {
                 if(System.IO.File.Exists(FullFileName))
                 {
-                    var fs = new FileSecurity();
+                    var fs = File.GetAccessControl(FullFileName);
                     fs.AddAccessRule(new FileSystemAccessRule(AccountName, FileSystemRights.FullControl, AccessControlType.Allow));
                     File.SetAccessControl(FullFileName, fs);
                 }                
