@@ -94,10 +94,16 @@ namespace Zalmerex.Utilities
                 h = clsMath.val_int(st);
                 m = 0;
             }
+            int mm = (int)Math.Round(m * 60);
+            if (mm == 60)
+            {
+                mm = 0;
+                h += st.StartsWith("-") ? -1 : 1;
+            }
             for (int ii = 3; ii > h.ToString().Length; ii--)
                 saat += "0";
             saat += h.ToString() + ":";
-            return saat + clsMath.val_Decimal(Math.Round(m * 60)).ToString("##");
+            return saat + mm.ToString("00");
         }
 
         public static bool CheckPersonalCount(int existentPersonalCount, out List<string> messages)
