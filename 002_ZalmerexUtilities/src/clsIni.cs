@@ -361,10 +361,9 @@ namespace Zalmerex.Utilities
                 if (haveOnl && s.Length > 5)
                     NameSalmali = s[5];
 
-                // Without a remote server, index 4 is read as the period name. In every other
-                // case, including when index 5 was just read, the name ends up as the period
-                // number, because the else branch runs last.
-                if (!haveOnl && s.Length > 4)
+                // Without a remote server, index 4 is read as the period name. When no name
+                // field is present, the name falls back to the period number.
+                else if (!haveOnl && s.Length > 4)
                     NameSalmali = s[4];
                 else NameSalmali = salmali1;
                 StreamReaderObj.Close();
