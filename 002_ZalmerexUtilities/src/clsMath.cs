@@ -96,7 +96,7 @@ namespace Zalmerex.Utilities
 
             if (Pos > 0)
             {
-                msg = msg.Remove(Pos);
+                msg = msg.Remove(Math.Min(Pos, msg.Length));
                 msg = "-" + msg;
                 st = msg;
             }
@@ -129,7 +129,7 @@ namespace Zalmerex.Utilities
             }
             if (Pos > 0)
             {
-                msg = msg.Remove(Pos);
+                msg = msg.Remove(Math.Min(Pos, msg.Length));
                 msg = "-" + msg;
                 st = msg;
             }
@@ -175,7 +175,7 @@ namespace Zalmerex.Utilities
             // and "12.7-" gives -13.
             if (Ashar != "")
             {
-                if (Ashar.val_double() >= 0.5)
+                if (Ashar.Replace("-", "").val_double() >= 0.5)
                 {
                     if (val >= 0)
                         val += 1;
@@ -407,7 +407,7 @@ namespace Zalmerex.Utilities
             double X = Math.Floor(Mablag / n);
             double d = X * n;
             ResultMablag = (Mablag - d); //رقم باقی مانده دقت شود که محاسبه شده است
-            if (ResultMablag > n / 2)
+            if (ResultMablag >= n / 2)
             {
                 res = EnRoundType.گرد_به_بالا;
                 ResultMablag = (n) - ResultMablag;
