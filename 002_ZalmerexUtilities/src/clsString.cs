@@ -113,7 +113,7 @@ namespace Zalmerex.Utilities
             // Same layout rules as the double overload, applied to decimal text.
             string st = x.ToString();
             int len = st.Length;
-            string tmpS = ((int)x).ToString();
+            string tmpS = Math.Truncate(x).ToString();
             int n = tmpS.Length;
 
             if (n > totalLen)
@@ -227,7 +227,7 @@ namespace Zalmerex.Utilities
             // Compares by string form, so the number 5 matches the string "5". A null value is
             // compared as an empty string.
             foreach (Object obj in arr)
-                if (obj.ToString() == Convert.ToString(value))
+                if (Convert.ToString(obj) == Convert.ToString(value))
                     return true;
 
             return false;
