@@ -476,7 +476,7 @@ namespace Zalmerex.Utilities
                     value = clsUTSanad.GetNameESetrr(EnSetrr.برگشت_چک_پرداختی);
                     break;
                 case EnAmaliatChek.عودت_چک_پرداختی:
-                    value = clsUTSanad.GetNameESetrr(EnSetrr.عودت_چک_دریافتی);
+                    value = clsUTSanad.GetNameESetrr(EnAmaliatChek.عودت_چک_پرداختی);
                     break;
                 case EnAmaliatChek.درجریان_وصول:
                     value = clsUTSanad.GetNameESetrr(EnSetrr.چک_در_جریان_وصول);
