@@ -577,7 +577,8 @@ namespace Zalmerex.Utilities
                 foreach (decimal item in arrCode)
                 {
                     string sNullString = "";
-                    if (!FirstOr) FirstOr = true; else sNullString = " or ";
+                    FirstOr = str != "(";
+                    if (FirstOr) sNullString = " or ";
                     if (item.ToString().Length == clsCnf.tpl1 || (item.ToString().Length > clsCnf.tpl1 && !(item.ToString().Length > clsCnf.tpl1 + clsCnf.tpl2)))
                     {
                         str += sNullString + " LEFT(" + nameCol + ", " + item.ToString().Length.ToString() + ") = " + item + "";
@@ -951,8 +952,8 @@ namespace Zalmerex.Utilities
                          @"(case when factor.vo_kh=" + clsMath.val_intEnum(EnVo_Kh.Vorod).ToString() + @" and factor.amat =" + clsMath.val_intEnum(EnTypeAmanati.Amanati).ToString() + @" then "
                         + GetExpBaste(factorName, anbarName) + @" else 0 end)as bMADNM,") +
                  (EPKH ? @"(case when factor.vo_kh=" + clsMath.val_intEnum(EnVo_Kh.PishKharid).ToString() + @" and factor.amat =" + clsMath.val_intEnum(EnTypeAmanati.PishKharid).ToString() + @" then "
-                           + GetExpBaste(factorName, "anbar") + @" else 0 end)as bPKH,(case when factor.vo_kh=" + clsMath.val_intEnum(EnVo_Kh.CancelPishKharid).ToString() + @" and factor.amat =" + clsMath.val_intEnum(EnTypeAmanati.PishKharid).ToString() + @" then "
-                           + GetExpBaste(factorName, "anbar") + @" else 0 end)as bCPKH,(case when factor.vo_kh=" + clsMath.val_intEnum(EnVo_Kh.Vorod).ToString() + @" and factor.amat =" + clsMath.val_intEnum(EnTypeAmanati.PishKharid).ToString() + @" then "
+                           + GetExpBaste(factorName, anbarName) + @" else 0 end)as bPKH,(case when factor.vo_kh=" + clsMath.val_intEnum(EnVo_Kh.CancelPishKharid).ToString() + @" and factor.amat =" + clsMath.val_intEnum(EnTypeAmanati.PishKharid).ToString() + @" then "
+                           + GetExpBaste(factorName, anbarName) + @" else 0 end)as bCPKH,(case when factor.vo_kh=" + clsMath.val_intEnum(EnVo_Kh.Vorod).ToString() + @" and factor.amat =" + clsMath.val_intEnum(EnTypeAmanati.PishKharid).ToString() + @" then "
                          + GetExpBaste(factorName, anbarName) + @" else 0 end)as bTPKH," : string.Empty) +
                      @"(case when factor.vo_kh in(" + clsMath.val_intEnum(EnVo_Kh.Khoroj).ToString() + "," + clsMath.val_intEnum(EnVo_Kh.KhEnteghal).ToString() + @") then "
                       + GetExpBaste(factorName, anbarName) + @" else 0 end)as bOutput, (case when factor.vo_kh in (" + clsMath.val_intEnum(EnVo_Kh.Vorod).ToString() + "," + clsMath.val_intEnum(EnVo_Kh.VEnteghal).ToString() + @") then "
@@ -1054,7 +1055,7 @@ namespace Zalmerex.Utilities
             if (onlySefareshatKharid)
                 result = EPKH ? @"(sum(PKH)-sum(TPKH)-sum(CPKH))" : string.Empty;
             else if (onlyAmanati)
-                result = EMADNM ? @"sum(MADNM)" : string.Empty;
+                result = !EMADNM ? @"sum(MADNM)" : string.Empty;
             else
                 result = @"( sum(Input)" + (EMADNM ? string.Empty : @"-sum(MADNM)") +
                     (EPKH ? @"+(sum(PKH)-sum(TPKH)-sum(CPKH))" : string.Empty) + ")";
@@ -1070,7 +1071,7 @@ namespace Zalmerex.Utilities
             if (onlySefareshatForosh)
                 result = KPF ? @"(sum(PF) -sum(TPF)-sum(CPF))" : string.Empty;
             else if (onlyAmanati)
-                result = KMAMND ? @"sum(MAMND)" : string.Empty;
+                result = !KMAMND ? @"sum(MAMND)" : string.Empty;
             else
                 result = @"( sum(output)" + (KMAMND ? string.Empty : @"-sum(MAMND)") +
                     (KPF ? @"+(sum(PF) -sum(TPF)-sum(CPF))" : string.Empty) + ")";
@@ -1256,7 +1257,7 @@ namespace Zalmerex.Utilities
             // Stone rows use the converted quantity, other rows use raw tedad. The product is
             // rounded by dbo.Rounding.
             return @"(case when " + titleName + @".N_factor<>'fac_sang' then [dbo].[Rounding](" + FactorName + @".tedad*" + FactorName + @".price)else [dbo].[Rounding](" +
-                  GetTedad(clsCls.intNull, clsCls.intNull, clsCls.intNull, clsCls.intNull, clsCls.intNull, "factor", "title", "", clsCls.intNull, clsCls.intNull,
+                  GetTedad(clsCls.intNull, clsCls.intNull, clsCls.intNull, clsCls.intNull, clsCls.intNull, FactorName, titleName, "", clsCls.intNull, clsCls.intNull,
                             Convert.ToByte(0), Convert.ToByte(0), Convert.ToByte(0)) + @"*" + FactorName + @".price) end)";
         }
         public string GetExpSelectFactorSum(string factorsum, string DBName = "")
