@@ -214,7 +214,7 @@ namespace Zalmerex.Utilities
             {
                 decimal kol_ = this.GetCodeHesabKol(code_hesab, Tpl1);
                 decimal moin_ = this.GetCodeMoin(code_hesab.ToString(), Tpl1, Tpl2);
-                decimal t_1_ = this.GetCodeTafzil1(code_hesab);
+                decimal t_1_ = clsMath.val_Decimal(code_hesab.ToString().Substring((int)(Tpl1 + Tpl2)));
                 strWhere += " and " + tableName + "kol=" + kol_.ToString() + " and " + tableName + "moin=" + moin_.ToString() + " and " + tableName + "Tafzil1=" + t_1_.ToString();
             }
             else if (IsCodeHesabTafzil2(code_hesab))
