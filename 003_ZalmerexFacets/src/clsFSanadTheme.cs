@@ -583,8 +583,9 @@ namespace Zalmerex.Facets
 							STheme.ForeColorActiveRowsCode = Color.FromArgb(clsMath.val_int(tblSanadTheme.Rows[i++]["CValue"]));
 
 							STheme.ForeColorActiveRowsLevelAfloat1 = Color.FromArgb(clsMath.val_int(tblSanadTheme.Rows[i++]["CValue"]));
-							// The reads go straight from LevelAfloat1 to LevelAfloat3, so one row
-							// fewer is taken for this group than for the matching column group.
+							// The reads go from LevelAfloat1 through LevelAfloat3, so the same
+							// number of rows is taken for this group as for the matching column group.
+							STheme.ForeColorActiveRowsLevelAfloat2 = Color.FromArgb(clsMath.val_int(tblSanadTheme.Rows[i++]["CValue"]));
 							STheme.ForeColorActiveRowsLevelAfloat3 = Color.FromArgb(clsMath.val_int(tblSanadTheme.Rows[i++]["CValue"]));
 
 							STheme.ForeColorActiveRowsOnvan = Color.FromArgb(clsMath.val_int(tblSanadTheme.Rows[i++]["CValue"]));
@@ -639,7 +640,7 @@ namespace Zalmerex.Facets
 
 							// Only the theme number is read back from the first row; every row
 							// shares it because the query filters on a single Number.
-							// GetESanadTheme maps any number other than the two it knows to
+							// GetESanadTheme maps any number other than the ones it knows to
 							// Fennotro7.
 							STheme.Theme = GetESanadTheme(clsMath.val_int(tblSanadTheme.Rows[0]["Number"]));
 
@@ -662,7 +663,7 @@ namespace Zalmerex.Facets
 		#region GetESanadTheme
 		/// <summary>
 		/// Turns a stored theme number into the enum. Fennotro7 is the fallback, so an unknown
-		/// number gives Fennotro7, never Default, Zalmerex or Fennotro10.
+		/// number gives Fennotro7, never Default.
 		/// </summary>
 		public EnSanadTheme GetESanadTheme(int ThemeID)
 		{
@@ -671,6 +672,10 @@ namespace Zalmerex.Facets
 				Theme = EnSanadTheme.Fennotro7;
 			else if (ThemeID == clsMath.val_intEnum(EnSanadTheme.Fennotro8))
 				Theme = EnSanadTheme.Fennotro8;
+			else if (ThemeID == clsMath.val_intEnum(EnSanadTheme.Zalmerex))
+				Theme = EnSanadTheme.Zalmerex;
+			else if (ThemeID == clsMath.val_intEnum(EnSanadTheme.Fennotro10))
+				Theme = EnSanadTheme.Fennotro10;
 			return Theme;
 		}
 
