@@ -194,7 +194,7 @@ namespace Zalmerex.Facets
                     "\t, Etebar\n" +
                     "\t, fax\n" +
                     "\t, telID\n" +
-                    ", onvanTypeAfloat + ' ' + Name + ' ' + name AS NameConcat  \n " +
+                    ", onvanTypeAfloat + ' ' + Name + ' ' + nameLevelAfloat AS NameConcat  \n " +
                     ", ISNull(LTRIM(RTRIM(STR(sellevelafloat.TAfloat))) + '' + LTRIM(RTRIM(STR(CodeAfloat))) + ISNULL(Level1, '') + ISNULL(Level2, '') + ISNULL(Level3, ''),'') AS codeConcat \n" +
                     ", ISNULL(dbo.dorehshilat.fromdate, '') AS dateDoreh \n" +
                     "\t, ISNULL(dbo.dorehshilat.preamble, '') AS preambleDoreh\n" +

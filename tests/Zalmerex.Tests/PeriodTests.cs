@@ -54,5 +54,26 @@ namespace Zalmerex.Tests
             Assert.Equal("بازاریاب", level.onvanTypeAfloat);
             Assert.NotEqual(0, level.IDLevelAfloat);
         }
+
+        // A level under the marketer kind, saved as the program saves one: the view names it by its kind's title, its kind's
+        // name and its own name.
+        [Fact]
+        public void TheLevelViewNamesALevelByItsKindAndItsOwnName()
+        {
+            PeriodDatabase.Connect();
+            View_LevelAfloat kind = clsDAL.SetLinqTransaction().View_LevelAfloats.Single(v => v.IDTypeAfloat == (byte)EnTypeAfloat.TypeMarketer);
+            var levels = new clsDBLevelAfloats();
+            levelafloat level = levels.Insert(0, kind.TAfloat, 1, "", "", "", "علی", "", kind.IDLevelAfloat, 0, 0, -1, kind.IDTypeAfloat);
+            levels.Insert(ref level, null);
+            try
+            {
+                Assert.Equal("بازاریاب بازاریاب علی",
+                    clsDAL.SetLinqTransaction().View_LevelAfloats.Single(v => v.IDLevelAfloat == level.IDLevelAfloat).NameConcat);
+            }
+            finally
+            {
+                levels.Delete(level.IDLevelAfloat);
+            }
+        }
     }
 }
