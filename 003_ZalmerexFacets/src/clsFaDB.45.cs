@@ -271,9 +271,9 @@ namespace Zalmerex.Facets
                     }
                     else if (item.SQLObjectType == EnSQLObjectType.Function)
                     {
-                        // Function and view failures are swallowed, so a function or view that
-                        // depends on another not created yet is silently left out. Procedure
-                        // failures are not caught and end the whole run.
+                        // Function and view failures are recorded as messages and do not stop the
+                        // run, so a function or view that depends on another not created yet is
+                        // left out. Procedure failures are not caught and end the whole run.
                         try
                         {
                             Application.DoEvents();
@@ -285,9 +285,9 @@ namespace Zalmerex.Facets
                             command2 = new SqlCommand(script4, khaliCon);
                             command2.ExecuteNonQuery();
                         }
-                        catch
+                        catch (Exception exFunc)
                         {
-
+                            ListVMessage.Add(new clsViewMessage() { ListMessage = new List<string>() { UtilitiesMessage.خطا_در_ + item.Name.ToString() }, ExceptionMessage = exFunc });
                         }
                     }
                     else if (item.SQLObjectType == EnSQLObjectType.View)
@@ -305,9 +305,9 @@ namespace Zalmerex.Facets
                                 command2.ExecuteNonQuery();
                             }
                         }
-                        catch
+                        catch (Exception exView)
                         {
-
+                            ListVMessage.Add(new clsViewMessage() { ListMessage = new List<string>() { UtilitiesMessage.خطا_در_ + item.Name.ToString() }, ExceptionMessage = exView });
                         }
                     }
                 }
