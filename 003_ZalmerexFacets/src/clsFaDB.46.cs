@@ -268,9 +268,8 @@ namespace Zalmerex.Facets
                 {
                     if (CopyTODataBasePath)
                     {
-                        // This branch copies the file without the .mdf extension as its source,
-                        // unlike the other copy steps.
-                        File.Copy(pathDB_detach + PhysicalFileName, DataBasePath + PhysicalFileName + ".mdf");
+                        // This branch copies only the data file, since no log file is present.
+                        File.Copy(pathDB_detach + PhysicalFileName + ".mdf", DataBasePath + PhysicalFileName + ".mdf");
                         new clsFileAccessControl().AddAccessControl(DataBasePath + PhysicalFileName + ".mdf", "Everyone");
                     }
                     clsDAL._DoCommand("CREATE DATABASE [" + clsDB.correctDBName(LogicalFileName) + "] ON ( FILENAME = N'" + (DataBasePath + PhysicalFileName).Replace("'", "''") + ".mdf' ) FOR ATTACH ");
@@ -391,7 +390,7 @@ namespace Zalmerex.Facets
                 if (type == typeGetDBname.FullPath) { ob = fi.FullName; }
                 else if (type == typeGetDBname.FullPathexceptExtension)
                 {
-                    ob = fi.FullName;
+                    ob = fi.FullName.Substring(0, fi.FullName.Length - fi.Extension.Length);
                 }
                 else if (type == typeGetDBname.PhysicalDBnameWithDot)
                 {
@@ -472,7 +471,7 @@ namespace Zalmerex.Facets
         /// <summary>
         /// Counts the columns in the named table that match case-insensitively, after switching the
         /// connection to the given period; 0 means the column is missing. The connection opened
-        /// here is never closed.
+        /// here is closed before returning.
         /// </summary>
         public int ExistColumn(string salmali, string tableName, string ColumnName)
         {
@@ -483,11 +482,18 @@ namespace Zalmerex.Facets
                 " Where lower(sys.tables.name) = @tableName" +
                 " AND lower(syscolumns.name) = @columnName";
             SqlConnection cn = new SqlConnection(clsDAL.con.ConnectionString); cn.Open();
-            SqlCommand dc = new SqlCommand("use " + clsD.correctDBName(salmali), cn); dc.ExecuteNonQuery();
-            dc.CommandText = strsql;
-            dc.Parameters.AddWithValue("@tableName", tableName.ToLower());
-            dc.Parameters.AddWithValue("@columnName", ColumnName.ToLower());
-            ob = clsMath.val_int(dc.ExecuteScalar());
+            try
+            {
+                SqlCommand dc = new SqlCommand("use " + clsD.correctDBName(salmali), cn); dc.ExecuteNonQuery();
+                dc.CommandText = strsql;
+                dc.Parameters.AddWithValue("@tableName", tableName.ToLower());
+                dc.Parameters.AddWithValue("@columnName", ColumnName.ToLower());
+                ob = clsMath.val_int(dc.ExecuteScalar());
+            }
+            finally
+            {
+                cn.Close();
+            }
             return ob;
         }
         public bool ExistColumnInDT(string tableName, string ColumnName)
