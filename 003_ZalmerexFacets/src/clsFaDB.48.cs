@@ -158,8 +158,8 @@ namespace Zalmerex.Facets
                 if (clsMath.val_int(myHT2) == 0)
             {
                 // The trigger fires AFTER UPDATE on dbo.cnf, so table cnf must already exist in
-                // the selected database. Otherwise this statement throws and the rest of the block
-                // is abandoned silently.
+                // the selected database. Otherwise this statement throws, the rest of the block
+                // is abandoned and the method returns false.
                 clsDAL._DoCommand(
                     "CREATE TRIGGER [dbo].[cnfTrigger] ON [dbo].[cnf]"
                     +
@@ -253,10 +253,10 @@ namespace Zalmerex.Facets
             }
             catch (Exception)
             {
+                return false;
             }
-            // The method returns true on every path, including when any statement above throws,
-            // because the catch is empty. A true result does not mean the assembly, procedures or
-            // trigger now exist.
+            // The method returns false when any statement above throws, so true means every
+            // step ran without error.
             return true;
         }
     }
