@@ -203,7 +203,7 @@ namespace Zalmerex.Facets
             var dt = new DataTable();
             var qry = "select ucon.TABLE_NAME ,uconcol.COLUMN_NAME,uconcol.CONSTRAINT_NAME as ConstName from INFORMATION_SCHEMA.TABLE_CONSTRAINTS ucon inner join INFORMATION_SCHEMA.CONSTRAINT_COLUMN_USAGE uconcol on ucon.CONSTRAINT_NAME = uconcol.CONSTRAINT_NAME Where ucon.CONSTRAINT_TYPE=N'UNIQUE' AND ucon.TABLE_NAME=N'" + tableName + "' ";
 
-            clsDAL._Select(ref dt, qry);
+            clsDAL._Select(ref dt, qry, pcn: con);
             return dt.Rows.Count>0;
         }
         /// <summary>
@@ -215,11 +215,11 @@ namespace Zalmerex.Facets
             var dt = new DataTable();
             var qry = "select ucon.TABLE_NAME ,uconcol.COLUMN_NAME,uconcol.CONSTRAINT_NAME as ConstName from INFORMATION_SCHEMA.TABLE_CONSTRAINTS ucon inner join INFORMATION_SCHEMA.CONSTRAINT_COLUMN_USAGE uconcol on ucon.CONSTRAINT_NAME = uconcol.CONSTRAINT_NAME Where ucon.CONSTRAINT_TYPE=N'UNIQUE' AND ucon.TABLE_NAME=N'" + tableName + "' ";
 
-            clsDAL._Select(ref dt, qry);
+            clsDAL._Select(ref dt, qry, pcn: con);
             if (dt.Rows.Count > 0)
             {
                 qry = "alter TABLE " + tableName + "  drop constraint " + dt.Rows[0]["ConstName"].ToString();
-                clsDAL._DoCommand(qry);
+                clsDAL._DoCommand(qry, pcn: con);
             }
         }
 
@@ -432,7 +432,8 @@ namespace Zalmerex.Facets
                 }
 
                 clsDAL._DoCommand(GetChangeCommand(1, TableName, "mycolumn", drNew[0], drCurr[0], true));
-                // From here on, a failure makes the catch block run DeleteField.
+                // From here until the old column is dropped, a failure makes the catch block drop
+                // mycolumn.
                 DFOperation = true;
                 if (drNew[0]["other"].ToString() == string.Empty)
                 {
@@ -456,9 +457,9 @@ namespace Zalmerex.Facets
             }
             catch (Exception Exp)
             {
-                if (DFOperation)
+                if (DFOperation && !hasFieldRemoved)
                 {
-                    DeleteField(drCurr, drNew, TableName, FieldName);
+                    DeleteField(drCurr, drNew, TableName, "mycolumn");
                 }
 
                 mStruct.Message = UtilitiesMessage.خطا_در_ + mStruct.Message;
