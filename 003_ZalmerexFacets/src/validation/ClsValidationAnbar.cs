@@ -190,7 +190,7 @@ namespace Zalmerex.Facets.validation
 			{
 				// Any message from the account checker is joined with line breaks and becomes this
 				// field's message.
-				if (objValidationHesab.IsValidCode(Hes_Codd))
+				if (!objValidationHesab.IsValidCode(Hes_Codd))
 					objValidation.ValidationMessage = string.Join("\r\n",objValidationHesab.GetListStrMessage().ToArray());
 
 				// The database lookup runs only when the first step left no message, so the
@@ -482,7 +482,7 @@ namespace Zalmerex.Facets.validation
 
 			// Same two-step order as the account check: the database lookup runs only if the first
 			// step added no message. Unlike account codes, zero is not exempt here.
-			if (objValidationType.IsValidCode(Type_code))
+			if (!objValidationType.IsValidCode(Type_code))
 				objValidation.ValidationMessage = string.Join("\r\n",
 					objValidationType.GetListStrMessage().ToArray());
 
