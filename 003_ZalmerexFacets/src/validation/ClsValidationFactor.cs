@@ -1372,10 +1372,9 @@ namespace Zalmerex.Facets.validation
             // Only positive IDs with a valid format reach the view lookup. Zero and null skip it.
             if (ID_Level > 0 && vald.HavMessage == false)
             {
-                // The message text here is taken from objValidationHesab's current list, not from
-                // the level lookup.
+                // The message text names the ID that the level lookup did not find.
                 if (new clsDBLevelAfloats().ExistInViewWithOutTels(ID_Level.Value, true) == false)
-                    vald.ValidationMessage =String.Join(",",objValidationHesab.GetListStrMessage());
+                    vald.ValidationMessage = "مقدار " + ID_Level + " برای [" + column.Description + "] معتبر نیست";
             }
 
             //AddMessage
