@@ -111,7 +111,7 @@ namespace Zalmerex.Facets.validation
             EnTypeFactor TypeFactorEn;
             // The enum check runs only after the byte check has passed, so a null or out-of-format
             // value reports just the byte message.
-            if (!message.HavMessage && !Enum.TryParse(TypeFactor.ToString(), out TypeFactorEn))
+            if (!message.HavMessage && (!Enum.TryParse(TypeFactor.ToString(), out TypeFactorEn) || !Enum.IsDefined(typeof(EnTypeFactor), TypeFactorEn)))
                 message.ValidationMessage = "مقدار " + TypeFactorEn.ToString() + " برای [" + setting.Description + "] معتبر نیست";
 
             AddMessage(message);
