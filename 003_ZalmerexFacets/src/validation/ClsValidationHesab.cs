@@ -105,8 +105,9 @@ namespace Zalmerex.Facets.validation
                 default:
                     break;
             }            
-            // The outcome is returned directly. messageKol and messageMoin are built but never
-            // filled.
+            // The code message is added and its outcome returned. messageKol and messageMoin are
+            // built but never filled.
+            AddMessage(messageCode);
             return !messageCode.HavMessage;
         }
 
