@@ -68,9 +68,8 @@ namespace Zalmerex.Facets.validation
             TableColumnSetting tcs = GetColumnSetting(propName);
             ClsValidationMessage cvm = new ClsValidationMessage(tcs.ColumnName, tcs.Description, "");
             // A zero MinLen never fails, since lengths are never below zero. Codes below 100 are
-            // rejected, except that code 1 is rejected here too before the exemption below is
-            // reached.
-            ValidationDecimal(ref cvm, Code_cala, tcs.Description, tcs.AllowNull, tcs.Len, 0, 100);
+            // rejected, except code 1, which is exempt.
+            ValidationDecimal(ref cvm, Code_cala, tcs.Description, tcs.AllowNull, tcs.Len, 0, Code_cala == codecalaKhalesSoorat ? codecalaKhalesSoorat : 100);
             if (!cvm.HavMessage)
             {
                 if (Code_cala != codecalaKhalesSoorat)
