@@ -92,8 +92,8 @@ namespace Zalmerex.Facets.validation
                     objClsValidationMessage.ValidationMessage = string.Join(",", objValidationHesab.GetListStrMessage());
 
 
-            // The result reflects only the database lookup, and this message is never passed to
-            // AddMessage here.
+            // The result reflects only the database lookup.
+            AddMessage(objClsValidationMessage);
             return objClsValidationMessage.HavMessage ==false;
         }              
 
