@@ -114,7 +114,8 @@ namespace Zalmerex.Facets.validation
             EnVazzSanad type = unchecked((EnVazzSanad)(-1));
             if (objClsValidationMessage.HavMessage == false)
             {
-                if (Enum.TryParse(Vazz.ToString(), out type) == false)
+                if (Enum.TryParse(Vazz.ToString(), out type) == false
+                    || Enum.IsDefined(typeof(EnVazzSanad), type) == false)
                     objClsValidationMessage.ValidationMessage
                         = "مقدار " + Vazz.ToString() + " برای [" + objTableColumnSetting.Description + "] معتبر نیست";
                     
@@ -147,7 +148,8 @@ namespace Zalmerex.Facets.validation
             EnSanadType type = (EnSanadType)255;
             if (objClsValidationMessage.HavMessage == false)
             {
-                if (Enum.TryParse(TypeSanad.ToString(), out type) == false)
+                if (Enum.TryParse(TypeSanad.ToString(), out type) == false
+                    || Enum.IsDefined(typeof(EnSanadType), type) == false)
                     objClsValidationMessage.ValidationMessage
                         = "مقدار " + TypeSanad.ToString() + " برای [" + objTableColumnSetting.Description + "] معتبر نیست";                                    
             }
