@@ -144,8 +144,8 @@ namespace Zalmerex.Facets.validation
         }
 
         /// <summary>
-        /// The web site is checked with the same isMathEmail rule as the e-mail field, so its
-        /// acceptance follows the e-mail check.
+        /// The web site is checked as a well-formed address (absolute or relative), not with the
+        /// e-mail rule.
         /// </summary>
         private bool IsValidSharhWebSite(string webSite, string propName)
         {
@@ -161,11 +161,12 @@ namespace Zalmerex.Facets.validation
                                 , objTableColumnSetting.Len
                                 , (double)0);
 
-            // As with e-mail, the pattern check runs only when the string rules passed, and an
+            // As with e-mail, the address check runs only when the string rules passed, and an
             // empty result leaves the message unchanged.
             List<string> lst = new List<string>();
-            if (objClsValidationMessage.HavMessage == false)
-                objUTTel.isMathEmail(ref lst, webSite);
+            if (objClsValidationMessage.HavMessage == false && !string.IsNullOrEmpty(webSite)
+                && !Uri.IsWellFormedUriString(webSite, UriKind.RelativeOrAbsolute))
+                lst.Add("آدرس " + webSite + " معتبر نیست");
 
             objClsValidationMessage.ValidationMessage += string.Join(" ", lst).Trim();
 
