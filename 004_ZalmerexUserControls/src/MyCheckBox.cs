@@ -181,23 +181,25 @@ namespace Zalmerex.UserControls
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
+            bool moved = false;
             if (keyData == Keys.Enter || keyData == Keys.Down)
             {
                 // The candidates are tried in the order 1, 2, 3. The first one that is set,
                 // visible and enabled gets focus. If none qualifies, focus stays on this control.
-                if (NextControl != null && NextControl.Visible && NextControl.Enabled) NextControl.Focus();
-                else if (NextControl2 != null && NextControl2.Visible && NextControl2.Enabled) NextControl2.Focus();
-                else if (NextControl3 != null && NextControl3.Visible && NextControl3.Enabled) NextControl3.Focus();
+                if (NextControl != null && NextControl.Visible && NextControl.Enabled) moved = NextControl.Focus();
+                else if (NextControl2 != null && NextControl2.Visible && NextControl2.Enabled) moved = NextControl2.Focus();
+                else if (NextControl3 != null && NextControl3.Visible && NextControl3.Enabled) moved = NextControl3.Focus();
             }
             else if (keyData == Keys.Up)
             {
                 // Up uses the same fallback order over the previous controls.
-                if (PrevControl != null && PrevControl.Visible && PrevControl.Enabled) PrevControl.Focus();
-                else if (PrevControl2 != null && PrevControl2.Visible && PrevControl2.Enabled) PrevControl2.Focus();
-                else if (PrevControl3 != null && PrevControl3.Visible && PrevControl3.Enabled) PrevControl3.Focus();
+                if (PrevControl != null && PrevControl.Visible && PrevControl.Enabled) moved = PrevControl.Focus();
+                else if (PrevControl2 != null && PrevControl2.Visible && PrevControl2.Enabled) moved = PrevControl2.Focus();
+                else if (PrevControl3 != null && PrevControl3.Visible && PrevControl3.Enabled) moved = PrevControl3.Focus();
             }
-            // The key always goes on to the base class as well, even after focus has moved, so its
-            // default handling still runs.
+            // An arrow key that has moved focus is consumed here. Any other key goes on to the
+            // base class, so its default handling still runs.
+            if (moved && keyData != Keys.Enter) return true;
             return base.ProcessCmdKey(ref msg, keyData);
         }
         #endregion
