@@ -139,9 +139,9 @@ namespace Zalmerex.UserControls
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            // Reloads the theme at creation and resets ZStyle to FennotroTheme, whatever the designer
-            // set.
-            SetProp();
+            // Reloads the theme at creation for the ZStyle the designer set; None keeps the set
+            // font and colours.
+            SetDefault();
         }
  
         protected override void Dispose(bool disposing)
