@@ -586,10 +586,9 @@ namespace Zalmerex.UserControls
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            // This runs after the designer has assigned properties. It forces ZStyle back to
-            // FennotroTheme, so the theme values replace any designer-set colours, radius and
-            // border width.
-            SetProp();
+            // This runs after the designer has assigned properties. It only re-syncs the header
+            // state with the text, so the designer-set style, colours, radius and border width stay.
+            TextHeader = _textHeader;
         }
 
         protected override void OnSizeChanged(EventArgs e)
