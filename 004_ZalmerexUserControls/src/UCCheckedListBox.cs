@@ -260,6 +260,8 @@ namespace Zalmerex.UserControls
         public void ClearChecked()
         {
             ClearSelected();
+            for (int i = 0; i < Items.Count; i++)
+                SetItemChecked(i, false);
         }
 
         #region  Component Designer generated code
