@@ -39,6 +39,8 @@ namespace Zalmerex.UserControls
             container.Add(this);
 
             InitializeComponent();
+            this.Enter += new System.EventHandler(this.MyComboBox_Enter);
+            this.Leave += new System.EventHandler(this.MyComboBox_Leave);
         }
         #endregion Constructor
 
