@@ -118,8 +118,8 @@ namespace Zalmerex.UserControls
         /// <summary>
         /// رنگ چشمک زن
         /// </summary>
-        private System.Drawing.Color _BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
-        private System.Drawing.Color _BlinkerForeColor = System.Drawing.Color.LightSteelBlue;
+        private System.Drawing.Color _BlinkerBackColor = System.Drawing.Color.WhiteSmoke;
+        private System.Drawing.Color _BlinkerForeColor = System.Drawing.Color.Yellow;
 
         /// <summary>
         /// زمان بین چشم زن
@@ -407,6 +407,7 @@ namespace Zalmerex.UserControls
         {
             SetProp();
             InitializeComponent();
+            timer2.Interval = timeExpireBilink;
             _borderWidth = 0.3F;
             _BorderColor = System.Drawing.Color.SteelBlue;
             _TopBackColor = System.Drawing.Color.AliceBlue;
