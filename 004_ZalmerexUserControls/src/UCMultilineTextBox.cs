@@ -405,7 +405,7 @@ namespace Zalmerex.UserControls
                      this.Text,
                      this.Font,
                      this.ClientRectangle,
-                     this.DisableColor,
+                     (Fennotro8Enable && this.Enabled == false) ? this.DisableColor : this.ForeColor,
                      this.BackColor,
                      t);
             }
