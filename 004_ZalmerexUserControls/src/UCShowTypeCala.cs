@@ -102,7 +102,7 @@ namespace Zalmerex.UserControls
       }
 
       /// <summary>
-      /// Builds one clickable tile. Clicks on the tile and on its name label both go to
+      /// Builds one clickable tile. Clicks on the tile, its name label and its picture all go to
       /// group_Click.
       /// </summary>
       private void AddItem(int CodeType, string NameType,Image icon,int tabIndex)
@@ -118,6 +118,7 @@ namespace Zalmerex.UserControls
               kalaPanel.NameKala = NameType;
               kalaPanel.Click += new EventHandler(group_Click);
               kalaPanel.laNameKala.Click += new EventHandler(group_Click);
+              kalaPanel.picImageKala.Click += new EventHandler(group_Click);
               // With no icon, the picture is hidden and the tile shrinks by the picture's height.
               // For example, a picture 40 high gives an 80×52 tile, with the name moved up by 40.
               if (icon == null)
