@@ -30,7 +30,7 @@ namespace Zalmerex.UserControls
               {
                   var sc = new clsSCSMS(clsPublicUtilityVariable.salmali);
 
-                  var Cparam = sc.SMS_GetMyNumber(EnSimCardType.All);
+                  var Cparam = sc.SMS_GetMyNumber(_ESMSNumberType);
 
                   CmBoxNumber.DataSource = Cparam;
                   // The display member is taken from the Number property through an expression, so
