@@ -539,7 +539,8 @@ namespace Zalmerex.UserControls
                 correctDate(Text);
                 // This returns the first two characters of Text as a number. For example,
                 // "1402/05/09" gives 14.
-                tex = clsMath.val_int(Text.Substring(0, 2));
+                string txt = Text;
+                if (txt.Length >= 2) tex = clsMath.val_int(txt.Substring(0, 2));
             }
             return tex;
         }
