@@ -525,6 +525,7 @@ namespace Zalmerex.DataBaseControlers
     /// One serial number attached to an order item; RecIndex starts at 0 and the other members
     /// start at their type defaults.
     /// </summary>
+    [Serializable()]
     public class clsSerial
     {
         public Guid RecordID
