@@ -1124,13 +1124,13 @@ namespace Zalmerex.DataBaseControlers
     }
 
     /// <summary>
-    /// This overload stores every argument except EPointType. The property keeps its enum default
-    /// unless it is set afterwards.
+    /// This overload stores every argument, including EPointType.
     /// </summary>
     public clsViewOrdersPoint(Guid pRecordID, Guid pOrderID, Utilities.FUT_Orders.clsUTOrdersPoint.EnPointType EPointType, double pLat, double pLan, string pDatePint, string pTimePint, string pProvider, double pAccuracy, double pDistance, double pSpeed)
     {
       RecordID = pRecordID;
       OrderID = pOrderID;
+      this.EPointType = EPointType;
       Lat = pLat;
       Lan = pLan;
       DatePint = pDatePint;
