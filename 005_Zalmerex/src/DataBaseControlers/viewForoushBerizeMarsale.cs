@@ -63,12 +63,12 @@ namespace Zalmerex.DataBaseControlers
        
        decimal _baste = 0;
        [DisplayName("تعداد")]
-       public decimal Baste { get { return _baste; } set { _baste = value; SetBoxWeight(); } }
+       public decimal Baste { get { return _baste; } set { _baste = value; SetBoxWeight(); setSafi(); } }
        
        double _tedad = 0;
        /// <summary>
-       /// Tedad feeds all three derived values. Setting Baste alone refreshes only the box weight,
-       /// so set Baste before Tedad or SafiOfBox is worked from the old count.
+       /// Tedad feeds all three derived values. Setting Baste refreshes the box weight and the net
+       /// per box.
        /// </summary>
        [DisplayName("وزن")]
        public double Tedad { get { return _tedad; } set { _tedad = value; SetBoxWeight(); SetFiForoush(); setSafi(); } }
