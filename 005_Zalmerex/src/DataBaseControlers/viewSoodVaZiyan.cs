@@ -44,7 +44,8 @@ namespace Zalmerex.DataBaseControlers
             ListCodeHesabKalaMasrafi = new List<decimal>();
             ListCodeHesabBargashtAzKharidTahghighati = new List<decimal>();
             ListCodeHesabHazineha = new List<decimal>();
-            lstMojoudiAdvancePayanDore = lstMojoudiAdvanceAvalDore = new List<clsViewMojoudiAdvance>();
+            lstMojoudiAdvancePayanDore = new List<clsViewMojoudiAdvance>();
+            lstMojoudiAdvanceAvalDore = new List<clsViewMojoudiAdvance>();
         }
 
         /// <summary>
