@@ -135,11 +135,10 @@ namespace Zalmerex.ViewModel.F_Cost
         public void SetLastBuyPrice(decimal price)
         {
             lastBuyPrice = price;
-            // The result goes to differenceWithPredictAndAvgBuy, not
-            // differenceWithPredictAndLastBuy, and nothing shown here sets
-            // differenceWithPredictAndLastBuy. If PredictedBuyPrice is null the lifted subtraction
+            // The result goes to differenceWithPredictAndLastBuy, and
+            // differenceWithPredictAndAvgBuy is left untouched. If PredictedBuyPrice is null the lifted subtraction
             // gives null. For example, an estimate of 1200 and a price of 1500 store -300.
-            differenceWithPredictAndAvgBuy = PredictedBuyPrice - price;
+            differenceWithPredictAndLastBuy = PredictedBuyPrice - price;
         }
         //•تفاوت برآورد با خرید واقعی واحد، 
         public decimal? differenceWithPredictAndLastBuy { get; set; }
