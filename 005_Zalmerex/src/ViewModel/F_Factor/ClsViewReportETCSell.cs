@@ -22,6 +22,8 @@ namespace Zalmerex.ViewModel.F_Factor
             this.Mobile1 = Mobile1;
             this.CnfCodePosti = CnfCodePosti;
             this.mem = mem;
+            this.code_kf = code_kf;
+            this.kh_for = kh_for;
             this.fanni = fanni;
             this.tedad = tedad;
             this.price = price;
@@ -39,6 +41,7 @@ namespace Zalmerex.ViewModel.F_Factor
             this.Mobile1 = string.Empty;
             this.CnfCodePosti = string.Empty;
             this.mem = string.Empty;
+            this.kh_for = kh_for;
             this.fanni = fanni;
             this.tedad = tedad;
             this.price = price;
