@@ -34,6 +34,8 @@ namespace Zalmerex.ViewModel.F_Factor
             this.price = price;
             this.Takhfif = Takhfif;
             this.MaliatAvarez = MaliatAvarez;
+            this.code_kf = code_kf;
+            this.kh_for = kh_for;
 
         }
 
@@ -59,6 +61,7 @@ namespace Zalmerex.ViewModel.F_Factor
             this.price = price;
             this.Takhfif = Takhfif;
             this.MaliatAvarez = MaliatAvarez;
+            this.kh_for = kh_for;
 
         }
 
