@@ -134,7 +134,7 @@ namespace Zalmerex
         /// </summary>
         public Expression<Func<clienteleclubgroup, bool>> filterMethod(string propertyName, string filterString, FilterOperand filterOperand)
         {
-            if (propertyName == clsStaticFunction.GetPropertName<string>(() => new clsViewCityTownships().Name))
+            if (propertyName == clsStaticFunction.GetPropertName<string>(() => new clienteleclubgroup().GroupName))
             {
                 switch (filterOperand)
                 {
@@ -232,7 +232,7 @@ namespace Zalmerex
             DataTable dt;
             if (dataGridView1.SelectedCount > 0)
             {
-                dt = clsStaticFunction.ToDataTable(dataGridView1.GetRowSelected<clsViewCityTownships>(), "", true);
+                dt = clsStaticFunction.ToDataTable(dataGridView1.GetRowSelected<clienteleclubgroup>(), "", true);
                 st = clsPublicUtilityVariable.selecttitle;
             }
             else
