@@ -51,6 +51,18 @@ namespace Zalmerex
                 lab8.Text = MandehMoshtariList.Sum(z => z.MandehFactor).ToString();
                 lab9.Text = MandehMoshtariList.Sum(z => z.MandehMoshtari).ToString();
             }
+            else
+            {
+                lab1.Text = "0";
+                lab2.Text = "0";
+                lab3.Text = "0";
+                lab4.Text = "0";
+                lab5.Text = "0";
+                lab6.Text = "0";
+                lab7.Text = "0";
+                lab8.Text = "0";
+                lab9.Text = "0";
+            }
         }
     }
 }
