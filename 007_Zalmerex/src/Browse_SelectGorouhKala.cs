@@ -40,9 +40,9 @@ public DataTable dtSelected
 		}
 		else
 		{
-			// With no checked rows, the result holds only the lsttype entries whose Code equals
+			// With no checked rows, the result holds only the grid's data rows whose Code equals
 			// codeGorouh.
-			return clsStaticFunction.ToDataTable(lsttype.Where(z => z.Code == codeGorouh));
+			return new DataView(dataGridView1.GetDTDataSource(false), "Code = " + codeGorouh, "", DataViewRowState.CurrentRows).ToTable();
 		}
 	}
 }
