@@ -110,7 +110,7 @@ namespace Zalmerex.DataBaseControlers
         /// </summary>
         public void UpdateSaghfeKharid(int code, double? SaghfeKharid)
         {
-            string StrSQL = "UPDATE type SET [SaghfeKharid]=" + (SaghfeKharid == null ? "NULL" : SaghfeKharid.ToString()) + " WHERE code = " + code;
+            string StrSQL = "UPDATE type SET [SaghfeKharid]=" + (SaghfeKharid == null ? "NULL" : SaghfeKharid.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)) + " WHERE code = " + code;
             clsDAL._DoCommand(StrSQL, false);
         }
         public void UpDateDateTimeSync(decimal code, DateTime DateTimeSync, LinqDataBaseDataContext DB, byte? TypeShow = null)
