@@ -329,7 +329,7 @@ namespace Zalmerex.DataBaseControlers
 + Environment.NewLine + @", isnull(AnbarlevelKala3.IsActive, 0) IsActiveLevelKala3 "
 + Environment.NewLine + @", isnull(AnbarlevelKala4.IsActive, 0) IsActiveLevelKala4 "
 + Environment.NewLine + @", isnull(AnbarlevelKala5.IsActive, 0) IsActiveLevelKala5 "
-+ Environment.NewLine + @", (CASE WHEN factor.fi_ker+factor.amat>0 THEN (select TOP 1 code from rooz WHERE San_no =factorroozh.san_no AND typeCodeHesab IN("+ clsMath.val_intEnum(EnTypeCodeHesab.Sanad_Katere) + "," + clsMath.val_intEnum(EnTypeCodeHesab.Sanad_Katere_TakhfifKala) + ") )ELSE 0 end)AS CodeKerayeh "
++ Environment.NewLine + @", (CASE WHEN factor.fi_ker+factor.amat>0 THEN (select TOP 1 code from " + DBDot + @"rooz WHERE San_no =factorroozh.san_no AND typeCodeHesab IN("+ clsMath.val_intEnum(EnTypeCodeHesab.Sanad_Katere) + "," + clsMath.val_intEnum(EnTypeCodeHesab.Sanad_Katere_TakhfifKala) + ") )ELSE 0 end)AS CodeKerayeh "
 + Environment.NewLine + @", isnull(Kala.TaxStuffID, 0) TaxStuffID "
 + Environment.NewLine + @", isnull(Packaging.ID, 0) PackagingID"
 + Environment.NewLine + @", isnull(Packaging.[Name], '') PackagingName "
