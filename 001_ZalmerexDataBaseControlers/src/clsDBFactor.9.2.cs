@@ -347,7 +347,7 @@ objCommon.GetExpDateSarResid() + " as DateSarResid,(case when (isnull(roozheader
 "\n left outer join (select * from " + dbNameStar + "factorroozh where san_no in(select san_no from " + dbNameStar + "roozheader where roozheader.TypeSanad is null OR roozheader.TypeSanad = " + val_byteEnum(EnSanadType.Hotkey) + " OR roozheader.TypeSanad = " + val_byteEnum(EnSanadType.SanadBarajz) + " )" +
 "\n )factorroozh on factor.kh_for= factorroozh.kh_for and factor.factor= factorroozh.factor " +
 "\n left outer join " + dbNameStar + "roozheader on factorroozh.san_no = roozheader.san_no " +
-"\n left outer join (select kh_for,factor,tel_id,tel.clienteleClubGroupID,tf.mem, tf.Mobile1  from  " + dbNameStar + "factorheadertel join  " + dbNameStar + "tel on tel.telid=factorheadertel.tel_id left outer join " + dbNameStar + "TFClienteleClubCustomer(0,0,0) tf on tf.telId=Tel_ID ) as headertel  on headertel.kh_for= factorroozh.kh_for and headertel.factor= factorroozh.factor " +
+"\n left outer join (select kh_for,factor,tel_id,tel.clienteleClubGroupID,tf.mem, tf.Mobile1  from  " + dbNameStar + "factorheadertel join  " + dbNameStar + "tel on tel.telid=factorheadertel.tel_id left outer join " + dbNameStar + "TFClienteleClubCustomer(0,0,0) tf on tf.telId=Tel_ID ) as headertel  on headertel.kh_for= factor.kh_for and headertel.factor= factor.factor " +
 "\n left outer join " + dbNameStar + "users on factorheader.UserID = users.ID " +
 "\n left outer join " + dbNameStar + "viewhesab codekfHesab on factor.code_kf = codekfHesab.code " +
 "\n left outer join " + dbNameStar + "hesab kod_forHesab on factor.kod_for = kod_forHesab.code " +
