@@ -297,7 +297,7 @@ namespace Zalmerex.DataBaseControlers
                 // With type_code 0 every row counts. Otherwise only codes above 1 whose leading
                 // digits equal type_code count, so 12 matches 1205 but not 2120.
                 var sum_amount = type_code == 0 ? ptemp.Where(p => p.RowState != DataRowState.Deleted).Sum(p => clsMath.val_Decimal(new clsUTCommon().GetTedad(clsMath.val_double(p.tedadFactor), clsMath.val_double(p.tullFactor), clsMath.val_double(p.arzzFactor), clsMath.val_double(p.masahatFactor), mm, "factor", "title", NFactor, p.gotrFactor, p.ZaribGotr, TypeGotr, clsMath.val_Byte(p.SangKhdmMohit)))) :
-                        ptemp.Where(z => (z.RowState != DataRowState.Deleted) && (z.codeKalaFactor > 1) && (z.codeKalaFactor.ToString().Substring(0, type_code.ToString().Length) == type_code.ToString())).Sum(p => clsMath.val_Decimal(new clsUTCommon().GetTedad(clsMath.val_double(p.tedadFactor), clsMath.val_double(p.tullFactor), clsMath.val_double(p.arzzFactor), clsMath.val_double(p.masahatFactor), mm, "factor", "title", NFactor, p.gotrFactor, p.ZaribGotr, TypeGotr, clsMath.val_Byte(p.SangKhdmMohit))));
+                        ptemp.Where(z => (z.RowState != DataRowState.Deleted) && (z.codeKalaFactor > 1) && (z.codeKalaFactor.ToString().StartsWith(type_code.ToString(), StringComparison.Ordinal))).Sum(p => clsMath.val_Decimal(new clsUTCommon().GetTedad(clsMath.val_double(p.tedadFactor), clsMath.val_double(p.tullFactor), clsMath.val_double(p.arzzFactor), clsMath.val_double(p.masahatFactor), mm, "factor", "title", NFactor, p.gotrFactor, p.ZaribGotr, TypeGotr, clsMath.val_Byte(p.SangKhdmMohit))));
 
                 // With a type_code, the totals passed in pHelpMe are replaced by totals over the
                 // matching rows only.
@@ -308,7 +308,7 @@ namespace Zalmerex.DataBaseControlers
                     sum_mali = 0;
                     foreach (DstFactor.BFactorRow a in ptemp.Rows)
                     {
-                        if ((a.RowState != DataRowState.Deleted) && (a.codeKalaFactor > 1 && a.codeKalaFactor.ToString().Substring(0, type_code.ToString().Length) == type_code.ToString()))
+                        if ((a.RowState != DataRowState.Deleted) && (a.codeKalaFactor > 1 && a.codeKalaFactor.ToString().StartsWith(type_code.ToString(), StringComparison.Ordinal)))
                         {
                             decimal tedadBaseList = clsMath.val_Decimal(new clsUTCommon().GetTedad(a.tedadFactor, a.tullFactor, a.arzzFactor, a.masahatFactor, mm, "factor", "title", NFactor, a.gotrFactor, a.ZaribGotr, TypeGotr, a.SangKhdmMohit));
                             // Each line adds its total, less its discount, plus its tax.
