@@ -274,7 +274,7 @@ namespace Zalmerex.DataBaseControlers
                     // Otherwise only lines whose item code starts with the digits of type_code
                     // count. For example, type_code 12 matches the code 12045. The totals are then
                     // rebuilt from those lines alone.
-                    Calc = ptemp.Where(z => z.RowState != DataRowState.Deleted && z.codeKalaFactor > 1 && z.codeKalaFactor.ToString().Substring(0, type_code.ToString().Length) == type_code.ToString()).Sum(p => clsMath.val_Decimal(new clsUTCommon().GetTedad(clsMath.val_double(p.tedadFactor), clsMath.val_double(p.tullFactor), clsMath.val_double(p.arzzFactor), clsMath.val_double(p.masahatFactor), mm, "factor", "title", NFactor, p.gotrFactor, p.ZaribGotr, TypeGotr, clsMath.val_Byte(p.SangKhdmMohit))));
+                    Calc = ptemp.Where(z => z.RowState != DataRowState.Deleted && z.codeKalaFactor > 1 && z.codeKalaFactor.ToString().StartsWith(type_code.ToString(), StringComparison.Ordinal)).Sum(p => clsMath.val_Decimal(new clsUTCommon().GetTedad(clsMath.val_double(p.tedadFactor), clsMath.val_double(p.tullFactor), clsMath.val_double(p.arzzFactor), clsMath.val_double(p.masahatFactor), mm, "factor", "title", NFactor, p.gotrFactor, p.ZaribGotr, TypeGotr, clsMath.val_Byte(p.SangKhdmMohit))));
 
 
                     //___________________________________________________________________________________ordered 1
@@ -284,7 +284,7 @@ namespace Zalmerex.DataBaseControlers
                     // Deleted rows are skipped here because their field values cannot be read.
                     foreach (var p in ptemp.Rows.Cast<DstFactor.BFactorRow>().Where(x => x.RowState != DataRowState.Deleted))
                     {
-                        if (p.codeKalaFactor > 1 && (p.codeKalaFactor.ToString()).Substring(0, type_code.ToString().Length) == type_code.ToString())
+                        if (p.codeKalaFactor > 1 && (p.codeKalaFactor.ToString()).StartsWith(type_code.ToString(), StringComparison.Ordinal))
                         {
                             decimal tedad = clsMath.val_Decimal(new clsUTCommon().GetTedad(p.tedadFactor, p.tullFactor, p.arzzFactor, p.masahatFactor, mm, "factor", "title", NFactor, p.gotrFactor, p.ZaribGotr, TypeGotr, p.SangKhdmMohit));
                             // Line total = quantity × unit price − discount + tax. Tax is also
