@@ -99,14 +99,11 @@ namespace Zalmerex.DataBaseControlers
         public void CorrectName(DstFactor.BFactorDataTable temp)
         {
             // Only rows with an item code above 1 and a non-empty description are trimmed, so
-            // calling this twice on the same table trims names twice if the description still
-            // occurs in what remains.
-            foreach (var dr in temp.Where(p => p.codeKalaFactor > 1 && p.sharhStarFactor != "" && p.nameKalaFactor.Contains(p.sharhStarFactor)))
+            // calling this twice on the same table trims names twice if what remains still
+            // ends with the description.
+            foreach (var dr in temp.Where(p => p.codeKalaFactor > 1 && p.sharhStarFactor != "" && p.nameKalaFactor.EndsWith(p.sharhStarFactor)))
             {
-                // Removes the trailing description plus one separator character; this assumes the
-                // description sits at the end of the name. Contains only proves it appears
-                // somewhere, so a description found mid-name still cuts the name by its length
-                // plus one.
+                // Removes the trailing description plus one separator character.
                 dr.nameKalaFactor = dr.nameKalaFactor.Substring(0, Math.Max(0, dr.nameKalaFactor.Length - dr.sharhStarFactor.Length - 1));
             }
         }
@@ -194,7 +191,7 @@ namespace Zalmerex.DataBaseControlers
             foreach (var dr in dtFactor)
             {
                 // Rows that forbid a commission change keep their stored commission.
-                if (dr.CanChangePorsant)
+                if (dr.RowState != DataRowState.Deleted && dr.CanChangePorsant)
                 {
                     decimal porsant = DBFactor.porsant(
                         clsMath.val_Decimal(dr.priceVahedFactor), clsMath.val_Decimal(dr.tedadFactor), clsMath.val_int(dr.basteFactor), dr._takkh,
@@ -345,7 +342,7 @@ namespace Zalmerex.DataBaseControlers
             clsDBFactor DBFactor = new clsDBFactor();
             // True when any line with an item code uses the multiplier build type for its
             // sub-items.
-            var z = BFactor.Where(p => p.codeKalaFactor>0 && p.TypeTedadSub == clsMath.val_byteEnum(EnTypeBuildCala.Zarib));
+            var z = BFactor.Where(p => p.RowState != DataRowState.Deleted && p.codeKalaFactor>0 && p.TypeTedadSub == clsMath.val_byteEnum(EnTypeBuildCala.Zarib));
             if (z.Any())
                 return true;
             return false;
