@@ -211,7 +211,7 @@ namespace Zalmerex.Facets.validation
             if (codeHesab != 0)
             {
                 //chck null and 
-                if (objValidationHesab.IsValidCode(codeHesab.Value)) vald.ValidationMessage = String.Join("\r\n", objValidationHesab.GetListStrMessage());
+                if (!objValidationHesab.IsValidCode(codeHesab.Value)) vald.ValidationMessage = String.Join("\r\n", objValidationHesab.GetListStrMessage());
 
                 // The database lookup runs only when the format step left no message, so an
                 // invalid code costs no query.
