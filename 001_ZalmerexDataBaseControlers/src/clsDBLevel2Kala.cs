@@ -22,7 +22,7 @@ namespace Zalmerex.DataBaseControlers
                                         "VALUES ( " + IDLevel2.ToString() + ",N'" + EscapeSqlText(NameLevel2Kala) + "',N'" + EscapeSqlText(ProductionDateLevel2Kala) + "',N'" +
                                            EscapeSqlText(ExpiryDateLevel2Kala) + "',N'" +
                                            EscapeSqlText(AlarmDateLevel2Kala) + "',N'" +
-                                           WeightAverageLevel2Kala.ToString() + "'," +
+                                           WeightAverageLevel2Kala.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'," +
                                            Event_ID.ToString() + "," + Event_Row.ToString() + ")";
 
             clsDAL._DoCommand(sqlcmd);
@@ -43,7 +43,7 @@ namespace Zalmerex.DataBaseControlers
                     (ProductionDateLevel2Kala != string.Empty ? ",ProductionDateLevel2Kala=N'" + EscapeSqlText(ProductionDateLevel2Kala) + "'" : "") +
                     (ExpiryDateLevel2Kala != string.Empty ? ",ExpiryDateLevel2Kala=N'" + EscapeSqlText(ExpiryDateLevel2Kala) + "'" : "") +
                     (AlarmDateLevel2Kala != string.Empty ? ",AlarmDateLevel2Kala=N'" + EscapeSqlText(AlarmDateLevel2Kala) + "'" : "") +
-                    (WeightAverageLevel2Kala != null ? ",WeightAverageLevel2Kala=N'" + WeightAverageLevel2Kala.ToString() + "'" : "") +
+                    (WeightAverageLevel2Kala != null ? ",WeightAverageLevel2Kala=N'" + WeightAverageLevel2Kala.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'" : "") +
                     ",Event_ID = " + Event_ID.ToString() +
                     (Event_Row.HasValue && Event_Row != -1 ? ",Event_Row = " + Event_Row.ToString() : "") +
                     " WHERE IDLevel2=" + OldIDLevel2.ToString();
