@@ -38,7 +38,7 @@ namespace Zalmerex.DataBaseControlers
             + ",N'" + SqlText(ProductionDateLevel3Kala) + "'"
             + ",N'" + SqlText(ExpiryDateLevel3Kala) + "'"
             + ",N'" + SqlText(AlarmDateLevel3Kala) + "'"
-            + ",N'" + WeightAverageLevel3Kala.ToString() + "'"
+            + ",N'" + WeightAverageLevel3Kala.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"
 
             + "," + Event_ID.ToString()
             + "," + Event_Row.ToString() + ")";
@@ -69,9 +69,9 @@ namespace Zalmerex.DataBaseControlers
                       + (ProductionDateLevel3Kala != string.Empty ? string.Format(",ProductionDateLevel3Kala=N'{0}'", SqlText(ProductionDateLevel3Kala)) : "")
                       + (ExpiryDateLevel3Kala != string.Empty ? string.Format(",ExpiryDateLevel3Kala=N'{0}'", SqlText(ExpiryDateLevel3Kala)) : "")
                       + (AlarmDateLevel3Kala != string.Empty ? string.Format(",AlarmDateLevel3Kala=N'{0}'", SqlText(AlarmDateLevel3Kala)) : "")
-                      + (WeightAverageLevel3Kala.HasValue ? string.Format(",WeightAverageLevel3Kala=N'{0}'", WeightAverageLevel3Kala) : "")
+                      + (WeightAverageLevel3Kala.HasValue ? string.Format(System.Globalization.CultureInfo.InvariantCulture, ",WeightAverageLevel3Kala=N'{0}'", WeightAverageLevel3Kala) : "")
                       + ",Event_ID = " + Event_ID.ToString()
-                      + (Event_Row != -1 ? ",Event_Row = " + Event_Row.ToString() : "")
+                      + (Event_Row.HasValue && Event_Row != -1 ? ",Event_Row = " + Event_Row.ToString() : "")
                       + " WHERE IDLevel3=" + OldIDLevel3.ToString();
                 // Every SET fragment starts with a comma, so dropping the first character removes
                 // the leading comma. The Event_ID fragment is always added, so the SET list is
