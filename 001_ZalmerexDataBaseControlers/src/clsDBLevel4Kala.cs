@@ -34,7 +34,7 @@ namespace Zalmerex.DataBaseControlers
                    + ",N'" + SqlText(ProductionDateLevel4Kala) + "'"
                    + ",N'" + SqlText(ExpiryDateLevel4Kala) + "'"
                    + ",N'" + SqlText(AlarmDateLevel4Kala) + "'"
-                   + ",N'" + WeightAverageLevel4Kala.ToString() + "'"
+                   + ",N'" + WeightAverageLevel4Kala.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"
                    + "," + Event_ID.ToString()
                    + "," + Event_Row.ToString() + ")";
             Zalmerex.DataBaseControlers.clsDAL._DoCommand(cmdStr, false, true);
@@ -57,7 +57,7 @@ namespace Zalmerex.DataBaseControlers
                                 + ((ProductionDateLevel4Kala != string.Empty) ? ",ProductionDateLevel4Kala=N'" + SqlText(ProductionDateLevel4Kala) + "'" : "")
                                 + ((ExpiryDateLevel4Kala != string.Empty) ? ",ExpiryDateLevel4Kala=N'" + SqlText(ExpiryDateLevel4Kala) + "'" : "")
                                 + ((AlarmDateLevel4Kala != string.Empty) ? ",AlarmDateLevel4Kala=N'" + SqlText(AlarmDateLevel4Kala) + "'" : "")
-                                + ((WeightAverageLevel4Kala != null) ? ",WeightAverageLevel4Kala=N'" + WeightAverageLevel4Kala.ToString() + "'" : "")
+                                + ((WeightAverageLevel4Kala != null) ? ",WeightAverageLevel4Kala=N'" + WeightAverageLevel4Kala.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'" : "")
                                 + ",Event_ID = " + Event_ID.ToString()
                                 + ((Event_Row.HasValue && Event_Row != -1) ? ",Event_Row = " + Event_Row.ToString() : "")
                                 + " WHERE IDLevel4="
