@@ -35,7 +35,7 @@ namespace Zalmerex.DataBaseControlers
                                     "N'" + EscapeSql(ProductionDateLevel5Kala) + "'" + "," +
                                     "N'" + EscapeSql(ExpiryDateLevel5Kala) + "'" + "," +
                                     "N'" + EscapeSql(AlarmDateLevel5Kala) + "'" + "," +
-                                    "N'" + WeightAverageLevel5Kala.ToString() + "'" + "," +
+                                    "N'" + WeightAverageLevel5Kala.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'" + "," +
                                     Event_ID.ToString() + "," +
                                     Event_Row.ToString() +
                                        ")";
@@ -55,7 +55,7 @@ namespace Zalmerex.DataBaseControlers
                          (ProductionDateLevel5Kala != string.Empty ? ",ProductionDateLevel5Kala=N'" + EscapeSql(ProductionDateLevel5Kala) + "'" : "") +
                          (ExpiryDateLevel5Kala != string.Empty ? ",ExpiryDateLevel5Kala=N'" + EscapeSql(ExpiryDateLevel5Kala) + "'" : "") +
                          (AlarmDateLevel5Kala != string.Empty ? ",AlarmDateLevel5Kala=N'" + EscapeSql(AlarmDateLevel5Kala) + "'" : "") +
-                         (WeightAverageLevel5Kala != null ? ",WeightAverageLevel5Kala=N'" + WeightAverageLevel5Kala + "'" : "") +
+                         (WeightAverageLevel5Kala != null ? ",WeightAverageLevel5Kala=N'" + WeightAverageLevel5Kala.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'" : "") +
                          ",Event_ID = " + Event_ID.ToString() +
                          (Event_Row.HasValue && Event_Row != -1 ? ",Event_Row = " + Event_Row.ToString() : "") +
                        " WHERE IDLevel5=" + OldIDLevel5;
