@@ -79,9 +79,9 @@ namespace Zalmerex.DataBaseControlers
            List<clsViewReportHidenLock> lst = new List<clsViewReportHidenLock>();
 
            // Opn holds user IDs wrapped in commas, so matching ",ID," avoids hitting an ID that is
-           // only part of a longer one. The test is > 0 because a stored list starts with a comma,
-           // and a match at index 0 is not counted. UserID 0 lists every user.
-           var Q = db.titles.Where(h => h.Opn.Length > 0 && (UserID == 0 ? true : h.Opn.IndexOf("," + UserID + ",") > 0)).
+           // only part of a longer one. A stored list starts with a comma, so the first ID matches
+           // at index 0. UserID 0 lists every user.
+           var Q = db.titles.Where(h => h.Opn.Length > 0 && (UserID == 0 ? true : h.Opn.IndexOf("," + UserID + ",") >= 0)).
                Select(h => new { ItemName = h.Name, Code = (long)h.Code, opn = h.Opn }).ToList();
            var lstUser = new clsDBUsers().SelectUser(EnUserIsActive.None);
            int i = 1;
