@@ -573,9 +573,10 @@ namespace Zalmerex.DataBaseControlers
                         else
                         {
                             // Only the field is replaced here. The BFactor rows already loaded
-                            // into the old dataset go with it, and the new dataset has no header
-                            // row.
+                            // into the old dataset go with it, and the new dataset gets one empty
+                            // header row.
                             dstFactorMasraf = new DstFactor();
+                            dstFactorMasraf.HFactor.Rows.Add(dstFactorMasraf.HFactor.NewHFactorRow());
                         }
                     }
                 }
