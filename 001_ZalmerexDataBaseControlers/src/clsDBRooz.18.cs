@@ -207,7 +207,7 @@ namespace Zalmerex.DataBaseControlers
                         // rows whose number changes are passed to Update.
                         Update((int)p.san_no, (int)p.san_no, radif, null, null, null, null, -1, 0, (int)p.radif, null, EnChecked.RosNashode, null, null, EnTypeCodeHesab.DahRagham,
                             EnTypeCodeHesab.DahRagham, null, "", "", "", 0, 0, 0, "", "", "", null, "", "", "", 0, 0, 0, "", "", "", null, "", "", "", 0, 0, 0, "", "",
-                            "", "", "", "", 0, DstBodySanad.rooz, null, null, "", "");
+                            "", "", "", "", null, DstBodySanad.rooz, null, null, "", "");
                     }
                     radif++;
                 }
@@ -232,7 +232,7 @@ namespace Zalmerex.DataBaseControlers
 
                         Update((int)p.San_no, (int)p.San_no, radif, null, null, null, null, -1, 0, (int)p.Radif, null, EnChecked.RosNashode, null, null, EnTypeCodeHesab.DahRagham,
                             EnTypeCodeHesab.DahRagham, null, "", "", "", 0, 0, 0, "", "", "", null, "", "", "", 0, 0, 0, "", "", "", null, "", "", "", 0, 0, 0, "", "",
-                            "", "", "", "", 0, null, null, tb, "", "");
+                            "", "", "", "", null, null, null, tb, "", "");
                     }
                     radif++;
                 }
@@ -263,7 +263,7 @@ namespace Zalmerex.DataBaseControlers
 
                     Update((int)p.san_no, (int)p.san_no, radif, null, null, null, null, -1, 0, (int)p.radif, null, EnChecked.RosNashode, null, null, EnTypeCodeHesab.DahRagham,
                     EnTypeCodeHesab.DahRagham, null, "", "", "", 0, 0, 0, "", "", "", null, "", "", "", 0, 0, 0, "", "", "", null, "", "", "", 0, 0, 0, "", "",
-                    "", "", "", "", 0, DstBodySanad.rooz, null, null, "", "");
+                    "", "", "", "", null, DstBodySanad.rooz, null, null, "", "");
                 }
                 radif++;
             }
