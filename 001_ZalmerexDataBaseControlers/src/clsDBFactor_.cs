@@ -137,13 +137,12 @@ namespace Zalmerex.DataBaseControlers
                                         // Only lines of the current period that no earlier detail
                                         // has taken are used. The product and type filters look at
                                         // only the first entry of each filter list. The account
-                                        // filter compares the start of Code_KF with CodeHesab, and
-                                        // Substring throws if Code_KF has fewer digits than
-                                        // CodeHesab.
+                                        // filter compares the start of Code_KF with CodeHesab, and a
+                                        // Code_KF with fewer digits than CodeHesab does not match.
                                         var q3 = qf.Where(p => p.ShDoreh == itemDate.key.ShDoreh).Where(p => 
                                             !p.Calculated && (itemDetail.porsantpatterndetailanbars.Any() ? p.Code_cala == itemDetail.porsantpatterndetailanbars.First().Code_Cala : true)
                                             && (itemDetail.porsantpatterndetailtypes.Any() ? p.Type_code == itemDetail.porsantpatterndetailtypes.First().type_code : true)
-                                            && (itemDetail.CodeHesab == null ? true : (itemDetail.CodeHesab.ToString() == p.Code_KF.ToString().Substring(0, itemDetail.CodeHesab.ToString().Length))));
+                                            && (itemDetail.CodeHesab == null ? true : p.Code_KF.ToString().StartsWith(itemDetail.CodeHesab.ToString(), StringComparison.Ordinal)));
 
                                         // اگر نوع الگو پورسانت عمومی باشد
                                         foreach (var qdetailCondSum in q3.GroupBy(p => itemDetail.porsantpatterndetailtypes.Any() ? p.Code_cala : 1).Select(grp => new { grp.Key, SumTedad = grp.Sum(p => (p.Bargg == clsMath.val_intEnum(bargg.کسر) ? -1 : 1) * p.Tedad), SumPrice = grp.Sum(p => (p.Bargg == clsMath.val_intEnum(bargg.کسر) ? -1 : 1) * p.Tedad * p.Price) }))
