@@ -207,9 +207,8 @@ namespace Zalmerex.UserControls
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            // Resets ZStyle to FennotroTheme at creation. A None chosen in the designer does not last,
-            // and the theme replaces designer-set colours.
-            SetProp();
+            // Reloads the theme at creation when ZStyle is FennotroTheme; the chosen ZStyle is kept.
+            SetDefault();
         }
 
         #region SetProperty
