@@ -554,7 +554,7 @@ namespace Zalmerex.UserControls
             {
                 correctDate(Text);
                 // The month stands between the first and the last '/'.
-                tex =clsMath.val_int( Text.Substring(Text.IndexOf("/") + 1, Text.LastIndexOf("/") - Text.IndexOf("/") - 1));
+                if (Text.Length > 0) tex =clsMath.val_int( Text.Substring(Text.IndexOf("/") + 1, Text.LastIndexOf("/") - Text.IndexOf("/") - 1));
             }
             return tex;
         }
@@ -569,7 +569,7 @@ namespace Zalmerex.UserControls
                 correctDate(Text);
                 // The first two characters are dropped. For example, "1402/05/09" gives
                 // "02/05/09".
-                return Text.Remove(0, 2);
+                return Text.Length >= 2 ? Text.Remove(0, 2) : "";
             }
             return "";
         }
