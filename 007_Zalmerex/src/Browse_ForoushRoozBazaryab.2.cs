@@ -59,16 +59,10 @@ namespace Zalmerex
 
             MyListFiltered = this.lstbndForoushRoozBazaryab.ToList();
 
-            // With no rows, the four total labels keep their previous text rather than being set
-            // to zero.
-            if (MyListFiltered.Count > 0)
-            {
-
-                this.lab1.Text = (MyListFiltered.Sum(z => z.JamTedad)).ToString();
-                this.lab2.Text = (MyListFiltered.Sum(z => z.JamForoush)).ToString();
-                this.lab3.Text = (MyListFiltered.Sum(z => z.JamTakhfifRadifi)).ToString();
-                this.lab4.Text = (MyListFiltered.Sum(z => z.JamForoushKhales)).ToString();
-            }
+            this.lab1.Text = (MyListFiltered.Sum(z => z.JamTedad)).ToString();
+            this.lab2.Text = (MyListFiltered.Sum(z => z.JamForoush)).ToString();
+            this.lab3.Text = (MyListFiltered.Sum(z => z.JamTakhfifRadifi)).ToString();
+            this.lab4.Text = (MyListFiltered.Sum(z => z.JamForoushKhales)).ToString();
         }
 
     }
