@@ -358,17 +358,12 @@ decimal.Zero
         {
             List<clsViewKalaForoushBazaryab> lstKalaForoushBazaryab = new List<clsViewKalaForoushBazaryab>();
             lstKalaForoushBazaryab = lstbndKalaForoushBazaryab.ToList();
-            // On an empty list the labels are not touched. They keep their previous values, or the
-            // designer's "0" if nothing was loaded.
-            if (lstKalaForoushBazaryab.Count > 0)
-            {
-                lab1.Text = lstKalaForoushBazaryab.Sum(z => z.TedadForoush).ToString();
-                lab2.Text = lstKalaForoushBazaryab.Sum(z => z.MablagForoush).ToString();
-                lab3.Text = lstKalaForoushBazaryab.Sum(z => z.TakhfifRadifi).ToString();
-                lab4.Text = lstKalaForoushBazaryab.Sum(z => z.Javayez).ToString();
-                lab5.Text = lstKalaForoushBazaryab.Sum(z => z.TakhfifHF).ToString();
-                lab6.Text = lstKalaForoushBazaryab.Sum(z => z.Khales).ToString();
-            }
+            lab1.Text = lstKalaForoushBazaryab.Sum(z => z.TedadForoush).ToString();
+            lab2.Text = lstKalaForoushBazaryab.Sum(z => z.MablagForoush).ToString();
+            lab3.Text = lstKalaForoushBazaryab.Sum(z => z.TakhfifRadifi).ToString();
+            lab4.Text = lstKalaForoushBazaryab.Sum(z => z.Javayez).ToString();
+            lab5.Text = lstKalaForoushBazaryab.Sum(z => z.TakhfifHF).ToString();
+            lab6.Text = lstKalaForoushBazaryab.Sum(z => z.Khales).ToString();
         }
         /// <summary>
         /// Builds a predicate for one column, one operand and one filter string. Every column value
