@@ -218,19 +218,15 @@ namespace Zalmerex.PriroTia.SanadMahaneh
         }
 
         /// <summary>
-        /// The totals are recomputed from the whole bound list. When the list is empty, lab4 and
-        /// lab5 are not touched and keep the text they already had.
+        /// The totals are recomputed from the whole bound list; an empty list gives 0.
         /// </summary>
         private void dgvSanadMahaneh_OnListChanged(EnGridSummaryCall CallAs)
         {
             List<clsViewSanadMahaneh> lst = new List<clsViewSanadMahaneh>();
             lst = lstbndSanadMahaneh.ToList();
 
-            if (lst.Count > 0)
-            {
-                lab4.Text = lst.Sum(z => z.Bedeh).ToString();
-                lab5.Text = lst.Sum(z => z.Bestan).ToString();
-            }
+            lab4.Text = lst.Sum(z => z.Bedeh).ToString();
+            lab5.Text = lst.Sum(z => z.Bestan).ToString();
         }
         #region prinitng
 
