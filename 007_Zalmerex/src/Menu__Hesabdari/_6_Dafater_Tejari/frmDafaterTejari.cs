@@ -157,14 +157,9 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             // grid filter, so the labels show count and sums of the visible rows only.
             ListWithFilter = AList.ToList();
 
-            // With no rows the labels are left unchanged, so counts and totals from an earlier,
-            // non-empty list stay on screen.
-            if (ListWithFilter.Count > 0)
-            {
-                labCount.Text = ListWithFilter.Count.ToString();
-                this.labSumBedeh.Text = ListWithFilter.Sum(s => s.Bedeh).ToString();
-                this.labSumBestan.Text = ListWithFilter.Sum(s => s.Bestan).ToString();
-            }
+            labCount.Text = ListWithFilter.Count.ToString();
+            this.labSumBedeh.Text = ListWithFilter.Sum(s => s.Bedeh).ToString();
+            this.labSumBestan.Text = ListWithFilter.Sum(s => s.Bestan).ToString();
         }
 
         private void Fennotro9BubbleBar1_ButtonClick(object sender, DevComponents.DotNetBar.ClickEventArgs e)
