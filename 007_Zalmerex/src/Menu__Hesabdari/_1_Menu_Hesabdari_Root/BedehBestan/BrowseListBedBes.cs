@@ -360,8 +360,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
         /// <summary>
         /// Recalculates the count and totals. When rows are selected, only the selected rows count;
         /// they are matched by RNumber, so RNumber must be unique. NaN amounts count as 0 so that
-        /// one bad row cannot turn the whole sum into NaN. When no rows remain, the labels keep
-        /// their previous values.
+        /// one bad row cannot turn the whole sum into NaN. When no rows remain, the labels show 0.
         /// </summary>
         private void dataGridView1_OnListChanged(EnGridSummaryCall CallAs)
         {
@@ -374,12 +373,9 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             else
                 ListNewBedBes = ListViewListBedBes.ToList();
 
-            if (ListNewBedBes.Count > 0)
-            {
-                this.labCount.Text = ListNewBedBes.Count.ToString();
-                this.labSumMandeh.Text = ListNewBedBes.Sum(s => double.NaN.Equals(s.MablagBedBes) ? 0 : s.MablagBedBes).ToString();
-                this.labSumMandehModat.Text = ListNewBedBes.Sum(s => double.NaN.Equals(s.MablagBedBesModate) ? 0 : s.MablagBedBesModate).ToString();
-            }
+            this.labCount.Text = ListNewBedBes.Count.ToString();
+            this.labSumMandeh.Text = ListNewBedBes.Sum(s => double.NaN.Equals(s.MablagBedBes) ? 0 : s.MablagBedBes).ToString();
+            this.labSumMandehModat.Text = ListNewBedBes.Sum(s => double.NaN.Equals(s.MablagBedBesModate) ? 0 : s.MablagBedBesModate).ToString();
         }
         /// <summary>
         /// Defines every grid column. Column names come from viewListBedBes property names, so
