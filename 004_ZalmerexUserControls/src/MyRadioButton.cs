@@ -95,9 +95,8 @@ namespace Zalmerex.UserControls
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            // Reloads the theme at creation and resets ZStyle to FennotroTheme, whatever the designer
-            // set.
-            SetProp();
+            // Reloads the theme at creation when ZStyle is FennotroTheme; the chosen ZStyle is kept.
+            SetDefault();
         }
 
         #region SetProperty
