@@ -23,10 +23,10 @@ namespace Zalmerex
                 string AzTarikh = FrmGet_GardeshKol.AzTarikhText != "" ? FrmGet_GardeshKol.AzTarikhText : "";
                 string TaTarikh = FrmGet_GardeshKol.TaTarikhText != "" ? FrmGet_GardeshKol.TaTarikhText : "";
                 // Comma-separated account codes become decimals; empty text gives an empty list.
-                // For example "101,205" gives [101, 205]. decimal.Parse throws on any part that is
-                // not a number, including the empty part left by a trailing comma.
+                // For example "101,205" gives [101, 205]. Any part that is not a number,
+                // including the empty part left by a trailing comma, is skipped.
                 var listCodeHesab = FrmGet_GardeshKol.txtCodeHesabText != "" ?
-                    FrmGet_GardeshKol.txtCodeHesabText.Split(',').ToList().ConvertAll(x => decimal.Parse(x)) : new List<decimal>();
+                    FrmGet_GardeshKol.txtCodeHesabText.Split(',').Where(x => { decimal d; return decimal.TryParse(x, out d); }).ToList().ConvertAll(x => decimal.Parse(x)) : new List<decimal>();
                 string NameHesab = FrmGet_GardeshKol.NameHesab;
                 Browse_GardeshKol Browse_GardeshKol = new Browse_GardeshKol(pESetrr, pCurrentUsers, AzTarikh, TaTarikh, listCodeHesab, NameHesab, FrmGet_GardeshKol.enPresentStateSelectHesab, FrmGet_GardeshKol.accountTypeName);
                 Browse_GardeshKol.ShowDialog();
