@@ -27,6 +27,8 @@ namespace Zalmerex
         private EnCallAs eCallAs = EnCallAs.Voch;
 
         private EnSetrr _ESetrr = EnSetrr.MuinOrFactorBefore;
+        private bool hiddenNoLevel = false;
+        private float[] rowHeights;
 
         public string LevelCode1
         {
@@ -111,6 +113,7 @@ namespace Zalmerex
             vLevelAfloat1 = new ViewLevelAfloat();
             vLevelAfloat2 = new ViewLevelAfloat();
             vLevelAfloat3 = new ViewLevelAfloat();
+            rowHeights = new float[] { tLPanelLevelAfloat.RowStyles[0].Height, tLPanelLevelAfloat.RowStyles[1].Height, tLPanelLevelAfloat.RowStyles[2].Height };
         }
         /// <summary>
         /// The field keeps its own instance, and values are taken from V1 by
@@ -160,12 +163,12 @@ namespace Zalmerex
             }
         }
         /// <summary>
-        /// Active levels and their titles depend on the account and title given. If the control is
-        /// hidden, for example after EvaluateForm(false) found no active level, this does nothing.
+        /// Active levels and their titles depend on the account and title given. If the control was
+        /// hidden by EvaluateForm(false) because it found no active level, this does nothing.
         /// </summary>
         public void SetCodeHesab(decimal? CodeHesab = null, decimal? CodeTitle = null)
         {
-            if (!this.Visible)
+            if (hiddenNoLevel)
                 return;
             clsDBCommon obj = new clsDBCommon();
             obj.GetActiveLevelAfloat(out this.showLevel1, out this.OnvanLevel1, out this.showLevel2, out this.OnvanLevel2, out this.showLevel3, out this.OnvanLevel3, this._ESetrr, CodeHesab, CodeTitle);
@@ -190,9 +193,16 @@ namespace Zalmerex
             // Otherwise they are read again from the settings only.
             if (!setEnabled)
                 obj.GetActiveLevelAfloat(out this.showLevel1, out this.OnvanLevel1, out this.showLevel2, out this.OnvanLevel2, out this.showLevel3, out this.OnvanLevel3, this._ESetrr);
-            // _heg is reset on every pass. In the setEnabled path it stays 0, so unused rows are
-            // only disabled and the size does not change.
-            this._heg = 0;
+            // Outside the setEnabled path, rows and height hidden by the previous pass are
+            // restored first and _heg is reset. In the setEnabled path unused rows are only
+            // disabled and the size does not change.
+            if (!setEnabled)
+            {
+                this.ClientSize = new System.Drawing.Size(this.Width, this.Height + heg);
+                for (int i = 0; i < rowHeights.Length; i++)
+                    tLPanelLevelAfloat.RowStyles[i].Height = rowHeights[i];
+                this._heg = 0;
+            }
 
             // The outer if has no braces, so the first else pairs with if (setEnabled) and the
             // second else pairs with the outer if.
@@ -207,11 +217,13 @@ namespace Zalmerex
                     // is hidden instead of shrunk.
                     this._heg = tLPanelLevelAfloat.Height;
                     this.Visible = false;
+                    hiddenNoLevel = true;
                 }
             else
             {
                 // This restores Enabled and Visible in case an earlier pass turned them off.
                 this.Enabled = this.Visible = true;
+                hiddenNoLevel = false;
                 if (showLevel1)
                 {
                     labLevel1.Text = this.OnvanLevel1;
@@ -272,7 +284,8 @@ namespace Zalmerex
             }
             // The control shrinks by heg, which is the total height of the rows hidden in this
             // pass.
-            this.ClientSize = new System.Drawing.Size(this.Width, this.Height - heg);
+            if (!setEnabled)
+                this.ClientSize = new System.Drawing.Size(this.Width, this.Height - heg);
         }
 
         /// <summary>
