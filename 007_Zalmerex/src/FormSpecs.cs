@@ -831,6 +831,9 @@ namespace Zalmerex
                 case ControlTypes.buttonAndTextboxAndLabel:
                     (this.DoubleSimpleButton.Tag as DevExpress.XtraBars.Navigation.AccordionControlElement).Visible = visible;
                     break;
+                case ControlTypes.comboAndLabel:
+                    (this.MainComboEdit.Tag as DevExpress.XtraBars.Navigation.AccordionControlElement).Visible = visible;
+                    break;
             }
         }
 
