@@ -68,8 +68,8 @@ namespace Zalmerex
             clsPublicUCVariable.ActiveUserTheme.TComboBox.LeaveBackColor = txtComboLeaveBackColor.BackColor;
             clsPublicUCVariable.ActiveUserTheme.TComboBox.LeaveForeColor = txtComboLeaveForColor.BackColor;
 
-            // TTextBox also carries border colours for each focus state, which the other input
-            // types here do not.
+            // TTextBox also carries border colours for each focus state; of the other input
+            // types here, only TNumericUpDown takes one, for Leave.
             clsPublicUCVariable.ActiveUserTheme.TTextBox.BackColor = txtTextBoxBackColor.BackColor;
             clsPublicUCVariable.ActiveUserTheme.TTextBox.ForeColor = txtTextBoxForeColor.BackColor;
             clsPublicUCVariable.ActiveUserTheme.TTextBox.EnterBackColor = txtTextBoxEnterBackColor.BackColor;
@@ -85,7 +85,7 @@ namespace Zalmerex
             clsPublicUCVariable.ActiveUserTheme.TNumericUpDown.EnterForeColor = txtNumericEnterForeColor.BackColor;
             clsPublicUCVariable.ActiveUserTheme.TNumericUpDown.LeaveBackColor = txtNumericLeaveBackColor.BackColor;
             clsPublicUCVariable.ActiveUserTheme.TNumericUpDown.LeaveForeColor = txtNumericLeaveForeColor.BackColor;
-            clsPublicUCVariable.ActiveUserTheme.TTextBox.LeaveBorderColor = txtNumericLeaveBorderColor.BackColor;
+            clsPublicUCVariable.ActiveUserTheme.TNumericUpDown.LeaveBorderColor = txtNumericLeaveBorderColor.BackColor;
 
 
             clsPublicUCVariable.ActiveUserTheme.TLabel.BackColor = txtColorLabelBackColor.BackColor;
