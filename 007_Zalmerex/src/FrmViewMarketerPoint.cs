@@ -414,7 +414,10 @@ namespace Zalmerex
         {
             // TxtLoadeTime is in seconds; "10" becomes 10000 ms. Timer rejects an interval below 1
             // ms, so 0 is not accepted.
-            timerLodeDate.Interval = (int)new TimeSpan(0, 0, clsMath.val_int(TxtLoadeTime.Text)).TotalMilliseconds;
+            int seconds = clsMath.val_int(TxtLoadeTime.Text);
+            if (seconds <= 0)
+                return;
+            timerLodeDate.Interval = (int)new TimeSpan(0, 0, seconds).TotalMilliseconds;
         }
 
         private void timerLodeDate_Tick(object sender, EventArgs e)
