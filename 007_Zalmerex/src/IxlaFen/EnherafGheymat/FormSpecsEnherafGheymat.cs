@@ -58,10 +58,10 @@ namespace Zalmerex.IxlaFen.EnherafGheymat
                 // balance 1000, item TMozd 200 of total 800 gives 250.
                 foreach (DataRow dr in dt.Rows)
                 {
-                    // Vmozd is spread from the overhead balance over TMozd, and VSarbar from the
-                    // net-wage balance over TSarbar, as written.
-                    dr["Vmozd"] = Sarbar * clsMath.val_double(dr["TMozd"]) / TotalmozdKol;
-                    dr["VSarbar"] = mozdSkhales * clsMath.val_double(dr["TSarbar"]) / TotalSarbar;
+                    // Vmozd is spread from the net-wage balance over TMozd, and VSarbar from the
+                    // overhead balance over TSarbar.
+                    dr["Vmozd"] = mozdSkhales * clsMath.val_double(dr["TMozd"]) / TotalmozdKol;
+                    dr["VSarbar"] = Sarbar * clsMath.val_double(dr["TSarbar"]) / TotalSarbar;
                     // Recomputed price = original amount minus its own wage and overhead, plus the
                     // spread shares, e.g. 5000-300-200+250+150 = 4900.
                     dr["VMablagh"] = clsMath.val_double(dr["TMablagh"]) - clsMath.val_double(dr["Tmozd"]) -
