@@ -168,7 +168,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush
 
                 Utilities.clsUTCommon objU = new Utilities.clsUTCommon();
                 // The selected operation types are turned into a list of ints for the report; they
-                // come from dtSelectedTitle, not from the field set in the Leave handler.
+                // come from dtSelectedTitle, which the Leave handler fills.
                 List<int> lstTilesFromTable = objU.GetTilesFromTable(dtSelectedTitle);
 
                 // The second argument is 0 here, while the overdue checklist panel passes 1 to the
