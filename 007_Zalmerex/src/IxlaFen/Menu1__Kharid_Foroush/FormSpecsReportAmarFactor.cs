@@ -120,12 +120,13 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush
             private void DoubleSimpleButton_NoeFactor_Click(object sender, EventArgs e)
             {
                 clsDataBase.Selects objSelects = new clsDataBase.Selects();
-                dtSelected = objSelects.factorType(CurrentUsers, 0, " 1=1 ",
+                var dtPicked = objSelects.factorType(CurrentUsers, 0, " 1=1 ",
                     showStatusTitle: true,
                     typeUseNFactor: Utilities.EnTypeUseNFactor.CreateNewFactor);
+                if (dtPicked.Rows.Count > 0) dtSelected = dtPicked;
 
-                // If the picker returns null or no rows, both dtSelected's handling and the label
-                // are left unchanged.
+                // If the picker returns no rows (cancelled), dtSelected and the label keep the
+                // previous pick.
                 if (dtSelected != null)
                 {
                     if (dtSelected.Rows.Count > 0)
