@@ -252,8 +252,8 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
         #region event
 
         /// <summary>
-        /// Both invoice-range boxes share this handler. Once either one holds text, both are
-        /// disabled. They are enabled again only when both are empty.
+        /// Both invoice-range boxes share this handler. Both stay enabled whether or not either
+        /// one holds text.
         /// </summary>
         private void FromToTextEdit1_TextChanged(object sender, EventArgs e)
         {
@@ -264,8 +264,8 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._1_Root
             }
             else
             {
-                this.formSpecs_AzTaFactor.FromToTextEdit1.Enabled = false;
-                this.formSpecs_AzTaFactor.FromToTextEdit2.Enabled = false;
+                this.formSpecs_AzTaFactor.FromToTextEdit1.Enabled = true;
+                this.formSpecs_AzTaFactor.FromToTextEdit2.Enabled = true;
             }
         }
         /// <summary>
