@@ -298,14 +298,15 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
             // nothing and titleName stays as it was.
             if (type == 1)
             {
-                DtSelected = objSelects.factorType(CurrentUsers, 0, " 1=1 ", "", -1, true, null, EnTypeUseNFactor.هر_دو, null, null, false, WithSanad);
-                // Cancelling or selecting nothing leaves the label and titleName from the previous
-                // pick, but DtSelected now holds the empty result.
-                if (DtSelected.Rows.Count == 0)
+                DataTable _dtPicked = objSelects.factorType(CurrentUsers, 0, " 1=1 ", "", -1, true, null, EnTypeUseNFactor.هر_دو, null, null, false, WithSanad);
+                // Cancelling or selecting nothing leaves the label, titleName and DtSelected from
+                // the previous pick.
+                if (_dtPicked.Rows.Count == 0)
                 {
                     return;
                 }
-                else if (DtSelected.Rows.Count == 1)
+                DtSelected = _dtPicked;
+                if (DtSelected.Rows.Count == 1)
                 {
                     ShomareDovomName = DtSelected.Rows[0]["NameShomareDovom"].ToString();
                     titleName = لیست + DtSelected.Rows[0]["Name"].ToString() + " " + CurrentUsers.CurrentNameSubstation;
