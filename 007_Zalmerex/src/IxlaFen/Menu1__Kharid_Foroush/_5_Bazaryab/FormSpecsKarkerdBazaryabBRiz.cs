@@ -57,8 +57,8 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab
                 string tarikhAz = "";
                 string tarikhTa = "";
                 // A filled "to" invoice box switches to the invoice range, and the date boxes are
-                // then not read. Later the query picks the date condition by FactorAz == 0, not by
-                // which box was filled.
+                // then not read. The query picks the same way, by factorTa == 0; an empty "from"
+                // box gives 0, so the range starts at the first invoice.
                 if (((DevExpress.XtraEditors.TextEdit)formSpecs_AzTaFactor.FromToTextEdit2).Text != "")
                 {
                     FactorAz = Zalmerex.Utilities.clsMath.val_int(((DevExpress.XtraEditors.TextEdit)formSpecs_AzTaFactor.FromToTextEdit1).Text);
@@ -115,9 +115,9 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab
                                 " and " + newWhere +
                                 " and " + (GetExpLevelAfloat_First != string.Empty ? GetExpLevelAfloat_First : " 1=1 ") +
                                 " and " + (yesORno > 0 ? (yesORno == 1 ? " not " : "") + "exists (select * from roozheader join rooz on roozheader.san_no= rooz.san_no join factorroozh on roozheader.san_no=factorroozh.san_no Where rooz.typeCodeHesab =" + (this.EBarg == bargg.خرید ? clsMath.val_intEnum(EnTypeCodeHesab.خید_بازاریاب) : clsMath.val_intEnum(EnTypeCodeHesab.فروش_بازاریاب)).ToString() + " and factorroozh.factor = factor.factor and factorroozh.kh_for=factor.kh_for)" : "1=1") +
-                                " and " + (FactorAz == 0 ? " 1=1 " : typeof(factor).Name + ".factor >= " + FactorAz.ToString() + " and " + typeof(factor).Name + ".factor <= " + factorTa.ToString()) +
+                                " and " + (factorTa == 0 ? " 1=1 " : typeof(factor).Name + ".factor >= " + FactorAz.ToString() + " and " + typeof(factor).Name + ".factor <= " + factorTa.ToString()) +
                              " ) as factor inner JOIN" +
-                        " (select * from factorheader where " + whereInFactorheader + " and " + (FactorAz == 0 ? typeof(factorheader).Name + ".date >= N'" + tarikhAz.Replace("'", "''") + "' and " + typeof(factorheader).Name + ".date <= N'" + tarikhTa.Replace("'", "''") + "'" : "1=1") + ") as factorheader ON factor.factor = factorheader.factor and factor.kh_for = factorheader.kh_for" +
+                        " (select * from factorheader where " + whereInFactorheader + " and " + (factorTa == 0 ? typeof(factorheader).Name + ".date >= N'" + tarikhAz.Replace("'", "''") + "' and " + typeof(factorheader).Name + ".date <= N'" + tarikhTa.Replace("'", "''") + "'" : "1=1") + ") as factorheader ON factor.factor = factorheader.factor and factor.kh_for = factorheader.kh_for" +
                         " LEFT OUTER JOIN (select code_cala,name,in_baste from anbar)as anbar ON factor.code_cala = anbar.code_cala" +
                         " LEFT OUTER JOIN (select code,onvan from hesab) as hesab ON factor.code_kf = hesab.code" +
                         " LEFT OUTER JOIN (select code,N_factor,ssett,TypeGotr from title) as title ON factor.kh_for = title.code" +
