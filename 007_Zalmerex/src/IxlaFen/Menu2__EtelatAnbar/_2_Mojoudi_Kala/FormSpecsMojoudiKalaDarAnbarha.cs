@@ -59,7 +59,10 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._2_Mojoudi_Kala
                 // A code passed to the constructor is written back into the item field before the
                 // title is built, so it wins over whatever the user typed there.
                 if (codeKala > 0)
+                {
                     formSpecs_CodeKala.DoubleTextEdit.Text = codeKala.ToString();
+                    txtCodeKala_Leave(formSpecs_CodeKala.DoubleTextEdit, EventArgs.Empty);
+                }
 
                 // Local copies of the list references keep the title and the view on the same
                 // lists used here.
