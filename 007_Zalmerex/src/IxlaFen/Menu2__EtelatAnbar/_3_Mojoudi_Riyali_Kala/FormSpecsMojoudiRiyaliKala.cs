@@ -45,11 +45,11 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._3_Mojoudi_Riyali_Kala
                 if (this.formSpecs_TypeKharid.MainRadioButtons[1].Checked)
                     return EnPriceMode.آخرین_خرید;
                 if (this.formSpecs_TypeKharid.MainRadioButtons[4].Checked)
-                    return EnPriceMode.حق_فروش_صادره;
+                    return EnPriceMode.آخرین_تولید_یا_خرید;
                 if (this.formSpecs_TypeKharid.MainRadioButtons[3].Checked)
                     return EnPriceMode.آخرین_تولید;
                 if (this.formSpecs_TypeKharid.MainRadioButtons[2].Checked)
-                    return EnPriceMode.آخرین_تولید_یا_خرید;
+                    return EnPriceMode.حق_فروش_صادره;
                 return EnPriceMode.بی_معنی;
             }
         }
@@ -165,6 +165,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._3_Mojoudi_Riyali_Kala
                 ESetrr == EnSetrr.موجودی_ریالی_انواع_انبار_به_تفکیک_سریال)
             {
                 clsMojodi objMojodi = GetobjMojodi();
+                string baseTitle = titleString;
                 if (typeOp == TypeOp.کوپ || typeOp == TypeOp.جانبی)
                 {
                     if (formSpecs_WithSerialAnbar.MainCheckEdit.Checked)
@@ -222,6 +223,7 @@ namespace Zalmerex.IxlaFen.Menu2__EtelatAnbar._3_Mojoudi_Riyali_Kala
                        CodeAnbar, NameAnbar, DarTarikh, GetExpLevelAfloat_First == string.Empty ? " 1=1 " : GetExpLevelAfloat_First,
                         titleString, objMojodi, ucLevels[0], Serial);
                 }
+                titleString = baseTitle;
             }
             // openingForm must have been assigned by one of the branches above. When it is not,
             // the form disposed at the top of this method is the one used.
