@@ -738,7 +738,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.chbVisibleSharhRadifi.Name = "chbVisibleSharhRadifi";
              this.chbVisibleSharhRadifi.UseVisualStyleBackColor = false;
              this.chbVisibleSharhRadifi.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
-             this.chbVisibleSharhRadifi.CheckedChanged += new System.EventHandler(this.chbVisibleTedad_CheckedChanged);
+             this.chbVisibleSharhRadifi.CheckedChanged += new System.EventHandler(this.chbVisibleSharhRadifi_CheckedChanged);
              //
              // ucLabel5
              //
@@ -807,7 +807,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
              this.chbVisibleTedad.Name = "chbVisibleTedad";
              this.chbVisibleTedad.UseVisualStyleBackColor = false;
              this.chbVisibleTedad.ZStyle = Zalmerex.UserControls.MyCheckBox.CheckBoxStyle.FennotroTheme;
-             this.chbVisibleTedad.CheckedChanged += new System.EventHandler(this.chbVisibleSharhRadifi_CheckedChanged);
+             this.chbVisibleTedad.CheckedChanged += new System.EventHandler(this.chbVisibleTedad_CheckedChanged);
              //
              // label3
              //
