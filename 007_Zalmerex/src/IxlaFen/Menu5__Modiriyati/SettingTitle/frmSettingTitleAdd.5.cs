@@ -530,8 +530,8 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
                                         // Update finds the row by oldCode and also writes the new
                                         // code. Unlike Insert, it passes Nfact.ToString() as the
                                         // factor field and takes C_che, Fifi1-3, F2-4, Version and
-                                        // TypeVisibleTakhfif from _Title. It passes null for
-                                        // NameGotr, NameTul and NameArz.
+                                        // TypeVisibleTakhfif from _Title. It also passes
+                                        // NameGotr, NameTul and NameArz from _Title.
                                         objDBTitle.Update(ID, 1, oldCode, _Title.Name, _Title.Code, _Title.Code_ser, _Title.Cc_anb, null, _Title.Vo_kh.val_Byte(),
                                        _Title.Bargg.val_Byte(), _Title.C_bbb, _Title.C_sss, _Title.C_che, _Title.C_san,
                                        _Title.Pricc.val_Byte(), _Title.Ttoll.val_Byte(), _Title.Ssett, Nfact.ToString(),
@@ -560,7 +560,7 @@ namespace Zalmerex.IxlaFen.Menu5__Modiriyati.SettingTitle
                                        _Title.TypeBarcodeCheckDetail, _Title.TypeShowLevel1.val_byteEnum(), _Title.TypeShowLevel2.val_byteEnum(), _Title.TypeShowLevel3.val_byteEnum(),
                                        _Title.ShowMessageChangeFactor, _Title.ETypeVisitor.val_byteEnum(), _Title.TypeSendSMS.val_byteEnum(), _Title.SMSTemplate,
                                        _Title.TypeActivePremium, _Title.DifTime, _Title.CopyItem, _Title.TypeMasrafTajmi,
-                                       null, null, null, _Title.TypeVisibleSharhRadifi,
+                                       _Title.NameGotr, _Title.NameTul, _Title.NameArz, _Title.TypeVisibleSharhRadifi,
                                        _Title.NameSharhRadifi, _Title.DefualtSabtMablage, _Title.TypeFanni, _Title.ShowMsgChangTullArzz,
                                        _Title.FilterTitleChildLevelAfloat, _Title.ClienteleClubPrice, _Title.TypeVisibleAddressKala, _Title.ShowMandehHesab,
                                        _Title.TypeShowManufactoring, _Title.ShowMojudiBTafkikAsamiKala, _Title.ShowMojudiKolAsamiKala,
