@@ -22,6 +22,7 @@ namespace Zalmerex.IxlaFen._Factor.HazfGoruhiFactor
         /// </summary>
         long Event_ID = -1;
         stHelpMe _HelpMe = new stHelpMe();
+        bool _IsDeleting = false;
 
         #endregion Member
 
@@ -139,8 +140,12 @@ namespace Zalmerex.IxlaFen._Factor.HazfGoruhiFactor
         /// </summary>
         private void removeFactorFromDGV()
         {
+            if (_IsDeleting || dgvSelectedFactors.CurrentRow == null)
+                return;
             decimal factorNumber = clsMath.val_Decimal(dgvSelectedFactors.CurrentRow.Cells[clsStaticFunction.GetPropertName(() => VFactorAmaliat.factor)].Value);
             ViewFactorAmaliat _VFA = ListViewFactorAmaliat.Where(x => x.factor == factorNumber).FirstOrDefault();
+            if (_VFA == null)
+                return;
             DialogResult _DialogResult = new clsShowMessage().ShowMessages("آیا از حذف فاکتور شماره " + _VFA.factor.ToString() + " از فاکتورهایی که قصد حذفشان را داشتید، مطمئن هستید؟", "شما درخواست حذف فاکتور از لیست فاکتورهای انتخاب شده را دارید", "هشدار", "قبول", EnFrmShowMessage.Opkey, 4, "انصراف");
             if (_DialogResult == DialogResult.OK)
             {
@@ -176,12 +181,15 @@ namespace Zalmerex.IxlaFen._Factor.HazfGoruhiFactor
         /// </summary>
         private void btnSabt_Click(object sender, EventArgs e)
         {
+            if (_IsDeleting)
+                return;
             if (ListViewFactorAmaliat != null && ListViewFactorAmaliat.Count > 0)
             {
                 clsShowMessage showMessage = new clsShowMessage();
                 frmMessage fMessage = showMessage.ShowWaitForBusy(null, "", EnTypeMessage.Information, ESetrr);
                 try
                 {
+                    _IsDeleting = true;
                     Event_ID = -1;
 
                     EEventTypes = EventTypes.frmGroupDeleteFactor;
@@ -225,8 +233,8 @@ namespace Zalmerex.IxlaFen._Factor.HazfGoruhiFactor
                             }
 
                             // The loop runs on the UI thread, so DoEvents lets the bar and label
-                            // repaint between deletions. Handlers such as a second click can also
-                            // run here.
+                            // repaint between deletions. A second click or Delete that runs here
+                            // returns at once, as _IsDeleting is set.
                             Application.DoEvents();
                             step++;
                             prgNoOfdeleted.Value = step;
@@ -269,6 +277,7 @@ namespace Zalmerex.IxlaFen._Factor.HazfGoruhiFactor
                 }
                 finally
                 {
+                    _IsDeleting = false;
                     lblProgressText.Visible = prgNoOfdeleted.Visible = false;
                     showMessage.CloseWaitForBusy(fMessage);
                 }
