@@ -51,7 +51,7 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form.CopyOtherFactor
                     clsFact clsfact = new clsFact();
                     clsDataBase.Selects selects = new clsDataBase.Selects();
                     var dt = selects.factorType(CurrentUsers, TitleCode, " 1=1 ");
-                    TitleCode = Utilities.clsMath.val_int(dt.Rows[0]["CODE"]);
+                    TitleCode = dt.Rows.Count > 0 ? Utilities.clsMath.val_int(dt.Rows[0]["CODE"]) : 0;
                     GetTitle();
                 }
             }
