@@ -185,6 +185,8 @@ namespace Zalmerex.IxlaFen._Factor._Detial_.Form
         {
             if ( txtCodeKala.Text.Trim().Length != 0 )
                 SetKala(ChekMode.Kala, true);
+            else
+                Code_Cala = 0;
         }
 
         private void btnOK_Click(object sender, EventArgs e)
