@@ -6,17 +6,17 @@ namespace Zalmerex
 	internal partial class MenuCommandService : IMenuCommandService
 	{
 		/// <summary>
-		/// Runs the first command whose ID matches. Callers cannot tell from the result whether one
-		/// ran, since both paths return false.
+		/// Runs the first command whose ID matches. Returns true if one
+		/// ran, otherwise false.
 		/// </summary>
 		public bool GlobalInvoke(System.ComponentModel.Design.CommandID commandID) 
 		{
 			foreach(System.ComponentModel.Design.MenuCommand menuCommand in menuCommands)
 			{
-				if(menuCommand.CommandID == commandID)
+				if(object.Equals(menuCommand.CommandID, commandID))
 				{
 					menuCommand.Invoke();
-					return false;
+					return true;
 				}
 			}
 			return false;
