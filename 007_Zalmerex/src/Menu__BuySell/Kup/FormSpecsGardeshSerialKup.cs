@@ -29,6 +29,7 @@ namespace Zalmerex.Menu__BuySell.Kup
             if (openingForm != null)
             {
                 openingForm.Dispose();
+                openingForm = null;
             }
 
             //رویداد انتاب جدول گزارش گردش کالاهای خرید با شماره سریال
@@ -45,13 +46,13 @@ namespace Zalmerex.Menu__BuySell.Kup
                     new Browse_ReportGardeshSeriallKup(ESetrr,CurrentUsers,code_cala,name_cala,str_seri,Start_Anbar,
                         name_Anbar,LCodeKala,factor_open,checkDelete);
             }
-            // Only type 0 builds a form here. Any other type leaves openingForm unassigned, either
-            // null or already disposed.
+            // Only type 0 builds a form here. Any other type leaves openingForm null.
             if (ESetrr == EnSetrr.Kup_Serial || ESetrr  == EnSetrr.Kup_Serial_3m)
             {
                  if (type== 0)
                  {openingForm = new Browse_gardesh_serial_kup(ESetrr, CurrentUsers, str_seri, code_cala.ToString(), name_cala);}
             }
+            if (openingForm == null) return;
             openingForm.WindowState = FormWindowState.Normal;
             showOutputWindow(ESetrr);
         }//End of acceptButtonAction
