@@ -323,8 +323,8 @@ namespace Zalmerex.Menu__BuySell.ReportBuySell
         {
             clsViewCurrencyUnits obj = new clsViewCurrencyUnits();
             // An empty field resets the currency to a new clsViewCurrencyUnits. The lookup uses
-            // the CurrencyUnitID already held, not the typed text.
-            if (formSpecs_NoeArz.DoubleTextEdit.Text.Trim() != "") { obj = new clsCurrencyUnit().SelectCurrencyUnit(CurrencyUnitID, CurrentUsers); }
+            // the typed text.
+            if (formSpecs_NoeArz.DoubleTextEdit.Text.Trim() != "") { obj = new clsCurrencyUnit().SelectCurrencyUnit(clsMath.val_int(formSpecs_NoeArz.DoubleTextEdit.Text), CurrentUsers); }
             CurrencyUnitID = obj.ID;
             CurrencyUnitName = obj.ENTITY;
         }//End of DoubleTextEdit_NoeArz_Leave
@@ -333,8 +333,7 @@ namespace Zalmerex.Menu__BuySell.ReportBuySell
         {
             int code = clsMath.val_int(formSpecs_CodeAnbarList.DoubleTextEdit.Text);
             string name = "";
-            // An empty field leaves ListViewAnbar as it was, so the warehouse list from an earlier
-            // entry is still sent to the report.
+            // An empty field clears ListViewAnbar, so no warehouse list is sent to the report.
             if (formSpecs_CodeAnbarList.DoubleTextEdit.Text.Trim() != "")
             {
                 ListViewAnbar = objSelects.selectAnbar(CurrentUsers, ref code, ref name, FormState.Null_ON, EnStoreType.Fi);
@@ -351,6 +350,11 @@ namespace Zalmerex.Menu__BuySell.ReportBuySell
                     formSpecs_CodeAnbarList.DoubleLabelControl.Text = String.Join(",", ListViewAnbar.Select(z=>z.Cc_anb));
                 }
                 else formSpecs_CodeAnbarList.DoubleTextEdit.Text = formSpecs_CodeAnbarList.DoubleLabelControl.Text = string.Empty;
+            }
+            else
+            {
+                if (ListViewAnbar != null) ListViewAnbar.Clear();
+                formSpecs_CodeAnbarList.DoubleLabelControl.Text = string.Empty;
             }
         }//End of DoubleTextEdit_CodeAnbarList_Leave
 
