@@ -352,7 +352,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
                 else
                     if (ClienteleClubCustomer.Count == 1 && IsMenu)
                 {
-                    HasClienteleClubAlarm = false;
+                    HasClienteleClubAlarm = true;
                 }
                 if (HasClienteleClubAlarm)
                 {
@@ -363,9 +363,9 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
 
                 else return;
             }
+            else return;
 
-            // Reached after a form has been built in the block above, unless the alarm was turned
-            // off by its setting.
+            // Reached only after a form has been built in the block above.
             openingForm.WindowState = System.Windows.Forms.FormWindowState.Normal;
             showOutputWindow(ESetrr);
         }
