@@ -160,7 +160,7 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
                     CreateAlarm = false;
                 else
                 if(dt.Count==1 && IsMenu)
-                                CreateAlarm = false;
+                                CreateAlarm = true;
                 
                 if (CreateAlarm)
                 {
@@ -171,6 +171,9 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
                     return;
                 }
             }
+
+            if (!CreateAlarm)
+                return;
 
             // The window is normalised before showing. It relies on openingForm being set by one
             // of the branches above.
