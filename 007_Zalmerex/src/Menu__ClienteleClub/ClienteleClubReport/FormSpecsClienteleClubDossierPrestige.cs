@@ -241,6 +241,16 @@ namespace Zalmerex.Menu__ClienteleClub.ClienteleClubReport
                     IDCustomer = t.First().telId;
                     nameCustomer = t.First().name;
                 }
+                else
+                {
+                    IDCustomer = 0;
+                    nameCustomer = string.Empty;
+                }
+            }
+            else
+            {
+                IDCustomer = 0;
+                nameCustomer = string.Empty;
             }
         }
         /// <summary>
