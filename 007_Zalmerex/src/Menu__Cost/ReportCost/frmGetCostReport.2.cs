@@ -93,7 +93,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             // Nothing is queried until a title is chosen.
             if (cmbTitleFind.Value == null)
                 clsMessageBoxFa.frmMessageBoxFa(Zalmerex.Facets.clsFaMessages.msgErors.titleIsEmpty);
-            else
+            else if (dateStart.Value != null && dateFinished.Value != null)
             {
                 using (DataBaseClasses dt = new DataBaseClasses())
                 {
@@ -155,7 +155,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
 
                     using (Zalmerex.DataBaseControlers.MenuCostDataClassesDataContext dt1 = new MenuCostDataClassesDataContext())
                     {
-                        var query = (from t1 in dt1.ViewCost
+                        var query = (from t1 in dt.ViewCost
                                      join t2 in dt.ViewPrs_detail_Convert()
                                      on t1.MasterCode equals t2.masterCode
                                      where t1.DateDefine <= dateEnd && t1.DateDefine >= dateStart.Value.Value
@@ -176,9 +176,9 @@ namespace Zalmerex.Menu__Cost.ReportCost
                             query = query.Where(e => e.Prs1_detailCodeStimulsoftDataSource == Zalmerex.Utilities.clsMath.val_Decimal(cmbPrs1_detail.Value));
                         if (Zalmerex.Utilities.clsMath.val_Decimal(cmbPrs1_operation.Value) != 0)
                             query = query.Where(e => e.Prs1_operationCodeStimulsoftDataSource == Zalmerex.Utilities.clsMath.val_Decimal(cmbPrs1_operation.Value));
-                        // The query is stored without being enumerated, so it runs only when it is
-                        // read.
-                        data.ReportViewFrmGet.tbl = query;
+                        // The query is enumerated before it is stored, so it can be read after the
+                        // data contexts are disposed.
+                        data.ReportViewFrmGet.tbl = query.ToList().AsQueryable();
                     }
 
                     // The new column is named after whatever txtTitle holds. If a column with that
