@@ -227,9 +227,9 @@ namespace Zalmerex.Menu__EShop.F_ReportEshop
             GridColumnProperties.DoFilter = true;
             GridColumnProperties.DoSearch = true;
             GridColumnProperties.DoSort = true;
-            // The grid key is set to the last column added; setSeclectRowWidthKey compares product
+            // The grid key is set to the product code column; setSeclectRowWidthKey compares product
             // codes against this key.
-            GridColumnProperties.Key = objClsColumnProperties.Name;
+            GridColumnProperties.Key = clsStaticFunction.GetPropertName(() => vKala.code_cala);
             dGView.SetColumnProperties(GridColumnProperties);
             dGView.GridSetStyles(ESetrr, CurrentUsers);
         }
@@ -248,7 +248,7 @@ namespace Zalmerex.Menu__EShop.F_ReportEshop
                 // it repeats the current search text, or stays empty when there is none.
                 if (dGView.SelectedCount > 0)
                 {
-                    tbl = dGView.GetRowSelected<clsViewTotalOrdersReport>().ToDataTable("", true);
+                    tbl = dGView.GetRowSelected<ViewKala>().ToDataTable("", true);
                     selecttitle = clsPublicUtilityVariable.selecttitle;
                 }
                 else
