@@ -166,7 +166,7 @@ namespace Zalmerex.Menu__Hesabdari.Annex
 
             // Cancelling the dialog leaves folder empty and files null, so this check skips the
             // database work.
-            if (System.IO.Directory.Exists(folder) && files != null && files.Length > 0)
+            if (System.IO.Directory.Exists(folder) && files != null && files.Length > 0 && NADGViewListAsnad.CurrentRow != null)
             {
                 LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null, "");
                 clsDBRoozAnnex objRoozAnnex = new clsDBRoozAnnex();
