@@ -12,7 +12,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
 {
     /// <summary>
     /// تسعیر ارز: کادرهای فرم (ارز، نرخ تازه، تاریخ سند و تا تاریخ، حساب سود و زیان)، ردیف های محاسبه شده برای حساب های برگزیده
-    /// (هر انتخاب حساب ردیف های ارز کنونی را می افزاید) و ثبت سند تفاوت ها.
+    /// (هر انتخاب حساب ردیف ها را با ردیف های ارز کنونی جایگزین می کند) و ثبت سند تفاوت ها.
     /// </summary>
     public partial class FrmCurrencyExchangeCalculation
     {

@@ -401,8 +401,9 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyExchange
             // and currency balances up to ToDate and the new rial balances at CurrencyUnitPrice.
             // DateSanad is the document date passed with them.
             List<ClsViewCurrencyExchangeCalculation> ListView = new ClsDBCurrencyExchangeCalculation().CalculationRemain(ListCodeHesab, DateSanad, ToDate, CurrencyUnitID, CurrencyUnitPrice);
-            // The rows are appended to ListViewCurrencyExchangeCalculation, and fetch then
+            // The rows replace the contents of ListViewCurrencyExchangeCalculation, and fetch then
             // rebuilds the binding list from that collection.
+            ListViewCurrencyExchangeCalculation.Clear();
             ListViewCurrencyExchangeCalculation.AddRange(ListView);
             fetch(false);
         }
