@@ -189,12 +189,13 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
             }
             if (advBandedGridView1.DataRowCount > 0)
             {
-                // Unlike the other columns, the description column lets PreviousRow reach RowCount
-                // + 1; SetRowCellValue then takes the title from the focused row itself.
+                // Unlike the other columns, the description column still acts when PreviousRow is
+                // at RowCount; the index itself stops at the last row.
                 if (PreviousRow <= RowCount && advBandedGridView1.FocusedColumn.FieldName == colsharh.FieldName)
                 {
                     if (OnvanPreviousRow == false)
-                        PreviousRow++;
+                        if (PreviousRow < RowCount)
+                            PreviousRow++;
                     SetRowCellValue();
                 }
                 else if (PreviousRow < RowCount)
@@ -374,7 +375,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_CurrencyVoucher
 
                     // If the header was edited, the lock is held under the voucher number as
                     // loaded, so the original version is used.
-                    if (DstBodySanad.roozheader.First().RowState == DataRowState.Modified)
+                    if (DstBodySanad.currencyvouchers.First().RowState == DataRowState.Modified)
                     {
                         tmpVoucherNumber = clsMath.val_int(DstBodySanad.currencyvouchers.Rows[0]["VoucherNumber", DataRowVersion.Original]);
                     }
