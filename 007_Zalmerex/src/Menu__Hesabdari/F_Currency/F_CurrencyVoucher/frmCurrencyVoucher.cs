@@ -285,7 +285,8 @@ private void gridControl1_EditorKeyDown(object sender, KeyEventArgs e)
 private void advBandedGridView1_ShownEditor(object sender, EventArgs e)
 {
     //گزینه مدیفاید رو روشن میکند تا موقع مایش سلوول های قبلی اپدیت نشوند
-    if (advBandedGridView1.FocusedColumn.FieldName == colCodeHesab.FieldName)
+    if (advBandedGridView1.FocusedColumn == null) { }
+    else if (advBandedGridView1.FocusedColumn.FieldName == colCodeHesab.FieldName)
     {
         // On the new-item row the editor is forced to count as modified. The value already shown
         // in the account cell is then posted to the row when the cell is left, even if the user
