@@ -137,8 +137,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_Reports
 
         private void DoubleTextEdit_CodeHesab_Leave(object sender, EventArgs e)
         {
-            // A blank code clears the label without a database lookup, but the previous account
-            // list is kept and still used below.
+            // A blank code clears the label and the account list without a database lookup.
             if (formSpecs_CodeHesab.DoubleTextEdit.Text.Trim() != "")
             {
                 long code = clsMath.val_long(formSpecs_CodeHesab.DoubleTextEdit.Text);
@@ -167,6 +166,7 @@ namespace Zalmerex.Menu__Hesabdari.F_Currency.F_Reports
             else
             {
                 formSpecs_CodeHesab.DoubleLabelControl.Text = formSpecs_CodeHesab.DoubleTextEdit.Text = "";
+                _ListViewHesab = new List<viewhesab>();
             }
 
             // Runs even after a blank entry, so the currency state follows whatever list remains.
