@@ -16,7 +16,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
         public string NameHesab { get { return labNameHesab.Text; } }
         // ClsListBedehOrBestanKaran reads these once the dialog has closed, when every control reports Visible false: a
         // panel counts as EvaluateForm leaves it (the due date for all but the three Old kinds, the end date for all but
-        // the creditors of purchases, the last invoice date for those two alone).
+        // the creditors of purchases, the last invoice date for the three Old kinds alone).
         bool OldKind { get { return ESetrr == EnSetrr.بدهکاران_جمع_فروش_Old || ESetrr == EnSetrr.بستانکاران_جمع_خريد_Old || ESetrr == EnSetrr.بدهکاران_جمع_فروش1404; } }
         public string DateModat { get { return !OldKind ? TxtDateModate.Text : ""; } }
         /// <summary>
@@ -31,7 +31,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
         public string GetExpLevelAfloat { get { return ucLevel.GetExp("rooz"); } }
         public bool chBoxMoeinChecked { get { return chBoxMoein.Checked; } }
         public bool chBoxTafzelChecked { get { return chBoxTafzel.Checked; } }
-        public bool ShowLastDateSaleBuy { get { return (ESetrr == EnSetrr.بدهکاران_جمع_فروش_Old || ESetrr == EnSetrr.بستانکاران_جمع_خريد_Old) && ChBoxLastDateSaleBuy.Checked; } }
+        public bool ShowLastDateSaleBuy { get { return OldKind && ChBoxLastDateSaleBuy.Checked; } }
         public string TopicLastDateSaleBuy { get { return _TopicLastDateSaleBuy; } private set { _TopicLastDateSaleBuy = value; } }
         public bool ShowWithoutEndDoc { get { return ChBoxShowWithoutEndDoc.Checked; } }
 

@@ -51,9 +51,9 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             // ucLevel.heg is added for every report type, not only the ones whose panels are
             // hidden above.
             cpp_int_rigid_sabt = cpp_int_rigid_sabt + ucLevel.heg;
-            // The 1404 sales report takes the branch above for its label and topic, but it is not
-            // an Old type, so its last-date panel is still hidden here.
-            if ((int)ESetrr != (int)EnSetrr.بدهکاران_جمع_فروش_Old && (int)ESetrr != (int)EnSetrr.بستانکاران_جمع_خريد_Old)
+            // The 1404 sales report takes the branch above for its label and topic, so its
+            // last-date panel stays in view like the Old types.
+            if ((int)ESetrr != (int)EnSetrr.بدهکاران_جمع_فروش_Old && (int)ESetrr != (int)EnSetrr.بستانکاران_جمع_خريد_Old && (int)ESetrr != (int)EnSetrr.بدهکاران_جمع_فروش1404)
             {
                 pnlLastDateSaleBuy.Visible = false;
                 cpp_int_rigid_sabt = cpp_int_rigid_sabt + pnlLastDateSaleBuy.Height;
@@ -64,7 +64,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.BedehBestan
             // The form shrinks by the summed height of every hidden panel, so the Top-docked
             // panels left in view close up without a gap. For example, for the purchase creditors
             // Old report this is 40 + 45 + ucLevel.heg, and for the 1404 sales report it is 45 +
-            // ucLevel.heg + 39.
+            // ucLevel.heg.
             this.Height = this.Height - cpp_int_rigid_sabt;
 
             // Both date boxes get the same latest date and replace the designer's placeholder
