@@ -27,6 +27,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
             {
                 // If the picker is not confirmed with OK, the previous selection stays in place,
                 // and LockAll below still runs over it.
+                UnlockAll();
                 ListViewSanNumberSelected = BrowselistSanNumber.SanadSelected;
             }
             BrowselistSanNumber.Dispose();
@@ -34,6 +35,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
             // is selected.
             if (LockAll()==false)
             {
+                UnlockAll();
                 ListViewSanNumberSelected = new List<viewSanNumber>();
             }
             else
