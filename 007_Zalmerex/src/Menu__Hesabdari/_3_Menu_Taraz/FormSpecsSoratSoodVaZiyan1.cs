@@ -211,10 +211,10 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
 
         private void FromToTextEdit1_AzTaTarikh_Leave1(object sender, EventArgs e)
         {
-            if (clsUtDateTime.TarikhBeHoroof(clsCnf.___ECalendarType, formSpecs_AzTaTarikh.FromToTextEdit2.Text.Trim()) == UtilitiesMessage.تاريخ_نامشخص)
+            if (clsUtDateTime.TarikhBeHoroof(clsCnf.___ECalendarType, formSpecs_AzTaTarikh.FromToTextEdit1.Text.Trim()) == UtilitiesMessage.تاريخ_نامشخص)
             {
                 new clsShowMessage().WaitForKey(UtilitiesMessage.تاریخ_نامشخص_است);
-                formSpecs_AzTaTarikh.FromToTextEdit2.Focus();
+                formSpecs_AzTaTarikh.FromToTextEdit1.Focus();
             }
         }
 
