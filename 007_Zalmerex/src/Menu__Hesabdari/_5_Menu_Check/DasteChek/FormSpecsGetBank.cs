@@ -45,9 +45,10 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.DasteChek
                 openingForm.Dispose();
             }
 
-            // A code that parses to zero means nothing was entered, so the user is sent back to
-            // the box and no window is opened.
-            if (clsMath.val_long(formSpecs_CodeBank.DoubleTextEdit.Text) == 0)
+            // A code that parses to zero means nothing was entered, and a code that differs from
+            // Code_Bank was not found, so the user is sent back to the box and no window is opened.
+            if (clsMath.val_long(formSpecs_CodeBank.DoubleTextEdit.Text) == 0 ||
+                clsMath.val_long(formSpecs_CodeBank.DoubleTextEdit.Text) != Code_Bank)
             {
                 new clsShowMessage().WaitForKey(UtilitiesMessage.کد_بانک_را_انتخاب_کنید);
                 formSpecs_CodeBank.DoubleTextEdit.Focus();
@@ -62,8 +63,7 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.DasteChek
 
             if (ESetrr == EnSetrr.DC_DeleteEditDasteChek)
             {
-                // Code_Bank comes from the last successful lookup on Leave, not from the text box
-                // at this moment.
+                // Code_Bank comes from the last successful lookup on Leave, and matches the text box.
                 openingForm = new BrowseDeleteEditDasteChek(ESetrr, CurrentUsers, Code_Bank);
             }
             //نمایش گزارش دست چک های بانک
