@@ -377,6 +377,9 @@ namespace Zalmerex.Menu__Hesabdari._5_Menu_Check.SearchChek
                 ColPro__nameLevelAfloat_l3.Visible = !Lock.ISRemoveItem(EnSetrr.همه_تفصيلی_ها);
             ColPro__nameLevelAfloat_l3.TypeSerach = EnTypeSerach.جستجوی_متنی;
             ColPro__ElectronicCheck.Name = clsStaticFunction.GetPropertName(() => Currentchek.ElectronicCheck);
+            acpsm.ListColumnProperties.Add(ColPro__onvanTypeAfloat_l1); acpsm.ListColumnProperties.Add(ColPro__nameLevelAfloat_l1);
+            acpsm.ListColumnProperties.Add(ColPro__onvanTypeAfloat_l2); acpsm.ListColumnProperties.Add(ColPro__nameLevelAfloat_l2);
+            acpsm.ListColumnProperties.Add(ColPro__onvanTypeAfloat_l3); acpsm.ListColumnProperties.Add(ColPro__nameLevelAfloat_l3);
             // Only sorting is enabled, and the grid's own filter and search stay off even though
             // columns above set InSearchData and InFilterData.
             acpsm.DoFilter = false; acpsm.DoSearch = false; acpsm.DoSort = true;
