@@ -65,7 +65,7 @@ namespace Zalmerex.Menu__Hesabdari._6_Dafater_Tejari
             formSpecs_TypeMerge.MainRadioButtons[clsMath.val_intEnum(clsCnf.GozareshDafaterMali_TypeMerge)].Checked = true;
             // Index 0 is the first label, so the account-level setting maps to the button order
             // given when the list was built; keep both orders in step.
-            formSpecs_TypeHesab.MainRadioButtons[(clsCnf.GozareshDafaterMali_TypeHesab == EnTypeHesab.در_سطح_کل) ? 0 : 1].Checked = true;
+            formSpecs_TypeHesab.MainRadioButtons[(clsCnf.GozareshDafaterMali_TypeHesab == EnTypeHesab.در_سطح_کل) ? 1 : 0].Checked = true;
             formSpecs_TypeEhk.MainRadioButtons[clsCnf.GozareshDafaterMali_WithSanadEkh.GetValueOrDefault() ? 0 : 1].Checked = true;
             formSpecs_TypeEf.MainRadioButtons[clsCnf.GozareshDafaterMali_WithSanadEf.GetValueOrDefault() ? 0 : 1].Checked = true;
 
