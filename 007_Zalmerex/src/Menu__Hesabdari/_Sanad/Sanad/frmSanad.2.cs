@@ -43,10 +43,9 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
                 }
                 else
                 {
-                    // The comparison is against DataRowCount - 1, so moving down from the
-                    // second-to-last data row falls through to adding a new row instead of
-                    // focusing the last one.
-                    if (rowHandle + 1 < advBandedGridView1.DataRowCount - 1)
+                    // Moving down stays within the data rows; from the last data row Enter
+                    // falls through to adding a new row.
+                    if (rowHandle + 1 < advBandedGridView1.DataRowCount)
                     {
                         advBandedGridView1.FocusedRowHandle = rowHandle + 1;
                         advBandedGridView1.FocusedColumn = advBandedGridView1.VisibleColumns[0];
@@ -147,9 +146,10 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
             {
                 TextEdit tx = sender as TextEdit;
                 if (tx == null) return;
-                if (tx.Text.IndexOf('.') >= 0)
+                if (e.KeyChar == '.')
                 {
-                    tx.Text = clsStaticFunction.ReplaceDot(tx.Text);
+                    e.Handled = true;
+                    tx.SelectedText = clsStaticFunction.ReplaceDot(e.KeyChar.ToString());
                 }
             }
         }
@@ -202,12 +202,11 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
 
         private DevExpress.XtraGrid.Columns.GridColumn GetNextColumn(int columnHandle)
         {
-            // The loop is bounded by VisibleColumns.Count but indexes the full Columns collection,
-            // so the result is right only while visible indexes line up with column indexes.
+            // The loop walks the visible columns by visible index and returns the next editable one.
             for (int i = columnHandle + 1; i < advBandedGridView1.VisibleColumns.Count; i++)
             {
-                if (advBandedGridView1.Columns[i].Visible && advBandedGridView1.Columns[i].OptionsColumn.AllowEdit)
-                    return advBandedGridView1.Columns[i];
+                if (advBandedGridView1.VisibleColumns[i].Visible && advBandedGridView1.VisibleColumns[i].OptionsColumn.AllowEdit)
+                    return advBandedGridView1.VisibleColumns[i];
             }
             return null;
         }
