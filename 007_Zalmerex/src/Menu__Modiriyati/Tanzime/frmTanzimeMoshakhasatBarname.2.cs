@@ -33,6 +33,7 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
                 if (labMapDrive.Text.Trim() == "" && cmbMapDrives.Items.Count > 0)
                 {
                     new clsShowMessage().WaitForKey(UtilitiesMessage.درایو_مپ_مشخص_نشده_است____);
+                    return;
                 }
                 else if (cmbMapDrives.Items.Count > 0 &&
                        (labMapDrive.Text.Trim() != "" && labMapDrive.Text.Trim() != "..."))
