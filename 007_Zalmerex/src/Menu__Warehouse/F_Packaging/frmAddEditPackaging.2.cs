@@ -49,6 +49,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
 
         private void btnGhabol_Click(object sender, EventArgs e)
         {
+            int _PreviousPackageID = currentPackageID;
             try
             {
                 // Every write below joins this transaction, so the event rows, the packing and its
@@ -110,7 +111,9 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 // Any failure in the block rolls back the whole save, including the event rows
                 // already taken.
                 clsDAL._RollBackTransaction(true, true);
+                currentPackageID = _PreviousPackageID;
                 new clsError().ShowError(error, this.Text, ESetrr, this);
+                return;
             }
 
             this.DialogResult = DialogResult.OK;
@@ -185,8 +188,14 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
 
         void refreshDGVItems()
         {
-            // With no selected row the first header row is used, so this method must not be called
-            // on an empty header list.
+            // With no selected row the first header row is used; an empty header list leaves the
+            // items grid empty.
+            if (bs_Header.Count == 0)
+            {
+                AListViewPalletInPackaging_Items = new Fennotro8BindingList<ClsViewPalletInPackaging>(new List<ClsViewPalletInPackaging>(), filterMethod_Items);
+                bs_Items.DataSource = AListViewPalletInPackaging_Items;
+                return;
+            }
             ClsViewPalletInPackaging sele;
             if (dgvHeader.SelectedRows.Count > 0)
             {
