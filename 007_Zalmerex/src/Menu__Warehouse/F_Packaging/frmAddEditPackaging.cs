@@ -36,9 +36,8 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
 
         public int CodePacking
         {
-            // Convert.ToInt32 throws FormatException on blank or non-numeric text, so every caller
-            // needs a numeric code in the box.
-            get { return Convert.ToInt32(this.txtCodePacking.Text.Trim()); }
+            // Blank or non-numeric text reads as 0, the same as the designer's initial text.
+            get { int code; return int.TryParse(this.txtCodePacking.Text.Trim(), out code) ? code : 0; }
             set { this.txtCodePacking.Text = value.ToString(); }
         }
 
@@ -107,6 +106,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
         private void frmAddEditPackaging_Load(object sender, EventArgs e)
         {
             setDefault();
+            EvaluateForm();
             setGrid_Header();
             // Today's date goes into the Persian box. The Gregorian box is also set directly, so
             // it is filled even if that change does not yield a convertible date.
@@ -311,9 +311,9 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
 
         private bool GetCodePacking(ChekMode mode, bool showMessage = false)
         {
-            // "0" is the designer's initial text. Staying on it refuses the code and keeps focus
-            // in the box, so Enter does not move on.
-            if (this.txtCodePacking.Text == "0")
+            // "0" is the designer's initial text. Staying on it, or on blank or non-numeric text,
+            // refuses the code and keeps focus in the box, so Enter does not move on.
+            if (this.CodePacking == 0)
             {
                 this.txtCodePacking.Focus();
                 return false;
