@@ -116,11 +116,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 {
                     clsDAL._RollBackTransaction(true, true);
                     new clsError().ShowError(ex, this.Text, this.ESetrr, this);
+                    return;
                 }
             }
             else
             {
                 new clsShowMessage().WaitForKey("برای ثبت پالت باید حداقل یک ردیف کالا در آن تعریف کرده باشید " ,"عدم ثبت کالا",EnSetrr.تنظیمات_شما);
+                return;
             }
             DialogResult = DialogResult.OK;
             DoExit();
@@ -182,15 +184,6 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
 
         private void refreshGrid()
         {
-            // When editing an existing pallet, each refresh copies the first list entry's code and
-            // number into the text boxes, whatever that entry's state. This overwrites any unsaved
-            // text in them.
-            if (currentPaletteID > 0 && paletteKalas.Count > 0)
-            {
-                PaletteNo = paletteKalas[0].PaletteNo;
-                CodePalette = paletteKalas[0].PaletteCode;
-            }
-
             // The binding list is rebuilt from the non-deleted rows only. Deleted rows stay in
             // paletteKalas so the save can still act on them. The same object references are
             // shared, so grid rows and list entries are the same instances.
@@ -210,6 +203,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 // This replaces the whole list, including the empty one made in the constructor.
                 // On failure, the previous list and grid stay as they were.
                 paletteKalas = new ClsDBViewPalette().selectViewPalette(currentPaletteID);
+                // When editing an existing pallet, the first loaded entry's code and number fill
+                // the text boxes.
+                if (currentPaletteID > 0 && paletteKalas.Count > 0)
+                {
+                    PaletteNo = paletteKalas[0].PaletteNo;
+                    CodePalette = paletteKalas[0].PaletteCode;
+                }
                 refreshGrid();
             }
             catch (Exception ex)
@@ -516,7 +516,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             temp = new ClsColumnProperties();
             temp.Name = clsStaticFunction.GetPropertName(() => objView.IDLevel4Kala);
             temp.Txt = UtilitiesMessage.کد + ViewUCWithLevelKala.OnvanLevel4Kala;
-            temp.InSortData = temp.InSearchData = temp.InFilterData = ViewUCWithLevelKala.IsActiveLevel1Kala;
+            temp.InSortData = temp.InSearchData = temp.InFilterData = ViewUCWithLevelKala.IsActiveLevel4Kala;
             temp.TypeSerach = EnTypeSerach.Contains;
             temp.Visible = false;
             myColumns.ListColumnProperties.Add(temp);
@@ -524,7 +524,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             temp = new ClsColumnProperties();
             temp.Name = clsStaticFunction.GetPropertName(() => objView.NameLevel4Kala);
             temp.Txt = ViewUCWithLevelKala.OnvanLevel4Kala;
-            temp.InSortData = temp.InSearchData = temp.InFilterData = temp.Visible = ViewUCWithLevelKala.IsActiveLevel1Kala;
+            temp.InSortData = temp.InSearchData = temp.InFilterData = temp.Visible = ViewUCWithLevelKala.IsActiveLevel4Kala;
             temp.TypeSerach = EnTypeSerach.Contains;
             myColumns.ListColumnProperties.Add(temp);
             #endregion
@@ -533,7 +533,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             temp = new ClsColumnProperties();
             temp.Name = clsStaticFunction.GetPropertName(() => objView.IDLevel5Kala);
             temp.Txt = UtilitiesMessage.کد + ViewUCWithLevelKala.OnvanLevel5Kala;
-            temp.InSortData = temp.InSearchData = temp.InFilterData = ViewUCWithLevelKala.IsActiveLevel1Kala;
+            temp.InSortData = temp.InSearchData = temp.InFilterData = ViewUCWithLevelKala.IsActiveLevel5Kala;
             temp.TypeSerach = EnTypeSerach.Contains;
             temp.Visible = false;
             myColumns.ListColumnProperties.Add(temp);
@@ -541,7 +541,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             temp = new ClsColumnProperties();
             temp.Name = clsStaticFunction.GetPropertName(() => objView.NameLevel5Kala);
             temp.Txt = ViewUCWithLevelKala.OnvanLevel5Kala;
-            temp.InSortData = temp.InSearchData = temp.InFilterData = temp.Visible = ViewUCWithLevelKala.IsActiveLevel1Kala;
+            temp.InSortData = temp.InSearchData = temp.InFilterData = temp.Visible = ViewUCWithLevelKala.IsActiveLevel5Kala;
             temp.TypeSerach = EnTypeSerach.Contains;
             myColumns.ListColumnProperties.Add(temp);
             #endregion
@@ -663,7 +663,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                     if (rf.ShowDialog() == DialogResult.OK)
                     {
                         ClsViewPalletInPackaging edt = rf.PaletteKala;
-                        edt.State = TrackingState.Modified;
+                        edt.State = item.State == TrackingState.Added ? TrackingState.Added : TrackingState.Modified;
                         paletteKalas.Insert(index, edt);
                         refreshGrid();
                     }
