@@ -77,6 +77,8 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
         {
             InitializeComponent();
 
+            isEdit = pESetrr != EnSetrr.NewRecord;
+            currentUser = pCurrentUsers;
             currentPaletteID = pID;
             packingID = packID;
         }
@@ -184,6 +186,8 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
 
             if (v != null)
             {
+                if (ViewUCWithLevelKala != null)
+                {
                 v.New2Level = ViewUCWithLevelKala.IDLevel2;
                 v.New3Level = ViewUCWithLevelKala.IDLevel3;
                 v.New4Level = ViewUCWithLevelKala.IDLevel4;
@@ -192,6 +196,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 v.New7Level = ViewUCWithLevelKala.IDLevel7;
                 v.New8Level = ViewUCWithLevelKala.IDLevel8;
                 v.New9Level = ViewUCWithLevelKala.IDLevel9;
+                }
 
                 isEdit = true;
 
