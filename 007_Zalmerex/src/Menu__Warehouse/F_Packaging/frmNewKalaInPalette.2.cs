@@ -33,7 +33,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
         {
             // Only the product code and the count are required. The stone code, levels and sizes
             // may stay empty.
-            if (string.IsNullOrEmpty(txtCodeKala.Text))
+            if (string.IsNullOrEmpty(txtCodeKala.Text) || CodeKala.val_int() == 0)
             {
                 new clsShowMessage().WaitForKey("کد کالا حتما باید مشخص شده باشد", "برای تعیین اجزای پالت باید کد کالا تعیین شده باشد");
                 txtCodeKala.Focus();
@@ -94,7 +94,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             else
             {
                 // When the code has no match, the code becomes 0 and the name becomes empty. The
-                // text box is still non-empty, so the check in btnGhabol_Click still passes.
+                // check in btnGhabol_Click then rejects the code.
                 CodeKala = 0;
                 NameKala = string.Empty;
             }             
