@@ -114,6 +114,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 txtMasahat.SetValue(PaletteKala.MasahatPallet);
                 txtTedad.SetValue(PaletteKala.Count);
                 txtTul.SetValue(PaletteKala.Tol);
+                txtSharhStar.SetValue(PaletteKala.SharhStar);
 
                 txtCodeKala.Focus();
             }
