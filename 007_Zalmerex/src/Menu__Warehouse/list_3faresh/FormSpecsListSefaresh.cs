@@ -207,9 +207,9 @@ namespace Zalmerex.Menu__Warehouse.list_3faresh
 
         private void DoubleTextEdit_CodeAnbar_Leave(object sender, EventArgs e)
         {
-            // Starts from the current warehouse code, and the name always starts empty. Blank text
-            // therefore skips the lookup, keeps the old code and clears the name.
-            int CodeAn = CodeAnbar;
+            // Starts from the typed warehouse code, and the name always starts empty. Blank text
+            // therefore skips the lookup and clears both the code and the name.
+            int CodeAn = clsMath.val_int(formSpecs_CodeAnbar.DoubleTextEdit.Text.Trim());
             string NmAn = "";
             if (formSpecs_CodeAnbar.DoubleTextEdit.Text.Trim() != "")
             {
