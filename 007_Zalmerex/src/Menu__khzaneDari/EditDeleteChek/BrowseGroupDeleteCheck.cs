@@ -390,7 +390,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
                            join frh in objDBFactorRoozH.SelectInDT(DstBodySanad) on p.san_no equals frh.san_no into l_RFrh
                            from RFrh in l_RFrh.DefaultIfEmpty()
                            select new { p, RFrh })
-                           group grp.p by new { grp.p.san_no, kh_for = grp.RFrh == null ? 0 : grp.RFrh.kh_for, factor = grp.RFrh == null ? 0 : grp.RFrh.kh_for } into grp
+                           group grp.p by new { grp.p.san_no, kh_for = grp.RFrh == null ? 0 : grp.RFrh.kh_for, factor = grp.RFrh == null ? 0 : grp.RFrh.factor } into grp
                            select new viewLock
                            {
                                san_no = grp.Key.san_no,
