@@ -80,12 +80,13 @@ namespace Zalmerex.PriroTia.CardexAkharinKharidForoushAshkhas
             clsDataBase.Selects clsSelect = new clsDataBase.Selects();
             // Only types whose bargg is Buy are offered. If the picker returns null or no rows,
             // the previous selection and label stay as they were.
-            dtSelectedKharid = clsSelect.factorType(CurrentUsers, 0, "(bargg in(" + ((int)bargg.Buy).ToString() + "))");
+            var dtPickedKharid = clsSelect.factorType(CurrentUsers, 0, "(bargg in(" + ((int)bargg.Buy).ToString() + "))");
 
-            if (dtSelectedKharid != null)
+            if (dtPickedKharid != null)
             {
-                if (dtSelectedKharid.Rows.Count > 0)
+                if (dtPickedKharid.Rows.Count > 0)
                 {
+                    dtSelectedKharid = dtPickedKharid;
                     // One type shows its code and name; several show only a count.
                     if (dtSelectedKharid.Rows.Count == 1)
                     {
@@ -103,12 +104,13 @@ namespace Zalmerex.PriroTia.CardexAkharinKharidForoushAshkhas
         private void DoubleSimpleButton_NoeAmaliatForush_Click(object sender, EventArgs e)
         {
             clsDataBase.Selects clsSelect = new clsDataBase.Selects();
-            dtSelectedForoush = clsSelect.factorType(CurrentUsers,0, "(bargg in(" + ((int)bargg.Sell).ToString() + "))");
+            var dtPickedForoush = clsSelect.factorType(CurrentUsers,0, "(bargg in(" + ((int)bargg.Sell).ToString() + "))");
 
-            if (dtSelectedForoush != null)
+            if (dtPickedForoush != null)
             {
-                if (dtSelectedForoush.Rows.Count > 0)
+                if (dtPickedForoush.Rows.Count > 0)
                 {
+                    dtSelectedForoush = dtPickedForoush;
                     if (dtSelectedForoush.Rows.Count == 1)
                     {
                         this.formSpecs_NoeAmaliatForush.DoubleLabelControl.Text = dtSelectedForoush.Rows[0]["code"].ToString() + "   " + dtSelectedForoush.Rows[0]["Name"].ToString();
