@@ -129,6 +129,7 @@ namespace Zalmerex.PriroTia
             }
             else if (ListViewDatabase.Count > 3)
             {
+                ListViewDatabase = null;
                 new clsShowMessage().ShowMessages(new List<string>() { UtilitiesMessage.حداکثر_باید_سه_دوره_مالی_انتخاب_کنید }, "---",
                 UtilitiesMessage.قبول, EnFrmShowMessage.Yes, 4, UtilitiesMessage.انصراف, true);
             }
