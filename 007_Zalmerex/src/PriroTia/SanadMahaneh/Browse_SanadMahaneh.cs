@@ -507,7 +507,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.lab5.Name = "lab5";
             this.lab5.ReplcateDot = "/";
             this.lab5.TimeBlinker = 400;
-            this.lab5.Type = Zalmerex.Utilities.ColumnFormat.Date;
+            this.lab5.Type = ClsDecimalSettings.GetAmountColumnFormatWithRounded();
             this.lab5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // lab4
@@ -525,7 +525,7 @@ namespace Zalmerex.PriroTia.SanadMahaneh
             this.lab4.Name = "lab4";
             this.lab4.ReplcateDot = "/";
             this.lab4.TimeBlinker = 400;
-            this.lab4.Type = Zalmerex.Utilities.ColumnFormat.Date;
+            this.lab4.Type = ClsDecimalSettings.GetAmountColumnFormatWithRounded();
             this.lab4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // la5
