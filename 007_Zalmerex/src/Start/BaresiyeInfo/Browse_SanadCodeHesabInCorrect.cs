@@ -298,7 +298,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             {
                 // After this block the Col fields are null, so nothing may read them once the form
                 // is disposed.
-                if (dgvSanadCodeHesabInCorrect.DataSource != null)
+                if (dgvSanadCodeHesabInCorrect.DataSource is System.Data.DataTable)
                     ((System.Data.DataSet)((System.Data.DataTable)dgvSanadCodeHesabInCorrect.DataSource).DataSet).Dispose();
                 lstbndSanadCodeHesabInCorrect.Dispose();
 
