@@ -298,7 +298,7 @@ namespace Zalmerex.Start.BaresiyeInfo
             {
                 // After this block the Col fields are null, so nothing may read them once the form
                 // is disposed.
-                if (dgvSanadNotLevelAFloat.DataSource != null)
+                if (dgvSanadNotLevelAFloat.DataSource is System.Data.DataTable)
                     ((System.Data.DataSet)((System.Data.DataTable)dgvSanadNotLevelAFloat.DataSource).DataSet).Dispose();
                 lstbndSanadNotLevelAFloat.Dispose();
 
