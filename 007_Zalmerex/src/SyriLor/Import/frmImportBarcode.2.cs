@@ -151,7 +151,7 @@ namespace Zalmerex.SyriLor.Import
             }
             // Only rows that passed the survey are in this list, so rows that failed validation or
             // had a zero code are never saved.
-            if (dtDataForImport.Any())
+            if (dtDataForImport != null && dtDataForImport.Any())
             {
                 frmMessage frmWait = objShowMessage.ShowWaitForBusy(null, "", EnTypeMessage.info, ESetrr);
                 clsDBPricePatternCala objDB = new clsDBPricePatternCala();
@@ -591,7 +591,9 @@ namespace Zalmerex.SyriLor.Import
                 // First throws if no database column has this name. Both the add path and the
                 // remove path rely on the name being present in the column list.
                 TableColumnSetting DB_TableColumnSetting = AListDBTableColumnSetting.GetOriginalList().Where(
-                    z => z.ColumnName == DB_ColumnName).First();
+                    z => z.ColumnName == DB_ColumnName
+                        || (z.ColumnName == clsStaticFunction.GetPropertName<string>(() => new barcode().barcode1).Replace("1", "")
+                            && DB_ColumnName == clsStaticFunction.GetPropertName<string>(() => new barcode().barcode1))).First();
 
                 clsViewImportExcel clsViewImportExcel1 = AListViewImportExcel.GetOriginalList().Where(
                     z => z.ExcelColumnName.ToStringNull(true) == ExcelColumnName.ToStringNull(true)).First();
