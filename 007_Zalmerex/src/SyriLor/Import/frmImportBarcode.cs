@@ -455,8 +455,9 @@ namespace Zalmerex.SyriLor.Import
                 DataRow[] rows = dtExcelData.Select();
 
                 dtDataForImport = new Fennotro8BindingList<barcode>(new barcode().MyColumns());
+                ListMessage = null;
 
-                for (int i = 0; i < rows.Count(); i++)
+                for (int i = 1; i < rows.Count(); i++)
                 {
                     DataRow row = rows[i];
                     Integer pId = new Integer(0);
