@@ -503,6 +503,62 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub.ClienteleClubReport
             return (e) => e.GuildId.ToString().Contains(filterString);
         }
       }
+      if (propertyName == Zalmerex.Utilities.clsStaticFunction.GetPropertName<string>(() => (new Zalmerex.DataBaseControlers.TFClienteleClubCustomerResult()).GroupName))
+      {
+        switch (filterOperand)
+        {
+          case Zalmerex.Utilities.FilterOperand.Equals:
+            return (e) => e.GroupName.ToString().Equals(filterString);
+          case Zalmerex.Utilities.FilterOperand.StartWith:
+            return (e) => e.GroupName.ToString().StartsWith(filterString);
+          case Zalmerex.Utilities.FilterOperand.EndWith:
+            return (e) => e.GroupName.ToString().EndsWith(filterString);
+          case Zalmerex.Utilities.FilterOperand.Contenis:
+            return (e) => e.GroupName.ToString().Contains(filterString);
+        }
+      }
+      if (propertyName == Zalmerex.Utilities.clsStaticFunction.GetPropertName<string>(() => (new Zalmerex.DataBaseControlers.TFClienteleClubCustomerResult()).townshipName))
+      {
+        switch (filterOperand)
+        {
+          case Zalmerex.Utilities.FilterOperand.Equals:
+            return (e) => e.townshipName.ToString().Equals(filterString);
+          case Zalmerex.Utilities.FilterOperand.StartWith:
+            return (e) => e.townshipName.ToString().StartsWith(filterString);
+          case Zalmerex.Utilities.FilterOperand.EndWith:
+            return (e) => e.townshipName.ToString().EndsWith(filterString);
+          case Zalmerex.Utilities.FilterOperand.Contenis:
+            return (e) => e.townshipName.ToString().Contains(filterString);
+        }
+      }
+      if (propertyName == Zalmerex.Utilities.clsStaticFunction.GetPropertName<string>(() => (new Zalmerex.DataBaseControlers.TFClienteleClubCustomerResult()).cityName))
+      {
+        switch (filterOperand)
+        {
+          case Zalmerex.Utilities.FilterOperand.Equals:
+            return (e) => e.cityName.ToString().Equals(filterString);
+          case Zalmerex.Utilities.FilterOperand.StartWith:
+            return (e) => e.cityName.ToString().StartsWith(filterString);
+          case Zalmerex.Utilities.FilterOperand.EndWith:
+            return (e) => e.cityName.ToString().EndsWith(filterString);
+          case Zalmerex.Utilities.FilterOperand.Contenis:
+            return (e) => e.cityName.ToString().Contains(filterString);
+        }
+      }
+      if (propertyName == Zalmerex.Utilities.clsStaticFunction.GetPropertName<decimal?>(() => (new Zalmerex.DataBaseControlers.TFClienteleClubCustomerResult()).code))
+      {
+        switch (filterOperand)
+        {
+          case Zalmerex.Utilities.FilterOperand.Equals:
+            return (e) => e.code.ToString().Equals(filterString);
+          case Zalmerex.Utilities.FilterOperand.StartWith:
+            return (e) => e.code.ToString().StartsWith(filterString);
+          case Zalmerex.Utilities.FilterOperand.EndWith:
+            return (e) => e.code.ToString().EndsWith(filterString);
+          case Zalmerex.Utilities.FilterOperand.Contenis:
+            return (e) => e.code.ToString().Contains(filterString);
+        }
+      }
       return null;
     }
 
