@@ -119,15 +119,22 @@ namespace Zalmerex.Z_Z.Public_class
             // Headers use each column's Caption, not its ColumnName, so displayed titles appear in
             // the file.
             var columnHeaders = table.Columns.Cast<DataColumn>().Select(x => x.Caption).ToList();
-            sb.AppendLine(string.Join(seperator, columnHeaders));
+            sb.AppendLine(string.Join(seperator, columnHeaders.Select(x => QuoteCsvValue(x, seperator))));
             foreach (DataRow row in table.Rows)
             {
-                // Values are joined with their ToString text and no quoting, so a value containing
-                // the separator or a line break adds extra fields or lines.
-                sb.AppendLine(string.Join(seperator, row.ItemArray));
+                // Values are joined with their ToString text; a value containing the separator, a
+                // quote or a line break is enclosed in quotes.
+                sb.AppendLine(string.Join(seperator, row.ItemArray.Select(x => QuoteCsvValue(x, seperator))));
             }
             string result = sb.ToString();
             return result;
+        }
+        private string QuoteCsvValue(object value, string seperator)
+        {
+            string text = Convert.ToString(value);
+            if ((seperator != "" && text.Contains(seperator)) || text.Contains("\"") || text.Contains("\r") || text.Contains("\n"))
+                return "\"" + text.Replace("\"", "\"\"") + "\"";
+            return text;
         }
         private string GetStrEnStruCSVSeperator(EnStruCSVSeperator EStruCSVSeperator)
         {
