@@ -244,11 +244,11 @@ namespace Zalmerex
                     (str_radif_bargg != "" ? "(case when factor.bargg = " + str_radif_bargg + " then (takkhHF)else 0 end ) AS takhfifHFFactor_b, " : "0 AS takhfifHFFactor_b, ") + Environment.NewLine +
                     "(case when factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Tanzilat_Mohlat) + " And factor.bargg = " + bargg + " then (takkh)else 0 end ) AS premiumAmount_f , " + Environment.NewLine +
                     (str_radif_bargg != "" ? "(case when factor.TypeRadif=" + clsMath.val_intEnum(EnTypeRadif.Tanzilat_Mohlat) + " And factor.bargg = " + str_radif_bargg + " then (takkh)else 0 end ) " : " 0 ") + " AS premiumAmount_b, " + Environment.NewLine +
-                    "(case when factor.bargg = " + bargg + " then (takkhHF) else 0 end) AS takhfifHFFactor, " + Environment.NewLine +
+                    "(case when factor.bargg = " + bargg + " then (takkhHF) else 0 end) AS takhfifHFFactor_f, " + Environment.NewLine +
                     " anbar.name, " + Environment.NewLine +
                     "anbar.vahed, " + Environment.NewLine +
                     "anbar.fanni, " + Environment.NewLine +
-                    "((floor((case when title.N_factor <> N'fac_sang' then factor.tedad else dbo.gettedad(factor.tedad,factor.tull,factor.arzz,factor.mass,(case when charindex('mm',title.Ssett)> 0 then 1 else 0 end),title.N_factor,factor.gotr,factor.ZaribGotr,title.TypeGotr, 0) end)*price))-takkh)*factoravamel.mablagAvamel/factoravamel.pricekol priceAvamel " + Environment.NewLine;
+                    "((floor((case when title.N_factor <> N'fac_sang' then factor.tedad else dbo.gettedad(factor.tedad,factor.tull,factor.arzz,factor.mass,(case when charindex('mm',title.Ssett)> 0 then 1 else 0 end),title.N_factor,factor.gotr,factor.ZaribGotr,title.TypeGotr, 0) end)*price))-takkh)*factoravamel.mablagAvamel/factoravamel.pricekol*(case when factor.bargg = " + bargg + " then 1 else -1 end) priceAvamel " + Environment.NewLine;
             if (sabad && betafkik)
                 BERSANA += ",tull,arzz,gotr,factor.tedad " + Environment.NewLine;
             BERSANA += BTafkikLevelafloat ? ",ViewLevel_1.[codeConcat] as codeConcat1 ,ViewLevel_1.[nameLevelAfloat]as nameLevelAfloat1, ViewLevel_2.[codeConcat] as codeConcat2 ,ViewLevel_2.[nameLevelAfloat]as nameLevelAfloat2, ViewLevel_3.[codeConcat] as codeConcat3 ,ViewLevel_3.[nameLevelAfloat]as nameLevelAfloat3 " : "";
