@@ -82,10 +82,10 @@ namespace Zalmerex
                     {
                         // Each selected invoice becomes a number and kh_for pair, joined with OR,
                         // e.g. "((factor.factor =12 AND factor.kh_for=1) OR (factor.factor =15 AND
-                        // factor.kh_for=1))". A null selection table applies no invoice filter.
+                        // factor.kh_for=1))". A null or empty selection table applies no invoice filter.
                         bool first = true;
                         decorfactor = string.Empty;
-                        if (cala.dtSelected != null)
+                        if ((cala.dtSelected != null) && (cala.dtSelected.Rows.Count > 0))
                         {
                             foreach (DataRow row in cala.dtSelected.Rows)
                             {
