@@ -24,7 +24,7 @@ namespace Zalmerex
 		private SqlConnection conCurSal = new SqlConnection(clsDAL.con.ConnectionString);
 		
 		/// <summary>
-		/// Unpacks through a server-side procedure. Only attempts that throw count toward the
+		/// Unpacks through a server-side procedure. Every failed attempt counts toward the
 		/// limit, so the call stops after ten failed attempts.
 		/// </summary>
 		private bool New_UnZip_File(string File_Unzip, string FileName)
@@ -45,11 +45,14 @@ namespace Zalmerex
 					
 					SqlCommand cmd = new SqlCommand("DecompressFile7", clsDAL.con);
 					cmd.CommandType = CommandType.StoredProcedure;
-					cmd.Parameters.AddWithValue("outtt", outtt);
+					SqlParameter outParam = cmd.Parameters.AddWithValue("outtt", outtt);
+					outParam.Direction = ParameterDirection.Output;
+					outParam.Size = -1;
 					cmd.Parameters.AddWithValue("sourceFile", FileName);
 					cmd.Parameters.AddWithValue("destinationFile", File_Unzip);
 					cmd.CommandTimeout = 0;
 					cmd.ExecuteNonQuery();
+					outtt = Convert.ToString(outParam.Value);
 					
 					Error1 = new Exception(outtt);
 					
@@ -60,6 +63,7 @@ namespace Zalmerex
 					}
 					else
 					{
+						i++;
 						returnValue = false;
 					}
 				}
@@ -290,11 +294,14 @@ namespace Zalmerex
 					
 					const string ProcedureName = "DecompressFile";
 					var param1 = new SqlParameter("outtt", outtt);
+					param1.Direction = ParameterDirection.Output;
+					param1.Size = -1;
 					var param2 = new SqlParameter("RestoreDIR", RestoreDIR);
 					var param3 = new SqlParameter("zipFileName", zipFileName);
 					SqlParameter[] param = new[] {param1, param2, param3};
 					
 					clsDAL._DoProcedure(ProcedureName, ref param, 0);
+					outtt = Convert.ToString(param[0].Value);
 					
 					if (outtt == string.Empty)
 					{
@@ -302,6 +309,7 @@ namespace Zalmerex
 					}
 					else
 					{
+						i++;
 						returnValue = false;
 						Error1 = new Exception(outtt);
 					}
