@@ -139,7 +139,7 @@ namespace Zalmerex
 
                 Menu__Warehouse.F_ReportWarehouse.BrowseMojodiSton f = new Menu__Warehouse.F_ReportWarehouse.BrowseMojodiSton
                     (pESetrr, pCurrentUsers, frm.TaTarikh, frm.ListCodeGorouhKala, frm.NameGorouhKala, frm.ListCodeKala, frm.NameKala,
-                     frm.ViewUCLevelKala, frm.CodeAnbar, frm.nameAnbar, frm.TitleLevelAfloat, frm.VLevelAfloat1, frm.VLevelAfloat1, frm.VLevelAfloat1, frm.ViewUCWithLevelKala,
+                     frm.ViewUCLevelKala, frm.CodeAnbar, frm.nameAnbar, frm.TitleLevelAfloat, frm.VLevelAfloat1, frm.VLevelAfloat2, frm.VLevelAfloat3, frm.ViewUCWithLevelKala,
                      frm.WithSerial, frm.WithAnbar,frm.WithTol, frm.Tol, frm.WithArz, frm.Arz, frm.WithGhotr, frm.Ghotr, frm.WithMass,
                      EMADNM,EPKH, KMAMND, KPF, SelectedTitles, CostDomainID, CostDomainName);
                 f.ShowDialog();
