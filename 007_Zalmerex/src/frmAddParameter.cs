@@ -219,7 +219,7 @@ namespace Zalmerex
                 else if (cb_UserDefineType.Visible)
                     cb_UserDefineType.Focus();
                 else
-                    btnRad.Focus();
+                    btnGhabol.Focus();
             }
         }
 
