@@ -56,6 +56,7 @@ namespace Zalmerex
         /// </summary>
         long vamValue = 0;
         long vamMandeh = 0;
+        int vamBorrowNumber = 0;
 
         private void frmBorrowEdit_Load(object sender, EventArgs e)
         {
@@ -95,6 +96,7 @@ namespace Zalmerex
                 {
                     // Cleared first so rows from a previous employee never mix with this one.
                     this.dgv.Rows.Clear();
+                    vamBorrowNumber = 0;
                   
                     // Exactly two rows are expected. Ordering by the number after the first
                     // character puts A2 before A3, so the label shows them in that order.
@@ -123,7 +125,7 @@ namespace Zalmerex
                     {
                           // The number after the leading V is the highest loan number, and every
                           // number from 1 up to it is checked. Example: "V3" gives 3.
-                          clsDAL._Select(ref dt, "SELECT MAX(CodePara) AS Expr1 FROM _Vam WHERE (CodeKar = N'" + SqlText(this.txtCodeKar.Text) + "') AND (CHARINDEX(N'V', CodePara) = 1)");
+                          clsDAL._Select(ref dt, "SELECT N'V' + CAST(MAX(CAST(SUBSTRING(CodePara,2,LEN(CodePara)) AS int)) AS nvarchar(10)) AS Expr1 FROM _Vam WHERE (CodeKar = N'" + SqlText(this.txtCodeKar.Text) + "') AND (CHARINDEX(N'V', CodePara) = 1)");
                           int iVam = clsMath.val_int(dt.Rows[0][0].ToString().Remove(0,1));
                             for (int i = 1; i <= iVam; i++)
                             {
@@ -198,6 +200,7 @@ namespace Zalmerex
                             // Reset so a failed match does not keep the previous loan's figures.
                             vamValue = 0;
                             vamMandeh = 0;
+                            vamBorrowNumber = 0;
                             for(int i=0;i<dgv.Rows.Count;i++)
                             {
                                  // The number must match a listed loan. Zero is refused earlier.
@@ -206,6 +209,7 @@ namespace Zalmerex
                                      borrowOk = true;
                                      vamValue = clsMath.val_long(this.dgv.Rows[i].Cells[1].Value);
                                      vamMandeh = clsMath.val_long(this.dgv.Rows[i].Cells[2].Value);
+                                     vamBorrowNumber = iBorrowNumber;
                                      break;
                                  }
                             }
@@ -243,6 +247,11 @@ namespace Zalmerex
             {
                 if (this.txtBorrowValue.Text != "")
                 {
+                    if (vamBorrowNumber == 0 || vamBorrowNumber != clsMath.val_int(txtBorrowNumber.Text.Trim()))
+                    {
+                        new clsShowMessage().WaitForKey("شماره وام تصفیه نشده را وارد کنيد");
+                        return;
+                    }
                     // Repaid so far is amount minus balance, and the new amount must be strictly
                     // above it. Example: amount 5,000,000 with balance 3,500,000 means 1,500,000
                     // repaid, so 1,500,000 is refused and 1,500,001 is accepted.
@@ -273,8 +282,8 @@ namespace Zalmerex
         {
             clsPublicFunction.Common c = new Common();
             // Only the V row for the current year and month is updated. If the employee has no
-            // such row, nothing changes. The loan number is used as typed, not as parsed.
-            clsDAL._DoCommand("UPDATE _Vam  SET Value= N'"+ SqlText(this.txtBorrowValue.Text.Trim()) +"' Where (Sal = N'" + clsYearMonth.year.ToString() + "') AND (Mah = N'" + clsYearMonth.month.ToString() + "') AND (CodeKar = N'" + SqlText(txtCodeKar.Text) + "') AND (CodePara = N'V" + SqlText(this.txtBorrowNumber.Text) + "')");
+            // such row, nothing changes. The loan number is the one matched in the grid.
+            clsDAL._DoCommand("UPDATE _Vam  SET Value= N'"+ SqlText(this.txtBorrowValue.Text.Trim()) +"' Where (Sal = N'" + clsYearMonth.year.ToString() + "') AND (Mah = N'" + clsYearMonth.month.ToString() + "') AND (CodeKar = N'" + SqlText(txtCodeKar.Text) + "') AND (CodePara = N'V" + vamBorrowNumber + "')");
             c.sound();
             this.Close();
         }
