@@ -24,8 +24,8 @@ namespace Zalmerex
             if (a.p.RowState != DataRowState.Deleted && a.vc.RowState != DataRowState.Deleted)
                 if (a.p.d_p == ED_PCondMablagAllChek.ToString())
                     return FormState == FormState.Edit ?
-                        a.p.d_p != pkEditChek.TypeChek.ToString() &&
-                        a.p.doreh != pkEditChek.doreh &&
+                        a.p.d_p != pkEditChek.TypeChek.ToString() ||
+                        a.p.doreh != pkEditChek.doreh ||
                         !(a.p.radif_ch == pkEditChek.radif_ch) : true;
             return false;
         }
