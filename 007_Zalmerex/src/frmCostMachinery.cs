@@ -59,7 +59,8 @@ namespace Zalmerex
                 this.txtEditCode.Visible = this.lblEditCode.Visible = false;
                 // Collapses row 0 so the hidden lookup row takes no space.
                 this.ucTableLayoutPanel1.RowStyles[0].Height = 0f;
-                this.txtCode.Text = new C.clsDBCostMachinery().GetMax().ToString();
+                if (editMode == false)
+                    this.txtCode.Text = new C.clsDBCostMachinery().GetMax().ToString();
             }
             this.EditMode = editMode;
             // In edit mode without a record, the fields and buttons stay disabled until
