@@ -243,6 +243,9 @@ namespace Zalmerex
         {
             try
             {
+                if (!new clsPublicFunction.Common().notNamayeshi_isPermission(this.CurrentUsers, EnCheckNamayeshi.حذف, true, true))
+                    return;
+
                 #region روابط
                 TableRelation tr = new TableRelation();
                 var filter = new string[]{ "ID", "=", this.ID.ToString()};
