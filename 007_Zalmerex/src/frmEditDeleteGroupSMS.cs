@@ -121,10 +121,19 @@ namespace Zalmerex
             if (!objTR.CanDelet(ref dt, DelRelation.dtConcourseSMS, RelationWhere, "گروه " + labOnvanCode.Text + "[" + txtOldCode.Text.ToStringNull() + "]"))
             { return; }
 
-            objDBConcourse.Delete(txtOldCode.Text.val_int(), DB.concourses);
+            try
+            {
+                objDBConcourse.Delete(txtOldCode.Text.val_int(), DB.concourses);
 
-            DB.SubmitChanges();
-            DoExit();
+                DB.SubmitChanges();
+                DoExit();
+            }
+            catch (Exception ex)
+            {
+                new clsError().ShowError(ex, this.Text);
+                DB.Dispose();
+                DB = clsDAL.SetLinqTransaction(null, null, "");
+            }
         }
 
         private void DoExit()
