@@ -131,7 +131,7 @@ namespace Zalmerex
                 txtLen.Text                         = clsDAL.dtDAL.Rows[0]["charCount"].ToString();
 
                 for (int i = 0; i < cb_UserDefineType.Items.Count; i++)
-                    if (cb_UserDefineType.Items[i].ToString() == clsDAL.dtDAL.Rows[0]["paraName"].ToString())
+                    if (cb_UserDefineType.GetItemText(cb_UserDefineType.Items[i]) == clsDAL.dtDAL.Rows[0]["Type"].ToString())
                     {
                         cb_UserDefineType.SelectedIndex = i;
                         break;
