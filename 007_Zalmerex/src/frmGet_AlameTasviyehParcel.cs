@@ -287,7 +287,8 @@ namespace Zalmerex
 
                     // If the voucher exists and is a distributor voucher, it is reused (newSanad
                     // false). If it exists but is not one, the user is warned and sent back, and
-                    // newSanad stays as it was. If it does not exist, a new voucher is made.
+                    // the next new voucher number is proposed again. If it does not exist, a new
+                    // voucher is made.
                     if (ds.Count > 0)
                     {
                        clsDBFactorRoozH DbFactorRoozh = new clsDBFactorRoozH();
@@ -300,6 +301,8 @@ namespace Zalmerex
                         {
                             clsShowMessage msg = new clsShowMessage();
                             msg.WaitForKey("سند وارد شده، سند موزع نیست", "");
+                            txtSanadTasviyeh.Text = (objRoozHeader.GetMaxSan_no(null, false, null) + 1).ToString();
+                            newSanad = true;
                             txtSanadTasviyeh.Focus();                        
                         }
                     }
