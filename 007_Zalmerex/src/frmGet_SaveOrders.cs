@@ -165,6 +165,8 @@ namespace Zalmerex
                     // BeforeValue, so an unchanged code keeps its resolved marketer.
                     if (clsMath.val_long(txtBazaryab.Text) != 0 && txtBazaryab.Text.Trim() != txtBazaryab.BeforeValue)
                         flag = true;
+                    else if (clsMath.val_long(txtBazaryab.Text) == 0)
+                        ClearMarketer();
                 }
                 else if (mode == ChekMode.Leaving)
                 {
