@@ -462,6 +462,7 @@ namespace Zalmerex {
             this._407.Name = "_407";
             resources.ApplyResources(this._407, "_407");
             this._407.Tag = "407";
+            this._407.Click += new System.EventHandler(this.Click);
             // 
             // _10142
             // 
