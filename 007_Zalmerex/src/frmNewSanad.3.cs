@@ -139,6 +139,7 @@ namespace Zalmerex
                                     // The voucher number is shown padded to seven digits.
                                     txtS_no.Format("0000000");
                                     txtS_no.Get(sanad_no);
+                                    sanad_no = clsMath.val_int(txtS_no.Text);
                                     clsPublicVariable.FoxproTxtBox_Selection = true;
                                     // With no state yet, the header row already in DstBodySanad is
                                     // renumbered to sanad_no before the existence query runs.
@@ -1422,7 +1423,7 @@ namespace Zalmerex
                                     {
                                         break;
                                     }
-                                    if (backToGet) arrNameHesab_SharhG[satr - line_1].Tag = string.Empty;
+                                    if (backToGet) arrNameHesab_SharhG[satr + 1 - line_1].Tag = string.Empty;
                                 }
                                 while (arrNameHesab_SharhG[satr + 1 - line_1].Tag.ToString() != "done");
                                 // Rows may have been removed while the description was entered, so
