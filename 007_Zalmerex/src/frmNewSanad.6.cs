@@ -96,7 +96,7 @@ namespace Zalmerex
                     else
                         OldSatrLevel2 = DstBodySanad.rooz.Rows.Count - 1;
 
-                    if (clsMath.val_int(DstBodySanad.rooz.Rows[OldSatrLevel2][IDColumnDtRoozInSanad.ID_Level1.ToString()]) != 0)
+                    if (clsMath.val_int(DstBodySanad.rooz.Rows[OldSatrLevel2][IDColumnDtRoozInSanad.ID_Level2.ToString()]) != 0)
                     {
                         sObject[0] = clsMath.val_int(DstBodySanad.rooz.Rows[OldSatrLevel2][IDColumnDtRoozInSanad.ID_Level2.ToString()]);
 
@@ -706,7 +706,10 @@ namespace Zalmerex
                     var iSanadNo = new DataTable();
 
                     if (!objRooz.Insert_Concurrency(ESetrr, DstBodySanad, ref iSanadNo, ref Event_ID, StateFrmSanad == EnStateFrmSanad.eslah ? EventTypes.SanadEdit : EventTypes.SanadRegister, "", "", "", true, true, stateFrmSanad, null))
+                    {
+                        dar_hale_sabt = false;
                         return;
+                    }
 
 
                     x = 29;
