@@ -403,7 +403,7 @@ namespace Zalmerex
 
                         }
                         else
-                            if ((ch >= '1' && ch <= '9') || ch == '.')
+                            if ((ch >= '0' && ch <= '9') || ch == '.')
                             {
                                 s = "123";
                                 if (strparam.Trim() != string.Empty)
@@ -412,7 +412,7 @@ namespace Zalmerex
                                     if (dr.Length == 1) str = str + " " + clsMath.val_double(dr[0]["valuse"]).ToString("0.0") + " " + ch.ToString();
                                     strparam = string.Empty;
                                 }
-                                else str = str + " " + ch.ToString();
+                                else str = str + ((str.Length > 0 && (char.IsDigit(str[str.Length - 1]) || str[str.Length - 1] == '.')) ? "" : " ") + ch.ToString();
                             }
                             else
                                 if ((ch >= 'a' && ch <= 'z') || (ch >= 'A') && ch <= 'Z')
