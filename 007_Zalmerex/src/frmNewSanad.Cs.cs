@@ -321,7 +321,7 @@ namespace Zalmerex
                             {
                                 if (
                                 objRooz.del_san(Zalmerex.Utilities.EventTypes.EditSanad,
-                                    Zalmerex.Utilities.clsMath.val_int(DstBodySanad.roozheader.First().san_no), CurrentUsers))
+                                    (int)intSan_no, CurrentUsers))
                                 {
                                     // After a successful delete the form state is reset and
                                     // ChangeSanad is set.
