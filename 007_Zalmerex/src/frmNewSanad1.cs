@@ -24,7 +24,7 @@ namespace Zalmerex
 
             // The first row drawn is the last row when IsSanadEf holds and the second-to-last row
             // otherwise. For 5 rows (max_i_ = 4) that is row 4 or row 3.
-            lli_ = max_i_ - ((objUTRooz.IsSanadEf(ESanadType)) ? 1 : 2) + 1;
+            lli_ = Math.Max(0, max_i_ - ((objUTRooz.IsSanadEf(ESanadType)) ? 1 : 2) + 1);
 
             satr = line_1;
 
@@ -32,11 +32,11 @@ namespace Zalmerex
 
 
 
-            lou_ = line_1;
+            lou_ = (max_i_ < 0) ? line_1 - 2 : line_1;
 
             // Each voucher line takes two screen rows. The first holds the codes and amounts, and
             // the second (lou_ + 1) holds the comment. The arrays are indexed relative to line_1.
-            for (; lou_ <= max_satr; lou_ += 2)
+            for (; lli_ <= max_i_ && lou_ <= max_satr; lou_ += 2)
             {
                 say(arrRadif[lou_ - line_1], DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.radifColumn.ColumnName], sayDeBColorRadif, sayDeFColorRadif);
                 say(arrCodeHesab[lou_ - line_1], FoxPro.sttr_hes(clsMath.val_long(DstBodySanad.rooz.Rows[lli_][DstBodySanad.rooz.codeColumn.ColumnName])), sayDeBColorCode, sayDeFColorCode);
