@@ -58,21 +58,22 @@ namespace Zalmerex
             if (qqrr == 1)
             {
                 clsCompareSand mycomparer = new clsCompareSand();
-                // Select must run before Rows.Clear, because this array keeps the row objects
-                // after the table is emptied. Only rows with a nonzero code and a positive debit
-                // or credit survive the rebuild.
+                // Select must run before Rows.Clear, because the row values are copied out of
+                // these rows before the table is emptied. Only rows with a nonzero code and a
+                // positive debit or credit survive the rebuild.
                 System.Data.DataRow[] drs = this.DstBodySanad.rooz.Select("Code >0 AND (bedeh >0 or bestan > 0 )");
                 Array.Sort(drs, mycomparer);
+                object[][] sortedValues = Array.ConvertAll(drs, r => r.ItemArray);
 
                 this.DstBodySanad.rooz.Rows.Clear();
 
                 this.setDefulteValue(-1);
 
-                foreach (DataRow dr in drs)
+                foreach (object[] itemArray in sortedValues)
                 {
-                    // ItemArray hands over the row's values, and Rows.Add builds a new row from
+                    // Each saved ItemArray holds a row's values, and Rows.Add builds a new row from
                     // them, so the table is refilled in the sorted order.
-                    this.DstBodySanad.rooz.Rows.Add(dr.ItemArray);
+                    this.DstBodySanad.rooz.Rows.Add(itemArray);
                 }
 
                 this.AddRow(0);  
