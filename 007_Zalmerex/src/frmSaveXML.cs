@@ -21,7 +21,12 @@ namespace Zalmerex
         {
             if (txtFileName.Text.Trim() != "")
             {
-                // The name acts as a search pattern, so * or ? in it also match other files.
+                if (txtFileName.Text.Trim().IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || txtFileName.Text.IndexOfAny(new[] { '*', '?' }) >= 0)
+                {
+                    new clsShowMessage().WaitForKey("نام فایل نامعتبر است", "");
+                    return;
+                }
+                // The name acts as a search pattern; wildcard characters are rejected above.
                 string[] files = Directory.GetFiles(Application.StartupPath, txtFileName.Text.Trim() + ".xml");
                 if (files.Length == 0)
                     Close();
