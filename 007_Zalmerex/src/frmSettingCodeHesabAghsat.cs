@@ -196,7 +196,10 @@ namespace Zalmerex
                 if (LabOnvanHesab.Text.IndexOf('-') < 0)
                     TxtHesabCode.Text = LabOnvanHesab.Text = string.Empty;
                 else
+                {
                     TxtHesabCode.Text = string.Empty;
+                    if (string.IsNullOrEmpty(TxtHesabCode.BeforeValue)) return;
+                }
             }
 
             // The box's code becomes the dictionary value. A value of 0 is what btnSabt treats as
