@@ -205,7 +205,10 @@ namespace Zalmerex
                 if (lbl.Text.IndexOf('-') < 0)
                     lbl.Text = txt.Text = string.Empty;
                 else
+                {
                     txt.Text = string.Empty;
+                    if (string.IsNullOrEmpty(txt.BeforeValue)) return;
+                }
             }
 
 
