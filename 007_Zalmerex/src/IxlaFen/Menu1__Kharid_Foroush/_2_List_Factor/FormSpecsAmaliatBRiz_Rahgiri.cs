@@ -201,12 +201,13 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._2_List_Factor
                 // A type filter is only passed for sale or purchase screens (1527 or the
                 // purchases-done value). Every other screen passes "" so that all invoice types
                 // are offered.
-                dtSelected = objSelects.factorType(CurrentUsers, 0, cond, enFactor == EN_Factor.انتخاب_همه ? "" : enFactor.ToString());
+                DataTable picked = objSelects.factorType(CurrentUsers, 0, cond, enFactor == EN_Factor.انتخاب_همه ? "" : enFactor.ToString());
                 // If the picker returns no rows, the current selection and label stay unchanged.
-                if (dtSelected.Rows.Count == 0)
+                if (picked.Rows.Count == 0)
                 {
                     return;
                 }
+                dtSelected = picked;
                 if (DtSelected != null && DtSelected.Rows.Count > 0)
                 {
                     // A single chosen type keeps its code and name. Several chosen types set
