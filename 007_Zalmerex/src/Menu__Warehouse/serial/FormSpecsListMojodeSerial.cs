@@ -127,14 +127,15 @@ namespace Zalmerex.Menu__Warehouse.serial
         }
 
         /// <summary>
-        /// Replaces dtSelected on each click; with no rows or a null result the label keeps its old
-        /// text and TitleCode reflects the new table.
+        /// Replaces dtSelected on each click that picks rows; with no rows (cancelled) dtSelected
+        /// and the label keep the previous pick.
         /// </summary>
         void DoubleSimpleButton_NoeAmaliat_Click(object sender, EventArgs e)
         {
             clsDataBase.Selects objSelects = new clsDataBase.Selects();
 
-            dtSelected = objSelects.factorType(CurrentUsers, 0, "1=1");
+            DataTable picked = objSelects.factorType(CurrentUsers, 0, "1=1");
+            if (picked.Rows.Count > 0) dtSelected = picked;
 
             if (dtSelected != null)
             {
