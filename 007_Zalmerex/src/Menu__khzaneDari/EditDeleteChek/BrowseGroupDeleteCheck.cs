@@ -18,6 +18,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
         public EnSetrr checkEsetrr;
         public EnActive EActive = EnActive.none;
         long Event_ID = -1;
+        bool _IsDeleting = false;
         clsDBTransaction objDBTransaction = new clsDBTransaction();
         clsChangeSave objChangeSaveFactor = new clsChangeSave();
         TFViewAmaliatChekResult VAmaliatChek = new TFViewAmaliatChekResult();
@@ -48,7 +49,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
         #endregion
         void removeCheckFromDGV()
         {
-            if (dgvSelectedChecks.CurrentRow == null)
+            if (_IsDeleting || dgvSelectedChecks.CurrentRow == null)
                 return;
             // The row is matched back to ListChek by cheque number alone. If two selected cheques
             // share a number, the first one in the list is the one removed and unlocked.
@@ -415,6 +416,8 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
 
         private void btnSabt_Click(object sender, EventArgs e)
         {
+            if (_IsDeleting)
+                return;
             // A null or empty selection never opens a transaction; the user is only told to pick
             // at least one cheque.
             if (ListChek != null && ListChek.Count > 0)
@@ -425,6 +428,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
                 #endregion
                 try
                 {
+                    _IsDeleting = true;
                     clsDBChekAmaliat objDBChekAmaliat = new clsDBChekAmaliat();
                     // The field is reset first so a stale id from an earlier run can't satisfy the
                     // check at 385 if GetEvent throws.
@@ -527,6 +531,7 @@ namespace Zalmerex.Menu__khzaneDari.EditDeleteChek
                 }
                 finally
                 {
+                    _IsDeleting = false;
                     prgNoOfdeleted.Visible = lblProgressText.Visible = false;
                     #region BusyOff
                     objShowMessage.CloseWaitForBusy(clsfrm);
