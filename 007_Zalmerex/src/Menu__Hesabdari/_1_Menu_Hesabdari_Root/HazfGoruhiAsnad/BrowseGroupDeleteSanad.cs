@@ -14,6 +14,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
        
         private List<viewSanNumber> ListViewSanNumberSelected;
         private EnUserTypeSabt TypeSabtCurrentSanad;
+        bool _IsDeleting = false;
         
 
         #region Events
@@ -192,7 +193,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
         private void removeSanadFromDGV()
         {
             // Delete pressed on an empty grid does nothing.
-            if (dgvSelectedAsnad.CurrentRow == null)
+            if (_IsDeleting || dgvSelectedAsnad.CurrentRow == null)
             {
                 return;
             }
@@ -201,6 +202,8 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
             // This assumes numbers in the selection are unique; the first match is taken.
             decimal sanadNumber = clsMath.val_Decimal(dgvSelectedAsnad.CurrentRow.Cells[clsStaticFunction.GetPropertName(() => vsn.san_no)].Value);
             viewSanNumber sanadForRemove = ListViewSanNumberSelected.Where(x => x.san_no == sanadNumber).FirstOrDefault();
+            if (sanadForRemove == null)
+                return;
             DialogResult dlgShowMessage = new clsShowMessage().ShowMessages("آیا از حذف سند شماره " + sanadForRemove.san_no.ToString() + "  از سندهایی که قصد حذفشان را داشتید، مطمئن هستید؟", "شما درخواست حذف سند از لیست اسناد انتخاب شده را دارید");
             if (dlgShowMessage == DialogResult.OK)
             {
@@ -221,6 +224,8 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
         #endregion
         private void btnSabt_Click(object sender, EventArgs e)
         {
+            if (_IsDeleting)
+                return;
             // This guard means the loop below runs at least once. Result can only stay false if a
             // delete fails.
             if (ListViewSanNumberSelected != null && ListViewSanNumberSelected.Count > 0)
@@ -229,6 +234,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
                 frmMessage frmMessage = clsShowMessage.ShowWaitForBusy(null, "");
                 try
                 {
+                    _IsDeleting = true;
 
                     Event_ID = -1;
                     EEventTypes = EventTypes.DlgDeleteFactors_OK;
@@ -314,6 +320,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.HazfGoruhiAsnad
                 }
                 finally
                 {
+                    _IsDeleting = false;
                     lblProgressText.Visible = prgNoOfdeleted.Visible = false;
                     clsShowMessage.CloseWaitForBusy(frmMessage);
                 }   
