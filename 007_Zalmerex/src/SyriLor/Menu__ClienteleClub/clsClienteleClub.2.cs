@@ -1667,14 +1667,13 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
                     );
 
 
-                    // Same open rule as ClienteleClubCustomer. An alarm with no matching customers
-                    // shows nothing, and exactly one row from the menu also opens nothing. This
-                    // method returns no rows to the caller.
+                    // An alarm with no matching customers shows nothing. This method returns no
+                    // rows to the caller, so exactly one row from the menu is shown too.
                     if (!ListTFTelDetails_Result.Any() && !IsMenu)
                         IsOpen = false;
                     else if (ListTFTelDetails_Result.Count == 1 & IsMenu)
                     {
-                        IsOpen = false;
+                        IsOpen = true;
                     }
 
                     if (IsOpen)
