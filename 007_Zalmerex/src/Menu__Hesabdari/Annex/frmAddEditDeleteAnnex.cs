@@ -202,7 +202,7 @@ namespace Zalmerex.Menu__Hesabdari.Annex
                 ls.Add(clsMath.val_long(NADGViewAnnex.CurrentRow.Cells[ColPro__ID.Name].Value));
             }
 
-            if (ls.Any())
+            if (ls.Any() && NADGViewListAsnad.CurrentRow != null)
             {
                 LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null, "");
                 clsDBRoozAnnex objRoozAnnex = new clsDBRoozAnnex();
