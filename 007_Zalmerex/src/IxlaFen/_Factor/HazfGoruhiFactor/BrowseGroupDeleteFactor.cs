@@ -45,6 +45,7 @@ namespace Zalmerex.IxlaFen._Factor.HazfGoruhiFactor
         /// </summary>
         private void btnSelectFactor_Click(object sender, EventArgs e)
         {
+            UnlockAll();
             ListViewFactorAmaliat = new clsGalvazo().factorhayeYekAmaliyat(CurrentUsers, 1, FormState.SelectiveSelect);
             if (!LockAll())
             {
