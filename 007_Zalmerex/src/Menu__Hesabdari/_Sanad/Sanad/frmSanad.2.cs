@@ -82,7 +82,8 @@ namespace Zalmerex.Menu__Hesabdari._Sanad.Sanad
         private void advBandedGridView1_ShownEditor(object sender, EventArgs e)
         {
             #region ستون کد
-            if (advBandedGridView1.FocusedColumn.FieldName == colcode.FieldName)
+            if (advBandedGridView1.FocusedColumn == null) { }
+            else if (advBandedGridView1.FocusedColumn.FieldName == colcode.FieldName)
             {
                 // On the new-item row the editor is marked modified as soon as it opens, so
                 // leaving the cell commits it and fires CellValueChanged even when the user types
