@@ -334,9 +334,9 @@ private void Editor_KeyPress(object sender, KeyPressEventArgs e)
     {
         var editor = sender as TextEdit;
         if (editor == null) return;
-        // This runs only when decimal amounts are enabled. Any text that contains a dot is passed
-        // through ReplaceDot on every key press.
-        if (!(editor.Text.IndexOf('.') < 0)) { editor.Text = editor.Text.ReplaceDot(); }
+        // This runs only when decimal amounts are enabled. A typed dot goes in at the caret as the
+        // '/' decimal separator of the amount masks.
+        if (e.KeyChar == '.') { e.Handled = true; editor.SelectedText = e.KeyChar.ToString().ReplaceDot(); }
     }
 }
 
