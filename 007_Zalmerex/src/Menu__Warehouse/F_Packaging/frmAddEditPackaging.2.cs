@@ -328,7 +328,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             ClmPro = new ClsColumnProperties();
             ClmPro.Name = clsStaticFunction.GetPropertName<int?>(() => objView.IDLevel4Kala);
             ClmPro.Txt = UtilitiesMessage.کد + ViewUCWithLevelKala.OnvanLevel4Kala;
-            ClmPro.InFilterData = ClmPro.InSearchData = ClmPro.InSortData = ViewUCWithLevelKala.IsActiveLevel1Kala;
+            ClmPro.InFilterData = ClmPro.InSearchData = ClmPro.InSortData = ViewUCWithLevelKala.IsActiveLevel4Kala;
             ClmPro.TypeSerach = EnTypeSerach.هردو;
             ClmPro.Visible = false;
             grdPro.ListColumnProperties.Add(ClmPro);
@@ -337,7 +337,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             ClmPro = new ClsColumnProperties();
             ClmPro.Name = clsStaticFunction.GetPropertName<string>(() => objView.NameLevel4Kala);
             ClmPro.Txt = ViewUCWithLevelKala.OnvanLevel4Kala;
-            ClmPro.Visible = ClmPro.InFilterData = ClmPro.InSearchData = ClmPro.InSortData = ViewUCWithLevelKala.IsActiveLevel1Kala;
+            ClmPro.Visible = ClmPro.InFilterData = ClmPro.InSearchData = ClmPro.InSortData = ViewUCWithLevelKala.IsActiveLevel4Kala;
             ClmPro.TypeSerach = EnTypeSerach.هردو;
             grdPro.ListColumnProperties.Add(ClmPro);
             #endregion ClmPro_NameLevel4Kala
@@ -345,7 +345,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             ClmPro = new ClsColumnProperties();
             ClmPro.Name = clsStaticFunction.GetPropertName<int?>(() => objView.IDLevel5Kala);
             ClmPro.Txt = UtilitiesMessage.کد + ViewUCWithLevelKala.OnvanLevel5Kala;
-            ClmPro.InFilterData = ClmPro.InSearchData = ClmPro.InSortData = ViewUCWithLevelKala.IsActiveLevel1Kala;
+            ClmPro.InFilterData = ClmPro.InSearchData = ClmPro.InSortData = ViewUCWithLevelKala.IsActiveLevel5Kala;
             ClmPro.TypeSerach = EnTypeSerach.هردو;
             ClmPro.Visible = false;
             grdPro.ListColumnProperties.Add(ClmPro);
@@ -354,7 +354,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             ClmPro = new ClsColumnProperties();
             ClmPro.Name = clsStaticFunction.GetPropertName<string>(() => objView.NameLevel5Kala);
             ClmPro.Txt = ViewUCWithLevelKala.OnvanLevel5Kala;
-            ClmPro.Visible = ClmPro.InFilterData = ClmPro.InSearchData = ClmPro.InSortData = ViewUCWithLevelKala.IsActiveLevel1Kala;
+            ClmPro.Visible = ClmPro.InFilterData = ClmPro.InSearchData = ClmPro.InSortData = ViewUCWithLevelKala.IsActiveLevel5Kala;
             ClmPro.TypeSerach = EnTypeSerach.هردو;
             grdPro.ListColumnProperties.Add(ClmPro);
             #endregion ClmPro_NameLevel5Kala
