@@ -298,8 +298,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             cCP5 = new ClsColumnProperties();
             cCP5.Name = clsStaticFunction.GetPropertName<int?>(() => objView.IDLevel4Kala);
             cCP5.Txt = Zalmerex.Utilities.UtilitiesMessage.کد + ViewUCWithLevelKala.OnvanLevel4Kala;
-            // Levels 4 and 5 are gated on IsActiveLevel1Kala, not on their own flags.
-            cCP5.InSortData = cCP5.InSearchData = cCP5.InFilterData = ViewUCWithLevelKala.IsActiveLevel1Kala;
+            cCP5.InSortData = cCP5.InSearchData = cCP5.InFilterData = ViewUCWithLevelKala.IsActiveLevel4Kala;
             cCP5.TypeSerach = EnTypeSerach.Equal;
             cCP5.Visible = false;
             cgCP.ListColumnProperties.Add(cCP5);
@@ -307,14 +306,14 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             cCP5 = new ClsColumnProperties();
             cCP5.Name = clsStaticFunction.GetPropertName<string>(() => objView.NameLevel4Kala);
             cCP5.Txt = ViewUCWithLevelKala.OnvanLevel4Kala;
-            cCP5.Visible = cCP5.InSortData = cCP5.InSearchData = cCP5.InFilterData = ViewUCWithLevelKala.IsActiveLevel1Kala;
+            cCP5.Visible = cCP5.InSortData = cCP5.InSearchData = cCP5.InFilterData = ViewUCWithLevelKala.IsActiveLevel4Kala;
             cCP5.TypeSerach = EnTypeSerach.Equal;
             cgCP.ListColumnProperties.Add(cCP5);
             //***
             cCP5 = new ClsColumnProperties();
             cCP5.Name = clsStaticFunction.GetPropertName<int?>(() => objView.IDLevel5Kala);
             cCP5.Txt = Zalmerex.Utilities.UtilitiesMessage.کد + ViewUCWithLevelKala.OnvanLevel5Kala;
-            cCP5.InSortData = cCP5.InSearchData = cCP5.InFilterData = ViewUCWithLevelKala.IsActiveLevel1Kala;
+            cCP5.InSortData = cCP5.InSearchData = cCP5.InFilterData = ViewUCWithLevelKala.IsActiveLevel5Kala;
             cCP5.TypeSerach = EnTypeSerach.Equal;
             cCP5.Visible = false;
             cgCP.ListColumnProperties.Add(cCP5);
@@ -322,7 +321,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             cCP5 = new ClsColumnProperties();
             cCP5.Name = clsStaticFunction.GetPropertName<string>(() => objView.NameLevel5Kala);
             cCP5.Txt = ViewUCWithLevelKala.OnvanLevel5Kala;
-            cCP5.Visible = cCP5.InSortData = cCP5.InSearchData = cCP5.InFilterData = ViewUCWithLevelKala.IsActiveLevel1Kala;
+            cCP5.Visible = cCP5.InSortData = cCP5.InSearchData = cCP5.InFilterData = ViewUCWithLevelKala.IsActiveLevel5Kala;
             cCP5.TypeSerach = EnTypeSerach.Equal;
             cgCP.ListColumnProperties.Add(cCP5);
 
