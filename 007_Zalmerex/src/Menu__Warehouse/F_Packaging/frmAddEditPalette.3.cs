@@ -430,9 +430,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         ClsViewPalletInPackaging result = frm.PaletteKala;                      
-                        // A row still marked Added becomes Modified here, even though it has never
-                        // been saved.
-                        result.State = TrackingState.Modified;
+                        result.State = selectKala.State == TrackingState.Added ? TrackingState.Added : TrackingState.Modified;
                         // The edited row goes back at its original position, so the first row,
                         // which carries the pallet header, keeps its place.
                         paletteKalas.Insert(index, result);
