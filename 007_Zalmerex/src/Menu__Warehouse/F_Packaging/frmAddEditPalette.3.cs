@@ -120,11 +120,10 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                     // accept sends the same states again.
                     clsDAL._RollBackTransaction(true, true);
                     (new clsError()).ShowError(ex, this.Text, ESetrr, this);
+                    return;
                 }
             }
-            else { (new clsShowMessage()).WaitForKey("برای ثبت پالت باید حداقل یک ردیف کالا در آن تعریف کرده باشید ", "عدم ثبت کالا", EnSetrr.هیچکدام); }
-            // These run on every path, including the empty-pallet message and a caught error, so
-            // the dialog always closes with OK.
+            else { (new clsShowMessage()).WaitForKey("برای ثبت پالت باید حداقل یک ردیف کالا در آن تعریف کرده باشید ", "عدم ثبت کالا", EnSetrr.هیچکدام); return; }
             DialogResult = System.Windows.Forms.DialogResult.OK;
             DoExit();
         }
