@@ -267,7 +267,8 @@ namespace Zalmerex
             if ((ESetrr != EnSetrr.پیش_فاکتور_خرید_از_طرف_متصدی_حمل) &&
                                               (ESetrr != EnSetrr.تسويه_حساب_پیش_فاکتور_خرید_از_طرف_متصدی_حمل))
             {
-                dtSelected = objSelects.factorType(CurrentUsers, 0, condition, mainFactor == default(EN_Factor) ? "" : mainFactor.ToString(), -1, true);
+                var dtPicked = objSelects.factorType(CurrentUsers, 0, condition, mainFactor == default(EN_Factor) ? "" : mainFactor.ToString(), -1, true);
+                if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
                 // An empty selection returns early and keeps the previous codeTitle and nameTitle.
                 if (dtSelected.Rows.Count == 0)
                 {
@@ -314,7 +315,8 @@ namespace Zalmerex
                 if ((ESetrr != EnSetrr.پیش_فاکتور_خرید_از_طرف_متصدی_حمل) &&
                     (ESetrr != EnSetrr.تسويه_حساب_پیش_فاکتور_خرید_از_طرف_متصدی_حمل))
                 {
-                    dtSelected = objSelects.factorType(CurrentUsers, 0, condition, mainFactor == default(EN_Factor) ? "" : mainFactor.ToString(), -1, true);
+                    var dtPicked = objSelects.factorType(CurrentUsers, 0, condition, mainFactor == default(EN_Factor) ? "" : mainFactor.ToString(), -1, true);
+                    if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
                     if (dtSelected.Rows.Count == 0)
                     {
                         return;
