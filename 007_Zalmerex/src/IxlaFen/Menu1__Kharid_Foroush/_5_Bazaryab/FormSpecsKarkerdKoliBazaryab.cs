@@ -166,8 +166,9 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab {
             clsDataBase.Selects selects = new clsDataBase.Selects();
             // Only operation types whose bargg is one of the two listed values, and whose C_bbb
             // and C_sss are nonzero, are offered.
-            dtSelected = selects.factorType(CurrentUsers, 0, " " + "title.C_bbb <> 0" + " And " + "title.C_sss <> 0"
+            var dtPicked = selects.factorType(CurrentUsers, 0, " " + "title.C_bbb <> 0" + " And " + "title.C_sss <> 0"
                 + " And " + "(bargg in(" + clsMath.val_intEnum(bargg._selForosh).ToString() + "," + clsMath.val_intEnum(bargg._selBarGasht).ToString() + "))", "", -1, true, null, EnTypeUseNFactor.All);
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
             // A null or empty result leaves the previous label text unchanged.
             if (dtSelected != null)
                 if (dtSelected.Rows.Count > 0)
