@@ -134,7 +134,8 @@ namespace Zalmerex.PriroTia.Avamel
             clsDataBase.Selects selects = new clsDataBase.Selects();
             // This replaces the form-level dtSelected, which acceptButtonAction passes to the
             // report. An operation-type pick therefore overrides any earlier selection.
-            dtSelected = selects.factorType(CurrentUsers);
+            var dtPicked = selects.factorType(CurrentUsers);
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
             // On null or an empty table the label keeps its previous text.
             if (dtSelected != null)
             {
