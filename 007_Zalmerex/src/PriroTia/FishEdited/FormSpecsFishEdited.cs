@@ -81,11 +81,12 @@ namespace Zalmerex.PriroTia.FishEdited
 
             // This panel is never given either service-type setting, so in practice the 1=1 branch
             // applies and only the C_bbb and C_sss limits remain.
-            dtSelected = select.factorType(CurrentUsers, 0, " title.C_bbb <> 0 And title.C_sss <> 0 And " +
+            var dtPicked = select.factorType(CurrentUsers, 0, " title.C_bbb <> 0 And title.C_sss <> 0 And " +
                 ((ESetrr == EnSetrr.frm_ForoushbaTafkikNoKhadamat1 || ESetrr == EnSetrr.frm_ForoushbaTafkikNoKhadamat2) ?
             "(bargg in(" + (ESetrr == EnSetrr.frm_ForoushbaTafkikNoKhadamat1 ? clsMath.val_intEnum(bargg._FactorForosh).ToString() + "," + clsMath.val_intEnum(bargg._PishFactorForosh).ToString() : (ESetrr == EnSetrr.frm_ForoushbaTafkikNoKhadamat2 ? clsMath.val_intEnum(bargg._FactorBargashty).ToString() + "," + clsMath.val_intEnum(bargg._PishFactorBargashty).ToString() : "0")) + "))"
 
             : " 1=1 "), "");
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
 
             // On null or no rows the previous selection label is left as it was.
             if (dtSelected != null)
