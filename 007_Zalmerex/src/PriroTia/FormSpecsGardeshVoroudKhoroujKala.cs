@@ -149,7 +149,8 @@ namespace Zalmerex.PriroTia
         void DoubleSimpleButton_NoeAmaliat_Click(object sender, EventArgs e)
         {
             clsDataBase.Selects objective_Select = new clsDataBase.Selects();
-            dtSelected = objective_Select.factorType(CurrentUsers, 0, "1=1");
+            var dtPicked = objective_Select.factorType(CurrentUsers, 0, "1=1");
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
             if (dtSelected != null)
             {
                 if (dtSelected.Rows.Count > 0)
