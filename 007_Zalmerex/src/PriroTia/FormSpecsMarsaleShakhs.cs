@@ -225,7 +225,8 @@ namespace Zalmerex.PriroTia
                 return;
             canChoose = false;
             clsDataBase.Selects selects = new clsDataBase.Selects();
-            dtSelected = selects.factorType(CurrentUsers, 0, CondTitle, "", -1);
+            var dtPicked = selects.factorType(CurrentUsers, 0, CondTitle, "", -1);
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
             if (dtSelected != null)
             {
                 if (dtSelected.Rows.Count > 0)
