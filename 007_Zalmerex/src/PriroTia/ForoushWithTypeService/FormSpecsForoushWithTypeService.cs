@@ -132,11 +132,12 @@ namespace Zalmerex.PriroTia.ForoushWithTypeService
             // service-type setting, bargg is limited to sales invoice and sales pre-invoice; for
             // the second, to return invoice and return pre-invoice; any other setting gives no
             // bargg limit through 1=1.
-            dtSelected = select.factorType(CurrentUsers, 0, " title.C_bbb <> 0 And title.C_sss <> 0 And " +
+            var dtPicked = select.factorType(CurrentUsers, 0, " title.C_bbb <> 0 And title.C_sss <> 0 And " +
                 ((ESetrr == EnSetrr.frm_ForoushbaTafkikNoKhadamat1 || ESetrr == EnSetrr.frm_ForoushbaTafkikNoKhadamat2) ?
             "(bargg in(" + (ESetrr == EnSetrr.frm_ForoushbaTafkikNoKhadamat1 ? clsMath.val_intEnum(bargg._FactorForosh).ToString() + "," + clsMath.val_intEnum(bargg._PishFactorForosh).ToString() : (ESetrr == EnSetrr.frm_ForoushbaTafkikNoKhadamat2 ? clsMath.val_intEnum(bargg._FactorBargashty).ToString() + "," + clsMath.val_intEnum(bargg._PishFactorBargashty).ToString() : "0")) + "))"
 
             : " 1=1 "), "");
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
 
             if (dtSelected != null)
             {
