@@ -192,8 +192,9 @@ namespace Zalmerex.PriroTia.GardeshMavadVaKala
         {
             clsDataBase.Selects select = new clsDataBase.Selects();
             // Replaces any earlier selection; when the dialog returns null or no rows, dtSelected
-            // keeps that result and the label keeps its previous text.
-            dtSelected = select.factorType(CurrentUsers, 0, "1=1", "");
+            // and the label keep the earlier choice.
+            var dtPicked = select.factorType(CurrentUsers, 0, "1=1", "");
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
 
             if (dtSelected != null)
             {
