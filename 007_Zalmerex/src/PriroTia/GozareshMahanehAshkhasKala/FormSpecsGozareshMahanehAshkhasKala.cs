@@ -456,7 +456,8 @@ namespace Zalmerex.PriroTia.GozareshMahanehAshkhasKala
         void DoubleSimpleButton_NoeAmaliat_Click(object sender, EventArgs e)
         {
             clsDataBase.Selects objSelects = new clsDataBase.Selects();
-            dtSelected = objSelects.factorType(CurrentUsers, 0, "1=1", "", -1, true, null, EnTypeUseNFactor.همه, null, null, false, null);
+            var dtPicked = objSelects.factorType(CurrentUsers, 0, "1=1", "", -1, true, null, EnTypeUseNFactor.همه, null, null, false, null);
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
             if (dtSelected != null)
             {
                 if (dtSelected.Rows.Count > 0)
