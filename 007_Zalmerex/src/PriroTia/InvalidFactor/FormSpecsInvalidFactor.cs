@@ -95,7 +95,8 @@ namespace Zalmerex.PriroTia.InvalidFactor
             clsDataBase.Selects objSelects = new clsDataBase.Selects();
 
             // Unlike the summaries, every operation type can be chosen here.
-            dtSelected = objSelects.factorType(CurrentUsers, 0, "1=1");
+            var dtPicked = objSelects.factorType(CurrentUsers, 0, "1=1");
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
 
             if (dtSelected != null)
             {
