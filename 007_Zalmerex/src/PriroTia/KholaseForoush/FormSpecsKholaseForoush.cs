@@ -216,7 +216,8 @@ namespace Zalmerex.PriroTia.KholaseForoush
             else
                 Where += " 1=1 ";
 
-            dtSelected = objSelects.factorType(CurrentUsers, 0, Where);
+            var dtPicked = objSelects.factorType(CurrentUsers, 0, Where);
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
 
             // A null table or an empty selection leaves the previous label text unchanged.
             if (dtSelected != null)
