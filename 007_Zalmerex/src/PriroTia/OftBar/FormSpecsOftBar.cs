@@ -192,7 +192,8 @@ namespace Zalmerex.PriroTia.OftBar
             clsDataBase.Selects objSelects = new clsDataBase.Selects();
             // cond limits the operation types to production or consumption according to the report
             // kind, as set in SetDefault.
-            dtSelected = objSelects.factorType(CurrentUsers, 0, cond);
+            var dtPicked = objSelects.factorType(CurrentUsers, 0, cond);
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
             // On null, such as a cancelled picker, the label keeps its old text.
             if (dtSelected != null)
             {
