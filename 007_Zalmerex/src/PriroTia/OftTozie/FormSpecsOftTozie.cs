@@ -209,8 +209,9 @@ namespace Zalmerex.PriroTia.OftTozie
         {
             clsDataBase.Selects obj = new clsDataBase.Selects();
             // The list of operation types is limited by cond, which SetDefault builds.
-            dtSelected = obj.factorType(CurrentUsers
+            var dtPicked = obj.factorType(CurrentUsers
                 , 0, cond, "", -1, true, null, EnTypeUseNFactor.Non);
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
             if (dtSelected != null)
             {
                 if (dtSelected.Rows.Count > 0)
