@@ -129,7 +129,8 @@ namespace Zalmerex.PriroTia.OftTozieAnbar
         void DoubleSimpleButton_AmaliatSadere_Click(object sender, System.EventArgs e)
         {
             clsDataBase.Selects obj = new clsDataBase.Selects();
-            dtSelectedKhoroji = obj.factorType(CurrentUsers, 0, " 1=1 ", "", -1, true, null, EnTypeUseNFactor.Non);
+            var dtPicked = obj.factorType(CurrentUsers, 0, " 1=1 ", "", -1, true, null, EnTypeUseNFactor.Non);
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelectedKhoroji = dtPicked;
             if (dtSelectedKhoroji != null)
                 if (dtSelectedKhoroji.Rows.Count > 0)
                 {
@@ -148,7 +149,8 @@ namespace Zalmerex.PriroTia.OftTozieAnbar
         void DoubleSimpleButton_AmaliatVarede_Click(object sender, System.EventArgs e)
         {
             clsDataBase.Selects obj = new clsDataBase.Selects();
-            dtSelectedVoroud = obj.factorType(CurrentUsers, 0, " 1=1 ", "", -1, true, null, EnTypeUseNFactor.Non);
+            var dtPicked = obj.factorType(CurrentUsers, 0, " 1=1 ", "", -1, true, null, EnTypeUseNFactor.Non);
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelectedVoroud = dtPicked;
             if (dtSelectedVoroud != null)
                 if (dtSelectedVoroud.Rows.Count > 0)
                 {
