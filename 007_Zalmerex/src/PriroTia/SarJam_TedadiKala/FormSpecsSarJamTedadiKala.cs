@@ -133,8 +133,9 @@ namespace Zalmerex.PriroTia.SarJam_TedadiKala
                 ESetrr != EnSetrr.تعدادی_چرخش_موجودی_کالا_تعداد)
             {
 
-                dtSelected = objSelects.factorType(CurrentUsers, 0, condition, (tmpEN_Factor == EN_Factor.بدون_فاکتور) ? "" : tmpEN_Factor.ToString(),
+                var dtPicked = objSelects.factorType(CurrentUsers, 0, condition, (tmpEN_Factor == EN_Factor.بدون_فاکتور) ? "" : tmpEN_Factor.ToString(),
             -1, true, null, EnTypeUseNFactor.HamegiDarsad);
+                if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
 
                 // An empty pick leaves the label and title unchanged.
                 if (dtSelected.Rows.Count == 0)
