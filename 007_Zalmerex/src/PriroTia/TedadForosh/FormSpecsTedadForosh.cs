@@ -381,9 +381,9 @@ namespace Zalmerex.PriroTia.TedadForosh
         {
             clsDataBase.Selects Selects = new clsDataBase.Selects();
 
-            // dtSelected stays set to whatever the picker returns, so cancelling can replace an
-            // earlier selection with null or an empty table.
-            dtSelected = Selects.factorType(CurrentUsers, 0, "1=1", "", -1, true);
+            // Cancelling the picker keeps the earlier selection.
+            var dtPicked = Selects.factorType(CurrentUsers, 0, "1=1", "", -1, true);
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
 
             if (dtSelected != null)
             {
