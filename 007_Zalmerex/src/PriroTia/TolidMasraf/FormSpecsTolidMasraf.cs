@@ -184,10 +184,9 @@ namespace Zalmerex.PriroTia.TolidMasraf
         void DoubleSimpleButton_NoeFactor_Click(object sender, EventArgs e)
         {
             clsDataBase.Selects objSelects = new clsDataBase.Selects();
-            // dtSelected is replaced on every click, even when the picker returns null. The label
-            // is only updated when at least one row comes back, so it can keep showing an older
-            // choice.
-            dtSelected = objSelects.factorType(CurrentUsers, 0, cond, "", -1, true, null, EnTypeUseNFactor.UsePlusFactor, null);
+            // dtSelected and the label are replaced only when at least one row comes back.
+            var dtPicked = objSelects.factorType(CurrentUsers, 0, cond, "", -1, true, null, EnTypeUseNFactor.UsePlusFactor, null);
+            if (dtPicked != null && dtPicked.Rows.Count > 0) dtSelected = dtPicked;
             if (dtSelected != null)
             {
                 if (dtSelected.Rows.Count > 0)
