@@ -298,7 +298,8 @@ namespace Zalmerex
         private void btnChoose_Click(object sender, EventArgs e)
         {
             clsDataBase.Selects sel = new Selects();
-            this.dtSelected = sel.factorType(this.CurrentUsers, 0, this.cond, "", -1, true);
+            var dtPicked = sel.factorType(this.CurrentUsers, 0, this.cond, "", -1, true);
+            if (dtPicked != null && dtPicked.Rows.Count > 0) this.dtSelected = dtPicked;
             if (this.dtSelected != null)
             {
                 if (this.dtSelected.Rows.Count > 0)
