@@ -413,7 +413,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._3_Gozaresh_Kharid_Forosh
                         (exprTypeFactor2 != "" ? "(case when factor.TypeRadif=" + EnTypeRadif.شارژ.val_intEnum() + " And factor.bargg = " + exprTypeFactor2 + " then (takkh)else 0 end ) " : " 0 ") +
                         " AS premiumAmount_b, (case when factor.bargg = " + exprTypeFactor + " then (takkhHF)else 0 end ) AS takhfifHFFactor, " +
                         (exprTypeFactor2 != "" ? "(case when factor.bargg = " + exprTypeFactor2 + " then (takkhHF)else 0 end ) AS takhfifHFFactor_b, " : "0 AS takhfifHFFactor_b, ") +
-                        @" anbar.name, anbar.vahed, anbar.fanni, ((floor((case when title.N_factor <> N'fac_sang' then factor.tedad else dbo.gettedad(factor.tedad,factor.tull,factor.arzz,factor.mass,(case when charindex('mm',title.Ssett)> 0 then 1 else 0 end),title.N_factor,factor.gotr,factor.ZaribGotr,title.TypeGotr, 0) end)*price))-takkh)*factoravamel.mablagAvamel/factoravamel.pricekol priceAvamel " + Environment.NewLine;
+                        @" anbar.name, anbar.vahed, anbar.fanni, ((floor((case when title.N_factor <> N'fac_sang' then factor.tedad else dbo.gettedad(factor.tedad,factor.tull,factor.arzz,factor.mass,(case when charindex('mm',title.Ssett)> 0 then 1 else 0 end),title.N_factor,factor.gotr,factor.ZaribGotr,title.TypeGotr, 0) end)*price))-takkh)*factoravamel.mablagAvamel/factoravamel.pricekol*(case when factor.bargg = " + exprTypeFactor + " then 1 else -1 end) priceAvamel " + Environment.NewLine;
 
             if (isSangForm && _BTafkikTulArzGhotr)
             {
