@@ -81,7 +81,7 @@ namespace Zalmerex.Menu__Warehouse.F_ReportWarehouse
                 // Titles picked on this screen win; when none are picked, the titles stored on the
                 // stock object are used.
                 List<int> dt = DTTitleSelected.Any() ? DTTitleSelected : objMojodi.SelectedTitles;
-                openingForm = new BrowseMojodiSton(this.ESetrr, CurrentUsers, TaTarikh, ListCodeGorouhKala, NameGorouhKala, ListCodeKala, NameKala, ViewUCLevelKala, CodeAnbar, NameAnbar, TitleLevelAfloat_First, this.VLevelAfloat1, this.VLevelAfloat1, this.VLevelAfloat1, ViewUCWithLevelKala, WithSerial, WithAnbar, WithTol, Tol, WithArz, Arz, WithGhotr, Ghotr, WithMass, editPiceWithOutTax, editPiceWithTax, afzayeshmaliat, kosorefaster, dt, CostDomainID, CostDomainName);
+                openingForm = new BrowseMojodiSton(this.ESetrr, CurrentUsers, TaTarikh, ListCodeGorouhKala, NameGorouhKala, ListCodeKala, NameKala, ViewUCLevelKala, CodeAnbar, NameAnbar, TitleLevelAfloat_First, this.VLevelAfloat1, this.VLevelAfloat2, this.VLevelAfloat3, ViewUCWithLevelKala, WithSerial, WithAnbar, WithTol, Tol, WithArz, Arz, WithGhotr, Ghotr, WithMass, editPiceWithOutTax, editPiceWithTax, afzayeshmaliat, kosorefaster, dt, CostDomainID, CostDomainName);
             }
             else if (ESetrr == EnSetrr.SleepReportMojoodiStonBodyControlling)//گزارش سابقه نظارت بنا
             {
@@ -93,7 +93,7 @@ namespace Zalmerex.Menu__Warehouse.F_ReportWarehouse
                 var dt = objMojodi.SelectedTitles;
                 // The supervision report always sends the stored titles and no cost domain (0 and
                 // an empty name), because its time-range field is hidden.
-                openingForm = new BrowseMojodiSton(this.ESetrr, CurrentUsers, TaTarikh, ListCodeGorouhKala, NameGorouhKala, ListCodeKala, NameKala, ViewUCLevelKala, CodeAnbar, NameAnbar, TitleLevelAfloat_First, this.VLevelAfloat1, this.VLevelAfloat1, this.VLevelAfloat1, ViewUCWithLevelKala, WithSerial, WithAnbar, WithTol, Tol, WithArz, Arz, WithGhotr, Ghotr, WithMass, editPiceWithOutTax, editPiceWithTax, afzayeshmaliat, kosorefaster, dt, 0, string.Empty);
+                openingForm = new BrowseMojodiSton(this.ESetrr, CurrentUsers, TaTarikh, ListCodeGorouhKala, NameGorouhKala, ListCodeKala, NameKala, ViewUCLevelKala, CodeAnbar, NameAnbar, TitleLevelAfloat_First, this.VLevelAfloat1, this.VLevelAfloat2, this.VLevelAfloat3, ViewUCWithLevelKala, WithSerial, WithAnbar, WithTol, Tol, WithArz, Arz, WithGhotr, Ghotr, WithMass, editPiceWithOutTax, editPiceWithTax, afzayeshmaliat, kosorefaster, dt, 0, string.Empty);
             }
             openingForm.WindowState = FormWindowState.Normal;
             showOutputWindow(ESetrr);
