@@ -189,10 +189,10 @@ namespace Zalmerex
             if (e.KeyCode == Keys.Return)
             {
                 // Enter moves to the detail field that is visible for the current type. When
-                // neither is visible, focus goes to btnRad.
+                // neither is visible, focus goes to btnGhabol.
                 if (txtLen.Visible)                 txtLen.Focus();
                 else if (cb_UserDefineType.Visible) cb_UserDefineType.Focus();
-                else                                btnRad.Focus();
+                else                                btnGhabol.Focus();
             }
         }
         private void txtLen_KeyDown(object sender, KeyEventArgs e)
