@@ -140,6 +140,8 @@ namespace Zalmerex
                 // before editing.
                 if ((clsMath.val_long(txtParcel.Text) != 0 && txtParcel.Text.Trim() != txtParcel.BeforeValue))
                     chek = true;
+                else if (clsMath.val_long(txtParcel.Text) == 0)
+                    ClearMarketer();
             }
             else if (mode == ChekMode.Enter)
             {
