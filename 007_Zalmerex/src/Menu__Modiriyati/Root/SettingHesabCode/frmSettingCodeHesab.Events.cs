@@ -53,6 +53,9 @@ namespace Zalmerex.Menu__Modiriyati.Root.SettingHesabCode
         private void txt_Leave(object sender, EventArgs e)
         {
             Control txt = (Control)sender;
+            // A box left as empty as it was keeps the role's codes (several show only in the label).
+            if (txt.Text == string.Empty && string.IsNullOrEmpty(((Fennotro9TextBox)txt).BeforeValue))
+                return;
             EnTypeCnfHesab ETypeCnfHesab = (EnTypeCnfHesab)txt.Tag.val_Byte();
             List<Control> labels = GetListControl(false, ETypeCnfHesab);
             decimal code = 0;
