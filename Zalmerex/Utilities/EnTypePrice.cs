@@ -38,7 +38,7 @@ namespace Zalmerex.Utilities
         قیمت_براساس_نرخ_ارز_مشخص_شود = 21,
 
         // The other names are the same kinds as other files call them. clsPrice, the invoice line's
-        // price, reads the goods' routine and other sale price (price_for2, price_for4 by clsFaDB.12's
+        // price, reads the goods' routine and other sale price (price_for2, price_for4 by clsFaDB.Anbar's
         // captions) under فروش and آخرین_قیمت_فروش and names the other kinds by the price it finds;
         // clsDBFactor.GetReval turns the four sale kinds into EnTypeReval's نقد to دیگر; an account's
         // default kind is none; the operation screen stores the number of its radio button rb_PriceN
