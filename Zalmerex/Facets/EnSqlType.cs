@@ -3,10 +3,8 @@ namespace Zalmerex.Utilities
     /// <summary>
     /// The SQL Server type of a column that clsFaDB describes. Each member is named as its SQL
     /// type, because AddColumnToDT writes the member's name into the script as the column type.
-    /// The numbers are the first commit's: its descriptions cast them ((EnSqlType)2 an int key,
-    /// (EnSqlType)4 a tinyint kind, (EnSqlType)5 a bit flag, (EnSqlType)6 an 8-byte float,
-    /// (EnSqlType)7 an nvarchar, (EnSqlType)8 a numeric, (EnSqlType)10 an xml column) and
-    /// getLenEnSqlType takes them in that order; the description stores them in EType.
+    /// The numbers are fixed: getLenEnSqlType takes them in that order, and the description
+    /// stores them in EType.
     /// </summary>
     public enum EnSqlType
     {
