@@ -46,7 +46,7 @@ namespace Zalmerex.DataBaseControlers
         /// values use 255 for the same purpose. Because of this, no field can be cleared to null
         /// through this method.
         /// </summary>
-        public void Update(Guid? OldRecordID = null, Guid? RecordID = null, EnTypeOrdersCheque ChequeType = (EnTypeOrdersCheque)(-1), string DateReg = null, string ChequeDate = null, decimal? ChequeNumber = null, decimal? Price = null, string AccountNo = null, string Description = null, string Bank = null, string dp = null, byte? doreh = null, int? radifch = null, Guid? OrderID = null, Table<orderscheque> tOrdersCheques = null, EnOrderSendAs OldERegistrationBy = (EnOrderSendAs)255, EnOrderSendAs ERegistrationBy = (EnOrderSendAs)255)
+        public void Update(Guid? OldRecordID = null, Guid? RecordID = null, EnTypeOrdersCheque ChequeType = (EnTypeOrdersCheque)(-1), string DateReg = null, string ChequeDate = null, decimal? ChequeNumber = null, decimal? Price = null, string AccountNo = null, string Description = null, string Bank = null, string dp = null, byte? doreh = null, int? radifch = null, Guid? OrderID = null, Table<orderscheque> tOrdersCheques = null, EnOrderSendAs OldERegistrationBy = EnOrderSendAs.non, EnOrderSendAs ERegistrationBy = EnOrderSendAs.non)
         {
             if (tOrdersCheques != null)
             {
@@ -54,7 +54,7 @@ namespace Zalmerex.DataBaseControlers
                 // SQL query. Null OldRecordID and 255 registration both match every row.
                 var cu = new cou() { OldRecordID = OldRecordID, OldERegistrationBy = OldERegistrationBy };
                                 var queryO =
-                                        from p in tOrdersCheques.Where(p_O => (cu.OldRecordID == null ? true : p_O.RecordID == cu.OldRecordID) && (cu.OldERegistrationBy != (EnOrderSendAs)255 ? p_O.registrationBy == cu.OldERegistrationBy.val_byteEnum() : true))
+                                        from p in tOrdersCheques.Where(p_O => (cu.OldRecordID == null ? true : p_O.RecordID == cu.OldRecordID) && (cu.OldERegistrationBy != EnOrderSendAs.non ? p_O.registrationBy == cu.OldERegistrationBy.val_byteEnum() : true))
                                         select p;
                 foreach (orderscheque dboOrdersCheque in queryO)
                 {
@@ -84,7 +84,7 @@ namespace Zalmerex.DataBaseControlers
                         dboOrdersCheque.Price = Price.Value;
                     if (radifch != null && dboOrdersCheque.radif_ch != radifch)
                         dboOrdersCheque.radif_ch = (int)radifch.Value;
-                    if (ERegistrationBy != (EnOrderSendAs)255 && dboOrdersCheque.registrationBy != ERegistrationBy.val_byteEnum())
+                    if (ERegistrationBy != EnOrderSendAs.non && dboOrdersCheque.registrationBy != ERegistrationBy.val_byteEnum())
                         dboOrdersCheque.registrationBy = ERegistrationBy.val_byteEnum();
                 }
             }
