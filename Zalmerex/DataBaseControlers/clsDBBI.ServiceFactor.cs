@@ -365,7 +365,7 @@ namespace Zalmerex.DataBaseControlers
                                 // First throws if the order being edited no longer exists; the
                                 // catch then rolls back.
                                 Modelorder = Linq.orders.First(p => p.RecordID == SaveOrders.RecordID);
-                                ObjclsDBOrders.Update(SaveOrders.RecordID, SaveOrders.CustomerCode, SaveOrders.Description, clsUtDateTime.GetCorrectedDate(SaveOrders.OrderDate), SaveOrders.RecordID, (EnStatusApproved)SaveOrders.StatusApproved, SaveOrders.OrderDiscount, SaveOrders.StoreCode, Linq.orders, null, null, (EnOrderSendAs)255, (EnOrderSendAs)255, SaveOrders.CustomerName.ToStringNull(), SaveOrders.Order_No);
+                                ObjclsDBOrders.Update(SaveOrders.RecordID, SaveOrders.CustomerCode, SaveOrders.Description, clsUtDateTime.GetCorrectedDate(SaveOrders.OrderDate), SaveOrders.RecordID, (EnStatusApproved)SaveOrders.StatusApproved, SaveOrders.OrderDiscount, SaveOrders.StoreCode, Linq.orders, null, null, EnOrderSendAs.non, EnOrderSendAs.non, SaveOrders.CustomerName.ToStringNull(), SaveOrders.Order_No);
 
                             }
                             else
@@ -969,7 +969,7 @@ namespace Zalmerex.DataBaseControlers
                                                 OrderItem.Parent_RecordID, Linq.ordersitems);
 
                                 }
-                                ObjclsDBOrders.Update(SaveOrders.RecordID, null, null, null, SaveOrders.RecordID, EnStatusApproved.Register, null, null, Linq.orders, null, null, (EnOrderSendAs)255, (EnOrderSendAs)255, null, null);
+                                ObjclsDBOrders.Update(SaveOrders.RecordID, null, null, null, SaveOrders.RecordID, EnStatusApproved.Register, null, null, Linq.orders, null, null, EnOrderSendAs.non, EnOrderSendAs.non, null, null);
 
                                 clsDBOrdersPay ObjclsDBOrdersPayEdit = new clsDBOrdersPay();
                                 if (SaveOrders.ListPay != null && SaveOrders.ListPay.Any())
