@@ -14,8 +14,8 @@ namespace Zalmerex.DataBaseControlers
     {
 
 
-        public porsantpatterndetail Insert(int PorsantPattern_ID, decimal? CodeHesab, PorsantType PorsantType, double PorsantValue, double FromValue, double ToValue, EnPorsantPatternType pPorsantPatternType = (EnPorsantPatternType)0,
-         EnPorsantPatternTypeKala pPorsantPatternTypeKala = (EnPorsantPatternTypeKala)0, Table<porsantpatterndetail> tb = null, EntitySet<porsantpatterndetail> es = null)
+        public porsantpatterndetail Insert(int PorsantPattern_ID, decimal? CodeHesab, PorsantType PorsantType, double PorsantValue, double FromValue, double ToValue, EnPorsantPatternType pPorsantPatternType = EnPorsantPatternType.هیچکدام,
+         EnPorsantPatternTypeKala pPorsantPatternTypeKala = EnPorsantPatternTypeKala.هیچکدام, Table<porsantpatterndetail> tb = null, EntitySet<porsantpatterndetail> es = null)
         {
             var p = new porsantpatterndetail();
             p.PorsantPattern_ID = PorsantPattern_ID;
@@ -38,8 +38,8 @@ namespace Zalmerex.DataBaseControlers
         /// Each omitted argument keeps the stored value: null for the nullable ones, -1 for
         /// PorsantType, 0 for the pattern kinds.
         /// </summary>
-        public void Update(int ID, int? PorsantPattern_ID = null, decimal? CodeHesab = 0, PorsantType PorsantType = (PorsantType)(-1), double? PorsantValue = null, double? FromValue = null, double? ToValue = null, EnPorsantPatternType pPorsantPatternType = (EnPorsantPatternType)0,
-         EnPorsantPatternTypeKala pPorsantPatternTypeKala = (EnPorsantPatternTypeKala)0, Table<porsantpatterndetail> tb = null, EntitySet<porsantpatterndetail> es = null)
+        public void Update(int ID, int? PorsantPattern_ID = null, decimal? CodeHesab = 0, PorsantType PorsantType = (PorsantType)(-1), double? PorsantValue = null, double? FromValue = null, double? ToValue = null, EnPorsantPatternType pPorsantPatternType = EnPorsantPatternType.هیچکدام,
+         EnPorsantPatternTypeKala pPorsantPatternTypeKala = EnPorsantPatternTypeKala.هیچکدام, Table<porsantpatterndetail> tb = null, EntitySet<porsantpatterndetail> es = null)
         {
             Func<porsantpatterndetail, bool> where = p => p.ID == ID;
             IEnumerable<porsantpatterndetail> tbupd = null;
@@ -68,9 +68,9 @@ namespace Zalmerex.DataBaseControlers
                     p.ToValue = (double)ToValue;
                 // Zero means "unchanged", so these kinds can never be reset to their zero value
                 // through Update.
-                if (pPorsantPatternType != (EnPorsantPatternType)0)
+                if (pPorsantPatternType != EnPorsantPatternType.هیچکدام)
                     p.PorsantPatternType = pPorsantPatternType.val_byteEnum();
-                if (pPorsantPatternTypeKala != (EnPorsantPatternTypeKala)0)
+                if (pPorsantPatternTypeKala != EnPorsantPatternTypeKala.هیچکدام)
                     p.PorsantPatternTypeKala = pPorsantPatternTypeKala.val_byteEnum();
             }
         }
