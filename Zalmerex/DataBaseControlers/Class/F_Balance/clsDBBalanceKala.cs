@@ -133,7 +133,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Balance
         /// </summary>
         public void Update(long OldID,
             int ID_SettingBalance = 0, decimal code_cala = 0, decimal TypePrice = 0,
-             int MemoryNumber = 0, EnBalanceTypeKala EBalanceTypeKala = (EnBalanceTypeKala)254,
+             int MemoryNumber = 0, EnBalanceTypeKala EBalanceTypeKala = EnBalanceTypeKala.نال,
             System.Data.Linq.Table<balancekala> tb = null, System.Data.Linq.EntitySet<balancekala> es = null)
         {
             if (tb != null || es != null)
@@ -159,7 +159,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Balance
                     if (ID_SettingBalance != 0 && item.ID_SettingBalance != ID_SettingBalance) item.ID_SettingBalance = ID_SettingBalance;
                     if (code_cala != decimal.Zero && item.code_cala != code_cala) item.code_cala = code_cala;
                     if (TypePrice != decimal.Zero && item.TypePrice != TypePrice) item.TypePrice = TypePrice;
-                    if (EBalanceTypeKala != (EnBalanceTypeKala)254 && item.TypeKala != clsMath.val_byteEnum( EBalanceTypeKala)) item.TypeKala = clsMath.val_byteEnum( EBalanceTypeKala);
+                    if (EBalanceTypeKala != EnBalanceTypeKala.نال && item.TypeKala != clsMath.val_byteEnum( EBalanceTypeKala)) item.TypeKala = clsMath.val_byteEnum( EBalanceTypeKala);
                     if (MemoryNumber != 0 && item.MemoryNumber != MemoryNumber) item.MemoryNumber = MemoryNumber;
                 }
             }
@@ -170,7 +170,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Balance
                 string updateQuery = (ID_SettingBalance > 0 ? ",ID_SettingBalance=" + ID_SettingBalance.ToString() : "")
                 + (code_cala > decimal.Zero ? ",code_cala=" + code_cala.ToString() : "")
                     + (TypePrice > decimal.Zero ? ",TypePrice=" + TypePrice.ToString() : "")
-                    + (EBalanceTypeKala != (EnBalanceTypeKala)254 ? ",TypeKala=" + clsMath.val_byteEnum( EBalanceTypeKala).ToString() : "")
+                    + (EBalanceTypeKala != EnBalanceTypeKala.نال ? ",TypeKala=" + clsMath.val_byteEnum( EBalanceTypeKala).ToString() : "")
                     + (MemoryNumber > 0 ? ",MemoryNumber=" + MemoryNumber.ToString() : "")
                     + " WHERE 1=1 " + (OldID > 0 ? " and ID = " + OldID.ToString() : "");
 
