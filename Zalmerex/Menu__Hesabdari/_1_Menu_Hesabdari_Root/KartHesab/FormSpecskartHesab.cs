@@ -186,7 +186,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             select.selectHesab(out _ListViewHesab, CodeHesab, CurrentUsers, " 1=1 ", true, false,
 
                0, 0, 0, true
-              , (EnCallSelectHesab)1, true, -1, 0);
+              , EnCallSelectHesab.kartHesab, true, -1, 0);
 
             PopulatecodeHesab();
             output = true;
@@ -217,7 +217,7 @@ namespace Zalmerex.Menu__Hesabdari._1_Menu_Hesabdari_Root.KartHesab
             if (formSpecs_SubstationID.DoubleTextEdit.Text != string.Empty)
             {
                 clsSubstation clsSubstationDetail = new clsSubstation();
-                List<substation> SubstationDetail = clsSubstationDetail.SelectSubstation(clsMath.val_Byte(IDSubstation), (EnSetrr)1141, CurrentUsers);
+                List<substation> SubstationDetail = clsSubstationDetail.SelectSubstation(clsMath.val_Byte(IDSubstation), EnSetrr.Substation, CurrentUsers);
                 substation ssSubstation = new substation();
                 // If no branch row is found, the fields come from a new, empty substation object.
                 if (SubstationDetail.Any())
