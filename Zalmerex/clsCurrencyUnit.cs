@@ -21,7 +21,7 @@ namespace Zalmerex
         public clsViewCurrencyUnits SelectCurrencyUnit_Old(int ID, user pCurrentUsers)
         {
             Boolean blnExit = false;
-            EnSetrr tmpEnSetrr = (EnSetrr)1693;
+            EnSetrr tmpEnSetrr = EnSetrr.لیست_واحدهای_ارزی;
             clsViewCurrencyUnits rViewCurrencyUnit = new clsViewCurrencyUnits();
             var ClsPublicFunction = new clsPublicFunction.sanad();
 
