@@ -24,7 +24,7 @@ namespace Zalmerex
 			Lab_Count_Vagozari.Text = "0";
 			Lab_Count_Vagozari.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count_Vagozari.TimeBlinker = 400;
-			Lab_Count_Vagozari.Type = (ColumnFormat)1;
+			Lab_Count_Vagozari.Type = ColumnFormat.Numeric;
 			Lab_Count_Vagozari.ZStyle = (UCLabel.LabelStyle)8;
 			Lab_Topic_Vagozari.AsharNumber = 0;
 			Lab_Topic_Vagozari.AutoSize = true;
@@ -65,7 +65,7 @@ namespace Zalmerex
 			Lab_Sum_Vagozari.Text = "0";
 			Lab_Sum_Vagozari.TextAlign = ContentAlignment.MiddleLeft;
 			Lab_Sum_Vagozari.TimeBlinker = 400;
-			Lab_Sum_Vagozari.Type = (ColumnFormat)2;
+			Lab_Sum_Vagozari.Type = ColumnFormat.RiyalwithZero;
 			Lab_Sum_Vagozari.ZStyle = (UCLabel.LabelStyle)8;
 			TLPnl_OdatVagozari.AutoSize = true;
 			TLPnl_OdatVagozari.BackColor = Color.Transparent;
@@ -105,7 +105,7 @@ namespace Zalmerex
 			Lab_Count_OdatVagozari.Text = "0";
 			Lab_Count_OdatVagozari.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count_OdatVagozari.TimeBlinker = 400;
-			Lab_Count_OdatVagozari.Type = (ColumnFormat)1;
+			Lab_Count_OdatVagozari.Type = ColumnFormat.Numeric;
 			Lab_Count_OdatVagozari.ZStyle = (UCLabel.LabelStyle)8;
 			Lab_Topic_OdatVagozari.AsharNumber = 0;
 			Lab_Topic_OdatVagozari.AutoSize = true;
@@ -146,7 +146,7 @@ namespace Zalmerex
 			Lab_Sum_OdatVagozari.Text = "0";
 			Lab_Sum_OdatVagozari.TextAlign = ContentAlignment.MiddleLeft;
 			Lab_Sum_OdatVagozari.TimeBlinker = 400;
-			Lab_Sum_OdatVagozari.Type = (ColumnFormat)2;
+			Lab_Sum_OdatVagozari.Type = ColumnFormat.RiyalwithZero;
 			Lab_Sum_OdatVagozari.ZStyle = (UCLabel.LabelStyle)8;
 			TLPnl_Vosoul_Dar.AutoSize = true;
 			TLPnl_Vosoul_Dar.BackColor = Color.Transparent;
@@ -186,7 +186,7 @@ namespace Zalmerex
 			Lab_Count_Vosoul_D.Text = "0";
 			Lab_Count_Vosoul_D.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count_Vosoul_D.TimeBlinker = 400;
-			Lab_Count_Vosoul_D.Type = (ColumnFormat)1;
+			Lab_Count_Vosoul_D.Type = ColumnFormat.Numeric;
 			Lab_Count_Vosoul_D.ZStyle = (UCLabel.LabelStyle)8;
 			Lab_Topic_Vosoul_D.AsharNumber = 0;
 			Lab_Topic_Vosoul_D.AutoSize = true;
@@ -227,7 +227,7 @@ namespace Zalmerex
 			Lab_Sum_Vosoul_D.Text = "0";
 			Lab_Sum_Vosoul_D.TextAlign = ContentAlignment.MiddleLeft;
 			Lab_Sum_Vosoul_D.TimeBlinker = 400;
-			Lab_Sum_Vosoul_D.Type = (ColumnFormat)2;
+			Lab_Sum_Vosoul_D.Type = ColumnFormat.RiyalwithZero;
 			Lab_Sum_Vosoul_D.ZStyle = (UCLabel.LabelStyle)8;
 			TLPnl_Bargasht_D.AutoSize = true;
 			TLPnl_Bargasht_D.BackColor = Color.Transparent;
@@ -267,7 +267,7 @@ namespace Zalmerex
 			Lab_Count_Bargasht_D.Text = "0";
 			Lab_Count_Bargasht_D.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count_Bargasht_D.TimeBlinker = 400;
-			Lab_Count_Bargasht_D.Type = (ColumnFormat)1;
+			Lab_Count_Bargasht_D.Type = ColumnFormat.Numeric;
 			Lab_Count_Bargasht_D.ZStyle = (UCLabel.LabelStyle)8;
 			Lab_Topic_Bargasht_D.AsharNumber = 0;
 			Lab_Topic_Bargasht_D.AutoSize = true;
@@ -308,7 +308,7 @@ namespace Zalmerex
 			Lab_Sum_Bargasht_D.Text = "0";
 			Lab_Sum_Bargasht_D.TextAlign = ContentAlignment.MiddleLeft;
 			Lab_Sum_Bargasht_D.TimeBlinker = 400;
-			Lab_Sum_Bargasht_D.Type = (ColumnFormat)2;
+			Lab_Sum_Bargasht_D.Type = ColumnFormat.RiyalwithZero;
 			Lab_Sum_Bargasht_D.ZStyle = (UCLabel.LabelStyle)8;
 			TLPnl_EntzamiDar.AutoSize = true;
 			TLPnl_EntzamiDar.BackColor = Color.Transparent;
@@ -348,7 +348,7 @@ namespace Zalmerex
 			Lab_Count_EntzamiDar.Text = "0";
 			Lab_Count_EntzamiDar.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count_EntzamiDar.TimeBlinker = 400;
-			Lab_Count_EntzamiDar.Type = (ColumnFormat)1;
+			Lab_Count_EntzamiDar.Type = ColumnFormat.Numeric;
 			Lab_Count_EntzamiDar.ZStyle = (UCLabel.LabelStyle)8;
 			Lab_Topic_EntzamiDar.AsharNumber = 0;
 			Lab_Topic_EntzamiDar.AutoSize = true;
@@ -389,7 +389,7 @@ namespace Zalmerex
 			Lab_Sum_EntzamiDar.Text = "0";
 			Lab_Sum_EntzamiDar.TextAlign = ContentAlignment.MiddleLeft;
 			Lab_Sum_EntzamiDar.TimeBlinker = 400;
-			Lab_Sum_EntzamiDar.Type = (ColumnFormat)2;
+			Lab_Sum_EntzamiDar.Type = ColumnFormat.RiyalwithZero;
 			Lab_Sum_EntzamiDar.ZStyle = (UCLabel.LabelStyle)8;
 			TLPnl_OdatEntzamiDar.AutoSize = true;
 			TLPnl_OdatEntzamiDar.BackColor = Color.Transparent;
@@ -429,7 +429,7 @@ namespace Zalmerex
 			Lab_Count_OdatEntzamiDar.Text = "0";
 			Lab_Count_OdatEntzamiDar.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count_OdatEntzamiDar.TimeBlinker = 400;
-			Lab_Count_OdatEntzamiDar.Type = (ColumnFormat)1;
+			Lab_Count_OdatEntzamiDar.Type = ColumnFormat.Numeric;
 			Lab_Count_OdatEntzamiDar.ZStyle = (UCLabel.LabelStyle)8;
 			Lab_Topic_OdatEntzamiDar.AsharNumber = 0;
 			Lab_Topic_OdatEntzamiDar.AutoSize = true;
@@ -470,7 +470,7 @@ namespace Zalmerex
 			Lab_Sum_OdatEntzamiDar.Text = "0";
 			Lab_Sum_OdatEntzamiDar.TextAlign = ContentAlignment.MiddleLeft;
 			Lab_Sum_OdatEntzamiDar.TimeBlinker = 400;
-			Lab_Sum_OdatEntzamiDar.Type = (ColumnFormat)2;
+			Lab_Sum_OdatEntzamiDar.Type = ColumnFormat.RiyalwithZero;
 			Lab_Sum_OdatEntzamiDar.ZStyle = (UCLabel.LabelStyle)8;
 			TLPnl_Pardakht_Par.AutoSize = true;
 			TLPnl_Pardakht_Par.BackColor = Color.Transparent;
@@ -510,7 +510,7 @@ namespace Zalmerex
 			Lab_Count__Pardakht_Par.Text = "0";
 			Lab_Count__Pardakht_Par.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count__Pardakht_Par.TimeBlinker = 400;
-			Lab_Count__Pardakht_Par.Type = (ColumnFormat)1;
+			Lab_Count__Pardakht_Par.Type = ColumnFormat.Numeric;
 			Lab_Count__Pardakht_Par.ZStyle = (UCLabel.LabelStyle)8;
 			Lab_Topic__Pardakht_Par.AsharNumber = 0;
 			Lab_Topic__Pardakht_Par.AutoSize = true;
@@ -551,7 +551,7 @@ namespace Zalmerex
 			Lab_Sum__Pardakht_Par.Text = "0";
 			Lab_Sum__Pardakht_Par.TextAlign = ContentAlignment.MiddleLeft;
 			Lab_Sum__Pardakht_Par.TimeBlinker = 400;
-			Lab_Sum__Pardakht_Par.Type = (ColumnFormat)2;
+			Lab_Sum__Pardakht_Par.Type = ColumnFormat.RiyalwithZero;
 			Lab_Sum__Pardakht_Par.ZStyle = (UCLabel.LabelStyle)8;
 			TLPnl_Pas.AutoSize = true;
 			TLPnl_Pas.BackColor = Color.Transparent;
@@ -591,7 +591,7 @@ namespace Zalmerex
 			Lab_Count_Pas.Text = "0";
 			Lab_Count_Pas.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count_Pas.TimeBlinker = 400;
-			Lab_Count_Pas.Type = (ColumnFormat)1;
+			Lab_Count_Pas.Type = ColumnFormat.Numeric;
 			Lab_Count_Pas.ZStyle = (UCLabel.LabelStyle)8;
 			Lab_Topic_Pas.AsharNumber = 0;
 			Lab_Topic_Pas.AutoSize = true;
