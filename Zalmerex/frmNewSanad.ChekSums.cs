@@ -25,7 +25,7 @@ namespace Zalmerex
 			Lab_Count_Vagozari.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count_Vagozari.TimeBlinker = 400;
 			Lab_Count_Vagozari.Type = ColumnFormat.Numeric;
-			Lab_Count_Vagozari.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Count_Vagozari.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			Lab_Topic_Vagozari.AsharNumber = 0;
 			Lab_Topic_Vagozari.AutoSize = true;
 			Lab_Topic_Vagozari.BackColor = Color.Transparent;
@@ -45,7 +45,7 @@ namespace Zalmerex
 			Lab_Topic_Vagozari.Text = "چک واگذار شده به مبلغ";
 			Lab_Topic_Vagozari.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Topic_Vagozari.TimeBlinker = 400;
-			Lab_Topic_Vagozari.ZStyle = (UCLabel.LabelStyle)7;
+			Lab_Topic_Vagozari.ZStyle = UCLabel.LabelStyle.TitleSummary;
 			Lab_Sum_Vagozari.AsharNumber = 0;
 			Lab_Sum_Vagozari.AutoSize = true;
 			Lab_Sum_Vagozari.BackColor = Color.Transparent;
@@ -66,7 +66,7 @@ namespace Zalmerex
 			Lab_Sum_Vagozari.TextAlign = ContentAlignment.MiddleLeft;
 			Lab_Sum_Vagozari.TimeBlinker = 400;
 			Lab_Sum_Vagozari.Type = ColumnFormat.RiyalwithZero;
-			Lab_Sum_Vagozari.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Sum_Vagozari.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			TLPnl_OdatVagozari.AutoSize = true;
 			TLPnl_OdatVagozari.BackColor = Color.Transparent;
 			TLPnl_OdatVagozari.ColumnCount = 3;
@@ -106,7 +106,7 @@ namespace Zalmerex
 			Lab_Count_OdatVagozari.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count_OdatVagozari.TimeBlinker = 400;
 			Lab_Count_OdatVagozari.Type = ColumnFormat.Numeric;
-			Lab_Count_OdatVagozari.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Count_OdatVagozari.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			Lab_Topic_OdatVagozari.AsharNumber = 0;
 			Lab_Topic_OdatVagozari.AutoSize = true;
 			Lab_Topic_OdatVagozari.BackColor = Color.Transparent;
@@ -126,7 +126,7 @@ namespace Zalmerex
 			Lab_Topic_OdatVagozari.Text = "چک عودت واگذار شده به مبلغ";
 			Lab_Topic_OdatVagozari.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Topic_OdatVagozari.TimeBlinker = 400;
-			Lab_Topic_OdatVagozari.ZStyle = (UCLabel.LabelStyle)7;
+			Lab_Topic_OdatVagozari.ZStyle = UCLabel.LabelStyle.TitleSummary;
 			Lab_Sum_OdatVagozari.AsharNumber = 0;
 			Lab_Sum_OdatVagozari.AutoSize = true;
 			Lab_Sum_OdatVagozari.BackColor = Color.Transparent;
@@ -147,7 +147,7 @@ namespace Zalmerex
 			Lab_Sum_OdatVagozari.TextAlign = ContentAlignment.MiddleLeft;
 			Lab_Sum_OdatVagozari.TimeBlinker = 400;
 			Lab_Sum_OdatVagozari.Type = ColumnFormat.RiyalwithZero;
-			Lab_Sum_OdatVagozari.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Sum_OdatVagozari.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			TLPnl_Vosoul_Dar.AutoSize = true;
 			TLPnl_Vosoul_Dar.BackColor = Color.Transparent;
 			TLPnl_Vosoul_Dar.ColumnCount = 3;
@@ -187,7 +187,7 @@ namespace Zalmerex
 			Lab_Count_Vosoul_D.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count_Vosoul_D.TimeBlinker = 400;
 			Lab_Count_Vosoul_D.Type = ColumnFormat.Numeric;
-			Lab_Count_Vosoul_D.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Count_Vosoul_D.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			Lab_Topic_Vosoul_D.AsharNumber = 0;
 			Lab_Topic_Vosoul_D.AutoSize = true;
 			Lab_Topic_Vosoul_D.BackColor = Color.Transparent;
@@ -207,7 +207,7 @@ namespace Zalmerex
 			Lab_Topic_Vosoul_D.Text = "چک وصولي به مبلغ";
 			Lab_Topic_Vosoul_D.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Topic_Vosoul_D.TimeBlinker = 400;
-			Lab_Topic_Vosoul_D.ZStyle = (UCLabel.LabelStyle)7;
+			Lab_Topic_Vosoul_D.ZStyle = UCLabel.LabelStyle.TitleSummary;
 			Lab_Sum_Vosoul_D.AsharNumber = 0;
 			Lab_Sum_Vosoul_D.AutoSize = true;
 			Lab_Sum_Vosoul_D.BackColor = Color.Transparent;
@@ -228,7 +228,7 @@ namespace Zalmerex
 			Lab_Sum_Vosoul_D.TextAlign = ContentAlignment.MiddleLeft;
 			Lab_Sum_Vosoul_D.TimeBlinker = 400;
 			Lab_Sum_Vosoul_D.Type = ColumnFormat.RiyalwithZero;
-			Lab_Sum_Vosoul_D.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Sum_Vosoul_D.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			TLPnl_Bargasht_D.AutoSize = true;
 			TLPnl_Bargasht_D.BackColor = Color.Transparent;
 			TLPnl_Bargasht_D.ColumnCount = 3;
@@ -268,7 +268,7 @@ namespace Zalmerex
 			Lab_Count_Bargasht_D.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count_Bargasht_D.TimeBlinker = 400;
 			Lab_Count_Bargasht_D.Type = ColumnFormat.Numeric;
-			Lab_Count_Bargasht_D.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Count_Bargasht_D.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			Lab_Topic_Bargasht_D.AsharNumber = 0;
 			Lab_Topic_Bargasht_D.AutoSize = true;
 			Lab_Topic_Bargasht_D.BackColor = Color.Transparent;
@@ -288,7 +288,7 @@ namespace Zalmerex
 			Lab_Topic_Bargasht_D.Text = "چک برگشت شده به مبلغ";
 			Lab_Topic_Bargasht_D.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Topic_Bargasht_D.TimeBlinker = 400;
-			Lab_Topic_Bargasht_D.ZStyle = (UCLabel.LabelStyle)7;
+			Lab_Topic_Bargasht_D.ZStyle = UCLabel.LabelStyle.TitleSummary;
 			Lab_Sum_Bargasht_D.AsharNumber = 0;
 			Lab_Sum_Bargasht_D.AutoSize = true;
 			Lab_Sum_Bargasht_D.BackColor = Color.Transparent;
@@ -309,7 +309,7 @@ namespace Zalmerex
 			Lab_Sum_Bargasht_D.TextAlign = ContentAlignment.MiddleLeft;
 			Lab_Sum_Bargasht_D.TimeBlinker = 400;
 			Lab_Sum_Bargasht_D.Type = ColumnFormat.RiyalwithZero;
-			Lab_Sum_Bargasht_D.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Sum_Bargasht_D.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			TLPnl_EntzamiDar.AutoSize = true;
 			TLPnl_EntzamiDar.BackColor = Color.Transparent;
 			TLPnl_EntzamiDar.ColumnCount = 3;
@@ -349,7 +349,7 @@ namespace Zalmerex
 			Lab_Count_EntzamiDar.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count_EntzamiDar.TimeBlinker = 400;
 			Lab_Count_EntzamiDar.Type = ColumnFormat.Numeric;
-			Lab_Count_EntzamiDar.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Count_EntzamiDar.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			Lab_Topic_EntzamiDar.AsharNumber = 0;
 			Lab_Topic_EntzamiDar.AutoSize = true;
 			Lab_Topic_EntzamiDar.BackColor = Color.Transparent;
@@ -369,7 +369,7 @@ namespace Zalmerex
 			Lab_Topic_EntzamiDar.Text = "چک انتظامی دريافتي به مبلغ";
 			Lab_Topic_EntzamiDar.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Topic_EntzamiDar.TimeBlinker = 400;
-			Lab_Topic_EntzamiDar.ZStyle = (UCLabel.LabelStyle)7;
+			Lab_Topic_EntzamiDar.ZStyle = UCLabel.LabelStyle.TitleSummary;
 			Lab_Sum_EntzamiDar.AsharNumber = 0;
 			Lab_Sum_EntzamiDar.AutoSize = true;
 			Lab_Sum_EntzamiDar.BackColor = Color.Transparent;
@@ -390,7 +390,7 @@ namespace Zalmerex
 			Lab_Sum_EntzamiDar.TextAlign = ContentAlignment.MiddleLeft;
 			Lab_Sum_EntzamiDar.TimeBlinker = 400;
 			Lab_Sum_EntzamiDar.Type = ColumnFormat.RiyalwithZero;
-			Lab_Sum_EntzamiDar.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Sum_EntzamiDar.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			TLPnl_OdatEntzamiDar.AutoSize = true;
 			TLPnl_OdatEntzamiDar.BackColor = Color.Transparent;
 			TLPnl_OdatEntzamiDar.ColumnCount = 3;
@@ -430,7 +430,7 @@ namespace Zalmerex
 			Lab_Count_OdatEntzamiDar.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count_OdatEntzamiDar.TimeBlinker = 400;
 			Lab_Count_OdatEntzamiDar.Type = ColumnFormat.Numeric;
-			Lab_Count_OdatEntzamiDar.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Count_OdatEntzamiDar.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			Lab_Topic_OdatEntzamiDar.AsharNumber = 0;
 			Lab_Topic_OdatEntzamiDar.AutoSize = true;
 			Lab_Topic_OdatEntzamiDar.BackColor = Color.Transparent;
@@ -450,7 +450,7 @@ namespace Zalmerex
 			Lab_Topic_OdatEntzamiDar.Text = "چک عودت انتظامی دريافتي به مبلغ";
 			Lab_Topic_OdatEntzamiDar.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Topic_OdatEntzamiDar.TimeBlinker = 400;
-			Lab_Topic_OdatEntzamiDar.ZStyle = (UCLabel.LabelStyle)7;
+			Lab_Topic_OdatEntzamiDar.ZStyle = UCLabel.LabelStyle.TitleSummary;
 			Lab_Sum_OdatEntzamiDar.AsharNumber = 0;
 			Lab_Sum_OdatEntzamiDar.AutoSize = true;
 			Lab_Sum_OdatEntzamiDar.BackColor = Color.Transparent;
@@ -471,7 +471,7 @@ namespace Zalmerex
 			Lab_Sum_OdatEntzamiDar.TextAlign = ContentAlignment.MiddleLeft;
 			Lab_Sum_OdatEntzamiDar.TimeBlinker = 400;
 			Lab_Sum_OdatEntzamiDar.Type = ColumnFormat.RiyalwithZero;
-			Lab_Sum_OdatEntzamiDar.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Sum_OdatEntzamiDar.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			TLPnl_Pardakht_Par.AutoSize = true;
 			TLPnl_Pardakht_Par.BackColor = Color.Transparent;
 			TLPnl_Pardakht_Par.ColumnCount = 3;
@@ -511,7 +511,7 @@ namespace Zalmerex
 			Lab_Count__Pardakht_Par.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count__Pardakht_Par.TimeBlinker = 400;
 			Lab_Count__Pardakht_Par.Type = ColumnFormat.Numeric;
-			Lab_Count__Pardakht_Par.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Count__Pardakht_Par.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			Lab_Topic__Pardakht_Par.AsharNumber = 0;
 			Lab_Topic__Pardakht_Par.AutoSize = true;
 			Lab_Topic__Pardakht_Par.BackColor = Color.Transparent;
@@ -531,7 +531,7 @@ namespace Zalmerex
 			Lab_Topic__Pardakht_Par.Text = "چک پرداختي به مبلغ";
 			Lab_Topic__Pardakht_Par.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Topic__Pardakht_Par.TimeBlinker = 400;
-			Lab_Topic__Pardakht_Par.ZStyle = (UCLabel.LabelStyle)7;
+			Lab_Topic__Pardakht_Par.ZStyle = UCLabel.LabelStyle.TitleSummary;
 			Lab_Sum__Pardakht_Par.AsharNumber = 0;
 			Lab_Sum__Pardakht_Par.AutoSize = true;
 			Lab_Sum__Pardakht_Par.BackColor = Color.Transparent;
@@ -552,7 +552,7 @@ namespace Zalmerex
 			Lab_Sum__Pardakht_Par.TextAlign = ContentAlignment.MiddleLeft;
 			Lab_Sum__Pardakht_Par.TimeBlinker = 400;
 			Lab_Sum__Pardakht_Par.Type = ColumnFormat.RiyalwithZero;
-			Lab_Sum__Pardakht_Par.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Sum__Pardakht_Par.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			TLPnl_Pas.AutoSize = true;
 			TLPnl_Pas.BackColor = Color.Transparent;
 			TLPnl_Pas.ColumnCount = 3;
@@ -592,7 +592,7 @@ namespace Zalmerex
 			Lab_Count_Pas.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Count_Pas.TimeBlinker = 400;
 			Lab_Count_Pas.Type = ColumnFormat.Numeric;
-			Lab_Count_Pas.ZStyle = (UCLabel.LabelStyle)8;
+			Lab_Count_Pas.ZStyle = UCLabel.LabelStyle.ValueSummary;
 			Lab_Topic_Pas.AsharNumber = 0;
 			Lab_Topic_Pas.AutoSize = true;
 			Lab_Topic_Pas.BackColor = Color.Transparent;
@@ -612,7 +612,7 @@ namespace Zalmerex
 			Lab_Topic_Pas.Text = "چک پاس شده به مبلغ";
 			Lab_Topic_Pas.TextAlign = ContentAlignment.MiddleRight;
 			Lab_Topic_Pas.TimeBlinker = 400;
-			Lab_Topic_Pas.ZStyle = (UCLabel.LabelStyle)7;
+			Lab_Topic_Pas.ZStyle = UCLabel.LabelStyle.TitleSummary;
 			Lab_Sum_Pas.AsharNumber = 0;
 			Lab_Sum_Pas.AutoSize = true;
 			Lab_Sum_Pas.BackColor = Color.Transparent;
