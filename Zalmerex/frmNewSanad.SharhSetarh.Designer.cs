@@ -17,7 +17,7 @@ namespace Zalmerex
             this.labLevel2_5.TabIndex = 0x176;
             this.labLevel2_5.TextAlign = ContentAlignment.MiddleLeft;
             this.labLevel2_5.TimeBlinker = 400;
-            this.labLevel2_5.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labLevel2_5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labLevel2_4.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.labLevel2_4.AsharNumber = 0;
             this.labLevel2_4.BackColor = Color.Transparent;
@@ -35,7 +35,7 @@ namespace Zalmerex
             this.labLevel2_4.TabIndex = 0x175;
             this.labLevel2_4.TextAlign = ContentAlignment.MiddleLeft;
             this.labLevel2_4.TimeBlinker = 400;
-            this.labLevel2_4.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labLevel2_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labLevel2_3.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.labLevel2_3.AsharNumber = 0;
             this.labLevel2_3.BackColor = Color.Transparent;
@@ -53,7 +53,7 @@ namespace Zalmerex
             this.labLevel2_3.TabIndex = 0x174;
             this.labLevel2_3.TextAlign = ContentAlignment.MiddleLeft;
             this.labLevel2_3.TimeBlinker = 400;
-            this.labLevel2_3.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labLevel2_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labLevel3_5.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.labLevel3_5.AsharNumber = 0;
             this.labLevel3_5.BackColor = Color.Transparent;
@@ -71,7 +71,7 @@ namespace Zalmerex
             this.labLevel3_5.TabIndex = 0x18e;
             this.labLevel3_5.TextAlign = ContentAlignment.MiddleLeft;
             this.labLevel3_5.TimeBlinker = 400;
-            this.labLevel3_5.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labLevel3_5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labLevel3_4.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.labLevel3_4.AsharNumber = 0;
             this.labLevel3_4.BackColor = Color.Transparent;
@@ -89,7 +89,7 @@ namespace Zalmerex
             this.labLevel3_4.TabIndex = 0x18d;
             this.labLevel3_4.TextAlign = ContentAlignment.MiddleLeft;
             this.labLevel3_4.TimeBlinker = 400;
-            this.labLevel3_4.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labLevel3_4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labLevel3_3.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.labLevel3_3.AsharNumber = 0;
             this.labLevel3_3.BackColor = Color.Transparent;
@@ -107,7 +107,7 @@ namespace Zalmerex
             this.labLevel3_3.TabIndex = 0x18c;
             this.labLevel3_3.TextAlign = ContentAlignment.MiddleLeft;
             this.labLevel3_3.TimeBlinker = 400;
-            this.labLevel3_3.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labLevel3_3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labLevel1_2.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.labLevel1_2.AsharNumber = 0;
             this.labLevel1_2.BackColor = Color.Transparent;
@@ -125,7 +125,7 @@ namespace Zalmerex
             this.labLevel1_2.TabIndex = 0x15b;
             this.labLevel1_2.TextAlign = ContentAlignment.MiddleLeft;
             this.labLevel1_2.TimeBlinker = 400;
-            this.labLevel1_2.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labLevel1_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labLevel2_2.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.labLevel2_2.AsharNumber = 0;
             this.labLevel2_2.BackColor = Color.Transparent;
@@ -143,7 +143,7 @@ namespace Zalmerex
             this.labLevel2_2.TabIndex = 0x173;
             this.labLevel2_2.TextAlign = ContentAlignment.MiddleLeft;
             this.labLevel2_2.TimeBlinker = 400;
-            this.labLevel2_2.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labLevel2_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labLevel3_2.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.labLevel3_2.AsharNumber = 0;
             this.labLevel3_2.BackColor = Color.Transparent;
@@ -161,7 +161,7 @@ namespace Zalmerex
             this.labLevel3_2.TabIndex = 0x18b;
             this.labLevel3_2.TextAlign = ContentAlignment.MiddleLeft;
             this.labLevel3_2.TimeBlinker = 400;
-            this.labLevel3_2.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labLevel3_2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labLevel1_1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.labLevel1_1.AsharNumber = 0;
             this.labLevel1_1.BackColor = Color.Transparent;
@@ -179,7 +179,7 @@ namespace Zalmerex
             this.labLevel1_1.TabIndex = 0x15a;
             this.labLevel1_1.TextAlign = ContentAlignment.MiddleLeft;
             this.labLevel1_1.TimeBlinker = 400;
-            this.labLevel1_1.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labLevel1_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labLevel2_1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.labLevel2_1.AsharNumber = 0;
             this.labLevel2_1.BackColor = Color.Transparent;
@@ -197,7 +197,7 @@ namespace Zalmerex
             this.labLevel2_1.TabIndex = 370;
             this.labLevel2_1.TextAlign = ContentAlignment.MiddleLeft;
             this.labLevel2_1.TimeBlinker = 400;
-            this.labLevel2_1.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labLevel2_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labLevel3_1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.labLevel3_1.AsharNumber = 0;
             this.labLevel3_1.BackColor = Color.Transparent;
@@ -215,7 +215,7 @@ namespace Zalmerex
             this.labLevel3_1.TabIndex = 0x18a;
             this.labLevel3_1.TextAlign = ContentAlignment.MiddleLeft;
             this.labLevel3_1.TimeBlinker = 400;
-            this.labLevel3_1.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labLevel3_1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.txtDate_san.BackColor = Color.White;
             this.txtDate_san.ErrorText = null;
             this.txtDate_san.ExitWithTab = false;
@@ -266,7 +266,7 @@ namespace Zalmerex
             this.labTopic.Text = "سند حسابداري";
             this.labTopic.TextAlign = ContentAlignment.MiddleCenter;
             this.labTopic.TimeBlinker = 400;
-            this.labTopic.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labTopic.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.labSanad.AsharNumber = 0;
             this.labSanad.BackColor = Color.Transparent;
@@ -285,7 +285,7 @@ namespace Zalmerex
             this.labSanad.Tag = "";
             this.labSanad.TextAlign = ContentAlignment.TopCenter;
             this.labSanad.TimeBlinker = 400;
-            this.labSanad.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labSanad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labDate.AsharNumber = 0;
             this.labDate.BackColor = Color.Transparent;
             this.labDate.BlinkerBackColor = Color.LightSteelBlue;
@@ -303,7 +303,7 @@ namespace Zalmerex
             this.labDate.Tag = "";
             this.labDate.TextAlign = ContentAlignment.TopCenter;
             this.labDate.TimeBlinker = 400;
-            this.labDate.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labDate.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSharhSetarh10.AsharNumber = 0;
             this.labSharhSetarh10.BackColor = Color.Transparent;
             this.labSharhSetarh10.BlinkerBackColor = Color.LightSteelBlue;
@@ -322,7 +322,7 @@ namespace Zalmerex
             this.labSharhSetarh10.Tag = "";
             this.labSharhSetarh10.TextAlign = ContentAlignment.MiddleCenter;
             this.labSharhSetarh10.TimeBlinker = 400;
-            this.labSharhSetarh10.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labSharhSetarh10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSharhSetarh9.AsharNumber = 0;
             this.labSharhSetarh9.BackColor = Color.Transparent;
             this.labSharhSetarh9.BlinkerBackColor = Color.LightSteelBlue;
@@ -341,7 +341,7 @@ namespace Zalmerex
             this.labSharhSetarh9.Tag = "";
             this.labSharhSetarh9.TextAlign = ContentAlignment.MiddleCenter;
             this.labSharhSetarh9.TimeBlinker = 400;
-            this.labSharhSetarh9.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labSharhSetarh9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSharhSetarh8.AsharNumber = 0;
             this.labSharhSetarh8.BackColor = Color.Transparent;
             this.labSharhSetarh8.BlinkerBackColor = Color.LightSteelBlue;
@@ -360,7 +360,7 @@ namespace Zalmerex
             this.labSharhSetarh8.Tag = "";
             this.labSharhSetarh8.TextAlign = ContentAlignment.MiddleCenter;
             this.labSharhSetarh8.TimeBlinker = 400;
-            this.labSharhSetarh8.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labSharhSetarh8.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSharhSetarh7.AsharNumber = 0;
             this.labSharhSetarh7.BackColor = Color.Transparent;
             this.labSharhSetarh7.BlinkerBackColor = Color.LightSteelBlue;
@@ -379,7 +379,7 @@ namespace Zalmerex
             this.labSharhSetarh7.Tag = "";
             this.labSharhSetarh7.TextAlign = ContentAlignment.MiddleCenter;
             this.labSharhSetarh7.TimeBlinker = 400;
-            this.labSharhSetarh7.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labSharhSetarh7.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSharhSetarh6.AsharNumber = 0;
             this.labSharhSetarh6.BackColor = Color.Transparent;
             this.labSharhSetarh6.BlinkerBackColor = Color.LightSteelBlue;
@@ -398,7 +398,7 @@ namespace Zalmerex
             this.labSharhSetarh6.Tag = "";
             this.labSharhSetarh6.TextAlign = ContentAlignment.MiddleCenter;
             this.labSharhSetarh6.TimeBlinker = 400;
-            this.labSharhSetarh6.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labSharhSetarh6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSharhSetarh5.AsharNumber = 0;
             this.labSharhSetarh5.BackColor = Color.Transparent;
             this.labSharhSetarh5.BlinkerBackColor = Color.LightSteelBlue;
@@ -417,7 +417,7 @@ namespace Zalmerex
             this.labSharhSetarh5.Tag = "";
             this.labSharhSetarh5.TextAlign = ContentAlignment.MiddleCenter;
             this.labSharhSetarh5.TimeBlinker = 400;
-            this.labSharhSetarh5.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labSharhSetarh5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSharhSetarh4.AsharNumber = 0;
             this.labSharhSetarh4.BackColor = Color.Transparent;
             this.labSharhSetarh4.BlinkerBackColor = Color.LightSteelBlue;
@@ -436,7 +436,7 @@ namespace Zalmerex
             this.labSharhSetarh4.Tag = "";
             this.labSharhSetarh4.TextAlign = ContentAlignment.MiddleCenter;
             this.labSharhSetarh4.TimeBlinker = 400;
-            this.labSharhSetarh4.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labSharhSetarh4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSharhSetarh3.AsharNumber = 0;
             this.labSharhSetarh3.BackColor = Color.Transparent;
             this.labSharhSetarh3.BlinkerBackColor = Color.LightSteelBlue;
@@ -455,7 +455,7 @@ namespace Zalmerex
             this.labSharhSetarh3.Tag = "";
             this.labSharhSetarh3.TextAlign = ContentAlignment.MiddleCenter;
             this.labSharhSetarh3.TimeBlinker = 400;
-            this.labSharhSetarh3.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labSharhSetarh3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSharhSetarh2.AsharNumber = 0;
             this.labSharhSetarh2.BackColor = Color.Transparent;
             this.labSharhSetarh2.BlinkerBackColor = Color.LightSteelBlue;
@@ -474,7 +474,7 @@ namespace Zalmerex
             this.labSharhSetarh2.Tag = "";
             this.labSharhSetarh2.TextAlign = ContentAlignment.MiddleCenter;
             this.labSharhSetarh2.TimeBlinker = 400;
-            this.labSharhSetarh2.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labSharhSetarh2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSharhSetarh1.AsharNumber = 0;
             this.labSharhSetarh1.BackColor = Color.Transparent;
             this.labSharhSetarh1.BlinkerBackColor = Color.LightSteelBlue;
@@ -493,7 +493,7 @@ namespace Zalmerex
             this.labSharhSetarh1.Tag = "";
             this.labSharhSetarh1.TextAlign = ContentAlignment.MiddleCenter;
             this.labSharhSetarh1.TimeBlinker = 400;
-            this.labSharhSetarh1.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labSharhSetarh1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labSabtEslah.AsharNumber = 0;
             this.labSabtEslah.BackColor = Color.Transparent;
             this.labSabtEslah.BlinkerBackColor = Color.LightSteelBlue;
@@ -512,7 +512,7 @@ namespace Zalmerex
             this.labSabtEslah.Tag = "";
             this.labSabtEslah.TextAlign = ContentAlignment.TopCenter;
             this.labSabtEslah.TimeBlinker = 400;
-            this.labSabtEslah.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labSabtEslah.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.laUser.AsharNumber = 0;
             this.laUser.AutoSize = true;
             this.laUser.BackColor = Color.Transparent;
@@ -532,7 +532,7 @@ namespace Zalmerex
             this.laUser.Tag = "";
             this.laUser.Text = "تنظیم شده توسط :";
             this.laUser.TimeBlinker = 400;
-            this.laUser.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.laUser.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labNameConcatLevel1.Anchor = ((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right;
             this.labNameConcatLevel1.AsharNumber = 0;
             this.labNameConcatLevel1.BackColor = Color.Transparent;
@@ -550,7 +550,7 @@ namespace Zalmerex
             this.labNameConcatLevel1.TabIndex = 8;
             this.labNameConcatLevel1.TextAlign = ContentAlignment.MiddleLeft;
             this.labNameConcatLevel1.TimeBlinker = 400;
-            this.labNameConcatLevel1.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labNameConcatLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labOnvanColLevel1.Anchor = ((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right;
             this.labOnvanColLevel1.AsharNumber = 0;
             this.labOnvanColLevel1.BackColor = Color.Transparent;
@@ -569,7 +569,7 @@ namespace Zalmerex
             this.labOnvanColLevel1.Text = "عنوان سطح یک :";
             this.labOnvanColLevel1.TextAlign = ContentAlignment.MiddleRight;
             this.labOnvanColLevel1.TimeBlinker = 400;
-            this.labOnvanColLevel1.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labOnvanColLevel1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.tableLayoutPanel1.Anchor = (AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right;
             this.tableLayoutPanel1.BackColor = Color.Transparent;
             this.tableLayoutPanel1.ColumnCount = 6;
@@ -632,7 +632,7 @@ namespace Zalmerex
             this.labNameConcatLevel2.TabIndex = 12;
             this.labNameConcatLevel2.TextAlign = ContentAlignment.MiddleLeft;
             this.labNameConcatLevel2.TimeBlinker = 400;
-            this.labNameConcatLevel2.ZStyle = (Zalmerex.UserControls.UCLabel.LabelStyle)1;
+            this.labNameConcatLevel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             this.labOnvanColLevel2.Anchor = ((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right;
             this.labOnvanColLevel2.AsharNumber = 0;
             this.labOnvanColLevel2.BackColor = Color.Transparent;
