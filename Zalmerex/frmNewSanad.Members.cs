@@ -356,7 +356,7 @@ namespace Zalmerex
         void ShowFactor()
         {
             foreach (DstFactor.factorroozhRow dr in DstBodySanad.factorroozh.Rows)
-                objDravirix.ShowFactor(CurrentUsers, (int)dr.factor, (int)Math.Abs(dr.kh_for), (EN_Factor)0);
+                objDravirix.ShowFactor(CurrentUsers, (int)dr.factor, (int)Math.Abs(dr.kh_for), EN_Factor.non);
         }
     }
 }
