@@ -245,7 +245,7 @@ namespace Zalmerex.Facets
                    new FKey(), "((0))", true, "", string.Empty, false, (EnSetrr)(-1), 1, 1, false, "");
             //DuplicateType
             AddColumnToDT(dtTblChkTxtBox, "DuplicateType", EnSqlType.tinyint, 0, false, false,
-                 new FKey(), "((" + clsMath.val_byteEnum((EnBayganiDuplicateType)0).ToString() + "))", false, "", string.Empty, false, (EnSetrr)(-1), 1, 1, false, "");
+                 new FKey(), "((" + clsMath.val_byteEnum(EnBayganiDuplicateType.هیچکدام).ToString() + "))", false, "", string.Empty, false, (EnSetrr)(-1), 1, 1, false, "");
             //DayAlarm
             AddColumnToDT(dtTblChkTxtBox, "DayAlarm", EnSqlType.tinyint, 0, false, false,
         new FKey(), "((0))", false, "", string.Empty, false, (EnSetrr)(-1), 1, 1, false, "");
@@ -258,13 +258,13 @@ namespace Zalmerex.Facets
             // tinyint, so whatever val_intEnum returns for these border defaults has to stay
             // within 0 to 255.
             AddColumnToDT(dtTblChkTxtBox, "BottomBorder", EnSqlType.tinyint, 0, false, false,
-       new FKey(), "((" + clsMath.val_intEnum((ReportBorderType)0).ToString() + "))", false, "", string.Empty, false, (EnSetrr)(-1), 1, 1, false, "");
+       new FKey(), "((" + clsMath.val_intEnum(ReportBorderType.هیچکدام).ToString() + "))", false, "", string.Empty, false, (EnSetrr)(-1), 1, 1, false, "");
             AddColumnToDT(dtTblChkTxtBox, "LeftBorder", EnSqlType.tinyint, 0, false, false,
-        new FKey(), "((" + clsMath.val_intEnum((ReportBorderType)0).ToString() + "))", false, "", string.Empty, false, (EnSetrr)(-1), 1, 1, false, "");
+        new FKey(), "((" + clsMath.val_intEnum(ReportBorderType.هیچکدام).ToString() + "))", false, "", string.Empty, false, (EnSetrr)(-1), 1, 1, false, "");
             AddColumnToDT(dtTblChkTxtBox, "TopBorder", EnSqlType.tinyint, 0, false, false,
-        new FKey(), "((" + clsMath.val_intEnum((ReportBorderType)0).ToString() + "))", false, "", string.Empty, false, (EnSetrr)(-1), 1, 1, false, "");
+        new FKey(), "((" + clsMath.val_intEnum(ReportBorderType.هیچکدام).ToString() + "))", false, "", string.Empty, false, (EnSetrr)(-1), 1, 1, false, "");
             AddColumnToDT(dtTblChkTxtBox, "RightBorder", EnSqlType.tinyint, 0, false, false,
-        new FKey(), "((" + clsMath.val_intEnum((ReportBorderType)0).ToString() + "))", false, "", string.Empty, false, (EnSetrr)(-1), 1, 1, false, "");
+        new FKey(), "((" + clsMath.val_intEnum(ReportBorderType.هیچکدام).ToString() + "))", false, "", string.Empty, false, (EnSetrr)(-1), 1, 1, false, "");
             AddColumnToDT(dtTblChkTxtBox, "MultiLine", EnSqlType.tinyint, 0, false, false,
         new FKey(), "((0))", false, "", string.Empty, false, (EnSetrr)(-1), 1, 1, false, "");
 
