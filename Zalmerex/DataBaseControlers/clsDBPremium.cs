@@ -34,7 +34,7 @@ namespace Zalmerex.DataBaseControlers
         #region Update
         public void Update(int ID, decimal? CodeHesab = -1, long? IDLevelPath = -1,
             string FromDate = null, string ToDate = null, double? FromValue = null, double? ToValue = null,
-            EnPeriodType PremiumPeriodType = (EnPeriodType)(-1),
+            EnPeriodType PremiumPeriodType = EnPeriodType.نال,
             EnTypeKala PremiumTypeKala = (EnTypeKala)(-1), Table<premium> tb = null,
             EntitySet<premium> es = null)
         {
@@ -70,7 +70,7 @@ namespace Zalmerex.DataBaseControlers
                 if (ToValue != null && ToValue != p.ToValue)
                     p.ToValue = (double)ToValue;
 
-                if (PremiumPeriodType != (EnPeriodType)(-1)
+                if (PremiumPeriodType != EnPeriodType.نال
                     && clsMath.val_byteEnum(PremiumPeriodType) != p.PremiumPeriodType)
                     p.PremiumPeriodType = clsMath.val_byteEnum(PremiumPeriodType);
 
