@@ -34,7 +34,7 @@ namespace Zalmerex.DataBaseControlers
         /// -1 cast to the enum stands for "leave TypeRel unchanged", because an enum parameter
         /// cannot default to null.
         /// </summary>
-        public void Update(int ID, decimal? CodeCala = null, int? Premium_ID = null,ENTypeRelPremium TypeRel = (ENTypeRelPremium) (-1),
+        public void Update(int ID, decimal? CodeCala = null, int? Premium_ID = null,ENTypeRelPremium TypeRel = ENTypeRelPremium.نال,
             double? Value = null,
             Table<premiumanbar> tb = null, EntitySet<premiumanbar> es = null)
         {
