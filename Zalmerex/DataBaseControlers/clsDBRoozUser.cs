@@ -294,7 +294,7 @@ namespace Zalmerex.DataBaseControlers
                 clsUtUsers UtUsers = new clsUtUsers();
                 return UtUsers.GetEUserTypeSabt(clsMath.val_int(dt.Rows[0]["TypeSabt"]));
             }
-            return (EnUserTypeSabt)(-1);
+            return EnUserTypeSabt.non;
         }
         public EnUserTypeSabt GetTypeSabtSanad(DstFactor.roozuserDataTable roozuserDataTable, decimal san_no)
         {
