@@ -189,7 +189,7 @@ namespace Zalmerex
             this.ucLevel.EnabledL1 = true;
             this.ucLevel.EnabledL2 = true;
             this.ucLevel.EnabledL3 = true;
-            this.ucLevel.EPresentState = unchecked((Zalmerex.Utilities.EnLevelAfloatPresentState)(-1));
+            this.ucLevel.EPresentState = Zalmerex.Utilities.EnLevelAfloatPresentState.LastLevel;
             this.ucLevel.Font = new System.Drawing.Font("B Mitra", 13F, System.Drawing.FontStyle.Bold);
             this.ucLevel.ForeColor = System.Drawing.Color.Navy;
             this.ucLevel.HeaderBorderColor = System.Drawing.SystemColors.AppWorkspace;
