@@ -237,7 +237,7 @@ namespace Zalmerex
                 clsDataBase.Selects selects = new clsDataBase.Selects();
                 // _ViewVisitor goes by ref so the call can fill or replace the object that
                 // ViewVisitor returns.
-                selects.selectLevelAfloat(ref _ViewVisitor, true, (EnLevelAfloatPresentState)(-1), EnLevel.Level0_شخص, (EnSetrr)(-1), EnRoozHeaderGroupLevelStatus.NotEntered, true);
+                selects.selectLevelAfloat(ref _ViewVisitor, true, EnLevelAfloatPresentState.LastLevel, EnLevel.Level0_شخص, (EnSetrr)(-1), EnRoozHeaderGroupLevelStatus.NotEntered, true);
                 // Only a positive IDLevelAfloat counts as found; otherwise the field and name
                 // label are reset to an empty record.
                 if (ViewVisitor.IDLevelAfloat > 0)
