@@ -7,7 +7,7 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
 {
     public partial class FormSpecsReportChek
     {
-        private Zalmerex.Utilities.EnActive _FaallGhyrhFaall = (Zalmerex.Utilities.EnActive)(-1);
+        private Zalmerex.Utilities.EnActive _FaallGhyrhFaall = Zalmerex.Utilities.EnActive.non;
         private viewChekDaftar vChekDaftar = new viewChekDaftar();
         private clsDBChekRooz objDBChekRooz = new clsDBChekRooz();
         private clsDBChekHeader objDBChekHeader = new clsDBChekHeader();

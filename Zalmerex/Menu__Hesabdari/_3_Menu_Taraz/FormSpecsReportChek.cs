@@ -63,7 +63,7 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
                 // whatever the boxes hold.
                 if (!formSpecs_CheckSituation.IsVisible)
                 {
-                    _FaallGhyrhFaall = (Zalmerex.Utilities.EnActive)(-1);//"تعیین نشده";
+                    _FaallGhyrhFaall = Zalmerex.Utilities.EnActive.non;//"تعیین نشده";
                 }
                 else
                 {
@@ -74,7 +74,7 @@ namespace Zalmerex.Menu__Hesabdari._3_Menu_Taraz
                     else if (formSpecs_CheckSituation.MainCheckEdit.Checked == false && formSpecs_CheckSituation.MainCheckEdit2.Checked == true)
                         _FaallGhyrhFaall = Zalmerex.Utilities.EnActive.غیرفعال;
                     else if (formSpecs_CheckSituation.MainCheckEdit.Checked == true && formSpecs_CheckSituation.MainCheckEdit2.Checked == true)
-                        _FaallGhyrhFaall = (Zalmerex.Utilities.EnActive)(-1);//"تعیین نشده";
+                        _FaallGhyrhFaall = Zalmerex.Utilities.EnActive.non;//"تعیین نشده";
                 }
                 return _FaallGhyrhFaall;
             }
