@@ -321,7 +321,7 @@ namespace Zalmerex
                             DataBaseControlers.ClsDBSelects dbs = new ClsDBSelects();
                             dbs.SelectSand(ref DstBodySanad, (decimal)sanad_no, false,
                                 0, 0, 0, 0, 0,
-                                true, null, 0, 0, (EnAmaliatChek)(-2), CurrentUsers.ID);
+                                true, null, 0, 0, EnAmaliatChek.هیچکدام, CurrentUsers.ID);
                             // tt_ss becomes the row count, and it sets max_i_ and max_radif at
                             // 323.
                             tt_ss = DstBodySanad.rooz.Rows.Count;
