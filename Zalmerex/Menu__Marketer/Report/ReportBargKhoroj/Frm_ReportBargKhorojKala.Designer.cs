@@ -104,7 +104,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.lab_Search_Kala.Tag = "";
             this.lab_Search_Kala.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_Search_Kala.TimeBlinker = 400;
-            this.lab_Search_Kala.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(6));
+            this.lab_Search_Kala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Search;
             // 
             // fennotro8GroupPanel1
             // 
@@ -136,7 +136,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.fennotro8GroupPanel1.TabStop = false;
             this.fennotro8GroupPanel1.TextAlignMent = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8GroupPanel1.TextHeader = ". . .";
-            this.fennotro8GroupPanel1.ZStyle = ((Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle)(1));
+            this.fennotro8GroupPanel1.ZStyle = Zalmerex.UserControls.NewUCGroupPanel.GroupPanelStyle.FennotroTheme;
             // 
             // panel1
             // 
@@ -292,8 +292,8 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.LabCountHesab.Text = "0";
             this.LabCountHesab.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabCountHesab.TimeBlinker = 400;
-            this.LabCountHesab.Type = ((Zalmerex.Utilities.ColumnFormat)(1));
-            this.LabCountHesab.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(8));
+            this.LabCountHesab.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
+            this.LabCountHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // ucLabel3
             // 
@@ -318,7 +318,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.ucLabel3.Text = "تعداد :";
             this.ucLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ucLabel3.TimeBlinker = 400;
-            this.ucLabel3.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(7));
+            this.ucLabel3.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleSummary;
             // 
             // lab_Search_Hesab
             // 
@@ -341,7 +341,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.lab_Search_Hesab.Tag = "";
             this.lab_Search_Hesab.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab_Search_Hesab.TimeBlinker = 400;
-            this.lab_Search_Hesab.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(6));
+            this.lab_Search_Hesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Search;
             // 
             // ucLabel9
             // 
@@ -365,7 +365,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.ucLabel9.Text = "جمع کارتن :";
             this.ucLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ucLabel9.TimeBlinker = 400;
-            this.ucLabel9.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(7));
+            this.ucLabel9.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleSummary;
             // 
             // ucLabel10
             // 
@@ -389,7 +389,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.ucLabel10.Text = "جمع بسته :";
             this.ucLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ucLabel10.TimeBlinker = 400;
-            this.ucLabel10.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(7));
+            this.ucLabel10.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleSummary;
             // 
             // LabSumTedadHesab
             // 
@@ -413,8 +413,8 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.LabSumTedadHesab.Text = "0";
             this.LabSumTedadHesab.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabSumTedadHesab.TimeBlinker = 400;
-            this.LabSumTedadHesab.Type = ((Zalmerex.Utilities.ColumnFormat)(2));
-            this.LabSumTedadHesab.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(8));
+            this.LabSumTedadHesab.Type = Zalmerex.Utilities.ColumnFormat.RiyalwithZero;
+            this.LabSumTedadHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // ucLabel6
             // 
@@ -438,7 +438,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.ucLabel6.Text = "جمع وزن :";
             this.ucLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ucLabel6.TimeBlinker = 400;
-            this.ucLabel6.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(7));
+            this.ucLabel6.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleSummary;
             // 
             // LabSumWightHesab
             // 
@@ -462,8 +462,8 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.LabSumWightHesab.Text = "0";
             this.LabSumWightHesab.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabSumWightHesab.TimeBlinker = 400;
-            this.LabSumWightHesab.Type = ((Zalmerex.Utilities.ColumnFormat)(2));
-            this.LabSumWightHesab.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(8));
+            this.LabSumWightHesab.Type = Zalmerex.Utilities.ColumnFormat.RiyalwithZero;
+            this.LabSumWightHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // LabSumBesteHesab
             // 
@@ -487,8 +487,8 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.LabSumBesteHesab.Text = "0";
             this.LabSumBesteHesab.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabSumBesteHesab.TimeBlinker = 400;
-            this.LabSumBesteHesab.Type = ((Zalmerex.Utilities.ColumnFormat)(2));
-            this.LabSumBesteHesab.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(8));
+            this.LabSumBesteHesab.Type = Zalmerex.Utilities.ColumnFormat.RiyalwithZero;
+            this.LabSumBesteHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // tableLayoutPanel1
             // 
@@ -547,8 +547,8 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.LabCountKala.Text = "0";
             this.LabCountKala.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabCountKala.TimeBlinker = 400;
-            this.LabCountKala.Type = ((Zalmerex.Utilities.ColumnFormat)(1));
-            this.LabCountKala.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(8));
+            this.LabCountKala.Type = Zalmerex.Utilities.ColumnFormat.Numeric;
+            this.LabCountKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // laTedad
             // 
@@ -573,7 +573,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.laTedad.Text = "تعداد :";
             this.laTedad.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.laTedad.TimeBlinker = 400;
-            this.laTedad.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(7));
+            this.laTedad.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleSummary;
             // 
             // fennotro8Label2
             // 
@@ -597,7 +597,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.fennotro8Label2.Text = "جمع کارتن :";
             this.fennotro8Label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(7));
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleSummary;
             // 
             // fennotro8Label1
             // 
@@ -621,7 +621,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.fennotro8Label1.Text = "جمع بسته :";
             this.fennotro8Label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(7));
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleSummary;
             // 
             // LabSumTedadKala
             // 
@@ -645,8 +645,8 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.LabSumTedadKala.Text = "0";
             this.LabSumTedadKala.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabSumTedadKala.TimeBlinker = 400;
-            this.LabSumTedadKala.Type = ((Zalmerex.Utilities.ColumnFormat)(2));
-            this.LabSumTedadKala.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(8));
+            this.LabSumTedadKala.Type = Zalmerex.Utilities.ColumnFormat.RiyalwithZero;
+            this.LabSumTedadKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // LabSumWightKala
             // 
@@ -670,8 +670,8 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.LabSumWightKala.Text = "0";
             this.LabSumWightKala.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabSumWightKala.TimeBlinker = 400;
-            this.LabSumWightKala.Type = ((Zalmerex.Utilities.ColumnFormat)(2));
-            this.LabSumWightKala.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(8));
+            this.LabSumWightKala.Type = Zalmerex.Utilities.ColumnFormat.RiyalwithZero;
+            this.LabSumWightKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // LabSumBesteKala
             // 
@@ -695,8 +695,8 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.LabSumBesteKala.Text = "0";
             this.LabSumBesteKala.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabSumBesteKala.TimeBlinker = 400;
-            this.LabSumBesteKala.Type = ((Zalmerex.Utilities.ColumnFormat)(2));
-            this.LabSumBesteKala.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(8));
+            this.LabSumBesteKala.Type = Zalmerex.Utilities.ColumnFormat.RiyalwithZero;
+            this.LabSumBesteKala.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.ValueSummary;
             // 
             // ucLabel4
             // 
@@ -720,7 +720,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.ucLabel4.Text = "جمع وزن :";
             this.ucLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ucLabel4.TimeBlinker = 400;
-            this.ucLabel4.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(7));
+            this.ucLabel4.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleSummary;
             // 
             // dGView_Kala
             // 
@@ -846,7 +846,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.txtTarikh.TabIndex = 1026;
             this.txtTarikh.Text = "14030107";
             this.txtTarikh.Type = ((Zalmerex.Utilities.tType)(2));
-            this.txtTarikh.ZStyle = ((Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle)(1));
+            this.txtTarikh.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             // 
             // ucLabel2
             // 
@@ -871,7 +871,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.ucLabel2.Text = "تاریخ :";
             this.ucLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ucLabel2.TimeBlinker = 400;
-            this.ucLabel2.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(7));
+            this.ucLabel2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleSummary;
             // 
             // ucLabel5
             // 
@@ -895,7 +895,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.ucLabel5.Text = "راننده :";
             this.ucLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ucLabel5.TimeBlinker = 400;
-            this.ucLabel5.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(7));
+            this.ucLabel5.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleSummary;
             // 
             // LabOnvanHesab
             // 
@@ -919,7 +919,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.LabOnvanHesab.Text = "............";
             this.LabOnvanHesab.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabOnvanHesab.TimeBlinker = 400;
-            this.LabOnvanHesab.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(7));
+            this.LabOnvanHesab.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleSummary;
             // 
             // txtCodeHesab
             // 
@@ -941,7 +941,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.txtCodeHesab.Size = new System.Drawing.Size(175, 34);
             this.txtCodeHesab.TabIndex = 1027;
             this.txtCodeHesab.Type = ((Zalmerex.Utilities.tType)(1));
-            this.txtCodeHesab.ZStyle = ((Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle)(1));
+            this.txtCodeHesab.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
             this.txtCodeHesab.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodeHesab_KeyDown);
             this.txtCodeHesab.Leave += new System.EventHandler(this.txtCodeHesab_Leave);
             // 
@@ -964,14 +964,14 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.btnSave.LeaveBottomBackColor = System.Drawing.Color.White;
             this.btnSave.Location = new System.Drawing.Point(78, 5);
             this.btnSave.Name = "btnSave";
-            this.btnSave.NextBeahvior = ((Zalmerex.UserControls.UCButton.EnNextBeahvior)(1));
+            this.btnSave.NextBeahvior = Zalmerex.UserControls.UCButton.EnNextBeahvior.کنترل_بعدی;
             this.btnSave.Size = new System.Drawing.Size(76, 33);
             this.btnSave.TabIndex = 1028;
             this.btnSave.Tag = "";
             this.btnSave.Text = "ذخیره";
             this.btnSave.TimeBlinker = 400;
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.ZStyle = ((Zalmerex.UserControls.UCButton.ButtonStyle)(1));
+            this.btnSave.ZStyle = Zalmerex.UserControls.UCButton.ButtonStyle.FennotroTheme;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // LblID
@@ -997,7 +997,7 @@ namespace Zalmerex.Menu__Marketer.Report.ReportBargKhoroj
             this.LblID.Text = "............";
             this.LblID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LblID.TimeBlinker = 400;
-            this.LblID.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(7));
+            this.LblID.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.TitleSummary;
             // 
             // statusStrip1
             // 
