@@ -18,7 +18,7 @@ namespace Zalmerex
             this.fennotro8Label1.Text = "  عملیات های سند  F10  ";
             this.fennotro8Label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.fennotro8Label1.TimeBlinker = 400;
-            this.fennotro8Label1.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(5));
+            this.fennotro8Label1.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.Title;
             // 
             // panelFooter
             // 
@@ -65,7 +65,7 @@ namespace Zalmerex
             this.fennotro8Label2.Tag = "";
             this.fennotro8Label2.Text = "شماره سند روزانه:";
             this.fennotro8Label2.TimeBlinker = 400;
-            this.fennotro8Label2.ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(1));
+            this.fennotro8Label2.ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // LblDailySanNo
             // 
@@ -88,7 +88,7 @@ namespace Zalmerex
             (this.LblDailySanNo).Text = "0";
             (this.LblDailySanNo).TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             (this.LblDailySanNo).TimeBlinker = 400;
-            (this.LblDailySanNo).ZStyle = ((Zalmerex.UserControls.UCLabel.LabelStyle)(1));
+            (this.LblDailySanNo).ZStyle = Zalmerex.UserControls.UCLabel.LabelStyle.General;
             // 
             // frmNewSanad
             // 
