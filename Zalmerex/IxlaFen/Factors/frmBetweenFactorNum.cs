@@ -32,7 +32,7 @@ namespace Zalmerex.IxlaFen.Factors
         {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             List<decimal> numbers;
-            if ((int)ESetrr == 1673)
+            if (ESetrr == EnSetrr.لیست_شماره_دوم_جا_افتاده)
                 numbers = db.factors.Where(f => f.kh_for == kh_for
                         && (azTarikh == "" || f.factorheader.date.CompareTo(azTarikh) >= 0)
                         && (taTarikh == "" || f.factorheader.date.CompareTo(taTarikh) <= 0))
@@ -46,7 +46,7 @@ namespace Zalmerex.IxlaFen.Factors
             HashSet<decimal> present = new HashSet<decimal>(numbers);
             decimal from = azFactor != 0 ? azFactor : (numbers.Any() ? numbers.Min() : 0);
             decimal to = taFactor != 0 ? taFactor : (numbers.Any() ? numbers.Max() : 0);
-            string caption = (int)ESetrr == 1673 ? UtilitiesMessage.شماره_دوم_فاکتور : UtilitiesMessage.شماره_فاکتور;
+            string caption = ESetrr == EnSetrr.لیست_شماره_دوم_جا_افتاده ? UtilitiesMessage.شماره_دوم_فاکتور : UtilitiesMessage.شماره_فاکتور;
             List<decimal> missing = new List<decimal>();
             for (decimal n = from; n <= to; n++)
                 if (!present.Contains(n))
