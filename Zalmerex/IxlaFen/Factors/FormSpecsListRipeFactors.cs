@@ -78,7 +78,7 @@ namespace Zalmerex.IxlaFen.Factors
                 _code = clsMath.val_int(franctorType_dt.Rows[0]["code"]);
                 // For setting 1673 the title names second numbers of the type, otherwise the type
                 // itself, e.g. list + name + missing ones.
-                title = UtilitiesMessage.لیست + ((int)ESetrr == 1673 ? UtilitiesMessage.شماره_دوم_های : string.Empty) +
+                title = UtilitiesMessage.لیست + (ESetrr == EnSetrr.لیست_شماره_دوم_جا_افتاده ? UtilitiesMessage.شماره_دوم_های : string.Empty) +
                     franctorType_dt.Rows[0]["name"].ToString() + UtilitiesMessage.های_جا_افتاده;
                 formSpecs_NoeFactor.DoubleTextEdit.Text = _code.ToString();
                 formSpecs_NoeFactor.DoubleLabelControl.Text = franctorType_dt.Rows[0]["name"].ToString();
