@@ -24,7 +24,7 @@ namespace Zalmerex
             Load += (s, e) =>
             {
                 foreach (avamel a in new clsDBAvamel().GetAvamel().Where(a => ListAvamelID == null || ListAvamelID.Contains(a.ID)).OrderBy(a => a.ID))
-                    dt.Rows.Add((int)a.ID, a.Name);
+                    dt.Rows.Add(a.ID, a.Name);
                 dataGridView1.DataSource = dt;
             };
             SelectOnEnter(indexes =>
