@@ -78,7 +78,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Balance
                    if (y.First() > max) max = (int)y.First();
                }
                foreach (balancesetting n in tb.Context.GetChangeSet().Inserts.OfType<balancesetting>())
-                   if (n.ID > max) max = (int)n.ID;
+                   if (n.ID > max) max = n.ID;
            }
            return max = max + 1;
        }
