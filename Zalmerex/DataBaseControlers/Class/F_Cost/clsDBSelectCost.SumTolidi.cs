@@ -30,7 +30,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
             var Sum = from fh in db.factorheaders
                       join t in db.titles
                       on fh.kh_for equals t.Code
-                      where t.N_factor == EN_Factor.Tolid.ToString() && t.Ttoll == (int)clsMath.val_intEnum(EnTolidMasraf.N_Toll) && (CostDomain_ID == 0 ? false :
+                      where t.N_factor == EN_Factor.Tolid.ToString() && t.Ttoll == clsMath.val_intEnum(EnTolidMasraf.N_Toll) && (CostDomain_ID == 0 ? false :
                       fh.date.CompareTo(AzTarikh)>= 0 && fh.date.CompareTo(TaTarikh) <= 0
                       && fh.CostDomain_ID == (int)CostDomain_ID)
                       group fh by 1 into grp
