@@ -220,9 +220,9 @@ namespace Zalmerex.DataBaseControlers
                          }).ToList();
             return new ViewChartMogChekDarParBar
             {
-                SumDar = (decimal)cheks.Where(p => p.d_p == dar).Sum(p => p.mablag),
-                SUmDarBar = (decimal)cheks.Where(p => p.d_p == dar && p.Amaliat == bar).Sum(p => p.mablag),
-                Sumpar = (decimal)cheks.Where(p => p.d_p == par).Sum(p => p.mablag)
+                SumDar = cheks.Where(p => p.d_p == dar).Sum(p => p.mablag),
+                SUmDarBar = cheks.Where(p => p.d_p == dar && p.Amaliat == bar).Sum(p => p.mablag),
+                Sumpar = cheks.Where(p => p.d_p == par).Sum(p => p.mablag)
             };
         }
 

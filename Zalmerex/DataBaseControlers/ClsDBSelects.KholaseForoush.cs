@@ -203,7 +203,7 @@ namespace Zalmerex.DataBaseControlers
                 " order by fh.kh_for, r.code", pParameters: byAccount.ToArray());
             var rows = dtByAccount.AsEnumerable().Select(p => new
             {
-                type = (int)clsMath.val_int(p["typeCodeHesab"]),
+                type = clsMath.val_int(p["typeCodeHesab"]),
                 row = new ViewKholaseForoushBonPosNaghd
                 {
                     cTitle = clsMath.val_Decimal(p["kh_for"]),

@@ -25,8 +25,8 @@ namespace Zalmerex.DataBaseControlers
             clsDBRooz objDBRooz = new clsDBRooz();
             foreach (var grp in (ListRooz ?? new List<rooz>()).Where(p => p.code > 0).GroupBy(p => p.code))
             {
-                decimal bedeh = grp.Sum(p => (decimal)p.bedeh);
-                decimal bestan = grp.Sum(p => (decimal)p.bestan);
+                decimal bedeh = grp.Sum(p => p.bedeh);
+                decimal bestan = grp.Sum(p => p.bestan);
                 Tuple<bool, List<string>> res = objDBRooz.ChekMahHesab(grp.Key, 0, San_no, bedeh, bestan);
                 if (res.Item2.Count == 0)
                     continue;
