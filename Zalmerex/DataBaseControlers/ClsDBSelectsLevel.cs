@@ -29,7 +29,7 @@ namespace Zalmerex.DataBaseControlers
             long? title = CodeTitle == null ? (long?)null : (long)CodeTitle.Value;
             var rows = (from lh in db.levelafloathesabtitles
                         join v in db.View_LevelAfloats
-                            on new { T = (int)lh.TAfloat, C = (int)lh.CodeAfloat, lh.Level1, lh.Level2, lh.Level3 }
+                            on new { T = lh.TAfloat, C = lh.CodeAfloat, lh.Level1, lh.Level2, lh.Level3 }
                             equals new { T = v.TAfloat, C = v.CodeAfloat, v.Level1, v.Level2, v.Level3 }
                         join h in db.hesabs on lh.CodeHesab equals (decimal?)h.code into hs
                         from h in hs.DefaultIfEmpty()
