@@ -27,7 +27,7 @@ namespace Zalmerex.DataBaseControlers
                                     (doreh == null || doreh == 0 || p.doreh == doreh) &&
                                     (ListED_P.Any() ? ListED_P.Contains(p.d_p) : true))
                         .OrderBy(p => p.d_p)
-                        .ThenBy(p => p.sortingby.HasValue ? (int)p.sortingby.Value : int.MaxValue)
+                        .ThenBy(p => p.sortingby.HasValue ? p.sortingby.Value : int.MaxValue)
                         .ThenByDescending(p => p.recIndex)
                         .Select(p => new viewChekDaftar
                         {
