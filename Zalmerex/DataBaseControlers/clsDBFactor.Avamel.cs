@@ -21,7 +21,7 @@ namespace Zalmerex.DataBaseControlers
             if (db == null)
                 db = clsDAL.SetLinqTransaction();
             SumBprim = SumGross(ptemp);
-            var ids = db.titleavamels.Where(t => t.Title_Code == TitleCode).Select(t => (int)t.Avamel_ID).ToList();
+            var ids = db.titleavamels.Where(t => t.Title_Code == TitleCode).Select(t => t.Avamel_ID).ToList();
             return db.avamels.ToList()
                 .Where(a => (ids.Contains(a.ID) && (include || a.IsEjbari)) || a.ID == Avamel_ID)
                 .Select(a => ToViewFactorAvamel(a))
@@ -39,7 +39,7 @@ namespace Zalmerex.DataBaseControlers
                 db = clsDAL.SetLinqTransaction();
             SumBprim = SumGross(ptemp);
             var stored = (from fa in db.factoravamels
-                          join a in db.avamels on fa.Avamel_ID equals (int)a.ID
+                          join a in db.avamels on fa.Avamel_ID equals a.ID
                           where fa.factor_kh_for == TitleCode && fa.factor_factor == factor
                           select new { fa, a }).ToList();
             return stored.Select(s =>
