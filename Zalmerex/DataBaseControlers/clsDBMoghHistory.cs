@@ -1062,7 +1062,7 @@ namespace Zalmerex.DataBaseControlers
                 return ToView<roozheaderlog, ViewLogRooz>(from h in dbLinq.roozheaderlogs join e in events on h.Event_After equals e.Event_ID where h.Deleted == 1 select Tuple.Create(h, e), "rooz", names);
             int row = Event_Row.Value;
             return ToView<roozheader, ViewLogRooz>(from h in dbLinq.roozheaders join e in events on h.Event_ID equals e.Event_ID where h.Event_Row == row select Tuple.Create(h, e), "rooz", names)
-                .Concat(ToView<roozheaderlog, ViewLogRooz>(from h in dbLinq.roozheaderlogs join e in events on (long)h.Event_ID equals e.Event_ID where h.Event_Row == row select Tuple.Create(h, e), "rooz", names)).ToList();
+                .Concat(ToView<roozheaderlog, ViewLogRooz>(from h in dbLinq.roozheaderlogs join e in events on h.Event_ID equals e.Event_ID where h.Event_Row == row select Tuple.Create(h, e), "rooz", names)).ToList();
         }
         public List<ViewLogRooz> GetSabtRoozEvent(long User_ID, string StartDate, string EndDate) { return GetRoozEvents(User_ID, StartDate, EndDate, -1); }
         public List<ViewLogRooz> GetEslaheRoozEvent(long User_ID, string StartDate, string EndDate) { return GetRoozEvents(User_ID, StartDate, EndDate, 0); }
