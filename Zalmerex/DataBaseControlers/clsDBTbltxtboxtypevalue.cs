@@ -103,8 +103,8 @@ namespace Zalmerex.DataBaseControlers
                         ID = v.ID,
                         Parent_ID = v.Parent_ID,
                         Value = v.Value,
-                        TypeValue = (byte)v.TypeValue,
-                        DefineType = (byte)v.DefineType
+                        TypeValue = v.TypeValue,
+                        DefineType = v.DefineType
                     }).ToList();
         }
 
