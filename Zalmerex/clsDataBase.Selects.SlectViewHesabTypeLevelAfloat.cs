@@ -20,7 +20,7 @@ namespace Zalmerex
                 selectAll = tAfloat <= 0;
                 var db = clsDAL.SetLinqTransaction();
                 List<int> typesOfHesab = CodeHesab > 0
-                    ? db.levelafloathesabtitles.Where(p => p.CodeHesab == CodeHesab).Select(p => (int)p.TAfloat).Distinct().ToList() : null;
+                    ? db.levelafloathesabtitles.Where(p => p.CodeHesab == CodeHesab).Select(p => p.TAfloat).Distinct().ToList() : null;
                 var types = db.View_LevelAfloats.Select(p => new { p.TAfloat, p.nameTypeLevelAfloat, p.IDTypeAfloat }).Distinct()
                     .ToList().Where(p => typesOfHesab == null || typesOfHesab.Contains(p.TAfloat)).OrderBy(p => p.TAfloat).ToList();
                 var found = types.Where(p => tAfloat > 0 && p.TAfloat == tAfloat).ToList();
