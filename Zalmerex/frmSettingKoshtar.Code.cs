@@ -151,7 +151,7 @@ namespace Zalmerex
                     return;
                 List<int> ids = dt.Rows.Cast<DataRow>().Select(r => (int)r["ID"]).ToList();
                 lstAvamel.Clear();
-                lstAvamel.AddRange(new clsDBAvamel().GetAvamel().Where(a => ids.Contains((int)a.ID)));
+                lstAvamel.AddRange(new clsDBAvamel().GetAvamel().Where(a => ids.Contains(a.ID)));
                 lstKala.Clear();
                 lab.Text = string.Join("، ", lstAvamel.Select(p => p.Name));
             }
