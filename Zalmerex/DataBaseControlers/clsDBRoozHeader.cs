@@ -263,7 +263,7 @@ namespace Zalmerex.DataBaseControlers
         public void SetBusyUserNull(long? User = 0, int san_no = 0, System.Data.SqlClient.SqlConnection sqlCon = null, System.Data.SqlClient.SqlTransaction sqlTn = null)
         {
             string Sql = "UPDATE roozheader SET BusyUser = 0" +
-                                    "where " + (User != null ? "BusyUser " + (User != 0 ? " =" + User : " <> 0 ") : (string)"1=1 ") + (" ") + (san_no == 0 ? " " : " And san_no =" + san_no);
+                                    "where " + (User != null ? "BusyUser " + (User != 0 ? " =" + User : " <> 0 ") : "1=1 ") + (" ") + (san_no == 0 ? " " : " And san_no =" + san_no);
             clsDAL._DoCommand(Sql, pcn: sqlCon, ptn: sqlTn);
         }
         /// <summary>
