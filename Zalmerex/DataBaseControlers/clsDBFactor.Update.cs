@@ -137,22 +137,22 @@ namespace Zalmerex.DataBaseControlers
               if (kh_for != null) ff.kh_for = (decimal)kh_for;
               if (code_cala != null) ff.code_cala = (decimal)code_cala;
               if (factor != null) ff.factor1 = (decimal)factor;
-              if (sh_san_f != null) ff.sh_san_f = (string)sh_san_f;
+              if (sh_san_f != null) ff.sh_san_f = sh_san_f;
               // The (long) cast drops any fraction before storage, e.g. 12.7 becomes 12. The same
               // applies to taraff and cod_rann. The SQL path writes these values unchanged.
               if (code_kf != null) ff.code_kf = (decimal)(long)code_kf;
               if (tedad != null) ff.tedad = (double)tedad;
               if (price != null) ff.price = (double)price;
-              if (mem5 != null) ff.mem5 = (string)mem5;
-              if (mem != null) ff.mem = (string)mem;
-              if (mem2 != null) ff.mem2 = (string)mem2;
-              if (mem3 != null) ff.mem3 = (string)mem3;
+              if (mem5 != null) ff.mem5 = mem5;
+              if (mem != null) ff.mem = mem;
+              if (mem2 != null) ff.mem2 = mem2;
+              if (mem3 != null) ff.mem3 = mem3;
               if (taraff != null) ff.taraff = (decimal)(long)taraff;
-              if (sharhh != null) ff.sharhh = (string)sharhh;
-              if (sharhh2 != null) ff.sharhh2 = (string)sharhh2;
+              if (sharhh != null) ff.sharhh = sharhh;
+              if (sharhh2 != null) ff.sharhh2 = sharhh2;
               if (anbar != null) ff.anbar = (decimal)anbar;
               if (vo_kh != null) ff.vo_kh = (decimal)vo_kh;
-              if (mem4 != null) ff.mem4 = (string)mem4;
+              if (mem4 != null) ff.mem4 = mem4;
               if (bargg != null) ff.bargg = (decimal)bargg;
               if (code_ser != null) ff.code_ser = (decimal)code_ser;
               if (other != null) ff.other = (decimal)other;
@@ -173,8 +173,8 @@ namespace Zalmerex.DataBaseControlers
               if (mass != null) ff.mass = (double)mass;
               if (barname != null) ff.barname = (decimal)barname;
               if (baskul != null) ff.baskul = (decimal)baskul;
-              if (kamun != null) ff.kamun = (string)kamun;
-              if (rann != null) ff.rann = (string)rann;
+              if (kamun != null) ff.kamun = kamun;
+              if (rann != null) ff.rann = rann;
               if (madan != null) ff.madan = (decimal)madan;
               if (gatee != null) ff.gatee = (double)gatee;
               if (fi_ker != null) ff.fi_ker = (decimal)fi_ker;
@@ -183,8 +183,8 @@ namespace Zalmerex.DataBaseControlers
               if (amat != null) ff.amat = (decimal)amat;
               if (kod_for != null) ff.kod_for = (decimal)kod_for;
               if (dars_bas != null) ff.dars_bas = (decimal)dars_bas;
-              if (Time_Log != null) ff.Time_Log = (string)Time_Log;
-              if (BusyUser != null) ff.BusyUser = (string)BusyUser;
+              if (Time_Log != null) ff.Time_Log = Time_Log;
+              if (BusyUser != null) ff.BusyUser = BusyUser;
               if (factorRooz != null) ff.factorRooz = (decimal)factorRooz;
               if (synehKar != null) ff.synehKar = (decimal)synehKar;
               // If the selection covered the whole document (no oldradif), every matched row
@@ -194,7 +194,7 @@ namespace Zalmerex.DataBaseControlers
               if (maliat != null) ff.maliat = (decimal)maliat;
               if (avarez != null) ff.avarez = (decimal)avarez;
               if (takkhHF != null) ff.takkhHF = (decimal)takkhHF;
-              if (mem6 != null) ff.mem6 = (string)mem6;
+              if (mem6 != null) ff.mem6 = mem6;
 
               #region v1402
               addinDb = true;
@@ -262,22 +262,22 @@ namespace Zalmerex.DataBaseControlers
               if (kh_for != null) f.kh_for = kh_for.Value;
               if (code_cala != null) f.code_cala = (decimal)code_cala;
               if (factor != null) f.factor = factor.Value ;
-              if (sh_san_f != null) f.sh_san_f = (string)sh_san_f;
+              if (sh_san_f != null) f.sh_san_f = sh_san_f;
               if (code_kf != null) f.code_kf = (decimal)(long)code_kf;
               // The dataset stores tedad and price as decimal while the entity uses double, so the
               // same call goes through a double-to-decimal conversion here.
               if (tedad != null) f.tedad = (decimal)tedad;
               if (price != null) f.price = (decimal)price;
-              if (mem5 != null) f.mem5 = (string)mem5;
-              if (mem != null) f.mem = (string)mem;
-              if (mem2 != null) f.mem2 = (string)mem2;
-              if (mem3 != null) f.mem3 = (string)mem3;
+              if (mem5 != null) f.mem5 = mem5;
+              if (mem != null) f.mem = mem;
+              if (mem2 != null) f.mem2 = mem2;
+              if (mem3 != null) f.mem3 = mem3;
               if (taraff != null) f.taraff = (decimal)(long)taraff;
-              if (sharhh != null) f.sharhh = (string)sharhh;
-              if (sharhh2 != null) f.sharhh2 = (string)sharhh2;
+              if (sharhh != null) f.sharhh = sharhh;
+              if (sharhh2 != null) f.sharhh2 = sharhh2;
               if (anbar != null) f.anbar = (decimal)anbar;
               if (vo_kh != null) f.vo_kh = (decimal)vo_kh;
-              if (mem4 != null) f.mem4 = (string)mem4;
+              if (mem4 != null) f.mem4 = mem4;
               if (bargg != null) f.bargg = (decimal)bargg;
               if (code_ser != null) f.code_ser = (decimal)code_ser;
               if (other != null) f.other = (decimal)other;
@@ -295,8 +295,8 @@ namespace Zalmerex.DataBaseControlers
               if (mass != null) f.mass = (double)mass;
               if (barname != null) f.barname = (decimal)barname;
               if (baskul != null) f.baskul = (decimal)baskul;
-              if (kamun != null) f.kamun = (string)kamun;
-              if (rann != null) f.rann = (string)rann;
+              if (kamun != null) f.kamun = kamun;
+              if (rann != null) f.rann = rann;
               if (madan != null) f.madan = (decimal)madan;
               if (gatee != null) f.gatee = (double)gatee;
               if (fi_ker != null) f.fi_ker = (decimal)fi_ker;
@@ -305,8 +305,8 @@ namespace Zalmerex.DataBaseControlers
               if (amat != null) f.amat = (decimal)amat;
               if (kod_for != null) f.kod_for = (decimal)kod_for;
               if (dars_bas != null) f.dars_bas = (decimal)dars_bas;
-              if (Time_Log != null) f.Time_Log = (string)Time_Log;
-              if (BusyUser != null) f.BusyUser = (string)BusyUser;
+              if (Time_Log != null) f.Time_Log = Time_Log;
+              if (BusyUser != null) f.BusyUser = BusyUser;
               if (factorRooz != null) f.factorRooz = (decimal)factorRooz;
               if (synehKar != null) f.synehKar = (decimal)synehKar;
               if (radif != null) f.radif = radif.Value ;
@@ -314,7 +314,7 @@ namespace Zalmerex.DataBaseControlers
               if (maliat != null) f.maliat = (decimal)maliat;
               if (avarez != null) f.avarez = (decimal)avarez;
               if (takkhHF != null) f.takkhHF = (decimal)takkhHF;
-              if (mem6 != null) f.mem6 = (string)mem6;
+              if (mem6 != null) f.mem6 = mem6;
 
               #region v1402
               f.Event_ID = Event_ID;
