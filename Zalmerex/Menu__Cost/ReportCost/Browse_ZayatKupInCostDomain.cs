@@ -255,7 +255,7 @@ namespace Zalmerex.Menu__Cost.ReportCost
             catch (Exception ex)
             {
                 frm.CloseWaitForBusy(frmWait);
-                new clsError().ShowError(ex, (string)clsUTSanad.GetNameESetrr(ESetrr));
+                new clsError().ShowError(ex, clsUTSanad.GetNameESetrr(ESetrr));
             }
         }
 
