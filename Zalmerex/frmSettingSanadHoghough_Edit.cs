@@ -258,8 +258,8 @@ namespace Zalmerex
             // valid in one period may be rejected in another.
             if (selects.selectParameter(ref _parameter, clsYearMonth.year.ToString(), clsYearMonth.month.ToString(), s, showForm, "Riyal"))
             {
-                txtCodeHoghogh.Text = (string)_parameter.code;
-                labNameCodeHoghogh.Text = (string)_parameter.paraName;
+                txtCodeHoghogh.Text = _parameter.code;
+                labNameCodeHoghogh.Text = _parameter.paraName;
                 return true;
             }
             else
