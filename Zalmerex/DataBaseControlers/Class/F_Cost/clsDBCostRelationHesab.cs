@@ -37,8 +37,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
                 TypeHazineh.ToString() + ", " + 
                 TypeHesab.ToString() + " FROM CostRelationHesab WITH (UPDLOCK, HOLDLOCK)";
 
-            int maxID = dc.ExecuteQuery<int>(strSQL).First();
-            return maxID;
+            return dc.ExecuteQuery<int>(strSQL).First();
 
         }
         public int GetMax()
