@@ -18,8 +18,7 @@ namespace Zalmerex.DataBaseControlers
         /// </summary>
         public string GetExpSubstation(byte IDSubstation, string tableName = "")
         {
-            string str = IDSubstation > 0 ? (string.IsNullOrEmpty(tableName) ? "" : tableName + ".") + "IDSubstation =" + IDSubstation.ToString() : " 1=1 ";
-            return str;
+            return IDSubstation > 0 ? (string.IsNullOrEmpty(tableName) ? "" : tableName + ".") + "IDSubstation =" + IDSubstation.ToString() : " 1=1 ";
         }
         /// <summary>
         /// Both tables are renamed to tblName first, because the XML schema carries the table name
