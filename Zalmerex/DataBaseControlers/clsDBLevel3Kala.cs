@@ -221,8 +221,7 @@ namespace Zalmerex.DataBaseControlers
 
 
             // When no row matches, an empty view object is returned instead of null.
-            clsViewLevelKala clsview = lst.Any() ? lst.First() : new clsViewLevelKala();
-            return clsview;
+            return lst.Any() ? lst.First() : new clsViewLevelKala();
         }
         /// <summary>
         /// True when a level3kala row with this IDLevel3 exists.
