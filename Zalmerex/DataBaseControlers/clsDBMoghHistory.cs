@@ -15,8 +15,7 @@ namespace Zalmerex.DataBaseControlers
         /// </summary>
         public string GetCondUser(long User_ID)
         {
-            string condUser = User_ID <= 0 ? "" : "dbo.tblevents.User_ID = " + User_ID.ToString();
-            return condUser;
+            return User_ID <= 0 ? "" : "dbo.tblevents.User_ID = " + User_ID.ToString();
         }
         /// <summary>
         /// Builds a SQL fragment on dbo.tblevents.EventDate. An empty string skips that bound, and
@@ -886,56 +885,47 @@ namespace Zalmerex.DataBaseControlers
         public List<ViewLogFactorResult> GetEventFactor(long Event_ID, long recIndex)
         {
             LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
-            List<ViewLogFactorResult> ret = dbLinq.ViewLogFactor(Event_ID, recIndex).ToList();
-            return ret;
+            return dbLinq.ViewLogFactor(Event_ID, recIndex).ToList();
         }
         public List<ViewLogRoozResult> GetEventRooz(long Event_ID, long recIndex)
         {
             LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
-            List<ViewLogRoozResult> ret = dbLinq.ViewLogRooz(Event_ID, recIndex).ToList();
-            return ret;
+            return dbLinq.ViewLogRooz(Event_ID, recIndex).ToList();
         }
         public List<ViewLogChekResult> GetEventChek(long Event_ID, long recIndex)
         {
             LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
-            List<ViewLogChekResult> ret = dbLinq.ViewLogChek(Event_ID, recIndex).ToList();
-            return ret;
+            return dbLinq.ViewLogChek(Event_ID, recIndex).ToList();
         }
         public List<ViewLogAnbarResult> GetEventAnbar(long Event_ID, long recIndex)
         {
             LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
-            List<ViewLogAnbarResult> ret = dbLinq.ViewLogAnbar(Event_ID, recIndex).ToList();
-            return ret;
+            return dbLinq.ViewLogAnbar(Event_ID, recIndex).ToList();
         }
         public List<ViewLogHesabResult> GetEventHesab(long Event_ID, long recIndex)
         {
             LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
-            List<ViewLogHesabResult> ret = dbLinq.ViewLogHesab(Event_ID, recIndex).ToList();
-            return ret;
+            return dbLinq.ViewLogHesab(Event_ID, recIndex).ToList();
         }
         public List<TFLogTelResult> GetEventTel(long Event_ID, long recIndex)
         {
             LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
-            List<TFLogTelResult> ret = dbLinq.TFLogTel(Event_ID, recIndex).ToList();
-            return ret;
+            return dbLinq.TFLogTel(Event_ID, recIndex).ToList();
         }
         public List<TFLogTelDetailResult> GetEventTelDetail(long Event_ID, long recIndex)
         {
             LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
-            List<TFLogTelDetailResult> ret = dbLinq.TFLogTelDetail(Event_ID, recIndex).ToList();
-            return ret;
+            return dbLinq.TFLogTelDetail(Event_ID, recIndex).ToList();
         }
         public List<TFLogTelMobileResult> GetEventTelMobile(long Event_ID, long recIndex)
         {
             LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
-            List<TFLogTelMobileResult> ret = dbLinq.TFLogTelMobile(Event_ID, recIndex).ToList();
-            return ret;
+            return dbLinq.TFLogTelMobile(Event_ID, recIndex).ToList();
         }
         public List<TFLogTelPhoneResult> GetEventTelPhone(long Event_ID, long recIndex)
         {
             LinqDataBaseDataContext dbLinq = clsDAL.SetLinqTransaction();
-            List<TFLogTelPhoneResult> ret = dbLinq.TFLogTelPhone(Event_ID, recIndex).ToList();
-            return ret;
+            return dbLinq.TFLogTelPhone(Event_ID, recIndex).ToList();
         }
 
 
