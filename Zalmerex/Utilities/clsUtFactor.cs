@@ -22,14 +22,12 @@ namespace Zalmerex.Utilities
 
         public string GetBasteName()
         {
-            string st = UtilitiesMessage.بسته;
-            return st;
+            return UtilitiesMessage.بسته;
         }
 
         public string GetMasahatName(string N_factor)
         {
-            string st = UtilitiesMessage.مساحت;
-            return st;
+            return UtilitiesMessage.مساحت;
         }
 
         public string GetGotrName(string N_factor)
@@ -84,20 +82,17 @@ namespace Zalmerex.Utilities
 
         public string GetTulName(string N_factor)
         {
-            string st = UtilitiesMessage.طول;
-            return st;
+            return UtilitiesMessage.طول;
         }
 
         public string GetArzName(string N_factor)
         {
-            string st = UtilitiesMessage.عرض;
-            return st;
+            return UtilitiesMessage.عرض;
         }
 
         public string GetSharhRadifiName(string N_factor)
         {
-            string st = UtilitiesMessage.شرح_ردیفی;
-            return st;
+            return UtilitiesMessage.شرح_ردیفی;
         }
         /// <summary>
         /// Types other than iron get an empty caption, so callers should treat an empty string as
@@ -129,33 +124,27 @@ namespace Zalmerex.Utilities
         }
         public string GetBaskulName(string N_factor)
         {
-            string st = UtilitiesMessage.شماره_باسکول;
-            return st;
+            return UtilitiesMessage.شماره_باسکول;
         }
         public string GetMadanName(string N_factor)
         {
-            string st = UtilitiesMessage.حواله_معدن;
-            return st;
+            return UtilitiesMessage.حواله_معدن;
         }
         public string GetFi_KerName(string N_factor)
         {
-            string st = UtilitiesMessage.فی_کرایه;
-            return st;
+            return UtilitiesMessage.فی_کرایه;
         }
         public string GetAnamName(string N_factor)
         {
-            string st = UtilitiesMessage.انعام;
-            return st;
+            return UtilitiesMessage.انعام;
         }
         public string GetRanandehName(string N_factor)
         {
-            string st = UtilitiesMessage.راننده;
-            return st;
+            return UtilitiesMessage.راننده;
         }
         public string GetBarnameName(string N_factor)
         {
-            string st = UtilitiesMessage.بارنامه;
-            return st;
+            return UtilitiesMessage.بارنامه;
         }
 
 
@@ -173,29 +162,24 @@ namespace Zalmerex.Utilities
 
         public string GetPriceName(string N_Factor)
         {
-            string st = UtilitiesMessage.قیمت_واحد;
-            return st;
+            return UtilitiesMessage.قیمت_واحد;
         }
 
         public string GetPriceKolName(string N_Factor)
         {
-            string st = UtilitiesMessage.قیمت_کل;
-            return st;
+            return UtilitiesMessage.قیمت_کل;
         }
         public string GetKFAddressName(string N_Factor)
         {
-            string st = "آدرس شخص فاکتور";
-            return st;
+            return "آدرس شخص فاکتور";
         }
         public string GetMobileRannName(string N_Factor)
         {
-            string st = UtilitiesMessage.موبایل_راننده;
-            return st;
+            return UtilitiesMessage.موبایل_راننده;
         }
         public string GetShomareDovomName()
         {
-            string st = "شماره سفارش";
-            return st;
+            return "شماره سفارش";
         }
         /// <summary>
         /// The file name encodes version, fiscal year, invoice type and title code. For example 3,
