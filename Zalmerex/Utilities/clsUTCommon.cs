@@ -1094,8 +1094,7 @@ namespace Zalmerex.Utilities
         /// </summary>
         public string GetExpTaTarikh(string AzTarikh, string tableName = "factorHeader")
         {
-            string expWhere = AzTarikh.Trim().Length > 0 ? tableName + @".date <=N'" + EscapeSqlText(AzTarikh) + @"' " : " 1=1 ";
-            return expWhere;
+            return AzTarikh.Trim().Length > 0 ? tableName + @".date <=N'" + EscapeSqlText(AzTarikh) + @"' " : " 1=1 ";
         }
         public string GetExpCodeAnbar(int codeAnbar, string factorName = "factor", string anbar = "anbar")
         {
@@ -1708,18 +1707,15 @@ namespace Zalmerex.Utilities
         /// </summary>
         public string GetExpAzTarikh(string TaTarikh, string tableName = "factorHeader")
         {
-            string expWhere = TaTarikh.Trim().Length > 0 ? tableName + @".date >=N'" + EscapeSqlText(TaTarikh) + @"' " : " 1=1 ";
-            return expWhere;
+            return TaTarikh.Trim().Length > 0 ? tableName + @".date >=N'" + EscapeSqlText(TaTarikh) + @"' " : " 1=1 ";
         }
         public string GetExpAzFactor(int AzFactor, string tableName = "factor")
         {
-            string expWhere = AzFactor > 0 ? tableName + @".factor >=" + AzFactor.ToString() : " 1=1 ";
-            return expWhere;
+            return AzFactor > 0 ? tableName + @".factor >=" + AzFactor.ToString() : " 1=1 ";
         }
         public string GetExpTaFactor(int TaFactor, string tableName = "factor")
         {
-            string expWhere = TaFactor > 0 ? tableName + @".factor <=" + TaFactor.ToString() : " 1=1 ";
-            return expWhere;
+            return TaFactor > 0 ? tableName + @".factor <=" + TaFactor.ToString() : " 1=1 ";
 
         }
         public string GetExpCodeKala2(int codeKala2, string factorName = "factor")
@@ -1892,8 +1888,7 @@ namespace Zalmerex.Utilities
         {
             MemoryStream ms = new MemoryStream();
             ms.Write(imagebyte, 0, imagebyte.Length);
-            System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(ms);
-            return bmp;
+            return new System.Drawing.Bitmap(ms);
         }
         public string GetBorderName(ReportBorderType RB)
         {
@@ -2398,8 +2393,7 @@ namespace Zalmerex.Utilities
         }
         public string GetExpFactor(string FactorHeaderName, decimal factor)
         {
-            string ExpWhere = factor == 0 ? " 1=1 " : FactorHeaderName + @".factor=" + factor + "";
-            return ExpWhere;
+            return factor == 0 ? " 1=1 " : FactorHeaderName + @".factor=" + factor + "";
         }
         public string GetExpAmel(decimal codeAmel)
         {
