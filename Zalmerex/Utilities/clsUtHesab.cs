@@ -163,8 +163,7 @@ namespace Zalmerex.Utilities
         /// </summary>
         public string GetExpCodeHesab(decimal CodeHesab, string tableName, string Field)
         {
-            string exp = (CodeHesab > 0) ? tableName + "." + Field + "=" + CodeHesab.ToString() : " 1=1 ";
-            return exp;
+            return (CodeHesab > 0) ? tableName + "." + Field + "=" + CodeHesab.ToString() : " 1=1 ";
         }
         /// <summary>
         /// Joins per-code clauses with OR behind a leading " (1=2) ", so the first term adds
