@@ -9,7 +9,7 @@ using Xunit;
 namespace Zalmerex.Tests
 {
     /// <summary>
-    /// What a user at the screen finds (issue 29): the main window and its menu on the way to each named job, the right
+    /// What a user at the screen finds: the main window and its menu on the way to each named job, the right
     /// panel of each report job, the operations' pick list.
     /// </summary>
     public class LayoutTests : MenuJobTest
