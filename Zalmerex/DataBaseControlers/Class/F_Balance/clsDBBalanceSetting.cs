@@ -75,7 +75,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Balance
                var y = tb.GroupBy(p => 1).Select(grp =>grp.Max(z => z.ID));
                if (y.Any())
                {
-                   if (y.First() > max) max = (int)y.First();
+                   if (y.First() > max) max = y.First();
                }
                foreach (balancesetting n in tb.Context.GetChangeSet().Inserts.OfType<balancesetting>())
                    if (n.ID > max) max = n.ID;
