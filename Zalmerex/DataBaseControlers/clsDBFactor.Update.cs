@@ -220,7 +220,7 @@ namespace Zalmerex.DataBaseControlers
               if (Cost != null) ff.Cost = (double)Cost;
               if (TypeRadif != null) ff.TypeRadif = (byte)TypeRadif.Value;
 
-              if (goodsUnit_IDChild != null) ff.GoodsUnit_IDChild = (int)goodsUnit_IDChild.Value;
+              if (goodsUnit_IDChild != null) ff.GoodsUnit_IDChild = goodsUnit_IDChild.Value;
 
               #endregion
 
