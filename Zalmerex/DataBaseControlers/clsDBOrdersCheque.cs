@@ -83,7 +83,7 @@ namespace Zalmerex.DataBaseControlers
                     if (Price != null && dboOrdersCheque.Price != Price)
                         dboOrdersCheque.Price = Price.Value;
                     if (radifch != null && dboOrdersCheque.radif_ch != radifch)
-                        dboOrdersCheque.radif_ch = (int)radifch.Value;
+                        dboOrdersCheque.radif_ch = radifch.Value;
                     if (ERegistrationBy != EnOrderSendAs.non && dboOrdersCheque.registrationBy != ERegistrationBy.val_byteEnum())
                         dboOrdersCheque.registrationBy = ERegistrationBy.val_byteEnum();
                 }
