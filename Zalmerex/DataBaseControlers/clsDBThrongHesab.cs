@@ -140,7 +140,7 @@ namespace Zalmerex.DataBaseControlers
                    EnThrongHesab EThrongHesab = (EnThrongHesab)(int)th;
                    var qq = (from p in DicRad where p.Key == EThrongHesab select p).ToList();
                    if (qq.Any())
-                       this.Insert(DB, (int)qq.First().Key.val_intEnum(), qq.First().Key.GetNameESetrr(), qq.First().Value);
+                       this.Insert(DB, qq.First().Key.val_intEnum(), qq.First().Key.GetNameESetrr(), qq.First().Value);
                }
            }
 
