@@ -64,7 +64,7 @@ namespace Zalmerex.DataBaseControlers
         public int GetTitleChildCount()
         {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null);
-            return (int)db.titlechilds.Count();
+            return db.titlechilds.Count();
         }
 
         public List<factor> GetTitleChildFactors(int? Parent_Title_Code = null)
