@@ -44,7 +44,7 @@ namespace Zalmerex
             Frm.StartPosition = FormStartPosition.Manual;
             // The vertical position is this form's height minus the dialog's height, for example
             // 601 - 300 = 301, while the left edge follows this form.
-            Frm.Location = new Point(Location.X, (int)clsMath.val_int(this.Height - Frm.Height));
+            Frm.Location = new Point(Location.X, clsMath.val_int(this.Height - Frm.Height));
             Frm.ShowDialog(this);
             // A form shown with ShowDialog is hidden rather than disposed on close, so it must be
             // released here.
