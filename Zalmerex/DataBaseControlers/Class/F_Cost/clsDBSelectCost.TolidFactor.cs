@@ -127,10 +127,10 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
             sumTedad = (from i in ListView select i.Tedad).Sum();
             // Each quantity is weighted by its real price, e.g. 2 at 10 and 3 at 20 give 80,
             // averaged over 5 to 16.
-            sumPriceKol = (from i in ListView select (decimal)clsMath.val_Decimal(i.Tedad) * i.RealPrice).Sum();
+            sumPriceKol = (from i in ListView select clsMath.val_Decimal(i.Tedad) * i.RealPrice).Sum();
 
             // A zero or missing total quantity gives an average of 0 rather than dividing by zero.
-            avgSellPrice = (sumTedad > 0) ? (sumPriceKol / (decimal)clsMath.val_Decimal(sumTedad)) : (decimal)0;
+            avgSellPrice = (sumTedad > 0) ? (sumPriceKol / clsMath.val_Decimal(sumTedad)) : (decimal)0;
         }
 
         //========================================================================
