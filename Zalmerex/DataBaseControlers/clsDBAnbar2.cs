@@ -115,7 +115,7 @@ namespace Zalmerex.DataBaseControlers
             // Uses the same join and grouping as SelectKalasWithSub. Only the product codes are
             // returned.
             var res = Linq.anbars.Join(Linq.anbar2s,
-                anb => new { CodeKala = anb.code_cala, TypeFormul = Zalmerex.Utilities.clsMath.val_byteEnum(Zalmerex.Utilities.EnTypeFormul.ProductionRecipe), LevelId = (long)Zalmerex.Utilities.clsMath.val_long(0) },
+                anb => new { CodeKala = anb.code_cala, TypeFormul = Zalmerex.Utilities.clsMath.val_byteEnum(Zalmerex.Utilities.EnTypeFormul.ProductionRecipe), LevelId = Zalmerex.Utilities.clsMath.val_long(0) },
                 anb2 => new { CodeKala = anb2.cod_a, TypeFormul = anb2.TypeFormul, LevelId = anb2.IDLevelAfloat },
                 (anb, anb2) => new { anb, anb2 }).GroupBy(a => new { a.anb.type_code, a.anb.code_cala, a.anb.name, a.anb.mozd, a.anb.Sarbar, a.anb.vahed }, a => a.anb2).Select(grp => new Zalmerex.ViewModel.F_Report.F_ListBahaTamamShode.clsViewListBahaTamamShode()
             {
@@ -141,7 +141,7 @@ namespace Zalmerex.DataBaseControlers
             // production-recipe formula type and IDLevelAfloat 0 join, and they join on
             // anbar.code_cala = anbar2.cod_a.
             var res = Linq.anbars.Join(Linq.anbar2s,
-                anb => new { CodeKala = anb.code_cala, TypeFormul = Zalmerex.Utilities.clsMath.val_byteEnum(Zalmerex.Utilities.EnTypeFormul.ProductionRecipe), LevelId = (long)Zalmerex.Utilities.clsMath.val_long(0) },
+                anb => new { CodeKala = anb.code_cala, TypeFormul = Zalmerex.Utilities.clsMath.val_byteEnum(Zalmerex.Utilities.EnTypeFormul.ProductionRecipe), LevelId = Zalmerex.Utilities.clsMath.val_long(0) },
                 anb2 => new { CodeKala = anb2.cod_a, TypeFormul = anb2.TypeFormul, LevelId = anb2.IDLevelAfloat },
                 (anb, anb2) => new { anb, anb2 }).GroupBy(a => new { a.anb.type_code, a.anb.code_cala, a.anb.name, a.anb.mozd, a.anb.Sarbar, a.anb.vahed }, a => a.anb2).Select(grp => new Zalmerex.ViewModel.F_Report.F_ListBahaTamamShode.clsViewListBahaTamamShode()
             {
@@ -464,7 +464,7 @@ namespace Zalmerex.DataBaseControlers
             // counted as its own duplicate.
             var fq = db.anbar2s.Where(p => p.recIndex != recIndex && p.cod_a ==cod_a &&
                                             p.cod_b == cod_b &&
-                                            ((int)p.TypeFormul) == (int)Zalmerex.Utilities.clsMath.val_intEnum(ETypeFormul));
+                                            ((int)p.TypeFormul) == Zalmerex.Utilities.clsMath.val_intEnum(ETypeFormul));
             return fq.Any();
         }
     }
