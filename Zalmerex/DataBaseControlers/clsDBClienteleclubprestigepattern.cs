@@ -40,7 +40,7 @@ namespace Zalmerex.DataBaseControlers
                 clienteleclubprestigepattern entity = new clienteleclubprestigepattern {
                     ID = id,
                     PatternName = patternName,
-                    PatternType = (byte) clsMath.val_byteEnum(patternType),
+                    PatternType = clsMath.val_byteEnum(patternType),
                     AzTarikh = fromDate,
                     TaTarikh = toDate,
                     FromDay = FromDay,
