@@ -31,7 +31,7 @@ namespace Zalmerex.DataBaseControlers
             // Cost is kept as double, so decimal digits beyond double precision are lost.
             ent.Cost = (double) Cost;
             ent.CostTitle = CostTitle;
-            ent.CostType = (int)Utilities.clsMath.val_intEnum(CostType);
+            ent.CostType = Utilities.clsMath.val_intEnum(CostType);
             entitySet.Add(ent);
         }
 
