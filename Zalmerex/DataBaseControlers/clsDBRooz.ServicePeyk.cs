@@ -93,7 +93,7 @@ namespace Zalmerex.DataBaseControlers
                         // negative of the bed line's +Round, so the two lines carry opposite
                         // signs.
                         if (TypeTajmi != EnTypeTajmi.HarTaraf || (TypeTajmi == EnTypeTajmi.HarTaraf && ListGroupLevel.Count > 1) || bes != _Factor.code_kf)
-                            sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, (Int64)clsMath.val_long(bes),
+                            sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, clsMath.val_long(bes),
                                 0, Round, UtilitiesMessage.گرد_کردن + " " + sharhSanad + AshKhasMotafareghe,
                                 _Title.TypeShowLevel1 == EnTypeShowLevel.Hesab ?
                                 (_Title.SelModeLevel1 == EnSelModeLevel.All ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1,
@@ -161,7 +161,7 @@ namespace Zalmerex.DataBaseControlers
                     if (_Title.ServiceHesab == 0 && _Title.ServiceHesab == 0)
                         lstCodeHesabZero.Add(UtilitiesMessage.حق_سرویس + " _ " + UtilitiesMessage.حق_سرویس_فاکتور);
                     else if (!onlyChek)
-                        sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, (Int64)clsMath.val_long(_Title.ServiceHesab),
+                        sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, clsMath.val_long(_Title.ServiceHesab),
                             0, Service, UtilitiesMessage.حق_سرویس + " " + sharhSanad + AshKhasMotafareghe,
                             _Title.TypeShowLevel1 == EnTypeShowLevel.Hesab ?
                             (_Title.SelModeLevel1 == EnSelModeLevel.All ? 0 : (_Title.RadifiLevel == EnLevel.Level1 ? IDLevelRadifi : _Factor.ID_Level1)) : _Factor.ID_Level1,
