@@ -9,8 +9,7 @@ namespace DataBaseControlers.Class.F_LastSyncRowVersion
     {
         public List<tbllastsyncrowversion> Select(LinqDataBaseDataContext DB)
         {
-            List<tbllastsyncrowversion> _Lst = DB.tbllastsyncrowversions.Select(p => p).ToList();
-            return _Lst;
+            return DB.tbllastsyncrowversions.Select(p => p).ToList();
         }
 
         public tbllastsyncrowversion SelectFromList(EnSyncRowVersion ID, List<tbllastsyncrowversion> Lst)
