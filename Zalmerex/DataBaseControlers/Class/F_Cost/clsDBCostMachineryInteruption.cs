@@ -238,8 +238,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
                     sum = sum + clsMath.val_Decimal(clsHoghough.saat2Real(a));
                 }
             }
-            var saat = clsHoghough.real2Saat(sum.ToString());
-            return saat;
+            return clsHoghough.real2Saat(sum.ToString());
         }
 
         /// <summary>
