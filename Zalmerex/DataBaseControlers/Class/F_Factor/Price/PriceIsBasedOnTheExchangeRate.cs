@@ -20,8 +20,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
         {
             // The decimal product goes through clsMath.val_double3 as a double and is cast back,
             // so the result follows that helper's double handling.
-            decimal _price = (decimal)clsMath.val_double3(exchangeRate * currencyUnitPrice);
-            return _price;
+            return (decimal)clsMath.val_double3(exchangeRate * currencyUnitPrice);
         }
     }
 }
