@@ -166,8 +166,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_GoodsUnit
         {
             if (DB == null)
                 DB = clsDAL.SetLinqTransaction();
-            int Count = DB.goodsunits.Count();
-            return Count;
+            return DB.goodsunits.Count();
         }
 
         /// <summary>
