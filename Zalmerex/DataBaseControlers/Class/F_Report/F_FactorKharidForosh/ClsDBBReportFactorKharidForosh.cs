@@ -42,8 +42,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_FactorKharidForosh
             if (DB == null)
                 DB = clsDAL.SetLinqTransaction();
             string Query = GetStringFactorKharidForosh(bargg, CodeGorouhKala, codeHesab, KodFor, azFactor, taFactor, azTarikh, taTarikh, facType, ShowMaliati, iSActiveDecimalAmount, DBName: DBName, User_ID: User_ID, expLevelAfloat: expLevelAfloat, titleExpLevelAfloat: titleExpLevelAfloat, ListIDLevel1: ListIDLevel1, ListIDLevel2: ListIDLevel2, ListIDLevel3: ListIDLevel3, BTafkikLevelafloat: BTafkikLevelafloat,IDSubstation:IDSubstation,chekHid:chekHid, FlagSh_san_f: FlagSh_san_f);
-            List<clsViewFactorKharidForosh> resault = DB.ExecuteQuery<clsViewFactorKharidForosh>(Query).ToList();
-            return resault;
+            return DB.ExecuteQuery<clsViewFactorKharidForosh>(Query).ToList();
         }
         public DataTable SelectFactorKharidForosh(
             int bargg,
