@@ -137,8 +137,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_FactorYekAmaliat
                 clsDAL._Select(ref dt, r);
             }
             
-            List<ViewFactorAmaliat> lstViewFactorAmaliat = clsStaticFunction.ToList<ViewFactorAmaliat>(dt).Cast<ViewFactorAmaliat>().ToList();
-            return lstViewFactorAmaliat;
+            return clsStaticFunction.ToList<ViewFactorAmaliat>(dt).Cast<ViewFactorAmaliat>().ToList();
         }
     }
 }
