@@ -47,8 +47,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_LevelKalaNotInGardesh
                     item.RowIndex = RowIndex++;
                     item.EIDSettingLevelKala = (EnIDSettingLevelKala)item.IDSettingLevelKala;
                 }
-                var List = ListLk;
-                return List;
+                return ListLk;
             }
         }
     }
