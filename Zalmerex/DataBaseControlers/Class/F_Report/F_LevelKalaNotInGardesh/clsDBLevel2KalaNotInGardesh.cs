@@ -42,8 +42,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_LevelKalaNotInGardesh
                     // match.
                     item.EIDSettingLevelKala = (EnIDSettingLevelKala)item.IDSettingLevelKala;
                 }
-                var List = ListLk;
-                return List;
+                return ListLk;
             }
         }
     }
