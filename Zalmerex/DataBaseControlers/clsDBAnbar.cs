@@ -416,8 +416,7 @@ namespace Zalmerex.DataBaseControlers
 
         public List<ViewKala> SelectFromList (List<ViewKala> ListViewKala, EnShowType ESHowType)
         {
-            List<ViewKala> lst = ListViewKala.Where(p => ESHowType == EnShowType.None || (p.TypeShow & clsMath.val_byteEnum(ESHowType)) > 0).ToList();
-            return lst;
+            return ListViewKala.Where(p => ESHowType == EnShowType.None || (p.TypeShow & clsMath.val_byteEnum(ESHowType)) > 0).ToList();
         }
 
         #region SelectCalaPriceForPrintLabel
