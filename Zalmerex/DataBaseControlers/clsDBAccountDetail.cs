@@ -434,8 +434,7 @@ namespace Zalmerex.DataBaseControlers
         {
             LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction(null, null, "");
 
-            bool b = DB.accountdetails.Where(p => p.RecordID == RecordID || (WC_UserID > 0 ? p.WC_UserID == WC_UserID : false)).Any();
-            return b;
+            return DB.accountdetails.Where(p => p.RecordID == RecordID || (WC_UserID > 0 ? p.WC_UserID == WC_UserID : false)).Any();
         }
 
         /// <summary>
