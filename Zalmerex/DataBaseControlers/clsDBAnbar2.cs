@@ -181,8 +181,7 @@ namespace Zalmerex.DataBaseControlers
             }
             // The ListCodeKala filter runs only after every product is costed, because a chosen
             // product can depend on products outside the list. An empty list returns all products.
-            var q = list.Where(x => ListCodeKala.Count>0?ListCodeKala.Contains(x.code_cala):true).ToList();
-            return q;
+            return list.Where(x => ListCodeKala.Count>0?ListCodeKala.Contains(x.code_cala):true).ToList();
         }
 
         /// <summary>
