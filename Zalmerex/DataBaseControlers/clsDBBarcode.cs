@@ -63,8 +63,7 @@ namespace Zalmerex.DataBaseControlers
 
             LinqDataBaseDataContext db;
             db = clsDAL.SetLinqTransaction();
-            int count = db.barcodes.Count();
-            return count;
+            return db.barcodes.Count();
 
         }
 
@@ -144,8 +143,7 @@ namespace Zalmerex.DataBaseControlers
             // either value returns every row.
             if (PageIndex > 0 && PageSize > 0)
                 result = result.Skip((PageIndex - 1) * PageSize).Take(PageSize).AsQueryable();
-            var myresult = result.ToList();
-            return myresult;
+            return result.ToList();
         }
        public List<barcode> SelectBarcode(string strbarcode)
         {
@@ -153,8 +151,7 @@ namespace Zalmerex.DataBaseControlers
             db = clsDAL.SetLinqTransaction();
 
             // Exact match through CompareTo, which can be translated to SQL.
-            var myresult = db.barcodes.Where(b=>b.barcode1.CompareTo(strbarcode)==0).ToList();
-            return myresult;
+            return db.barcodes.Where(b=>b.barcode1.CompareTo(strbarcode)==0).ToList();
         }
        
         public DataTable SelectBarcode()
