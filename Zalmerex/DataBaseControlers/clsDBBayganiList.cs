@@ -111,8 +111,7 @@ namespace Zalmerex.DataBaseControlers
         {
 
             LinqDataBaseDataContext LinqDB = clsDAL.SetLinqTransaction();
-            var count = (from p in LinqDB.bayganilists select p.ID).Count();
-            return count;
+            return (from p in LinqDB.bayganilists select p.ID).Count();
         }
 
         public int getMaxID()
