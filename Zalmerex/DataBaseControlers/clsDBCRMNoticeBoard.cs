@@ -70,8 +70,7 @@ if (Time != null) item.Time = Time;
                 && (ActiveUserID == -1 ? true : (db.crmnoticeboardusers.Where(cu => cu.CRMNoticeBoard_ID == c.ID).Select(cu => cu.UserID).Contains(ActiveUserID)
                     || db.crmnoticeboardusers.Where(cu => cu.CRMNoticeBoard_ID == c.ID).Select(cu => cu.UserID).Count() == 0)));
 
-               var res2= res.ToList();
-            return res2;
+               return res.ToList();
         }
 
         public void GetMinMaxDate(out string MinDate,out string MaxDate)
