@@ -78,8 +78,7 @@ namespace Zalmerex.DataBaseControlers
         public int GetCalaImageCount(string DBName="")
         {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null,null,DBName);
-            int CountImage = db.calaimages.Count();
-            return CountImage;
+            return db.calaimages.Count();
         }
         public DstFactor.calaimageDataTable FillCalaImage(int Code_Cala = 0)
         {
