@@ -13,8 +13,7 @@ namespace Zalmerex.DataBaseControlers
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             // EnD_P.All turns off the d_p filter. Any other value matches d_p against the enum
             // name.
-            var ent = db.chekdaftars.Where(p => ED_P == EnD_P.All || p.d_p == ED_P.ToString()).ToList();
-            return ent;
+            return db.chekdaftars.Where(p => ED_P == EnD_P.All || p.d_p == ED_P.ToString()).ToList();
         }
 
         public List<viewChekDaftar> selectviewChekDaftar(EnD_P ED_P, byte? doreh, List<string> ListED_P, LinqDataBaseDataContext db = null)
