@@ -440,8 +440,7 @@ namespace Zalmerex.DataBaseControlers
         {
             // Returns a SQL subquery listing every code assigned to the type, meant to be placed
             // after IN within a larger statement.
-            string Condition = "(select Hesab_Code from dbo.cnfHesab where Type = " + clsMath.val_intEnum(ETypeCnfHesab).ToString() + ")";
-            return Condition;
+            return "(select Hesab_Code from dbo.cnfHesab where Type = " + clsMath.val_intEnum(ETypeCnfHesab).ToString() + ")";
         }
 
         #endregion
