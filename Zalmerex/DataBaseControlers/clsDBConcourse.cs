@@ -44,8 +44,7 @@ namespace Zalmerex.DataBaseControlers
             // Page 3 with size 20 skips 40 rows and takes 20.
             if (PageIndex > 0 && PageSize > 0)
                 query = query.Skip((PageIndex - 1) * PageSize).Take(PageSize).AsQueryable();
-            List<concourse> lst = query.ToList();
-            return lst;
+            return query.ToList();
         }
         /// <summary>
         /// Grouping by a constant gives one group when the table has rows and no group when it is
