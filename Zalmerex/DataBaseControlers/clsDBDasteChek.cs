@@ -60,16 +60,14 @@ namespace Zalmerex.DataBaseControlers
             // Reading hesab follows the link to the account row, so Onvan is filled for each book
             // returned.
             foreach (dastechek item in query2) item.Onvan =item.hesab.onvan;
-            List<dastechek> retList = query2;
-            return retList;
+            return query2;
         }
 
         public dastechek selectDasteChek(List<dastechek> ListDasteChek, long recIndex)
         {
             // recIndex 0 takes the first book; First throws when the list is empty or no recIndex
             // matches.
-            dastechek dasteChek = ListDasteChek.Where(p => recIndex == 0 || p.recIndex == recIndex).ToList().First();
-            return dasteChek;
+            return ListDasteChek.Where(p => recIndex == 0 || p.recIndex == recIndex).ToList().First();
         }
     }
     
