@@ -49,8 +49,7 @@ namespace Zalmerex.DataBaseControlers
             // Reading the column through ToStringNull lets empty and missing values be compared
             // with string.Empty in one test. Only those entries take the NotExist text; every
             // other entry keeps its stored value.
-            List<string> q = dt.AsEnumerable().Select(item => item["uussrr"].ToStringNull(true) == string.Empty ? NotExist : item["uussrr"].ToStringNull(true)).ToList();
-            return q;
+            return dt.AsEnumerable().Select(item => item["uussrr"].ToStringNull(true) == string.Empty ? NotExist : item["uussrr"].ToStringNull(true)).ToList();
         }
         /// <summary>
         /// Marks every remaining row as Added, so a later update inserts the rows instead of
@@ -74,8 +73,7 @@ namespace Zalmerex.DataBaseControlers
             // Because the stored kh_for goes through Math.Abs, rows saved as 5 and as -5 both
             // match an argument of 5. A negative argument never matches anything. Grouping and
             // counting add nothing to the result: Any is true exactly when a matching row exists.
-            bool q = (from f in Context.factors where Math.Abs(f.kh_for) == kh_for && f.factor1 == factor group f by f.factor1 into grp select (from p in grp select p).Count()).Any();
-            return q;
+            return (from f in Context.factors where Math.Abs(f.kh_for) == kh_for && f.factor1 == factor group f by f.factor1 into grp select (from p in grp select p).Count()).Any();
         }
         /// <summary>
         /// Builds one HFactor header row from the arguments and returns it. Every parameter has a
