@@ -122,13 +122,11 @@ namespace Zalmerex.DataBaseControlers
         /// </summary>
         public EnumerableRowCollection<DstFactor.BFactorRow> GetChildRadifBFactor(DstFactor dstFactor, int radif, int TitleCode)
         {
-            EnumerableRowCollection<DstFactor.BFactorRow> lstRow = dstFactor.BFactor.Where(p => p.RowState != DataRowState.Deleted).Where(p => p.parent_radif == radif && p.parent_kh_for == TitleCode);
-            return lstRow;
+            return dstFactor.BFactor.Where(p => p.RowState != DataRowState.Deleted).Where(p => p.parent_radif == radif && p.parent_kh_for == TitleCode);
         }
         public EnumerableRowCollection<DstFactor.factorRow> GetChildRadifFactor(DstFactor dstFactor, int radif, int TitleCode)
         {
-            EnumerableRowCollection<DstFactor.factorRow> lstRow = dstFactor.factor.Where(p => p.RowState != DataRowState.Deleted).Where(p => p.parent_radif == radif && p.parent_kh_for == TitleCode);
-            return lstRow;
+            return dstFactor.factor.Where(p => p.RowState != DataRowState.Deleted).Where(p => p.parent_radif == radif && p.parent_kh_for == TitleCode);
         }
 
         /// <summary>
