@@ -41,8 +41,7 @@ namespace Zalmerex.DataBaseControlers
         {
             LinqDataBaseDataContext l = clsDAL.SetLinqTransaction();
             // An ID of zero or less applies no filter and returns all guilds.
-            var r = l.guilds.Where(p => ID > 0 ? p.ID == ID : true).ToList();
-            return r;
+            return l.guilds.Where(p => ID > 0 ? p.ID == ID : true).ToList();
 
 
         }
