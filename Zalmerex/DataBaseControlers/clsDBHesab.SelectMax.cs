@@ -141,8 +141,7 @@ namespace Zalmerex.DataBaseControlers
             if (!(max.ToString().Length > objUtHesab.GetLenHesabTafzil4()))
                 for (int i = scmax.ToString().Length; i < objUtHesab.GetLenHesabTafzil4(); i++) scmax = "0" + scmax;
 
-            decimal code = clsMath.val_Decimal(ParentCodeHesab.ToString() + scmax);
-            return code;
+            return clsMath.val_Decimal(ParentCodeHesab.ToString() + scmax);
         }
 
         private long SelectMaxMoinInTB(decimal Kol , Table<hesab> tb, IEnumerable<hesab> itbl = null)
@@ -361,8 +360,7 @@ namespace Zalmerex.DataBaseControlers
         {
             // Each segment is appended only when the one above it is positive. A zero kol gives an
             // empty string, and a zero moin drops Tafzil as well.
-            decimal code = clsMath.val_Decimal(kol > 0 ? kol.ToString() + (clsMath.val_Decimal(moin) > 0 ? moin + (Tafzil > 0 ? Tafzil.ToString() : "") : "") : "");
-            return code;
+            return clsMath.val_Decimal(kol > 0 ? kol.ToString() + (clsMath.val_Decimal(moin) > 0 ? moin + (Tafzil > 0 ? Tafzil.ToString() : "") : "") : "");
         }
 
         /// <summary>
