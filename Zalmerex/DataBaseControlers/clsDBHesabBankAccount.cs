@@ -216,8 +216,7 @@ namespace Zalmerex.DataBaseControlers
         public List<hesabbankaccount> GetList(decimal CodeHesab)
         {
             var DB = clsDAL.SetLinqTransaction(null, null, "");
-            var x = DB.hesabbankaccounts.Where(p => p.CodeHesab == CodeHesab).ToList();
-            return x;
+            return DB.hesabbankaccounts.Where(p => p.CodeHesab == CodeHesab).ToList();
         }
 
         /// <summary>
