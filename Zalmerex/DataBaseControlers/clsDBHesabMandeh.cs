@@ -75,8 +75,7 @@ namespace Zalmerex.DataBaseControlers
             // PageIndex or PageSize of zero or less returns every matching row.
             if (PageIndex > 0 && PageSize > 0)  sel = sel.Skip((PageIndex - 1) * PageSize).Take(PageSize).AsQueryable() ;
 
-            var lstView = sel.ToList();
-            return lstView;
+            return sel.ToList();
 
         }
 
@@ -89,8 +88,7 @@ namespace Zalmerex.DataBaseControlers
             DBName = new clsUTDataBase().correctDBName(DBName);
             LinqDataBaseDataContext linqTransaction = clsDAL.SetLinqTransaction(null ,null, DBName);
 
-            var lst = linqTransaction.hesabmandehs.Select(p => p.Code).ToList();
-            return lst;
+            return linqTransaction.hesabmandehs.Select(p => p.Code).ToList();
         }
 
         public void InsertUpdateDeleteMandehHesab(EnCalendarType CalendarType , decimal code , long UserID , EnPresentStateSelectHesab EPresentStateSelectHesab = EnPresentStateSelectHesab.NotSelect)
