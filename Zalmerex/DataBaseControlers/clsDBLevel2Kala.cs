@@ -177,8 +177,7 @@ namespace Zalmerex.DataBaseControlers
             }
 
             // This returns an empty view, never null, when the id is not found.
-            clsViewLevelKala result = (list.Any()) ? list.First() : new clsViewLevelKala();
-            return result;
+            return (list.Any()) ? list.First() : new clsViewLevelKala();
         }
 
         public bool Exist(int ID)
@@ -186,8 +185,7 @@ namespace Zalmerex.DataBaseControlers
             var db = clsDAL.SetLinqTransaction();
             var Query = db.level2kalas.Where(lk => (lk.IDLevel2 == ID));
 
-            bool result = Query.Any();
-            return result;
+            return Query.Any();
         }
 
         public List<clsViewLevelKala> ExistsName(int IDLevel, string NameLevelKala)
