@@ -237,8 +237,7 @@ namespace Zalmerex.DataBaseControlers
                                select
                                lk
                     );
-            bool Exists = Result.Any();
-            return Exists;
+            return Result.Any();
 
         }
 
@@ -307,8 +306,7 @@ namespace Zalmerex.DataBaseControlers
                                        };
             
             
-            var lst = Result.ToList();
-            return lst;
+            return Result.ToList();
         }
 
         
