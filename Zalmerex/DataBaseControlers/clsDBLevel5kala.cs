@@ -191,8 +191,7 @@ namespace Zalmerex.DataBaseControlers
             }
 
             // Returns an empty view object rather than null when the ID is not found.
-            clsViewLevelKala R = Lst.Any() ? Lst.First() : new clsViewLevelKala();
-            return R;
+            return Lst.Any() ? Lst.First() : new clsViewLevelKala();
         }
 
         public bool Exist(int ID)
