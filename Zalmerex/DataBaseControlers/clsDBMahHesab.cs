@@ -20,8 +20,7 @@ namespace Zalmerex.DataBaseControlers
         {
 
             LinqDataBaseDataContext c = clsDAL.SetLinqTransaction();
-            List<mahhesab> ls = c.mahhesabs.ToList();
-            return ls;
+            return c.mahhesabs.ToList();
         }
         public int Count()
         {
