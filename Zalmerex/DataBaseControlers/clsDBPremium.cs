@@ -227,8 +227,7 @@ namespace Zalmerex.DataBaseControlers
             {
                 qry = qry.Skip((PageIndex.Value - 1) * PageSize.Value).Take((int)PageSize).AsQueryable();
             }
-            List<ViewPremiumBI> Result = qry.ToList();
-            return Result;
+            return qry.ToList();
         }
         #endregion
     }
