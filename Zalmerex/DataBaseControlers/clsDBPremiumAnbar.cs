@@ -173,8 +173,7 @@ namespace Zalmerex.DataBaseControlers
                       select p).AsQueryable();
 
             }
-            var lstResult = iq.ToList();
-            return lstResult;
+            return iq.ToList();
         }
         
     }
