@@ -116,8 +116,7 @@ namespace Zalmerex.DataBaseControlers
         {
             LinqDataBaseDataContext ctx = clsDAL.SetLinqTransaction();
             // A null PriceList_ID matches no row, so the result is false.
-            bool q = ctx.pricelists.Where(p => p.ID == PriceList_ID).Any();
-            return q;
+            return ctx.pricelists.Where(p => p.ID == PriceList_ID).Any();
         }
 
         public List<int> SelectPriceListID()
