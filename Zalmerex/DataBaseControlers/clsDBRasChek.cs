@@ -84,8 +84,7 @@ namespace Zalmerex.DataBaseControlers
             // The day count is done in SQL by converting both Persian dates with
             // dbo.ShamsiToMiladi and taking DATEDIFF in days; equal dates give 0.
             clsDAL._DoScalar(ref value, "select datediff(day,dbo.ShamsiToMiladi('" + SqlText(_dd_1) + "'),dbo.ShamsiToMiladi('" + SqlText(_dd_2) + "'))");
-            int cout_day = clsMath.val_int(value);
-            return cout_day;
+            return clsMath.val_int(value);
         }
     }
 }
