@@ -332,21 +332,18 @@ select username,id from users where id= @BusyUser";
 
         public List<DstFactor.roozheaderRow> SelectInDT(DstFactor.roozheaderDataTable roozheaderDataTable, decimal San_no = 0, List<int> listEnSanadType = null, int withOutSan_no = 0)
         {
-            List<DstFactor.roozheaderRow> results = roozheaderDataTable.Where(p => p.RowState != DataRowState.Deleted && (San_no == decimal.Zero || p.san_no == San_no) && (withOutSan_no == 0 || p.san_no != withOutSan_no) && (listEnSanadType == null || listEnSanadType.Count == 0 || listEnSanadType.Contains(p.TypeSanad))).ToList();
-            return results;
+            return roozheaderDataTable.Where(p => p.RowState != DataRowState.Deleted && (San_no == decimal.Zero || p.san_no == San_no) && (withOutSan_no == 0 || p.san_no != withOutSan_no) && (listEnSanadType == null || listEnSanadType.Count == 0 || listEnSanadType.Contains(p.TypeSanad))).ToList();
         }
 
         public List<long> SelectEventIDInDB(decimal San_no, LinqDataBaseDataContext DB)
         {
             if (DB == null) DB = clsDAL.SetLinqTransaction();
-            List<long> result = (from p in DB.roozheaders where p.San_no == San_no select p.Event_ID).ToList();
-            return result;
+            return (from p in DB.roozheaders where p.San_no == San_no select p.Event_ID).ToList();
         }
 
         public List<long> SelectEventIDInDT(DstFactor.roozheaderDataTable roozheaderDataTable)
         {
-            List<long> result = (from p in roozheaderDataTable where p.RowState != DataRowState.Deleted select p.Event_ID).ToList();
-            return result;
+            return (from p in roozheaderDataTable where p.RowState != DataRowState.Deleted select p.Event_ID).ToList();
         }
 
         /// <summary>
