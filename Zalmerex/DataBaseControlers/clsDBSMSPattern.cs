@@ -645,8 +645,7 @@ namespace Zalmerex.DataBaseControlers
         public string GetPatternTxt(List<smspatternitem> ListSMSItem)
         {
             // Joins the stored lines of a template with CRLF, in the list's order.
-            string PatternTxt = string.Join("\r\n", ListSMSItem.Select(p => p.Value).ToList());
-            return PatternTxt;
+            return string.Join("\r\n", ListSMSItem.Select(p => p.Value).ToList());
         }
 
         public int GetMaxID()
@@ -755,8 +754,7 @@ namespace Zalmerex.DataBaseControlers
                                                where l.ID == ID
                                                select l).ToList();
             // First() throws when no pattern has this ID.
-            smspattern tblsmspattern = tblsmspatterns.First();
-            return tblsmspattern;
+            return tblsmspatterns.First();
         }
 
         public List<smspattern> Select(int ID, EnSMSPatternType ESMSPatternType = 0, bool onlyScheduling = false)
@@ -767,8 +765,7 @@ namespace Zalmerex.DataBaseControlers
             List<smspattern> tblsmspatterns = (from l in Lo.smspatterns
                                                where (ESMSPatternType == 0 ? true : l.PatternType == clsMath.val_intEnum(ESMSPatternType)) && (onlyScheduling == false ? true : l.SchedulingItem > clsMath.val_intEnum(EnSMSPatternItemType.Nothing))
                                                select l).ToList();
-            List<smspattern> tblsmspattern = tblsmspatterns.ToList();
-            return tblsmspattern;
+            return tblsmspatterns.ToList();
         }
     }
 }
