@@ -229,8 +229,7 @@ namespace Zalmerex.DataBaseControlers
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
            // AsEnumerable pulls every bayganilist row into memory before filtering. Type is
            // compared as text, so the enum's integer value is turned into a string first.
-           long C=  db.bayganilists.AsEnumerable().Where(p =>p.Type ==  clsMath.val_intEnum (  Type ).ToString () ).Select(p => p.ID).Count();
-           return C;
+           return db.bayganilists.AsEnumerable().Where(p =>p.Type ==  clsMath.val_intEnum (  Type ).ToString () ).Select(p => p.ID).Count();
         }
         public List<tblchktemplate> Select(TemplateType Type = TemplateType.در_حال_جستجو, int multiMode = 0, List<int> Template_ID = null, EnTemplateType ETemplateType = EnTemplateType.نامشخص, long ActiveUserID = -1)
         {
