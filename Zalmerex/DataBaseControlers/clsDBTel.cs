@@ -570,8 +570,7 @@ namespace Zalmerex.DataBaseControlers
             // index or size returns everything.
             if (((PageIndex > 0) && (PageSize > 0)))
                 result2 = result2.Skip((PageIndex - 1) * PageSize).Take(PageSize).AsQueryable();
-            var ListResult = result2.ToList();
-            return ListResult;
+            return result2.ToList();
         }
         /// <summary>
         /// Each argument set to 0, an empty string or an empty list disables its filter. With no
