@@ -145,8 +145,7 @@ VALUES ('" + SqlText(cardNumber) + "'," + telDetailsId.ToString() + ",'" + SqlTe
             if (DB == null) DB = clsDAL.SetLinqTransaction();
             // Returns a list that may be empty or hold several rows, because nothing here makes
             // telDetailsId unique.
-            List<teldetail> queryRest = DB.teldetails.Where(p => p.telDetailsId == telDetailsId).ToList();
-            return queryRest;
+            return DB.teldetails.Where(p => p.telDetailsId == telDetailsId).ToList();
         }
 
         /// <summary>
