@@ -303,8 +303,7 @@ namespace Zalmerex.DataBaseControlers
             // A tel_Id of 0, a null ID or an empty ListMobile each means no filter on that column.
             var r = db.telmobiles.Where(p => (tel_Id == 0 ? true : p.tel_Id == tel_Id) &&
                 (ID == null ? true : p.ID == ID) && (ListMobile.Count == 0 ? true : ListMobile.Contains(p.Mobile)));
-            var q = r.ToList();
-            return q;
+            return r.ToList();
         }
         public List<Tuple<long, EnTypeTel>> selectTelIDTypeTel(string Mobile, LinqDataBaseDataContext db = null)
         {
@@ -324,8 +323,7 @@ namespace Zalmerex.DataBaseControlers
         }
         public List<telmobile> select(List<telmobile> ListTelmobile, string Mobile)
         {
-            List<telmobile> itblMobile = ListTelmobile.Where(p => p.Mobile == Mobile).ToList();
-            return itblMobile;
+            return ListTelmobile.Where(p => p.Mobile == Mobile).ToList();
         }
         public void FillByTelID(TaldeTor dst, long? telId)
         {
