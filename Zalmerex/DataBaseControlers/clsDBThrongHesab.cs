@@ -152,8 +152,7 @@ namespace Zalmerex.DataBaseControlers
        {
            LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction(null, null, "");
            // tCode of zero or less returns all rows.
-           List<thronghesab> L = (from p in DB.thronghesabs where (tCode > 0 ? p.tCode == tCode : true) select p).ToList();
-           return L;
+           return (from p in DB.thronghesabs where (tCode > 0 ? p.tCode == tCode : true) select p).ToList();
        }
        /// <summary>
        /// Returns the title of the first match, or an empty string when none exists; with tCode
