@@ -13,8 +13,7 @@ namespace Zalmerex.DataBaseControlers
     {
         public List<int> GetDefaultMojudiTitle(bool KMAMND, bool KPF, bool EMADNM, bool EPKH, LinqDataBaseDataContext db = null)
         {
-            List<int> list = GetTitlesMojoid(KMAMND, KPF, EMADNM, EPKH,db);
-            return list;
+            return GetTitlesMojoid(KMAMND, KPF, EMADNM, EPKH,db);
         }
         public title GetOtherTitles(stTitle _Title, ref stTitle TitleOther, int CodeTitleOther, EnAutoTolidOrTarkib EAutoTolidOrTarkib, LinqDataBaseDataContext db = null)
         {
@@ -97,8 +96,7 @@ namespace Zalmerex.DataBaseControlers
             List<title> lstTitleDasti = GetTitles(null, default(EnTypeUseNFactor), null, default(EnTitleType), 0, 0, null, DBNew);
             // Titles are compared by Code only, so any title whose Code already exists in DBNew is
             // left out of the result.
-            List<title> ListTitleResult = ListTitle.Except(lstTitleDasti, new LambdaComparer<title>((x, y) => x.Code == y.Code)).ToList();
-            return ListTitleResult;
+            return ListTitle.Except(lstTitleDasti, new LambdaComparer<title>((x, y) => x.Code == y.Code)).ToList();
         }
         public bool isTahvil(stTitle Title)
         {
