@@ -238,15 +238,13 @@ namespace Zalmerex.DataBaseControlers
         {
             LinqDataBaseDataContext DB = clsDAL.SetLinqTransaction();
             string strSql = "select * from TFType(" + code + ")";
-            List<TFTypeResult> Lecode = DB.ExecuteQuery<TFTypeResult>(strSql).ToList();
-            return Lecode;
+            return DB.ExecuteQuery<TFTypeResult>(strSql).ToList();
         }
         public List<type> SelectFromList(List<type> ListTypeKala, EnShowType ESHowType)
         {
             // EnShowType.none returns the whole list. Otherwise a group is kept when it has the
             // requested flag bit among any others.
-            List<type> ListData = ListTypeKala.Where(p => ESHowType == EnShowType.none || (p.TypeShow & clsMath.val_byteEnum(ESHowType)) > 0).ToList();
-            return ListData;
+            return ListTypeKala.Where(p => ESHowType == EnShowType.none || (p.TypeShow & clsMath.val_byteEnum(ESHowType)) > 0).ToList();
         }
 
 
@@ -308,8 +306,7 @@ namespace Zalmerex.DataBaseControlers
         {
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             // These are groups whose Parent_Code points to a code that has no row in the table.
-            List<type> Colletion = db.types.Where(t => t.Parent_Code != null && db.types.Count(x => x.code == t.Parent_Code) == 0).ToList();
-            return Colletion;
+            return db.types.Where(t => t.Parent_Code != null && db.types.Count(x => x.code == t.Parent_Code) == 0).ToList();
         }
 
         #region Advanced Searcg
@@ -372,8 +369,7 @@ namespace Zalmerex.DataBaseControlers
                             " join " + db_Utility.correctDBName(NewSalMali) + @".dbo.Type t2 on t1.RecordID = t2.RecordID " +
                             " where t1.code!= t2.code ";
 
-            List<clsViewItemNotExistsInNewDoreh> L = db.ExecuteQuery<clsViewItemNotExistsInNewDoreh>(strSql).ToList();
-            return L;
+            return db.ExecuteQuery<clsViewItemNotExistsInNewDoreh>(strSql).ToList();
         }
     }
 
