@@ -29,8 +29,7 @@ namespace Zalmerex.DataBaseControlers
         public int GetMaxID(){
             object sClick = null;
             clsDAL._DoScalar(ref sClick, "select max(id) as id from Users");
-            int Val = clsMath.val_int(sClick) + 1;
-            return Val;
+            return clsMath.val_int(sClick) + 1;
         }
 
         public bool Insert(int ID, string UserName, string PassWord, string PassWord2, byte? IDSubstation, int TypeSabt, EnUserIsActive EUserIsActive, EnTypeInStation ETypeInStation, long Event_ID, int Event_Row, bool ChangeLog, byte TypePermission, bool CanSeePriceKharid, EnTypeShowManagerCharts userTypeShowManagerCharts, LinqDataBaseDataContext db = null, List<user> ListUser = null, int indexInList = 0, string UserMobile = "", bool AmanatiShow = true){
@@ -153,8 +152,7 @@ namespace Zalmerex.DataBaseControlers
             objclsUTCommon.SetTotalOperationValue(query1, strNameOfDynamicColumns, PageIndex, lstColumnTotalOperation);
             if(PageSize > 0 && PageIndex > 0)
                 query1 = query1.Skip((PageIndex.Value - 1)*PageSize.Value).Take(PageSize.Value);
-            List<user> Listuser = query1.ToList();
-            return Listuser;
+            return query1.ToList();
         }
 
         public user selectUser(long? ID){
@@ -423,8 +421,7 @@ namespace Zalmerex.DataBaseControlers
             string strSQL = "SELECT COUNT(*) FROM sys.server_principals WHERE name = N'" + EscapeSql(LoginName) + "'";
             object Count = null;
             clsDAL._DoScalar(ref Count, strSQL);
-            bool Exist = clsMath.val_int(Count) != 0;
-            return Exist;
+            return clsMath.val_int(Count) != 0;
         }
 
         public bool ExistUser(string SalMali, long User_ID, ref bool Exist){
@@ -442,8 +439,7 @@ namespace Zalmerex.DataBaseControlers
             string strSQL = "SELECT COUNT(*) FROM sys.database_principals WHERE name = N'" + EscapeSql(LoginName) + "'";
             object Count = null;
             clsDAL._DoScalar(ref Count, strSQL);
-            bool Exist = (clsMath.val_int(Count) != 0);
-            return Exist;
+            return (clsMath.val_int(Count) != 0);
         }
         public bool CreateLogins(string SalMali, long User_ID, string password = ""){
             string I_DB_Name2 = objUTDataBase.correctDBName(SalMali);
@@ -551,8 +547,7 @@ namespace Zalmerex.DataBaseControlers
             return Table;
         }
         public long GetCountRecore(){
-            long count = SelectUser().Count;
-            return count;
+            return SelectUser().Count;
         }
 
         public bool SetSaPassword(string loginName, string oldPass){
