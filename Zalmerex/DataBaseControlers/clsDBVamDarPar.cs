@@ -325,8 +325,7 @@ namespace Zalmerex.DataBaseControlers
 
         public decimal GetCodeHesab(EnDarParVam EDarParVam, EnDarParVamRound EDarParVamRound)
         {
-            var val = new clsDBCnfHesab().GetCodeCnfHesab(GetETypeCnfHesab(EDarParVam, EDarParVamRound));
-            return val;
+            return new clsDBCnfHesab().GetCodeCnfHesab(GetETypeCnfHesab(EDarParVam, EDarParVamRound));
         }
 
         public EnTypeCnfHesab GetETypeCnfHesab(EnDarParVam EDarParVam, EnDarParVamRound EDarParVamRound)
@@ -376,8 +375,7 @@ namespace Zalmerex.DataBaseControlers
         {
             // Counts from the server date, not the local clock. A negative CountRuz gives an
             // earlier date.
-            var val = clsUtDateTime.GetPersianDate(CalendarType, clsDBDateTime.GetServerDate().AddDays(CountRuz));
-            return val;
+            return clsUtDateTime.GetPersianDate(CalendarType, clsDBDateTime.GetServerDate().AddDays(CountRuz));
         }
 
         public List<vamdarpar> SelectOldEntegale(LinqDataBaseDataContext db)
@@ -385,8 +383,7 @@ namespace Zalmerex.DataBaseControlers
             if (db == null)
                 db = clsDAL.SetLinqTransaction();
 
-            var vamdarpar = db.vamdarpars.Where(p => p.isOldDebt == true).ToList();
-            return vamdarpar;
+            return db.vamdarpars.Where(p => p.isOldDebt == true).ToList();
 
         }
 
