@@ -134,8 +134,7 @@ namespace Zalmerex.DataBaseControlers
             _SqlWhere += d_p != string.Empty ? (_SqlWhere != "" ? " And " : "") + " d_p = N'" + SqlText(d_p) + "'" : "";
             _SqlWhere += doreh > 0 ? (_SqlWhere != "" ? " And " : "") + " doreh =" + doreh : "";
 
-            var strCommand = "DELETE FROM [VamDarParChek] WHERE " + _SqlWhere;
-            return strCommand;
+            return "DELETE FROM [VamDarParChek] WHERE " + _SqlWhere;
         }
 
         private static string SqlText(string value)
