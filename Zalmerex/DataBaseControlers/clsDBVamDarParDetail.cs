@@ -154,8 +154,7 @@ namespace Zalmerex.DataBaseControlers
 		{
 			// A zero EDarParVam and an empty or null list each leave that filter off; when both
 			// are given a row must pass both.
-			var ddt = DstBodySanad.VamDarParDetail.Where(p => p.RowState != DataRowState.Deleted && (EDarParVam == 0 ? true : p.TypeVam == EDarParVam.val_byteEnum()) && (ListEDarParVam != null && ListEDarParVam.Count > 0 ? (ListEDarParVam.Contains((EnDarParVam)p.TypeVam)) : true)).ToList();
-			return ddt;
+			return DstBodySanad.VamDarParDetail.Where(p => p.RowState != DataRowState.Deleted && (EDarParVam == 0 ? true : p.TypeVam == EDarParVam.val_byteEnum()) && (ListEDarParVam != null && ListEDarParVam.Count > 0 ? (ListEDarParVam.Contains((EnDarParVam)p.TypeVam)) : true)).ToList();
 		}
 		public Decimal SumMablagInDS(EnDarParVam EDarParVam, DstFactor DstBodySanad)
 		{
