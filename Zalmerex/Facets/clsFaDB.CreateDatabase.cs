@@ -16,8 +16,7 @@ namespace Zalmerex.Facets
         /// </summary>
         public string scriptDeleteFunction(string funcName)
         {
-            string script = "IF  EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'[dbo].[" + funcName + "]') AND type in (N'FN', N'IF', N'TF', N'FS', N'FT')) DROP FUNCTION [dbo].[" + funcName + "]";
-            return script;
+            return "IF  EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'[dbo].[" + funcName + "]') AND type in (N'FN', N'IF', N'TF', N'FS', N'FT')) DROP FUNCTION [dbo].[" + funcName + "]";
         }
         public List<UpdateDataBaseStruct> CreateLogTriggers(string TableName, SqlConnection con = null)
         {
