@@ -58,8 +58,7 @@ namespace Zalmerex.Facets
                        ESetrr = grp.Key.ESetrr,
                        Visible = grp.Key.Visible
                    }).ToList();
-            System.Collections.Generic.List<Zalmerex.DataBaseControlers.TableColumnSetting> objListTableColumnSetting = lst;
-            return objListTableColumnSetting;
+            return lst;
         }
         /// <summary>
         /// Reads column settings for one table from dsTable. Every nullable filter is skipped when
