@@ -267,8 +267,7 @@ namespace Zalmerex.Facets
         }
         public List<UpdateDataBaseLogMessage> CreatedtLogMessage()
         {
-            List<UpdateDataBaseLogMessage> ss = new List<UpdateDataBaseLogMessage>();
-            return ss;
+            return new List<UpdateDataBaseLogMessage>();
         }
 
         /// <summary>
@@ -336,13 +335,11 @@ namespace Zalmerex.Facets
         }
         public List<UpdateDataBaseLogMessage> GetListTableFor(List<UpdateDataBaseLogMessage> ListLogMessage, UpdateMessageType EMessageType)
         {
-            var p = GetListTableFor(ListLogMessage, new List<int>() { EMessageType.val_intEnum() });
-            return p;
+            return GetListTableFor(ListLogMessage, new List<int>() { EMessageType.val_intEnum() });
         }
         public List<UpdateDataBaseLogMessage> GetListTableFor(List<UpdateDataBaseLogMessage> ListLogMessage, List<int> ListMessageType)
         {
-            var lst = ListLogMessage.Where(p => ListMessageType.Contains(p.Type)).ToList();
-            return lst;
+            return ListLogMessage.Where(p => ListMessageType.Contains(p.Type)).ToList();
         }
         /// <summary>
         /// Copies title codes into the child table only when the title table has the autotolidcode
