@@ -51,8 +51,7 @@ namespace Zalmerex.Facets.validation
 
         public TableColumnSetting GetColumnSetting(string ColumnName)
         {
-            TableColumnSetting tcs = objFaDB.ListTableColumnSetting(ListTableColumnSetting, ColumnName);
-            return tcs;
+            return objFaDB.ListTableColumnSetting(ListTableColumnSetting, ColumnName);
         }
 
 
