@@ -300,8 +300,7 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
         {
             // Filters the body rows already in memory with an exact string match on MyID. If no
             // row matches, the result is an empty list.
-            List<ViewBodySendInvoiceToGovTax> LstViewItemsSanad = ListBodyDto.Where(z => z.MyID.Equals(ID)).ToList();
-            return LstViewItemsSanad;
+            return ListBodyDto.Where(z => z.MyID.Equals(ID)).ToList();
         }
 
 
