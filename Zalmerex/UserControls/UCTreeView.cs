@@ -237,8 +237,7 @@ namespace Zalmerex.UserControls
             TreeNode tn;
             if (this.GetNode(id, out tn))
                 tn = tn.Parent;
-            T t = tn != null ? (T)tn.Tag : default(T);
-            return t;
+            return tn != null ? (T)tn.Tag : default(T);
         }
 
         /// <summary>
