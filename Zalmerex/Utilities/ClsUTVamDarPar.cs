@@ -115,8 +115,7 @@ namespace Zalmerex.Utilities
         /// </summary>
         public string GetTopicIDVam(EnDarParVam EDarParVam)
         {
-            string Ret = UtilitiesMessage.شماره + GetTopicVam(EDarParVam);
-            return Ret;
+            return UtilitiesMessage.شماره + GetTopicVam(EDarParVam);
         }
         public string GetTopicVam(EnDarParVam EDarParVam)
         {
