@@ -206,8 +206,7 @@ namespace Zalmerex.Utilities
         {
             // The cast does not check the value. A byte with no matching member still yields an
             // EnD_P, and later switches treat it as unmatched.
-            EnD_P v = (EnD_P)D_P;
-            return v;           
+            return (EnD_P)D_P;
         }
         /// <summary>
         /// Only the received and paid order types map to a cheque kind. Any other value throws, so
