@@ -126,8 +126,7 @@ namespace Zalmerex.Z_Z.Public_class
                 // quote or a line break is enclosed in quotes.
                 sb.AppendLine(string.Join(seperator, row.ItemArray.Select(x => QuoteCsvValue(x, seperator))));
             }
-            string result = sb.ToString();
-            return result;
+            return sb.ToString();
         }
         private string QuoteCsvValue(object value, string seperator)
         {
