@@ -47,13 +47,13 @@ namespace Zalmerex
                             // when the text form and filterString agree character for character,
                             // including any trailing zeros or separators that ToStringNull(true)
                             // emits.
-                            return e => ((viewPishForVaTahvel)e).codeCala.ToStringNull(true).Equals(filterString);
+                            return e => e.codeCala.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).codeCala.ToStringNull(true).StartsWith(filterString);
+                            return e => e.codeCala.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).codeCala.ToStringNull(true).EndsWith(filterString);
+                            return e => e.codeCala.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).codeCala.ToStringNull(true).Contains(filterString);
+                            return e => e.codeCala.ToStringNull(true).Contains(filterString);
                     }
                 }
 
@@ -65,13 +65,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).code_kf.ToStringNull(true).Equals(filterString);
+                            return e => e.code_kf.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).code_kf.ToStringNull(true).StartsWith(filterString);
+                            return e => e.code_kf.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).code_kf.ToStringNull(true).EndsWith(filterString);
+                            return e => e.code_kf.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).code_kf.ToStringNull(true).Contains(filterString);
+                            return e => e.code_kf.ToStringNull(true).Contains(filterString);
                     }
                 }
 
@@ -85,13 +85,13 @@ namespace Zalmerex
                         // case-sensitive when the predicate runs in memory. If the query is sent
                         // to the database, the match follows the server's collation instead.
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).nameCala.ToStringNull(true).Equals(filterString);
+                            return e => e.nameCala.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).nameCala.ToStringNull(true).StartsWith(filterString);
+                            return e => e.nameCala.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).nameCala.ToStringNull(true).EndsWith(filterString);
+                            return e => e.nameCala.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).nameCala.ToStringNull(true).Contains(filterString);
+                            return e => e.nameCala.ToStringNull(true).Contains(filterString);
 
 
                     }
@@ -108,15 +108,15 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).IDLevel1Kala.ToStringNull(true).Equals(filterString);
+                            return e => e.IDLevel1Kala.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).IDLevel1Kala.ToStringNull(true).StartsWith(filterString);
+                            return e => e.IDLevel1Kala.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).IDLevel1Kala.ToStringNull(true).EndsWith(filterString);
+                            return e => e.IDLevel1Kala.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
                             // Matching an ID by contains is textual: with filterString "1", IDs 1,
                             // 10, 21 and 110 are all kept. Only equal pins a single ID.
-                            return e => ((viewPishForVaTahvel)e).IDLevel1Kala.ToStringNull(true).Contains(filterString);
+                            return e => e.IDLevel1Kala.ToStringNull(true).Contains(filterString);
                     }
                 }
 
@@ -127,13 +127,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).NameLevel1Kala.ToStringNull(true).Equals(filterString);
+                            return e => e.NameLevel1Kala.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).NameLevel1Kala.ToStringNull(true).StartsWith(filterString);
+                            return e => e.NameLevel1Kala.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).NameLevel1Kala.ToStringNull(true).EndsWith(filterString);
+                            return e => e.NameLevel1Kala.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).NameLevel1Kala.ToStringNull(true).Contains(filterString);
+                            return e => e.NameLevel1Kala.ToStringNull(true).Contains(filterString);
 
 
                     }
@@ -146,13 +146,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).IDLevel2Kala.ToStringNull(true).Equals(filterString);
+                            return e => e.IDLevel2Kala.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).IDLevel2Kala.ToStringNull(true).StartsWith(filterString);
+                            return e => e.IDLevel2Kala.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).IDLevel2Kala.ToStringNull(true).EndsWith(filterString);
+                            return e => e.IDLevel2Kala.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).IDLevel2Kala.ToStringNull(true).Contains(filterString);
+                            return e => e.IDLevel2Kala.ToStringNull(true).Contains(filterString);
                     }
                 }
 
@@ -163,13 +163,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).NameLevel2Kala.ToStringNull(true).Equals(filterString);
+                            return e => e.NameLevel2Kala.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).NameLevel2Kala.ToStringNull(true).StartsWith(filterString);
+                            return e => e.NameLevel2Kala.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).NameLevel2Kala.ToStringNull(true).EndsWith(filterString);
+                            return e => e.NameLevel2Kala.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).NameLevel2Kala.ToStringNull(true).Contains(filterString);
+                            return e => e.NameLevel2Kala.ToStringNull(true).Contains(filterString);
 
 
                     }
@@ -182,13 +182,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).IDLevel3Kala.ToStringNull(true).Equals(filterString);
+                            return e => e.IDLevel3Kala.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).IDLevel3Kala.ToStringNull(true).StartsWith(filterString);
+                            return e => e.IDLevel3Kala.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).IDLevel3Kala.ToStringNull(true).EndsWith(filterString);
+                            return e => e.IDLevel3Kala.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).IDLevel3Kala.ToStringNull(true).Contains(filterString);
+                            return e => e.IDLevel3Kala.ToStringNull(true).Contains(filterString);
                     }
                 }
 
@@ -199,13 +199,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).NameLevel3Kala.ToStringNull(true).Equals(filterString);
+                            return e => e.NameLevel3Kala.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).NameLevel3Kala.ToStringNull(true).StartsWith(filterString);
+                            return e => e.NameLevel3Kala.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).NameLevel3Kala.ToStringNull(true).EndsWith(filterString);
+                            return e => e.NameLevel3Kala.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).NameLevel3Kala.ToStringNull(true).Contains(filterString);
+                            return e => e.NameLevel3Kala.ToStringNull(true).Contains(filterString);
 
 
                     }
@@ -218,13 +218,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).IDLevel4Kala.ToStringNull(true).Equals(filterString);
+                            return e => e.IDLevel4Kala.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).IDLevel4Kala.ToStringNull(true).StartsWith(filterString);
+                            return e => e.IDLevel4Kala.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).IDLevel4Kala.ToStringNull(true).EndsWith(filterString);
+                            return e => e.IDLevel4Kala.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).IDLevel4Kala.ToStringNull(true).Contains(filterString);
+                            return e => e.IDLevel4Kala.ToStringNull(true).Contains(filterString);
                     }
                 }
 
@@ -235,13 +235,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).NameLevel4Kala.ToStringNull(true).Equals(filterString);
+                            return e => e.NameLevel4Kala.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).NameLevel4Kala.ToStringNull(true).StartsWith(filterString);
+                            return e => e.NameLevel4Kala.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).NameLevel4Kala.ToStringNull(true).EndsWith(filterString);
+                            return e => e.NameLevel4Kala.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).NameLevel4Kala.ToStringNull(true).Contains(filterString);
+                            return e => e.NameLevel4Kala.ToStringNull(true).Contains(filterString);
 
 
                     }
@@ -257,13 +257,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).IDLevel5Kala.ToStringNull(true).Equals(filterString);
+                            return e => e.IDLevel5Kala.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).IDLevel5Kala.ToStringNull(true).StartsWith(filterString);
+                            return e => e.IDLevel5Kala.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).IDLevel5Kala.ToStringNull(true).EndsWith(filterString);
+                            return e => e.IDLevel5Kala.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).IDLevel5Kala.ToStringNull(true).Contains(filterString);
+                            return e => e.IDLevel5Kala.ToStringNull(true).Contains(filterString);
                     }
                 }
 
@@ -274,13 +274,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).NameLevel5Kala.ToStringNull(true).Equals(filterString);
+                            return e => e.NameLevel5Kala.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).NameLevel5Kala.ToStringNull(true).StartsWith(filterString);
+                            return e => e.NameLevel5Kala.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).NameLevel5Kala.ToStringNull(true).EndsWith(filterString);
+                            return e => e.NameLevel5Kala.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).NameLevel5Kala.ToStringNull(true).Contains(filterString);
+                            return e => e.NameLevel5Kala.ToStringNull(true).Contains(filterString);
 
 
                     }
@@ -293,13 +293,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).onvan.ToStringNull(true).Equals(filterString);
+                            return e => e.onvan.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).onvan.ToStringNull(true).StartsWith(filterString);
+                            return e => e.onvan.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).onvan.ToStringNull(true).EndsWith(filterString);
+                            return e => e.onvan.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).onvan.ToStringNull(true).Contains(filterString);
+                            return e => e.onvan.ToStringNull(true).Contains(filterString);
 
 
                     }
@@ -312,13 +312,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).sharh.ToStringNull(true).Equals(filterString);
+                            return e => e.sharh.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).sharh.ToStringNull(true).StartsWith(filterString);
+                            return e => e.sharh.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).sharh.ToStringNull(true).EndsWith(filterString);
+                            return e => e.sharh.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).sharh.ToStringNull(true).Contains(filterString);
+                            return e => e.sharh.ToStringNull(true).Contains(filterString);
 
 
                     }
@@ -331,13 +331,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).vahed.ToStringNull(true).Equals(filterString);
+                            return e => e.vahed.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).vahed.ToStringNull(true).StartsWith(filterString);
+                            return e => e.vahed.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).vahed.ToStringNull(true).EndsWith(filterString);
+                            return e => e.vahed.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).vahed.ToStringNull(true).Contains(filterString);
+                            return e => e.vahed.ToStringNull(true).Contains(filterString);
 
 
                     }
@@ -353,13 +353,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).Tol.ToStringNull(true).Equals(filterString);
+                            return e => e.Tol.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).Tol.ToStringNull(true).StartsWith(filterString);
+                            return e => e.Tol.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).Tol.ToStringNull(true).EndsWith(filterString);
+                            return e => e.Tol.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).Tol.ToStringNull(true).Contains(filterString);
+                            return e => e.Tol.ToStringNull(true).Contains(filterString);
                     }
                 }
 
@@ -370,13 +370,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).Arz.ToStringNull(true).Equals(filterString);
+                            return e => e.Arz.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).Arz.ToStringNull(true).StartsWith(filterString);
+                            return e => e.Arz.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).Arz.ToStringNull(true).EndsWith(filterString);
+                            return e => e.Arz.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).Arz.ToStringNull(true).Contains(filterString);
+                            return e => e.Arz.ToStringNull(true).Contains(filterString);
                     }
                 }
 
@@ -389,13 +389,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).Baste.ToStringNull(true).Equals(filterString);
+                            return e => e.Baste.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).Baste.ToStringNull(true).StartsWith(filterString);
+                            return e => e.Baste.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).Baste.ToStringNull(true).EndsWith(filterString);
+                            return e => e.Baste.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).Baste.ToStringNull(true).Contains(filterString);
+                            return e => e.Baste.ToStringNull(true).Contains(filterString);
                     }
                 }
 
@@ -408,13 +408,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).cancel.ToStringNull(true).Equals(filterString);
+                            return e => e.cancel.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).cancel.ToStringNull(true).StartsWith(filterString);
+                            return e => e.cancel.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).cancel.ToStringNull(true).EndsWith(filterString);
+                            return e => e.cancel.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).cancel.ToStringNull(true).Contains(filterString);
+                            return e => e.cancel.ToStringNull(true).Contains(filterString);
                     }
                 }
 
@@ -427,13 +427,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).Ghotr.ToStringNull(true).Equals(filterString);
+                            return e => e.Ghotr.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).Ghotr.ToStringNull(true).StartsWith(filterString);
+                            return e => e.Ghotr.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).Ghotr.ToStringNull(true).EndsWith(filterString);
+                            return e => e.Ghotr.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).Ghotr.ToStringNull(true).Contains(filterString);
+                            return e => e.Ghotr.ToStringNull(true).Contains(filterString);
                     }
                 }
 
@@ -449,13 +449,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).mandeh.ToStringNull(true).Equals(filterString);
+                            return e => e.mandeh.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).mandeh.ToStringNull(true).StartsWith(filterString);
+                            return e => e.mandeh.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).mandeh.ToStringNull(true).EndsWith(filterString);
+                            return e => e.mandeh.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).mandeh.ToStringNull(true).Contains(filterString);
+                            return e => e.mandeh.ToStringNull(true).Contains(filterString);
                     }
                 }
 
@@ -469,13 +469,13 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.equal:
-                            return e => ((viewPishForVaTahvel)e).pesh.ToStringNull(true).Equals(filterString);
+                            return e => e.pesh.ToStringNull(true).Equals(filterString);
                         case FilterOperand.beginWith:
-                            return e => ((viewPishForVaTahvel)e).pesh.ToStringNull(true).StartsWith(filterString);
+                            return e => e.pesh.ToStringNull(true).StartsWith(filterString);
                         case FilterOperand.endWith:
-                            return e => ((viewPishForVaTahvel)e).pesh.ToStringNull(true).EndsWith(filterString);
+                            return e => e.pesh.ToStringNull(true).EndsWith(filterString);
                         case FilterOperand.contains:
-                            return e => ((viewPishForVaTahvel)e).pesh.ToStringNull(true).Contains(filterString);
+                            return e => e.pesh.ToStringNull(true).Contains(filterString);
                     }
                 }
 
