@@ -382,16 +382,16 @@ decimal.Zero
                     {
                         case FilterOperand.Equal:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).Radif,true).Equals(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.Radif,true).Equals(filterString);
                         case FilterOperand.StartedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).Radif, true).StartsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.Radif, true).StartsWith(filterString);
                         case FilterOperand.EndedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).Radif, true).EndsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.Radif, true).EndsWith(filterString);
                         case FilterOperand.Contains:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).Radif, true).Contains(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.Radif, true).Contains(filterString);
                         case FilterOperand.Exluded:
 
                             break;
@@ -403,16 +403,16 @@ decimal.Zero
                     {
                         case FilterOperand.Equal:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).CodeKala,true).Equals(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.CodeKala,true).Equals(filterString);
                         case FilterOperand.StartedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).CodeKala, true).StartsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.CodeKala, true).StartsWith(filterString);
                         case FilterOperand.EndedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).CodeKala, true).EndsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.CodeKala, true).EndsWith(filterString);
                         case FilterOperand.Contains:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).CodeKala, true).Contains(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.CodeKala, true).Contains(filterString);
                         case FilterOperand.Exluded:
 
                             break;
@@ -424,16 +424,16 @@ decimal.Zero
                     {
                         case FilterOperand.Equal:
                             
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).NameKala,true).Equals(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.NameKala,true).Equals(filterString);
 
                         case FilterOperand.StartedWith:
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).NameKala, true).StartsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.NameKala, true).StartsWith(filterString);
 
                         case FilterOperand.EndedWith:
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).NameKala, true).EndsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.NameKala, true).EndsWith(filterString);
 
                         case FilterOperand.Contains:
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).NameKala, true).Contains(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.NameKala, true).Contains(filterString);
 
                         case FilterOperand.Exluded:
                             break;
@@ -445,16 +445,16 @@ decimal.Zero
                     {
                         case FilterOperand.Equal:
                             
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).Vahed,true).Equals(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.Vahed,true).Equals(filterString);
 
                         case FilterOperand.StartedWith:
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).Vahed, true).StartsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.Vahed, true).StartsWith(filterString);
 
                         case FilterOperand.EndedWith:
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).Vahed, true).EndsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.Vahed, true).EndsWith(filterString);
 
                         case FilterOperand.Contains:
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).Vahed, true).Contains(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.Vahed, true).Contains(filterString);
 
                         case FilterOperand.Exluded:
                             break;
@@ -466,16 +466,16 @@ decimal.Zero
                     {
                         case FilterOperand.Equal:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).TedadInBaste,true).Equals(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.TedadInBaste,true).Equals(filterString);
                         case FilterOperand.StartedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).TedadInBaste, true).StartsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.TedadInBaste, true).StartsWith(filterString);
                         case FilterOperand.EndedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).TedadInBaste, true).EndsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.TedadInBaste, true).EndsWith(filterString);
                         case FilterOperand.Contains:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).TedadInBaste, true).Contains(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.TedadInBaste, true).Contains(filterString);
                         case FilterOperand.Exluded:
 
                             break;
@@ -487,16 +487,16 @@ decimal.Zero
                     {
                         case FilterOperand.Equal:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).BasteForoush,true).Equals(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.BasteForoush,true).Equals(filterString);
                         case FilterOperand.StartedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).BasteForoush, true).StartsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.BasteForoush, true).StartsWith(filterString);
                         case FilterOperand.EndedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).BasteForoush, true).EndsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.BasteForoush, true).EndsWith(filterString);
                         case FilterOperand.Contains:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).BasteForoush, true).Contains(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.BasteForoush, true).Contains(filterString);
                         case FilterOperand.Exluded:
 
                             break;
@@ -508,16 +508,16 @@ decimal.Zero
                     {
                         case FilterOperand.Equal:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).TedadForoush,true).Equals(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.TedadForoush,true).Equals(filterString);
                         case FilterOperand.StartedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).TedadForoush, true).StartsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.TedadForoush, true).StartsWith(filterString);
                         case FilterOperand.EndedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).TedadForoush, true).EndsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.TedadForoush, true).EndsWith(filterString);
                         case FilterOperand.Contains:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).TedadForoush, true).Contains(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.TedadForoush, true).Contains(filterString);
                         case FilterOperand.Exluded:
 
                             break;
@@ -529,16 +529,16 @@ decimal.Zero
                     {
                         case FilterOperand.Equal:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).MablagForoush,true).Equals(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.MablagForoush,true).Equals(filterString);
                         case FilterOperand.StartedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).MablagForoush, true).StartsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.MablagForoush, true).StartsWith(filterString);
                         case FilterOperand.EndedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).MablagForoush, true).EndsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.MablagForoush, true).EndsWith(filterString);
                         case FilterOperand.Contains:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).MablagForoush, true).Contains(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.MablagForoush, true).Contains(filterString);
                         case FilterOperand.Exluded:
 
                             break;
@@ -550,16 +550,16 @@ decimal.Zero
                     {
                         case FilterOperand.Equal:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).TakhfifRadifi,true).Equals(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.TakhfifRadifi,true).Equals(filterString);
                         case FilterOperand.StartedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).TakhfifRadifi, true).StartsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.TakhfifRadifi, true).StartsWith(filterString);
                         case FilterOperand.EndedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).TakhfifRadifi, true).EndsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.TakhfifRadifi, true).EndsWith(filterString);
                         case FilterOperand.Contains:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).TakhfifRadifi, true).Contains(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.TakhfifRadifi, true).Contains(filterString);
                         case FilterOperand.Exluded:
 
                             break;
@@ -571,16 +571,16 @@ decimal.Zero
                     {
                         case FilterOperand.Equal:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).Khales,true).Equals(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.Khales,true).Equals(filterString);
                         case FilterOperand.StartedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).Khales, true).StartsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.Khales, true).StartsWith(filterString);
                         case FilterOperand.EndedWith:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).Khales, true).EndsWith(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.Khales, true).EndsWith(filterString);
                         case FilterOperand.Contains:
 
-                            return e => clsStaticFunction.ToStringNull(((clsViewKalaForoushBazaryab)e).Khales, true).Contains(filterString);
+                            return e => clsStaticFunction.ToStringNull(e.Khales, true).Contains(filterString);
                         case FilterOperand.Exluded:
 
                             break;
