@@ -32,20 +32,20 @@ namespace Zalmerex
                         case FilterOperand.Equal:
                             // Every column is compared as text, so numeric columns match by their
                             // printed form rather than by numeric value.
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Radif).Equals(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Radif).Equals(filterString);
                             return f;
                         case FilterOperand.StartWith:
                             // Because the match is on text, StartsWith("12") keeps 12, 120 and
                             // 1250 alike.
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Radif).StartsWith(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Radif).StartsWith(filterString);
                             return f;
                         case FilterOperand.EndWith:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Radif).EndsWith(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Radif).EndsWith(filterString);
                             return f;
                         case FilterOperand.contain:
                             // An empty filterString keeps every row for StartWith, EndWith and
                             // contain, since any string starts with, ends with and contains "".
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Radif).Contains(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Radif).Contains(filterString);
                             return f;
                     }
                 }
@@ -57,16 +57,16 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.Equal:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Code_kf_onvan).Equals(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Code_kf_onvan).Equals(filterString);
                             return f;
                         case FilterOperand.StartWith:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Code_kf_onvan).StartsWith(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Code_kf_onvan).StartsWith(filterString);
                             return f;
                         case FilterOperand.EndWith:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Code_kf_onvan).EndsWith(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Code_kf_onvan).EndsWith(filterString);
                             return f;
                         case FilterOperand.contain:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Code_kf_onvan).Contains(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Code_kf_onvan).Contains(filterString);
                             return f;
                     }
                 }
@@ -81,16 +81,16 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.Equal:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Tedad).Equals(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Tedad).Equals(filterString);
                             return f;
                         case FilterOperand.StartWith:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Tedad).StartsWith(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Tedad).StartsWith(filterString);
                             return f;
                         case FilterOperand.EndWith:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Tedad).EndsWith(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Tedad).EndsWith(filterString);
                             return f;
                         case FilterOperand.contain:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Tedad).Contains(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Tedad).Contains(filterString);
                             return f;
                     }
                 }
@@ -102,16 +102,16 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.Equal:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Wazn).Equals(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Wazn).Equals(filterString);
                             return f;
                         case FilterOperand.StartWith:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Wazn).StartsWith(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Wazn).StartsWith(filterString);
                             return f;
                         case FilterOperand.EndWith:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Wazn).EndsWith(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Wazn).EndsWith(filterString);
                             return f;
                         case FilterOperand.contain:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Wazn).Contains(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Wazn).Contains(filterString);
                             return f;
                     }
                 }
@@ -126,16 +126,16 @@ namespace Zalmerex
                             // Equal succeeds only when the text ToStringNull produces for the
                             // price is character-for-character the same as filterString. 1000 and
                             // 1000.00 match only if the value renders that way.
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Price).Equals(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Price).Equals(filterString);
                             return f;
                         case FilterOperand.StartWith:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Price).StartsWith(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Price).StartsWith(filterString);
                             return f;
                         case FilterOperand.EndWith:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Price).EndsWith(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Price).EndsWith(filterString);
                             return f;
                         case FilterOperand.contain:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Price).Contains(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Price).Contains(filterString);
                             return f;
                     }
                 }
@@ -147,16 +147,16 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.Equal:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).PriceKol).Equals(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.PriceKol).Equals(filterString);
                             return f;
                         case FilterOperand.StartWith:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).PriceKol).StartsWith(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.PriceKol).StartsWith(filterString);
                             return f;
                         case FilterOperand.EndWith:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).PriceKol).EndsWith(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.PriceKol).EndsWith(filterString);
                             return f;
                         case FilterOperand.contain:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).PriceKol).Contains(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.PriceKol).Contains(filterString);
                             return f;
                     }
                 }
@@ -168,16 +168,16 @@ namespace Zalmerex
                     switch (filterOperand)
                     {
                         case FilterOperand.Equal:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Moadel).Equals(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Moadel).Equals(filterString);
                             return f;
                         case FilterOperand.StartWith:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Moadel).StartsWith(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Moadel).StartsWith(filterString);
                             return f;
                         case FilterOperand.EndWith:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Moadel).EndsWith(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Moadel).EndsWith(filterString);
                             return f;
                         case FilterOperand.contain:
-                            f = e => clsStaticFunction.ToStringNull(((clsViewOftAndKoshtarBRiz)e).Moadel).Contains(filterString);
+                            f = e => clsStaticFunction.ToStringNull(e.Moadel).Contains(filterString);
                             return f;
                     }
                 }
