@@ -36,13 +36,13 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
                 switch (filterOperand)
                 {
                     case Utilities.FilterOperand.EqualsTo:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).MyID.Equals((filterString)));
+                        return (e => e.MyID.Equals((filterString)));
                     case Utilities.FilterOperand.StartWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).MyID.StartsWith((filterString)));
+                        return (e => e.MyID.StartsWith((filterString)));
                     case Utilities.FilterOperand.EndWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).MyID.EndsWith((filterString)));
+                        return (e => e.MyID.EndsWith((filterString)));
                     case Utilities.FilterOperand.Contains:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).MyID.Contains((filterString)));
+                        return (e => e.MyID.Contains((filterString)));
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() => default(ViewHeadreSendInvoiceToGovTax).Taxid))
@@ -50,13 +50,13 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
                 switch (filterOperand)
                 {
                     case Utilities.FilterOperand.EqualsTo:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Taxid.Equals((filterString)));
+                        return (e => e.Taxid.Equals((filterString)));
                     case Utilities.FilterOperand.StartWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Taxid.StartsWith((filterString)));
+                        return (e => e.Taxid.StartsWith((filterString)));
                     case Utilities.FilterOperand.EndWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Taxid.EndsWith((filterString)));
+                        return (e => e.Taxid.EndsWith((filterString)));
                     case Utilities.FilterOperand.Contains:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Taxid.Contains((filterString)));
+                        return (e => e.Taxid.Contains((filterString)));
                 }
             }
             // Inty, Inp, factor and OnvanCode_kf are not compared as strings directly. They go
@@ -67,13 +67,13 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
                 switch (filterOperand)
                 {
                     case Utilities.FilterOperand.EqualsTo:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Inty.ToString().Equals((filterString)));
+                        return (e => e.Inty.ToString().Equals((filterString)));
                     case Utilities.FilterOperand.StartWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Inty.ToString().StartsWith((filterString)));
+                        return (e => e.Inty.ToString().StartsWith((filterString)));
                     case Utilities.FilterOperand.EndWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Inty.ToString().EndsWith((filterString)));
+                        return (e => e.Inty.ToString().EndsWith((filterString)));
                     case Utilities.FilterOperand.Contains:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Inty.ToString().Contains((filterString)));
+                        return (e => e.Inty.ToString().Contains((filterString)));
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() =>  default(ViewHeadreSendInvoiceToGovTax).Irtaxid))
@@ -81,13 +81,13 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
                 switch (filterOperand)
                 {
                     case Utilities.FilterOperand.EqualsTo:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Irtaxid.Equals((filterString)));
+                        return (e => e.Irtaxid.Equals((filterString)));
                     case Utilities.FilterOperand.StartWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Irtaxid.StartsWith((filterString)));
+                        return (e => e.Irtaxid.StartsWith((filterString)));
                     case Utilities.FilterOperand.EndWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Irtaxid.EndsWith((filterString)));
+                        return (e => e.Irtaxid.EndsWith((filterString)));
                     case Utilities.FilterOperand.Contains:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Irtaxid.Contains((filterString)));
+                        return (e => e.Irtaxid.Contains((filterString)));
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() =>  default(ViewHeadreSendInvoiceToGovTax).Inp))
@@ -95,13 +95,13 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
                 switch (filterOperand)
                 {
                     case Utilities.FilterOperand.EqualsTo:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Inp.ToString().Equals((filterString)));
+                        return (e => e.Inp.ToString().Equals((filterString)));
                     case Utilities.FilterOperand.StartWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Inp.ToString().StartsWith((filterString)));
+                        return (e => e.Inp.ToString().StartsWith((filterString)));
                     case Utilities.FilterOperand.EndWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Inp.ToString().EndsWith((filterString)));
+                        return (e => e.Inp.ToString().EndsWith((filterString)));
                     case Utilities.FilterOperand.Contains:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).Inp.ToString().Contains((filterString)));
+                        return (e => e.Inp.ToString().Contains((filterString)));
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() =>  default(ViewHeadreSendInvoiceToGovTax).FactorHeadreDate))
@@ -109,13 +109,13 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
                 switch (filterOperand)
                 {
                     case Utilities.FilterOperand.EqualsTo:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).FactorHeadreDate.Equals((filterString)));
+                        return (e => e.FactorHeadreDate.Equals((filterString)));
                     case Utilities.FilterOperand.StartWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).FactorHeadreDate.StartsWith((filterString)));
+                        return (e => e.FactorHeadreDate.StartsWith((filterString)));
                     case Utilities.FilterOperand.EndWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).FactorHeadreDate.EndsWith((filterString)));
+                        return (e => e.FactorHeadreDate.EndsWith((filterString)));
                     case Utilities.FilterOperand.Contains:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).FactorHeadreDate.Contains((filterString)));
+                        return (e => e.FactorHeadreDate.Contains((filterString)));
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() => default(ViewHeadreSendInvoiceToGovTax).factor))
@@ -123,13 +123,13 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
                 switch (filterOperand)
                 {
                     case Utilities.FilterOperand.EqualsTo:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).factor.ToString().Equals((filterString)));
+                        return (e => e.factor.ToString().Equals((filterString)));
                     case Utilities.FilterOperand.StartWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).factor.ToString().StartsWith((filterString)));
+                        return (e => e.factor.ToString().StartsWith((filterString)));
                     case Utilities.FilterOperand.EndWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).factor.ToString().EndsWith((filterString)));
+                        return (e => e.factor.ToString().EndsWith((filterString)));
                     case Utilities.FilterOperand.Contains:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).factor.ToString().Contains((filterString)));
+                        return (e => e.factor.ToString().Contains((filterString)));
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() => default(ViewHeadreSendInvoiceToGovTax).OnvanCode_kf))
@@ -137,13 +137,13 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
                 switch (filterOperand)
                 {
                     case Utilities.FilterOperand.EqualsTo:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).OnvanCode_kf.ToString().Equals((filterString)));
+                        return (e => e.OnvanCode_kf.ToString().Equals((filterString)));
                     case Utilities.FilterOperand.StartWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).OnvanCode_kf.ToString().StartsWith((filterString)));
+                        return (e => e.OnvanCode_kf.ToString().StartsWith((filterString)));
                     case Utilities.FilterOperand.EndWith:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).OnvanCode_kf.ToString().EndsWith((filterString)));
+                        return (e => e.OnvanCode_kf.ToString().EndsWith((filterString)));
                     case Utilities.FilterOperand.Contains:
-                        return (e => ((ViewHeadreSendInvoiceToGovTax)e).OnvanCode_kf.ToString().Contains((filterString)));
+                        return (e => e.OnvanCode_kf.ToString().Contains((filterString)));
                 }
             }
             return null;
@@ -161,13 +161,13 @@ namespace Zalmerex.Menu__Modiriyati.F_TaxStuff
                 switch (filterOperand)
                 {
                     case Utilities.FilterOperand.EqualsTo:
-                        return (e => ((ViewBodySendInvoiceToGovTax)e).MyID.Equals((filterString)));
+                        return (e => e.MyID.Equals((filterString)));
                     case Utilities.FilterOperand.StartWith:
-                        return (e => ((ViewBodySendInvoiceToGovTax)e).MyID.StartsWith((filterString)));
+                        return (e => e.MyID.StartsWith((filterString)));
                     case Utilities.FilterOperand.EndWith:
-                        return (e => ((ViewBodySendInvoiceToGovTax)e).MyID.EndsWith((filterString)));
+                        return (e => e.MyID.EndsWith((filterString)));
                     case Utilities.FilterOperand.Contains:
-                        return (e => ((ViewBodySendInvoiceToGovTax)e).MyID.Contains((filterString)));
+                        return (e => e.MyID.Contains((filterString)));
                 }
             }
             return null;
