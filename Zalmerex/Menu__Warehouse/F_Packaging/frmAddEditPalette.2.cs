@@ -231,13 +231,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 switch (filterOperand)
                 {
                     case FilterOperand.EqualTo:
-                        return e => ((ClsViewPalletInPackaging)e).NameKala.Replace("ـ", string.Empty).ToLower().Equals(filterString.ToLower());
+                        return e => e.NameKala.Replace("ـ", string.Empty).ToLower().Equals(filterString.ToLower());
                     case FilterOperand.StartWith:
-                        return e => ((ClsViewPalletInPackaging)e).NameKala.Replace("ـ", string.Empty).StartsWith(filterString);
+                        return e => e.NameKala.Replace("ـ", string.Empty).StartsWith(filterString);
                     case FilterOperand.EndWith:
-                        return e => ((ClsViewPalletInPackaging)e).NameKala.Replace("ـ", string.Empty).EndsWith(filterString);
+                        return e => e.NameKala.Replace("ـ", string.Empty).EndsWith(filterString);
                     case FilterOperand.Contains:
-                        return e => ((ClsViewPalletInPackaging)e).NameKala.Replace("ـ", string.Empty).Contains(filterString);
+                        return e => e.NameKala.Replace("ـ", string.Empty).Contains(filterString);
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() => new ClsViewPalletInPackaging().CodeKala))
@@ -245,13 +245,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 switch (filterOperand)
                 {
                     case FilterOperand.EqualTo:
-                        return e => ((ClsViewPalletInPackaging)e).CodeKala.ToStringNull(true).Replace("ـ", string.Empty).ToLower().Equals(filterString.ToLower());
+                        return e => e.CodeKala.ToStringNull(true).Replace("ـ", string.Empty).ToLower().Equals(filterString.ToLower());
                     case FilterOperand.StartWith:
-                        return e => ((ClsViewPalletInPackaging)e).CodeKala.ToStringNull(true).Replace("ـ", string.Empty).StartsWith(filterString);
+                        return e => e.CodeKala.ToStringNull(true).Replace("ـ", string.Empty).StartsWith(filterString);
                     case FilterOperand.EndWith:
-                        return e => ((ClsViewPalletInPackaging)e).CodeKala.ToStringNull(true).Replace("ـ", string.Empty).EndsWith(filterString);
+                        return e => e.CodeKala.ToStringNull(true).Replace("ـ", string.Empty).EndsWith(filterString);
                     case FilterOperand.Contains:
-                        return e => ((ClsViewPalletInPackaging)e).CodeKala.ToStringNull(true).Replace("ـ", string.Empty).Contains(filterString);
+                        return e => e.CodeKala.ToStringNull(true).Replace("ـ", string.Empty).Contains(filterString);
                 }
             }
             // Level ID and name columns compare the row text as it stands: no ـ stripping and no
@@ -261,13 +261,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 switch (filterOperand)
                 {
                     case FilterOperand.EqualTo:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel1Kala.ToStringNull(true).Equals(filterString);
+                        return e => e.IDLevel1Kala.ToStringNull(true).Equals(filterString);
                     case FilterOperand.StartWith:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel1Kala.ToStringNull(true).StartsWith(filterString);
+                        return e => e.IDLevel1Kala.ToStringNull(true).StartsWith(filterString);
                     case FilterOperand.EndWith:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel1Kala.ToStringNull(true).EndsWith(filterString);
+                        return e => e.IDLevel1Kala.ToStringNull(true).EndsWith(filterString);
                     case FilterOperand.Contains:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel1Kala.ToStringNull(true).Contains(filterString);
+                        return e => e.IDLevel1Kala.ToStringNull(true).Contains(filterString);
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() => objView.NameLevel1Kala))
@@ -275,13 +275,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 switch (filterOperand)
                 {
                     case FilterOperand.EqualTo:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel1Kala.ToStringNull(true).Equals(filterString);
+                        return e => e.NameLevel1Kala.ToStringNull(true).Equals(filterString);
                     case FilterOperand.StartWith:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel1Kala.ToStringNull(true).StartsWith(filterString);
+                        return e => e.NameLevel1Kala.ToStringNull(true).StartsWith(filterString);
                     case FilterOperand.EndWith:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel1Kala.ToStringNull(true).EndsWith(filterString);
+                        return e => e.NameLevel1Kala.ToStringNull(true).EndsWith(filterString);
                     case FilterOperand.Contains:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel1Kala.ToStringNull(true).Contains(filterString);
+                        return e => e.NameLevel1Kala.ToStringNull(true).Contains(filterString);
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() => objView.IDLevel2Kala))
@@ -289,13 +289,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 switch (filterOperand)
                 {
                     case FilterOperand.EqualTo:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel2Kala.ToStringNull(true).Equals(filterString);
+                        return e => e.IDLevel2Kala.ToStringNull(true).Equals(filterString);
                     case FilterOperand.StartWith:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel2Kala.ToStringNull(true).StartsWith(filterString);
+                        return e => e.IDLevel2Kala.ToStringNull(true).StartsWith(filterString);
                     case FilterOperand.EndWith:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel2Kala.ToStringNull(true).EndsWith(filterString);
+                        return e => e.IDLevel2Kala.ToStringNull(true).EndsWith(filterString);
                     case FilterOperand.Contains:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel2Kala.ToStringNull(true).Contains(filterString);
+                        return e => e.IDLevel2Kala.ToStringNull(true).Contains(filterString);
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() => objView.NameLevel2Kala))
@@ -303,13 +303,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 switch (filterOperand)
                 {
                     case FilterOperand.EqualTo:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel2Kala.ToStringNull(true).Equals(filterString);
+                        return e => e.NameLevel2Kala.ToStringNull(true).Equals(filterString);
                     case FilterOperand.StartWith:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel2Kala.ToStringNull(true).StartsWith(filterString);
+                        return e => e.NameLevel2Kala.ToStringNull(true).StartsWith(filterString);
                     case FilterOperand.EndWith:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel2Kala.ToStringNull(true).EndsWith(filterString);
+                        return e => e.NameLevel2Kala.ToStringNull(true).EndsWith(filterString);
                     case FilterOperand.Contains:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel2Kala.ToStringNull(true).Contains(filterString);
+                        return e => e.NameLevel2Kala.ToStringNull(true).Contains(filterString);
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() => objView.IDLevel3Kala))
@@ -317,13 +317,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 switch (filterOperand)
                 {
                     case FilterOperand.EqualTo:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel3Kala.ToStringNull(true).Equals(filterString);
+                        return e => e.IDLevel3Kala.ToStringNull(true).Equals(filterString);
                     case FilterOperand.StartWith:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel3Kala.ToStringNull(true).StartsWith(filterString);
+                        return e => e.IDLevel3Kala.ToStringNull(true).StartsWith(filterString);
                     case FilterOperand.EndWith:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel3Kala.ToStringNull(true).EndsWith(filterString);
+                        return e => e.IDLevel3Kala.ToStringNull(true).EndsWith(filterString);
                     case FilterOperand.Contains:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel3Kala.ToStringNull(true).Contains(filterString);
+                        return e => e.IDLevel3Kala.ToStringNull(true).Contains(filterString);
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() => objView.NameLevel3Kala))
@@ -331,13 +331,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 switch (filterOperand)
                 {
                     case FilterOperand.EqualTo:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel3Kala.ToStringNull(true).Equals(filterString);
+                        return e => e.NameLevel3Kala.ToStringNull(true).Equals(filterString);
                     case FilterOperand.StartWith:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel3Kala.ToStringNull(true).StartsWith(filterString);
+                        return e => e.NameLevel3Kala.ToStringNull(true).StartsWith(filterString);
                     case FilterOperand.EndWith:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel3Kala.ToStringNull(true).EndsWith(filterString);
+                        return e => e.NameLevel3Kala.ToStringNull(true).EndsWith(filterString);
                     case FilterOperand.Contains:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel3Kala.ToStringNull(true).Contains(filterString);
+                        return e => e.NameLevel3Kala.ToStringNull(true).Contains(filterString);
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() => objView.IDLevel4Kala))
@@ -345,13 +345,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 switch (filterOperand)
                 {
                     case FilterOperand.EqualTo:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel4Kala.ToStringNull(true).Equals(filterString);
+                        return e => e.IDLevel4Kala.ToStringNull(true).Equals(filterString);
                     case FilterOperand.StartWith:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel4Kala.ToStringNull(true).StartsWith(filterString);
+                        return e => e.IDLevel4Kala.ToStringNull(true).StartsWith(filterString);
                     case FilterOperand.EndWith:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel4Kala.ToStringNull(true).EndsWith(filterString);
+                        return e => e.IDLevel4Kala.ToStringNull(true).EndsWith(filterString);
                     case FilterOperand.Contains:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel4Kala.ToStringNull(true).Contains(filterString);
+                        return e => e.IDLevel4Kala.ToStringNull(true).Contains(filterString);
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() => objView.NameLevel4Kala))
@@ -359,13 +359,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 switch (filterOperand)
                 {
                     case FilterOperand.EqualTo:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel4Kala.ToStringNull(true).Equals(filterString);
+                        return e => e.NameLevel4Kala.ToStringNull(true).Equals(filterString);
                     case FilterOperand.StartWith:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel4Kala.ToStringNull(true).StartsWith(filterString);
+                        return e => e.NameLevel4Kala.ToStringNull(true).StartsWith(filterString);
                     case FilterOperand.EndWith:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel4Kala.ToStringNull(true).EndsWith(filterString);
+                        return e => e.NameLevel4Kala.ToStringNull(true).EndsWith(filterString);
                     case FilterOperand.Contains:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel4Kala.ToStringNull(true).Contains(filterString);
+                        return e => e.NameLevel4Kala.ToStringNull(true).Contains(filterString);
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() => objView.IDLevel5Kala))
@@ -373,13 +373,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 switch (filterOperand)
                 {
                     case FilterOperand.EqualTo:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel5Kala.ToStringNull(true).Equals(filterString);
+                        return e => e.IDLevel5Kala.ToStringNull(true).Equals(filterString);
                     case FilterOperand.StartWith:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel5Kala.ToStringNull(true).StartsWith(filterString);
+                        return e => e.IDLevel5Kala.ToStringNull(true).StartsWith(filterString);
                     case FilterOperand.EndWith:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel5Kala.ToStringNull(true).EndsWith(filterString);
+                        return e => e.IDLevel5Kala.ToStringNull(true).EndsWith(filterString);
                     case FilterOperand.Contains:
-                        return e => ((ClsViewPalletInPackaging)e).IDLevel5Kala.ToStringNull(true).Contains(filterString);
+                        return e => e.IDLevel5Kala.ToStringNull(true).Contains(filterString);
                 }
             }
             if (propertyName == clsStaticFunction.GetPropertName(() => objView.NameLevel5Kala))
@@ -387,13 +387,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 switch (filterOperand)
                 {
                     case FilterOperand.EqualTo:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel5Kala.ToStringNull(true).Equals(filterString);
+                        return e => e.NameLevel5Kala.ToStringNull(true).Equals(filterString);
                     case FilterOperand.StartWith:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel5Kala.ToStringNull(true).StartsWith(filterString);
+                        return e => e.NameLevel5Kala.ToStringNull(true).StartsWith(filterString);
                     case FilterOperand.EndWith:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel5Kala.ToStringNull(true).EndsWith(filterString);
+                        return e => e.NameLevel5Kala.ToStringNull(true).EndsWith(filterString);
                     case FilterOperand.Contains:
-                        return e => ((ClsViewPalletInPackaging)e).NameLevel5Kala.ToStringNull(true).Contains(filterString);
+                        return e => e.NameLevel5Kala.ToStringNull(true).Contains(filterString);
                 }
             }
 
@@ -402,13 +402,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 switch (filterOperand)
                 {
                     case FilterOperand.EqualTo:
-                        return e => ((ClsViewPalletInPackaging)e).CodeSang.ToStringNull(true).Replace("ـ", string.Empty).ToLower().Equals(filterString.ToLower());
+                        return e => e.CodeSang.ToStringNull(true).Replace("ـ", string.Empty).ToLower().Equals(filterString.ToLower());
                     case FilterOperand.StartWith:
-                        return e => ((ClsViewPalletInPackaging)e).CodeSang.ToStringNull(true).Replace("ـ", string.Empty).StartsWith(filterString);
+                        return e => e.CodeSang.ToStringNull(true).Replace("ـ", string.Empty).StartsWith(filterString);
                     case FilterOperand.EndWith:
-                        return e => ((ClsViewPalletInPackaging)e).CodeSang.ToStringNull(true).Replace("ـ", string.Empty).EndsWith(filterString);
+                        return e => e.CodeSang.ToStringNull(true).Replace("ـ", string.Empty).EndsWith(filterString);
                     case FilterOperand.Contains:
-                        return e => ((ClsViewPalletInPackaging)e).CodeSang.ToStringNull(true).Replace("ـ", string.Empty).Contains(filterString);
+                        return e => e.CodeSang.ToStringNull(true).Replace("ـ", string.Empty).Contains(filterString);
                 }
             }
             return null;
@@ -652,7 +652,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             {
                 // This relies on bs.Current being one of the objects held in paletteKalas, so
                 // IndexOf and Remove find it even while a grid filter is active.
-                ClsViewPalletInPackaging item = (ClsViewPalletInPackaging)((ClsViewPalletInPackaging)bs.Current);
+                ClsViewPalletInPackaging item = (ClsViewPalletInPackaging)bs.Current;
                 int index = paletteKalas.IndexOf(item);
                 // The row is taken out before the dialog opens and put back at the same index
                 // afterwards. A confirmed edit inserts the dialog's result; a cancel reinserts the
@@ -682,7 +682,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
         {
             if (dgv.SelectedRows.Count > 0)
             {
-                ClsViewPalletInPackaging item = (ClsViewPalletInPackaging)((ClsViewPalletInPackaging)bs.Current);
+                ClsViewPalletInPackaging item = (ClsViewPalletInPackaging)bs.Current;
                 // The row is only marked, not removed, so the save can delete it in the database.
                 // refreshGrid then hides it.
                 item.State = TrackingState.Deleted;
