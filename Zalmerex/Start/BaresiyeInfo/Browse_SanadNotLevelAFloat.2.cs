@@ -243,13 +243,13 @@ namespace Zalmerex.Start.BaresiyeInfo
                     switch (filterOperand)
                     {
                         case Zalmerex.Utilities.FilterOperand.Equal:
-                            return e => ((clsViewSanadNotLevelAFloat)e).Radif.ToStringNull(true).Equals(filterStr);
+                            return e => e.Radif.ToStringNull(true).Equals(filterStr);
                         case (Zalmerex.Utilities.FilterOperand.StartsWith):
-                            return e => ((clsViewSanadNotLevelAFloat)e).Radif.ToStringNull(true).StartsWith(filterStr);
+                            return e => e.Radif.ToStringNull(true).StartsWith(filterStr);
                         case (Zalmerex.Utilities.FilterOperand.EndsWith):
-                            return e => ((clsViewSanadNotLevelAFloat)e).Radif.ToStringNull(true).EndsWith(filterStr);
+                            return e => e.Radif.ToStringNull(true).EndsWith(filterStr);
                         case Zalmerex.Utilities.FilterOperand.Contains:
-                            return e => ((clsViewSanadNotLevelAFloat)e).Radif.ToStringNull(true).Contains(filterStr);
+                            return e => e.Radif.ToStringNull(true).Contains(filterStr);
                     }
                 }
                 if (propertyName == clsStaticFunction.GetPropertName<decimal>(() => this.VSanadNotLevelAFloat.San_no))
@@ -257,13 +257,13 @@ namespace Zalmerex.Start.BaresiyeInfo
                     switch (filterOperand)
                     {
                         case Zalmerex.Utilities.FilterOperand.Equal:
-                            return e => ((clsViewSanadNotLevelAFloat)e).San_no.ToStringNull(true).Equals(filterStr);
+                            return e => e.San_no.ToStringNull(true).Equals(filterStr);
                         case (Zalmerex.Utilities.FilterOperand.StartsWith):
-                            return e => ((clsViewSanadNotLevelAFloat)e).San_no.ToStringNull(true).StartsWith(filterStr);
+                            return e => e.San_no.ToStringNull(true).StartsWith(filterStr);
                         case (Zalmerex.Utilities.FilterOperand.EndsWith):
-                            return e => ((clsViewSanadNotLevelAFloat)e).San_no.ToStringNull(true).EndsWith(filterStr);
+                            return e => e.San_no.ToStringNull(true).EndsWith(filterStr);
                         case Zalmerex.Utilities.FilterOperand.Contains:
-                            return e => ((clsViewSanadNotLevelAFloat)e).San_no.ToStringNull(true).Contains(filterStr);
+                            return e => e.San_no.ToStringNull(true).Contains(filterStr);
                     }
                 }
                 if (propertyName == clsStaticFunction.GetPropertName<string>(() => this.VSanadNotLevelAFloat.Date))
@@ -271,13 +271,13 @@ namespace Zalmerex.Start.BaresiyeInfo
                     switch (filterOperand)
                     {
                         case Zalmerex.Utilities.FilterOperand.Equal:
-                            return e => ((clsViewSanadNotLevelAFloat)e).Date.ToStringNull(true).Equals(filterStr);
+                            return e => e.Date.ToStringNull(true).Equals(filterStr);
                         case (Zalmerex.Utilities.FilterOperand.StartsWith):
-                            return e => ((clsViewSanadNotLevelAFloat)e).Date.ToStringNull(true).StartsWith(filterStr);
+                            return e => e.Date.ToStringNull(true).StartsWith(filterStr);
                         case (Zalmerex.Utilities.FilterOperand.EndsWith):
-                            return e => ((clsViewSanadNotLevelAFloat)e).Date.ToStringNull(true).EndsWith(filterStr);
+                            return e => e.Date.ToStringNull(true).EndsWith(filterStr);
                         case Zalmerex.Utilities.FilterOperand.Contains:
-                            return e => ((clsViewSanadNotLevelAFloat)e).Date.ToStringNull(true).Contains(filterStr);
+                            return e => e.Date.ToStringNull(true).Contains(filterStr);
                     }
                 }
                 if (propertyName == clsStaticFunction.GetPropertName<decimal>(() => this.VSanadNotLevelAFloat.CodeHesab))
@@ -285,13 +285,13 @@ namespace Zalmerex.Start.BaresiyeInfo
                     switch (filterOperand)
                     {
                         case Zalmerex.Utilities.FilterOperand.Equal:
-                            return e => ((clsViewSanadNotLevelAFloat)e).CodeHesab.ToStringNull(true).Equals(filterStr);
+                            return e => e.CodeHesab.ToStringNull(true).Equals(filterStr);
                         case (Zalmerex.Utilities.FilterOperand.StartsWith):
-                            return e => ((clsViewSanadNotLevelAFloat)e).CodeHesab.ToStringNull(true).StartsWith(filterStr);
+                            return e => e.CodeHesab.ToStringNull(true).StartsWith(filterStr);
                         case (Zalmerex.Utilities.FilterOperand.EndsWith):
-                            return e => ((clsViewSanadNotLevelAFloat)e).CodeHesab.ToStringNull(true).EndsWith(filterStr);
+                            return e => e.CodeHesab.ToStringNull(true).EndsWith(filterStr);
                         case Zalmerex.Utilities.FilterOperand.Contains:
-                            return e => ((clsViewSanadNotLevelAFloat)e).CodeHesab.ToStringNull(true).Contains(filterStr);
+                            return e => e.CodeHesab.ToStringNull(true).Contains(filterStr);
                     }
                 }
                 if (propertyName == clsStaticFunction.GetPropertName<string>(() => this.VSanadNotLevelAFloat.Sharh))
@@ -299,13 +299,13 @@ namespace Zalmerex.Start.BaresiyeInfo
                     switch (filterOperand)
                     {
                         case Zalmerex.Utilities.FilterOperand.Equal:
-                            return e => ((clsViewSanadNotLevelAFloat)e).Sharh.ToStringNull(true).Equals(filterStr);
+                            return e => e.Sharh.ToStringNull(true).Equals(filterStr);
                         case (Zalmerex.Utilities.FilterOperand.StartsWith):
-                            return e => ((clsViewSanadNotLevelAFloat)e).Sharh.ToStringNull(true).StartsWith(filterStr);
+                            return e => e.Sharh.ToStringNull(true).StartsWith(filterStr);
                         case (Zalmerex.Utilities.FilterOperand.EndsWith):
-                            return e => ((clsViewSanadNotLevelAFloat)e).Sharh.ToStringNull(true).EndsWith(filterStr);
+                            return e => e.Sharh.ToStringNull(true).EndsWith(filterStr);
                         case Zalmerex.Utilities.FilterOperand.Contains:
-                            return e => ((clsViewSanadNotLevelAFloat)e).Sharh.ToStringNull(true).Contains(filterStr);
+                            return e => e.Sharh.ToStringNull(true).Contains(filterStr);
                     }
                 }
                 if (propertyName == clsStaticFunction.GetPropertName<decimal>(() => this.VSanadNotLevelAFloat.RadifSanad))
@@ -313,13 +313,13 @@ namespace Zalmerex.Start.BaresiyeInfo
                     switch (filterOperand)
                     {
                         case Zalmerex.Utilities.FilterOperand.Equal:
-                            return e => ((clsViewSanadNotLevelAFloat)e).RadifSanad.ToStringNull(true).Equals(filterStr);
+                            return e => e.RadifSanad.ToStringNull(true).Equals(filterStr);
                         case (Zalmerex.Utilities.FilterOperand.StartsWith):
-                            return e => ((clsViewSanadNotLevelAFloat)e).RadifSanad.ToStringNull(true).StartsWith(filterStr);
+                            return e => e.RadifSanad.ToStringNull(true).StartsWith(filterStr);
                         case (Zalmerex.Utilities.FilterOperand.EndsWith):
-                            return e => ((clsViewSanadNotLevelAFloat)e).RadifSanad.ToStringNull(true).EndsWith(filterStr);
+                            return e => e.RadifSanad.ToStringNull(true).EndsWith(filterStr);
                         case Zalmerex.Utilities.FilterOperand.Contains:
-                            return e => ((clsViewSanadNotLevelAFloat)e).RadifSanad.ToStringNull(true).Contains(filterStr);
+                            return e => e.RadifSanad.ToStringNull(true).Contains(filterStr);
                     }
                 }
             }
