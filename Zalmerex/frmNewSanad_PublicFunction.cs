@@ -30,14 +30,14 @@ namespace Zalmerex
                     System.Windows.Forms.Application.DoEvents();
                     return;
                 }
-                else if (clsMath.val_long(this.DstBodySanad.rooz.Rows[k][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Code).ToString()]) == 0)
+                else if (clsMath.val_long(this.DstBodySanad.rooz.Rows[k][IDColumnDtRoozInSanad.Code.ToString()]) == 0)
                 {
                     System.Console.Beep(Zalmerex.Utilities.clsPublicUtilityVariable.bellFreq, 45 * Zalmerex.Utilities.clsPublicUtilityVariable.bellLen);
                     new clsShowMessage().WaitForKey("مرتب نشد.در رديف " + k.ToString() + " کد حساب صفر است", string.Empty, ESetrr);
                     System.Windows.Forms.Application.DoEvents();
                     return;
                 }
-                else if (clsMath.val_long(this.DstBodySanad.rooz.Rows[k][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Bedeh).ToString()]) + clsMath.val_long(this.DstBodySanad.rooz.Rows[k][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Bestan).ToString()]) == 0)
+                else if (clsMath.val_long(this.DstBodySanad.rooz.Rows[k][IDColumnDtRoozInSanad.Bedeh.ToString()]) + clsMath.val_long(this.DstBodySanad.rooz.Rows[k][IDColumnDtRoozInSanad.Bestan.ToString()]) == 0)
                 {
                     System.Console.Beep(Zalmerex.Utilities.clsPublicUtilityVariable.bellFreq, 45 * Zalmerex.Utilities.clsPublicUtilityVariable.bellLen);
                     new clsShowMessage().WaitForKey("مرتب نشد.در رديف " + k.ToString() + " ارقام صفر است", string.Empty, ESetrr);
@@ -94,8 +94,8 @@ namespace Zalmerex
             // give index 2, with the description at index 3.
             while (lou_ <= max_satr)
             {
-                say(arrRadif[lou_ - line_1], clsMath.val_int(this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.radif).ToString()]).ToString(), this.sayDeBColorRadif, this.sayDeFColorRadif);
-                say(arrCodeHesab[lou_ - line_1], FoxPro.sttr_hes(clsMath.val_long(this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Code).ToString()])), this.sayDeBColorCode, this.sayDeFColorCode);
+                say(arrRadif[lou_ - line_1], clsMath.val_int(this.DstBodySanad.rooz.Rows[x][IDColumnDtRoozInSanad.radif.ToString()]).ToString(), this.sayDeBColorRadif, this.sayDeFColorRadif);
+                say(arrCodeHesab[lou_ - line_1], FoxPro.sttr_hes(clsMath.val_long(this.DstBodySanad.rooz.Rows[x][IDColumnDtRoozInSanad.Code.ToString()])), this.sayDeBColorCode, this.sayDeFColorCode);
                 say(arrNameHesab_Sharh[lou_ - line_1], this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.onvanColumn.ColumnName], this.sayDeBColorOnvan, this.sayDeFColorOnvan);
                 say(arrLevel1[lou_ - line_1], this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.CConcatLevel1Column.ColumnName], this.sayDeBColorlevel1, this.sayDeFColorlevel1);
                 // The level name and header labels are single controls, not per-line arrays, so
@@ -114,20 +114,20 @@ namespace Zalmerex
                 // splitBedBes takes tempnum by ref, so each of the four calls gets whatever the
                 // previous call left in it. Keep the arrBed_1 to arrBed_4 order when changing
                 // these lines.
-                string tempnum = clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Bedeh).ToString()], true);
+                string tempnum = clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][IDColumnDtRoozInSanad.Bedeh.ToString()], true);
                 say(this.arrBed_1[lou_ - line_1], this.splitBedBes(ref tempnum), this.sayDeBColorBedeh, this.sayDeFColorBedeh);
                 say(this.arrBed_2[lou_ - line_1], this.splitBedBes(ref tempnum), this.sayDeBColorBedeh, this.sayDeFColorBedeh);
                 say(this.arrBed_3[lou_ - line_1], this.splitBedBes(ref tempnum), this.sayDeBColorBedeh, this.sayDeFColorBedeh);
                 say(this.arrBed_4[lou_ - line_1], this.splitBedBes(ref tempnum), this.sayDeBColorBedeh, this.sayDeFColorBedeh);
                 // The credit split starts again from the full bestan value, read fresh into
                 // tempnum.
-                tempnum = clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Bestan).ToString()], true);
+                tempnum = clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][IDColumnDtRoozInSanad.Bestan.ToString()], true);
                 say(this.arrBes_1[lou_ - line_1], this.splitBedBes(ref tempnum), this.sayDeBColorBestan, this.sayDeFColorBestan);
                 say(this.arrBes_2[lou_ - line_1], this.splitBedBes(ref tempnum), this.sayDeBColorBestan, this.sayDeFColorBestan);
                 say(this.arrBes_3[lou_ - line_1], this.splitBedBes(ref tempnum), this.sayDeBColorBestan, this.sayDeFColorBestan);
                 say(this.arrBes_4[lou_ - line_1], this.splitBedBes(ref tempnum), this.sayDeBColorBestan, this.sayDeFColorBestan);
                 // Same array as the account name, one line lower, holding the row's description.
-                say(arrNameHesab_Sharh[lou_ + 1 - line_1], this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.Sharh).ToString()], this.sayDeBColorSahrh, this.sayDeFColorSahrh);
+                say(arrNameHesab_Sharh[lou_ + 1 - line_1], this.DstBodySanad.rooz.Rows[x][IDColumnDtRoozInSanad.Sharh.ToString()], this.sayDeBColorSahrh, this.sayDeFColorSahrh);
                 
                 // A star marks a row whose sharhsetarh text is not blank.
                 if (clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][DstBodySanad.rooz.Star_SharhColumn.ColumnName], true).Trim() != string.Empty)
@@ -139,7 +139,7 @@ namespace Zalmerex
                     this.arrSharhSetarh[lou_ - line_1].Text = string.Empty;
                 }
 
-                arrISGhanone[lou_ - line_1].Checked = clsMath.val_bool(clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][((IDColumnDtRoozInSanad)IDColumnDtRoozInSanad.IsGhanone).ToString()], true));
+                arrISGhanone[lou_ - line_1].Checked = clsMath.val_bool(clsStaticFunction.ToStringNull(this.DstBodySanad.rooz.Rows[x][IDColumnDtRoozInSanad.IsGhanone.ToString()], true));
 
                 //-------------------------------------------------------
                 say(this.labSharhChek, this.SharhChek(x), this.sayBColorSharhChek, this.sayFColorSharhChek);
