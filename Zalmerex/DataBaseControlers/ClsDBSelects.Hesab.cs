@@ -202,7 +202,7 @@ namespace Zalmerex.DataBaseControlers
             ListIDLevel1 = ListIDLevel1 ?? new List<long>(); ListIDLevel2 = ListIDLevel2 ?? new List<long>(); ListIDLevel3 = ListIDLevel3 ?? new List<long>();
             bool l1 = ListIDLevel1.Count > 0, l2 = ListIDLevel2.Count > 0, l3 = ListIDLevel3.Count > 0;
             List<decimal> own = isEdit && dstFactor != null
-                ? dstFactor.roozheader.Where(p => p.RowState != DataRowState.Deleted && p.RowState != DataRowState.Added).Select(p => (decimal)p.san_no).ToList()
+                ? dstFactor.roozheader.Where(p => p.RowState != DataRowState.Deleted && p.RowState != DataRowState.Added).Select(p => p.san_no).ToList()
                 : new List<decimal>();
             Mande += (from r in db.roozs
                       where r.code == CodeHesab && r.San_no != San_no && !own.Contains(r.San_no) && (date == "" || r.roozheader.date.CompareTo(date) <= 0)
