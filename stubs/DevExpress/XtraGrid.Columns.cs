@@ -72,7 +72,7 @@ namespace DevExpress.XtraGrid.Columns
             View = view;
             DataGridViewColumn c = ColumnEdit is RepositoryItemCheckEdit
                 ? new DataGridViewCheckBoxColumn()
-                : (DataGridViewColumn)new DataGridViewColumn(new GridEditorCell());
+                : new DataGridViewColumn(new GridEditorCell());
             c.Name = string.IsNullOrEmpty(Name) ? FieldName : Name;
             c.DataPropertyName = FieldName;
             c.HeaderText = HeaderText;
