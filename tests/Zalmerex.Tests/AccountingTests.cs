@@ -635,7 +635,7 @@ namespace Zalmerex.Tests
             int cheques = (int)EnTypeRadifChekAmaliatHesab.طرف_دريافت, drawer = (int)EnTypeRadifChekAmaliatHesab.دريافت_از;
             Assert.Equal(new[] { cheques, drawer, cheques, drawer }, links.Select(l => (int)l.TypeRadif));
             var received = links.Where(l => l.Radif % 2 == 1).Select(l => db.chekheaders.Single(c => c.radif_ch == l.radif_ch && c.d_p == "D" && c.doreh == l.doreh)).ToList();
-            Assert.Equal(new[] { 880m, 881 }, received.Select(c => (decimal)c.number));
+            Assert.Equal(new[] { 880m, 881 }, received.Select(c => c.number));
             Assert.Equal(new[] { 300m, 450 }, received.Select(c => c.mablag));
             Assert.All(received, c => Assert.Single(db.chekamaliats.Where(o => o.radif_ch == c.radif_ch && o.d_p == "D" && o.doreh == c.doreh
                 && o.Amaliat == (byte)EnAmaliatChek.دريافت_چک)));
