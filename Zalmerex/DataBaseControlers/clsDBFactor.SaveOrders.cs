@@ -36,9 +36,9 @@ namespace Zalmerex.DataBaseControlers
             ClsDBSelects ClsDBSelects = new ClsDBSelects();
             List<viewhesab> listviewhesab = new List<viewhesab>();
             clsDBHesab clsDBHesab = new clsDBHesab();
-            // Despite its name, true here means processing may continue. Each failing step sets it
+            // True here means processing may continue. Each failing step sets it
             // to false, and later steps check it.
-            bool HasError = true;
+            bool NoError = true;
             // With no context supplied, a new one is created. The order, item, payment and cheque
             // link updates at the end are written through db's tables.
             if (db == null)
@@ -74,9 +74,9 @@ namespace Zalmerex.DataBaseControlers
             List<string> lstSelectMessage = new List<string>();
             // Returns true when the account lookup succeeds. The code below reads listviewhesab[0]
             // without checking the list length.
-            HasError = ClsDBSelects.SelectViewHesab(out listviewhesab, out lstSelectMessage, new List<decimal> { DstFactor.HFactor[0].code_kf }, " 1=1 ", EnPresentStateSelectHesab.EnTafrimiPrice, true, true, CurrentUsers);
+            NoError = ClsDBSelects.SelectViewHesab(out listviewhesab, out lstSelectMessage, new List<decimal> { DstFactor.HFactor[0].code_kf }, " 1=1 ", EnPresentStateSelectHesab.EnTafrimiPrice, true, true, CurrentUsers);
 
-            if (HasError)
+            if (NoError)
             {
                 #region harkaratPosNaghd
                 // Maps the order's POS and cash payments onto the header, before the invoice date
@@ -189,17 +189,17 @@ namespace Zalmerex.DataBaseControlers
                     if (result == null && (CheckMarketer))
                     {
                         lstChangeSave.Add("برای این عملیات فاکتور شناور حسابی از نوع بازاریاب فعال نمی باشد");
-                        HasError = false;
+                        NoError = false;
                     }
                 }
                 else if (CheckMarketer)
                 {
                     // No marketer-type floating level is defined for this account and title.
                     lstChangeSave.Add("برای این عملیات فاکتور شناور حسابی از نوع بازاریاب مشخص نشده است");
-                    HasError = false;
+                    NoError = false;
                 }
                 #endregion
-                if (HasError)
+                if (NoError)
                 {
                     // Maps each order item's RecordID to its invoice row number so child items can
                     // point to their parent row. A parent must come before its children in
@@ -441,11 +441,11 @@ namespace Zalmerex.DataBaseControlers
                         }
                         else
                         {
-                            HasError = false;
+                            NoError = false;
                             lstChangeSave.Add("خطا در ثبت سند فاکتور" + (lstHesabBadHDO_Cost.Count > 0 ? "-کد حسابهاي زير صفر مي باشد-" + string.Join("-", lstHesabBadHDO_Cost) : ""));
                         }
                     }
-                    if (HasError)
+                    if (NoError)
                     {
                         // The final insert may renumber the invoice and voucher. ChangeSave then
                         // carries the numbers actually used.
