@@ -1089,12 +1089,12 @@ namespace Zalmerex.Utilities
 
         }
         /// <summary>
-        /// The parameter is the upper bound despite its name: date &lt;= value. An empty or
+        /// The parameter is the upper bound: date &lt;= value. An empty or
         /// whitespace value gives 1=1.
         /// </summary>
-        public string GetExpTaTarikh(string AzTarikh, string tableName = "factorHeader")
+        public string GetExpTaTarikh(string TaTarikh, string tableName = "factorHeader")
         {
-            return AzTarikh.Trim().Length > 0 ? tableName + @".date <=N'" + EscapeSqlText(AzTarikh) + @"' " : " 1=1 ";
+            return TaTarikh.Trim().Length > 0 ? tableName + @".date <=N'" + EscapeSqlText(TaTarikh) + @"' " : " 1=1 ";
         }
         public string GetExpCodeAnbar(int codeAnbar, string factorName = "factor", string anbar = "anbar")
         {
