@@ -1702,12 +1702,12 @@ namespace Zalmerex.Utilities
         }
 
         /// <summary>
-        /// The parameter is the lower bound despite its name: date &gt;= value. Dates compare as
+        /// The parameter is the lower bound: date &gt;= value. Dates compare as
         /// text, so they must use the same fixed-width format as the column.
         /// </summary>
-        public string GetExpAzTarikh(string TaTarikh, string tableName = "factorHeader")
+        public string GetExpAzTarikh(string AzTarikh, string tableName = "factorHeader")
         {
-            return TaTarikh.Trim().Length > 0 ? tableName + @".date >=N'" + EscapeSqlText(TaTarikh) + @"' " : " 1=1 ";
+            return AzTarikh.Trim().Length > 0 ? tableName + @".date >=N'" + EscapeSqlText(AzTarikh) + @"' " : " 1=1 ";
         }
         public string GetExpAzFactor(int AzFactor, string tableName = "factor")
         {
