@@ -537,9 +537,8 @@ namespace Zalmerex.DataBaseControlers
                                 ClsDBSelects selects = new ClsDBSelects();
                                 List<ListCalaPattern> cala_listPricePattern = selects.GetListCalaPattern(kala1.code_cala);
 
-                                // Despite its name, this variable holds an account code. It
-                                // defaults to the row's own stock account.
-                                long tedad_mojodi = kala1.CodeMojodi;
+                                // The account defaults to the row's own stock account.
+                                long codeMojodi = kala1.CodeMojodi;
 
                                 // A price pattern of type CodeMojodi for warehouse anbar2 replaces
                                 // the default destination account. When several match, only the
@@ -551,12 +550,12 @@ namespace Zalmerex.DataBaseControlers
                                     if (c_l_P.Any())
                                     {
                                         ListCalaPattern oPricePattern = c_l_P.First();
-                                        tedad_mojodi = oPricePattern.CodeMojodi;
+                                        codeMojodi = oPricePattern.CodeMojodi;
                                     }
                                 }
 
                                 // The message names anbar2, the destination warehouse.
-                                if (tedad_mojodi == 0)
+                                if (codeMojodi == 0)
                                 {
                                     lstCodeHesabZero.Add(UtilitiesMessage.حساب_موجودی_کالای + " " + kala1.name + " " + UtilitiesMessage.در_انبار + " " + _Factor.anbar2Name + " _ " + UtilitiesMessage.طرفهای_فاکتور);
                                 }
@@ -564,7 +563,7 @@ namespace Zalmerex.DataBaseControlers
                                 {
                                     // Destination debit. Its signed amount is positive
                                     // sumPricekolAshari.
-                                    sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, tedad_mojodi, SumPricekola, 0, kala1.name + " - " + kala1.sumTedad.ToString().Replace('.', '/') + " " + kala1.vahedKala + " - " + sharhSanad
+                                    sodourSanad(dstFactor.rooz, _Factor.date, _Factor.san_no, codeMojodi, SumPricekola, 0, kala1.name + " - " + kala1.sumTedad.ToString().Replace('.', '/') + " " + kala1.vahedKala + " - " + sharhSanad
                                          , _Title.TypeShowLevel1 == EnTypeShowLevel.AzSanad ? _Title.SelModeLevel1 == EnSelModeLevel.Khali ? 0 : _Title.RadifiLevel == EnLevel.Level1 ? kala.IDLevelAfloat : _Factor.ID_Level1 : _Factor.ID_Level1
                                          , _Title.TypeShowLevel2 == EnTypeShowLevel.AzSanad ? _Title.SelModeLevel2 == EnSelModeLevel.Khali ? 0 : _Title.RadifiLevel == EnLevel.Level2 ? kala.IDLevelAfloat : _Factor.ID_Level2 : _Factor.ID_Level2
                                          , _Title.TypeShowLevel3 == EnTypeShowLevel.AzSanad ? _Title.SelModeLevel3 == EnSelModeLevel.Khali ? 0 : _Title.RadifiLevel == EnLevel.Level3 ? kala.IDLevelAfloat : _Factor.ID_Level3 : _Factor.ID_Level3
