@@ -960,7 +960,7 @@ namespace SqlServerReplacement.Engine
             if (from == null)
             {
                 Target(target, d);
-                targetText = d.Table + (target is NamedTableReference n0 && n0.Alias != null ? " AS " + Q(n0.Alias) : "");
+                targetText = d.Table + (target is NamedTableReference namedTarget && namedTarget.Alias != null ? " AS " + Q(namedTarget.Alias) : "");
                 return;
             }
             bool simple = SplitFrom(from, targetKey, out var self, out var others, out var conds);
