@@ -202,9 +202,9 @@ namespace SqlServerReplacement.Engine
                 case RollbackTransactionStatement rb:
                     RollbackTran(rb.Name?.Value ?? (rb.Name?.ValueExpression != null ? Convert.ToString(Eval(rb.Name.ValueExpression, f, out _)) : null), reply);
                     return;
-                case SaveTransactionStatement sv2:
+                case SaveTransactionStatement save:
                     {
-                        string name = sv2.Name?.Value ?? "sp";
+                        string name = save.Name?.Value ?? "sp";
                         savepoints.Add(name.ToLowerInvariant());
                         Raw("savepoint " + Names.Quote(name));
                         return;
