@@ -362,14 +362,14 @@ namespace Zalmerex
 					
 					if (DT2.Rows.Count != 0 )
 					{
-						string logName = "";
 						string dataName = "";
-						// Despite the variable names, logName holds the logical name of the
-						// PRIMARY-filegroup file, and dataName holds the other file's.
+						string logName = "";
+						// dataName holds the logical name of the
+						// PRIMARY-filegroup file, and logName holds the other file's.
 						if (DT2.Rows[0]["FileGroupName"].ToString().ToUpper() == "PRIMARY")
-							logName = DT2.Rows[0]["LogicalName"].ToString();
+							dataName = DT2.Rows[0]["LogicalName"].ToString();
 						if (! (DT2.Rows[1]["FileGroupName"].ToString().ToUpper() == "PRIMARY"))
-							dataName = DT2.Rows[1]["LogicalName"].ToString();
+							logName = DT2.Rows[1]["LogicalName"].ToString();
 						
 						// Databases whose name contains "log" skip the assembly drop here and the
 						// re-add after the restore.
@@ -399,8 +399,8 @@ namespace Zalmerex
 								
 								cmd.CommandText = "RESTORE DATABASE [" + UTDataBase.correctDBName(salMali) + "] " + 
 								" FROM  DISK = N'" + fullFileName.Replace("'", "''") + "' WITH  RESTRICTED_USER,  FILE = 1,  KEEP_REPLICATION,  NOUNLOAD,  REPLACE,  STATS = 10 " + 
-								",MOVE '" + logName.Replace("'", "''") + "' TO '" + CMD.Replace("'", "''") + "'" +
-								",MOVE '" + dataName.Replace("'", "''") + "' TO '" + CMDLog.Replace("'", "''") + "'";
+								",MOVE '" + dataName.Replace("'", "''") + "' TO '" + CMD.Replace("'", "''") + "'" +
+								",MOVE '" + logName.Replace("'", "''") + "' TO '" + CMDLog.Replace("'", "''") + "'";
 								cmd.CommandTimeout = 0;
 								cmd.ExecuteNonQuery();
 								
