@@ -76,15 +76,16 @@ order by cast(h1.code as nvarchar(20)), cast(h2.code as nvarchar(20))";
             clsUtHesab objUtHesab = new clsUtHesab();
             var KolCode = objUtHesab.GetCodeHesabKol(codeHesab.ToString());
             var MoinCode = objUtHesab.GetCodeMoin(codeHesab.ToString());
+            var Tafzil1Code = objUtHesab.GetCodeTafzil1(codeHesab.ToString());
            
             if (DB == null) DB = clsDAL.SetLinqTransaction();
 
             // Only last-level accounts are returned. For a Kol code, this lists the leaves under
-            // that Kol. For a Moin code, it lists the leaves whose Kol and Moin both match. The
-            // code itself is excluded in both cases.
+            // that Kol. For a Moin code, it lists the leaves whose Kol and Moin both match, and for a
+            // Tafzil1 code those whose Kol, Moin and Tafzil1 match. The code itself is excluded.
             List<viewhesab> list = DB.viewhesabs.Where(p => (objUtHesab.IsCodeHesabKol(codeHesab) ? p.kol == codeHesab && p.code != codeHesab : true)
                                                            && (objUtHesab.IsCodeHesabMoin(codeHesab) ? p.kol == KolCode && p.moin == MoinCode && p.code != codeHesab : true)
-                                                           && (objUtHesab.IsCodeHesabTafzil1(codeHesab) ? p.code == codeHesab && p.code != codeHesab : true)
+                                                           && (objUtHesab.IsCodeHesabTafzil1(codeHesab) ? p.kol == KolCode && p.moin == MoinCode && p.Tafzil1 == Tafzil1Code && p.code != codeHesab : true)
                                                            && p.isLastLevel == true
                                             )
                         .Select(p => new viewhesab

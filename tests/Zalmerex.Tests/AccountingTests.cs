@@ -446,6 +446,25 @@ namespace Zalmerex.Tests
             Assert.Empty(Seen);
         }
 
+        // A detail (Tafzil1) account's sub-accounts (clsDBHesab.GetSubCodeHesab) are the second-level detail accounts under it.
+        [Fact]
+        public void TheSubAccountsOfADetailAccountAreTheAccountsUnderIt()
+        {
+            var (moin, a) = Accounts(1);
+            decimal moinDigits = (decimal)Math.Pow(10, clsCnf.tpl2), tafzil2Digits = (decimal)Math.Pow(10, clsCnf.tpl4);
+            decimal kol = Math.Floor(moin / moinDigits), sub = a[0] * tafzil2Digits + 1;
+            new clsDBHesab().insert(kol, moin % moinDigits, 1, 1, 0, 0, sub, "detail " + sub, -1, -1);
+            try
+            {
+                Assert.Equal(new[] { sub }, new clsDBHesab().GetSubCodeHesab(a[0]).Select(h => h.code));
+            }
+            finally
+            {
+                // Its long code would be taken for the highest code that PeriodDatabase.NewCode counts from.
+                new clsDBHesab().Delete(-1, sub);
+            }
+        }
+
         // 403 (the account's tel2) and 405 (hidenlockhesab): a user marked for an account and saved (F2) is locked out of
         // it, as the window shows when it opens again; the mark taken away and saved unlocks it.
         [Theory]
