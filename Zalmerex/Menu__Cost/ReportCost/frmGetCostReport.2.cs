@@ -238,8 +238,8 @@ namespace Zalmerex.Menu__Cost.ReportCost
 
         private void Print_Click(object sender, EventArgs e)
         {
-            // The access key is the form caption joined with the toggle button's text.
-            if (clsDB_Acc_number.authorize(this.Text + btnHideShowRemove.Text) == true)
+            // The access key is the form caption joined with the print button's text.
+            if (clsDB_Acc_number.authorize(this.Text + Print.Text) == true)
             {
                 Zalmerex.Utilities.clsCallForm.CallFormMdiToMdi(new Zalmerex.Menu__Cost.ReportCost.frmPrint_costReport(), this);
             }
