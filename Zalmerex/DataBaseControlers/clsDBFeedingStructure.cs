@@ -152,12 +152,12 @@ namespace Zalmerex.DataBaseControlers
                             int.TryParse(sDate[2], out day);
                             try
                             {
-                                // The date is only rebuilt through the calendar when days are
-                                // added, so a plain reformat does not check that the day exists in
-                                // that month beyond what ToDateTime would catch.
+                                // The date is always rebuilt through the calendar, so a day or
+                                // month that does not exist (day 0, day 31 of month 7, month 13)
+                                // throws here even when no days are added.
+                                DateTime tmpDateTime = pCalendar.ToDateTime(year, month, day, 0, 0, 0, 0);
                                 if (daysToAdd > 0)
                                 {
-                                    DateTime tmpDateTime = pCalendar.ToDateTime(year, month, day, 0, 0, 0, 0);
                                     tmpDateTime = pCalendar.AddDays(tmpDateTime,daysToAdd);
                                     year = pCalendar.GetYear(tmpDateTime);
                                     month = pCalendar.GetMonth(tmpDateTime);
