@@ -461,14 +461,14 @@ namespace Zalmerex.DataBaseControlers
         /// <returns></returns>
         public decimal GetSumEtebarMoinCodeKol(decimal codeHesab)
         {
-            // The result counts kol child rows whose code length falls in the moin range, that is,
-            // longer than tpl1 and at most tpl1 + tpl2 digits.
+            // The result sums the etebar of kol child rows whose code length falls in the moin range,
+            // that is, longer than tpl1 and at most tpl1 + tpl2 digits; with none it is 0.
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             clsUtHesab objUt = new clsUtHesab();
-            return (decimal)(from p in db.hesabs
+            return (from p in db.hesabs
                              where p.kol == codeHesab && p.code.ToString().Length > clsCnf.tpl1
                                     && p.code.ToString().Length <= (clsCnf.tpl1 + clsCnf.tpl2)
-                             select p.etebar).Count();
+                             select (decimal?)p.etebar).Sum() ?? 0;
         }
         /// <summary>
         /// دانستن جمع اعتبار مانده حساب های تفصیلی
@@ -484,9 +484,9 @@ namespace Zalmerex.DataBaseControlers
             var KolCode = objUt.GetCodeHesabKol(codeHesab.ToString());
             var MoinCode = objUt.GetCodeMoin(codeHesab.ToString());
 
-            return (decimal)(from p in db.hesabs
+            return (from p in db.hesabs
                              where p.kol == KolCode && p.moin == MoinCode && p.code.ToString().Length > clsCnf.tpl1 + clsCnf.tpl2
-                             select p.etebar).Count();
+                             select (decimal?)p.etebar).Sum() ?? 0;
         }
 
     }
