@@ -33,7 +33,7 @@ namespace Zalmerex.DataBaseControlers
         }
         public void Update(
               int ID , string POS_IP = null, string System_IP = null, long? POS_Code = null, string Name = null, string Com = null, int? PortNO = null
-            , EnTypePos POSType = default(EnTypePos), EnPosTypeCommunication TypeCommunication = default(EnPosTypeCommunication), int? Timeout = null
+            , EnTypePos? POSType = null, EnPosTypeCommunication? TypeCommunication = null, int? Timeout = null
             , Table<possetting> tb = null, EntitySet<possetting> es = null)
         {
 
@@ -46,11 +46,10 @@ namespace Zalmerex.DataBaseControlers
                 IQueryable<possetting> mycls = from p in tb where ID == null ? true : p.ID == ID select p;
                 foreach (possetting en in mycls)
                 {
-                    // Type and TypeCommunication are always overwritten, even when the caller
-                    // omits them, so an omitted argument writes the enum's default value rather
-                    // than keeping the stored one.
-                    en.Type = clsMath.val_byteEnum(POSType);
-                    en.TypeCommunication = clsMath.val_byteEnum(TypeCommunication);
+                    if (POSType != null)
+                        en.Type = clsMath.val_byteEnum(POSType);
+                    if (TypeCommunication != null)
+                        en.TypeCommunication = clsMath.val_byteEnum(TypeCommunication);
                     if (POS_IP != null)
                         en.POS_IP = POS_IP;
                     if (System_IP != null)
