@@ -30,15 +30,14 @@ namespace Zalmerex.DataBaseControlers
         }
         public void Update(int OldListID, int ListID, string ListName, EnPriceList_ListType EListType, string FromDate, string ToDate)
         {
-            // "[ID] = ID" sets the column to itself, so the ID never changes and OldListID is not
-            // used. The row is chosen by ListID. As in Insert, the text values here are written
-            // with the N prefix.
-            string qry = "UPDATE [dbo].[pricelist]  SET [ID] = ID" +
+            // The row is chosen by OldListID and its ID becomes ListID. As in Insert, the text
+            // values here are written with the N prefix.
+            string qry = "UPDATE [dbo].[pricelist]  SET [ID] = " + ListID.ToString() +
                         "  ,[ListName] = N'" + SqlText(ListName) + "'" +
                         " ,[ListType] = " + EListType.val_intEnum() +
                         " ,[FromDate] = N'" + SqlText(FromDate) + "' " + 
                         " ,[ToDate] = N'" + SqlText(ToDate) + "'" + 
-                        " WHERE [ID] = " + ListID.ToString();
+                        " WHERE [ID] = " + OldListID.ToString();
             clsDAL._DoCommand(qry);
         }
         public bool Delete(long ID)

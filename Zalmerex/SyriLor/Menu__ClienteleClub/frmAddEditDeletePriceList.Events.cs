@@ -256,7 +256,7 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
             else
             {
                 dbList.Update(oldID, id, txtPatternName.Text.Trim(), type, azTarikh, taTarikh);
-                dbPrice.DeletePriceList(oldID);
+                dbPrice.DeletePriceList(id);
             }
             foreach (clsViewPriceKala2 row in details)
                 dbPrice.InsertToPriceKala2((long)row.CodeCala, row.IDLevel1Kala, row.IDLevel2Kala, row.IDLevel3Kala, row.IDLevel4Kala, row.IDLevel5Kala,
