@@ -45,9 +45,9 @@ namespace Zalmerex.DataBaseControlers
               true, true, true, true, true, true, true, true, 
               true,true,true,true,
               true, true, true, true, true, true, true, true, false, true, null, tbRow.printsettingdetails);
-            // tb is dereferenced here, so the optional null default cannot be used with this
-            // method.
-            tb.InsertOnSubmit(tbRow);
+            // With no tb the rows are only built, as Insert leaves them when given no table.
+            if (tb != null)
+                tb.InsertOnSubmit(tbRow);
         }
         public printsetting Insert(int ID, byte PCount, byte PKeyCode, string PModel, string PrinName, byte PrintState,
                  decimal TCode,
