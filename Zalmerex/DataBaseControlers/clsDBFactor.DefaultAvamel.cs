@@ -42,10 +42,10 @@ public partial class clsDBFactor
                 if (None.Count > 0)
                 {
                     msg += "تعداد عوامل  \"" + TitleName + "\"";
-                    // FactorAvamel is replaced only when defaults are missing; otherwise it keeps
-                    // the caller's list, which the later loop then modifies.
-                    FactorAvamel = FA.Union(None).ToList();
                 }
+                // The working list is the stored one with the missing defaults added, which the
+                // later loop then modifies.
+                FactorAvamel = FA.Union(None).ToList();
                 int CountType = 0;
                 int CountValue = 0;
 
