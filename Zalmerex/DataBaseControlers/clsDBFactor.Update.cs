@@ -98,11 +98,11 @@ namespace Zalmerex.DataBaseControlers
          string IDHag=default(string),
          decimal? CurrencyUnitPrice=default(decimal? ),
 
-      int? IDLevel1Kala = 0,
-      int? IDLevel2Kala = 0,
-      int? IDLevel3Kala = 0,
-      int? IDLevel4Kala = 0,
-      int? IDLevel5Kala = 0,
+      int? IDLevel1Kala = null,
+      int? IDLevel2Kala = null,
+      int? IDLevel3Kala = null,
+      int? IDLevel4Kala = null,
+      int? IDLevel5Kala = null,
 
 
                 DstFactor.factorDataTable dtFactor = null,
@@ -234,8 +234,6 @@ namespace Zalmerex.DataBaseControlers
               if (IDHag  != null)  ff.IDHag = IDHag; 
 
               #endregion
-                // These IDLevelKala parameters default to 0, not null, so they take effect even
-                // when the caller leaves them out. Pass null explicitly to keep the stored level.
                 if (IDLevel1Kala  != null && ff.IDLevel1Kala  != IDLevel1Kala ) ff.IDLevel1Kala   = IDLevel1Kala  ;
                 if (IDLevel2Kala  != null && ff.IDLevel2Kala  != IDLevel2Kala ) ff.IDLevel2Kala   = IDLevel2Kala  ;
                 if (IDLevel3Kala  != null && ff.IDLevel3Kala  != IDLevel3Kala ) ff.IDLevel3Kala   = IDLevel3Kala  ;
@@ -364,8 +362,7 @@ namespace Zalmerex.DataBaseControlers
         clsDBCommon cdb = new clsDBCommon();
 
         string cmdUpd = "";
-        // A 0 in any IDLevelKala is written as SQL NULL. So the default 0 clears that level in the
-        // table unless null is passed. Quantity and price are written with a period; the other
+        // A 0 in any IDLevelKala is written as SQL NULL. Quantity and price are written with a period; the other
         // numbers take the current culture's formatting, so they are valid SQL only when its
         // decimal separator is a period.
         cmdUpd += 
