@@ -76,7 +76,7 @@ namespace Zalmerex.DataBaseControlers
             double TedadInOut, int parent_kh_for, int parent_factor, int parent_radif, double ZaribGotr, decimal Cost, byte TypeRadif, Guid RecordID, int goodsUnit_IDChild, decimal CurrencyValue,
             decimal RialValue, decimal NetWeight, string IDHag, decimal CurrencyUnitPrice,
             int IDLevel1Kala, int IDLevel2Kala, int IDLevel3Kala, int IDLevel4Kala, int IDLevel5Kala,
-            long recIndex = 0, DstFactor.factorDataTable dtFactor = null)
+            long recIndex, DstFactor.factorDataTable dtFactor)
         {
 
             DstFactor.factorRow rowFactor = null;

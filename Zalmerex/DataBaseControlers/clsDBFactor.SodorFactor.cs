@@ -100,13 +100,12 @@ namespace Zalmerex.DataBaseControlers
                                 //ارزش داده ویژگی شماره سطح حساب کالا برای به روز رسانی در واکشی
 
                                 int IDLevel1Kala, int IDLevel2Kala, int IDLevel3Kala, int IDLevel4Kala, int IDLevel5Kala,
-                                long recIndex = 0, DstFactor.factorDataTable dtFactor = null)
+                                long recIndex, DstFactor.factorDataTable dtFactor)
         {
             //این ابزار متغیر به عنوان پرچم عمل می کند تا نشان دهد این ردیف قبلا در جدول دیده شده است
             DstFactor.factorRow ftmp = null;
             // already is set only when a matching row is found, and ftmp is read only in that
-            // branch. dtFactor must not be null even though it is optional, since the query
-            // enumerates it.
+            // branch. dtFactor is required, since the query enumerates it.
             bool already = false;
 
             // A row matches on radif alone, and also on kh_for only when vo_kh is 3 or 4. Rows
