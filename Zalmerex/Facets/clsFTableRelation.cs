@@ -95,7 +95,7 @@ namespace Zalmerex.Facets
         /// Scans the fkey metadata of every table in the schema dataset and collects the fields
         /// that point at the table and column chosen by delrel. It returns a
         /// TableName/FieldName/AllowDelete table for delete checks. As side results it fills lst
-        /// with the matching rows and lstRel with their fkey strings.
+        /// with the matching rows and lstRel with one fkey string per group key.
         /// </summary>
         public DataTable GetRelList(DelRelation delrel, List<DataRow> lst, List<string> lstRel, EnGetRelation EGetRelation = EnGetRelation.non, List<string> ListOnlyThisTable = null)
         {
@@ -374,9 +374,9 @@ namespace Zalmerex.Facets
                                 NR["AllowDelete"] = keys[3];
                                 DtbFrm.Rows.Add(NR);
                                 lst.Add(s);
-                                // Adds the fkey string only if it is not already in lstRel,
-                                // checking by its group key.
-                                if (!lstRel.Contains(keys[0]) && keys[5].ToLower() == spatrnMode.ToLower())
+                                // Adds the fkey string only if no fkey of the same group key
+                                // is in lstRel yet, so each group is listed once.
+                                if (!lstRel.Any(f => f.Split(',')[0].ToLower() == keys[0]) && keys[5].ToLower() == spatrnMode.ToLower())
                                     lstRel.Add(s["fkey"].ToString());
                             }
                         }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 using Zalmerex.Facets;
 
@@ -40,6 +41,21 @@ namespace Zalmerex.Tests
             Assert.Equal("alter TABLE users add [menu] nvarchar(max) default(' ') NOT NULL ", db.GetChangeCommand(1, "users", "menu", users.Select("name='menu'")[0], null, true));
             Assert.Equal("alter TABLE users  ADD  CONSTRAINT [DF_users_ID] DEFAULT ((0)) FOR [ID]", db.AddDFCommand("users", "ID", users.Select("name='id'")[0]));
             Assert.Equal("", db.AddDFCommand("users", "recIndex", users.Select("name='recindex'")[0]));
+        }
+
+        // The relations that point at a cheque are found from the same descriptions: a relation of several
+        // columns (book, period and row of the cheque) is one group, listed once, so its UPDATE runs once.
+        [Fact]
+        public void ARelationOfSeveralColumnsIsListedOnce()
+        {
+            var rows = new System.Collections.Generic.List<System.Data.DataRow>();
+            var groups = new System.Collections.Generic.List<string>();
+
+            new clsFTableRelation().GetRelList(Zalmerex.Utilities.DelRelation.del_chek, rows, groups);
+
+            Assert.Equal(3, rows.Count(r => r["fkey"].ToString().StartsWith("FK_ChekAmaliat_ChekHeader,")));
+            Assert.Single(groups, g => g.StartsWith("FK_ChekAmaliat_ChekHeader,"));
+            Assert.Equal(groups.Count, groups.Select(g => g.Split(',')[0].ToLower()).Distinct().Count());
         }
 
         // Rows that an import brings in are checked against the same column descriptions before
