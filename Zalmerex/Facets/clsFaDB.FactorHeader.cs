@@ -132,12 +132,12 @@ namespace Zalmerex.Facets
             AddColumnToDT(dtFactorHeader, "DataTimeEdit", EnSqlType.datetime, 1, false, false, new FKey(), null, true);
             AddColumnToDT(dtFactorHeader, "MablagBedBes", EnSqlType.numeric, clsFaDB.LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.بدéبس, "", true);
             AddColumnToDT(dtFactorHeader, "MablagNaghd", EnSqlType.numeric, clsFaDB.LengthPrice, false, false, new FKey(), "((0))", false, "نقد فاکتور", "", true);
-            AddColumnToDT(dtFactorHeader, "MablagPishPardakht", EnSqlType.numeric, clsFaDB.LengthPrice, false, false, new FKey(), "((0))", false, "نقد فاکتور", "", true);
+            AddColumnToDT(dtFactorHeader, "MablagPishPardakht", EnSqlType.numeric, clsFaDB.LengthPrice, false, false, new FKey(), "((0))", false, "پیش پرداخت", "", true);
             AddColumnToDT(dtFactorHeader, "WaznBarname", EnSqlType.@float, 8, false, false, new FKey(), "((0))", false, UtilitiesMessage.وزن_بارنامه, "", true);
             // This call and ExchangeRate pass a combined EnSetrr flag set where the earlier calls
             // pass EnSetrr.هیچکدام.
             AddColumnToDT(dtFactorHeader, "CurrencyUnitsID", EnSqlType.@int, 0, false, false, new FKey(false, "CurrencyUnits", "ID", 1, 2, "",""), null, true, UtilitiesMessage.نوع_ارز, "", true, EnSetrr.AllowTotalAndGroup | EnSetrr.AllowGroupAll | EnSetrr.AllowZeroValue);
-            AddColumnToDT(dtFactorHeader, "ExchangeRate", EnSqlType.numeric, clsFaDB.LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.نوع_ارز, "", true, EnSetrr.AllowTotalAndGroup | EnSetrr.AllowGroupAll | EnSetrr.AllowZeroValue);
+            AddColumnToDT(dtFactorHeader, "ExchangeRate", EnSqlType.numeric, clsFaDB.LengthPrice, false, false, new FKey(), "((0))", false, UtilitiesMessage.نرخ_ارز, "", true, EnSetrr.AllowTotalAndGroup | EnSetrr.AllowGroupAll | EnSetrr.AllowZeroValue);
             AddColumnToDT(dtFactorHeader, "NumberKotaz", EnSqlType.nvarchar, 14, false, false, new FKey(), "('')", false, "شماره کوتاژ اظهارنامه گمرکی", "");
             AddColumnToDT(dtFactorHeader, "DateKotaz", EnSqlType.nvarchar, 10, false, false, new FKey(), "('')", false, "تاریخ کوتاژ اظهارنامه گمرکی", "");
             AddColumnToDT(dtFactorHeader, "TaxBillIDParent", EnSqlType.nvarchar, 22, false, false, new FKey(), "('')");

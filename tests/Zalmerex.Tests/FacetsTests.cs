@@ -58,6 +58,17 @@ namespace Zalmerex.Tests
             Assert.Equal(groups.Count, groups.Select(g => g.Split(',')[0].ToLower()).Distinct().Count());
         }
 
+        // A column is named to the user by the caption of its description: the invoice header's amounts
+        // of cash and of prepayment, and its currency and exchange rate, are each told apart by theirs.
+        [Fact]
+        public void TheInvoiceHeaderAmountsHaveCaptionsOfTheirOwn()
+        {
+            var common = new Zalmerex.clsPublicFunction.Common();
+
+            Assert.NotEqual(common.GetColumnCaption("factorheader", "MablagNaghd"), common.GetColumnCaption("factorheader", "MablagPishPardakht"));
+            Assert.NotEqual(common.GetColumnCaption("factorheader", "CurrencyUnitsID"), common.GetColumnCaption("factorheader", "ExchangeRate"));
+        }
+
         // Rows that an import brings in are checked against the same column descriptions before
         // they are saved: lengths, then the number's own rule; the first failing field stops it.
         [Fact]
