@@ -112,13 +112,13 @@ namespace Zalmerex.DataBaseControlers
             return q.ToList();
         }
         /// <summary>
-        /// This returns the number of orders rows, not serials, using a context from
+        /// This returns the number of order item serial rows, using a context from
         /// clsDAL.SetLinqTransaction.
         /// </summary>
         public int Count()
         {
             var db = clsDAL.SetLinqTransaction();
-            return db.orders.Count();
+            return db.ordersitemserials.Count();
         }
     }
 }
