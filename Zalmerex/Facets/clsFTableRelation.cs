@@ -47,18 +47,17 @@ namespace Zalmerex.Facets
                         // taken.
                         int v = newvals[i].val_Decimal().ToString().Length;
                         int v1 = oldvals[i].val_Decimal().ToString().Length;
-                        // For account codes, rows are matched on the first v1 characters of the
-                        // field, so child codes that start with the old code are caught as well.
-                        // Other relations need an exact match.
-                        if (delrel == DelRelation.del_hesab)
-                            w = w + (w == string.Empty ? string.Empty : " AND ") + "Left(" + x["name"] + "," + v1 + ")='" + (oldvals[i] ?? string.Empty).Replace("'", "''") + "' ";
-                        else
-                            w = w + (w == string.Empty ? string.Empty : " AND ") + x["name"] + "='" + (oldvals[i] ?? string.Empty).Replace("'", "''") + "'";
                         // Only a field whose referenced column (third part of fkey) matches the
-                        // changed field name gets a SET clause. The WHERE clause is still built
-                        // for every field.
+                        // changed field name is matched on its old value and gets a SET clause.
                         if (Fields[i].ToLower() == z[2].ToLower())
                         {
+                            // For account codes, rows are matched on the first v1 characters of the
+                            // field, so child codes that start with the old code are caught as well.
+                            // Other relations need an exact match.
+                            if (delrel == DelRelation.del_hesab)
+                                w = w + (w == string.Empty ? string.Empty : " AND ") + "Left(" + x["name"] + "," + v1 + ")='" + (oldvals[i] ?? string.Empty).Replace("'", "''") + "' ";
+                            else
+                                w = w + (w == string.Empty ? string.Empty : " AND ") + x["name"] + "='" + (oldvals[i] ?? string.Empty).Replace("'", "''") + "'";
                             if (delrel == DelRelation.del_hesab)
                             {
                                 // When both the old and the new code pass IsCodeHesabTafzil1, the

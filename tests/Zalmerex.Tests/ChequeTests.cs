@@ -26,6 +26,27 @@ namespace Zalmerex.Tests
             Assert.Equal(new decimal[] { 7001, 7002 }, cheques.Select(c => c.number).OrderBy(n => n));
         }
 
+        // The rows that name a cheque by its book, period and row (a relation of three columns) move to another cheque
+        // as clsFTableRelation.Update moves the references of a changed code.
+        [Fact]
+        public void TheOperationsOfAChequeMoveToTheChequeItsRelationsAreChangedTo()
+        {
+            int from = PeriodDatabase.ReceiveCheque(PeriodDatabase.Account(), "1404/06/10", 7101, 100), to = PeriodDatabase.NewCode();
+            new clsDBChekHeader().Insert(to, EnD_P.D.ToString(), 0, "", 7102, 0, false, "1404/06/10", 100, "", "", "", 0);
+            System.Func<int, int> operations = radif =>
+            {
+                object n = null;
+                clsDAL._DoScalar(ref n, "select count(*) from chekamaliat where d_p = 'D' and doreh = 0 and radif_ch = " + radif);
+                return System.Convert.ToInt32(n);
+            };
+
+            new Zalmerex.Facets.clsFTableRelation().Update(DelRelation.del_chek, new[] { "d_p", "doreh", "radif_ch" },
+                new[] { EnD_P.D.ToString(), "0", from.ToString() }, new[] { EnD_P.D.ToString(), "0", to.ToString() }, 0, DupType.Update);
+
+            Assert.Equal(0, operations(from));
+            Assert.Equal(1, operations(to));
+        }
+
         // The list of received cheques falling due in the next days (the BI chart's and the start's list) leaves out
         // the cheques of an account hidden from the user, and keeps what the search asks for.
         [Fact]
