@@ -379,8 +379,8 @@ namespace Zalmerex.DataBaseControlers {
             fkc = new global::System.Data.ForeignKeyConstraint("FK_rooz_roozannex", new global::System.Data.DataColumn[] {
                         this.tablerooz.radifColumn,
                         this.tablerooz.san_noColumn}, new global::System.Data.DataColumn[] {
-                        this.tableroozannex.San_noColumn,
-                        this.tableroozannex.RadifColumn});
+                        this.tableroozannex.RadifColumn,
+                        this.tableroozannex.San_noColumn});
             this.tableroozannex.Constraints.Add(fkc);
             fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
             fkc.DeleteRule = global::System.Data.Rule.Cascade;

@@ -40,6 +40,22 @@ namespace Zalmerex.Tests
             Assert.Single(paid.factorroozh);
         }
 
+        // An attachment (roozannex) added to a row of a voucher loaded as the voucher screen loads it (a row whose number is not
+        // the voucher's) is taken, and found under that row, by the voucher's number and the row's number.
+        [Fact]
+        public void AnAttachmentAddedToALoadedVoucherRowIsFoundUnderThatRow()
+        {
+            decimal sanad = new clsDBRoozHeader().InsertSanad("1404/06/01", EnSanadType.سند_حسابداری, "scan", null,
+                new[] { Tuple.Create(PeriodDatabase.Account(), 500m, 0m, "scan"), Tuple.Create(PeriodDatabase.Account(), 0m, 500m, "scan") }.ToList());
+            DstFactor voucher = new DstFactor();
+            Assert.True(new ClsDBSelects().SelectSand(ref voucher, sanad, ModeAmalkard: true));
+            DstFactor.roozRow row = voucher.rooz.First(r => r.radif != sanad);
+
+            voucher.roozannex.AddroozannexRow(0, sanad, row.radif, new byte[] { 1 }, "scan.png");
+
+            Assert.Equal("scan.png", ((DstFactor.roozannexRow)Assert.Single(row.GetChildRows("FK_rooz_roozannex"))).AnnexName);
+        }
+
         // A payroll voucher loaded as the voucher screen loads it may not be deleted there: the check says where to change it.
         [Fact]
         public void APayrollVoucherIsNotDeletedFromTheVoucherScreen()
