@@ -69,7 +69,7 @@ namespace Zalmerex.DataBaseControlers
 				"," + Bes_Code.ToString() +
 				"," + clsMath.val_intEnum(Type).ToString() +
 				",N'" + Name.Trim().Replace("'", "''") + "'" +
-				"," + Value.ToString() +
+				"," + Value.ToString(System.Globalization.CultureInfo.InvariantCulture) +
 				"," + clsMath.val_intEnum(AvType).ToString() +
 				"," + (CanChange ? "1" : "0") +
 				"," + Olav.ToString() +
@@ -122,7 +122,7 @@ namespace Zalmerex.DataBaseControlers
 				", Bes_Code=" + Bes_Code.ToString() +
 				", Type = " + ((int)Type).ToString() +
 				", Name = N'" + (Name ?? string.Empty).Replace("'", "''") + "'" +
-				", Value = " + Value.ToString() +
+				", Value = " + Value.ToString(System.Globalization.CultureInfo.InvariantCulture) +
 				", AvType = " + clsMath.val_intEnum(AvType).ToString() +
 				",CanChange=" + (CanChange ? "1" : "0") +
 				", Olav=" + Olav.ToString() +
