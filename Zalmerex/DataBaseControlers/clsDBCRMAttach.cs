@@ -50,7 +50,7 @@ namespace Zalmerex.DataBaseControlers
         /// <param name="telId">شناسه تلفن فعالیت ارتباطی در این پیوست</param>
         /// <param name="CRMEmail_ID">آی دی ایمیلی که قرار است ارسال گردد</param>
         public void Update(long Event_ID
-        , int? ID = null, long? telId = null, int? CRMEmail_ID = null, string Date = null, string Time = null, byte? SendType = null, string Comment = null, string FileName = "", byte[] FileByte = null, System.Data.Linq.Table<crmattach> tb = null)
+        , int? ID = null, long? telId = null, int? CRMEmail_ID = null, string Date = null, string Time = null, byte? SendType = null, string Comment = null, string FileName = null, byte[] FileByte = null, System.Data.Linq.Table<crmattach> tb = null)
         {
             // Does nothing when tb is null. Null arguments leave fields unchanged, but Event_ID
             // and Event_Row are always written.
@@ -72,8 +72,6 @@ namespace Zalmerex.DataBaseControlers
                     if (SendType.HasValue) source.SendType = SendType.Value;
                     if (telId.HasValue) source.telId = telId;
                     if (Time != null) source.Time = Time;
-                    // FileName defaults to an empty string rather than null, so a call that omits
-                    // it clears the stored file name.
                     if (FileName   != null) source.FileName   = FileName  ;
                     if (FileByte   != null) source.FileByte = FileByte;
 

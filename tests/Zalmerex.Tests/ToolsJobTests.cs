@@ -257,6 +257,35 @@ namespace Zalmerex.Tests
             Assert.Empty(Seen);
         }
 
+        // A contact of the phone book stored as the phone book's contacts are (clsDBTel.Insert on the context's table).
+        static long Contact(LinqDataBaseDataContext db, long ev)
+        {
+            long telID = new clsDBTel().Insert(Guid.NewGuid(), ev, 0, "contact " + Guid.NewGuid().ToString("N").Substring(0, 6), DB: db, tb: db.tels);
+            db.SubmitChanges();
+            return telID;
+        }
+
+        // A contact's attachment whose comment alone is changed (clsDBCRMAttach.Update with no file given) keeps its file name.
+        [Fact]
+        public void AContactsAttachmentKeepsItsFileNameWhenOnlyItsCommentChanges()
+        {
+            PeriodDatabase.Connect();
+            long ev = clsDAL.GetEvent(EventTypes.Insert, PeriodDatabase.User.ID);
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            long telID = Contact(db, ev);
+            var attach = new clsDBCRMAttach();
+            attach.Insert(ev, telID, null, "1404/01/01", "10:00", 0, "first", "scan.pdf", new byte[] { 1 }, db.crmattaches);
+            db.SubmitChanges();
+            int id = attach.Select(db, telId: telID).Single().ID;
+
+            LinqDataBaseDataContext edit = clsDAL.SetLinqTransaction();
+            attach.Update(ev, id, Comment: "second", tb: edit.crmattaches);
+            edit.SubmitChanges();
+
+            crmattach stored = attach.Select(clsDAL.SetLinqTransaction(), id).Single();
+            Assert.Equal("second scan.pdf", stored.Comment + " " + stored.FileName);
+        }
+
         // 265: the notepad. A note written with F3 and saved is listed, and again when the notepad is opened anew.
         [Fact]
         public void TheNotepadStoresTheNoteWrittenAndListsItWhenOpenedAgain()
