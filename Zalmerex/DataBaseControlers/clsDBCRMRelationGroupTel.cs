@@ -80,10 +80,9 @@ namespace Zalmerex.DataBaseControlers
         //****************************************************************************
         public List<crmrelationgrouptel> Select(LinqDataBaseDataContext db, Nullable<int> ID = null, Nullable<int> WithoutID = null)
         {
-            // WithoutID is compared with GroupID, not ID, so it excludes all links of that group.
             var result = from p in db.crmrelationgrouptels
                          where (ID == null ? 1 == 1 : p.ID == ID) &&
-                         (WithoutID == null ? 1 == 1 : p.GroupID != WithoutID)
+                         (WithoutID == null ? 1 == 1 : p.ID != WithoutID)
                          select p;
             return result.ToList();
         }

@@ -286,6 +286,26 @@ namespace Zalmerex.Tests
             Assert.Equal("second scan.pdf", stored.Comment + " " + stored.FileName);
         }
 
+        // The links of a relation group's contacts asked for without one link (WithoutID) hold all the others but that one.
+        [Fact]
+        public void TheGroupLinksAskedForWithoutOneLinkHoldTheOthers()
+        {
+            PeriodDatabase.Connect();
+            long ev = clsDAL.GetEvent(EventTypes.Insert, PeriodDatabase.User.ID);
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            crmrelation group = new crmrelation { Comment = "partners", Event_ID = ev, Event_Row = -1 };
+            db.crmrelations.InsertOnSubmit(group);
+            db.SubmitChanges();
+            var links = new clsDBCRMRelationGroupTel();
+            crmrelationgrouptel left = links.Insert(ev, Contact(db, ev), group.ID, db.crmrelationgrouptels), kept = links.Insert(ev, Contact(db, ev), group.ID, db.crmrelationgrouptels);
+            db.SubmitChanges();
+
+            List<int> listed = links.Select(clsDAL.SetLinqTransaction(), WithoutID: left.ID).Select(p => p.ID).ToList();
+
+            Assert.DoesNotContain(left.ID, listed);
+            Assert.Contains(kept.ID, listed);
+        }
+
         // 265: the notepad. A note written with F3 and saved is listed, and again when the notepad is opened anew.
         [Fact]
         public void TheNotepadStoresTheNoteWrittenAndListsItWhenOpenedAgain()
