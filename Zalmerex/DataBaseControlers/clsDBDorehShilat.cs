@@ -44,9 +44,8 @@ namespace Zalmerex.DataBaseControlers
             }
             else 
             {
-                // The passed context is replaced by a new one, and the row is only queued with
-                // InsertOnSubmit, with no SubmitChanges here.
-                db = clsDAL.SetLinqTransaction(null, null, "");
+                // The row is only queued on the passed context with InsertOnSubmit; the caller
+                // submits it.
                 db.dorehshilats.InsertOnSubmit(d);
 
             }  

@@ -55,6 +55,32 @@ namespace Zalmerex.Tests
             Assert.NotEqual(0, level.IDLevelAfloat);
         }
 
+        // A level's period (dorehshilat) queued on the caller's context (clsDBDorehShilat.insert) is stored when the caller
+        // submits it.
+        [Fact]
+        public void ALevelsPeriodQueuedOnTheCallersContextIsStoredWhenItSubmits()
+        {
+            PeriodDatabase.Connect();
+            View_LevelAfloat kind = clsDAL.SetLinqTransaction().View_LevelAfloats.Single(v => v.IDTypeAfloat == (byte)EnTypeAfloat.TypeMarketer);
+            var levels = new clsDBLevelAfloats();
+            levelafloat level = levels.Insert(0, kind.TAfloat, 1, "", "", "", "حسن", "", kind.IDLevelAfloat, 0, 0, -1, kind.IDTypeAfloat);
+            levels.Insert(ref level, null);
+            var periods = new clsDBDorehShilat();
+            dorehshilat period = periods.newItem("1404/01/01", "1404/06/31", "spring", level.IDLevelAfloat);
+            try
+            {
+                LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+                Assert.True(periods.insert(db, period));
+                db.SubmitChanges();
+                Assert.Equal("spring", periods.selectDorehShilat(null, level.IDLevelAfloat)?.preamble);
+            }
+            finally
+            {
+                periods.Delete(clsDAL.SetLinqTransaction(), period);
+                levels.Delete(level.IDLevelAfloat);
+            }
+        }
+
         // A level under the marketer kind, saved as the program saves one: the view names it by its kind's title, its kind's
         // name and its own name.
         [Fact]
