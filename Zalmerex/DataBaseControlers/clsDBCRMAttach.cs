@@ -12,8 +12,8 @@ namespace Zalmerex.DataBaseControlers
     {
         /// <summary>
         /// With tb given, the insert is queued on that table and the caller must submit. Without
-        /// it, the insert is queued on a context returned by clsDAL.SetLinqTransaction, and this
-        /// method does not submit it.
+        /// it, the insert is queued on a context returned by clsDAL.SetLinqTransaction and
+        /// submitted here.
         /// </summary>
         public void Insert(long Event_ID, long? telId, int? CRMEmail_ID
         , string Date, string Time, byte SendType, string Comment, string FileName = "", byte[] FileByte = null, System.Data.Linq.Table<crmattach> tb = null)
@@ -41,6 +41,7 @@ namespace Zalmerex.DataBaseControlers
 
             LinqDataBaseDataContext linqDataBase = clsDAL.SetLinqTransaction();
             linqDataBase.crmattaches.InsertOnSubmit(_crmattach);
+            linqDataBase.SubmitChanges();
         }
         /// <summary>
         /// مشخصات رکورد مورد نظر انتخاب شده که قرار است تغییراتی در ان اعمال گردد

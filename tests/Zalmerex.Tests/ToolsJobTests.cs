@@ -286,6 +286,19 @@ namespace Zalmerex.Tests
             Assert.Equal("second scan.pdf", stored.Comment + " " + stored.FileName);
         }
 
+        // A contact's attachment given with no table (clsDBCRMAttach.Insert on a context of its own) is stored.
+        [Fact]
+        public void AContactsAttachmentGivenWithNoTableIsStored()
+        {
+            PeriodDatabase.Connect();
+            long ev = clsDAL.GetEvent(EventTypes.Insert, PeriodDatabase.User.ID);
+            long telID = Contact(clsDAL.SetLinqTransaction(), ev);
+
+            new clsDBCRMAttach().Insert(ev, telID, null, "1404/01/01", "10:00", 0, "first", "scan.pdf", new byte[] { 1 });
+
+            Assert.Equal("scan.pdf", new clsDBCRMAttach().Select(clsDAL.SetLinqTransaction(), telId: telID).Single().FileName);
+        }
+
         // The links of a relation group's contacts asked for without one link (WithoutID) hold all the others but that one.
         [Fact]
         public void TheGroupLinksAskedForWithoutOneLinkHoldTheOthers()
