@@ -55,16 +55,23 @@ namespace Zalmerex.Tests
             Assert.NotEqual(0, level.IDLevelAfloat);
         }
 
+        // A level under the marketer kind, saved as the program saves one.
+        static levelafloat MarketerLevel(string name)
+        {
+            PeriodDatabase.Connect();
+            View_LevelAfloat kind = clsDAL.SetLinqTransaction().View_LevelAfloats.Single(v => v.IDTypeAfloat == (byte)EnTypeAfloat.TypeMarketer);
+            var levels = new clsDBLevelAfloats();
+            levelafloat level = levels.Insert(0, kind.TAfloat, 1, "", "", "", name, "", kind.IDLevelAfloat, 0, 0, -1, kind.IDTypeAfloat);
+            levels.Insert(ref level, null);
+            return level;
+        }
+
         // A level's period (dorehshilat) queued on the caller's context (clsDBDorehShilat.insert) is stored when the caller
         // submits it.
         [Fact]
         public void ALevelsPeriodQueuedOnTheCallersContextIsStoredWhenItSubmits()
         {
-            PeriodDatabase.Connect();
-            View_LevelAfloat kind = clsDAL.SetLinqTransaction().View_LevelAfloats.Single(v => v.IDTypeAfloat == (byte)EnTypeAfloat.TypeMarketer);
-            var levels = new clsDBLevelAfloats();
-            levelafloat level = levels.Insert(0, kind.TAfloat, 1, "", "", "", "حسن", "", kind.IDLevelAfloat, 0, 0, -1, kind.IDTypeAfloat);
-            levels.Insert(ref level, null);
+            levelafloat level = MarketerLevel("حسن");
             var periods = new clsDBDorehShilat();
             dorehshilat period = periods.newItem("1404/01/01", "1404/06/31", "spring", level.IDLevelAfloat);
             try
@@ -77,7 +84,7 @@ namespace Zalmerex.Tests
             finally
             {
                 periods.Delete(clsDAL.SetLinqTransaction(), period);
-                levels.Delete(level.IDLevelAfloat);
+                new clsDBLevelAfloats().Delete(level.IDLevelAfloat);
             }
         }
 
@@ -86,11 +93,7 @@ namespace Zalmerex.Tests
         [Fact]
         public void TheLevelViewNamesALevelByItsKindAndItsOwnName()
         {
-            PeriodDatabase.Connect();
-            View_LevelAfloat kind = clsDAL.SetLinqTransaction().View_LevelAfloats.Single(v => v.IDTypeAfloat == (byte)EnTypeAfloat.TypeMarketer);
-            var levels = new clsDBLevelAfloats();
-            levelafloat level = levels.Insert(0, kind.TAfloat, 1, "", "", "", "علی", "", kind.IDLevelAfloat, 0, 0, -1, kind.IDTypeAfloat);
-            levels.Insert(ref level, null);
+            levelafloat level = MarketerLevel("علی");
             try
             {
                 Assert.Equal("بازاریاب بازاریاب علی",
@@ -98,7 +101,7 @@ namespace Zalmerex.Tests
             }
             finally
             {
-                levels.Delete(level.IDLevelAfloat);
+                new clsDBLevelAfloats().Delete(level.IDLevelAfloat);
             }
         }
     }
