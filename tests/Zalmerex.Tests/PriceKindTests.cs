@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using Xunit;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.DataBaseControlers.Class.F_Factor.Price;
@@ -68,6 +69,22 @@ namespace Zalmerex.Tests
             Assert.Equal(13, LinePrice(SaleTitle(EnTypePrice.قیمت_مدت_فروش, " N"), goods, out reval));
             Assert.Equal(14, LinePrice(SaleTitle(EnTypePrice.قیمت_دیگر_فروش, " N R"), goods, out reval));
             Assert.Equal((int)EnTypeReval.دیگر, reval);
+        }
+
+        // A price list whose code is changed (clsDBPriceList.Update from its old code) is stored under the new code, as
+        // given, and no longer under the old one.
+        [Fact]
+        public void APriceListWhoseCodeIsChangedIsStoredUnderTheNewCode()
+        {
+            int old = PeriodDatabase.NewCode(), changed = PeriodDatabase.NewCode();
+            var lists = new clsDBPriceList();
+            lists.Insert(old, "spring", EnPriceList_ListType.بازه_تاریخی, "1404/01/01", "1404/03/31", Guid.NewGuid());
+
+            lists.Update(old, changed, "summer", EnPriceList_ListType.بازه_تاریخی, "1404/04/01", "1404/06/31");
+
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            Assert.Equal("summer", db.pricelists.Single(p => p.ID == changed).ListName);
+            Assert.False(db.pricelists.Any(p => p.ID == old));
         }
     }
 }

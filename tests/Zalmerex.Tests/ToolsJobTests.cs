@@ -299,6 +299,25 @@ namespace Zalmerex.Tests
             Assert.Equal("scan.pdf", new clsDBCRMAttach().Select(clsDAL.SetLinqTransaction(), telId: telID).Single().FileName);
         }
 
+        // A till (possetting) whose name alone is changed (clsDBPOSSetting.Update with no types given) keeps its device kind
+        // and its link kind.
+        [Fact]
+        public void ATillRenamedAloneKeepsItsDeviceAndLinkKinds()
+        {
+            PeriodDatabase.Connect();
+            var tills = new clsDBPOSSetting();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            possetting till = tills.Insert("", "", 1, "till", "COM1", 0, EnTypePos.Pishgaman, EnPosTypeCommunication.Serial, 30, db.possettings);
+            db.SubmitChanges();
+
+            LinqDataBaseDataContext edit = clsDAL.SetLinqTransaction();
+            tills.Update(till.ID, Name: "front till", tb: edit.possettings);
+            edit.SubmitChanges();
+
+            possetting stored = clsDAL.SetLinqTransaction().possettings.Single(p => p.ID == till.ID);
+            Assert.Equal("front till 1 1", stored.Name + " " + stored.Type + " " + stored.TypeCommunication);
+        }
+
         // The links of a relation group's contacts asked for without one link (WithoutID) hold all the others but that one.
         [Fact]
         public void TheGroupLinksAskedForWithoutOneLinkHoldTheOthers()
