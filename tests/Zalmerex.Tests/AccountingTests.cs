@@ -465,6 +465,20 @@ namespace Zalmerex.Tests
             }
         }
 
+        // The credit of a group's subsidiary accounts (clsDBHesab.GetSumEtebarMoinCodeKol) grows by a new subsidiary's credit.
+        [Fact]
+        public void AGroupsSubsidiaryCreditIsTheSumOfTheirCredits()
+        {
+            var (moin, _) = Accounts(0);
+            decimal moinDigits = (decimal)Math.Pow(10, clsCnf.tpl2), kol = Math.Floor(moin / moinDigits);
+            var hesab = new clsDBHesab();
+            decimal before = hesab.GetSumEtebarMoinCodeKol(kol);
+
+            hesab.insert(kol, moin % moinDigits + 1, 0, 0, 0, 0, moin + 1, "moin " + (moin + 1), -1, -1, etebar: 150);
+
+            Assert.Equal(150, hesab.GetSumEtebarMoinCodeKol(kol) - before);
+        }
+
         // 403 (the account's tel2) and 405 (hidenlockhesab): a user marked for an account and saved (F2) is locked out of
         // it, as the window shows when it opens again; the mark taken away and saved unlocks it.
         [Theory]
