@@ -1674,7 +1674,7 @@ begin
 		,Sum(case when Active = " + Utilities.clsMath.val_intEnum(Utilities.EnActive.Active) + @" then mablag else 0 end) as MChekActive
 		,Sum(case when Active = " + Utilities.clsMath.val_intEnum(Utilities.EnActive.Active) + @" then 0 else mablag end)as MChekVagozari
 	from DBo.TFViewAmaliatChek(1, " + Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.NotList) + @")
-	where d_p ='" + Utilities.clsUTSanad.GetNameESetrr(Utilities.EnD_P.Vorodi) + @"'
+	where d_p ='" + Utilities.clsUTSanad.GetNameESetrr(Utilities.EnD_P.D) + @"'
 		 And codehesabDarPar in(select code from @DTSelHesabRemain) 
 		 And (Active = " + Utilities.clsMath.val_intEnum(Utilities.EnActive.Active) + @" or (Amaliat = " + Utilities.clsMath.val_intEnum(Utilities.EnAmaliatChek.VCA_S) + @"  And  date_ch >= @fromDate_ch))
 				

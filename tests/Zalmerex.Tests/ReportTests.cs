@@ -44,6 +44,21 @@ namespace Zalmerex.Tests
             Assert.Equal(4000m, row.MablagBuy);
         }
 
+        // The same report's credit left with the cheques takes off the cheques received in the box (TFRemainEtebar's
+        // cheque sum): a credit of 1000 less a cheque of 200 leaves 800.
+        [Fact]
+        public void TheCreditLeftWithChequesTakesOffTheReceivedCheques()
+        {
+            decimal person = PeriodDatabase.Account();
+            clsDAL._DoCommand("update hesab set TypeEtebar = " + clsMath.val_intEnum(EnEtebarType.Etebar) + ", etebar = 1000 where code = " + person);
+            PeriodDatabase.ReceiveCheque(person, "1404/03/10", 7201, 200);
+
+            var rows = (List<clsViewVajNagadVaChekAshkhas>)LoadedRows(new BrowseVajNagadVaChekAshkhas(EnSetrr.هیچکدام, PeriodDatabase.User, "", "",
+                new List<viewhesab> { new viewhesab { code = person, onvan = "person " + person } }, false, true, true));
+
+            Assert.Equal(800m, Assert.Single(rows).MandehEtebarWithChek);
+        }
+
         // The list of the goods' entries and exits shows the lines of the documents of the branch asked alone.
         [Fact]
         public void TheGoodsEntryAndExitListShowsTheLinesOfItsBranch()
