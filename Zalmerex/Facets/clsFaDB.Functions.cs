@@ -1668,7 +1668,7 @@ declare  @DTSelChek table
 )
 if(@EtebarWithChek = 1)
 begin
-  insert into  @DTSelChek 
+  insert into  @DTSelChek (CodeHesab, MChek, MChekActive, MChekVagozari)
   select codehesabDarPar
 		,Sum(mablag) as MChek
 		,Sum(case when Active = " + Utilities.clsMath.val_intEnum(Utilities.EnActive.Active) + @" then mablag else 0 end) as MChekActive

@@ -44,19 +44,21 @@ namespace Zalmerex.Tests
             Assert.Equal(4000m, row.MablagBuy);
         }
 
-        // The same report's credit left with the cheques takes off the cheques received in the box (TFRemainEtebar's
-        // cheque sum): a credit of 1000 less a cheque of 200 leaves 800.
+        // The same report's credit left with the cheques takes off the cheques received in the box and those whose last
+        // operation is VCA_S (TFRemainEtebar's cheque sum): a credit of 1000 less cheques of 200 and 300 leaves 500.
         [Fact]
-        public void TheCreditLeftWithChequesTakesOffTheReceivedCheques()
+        public void TheCreditLeftWithChequesTakesOffTheChequesInTheBoxAndTheVcaSOnes()
         {
             decimal person = PeriodDatabase.Account();
             clsDAL._DoCommand("update hesab set TypeEtebar = " + clsMath.val_intEnum(EnEtebarType.Etebar) + ", etebar = 1000 where code = " + person);
             PeriodDatabase.ReceiveCheque(person, "1404/03/10", 7201, 200);
+            int vcaS = PeriodDatabase.ReceiveCheque(person, "1404/03/20", 7202, 300);
+            new clsDBChekAmaliat().Insert(vcaS, EnD_P.D.ToString(), 0, (byte)EnAmaliatChek.VCA_S, 2, PeriodDatabase.User.ID, "", "1404/03/15", 0, 0, null, "", "");
 
             var rows = (List<clsViewVajNagadVaChekAshkhas>)LoadedRows(new BrowseVajNagadVaChekAshkhas(EnSetrr.هیچکدام, PeriodDatabase.User, "", "",
                 new List<viewhesab> { new viewhesab { code = person, onvan = "person " + person } }, false, true, true));
 
-            Assert.Equal(800m, Assert.Single(rows).MandehEtebarWithChek);
+            Assert.Equal(500m, Assert.Single(rows).MandehEtebarWithChek);
         }
 
         // The list of the goods' entries and exits shows the lines of the documents of the branch asked alone.
