@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Xunit;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyUnit;
+using Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher;
 using Zalmerex.Utilities;
 using Zalmerex.ViewModel.F_Currency;
 
@@ -38,6 +39,27 @@ namespace Zalmerex.Tests
             Assert.Contains(shown, u => u.ID == id + 1 && u.AlphabeticCode == "XAB" && u.Currency == "Test Two" && u.MinorUnit == 0);
             Assert.Equal(units.SelectViewcurrencyunit(0).Count, shown.Count);
             Assert.Empty(Seen);
+        }
+
+        // Two currency vouchers whose items are linked to the rows of one accounting document (clsDBcurrencyvouchersItemRooz)
+        // are both found by the document's number.
+        [Fact]
+        public void TheCurrencyVouchersOfADocumentAreFoundByItsNumber()
+        {
+            PeriodDatabase.Connect();
+            decimal account = PeriodDatabase.Account(), other = PeriodDatabase.Account();
+            decimal sanNo = new clsDBRoozHeader().InsertSanad("1403/05/01", EnSanadType.سند_حسابداری, "currency", null,
+                new List<Tuple<decimal, decimal, decimal, string>> { Tuple.Create(account, 100m, 0m, ""), Tuple.Create(other, 0m, 100m, "") });
+            var links = new clsDBcurrencyvouchersItemRooz();
+            decimal first = new clsDBCurrencyVoucher().GetMaxVoucherNumber(true);
+            foreach (decimal voucher in new[] { first, first + 1 })
+            {
+                new clsDBCurrencyVoucher().insert(voucher, DateTime.Today, "", default(EnVoucherType), default(EnVoucherStatus), -1, -1);
+                new clsDBCurrencyVouchersItem().insert(voucher, 1, account, 100, 0, "", default(EnVoucherItemTypeCodeHesab), null, 0, -1, -1, null, 0, 0);
+                links.insert(voucher, 1, sanNo, voucher - first + 1);
+            }
+
+            Assert.Equal(new[] { first, first + 1 }, links.GetListVoucherNumber(sanNo, 0).OrderBy(v => v));
         }
     
         // A cheque received from the account (PeriodDatabase.ReceiveCheque), and the operations done on it after (the operation

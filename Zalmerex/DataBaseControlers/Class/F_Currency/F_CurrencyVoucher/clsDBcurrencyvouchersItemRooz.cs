@@ -265,8 +265,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher
         }
 
         /// <summary>
-        /// Returns VoucherNumber itself when any link for it exists; zero returns nothing, because
-        /// the second clause also needs the voucher number to match.
+        /// Returns VoucherNumber itself when any link for it exists, and, when San_no is above zero,
+        /// the vouchers linked to the document San_no.
         /// </summary>
         public List<decimal> GetListVoucherNumber(decimal San_no, decimal VoucherNumber)
         {
@@ -285,7 +285,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyVoucher
             // rather than constants.
             var temp = db.currencyvouchersitemroozs.Where(p =>
                     (eq.VoucherNumber == 0 ? false : p.VoucherNumber == eq.VoucherNumber)
-                    || eq.San_no > 0 && p.San_no.Equals(eq.San_no) && p.VoucherNumber.Equals(eq.VoucherNumber)
+                    || eq.San_no > 0 && p.San_no.Equals(eq.San_no)
                     ).Select(p => p.VoucherNumber).Distinct();
             return temp.ToList();
         }
