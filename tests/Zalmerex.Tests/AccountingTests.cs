@@ -188,6 +188,24 @@ namespace Zalmerex.Tests
             Assert.Empty(Seen);
         }
 
+        // The card's query (clsDBViewKartHesab.SelectCartHesab) given no account code reads the rows of every account, as it
+        // reads every goods with no goods code, between the dates.
+        [Fact]
+        public void TheAccountCardGivenNoAccountReadsTheRowsOfEveryAccount()
+        {
+            var (_, a) = Accounts(2);
+            decimal voucher = Voucher("1403/04/21", Row(a[0], 300, 0), Row(a[1], 0, 300));
+            List<ViewModel.F_Report.F_KartHesab.clsViewKartHesab> card;
+            List<string> messages;
+            bool notPrice = false, amanati;
+            decimal ashar;
+            string endTash = "", endMandeh = "", tash = "", mandeh = "";
+
+            Assert.True(new DataBaseControlers.Class.F_Report.F_KartHesab.clsDBViewKartHesab().SelectCartHesab(out card, "", new List<decimal>(), "1403/04/21",
+                "1403/04/21", true, out messages, ref endTash, ref endMandeh, ref tash, ref mandeh, ref notPrice, out amanati, out ashar, PeriodDatabase.User.ID));
+            Assert.Equal(new[] { a[0], a[1] }, card.Where(r => r.San_no == voucher).Select(r => r.Code));
+        }
+
         // 251: the four-column trial balance of a subsidiary account: it and each detail account with its debits, credits and balance.
         [Fact]
         public void TheTrialBalanceSumsEachAccountsDebitsAndCredits()

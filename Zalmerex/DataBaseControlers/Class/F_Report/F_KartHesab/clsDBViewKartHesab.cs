@@ -159,6 +159,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_KartHesab
                 Exp += ktd_Or + "Left(code," + CodeKol.ToString().Length +
                        ")= '" + CodeKol + "' ";
             }
+            if (!Check)//بی کد حساب، همه حساب ها (مانند ByCodeKala)
+                Exp += " 1=1 ";
             Exp += ")";
 
 
