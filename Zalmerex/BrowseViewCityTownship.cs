@@ -181,9 +181,9 @@ namespace Zalmerex
                     case FilterOperand.Name:
                         return z => z.Name.Equals(filterString);
                     case FilterOperand.FinishWith:
-                        return z => z.Name.StartsWith(filterString);
-                    case FilterOperand.StartWith:
                         return z => z.Name.EndsWith(filterString);
+                    case FilterOperand.StartWith:
+                        return z => z.Name.StartsWith(filterString);
                     case FilterOperand.Contain:
                         return z => z.Name.Contains(filterString);
                     default:
@@ -197,9 +197,9 @@ namespace Zalmerex
                     case FilterOperand.Name:
                         return z => z.ID.ToString().Equals(filterString);
                     case FilterOperand.FinishWith:
-                        return z => z.ID.ToString().StartsWith(filterString);
-                    case FilterOperand.StartWith:
                         return z => z.ID.ToString().EndsWith(filterString);
+                    case FilterOperand.StartWith:
+                        return z => z.ID.ToString().StartsWith(filterString);
                     case FilterOperand.Contain:
                         return z => z.ID.ToString().Contains(filterString);
                     default:

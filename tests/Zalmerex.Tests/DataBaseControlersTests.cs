@@ -78,6 +78,20 @@ namespace Zalmerex.Tests
             Assert.Equal("Sara,Ali,Bahram,Amir", string.Join(",", rows.Select(r => r.name)));
             Assert.Equal("Sara,Bahram,Amir", Names(rows, "code >= 2@#$"));
         }
+
+        // The township picker filters its list through its own filter method, which fetch hands to the list: 'x%' takes
+        // the names that start with x, '%x' those that end with it.
+        [Fact]
+        public void TheTownshipPickersFilterTakesTheNamesThatStartOrEndWithTheText()
+        {
+            var picker = new BrowseViewCityTownship(Zalmerex.Utilities.EnTypeCityTownship.محله, 0, Zalmerex.Utilities.EnSetrr.نمايش_محله_ها_و_تغيير_نام, new user());
+            var rows = new Fennotro8BindingList<clsViewCityTownships>(new List<clsViewCityTownships> {
+                new clsViewCityTownships { ID = 1, Name = "ab town" }, new clsViewCityTownships { ID = 2, Name = "town ab" } }, picker.filterMethod);
+            rows.Filter = "Name like 'ab%'";
+            Assert.Equal("ab town", Assert.Single(rows).Name);
+            rows.Filter = "Name like '%ab'";
+            Assert.Equal("town ab", Assert.Single(rows).Name);
+        }
     }
 
     public class LicenceTests
