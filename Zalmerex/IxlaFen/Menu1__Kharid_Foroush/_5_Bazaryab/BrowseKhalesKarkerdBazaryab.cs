@@ -7,11 +7,11 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab
 {
     /// <summary>
     /// خالص کارکرد بازاریاب: برای هر بازاریاب و کالا، بسته، تعداد، مبلغ و تخفیف فروش و برگشت از فروش و خالص آن ها.
-    /// codeGoruhKala کد گروه یا کالاست (صفر همه).
+    /// codeGoruhKala کد گروه یا کالاست (صفر همه)؛ factorTa صفر نباشد، تنها فاکتورهای factorAz تا factorTa.
     /// </summary>
     public class BrowseKhalesKarkerdBazaryab : BrowseResultForm
     {
-        public BrowseKhalesKarkerdBazaryab(user pCurrentUser, EnSetrr pESetrr, string azTarikh, string taTarikh, long codeHesab, int codeGoruhKala,
+        public BrowseKhalesKarkerdBazaryab(user pCurrentUser, EnSetrr pESetrr, string azTarikh, string taTarikh, int factorAz, int factorTa, long codeHesab, int codeGoruhKala,
             ViewLevelAfloat VLevelAfloat1, ViewLevelAfloat VLevelAfloat2, ViewLevelAfloat VLevelAfloat3, ApplyAvamelType EApplyAvamelType)
             : base(pESetrr, pCurrentUser, clsUTSanad.GetNameESetrr(pESetrr, true))
         {
@@ -22,6 +22,11 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab
                 kala.Add(codeGoruhKala);
             List<object> args = new List<object>();
             string where = BrowseKarkerdKoliBazaryab.WhereVisitorFactor(azTarikh, taTarikh, codeHesab, goruh, kala, VLevelAfloat1, VLevelAfloat2, VLevelAfloat3, null, args);
+            if (factorTa != 0)
+            {
+                args.AddRange(new object[] { factorAz, factorTa });
+                where += " and factor.factor >= {" + (args.Count - 2) + "} and factor.factor <= {" + (args.Count - 1) + "}";
+            }
             string sign = "(case when factor.bargg = 1 then 1 else -1 end)";
             // EApplyAvamelType Apply, All or Both: the net amount takes the rows' share of the invoice factors (avamel) too.
             bool avamel = EApplyAvamelType == ApplyAvamelType.Apply || EApplyAvamelType == ApplyAvamelType.All || EApplyAvamelType == ApplyAvamelType.Both;

@@ -189,7 +189,7 @@ namespace Zalmerex.IxlaFen.Menu1__Kharid_Foroush._5_Bazaryab
                     meDescripByYesORno = meDescripByYesORno + UtilitiesMessage.از_تاريخ + tarikhAz + UtilitiesMessage.تا_تاريخ + tarikhTa;
                 }
 
-                this.openingForm = new BrowseKhalesKarkerdBazaryab(CurrentUsers, ESetrr, tarikhAz, tarikhTa, codeHesab, codeGoruhKala, ucLevels[0].VLevelAfloat1, ucLevels[0].VLevelAfloat2, ucLevels[0].VLevelAfloat3,ApplyAvamelType.FactorMaliatBarenZaman);
+                this.openingForm = new BrowseKhalesKarkerdBazaryab(CurrentUsers, ESetrr, tarikhAz, tarikhTa, FactorAz, factorTa, codeHesab, codeGoruhKala, ucLevels[0].VLevelAfloat1, ucLevels[0].VLevelAfloat2, ucLevels[0].VLevelAfloat3,ApplyAvamelType.FactorMaliatBarenZaman);
             }
             // Runs for both branches. If ESetrr matches neither branch, openingForm has already
             // been disposed above and is still referenced here.
