@@ -158,10 +158,9 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
                     else clsCnf.ISActiveDecimalAmount=ChBoxISActiveDecimalAmount.Checked;
                     
                     // Only the first checked radio button in this chain is used, and Default
-                    // applies when none is checked. The enum value chosen for each button is set
-                    // here and is not inferred from the button names, so reorder or change it only
-                    // together with the code that reads Mandeh3faresh.
-                    clsCnf.Mandeh3faresh=RBtnMandehPositive.Checked?EnMandeh3faresh.Negation:RBtnMandehZeroo.Checked?EnMandeh3faresh.Zeroo:RBtnMandehNegation.Checked?EnMandeh3faresh.Positive:RBtnMandehNegationPositive.Checked?EnMandeh3faresh.NegationPositive:EnMandeh3faresh.Default;
+                    // applies when none is checked. Each button stores the balance it names; change
+                    // it only together with the code that reads Mandeh3faresh.
+                    clsCnf.Mandeh3faresh=RBtnMandehPositive.Checked?EnMandeh3faresh.Positive:RBtnMandehZeroo.Checked?EnMandeh3faresh.Zeroo:RBtnMandehNegation.Checked?EnMandeh3faresh.Negation:RBtnMandehNegationPositive.Checked?EnMandeh3faresh.NegationPositive:EnMandeh3faresh.Default;
 
                     // The title lists, the serial count setting, the folders, the config file and
                     // the timers are only updated when the settings save succeeds.

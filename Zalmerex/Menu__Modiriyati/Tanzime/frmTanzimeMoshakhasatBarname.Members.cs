@@ -130,9 +130,9 @@ namespace Zalmerex.Menu__Modiriyati.Tanzime
             chBoxWithTol.Checked = clsCnf.SefareshWithTol;
             ChBoxISActiveDecimalAmount.Checked = clsCnf.ISActiveDecimalAmount;
             // همان جفت دکمه و مقدار که Btn_ok_Click ذخیره می کند.
-            RBtnMandehPositive.Checked = clsCnf.Mandeh3faresh == EnMandeh3faresh.Negation;
+            RBtnMandehPositive.Checked = clsCnf.Mandeh3faresh == EnMandeh3faresh.Positive;
             RBtnMandehZeroo.Checked = clsCnf.Mandeh3faresh == EnMandeh3faresh.Zeroo;
-            RBtnMandehNegation.Checked = clsCnf.Mandeh3faresh == EnMandeh3faresh.Positive;
+            RBtnMandehNegation.Checked = clsCnf.Mandeh3faresh == EnMandeh3faresh.Negation;
             RBtnMandehNegationPositive.Checked = clsCnf.Mandeh3faresh == EnMandeh3faresh.NegationPositive;
             RBtnAll3faresh.Checked = clsCnf.Mandeh3faresh == EnMandeh3faresh.Default;
 
