@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Xunit;
 using Zalmerex.DataBaseControlers;
 using Zalmerex.DataBaseControlers.Class.F_CnfTax;
+using Zalmerex.DataBaseControlers.Class.F_Currency.F_CurrencyUnit;
 using Zalmerex.Utilities;
 
 namespace Zalmerex.Tests
@@ -168,6 +169,48 @@ namespace Zalmerex.Tests
             Assert.Contains("شناسه یکتا ذخیره نشد", messages.Single());
             Assert.Equal("100001", new clsDBCnfTax().Select().Single().clientId);
             Assert.Equal(new[] { "100001" }, clsPublicUtilityVariable.objLockValues.GetListGovTaxID());
+        }
+
+        // The invoices to send (FrmSelectFactorToSend), as the tax panel opens them for the not yet sent: a sale invoice in dollars
+        // whose goods row has its currency value but no rial value, marked (Ctrl+Space) and saved as a main sale bill of the currency
+        // pattern, is refused with the program's message that the rial value is missing, and the window stays open.
+        [Fact]
+        public void AnInvoiceOfTheCurrencyPatternWithoutARowsRialValueIsRefused()
+        {
+            PeriodDatabase.Connect();
+            int buy = PeriodDatabase.Title(EnVo_Kh.Vorod, bargg.Kharid, ""), sale = PeriodDatabase.Title(EnVo_Kh.Khoroj, bargg.Forosh, " N"), goods = PeriodDatabase.Goods();
+            decimal person = PeriodDatabase.Account();
+            user CurrentUsers = BehindTheLicence();
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            if (!db.taxstuffs.Any(t => t.ID == 2710000000001))
+                db.taxstuffs.InsertOnSubmit(new taxstuff { ID = 2710000000001, DescriptionOfID = "goods", Date = "1404/01/01", Type = "", Vat = 10 });
+            clsDBCurrencyUnits currencies = new clsDBCurrencyUnits();
+            int dollar = currencies.GetMaxID(true);
+            currencies.insert(dollar, "USD", "US Dollar", "UNITED STATES", "840", 2, null, db.currencyunits);
+            db.SubmitChanges();
+            clsDAL._DoCommand("update anbar set TaxStuffID = 2710000000001 where code_cala = " + goods);
+            clsChangeSave changeSave;
+            Assert.True(PeriodDatabase.SaveFactor(buy, "1404/02/01", person, 1, goods, 2, 800, out changeSave));
+            Assert.True(PeriodDatabase.SaveFactor(sale, "1404/03/01", person, 1, goods, 2, 1000, out changeSave));
+            // the currency and its rate, which the operation's currency boxes give, and the row's currency value without its rial value
+            clsDAL._DoCommand("update factorheader set CurrencyUnitsID = " + dollar + ", ExchangeRate = 500 where kh_for = " + sale
+                + "; update factor set CurrencyValue = 4, RialValue = 0 where kh_for = " + sale);
+
+            var window = new Zalmerex.Menu__Tax.F_TaxStuff.FrmSelectFactorToSend(EnSetrr.SendGov, CurrentUsers, "", "", 0, "",
+                new List<ViewFactorAmaliat>(), new List<decimal> { sale }, EnGovTaxSubject.None, true, EnGovTaxTaxBillStatus.هیچکدام);
+            List<string> messages = Windows.Run(() => { using (window) window.ShowDialog(); },
+                Windows.On<Zalmerex.Menu__Tax.F_TaxStuff.FrmSelectFactorToSend>(f =>
+                {
+                    foreach (string button in new[] { "RBtn_Inty_1", "RBtn_Inty_1_inp_7", "RBtnNewMain" })
+                        MenuJobTest.Click(Windows.Field<RadioButton>(f, button));
+                    MenuJobTest.TypeKeys(Windows.Field<DataGridView>(f, "DGViewHeader"), Keys.Control | Keys.Space);
+                }),
+                Windows.On<Zalmerex.Menu__Tax.F_TaxStuff.FrmSelectFactorToSend>(f => MenuJobTest.Click(Windows.Field<Button>(f, "btnSave"))),
+                Windows.Ok,
+                Windows.On<Zalmerex.Menu__Tax.F_TaxStuff.FrmSelectFactorToSend>(f => MenuJobTest.Click(Windows.Field<Button>(f, "BtnExit"))));
+
+            Assert.Contains("ارزش ریالی کالا در فاکتور [" + changeSave.ObjChangeFactor.NewFactor + "] عملیات [" + sale + "] مشخص نشده است", messages.Single());
+            Assert.DoesNotContain("ارزش ارزی", messages.Single());
         }
     }
 }

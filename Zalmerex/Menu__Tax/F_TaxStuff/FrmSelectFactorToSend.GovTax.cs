@@ -362,13 +362,13 @@ namespace Zalmerex.Menu__Tax.F_TaxStuff
 
                 // Each distinct message is added once, so several zero-valued lines from the same
                 // invoice and operation yield one message.
-                IEnumerable<string> lstMessage = lstItemsBody.Where(z => z.Equals(decimal.Zero)).Select(z => "ارزش ریالی کالا در فاکتور [" + z.factor + "] عملیات [" + z.kh_for + "] مشخص نشده است").Distinct();
+                IEnumerable<string> lstMessage = lstItemsBody.Where(z => z.RialValue.Equals(decimal.Zero)).Select(z => "ارزش ریالی کالا در فاکتور [" + z.factor + "] عملیات [" + z.kh_for + "] مشخص نشده است").Distinct();
                 if (lstMessage.Any())
                 {
                     Result = false;
                     foreach (string item in lstMessage) AddViewMessage(item);
                 }
-                lstMessage = lstItemsBody.Where(z => z.Equals(decimal.Zero)).Select(z => "ارزش ارزی کالا در فاکتور [" + z.factor + "] عملیات [" + z.kh_for + "] مشخص نشده است").Distinct();
+                lstMessage = lstItemsBody.Where(z => z.CurrencyValue.Equals(decimal.Zero)).Select(z => "ارزش ارزی کالا در فاکتور [" + z.factor + "] عملیات [" + z.kh_for + "] مشخص نشده است").Distinct();
                 if (lstMessage.Any())
                 {
                     Result = false;
