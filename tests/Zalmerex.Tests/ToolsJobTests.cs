@@ -257,6 +257,37 @@ namespace Zalmerex.Tests
             Assert.Empty(Seen);
         }
 
+        // The club member window opened for a mobile (clsClienteleClub.AddEditClienteleClub): the mobile of a contact of the
+        // phone book opens that contact for editing, a mobile that no contact has opens an empty window for adding a member.
+        [Fact]
+        public void TheClubMemberWindowEditsTheContactOfAKnownMobileAndAddsForAnUnknownOne()
+        {
+            string name = "hamid " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string known = "0913" + new Random().Next(1000000, 9999999), unknown = "0914" + new Random().Next(1000000, 9999999);
+            PeriodDatabase.Connect();
+            long ev = clsDAL.GetEvent(EventTypes.Insert, PeriodDatabase.User.ID);
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            long telID = new clsDBTel().Insert(Guid.NewGuid(), ev, 0, name, DB: db, tb: db.tels);
+            db.telmobiles.InsertOnSubmit(new clsDBTelMobile().Add(ev, telID, 1, string.Empty, known));
+            db.SubmitChanges();
+            LogIn();
+            var club = new SyriLor.Menu__ClienteleClub.clsClienteleClub();
+            MethodInfo open = club.GetType().GetMethod("AddEditClienteleClub", BindingFlags.NonPublic | BindingFlags.Instance);
+            var shown = new List<string>();
+            foreach (string mobile in new[] { known, unknown })
+                AsUser(() => open.Invoke(club, new object[] { EnSetrr.Add_ClienteleClub_srr, Main.CurrentUsers, false, mobile, 0m, "" }), top =>
+                {
+                    if (!(top is SyriLor.Menu__ClienteleClub.frmAddEditClienteleClub))
+                        return false;
+                    shown.Add(top.Text + ": " + Windows.Field<Control>(top, "txtName").Text);
+                    top.Close();
+                    return true;
+                });
+
+            Assert.Equal(new[] { clsUTSanad.GetNameESetrr(EnSetrr.Edit_ClienteleClub_srr) + ": " + name, clsUTSanad.GetNameESetrr(EnSetrr.Add_ClienteleClub_srr) + ": " }, shown);
+            Assert.Empty(Seen);
+        }
+
         // A contact of the phone book stored as the phone book's contacts are (clsDBTel.Insert on the context's table).
         static long Contact(LinqDataBaseDataContext db, long ev)
         {

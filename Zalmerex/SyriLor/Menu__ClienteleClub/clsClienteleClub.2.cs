@@ -104,14 +104,14 @@ namespace Zalmerex.SyriLor.Menu__ClienteleClub
                         else
                         {
                             isContinue = true;
-                            pESetrr = EnSetrr.Add_ClienteleClub_srr;
+                            pESetrr = EnSetrr.Edit_ClienteleClub_srr;
                         }
 
                     }
                     else
                     {
                         isContinue = true;
-                        pESetrr = EnSetrr.Edit_ClienteleClub_srr;
+                        pESetrr = EnSetrr.Add_ClienteleClub_srr;
                     }
                 }
                 else
