@@ -28,7 +28,7 @@ namespace Zalmerex.Z_Welnenex.Class
         {
         }
 
-        public CNF(Storage db, string ___ATLAS1, string ___addr, string ___CodePostal,
+        public CNF(Storage db, string ___ATLAS1, string ___addr, string ___tel, string ___CodePostal,
             int tpl1, int tpl2, int tpl3, long ___ash_m, long ___bed, long ___bes)
             : base(db)
         {
