@@ -380,6 +380,20 @@ namespace Zalmerex.Tests
             Assert.Empty(Seen);
         }
 
+        // A changed piece updated with no domain and no work station given keeps the ones it has (clsDBCostChangePiece.Update).
+        [Fact]
+        public void AChangedPieceUpdatedWithNoDomainOrWorkStationKeepsThem()
+        {
+            var pieces = new System.Data.Linq.EntitySet<costchangepiece>();
+            var piece = new DataBaseControlers.Class.F_Cost.clsDBCostChangePiece();
+            piece.insert(1, "1403/01/01", "", 4001, 3, 7, 10, pieces, null);
+
+            piece.Update(1, "1403/02/01", null, null, null, null, null, pieces);
+
+            Assert.Equal(new long?[] { 3, 7 }, new[] { pieces.Single().CostDomain_ID, pieces.Single().CostWorkStation_ID });
+            Assert.Equal("1403/02/01", pieces.Single().InstallDate);
+        }
+
         // 112: the dynamic report. A user's report (reportsuser1 and its rows in reportsuser2, as the report designer writes them)
         // picked from the list shows each account row's balance or sum as its cells say, and a formula row over them.
         [Fact]

@@ -75,8 +75,8 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
                 if (ID != 0 && p.ID != ID) p.ID = (int)ID;
                 if (InstallDate != null && p.InstallDate != InstallDate) p.InstallDate = InstallDate;
                 if (UnInstallDate != null && p.UnInstallDate != UnInstallDate) p.UnInstallDate = UnInstallDate;
-                if ((!(CostDomain_ID == 0)) && (p.CostDomain_ID != CostDomain_ID)) p.CostDomain_ID = CostDomain_ID;
-                if ((!(CostWorkStation_ID == 0)) && (p.CostWorkStation_ID != CostWorkStation_ID)) p.CostWorkStation_ID = (long)CostWorkStation_ID;
+                if (((CostDomain_ID ?? 0) != 0) && (p.CostDomain_ID != CostDomain_ID)) p.CostDomain_ID = CostDomain_ID;
+                if (((CostWorkStation_ID ?? 0) != 0) && (p.CostWorkStation_ID != CostWorkStation_ID)) p.CostWorkStation_ID = (long)CostWorkStation_ID;
                 if (code_cala != null && p.code_cala != code_cala) p.code_cala = (decimal)code_cala;
                 if (defaultUse != null && p.defaultUse != defaultUse) p.defaultUse = (int)defaultUse;
             }
