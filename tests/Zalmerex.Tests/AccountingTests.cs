@@ -394,6 +394,19 @@ namespace Zalmerex.Tests
             Assert.Equal("1403/02/01", pieces.Single().InstallDate);
         }
 
+        // A machinery stop updated with no work station given keeps the one it has (clsDBCostMachineryInteruption.Update).
+        [Fact]
+        public void AMachineryStopUpdatedWithNoWorkStationKeepsIt()
+        {
+            var stops = new System.Data.Linq.EntitySet<costmachineryinteruption>();
+            var stop = DataBaseControlers.Class.F_Cost.clsDBCostMachineryInteruption.Insert("1403/01/01", 2, null, 3, 1, "01:30", 7, stops, null);
+
+            DataBaseControlers.Class.F_Cost.clsDBCostMachineryInteruption.Update(stop.ID, null, null, null, null, 2, null, null, stops, null);
+
+            Assert.Equal(7, stops.Single().CostWorkStation_ID);
+            Assert.Equal(2, stops.Single().Count);
+        }
+
         // 112: the dynamic report. A user's report (reportsuser1 and its rows in reportsuser2, as the report designer writes them)
         // picked from the list shows each account row's balance or sum as its cells say, and a formula row over them.
         [Fact]

@@ -69,9 +69,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Cost
                 if (count != null && row.Count != count)
                     row.Count = count.Value;
                 if (periodTime != null && row.Period != periodTime) row.Period = periodTime;
-                // Unlike the other fields, a null work station here is not "leave unchanged": null
-                // differs from 0, so passing null clears the stored work station.
-                if (costWorkStation_ID != 0 && row.CostWorkStation_ID != costWorkStation_ID)
+                if ((costWorkStation_ID ?? 0) != 0 && row.CostWorkStation_ID != costWorkStation_ID)
                     row.CostWorkStation_ID = costWorkStation_ID;
             }
 
