@@ -180,10 +180,21 @@ namespace Zalmerex
                                 break;
                             }
                     }
-                    // The price columns are added after pricing and filled only in the block
-                    // below.
+                    // The price columns are added after pricing. In FIFO and FIMatrix modes each row takes
+                    // the priceKol worked out into its entry of listMojodi, which holds the rows in order.
                     BestankaryTable.Columns.Add(new DataColumn("unitPrice", typeof(decimal)));
                     BestankaryTable.Columns.Add(new DataColumn("totalPrice", typeof(decimal)));
+                    if ((cala.PriceMode == EnPriceMode.FIFO) || (cala.PriceMode == EnPriceMode.FIMatrix))
+                    {
+                        for (int i = 0; i < listMojodi.Count; i++)
+                        {
+                            BestankaryTable.Rows[i]["totalPrice"] = clsMath.val_doubleX(clsMath.val_double(listMojodi[i].priceKol), 0);
+                            if (clsMath.val_double(listMojodi[i].tedad) != 0.0)
+                            {
+                                BestankaryTable.Rows[i]["unitPrice"] = clsMath.val_double(listMojodi[i].priceKol) / clsMath.val_double(listMojodi[i].tedad);
+                            }
+                        }
+                    }
                     // LastPlusMarket enters this block even when dt is empty, so every item then
                     // gets its own price query. dt is filled only by the Latest, NotInDarsad and
                     // LastPlusMarket cases; in FIFO and FIMatrix modes this block runs only if dt
