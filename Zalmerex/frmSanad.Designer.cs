@@ -481,7 +481,7 @@ namespace Zalmerex
             this.txtSharhSanad.LeaveBorderColor = System.Drawing.SystemColors.ControlDark;
             this.txtSharhSanad.LeaveForeColor = System.Drawing.Color.Black;
             this.txtSharhSanad.Location = new System.Drawing.Point(202, 48);
-            this.txtSharhSanad.MaximumLength = 6;
+            this.txtSharhSanad.MaximumLength = 32765;
             this.txtSharhSanad.Name = "txtSharhSanad";
             this.txtSharhSanad.Size = new System.Drawing.Size(532, 34);
             this.txtSharhSanad.TabIndex = 1112;

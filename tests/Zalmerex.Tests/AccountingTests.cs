@@ -769,6 +769,44 @@ namespace Zalmerex.Tests
             Assert.Empty(Seen);
         }
 
+        // 108: F8 on the voucher screen's account code, a voucher's number typed: the voucher view (frmSanad) shows it, and its
+        // description box, clicked, takes what the user types after the description, not six characters in all.
+        [Fact]
+        public void TheVoucherViewsDescriptionTakesWhatTheUserTypes()
+        {
+            var (_, a) = Accounts(2);
+            decimal number = Voucher("1403/11/01", Row(a[0], 90, 0), Row(a[1], 0, 90));
+            int step = 0;
+            string shown = null;
+            ClickMenu(108, window =>
+            {
+                if (window is frmGetNumber)
+                    TypeKeys(window, number, Keys.Return);
+                else if (window is frmNewSanadExitQues)
+                    Press(window, Yes(window));
+                else if (window is frmSanad)
+                {
+                    Control box = Find(window, "txtSharhSanad");
+                    if (step++ == 0)
+                        Click(box);
+                    else if (step == 2)
+                        TypeKeys(window, Keys.End, " paid");
+                    else
+                    {
+                        shown = box.Text;
+                        window.Close();
+                    }
+                }
+                else if (!(window is frmNewSanad))
+                    return false;
+                else
+                    Press(window, step > 0 ? Keys.Escape : Descendants(window).FirstOrDefault(c => c.Focused)?.Name.StartsWith("mtxtCodeHesab") == true ? Keys.F8 : Keys.Return);
+                return true;
+            });
+
+            Assert.Equal("voucher 1403/11/01 paid", shown);
+        }
+
         // 108: a voucher one of whose accounts is locked for the user (his number in the account's tel2, as 403 writes it) is not
         // shown: asked for by its number, the program says why and asks for a number again, with no row on the screen.
         [Fact]
