@@ -24,7 +24,7 @@ namespace Zalmerex
             resources.ApplyResources(this.fennotro8TextBox1, "fennotro8TextBox1");
             this.fennotro8TextBox1.BackColor = System.Drawing.Color.White;
             this.fennotro8TextBox1.BorderColor = System.Drawing.SystemColors.ControlDark;
-            this.fennotro8TextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hFactorBindingSource, "CodeCancat_Level1", true));
+            this.fennotro8TextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hFactorBindingSource, "CodeCancat_Level3", true));
             this.fennotro8TextBox1.EnglishNumber = false;
             this.fennotro8TextBox1.EnterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.fennotro8TextBox1.EnterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(79)))), ((int)(((byte)(129)))), ((int)(((byte)(189)))));
@@ -54,7 +54,7 @@ namespace Zalmerex
             this.fennotro8Label7.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
             this.fennotro8Label7.BlinkerForeColor = System.Drawing.Color.LightSteelBlue;
             this.fennotro8Label7.BorderWidth = 0.3F;
-            this.fennotro8Label7.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hFactorBindingSource, "nameTypeLevel1", true));
+            this.fennotro8Label7.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hFactorBindingSource, "nameTypeLevel3", true));
             this.fennotro8Label7.DrawGraphic = false;
             this.fennotro8Label7.ForeColor = System.Drawing.Color.Black;
             this.fennotro8Label7.Name = "fennotro8Label7";
@@ -69,7 +69,7 @@ namespace Zalmerex
             this.fennotro8Label13.BodyTopBackColor = System.Drawing.Color.Transparent;
             this.fennotro8Label13.BorderWidth = 0.3F;
             this.fennotro8Label13.BottomBackColor = System.Drawing.Color.Transparent;
-            this.fennotro8Label13.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hFactorBindingSource, "nameLevel1", true));
+            this.fennotro8Label13.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hFactorBindingSource, "nameLevel3", true));
             this.fennotro8Label13.DrawGraphic = false;
             this.fennotro8Label13.ForeColor = System.Drawing.Color.Black;
             this.fennotro8Label13.Name = "fennotro8Label13";

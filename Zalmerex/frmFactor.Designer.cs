@@ -785,7 +785,7 @@ namespace Zalmerex
             this.tblRannLevel2.Controls.Add(this.fennotro8TextBox2, 1, 0);
             this.tblRannLevel2.Controls.Add(this.fennotro8Label15, 0, 0);
             this.tblRannLevel2.Controls.Add(this.fennotro8Label21, 3, 0);
-            this.tblRannLevel2.DataBindings.Add(new System.Windows.Forms.Binding("Enabled", this.hFactorBindingSource, "tblLevel1Enable", true));
+            this.tblRannLevel2.DataBindings.Add(new System.Windows.Forms.Binding("Enabled", this.hFactorBindingSource, "tblLevel2Enable", true));
             this.tblRannLevel2.Name = "tblRannLevel2";
             resources.ApplyResources(this.fennotro8Button2, "fennotro8Button2");
             this.fennotro8Button2.BackColor = System.Drawing.SystemColors.Control;
@@ -810,7 +810,7 @@ namespace Zalmerex
             resources.ApplyResources(this.fennotro8TextBox2, "fennotro8TextBox2");
             this.fennotro8TextBox2.BackColor = System.Drawing.Color.White;
             this.fennotro8TextBox2.BorderColor = System.Drawing.SystemColors.ControlDark;
-            this.fennotro8TextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hFactorBindingSource, "CodeCancat_Level1", true));
+            this.fennotro8TextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hFactorBindingSource, "CodeCancat_Level2", true));
             this.fennotro8TextBox2.EnglishNumber = false;
             this.fennotro8TextBox2.EnterBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             this.fennotro8TextBox2.EnterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(79)))), ((int)(((byte)(129)))), ((int)(((byte)(189)))));
@@ -840,7 +840,7 @@ namespace Zalmerex
             this.fennotro8Label15.BlinkerBackColor = System.Drawing.Color.LightSteelBlue;
             this.fennotro8Label15.BlinkerForeColor = System.Drawing.Color.LightSteelBlue;
             this.fennotro8Label15.BorderWidth = 0.3F;
-            this.fennotro8Label15.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hFactorBindingSource, "nameTypeLevel1", true));
+            this.fennotro8Label15.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hFactorBindingSource, "nameTypeLevel2", true));
             this.fennotro8Label15.DrawGraphic = false;
             this.fennotro8Label15.ForeColor = System.Drawing.Color.Black;
             this.fennotro8Label15.Name = "fennotro8Label15";
@@ -855,7 +855,7 @@ namespace Zalmerex
             this.fennotro8Label21.BodyTopBackColor = System.Drawing.Color.Transparent;
             this.fennotro8Label21.BorderWidth = 0.3F;
             this.fennotro8Label21.BottomBackColor = System.Drawing.Color.Transparent;
-            this.fennotro8Label21.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hFactorBindingSource, "nameLevel1", true));
+            this.fennotro8Label21.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hFactorBindingSource, "nameLevel2", true));
             this.fennotro8Label21.DrawGraphic = false;
             this.fennotro8Label21.ForeColor = System.Drawing.Color.Black;
             this.fennotro8Label21.Name = "fennotro8Label21";
@@ -869,7 +869,7 @@ namespace Zalmerex
             this.tblRannLevel3.Controls.Add(this.fennotro8TextBox1, 1, 0);
             this.tblRannLevel3.Controls.Add(this.fennotro8Label7, 0, 0);
             this.tblRannLevel3.Controls.Add(this.fennotro8Label13, 3, 0);
-            this.tblRannLevel3.DataBindings.Add(new System.Windows.Forms.Binding("Enabled", this.hFactorBindingSource, "tblLevel1Enable", true));
+            this.tblRannLevel3.DataBindings.Add(new System.Windows.Forms.Binding("Enabled", this.hFactorBindingSource, "tblLevel3Enable", true));
             this.tblRannLevel3.Name = "tblRannLevel3";
             resources.ApplyResources(this.fennotro8Button1, "fennotro8Button1");
             this.fennotro8Button1.BackColor = System.Drawing.SystemColors.Control;
