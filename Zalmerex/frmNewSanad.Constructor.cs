@@ -103,9 +103,9 @@ namespace Zalmerex
             InitializeComponent();
 
             ESetrr = EnSetrr.frmNewSanad;
-            // When no DstBodySanad is passed, the default null replaces the dataset built by the
-            // field initializer, and the Alt+Q handler reads its rooz table.
-            this.DstBodySanad = DstBodySanad;
+            // A DstBodySanad passed in replaces the dataset built by the field initializer; when none
+            // is passed, that dataset stays.
+            this.DstBodySanad = DstBodySanad ?? this.DstBodySanad;
             SaveResize();
 
             // The numeric value of the Test_colorColumn enum member is taken as the body column
