@@ -472,7 +472,7 @@ namespace Zalmerex.Facets
                 // VCA_S with a due date before today. The due date is compared as a string with
                 // MiladiTOShamsi(now), which works because both are zero-padded 'yyyy/mm/dd'. Rows
                 // that have a cheque take its date and amount ahead of the instalment's own
-                // values. Only incoming and outgoing books (Vorodi, Khoroji) take part. ISActive:
+                // values. Only the received and paid books (D, P) take part. ISActive:
                 // Debit rows use the cheque state. Other rows are InActive when fully paid,
                 // TaGhesat when partly paid, and Active when nothing is paid. For example,
                 // instalment 1000 with 400 paid gives TaGhesat and MandehGest 600.
@@ -522,12 +522,12 @@ namespace Zalmerex.Facets
                         " LEFT OUTER JOIN dbo.viewhesab AS viewhesabBes ON vamdarparhesabbes.CodeHesab = viewhesabBes.code " +
                             " LEFT OUTER JOIN (select Distinct IDVam,TypeVam,San_no from dbo.vamdarparrooz )as vamdarparrooz ON dbo.vamdarpar.IDVam = vamdarparrooz.IDVam AND dbo.vamdarpar.TypeVam = vamdarparrooz.TypeVam " +
                         " LEFT OUTER JOIN dbo.vamdarpardetail ON dbo.vamdarpar.IDVam = dbo.vamdarpardetail.IDVam AND dbo.vamdarpar.TypeVam = dbo.vamdarpardetail.TypeVam " +
-                        " LEFT OUTER JOIN ( select [IDVam],[TypeVam],[radif_ch],[d_p],[doreh] from dbo.vamdarparchek Where D_P = N'" + Utilities.EnD_P.Vorodi.ToString() + "' OR D_P = N'" + Utilities.EnD_P.Khoroji.ToString() + "') as vamdarparchek ON dbo.vamdarpar.IDVam = vamdarparchek.IDVam AND dbo.vamdarpar.TypeVam = vamdarparchek.TypeVam " +
-                        " LEFT OUTER JOIN (select [d_p],[doreh],[radif_ch],[Amaliat],[mablag],[date_ch],[DateAmaliat],[san_noAmaliat],[ISOldChek] from dbo.TFViewAmaliatChek(1," + Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.NotList) + ") Where D_P = N'" + Utilities.EnD_P.Vorodi.ToString() + "' OR D_P = N'" + Utilities.EnD_P.Khoroji.ToString() + "' ) as chek " +
+                        " LEFT OUTER JOIN ( select [IDVam],[TypeVam],[radif_ch],[d_p],[doreh] from dbo.vamdarparchek Where D_P = N'" + Utilities.EnD_P.D.ToString() + "' OR D_P = N'" + Utilities.EnD_P.P.ToString() + "') as vamdarparchek ON dbo.vamdarpar.IDVam = vamdarparchek.IDVam AND dbo.vamdarpar.TypeVam = vamdarparchek.TypeVam " +
+                        " LEFT OUTER JOIN (select [d_p],[doreh],[radif_ch],[Amaliat],[mablag],[date_ch],[DateAmaliat],[san_noAmaliat],[ISOldChek] from dbo.TFViewAmaliatChek(1," + Utilities.clsMath.val_intEnum(Utilities.EnISOldChek.NotList) + ") Where D_P = N'" + Utilities.EnD_P.D.ToString() + "' OR D_P = N'" + Utilities.EnD_P.P.ToString() + "' ) as chek " +
                         " ON vamdarparchek.radif_ch = chek.radif_ch AND vamdarparchek.d_p = chek.d_p AND vamdarparchek.doreh = chek.doreh " +
                         " LEFT OUTER JOIN dbo.vamdarpardetailrooz " +
                         " ON dbo.vamdarpardetail.IDVam = dbo.vamdarpardetailrooz.IDVam AND dbo.vamdarpardetail.TypeVam = dbo.vamdarpardetailrooz.TypeVam AND dbo.vamdarpardetail.RadifVam = dbo.vamdarpardetailrooz.RadifVam " +
-                        " Where (isnull(chek.d_p,'" + Utilities.EnD_P.Vorodi.ToString() + "') = N'" + Utilities.EnD_P.Vorodi.ToString() + "' OR isnull(chek.d_p,'" + Utilities.EnD_P.Khoroji.ToString() + "') = N'" + Utilities.EnD_P.Khoroji.ToString() + "') " +
+                        " Where (isnull(chek.d_p,'" + Utilities.EnD_P.D.ToString() + "') = N'" + Utilities.EnD_P.D.ToString() + "' OR isnull(chek.d_p,'" + Utilities.EnD_P.P.ToString() + "') = N'" + Utilities.EnD_P.P.ToString() + "') " +
                         " ) " +
 
                         "select " +

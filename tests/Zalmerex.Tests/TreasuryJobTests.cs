@@ -173,5 +173,34 @@ namespace Zalmerex.Tests
             Assert.Equal(new[] { id + " " + first + " 1403/07/10 100", id + 1 + " " + second + " 1403/07/15 250" }, list(0, "1403/07/01", "1403/07/30"));
             Assert.Empty(Seen);
         }
+
+        // 254 with a plan of received instalments paid by a cheque: a received cheque due 1403/07/20 for 400 linked to the plan in
+        // clsDBVamDarParChek under its book D is listed for the account and the seventh month with its due date and amount.
+        [Fact]
+        public void TheInstalmentsListShowsTheReceivedChequeOfAPlan()
+        {
+            PeriodDatabase.Connect();
+            decimal account = PeriodDatabase.Account(), credit = PeriodDatabase.Account();
+            int radif = PeriodDatabase.ReceiveCheque(account, "1403/07/20", 7301, 400);
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            byte typeVam = (byte)EnDarParVam.اقساط_دریافتی;
+            int id = new clsDBVamDarPar().GetMaxID(EnDarParVam.اقساط_دریافتی, db) + 1;
+            new clsDBVamDarPar().INSERT(id, typeVam, "1403/06/10", 400, 0, 1, 30, "test", tb: db.vamdarpars);
+            new clsDBVamDarParHesab().INSERT(id, typeVam, (byte)EnTypeCodeDarParHesab.Bed, account, null, "", db.vamdarparhesabs);
+            new clsDBVamDarParHesab().INSERT(id, typeVam, (byte)EnTypeCodeDarParHesab.Bes, credit, null, "", db.vamdarparhesabs);
+            new clsDBVamDarParChek().Insert(id, typeVam, radif, EnD_P.D.ToString(), 0, tb: db.vamdarparcheks);
+            db.SubmitChanges();
+
+            ClickMenu(254, top => false);
+            Row(254, "...").DoubleTextEdit.Text = account.ToString();
+            FormSpecs dates = Row(254, UtilitiesMessage.تاریخ);
+            dates.FromToTextEdit1.Text = "1403/07/01";
+            dates.FromToTextEdit2.Text = "1403/07/30";
+            List<string> shown = Shown<TFVamDarParWithDetailResult>(Accept(254, top => false))
+                .Select(r => r.IDVam + " " + r.radifVam + " " + r.dateGhest + " " + r.MablagGest.Value.ToString("0")).ToList();
+
+            Assert.Equal(new[] { id + " " + radif + " 1403/07/20 400" }, shown);
+            Assert.Empty(Seen);
+        }
     }
 }
