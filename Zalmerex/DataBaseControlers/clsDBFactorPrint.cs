@@ -58,12 +58,11 @@ namespace Zalmerex.DataBaseControlers
             return entity;
         }
         /// <summary>
-        /// factor is a byte here but an int in Insert, so this cannot match any stored factor above
-        /// 255. If every argument is null, every job is removed.
+        /// If every argument is null, every job is removed.
         /// </summary>
-        public void Delete(long? Event_ID = null, int? kh_for = null, byte? factor = null, int? FromPage = null, int? ToPage = null, int? Copies = null, string PrinterName = null, Table<factorprint> tb = null, EntitySet<factorprint> es = null)
+        public void Delete(long? Event_ID = null, int? kh_for = null, int? factor = null, int? FromPage = null, int? ToPage = null, int? Copies = null, string PrinterName = null, Table<factorprint> tb = null, EntitySet<factorprint> es = null)
         {
-            var exp = GetExpression(Event_ID: Event_ID, kh_for: kh_for, factor: (int?)factor, FromPage: FromPage, ToPage: ToPage, Copies: Copies, PrinterName: PrinterName);
+            var exp = GetExpression(Event_ID: Event_ID, kh_for: kh_for, factor: factor, FromPage: FromPage, ToPage: ToPage, Copies: Copies, PrinterName: PrinterName);
 
             if (tb != null)
             {
@@ -87,9 +86,9 @@ namespace Zalmerex.DataBaseControlers
             }
         }
 
-        public List<factorprint> Select(LinqDataBaseDataContext db, long? Event_ID = null, int? kh_for = null, byte? factor = null, int? FromPage = null, int? ToPage = null, int? Copies = null, string PrinterName = null)
+        public List<factorprint> Select(LinqDataBaseDataContext db, long? Event_ID = null, int? kh_for = null, int? factor = null, int? FromPage = null, int? ToPage = null, int? Copies = null, string PrinterName = null)
         {
-            var exp = GetExpression(Event_ID: Event_ID, kh_for: kh_for, factor: (int?)factor, FromPage: FromPage, ToPage: ToPage, Copies: Copies, PrinterName: PrinterName);
+            var exp = GetExpression(Event_ID: Event_ID, kh_for: kh_for, factor: factor, FromPage: FromPage, ToPage: ToPage, Copies: Copies, PrinterName: PrinterName);
             var dt = db.factorprints.Where(exp).Select(p => p);
             return dt.ToList();
 
