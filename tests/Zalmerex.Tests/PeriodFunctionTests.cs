@@ -57,5 +57,29 @@ namespace Zalmerex.Tests
             Assert.Equal("1403/01/05", ras.TarikhRasBed);
             Assert.Equal("1403/02/04", ras.DateDue);
         }
+
+        // TFHesabRemain for a user and a substation sums an account's rows of that substation's vouchers alone.
+        [Fact]
+        public void TheRemainOfASubstationSumsItsVouchersAlone()
+        {
+            object max = null;
+            clsDAL._DoScalar(ref max, "select isnull(max(kol), 0) from hesab");
+            decimal box = Convert.ToDecimal(max) + 1, owner = box + 1;
+            var hesab = new clsDBHesab();
+            hesab.insert(box, 0, 0, 0, 0, 0, box, "box", -1, -1, opn: "");
+            hesab.insert(owner, 0, 0, 0, 0, 0, owner, "owner", -1, -1, opn: "");
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+            byte first = (byte)(new clsDBSubstation().GetMaxID(db) + 1);
+            new clsDBSubstation().Insert(first, "branch " + first, db.substations);
+            new clsDBSubstation().Insert((byte)(first + 1), "branch " + (first + 1), db.substations);
+            db.SubmitChanges();
+            foreach (var (substation, amount) in new[] { (first, 500m), ((byte)(first + 1), 300m) })
+                new clsDBRoozHeader().InsertSanad("1403/01/05", EnSanadType.سند_حسابداری, "substation " + substation, substation,
+                    new List<Tuple<decimal, decimal, decimal, string>> { Tuple.Create(box, amount, 0m, "in"), Tuple.Create(owner, 0m, amount, "out") });
+
+            var remain = db.TFHesabRemain(false, false, false, first, 2, 0, 0, "", "").Single(r => r.codeHesab == box);
+
+            Assert.Equal(500m, remain.SumBedeh);
+        }
     }
 }
