@@ -293,7 +293,7 @@ namespace Zalmerex.DataBaseControlers
                                     obj.GetCodeTafzil1(CodeHesabTafzil2),
                                     obj.GetCodeTafzil2(CodeHesabTafzil2),
                                     0, 0,
-                                    new clsUtHesab().GetLenCodeHesabTafzil1());
+                                    new clsUtHesab().GetLenCodeHesabTafzil2());
 
             IEnumerable<decimal> clist = null;
             if (tb != null)
@@ -327,7 +327,7 @@ namespace Zalmerex.DataBaseControlers
                                     obj.GetCodeTafzil2(CodeHesabTafzil3),
                                     obj.GetCodeTafzil3(CodeHesabTafzil3),
                                     0,
-                                    new clsUtHesab().GetLenCodeHesabTafzil4());
+                                    new clsUtHesab().GetLenCodeHesabTafzil3());
 
                 
             IEnumerable<decimal> clist = null;
