@@ -21,6 +21,23 @@ namespace Zalmerex.Tests
             clsDAL._Connect(clsPublicUtilityVariable.salmali, "sa", clsPublicUtilityVariable.passwordSQL, 10, true, true);
         }
 
+        /// <summary>Two new top-level accounts, a box with the given payment terms and its owner.</summary>
+        static (decimal box, decimal owner) Accounts(int paymentDueDays)
+        {
+            object max = null;
+            clsDAL._DoScalar(ref max, "select isnull(max(kol), 0) from hesab");
+            decimal box = Convert.ToDecimal(max) + 1, owner = box + 1;
+            var hesab = new clsDBHesab();
+            hesab.insert(box, 0, 0, 0, 0, 0, box, "box", -1, -1, opn: "", PaymentDueDays: paymentDueDays);
+            hesab.insert(owner, 0, 0, 0, 0, 0, owner, "owner", -1, -1, opn: "");
+            return (box, owner);
+        }
+
+        /// <summary>A voucher of the substation dated 1403/01/05 that moves amount from the owner to the box.</summary>
+        static void Voucher(decimal box, decimal owner, decimal amount, byte? substation) =>
+            new clsDBRoozHeader().InsertSanad("1403/01/05", EnSanadType.سند_حسابداری, "substation " + substation, substation,
+                new List<Tuple<decimal, decimal, decimal, string>> { Tuple.Create(box, amount, 0m, "in"), Tuple.Create(owner, 0m, amount, "out") });
+
         // The scalar functions answer as their T-SQL says: Persian and Gregorian dates, grouped
         // digits with the fraction's trailing zeros dropped, the parts of an account code.
         [Fact]
@@ -42,14 +59,8 @@ namespace Zalmerex.Tests
         [Fact]
         public void TheRasReportReadsAVouchersRowsThroughTheAccountCardFunction()
         {
-            object max = null;
-            clsDAL._DoScalar(ref max, "select isnull(max(kol), 0) from hesab");
-            decimal box = Convert.ToDecimal(max) + 1, owner = box + 1;
-            var hesab = new clsDBHesab();
-            hesab.insert(box, 0, 0, 0, 0, 0, box, "box", -1, -1, PaymentDueDays: 30);
-            hesab.insert(owner, 0, 0, 0, 0, 0, owner, "owner", -1, -1);
-            new clsDBRoozHeader().InsertSanad("1403/01/05", EnSanadType.سند_حسابداری, "first", null,
-                new List<Tuple<decimal, decimal, decimal, string>> { Tuple.Create(box, 500m, 0m, "in"), Tuple.Create(owner, 0m, 500m, "out") });
+            var (box, owner) = Accounts(30);
+            Voucher(box, owner, 500, null);
 
             var ras = new ClsDBReportRasHesab().SelectViewReportRasHesab(box, "", "", false, false).Single();
 
@@ -62,20 +73,14 @@ namespace Zalmerex.Tests
         [Fact]
         public void TheRemainOfASubstationSumsItsVouchersAlone()
         {
-            object max = null;
-            clsDAL._DoScalar(ref max, "select isnull(max(kol), 0) from hesab");
-            decimal box = Convert.ToDecimal(max) + 1, owner = box + 1;
-            var hesab = new clsDBHesab();
-            hesab.insert(box, 0, 0, 0, 0, 0, box, "box", -1, -1, opn: "");
-            hesab.insert(owner, 0, 0, 0, 0, 0, owner, "owner", -1, -1, opn: "");
+            var (box, owner) = Accounts(0);
             LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
             byte first = (byte)(new clsDBSubstation().GetMaxID(db) + 1);
             new clsDBSubstation().Insert(first, "branch " + first, db.substations);
             new clsDBSubstation().Insert((byte)(first + 1), "branch " + (first + 1), db.substations);
             db.SubmitChanges();
-            foreach (var (substation, amount) in new[] { (first, 500m), ((byte)(first + 1), 300m) })
-                new clsDBRoozHeader().InsertSanad("1403/01/05", EnSanadType.سند_حسابداری, "substation " + substation, substation,
-                    new List<Tuple<decimal, decimal, decimal, string>> { Tuple.Create(box, amount, 0m, "in"), Tuple.Create(owner, 0m, amount, "out") });
+            Voucher(box, owner, 500, first);
+            Voucher(box, owner, 300, (byte)(first + 1));
 
             var remain = db.TFHesabRemain(false, false, false, first, 2, 0, 0, "", "").Single(r => r.codeHesab == box);
 
