@@ -109,7 +109,6 @@ namespace Zalmerex.DataBaseControlers
         /// </summary>
         public void Update(decimal OldSan_no, decimal san_no, string date = null, string sharhSanad = null, long Event_ID = -1, int Event_Row = 1, int? vazz = null, byte? ESanadType = null, long BusyUser = 0, long? CostDomain_ID = 0, DstFactor.roozheaderDataTable roozheader = null, System.Data.Linq.Table<roozheader> tb = null)
         {
-            Event_Row = 0;
             if (tb != null)
             {
                 // This path never changes San_no, even when san_no differs from OldSan_no. Only

@@ -407,6 +407,18 @@ namespace Zalmerex.Tests
             Assert.Equal(2, stops.Single().Count);
         }
 
+        // A voucher header updated with an event row takes it (clsDBRoozHeader.Update).
+        [Fact]
+        public void AVoucherHeaderUpdatedWithAnEventRowTakesIt()
+        {
+            var headers = new DstFactor.roozheaderDataTable();
+            new clsDBRoozHeader().insert(9, "1403/01/01", null, Guid.NewGuid(), roozheader: headers);
+
+            new clsDBRoozHeader().Update(9, 9, Event_ID: 4, Event_Row: 5, roozheader: headers);
+
+            Assert.Equal(5, headers.Single().Event_Row);
+        }
+
         // 112: the dynamic report. A user's report (reportsuser1 and its rows in reportsuser2, as the report designer writes them)
         // picked from the list shows each account row's balance or sum as its cells say, and a formula row over them.
         [Fact]
