@@ -34,8 +34,8 @@ namespace Zalmerex.DataBaseControlers
 
         /// <summary>
         /// Only the arguments that are supplied are set; an empty name or a null value leaves that
-        /// column alone. The ID is always set. When OldtxtBoxType_ID is null the WHERE is just 1=1,
-        /// so every row is updated.
+        /// column alone. The ID is always set. When OldtxtBoxType_ID is null the row is found by
+        /// txtBoxType_ID, so only its other columns change.
         /// </summary>
         public void Update(int txtBoxType_ID,string txtBoxType_Name = "", int? templateType = null,byte? CtrlType=null,byte? DefineType=null, int? OldtxtBoxType_ID = null)
         {
@@ -44,7 +44,7 @@ namespace Zalmerex.DataBaseControlers
             string Set = ",[txtBoxType_ID] = " + txtBoxType_ID +
                           (templateType == null ? "" : ",[templateType] = " + templateType) + (CtrlType == null ? "" : ",[CtrlType] = " + CtrlType) + (DefineType == null ? "" : ",[DefineType] = " + DefineType)+
                           (txtBoxType_Name == "" ? "" : ",[txtBoxType_Name] = N'" + SqlText(txtBoxType_Name) + "'");
-            string Where = "1=1" + (OldtxtBoxType_ID == null ? "" : " AND [txtBoxType_ID]=" + OldtxtBoxType_ID);
+            string Where = "[txtBoxType_ID]=" + (OldtxtBoxType_ID ?? txtBoxType_ID);
 
             // Every SET part starts with a comma; Remove(0, 1) drops the first one. Set is never
             // empty because the ID part is always there.

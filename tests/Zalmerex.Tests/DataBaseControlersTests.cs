@@ -6,7 +6,7 @@ using Zalmerex.DataBaseControlers;
 
 namespace Zalmerex.Tests
 {
-    public class DataBaseControlersTests
+    public class DataBaseControlersTests : ProgramStateTest
     {
         // Every controller queries through LinqDataBaseDataContext: a table or function whose mapping
         // LINQ to SQL rejects makes the program's queries fail, so the whole model must build.
@@ -35,6 +35,21 @@ namespace Zalmerex.Tests
             }
             Assert.True(model.GetTables().Count() > 400);
             Assert.Empty(failures);
+        }
+
+        // A field type updated with its ID and a new name, no old ID given, renames that type alone (clsDBTbltxtBoxType.Update).
+        [Fact]
+        public void AFieldTypeUpdatedWithItsIDAloneIsRenamed()
+        {
+            PeriodDatabase.Connect();
+            var types = new clsDBTbltxtBoxType();
+            int first = types.GetMaxID(), second = first + 1;
+            types.Insert(first, "first", 0, 0, 0);
+            types.Insert(second, "second", 0, 0, 0);
+
+            types.Update(first, "renamed");
+
+            Assert.Equal(new[] { "renamed", "second" }, new[] { first, second }.Select(id => types.Select(txtBoxType_ID: id).Single().txtBoxType_Name));
         }
     }
 }
