@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 using Zalmerex.Utilities;
 
@@ -227,11 +228,12 @@ INSERT INTO " + (dbSTR == "" ? "dbo." : dbSTR) + @"[supply]
 
 
 
-        public List<ClsViewSupply> SelectList(LinqDataBaseDataContext DB, long RowVersion, string v2)
+        public List<ClsViewSupply> SelectList(LinqDataBaseDataContext DB, long RowVersion, string condition)
         {
-            // Only rows with a row version above RowVersion are returned, in ascending order. The
-            // last item's R_Version can therefore serve as the next starting value.
-            List<ClsViewSupply> lst = DB.supplies.Where(p => Convert.ToInt64(p.row_version) > RowVersion).OrderBy(p => p.row_version).Select(p => new ClsViewSupply()
+            // Only rows with a row version above RowVersion that meet condition (a Dynamic LINQ filter
+            // on the supply columns, empty for none) are returned, in ascending order. The last
+            // item's R_Version can therefore serve as the next starting value.
+            List<ClsViewSupply> lst = DB.supplies.Where(string.IsNullOrWhiteSpace(condition) ? "true" : condition).Where(p => Convert.ToInt64(p.row_version) > RowVersion).OrderBy(p => p.row_version).Select(p => new ClsViewSupply()
             {
                 Code_cala = p.code_cala,
                 Tedad = p.Tedad,

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Dynamic.Core;
 using Zalmerex.Utilities;
 using System.Data.Linq;
 
@@ -251,10 +252,11 @@ INSERT INTO " + DB + @"[supply]
 
 
 
-            // Only rows whose row version is above RowVersion are returned, in ascending order, so
+            // Only rows whose row version is above RowVersion and that meet condition (a Dynamic
+            // LINQ filter on the supply columns, empty for none) are returned, in ascending order, so
             // the last R_Version can be passed back as the next RowVersion. For example,
             // RowVersion 0 returns all rows.
-            return (from p in DB.supplies
+            return (from p in DB.supplies.Where(string.IsNullOrWhiteSpace(condition) ? "true" : condition)
                     where Convert.ToInt64(p.row_version) > RowVersion
                     orderby p.row_version
 
