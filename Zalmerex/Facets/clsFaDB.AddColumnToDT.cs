@@ -313,7 +313,7 @@ namespace Zalmerex.Facets
             // This collation matches the one scriptCreateTable puts on nvarchar columns, so
             // comparisons between those columns and database-level text agree.
             script = script + " COLLATE Arabic_CI_AI_WS\r\n";
-            script = script + "EXEC dbo.sp_dbcmptlevel @dbname=N'" + LogicalDBName + "', @new_cmptlevel=110\r\n";
+            script = script + "ALTER DATABASE [" + LogicalDBName + "] SET COMPATIBILITY_LEVEL = 110\r\n";
             script = script + "IF (1 = FULLTEXTSERVICEPROPERTY('IsFullTextInstalled'))\r\n";
             script = script + "begin\r\n";
             script = script + "EXEC [" + LogicalDBName + "].[dbo].[sp_fulltext_database] @action = 'disable'\r\n";

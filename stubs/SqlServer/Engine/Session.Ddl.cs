@@ -273,7 +273,6 @@ namespace SqlServerReplacement.Engine
                         return true;
                     }
                 case "sp_dropextendedproperty":
-                case "sp_dbcmptlevel":
                 case "sp_fulltext_database":
                 case "sp_configure":
                 case "sp_addsrvrolemember":
