@@ -52,7 +52,7 @@ namespace Zalmerex
             form.Font = new System.Drawing.Font("Lucida Sans Unicode", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             form.IDPattern = IDPattern;
             DataTable dt = new DataTable();
-            dt.OpenTable(db, "SELECT TOP (1) LenghtKaghaz, ArzKaghaz, Fasele from tbl_Item");
+            dt.OpenTable(db, "SELECT TOP (1) LenghtKaghaz, ArzKaghaz, Fasele from tbl_Item ORDER BY ID DESC");
             if (dt.Rows.Count == 0)
             {
                 MyMessageBox.ShowBox("آیتم طراحی جزئیات صفحه در جدول مجموعه کنترلر ها پیدا نشد", "توجه");
