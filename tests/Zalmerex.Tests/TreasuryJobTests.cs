@@ -176,6 +176,7 @@ namespace Zalmerex.Tests
 
         // 254 with a plan of received instalments paid by a cheque: a received cheque due 1403/07/20 for 400 linked to the plan in
         // clsDBVamDarParChek under its book D is listed for the account and the seventh month with its due date and amount.
+        // Unticking cheques and then ticking both kinds again lists it again.
         [Fact]
         public void TheInstalmentsListShowsTheReceivedChequeOfAPlan()
         {
@@ -201,6 +202,13 @@ namespace Zalmerex.Tests
 
             Assert.Equal(new[] { id + " " + radif + " 1403/07/20 400" }, shown);
             Assert.Empty(Seen);
+
+            // on the same panel, instalments alone hide the cheque; both kinds ticked again show it again
+            FormSpecs kind = Row(254, UtilitiesMessage.نمایش_چک_ها);
+            kind.MainCheckEdit.Checked = false;
+            Assert.Empty(Shown<TFVamDarParWithDetailResult>(Accept(254, top => false)));
+            kind.MainCheckEdit.Checked = true;
+            Assert.Single(Shown<TFVamDarParWithDetailResult>(Accept(254, top => false)));
         }
     }
 }

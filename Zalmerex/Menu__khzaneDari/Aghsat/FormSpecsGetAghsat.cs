@@ -28,12 +28,13 @@ namespace Zalmerex.Menu__khzaneDari.Aghsat
         {
             get
             {
-                // When both boxes or neither are checked, the previous value of the backing field
-                // is returned unchanged, so "both" keeps whatever was last chosen.
+                // Exactly one checked box picks cheques or instalments; both or neither give non,
+                // meaning both kinds are listed.
                 if (formSpecs_CheckAghsat.MainCheckEdit.Checked && !formSpecs_CheckAghsat.MainCheckEdit2.Checked)
                     _EGestChek = EnGestChek.Chek;
                 else if (!formSpecs_CheckAghsat.MainCheckEdit.Checked && formSpecs_CheckAghsat.MainCheckEdit2.Checked)
                     _EGestChek = EnGestChek.Aghsat;
+                else _EGestChek = EnGestChek.non;
                 return _EGestChek;
             }
         }
@@ -197,8 +198,7 @@ namespace Zalmerex.Menu__khzaneDari.Aghsat
 
             formSpecs_CheckAghsat = new FormSpecs(
                 ControlTypes.doubleCheckBoxes, UtilitiesMessage.نمایش_چک_ها, "", "", "", UtilitiesMessage.نمایش_اقساط, ControlDataTypes.Simple, null, 0);
-            // Checking both boxes means cheques and installments together, so EGestChek keeps its
-            // earlier value.
+            // Checking both boxes means cheques and installments together, so EGestChek is non.
             formSpecs_CheckAghsat.MainCheckEdit.Checked = true;
             formSpecs_CheckAghsat.MainCheckEdit2.Checked = true;
 
