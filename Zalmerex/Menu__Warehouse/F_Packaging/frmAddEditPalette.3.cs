@@ -422,7 +422,7 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 ClsViewPalletInPackaging selectKala = (ClsViewPalletInPackaging)bs.Current;
                 int index = paletteKalas.IndexOf(selectKala);
                 // The row is taken out of the list before the dialog opens. If the dialog is
-                // cancelled it is not put back, so the row is lost from paletteKalas.
+                // cancelled the original is put back at the same index.
                 paletteKalas.Remove(selectKala);
                 using (frmNewKalaInPalette frm = new frmNewKalaInPalette(ESetrr, CurrentUsers, selectKala))
                 {
@@ -434,6 +434,10 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                         // which carries the pallet header, keeps its place.
                         paletteKalas.Insert(index, result);
                         refreshGrid();
+                    }
+                    else if (index >= 0)
+                    {
+                        paletteKalas.Insert(index, selectKala);
                     }
                 }
 
