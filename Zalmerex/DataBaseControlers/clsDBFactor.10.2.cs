@@ -353,8 +353,8 @@ namespace Zalmerex.DataBaseControlers
                         }
                         else
                         {
-                            KolCalc += av.Mablag;
-                            CurrencyKolCalc += av.CurrencyMablag;
+                            KolCalc += av.AvType == clsMath.val_intEnum(TypeAvamel.کسر) ? -av.Mablag : av.Mablag;
+                            CurrencyKolCalc += av.AvType == clsMath.val_intEnum(TypeAvamel.کسر) ? -av.CurrencyMablag : av.CurrencyMablag;
                             if (av.Olav == lst[i + 1].Olav)
                             {
                                 lst[i + 1].PrevMablag = av.PrevMablag;
@@ -364,14 +364,7 @@ namespace Zalmerex.DataBaseControlers
                             }
                             else
                             {
-                                // The sign of the whole accumulated group total is decided by the
-                                // AvType of the item that closes the group. That total is negated
-                                // before it is added to the base.
-                                if (av.AvType == clsMath.val_intEnum(TypeAvamel.کسر))
-                                {
-                                    KolCalc *= decimal.MinusOne;
-                                    CurrencyKolCalc *= decimal.MinusOne;
-                                }
+                                // The group total, its کسر items taken off, is added to the base.
                                 lst[i + 1].PrevMablag = _PrevKol + KolCalc;
                                 KolCalc = default(decimal);
                                 _PrevKol = lst[i + 1].PrevMablag;

@@ -373,12 +373,12 @@ namespace Zalmerex.DataBaseControlers
                         }
                         else
                         {
-                            SumGetMay += av.Mablag;
-                            sum_currency += av.CurrencyMablag;
+                            SumGetMay += av.AvType == clsMath.val_intEnum(TypeAvamel.Kosorat) ? -av.Mablag : av.Mablag;
+                            sum_currency += av.AvType == clsMath.val_intEnum(TypeAvamel.Kosorat) ? -av.CurrencyMablag : av.CurrencyMablag;
                             // Entries sharing an Olav all use the same base and do not compound.
-                            // Their amounts are added to the base only when the Olav changes.
-                            // Example: base 1,000,000 with two 5% Ezafat entries in one group
-                            // gives the next group a base of 1,100,000.
+                            // Their amounts, Kosorat ones taken off, are added to the base only
+                            // when the Olav changes. Example: base 1,000,000 with two 5% Ezafat
+                            // entries in one group gives the next group a base of 1,100,000.
                             if (av.Olav == lst[i + 1].Olav)
                             {
                                 lst[i + 1].PrevMablag = PrevMali = av.PrevMablag;
@@ -386,14 +386,6 @@ namespace Zalmerex.DataBaseControlers
                             }
                             else
                             {
-                                if (av.AvType == clsMath.val_intEnum(TypeAvamel.Kosorat))
-                                {
-                                    // The sign comes from the last entry of the Olav group only.
-                                    // When it is Kosorat, the group's summed amounts are
-                                    // subtracted from the running base instead of added.
-                                    SumGetMay = SumGetMay * -1;
-                                    sum_currency = sum_currency * -1;
-                                }
                                 lst[i + 1].PrevMablag = PrevMali + SumGetMay;
 
                                 SumGetMay = 0;
