@@ -160,8 +160,9 @@ end) ,"
         }
 
         /// <summary>
-        /// Builds an entity without attaching it. IDSubstation, CostDomain_ID and CurrencyUnitsID
-        /// at zero or below become null, and the creation time is read from the server.
+        /// Builds an entity without attaching it. IDSubstation, CostDomain_ID, CostWorkStation_ID
+        /// and CurrencyUnitsID at zero or below become null, and the creation time is read from
+        /// the server.
         /// </summary>
         public factorheader GetNewItem(int kh_for, int factor, int sh_ttl, int BusyUser, string Date, int factorRooz, long Event_ID, byte? IDSubstation, EnTypeStatusParcel TypeStatusParcel, long UserID, string timeOutput, Guid RecordID, string SharhHeader, int DayCount, decimal TimeCount, long CostDomain_ID, int Miz, long RowIndex, EnTypeFactor ETypeFactor, int Currency, long CostWorkStation_ID, byte TypeTasvieh, decimal MablagBedBes, decimal MablagNaghd, decimal MablagPishPardakht, double WaznBarname, int? CurrencyUnitsID, decimal ExchangeRate, string NumberKotaz, string DateKotaz, string TaxBillIDParent)
         {
@@ -187,6 +188,7 @@ end) ,"
                 CostDomain_ID = CostDomain_ID > 0 ? (long?)CostDomain_ID : null,
                 Miz = Miz,
                 Currency = Currency,
+                CostWorkStation_ID = CostWorkStation_ID > 0 ? (long?)CostWorkStation_ID : null,
                 TypeTasvieh = TypeTasvieh,
                 MablagBedBes = MablagBedBes,
                 MablagNaghd = MablagNaghd,
