@@ -419,9 +419,8 @@ namespace Zalmerex.DataBaseControlers
                                 }
                             }
 
-                            // The order is marked approved only when the number of distinct parent
-                            // ids equals the total item count.
-                            var lstParrent = Order.LstOrdersItem.Where(s => s.Parent_RecordID != null).Select(s => s.Parent_RecordID).Distinct();
+                            // The order is marked approved only when every item was selected.
+                            var lstParrent = Order.LstOrdersItem.Where(s => s.Selected).Select(s => s.RecordID).Distinct();
                             if (lstParrent.Count() == Order.LstOrdersItem.Count)
                             {
                                 clsdo.Update(Order.RecordID, null, null, null, null, EnStatusApproved.Approved, null, null, db.orders);
