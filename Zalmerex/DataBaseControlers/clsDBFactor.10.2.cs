@@ -343,9 +343,9 @@ namespace Zalmerex.DataBaseControlers
 
                     if (i + 1 < lst.Count())
                     {
-                        // A خنثی item passes its own base to the next item unchanged and is never
+                        // A خنثی item passes its own base on within its Olav group and is never
                         // added to KolCalc, so it does not move later bases.
-                        if (av.AvType == clsMath.val_intEnum(TypeAvamel.خنثی))
+                        if (av.AvType == clsMath.val_intEnum(TypeAvamel.خنثی) && av.Olav == lst[i + 1].Olav)
                         {
                             lst[i + 1].PrevMablag = av.PrevMablag;
                             lst[i + 1].PrevCurrencyMablag = av.PrevCurrencyMablag;
@@ -353,8 +353,8 @@ namespace Zalmerex.DataBaseControlers
                         }
                         else
                         {
-                            KolCalc += av.AvType == clsMath.val_intEnum(TypeAvamel.کسر) ? -av.Mablag : av.Mablag;
-                            CurrencyKolCalc += av.AvType == clsMath.val_intEnum(TypeAvamel.کسر) ? -av.CurrencyMablag : av.CurrencyMablag;
+                            KolCalc += av.AvType == clsMath.val_intEnum(TypeAvamel.کسر) ? -av.Mablag : av.AvType == clsMath.val_intEnum(TypeAvamel.خنثی) ? 0 : av.Mablag;
+                            CurrencyKolCalc += av.AvType == clsMath.val_intEnum(TypeAvamel.کسر) ? -av.CurrencyMablag : av.AvType == clsMath.val_intEnum(TypeAvamel.خنثی) ? 0 : av.CurrencyMablag;
                             if (av.Olav == lst[i + 1].Olav)
                             {
                                 lst[i + 1].PrevMablag = av.PrevMablag;

@@ -365,16 +365,18 @@ namespace Zalmerex.DataBaseControlers
                             new clsUtFactor().CalculateCurrencyTotalPrice(av.CurrencyValue, sum_amount));
                     }
 
+                    // An EzafatBadazMalit entry passes its base on within its Olav group and adds
+                    // nothing to the group's amounts.
                     if (i + 1 < lst.Count())
-                        if (av.AvType == clsMath.val_intEnum(TypeAvamel.EzafatBadazMalit))
+                        if (av.AvType == clsMath.val_intEnum(TypeAvamel.EzafatBadazMalit) && av.Olav == lst[i + 1].Olav)
                         {
                             lst[i + 1].PrevMablag = av.PrevMablag;
                             lst[i + 1].PrevCurrencyMablag = av.PrevCurrencyMablag;
                         }
                         else
                         {
-                            SumGetMay += av.AvType == clsMath.val_intEnum(TypeAvamel.Kosorat) ? -av.Mablag : av.Mablag;
-                            sum_currency += av.AvType == clsMath.val_intEnum(TypeAvamel.Kosorat) ? -av.CurrencyMablag : av.CurrencyMablag;
+                            SumGetMay += av.AvType == clsMath.val_intEnum(TypeAvamel.Kosorat) ? -av.Mablag : av.AvType == clsMath.val_intEnum(TypeAvamel.EzafatBadazMalit) ? 0 : av.Mablag;
+                            sum_currency += av.AvType == clsMath.val_intEnum(TypeAvamel.Kosorat) ? -av.CurrencyMablag : av.AvType == clsMath.val_intEnum(TypeAvamel.EzafatBadazMalit) ? 0 : av.CurrencyMablag;
                             // Entries sharing an Olav all use the same base and do not compound.
                             // Their amounts, Kosorat ones taken off, are added to the base only
                             // when the Olav changes. Example: base 1,000,000 with two 5% Ezafat
