@@ -292,6 +292,21 @@ namespace Zalmerex.Tests
             Assert.Empty(Seen);
         }
 
+        // The debtors' query asked for a page in the order of the accounts' names gives that page of that order: the first
+        // of the names from the last, not the first of the balances.
+        [Fact]
+        public void ADebtorsPageFollowsTheOrderAsked()
+        {
+            var (moin, a) = Accounts(3);
+            Voucher("1403/06/01", Row(a[0], 500, 0), Row(a[1], 0, 570), Row(a[2], 70, 0));
+
+            var page = new DataBaseControlers.Class.F_Report.F_BedehBestan.ClsDBBedehBestan().selectViewListBedBes(EnSetrr.BedBesBestan, clsCnf.___ECalendarType, (long)moin, new List<long>(), new List<long>(),
+                new List<long>(), "", "1403/06/30", "1403/06/30", "", PeriodDatabase.User.ID, false, false, false, false, 1, 1, null,
+                new List<clsOrderby> { new clsOrderby { ColumnName = "onvan", EOrderDirection = EnOrderDirection.DESC } });
+
+            Assert.Equal(new[] { a[2] }, page.Select(r => r.code));
+        }
+
         // 257: the accounts without vouchers lists an account that no voucher row names, and not those that one does.
         [Fact]
         public void TheAccountsWithoutVouchersAreThoseNoVoucherNames()

@@ -140,7 +140,7 @@ namespace Zalmerex.DataBaseControlers.Class.F_Report.F_BedehBestan
                 " And  CHARINDEX('," + IDCurrentUsers.ToString() + ",',opn) = 0  And " + (OnlyMoinin ? " len(viewhesab.code)> " + _clCnf.ToString() + " And len(viewhesab.code)<= " + (_clCnf + _cmCnf).ToString() :
                 OnlyTafzel ? " len(viewhesab.code)> " + (_clCnf + _cmCnf).ToString() : " isLastLevel =1 ") +
                 " And (" + wdateModat2barg + " OR " + wdateModat3RRoozWithDetail + ") And " + new FilterSearch().GetWherePredicatedS(ListSearchField) + ") " +
-                "select * from dtSelect  where 1=1  And " + (PageIndex > 0 ? "RNumber > (" + ((PageIndex - 1) * PageSize).ToString() + ") And RNumber <= (" + (PageIndex * PageSize).ToString() + ") " : " 1=1 ") + " order by " + Order_Direction.OrderByDynamicS(ListOrderby);
+                "select * from dtSelect  where 1=1  order by " + Order_Direction.OrderByDynamicS(ListOrderby) + (PageIndex > 0 ? " offset " + ((PageIndex - 1) * PageSize).ToString() + " rows fetch next " + PageSize.ToString() + " rows only " : "");
 
             viewListBedBes = dbContext.ExecuteQuery<viewListBedBes>(strcmd).ToList();
 
