@@ -789,6 +789,7 @@ namespace Zalmerex
             this.txtMobile.TabIndex = 2;
             this.txtMobile.Type = Zalmerex.Utilities.tType.Non;
             this.txtMobile.ZStyle = Zalmerex.UserControls.Fennotro9TextBox.TextBoxStyle.FennotroTheme;
+            this.txtMobile.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMobile_KeyDown);
             // 
             // fennotro8Label1
             // 

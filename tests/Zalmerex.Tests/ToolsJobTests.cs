@@ -451,5 +451,37 @@ namespace Zalmerex.Tests
             Assert.All(rows, r => Assert.Equal((byte)EnCRMInOut.خروجی, r.InOut));
             Assert.Equal(new[] { UtilitiesMessage.شرح, UtilitiesMessage.در_حال_ارسال_پیامک + " 2" }, Seen);
         }
+
+        // 447's Insert, the accounts' turnovers: an account's code typed with Enter is listed; a mobile number typed for it
+        // with Enter that is no mobile number is refused with the program's message.
+        [Fact]
+        public void TheTurnoversMobileBoxRefusesANumberThatIsNoMobile()
+        {
+            PeriodDatabase.Connect();
+            decimal account = PeriodDatabase.Account();
+            int step = 0; // Insert; the account's code; the wrong number; the lists closed
+            ClickMenu(447, top =>
+            {
+                if (top is frmSmsGardeshHesab && step == 1)
+                    TypeKeys(top.Controls.Find("txtCodeHesab", true)[0], account.ToString(), Keys.Return);
+                else if (top is frmSmsGardeshHesab && step == 2)
+                {
+                    // the user clicks the account's row (Mono's grid makes no row current that is added after binding)
+                    var grid = (DataGridView)top.Controls.Find("grdHesab", true)[0];
+                    grid.CurrentCell = grid.Rows[0].Cells["onvan"];
+                    TypeKeys(top.Controls.Find("txtMobile", true)[0], "12", Keys.Return);
+                }
+                else if (top is Menu4__Emkanat.SMS.frmSendSms && step == 0)
+                    TypeKeys(top, Keys.Insert);
+                else if (top is frmSmsGardeshHesab || top is Menu4__Emkanat.SMS.frmSendSms)
+                    top.Close();
+                else
+                    return false;
+                step++;
+                return true;
+            });
+
+            Assert.Equal(new[] { "شماره تلفن همراه معتبر نیست" }, Seen);
+        }
     }
 }
