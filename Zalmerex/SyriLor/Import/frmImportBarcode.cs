@@ -471,9 +471,8 @@ namespace Zalmerex.SyriLor.Import
                         {
                             if (row[AppointmentImportColumnSetting[0].ColumnName_Excel] is decimal)
                             {
-                                // The Id cell must hold a decimal, and Convert.ToInt16 takes only
-                                // -32768 to 32767; a value such as 40000 throws OverflowException.
-                                pId = new Integer(Convert.ToInt16(row[AppointmentImportColumnSetting[0].ColumnName_Excel]));
+                                // The Id cell must hold a decimal, which Convert.ToInt32 takes as an int.
+                                pId = new Integer(Convert.ToInt32(row[AppointmentImportColumnSetting[0].ColumnName_Excel]));
                             }
                             else
                             {
@@ -522,11 +521,10 @@ namespace Zalmerex.SyriLor.Import
                                 Integer Colvar = new Integer(0);
                                 if (row[Appointment.ColumnName_Excel] != null && !String.IsNullOrEmpty(row[Appointment.ColumnName_Excel].ToString()))
                                 {
-                                    // The same rule as for Id applies: the value must be a decimal
-                                    // in the Int16 range, or the call throws.
+                                    // The same rule as for Id applies: the value must be a decimal.
                                     if (row[Appointment.ColumnName_Excel] is decimal)
                                     {
-                                        Colvar = new Integer(Convert.ToInt16(row[Appointment.ColumnName_Excel]));
+                                        Colvar = new Integer(Convert.ToInt32(row[Appointment.ColumnName_Excel]));
                                     }
                                     else
                                     {
