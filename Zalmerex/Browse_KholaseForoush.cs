@@ -185,34 +185,30 @@ namespace Zalmerex
             }
             else ListCalculate = ListViewKholaseForoush.ToList();
 
-            // On an empty result the sum labels are not reset and keep the text from the previous
-            // load.
-            if (ListCalculate.Count > 0)
-            {
-                LabSumForosh.Text = ListCalculate.Sum(s => s.SumForosh).ToString();
-                LabSumService.Text = ListCalculate.Sum(s => s.sumService).ToString();
-                labSumAvamelAfzayandeh.Text = ListCalculate.Sum(s => s.sumAvamelAfzayandeh).ToString();
-                labSumRoundUp.Text = ListCalculate.Sum(s => s.sumRoundUp).ToString();
-                LabSumMaliat.Text = ListCalculate.Sum(s => s.sumMaliat).ToString();
-                LabSumAvarez.Text = ListCalculate.Sum(s => s.sumAvarez).ToString();
-                labSumAvamelKahandeh.Text = ListCalculate.Sum(s => s.sumAvamelKahandeh).ToString();
-                labSumRoundDown.Text = ListCalculate.Sum(s => s.sumRoundDown).ToString();
-                LabSumTakh.Text = ListCalculate.Sum(s => s.SumTakh).ToString();
-                LabSumNagh.Text = ListCalculate.Sum(s => s.SumNagh).ToString();
-                LabSumBon.Text = ListCalculate.Sum(s => s.SumBon).ToString();
-                LabSumPos.Text = ListCalculate.Sum(s => s.SumPos).ToString();
-                LabSumChek.Text = ListCalculate.Sum(s => s.SumChek).ToString();
-                LabSumMandeh.Text = ListCalculate.Sum(s => s.SumBedBes).ToString();
-                LabSumBedeh.Text = ListCalculate.Sum(s => s.SumBedeh).ToString();
-                LabSumBestan.Text = ListCalculate.Sum(s => s.SumBestan).ToString();
-                // The courier and in/out sums are computed even when their labels are hidden.
-                LabSumPeyk.Text = ListCalculate.Sum(s => s.SumPeyk).ToString();
-                LabSumNaghdTasviPeyk.Text = ListCalculate.Sum(s => s.SumNaghdTasviPeyk).ToString();
-                LabSumPosTasviPeyk.Text = ListCalculate.Sum(s => s.SumPosTasviPeyk).ToString();
-                labSumIn.Text = ListCalculate.Sum(s => s.SumIn).ToString();
-                labSumOut.Text = ListCalculate.Sum(s => s.SumOut).ToString();
-                labSumCountInvalidFactor.Text = ListCalculate.Sum(s => s.CountInvalidFactor).ToString();
-            }
+            // On an empty result every sum shows 0.
+            LabSumForosh.Text = ListCalculate.Sum(s => s.SumForosh).ToString();
+            LabSumService.Text = ListCalculate.Sum(s => s.sumService).ToString();
+            labSumAvamelAfzayandeh.Text = ListCalculate.Sum(s => s.sumAvamelAfzayandeh).ToString();
+            labSumRoundUp.Text = ListCalculate.Sum(s => s.sumRoundUp).ToString();
+            LabSumMaliat.Text = ListCalculate.Sum(s => s.sumMaliat).ToString();
+            LabSumAvarez.Text = ListCalculate.Sum(s => s.sumAvarez).ToString();
+            labSumAvamelKahandeh.Text = ListCalculate.Sum(s => s.sumAvamelKahandeh).ToString();
+            labSumRoundDown.Text = ListCalculate.Sum(s => s.sumRoundDown).ToString();
+            LabSumTakh.Text = ListCalculate.Sum(s => s.SumTakh).ToString();
+            LabSumNagh.Text = ListCalculate.Sum(s => s.SumNagh).ToString();
+            LabSumBon.Text = ListCalculate.Sum(s => s.SumBon).ToString();
+            LabSumPos.Text = ListCalculate.Sum(s => s.SumPos).ToString();
+            LabSumChek.Text = ListCalculate.Sum(s => s.SumChek).ToString();
+            LabSumMandeh.Text = ListCalculate.Sum(s => s.SumBedBes).ToString();
+            LabSumBedeh.Text = ListCalculate.Sum(s => s.SumBedeh).ToString();
+            LabSumBestan.Text = ListCalculate.Sum(s => s.SumBestan).ToString();
+            // The courier and in/out sums are computed even when their labels are hidden.
+            LabSumPeyk.Text = ListCalculate.Sum(s => s.SumPeyk).ToString();
+            LabSumNaghdTasviPeyk.Text = ListCalculate.Sum(s => s.SumNaghdTasviPeyk).ToString();
+            LabSumPosTasviPeyk.Text = ListCalculate.Sum(s => s.SumPosTasviPeyk).ToString();
+            labSumIn.Text = ListCalculate.Sum(s => s.SumIn).ToString();
+            labSumOut.Text = ListCalculate.Sum(s => s.SumOut).ToString();
+            labSumCountInvalidFactor.Text = ListCalculate.Sum(s => s.CountInvalidFactor).ToString();
 
         }
     }
