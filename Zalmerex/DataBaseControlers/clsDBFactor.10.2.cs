@@ -353,8 +353,9 @@ namespace Zalmerex.DataBaseControlers
                         }
                         else
                         {
-                            KolCalc += av.AvType == clsMath.val_intEnum(TypeAvamel.کسر) ? -av.Mablag : av.AvType == clsMath.val_intEnum(TypeAvamel.خنثی) ? 0 : av.Mablag;
-                            CurrencyKolCalc += av.AvType == clsMath.val_intEnum(TypeAvamel.کسر) ? -av.CurrencyMablag : av.AvType == clsMath.val_intEnum(TypeAvamel.خنثی) ? 0 : av.CurrencyMablag;
+                            decimal sign = av.AvType == clsMath.val_intEnum(TypeAvamel.کسر) ? -1 : av.AvType == clsMath.val_intEnum(TypeAvamel.خنثی) ? 0 : 1;
+                            KolCalc += sign * av.Mablag;
+                            CurrencyKolCalc += sign * av.CurrencyMablag;
                             if (av.Olav == lst[i + 1].Olav)
                             {
                                 lst[i + 1].PrevMablag = av.PrevMablag;

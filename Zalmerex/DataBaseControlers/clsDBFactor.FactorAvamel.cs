@@ -375,8 +375,9 @@ namespace Zalmerex.DataBaseControlers
                         }
                         else
                         {
-                            SumGetMay += av.AvType == clsMath.val_intEnum(TypeAvamel.Kosorat) ? -av.Mablag : av.AvType == clsMath.val_intEnum(TypeAvamel.EzafatBadazMalit) ? 0 : av.Mablag;
-                            sum_currency += av.AvType == clsMath.val_intEnum(TypeAvamel.Kosorat) ? -av.CurrencyMablag : av.AvType == clsMath.val_intEnum(TypeAvamel.EzafatBadazMalit) ? 0 : av.CurrencyMablag;
+                            decimal sign = av.AvType == clsMath.val_intEnum(TypeAvamel.Kosorat) ? -1 : av.AvType == clsMath.val_intEnum(TypeAvamel.EzafatBadazMalit) ? 0 : 1;
+                            SumGetMay += sign * av.Mablag;
+                            sum_currency += sign * av.CurrencyMablag;
                             // Entries sharing an Olav all use the same base and do not compound.
                             // Their amounts, Kosorat ones taken off, are added to the base only
                             // when the Olav changes. Example: base 1,000,000 with two 5% Ezafat
