@@ -843,7 +843,7 @@ namespace Zalmerex.Tests
             decimal number = Voucher("1403/10/01", Row(a[0], 200, 0), Row(a[1], 0, 200));
             LogIn();
             new clsDBHesab().upDate(tel2: "," + clsPublicVariable.ActiveUser.ID + ",", Oldcode: a[0]);
-            int asked = 0;
+            int asked = 0, waited = 0;
             string firstRowName = null;
             ClickMenu(108, window =>
             {
@@ -852,10 +852,19 @@ namespace Zalmerex.Tests
                 if (!(window is frmNewSanad))
                     return window is frmNewSanadExitQues;
                 bool numberAsked = Descendants(window).FirstOrDefault(c => c.Focused)?.Name == "txtS_no";
-                if (numberAsked && asked++ == 0)
+                bool refused = Seen.Any(said => said.Contains("به دلیل قفل یا مخفی بودن حساب ها"));
+                if (numberAsked && asked == 0)
+                {
+                    asked++;
                     TypeKeys(window, number, Keys.Return);
+                }
+                // the program's answer, its message and then the number box, may come a few ticks after the keys
+                else if (!(refused && numberAsked) && waited++ < 30)
+                    return true;
                 else
                 {
+                    if (numberAsked && asked == 1)
+                        asked++;
                     firstRowName = firstRowName ?? window.Controls.Find("labNameHesab_Sharh1", true)[0].Text.Trim();
                     Press(window, Keys.Escape);
                 }

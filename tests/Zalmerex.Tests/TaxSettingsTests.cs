@@ -203,8 +203,9 @@ namespace Zalmerex.Tests
                 {
                     foreach (string button in new[] { "RBtn_Inty_1", "RBtn_Inty_1_inp_7", "RBtnNewMain" })
                         MenuJobTest.Click(Windows.Field<RadioButton>(f, button));
-                    MenuJobTest.TypeKeys(Windows.Field<DataGridView>(f, "DGViewHeader"), Keys.Control | Keys.Space);
                 }),
+                // the row is marked once the clicks are handled, so that they take the focus from the grid no more
+                Windows.On<Zalmerex.Menu__Tax.F_TaxStuff.FrmSelectFactorToSend>(f => MenuJobTest.TypeKeys(Windows.Field<DataGridView>(f, "DGViewHeader"), Keys.Control | Keys.Space)),
                 Windows.On<Zalmerex.Menu__Tax.F_TaxStuff.FrmSelectFactorToSend>(f => MenuJobTest.Click(Windows.Field<Button>(f, "btnSave"))),
                 Windows.Ok,
                 Windows.On<Zalmerex.Menu__Tax.F_TaxStuff.FrmSelectFactorToSend>(f => MenuJobTest.Click(Windows.Field<Button>(f, "BtnExit"))));
