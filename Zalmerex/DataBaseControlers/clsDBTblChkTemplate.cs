@@ -114,7 +114,7 @@ namespace Zalmerex.DataBaseControlers
         int? OldChkTemplate_ID, int? NewChkTemplate_ID = null, string Bank_Name = null,
         float? Width = null, float? Height = null, string Image = null, float? HorResulation = null,
         float? VerResulation = null, int? Type = null, int? count = null, int? multiMode = null,
-        string Code = null, long? User_ID = null, string date = null, byte[] image = null, int? BackColor = -1, EnTemplateType ETemplateType = EnTemplateType.نامشخص, bool ImageIsnull =true,string roozActive =null
+        string Code = null, long? User_ID = null, string date = null, byte[] image = null, int? BackColor = null, EnTemplateType ETemplateType = EnTemplateType.نامشخص, bool ImageIsnull =true,string roozActive =null
         )
         {
             System.Collections.ArrayList bytearray =null;

@@ -71,5 +71,21 @@ namespace Zalmerex.Tests
             Assert.Equal(new[] { seen, hidden }, numbers(forAll));
             Assert.Equal(new[] { hidden }, numbers(searched));
         }
+
+        // A collection-cheque form edited as frmAEVosol saves it (its bank name and size) keeps the background colour
+        // it was stored with.
+        [Fact]
+        public void AnEditedChequeFormKeepsItsBackgroundColour()
+        {
+            clsDBTblChkTemplate templates = new clsDBTblChkTemplate();
+            int id = templates.GetMaxTemplate_ID() + 1;
+            templates.InsertToTemplate(id, "bank " + id, 10, 5, "", 0, 0, TemplateType.chkVosol, 0, 0, "", PeriodDatabase.User.ID, BackColor: 255);
+
+            Assert.True(templates.UpdateTemplate(id, Bank_Name: "bank " + id + " edited", Width: 12, Height: 6));
+
+            tblchktemplate stored = templates.Select(TemplateType.chkVosol, 0, new List<int> { id }).Single();
+            Assert.Equal("bank " + id + " edited", stored.Bank_Name);
+            Assert.Equal(255, stored.BackColor);
+        }
     }
 }
