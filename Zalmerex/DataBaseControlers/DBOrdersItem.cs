@@ -75,7 +75,7 @@ namespace Zalmerex.DataBaseControlers
         /// </summary>
         public void Update(Guid? OldRecordID = null, Guid? OrderRecordID = null,
              Guid? RecordID = null, int? Code_cala = null, string Description = null, decimal? Discount = null, decimal? Dues = null, decimal? Price = null,
-             decimal? Tax = null, double? Total = null, ENTypeApproved TypeApproved = ENTypeApproved.Temp, int? Packet = null,
+             decimal? Tax = null, double? Total = null, ENTypeApproved? TypeApproved = null, int? Packet = null,
              EnTypeReval? ETypePrice = null, double? Diagonal = null, double? CoefficientDiagonal = null, double? Length = null, double? Width = null,
              double? Area = null, decimal? Piece = null, int? CodeKala2 = 0, Guid? Parent_RecordID = null, Table<ordersitem> tb = null, EntitySet<ordersitem> es = null)
         {
@@ -106,9 +106,7 @@ namespace Zalmerex.DataBaseControlers
                 if (Price != null && Price != i.Price) i.Price = Price.Value;
                 if (Tax != null && Tax != i.Tax) i.Tax = Tax.Value;
                 if (Total != null && Total != i.Total) i.Total = Total.Value;
-                // TypeApproved is not nullable, so every matched row is set to it, which is Temp
-                // when the caller omits it.
-                if (clsMath.val_byteEnum(TypeApproved) != i.TypeApproved) i.TypeApproved = clsMath.val_byteEnum(TypeApproved);
+                if (TypeApproved != null && clsMath.val_byteEnum(TypeApproved) != i.TypeApproved) i.TypeApproved = clsMath.val_byteEnum(TypeApproved);
                 if (Packet != null && Packet != i.Packet) i.Packet = Packet.Value;
                 if (ETypePrice != null)
                     if (i.TypePrice != clsMath.val_byteEnum(ETypePrice)) i.TypePrice = clsMath.val_byteEnum(ETypePrice);
