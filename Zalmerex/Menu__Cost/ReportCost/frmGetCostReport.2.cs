@@ -181,9 +181,9 @@ namespace Zalmerex.Menu__Cost.ReportCost
                         data.ReportViewFrmGet.tbl = query.ToList().AsQueryable();
                     }
 
-                    // The new column is named after whatever txtTitle holds. If a column with that
-                    // name already exists, Columns.Add throws DuplicateNameException.
-                    tblData.Columns.Add(txtTitle.Text);
+                    // The totals are read from the column that txtTitle names; a column of that name
+                    // is added, empty, only when the data has none (an empty name gets a default one).
+                    DataColumn colTitle = tblData.Columns.Contains(txtTitle.Text) ? tblData.Columns[txtTitle.Text] : tblData.Columns.Add(txtTitle.Text);
                     // The filter string compares the title Code with the selected title. val_int
                     // always yields a number, so the expression is a numeric comparison.
                     DataRow[] rows = tblData.Select(clsStaticFunction.GetPropertName(() => new DataBaseControlers.title().Code) + "=" + Zalmerex.Utilities.clsMath.val_int(cmbTitleFind.Value));
@@ -191,14 +191,14 @@ namespace Zalmerex.Menu__Cost.ReportCost
                     {
                         // valueTotal adds every matching row. valueHezHesab adds a row when
                         // Acc_Value rejects its Acc_DocCode1 and subtracts the row otherwise.
-                        valueTotal += clsMath.val_int(rows[i][txtTitle.Text]);
+                        valueTotal += clsMath.val_int(rows[i][colTitle]);
                         if (clsDB_Acc_number.Acc_Value(rows[i][clsStaticFunction.GetPropertName(() => new Zalmerex.DataBaseControlers.F_Cost().Acc_DocCode1)]) == false)
                         {
-                            valueHezHesab += clsMath.val_int(rows[i][txtTitle.Text]);
+                            valueHezHesab += clsMath.val_int(rows[i][colTitle]);
                         }
                         else
                         {
-                            valueHezHesab -= clsMath.val_int(rows[i][txtTitle.Text]);
+                            valueHezHesab -= clsMath.val_int(rows[i][colTitle]);
                         }
                     }
 
