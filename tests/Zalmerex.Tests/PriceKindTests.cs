@@ -71,6 +71,20 @@ namespace Zalmerex.Tests
             Assert.Equal((int)EnTypeReval.دیگر, reval);
         }
 
+        // Under the production weighted-average kind a product costs its components (anbar2, as the formula screen stores
+        // them through clsDBAnbar2), each for the quantity the product takes of it; a component with no average cost yet
+        // takes its purchase price (price_kh) for each unit the product takes, not once.
+        [Fact]
+        public void AComponentWithoutAnAverageCostTakesItsPurchasePriceForEachUnitTheProductTakes()
+        {
+            int product = PeriodDatabase.Goods(), component = PeriodDatabase.Goods();
+            clsDAL._DoCommand("update anbar set price_kh = 19 where code_cala = @code", false, true, new ArrayList { "@code", component });
+            new clsDBAnbar2().Insert(product, component, 3, 0, 0, 0, 0, 0, 0, 0);
+
+            int reval;
+            Assert.Equal(57, LinePrice(SaleTitle(EnTypePrice.میانگین_وزنی_تولید, " N"), product, out reval));
+        }
+
         // A price list whose code is changed (clsDBPriceList.Update from its old code) is stored under the new code, as
         // given, and no longer under the old one.
         [Fact]

@@ -95,14 +95,14 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
                 decimal pprii = clsMath.val_Decimal(dr["PPRII"]);
 
                     // A component whose stored average cost is zero falls back to PRICE_KH from
-                    // the first anbar row for that code. This value is added once, not multiplied
-                    // by quantity. If the component has no anbar row, it adds nothing.
+                    // the first anbar row for that code, for each unit of its quantity as the
+                    // average cost is above. If the component has no anbar row, it adds nothing.
                     if (pprii == 0)
                     {
                         clsDAL._Select(ref dtHref, "SELECT * FROM anbar" +
                         " WHERE CODE_CALA =" + code_b);
                         if (dtHref.Rows.Count > 0)
-                            _pricekhanbar = _pricekhanbar + clsMath.val_Decimal(dtHref.Rows[0]["PRICE_KH"]);
+                            _pricekhanbar = _pricekhanbar + clsMath.val_Decimal(dtHref.Rows[0]["PRICE_KH"]) * Math.Abs(clsMath.val_Decimal(dr["TTEDD"]));
                     }
                 
             }
