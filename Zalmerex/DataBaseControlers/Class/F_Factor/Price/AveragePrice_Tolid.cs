@@ -52,8 +52,9 @@ namespace Zalmerex.DataBaseControlers.Class.F_Factor.Price
                 clsDBTitle FTRC = new clsDBTitle();
                 List<string> selectedInfo = new List<string>();
 
-                // _price is shared across iterations through ref. A component for which
-                // SelectMoadel leaves it unchanged keeps the previous component's price.
+                // SelectMoadel sets _price only for a component that has moves, so it starts at 0
+                // for each one and a component without moves does not take the previous one's price.
+                _price = 0;
                 dBMoadel.SelectMoadel(isDaemi: clsCnf.___isDaemi, showAll: false,
                       price: ref _price, exchangeRate: ref _exchangeRate, dtHereGet: ref dtHref_,
                       listRecords: new List<decimal>(),
