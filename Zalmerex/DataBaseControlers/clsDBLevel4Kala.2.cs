@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
@@ -45,13 +46,14 @@ namespace Zalmerex.DataBaseControlers
                                          (ExpiryDateLevel4Kala != string.Empty ? ",ExpiryDateLevel4Kala=N'" + SqlText(ExpiryDateLevel4Kala) + "'" : "") +
                                          (AlarmDateLevel4Kala != string.Empty ? ",AlarmDateLevel4Kala=N'" + SqlText(AlarmDateLevel4Kala) + "'" : "") +
                                          (WeightAverageLevel4Kala != null ? ",WeightAverageLevel4Kala=N'" + WeightAverageLevel4Kala.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'" : "")+
-                                         ",Event_ID = " + Event_ID.ToString()+(Event_Row != -1 && Event_Row != null ? ",Event_Row = " + Event_Row.ToString() : "");
+                                         ",Event_ID = " + Event_ID.ToString()+(Event_Row != -1 && Event_Row != null ? ",Event_Row = " + Event_Row.ToString() : "") +
+                                         (IDLevel4 != OldIDLevel4 ? ",IDLevel4=@IDLevel4" : "");
 
                 string SqlCmd = "UPDATE [dbo].[level4kala] SET " + UpdateCommand.Remove(0, 1) + " WHERE IDLevel4=" +
                                 OldIDLevel4.ToString();
 
 
-            clsDAL._DoCommand(SqlCmd);
+            clsDAL._DoCommand(SqlCmd, false, true, new ArrayList { "@IDLevel4", IDLevel4 });
             }
         }
         public void Delete(int IDLevel4)
