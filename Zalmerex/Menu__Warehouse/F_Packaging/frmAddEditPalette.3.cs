@@ -174,13 +174,6 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
         }
         private void refreshGrid()
         {
-            // For a saved pallet, the header fields are taken back from the first row in the list,
-            // even when that row is marked Removed.
-            if ((currentPaletteID > 0) && (paletteKalas.Count > 0))
-            {
-                PaletteNo = paletteKalas[0].PaletteNo;
-                CodePalette = paletteKalas[0].PaletteCode;
-            }
             // The grid is rebuilt from a filtered copy each time, so bs.Current is the same row
             // object as in paletteKalas, but grid order is not list order once rows are removed.
             AListViewPalletInPackaging = new Fennotro8BindingList<ClsViewPalletInPackaging>(paletteKalas.Where(x => x.State != TrackingState.Removed).ToList(), filterMethod);
@@ -194,6 +187,13 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                 // The whole list is replaced by what the database holds, which discards any
                 // unsaved changes to the rows.
                 paletteKalas = (new ClsDBViewPalette()).selectViewPalette(currentPaletteID);
+                // For a saved pallet, the header fields are filled from the first loaded row once,
+                // so a later refresh keeps the code and number the user has typed since.
+                if ((currentPaletteID > 0) && (paletteKalas.Count > 0))
+                {
+                    PaletteNo = paletteKalas[0].PaletteNo;
+                    CodePalette = paletteKalas[0].PaletteCode;
+                }
                 refreshGrid();
             }
             catch (Exception ex)
