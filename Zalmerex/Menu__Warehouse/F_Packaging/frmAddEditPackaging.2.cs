@@ -85,6 +85,12 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
                     long _RefRowID_Package = clsDAL.GetEvent(EventTypes.F_Packaging_EditPackaging, CurrentUsers.ID);
                     int _ChangeType = clsMath.val_intEnum(EnTypeEvent_Row.تغییر);
 
+                    // The boxes' values go into the loaded packing, as the add branch takes them;
+                    // its other columns keep what was loaded.
+                    currentPack.Name = NamePacking;
+                    currentPack.Date = Date;
+                    currentPack.Makan = LoadingSite;
+
                     new ClsDBPackaging().EditPackage(currentPack, _RefRowID_Package, _ChangeType);
                 }
 
