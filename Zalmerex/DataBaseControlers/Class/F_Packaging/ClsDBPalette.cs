@@ -15,6 +15,9 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
         {
            using (LinqDataBaseDataContext db = clsDAL.SetLinqTransaction(null, null, ""))
            {
+               // UPDLOCK and HOLDLOCK hold the maximum until the caller's transaction ends, so a
+               // second user's new pallet waits for this one's commit and then reads the next one.
+               db.ExecuteCommand("SELECT MAX(PaletteID) FROM palette WITH (UPDLOCK, HOLDLOCK)");
                // A SQL MAX over an empty table returns NULL, which cannot become an Int64, so the
                // empty case returns 0 before Max runs.
                if (db.palettes.Count() > 0)
