@@ -23,6 +23,9 @@ namespace Zalmerex.DataBaseControlers.Class.F_Packaging
         {
             using (LinqDataBaseDataContext db = clsDAL.SetLinqTransaction())
             {
+                // UPDLOCK and HOLDLOCK hold the maximum until the caller's transaction ends, so a
+                // second user's new packing waits for this one's commit and then reads the next one.
+                db.ExecuteCommand("SELECT MAX(ID) FROM packaging WITH (UPDLOCK, HOLDLOCK)");
                 // The Count check returns 0 for an empty table. The int? cast keeps Max from
                 // throwing when there are no rows.
                 return (db.packagings.Count() > 0) ? db.packagings.Max(x => (int?)x.ID ?? 0) : 0;
