@@ -162,16 +162,6 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
 
         void refreshGrid()
         {
-            // Only an existing packing has its fields copied back into the text boxes; for a new
-            // one the typed values stay as they are.
-            if (currentPackageID > 0)
-            {
-                CodePacking = currentPack.ID;
-                NamePacking = currentPack.Name;
-                Date = currentPack.Date;
-                LoadingSite = currentPack.Makan;
-            }
-
             // Each pallet appears once in the header grid: item rows are reduced to their pallet
             // ID, number and code and grouped on that triple, so a pallet with three goods gives
             // one header row. Rows marked Deleted are left out.

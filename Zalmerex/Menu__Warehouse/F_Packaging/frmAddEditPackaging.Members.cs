@@ -47,6 +47,12 @@ namespace Zalmerex.Menu__Warehouse.F_Packaging
             if (currentPackageID > 0)
             {
                 paletteKalas_all = new ClsDBViewPackaging().selectViewPackagingByID(currentPackageID, ref currentPack);
+                // The boxes are filled from the loaded packing once, so a later refresh of the
+                // pallets keeps what the user has typed since.
+                CodePacking = currentPack.ID;
+                NamePacking = currentPack.Name;
+                Date = currentPack.Date;
+                LoadingSite = currentPack.Makan;
                 refreshGrid();
             }
             else
