@@ -1652,8 +1652,8 @@ select hesab.code
 		, TypeEtebar
 		, 0 as hesabIsLoch 
 from dbo.hesab
-	left outer join dbo.rooz on hesab.code=rooz.code
-	left outer join(select san_no from dbo.roozheader where roozheader.date <= @ToDate)roozheader on roozheader.San_no=rooz.San_no
+	left outer join (dbo.rooz
+	join(select san_no from dbo.roozheader where roozheader.date <= @ToDate)roozheader on roozheader.San_no=rooz.San_no) on hesab.code=rooz.code
 where TypeEtebar in(" + Utilities.clsMath.val_intEnum(Utilities.EnEtebarType.Etebar) + @")
 		And LEFT(hesab.code,len(@CurrentCode))=@CurrentCode 
 group by hesab.code, onvan, etebar, TypeEtebar, tel2 

@@ -61,6 +61,23 @@ namespace Zalmerex.Tests
             Assert.Equal(500m, Assert.Single(rows).MandehEtebarWithChek);
         }
 
+        // The same report to an end date shows the balance of the vouchers up to it (TFRemainEtebar): 300 on 1404/03/01
+        // and not the 200 of 1404/05/01.
+        [Fact]
+        public void TheBalanceToAnEndDateLeavesOutTheVouchersAfterIt()
+        {
+            decimal person = PeriodDatabase.Account(), other = PeriodDatabase.Account();
+            clsDAL._DoCommand("update hesab set TypeEtebar = " + clsMath.val_intEnum(EnEtebarType.Etebar) + ", etebar = 1000 where code = " + person);
+            foreach (var (date, amount) in new[] { ("1404/03/01", 300m), ("1404/05/01", 200m) })
+                new clsDBRoozHeader().InsertSanad(date, EnSanadType.سند_حسابداری, "sale", null,
+                    new List<Tuple<decimal, decimal, decimal, string>> { Tuple.Create(person, amount, 0m, "sale"), Tuple.Create(other, 0m, amount, "sale") });
+
+            var rows = (List<clsViewVajNagadVaChekAshkhas>)LoadedRows(new BrowseVajNagadVaChekAshkhas(EnSetrr.هیچکدام, PeriodDatabase.User, "", "1404/04/01",
+                new List<viewhesab> { new viewhesab { code = person, onvan = "person " + person } }, false, true, true));
+
+            Assert.Equal(300m, Assert.Single(rows).MandehHesab);
+        }
+
         // The list of the goods' entries and exits shows the lines of the documents of the branch asked alone.
         [Fact]
         public void TheGoodsEntryAndExitListShowsTheLinesOfItsBranch()
