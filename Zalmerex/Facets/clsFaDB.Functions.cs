@@ -1727,7 +1727,7 @@ END ";
 													JOIN dbo.roozheader rh ON rh.San_no = r.San_no
 													JOIN dbo.hesab h ON h.code = r.code 
 									where 
-												(@IDUser =0 OR @IDSubstation=0 OR r.San_no IS null OR (@IDUser >1  And @IDSubstation >0 AND isnull(rh.IDSubstation,0)=@IDSubstation ) )
+												(@IDUser =0 OR @IDSubstation=0 OR r.San_no IS null OR (@IDUser >0  And @IDSubstation >0 AND isnull(rh.IDSubstation,0)=@IDSubstation ) )
 											AND (@IDUser=0 OR r.San_no IS null OR (@IDUser>0 And CHARINDEX(','+CAST(@IDUser AS NVARCHAR(10))+',',opn)=0) )
  											AND (LEN(@ToDate)=0 OR r.San_no IS null OR (LEN(@ToDate)=10 And rh.date<=@ToDate) )
 											AND (LEN(@FromDate)=0 OR r.San_no IS null OR (LEN(@FromDate)=10 And rh.date>=@FromDate) )

@@ -69,7 +69,7 @@ namespace Zalmerex.Tests
             Assert.Equal("1403/02/04", ras.DateDue);
         }
 
-        // TFHesabRemain for a user and a substation sums an account's rows of that substation's vouchers alone.
+        // TFHesabRemain for a user (the first one too) and a substation sums an account's rows of that substation's vouchers alone.
         [Fact]
         public void TheRemainOfASubstationSumsItsVouchersAlone()
         {
@@ -82,9 +82,9 @@ namespace Zalmerex.Tests
             Voucher(box, owner, 500, first);
             Voucher(box, owner, 300, (byte)(first + 1));
 
-            var remain = db.TFHesabRemain(false, false, false, first, 2, 0, 0, "", "").Single(r => r.codeHesab == box);
+            var sums = new long[] { 2, 1 }.Select(user => db.TFHesabRemain(false, false, false, first, user, 0, 0, "", "").Single(r => r.codeHesab == box).SumBedeh);
 
-            Assert.Equal(500m, remain.SumBedeh);
+            Assert.Equal(new decimal?[] { 500m, 500m }, sums);
         }
     }
 }
