@@ -51,9 +51,10 @@ namespace Zalmerex.Facets
             if (funcName.ToLower() == "isreplicationcolumnupdated")
             {
                 // The column id is mapped to a byte and a bit within that byte. For ColumnID 10 it
-                // reads byte (10/8)+1 = 2 and masks it with power(2, 10%8-1) = 2. If the table has
-                // no such column, @ColumnID stays NULL, the IF fails and the function returns 0.
-                str = @"CREATE FUNCTION [dbo].[isreplicationcolumnupdated] ( @tblName nvarchar(max), @COLUMNS_UPDATED varbinary(max) ) RETURNS bit BEGIN DECLARE @ResultVar bit = 0 DECLARE @ColumnID int SELECT TOP(1) @ColumnID = COLUMNPROPERTY(OBJECT_ID(TABLE_SCHEMA + '.' + TABLE_NAME), COLUMN_NAME, 'ColumnID') FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = @tblName AND COLUMN_NAME = 'msrepl_tran_version' IF (@ColumnID>0 AND SUBSTRING(@COLUMNS_UPDATED,(@ColumnID/8)+1,1) & power(2,(@ColumnID % 8)-1) >0 ) begin set @ResultVar = 1 end; RETURN @ResultVar END";
+                // reads byte ((10-1)/8)+1 = 2 and masks it with power(2, (10-1)%8) = 2; ColumnID 8 is
+                // byte 1's mask 128. If the table has no such column, @ColumnID stays NULL, the IF
+                // fails and the function returns 0.
+                str = @"CREATE FUNCTION [dbo].[isreplicationcolumnupdated] ( @tblName nvarchar(max), @COLUMNS_UPDATED varbinary(max) ) RETURNS bit BEGIN DECLARE @ResultVar bit = 0 DECLARE @ColumnID int SELECT TOP(1) @ColumnID = COLUMNPROPERTY(OBJECT_ID(TABLE_SCHEMA + '.' + TABLE_NAME), COLUMN_NAME, 'ColumnID') FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = @tblName AND COLUMN_NAME = 'msrepl_tran_version' IF (@ColumnID>0 AND SUBSTRING(@COLUMNS_UPDATED,((@ColumnID-1)/8)+1,1) & power(2,(@ColumnID-1) % 8) >0 ) begin set @ResultVar = 1 end; RETURN @ResultVar END";
             }
 
             // addCama inserts thousands separators into a numeric string.

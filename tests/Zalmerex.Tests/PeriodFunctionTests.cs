@@ -54,6 +54,16 @@ namespace Zalmerex.Tests
             Assert.Equal(0, db.CalcMande(3, 10));
         }
 
+        // isreplicationcolumnupdated finds the replication column in a trigger's COLUMNS_UPDATED: the eighth column is the first byte's high bit.
+        [Fact]
+        public void TheReplicationColumnsUpdateIsFoundInItsBit()
+        {
+            clsDAL._DoCommand("create table ReplicatedRows (c1 int, c2 int, c3 int, c4 int, c5 int, c6 int, c7 int, msrepl_tran_version uniqueidentifier)");
+            LinqDataBaseDataContext db = clsDAL.SetLinqTransaction();
+
+            Assert.True(db.isreplicationcolumnupdated("ReplicatedRows", new System.Data.Linq.Binary(new byte[] { 0x80, 0 })));
+        }
+
         // The account "ras" report reads a voucher's rows through TFRoozWithDetail: an account with
         // payment terms gets its balance, the weighted date of its debits and the date they fall due.
         [Fact]
