@@ -301,8 +301,8 @@ namespace Zalmerex.DataBaseControlers
                 case EnPresentStateSelectHesab.لیست_آخرین_سطح_کد_حساب_ارزی:
                     onvanPresentState = UtilitiesMessage.لیست_آخرین_سطح_کد_حساب_ارزی;
                     // The two values are put in with string.Format, so the text reads " and
-                    // ActiveHesabInCurrency = n " for the enum value.
-                    Condition += string.Format(" and {0} = {1} ", "ActiveHesabInCurrency", clsMath.val_intEnum(EnActiveHesabInCurrency.انجام_نشود)) 
+                    // ActiveHesabInCurrency = n " for فعال, the accounts kept in currency.
+                    Condition += string.Format(" and {0} = {1} ", "ActiveHesabInCurrency", clsMath.val_intEnum(EnActiveHesabInCurrency.فعال)) 
                                  +"  " + whereLastLevelHesab;
                     break;
                 default:

@@ -551,6 +551,20 @@ namespace Zalmerex.Tests
             Assert.Equal(150, hesab.GetSumEtebarMoinCodeKol(kol) - before);
         }
 
+        // The list of the last-level currency accounts keeps an account kept in currency, as the account windows save it
+        // (فعال), and not one that is not (غیرفعال).
+        [Fact]
+        public void TheLastLevelCurrencyAccountsAreThoseKeptInCurrency()
+        {
+            var (_, a) = Accounts(2);
+            foreach (var (code, state) in new[] { (a[0], EnActiveHesabInCurrency.فعال), (a[1], EnActiveHesabInCurrency.غیرفعال) })
+                clsDAL._DoCommand("update hesab set ActiveHesabInCurrency = " + clsMath.val_intEnum(state) + " where code = " + code);
+
+            new ClsDBSelects().SelectViewHesab(out List<viewhesab> accounts, out _, a, "", EnPresentStateSelectHesab.لیست_آخرین_سطح_کد_حساب_ارزی, notCheckUser: true);
+
+            Assert.Equal(new[] { a[0] }, accounts.Select(h => h.code));
+        }
+
         // 403 (the account's tel2) and 405 (hidenlockhesab): a user marked for an account and saved (F2) is locked out of
         // it, as the window shows when it opens again; the mark taken away and saved unlocks it.
         [Theory]
