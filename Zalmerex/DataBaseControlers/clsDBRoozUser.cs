@@ -298,9 +298,9 @@ namespace Zalmerex.DataBaseControlers
         }
         public EnUserTypeSabt GetTypeSabtSanad(DstFactor.roozuserDataTable roozuserDataTable, decimal san_no)
         {
-            // Max on an empty sequence throws InvalidOperationException. At least one row for
-            // san_no must therefore exist in the table.
-            decimal val = (from x in roozuserDataTable.Where(x => x.san_no == san_no) select x.TypeSabt).Max();
+            // Deleted rows are left out, as their columns cannot be read; with no row for san_no
+            // the stage is 0, which GetEUserTypeSabt gives as non.
+            decimal val = (from x in roozuserDataTable.Where(x => x.RowState != DataRowState.Deleted && x.san_no == san_no) select x.TypeSabt).DefaultIfEmpty().Max();
             clsUtUsers UtUsers = new clsUtUsers();
             return UtUsers.GetEUserTypeSabt(clsMath.val_int(val));
         }

@@ -3,6 +3,7 @@ using System.Data.Linq.Mapping;
 using System.Linq;
 using Xunit;
 using Zalmerex.DataBaseControlers;
+using Zalmerex.Utilities;
 
 namespace Zalmerex.Tests
 {
@@ -50,6 +51,26 @@ namespace Zalmerex.Tests
             types.Update(first, "renamed");
 
             Assert.Equal(new[] { "renamed", "second" }, new[] { first, second }.Select(id => types.Select(txtBoxType_ID: id).Single().txtBoxType_Name));
+        }
+
+        // A voucher's stage in a data set's approval rows (clsDBRoozUser.GetTypeSabtSanad) is the highest of its rows that
+        // are not deleted, and non for a voucher with no row.
+        [Fact]
+        public void AVouchersStageIsTheHighestOfItsRowsLeft()
+        {
+            DstFactor voucher = new DstFactor();
+            DstFactor.roozheaderRow header = voucher.roozheader.NewroozheaderRow();
+            header.san_no = 7;
+            voucher.roozheader.AddroozheaderRow(header);
+            var rows = voucher.roozuser;
+            foreach (decimal stage in new[] { 1, 2 })
+                rows.AddroozuserRow(0, 7, 1, "1404/01/01", "10:00", stage, 0, 0, "tests", 7);
+            rows.AcceptChanges();
+            rows[1].Delete();
+
+            var roozUser = new clsDBRoozUser();
+            Assert.Equal(EnUserTypeSabt.SabtEdit, roozUser.GetTypeSabtSanad(rows, 7));
+            Assert.Equal(EnUserTypeSabt.non, roozUser.GetTypeSabtSanad(rows, 8));
         }
     }
 }
