@@ -442,7 +442,9 @@ end) ,"
 
             if (qMaxFactor.Any())
                 MaxFactor = (int)qMaxFactor.Max();
-            var itm = SelectInTB(Code_ser, 0, null, db.GetChangeSet().Inserts.OfType<factorheader>());
+            // Pending inserts count when their title is of the series, as the stored headers do.
+            var lsCodeTitle = db.titles.Where(t => t.Code_ser == Code_ser).Select(t => t.Code).ToList();
+            var itm = db.GetChangeSet().Inserts.OfType<factorheader>().Where(p => lsCodeTitle.Contains(Math.Abs(p.kh_for)));
             if (itm.Any()) MaxFactor = (int)itm.Max(z => z.factor) > MaxFactor ? (int)itm.Max(p => p.factor) : MaxFactor;
 
             return MaxFactor;
