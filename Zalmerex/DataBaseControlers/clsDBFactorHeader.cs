@@ -417,9 +417,11 @@ end) ,"
                                             : (pt.p.recIndex > RecIdxFactorRoozReset)))).Select(pt => pt.p.factorRooz);
             if (qMaxFactorRooz.Any())
                 MaxFactorRooz = (int)qMaxFactorRooz.Max();
-            // Code_ser is passed here as kh_for, so pending inserts are matched on kh_for rather
-            // than on the series.
-            var itm = SelectInTB(Code_ser, 0, null, db.GetChangeSet().Inserts.OfType<factorheader>());
+            // Pending inserts count when their title is of the series, under the same date rule; a
+            // new header stands after any reset row.
+            var lsTitle = db.titles.Where(t => t.Code_ser == Code_ser).Select(t => new { t.Code, t.FactorRoozType }).ToList();
+            var itm = db.GetChangeSet().Inserts.OfType<factorheader>().Where(p => lsTitle.Any(t => t.Code == Math.Abs(p.kh_for)
+                                && (((int)t.FactorRoozType) != ((int)EnFactorRoozType.پس_از_تنظیم_ردیف_جدید.val_byteEnum()) || Date == "" || p.date == Date)));
             if (itm.Any()) MaxFactorRooz = itm.Max(z => z.factorRooz) > MaxFactorRooz ? (int)itm.Max(p => p.factorRooz) : MaxFactorRooz;
 
             return MaxFactorRooz;
