@@ -505,7 +505,8 @@ end) ,"
 
         /// <summary>
         /// Tries to lock the header (and those sharing shttl) for IDUsers. The lock is set only
-        /// when BusyUser is 0, and the owner is read again afterwards. Returns true when the caller
+        /// when BusyUser is 0, checked again by the update itself so that a lock another user takes
+        /// meanwhile stays, and the owner is read again afterwards. Returns true when the caller
         /// holds the lock or when no owner row is found (for example, no matching header).
         /// </summary>
         public bool SetBusyUser(long IDUsers, decimal kh_for, decimal factor, int shttl, out long CurrentBusyUser, out string CurrentBusyUserName, SqlConnection sqlCon = null, SqlTransaction sqlTn = null)
@@ -516,7 +517,7 @@ end) ,"
 set @BusyUser=(select top 1 BusyUser from factorheader where " + WherePart + @");
 
 if(@BusyUser= 0)
-    UPDATE factorheader SET BusyUser = " + IDUsers + " where " + WherePart + @"
+    UPDATE factorheader SET BusyUser = " + IDUsers + " where (" + WherePart + @") and BusyUser = 0
 set @BusyUser=(select top 1 BusyUser from factorheader where " + WherePart + @");
   
 select username,id from users where id= @BusyUser";
