@@ -491,7 +491,8 @@ end) ,"
                       join frh in db.factorroozhs on new { kh_for = f.kh_for, factor = f.factor } equals new { kh_for = frh.kh_for, factor = frh.factor } into lfrh
                       from frh in lfrh.DefaultIfEmpty()
                       select new { f, frh }).ToList()
-                .Where(p => (listSan_no == null || (p.frh != null && listSan_no.Contains(p.frh.san_no)) || listSh_ttl == null || listSh_ttl.Contains(p.f.sh_ttl)) &&
+                // A header is taken when a list given names its voucher or its sh_ttl; with neither list, every header.
+                .Where(p => ((listSan_no == null && listSh_ttl == null) || (listSan_no != null && p.frh != null && listSan_no.Contains(p.frh.san_no)) || (listSh_ttl != null && listSh_ttl.Contains(p.f.sh_ttl))) &&
                     (lstFactors == null || lstFactors.Contains(new ListFactorKHFor { kh_for = (int)p.f.kh_for, factor = (int)p.f.factor }, new LambdaComparer<ListFactorKHFor>((x, y) => x.kh_for == y.kh_for && x.factor == y.factor))));
 
             return Qb.Select(p => p.f).ToList();
