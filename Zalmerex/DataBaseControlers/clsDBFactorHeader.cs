@@ -553,10 +553,10 @@ select username,id from users where id= @BusyUser";
                 f => Math.Abs(f.kh_for),
                 t => t.Code,
                 (f, t) => new { f, t });
-            // The date is text; the Year filter compares its first two characters, and ordering by
-            // the text gives the latest date when all dates share one fixed format.
+            // The date is text; the Year filter compares its first four characters (the year), and
+            // ordering by the text gives the latest date when all dates share one fixed format.
             var result = Qb.Where(d => ((((int)barg) == 0 ? true : (d.t.Bargg == (int)barg))
-                                        && (Year > 0 ? d.f.date.Substring(0, 2).CompareTo(Year) == 0 : true)
+                                        && (Year > 0 ? d.f.date.Substring(0, 4) == Year.ToString() : true)
                                         && (ListCostDomainID.Any() ? ListCostDomainID.Contains(d.f.CostDomain_ID) : true)
                                         )).OrderBy(d => d.f.date).Select(d => d.f.date).ToList();
 
