@@ -495,7 +495,8 @@ end) ,"
                 .Where(p => ((listSan_no == null && listSh_ttl == null) || (listSan_no != null && p.frh != null && listSan_no.Contains(p.frh.san_no)) || (listSh_ttl != null && listSh_ttl.Contains(p.f.sh_ttl))) &&
                     (lstFactors == null || lstFactors.Contains(new ListFactorKHFor { kh_for = (int)p.f.kh_for, factor = (int)p.f.factor }, new LambdaComparer<ListFactorKHFor>((x, y) => x.kh_for == y.kh_for && x.factor == y.factor))));
 
-            return Qb.Select(p => p.f).ToList();
+            // The join gives a header linked to several vouchers once for each; it is listed once.
+            return Qb.Select(p => p.f).Distinct().ToList();
         }
 
         public void SetBusyUserNull(long User)
